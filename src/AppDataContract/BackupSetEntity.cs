@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace AppDataContract
+{
+    public partial class BackupSetEntity : CvEntitiesDataContract.BackupSetEntity
+    {
+
+    }
+}

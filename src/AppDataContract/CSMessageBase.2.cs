@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+using System;
+namespace AppDataContract {
+    /// <summary>
+    /// Base class of the AppDataContract messages
+    /// </summary>
+    [System.SerializableAttribute()]
+    public class CSMessageBase : XmlManagedMsg.XmlManagedMsg {
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+namespace CNSessionDataContract
+{
+    /// <summary>
+    /// Reply carrying a single integer error code, serialized as an XML attribute on the root
+    /// element named below.
+    /// </summary>
+    [System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverSQLAGBreakAGResp", Namespace="", IsNullable=false)]
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public class CSFailoverSQLAGBreakAGResp : CSMessageBase {
+		
+		private int errorCodeField;
+
+		/// <summary>
+		/// Set to true only by the errorCode setter, so a default 0 can be told apart from an
+		/// explicit 0.
+		/// </summary>
+		public bool errorCodeFieldSpecified = false;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		[System.Runtime.Serialization.DataMemberAttribute()]
+		public int errorCode {
+			get {
+				return this.errorCodeField;
+			}
+			set {
+				this.errorCodeField = value;
+				this.errorCodeFieldSpecified = true;
+			}
+		}
+
+
+		public bool iserrorCodeSet {
+			get { return this.errorCodeFieldSpecified; }
+			// The setter ignores its value; the flag can only become true by assigning errorCode.
+			set { }
+		}
+
+
+    // XmlManagedMsg.CdefStart
+	override public XmlManagedMsg.Cdef getClassDef() {
+		return new XmlManagedMsg.Cdef ("CSFailoverSQLAGBreakAGResp", "CNSessionDataContract", 156587363);
+	}
+
+	override public bool getFieldValue (int fieldId, ref object fieldValue) {
+		// Ids are bucketed by their last digit before the exact compare, so 10268693 lands in case
+		// 3.
+		switch (fieldId % 10) {
+		case 3:
+			if (fieldId == 10268693) {
+				fieldValue = (System.Object)(this.errorCode);
+				// Returns the specified flag, not success: an unset field still writes 0 into
+				// fieldValue but reports false.
+				return this.errorCodeFieldSpecified;
+			}
+			return false;
+		default:
+			break;
+		}
+		return false;
+	}
+
+	override public void setFieldValue (int fieldId, Object fieldValue) {
+		switch (fieldId % 10) {
+		case 3:
+			if (fieldId == 10268693) {
+				// Unboxing requires a boxed Int32; any other boxed type throws
+				// InvalidCastException.
+				this.errorCode = (System.Int32)fieldValue;
+			}
+			break;
+		default:
+			break;
+		}
+	}
+
+	/// <summary>
+	/// No field of this message has a nested element, so this always returns null.
+	/// </summary>
+	override public System.Object getElementInstance (int fieldId) {
+		switch (fieldId % 10) {
+		}
+		return null;
+	}
+
+	override public int getNameToFieldId (string fieldName) {
+		switch (fieldName) {
+		case "errorCode":
+			// Unknown names map to 0, which matches no field id here.
+			return 10268693;
+		default:
+			break;
+		}
+		return 0;
+	}
+
+	override public XmlManagedMsg.Fdef getFieldDef (int fieldId) {
+		switch (fieldId % 10) {
+		case 3:
+			if (fieldId == 10268693) {
+				return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.ptINT32, 10268693, false, false);
+			}
+			return null;
+		default:
+			break;
+		}
+		return null;
+	}
+
+	override public List <XmlManagedMsg.Fdef> getAllFields () {
+		List <XmlManagedMsg.Fdef> list = new List <XmlManagedMsg.Fdef> ();
+			list.Add (new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.ptINT32, 10268693, false, false));
+		return list;
+	}
+
+	override public System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+		switch (fieldId % 10) {
+		case 3:
+			if (fieldId == 10268693) {
+				switch (attributeName) {
+				case XmlManagedMsg.AttributeEnum.attrELEMENT:
+					return new System.Xml.Serialization.XmlAttributeAttribute ();
+				case XmlManagedMsg.AttributeEnum.attrMEMBER:
+					return new XmlManagedMsg.IMWSDataMember ();
+				default:
+					break;
+				}
+				return null;
+			}
+			return null;
+		default:
+			break;
+		}
+		return null;
+	}
+
+	override public System.Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
+		switch (attributeName) {
+		case XmlManagedMsg.AttributeEnum.attrCONTRACT:
+			return new XmlManagedMsg.IMWSDataContract ();
+		case XmlManagedMsg.AttributeEnum.attrACCESS:
+			return new System.SerializableAttribute ();
+		case XmlManagedMsg.AttributeEnum.attrXMLROOT:
+			// Must stay in step with the XmlRoot attribute on the class.
+			return new System.Xml.Serialization.XmlRootAttribute ("CNSession_CSFailoverSQLAGBreakAGResp") { Namespace = "", IsNullable = false };
+		default:
+			break;
+		}
+		return null;
+	}
+  // XmlManagedMsg.CdefEnd
+
+    }
+}

@@ -1,0 +1,7 @@
+using System;
+using XmlManagedMsg;
+
+[System.Serializable()]
+public abstract partial class CSMessageBase: XmlManagedMsg.XmlMsg {
+	
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using System.Collections.Generic;
+using XmlManagedMsg;
+namespace ElleRix {
+    /// <summary>
+    /// Request for the virtual machine summary page; same shape and field id as the shares root
+    /// request, told apart only by class id and root element name.
+    /// </summary>
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute("QSMGui_GetSRMUXFSSvmSummaryPageRequest", Namespace = "", IsNullable = false)]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class GetSRMUXFSSvmSummaryPageRequest : CSMessageBase {
+        
+        /// <summary>
+        /// Defaults to 0; rely on clientIDFieldSpecified, not the value, to know whether the id was
+        /// sent.
+        /// </summary>
+        private ulong clientIDField;
+        
+        public bool clientIDFieldSpecified = false;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ulong clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+                clientIDFieldSpecified = true;
+            }
+        }
+        
+        public bool isclientIDSet {
+            get{return clientIDFieldSpecified;}
+            set{}
+       }
+
+        /// <summary>
+        /// Class id is one above the shares root response.
+        /// </summary>
+        public override Cdef getClassDef() {
+            return new Cdef("GetSRMUXFSSvmSummaryPageRequest", "ElleRix", 268435630);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            switch (fieldId % 10) {
+                case 4:
+                    if (fieldId == 2438694)
+                    {
+                        fieldValue = clientID; 
+                        return clientIDFieldSpecified; 
+                    }   //end of testing fieldId
+                    break;  //end of case 4
+            }   //end of switch
+            return false;
+        }   //end of method 
+
+        public override void setFieldValue(int fieldId, object fieldValue) {
+            switch (fieldId % 10) {
+                case 4:
+                    if (fieldId == 2438694)
+                    {
+                        // Unboxing needs exactly a UInt64; any other boxed numeric type throws
+                        // InvalidCastException.
+                        clientID = (System.UInt64)fieldValue; 
+                    }   //end of testing fieldId
+                    break;  //end of case 4
+            }   //end of switch
+        }   //end of method  
+
+        /// <summary>
+        /// No list fields, so this always returns null.
+        /// </summary>
+        public override object getElementInstance(int fieldId) {
+            switch (fieldId % 10) {
+            }   //end of switch
+            return null;
+        }   //end of method 
+
+        /// <summary>
+        /// Unknown names give 0, which no field id uses.
+        /// </summary>
+        public override int getNameToFieldId(string fieldName) {
+            switch (fieldName) {
+                case "clientID" : return 2438694;
+                default: return 0; //need to return something on error
+            }
+        }
+
+        public override Fdef getFieldDef(int fieldId) {
+            switch (fieldId % 10) {
+                case 4:
+                    if (fieldId == 2438694)
+                    {
+                        return new Fdef("clientID", PrimitiveType.numeric, 2438694, false, false);
+                    }   //end of testing fieldId
+                    break;  //end of case 4
+            }   //end of switch
+            return null;
+        }   //end of method
+
+        public override List<Fdef> getAllFields()
+        {
+            List<Fdef> allFields = new List<Fdef>();
+            allFields.Add(new Fdef("clientID", PrimitiveType.numeric, 2438694, false, false)); 
+            return allFields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
+        {
+            switch (fieldId % 10) {
+                case 4:
+                    if (fieldId == 2438694)
+                    {
+                        switch (attributeName)
+                        {
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
+                            default : return null; 
+                        }   //end of switch
+                    }   //end of testing fieldId
+                    break;  //end of case 4
+            }   //end of switch
+            return null; 
+        }   //end of method
+
+        public override System.Attribute getClassAttribute(AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case AttributeEnum.IMWSDataContract : return new IMWSDataContract();
+                case AttributeEnum.Serializable : return new System.SerializableAttribute();
+                case AttributeEnum.XmlRoot : return new System.Xml.Serialization.XmlRootAttribute("QSMGui_GetSRMUXFSSvmSummaryPageRequest") { Namespace = "", IsNullable = false };
+                default : return null; 
+            }
+        }   //end of getClassAttrib
+        
+    }   //end of class
+}   //end of namespace

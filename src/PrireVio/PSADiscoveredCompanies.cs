@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+
+namespace PrireVio
+{
+
+
+/// <summary>
+/// Reply listing the discovered companies and the system type they came from.
+/// </summary>
+[System.Serializable()]
+[System.Xml.Serialization.XmlRootAttribute("CVModels_PSADiscoveredCompanies", Namespace="", IsNullable=false)]
+[System.Runtime.Serialization.DataContract()]
+public class PSADiscoveredCompanies : CSMessageBase
+{
+
+    private List<PSADiscoveredCompany> _companies;
+
+    private PSAType _type;
+
+    public bool companiesFieldSpecified = false;
+
+    public bool typeFieldSpecified = false;
+
+    /// <summary>
+    /// The list attribute names the element type used when items are rebuilt.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute("companies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    [XmlManagedMsg.ListAttribute("PrireVio.PSADiscoveredCompany")]
+    [System.Runtime.Serialization.DataMember()]
+    public List<PSADiscoveredCompany> companies {
+        get {
+            return this._companies;
+        }
+        set {
+            this._companies = value;
+            this.companiesFieldSpecified = true;
+        }
+    }
+
+    public bool iscompaniesSet{
+        get { return this.companiesFieldSpecified;}
+        set { }
+    }
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    [System.Runtime.Serialization.DataMember()]
+    public PSAType type {
+        get {
+            return this._type;
+        }
+        set {
+            this._type = value;
+            this.typeFieldSpecified = true;
+        }
+    }
+
+    public bool istypeSet{
+        get { return this.typeFieldSpecified;}
+        set { }
+    }
+
+    #region imessage Members
+
+    public override XmlManagedMsg.Cdef getClassDef()
+    {
+       return new XmlManagedMsg.Cdef("PSADiscoveredCompanies" //class name
+                    , "PrireVio" //namespace
+                    , 2023392501 //class id
+                     );
+    }
+
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
+    {
+      switch (fieldId % 10)//[CASE]
+      {//[CASE]
+
+       case 0://[CASE]
+        if (fieldId == 3575610)
+        {
+         fieldValue = this.type;
+         // The enum field is always present with a value. The flag alone tells whether it was
+         // assigned.
+         return typeFieldSpecified;}
+
+        return false;
+
+       case 5://[CASE]
+        if (fieldId == 13230555)
+        {
+         // A null list is reported as an empty list with false. The field's own flag is bypassed,
+         // so a list set to null counts as unset here.
+         if(this.companies == null)
+         {
+          fieldValue = new List<PSADiscoveredCompany>();
+          return false;
+         }
+
+         fieldValue = this.companies;
+         return companiesFieldSpecified;}
+
+        return false;
+      }
+        
+        return false;
+    }
+
+    public override void setFieldValue(int fieldId, object fieldValue)
+    {
+      switch (fieldId % 10)//[CASE]
+      {//[CASE]
+
+       case 0://[CASE]
+        if(fieldId == 3575610)//type
+        {this.type =(PSAType)fieldValue;}
+        break;
+
+       case 5://[CASE]
+        if(fieldId == 13230555)//companies
+        {this.companies =(List<PSADiscoveredCompany>)fieldValue;}
+        break;
+      }
+    }
+
+    /// <summary>
+    /// Supplies a fresh item for each element of companies as it is read. Example: 13230555 % 10 is
+    /// 5.
+    /// </summary>
+    public override object getElementInstance(int fieldId)
+    {
+      switch (fieldId % 10)//[CASE]
+      {//[CASE]
+
+       case 5://[CASE]
+        if (fieldId == 13230555) //companies
+         return new PSADiscoveredCompany();
+
+        return null;
+      }
+      return null;
+    }
+
+    public override int getNameToFieldId(string fieldName)
+    {
+        switch (fieldName)
+        {
+              case "companies":
+                return 13230555;
+
+              case "type":
+                return 3575610;
+            default:
+                return 0;
+        }
+    }
+
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+    {
+      switch (fieldId % 10)//[CASE]
+      {//[CASE]
+
+       case 0://[CASE]
+        if (fieldId == 3575610)
+         return new XmlManagedMsg.Fdef("type" //name
+                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , 3575610 //fieldId
+                     , false //isVector
+                     , true //isCollection
+                     );
+
+        break;
+
+       case 5://[CASE]
+        if (fieldId == 13230555)
+         return new XmlManagedMsg.Fdef("companies" //name
+                     , XmlManagedMsg.PrimitiveType.classtype //primitiveType
+                     , 13230555 //fieldId
+                     , true //isVector
+                     , false //isCollection
+                     );
+
+        break;
+      }
+      
+        return null;
+    }
+
+    public override List<XmlManagedMsg.Fdef> getAllFields(){
+        List<XmlManagedMsg.Fdef> lFields = new List<XmlManagedMsg.Fdef>();
+        
+          lFields.Add(new XmlManagedMsg.Fdef("type" //name
+                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , 3575610 //fieldId
+                     , false //isVector
+                     , true //isCollection
+                     ));
+
+          // companies is a vector of classtype, unlike type, which is a non-vector collection.
+          lFields.Add(new XmlManagedMsg.Fdef("companies" //name
+                     , XmlManagedMsg.PrimitiveType.classtype //primitiveType
+                     , 13230555 //fieldId
+                     , true //isVector
+                     , false //isCollection
+                     ));
+
+        return lFields;
+    }
+
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+    {
+      switch (fieldId % 10)//[CASE]
+      {//[CASE]
+
+       case 0://[CASE]
+        if (fieldId == 3575610)
+        {
+         switch(attributeName)//[SWITCH]
+         {//[SWITCH]
+
+          case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute://[CASE]
+           return new System.Xml.Serialization.XmlAttributeAttribute();
+
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember://[SWITCH]
+           return new XmlManagedMsg.IMWSDataMember();
+          }
+        }
+
+        break;
+
+       case 5://[CASE]
+        if (fieldId == 13230555)
+        {
+         switch(attributeName)//[SWITCH]
+         {//[SWITCH]
+
+          case XmlManagedMsg.AttributeEnum.XmlElementAttribute://[CASE]
+           return new System.Xml.Serialization.XmlElementAttribute("companies"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+
+          case XmlManagedMsg.AttributeEnum.ListAttribute://[CASE]
+           // The element type name here uses the CVModelsMsg prefix, while the property attribute
+           // uses PrireVio.
+           return new XmlManagedMsg.ListAttribute("CVModelsMsg.PSADiscoveredCompany");
+
+          case XmlManagedMsg.AttributeEnum.IMWSDataMember://[SWITCH]
+           return new XmlManagedMsg.IMWSDataMember();
+          }
+        }
+
+        break;
+      }
+      return null;
+    }
+
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+    {
+      switch (attributeName)//[SWITCH]
+      {//[SWITCH]
+
+       case XmlManagedMsg.AttributeEnum.IMWSDataContract://[CASE]
+        return new XmlManagedMsg.IMWSDataContract();
+
+       case XmlManagedMsg.AttributeEnum.SerializableAttribute://[CASE]
+        return new System.SerializableAttribute();
+
+       case XmlManagedMsg.AttributeEnum.XmlRootAttribute://[CASE]
+        return new System.Xml.Serialization.XmlRootAttribute("CVModels_PSADiscoveredCompanies"){Namespace = "", IsNullable = false};
+      }
+      
+      return null;
+    }
+    #endregion
+}
+}

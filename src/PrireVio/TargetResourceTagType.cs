@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PrireVio
+{
+    [XmlType]
+    [DataContract]
+    public enum TargetResourceTagType
+    {
+        [EnumMember]
+        WORKLOAD,
+        [EnumMember]
+        INFRASTRUCTURE,
+        [EnumMember]
+        GLOBAL
+    }
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace PrireVio
+{
+    [XmlType]
+    [DataContract]
+    public enum WorkloadGroup
+    {
+        [EnumMember]
+        FILE_SERVER,
+        [EnumMember]
+        LAPTOP,
+        [EnumMember]
+        HYPERVISOR
+    }
+}

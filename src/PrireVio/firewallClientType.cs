@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PrireVio
+{
+    [XmlType]
+    [DataContract]
+    public enum firewallClientType
+    {
+        [EnumMember]
+        SERVER,
+        [EnumMember]
+        LAPTOP
+    }
+}

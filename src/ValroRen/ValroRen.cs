@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using CvEntitiesDataContract;
+using XmlManagedMsg;
+
+namespace ValroRen {
+}
