@@ -85,7 +85,13 @@ namespace MessageHost {
 
         static object Item(XmlMsg msg, int id, Fdef fdef, XmlElement element, Type itemType) {
             if (fdef.primitiveType == PrimitiveType.Msg) {
-                var item = (XmlMsg)msg.getElementInstance(id);
+                // A single message field's new instance comes from getFieldValue where getElementInstance has none.
+                var item = msg.getElementInstance(id) as XmlMsg;
+                if (item == null) {
+                    object current = null;
+                    msg.getFieldValue(id, ref current);
+                    item = (XmlMsg)current;
+                }
                 Fill(item, element);
                 return item;
             }
@@ -104,9 +110,11 @@ namespace MessageHost {
 
         static object Convert(PrimitiveType kind, string text, Type enumType) {
             switch (kind) {
-                case PrimitiveType.String: return text;
+                case PrimitiveType.String:
+                case PrimitiveType.WString: return text;
                 case PrimitiveType.Int: return XmlConvert.ToInt32(text);
-                case PrimitiveType.Long: return XmlConvert.ToInt64(text);
+                case PrimitiveType.Long:
+                case PrimitiveType.Int64: return XmlConvert.ToInt64(text);
                 case PrimitiveType.UInt: return XmlConvert.ToUInt32(text);
                 case PrimitiveType.ULong: return XmlConvert.ToUInt64(text);
                 case PrimitiveType.Bool: return XmlConvert.ToBoolean(text);

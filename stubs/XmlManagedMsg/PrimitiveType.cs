@@ -1,21 +1,25 @@
 // Stand-in for the messaging layer's library (XmlManagedMsg), which can't be had here.
 // Every spelling of a field's type that the message files use is a member; each is an alias
 // of its kind's own member (the first ones): the C# type of the field that an Fdef describes.
+// The first ones keep the numbers that files give in casts: (PrimitiveType)8 is a string, and so on;
+// Int64 (5) is a long and WString (9) a string as Long (3) and String (8) are.
 namespace XmlManagedMsg {
 
     public enum PrimitiveType {
-        String = 1,
-        Int = 2,
+        Int = 1,
+        UInt = 2,
         Long = 3,
-        UInt = 4,
-        ULong = 5,
-        Bool = 6,
-        Enum = 7,
-        Msg = 8,
-        Double = 9,
-        Float = 10,
-        Byte = 11,
-        Short = 12,
+        ULong = 4,
+        Int64 = 5,
+        Float = 6,
+        Double = 7,
+        String = 8,
+        WString = 9,
+        Bool = 11,
+        Msg = 13,
+        Enum = 17,
+        Byte = 18,
+        Short = 19,
         ABOOL = Bool,
         ACSOBJECT = Msg,
         ACaseTString = String,
@@ -1630,7 +1634,6 @@ namespace XmlManagedMsg {
         Int32_Type = Int,
         Int32_type = Int,
         Int4 = Int,
-        Int64 = Long,
         Int64DataType = Long,
         Int64Field = Long,
         Int64PrimitiveType_ = Long,
@@ -3907,7 +3910,6 @@ namespace XmlManagedMsg {
         WSTRINGTYPE = String,
         WSTRING_TYPE = String,
         WStr = String,
-        WString = String,
         WStringType = String,
         WString_ = String,
         W_BOOL = Bool,
@@ -6244,10 +6246,10 @@ namespace XmlManagedMsg {
         xst_string = String,
         xstring = String,
         xstringType = String,
-        Bignum = 13,
-        CustomIconType = 14,
-        PTnsa = 15,
-        UNKNOWNTYPE = 16,
-        XX = 17,
+        Bignum = 20,
+        CustomIconType = 21,
+        PTnsa = 22,
+        UNKNOWNTYPE = 23,
+        XX = 24,
     }
 }
