@@ -13,7 +13,7 @@ namespace CDRDataContract
     public class CDR_PAIR_PATH_INFO : CSMessageBase {
         
          /// <summary>
-         /// Field ids are used as switch keys and are cast to uint in getFieldDef. Each must stay
+         /// Field ids are used as switch keys. Each must stay
          /// unique, non-zero and non-negative: getNameToFieldId returns 0 for an unknown name.
          /// </summary>
          private const int SourcePathId = 9475840;
@@ -147,13 +147,13 @@ namespace CDRDataContract
          /// </summary>
          public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
              switch (fieldId) {
-                 case SourcePathId: return new XmlManagedMsg.Fdef("SourcePath", XmlManagedMsg.PrimitiveType.STRING, (uint)SourcePathId, false, false);
-                 case SourceRelativePathId: return new XmlManagedMsg.Fdef("SourceRelativePath", XmlManagedMsg.PrimitiveType.STRING, (uint)SourceRelativePathId, false, false);
-                 case DestinationPathId: return new XmlManagedMsg.Fdef("DestinationPath", XmlManagedMsg.PrimitiveType.STRING, (uint)DestinationPathId, false, false);
-                 case DestinationRelativePathId: return new XmlManagedMsg.Fdef("DestinationRelativePath", XmlManagedMsg.PrimitiveType.STRING, (uint)DestinationRelativePathId, false, false);
-                 case PairIdId: return new XmlManagedMsg.Fdef("PairId", XmlManagedMsg.PrimitiveType.UINT64, (uint)PairIdId, false, false);
-                 case SourceVolumePathId: return new XmlManagedMsg.Fdef("SourceVolumePath", XmlManagedMsg.PrimitiveType.STRING, (uint)SourceVolumePathId, false, false);
-                 case ReservedId: return new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.UINT64, (uint)ReservedId, false, false);
+                 case SourcePathId: return new XmlManagedMsg.Fdef("SourcePath", XmlManagedMsg.PrimitiveType.STRING, SourcePathId, false, false);
+                 case SourceRelativePathId: return new XmlManagedMsg.Fdef("SourceRelativePath", XmlManagedMsg.PrimitiveType.STRING, SourceRelativePathId, false, false);
+                 case DestinationPathId: return new XmlManagedMsg.Fdef("DestinationPath", XmlManagedMsg.PrimitiveType.STRING, DestinationPathId, false, false);
+                 case DestinationRelativePathId: return new XmlManagedMsg.Fdef("DestinationRelativePath", XmlManagedMsg.PrimitiveType.STRING, DestinationRelativePathId, false, false);
+                 case PairIdId: return new XmlManagedMsg.Fdef("PairId", XmlManagedMsg.PrimitiveType.UINT64, PairIdId, false, false);
+                 case SourceVolumePathId: return new XmlManagedMsg.Fdef("SourceVolumePath", XmlManagedMsg.PrimitiveType.STRING, SourceVolumePathId, false, false);
+                 case ReservedId: return new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.UINT64, ReservedId, false, false);
                  default: return null;
              }
          }

@@ -523,7 +523,7 @@ namespace CDRDataContract
         {
         case 0:
             if (fieldId == 14011040)
-                return new Fdef("RepSetId", PrimitiveType.kUint64, 14011040);
+                return new Fdef("RepSetId", PrimitiveType.ULong, 14011040);
             else
                 return null;
         case 1:
@@ -564,7 +564,7 @@ namespace CDRDataContract
                 return null;
         case 9:
             if (fieldId == 851559)
-                return new Fdef("Flags", PrimitiveType.kUint64, 851559);
+                return new Fdef("Flags", PrimitiveType.ULong, 851559);
             else
                 return null;
         default:
@@ -580,11 +580,11 @@ namespace CDRDataContract
         System.Collections.Generic.List<Fdef> all_fields = new System.Collections.Generic.List<Fdef>();
         all_fields.Add(new Fdef("SnapMountPath", PrimitiveType.kString, 4711188));
         all_fields.Add(new Fdef("SnapNetShareName", PrimitiveType.kString, 11818743));
-        all_fields.Add(new Fdef("RepSetId", PrimitiveType.kUint64, 14011040));
+        all_fields.Add(new Fdef("RepSetId", PrimitiveType.ULong, 14011040));
         all_fields.Add(new Fdef("ShadowSetId", PrimitiveType.kString, 8726461));
         all_fields.Add(new Fdef("SnapVolumeName", PrimitiveType.kString, 14130255));
         all_fields.Add(new Fdef("SnapVolumeGUID", PrimitiveType.kString, 13909037));
-        all_fields.Add(new Fdef("Flags", PrimitiveType.kUint64, 851559));
+        all_fields.Add(new Fdef("Flags", PrimitiveType.ULong, 851559));
         all_fields.Add(new Fdef("JobId", PrimitiveType.kInt64, 4635032));
         all_fields.Add(new Fdef("ShadowCopyId", PrimitiveType.kString, 6164688));
         all_fields.Add(new Fdef("ShadowPath", PrimitiveType.kString, 16424325));

@@ -360,7 +360,7 @@ namespace CDRDataContract
 
         /// <summary>
         /// JobId is the only signed 64-bit field here, and its descriptor uses TYPE_INT64 rather
-        /// than TYPE_INT. setFieldValue unboxes it as long, so the boxed value passed in must be
+        /// than ULong. setFieldValue unboxes it as long, so the boxed value passed in must be
         /// exactly a long.
         /// </summary>
         private long JobIdField;
@@ -735,7 +735,7 @@ namespace CDRDataContract
                     }
                     else if (fieldId == 14011040)
                     {
-                        return new Fdef("RepSetId", PrimitiveType.TYPE_INT, 14011040, false, false);
+                        return new Fdef("RepSetId", PrimitiveType.ULong, 14011040, false, false);
                     }
                     else if (fieldId == 12980080)
                     {
@@ -747,7 +747,7 @@ namespace CDRDataContract
                 case 2:
                     if (fieldId == 10581072)
                     {
-                        return new Fdef("SnapClientId", PrimitiveType.TYPE_INT, 10581072, false, false);
+                        return new Fdef("SnapClientId", PrimitiveType.ULong, 10581072, false, false);
                     }
                     else if (fieldId == 4635032)
                     {
@@ -761,21 +761,21 @@ namespace CDRDataContract
                     }
                     else if (fieldId == 14860393)
                     {
-                        return new Fdef("CommCellId", PrimitiveType.TYPE_INT, 14860393, false, false);
+                        return new Fdef("CommCellId", PrimitiveType.ULong, 14860393, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 2995384)
                     {
-                        return new Fdef("Version", PrimitiveType.TYPE_INT, 2995384, false, false);
+                        return new Fdef("Version", PrimitiveType.ULong, 2995384, false, false);
                     }
                     else if (fieldId == 5505644)
                     {
-                        return new Fdef("CreationTime", PrimitiveType.TYPE_INT, 5505644, false, false);
+                        return new Fdef("CreationTime", PrimitiveType.ULong, 5505644, false, false);
                     }
                     else if (fieldId == 5300234)
                     {
-                        return new Fdef("SrcClientid", PrimitiveType.TYPE_INT, 5300234, false, false);
+                        return new Fdef("SrcClientid", PrimitiveType.ULong, 5300234, false, false);
                     }
                     return null;
                 case 5:
@@ -793,7 +793,7 @@ namespace CDRDataContract
                 case 9:
                     if (fieldId == 851559)
                     {
-                        return new Fdef("Flags", PrimitiveType.TYPE_INT, 851559, false, false);
+                        return new Fdef("Flags", PrimitiveType.ULong, 851559, false, false);
                     }
                     return null;
                 default:
@@ -810,14 +810,14 @@ namespace CDRDataContract
         {
             List<Fdef> fieldList = new List<Fdef>();
             fieldList.Add(new Fdef("SourceClientName", PrimitiveType.TYPE_STRING, 9856913, false, false));
-            fieldList.Add(new Fdef("Flags", PrimitiveType.TYPE_INT, 851559, false, false));
-            fieldList.Add(new Fdef("CommCellId", PrimitiveType.TYPE_INT, 14860393, false, false));
+            fieldList.Add(new Fdef("Flags", PrimitiveType.ULong, 851559, false, false));
+            fieldList.Add(new Fdef("CommCellId", PrimitiveType.ULong, 14860393, false, false));
             fieldList.Add(new Fdef("DestinationClientName", PrimitiveType.TYPE_STRING, 11090820, false, false));
-            fieldList.Add(new Fdef("SnapClientId", PrimitiveType.TYPE_INT, 10581072, false, false));
-            fieldList.Add(new Fdef("Version", PrimitiveType.TYPE_INT, 2995384, false, false));
-            fieldList.Add(new Fdef("RepSetId", PrimitiveType.TYPE_INT, 14011040, false, false));
-            fieldList.Add(new Fdef("CreationTime", PrimitiveType.TYPE_INT, 5505644, false, false));
-            fieldList.Add(new Fdef("SrcClientid", PrimitiveType.TYPE_INT, 5300234, false, false));
+            fieldList.Add(new Fdef("SnapClientId", PrimitiveType.ULong, 10581072, false, false));
+            fieldList.Add(new Fdef("Version", PrimitiveType.ULong, 2995384, false, false));
+            fieldList.Add(new Fdef("RepSetId", PrimitiveType.ULong, 14011040, false, false));
+            fieldList.Add(new Fdef("CreationTime", PrimitiveType.ULong, 5505644, false, false));
+            fieldList.Add(new Fdef("SrcClientid", PrimitiveType.ULong, 5300234, false, false));
             fieldList.Add(new Fdef("JobId", PrimitiveType.TYPE_INT64, 4635032, false, false));
             fieldList.Add(new Fdef("Reserved", PrimitiveType.TYPE_STRING, 16248648, false, false));
             fieldList.Add(new Fdef("SnapshotRecords", PrimitiveType.VECTOR_T, 13915070, true, false));

@@ -104,7 +104,7 @@ namespace CDRDataContract
             set{}
         }
     /// <summary>
-    /// The number is this class's type ID in the message layer. It is one higher than the ID used
+    /// The number is this class's type ID in the message layer. It is one lower than the ID used
     /// by CDR_SNAPSHOT_INFO.
     /// </summary>
     public override Cdef getClassDef(){ return new Cdef("CDR_SOURCE_VOLUME_INFO", "CDRDataContract", 184549389); }

@@ -15,7 +15,7 @@ namespace CDRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CDR_CHKSUM_INFO_PER_FILE", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CHKSUM_INFO_PER_FILE : XmlManagedMsg.CSMessageBase
+    public class CHKSUM_INFO_PER_FILE : CSMessageBase
     {
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace CDRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CDR_CHKSUM_FILE", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CHKSUM_FILE : XmlManagedMsg.CSMessageBase
+    public class CHKSUM_FILE : CSMessageBase
     {
 
         private System.Collections.Generic.List<CDRDataContract.CHKSUM_INFO_PER_FILE> lstChkSumInfoField;

@@ -363,7 +363,7 @@ namespace CDRDataContract
                 case 6:
                     if (fieldId == 8512906) // ReservedInt1
                     {
-                        return new Fdef("ReservedInt1", PrimitiveType.kUInt64, 8512906, false, false);
+                        return new Fdef("ReservedInt1", PrimitiveType.ULong, 8512906, false, false);
                     }
 
                     return null;
@@ -371,7 +371,7 @@ namespace CDRDataContract
                 case 8:
                     if (fieldId == 14011008) // RepSetID
                     {
-                        return new Fdef("RepSetID", PrimitiveType.kUInt64, 14011008, false, false);
+                        return new Fdef("RepSetID", PrimitiveType.ULong, 14011008, false, false);
                     }
 
                     return null;
@@ -390,11 +390,11 @@ namespace CDRDataContract
             }
 
             {
-                result.Add(new Fdef("RepSetID", PrimitiveType.kUInt64, 14011008, false, false));
+                result.Add(new Fdef("RepSetID", PrimitiveType.ULong, 14011008, false, false));
             }
 
             {
-                result.Add(new Fdef("ReservedInt1", PrimitiveType.kUInt64, 8512906, false, false));
+                result.Add(new Fdef("ReservedInt1", PrimitiveType.ULong, 8512906, false, false));
             }
 
             {
@@ -420,7 +420,7 @@ namespace CDRDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("SnapMap") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case AttributeEnum.kListAttribute:

@@ -613,7 +613,7 @@ namespace CDRDataContract
                 case 5:
                     if (fieldId == 788885) // PairID
                     {
-                        return new Fdef("PairID", PrimitiveType.kUInt64, 788885, false, false);
+                        return new Fdef("PairID", PrimitiveType.ULong, 788885, false, false);
                     }
 
                     if (fieldId == 16424325) // ShadowPath
@@ -626,7 +626,7 @@ namespace CDRDataContract
                 case 6:
                     if (fieldId == 8512906) // ReservedInt1
                     {
-                        return new Fdef("ReservedInt1", PrimitiveType.kUInt64, 8512906, false, false);
+                        return new Fdef("ReservedInt1", PrimitiveType.ULong, 8512906, false, false);
                     }
 
                     if (fieldId == 5421886) // SourceVolumeGUID
@@ -693,11 +693,11 @@ namespace CDRDataContract
             }
 
             {
-                result.Add(new Fdef("PairID", PrimitiveType.kUInt64, 788885, false, false));
+                result.Add(new Fdef("PairID", PrimitiveType.ULong, 788885, false, false));
             }
 
             {
-                result.Add(new Fdef("ReservedInt1", PrimitiveType.kUInt64, 8512906, false, false));
+                result.Add(new Fdef("ReservedInt1", PrimitiveType.ULong, 8512906, false, false));
             }
 
             {

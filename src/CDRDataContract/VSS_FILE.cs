@@ -14,7 +14,7 @@ namespace CDRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CDR_VSS_PAIR_INFO", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class VSS_PAIR_INFO : XmlManagedMsg.CSMessageBase
+    public class VSS_PAIR_INFO : CSMessageBase
     {
 
         private string VolumeNameField;
@@ -617,7 +617,7 @@ namespace CDRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CDR_VSS_SNAP_REPSET", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class VSS_SNAP_REPSET : XmlManagedMsg.CSMessageBase
+    public class VSS_SNAP_REPSET : CSMessageBase
     {
 
         private ulong RepSetIdField;

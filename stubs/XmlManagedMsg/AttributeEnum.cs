@@ -5020,7 +5020,7 @@ namespace XmlManagedMsg {
         kXmlDataContract = DataContract,
         kXmlDataMember = DataMember,
         kXmlElement = XmlElement,
-        kXmlElementAttribute = XmlAttribute,
+        kXmlElementAttribute = XmlElement,
         kXmlElementAttributes = XmlElement,
         kXmlElementType = XmlElement,
         kXmlListAttributes = List,
