@@ -11,7 +11,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_DCClient", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class DCClient : XmlManagedMsg.CSMessageBase {
+    public class DCClient : CSMessageBase {
 
         private string hostNameField;
 

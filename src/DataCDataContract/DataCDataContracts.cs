@@ -6,7 +6,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_RegistryInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class RegistryInfo : XmlManagedMsg.CSMessageBase {
+    public class RegistryInfo : CSMessageBase {
         
         /// <summary>
         /// Each backing field has a public companion flag. The property setter raises that flag, so
@@ -216,19 +216,19 @@ namespace DataCDataContract {
             switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 11309425)
-                        return (new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.STRING_TYPE, fieldId, false, false));
                     break;
                 case 6:
                     if (fieldId == 14897046)
-                        return (new XmlManagedMsg.Fdef("passwordValue", XmlManagedMsg.PrimitiveType.BYTE_ARRAY_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("passwordValue", XmlManagedMsg.PrimitiveType.BYTE_ARRAY_TYPE, fieldId, false, false));
                     break;
                 case 8:
                     if (fieldId == 500528)
-                        return (new XmlManagedMsg.Fdef("helpStr", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("helpStr", XmlManagedMsg.PrimitiveType.STRING_TYPE, fieldId, false, false));
                     break;
                 case 9:
                     if (fieldId == 106079)
-                        return (new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.STRING_TYPE, fieldId, false, false));
                     break;
             }
             return null;
@@ -240,10 +240,10 @@ namespace DataCDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 System.Collections.Generic.List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("passwordValue", XmlManagedMsg.PrimitiveType.BYTE_ARRAY_TYPE, 14897046u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("helpStr", XmlManagedMsg.PrimitiveType.STRING_TYPE, 500528u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11309425u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.STRING_TYPE, 106079u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("passwordValue", XmlManagedMsg.PrimitiveType.BYTE_ARRAY_TYPE, 14897046, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("helpStr", XmlManagedMsg.PrimitiveType.STRING_TYPE, 500528, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11309425, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.STRING_TYPE, 106079, false, false));
             return fieldList;
         }
         
@@ -321,7 +321,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_Registry", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class Registry : XmlManagedMsg.CSMessageBase {
+    public class Registry : CSMessageBase {
         private System.Collections.Generic.List<RegistryInfo> registryValuesField;
 
         public bool registryValuesFieldSpecified;
@@ -416,7 +416,7 @@ namespace DataCDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 2021311)
-                        return (new XmlManagedMsg.Fdef("registryValues", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, (uint)fieldId, true, false));
+                        return (new XmlManagedMsg.Fdef("registryValues", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, fieldId, true, false));
                     break;
             }
             return null;
@@ -424,7 +424,7 @@ namespace DataCDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 System.Collections.Generic.List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("registryValues", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 2021311u, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("registryValues", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 2021311, true, false));
             return fieldList;
         }
         
@@ -470,7 +470,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_VolumeInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class VolumeInfo : XmlManagedMsg.CSMessageBase {
+    public class VolumeInfo : CSMessageBase {
 
         private string volumeNameField;
 
@@ -705,23 +705,23 @@ namespace DataCDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 3310693)
-                        return (new XmlManagedMsg.Fdef("dbChanges", XmlManagedMsg.PrimitiveType.UINT_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("dbChanges", XmlManagedMsg.PrimitiveType.UINT_TYPE, fieldId, false, false));
                     if (fieldId == 8532933)
-                        return (new XmlManagedMsg.Fdef("defragStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("defragStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, fieldId, false, false));
                     break;
                 case 4:
                     if (fieldId == 6821154)
-                        return (new XmlManagedMsg.Fdef("initStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("initStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, fieldId, false, false));
                     break;
                 case 5:
                     if (fieldId == 7518405)
-                        return (new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING_TYPE, fieldId, false, false));
                     if (fieldId == 9101735)
-                        return (new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.STRING_TYPE, fieldId, false, false));
                     break;
                 case 6:
                     if (fieldId == 5431336)
-                        return (new XmlManagedMsg.Fdef("path_to_DB", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("path_to_DB", XmlManagedMsg.PrimitiveType.STRING_TYPE, fieldId, false, false));
                     break;
             }
             return null;
@@ -732,12 +732,12 @@ namespace DataCDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 System.Collections.Generic.List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 7518405u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("dbChanges", XmlManagedMsg.PrimitiveType.UINT_TYPE, 3310693u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("defragStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, 8532933u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("initStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, 6821154u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("path_to_DB", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5431336u, false, false));	
-            fieldList.Add(new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9101735u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 7518405, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("dbChanges", XmlManagedMsg.PrimitiveType.UINT_TYPE, 3310693, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("defragStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, 8532933, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("initStatus", XmlManagedMsg.PrimitiveType.UINT_TYPE, 6821154, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("path_to_DB", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5431336, false, false));	
+            fieldList.Add(new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9101735, false, false));
             return fieldList;
         }
         
@@ -822,7 +822,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_FilteredVolumes", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class FilteredVolumes : XmlManagedMsg.CSMessageBase {
+    public class FilteredVolumes : CSMessageBase {
 
         private string filterField;
 
@@ -892,7 +892,7 @@ namespace DataCDataContract {
             switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 576376)
-                        return (new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.STRING_TYPE, fieldId, false, false));
                     break;
             }
             return null;
@@ -900,7 +900,7 @@ namespace DataCDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 System.Collections.Generic.List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.STRING_TYPE, 576376u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.STRING_TYPE, 576376, false, false));
             return fieldList;
         }
         
@@ -940,7 +940,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_GetClientInfoReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class GetClientInfoReq : XmlManagedMsg.CSMessageBase {
+    public class GetClientInfoReq : CSMessageBase {
 
         private uint statusField;
 
@@ -1010,7 +1010,7 @@ namespace DataCDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 13488114)
-                        return (new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT_TYPE, (uint)fieldId, false, false));
+                        return (new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT_TYPE, fieldId, false, false));
                     break;
             }
             return null;
@@ -1018,7 +1018,7 @@ namespace DataCDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 System.Collections.Generic.List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT_TYPE, 13488114u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT_TYPE, 13488114, false, false));
             return fieldList;
         }
         

@@ -122,7 +122,7 @@ namespace DataCDataContract
             switch (fieldId % 10) {
                 case 6 : {
                     if (fieldId == 1392516) {
-                        return new XmlManagedMsg.Fdef("startStop", XmlManagedMsg.PrimitiveType.UINT, 1392516u, false, false);
+                        return new XmlManagedMsg.Fdef("startStop", XmlManagedMsg.PrimitiveType.UINT, 1392516, false, false);
                     }
                     return null;
                 }
@@ -133,7 +133,7 @@ namespace DataCDataContract
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("startStop", XmlManagedMsg.PrimitiveType.UINT, 1392516u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("startStop", XmlManagedMsg.PrimitiveType.UINT, 1392516, false, false));
             return list;
         }
 

@@ -170,13 +170,13 @@ namespace DataCDataContract
             switch (fieldId % 10) {
                 case 5 : {
                     if (fieldId == 7518405) {
-                        return new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING, 7518405u, false, false);
+                        return new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING, 7518405, false, false);
                     }
                     return null;
                 }
                 case 7 : {
                     if (fieldId == 110987) {
-                        return new XmlManagedMsg.Fdef("pid", XmlManagedMsg.PrimitiveType.UINT, 110987u, false, false);
+                        return new XmlManagedMsg.Fdef("pid", XmlManagedMsg.PrimitiveType.UINT, 110987, false, false);
                     }
                     return null;
                 }
@@ -190,8 +190,8 @@ namespace DataCDataContract
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING, 7518405u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("pid", XmlManagedMsg.PrimitiveType.UINT, 110987u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING, 7518405, false, false));
+            list.Add(new XmlManagedMsg.Fdef("pid", XmlManagedMsg.PrimitiveType.UINT, 110987, false, false));
             return list;
         }
 

@@ -120,7 +120,7 @@ namespace DataCDataContract
             switch (fieldId % 10) {
                 case 4 : {
                     if (fieldId == 2829894) {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UINT, 2829894u, false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UINT, 2829894, false, false);
                     }
                     return null;
                 }
@@ -131,7 +131,7 @@ namespace DataCDataContract
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UINT, 2829894u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UINT, 2829894, false, false));
             return list;
         }
 

@@ -11,7 +11,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_IsDcReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class IsDcReq : XmlManagedMsg.CSMessageBase {
+    public class IsDcReq : CSMessageBase {
 
         /// <summary>
         /// Starts at 0. Whether it was actually set is tracked only by

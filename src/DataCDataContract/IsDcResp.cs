@@ -11,7 +11,7 @@ namespace DataCDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_IsDcResp", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class IsDcResp : XmlManagedMsg.CSMessageBase {
+    public class IsDcResp : CSMessageBase {
 
         private string hostNameField;
 

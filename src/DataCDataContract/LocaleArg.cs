@@ -6,7 +6,7 @@ namespace DataCDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DataC_LocaleArg", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-   public class LocaleArg : XmlManagedMsg.CSMessageBase
+   public class LocaleArg : CSMessageBase
     { 
         
         /// <summary>

@@ -124,7 +124,7 @@ namespace DataCDataContract
                 case 8 : {
                     if (fieldId == 103328) {
                         // CLASS marks this as a nested object, not a primitive value.
-                        return new XmlManagedMsg.Fdef("ExchangeRegistry", XmlManagedMsg.PrimitiveType.CLASS, 103328u, false, false);
+                        return new XmlManagedMsg.Fdef("ExchangeRegistry", XmlManagedMsg.PrimitiveType.CLASS, 103328, false, false);
                     }
                     return null;
                 }
@@ -135,7 +135,7 @@ namespace DataCDataContract
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("ExchangeRegistry", XmlManagedMsg.PrimitiveType.CLASS, 103328u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("ExchangeRegistry", XmlManagedMsg.PrimitiveType.CLASS, 103328, false, false));
             return list;
         }
 

@@ -6,7 +6,7 @@ namespace DataCDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DataC_StatusResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-   public class StatusResp : XmlManagedMsg.CSMessageBase
+   public class StatusResp : CSMessageBase
     { 
         
         /// <summary>

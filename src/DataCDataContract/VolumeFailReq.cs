@@ -167,13 +167,13 @@ namespace DataCDataContract
             switch (fieldId % 10) {
                 case 1 : {
                     if (fieldId == 4927041) {
-                        return new XmlManagedMsg.Fdef("VirtualClientName", XmlManagedMsg.PrimitiveType.STRING, 4927041u, false, false);
+                        return new XmlManagedMsg.Fdef("VirtualClientName", XmlManagedMsg.PrimitiveType.STRING, 4927041, false, false);
                     }
                     return null;
                 }
                 case 6 : {
                     if (fieldId == 12059816) {
-                        return new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816u, false, false);
+                        return new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816, false, false);
                     }
                     return null;
                 }
@@ -187,8 +187,8 @@ namespace DataCDataContract
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("VirtualClientName", XmlManagedMsg.PrimitiveType.STRING, 4927041u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816, false, false));
+            list.Add(new XmlManagedMsg.Fdef("VirtualClientName", XmlManagedMsg.PrimitiveType.STRING, 4927041, false, false));
             return list;
         }
 
