@@ -556,21 +556,21 @@ public class QPruneDataByJobIdReqMsg : CSMessageBase {
                     return new Fdef("session", PrimitiveType.STRC, 5276310, false, false);
                 } else if (fieldId == 3535960) { // spId
                     // int fields are described as UI4 even though the C# type is signed int.
-                    return new Fdef("spId", PrimitiveType.UI4, 3535960, false, false);
+                    return new Fdef("spId", PrimitiveType.Int, 3535960, false, false);
                 }
                 return null;
             case 2:
                 if (fieldId == 633272) { // jobId
                     // jobId is the only field flagged true in the fourth argument, and its element
                     // type is given by ListAttribute("long").
-                    return new Fdef("jobId", PrimitiveType.LIST, 633272, true, false);
+                    return new Fdef("jobId", PrimitiveType.Long, 633272, true, false);
                 } else if (fieldId == 2677462) { // fileType
-                    return new Fdef("fileType", PrimitiveType.UI4, 2677462, false, false);
+                    return new Fdef("fileType", PrimitiveType.Int, 2677462, false, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 4239216) { // copyId
-                    return new Fdef("copyId", PrimitiveType.UI4, 4239216, false, false);
+                    return new Fdef("copyId", PrimitiveType.Int, 4239216, false, false);
                 }
                 return null;
             case 9:
@@ -591,11 +591,11 @@ public class QPruneDataByJobIdReqMsg : CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> lc1 = new List<Fdef>();
-        lc1.Add(new Fdef("copyId", PrimitiveType.UI4, 4239216, false, false));
-        lc1.Add(new Fdef("spId", PrimitiveType.UI4, 3535960, false, false));
-        lc1.Add(new Fdef("fileType", PrimitiveType.UI4, 2677462, false, false));
+        lc1.Add(new Fdef("copyId", PrimitiveType.Int, 4239216, false, false));
+        lc1.Add(new Fdef("spId", PrimitiveType.Int, 3535960, false, false));
+        lc1.Add(new Fdef("fileType", PrimitiveType.Int, 2677462, false, false));
         lc1.Add(new Fdef("commServer", PrimitiveType.STR, 6377839, false, false));
-        lc1.Add(new Fdef("jobId", PrimitiveType.LIST, 633272, true, false));
+        lc1.Add(new Fdef("jobId", PrimitiveType.Long, 633272, true, false));
         lc1.Add(new Fdef("session", PrimitiveType.STRC, 5276310, false, false));
         lc1.Add(new Fdef("header", PrimitiveType.STRC, 3465869, false, false));
         return lc1;

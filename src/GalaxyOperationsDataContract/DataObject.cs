@@ -380,7 +380,7 @@ namespace GalaxyOperationsDataContract
 
                 case 2: // destClientName
                     if (fieldId == 4685112) {
-                        return new XmlManagedMsg.Fdef( "destClientName", XmlManagedMsg.PrimitiveType.LIST, 4685112, false, false);
+                        return new XmlManagedMsg.Fdef( "destClientName", XmlManagedMsg.PrimitiveType.String, 4685112, false, false);
                     }
                     return null;
 
@@ -390,7 +390,7 @@ namespace GalaxyOperationsDataContract
                         return new XmlManagedMsg.Fdef( "commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false);
                     }
                     if (fieldId == 1758567) {
-                        return new XmlManagedMsg.Fdef( "operation", XmlManagedMsg.PrimitiveType.LIST, 1758567, false, false);
+                        return new XmlManagedMsg.Fdef( "operation", XmlManagedMsg.PrimitiveType.String, 1758567, false, false);
                     }
                     return null;
 
@@ -399,7 +399,7 @@ namespace GalaxyOperationsDataContract
                     if (fieldId == 16176988) {
                         // The fourth argument is true only for the two List-typed fields,
                         // destMountPath and volumeId. The scalar and embedded fields pass false.
-                        return new XmlManagedMsg.Fdef( "destMountPath", XmlManagedMsg.PrimitiveType.LIST, 16176988, true, false);
+                        return new XmlManagedMsg.Fdef( "destMountPath", XmlManagedMsg.PrimitiveType.String, 16176988, true, false);
                     }
                     return null;
 
@@ -427,12 +427,12 @@ namespace GalaxyOperationsDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> defs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             defs.Add(new XmlManagedMsg.Fdef( "commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false));
-            defs.Add(new XmlManagedMsg.Fdef( "operation", XmlManagedMsg.PrimitiveType.LIST, 1758567, false, false));
-            defs.Add(new XmlManagedMsg.Fdef( "destClientName", XmlManagedMsg.PrimitiveType.LIST, 4685112, false, false));
+            defs.Add(new XmlManagedMsg.Fdef( "operation", XmlManagedMsg.PrimitiveType.String, 1758567, false, false));
+            defs.Add(new XmlManagedMsg.Fdef( "destClientName", XmlManagedMsg.PrimitiveType.String, 4685112, false, false));
             defs.Add(new XmlManagedMsg.Fdef( "session", XmlManagedMsg.PrimitiveType.EMBEDDED, 5276310, false, false));
             defs.Add(new XmlManagedMsg.Fdef( "volumeId", XmlManagedMsg.PrimitiveType.INT, 9277909, true, false));
             defs.Add(new XmlManagedMsg.Fdef( "header", XmlManagedMsg.PrimitiveType.EMBEDDED, 3465869, false, false));
-            defs.Add(new XmlManagedMsg.Fdef( "destMountPath", XmlManagedMsg.PrimitiveType.LIST, 16176988, true, false));
+            defs.Add(new XmlManagedMsg.Fdef( "destMountPath", XmlManagedMsg.PrimitiveType.String, 16176988, true, false));
             return defs;
         }
 
@@ -1012,7 +1012,7 @@ namespace GalaxyOperationsDataContract
 
                 case 9: // scriptInput
                     if (fieldId == 14441919) {
-                        return new XmlManagedMsg.Fdef( "scriptInput", XmlManagedMsg.PrimitiveType.LIST, 14441919, false, false);
+                        return new XmlManagedMsg.Fdef( "scriptInput", XmlManagedMsg.PrimitiveType.String, 14441919, false, false);
                     }
                     return null;
 
@@ -1029,7 +1029,7 @@ namespace GalaxyOperationsDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> defs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            defs.Add(new XmlManagedMsg.Fdef( "scriptInput", XmlManagedMsg.PrimitiveType.LIST, 14441919, false, false));
+            defs.Add(new XmlManagedMsg.Fdef( "scriptInput", XmlManagedMsg.PrimitiveType.String, 14441919, false, false));
             defs.Add(new XmlManagedMsg.Fdef( "encryptionType", XmlManagedMsg.PrimitiveType.INT, 1415517, false, false));
             return defs;
         }

@@ -11,7 +11,7 @@ namespace GalaxyOperationsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_PruneArchiveFiles", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PruneArchiveFiles : XmlManagedMsg.CSMessageBase {
+    public class PruneArchiveFiles : CSMessageBase {
         
         /// <summary>
         /// This flag turns true whenever the archFileInfo setter runs, even when the value assigned
@@ -193,7 +193,7 @@ namespace GalaxyOperationsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataBySIDBStoreIdReqMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QPruneDataBySIDBStoreIdReqMsg : XmlManagedMsg.CSMessageBase {
+    public class QPruneDataBySIDBStoreIdReqMsg : CSMessageBase {
         
         /// <summary>
         /// Each of the five fields has its own flag. A flag turns true on the first assignment
@@ -588,7 +588,7 @@ namespace GalaxyOperationsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataBySIDBStoreIdRespMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QPruneDataBySIDBStoreIdRespMsg : XmlManagedMsg.CSMessageBase {
+    public class QPruneDataBySIDBStoreIdRespMsg : CSMessageBase {
         
         public bool headerFieldSpecified=false;
         
@@ -784,7 +784,7 @@ namespace GalaxyOperationsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QPruneDataBySIDBStoreInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QPruneDataBySIDBStoreInfo : XmlManagedMsg.CSMessageBase {
+    public class QPruneDataBySIDBStoreInfo : CSMessageBase {
         
         public bool SIDBStoreIdFieldSpecified=false;
         
@@ -975,7 +975,7 @@ namespace GalaxyOperationsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_PruneSIDBStores", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PruneSIDBStores : XmlManagedMsg.CSMessageBase {
+    public class PruneSIDBStores : CSMessageBase {
         
         public bool SIDBStoreInfoFieldSpecified=false;
         

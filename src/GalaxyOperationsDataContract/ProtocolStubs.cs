@@ -436,13 +436,13 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 340160:
-                                return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.kString, 340160u, false, false);
+                                return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.kString, 340160, false, false);
                             case 5276310:
-                                return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.kComplex, 5276310u, false, false);
+                                return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.kComplex, 5276310, false, false);
                             case 1030020:
                                 // srcClients is the only Fdef whose fourth argument is true. It is
                                 // also the only List field, with string items.
-                                return new XmlManagedMsg.Fdef("srcClients", XmlManagedMsg.PrimitiveType.kString, 1030020u, true, false);
+                                return new XmlManagedMsg.Fdef("srcClients", XmlManagedMsg.PrimitiveType.kString, 1030020, true, false);
                         }
                         return null;
                     }
@@ -451,9 +451,9 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 15478251:
-                                return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.kString, 15478251u, false, false);
+                                return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.kString, 15478251, false, false);
                             case 923771:
-                                return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.kInt, 923771u, false, false);
+                                return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.kInt, 923771, false, false);
                         }
                         return null;
                     }
@@ -462,7 +462,7 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 10409736:
-                                return new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.kInt, 10409736u, false, false);
+                                return new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.kInt, 10409736, false, false);
                         }
                         // As in getFieldValue, bucket 6 falls through to the final return null.
                         break;
@@ -472,9 +472,9 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 4977462:
-                                return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.kString, 4977462u, false, false);
+                                return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.kString, 4977462, false, false);
                             case 4685112:
-                                return new XmlManagedMsg.Fdef("destClientName", XmlManagedMsg.PrimitiveType.kString, 4685112u, false, false);
+                                return new XmlManagedMsg.Fdef("destClientName", XmlManagedMsg.PrimitiveType.kString, 4685112, false, false);
                         }
                         return null;
                     }
@@ -483,7 +483,7 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 3465869:
-                                return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869u, false, false);
+                                return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869, false, false);
                         }
                         return null;
                     }
@@ -492,13 +492,13 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 10794118:
-                                return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.kInt, 10794118u, false, false);
+                                return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.kInt, 10794118, false, false);
                             case 11169868:
-                                return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.kString, 11169868u, false, false);
+                                return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.kString, 11169868, false, false);
                             case 12831888:
-                                return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.kInt, 12831888u, false, false);
+                                return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.kInt, 12831888, false, false);
                             case 6306678:
-                                return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.kInt, 6306678u, false, false);
+                                return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.kInt, 6306678, false, false);
                         }
                         return null;
                     }
@@ -519,19 +519,19 @@ namespace GalaxyOperationsDataContract
                 List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
                 // Each entry must match the Fdef given by getFieldDef for the same id: the same
                 // name, type and flags.
-                fields.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.kInt, 10794118u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.kString, 340160u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.kString, 11169868u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.kString, 15478251u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.kInt, 12831888u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.kInt, 923771u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.kInt, 6306678u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.kInt, 10409736u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.kString, 4977462u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("destClientName", XmlManagedMsg.PrimitiveType.kString, 4685112u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.kComplex, 5276310u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("srcClients", XmlManagedMsg.PrimitiveType.kString, 1030020u, true, false));
-                fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869u, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.kInt, 10794118, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.kString, 340160, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.kString, 11169868, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.kString, 15478251, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.kInt, 12831888, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.kInt, 923771, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.kInt, 6306678, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.kInt, 10409736, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.kString, 4977462, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("destClientName", XmlManagedMsg.PrimitiveType.kString, 4685112, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.kComplex, 5276310, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("srcClients", XmlManagedMsg.PrimitiveType.kString, 1030020, true, false));
+                fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869, false, false));
                 return fields;
             }
 
@@ -1227,7 +1227,7 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 12898824:
-                                return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.kComplex, 12898824u, false, false);
+                                return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.kComplex, 12898824, false, false);
                         }
                         return null;
                     }
@@ -1236,7 +1236,7 @@ namespace GalaxyOperationsDataContract
                         switch (fieldId)
                         {
                             case 3465869:
-                                return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869u, false, false);
+                                return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869, false, false);
                         }
                         return null;
                     }
@@ -1254,8 +1254,8 @@ namespace GalaxyOperationsDataContract
                 List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
                 // Here header comes before error. Code that walks the fields will see them in this
                 // order.
-                fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869u, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.kComplex, 12898824u, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.kComplex, 3465869, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.kComplex, 12898824, false, false));
                 return fields;
             }
 

@@ -9,7 +9,7 @@ namespace GalaxyOperationsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QAgeDataReqMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QAgeDataReqMsg: XmlManagedMsg.CSMessageBase
+    public class QAgeDataReqMsg: CSMessageBase
     {
 
         /// <summary>

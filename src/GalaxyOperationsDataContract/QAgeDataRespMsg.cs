@@ -9,7 +9,7 @@ namespace GalaxyOperationsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QAgeDataRespMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QAgeDataRespMsg: XmlManagedMsg.CSMessageBase
+    public class QAgeDataRespMsg: CSMessageBase
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace GalaxyOperationsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QAuxCopyRespMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QAuxCopyRespMsg: XmlManagedMsg.CSMessageBase
+    public class QAuxCopyRespMsg: CSMessageBase
     {
 
         /// <summary>

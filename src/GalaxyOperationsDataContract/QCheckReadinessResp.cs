@@ -399,7 +399,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 4
                 case 4:
                     if (fieldId == 12898824U) {
-                        return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824U, false, false);
+                        return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824, false, false);
                     }
                     else {
                         break;
@@ -409,11 +409,11 @@ namespace GalaxyOperationsDataContract {
                 #region case 5
                 case 5:
                     if (fieldId == 1469445U) {
-                        return new XmlManagedMsg.Fdef ("isMAReady", XmlManagedMsg.PrimitiveType.PT_INT, 1469445U, false, false);
+                        return new XmlManagedMsg.Fdef ("isMAReady", XmlManagedMsg.PrimitiveType.PT_INT, 1469445, false, false);
                     }
                     else {
                         if (fieldId == 15867735U) {
-                            return new XmlManagedMsg.Fdef ("summaryString", XmlManagedMsg.PrimitiveType.PT_STRING, 15867735U, false, false);
+                            return new XmlManagedMsg.Fdef ("summaryString", XmlManagedMsg.PrimitiveType.PT_STRING, 15867735, false, false);
                         }
                         else {
                             break;
@@ -424,7 +424,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 6
                 case 6:
                     if (fieldId == 14432526U) {
-                        return new XmlManagedMsg.Fdef ("isClientReady", XmlManagedMsg.PrimitiveType.PT_INT, 14432526U, false, false);
+                        return new XmlManagedMsg.Fdef ("isClientReady", XmlManagedMsg.PrimitiveType.PT_INT, 14432526, false, false);
                     }
                     else {
                         break;
@@ -434,7 +434,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 8
                 case 8:
                     if (fieldId == 9118658U) {
-                        return new XmlManagedMsg.Fdef ("detailString", XmlManagedMsg.PrimitiveType.PT_STRING, 9118658U, false, false);
+                        return new XmlManagedMsg.Fdef ("detailString", XmlManagedMsg.PrimitiveType.PT_STRING, 9118658, false, false);
                     }
                     else {
                         break;
@@ -444,7 +444,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 9
                 case 9:
                     if (fieldId == 3465869U) {
-                        return new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869U, false, false);
+                        return new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869, false, false);
                     }
                     else {
                         break;
@@ -462,12 +462,12 @@ namespace GalaxyOperationsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef ("isClientReady", XmlManagedMsg.PrimitiveType.PT_INT, 14432526U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("isMAReady", XmlManagedMsg.PrimitiveType.PT_INT, 1469445U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("summaryString", XmlManagedMsg.PrimitiveType.PT_STRING, 15867735U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("detailString", XmlManagedMsg.PrimitiveType.PT_STRING, 9118658U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("isClientReady", XmlManagedMsg.PrimitiveType.PT_INT, 14432526, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("isMAReady", XmlManagedMsg.PrimitiveType.PT_INT, 1469445, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("summaryString", XmlManagedMsg.PrimitiveType.PT_STRING, 15867735, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("detailString", XmlManagedMsg.PrimitiveType.PT_STRING, 9118658, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824, false, false));
             return fields;
         }
 

@@ -506,19 +506,19 @@ namespace GalaxyOperationsDataContract {
 					// Plain string fields other than afContent are described as ENTITY rather than
 					// STRING, so a new string field should copy whichever kind its peers use on
 					// the wire.
-					if (fieldId == 9026203) {return new Fdef("password",PrimitiveType.ENTITY,9026203,false, false);}
+					if (fieldId == 9026203) {return new Fdef("password",PrimitiveType.String,9026203,false, false);}
 					break;
 				case 5:
-					if (fieldId == 4338805) {return new Fdef("dbRestorePath",PrimitiveType.ENTITY,4338805,false, false);}
+					if (fieldId == 4338805) {return new Fdef("dbRestorePath",PrimitiveType.String,4338805,false, false);}
 					if (fieldId == 5893285) {return new Fdef("consumeLicense",PrimitiveType.INTEGER,5893285,false, false);}
 					break;
 				case 7:
-					if (fieldId == 3050537) {return new Fdef("dbName",PrimitiveType.ENTITY,3050537,false, false);}
-					if (fieldId == 3599307) {return new Fdef("user",PrimitiveType.ENTITY,3599307,false, false);}
+					if (fieldId == 3050537) {return new Fdef("dbName",PrimitiveType.String,3050537,false, false);}
+					if (fieldId == 3599307) {return new Fdef("user",PrimitiveType.String,3599307,false, false);}
 					break;
 				case 9:
 					if (fieldId == 3465869) {return new Fdef("header",PrimitiveType.ELEM,3465869,false, false);}
-					if (fieldId == 2109499) {return new Fdef("dumpFileName",PrimitiveType.ENTITY,2109499,false, false);}
+					if (fieldId == 2109499) {return new Fdef("dumpFileName",PrimitiveType.String,2109499,false, false);}
 					if (fieldId == 3228029) {return new Fdef("reuseTapes",PrimitiveType.INTEGER,3228029,false, false);}
 					break;
 			}
@@ -533,13 +533,13 @@ namespace GalaxyOperationsDataContract {
 		{
 			List<Fdef> retList = new List<Fdef>();
 			retList.Add(new Fdef("afContent",PrimitiveType.STRING,9813140,false, false));
-			retList.Add(new Fdef("password",PrimitiveType.ENTITY,9026203,false, false));
-			retList.Add(new Fdef("dbName",PrimitiveType.ENTITY,3050537,false, false));
-			retList.Add(new Fdef("dbRestorePath",PrimitiveType.ENTITY,4338805,false, false));
-			retList.Add(new Fdef("dumpFileName",PrimitiveType.ENTITY,2109499,false, false));
+			retList.Add(new Fdef("password",PrimitiveType.String,9026203,false, false));
+			retList.Add(new Fdef("dbName",PrimitiveType.String,3050537,false, false));
+			retList.Add(new Fdef("dbRestorePath",PrimitiveType.String,4338805,false, false));
+			retList.Add(new Fdef("dumpFileName",PrimitiveType.String,2109499,false, false));
 			retList.Add(new Fdef("consumeLicense",PrimitiveType.INTEGER,5893285,false, false));
 			retList.Add(new Fdef("reuseTapes",PrimitiveType.INTEGER,3228029,false, false));
-			retList.Add(new Fdef("user",PrimitiveType.ENTITY,3599307,false, false));
+			retList.Add(new Fdef("user",PrimitiveType.String,3599307,false, false));
 			retList.Add(new Fdef("session",PrimitiveType.ELEM,5276310,false, false));
 			retList.Add(new Fdef("header",PrimitiveType.ELEM,3465869,false, false));
 			return retList;

@@ -472,11 +472,11 @@ namespace GalaxyOperationsDataContract {
                     if (fieldId == 923771U) {
                         // ulong values are described as PT_ULONG. The two trailing flags are false
                         // for every field of this type.
-                        return new XmlManagedMsg.Fdef ("backupSetId", XmlManagedMsg.PrimitiveType.PT_ULONG, 923771U, false, false);
+                        return new XmlManagedMsg.Fdef ("backupSetId", XmlManagedMsg.PrimitiveType.PT_ULONG, 923771, false, false);
                     }
                     else {
                         if (fieldId == 11371771U) {
-                            return new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.PT_ULONG, 11371771U, false, false);
+                            return new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.PT_ULONG, 11371771, false, false);
                         }
                         else {
                             break;
@@ -488,7 +488,7 @@ namespace GalaxyOperationsDataContract {
                 case 4:
                     if (fieldId == 12898824U) {
                         // Complex message fields are described as PT_COMPLEX.
-                        return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824U, false, false);
+                        return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824, false, false);
                     }
                     else {
                         break;
@@ -498,7 +498,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 6
                 case 6:
                     if (fieldId == 2438726U) {
-                        return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 2438726U, false, false);
+                        return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 2438726, false, false);
                     }
                     else {
                         break;
@@ -508,11 +508,11 @@ namespace GalaxyOperationsDataContract {
                 #region case 8
                 case 8:
                     if (fieldId == 10794118U) {
-                        return new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 10794118U, false, false);
+                        return new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 10794118, false, false);
                     }
                     else{
                         if (fieldId == 12831888U) {
-                            return new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.PT_ULONG, 12831888U, false, false);
+                            return new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.PT_ULONG, 12831888, false, false);
                         }
                         else {
                             break;
@@ -523,7 +523,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 9
                 case 9:
                     if (fieldId == 3465869U) {
-                        return new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869U, false, false);
+                        return new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869, false, false);
                     }
                     else {
                         break;
@@ -542,13 +542,13 @@ namespace GalaxyOperationsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 10794118U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 2438726U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.PT_ULONG, 12831888U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("backupSetId", XmlManagedMsg.PrimitiveType.PT_ULONG, 923771U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.PT_ULONG, 11371771U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 10794118, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.PT_ULONG, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.PT_ULONG, 12831888, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("backupSetId", XmlManagedMsg.PrimitiveType.PT_ULONG, 923771, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.PT_ULONG, 11371771, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 12898824, false, false));
             return fields;
         }
 

@@ -254,7 +254,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 0
                 case 0:
                     if (fieldId == 5276310U) {
-                        return new XmlManagedMsg.Fdef ("session", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 5276310U, false, false);
+                        return new XmlManagedMsg.Fdef ("session", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 5276310, false, false);
                     }
                     else {
                         break;
@@ -264,7 +264,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 4
                 case 4:
                     if (fieldId == 9142044U) {
-                        return new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.PT_ULONG, 9142044U, false, false);
+                        return new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.PT_ULONG, 9142044, false, false);
                     }
                     else {
                         break;
@@ -274,7 +274,7 @@ namespace GalaxyOperationsDataContract {
                 #region case 9
                 case 9:
                     if (fieldId == 3465869U) {
-                        return new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869U, false, false);
+                        return new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869, false, false);
                     }
                     else {
                         break;
@@ -292,9 +292,9 @@ namespace GalaxyOperationsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.PT_ULONG, 9142044U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("session", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 5276310U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.PT_ULONG, 9142044, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("session", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 5276310, false, false));
+            fields.Add(new XmlManagedMsg.Fdef ("header", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 3465869, false, false));
             return fields;
         }
 

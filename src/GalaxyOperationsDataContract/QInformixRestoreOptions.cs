@@ -10,7 +10,7 @@ namespace GalaxyOperationsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QInformixRestoreOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QInformixRestoreOptions : XmlManagedMsg.CSMessageBase {
+    public class QInformixRestoreOptions : CSMessageBase {
         
         private int copyIdField;
         

@@ -198,7 +198,7 @@ namespace GalaxyOperationsDataContract
                 {
                     if (fieldId == 340160)
                     { // instanceName
-                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.XMLELEMENT, 340160, false, false);
+                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false);
                     }
                     break;
                 }
@@ -207,7 +207,7 @@ namespace GalaxyOperationsDataContract
                 {
                     if (fieldId == 6411923)
                     { // rmanScript
-                        return new XmlManagedMsg.Fdef("rmanScript", XmlManagedMsg.PrimitiveType.XMLELEMENT, 6411923, false, false);
+                        return new XmlManagedMsg.Fdef("rmanScript", XmlManagedMsg.PrimitiveType.String, 6411923, false, false);
                     }
                     break;
                 }
@@ -221,8 +221,8 @@ namespace GalaxyOperationsDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("rmanScript", XmlManagedMsg.PrimitiveType.XMLELEMENT, 6411923, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.XMLELEMENT, 340160, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("rmanScript", XmlManagedMsg.PrimitiveType.String, 6411923, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false));
             return fieldList;
         }
         

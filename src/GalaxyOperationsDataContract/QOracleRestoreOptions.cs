@@ -12,7 +12,7 @@ namespace GalaxyOperationsDataContract
 	[global::System.Serializable()]
 	[global::System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QOracleRestoreOptions", Namespace="", IsNullable=false)]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class QOracleRestoreOptions : XmlManagedMsg.CSMessageBase
+	public class QOracleRestoreOptions : CSMessageBase
 	{
 		private string endLsnNoField;
 		private QTime recoverTimeField;
@@ -1783,7 +1783,7 @@ namespace GalaxyOperationsDataContract
 						case 10018316:
 							return new XmlManagedMsg.Fdef("catConnectServiceName",XmlManagedMsg.PrimitiveType.tString,10018316,false,false);
 						case 8816286:
-							return new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.tUInt64,8816286,false,false);
+							return new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.Long,8816286,false,false);
 						case 6278206:
 							return new XmlManagedMsg.Fdef("controlFilePath",XmlManagedMsg.PrimitiveType.tString,6278206,false,false);
 						case 901676:
@@ -1862,7 +1862,7 @@ namespace GalaxyOperationsDataContract
 			fieldsList.Add(new XmlManagedMsg.Fdef("spFilePath",XmlManagedMsg.PrimitiveType.tString,15693118,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("importClientId",XmlManagedMsg.PrimitiveType.tInt32,5871883,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("catConnectServiceName",XmlManagedMsg.PrimitiveType.tString,10018316,false,false));
-			fieldsList.Add(new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.tUInt64,8816286,false,false));
+			fieldsList.Add(new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.Long,8816286,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("duplicateToSkipTablespaces",XmlManagedMsg.PrimitiveType.tString,7034038,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("tablePFilePath",XmlManagedMsg.PrimitiveType.tString,16707619,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("recoverSCNStr",XmlManagedMsg.PrimitiveType.tString,1552311,false,false));

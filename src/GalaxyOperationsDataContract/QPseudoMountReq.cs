@@ -12,7 +12,7 @@ namespace GalaxyOperationsDataContract
     [XmlRootAttribute("GalaxyOperations_QPseudoMountReq", IsNullable=false, Namespace="")]
     [SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class QPseudoMountReq : XmlManagedMsg.CSMessageBase {
+    public class QPseudoMountReq : CSMessageBase {
         /// <summary>
         /// commcellId is the only Int32 field. Both setFieldValue and getFieldDef treat it as
         /// Int32, not Int64.
@@ -746,7 +746,7 @@ namespace GalaxyOperationsDataContract
 							//session
                             return new XmlManagedMsg.Fdef("session",
                                 XmlManagedMsg.PrimitiveType.isMsg,
-                                0x00508296U, false, false);
+                                0x00508296, false, false);
                     }
                     break;
                 case 1: 
@@ -755,7 +755,7 @@ namespace GalaxyOperationsDataContract
 							//appType
                             return new XmlManagedMsg.Fdef("appType",
                                 XmlManagedMsg.PrimitiveType.isInteger,
-                                0x00ad84fbU, false, false);
+                                0x00ad84fb, false, false);
                     }
                     break;
                 case 2: 
@@ -764,7 +764,7 @@ namespace GalaxyOperationsDataContract
 							//toTime
                             return new XmlManagedMsg.Fdef("toTime",
                                 XmlManagedMsg.PrimitiveType.isInt64,
-                                0x00361fe8U, false, false);
+                                0x00361fe8, false, false);
                     }
                     break;
                 case 3: 
@@ -773,7 +773,7 @@ namespace GalaxyOperationsDataContract
 							//diskSrc
                             return new XmlManagedMsg.Fdef("diskSrc",
                                 XmlManagedMsg.PrimitiveType.isString,
-                                0x00a27707U, false, false);
+                                0x00a27707, false, false);
                     }
                     break;
                 case 4: 
@@ -782,12 +782,12 @@ namespace GalaxyOperationsDataContract
 							//extentPrefix
                             return new XmlManagedMsg.Fdef("extentPrefix",
                                 XmlManagedMsg.PrimitiveType.isString,
-                                0x009ed65cU, false, false);
+                                0x009ed65c, false, false);
                         case (int)0x00a22398: //10625944
 							//diskId
                             return new XmlManagedMsg.Fdef("diskId",
                                 XmlManagedMsg.PrimitiveType.isString,
-                                0x00a22398U, false, false);
+                                0x00a22398, false, false);
                     }
                     break;
                 case 5: 
@@ -796,17 +796,17 @@ namespace GalaxyOperationsDataContract
 							//commcellId
                             return new XmlManagedMsg.Fdef("commcellId",
                                 XmlManagedMsg.PrimitiveType.isInt32,
-                                0x00abf829U, false, false);
+                                0x00abf829, false, false);
                         case (int)0x00a1dd0d: //10607885
 							//destClient
                             return new XmlManagedMsg.Fdef("destClient",
                                 XmlManagedMsg.PrimitiveType.isString,
-                                0x00a1dd0dU, false, false);
+                                0x00a1dd0d, false, false);
                         case (int)0x008ae1a7: //9101735
 							//fsType
                             return new XmlManagedMsg.Fdef("fsType",
                                 XmlManagedMsg.PrimitiveType.isInteger,
-                                0x008ae1a7U, false, false);
+                                0x008ae1a7, false, false);
                     }
                     break;
                 case 8: 
@@ -815,7 +815,7 @@ namespace GalaxyOperationsDataContract
 							//subclientId
                             return new XmlManagedMsg.Fdef("subclientId",
                                 XmlManagedMsg.PrimitiveType.isInt64,
-                                0x00a4b486U, false, false);
+                                0x00a4b486, false, false);
                     }
                     break;
                 case 7: 
@@ -824,12 +824,12 @@ namespace GalaxyOperationsDataContract
 							//fromTime
                             return new XmlManagedMsg.Fdef("fromTime",
                                 XmlManagedMsg.PrimitiveType.isInt64,
-                                0x00cff997U, false, false);
+                                0x00cff997, false, false);
                         case (int)0x001ad567: //1758567
 							//operation
                             return new XmlManagedMsg.Fdef("operation",
                                 XmlManagedMsg.PrimitiveType.isString,
-                                0x001ad567U, false, false);
+                                0x001ad567, false, false);
                     }
                     break;
                 case 9: 
@@ -838,17 +838,17 @@ namespace GalaxyOperationsDataContract
 							//instance
                             return new XmlManagedMsg.Fdef("instance",
                                 XmlManagedMsg.PrimitiveType.isString,
-                                0x00169495U, false, false);
+                                0x00169495, false, false);
                         case (int)0x00c5c889: //12961929
 							//stagingFolder
                             return new XmlManagedMsg.Fdef("stagingFolder",
                                 XmlManagedMsg.PrimitiveType.isString,
-                                0x00c5c889U, false, false);
+                                0x00c5c889, false, false);
                         case (int)0x0034e28d: //3465869
 							//header
                             return new XmlManagedMsg.Fdef("header",
                                 XmlManagedMsg.PrimitiveType.isMsg,
-                                0x0034e28dU, false, false);
+                                0x0034e28d, false, false);
                     }
                     break;
             } //switch fieldId modulo hash
@@ -866,49 +866,49 @@ namespace GalaxyOperationsDataContract
 				= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("commcellId",
                 XmlManagedMsg.PrimitiveType.isInt32,
-                0x00abf829U, false, false));  //1 of 15
+                0x00abf829, false, false));  //1 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("subclientId",
                 XmlManagedMsg.PrimitiveType.isInt64,
-                0x00a4b486U, false, false));  //2 of 15
+                0x00a4b486, false, false));  //2 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("extentPrefix",
                 XmlManagedMsg.PrimitiveType.isString,
-                0x009ed65cU, false, false));  //3 of 15
+                0x009ed65c, false, false));  //3 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("instance",
                 XmlManagedMsg.PrimitiveType.isString,
-                0x00169495U, false, false));  //4 of 15
+                0x00169495, false, false));  //4 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("diskSrc",
                 XmlManagedMsg.PrimitiveType.isString,
-                0x00a27707U, false, false));  //5 of 15
+                0x00a27707, false, false));  //5 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("stagingFolder",
                 XmlManagedMsg.PrimitiveType.isString,
-                0x00c5c889U, false, false));  //6 of 15
+                0x00c5c889, false, false));  //6 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("destClient",
                 XmlManagedMsg.PrimitiveType.isString,
-                0x00a1dd0dU, false, false));  //7 of 15
+                0x00a1dd0d, false, false));  //7 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("fsType",
                 XmlManagedMsg.PrimitiveType.isInteger,
-                0x008ae1a7U, false, false));  //8 of 15
+                0x008ae1a7, false, false));  //8 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("appType",
                 XmlManagedMsg.PrimitiveType.isInteger,
-                0x00ad84fbU, false, false));  //9 of 15
+                0x00ad84fb, false, false));  //9 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("fromTime",
                 XmlManagedMsg.PrimitiveType.isInt64,
-                0x00cff997U, false, false));  //10 of 15
+                0x00cff997, false, false));  //10 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("diskId",
                 XmlManagedMsg.PrimitiveType.isString,
-                0x00a22398U, false, false));  //11 of 15
+                0x00a22398, false, false));  //11 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("operation",
                 XmlManagedMsg.PrimitiveType.isString,
-                0x001ad567U, false, false));  //12 of 15
+                0x001ad567, false, false));  //12 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("toTime",
                 XmlManagedMsg.PrimitiveType.isInt64,
-                0x00361fe8U, false, false));  //13 of 15
+                0x00361fe8, false, false));  //13 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("session",
                 XmlManagedMsg.PrimitiveType.isMsg,
-                0x00508296U, false, false));  //14 of 15
+                0x00508296, false, false));  //14 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("header",
                 XmlManagedMsg.PrimitiveType.isMsg,
-                0x0034e28dU, false, false));  //15 of 15
+                0x0034e28d, false, false));  //15 of 15
             return fieldList;
         }
 

@@ -1994,7 +1994,7 @@ namespace GalaxyOperationsDataContract{
 					// The kind given here is what the messaging layer uses for this field. It is
 					// not derived from the C# property type, so a change to the property's type
 					// needs a matching change here and in getAllFields.
-					if (fieldId == 15785200) { return new Fdef("sqlOptions", PrimitiveType.INT, 15785200, false, false); } 
+					if (fieldId == 15785200) { return new Fdef("sqlOptions", PrimitiveType.Long, 15785200, false, false); } 
 				if (fieldId == 14221560) { return new Fdef("mapFile", PrimitiveType.STRING, 14221560, false, false); } 
 				if (fieldId == 12150170) { return new Fdef("destAppId", PrimitiveType.INTEGER, 12150170, false, false); } 
 				if (fieldId == 340160) { return new Fdef("instanceName", PrimitiveType.STRING, 340160, false, false); } 
@@ -2041,7 +2041,7 @@ namespace GalaxyOperationsDataContract{
 				break;
 			case 6:
 				if (fieldId == 5784786) { return new Fdef("destInstanceId", PrimitiveType.INTEGER, 5784786, false, false); } 
-				if (fieldId == 8816286) { return new Fdef("options", PrimitiveType.INT, 8816286, false, false); } 
+				if (fieldId == 8816286) { return new Fdef("options", PrimitiveType.Long, 8816286, false, false); } 
 				if (fieldId == 10180736) { return new Fdef("machineUserInfo", PrimitiveType.OBJECT, 10180736, false, false); } 
 				if (fieldId == 5617276) { return new Fdef("onDemandInputFile", PrimitiveType.STRING, 5617276, false, false); } 
 				if (fieldId == 8944036) { return new Fdef("priority", PrimitiveType.INTEGER, 8944036, false, false); } 
@@ -2056,7 +2056,7 @@ namespace GalaxyOperationsDataContract{
 				break;
 			case 8:
 				if (fieldId == 6306678) { return new Fdef("appTypeId", PrimitiveType.INTEGER, 6306678, false, false); } 
-				if (fieldId == 6484318) { return new Fdef("nasOptions", PrimitiveType.LONG, 6484318, false, false); } 
+				if (fieldId == 6484318) { return new Fdef("nasOptions", PrimitiveType.UInt, 6484318, false, false); } 
 				if (fieldId == 12184958) { return new Fdef("prepostPassword", PrimitiveType.STRING, 12184958, false, false); } 
 				if (fieldId == 11239138) { return new Fdef("backupLevel", PrimitiveType.INTEGER, 11239138, false, false); } 
 				if (fieldId == 1626198) { return new Fdef("filterPaths", PrimitiveType.STRING, 1626198, true, false); } 
@@ -2084,7 +2084,7 @@ namespace GalaxyOperationsDataContract{
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> flist = new List<Fdef>();
-			flist.Add(new Fdef("sqlOptions", PrimitiveType.INT, 15785200, false, false));
+			flist.Add(new Fdef("sqlOptions", PrimitiveType.Long, 15785200, false, false));
 			flist.Add(new Fdef("extendedOptions", PrimitiveType.WSTRING, 10882853, false, false));
 			flist.Add(new Fdef("preCmd", PrimitiveType.STRING, 9711511, false, false));
 			flist.Add(new Fdef("backupSetName", PrimitiveType.STRING, 15478251, false, false));
@@ -2096,7 +2096,7 @@ namespace GalaxyOperationsDataContract{
 			flist.Add(new Fdef("currentUserId", PrimitiveType.INTEGER, 792863, false, false));
 			flist.Add(new Fdef("appTypeId", PrimitiveType.INTEGER, 6306678, false, false));
 			flist.Add(new Fdef("srcClientName", PrimitiveType.STRING, 15569402, false, false));
-			flist.Add(new Fdef("options", PrimitiveType.INT, 8816286, false, false));
+			flist.Add(new Fdef("options", PrimitiveType.Long, 8816286, false, false));
 			flist.Add(new Fdef("streamCount", PrimitiveType.INTEGER, 7651695, false, false));
 			flist.Add(new Fdef("mapFile", PrimitiveType.STRING, 14221560, false, false));
 			flist.Add(new Fdef("destAppId", PrimitiveType.INTEGER, 12150170, false, false));
@@ -2109,7 +2109,7 @@ namespace GalaxyOperationsDataContract{
 			flist.Add(new Fdef("deviceFilesAsReg", PrimitiveType.INTEGER, 7552449, false, false));
 			flist.Add(new Fdef("sourceType", PrimitiveType.INTEGER, 12641781, false, false));
 			flist.Add(new Fdef("dstClientName", PrimitiveType.STRING, 2208923, false, false));
-			flist.Add(new Fdef("nasOptions", PrimitiveType.LONG, 6484318, false, false));
+			flist.Add(new Fdef("nasOptions", PrimitiveType.UInt, 6484318, false, false));
 			flist.Add(new Fdef("dstPath", PrimitiveType.STRING, 11858826, false, false));
 			flist.Add(new Fdef("jobStatus", PrimitiveType.INTEGER, 5101071, false, false));
 			flist.Add(new Fdef("noMappingData", PrimitiveType.INTEGER, 5541143, false, false));

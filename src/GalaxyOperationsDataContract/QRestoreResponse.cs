@@ -409,47 +409,47 @@ namespace GalaxyOperationsDataContract
                 case 1:
                     if (fieldId == 2872941)
                     {
-                        return new Fdef("displayName", (PrimitiveType)8, 2872941u, false, false);
+                        return new Fdef("displayName", (PrimitiveType)8, 2872941, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 10948802)
                     {
-                        return new Fdef("utime", (PrimitiveType)1, 10948802u, false, false);
+                        return new Fdef("utime", (PrimitiveType)1, 10948802, false, false);
                     }
                     else if (fieldId == 2677462)
                     {
-                        return new Fdef("fileType", (PrimitiveType)1, 2677462u, false, false);
+                        return new Fdef("fileType", (PrimitiveType)1, 2677462, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 10268693)
                     {
-                        return new Fdef("errorCode", (PrimitiveType)1, 10268693u, false, false);
+                        return new Fdef("errorCode", (PrimitiveType)1, 10268693, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 16063704)
                     {
-                        return new Fdef("version", (PrimitiveType)1, 16063704u, false, false);
+                        return new Fdef("version", (PrimitiveType)1, 16063704, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 2632605)
                     {
-                        return new Fdef("fileSize", (PrimitiveType)5, 2632605u, false, false);
+                        return new Fdef("fileSize", (PrimitiveType)5, 2632605, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 10812928)
                     {
-                        return new Fdef("refTime", (PrimitiveType)1, 10812928u, false, false);
+                        return new Fdef("refTime", (PrimitiveType)1, 10812928, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 3433509)
                     {
-                        return new Fdef("path", (PrimitiveType)8, 3433509u, false, false);
+                        return new Fdef("path", (PrimitiveType)8, 3433509, false, false);
                     }
                     return null;
             }
@@ -463,14 +463,14 @@ namespace GalaxyOperationsDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("path", (PrimitiveType)8, 3433509u, false, false));
-            fields.Add(new Fdef("refTime", (PrimitiveType)1, 10812928u, false, false));
-            fields.Add(new Fdef("utime", (PrimitiveType)1, 10948802u, false, false));
-            fields.Add(new Fdef("fileSize", (PrimitiveType)5, 2632605u, false, false));
-            fields.Add(new Fdef("displayName", (PrimitiveType)8, 2872941u, false, false));
-            fields.Add(new Fdef("errorCode", (PrimitiveType)1, 10268693u, false, false));
-            fields.Add(new Fdef("version", (PrimitiveType)1, 16063704u, false, false));
-            fields.Add(new Fdef("fileType", (PrimitiveType)1, 2677462u, false, false));
+            fields.Add(new Fdef("path", (PrimitiveType)8, 3433509, false, false));
+            fields.Add(new Fdef("refTime", (PrimitiveType)1, 10812928, false, false));
+            fields.Add(new Fdef("utime", (PrimitiveType)1, 10948802, false, false));
+            fields.Add(new Fdef("fileSize", (PrimitiveType)5, 2632605, false, false));
+            fields.Add(new Fdef("displayName", (PrimitiveType)8, 2872941, false, false));
+            fields.Add(new Fdef("errorCode", (PrimitiveType)1, 10268693, false, false));
+            fields.Add(new Fdef("version", (PrimitiveType)1, 16063704, false, false));
+            fields.Add(new Fdef("fileType", (PrimitiveType)1, 2677462, false, false));
             return fields;
         }
 
@@ -722,7 +722,7 @@ namespace GalaxyOperationsDataContract
                     {
                         // The fourth argument is true only for this list field, where every other
                         // Fdef in the file passes false.
-                        return new Fdef("items", (PrimitiveType)13, 16639936u, true, false);
+                        return new Fdef("items", (PrimitiveType)13, 16639936, true, false);
                     }
                     return null;
             }
@@ -732,7 +732,7 @@ namespace GalaxyOperationsDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("items", (PrimitiveType)13, 16639936u, true, false));
+            fields.Add(new Fdef("items", (PrimitiveType)13, 16639936, true, false));
             return fields;
         }
 
@@ -1090,32 +1090,32 @@ namespace GalaxyOperationsDataContract
                 case 1:
                     if (fieldId == 232741)
                     {
-                        return new Fdef("convertedXml", (PrimitiveType)8, 232741u, false, false);
+                        return new Fdef("convertedXml", (PrimitiveType)8, 232741, false, false);
                     }
                     if (fieldId ==
                         2874961)
                     {
                         // Nested message fields use PrimitiveType 13, the same code used for the
                         // item list.
-                        return new Fdef("itemList", (PrimitiveType)13, 2874961u, false, false);
+                        return new Fdef("itemList", (PrimitiveType)13, 2874961, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", (PrimitiveType)5, 633272u, false, false);
+                        return new Fdef("jobId", (PrimitiveType)5, 633272, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", (PrimitiveType)13, 12898824u, false, false);
+                        return new Fdef("error", (PrimitiveType)13, 12898824, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 3465869)
                     {
-                        return new Fdef("header", (PrimitiveType)13, 3465869u, false, false);
+                        return new Fdef("header", (PrimitiveType)13, 3465869, false, false);
                     }
                     return null;
             }
@@ -1125,11 +1125,11 @@ namespace GalaxyOperationsDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("jobId", (PrimitiveType)5, 633272u, false, false));
-            fields.Add(new Fdef("convertedXml", (PrimitiveType)8, 232741u, false, false));
-            fields.Add(new Fdef("header", (PrimitiveType)13, 3465869u, false, false));
-            fields.Add(new Fdef("itemList", (PrimitiveType)13, 2874961u, false, false));
-            fields.Add(new Fdef("error", (PrimitiveType)13, 12898824u, false, false));
+            fields.Add(new Fdef("jobId", (PrimitiveType)5, 633272, false, false));
+            fields.Add(new Fdef("convertedXml", (PrimitiveType)8, 232741, false, false));
+            fields.Add(new Fdef("header", (PrimitiveType)13, 3465869, false, false));
+            fields.Add(new Fdef("itemList", (PrimitiveType)13, 2874961, false, false));
+            fields.Add(new Fdef("error", (PrimitiveType)13, 12898824, false, false));
             return fields;
         }
 

@@ -138,19 +138,19 @@ namespace GalaxyOperationsDataContract
         case 1 : 
           {
                if (fieldId == 3075641)
-               return new XmlManagedMsg.Fdef("dbId", PrimitiveType.I32, 3075641U,false,false);
+               return new XmlManagedMsg.Fdef("dbId", PrimitiveType.I32, 3075641,false,false);
                   break;
           }
         case 7 : 
           {
                if (fieldId == 3373707)
-               return new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707U,false,false);
+               return new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707,false,false);
                   break;
           }
         case 9 : 
           {
                if (fieldId == 561079)
-               return new XmlManagedMsg.Fdef("fileId", PrimitiveType.I32, 561079U,false,false);
+               return new XmlManagedMsg.Fdef("fileId", PrimitiveType.I32, 561079,false,false);
                   break;
           }
         }
@@ -164,9 +164,9 @@ namespace GalaxyOperationsDataContract
       public override System.Collections.Generic.List<Fdef> getAllFields()
       {
           List<Fdef> fields = new List<Fdef> ();
-          fields.Add(new XmlManagedMsg.Fdef("dbId", PrimitiveType.I32, 3075641U,false,false));
-          fields.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707U,false,false));
-          fields.Add(new XmlManagedMsg.Fdef("fileId", PrimitiveType.I32, 561079U,false,false));
+          fields.Add(new XmlManagedMsg.Fdef("dbId", PrimitiveType.I32, 3075641,false,false));
+          fields.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707,false,false));
+          fields.Add(new XmlManagedMsg.Fdef("fileId", PrimitiveType.I32, 561079,false,false));
           return fields;
       }
 

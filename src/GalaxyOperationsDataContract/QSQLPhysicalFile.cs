@@ -115,13 +115,13 @@ namespace GalaxyOperationsDataContract
         case 5 : 
           {
                if (fieldId == 3355)
-               return new XmlManagedMsg.Fdef("id", PrimitiveType.I32, 3355U,false,false);
+               return new XmlManagedMsg.Fdef("id", PrimitiveType.I32, 3355,false,false);
                   break;
           }
         case 7 : 
           {
                if (fieldId == 3373707)
-               return new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707U,false,false);
+               return new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707,false,false);
                   break;
           }
         }
@@ -134,8 +134,8 @@ namespace GalaxyOperationsDataContract
       public override System.Collections.Generic.List<Fdef> getAllFields()
       {
           List<Fdef> fields = new List<Fdef> ();
-          fields.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707U,false,false));
-          fields.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.I32, 3355U,false,false));
+          fields.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.S8, 3373707,false,false));
+          fields.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.I32, 3355,false,false));
           return fields;
       }
 

@@ -9,7 +9,7 @@ namespace GalaxyOperationsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QSQLRestoreOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QSQLRestoreOptions : XmlManagedMsg.CSMessageBase {
+    public class QSQLRestoreOptions : CSMessageBase {
         
         private int multiDbField;
         
@@ -627,7 +627,7 @@ namespace GalaxyOperationsDataContract {
                         return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.INT, 13699227, false, false);
                     }
                     if ((fieldId == 7867607)) {
-                        return new XmlManagedMsg.Fdef("dbFilesList", XmlManagedMsg.PrimitiveType.ARRAY, 7867607, true, false);
+                        return new XmlManagedMsg.Fdef("dbFilesList", XmlManagedMsg.PrimitiveType.String, 7867607, true, false);
                     }
                     return null;
                 case 9:
@@ -657,7 +657,7 @@ namespace GalaxyOperationsDataContract {
             fields.Add(new XmlManagedMsg.Fdef("physicalFiles", XmlManagedMsg.PrimitiveType.OBJECT, 5101536, true, false));
             // dbFilesList is the only list typed ARRAY, because its elements are strings, not
             // message objects.
-            fields.Add(new XmlManagedMsg.Fdef("dbFilesList", XmlManagedMsg.PrimitiveType.ARRAY, 7867607, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("dbFilesList", XmlManagedMsg.PrimitiveType.String, 7867607, true, false));
             fields.Add(new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.OBJECT, 13016181, false, false));
             fields.Add(new XmlManagedMsg.Fdef("changedDbs", XmlManagedMsg.PrimitiveType.OBJECT, 16006241, true, false));
             fields.Add(new XmlManagedMsg.Fdef("changedFiles", XmlManagedMsg.PrimitiveType.OBJECT, 16119843, true, false));

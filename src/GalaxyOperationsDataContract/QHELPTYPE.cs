@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+
+namespace GalaxyOperationsDataContract
+{
+
+    [XmlType]
+    [DataContract]
+    public enum QHELPTYPE
+    {
+    }
+}
