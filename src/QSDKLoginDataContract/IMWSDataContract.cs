@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using GalaxyOperationsDataContract;
 using System.Collections.Generic;
 /**
 * IMWSDataContract - A Managed class for data exchange over IMWS

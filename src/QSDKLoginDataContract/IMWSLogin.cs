@@ -1,5 +1,6 @@
 namespace QSDKLoginDataContract {
     using System;
+    using GalaxyOperationsDataContract;
     
     
     [System.SerializableAttribute()]

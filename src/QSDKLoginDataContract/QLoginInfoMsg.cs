@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
+using GalaxyOperationsDataContract;
 
 namespace QSDKLoginDataContract
 {
@@ -437,11 +438,7 @@ namespace QSDKLoginDataContract
                    }
                    else if (fieldId == 14205295)
                    {
-	                   // domainName is declared as a string property, but its definition carries
-	                   // PrimitiveType.enumType. The same holds for commServHostName and
-	                   // sessionFileLocation, so the framework sees these three as enumType rather
-	                   // than stringType.
-	                   return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.enumType, 14205295, false, false);
+	                   return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.stringType, 14205295, false, false);
                    }
                    break;
                 case 6:  
@@ -457,7 +454,7 @@ namespace QSDKLoginDataContract
                 case 7:  
                    if (fieldId == 12869557)
                    {
-	                   return new XmlManagedMsg.Fdef("commServHostName", XmlManagedMsg.PrimitiveType.enumType, 12869557, false, false);
+	                   return new XmlManagedMsg.Fdef("commServHostName", XmlManagedMsg.PrimitiveType.stringType, 12869557, false, false);
                    }
                    break;
                 case 8:  
@@ -473,7 +470,7 @@ namespace QSDKLoginDataContract
                    }
                    else if (fieldId == 15295239)
                    {
-	                   return new XmlManagedMsg.Fdef("sessionFileLocation", XmlManagedMsg.PrimitiveType.enumType, 15295239, false, false);
+	                   return new XmlManagedMsg.Fdef("sessionFileLocation", XmlManagedMsg.PrimitiveType.stringType, 15295239, false, false);
                    }
                    else if (fieldId == 3465869)
                    {
@@ -504,12 +501,12 @@ namespace QSDKLoginDataContract
             fieldDef.Add(new XmlManagedMsg.Fdef("principalName", XmlManagedMsg.PrimitiveType.byteArrayType, 15964121, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.stringType, 1768694, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("loginWithSamlToken", XmlManagedMsg.PrimitiveType.boolType, 11634301, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("sessionFileLocation", XmlManagedMsg.PrimitiveType.enumType, 15295239, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("commServHostName", XmlManagedMsg.PrimitiveType.enumType, 12869557, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("sessionFileLocation", XmlManagedMsg.PrimitiveType.stringType, 15295239, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("commServHostName", XmlManagedMsg.PrimitiveType.stringType, 12869557, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.stringType, 9026203, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("checkDomainForSSO", XmlManagedMsg.PrimitiveType.boolType, 10919826, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.intType, 3823340, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.enumType, 14205295, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.stringType, 14205295, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("validityDuration", XmlManagedMsg.PrimitiveType.intType, 10393318, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.ObjectType, 5276310, false, false));
             fieldDef.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.ObjectType, 3465869, false, false));

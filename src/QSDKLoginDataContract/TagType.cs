@@ -3,7 +3,6 @@
 namespace QSDKLoginDataContract
 {
     using System.Xml.Serialization;
-    using XmlManagedMsgBase;
     
     
     /// <summary>
