@@ -290,29 +290,29 @@ namespace CNSessionDataContract
                 case 1:
                     if (fieldId == 7411431)
                     {
-                        return new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.String, (uint)7411431, false, false);
+                        return new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.String, 7411431, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 13418436)
                     {
-                        return new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.String, (uint)13418436, false, false);
+                        return new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.String, 13418436, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 16227)
                     {
-                        return new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.Int32, (uint)16227, false, false);
+                        return new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.Int32, 16227, false, false);
                     }
                     else if (fieldId == 8346737)
                     {
-                        return new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.String, (uint)8346737, false, false);
+                        return new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.String, 8346737, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 15344169)
                     {
-                        return new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.String, (uint)15344169, false, false);
+                        return new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.String, 15344169, false, false);
                     }
                     break;
             }
@@ -324,11 +324,11 @@ namespace CNSessionDataContract
         {
             // The list order follows the property order, not the order of the switch cases.
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.Int32, (uint)16227, false, false));
-            list.Add(new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.String, (uint)15344169, false, false));
-            list.Add(new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.String, (uint)7411431, false, false));
-            list.Add(new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.String, (uint)13418436, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.String, (uint)8346737, false, false));
+            list.Add(new XmlManagedMsg.Fdef("nodeNo", XmlManagedMsg.PrimitiveType.Int32, 16227, false, false));
+            list.Add(new XmlManagedMsg.Fdef("ActiveNodeNo", XmlManagedMsg.PrimitiveType.String, 15344169, false, false));
+            list.Add(new XmlManagedMsg.Fdef("ServiceStatus", XmlManagedMsg.PrimitiveType.String, 7411431, false, false));
+            list.Add(new XmlManagedMsg.Fdef("testFailOver", XmlManagedMsg.PrimitiveType.String, 13418436, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isCSLocal", XmlManagedMsg.PrimitiveType.String, 8346737, false, false));
             return list;
         }
 

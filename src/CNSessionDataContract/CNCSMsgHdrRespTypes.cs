@@ -150,7 +150,7 @@ namespace CNSessionDataContract {
 					// The arguments after the id are the same across getFieldDef and getAllFields:
 					// true for the list field, and true for enum-typed fields. The two methods
 					// must be kept in step.
-					return new XmlManagedMsg.Fdef("spctask", XmlManagedMsg.PrimitiveType.SignedShort, 3452971, false, true);
+					return new XmlManagedMsg.Fdef("spctask", XmlManagedMsg.PrimitiveType.Enum, 3452971, false, true);
 				case 8728578:
 					return new XmlManagedMsg.Fdef("taskArgs", XmlManagedMsg.PrimitiveType.String, 8728578, true, false);
                 default:
@@ -166,7 +166,7 @@ namespace CNSessionDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("spctask", XmlManagedMsg.PrimitiveType.SignedShort, 3452971, false, true));
+			fieldList.Add(new XmlManagedMsg.Fdef("spctask", XmlManagedMsg.PrimitiveType.Enum, 3452971, false, true));
 			fieldList.Add(new XmlManagedMsg.Fdef("taskArgs", XmlManagedMsg.PrimitiveType.String, 8728578, true, false));
 			return fieldList;
 		}
@@ -495,13 +495,9 @@ namespace CNSessionDataContract {
 				case 2883600:
 					return new XmlManagedMsg.Fdef("taskErrorCode", XmlManagedMsg.PrimitiveType.SignedInt, 2883600, false, false);
 				case 1735531:
-					// The response text is declared to the message layer as Binary, not String,
-					// even though the property is a string.
-					return new XmlManagedMsg.Fdef("taskResponseStr", XmlManagedMsg.PrimitiveType.Binary, 1735531, false, false);
+					return new XmlManagedMsg.Fdef("taskResponseStr", XmlManagedMsg.PrimitiveType.String, 1735531, false, false);
 				case 10254911:
-					// tasktype is declared as a signed short for the enum, so the enum's values
-					// must fit in 16 bits.
-					return new XmlManagedMsg.Fdef("tasktype", XmlManagedMsg.PrimitiveType.SignedShort, 10254911, false, true);
+					return new XmlManagedMsg.Fdef("tasktype", XmlManagedMsg.PrimitiveType.Enum, 10254911, false, true);
                 default:
 					return null;
 			}
@@ -510,8 +506,8 @@ namespace CNSessionDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("taskResponseStr", XmlManagedMsg.PrimitiveType.Binary, 1735531, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("tasktype", XmlManagedMsg.PrimitiveType.SignedShort, 10254911, false, true));
+			fieldList.Add(new XmlManagedMsg.Fdef("taskResponseStr", XmlManagedMsg.PrimitiveType.String, 1735531, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("tasktype", XmlManagedMsg.PrimitiveType.Enum, 10254911, false, true));
 			fieldList.Add(new XmlManagedMsg.Fdef("taskErrorCode", XmlManagedMsg.PrimitiveType.SignedInt, 2883600, false, false));
 			return fieldList;
 		}
@@ -687,9 +683,9 @@ namespace CNSessionDataContract {
         {
 			switch(fieldId) {
 				case 10268693:
-					// The top-level error code is an enum declared as a signed short, separate
+					// The top-level error code is an enum, separate
 					// from the per-task int error codes in each response entry.
-					return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.SignedShort, 10268693, false, true);
+					return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Enum, 10268693, false, true);
 				case 13876319:
 					return new XmlManagedMsg.Fdef("responselist", XmlManagedMsg.PrimitiveType.ComplexType, 13876319, true, false);
                 default:
@@ -700,7 +696,7 @@ namespace CNSessionDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.SignedShort, 10268693, false, true));
+			fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Enum, 10268693, false, true));
 			fieldList.Add(new XmlManagedMsg.Fdef("responselist", XmlManagedMsg.PrimitiveType.ComplexType, 13876319, true, false));
 			return fieldList;
 		}
@@ -916,13 +912,11 @@ namespace CNSessionDataContract {
         {
 			switch(fieldId) {
 				case 3271912:
-					// json and image are declared as Binary, in the same way as the other string
-					// fields in this file.
-					return new XmlManagedMsg.Fdef("json", XmlManagedMsg.PrimitiveType.Binary, 3271912, false, false);
+					return new XmlManagedMsg.Fdef("json", XmlManagedMsg.PrimitiveType.String, 3271912, false, false);
 				case 3060683:
 					return new XmlManagedMsg.Fdef("cpus", XmlManagedMsg.PrimitiveType.SignedInt, 3060683, false, false);
 				case 16427355:
-					return new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.Binary, 16427355, false, false);
+					return new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.String, 16427355, false, false);
 				case 12762369:
 					return new XmlManagedMsg.Fdef("memory", XmlManagedMsg.PrimitiveType.SignedInt, 12762369, false, false);
                 default:
@@ -933,10 +927,10 @@ namespace CNSessionDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.Binary, 16427355, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.String, 16427355, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("memory", XmlManagedMsg.PrimitiveType.SignedInt, 12762369, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("cpus", XmlManagedMsg.PrimitiveType.SignedInt, 3060683, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("json", XmlManagedMsg.PrimitiveType.Binary, 3271912, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("json", XmlManagedMsg.PrimitiveType.String, 3271912, false, false));
 			return fieldList;
 		}
 

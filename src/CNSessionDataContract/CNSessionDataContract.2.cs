@@ -9,7 +9,7 @@ namespace CNSessionDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CNSession_StartCvFailoverReq", Namespace="", IsNullable=false)]
     [DataContract()]
     [Serializable()]
-    public partial class StartCvFailoverReq : CNSessionDataContract.CSMessageBase {
+    public partial class StartCvFailoverReq : CSMessageBase {
         
         /// <summary>
         /// The wire name is activeNode. The backing field itself is not serialized by name.
@@ -126,7 +126,7 @@ namespace CNSessionDataContract {
                         
                         case 13741608:
                             // The name, type and id here must match the ones in getAllFields.
-                            return new XmlManagedMsg.Fdef("activeNode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, (uint)13741608, false, false);
+                            return new XmlManagedMsg.Fdef("activeNode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, 13741608, false, false);
                         break;
                     }
                 break;
@@ -139,7 +139,7 @@ namespace CNSessionDataContract {
             List<XmlManagedMsg.Fdef> allDefs = new List<XmlManagedMsg.Fdef>();
             // The list holds one definition per field, built fresh on each call, so callers may
             // change it.
-            allDefs.Add(new XmlManagedMsg.Fdef("activeNode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, (uint)13741608, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("activeNode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, 13741608, false, false));
             return allDefs;
         }
 
@@ -218,7 +218,7 @@ namespace CNSessionDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CNSession_StartCvFailoverResp", Namespace="", IsNullable=false)]
     [DataContract()]
     [Serializable()]
-    public partial class StartCvFailoverResp : CNSessionDataContract.CSMessageBase {
+    public partial class StartCvFailoverResp : CSMessageBase {
 
         /// <summary>
         /// errorString and errorCode share their field ids with CvFailoverStartZookeeperResp. Ids
@@ -356,7 +356,7 @@ namespace CNSessionDataContract {
                     switch(fieldId) {
                         
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, (uint)10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, 10268693, false, false);
                         break;
                     }
                 break;
@@ -364,7 +364,7 @@ namespace CNSessionDataContract {
                     switch(fieldId) {
                         
                         case 13334585:
-                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)13334585, false, false);
+                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13334585, false, false);
                         break;
                     }
                 break;
@@ -377,8 +377,8 @@ namespace CNSessionDataContract {
             List<XmlManagedMsg.Fdef> allDefs = new List<XmlManagedMsg.Fdef>();
             // The list order, with errorString before errorCode, is the order the layer sees
             // fields in, which may differ from the order of the switch cases.
-            allDefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)13334585, false, false));
-            allDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, (uint)10268693, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13334585, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, 10268693, false, false));
             return allDefs;
         }
 
@@ -465,7 +465,7 @@ namespace CNSessionDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CvFailoverStartZookeeperReq", Namespace="", IsNullable=false)]
     [DataContract()]
     [Serializable()]
-    public partial class CvFailoverStartZookeeperReq : CNSessionDataContract.CSMessageBase {
+    public partial class CvFailoverStartZookeeperReq : CSMessageBase {
         
         /// <summary>
         /// This message has no fields. Every lookup below returns false, null or an empty list, and
@@ -559,7 +559,7 @@ namespace CNSessionDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CvFailoverStartZookeeperResp", Namespace="", IsNullable=false)]
     [DataContract()]
     [Serializable()]
-    public partial class CvFailoverStartZookeeperResp : CNSessionDataContract.CSMessageBase {
+    public partial class CvFailoverStartZookeeperResp : CSMessageBase {
 
         private string errorStringField;
 
@@ -697,7 +697,7 @@ namespace CNSessionDataContract {
                         case 10268693:
                             // Int64 must agree with the long type of the property. The layer uses
                             // this to pick how to convert the value.
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, (uint)10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 10268693, false, false);
                         break;
                     }
                 break;
@@ -705,7 +705,7 @@ namespace CNSessionDataContract {
                     switch(fieldId) {
                         
                         case 13334585:
-                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)13334585, false, false);
+                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13334585, false, false);
                         break;
                     }
                 break;
@@ -716,8 +716,8 @@ namespace CNSessionDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             
             List<XmlManagedMsg.Fdef> allDefs = new List<XmlManagedMsg.Fdef>();
-            allDefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)13334585, false, false));
-            allDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, (uint)10268693, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13334585, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 10268693, false, false));
             return allDefs;
         }
 
@@ -804,7 +804,7 @@ namespace CNSessionDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CvFailoverCommservDBDataPathReq", Namespace="", IsNullable=false)]
     [DataContract()]
     [Serializable()]
-    public partial class CvFailoverCommservDBDataPathReq : CNSessionDataContract.CSMessageBase {
+    public partial class CvFailoverCommservDBDataPathReq : CSMessageBase {
         
         /// <summary>
         /// The wire name is instance. It is sent as a string attribute.
@@ -896,7 +896,7 @@ namespace CNSessionDataContract {
                     switch(fieldId) {
                         
                         case 1479829:
-                            return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)1479829, false, false);
+                            return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 1479829, false, false);
                         break;
                     }
                 break;
@@ -907,7 +907,7 @@ namespace CNSessionDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             
             List<XmlManagedMsg.Fdef> allDefs = new List<XmlManagedMsg.Fdef>();
-            allDefs.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)1479829, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 1479829, false, false));
             return allDefs;
         }
 
@@ -973,7 +973,7 @@ namespace CNSessionDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CvFailoverCommServeDataPath", Namespace="", IsNullable=false)]
     [DataContract()]
     [Serializable()]
-    public partial class CvFailoverCommServeDataPath : CNSessionDataContract.CSMessageBase {
+    public partial class CvFailoverCommServeDataPath : CSMessageBase {
 
         /// <summary>
         /// Each entry carries three independent string attributes, and each one has its own flag
@@ -1152,7 +1152,7 @@ namespace CNSessionDataContract {
                     switch(fieldId) {
                         
                         case 10668710:
-                            return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)10668710, false, false);
+                            return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 10668710, false, false);
                         break;
                     }
                 break;
@@ -1160,7 +1160,7 @@ namespace CNSessionDataContract {
                     switch(fieldId) {
                         
                         case 14507572:
-                            return new XmlManagedMsg.Fdef("logicalName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)14507572, false, false);
+                            return new XmlManagedMsg.Fdef("logicalName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 14507572, false, false);
                         break;
                     }
                 break;
@@ -1168,7 +1168,7 @@ namespace CNSessionDataContract {
                     switch(fieldId) {
                         
                         case 1537436:
-                            return new XmlManagedMsg.Fdef("physicalPath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)1537436, false, false);
+                            return new XmlManagedMsg.Fdef("physicalPath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 1537436, false, false);
                         break;
                     }
                 break;
@@ -1179,9 +1179,9 @@ namespace CNSessionDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             
             List<XmlManagedMsg.Fdef> allDefs = new List<XmlManagedMsg.Fdef>();
-            allDefs.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)10668710, false, false));
-            allDefs.Add(new XmlManagedMsg.Fdef("logicalName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)14507572, false, false));
-            allDefs.Add(new XmlManagedMsg.Fdef("physicalPath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, (uint)1537436, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 10668710, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("logicalName", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 14507572, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("physicalPath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 1537436, false, false));
             return allDefs;
         }
 
@@ -1289,7 +1289,7 @@ namespace CNSessionDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CvFailoverCommservDBDataPathResp", Namespace="", IsNullable=false)]
     [DataContract()]
     [Serializable()]
-    public partial class CvFailoverCommservDBDataPathResp : CNSessionDataContract.CSMessageBase {
+    public partial class CvFailoverCommservDBDataPathResp : CSMessageBase {
 
         /// <summary>
         /// The list is written as repeated child elements, not as an attribute. It is the only
@@ -1407,7 +1407,7 @@ namespace CNSessionDataContract {
                         case 2034974:
                             // The true argument marks this field as repeated, unlike the scalar
                             // fields in the other messages, which pass false here.
-                            return new XmlManagedMsg.Fdef("dataBasePathList", XmlManagedMsg.PrimitiveType.PrimitiveTypeCmessage, (uint)2034974, true, false);
+                            return new XmlManagedMsg.Fdef("dataBasePathList", XmlManagedMsg.PrimitiveType.PrimitiveTypeCmessage, 2034974, true, false);
                         break;
                     }
                 break;
@@ -1418,7 +1418,7 @@ namespace CNSessionDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             
             List<XmlManagedMsg.Fdef> allDefs = new List<XmlManagedMsg.Fdef>();
-            allDefs.Add(new XmlManagedMsg.Fdef("dataBasePathList", XmlManagedMsg.PrimitiveType.PrimitiveTypeCmessage, (uint)2034974, true, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("dataBasePathList", XmlManagedMsg.PrimitiveType.PrimitiveTypeCmessage, 2034974, true, false));
             return allDefs;
         }
 

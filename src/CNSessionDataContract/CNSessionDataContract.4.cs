@@ -4,7 +4,6 @@ namespace CNSessionDataContract {
    using System.Runtime.Serialization;
    using System.Collections.Generic;
    using XmlManagedMsg;
-   using XmlManagedMsg.Services;
    using System.Xml;
    
    
@@ -14,7 +13,7 @@ namespace CNSessionDataContract {
    [System.Serializable()]
    [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverGetSysConfigResp", Namespace="", IsNullable=false)]
    [System.Runtime.Serialization.DataContractAttribute()]
-   public class CSFailoverGetSysConfigResp : XmlManagedMsg.CSMessageBase
+   public class CSFailoverGetSysConfigResp : CSMessageBase
    {
       private string SysConfigField;
       
@@ -170,7 +169,7 @@ namespace CNSessionDataContract {
    [System.Serializable()]
    [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverScaleUpNodeReq", Namespace="", IsNullable=false)]
    [System.Runtime.Serialization.DataContractAttribute()]
-   public class CSFailoverScaleUpNodeReq : XmlManagedMsg.CSMessageBase
+   public class CSFailoverScaleUpNodeReq : CSMessageBase
    {
       private string nodeNameField;
       private string activeNodeSysConfigField;
@@ -356,7 +355,7 @@ namespace CNSessionDataContract {
    [System.Serializable()]
    [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverScaleUpNodeResp", Namespace="", IsNullable=false)]
    [System.Runtime.Serialization.DataContractAttribute()]
-   public class CSFailoverScaleUpNodeResp : XmlManagedMsg.CSMessageBase
+   public class CSFailoverScaleUpNodeResp : CSMessageBase
    {
       private bool errorCodeField;
       
@@ -489,7 +488,7 @@ namespace CNSessionDataContract {
    [System.Serializable()]
    [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverRunMonitoringReq", Namespace="", IsNullable=false)]
    [System.Runtime.Serialization.DataContractAttribute()]
-   public class CSFailoverRunMonitoringReq : XmlManagedMsg.CSMessageBase
+   public class CSFailoverRunMonitoringReq : CSMessageBase
    {
       private string clientNameField;
       
@@ -615,7 +614,7 @@ namespace CNSessionDataContract {
    [System.Serializable()]
    [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverRunMonitoringResp", Namespace="", IsNullable=false)]
    [System.Runtime.Serialization.DataContractAttribute()]
-   public class CSFailoverRunMonitoringResp : XmlManagedMsg.CSMessageBase
+   public class CSFailoverRunMonitoringResp : CSMessageBase
    {
       private bool errorCodeField;
       
@@ -741,7 +740,7 @@ namespace CNSessionDataContract {
    [System.Serializable()]
    [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverExecuteFinalFailoverSyncReq", Namespace="", IsNullable=false)]
    [System.Runtime.Serialization.DataContractAttribute()]
-   public class CSFailoverExecuteFinalFailoverSyncReq : XmlManagedMsg.CSMessageBase
+   public class CSFailoverExecuteFinalFailoverSyncReq : CSMessageBase
    {
       private int logShippingSubclientIdField;
       private string destNodeNameField;

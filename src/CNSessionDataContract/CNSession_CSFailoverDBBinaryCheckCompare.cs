@@ -281,29 +281,29 @@ public class CSFailoverDBBinaryCheckCompareReq : CSMessageBase
          switch (fieldId % 10) {
          case 0:
              if (fieldId == 8533790) {
-                 return new Fdef("dbSPMajor", PrimitiveType.Int32, 8533790u, false, false);
+                 return new Fdef("dbSPMajor", PrimitiveType.Int32, 8533790, false, false);
              }
              return null;
          case 2:
              if (fieldId == 6255402) {
-                 return new Fdef("sqlVersion", PrimitiveType.String, 6255402u, false, false);
+                 return new Fdef("sqlVersion", PrimitiveType.String, 6255402, false, false);
              } else if (fieldId == 8775962) {
-                 return new Fdef("dbSPMinor", PrimitiveType.Int32, 8775962u, false, false);
+                 return new Fdef("dbSPMinor", PrimitiveType.Int32, 8775962, false, false);
              }
              return null;
          case 6:
              if (fieldId == 16443646) {
-                 return new Fdef("dbSPTransactionId", PrimitiveType.Int64, 16443646u, false, false);
+                 return new Fdef("dbSPTransactionId", PrimitiveType.Int64, 16443646, false, false);
              }
              return null;
          case 8:
              if (fieldId == 190608) {
-                 return new Fdef("dbBuild", PrimitiveType.Int32, 190608u, false, false);
+                 return new Fdef("dbBuild", PrimitiveType.Int32, 190608, false, false);
              }
              return null;
          case 9:
              if (fieldId == 11467579) {
-                 return new Fdef("dbRel", PrimitiveType.Int32, 11467579u, false, false);
+                 return new Fdef("dbRel", PrimitiveType.Int32, 11467579, false, false);
              }
              return null;
          }
@@ -316,12 +316,12 @@ public class CSFailoverDBBinaryCheckCompareReq : CSMessageBase
     /// </summary>
     public override List<Fdef> getAllFields() {
          List<Fdef> fields = new List<Fdef>();
-         fields.Add(new Fdef("dbBuild", PrimitiveType.Int32, 190608u, false, false));
-         fields.Add(new Fdef("dbSPTransactionId", PrimitiveType.Int64, 16443646u, false, false));
-         fields.Add(new Fdef("dbRel", PrimitiveType.Int32, 11467579u, false, false));
-         fields.Add(new Fdef("sqlVersion", PrimitiveType.String, 6255402u, false, false));
-         fields.Add(new Fdef("dbSPMajor", PrimitiveType.Int32, 8533790u, false, false));
-         fields.Add(new Fdef("dbSPMinor", PrimitiveType.Int32, 8775962u, false, false));
+         fields.Add(new Fdef("dbBuild", PrimitiveType.Int32, 190608, false, false));
+         fields.Add(new Fdef("dbSPTransactionId", PrimitiveType.Int64, 16443646, false, false));
+         fields.Add(new Fdef("dbRel", PrimitiveType.Int32, 11467579, false, false));
+         fields.Add(new Fdef("sqlVersion", PrimitiveType.String, 6255402, false, false));
+         fields.Add(new Fdef("dbSPMajor", PrimitiveType.Int32, 8533790, false, false));
+         fields.Add(new Fdef("dbSPMinor", PrimitiveType.Int32, 8775962, false, false));
          return fields;
     }
 
@@ -495,7 +495,7 @@ public class CSFailoverDBBinaryCheckCompareResp : CSMessageBase
          switch (fieldId % 10) {
          case 3:
              if (fieldId == 10268693) {
-                 return new Fdef("errorCode", PrimitiveType.Boolean, 10268693u, false, false);
+                 return new Fdef("errorCode", PrimitiveType.Boolean, 10268693, false, false);
              }
              return null;
          }
@@ -504,7 +504,7 @@ public class CSFailoverDBBinaryCheckCompareResp : CSMessageBase
 
     public override List<Fdef> getAllFields() {
          List<Fdef> fields = new List<Fdef>();
-         fields.Add(new Fdef("errorCode", PrimitiveType.Boolean, 10268693u, false, false));
+         fields.Add(new Fdef("errorCode", PrimitiveType.Boolean, 10268693, false, false));
          return fields;
     }
 

@@ -227,19 +227,19 @@ public class CSFailoverPrePostScriptReq : CSMessageBase
          switch (fieldId % 10) {
          case 2:
              if (fieldId == 8158812) {
-                 return new Fdef("newActiveClientName", PrimitiveType.String, 8158812u, false, false);
+                 return new Fdef("newActiveClientName", PrimitiveType.String, 8158812, false, false);
              }
              return null;
          case 3:
              if (fieldId == 8113473) {
-                 return new Fdef("operationType", PrimitiveType.UInt64, 8113473u, false, false);
+                 return new Fdef("operationType", PrimitiveType.UInt64, 8113473, false, false);
              }
              return null;
          case 7:
              if (fieldId == 4029517) {
-                 return new Fdef("failoverOpType", PrimitiveType.Int32, 4029517u, false, false);
+                 return new Fdef("failoverOpType", PrimitiveType.Int32, 4029517, false, false);
              } else if (fieldId == 8482377) {
-                 return new Fdef("failoverSubOpType", PrimitiveType.Int32, 8482377u, false, false);
+                 return new Fdef("failoverSubOpType", PrimitiveType.Int32, 8482377, false, false);
              }
              return null;
          }
@@ -248,10 +248,10 @@ public class CSFailoverPrePostScriptReq : CSMessageBase
 
     public override List<Fdef> getAllFields() {
          List<Fdef> fields = new List<Fdef>();
-         fields.Add(new Fdef("newActiveClientName", PrimitiveType.String, 8158812u, false, false));
-         fields.Add(new Fdef("failoverOpType", PrimitiveType.Int32, 4029517u, false, false));
-         fields.Add(new Fdef("failoverSubOpType", PrimitiveType.Int32, 8482377u, false, false));
-         fields.Add(new Fdef("operationType", PrimitiveType.UInt64, 8113473u, false, false));
+         fields.Add(new Fdef("newActiveClientName", PrimitiveType.String, 8158812, false, false));
+         fields.Add(new Fdef("failoverOpType", PrimitiveType.Int32, 4029517, false, false));
+         fields.Add(new Fdef("failoverSubOpType", PrimitiveType.Int32, 8482377, false, false));
+         fields.Add(new Fdef("operationType", PrimitiveType.UInt64, 8113473, false, false));
          return fields;
     }
 
@@ -411,7 +411,7 @@ public class CSFailoverPrePostScriptResp : CSMessageBase
          switch (fieldId % 10) {
          case 3:
              if (fieldId == 10268693) {
-                 return new Fdef("errorCode", PrimitiveType.Boolean, 10268693u, false, false);
+                 return new Fdef("errorCode", PrimitiveType.Boolean, 10268693, false, false);
              }
              return null;
          }
@@ -420,7 +420,7 @@ public class CSFailoverPrePostScriptResp : CSMessageBase
 
     public override List<Fdef> getAllFields() {
          List<Fdef> fields = new List<Fdef>();
-         fields.Add(new Fdef("errorCode", PrimitiveType.Boolean, 10268693u, false, false));
+         fields.Add(new Fdef("errorCode", PrimitiveType.Boolean, 10268693, false, false));
          return fields;
     }
 

@@ -158,17 +158,17 @@ namespace CNSessionDataContract {
           switch(fieldId % 10) {
             case 1:
               if(fieldId == 11056371) {
-                return new XmlManagedMsg.Fdef("nTimeOut", XmlManagedMsg.PrimitiveType.xmshInt, 11056371U, false, false);
+                return new XmlManagedMsg.Fdef("nTimeOut", XmlManagedMsg.PrimitiveType.xmshInt, 11056371, false, false);
               }
               break;
             case 4:
               if(fieldId == 8202104) {
-                return new XmlManagedMsg.Fdef("strFileName", XmlManagedMsg.PrimitiveType.xmshString, 8202104U, false, false);
+                return new XmlManagedMsg.Fdef("strFileName", XmlManagedMsg.PrimitiveType.xmshString, 8202104, false, false);
               }
               break;
             case 5:
               if(fieldId == 11238565) {
-                return new XmlManagedMsg.Fdef("strFullPath", XmlManagedMsg.PrimitiveType.xmshString, 11238565U, false, false);
+                return new XmlManagedMsg.Fdef("strFullPath", XmlManagedMsg.PrimitiveType.xmshString, 11238565, false, false);
               }
               break;
           }
@@ -180,9 +180,9 @@ namespace CNSessionDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-          allFields.Add(new XmlManagedMsg.Fdef("strFileName", XmlManagedMsg.PrimitiveType.xmshString, 8202104U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("nTimeOut", XmlManagedMsg.PrimitiveType.xmshInt, 11056371U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("strFullPath", XmlManagedMsg.PrimitiveType.xmshString, 11238565U, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("strFileName", XmlManagedMsg.PrimitiveType.xmshString, 8202104, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("nTimeOut", XmlManagedMsg.PrimitiveType.xmshInt, 11056371, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("strFullPath", XmlManagedMsg.PrimitiveType.xmshString, 11238565, false, false));
           return allFields;
         }
         /// <summary>
@@ -492,30 +492,30 @@ namespace CNSessionDataContract {
           switch(fieldId % 10) {
             case 2:
               if(fieldId == 8697602) {
-                return new XmlManagedMsg.Fdef("prePostCallbackLibKey", XmlManagedMsg.PrimitiveType.xmshString, 8697602U, false, false);
+                return new XmlManagedMsg.Fdef("prePostCallbackLibKey", XmlManagedMsg.PrimitiveType.xmshString, 8697602, false, false);
               }
               break;
             case 3:
               if(fieldId == 9026203) {
-                return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.xmshString, 9026203U, false, false);
+                return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.xmshString, 9026203, false, false);
               }
               break;
             case 4:
               if(fieldId == 13110424) {
                 // The fourth argument is true only for the list field. It is the only Fdef here
                 // whose type is xmshList.
-                return new XmlManagedMsg.Fdef("vCopyFileMsgList", XmlManagedMsg.PrimitiveType.xmshList, 13110424U, true, false);
+                return new XmlManagedMsg.Fdef("vCopyFileMsgList", XmlManagedMsg.PrimitiveType.xmshList, 13110424, true, false);
               } else if(fieldId == 11732214) {
-                return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.xmshString, 11732214U, false, false);
+                return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.xmshString, 11732214, false, false);
               } else if(fieldId == 1768694) {
-                return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.xmshString, 1768694U, false, false);
+                return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.xmshString, 1768694, false, false);
               }
               break;
             case 9:
               if(fieldId == 9811749) {
-                return new XmlManagedMsg.Fdef("encKey", XmlManagedMsg.PrimitiveType.xmshString, 9811749U, false, false);
+                return new XmlManagedMsg.Fdef("encKey", XmlManagedMsg.PrimitiveType.xmshString, 9811749, false, false);
               } else if(fieldId == 9373029) {
-                return new XmlManagedMsg.Fdef("prePostCallbackModKey", XmlManagedMsg.PrimitiveType.xmshString, 9373029U, false, false);
+                return new XmlManagedMsg.Fdef("prePostCallbackModKey", XmlManagedMsg.PrimitiveType.xmshString, 9373029, false, false);
               }
               break;
           }
@@ -527,13 +527,13 @@ namespace CNSessionDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-          allFields.Add(new XmlManagedMsg.Fdef("encKey", XmlManagedMsg.PrimitiveType.xmshString, 9811749U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.xmshString, 9026203U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.xmshString, 11732214U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("prePostCallbackLibKey", XmlManagedMsg.PrimitiveType.xmshString, 8697602U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("prePostCallbackModKey", XmlManagedMsg.PrimitiveType.xmshString, 9373029U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.xmshString, 1768694U, false, false));
-          allFields.Add(new XmlManagedMsg.Fdef("vCopyFileMsgList", XmlManagedMsg.PrimitiveType.xmshList, 13110424U, true, false));
+          allFields.Add(new XmlManagedMsg.Fdef("encKey", XmlManagedMsg.PrimitiveType.xmshString, 9811749, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.xmshString, 9026203, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.xmshString, 11732214, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("prePostCallbackLibKey", XmlManagedMsg.PrimitiveType.xmshString, 8697602, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("prePostCallbackModKey", XmlManagedMsg.PrimitiveType.xmshString, 9373029, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.xmshString, 1768694, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("vCopyFileMsgList", XmlManagedMsg.PrimitiveType.xmshList, 13110424, true, false));
           return allFields;
         }
         /// <summary>
@@ -681,7 +681,7 @@ namespace CNSessionDataContract {
           switch(fieldId % 10) {
             case 8:
               if(fieldId == 9162578) {
-                return new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.xmshBool, 9162578U, false, false);
+                return new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.xmshBool, 9162578, false, false);
               }
               break;
           }
@@ -689,7 +689,7 @@ namespace CNSessionDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-          allFields.Add(new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.xmshBool, 9162578U, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("bResp", XmlManagedMsg.PrimitiveType.xmshBool, 9162578, false, false));
           return allFields;
         }
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {
@@ -793,7 +793,7 @@ namespace CNSessionDataContract {
               if(fieldId == 15467990) {
                 // Typed xmshUInt to match the UInt32 property. Changing one without the other
                 // breaks the cast in setFieldValue.
-                return new XmlManagedMsg.Fdef("unused", XmlManagedMsg.PrimitiveType.xmshUInt, 15467990U, false, false);
+                return new XmlManagedMsg.Fdef("unused", XmlManagedMsg.PrimitiveType.xmshUInt, 15467990, false, false);
               }
               break;
           }
@@ -801,7 +801,7 @@ namespace CNSessionDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-          allFields.Add(new XmlManagedMsg.Fdef("unused", XmlManagedMsg.PrimitiveType.xmshUInt, 15467990U, false, false));
+          allFields.Add(new XmlManagedMsg.Fdef("unused", XmlManagedMsg.PrimitiveType.xmshUInt, 15467990, false, false));
           return allFields;
         }
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, AttributeEnum attributeName) {

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Resources;
 using System.Collections.Generic;
-using XmlManagedMsg = IMWareHouseXMLMsgBase.XmlManagedMsg;
+using XmlManagedMsg;
 namespace CNSessionDataContract
 {
     /// <summary>

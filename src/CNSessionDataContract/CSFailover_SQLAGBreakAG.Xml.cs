@@ -110,7 +110,7 @@ public class CSFailoverSQLAGBreakAGReq : CSMessageBase
                 if (fieldId == 15584173)
                 {
                     // The id must match getNameToFieldId and the get/set switches.
-                    return new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.String, 15584173u, false, false);
+                    return new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.String, 15584173, false, false);
                 }
                 return null;
         }
@@ -120,7 +120,7 @@ public class CSFailoverSQLAGBreakAGReq : CSMessageBase
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.String, 15584173u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.String, 15584173, false, false));
         return fields;
     }
 

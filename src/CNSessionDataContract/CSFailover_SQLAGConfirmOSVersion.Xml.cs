@@ -112,7 +112,7 @@ public class CSFailoverSQLAGConfirmOSVersionReq : CSMessageBase
                 if (fieldId == 65108)
                 {
                     // The id must match every other lookup in this class.
-                    return new XmlManagedMsg.Fdef("osVersion", XmlManagedMsg.PrimitiveType.String, 65108u, false, false);
+                    return new XmlManagedMsg.Fdef("osVersion", XmlManagedMsg.PrimitiveType.String, 65108, false, false);
                 }
                 return null;
         }
@@ -123,7 +123,7 @@ public class CSFailoverSQLAGConfirmOSVersionReq : CSMessageBase
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // Must stay consistent with getFieldDef.
-        fields.Add(new XmlManagedMsg.Fdef("osVersion", XmlManagedMsg.PrimitiveType.String, 65108u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("osVersion", XmlManagedMsg.PrimitiveType.String, 65108, false, false));
         return fields;
     }
 
@@ -269,7 +269,7 @@ public class CSFailoverSQLAGConfirmOSVersionResp : CSMessageBase
             case 3:
                 if (fieldId == 10268693)
                 {
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                 }
                 return null;
         }
@@ -279,7 +279,7 @@ public class CSFailoverSQLAGConfirmOSVersionResp : CSMessageBase
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
         return fields;
     }
 

@@ -199,13 +199,13 @@ public class CSFailoverSQLAGCreateClusterUsersAndInstallRAReq : CSMessageBase
             case 7:
                 if (fieldId == 9606837)
                 {
-                    return new XmlManagedMsg.Fdef("clusterPassword", XmlManagedMsg.PrimitiveType.ByteArray, 9606837u, false, false);
+                    return new XmlManagedMsg.Fdef("clusterPassword", XmlManagedMsg.PrimitiveType.ByteArray, 9606837, false, false);
                 }
                 return null;
             case 9:
                 if (fieldId == 6958729)
                 {
-                    return new XmlManagedMsg.Fdef("sqlPassword", XmlManagedMsg.PrimitiveType.ByteArray, 6958729u, false, false);
+                    return new XmlManagedMsg.Fdef("sqlPassword", XmlManagedMsg.PrimitiveType.ByteArray, 6958729, false, false);
                 }
                 return null;
         }
@@ -217,8 +217,8 @@ public class CSFailoverSQLAGCreateClusterUsersAndInstallRAReq : CSMessageBase
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // Order here is sqlPassword then clusterPassword, while the switches check clusterPassword
         // first; consumers should not rely on the order.
-        fields.Add(new XmlManagedMsg.Fdef("sqlPassword", XmlManagedMsg.PrimitiveType.ByteArray, 6958729u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("clusterPassword", XmlManagedMsg.PrimitiveType.ByteArray, 9606837u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("sqlPassword", XmlManagedMsg.PrimitiveType.ByteArray, 6958729, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("clusterPassword", XmlManagedMsg.PrimitiveType.ByteArray, 9606837, false, false));
         return fields;
     }
 
@@ -376,7 +376,7 @@ public class CSFailoverSQLAGCreateClusterUsersAndInstallRAResp : CSMessageBase
             case 3:
                 if (fieldId == 10268693)
                 {
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                 }
                 return null;
         }
@@ -386,7 +386,7 @@ public class CSFailoverSQLAGCreateClusterUsersAndInstallRAResp : CSMessageBase
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
         return fields;
     }
 

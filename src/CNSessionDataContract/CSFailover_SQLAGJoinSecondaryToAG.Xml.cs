@@ -123,7 +123,7 @@ public class CSFailoverSQLAGJoinSecondaryToAGReq : CSMessageBase
                 {
                     // The id here must match getNameToFieldId, getFieldValue and setFieldValue, or
                     // the field cannot round-trip.
-                    return new XmlManagedMsg.Fdef("destNodeName", XmlManagedMsg.PrimitiveType.String, 6777967u, false, false);
+                    return new XmlManagedMsg.Fdef("destNodeName", XmlManagedMsg.PrimitiveType.String, 6777967, false, false);
                 }
                 return null;
         }
@@ -134,7 +134,7 @@ public class CSFailoverSQLAGJoinSecondaryToAGReq : CSMessageBase
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // Must list the same fields, with the same ids, as getFieldDef.
-        fields.Add(new XmlManagedMsg.Fdef("destNodeName", XmlManagedMsg.PrimitiveType.String, 6777967u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("destNodeName", XmlManagedMsg.PrimitiveType.String, 6777967, false, false));
         return fields;
     }
 
@@ -288,7 +288,7 @@ public class CSFailoverSQLAGJoinSecondaryToAGResp : CSMessageBase
                 if (fieldId == 10268693)
                 {
                     // Must agree with the field id used in getFieldValue and setFieldValue.
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                 }
                 return null;
         }
@@ -298,7 +298,7 @@ public class CSFailoverSQLAGJoinSecondaryToAGResp : CSMessageBase
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
         return fields;
     }
 

@@ -195,7 +195,7 @@ namespace CNSessionDataContract
         }
 
         /// <summary>
-        /// This is the only field declared as PTYPE_CLASS, and its last Fdef flag is true. This
+        /// This is the only field declared as Enum, and its last Fdef flag is true. This
         /// marks the enum for the transport, unlike the plain integer fields.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute()]
@@ -492,10 +492,10 @@ namespace CNSessionDataContract
                 case 6:
                     if (fieldId == 15786076)
                     {
-                        // The true final flag and PTYPE_CLASS here must match the nodeType entry
+                        // The true final flag and Enum here must match the nodeType entry
                         // in getAllFields.
                         return new XmlManagedMsg.Fdef("nodeType",
-                                                       XmlManagedMsg.PrimitiveType.PTYPE_CLASS,
+                                                       XmlManagedMsg.PrimitiveType.Enum,
                                                        15786076,
                                                        false,
                                                        true);
@@ -557,7 +557,7 @@ namespace CNSessionDataContract
                                                     false,
                                                     false));
             membersList.Add(new XmlManagedMsg.Fdef("nodeType",
-                                                    XmlManagedMsg.PrimitiveType.PTYPE_CLASS,
+                                                    XmlManagedMsg.PrimitiveType.Enum,
                                                     15786076,
                                                     false,
                                                     true));

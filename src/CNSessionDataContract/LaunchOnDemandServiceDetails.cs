@@ -400,18 +400,12 @@ namespace CNSessionDataContract {
         /// Returns a new descriptor on every call, or null for an unknown id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            var def = new XmlManagedMsg.Fdef();
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 9276581:
                         #region case 9276581
-                            def.fieldName = "portNumV6";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_UInt32;
-                            def.fieldId = 9276581;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("portNumV6", XmlManagedMsg.PrimitiveType.PrimitiveType_UInt32, 9276581, false, false);
                         #endregion
                     }
                     break;
@@ -419,21 +413,11 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 10945143:
                         #region case 10945143
-                            def.fieldName = "broadcaseAck";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_UInt32;
-                            def.fieldId = 10945143;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("broadcaseAck", XmlManagedMsg.PrimitiveType.PrimitiveType_UInt32, 10945143, false, false);
                         #endregion
                         case 5870353:
                         #region case 5870353
-                            def.fieldName = "mangledHostName";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 5870353;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("mangledHostName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 5870353, false, false);
                         #endregion
                     }
                     break;
@@ -441,12 +425,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 13488114:
                         #region case 13488114
-                            def.fieldName = "status";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_Enum;
-                            def.fieldId = 13488114;
-                            def.isArray = false;
-                            def.isEnumType = true;
-                            return def;
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimitiveType_Enum, 13488114, false, true);
                         #endregion
                     }
                     break;
@@ -454,12 +433,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 3184265:
                         #region case 3184265
-                            def.fieldName = "guid";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 3184265;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3184265, false, false);
                         #endregion
                     }
                     break;
@@ -467,12 +441,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 807648:
                         #region case 807648
-                            def.fieldName = "serviceName";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 807648;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 807648, false, false);
                         #endregion
                     }
                     break;
@@ -480,12 +449,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 9276579:
                         #region case 9276579
-                            def.fieldName = "portNumV4";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_UInt32;
-                            def.fieldId = 9276579;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("portNumV4", XmlManagedMsg.PrimitiveType.PrimitiveType_UInt32, 9276579, false, false);
                         #endregion
                     }
                     break;
@@ -517,7 +481,7 @@ namespace CNSessionDataContract {
         }
 
         /// <summary>
-        /// Every field here is an XML attribute. Only XmlElement and IMWSDataMember give a result,
+        /// Every field here is an XML attribute. Only XmlAttribute and IMWSDataMember give a result,
         /// and any other query returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -527,7 +491,7 @@ namespace CNSessionDataContract {
                         case 9276581:
                         #region case 9276581
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -542,7 +506,7 @@ namespace CNSessionDataContract {
                         case 10945143:
                         #region case 10945143
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -553,7 +517,7 @@ namespace CNSessionDataContract {
                         case 5870353:
                         #region case 5870353
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -568,7 +532,7 @@ namespace CNSessionDataContract {
                         case 13488114:
                         #region case 13488114
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -583,7 +547,7 @@ namespace CNSessionDataContract {
                         case 3184265:
                         #region case 3184265
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -598,7 +562,7 @@ namespace CNSessionDataContract {
                         case 807648:
                         #region case 807648
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -613,7 +577,7 @@ namespace CNSessionDataContract {
                         case 9276579:
                         #region case 9276579
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();

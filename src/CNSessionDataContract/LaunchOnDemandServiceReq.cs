@@ -530,18 +530,12 @@ namespace CNSessionDataContract {
         /// unknown id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            var def = new XmlManagedMsg.Fdef();
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 3357091:
                         #region case 3357091
-                            def.fieldName = "mode";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_Enum;
-                            def.fieldId = 3357091;
-                            def.isArray = false;
-                            def.isEnumType = true;
-                            return def;
+                            return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.PrimitiveType_Enum, 3357091, false, true);
                         #endregion
                     }
                     break;
@@ -549,12 +543,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 9026203:
                         #region case 9026203
-                            def.fieldName = "password";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_Bytes;
-                            def.fieldId = 9026203;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.PrimitiveType_Bytes, 9026203, false, false);
                         #endregion
                     }
                     break;
@@ -562,21 +551,11 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 959324:
                         #region case 959324
-                            def.fieldName = "commandLineArgs";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 959324;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("commandLineArgs", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 959324, false, false);
                         #endregion
                         case 1768694:
                         #region case 1768694
-                            def.fieldName = "userName";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 1768694;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 1768694, false, false);
                         #endregion
                     }
                     break;
@@ -584,12 +563,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 6823665:
                         #region case 6823665
-                            def.fieldName = "mangledHostname";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 6823665;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("mangledHostname", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 6823665, false, false);
                         #endregion
                     }
                     break;
@@ -597,12 +571,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 8567056:
                         #region case 8567056
-                            def.fieldName = "useCvScale";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_Boolean;
-                            def.fieldId = 8567056;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("useCvScale", XmlManagedMsg.PrimitiveType.PrimitiveType_Boolean, 8567056, false, false);
                         #endregion
                     }
                     break;
@@ -610,21 +579,11 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 2869018:
                         #region case 2869018
-                            def.fieldName = "jobXml";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 2869018;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("jobXml", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 2869018, false, false);
                         #endregion
                         case 11169868:
                         #region case 11169868
-                            def.fieldName = "appName";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 11169868;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 11169868, false, false);
                         #endregion
                     }
                     break;
@@ -632,12 +591,7 @@ namespace CNSessionDataContract {
                     switch (fieldId) {
                         case 13032989:
                         #region case 13032989
-                            def.fieldName = "scaleProperties";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_Cmessage;
-                            def.fieldId = 13032989;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("scaleProperties", XmlManagedMsg.PrimitiveType.PrimitiveType_Cmessage, 13032989, false, false);
                         #endregion
                     }
                     break;
@@ -675,7 +629,7 @@ namespace CNSessionDataContract {
 
         /// <summary>
         /// Gives the serializer attribute for a field. Attribute-mapped fields answer only to
-        /// XmlElement and IMWSDataMember.
+        /// XmlAttribute and IMWSDataMember.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
@@ -684,7 +638,7 @@ namespace CNSessionDataContract {
                         case 3357091:
                         #region case 3357091
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -699,7 +653,7 @@ namespace CNSessionDataContract {
                         case 9026203:
                         #region case 9026203
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -714,7 +668,7 @@ namespace CNSessionDataContract {
                         case 959324:
                         #region case 959324
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -725,7 +679,7 @@ namespace CNSessionDataContract {
                         case 1768694:
                         #region case 1768694
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -740,7 +694,7 @@ namespace CNSessionDataContract {
                         case 6823665:
                         #region case 6823665
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -755,7 +709,7 @@ namespace CNSessionDataContract {
                         case 8567056:
                         #region case 8567056
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -770,7 +724,7 @@ namespace CNSessionDataContract {
                         case 2869018:
                         #region case 2869018
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -781,7 +735,7 @@ namespace CNSessionDataContract {
                         case 11169868:
                         #region case 11169868
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -796,9 +750,6 @@ namespace CNSessionDataContract {
                         case 13032989:
                         #region case 13032989
                             switch (attributeName) {
-                                // Since scaleProperties is a child element, it answers to
-                                // XmlElementForm instead of XmlElement, and an XmlElement query on
-                                // it returns null.
                                 case XmlManagedMsg.AttributeEnum.XmlElementForm:
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:

@@ -335,33 +335,33 @@ namespace CNSessionDataContract
                 case 5:
                     if (fieldId == 16678085)
                     {
-                        return new XmlManagedMsg.Fdef("forcePlaceHolderForPreMessage", XmlManagedMsg.PrimitiveType.Boolean, (uint)16678085, false, false);
+                        return new XmlManagedMsg.Fdef("forcePlaceHolderForPreMessage", XmlManagedMsg.PrimitiveType.Boolean, 16678085, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15105157)
                     {
-                        return new XmlManagedMsg.Fdef("keepLogFileOpen", XmlManagedMsg.PrimitiveType.Boolean, (uint)15105157, false, false);
+                        return new XmlManagedMsg.Fdef("keepLogFileOpen", XmlManagedMsg.PrimitiveType.Boolean, 15105157, false, false);
                     }
                     else if (fieldId == 15400967)
                     {
-                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, (uint)15400967, false, false);
+                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 11169868)
                     {
-                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, (uint)11169868, false, false);
+                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, 11169868, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 14496549)
                     {
-                        return new XmlManagedMsg.Fdef("logFilePath", XmlManagedMsg.PrimitiveType.String, (uint)14496549, false, false);
+                        return new XmlManagedMsg.Fdef("logFilePath", XmlManagedMsg.PrimitiveType.String, 14496549, false, false);
                     }
                     else if (fieldId == 1043729)
                     {
-                        return new XmlManagedMsg.Fdef("DebugLevel", XmlManagedMsg.PrimitiveType.Int32, (uint)1043729, false, false);
+                        return new XmlManagedMsg.Fdef("DebugLevel", XmlManagedMsg.PrimitiveType.Int32, 1043729, false, false);
                     }
                     break;
             }
@@ -374,12 +374,12 @@ namespace CNSessionDataContract
             // Gives one definition per field, with the same name, type and id as getFieldDef. A
             // new field must be added to every lookup in this class.
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("keepLogFileOpen", XmlManagedMsg.PrimitiveType.Boolean, (uint)15105157, false, false));
-            list.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, (uint)11169868, false, false));
-            list.Add(new XmlManagedMsg.Fdef("logFilePath", XmlManagedMsg.PrimitiveType.String, (uint)14496549, false, false));
-            list.Add(new XmlManagedMsg.Fdef("forcePlaceHolderForPreMessage", XmlManagedMsg.PrimitiveType.Boolean, (uint)16678085, false, false));
-            list.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, (uint)15400967, false, false));
-            list.Add(new XmlManagedMsg.Fdef("DebugLevel", XmlManagedMsg.PrimitiveType.Int32, (uint)1043729, false, false));
+            list.Add(new XmlManagedMsg.Fdef("keepLogFileOpen", XmlManagedMsg.PrimitiveType.Boolean, 15105157, false, false));
+            list.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, 11169868, false, false));
+            list.Add(new XmlManagedMsg.Fdef("logFilePath", XmlManagedMsg.PrimitiveType.String, 14496549, false, false));
+            list.Add(new XmlManagedMsg.Fdef("forcePlaceHolderForPreMessage", XmlManagedMsg.PrimitiveType.Boolean, 16678085, false, false));
+            list.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967, false, false));
+            list.Add(new XmlManagedMsg.Fdef("DebugLevel", XmlManagedMsg.PrimitiveType.Int32, 1043729, false, false));
             return list;
         }
         

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsgBase;
+using XmlManagedMsg;
 using System.Xml;
 /// <summary>
 /// Serializable message with scaling profile and region values. Each field pairs with a public

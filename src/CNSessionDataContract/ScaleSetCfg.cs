@@ -3,7 +3,7 @@ namespace CNSessionDataContract {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsgBase;
+using XmlManagedMsg;
 using System.Xml;
 /// <summary>
 /// Serializable message for one scale set's settings. Each data field pairs with a public
@@ -318,7 +318,7 @@ public class ScaleSetCfg : CSMessageBase {
         case 0:
           switch (fieldId) {
             case 3575610:
-              return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CdefEnum, 3575610, false, true);
+              return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
             case 8878250:
               return new XmlManagedMsg.Fdef("scaleMgrMname", XmlManagedMsg.PrimitiveType.String, 8878250, false, false);
           }
@@ -355,7 +355,7 @@ public class ScaleSetCfg : CSMessageBase {
       allFields.Add(new XmlManagedMsg.Fdef("requireWinDomain", XmlManagedMsg.PrimitiveType.Bool, 14620635, false, false));
       allFields.Add(new XmlManagedMsg.Fdef("maxWorkersPerCompute", XmlManagedMsg.PrimitiveType.Int, 14568939, false, false));
       allFields.Add(new XmlManagedMsg.Fdef("scalesetid", XmlManagedMsg.PrimitiveType.String, 12938739, false, false));
-      allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CdefEnum, 3575610, false, true));
+      allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
       allFields.Add(new XmlManagedMsg.Fdef("scaleMgrMname", XmlManagedMsg.PrimitiveType.String, 8878250, false, false));
       allFields.Add(new XmlManagedMsg.Fdef("k8scfg", XmlManagedMsg.PrimitiveType.Unregistered, 14775742, false, false));
       return allFields;

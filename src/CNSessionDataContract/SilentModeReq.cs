@@ -117,7 +117,7 @@ namespace CNSessionDataContract
                 case 3:
                     if (fieldId == 3642453)
                     {
-                        return new XmlManagedMsg.Fdef("silent", XmlManagedMsg.PrimitiveType.Boolean, (uint)3642453, false, false);
+                        return new XmlManagedMsg.Fdef("silent", XmlManagedMsg.PrimitiveType.Boolean, 3642453, false, false);
                     }
                     break;
             }
@@ -128,7 +128,7 @@ namespace CNSessionDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("silent", XmlManagedMsg.PrimitiveType.Boolean, (uint)3642453, false, false));
+            list.Add(new XmlManagedMsg.Fdef("silent", XmlManagedMsg.PrimitiveType.Boolean, 3642453, false, false));
             return list;
         }
 

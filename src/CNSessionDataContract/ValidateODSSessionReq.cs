@@ -105,18 +105,12 @@ namespace CNSessionDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            var def = new XmlManagedMsg.Fdef();
             switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3184265:
                         #region case 3184265
-                            def.fieldName = "guid";
-                            def.primitiveType = XmlManagedMsg.PrimitiveType.PrimitiveType_String;
-                            def.fieldId = 3184265;
-                            def.isArray = false;
-                            def.isEnumType = false;
-                            return def;
+                            return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3184265, false, false);
                         #endregion
                     }
                     break;
@@ -138,7 +132,7 @@ namespace CNSessionDataContract {
                         case 3184265:
                         #region case 3184265
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlElement:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();

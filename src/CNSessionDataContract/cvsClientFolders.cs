@@ -2,7 +2,6 @@ namespace CNSessionDataContract {
     using System;
     using XmlManagedMsg;
     using System.Xml.Schema;
-    using YBrowsersDataContract;
     
     
     /// <summary>
@@ -287,7 +286,7 @@ namespace CNSessionDataContract {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified}
                                     ;
                             case XmlManagedMsg.AttributeEnum.CsList:
-        		                    return new XmlManagedMsg.List("CNSessionMsg.cvsFolderWhitelist");
+        		                    return new XmlManagedMsg.ListAttribute("CNSessionMsg.cvsFolderWhitelist");
                             case XmlManagedMsg.AttributeEnum.CsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();//Adding custom attribute
                         }

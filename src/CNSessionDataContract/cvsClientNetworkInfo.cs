@@ -13,7 +13,7 @@ namespace CNSessionDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("CNSession_cvsClientNetworkInfo", Namespace="", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]       
-    public class cvsClientNetworkInfo : XmlManagedMsg.CSMessageBase
+    public class cvsClientNetworkInfo : CSMessageBase
     {		
         	
         private string clientNameField;

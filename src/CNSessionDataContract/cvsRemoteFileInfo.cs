@@ -2,7 +2,6 @@ namespace CNSessionDataContract {
     using System;
     using XmlManagedMsg;
     using System.Xml.Schema;
-    using YBrowsersDataContract;
     
     
     /// <summary>

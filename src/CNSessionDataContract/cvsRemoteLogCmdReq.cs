@@ -2,7 +2,6 @@ namespace CNSessionDataContract {
     using System;
     using XmlManagedMsg;
     using System.Xml.Schema;
-    using YBrowsersDataContract;
     
     
     /// <summary>
@@ -363,7 +362,7 @@ namespace CNSessionDataContract {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified}
                                     ;
                             case XmlManagedMsg.AttributeEnum.CsList:
-        		                    return new XmlManagedMsg.List("String");
+        		                    return new XmlManagedMsg.ListAttribute("String");
                             case XmlManagedMsg.AttributeEnum.CsDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();//Adding custom attribute
                         }

@@ -13,7 +13,7 @@ namespace CNSessionDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("CNSession_cvsUpdateClientInfoChangeReq", Namespace="", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]       
-    public class cvsUpdateClientInfoChangeReq : XmlManagedMsg.CSMessageBase
+    public class cvsUpdateClientInfoChangeReq : CSMessageBase
     {		
         	
         private List<string> hostnameListField;
@@ -309,10 +309,10 @@ namespace CNSessionDataContract
 			switch (fieldId % 10)
 			{
 				case 0:
-					// The list of cvsClientNetworkInfo messages is declared as Base64Binary,
+					// The list of cvsClientNetworkInfo messages is declared as Msg,
 					// unlike the String lists. The fourth argument is true for every list field
 					// and false for phyClientName.
-					if (fieldId == 11204820) {return new Fdef("clientsNetworkInfo",PrimitiveType.Base64Binary,11204820, true, false);} else return null;
+					if (fieldId == 11204820) {return new Fdef("clientsNetworkInfo",PrimitiveType.Msg,11204820, true, false);} else return null;
 				case 1:
 					if (fieldId == 405361) {return new Fdef("hostnameList",PrimitiveType.String,405361, true, false);} else return null;
 				case 5:
@@ -335,7 +335,7 @@ namespace CNSessionDataContract
 				fdefList.Add(new Fdef("macList", PrimitiveType.String, 2394765,true, false));
 				fdefList.Add(new Fdef("clientNameList", PrimitiveType.String, 4177588,true, false));
 				fdefList.Add(new Fdef("ipList", PrimitiveType.String, 8078949,true, false));
-				fdefList.Add(new Fdef("clientsNetworkInfo", PrimitiveType.Base64Binary, 11204820,true, false));
+				fdefList.Add(new Fdef("clientsNetworkInfo", PrimitiveType.Msg, 11204820,true, false));
 			return fdefList;
 		}
 	public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -12,7 +12,7 @@ namespace CNSessionDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("CNSession_cvsUpdateClientInfoChangeResp", Namespace="", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]       
-    public class cvsUpdateClientInfoChangeResp : XmlManagedMsg.CSMessageBase
+    public class cvsUpdateClientInfoChangeResp : CSMessageBase
     {		
         	
         private bool failedField;
