@@ -157,7 +157,7 @@ namespace CymeFen {
                                 case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                     return new System.Xml.Serialization.XmlElementAttribute("clientStatus") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XML_MANAGED_MSG:
-                                    return new XmlManagedMsg.List("QSMServerMsg.AgentlessClientStatus");
+                                    return new XmlManagedMsg.ListAttribute("QSMServerMsg.AgentlessClientStatus");
                                 case XmlManagedMsg.AttributeEnum.SYSTEM_RUNTIME_SERIALIZATION_DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default: 

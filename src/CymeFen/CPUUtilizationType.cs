@@ -276,32 +276,30 @@ namespace CymeFen {
 			switch ( mask0D ) {
 				case 2:
 					if ( fieldId == 2274292 ) {
-						// Described as UINT32 although the property is a signed int. The type here
-						// must match getAllFields.
-						return new XmlManagedMsg.Fdef("Idle", XmlManagedMsg.PrimitiveType.UINT32, 2274292, false, false);
+						return new XmlManagedMsg.Fdef("Idle", XmlManagedMsg.PrimitiveType.Int, 2274292, false, false);
 					}
 					break;
 				case 3:
 					if ( fieldId == 1313723 ) {
-						return new XmlManagedMsg.Fdef("IOWait", XmlManagedMsg.PrimitiveType.UINT32, 1313723, false, false);
+						return new XmlManagedMsg.Fdef("IOWait", XmlManagedMsg.PrimitiveType.Int, 1313723, false, false);
 					}
 					break;
 				case 5:
 					if ( fieldId == 2645995 ) {
-						return new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.UINT32, 2645995, false, false);
+						return new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.Int, 2645995, false, false);
 					}
 					break;
 				case 8:
 					if ( fieldId == 7048058 ) {
-						return new XmlManagedMsg.Fdef("CPUUtilization", XmlManagedMsg.PrimitiveType.UINT32, 7048058, false, false);
+						return new XmlManagedMsg.Fdef("CPUUtilization", XmlManagedMsg.PrimitiveType.Int, 7048058, false, false);
 					}
 					if ( fieldId == 14934238 ) {
-						return new XmlManagedMsg.Fdef("CPUNum", XmlManagedMsg.PrimitiveType.UINT32, 14934238, false, false);
+						return new XmlManagedMsg.Fdef("CPUNum", XmlManagedMsg.PrimitiveType.Int, 14934238, false, false);
 					}
 					break;
 				case 9:
 					if ( fieldId == 2058489 ) {
-						return new XmlManagedMsg.Fdef("ClockSpeed", XmlManagedMsg.PrimitiveType.UINT32, 2058489, false, false);
+						return new XmlManagedMsg.Fdef("ClockSpeed", XmlManagedMsg.PrimitiveType.Int, 2058489, false, false);
 					}
 					break;
 			}
@@ -313,12 +311,12 @@ namespace CymeFen {
 			List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
 			// The order of this list is the order the serializer walks the fields; every id here
 			// must also appear in getFieldDef and getNameToFieldId.
-			fdefList.Add(new XmlManagedMsg.Fdef("CPUUtilization", XmlManagedMsg.PrimitiveType.UINT32, 7048058, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.UINT32, 2645995, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("Idle", XmlManagedMsg.PrimitiveType.UINT32, 2274292, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("ClockSpeed", XmlManagedMsg.PrimitiveType.UINT32, 2058489, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("CPUNum", XmlManagedMsg.PrimitiveType.UINT32, 14934238, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("IOWait", XmlManagedMsg.PrimitiveType.UINT32, 1313723, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("CPUUtilization", XmlManagedMsg.PrimitiveType.Int, 7048058, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("User", XmlManagedMsg.PrimitiveType.Int, 2645995, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("Idle", XmlManagedMsg.PrimitiveType.Int, 2274292, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("ClockSpeed", XmlManagedMsg.PrimitiveType.Int, 2058489, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("CPUNum", XmlManagedMsg.PrimitiveType.Int, 14934238, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("IOWait", XmlManagedMsg.PrimitiveType.Int, 1313723, false, false));
 			return fdefList;
 		}
 		

@@ -466,52 +466,52 @@ namespace CymeFen {
                 {
                      case 1:
                         if (fieldId==4630521) {
-                            return new XmlManagedMsg.Fdef("computeResourceOwnerName", XmlManagedMsg.PrimitiveType.IString, 4630521u, false, false);
+                            return new XmlManagedMsg.Fdef("computeResourceOwnerName", XmlManagedMsg.PrimitiveType.IString, 4630521, false, false);
                         }
                          break;
 
                      case 2:
                         if (fieldId==633272) {
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.IUInt64, 633272u, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.IUInt64, 633272, false, false);
                         }
                         if (fieldId==6829572) {
-                            return new XmlManagedMsg.Fdef("cpuAllocationReservation", XmlManagedMsg.PrimitiveType.IInt32, 6829572u, false, false);
+                            return new XmlManagedMsg.Fdef("cpuAllocationReservation", XmlManagedMsg.PrimitiveType.IInt32, 6829572, false, false);
                         }
                          break;
 
                      case 3:
                         if (fieldId==8800243) {
-                            return new XmlManagedMsg.Fdef("cpuAllocationLimit", XmlManagedMsg.PrimitiveType.IInt32, 8800243u, false, false);
+                            return new XmlManagedMsg.Fdef("cpuAllocationLimit", XmlManagedMsg.PrimitiveType.IInt32, 8800243, false, false);
                         }
                          break;
 
                      case 4:
                         if (fieldId==8245114) {
-                            return new XmlManagedMsg.Fdef("memoryAllocationLimit", XmlManagedMsg.PrimitiveType.IInt64, 8245114u, false, false);
+                            return new XmlManagedMsg.Fdef("memoryAllocationLimit", XmlManagedMsg.PrimitiveType.IInt64, 8245114, false, false);
                         }
                          break;
 
                      case 5:
                         if (fieldId==6533365) {
-                            return new XmlManagedMsg.Fdef("memoryOverallUsage", XmlManagedMsg.PrimitiveType.IInt64, 6533365u, false, false);
+                            return new XmlManagedMsg.Fdef("memoryOverallUsage", XmlManagedMsg.PrimitiveType.IInt64, 6533365, false, false);
                         }
                          break;
 
                      case 7:
                         if (fieldId==3373707) {
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IString, 3373707u, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IString, 3373707, false, false);
                         }
                         if (fieldId==13089867) {
-                            return new XmlManagedMsg.Fdef("memoryAllocationReservation", XmlManagedMsg.PrimitiveType.IInt64, 13089867u, false, false);
+                            return new XmlManagedMsg.Fdef("memoryAllocationReservation", XmlManagedMsg.PrimitiveType.IInt64, 13089867, false, false);
                         }
                          break;
 
                      case 8:
                         if (fieldId==1422108) {
-                            return new XmlManagedMsg.Fdef("cpuOverallUsage", XmlManagedMsg.PrimitiveType.IInt32, 1422108u, false, false);
+                            return new XmlManagedMsg.Fdef("cpuOverallUsage", XmlManagedMsg.PrimitiveType.IInt32, 1422108, false, false);
                         }
                         if (fieldId==8697048) {
-                            return new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.IInt64, 8697048u, false, false);
+                            return new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.IInt64, 8697048, false, false);
                         }
                          break;
 
@@ -527,16 +527,16 @@ namespace CymeFen {
             /// </summary>
             public override List<XmlManagedMsg.Fdef> getAllFields() {
                 List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-                fdefList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.IUInt64, 633272u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("cpuAllocationLimit", XmlManagedMsg.PrimitiveType.IInt32, 8800243u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("memoryOverallUsage", XmlManagedMsg.PrimitiveType.IInt64, 6533365u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("memoryAllocationLimit", XmlManagedMsg.PrimitiveType.IInt64, 8245114u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IString, 3373707u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("cpuOverallUsage", XmlManagedMsg.PrimitiveType.IInt32, 1422108u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.IInt64, 8697048u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("cpuAllocationReservation", XmlManagedMsg.PrimitiveType.IInt32, 6829572u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("memoryAllocationReservation", XmlManagedMsg.PrimitiveType.IInt64, 13089867u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("computeResourceOwnerName", XmlManagedMsg.PrimitiveType.IString, 4630521u, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.IUInt64, 633272, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("cpuAllocationLimit", XmlManagedMsg.PrimitiveType.IInt32, 8800243, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("memoryOverallUsage", XmlManagedMsg.PrimitiveType.IInt64, 6533365, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("memoryAllocationLimit", XmlManagedMsg.PrimitiveType.IInt64, 8245114, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IString, 3373707, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("cpuOverallUsage", XmlManagedMsg.PrimitiveType.IInt32, 1422108, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.IInt64, 8697048, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("cpuAllocationReservation", XmlManagedMsg.PrimitiveType.IInt32, 6829572, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("memoryAllocationReservation", XmlManagedMsg.PrimitiveType.IInt64, 13089867, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("computeResourceOwnerName", XmlManagedMsg.PrimitiveType.IString, 4630521, false, false));
 
                 return fdefList;
             }
@@ -889,13 +889,13 @@ namespace CymeFen {
                 {
                     case 5:
                         if (fieldId==3588185) {
-                            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.None, 3588185u, false, false);
+                            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.None, 3588185, false, false);
                         }
                         break;
 
                     case 9:
                         if (fieldId==3465869) {
-                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.None, 3465869u, false, false);
+                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.None, 3465869, false, false);
                         }
                         break;
 
@@ -910,8 +910,8 @@ namespace CymeFen {
             /// </summary>
             public override List<XmlManagedMsg.Fdef> getAllFields() {
                 List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-                fdefList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.None, 3465869u, false, false));
-                fdefList.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.None, 3588185u, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.None, 3465869, false, false));
+                fdefList.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.None, 3588185, false, false));
 
                 return fdefList;
             }

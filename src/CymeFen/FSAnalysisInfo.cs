@@ -8,7 +8,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("QSMServer_FSAnalysisInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable]
-    public class FSAnalysisInfo : XmlManagedMsg.CSMessageBase {
+    public class FSAnalysisInfo : CSMessageBase {
         
         private System.Collections.Generic.List<FSUser> userField;
         

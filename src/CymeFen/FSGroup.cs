@@ -8,7 +8,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("QSMServer_FSGroup", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable]
-    public class FSGroup : XmlManagedMsg.CSMessageBase {
+    public class FSGroup : CSMessageBase {
         
         private string groupNameField;
         

@@ -9,7 +9,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("QSMServer_FSUser", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable]
-    public class FSUser : XmlManagedMsg.CSMessageBase {
+    public class FSUser : CSMessageBase {
         
         private string userNameField;
         

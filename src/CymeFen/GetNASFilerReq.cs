@@ -118,7 +118,7 @@ namespace CymeFen {
             switch (fieldId % 10)
             {
                 case 6:
-                    if (fieldId == clientIdFieldId) { return new Fdef("clientId", PrimitiveType.UInt64, (uint)clientIdFieldId, false, false); }
+                    if (fieldId == clientIdFieldId) { return new Fdef("clientId", PrimitiveType.UInt64, clientIdFieldId, false, false); }
                     break;
 
             }
@@ -129,7 +129,7 @@ namespace CymeFen {
         {
             List<Fdef> fields = new List<Fdef>();
             // Must agree with getFieldDef: same name, type and id.
-            fields.Add(new Fdef("clientId", PrimitiveType.UInt64, (uint)clientIdFieldId, false, false));
+            fields.Add(new Fdef("clientId", PrimitiveType.UInt64, clientIdFieldId, false, false));
             return fields;
         }
         #endregion

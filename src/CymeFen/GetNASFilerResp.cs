@@ -200,19 +200,19 @@ namespace CymeFen {
             switch (fieldId % 10)
             {
                 case 6:
-                    if (fieldId == clientIdFieldId) { return new Fdef("clientId", PrimitiveType.UInt64, (uint)clientIdFieldId, false, false); }
+                    if (fieldId == clientIdFieldId) { return new Fdef("clientId", PrimitiveType.UInt64, clientIdFieldId, false, false); }
                     break;
 
                 case 9:
-                    if (fieldId == filerHostNameFieldId) { return new Fdef("filerHostName", PrimitiveType.String, (uint)filerHostNameFieldId, false, false); }
+                    if (fieldId == filerHostNameFieldId) { return new Fdef("filerHostName", PrimitiveType.String, filerHostNameFieldId, false, false); }
                     break;
 
                 case 7:
-                    if (fieldId == filerIdFieldId) { return new Fdef("filerId", PrimitiveType.UInt64, (uint)filerIdFieldId, false, false); }
+                    if (fieldId == filerIdFieldId) { return new Fdef("filerId", PrimitiveType.UInt64, filerIdFieldId, false, false); }
                     break;
 
                 case 0:
-                    if (fieldId == filerTypeFieldId) { return new Fdef("filerType", PrimitiveType.Int32, (uint)filerTypeFieldId, false, false); }
+                    if (fieldId == filerTypeFieldId) { return new Fdef("filerType", PrimitiveType.Int32, filerTypeFieldId, false, false); }
                     break;
 
             }
@@ -224,10 +224,10 @@ namespace CymeFen {
             // Fields are listed in declaration order; getAllFields and getFieldDef must stay in
             // step when a field is added.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("clientId", PrimitiveType.UInt64, (uint)clientIdFieldId, false, false));
-            fields.Add(new Fdef("filerHostName", PrimitiveType.String, (uint)filerHostNameFieldId, false, false));
-            fields.Add(new Fdef("filerId", PrimitiveType.UInt64, (uint)filerIdFieldId, false, false));
-            fields.Add(new Fdef("filerType", PrimitiveType.Int32, (uint)filerTypeFieldId, false, false));
+            fields.Add(new Fdef("clientId", PrimitiveType.UInt64, clientIdFieldId, false, false));
+            fields.Add(new Fdef("filerHostName", PrimitiveType.String, filerHostNameFieldId, false, false));
+            fields.Add(new Fdef("filerId", PrimitiveType.UInt64, filerIdFieldId, false, false));
+            fields.Add(new Fdef("filerType", PrimitiveType.Int32, filerTypeFieldId, false, false));
             return fields;
         }
         #endregion

@@ -12,7 +12,7 @@ namespace CymeFen{
   [System.Runtime.Serialization.DataContractAttribute()]
    
   
-  public class LNDocument : CymeFen.CSMessageBase {
+  public class LNDocument : CSMessageBase {
     
     private int typeField;
 

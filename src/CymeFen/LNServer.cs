@@ -194,7 +194,7 @@ public class LNServer : CSMessageBase {
 
     public override Cdef getClassDef() {
 	// The name and namespace passed here must match the class and namespace declarations.
-	Cdef cdef = new Cdef("LNServer", "CymeFen", 251658310U);
+	Cdef cdef = new Cdef("LNServer", "CymeFen", 251658310);
 	return cdef;
     }
 
@@ -339,41 +339,41 @@ public class LNServer : CSMessageBase {
 	switch (fieldId%10) {
 		case 5:
 			if ((fieldId == 4977905)) {
-				Fdef fdef = new Fdef("isAdditional", PrimitiveType.TypeBool, 4977905U, false, false);
+				Fdef fdef = new Fdef("isAdditional", PrimitiveType.TypeBool, 4977905, false, false);
 				return fdef;
 			}
 			return null;
 		case 4:
 			if ((fieldId == 7100784)) {
-				Fdef fdef = new Fdef("isCluster", PrimitiveType.TypeBool, 7100784U, false, false);
+				Fdef fdef = new Fdef("isCluster", PrimitiveType.TypeBool, 7100784, false, false);
 				return fdef;
 			}
 			if ((fieldId == 16063704)) {
-				Fdef fdef = new Fdef("version", PrimitiveType.TypeString, 16063704U, false, false);
+				Fdef fdef = new Fdef("version", PrimitiveType.TypeString, 16063704, false, false);
 				return fdef;
 			}
 			return null;
 		case 3:
 			if ((fieldId == 2808093)) {
-				Fdef fdef = new Fdef("serverType", PrimitiveType.TypeInt, 2808093U, false, false);
+				Fdef fdef = new Fdef("serverType", PrimitiveType.TypeInt, 2808093, false, false);
 				return fdef;
 			}
 			return null;
 		case 9:
 			if ((fieldId == 347619)) {
-				Fdef fdef = new Fdef("dataDirectory", PrimitiveType.TypeString, 347619U, false, false);
+				Fdef fdef = new Fdef("dataDirectory", PrimitiveType.TypeString, 347619, false, false);
 				return fdef;
 			}
 			return null;
 		case 2:
 			if ((fieldId == 2374442)) {
-				Fdef fdef = new Fdef("portNumber", PrimitiveType.TypeInt, 2374442U, false, false);
+				Fdef fdef = new Fdef("portNumber", PrimitiveType.TypeInt, 2374442, false, false);
 				return fdef;
 			}
 			return null;
 		case 0:
 			if ((fieldId == 2606190)) {
-				Fdef fdef = new Fdef("serverName", PrimitiveType.TypeString, 2606190U, false, false);
+				Fdef fdef = new Fdef("serverName", PrimitiveType.TypeString, 2606190, false, false);
 				return fdef;
 			}
 			return null;
@@ -387,19 +387,19 @@ public class LNServer : CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
 	List<Fdef> fdefList = new List<Fdef>();
-	Fdef tmp0 = new Fdef("dataDirectory", PrimitiveType.TypeString, 347619U, false, false);
+	Fdef tmp0 = new Fdef("dataDirectory", PrimitiveType.TypeString, 347619, false, false);
 	fdefList.Add(tmp0);
-	Fdef tmp1 = new Fdef("serverType", PrimitiveType.TypeInt, 2808093U, false, false);
+	Fdef tmp1 = new Fdef("serverType", PrimitiveType.TypeInt, 2808093, false, false);
 	fdefList.Add(tmp1);
-	Fdef tmp2 = new Fdef("serverName", PrimitiveType.TypeString, 2606190U, false, false);
+	Fdef tmp2 = new Fdef("serverName", PrimitiveType.TypeString, 2606190, false, false);
 	fdefList.Add(tmp2);
-	Fdef tmp3 = new Fdef("isAdditional", PrimitiveType.TypeBool, 4977905U, false, false);
+	Fdef tmp3 = new Fdef("isAdditional", PrimitiveType.TypeBool, 4977905, false, false);
 	fdefList.Add(tmp3);
-	Fdef tmp4 = new Fdef("isCluster", PrimitiveType.TypeBool, 7100784U, false, false);
+	Fdef tmp4 = new Fdef("isCluster", PrimitiveType.TypeBool, 7100784, false, false);
 	fdefList.Add(tmp4);
-	Fdef tmp5 = new Fdef("version", PrimitiveType.TypeString, 16063704U, false, false);
+	Fdef tmp5 = new Fdef("version", PrimitiveType.TypeString, 16063704, false, false);
 	fdefList.Add(tmp5);
-	Fdef tmp6 = new Fdef("portNumber", PrimitiveType.TypeInt, 2374442U, false, false);
+	Fdef tmp6 = new Fdef("portNumber", PrimitiveType.TypeInt, 2374442, false, false);
 	fdefList.Add(tmp6);
 	return fdefList;
     }
@@ -413,7 +413,7 @@ public class LNServer : CSMessageBase {
 		case 5:
 			if ((fieldId == 4977905)) {
 				switch (attributeName) {
-					case AttributeEnum.MessageField:
+					case AttributeEnum.XmlAttribute:
 						XmlAttributeAttribute xa_0 = new XmlAttributeAttribute();
 						return xa_0;
 					case AttributeEnum.IMWSDataMemberAddFieldId:
@@ -426,7 +426,7 @@ public class LNServer : CSMessageBase {
 		case 4:
 			if ((fieldId == 7100784)) {
 				switch (attributeName) {
-					case AttributeEnum.MessageField:
+					case AttributeEnum.XmlAttribute:
 						XmlAttributeAttribute xa_1 = new XmlAttributeAttribute();
 						return xa_1;
 					case AttributeEnum.IMWSDataMemberAddFieldId:
@@ -437,7 +437,7 @@ public class LNServer : CSMessageBase {
 			}
 			if ((fieldId == 16063704)) {
 				switch (attributeName) {
-					case AttributeEnum.MessageField:
+					case AttributeEnum.XmlAttribute:
 						XmlAttributeAttribute xa_2 = new XmlAttributeAttribute();
 						return xa_2;
 					case AttributeEnum.IMWSDataMemberAddFieldId:
@@ -450,7 +450,7 @@ public class LNServer : CSMessageBase {
 		case 3:
 			if ((fieldId == 2808093)) {
 				switch (attributeName) {
-					case AttributeEnum.MessageField:
+					case AttributeEnum.XmlAttribute:
 						XmlAttributeAttribute xa_3 = new XmlAttributeAttribute();
 						return xa_3;
 					case AttributeEnum.IMWSDataMemberAddFieldId:
@@ -463,7 +463,7 @@ public class LNServer : CSMessageBase {
 		case 9:
 			if ((fieldId == 347619)) {
 				switch (attributeName) {
-					case AttributeEnum.MessageField:
+					case AttributeEnum.XmlAttribute:
 						XmlAttributeAttribute xa_4 = new XmlAttributeAttribute();
 						return xa_4;
 					case AttributeEnum.IMWSDataMemberAddFieldId:
@@ -476,7 +476,7 @@ public class LNServer : CSMessageBase {
 		case 2:
 			if ((fieldId == 2374442)) {
 				switch (attributeName) {
-					case AttributeEnum.MessageField:
+					case AttributeEnum.XmlAttribute:
 						XmlAttributeAttribute xa_5 = new XmlAttributeAttribute();
 						return xa_5;
 					case AttributeEnum.IMWSDataMemberAddFieldId:
@@ -489,7 +489,7 @@ public class LNServer : CSMessageBase {
 		case 0:
 			if ((fieldId == 2606190)) {
 				switch (attributeName) {
-					case AttributeEnum.MessageField:
+					case AttributeEnum.XmlAttribute:
 						XmlAttributeAttribute xa_6 = new XmlAttributeAttribute();
 						return xa_6;
 					case AttributeEnum.IMWSDataMemberAddFieldId:

@@ -568,10 +568,6 @@ namespace CymeFen {
             }
         }
 
-        /// <summary>
-        /// Declared as a string here, while getFieldDef and getAllFields describe it as
-        /// PrimitiveType.Bytes. Code that walks those field definitions sees that type, not String.
-        /// </summary>
         [XmlAttributeAttribute()]
         [DataMemberAttribute()]
         public string osLanguage {
@@ -1947,10 +1943,8 @@ namespace CymeFen {
                     {
                         if (fieldId == 7048058)
                             return new XmlManagedMsg.Fdef("CPUUtilization", XmlManagedMsg.PrimitiveType.Node, 7048058, false, false);
-                        // Listed as Bytes although the property is a string. getAllFields reports
-                        // the same type.
                         if (fieldId == 4383068)
-                            return new XmlManagedMsg.Fdef("osLanguage", XmlManagedMsg.PrimitiveType.Bytes, 4383068, false, false);
+                            return new XmlManagedMsg.Fdef("osLanguage", XmlManagedMsg.PrimitiveType.String, 4383068, false, false);
                         if (fieldId == 16297438)
                             return new XmlManagedMsg.Fdef("CVProductInstalled", XmlManagedMsg.PrimitiveType.Int32, 16297438, false, false);
                         if (fieldId == 16773908)
@@ -2007,7 +2001,7 @@ namespace CymeFen {
             fields.Add(new XmlManagedMsg.Fdef("memoryBuffered", XmlManagedMsg.PrimitiveType.Int64, 1843456, false, false));
             fields.Add(new XmlManagedMsg.Fdef("loadAvg1", XmlManagedMsg.PrimitiveType.Float, 16332197, false, false));
             fields.Add(new XmlManagedMsg.Fdef("loadAvg15", XmlManagedMsg.PrimitiveType.Float, 2981680, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("osLanguage", XmlManagedMsg.PrimitiveType.Bytes, 4383068, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("osLanguage", XmlManagedMsg.PrimitiveType.String, 4383068, false, false));
             fields.Add(new XmlManagedMsg.Fdef("swapFree", XmlManagedMsg.PrimitiveType.Int64, 16685727, false, false));
             fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726, false, false));
             fields.Add(new XmlManagedMsg.Fdef("isHyperThreadingEnabled", XmlManagedMsg.PrimitiveType.Boolean, 3079691, false, false));
@@ -2536,8 +2530,6 @@ namespace CymeFen {
                                     return null;
                             }
                         }
-                        // osLanguage answers as an XML attribute, even though its definition type
-                        // is Bytes.
                         if (fieldId == 4383068)
                         {
                             switch (attributeName)

@@ -14,7 +14,7 @@ namespace CymeFen
     [XmlRoot("QSMServer_PerformanceProcess", Namespace = "", IsNullable = false)]
     [System.Serializable]
 	[DataContract]
-    public class PerformanceProcess : XmlManagedMsg.CSMessageBase {
+    public class PerformanceProcess : CSMessageBase {
 
         private long VirtualMemorySizeField;
 
@@ -1339,7 +1339,7 @@ namespace CymeFen
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
             switch(attributeName) {
-                case XmlManagedMsg.AttributeEnum.fullSerializedNameOfXmlMessageMemberInDataContract: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.fullSerializedNameOfXmlMessageSerializable: return new System.SerializableAttribute();
                 // Namespace is empty and IsNullable is false here, the same as in the class
                 // attribute, so both serializers write the same unqualified root.

@@ -318,18 +318,18 @@ namespace CymeFen {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.T_LONG,(uint)633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.T_LONG,633272, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 11015934)) {
-                        return new XmlManagedMsg.Fdef("fileListExportPathName",XmlManagedMsg.PrimitiveType.T_STRING,(uint)11015934, false, false);
+                        return new XmlManagedMsg.Fdef("fileListExportPathName",XmlManagedMsg.PrimitiveType.T_STRING,11015934, false, false);
                     }
                     else {
                         if ((fieldId == 9142044)) {
-                            return new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.T_INT,(uint)9142044, false, false);
+                            return new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.T_INT,9142044, false, false);
                         }
                         else {
                             return null;
@@ -337,21 +337,21 @@ namespace CymeFen {
                     }
                 case 6:
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.T_INT,(uint)2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.T_INT,2438726, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 8697048)) {
-                        return new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.T_LONG,(uint)8697048, false, false);
+                        return new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.T_LONG,8697048, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,(uint)3465869, false, false);
+                        return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,3465869, false, false);
                     }
                     else {
                         return null;
@@ -366,12 +366,12 @@ namespace CymeFen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldslist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldslist.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.T_LONG,(uint)633272, false, false));
-            fieldslist.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.T_INT,(uint)2438726, false, false));
-            fieldslist.Add(new XmlManagedMsg.Fdef("fileListExportPathName",XmlManagedMsg.PrimitiveType.T_STRING,(uint)11015934, false, false));
-            fieldslist.Add(new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.T_INT,(uint)9142044, false, false));
-            fieldslist.Add(new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.T_LONG,(uint)8697048, false, false));
-            fieldslist.Add(new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,(uint)3465869, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.T_LONG,633272, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.T_INT,2438726, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("fileListExportPathName",XmlManagedMsg.PrimitiveType.T_STRING,11015934, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.T_INT,9142044, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.T_LONG,8697048, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,3465869, false, false));
             return fieldslist;
         }
         
@@ -463,7 +463,7 @@ namespace CymeFen {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.IMWS:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();

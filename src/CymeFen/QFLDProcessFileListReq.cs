@@ -12,7 +12,7 @@ namespace CymeFen{
   [System.Runtime.Serialization.DataContractAttribute()]
    
   
-  public class QFLDProcessFileListReq : CymeFen.CSMessageBase {
+  public class QFLDProcessFileListReq : CSMessageBase {
     
     private long jobIdField;
     private int clientIdField;

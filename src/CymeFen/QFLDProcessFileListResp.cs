@@ -164,14 +164,14 @@ namespace CymeFen {
             switch ((fieldId % 10)) {
                 case 5:
                     if ((fieldId == 3588185)) {
-                        return new XmlManagedMsg.Fdef("errorMsg",XmlManagedMsg.PrimitiveType.T_OBJECT,(uint)3588185, false, false);
+                        return new XmlManagedMsg.Fdef("errorMsg",XmlManagedMsg.PrimitiveType.T_OBJECT,3588185, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,(uint)3465869, false, false);
+                        return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,3465869, false, false);
                     }
                     else {
                         return null;
@@ -186,8 +186,8 @@ namespace CymeFen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldslist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldslist.Add(new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,(uint)3465869, false, false));
-            fieldslist.Add(new XmlManagedMsg.Fdef("errorMsg",XmlManagedMsg.PrimitiveType.T_OBJECT,(uint)3588185, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.T_OBJECT,3465869, false, false));
+            fieldslist.Add(new XmlManagedMsg.Fdef("errorMsg",XmlManagedMsg.PrimitiveType.T_OBJECT,3588185, false, false));
             return fieldslist;
         }
         
@@ -232,7 +232,7 @@ namespace CymeFen {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.IMWS:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();

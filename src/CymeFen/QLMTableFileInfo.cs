@@ -228,26 +228,26 @@ namespace CymeFen {
             switch (fieldId % 10)
             {
                 case 5:
-                    if (fieldId == isOverWriteFieldId) { return new Fdef("isOverWrite", PrimitiveType.Int32, (uint)isOverWriteFieldId, false, false); }
+                    if (fieldId == isOverWriteFieldId) { return new Fdef("isOverWrite", PrimitiveType.Int32, isOverWriteFieldId, false, false); }
                     break;
 
                 case 8:
-                    if (fieldId == serverTableNameFieldId) { return new Fdef("serverTableName", PrimitiveType.String, (uint)serverTableNameFieldId, false, false); }
+                    if (fieldId == serverTableNameFieldId) { return new Fdef("serverTableName", PrimitiveType.String, serverTableNameFieldId, false, false); }
                     break;
 
                 // As in getFieldValue, two ids share this case; a third id ending in 1 needs its
                 // own comparison here.
                 case 1:
-                    if (fieldId == formatFileFieldId) { return new Fdef("formatFile", PrimitiveType.String, (uint)formatFileFieldId, false, false); }
-                    if (fieldId == dumpFileLocationFieldId) { return new Fdef("dumpFileLocation", PrimitiveType.String, (uint)dumpFileLocationFieldId, false, false); }
+                    if (fieldId == formatFileFieldId) { return new Fdef("formatFile", PrimitiveType.String, formatFileFieldId, false, false); }
+                    if (fieldId == dumpFileLocationFieldId) { return new Fdef("dumpFileLocation", PrimitiveType.String, dumpFileLocationFieldId, false, false); }
                     break;
 
                 case 7:
-                    if (fieldId == monitoringPolicyIdFieldId) { return new Fdef("monitoringPolicyId", PrimitiveType.UInt32, (uint)monitoringPolicyIdFieldId, false, false); }
+                    if (fieldId == monitoringPolicyIdFieldId) { return new Fdef("monitoringPolicyId", PrimitiveType.UInt32, monitoringPolicyIdFieldId, false, false); }
                     break;
 
                 case 9:
-                    if (fieldId == dumpFileNameFieldId) { return new Fdef("dumpFileName", PrimitiveType.String, (uint)dumpFileNameFieldId, false, false); }
+                    if (fieldId == dumpFileNameFieldId) { return new Fdef("dumpFileName", PrimitiveType.String, dumpFileNameFieldId, false, false); }
                     break;
 
             }
@@ -261,12 +261,12 @@ namespace CymeFen {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("isOverWrite", PrimitiveType.Int32, (uint)isOverWriteFieldId, false, false));
-            fields.Add(new Fdef("serverTableName", PrimitiveType.String, (uint)serverTableNameFieldId, false, false));
-            fields.Add(new Fdef("formatFile", PrimitiveType.String, (uint)formatFileFieldId, false, false));
-            fields.Add(new Fdef("monitoringPolicyId", PrimitiveType.UInt32, (uint)monitoringPolicyIdFieldId, false, false));
-            fields.Add(new Fdef("dumpFileName", PrimitiveType.String, (uint)dumpFileNameFieldId, false, false));
-            fields.Add(new Fdef("dumpFileLocation", PrimitiveType.String, (uint)dumpFileLocationFieldId, false, false));
+            fields.Add(new Fdef("isOverWrite", PrimitiveType.Int32, isOverWriteFieldId, false, false));
+            fields.Add(new Fdef("serverTableName", PrimitiveType.String, serverTableNameFieldId, false, false));
+            fields.Add(new Fdef("formatFile", PrimitiveType.String, formatFileFieldId, false, false));
+            fields.Add(new Fdef("monitoringPolicyId", PrimitiveType.UInt32, monitoringPolicyIdFieldId, false, false));
+            fields.Add(new Fdef("dumpFileName", PrimitiveType.String, dumpFileNameFieldId, false, false));
+            fields.Add(new Fdef("dumpFileLocation", PrimitiveType.String, dumpFileLocationFieldId, false, false));
             return fields;
         }
         #endregion

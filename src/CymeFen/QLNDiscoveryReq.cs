@@ -12,7 +12,7 @@ namespace CymeFen{
   [System.Runtime.Serialization.DataContractAttribute()]
    
   
-  public class QLNDiscoveryReq : CymeFen.CSMessageBase {
+  public class QLNDiscoveryReq : CSMessageBase {
     
     private uint jobIdField;
     private LNServer serverField;

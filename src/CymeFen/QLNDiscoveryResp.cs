@@ -12,7 +12,7 @@ namespace CymeFen{
   [System.Runtime.Serialization.DataContractAttribute()]
    
   
-  public class QLNDiscoveryResp : CymeFen.CSMessageBase {
+  public class QLNDiscoveryResp : CSMessageBase {
     
     private QReqHeaderMsg headerField;
     private QErrorMsg errorMsgField;

@@ -9,7 +9,7 @@ namespace CymeFen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("QSMServer_VSVSCSIAdapter", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VSVSCSIAdapter : XmlManagedMsg.CSMessageBase
+    public class VSVSCSIAdapter : CSMessageBase
     {
         private string PCIIDField;
 
@@ -516,59 +516,59 @@ namespace CymeFen
                 case 0:
                     if ((fieldId == 511020))
                     {
-                        return new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020u, false, false);
+                        return new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020, false, false);
                     }
                     if ((fieldId == 3575610))
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 6894291))
                     {
-                        return new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 6894291u, false, false);
+                        return new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 6894291, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 9606042))
                     {
-                        return new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042u, false, false);
+                        return new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042, false, false);
                     }
                     if ((fieldId == 86382))
                     {
-                        return new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382u, false, false);
+                        return new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 3406633))
                     {
-                        return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3406633u, false, false);
+                        return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3406633, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 13488114))
                     {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 13488114u, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 13488114, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 892705))
                     {
-                        return new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705u, false, false);
+                        return new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705, false, false);
                     }
                     if ((fieldId == 10509645))
                     {
-                        return new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645u, false, false);
+                        return new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 8841297))
                     {
-                        return new XmlManagedMsg.Fdef("PCIID", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 8841297u, false, false);
+                        return new XmlManagedMsg.Fdef("PCIID", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 8841297, false, false);
                     }
                     if ((fieldId == 3373707))
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3373707, false, false);
                     }
                     return null;
                 default:
@@ -585,17 +585,17 @@ namespace CymeFen
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> temp;
             temp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            temp.Add(new XmlManagedMsg.Fdef("PCIID", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 8841297u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3373707u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3406633u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 6894291u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 13488114u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382u, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("PCIID", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 8841297, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3373707, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3406633, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 6894291, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 13488114, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382, false, false));
             return temp;
         }
 
@@ -766,7 +766,7 @@ namespace CymeFen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("QSMServer_VSVSCSITarget", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VSVSCSITarget : XmlManagedMsg.CSMessageBase
+    public class VSVSCSITarget : CSMessageBase
     {
         private string ISCSINameField;
 
@@ -1063,31 +1063,31 @@ namespace CymeFen
                 case 0:
                     if ((fieldId == 511020))
                     {
-                        return new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020u, false, false);
+                        return new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020, false, false);
                     }
                     if ((fieldId == 3575610))
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 9606042))
                     {
-                        return new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042u, false, false);
+                        return new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042, false, false);
                     }
                     if ((fieldId == 86382))
                     {
-                        return new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382u, false, false);
+                        return new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 892705))
                     {
-                        return new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705u, false, false);
+                        return new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705, false, false);
                     }
                     if ((fieldId == 10509645))
                     {
-                        return new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645u, false, false);
+                        return new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645, false, false);
                     }
                     return null;
                 default:
@@ -1102,12 +1102,12 @@ namespace CymeFen
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> temp;
             temp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            temp.Add(new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645u, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382u, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("ISCSIName", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 9606042, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("nodeWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 511020, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 3575610, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("ISCSIAlias", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 892705, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("portWWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 10509645, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("WWN", XmlManagedMsg.PrimitiveType.XMLPRIM_STRING, 86382, false, false));
             return temp;
         }
 

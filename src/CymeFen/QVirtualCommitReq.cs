@@ -59,7 +59,7 @@ namespace CymeFen {
     
     public override XmlManagedMsg.Cdef getClassDef()
     {
-        return new XmlManagedMsg.Cdef("QVirtualCommitReq", "CymeFen", 251658300u);
+        return new XmlManagedMsg.Cdef("QVirtualCommitReq", "CymeFen", 251658300);
     }
     
     /// <summary>
@@ -133,12 +133,12 @@ return 0;
         switch (fieldId % 10) {
 case 2:
         if (fieldId == 633272) {
-            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272u, false, false);
+            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272, false, false);
         }
         break;
 case 8:
         if (fieldId == 8697048) {
-            return new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048u, false, false);
+            return new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048, false, false);
         }
         break;
 }
@@ -148,8 +148,8 @@ return null;
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
         List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-        fieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272u, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048u, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048, false, false));
         return fieldList;
     }
     

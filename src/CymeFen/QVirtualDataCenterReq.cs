@@ -1,6 +1,5 @@
 namespace CymeFen {
     using System;
-    using XmlManagedMsg = XmlManagedMsgBase;
     using System.Xml.Serialization;
     using System.Collections.Generic;
     
@@ -625,60 +624,60 @@ namespace CymeFen {
             case 0x1:
               if(fieldId == 0x342fb1)
               {
-                return new XmlManagedMsg.Fdef( "moref", XmlManagedMsgBase.PrimitiveType.StringType, 0x342fb1, false, false); }
+                return new XmlManagedMsg.Fdef( "moref", XmlManagedMsg.PrimitiveType.StringType, 0x342fb1, false, false); }
               return null;
             case 0x2:
               if(fieldId == 0x9a9b8)
               {
-                return new XmlManagedMsg.Fdef( "jobId", XmlManagedMsgBase.PrimitiveType.UIntType, 0x9a9b8, false, false); }
+                return new XmlManagedMsg.Fdef( "jobId", XmlManagedMsg.PrimitiveType.ULong, 0x9a9b8, false, false); }
               return null;
             case 0x4:
               if(fieldId == 0xbe000e)
               {
-                return new XmlManagedMsg.Fdef( "dataCollectionTimestamp", XmlManagedMsgBase.PrimitiveType.StringType, 0xbe000e, false, false); }
+                return new XmlManagedMsg.Fdef( "dataCollectionTimestamp", XmlManagedMsg.PrimitiveType.StringType, 0xbe000e, false, false); }
               if(fieldId == 0x8b7f1c)
               {
-                return new XmlManagedMsg.Fdef( "appId", XmlManagedMsgBase.PrimitiveType.IntType, 0x8b7f1c, false, false); }
+                return new XmlManagedMsg.Fdef( "appId", XmlManagedMsg.PrimitiveType.IntType, 0x8b7f1c, false, false); }
               return null;
             case 0x5:
               if(fieldId == 0x9a3657)
               {
-                return new XmlManagedMsg.Fdef( "fullDataCollection", XmlManagedMsgBase.PrimitiveType.BooleanType, 0x9a3657, false, false); }
+                return new XmlManagedMsg.Fdef( "fullDataCollection", XmlManagedMsg.PrimitiveType.BooleanType, 0x9a3657, false, false); }
               return null;
             case 0x6:
               if(fieldId == 0x62c4a2)
               {
-                return new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsgBase.PrimitiveType.IntType, 0x62c4a2, false, false); }
+                return new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsg.PrimitiveType.IntType, 0x62c4a2, false, false); }
               if(fieldId == 0x14e458)
               {
                 // Lists are described as ObjectType with the list flag set. The element type comes
                 // from getElementInstance.
-                return new XmlManagedMsg.Fdef( "hostSUFT", XmlManagedMsgBase.PrimitiveType.ObjectType, 0x14e458, true, false); }
+                return new XmlManagedMsg.Fdef( "hostSUFT", XmlManagedMsg.PrimitiveType.ObjectType, 0x14e458, true, false); }
               if(fieldId == 0x9c3cd2)
               {
-                return new XmlManagedMsg.Fdef( "amazonInfo", XmlManagedMsgBase.PrimitiveType.ObjectType, 0x9c3cd2, false, false); }
+                return new XmlManagedMsg.Fdef( "amazonInfo", XmlManagedMsg.PrimitiveType.ObjectType, 0x9c3cd2, false, false); }
               if(fieldId == 0xc612f0)
               {
-                return new XmlManagedMsg.Fdef( "IPPools", XmlManagedMsgBase.PrimitiveType.ObjectType, 0xc612f0, true, false); }
+                return new XmlManagedMsg.Fdef( "IPPools", XmlManagedMsg.PrimitiveType.ObjectType, 0xc612f0, true, false); }
               return null;
             case 0x7:
               if(fieldId == 0x337a8b)
               {
-                return new XmlManagedMsg.Fdef( "name", XmlManagedMsgBase.PrimitiveType.StringType, 0x337a8b, false, false); }
+                return new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.StringType, 0x337a8b, false, false); }
               return null;
             case 0x8:
               if(fieldId == 0xfb11fa)
               {
-                return new XmlManagedMsg.Fdef( "cluster", XmlManagedMsgBase.PrimitiveType.ObjectType, 0xfb11fa, false, false); }
+                return new XmlManagedMsg.Fdef( "cluster", XmlManagedMsg.PrimitiveType.ObjectType, 0xfb11fa, false, false); }
               if(fieldId == 0xc3cc90)
               {
-                return new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsgBase.PrimitiveType.IntType, 0xc3cc90, false, false); }
+                return new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.IntType, 0xc3cc90, false, false); }
               if(fieldId == 0xcb19d2)
               {
-                return new XmlManagedMsg.Fdef( "fromDirectDatabaseAccess", XmlManagedMsgBase.PrimitiveType.BooleanType, 0xcb19d2, false, false); }
+                return new XmlManagedMsg.Fdef( "fromDirectDatabaseAccess", XmlManagedMsg.PrimitiveType.BooleanType, 0xcb19d2, false, false); }
               if(fieldId == 0x84b4d8)
               {
-                return new XmlManagedMsg.Fdef( "iterationId", XmlManagedMsgBase.PrimitiveType.LongType, 0x84b4d8, false, false); }
+                return new XmlManagedMsg.Fdef( "iterationId", XmlManagedMsg.PrimitiveType.LongType, 0x84b4d8, false, false); }
               return null;
             default:
               return null;
@@ -694,21 +693,21 @@ namespace CymeFen {
         {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> tmp_list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
           // Each entry here must match getFieldDef for the same id, including type and list flag.
-          tmp_list.Add( new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsgBase.PrimitiveType.IntType, 0x62c4a2, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "moref", XmlManagedMsgBase.PrimitiveType.StringType, 0x342fb1, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "fullDataCollection", XmlManagedMsgBase.PrimitiveType.BooleanType, 0x9a3657, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "dataCollectionTimestamp", XmlManagedMsgBase.PrimitiveType.StringType, 0xbe000e, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "jobId", XmlManagedMsgBase.PrimitiveType.UIntType, 0x9a9b8, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsgBase.PrimitiveType.IntType, 0xc3cc90, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "appId", XmlManagedMsgBase.PrimitiveType.IntType, 0x8b7f1c, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsgBase.PrimitiveType.StringType, 0x337a8b, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "fromDirectDatabaseAccess", XmlManagedMsgBase.PrimitiveType.BooleanType, 0xcb19d2, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "iterationId", XmlManagedMsgBase.PrimitiveType.LongType, 0x84b4d8, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsg.PrimitiveType.IntType, 0x62c4a2, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "moref", XmlManagedMsg.PrimitiveType.StringType, 0x342fb1, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "fullDataCollection", XmlManagedMsg.PrimitiveType.BooleanType, 0x9a3657, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "dataCollectionTimestamp", XmlManagedMsg.PrimitiveType.StringType, 0xbe000e, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "jobId", XmlManagedMsg.PrimitiveType.ULong, 0x9a9b8, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.IntType, 0xc3cc90, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "appId", XmlManagedMsg.PrimitiveType.IntType, 0x8b7f1c, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.StringType, 0x337a8b, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "fromDirectDatabaseAccess", XmlManagedMsg.PrimitiveType.BooleanType, 0xcb19d2, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "iterationId", XmlManagedMsg.PrimitiveType.LongType, 0x84b4d8, false, false));
           // Object-typed fields are grouped after all primitives.
-          tmp_list.Add( new XmlManagedMsg.Fdef( "cluster", XmlManagedMsgBase.PrimitiveType.ObjectType, 0xfb11fa, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "hostSUFT", XmlManagedMsgBase.PrimitiveType.ObjectType, 0x14e458, true, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "amazonInfo", XmlManagedMsgBase.PrimitiveType.ObjectType, 0x9c3cd2, false, false));
-          tmp_list.Add( new XmlManagedMsg.Fdef( "IPPools", XmlManagedMsgBase.PrimitiveType.ObjectType, 0xc612f0, true, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "cluster", XmlManagedMsg.PrimitiveType.ObjectType, 0xfb11fa, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "hostSUFT", XmlManagedMsg.PrimitiveType.ObjectType, 0x14e458, true, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "amazonInfo", XmlManagedMsg.PrimitiveType.ObjectType, 0x9c3cd2, false, false));
+          tmp_list.Add( new XmlManagedMsg.Fdef( "IPPools", XmlManagedMsg.PrimitiveType.ObjectType, 0xc612f0, true, false));
           return tmp_list;
         }
   
@@ -726,9 +725,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -740,9 +739,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -754,9 +753,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -766,9 +765,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -780,9 +779,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -794,9 +793,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -806,11 +805,11 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlElements0:
+                  case XmlManagedMsg.AttributeEnum.xmlElements0:
                     return new System.Xml.Serialization.XmlElementAttribute("hostSUFT") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                  case XmlManagedMsgBase.AttributeEnum.list:
+                  case XmlManagedMsg.AttributeEnum.list:
                     return new XmlManagedMsg.ListAttribute("QSMServerMsg.VHostSpaceUtilizationByFileType");
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -820,9 +819,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlElements0:
+                  case XmlManagedMsg.AttributeEnum.xmlElements0:
                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -832,11 +831,11 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlElements0:
+                  case XmlManagedMsg.AttributeEnum.xmlElements0:
                     return new System.Xml.Serialization.XmlElementAttribute("IPPools") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                  case XmlManagedMsgBase.AttributeEnum.list:
+                  case XmlManagedMsg.AttributeEnum.list:
                     return new XmlManagedMsg.ListAttribute("QSMServerMsg.VIPPool");
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -848,9 +847,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -862,9 +861,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlElements0:
+                  case XmlManagedMsg.AttributeEnum.xmlElements0:
                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -874,9 +873,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -886,9 +885,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -898,9 +897,9 @@ namespace CymeFen {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsgBase.AttributeEnum.xmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.xmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case XmlManagedMsgBase.AttributeEnum.dataMemberAttribute:
+                  case XmlManagedMsg.AttributeEnum.dataMemberAttribute:
                     return new XmlManagedMsg.IMWSDataMember();
                   default:
                     return null;
@@ -920,11 +919,11 @@ namespace CymeFen {
         {
           switch(attributeName)
           {
-            case XmlManagedMsgBase.AttributeEnum.dataContract:
+            case XmlManagedMsg.AttributeEnum.dataContract:
               return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsgBase.AttributeEnum.serializable:
+            case XmlManagedMsg.AttributeEnum.serializable:
               return new System.SerializableAttribute();
-            case XmlManagedMsgBase.AttributeEnum.xmlRoot:
+            case XmlManagedMsg.AttributeEnum.xmlRoot:
               return new System.Xml.Serialization.XmlRootAttribute("QSMServer_QVirtualDataCenterReq") { Namespace = "", IsNullable = false };
           }
           return null;

@@ -14,7 +14,7 @@ namespace CymeFen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("QSMServer_QVirtualHostReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QVirtualHostReq : CymeFen.CSMessageBase {
+    public class QVirtualHostReq : CSMessageBase {
         
         private long MemoryReservedCapacityField;
         
@@ -2142,287 +2142,284 @@ namespace CymeFen {
                     {
                         // The struct-typed fields are written as child elements rather than
                         // attributes, which is why they are described as STRUCT.
-                        return new Fdef("hyperVHostInfo", PrimitiveType.STRUCT, (uint)fieldId, false, false );
+                        return new Fdef("hyperVHostInfo", PrimitiveType.STRUCT, fieldId, false, false );
                     }
                     if(0x0057DE74 == fieldId)
                     {
-                        return new Fdef("scsiInfo", PrimitiveType.STRUCT, (uint)fieldId, false, false );
+                        return new Fdef("scsiInfo", PrimitiveType.STRUCT, fieldId, false, false );
                     }
                     if(0x009B3A52 == fieldId)
                     {
-                        return new Fdef("networkUsageInKbps", PrimitiveType.LONG, (uint)fieldId, false, false );
+                        return new Fdef("networkUsageInKbps", PrimitiveType.LONG, fieldId, false, false );
                     }
                     if(0x00BB4676 == fieldId)
                     {
-                        return new Fdef("cpuInfo", PrimitiveType.STRUCT, (uint)fieldId, false, false );
+                        return new Fdef("cpuInfo", PrimitiveType.STRUCT, fieldId, false, false );
                     }
                     if(0x0035B0E2 == fieldId)
                     {
-                        // Some long-typed properties, such as this one, are described as UINT,
-                        // while the three network-usage fields are described as LONG. The kind
-                        // given here is what the message layer sees, not the C# type.
-                        return new Fdef("serviceConsole", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("serviceConsole", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x003FEED6 == fieldId)
                     {
-                        return new Fdef("hardWareInfo", PrimitiveType.STRUCT, (uint)fieldId, false, false );
+                        return new Fdef("hardWareInfo", PrimitiveType.STRUCT, fieldId, false, false );
                     }
                     break;
                 case 1:
                     if(0x00342FB1 == fieldId)
                     {
-                        return new Fdef("moref", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("moref", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00A1AF37 == fieldId)
                     {
-                        return new Fdef("perfInfo", PrimitiveType.STRUCT, (uint)fieldId, false, false );
+                        return new Fdef("perfInfo", PrimitiveType.STRUCT, fieldId, false, false );
                     }
                     if(0x00838C23 == fieldId)
                     {
-                        return new Fdef("memInfo", PrimitiveType.STRUCT, (uint)fieldId, false, false );
+                        return new Fdef("memInfo", PrimitiveType.STRUCT, fieldId, false, false );
                     }
                     if(0x00FBC053 == fieldId)
                     {
-                        return new Fdef("Hostname", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("Hostname", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00BDC3ED == fieldId)
                     {
-                        return new Fdef("lastTimeExitedStandby", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("lastTimeExitedStandby", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x00FAC09F == fieldId)
                     {
-                        return new Fdef("dataCenter", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("dataCenter", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x0011F47D == fieldId)
                     {
-                        return new Fdef("MemoryTotalCapacity", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("MemoryTotalCapacity", PrimitiveType.Long, fieldId, false, false );
                     }
                     break;
                 case 2:
                     if(0x0095989C == fieldId)
                     {
-                        return new Fdef("coresPerSocket", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("coresPerSocket", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x009B070A == fieldId)
                     {
-                        return new Fdef("logicalProcessors", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("logicalProcessors", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x009F268C == fieldId)
                     {
                         // The last flag is true only for the enum-typed fields, powerState and
                         // connectionState.
-                        return new Fdef("powerState", PrimitiveType.ENUM, (uint)fieldId, false, true );
+                        return new Fdef("powerState", PrimitiveType.ENUM, fieldId, false, true );
                     }
                     if(0x0009A9B8 == fieldId)
                     {
                         // jobId is the only field described as UINT64, which matches its ulong
                         // property.
-                        return new Fdef("jobId", PrimitiveType.UINT64, (uint)fieldId, false, false );
+                        return new Fdef("jobId", PrimitiveType.UINT64, fieldId, false, false );
                     }
                     if(0x00351684 == fieldId)
                     {
-                        return new Fdef("ProfileCompliance", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("ProfileCompliance", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x002CC592 == fieldId)
                     {
-                        return new Fdef("numCpuCores", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("numCpuCores", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x0096DB44 == fieldId)
                     {
-                        return new Fdef("total", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("total", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x00388D64 == fieldId)
                     {
-                        return new Fdef("IdleRunTime", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("IdleRunTime", PrimitiveType.INT, fieldId, false, false );
                     }
                     break;
                 case 3:
                     if(0x0092D397 == fieldId)
                     {
-                        return new Fdef("MemoryOverheadReservation", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("MemoryOverheadReservation", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x006755F5 == fieldId)
                     {
-                        return new Fdef("VMotionEnabled", PrimitiveType.BOOLEAN, (uint)fieldId, false, false );
+                        return new Fdef("VMotionEnabled", PrimitiveType.BOOLEAN, fieldId, false, false );
                     }
                     if(0x0033FB29 == fieldId)
                     {
-                        return new Fdef("model", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("model", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00F5F053 == fieldId)
                     {
-                        return new Fdef("connectionState", PrimitiveType.ENUM, (uint)fieldId, false, true );
+                        return new Fdef("connectionState", PrimitiveType.ENUM, fieldId, false, true );
                     }
                     if(0x00F570B5 == fieldId)
                     {
-                        return new Fdef("clusterUUID", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("clusterUUID", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00FC8D37 == fieldId)
                     {
-                        return new Fdef("virtualMachines", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("virtualMachines", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x000DF5D7 == fieldId)
                     {
-                        return new Fdef("bClustered", PrimitiveType.BOOLEAN, (uint)fieldId, false, false );
+                        return new Fdef("bClustered", PrimitiveType.BOOLEAN, fieldId, false, false );
                     }
                     if(0x008D7DE3 == fieldId)
                     {
-                        return new Fdef("currentEVCModeKey", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("currentEVCModeKey", PrimitiveType.STRING, fieldId, false, false );
                     }
                     break;
                 case 4:
                     if(0x006AB6EC == fieldId)
                     {
-                        return new Fdef("processorType", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("processorType", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x003C95AA == fieldId)
                     {
-                        return new Fdef("CPUReservedCapacity", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("CPUReservedCapacity", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x008B7F1C == fieldId)
                     {
-                        return new Fdef("appId", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("appId", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x00BE000E == fieldId)
                     {
-                        return new Fdef("dataCollectionTimestamp", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("dataCollectionTimestamp", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00340782 == fieldId)
                     {
-                        return new Fdef("MemoryAvailableCapacity", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("MemoryAvailableCapacity", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x00553998 == fieldId)
                     {
-                        return new Fdef("numVMsAndTemplates", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("numVMsAndTemplates", PrimitiveType.INT, fieldId, false, false );
                     }
                     break;
                 case 5:
                     if(0x00CB90C1 == fieldId)
                     {
-                        return new Fdef("HypervisorRunTime", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("HypervisorRunTime", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x007025FB == fieldId)
                     {
-                        return new Fdef("CPUAvailableCapacity", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("CPUAvailableCapacity", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x0076F6D3 == fieldId)
                     {
-                        return new Fdef("speedInMhz", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("speedInMhz", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x00B90811 == fieldId)
                     {
-                        return new Fdef("numNICs", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("numNICs", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x009A3657 == fieldId)
                     {
-                        return new Fdef("fullDataCollection", PrimitiveType.BOOLEAN, (uint)fieldId, false, false );
+                        return new Fdef("fullDataCollection", PrimitiveType.BOOLEAN, fieldId, false, false );
                     }
                     if(0x0037086B == fieldId)
                     {
-                        return new Fdef("vCenter", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("vCenter", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00E2FD15 == fieldId)
                     {
-                        return new Fdef("hyperThreadingEnabled", PrimitiveType.BOOLEAN, (uint)fieldId, false, false );
+                        return new Fdef("hyperThreadingEnabled", PrimitiveType.BOOLEAN, fieldId, false, false );
                     }
                     break;
                 case 6:
                     if(0x001C2808 == fieldId)
                     {
-                        return new Fdef("ActiveTasks", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("ActiveTasks", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x00B24496 == fieldId)
                     {
-                        return new Fdef("FaultToleranceEnabled", PrimitiveType.BOOLEAN, (uint)fieldId, false, false );
+                        return new Fdef("FaultToleranceEnabled", PrimitiveType.BOOLEAN, fieldId, false, false );
                     }
                     if(0x00D3326E == fieldId)
                     {
-                        return new Fdef("processorSockets", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("processorSockets", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x0062C4A2 == fieldId)
                     {
-                        return new Fdef("vendorType", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("vendorType", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x005EBC0E == fieldId)
                     {
-                        return new Fdef("maxEVCModeKey", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("maxEVCModeKey", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x008A3776 == fieldId)
                     {
-                        return new Fdef("CPUTotalCapacity", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("CPUTotalCapacity", PrimitiveType.INT, fieldId, false, false );
                     }
                     break;
                 case 7:
                     if(0x00899641 == fieldId)
                     {
-                        return new Fdef("EvteToEVCMode", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("EvteToEVCMode", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x009E23D1 == fieldId)
                     {
-                        return new Fdef("manufacturer", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("manufacturer", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00F273A5 == fieldId)
                     {
-                        return new Fdef("clusterName", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("clusterName", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x00B7A6C1 == fieldId)
                     {
-                        return new Fdef("HostProfile", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("HostProfile", PrimitiveType.STRING, fieldId, false, false );
                     }
                     break;
                 case 8:
                     if(0x00CB19D2 == fieldId)
                     {
-                        return new Fdef("fromDirectDatabaseAccess", PrimitiveType.BOOLEAN, (uint)fieldId, false, false );
+                        return new Fdef("fromDirectDatabaseAccess", PrimitiveType.BOOLEAN, fieldId, false, false );
                     }
                     if(0x00E0B846 == fieldId)
                     {
-                        return new Fdef("overallCpuUsage", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("overallCpuUsage", PrimitiveType.INT, fieldId, false, false );
                     }
                     if(0x004F6BFC == fieldId)
                     {
                         // The list flag is set for networkInfo, and its elements come from
                         // getElementInstance.
-                        return new Fdef("networkInfo", PrimitiveType.STRUCT, (uint)fieldId, true, false );
+                        return new Fdef("networkInfo", PrimitiveType.STRUCT, fieldId, true, false );
                     }
                     if(0x00436492 == fieldId)
                     {
-                        return new Fdef("maximumNetworkUsageInKbps", PrimitiveType.LONG, (uint)fieldId, false, false );
+                        return new Fdef("maximumNetworkUsageInKbps", PrimitiveType.LONG, fieldId, false, false );
                     }
                     if(0x0084B4D8 == fieldId)
                     {
-                        return new Fdef("iterationId", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("iterationId", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x005FDF00 == fieldId)
                     {
-                        return new Fdef("minimumNetworkUsageInKbps", PrimitiveType.LONG, (uint)fieldId, false, false );
+                        return new Fdef("minimumNetworkUsageInKbps", PrimitiveType.LONG, fieldId, false, false );
                     }
                     if(0x00DEB9BA == fieldId)
                     {
                         // networkNames is described as a list of STRING values, not as a STRUCT.
-                        return new Fdef("networkNames", PrimitiveType.STRING, (uint)fieldId, true, false );
+                        return new Fdef("networkNames", PrimitiveType.STRING, fieldId, true, false );
                     }
                     if(0x00F91008 == fieldId)
                     {
-                        return new Fdef("upTime", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("upTime", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x0043E034 == fieldId)
                     {
-                        return new Fdef("TotalRunTime", PrimitiveType.INT, (uint)fieldId, false, false );
+                        return new Fdef("TotalRunTime", PrimitiveType.INT, fieldId, false, false );
                     }
                     break;
                 case 9:
                     if(0x0042E743 == fieldId)
                     {
-                        return new Fdef("MemoryReservedCapacity", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("MemoryReservedCapacity", PrimitiveType.Long, fieldId, false, false );
                     }
                     if(0x008AC491 == fieldId)
                     {
-                        return new Fdef("state", PrimitiveType.STRING, (uint)fieldId, false, false );
+                        return new Fdef("state", PrimitiveType.STRING, fieldId, false, false );
                     }
                     if(0x001C722F == fieldId)
                     {
-                        return new Fdef("system", PrimitiveType.UINT, (uint)fieldId, false, false );
+                        return new Fdef("system", PrimitiveType.Long, fieldId, false, false );
                     }
                     break;
              }
@@ -2437,8 +2434,8 @@ namespace CymeFen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("MemoryReservedCapacity", PrimitiveType.UINT, 0x0042E743, false, false));
-            l.Add(new Fdef("MemoryOverheadReservation", PrimitiveType.UINT, 0x0092D397, false, false));
+            l.Add(new Fdef("MemoryReservedCapacity", PrimitiveType.Long, 0x0042E743, false, false));
+            l.Add(new Fdef("MemoryOverheadReservation", PrimitiveType.Long, 0x0092D397, false, false));
             l.Add(new Fdef("moref", PrimitiveType.STRING, 0x00342FB1, false, false));
             l.Add(new Fdef("processorType", PrimitiveType.STRING, 0x006AB6EC, false, false));
             l.Add(new Fdef("coresPerSocket", PrimitiveType.INT, 0x0095989C, false, false));
@@ -2462,33 +2459,33 @@ namespace CymeFen {
             l.Add(new Fdef("dataCollectionTimestamp", PrimitiveType.STRING, 0x00BE000E, false, false));
             l.Add(new Fdef("jobId", PrimitiveType.UINT64, 0x0009A9B8, false, false));
             l.Add(new Fdef("ProfileCompliance", PrimitiveType.STRING, 0x00351684, false, false));
-            l.Add(new Fdef("system", PrimitiveType.UINT, 0x001C722F, false, false));
-            l.Add(new Fdef("MemoryAvailableCapacity", PrimitiveType.UINT, 0x00340782, false, false));
+            l.Add(new Fdef("system", PrimitiveType.Long, 0x001C722F, false, false));
+            l.Add(new Fdef("MemoryAvailableCapacity", PrimitiveType.Long, 0x00340782, false, false));
             l.Add(new Fdef("processorSockets", PrimitiveType.INT, 0x00D3326E, false, false));
             l.Add(new Fdef("numCpuCores", PrimitiveType.INT, 0x002CC592, false, false));
             l.Add(new Fdef("vendorType", PrimitiveType.INT, 0x0062C4A2, false, false));
             l.Add(new Fdef("clusterUUID", PrimitiveType.STRING, 0x00F570B5, false, false));
             l.Add(new Fdef("EvteToEVCMode", PrimitiveType.STRING, 0x00899641, false, false));
             l.Add(new Fdef("networkUsageInKbps", PrimitiveType.LONG, 0x009B3A52, false, false));
-            l.Add(new Fdef("virtualMachines", PrimitiveType.UINT, 0x00FC8D37, false, false));
+            l.Add(new Fdef("virtualMachines", PrimitiveType.Long, 0x00FC8D37, false, false));
             l.Add(new Fdef("fullDataCollection", PrimitiveType.BOOLEAN, 0x009A3657, false, false));
             l.Add(new Fdef("numVMsAndTemplates", PrimitiveType.INT, 0x00553998, false, false));
             l.Add(new Fdef("manufacturer", PrimitiveType.STRING, 0x009E23D1, false, false));
-            l.Add(new Fdef("lastTimeExitedStandby", PrimitiveType.UINT, 0x00BDC3ED, false, false));
+            l.Add(new Fdef("lastTimeExitedStandby", PrimitiveType.Long, 0x00BDC3ED, false, false));
             l.Add(new Fdef("maxEVCModeKey", PrimitiveType.STRING, 0x005EBC0E, false, false));
             l.Add(new Fdef("maximumNetworkUsageInKbps", PrimitiveType.LONG, 0x00436492, false, false));
-            l.Add(new Fdef("total", PrimitiveType.UINT, 0x0096DB44, false, false));
-            l.Add(new Fdef("serviceConsole", PrimitiveType.UINT, 0x0035B0E2, false, false));
+            l.Add(new Fdef("total", PrimitiveType.Long, 0x0096DB44, false, false));
+            l.Add(new Fdef("serviceConsole", PrimitiveType.Long, 0x0035B0E2, false, false));
             l.Add(new Fdef("clusterName", PrimitiveType.STRING, 0x00F273A5, false, false));
             l.Add(new Fdef("bClustered", PrimitiveType.BOOLEAN, 0x000DF5D7, false, false));
-            l.Add(new Fdef("iterationId", PrimitiveType.UINT, 0x0084B4D8, false, false));
+            l.Add(new Fdef("iterationId", PrimitiveType.Long, 0x0084B4D8, false, false));
             l.Add(new Fdef("vCenter", PrimitiveType.STRING, 0x0037086B, false, false));
             l.Add(new Fdef("IdleRunTime", PrimitiveType.INT, 0x00388D64, false, false));
             l.Add(new Fdef("minimumNetworkUsageInKbps", PrimitiveType.LONG, 0x005FDF00, false, false));
             l.Add(new Fdef("dataCenter", PrimitiveType.STRING, 0x00FAC09F, false, false));
-            l.Add(new Fdef("MemoryTotalCapacity", PrimitiveType.UINT, 0x0011F47D, false, false));
+            l.Add(new Fdef("MemoryTotalCapacity", PrimitiveType.Long, 0x0011F47D, false, false));
             l.Add(new Fdef("currentEVCModeKey", PrimitiveType.STRING, 0x008D7DE3, false, false));
-            l.Add(new Fdef("upTime", PrimitiveType.UINT, 0x00F91008, false, false));
+            l.Add(new Fdef("upTime", PrimitiveType.Long, 0x00F91008, false, false));
             l.Add(new Fdef("HostProfile", PrimitiveType.STRING, 0x00B7A6C1, false, false));
             l.Add(new Fdef("hyperThreadingEnabled", PrimitiveType.BOOLEAN, 0x00E2FD15, false, false));
             l.Add(new Fdef("TotalRunTime", PrimitiveType.INT, 0x0043E034, false, false));

@@ -130,7 +130,7 @@ namespace CymeFen {
     
     public override XmlManagedMsg.Cdef getClassDef()
     {
-        return new XmlManagedMsg.Cdef("QVirtualRelationReq", "CymeFen", 251658298u);
+        return new XmlManagedMsg.Cdef("QVirtualRelationReq", "CymeFen", 251658298);
     }
     
     /// <summary>
@@ -253,29 +253,29 @@ return 0;
         switch (fieldId % 10) {
 case 0:
         if (fieldId == 15964010) {
-            return new XmlManagedMsg.Fdef("nameRelation1", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964010u, false, false);
+            return new XmlManagedMsg.Fdef("nameRelation1", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964010, false, false);
         }
         break;
 case 1:
         if (fieldId == 15964011) {
-            return new XmlManagedMsg.Fdef("nameRelation2", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964011u, false, false);
+            return new XmlManagedMsg.Fdef("nameRelation2", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964011, false, false);
         }
         break;
 case 2:
         if (fieldId == 633272) {
-            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272u, false, false);
+            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272, false, false);
         }
         break;
 case 6:
         if (fieldId == 5676886) {
             // relationType is declared unsigned here although the property is an int, so a
             // negative value may not round-trip through this type description.
-            return new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.FieldTypeUint, 5676886u, false, false);
+            return new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.FieldTypeUint, 5676886, false, false);
         }
         break;
 case 8:
         if (fieldId == 8697048) {
-            return new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048u, false, false);
+            return new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048, false, false);
         }
         break;
 }
@@ -288,11 +288,11 @@ return null;
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
         List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-        fieldList.Add(new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.FieldTypeUint, 5676886u, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272u, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("nameRelation2", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964011u, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("nameRelation1", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964010u, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048u, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.FieldTypeUint, 5676886, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.FieldTypeUint64, 633272, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("nameRelation2", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964011, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("nameRelation1", XmlManagedMsg.PrimitiveType.FieldTypeString, 15964010, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("iterationId", XmlManagedMsg.PrimitiveType.FieldTypeInt64, 8697048, false, false));
         return fieldList;
     }
     

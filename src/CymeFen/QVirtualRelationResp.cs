@@ -60,7 +60,7 @@ namespace CymeFen {
     
     public override XmlManagedMsg.Cdef getClassDef()
     {
-        return new XmlManagedMsg.Cdef("QVirtualRelationResp", "CymeFen", 251658299u);
+        return new XmlManagedMsg.Cdef("QVirtualRelationResp", "CymeFen", 251658299);
     }
     
     /// <summary>
@@ -147,12 +147,12 @@ return 0;
         switch (fieldId % 10) {
 case 9:
         if (fieldId == 3465869) {
-            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3465869u, false, false);
+            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3465869, false, false);
         }
         break;
 case 5:
         if (fieldId == 3588185) {
-            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3588185u, false, false);
+            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3588185, false, false);
         }
         break;
 }
@@ -162,8 +162,8 @@ return null;
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
         List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-        fieldList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3465869u, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3588185u, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3465869, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.FieldTypeComplex, 3588185, false, false));
         return fieldList;
     }
     

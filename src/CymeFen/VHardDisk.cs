@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlManagedMsg.Messaging;
-using XmlManagedMsg.Channel;
 
 namespace CymeFen
 {
@@ -343,8 +341,6 @@ namespace CymeFen
             get {
                 return this.maxUnitBefCleaningField;
             }
-            // The value is a signed long, but the field definition reports UINT. Negative values
-            // are stored as given.
             set {
                 this.maxUnitBefCleaningField = value;
                 this.maxUnitBefCleaningFieldSpecified = true;
@@ -595,8 +591,6 @@ namespace CymeFen
                             fieldValue = this.label;
                             return labelFieldSpecified;
                         case 6656116:
-                            // Boxed as long, matching the property, not the UINT in its field
-                            // definition.
                             fieldValue = this.maxUnitBefCleaning;
                             return maxUnitBefCleaningFieldSpecified;
                     }
@@ -727,8 +721,6 @@ namespace CymeFen
                             this.label = (string)fieldValue;
                             break;
                         case 6656116:
-                            // Unboxed as long to match the property type, although the field
-                            // definition reports UINT.
                             this.maxUnitBefCleaning = (long)fieldValue;
                             break;
                     }
@@ -904,9 +896,7 @@ namespace CymeFen
                         case 2064116:
                             return new XmlManagedMsg.Fdef("label", PrimitiveType.STRING, 2064116, false, false);
                         case 6656116:
-                            // Reported as UINT while the property is a long. Consumers that use
-                            // this definition see an unsigned type.
-                            return new XmlManagedMsg.Fdef("maxUnitBefCleaning", PrimitiveType.UINT, 6656116, false, false);
+                            return new XmlManagedMsg.Fdef("maxUnitBefCleaning", PrimitiveType.Long, 6656116, false, false);
                     }
                     return null;
 
@@ -964,7 +954,7 @@ namespace CymeFen
             AllFields.Add(new XmlManagedMsg.Fdef("availabilityZone", PrimitiveType.STRING, 2787239, false, false));
             AllFields.Add(new XmlManagedMsg.Fdef("diskFileName", PrimitiveType.STRING, 13257444, false, false));
             AllFields.Add(new XmlManagedMsg.Fdef("pathInHost", PrimitiveType.STRING, 6438130, false, false));
-            AllFields.Add(new XmlManagedMsg.Fdef("maxUnitBefCleaning", PrimitiveType.UINT, 6656116, false, false));
+            AllFields.Add(new XmlManagedMsg.Fdef("maxUnitBefCleaning", PrimitiveType.Long, 6656116, false, false));
             AllFields.Add(new XmlManagedMsg.Fdef("createTime", PrimitiveType.STRING, 10258921, false, false));
             AllFields.Add(new XmlManagedMsg.Fdef("thinProvisioned", PrimitiveType.BOOLEAN, 14889947, false, false));
             AllFields.Add(new XmlManagedMsg.Fdef("volumeId", PrimitiveType.STRING, 9277909, false, false));

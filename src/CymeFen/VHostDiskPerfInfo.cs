@@ -14,7 +14,7 @@ namespace CymeFen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VHostDiskPerfInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VHostDiskPerfInfo : XmlManagedMsg.CSMessageBase {
+    public class VHostDiskPerfInfo : CSMessageBase {
         
         /// <summary>
         /// Stays null until something assigns it. The getter does not create a list, so callers
@@ -50,7 +50,7 @@ namespace CymeFen {
         /// type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostDiskPerfInfo", "CymeFen", ((uint)(256645682)));
+            return new XmlManagedMsg.Cdef("VHostDiskPerfInfo", "CymeFen", ((256645682)));
         }
         
         /// <summary>

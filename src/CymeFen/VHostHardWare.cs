@@ -9,7 +9,7 @@ using XmlManagedMsg;
 namespace CymeFen
 {
     [global::System.Serializable, XmlRoot("QSMServer_VHostDeviceInfo", Namespace = "", IsNullable = false), DataContract]
-	public class VHostDeviceInfo : CymeFen.CSMessageBase {
+	public class VHostDeviceInfo : CSMessageBase {
 		private System.Collections.Generic.List<CymeFen.VHostDevice> devicesField;
 
 		[XmlElement("devices", Form=System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.List("CymeFen.VHostDevice"), System.Runtime.Serialization.DataMember]
@@ -183,7 +183,7 @@ namespace CymeFen
 namespace CymeFen
 {
     [global::System.Serializable, XmlRoot("QSMServer_VHostSwitchInfo", Namespace = "", IsNullable = false), DataContract]
-	public class VHostSwitchInfo : CymeFen.CSMessageBase {
+	public class VHostSwitchInfo : CSMessageBase {
 		
 		private System.Collections.Generic.List<CymeFen.VHostSwitch> switchesField;
 		
@@ -317,7 +317,7 @@ namespace CymeFen
 namespace CymeFen
 {
     [global::System.Serializable, XmlRoot("QSMServer_VHostStorageAdapterInfo", Namespace = "", IsNullable = false), DataContract]
-	public class VHostStorageAdapterInfo : CymeFen.CSMessageBase {
+	public class VHostStorageAdapterInfo : CSMessageBase {
 		
 		private System.Collections.Generic.List<CymeFen.VHostStorageAdapter> storageAdaptersField;
 		
@@ -454,7 +454,7 @@ namespace CymeFen
 namespace CymeFen
 {
     [global::System.Serializable, XmlRoot("QSMServer_VHostNetworkAdapterInfo", Namespace = "", IsNullable = false), DataContract]
-	public class VHostNetworkAdapterInfo : CymeFen.CSMessageBase {
+	public class VHostNetworkAdapterInfo : CSMessageBase {
 		
 		private System.Collections.Generic.List<CymeFen.VHostNetworkAdapter> networkAdaptersField;
 		
@@ -595,7 +595,7 @@ namespace CymeFen
     /// than a list, so getElementInstance has nothing to create.
     /// </summary>
     [global::System.Serializable, XmlRoot("QSMServer_VHostHardWare", Namespace = "", IsNullable = false), DataContract]
-	public class VHostHardWare : CymeFen.CSMessageBase {
+	public class VHostHardWare : CSMessageBase {
 		
 		private CymeFen.VHostNetworkAdapterInfo netAdapInfoField;
 		private CymeFen.VHostSwitchInfo switchInfoField;

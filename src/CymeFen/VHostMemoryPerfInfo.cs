@@ -13,7 +13,7 @@ namespace CymeFen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VHostMemoryPerfInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VHostMemoryPerfInfo : XmlManagedMsg.CSMessageBase {
+    public class VHostMemoryPerfInfo : CSMessageBase {
         
         /// <summary>
         /// Null until assigned. The getter never creates a list.
@@ -47,7 +47,7 @@ namespace CymeFen {
         /// breaks matching with existing messages.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostMemoryPerfInfo", "CymeFen", ((uint)(261852694)));
+            return new XmlManagedMsg.Cdef("VHostMemoryPerfInfo", "CymeFen", ((261852694)));
         }
         
         /// <summary>

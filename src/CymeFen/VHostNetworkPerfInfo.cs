@@ -13,7 +13,7 @@ namespace CymeFen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VHostNetworkPerfInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VHostNetworkPerfInfo : XmlManagedMsg.CSMessageBase {
+    public class VHostNetworkPerfInfo : CSMessageBase {
         
         /// <summary>
         /// Starts as null. Reading network before any assignment returns null.
@@ -45,7 +45,7 @@ namespace CymeFen {
         /// still match it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostNetworkPerfInfo", "CymeFen", ((uint)(255060103)));
+            return new XmlManagedMsg.Cdef("VHostNetworkPerfInfo", "CymeFen", ((255060103)));
         }
         
         /// <summary>

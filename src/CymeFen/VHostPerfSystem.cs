@@ -176,13 +176,13 @@ namespace CymeFen {
                 case 2:
                     if (fieldId == 1694532)
                     {
-                        return new XmlManagedMsg.Fdef("averageResourceCPUUsage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 1694532u, false, false);
+                        return new XmlManagedMsg.Fdef("averageResourceCPUUsage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 1694532, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 498664)
                     {
-                        return new XmlManagedMsg.Fdef("uptime", XmlManagedMsg.PrimitiveType.PrimitiveInt, 498664u, false, false);
+                        return new XmlManagedMsg.Fdef("uptime", XmlManagedMsg.PrimitiveType.PrimitiveInt, 498664, false, false);
                     }
                     return null;
             }
@@ -196,8 +196,8 @@ namespace CymeFen {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fList.Add(new XmlManagedMsg.Fdef("averageResourceCPUUsage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 1694532u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("uptime", XmlManagedMsg.PrimitiveType.PrimitiveInt, 498664u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("averageResourceCPUUsage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 1694532, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("uptime", XmlManagedMsg.PrimitiveType.PrimitiveInt, 498664, false, false));
 
             return fList;
         }

@@ -13,7 +13,7 @@ namespace CymeFen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VHostPerfomanceInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VHostPerfomanceInfo : XmlManagedMsg.CSMessageBase {
+    public class VHostPerfomanceInfo : CSMessageBase {
         
         /// <summary>
         /// All five section fields start as null and are never created automatically.
@@ -108,7 +108,7 @@ namespace CymeFen {
         /// Framework identity for the aggregate type. Keep the class id stable.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostPerfomanceInfo", "CymeFen", ((uint)(267820258)));
+            return new XmlManagedMsg.Cdef("VHostPerfomanceInfo", "CymeFen", ((267820258)));
         }
         
         /// <summary>

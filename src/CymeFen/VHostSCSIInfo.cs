@@ -346,29 +346,29 @@ namespace CymeFen
 	            case 1:
 		            if (fieldId == 10354721) // value = volInfo
 		            {
-			            return new XmlManagedMsg.Fdef("volInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10354721u, false, false);
+			            return new XmlManagedMsg.Fdef("volInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10354721, false, false);
 		            }
 		            break;
 	            case 5:
 		            if (fieldId == 14630045) // value = adapterInfo
 		            {
-			            return new XmlManagedMsg.Fdef("adapterInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 14630045u, false, false);
+			            return new XmlManagedMsg.Fdef("adapterInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 14630045, false, false);
 		            }
 		            if (fieldId == 16521695) // value = targetInfo
 		            {
-			            return new XmlManagedMsg.Fdef("targetInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 16521695u, false, false);
+			            return new XmlManagedMsg.Fdef("targetInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 16521695, false, false);
 		            }
 		            break;
 	            case 7:
 		            if (fieldId == 10885927) // value = nasMountInfo
 		            {
-			            return new XmlManagedMsg.Fdef("nasMountInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10885927u, false, false);
+			            return new XmlManagedMsg.Fdef("nasMountInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10885927, false, false);
 		            }
 		            break;
 	            case 9:
 		            if (fieldId == 9347699) // value = pathInfo
 		            {
-			            return new XmlManagedMsg.Fdef("pathInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 9347699u, false, false);
+			            return new XmlManagedMsg.Fdef("pathInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 9347699, false, false);
 		            }
 		            break;
             }
@@ -382,11 +382,11 @@ namespace CymeFen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("nasMountInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10885927u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("adapterInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 14630045u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("targetInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 16521695u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("pathInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 9347699u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("volInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10354721u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("nasMountInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10885927, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("adapterInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 14630045, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("targetInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 16521695, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("pathInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 9347699, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("volInfo", XmlManagedMsg.PrimitiveType.CONTAINER, 10354721, false, false));
             return allFields;
         }
         /// <summary>

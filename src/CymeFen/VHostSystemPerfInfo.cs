@@ -13,7 +13,7 @@ namespace CymeFen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VHostSystemPerfInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VHostSystemPerfInfo : XmlManagedMsg.CSMessageBase {
+    public class VHostSystemPerfInfo : CSMessageBase {
         
         /// <summary>
         /// Null until set. The getter does not create a list.
@@ -44,7 +44,7 @@ namespace CymeFen {
         /// Type name, namespace and class id used by the framework. The id must stay stable.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostSystemPerfInfo", "CymeFen", ((uint)(263992644)));
+            return new XmlManagedMsg.Cdef("VHostSystemPerfInfo", "CymeFen", ((263992644)));
         }
         
         /// <summary>

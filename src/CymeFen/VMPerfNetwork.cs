@@ -355,35 +355,35 @@ namespace CymeFen {
                 case 0:
                     if (fieldId == 9618870)
                     {
-                        return new XmlManagedMsg.Fdef("collectedTime", XmlManagedMsg.PrimitiveType.PrimitiveString, 9618870u, false, false);
+                        return new XmlManagedMsg.Fdef("collectedTime", XmlManagedMsg.PrimitiveType.PrimitiveString, 9618870, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 8704122)
                     {
-                        return new XmlManagedMsg.Fdef("dataTransmitRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 8704122u, false, false);
+                        return new XmlManagedMsg.Fdef("dataTransmitRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 8704122, false, false);
                     }
                     if (fieldId == 14252012)
                     {
-                        return new XmlManagedMsg.Fdef("packetsReceived", XmlManagedMsg.PrimitiveType.PrimitiveInt, 14252012u, false, false);
+                        return new XmlManagedMsg.Fdef("packetsReceived", XmlManagedMsg.PrimitiveType.PrimitiveInt, 14252012, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 13918584)
                     {
-                        return new XmlManagedMsg.Fdef("packetsTransmitted", XmlManagedMsg.PrimitiveType.PrimitiveInt, 13918584u, false, false);
+                        return new XmlManagedMsg.Fdef("packetsTransmitted", XmlManagedMsg.PrimitiveType.PrimitiveInt, 13918584, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 10911137)
                     {
-                        return new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 10911137u, false, false);
+                        return new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 10911137, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 7746649)
                     {
-                        return new XmlManagedMsg.Fdef("dataReceiveRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 7746649u, false, false);
+                        return new XmlManagedMsg.Fdef("dataReceiveRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 7746649, false, false);
                     }
                     return null;
             }
@@ -398,12 +398,12 @@ namespace CymeFen {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fList.Add(new XmlManagedMsg.Fdef("collectedTime", XmlManagedMsg.PrimitiveType.PrimitiveString, 9618870u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("packetsReceived", XmlManagedMsg.PrimitiveType.PrimitiveInt, 14252012u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 10911137u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("packetsTransmitted", XmlManagedMsg.PrimitiveType.PrimitiveInt, 13918584u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("dataTransmitRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 8704122u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("dataReceiveRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 7746649u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("collectedTime", XmlManagedMsg.PrimitiveType.PrimitiveString, 9618870, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("packetsReceived", XmlManagedMsg.PrimitiveType.PrimitiveInt, 14252012, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.PrimitiveInt, 10911137, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("packetsTransmitted", XmlManagedMsg.PrimitiveType.PrimitiveInt, 13918584, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("dataTransmitRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 8704122, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("dataReceiveRate", XmlManagedMsg.PrimitiveType.PrimitiveInt, 7746649, false, false));
 
             return fList;
         }

@@ -181,7 +181,7 @@ namespace CymeFen {
                     switch (fieldId)
                     {
                         case 0x1f7ef4:
-                            return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 0x1f7ef4U, false, false);
+                            return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 0x1f7ef4, false, false);
                         default:
                             break;
                     }
@@ -190,7 +190,7 @@ namespace CymeFen {
                     switch (fieldId)
                     {
                         case 0x46a7a6:
-                            return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.String, 0x46a7a6U, false, false);
+                            return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.String, 0x46a7a6, false, false);
                         default:
                             break;
                     }
@@ -208,8 +208,8 @@ namespace CymeFen {
             List<XmlManagedMsg.Fdef> all = new List<XmlManagedMsg.Fdef>();
             // The order here is summary then label, which is the reverse of the id switches.
             // Callers that walk this list see fields in this order.
-            all.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.String, 0x46a7a6U, false, false));
-            all.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 0x1f7ef4U, false, false));
+            all.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.String, 0x46a7a6, false, false));
+            all.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 0x1f7ef4, false, false));
             return all;
         }
 

@@ -159,7 +159,7 @@ namespace CymeFen
                         case 0xae227e:
                             // The fourth argument is true only for this list field and false for
                             // the scalar fields, so it marks a repeated element.
-                            return new XmlManagedMsg.Fdef("serialPorts", XmlManagedMsg.PrimitiveType.UserClass, 0xae227eU, true, false);
+                            return new XmlManagedMsg.Fdef("serialPorts", XmlManagedMsg.PrimitiveType.UserClass, 0xae227e, true, false);
                         default:
                             break;
                     }
@@ -175,7 +175,7 @@ namespace CymeFen
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> all = new List<XmlManagedMsg.Fdef>();
-            all.Add(new XmlManagedMsg.Fdef("serialPorts", XmlManagedMsg.PrimitiveType.UserClass, 0xae227eU, true, false));
+            all.Add(new XmlManagedMsg.Fdef("serialPorts", XmlManagedMsg.PrimitiveType.UserClass, 0xae227e, true, false));
             return all;
         }
 

@@ -12,7 +12,7 @@ namespace CymeFen {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRoot("QSMServer_VVMSVNasMountInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class VVMSVNasMountInfo : global::XmlManagedMsg.CSMessageBase
+public class VVMSVNasMountInfo : CSMessageBase
 {
     
     /// <summary>
@@ -257,7 +257,7 @@ public class VVMSVNasMountInfo : global::XmlManagedMsg.CSMessageBase
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRoot("QSMServer_VVMStorageViewInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class VVMStorageViewInfo : global::XmlManagedMsg.CSMessageBase
+public class VVMStorageViewInfo : CSMessageBase
 {
     
     /// <summary>
@@ -928,7 +928,7 @@ public class VVMStorageViewInfo : global::XmlManagedMsg.CSMessageBase
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRoot("QSMServer_VVMPermission", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class VVMPermission : global::XmlManagedMsg.CSMessageBase
+public class VVMPermission : CSMessageBase
 {
     
     private System.Collections.Generic.List<global::CymeFen.VMPermissions> permissionsField;
@@ -1144,7 +1144,7 @@ public class VVMPermission : global::XmlManagedMsg.CSMessageBase
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRoot("QSMServer_VVMRolesInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class VVMRolesInfo : global::XmlManagedMsg.CSMessageBase
+public class VVMRolesInfo : CSMessageBase
 {
     
     private System.Collections.Generic.List<global::CymeFen.VMRoles> rolesField;

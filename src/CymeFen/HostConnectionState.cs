@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+namespace CymeFen
+{
+    [XmlType]
+    [DataContract]
+    public enum HostConnectionState
+    {
+    }
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using Xunit;
+using XmlManagedMsg;
+using CymeFen;
+
+public class CymeFenTest {
+
+    [Fact]
+    public void DiscoveryRequestCarriesItsDatabases() {
+        var msg = new QLNDiscoveryReq();
+        int jobId = msg.getNameToFieldId("jobId"), dbList = msg.getNameToFieldId("dbList");
+        msg.setFieldValue(jobId, 42u);
+        var db = (LNDatabase)msg.getElementInstance(dbList);
+        db.setFieldValue(db.getNameToFieldId("dbName"), "names.nsf");
+        msg.setFieldValue(dbList, new List<LNDatabase> { db });
+        object value = null;
+        Assert.True(msg.getFieldValue(jobId, ref value));
+        Assert.Equal(42u, value);
+        Assert.True(msg.getFieldValue(dbList, ref value));
+        Assert.Same(db, ((List<LNDatabase>)value)[0]);
+
+        var back = Xml.RoundTrip(msg);
+        Assert.Equal(42u, back.jobId);
+        Assert.Equal("names.nsf", Assert.Single(back.dbList).dbName);
+    }
+
+    // A long field described as an unsigned int could not be read back from its text.
+    [Fact]
+    public void LongFieldsAreDescribedAsLong() {
+        var msg = new QVirtualHostReq();
+        Assert.Equal(PrimitiveType.Long, msg.getFieldDef(msg.getNameToFieldId("upTime")).primitiveType);
+        Assert.Equal(PrimitiveType.Int, new CPUUtilizationType().getFieldDef(new CPUUtilizationType().getNameToFieldId("CPUNum")).primitiveType);
+    }
+
+    // These answered getClassAttribute(DataContract) with null through a spelling meant for data members.
+    [Fact]
+    public void ClassesAnswerTheirDataContract() {
+        Assert.IsType<IMWSDataContract>(new PerformanceProcess().getClassAttribute(AttributeEnum.DataContract));
+        Assert.IsType<IMWSDataContract>(new QFLDProcessFileListResp().getClassAttribute(AttributeEnum.DataContract));
+    }
+}
