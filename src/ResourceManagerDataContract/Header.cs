@@ -190,7 +190,7 @@ namespace ResourceManagerDataContract
                     {
                         if (fieldId == 2829894)
                         {
-                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, 2829894u, false, false);
+                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, 2829894, false, false);
                         }
                         else
                         {
@@ -201,7 +201,7 @@ namespace ResourceManagerDataContract
                     {
                         if (fieldId == 4974869)
                         {
-                            return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt32, 4974869u, false, false);
+                            return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt32, 4974869, false, false);
                         }
                         else
                         {
@@ -218,8 +218,8 @@ namespace ResourceManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, 2829894u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt32, 4974869u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.UInt32, 2829894, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt32, 4974869, false, false));
             return allFields;
         }
 

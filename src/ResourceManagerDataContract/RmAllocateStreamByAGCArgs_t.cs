@@ -2463,7 +2463,7 @@ namespace ResourceManagerDataContract
                     {
                         case (reservedFieldInt1FieldId): 
                         {
-                            return new Fdef("reservedFieldInt1", PrimitiveType.Ulong, reservedFieldInt1FieldId, false, false);
+                            return new Fdef("reservedFieldInt1", PrimitiveType.Long, reservedFieldInt1FieldId, false, false);
                         }
                         case (multiCopyReserveFieldId): 
                         {
@@ -2471,7 +2471,7 @@ namespace ResourceManagerDataContract
                         }
                         case (jobIdFieldId): 
                         {
-                            return new Fdef("jobId", PrimitiveType.Ulong, jobIdFieldId, false, false);
+                            return new Fdef("jobId", PrimitiveType.Long, jobIdFieldId, false, false);
                         }
                         case (doNotAllowOtherScheduleFieldId): 
                         {
@@ -2491,7 +2491,7 @@ namespace ResourceManagerDataContract
                         }
                         case (reservedFieldInt2FieldId): 
                         {
-                            return new Fdef("reservedFieldInt2", PrimitiveType.Ulong, reservedFieldInt2FieldId, false, false);
+                            return new Fdef("reservedFieldInt2", PrimitiveType.Long, reservedFieldInt2FieldId, false, false);
                         }
                         case (bkpLevelFieldId): 
                         {
@@ -2597,7 +2597,7 @@ namespace ResourceManagerDataContract
                         }
                         case (scheduleRunIdFieldId): 
                         {
-                            return new Fdef("scheduleRunId", PrimitiveType.Ulong, scheduleRunIdFieldId, false, false);
+                            return new Fdef("scheduleRunId", PrimitiveType.Long, scheduleRunIdFieldId, false, false);
                         }
                         case (currentSIDBStoreIdFieldId): 
                         {
@@ -2685,9 +2685,9 @@ namespace ResourceManagerDataContract
 
             l.Add(new Fdef("regionName", PrimitiveType.String, regionNameFieldId, false, false));
 
-            l.Add(new Fdef("reservedFieldInt2", PrimitiveType.Ulong, reservedFieldInt2FieldId, false, false));
+            l.Add(new Fdef("reservedFieldInt2", PrimitiveType.Long, reservedFieldInt2FieldId, false, false));
 
-            l.Add(new Fdef("reservedFieldInt1", PrimitiveType.Ulong, reservedFieldInt1FieldId, false, false));
+            l.Add(new Fdef("reservedFieldInt1", PrimitiveType.Long, reservedFieldInt1FieldId, false, false));
 
             l.Add(new Fdef("inClientId", PrimitiveType.Int, inClientIdFieldId, false, false));
 
@@ -2719,7 +2719,7 @@ namespace ResourceManagerDataContract
 
             l.Add(new Fdef("isForRemainingStreams", PrimitiveType.Boolean, isForRemainingStreamsFieldId, false, false));
 
-            l.Add(new Fdef("scheduleRunId", PrimitiveType.Ulong, scheduleRunIdFieldId, false, false));
+            l.Add(new Fdef("scheduleRunId", PrimitiveType.Long, scheduleRunIdFieldId, false, false));
 
             l.Add(new Fdef("dataType", PrimitiveType.Long, dataTypeFieldId, false, false));
 
@@ -2733,7 +2733,7 @@ namespace ResourceManagerDataContract
 
             l.Add(new Fdef("copyId", PrimitiveType.Long, copyIdFieldId, false, false));
 
-            l.Add(new Fdef("jobId", PrimitiveType.Ulong, jobIdFieldId, false, false));
+            l.Add(new Fdef("jobId", PrimitiveType.Long, jobIdFieldId, false, false));
 
             l.Add(new Fdef("failIfSecondaryCopyError", PrimitiveType.Boolean, failIfSecondaryCopyErrorFieldId, false, false));
 

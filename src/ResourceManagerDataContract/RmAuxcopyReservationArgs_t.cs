@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using MessageObjects = XmlManagedMsg.MessageObjects;
 namespace ResourceManagerDataContract
 {
   [System.Xml.Serialization.XmlRootAttribute("ResourceManager_RmAuxcopyReservationArgs_t", Namespace="", IsNullable=false)]
@@ -132,12 +131,12 @@ namespace ResourceManagerDataContract
         switch (fieldId % 10) {
             case 0:
                 if( fieldId == 12068760 ) {
-                    return new XmlManagedMsg.Fdef("sourceArgs", XmlManagedMsg.PrimitiveType.CLASS, 12068760u, false, false);
+                    return new XmlManagedMsg.Fdef("sourceArgs", XmlManagedMsg.PrimitiveType.CLASS, 12068760, false, false);
                 }
                 break;
             case 3:
                 if( fieldId == 15258123 ) {
-                    return new XmlManagedMsg.Fdef("destinationArgs", XmlManagedMsg.PrimitiveType.CLASS, 15258123u, false, false);
+                    return new XmlManagedMsg.Fdef("destinationArgs", XmlManagedMsg.PrimitiveType.CLASS, 15258123, false, false);
                 }
                 break;
         }
@@ -145,8 +144,8 @@ namespace ResourceManagerDataContract
     }
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = new List<Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("sourceArgs", XmlManagedMsg.PrimitiveType.CLASS, 12068760u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("destinationArgs", XmlManagedMsg.PrimitiveType.CLASS, 15258123u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("sourceArgs", XmlManagedMsg.PrimitiveType.CLASS, 12068760, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("destinationArgs", XmlManagedMsg.PrimitiveType.CLASS, 15258123, false, false));
         return fields;
     }
 

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using XMLBase;
-using com.garvanex.mas.messageframework;
 
 namespace ResourceManagerDataContract {
     #pragma warning disable 1591

@@ -1730,7 +1730,7 @@ namespace XmlManagedMsg {
         LIST_MSG = Msg,
         LIST_TYPE = Msg,
         LLONG = Long,
-        LLUINT = ULong,
+        LLUINT = Long,
         LL_BOOLEAN = Bool,
         LL_ENUM = Enum,
         LL_INTEGER = Int,
