@@ -125,7 +125,7 @@ namespace BMRDataContract
             {   
                 case 9: //m_OsFolderName
                     if (fieldId == 1087439)
-                        return  new XmlManagedMsg.Fdef("m_OsFolderName", PrimitiveType.String, 1087439u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_OsFolderName", PrimitiveType.String, 1087439, false, false);
                     break;
                 default:
                     break;
@@ -136,7 +136,7 @@ namespace BMRDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> xar = new List<XmlManagedMsg.Fdef>();
-            xar.Add(new XmlManagedMsg.Fdef("m_OsFolderName", PrimitiveType.String, 1087439u, false, false));            return xar;
+            xar.Add(new XmlManagedMsg.Fdef("m_OsFolderName", PrimitiveType.String, 1087439, false, false));            return xar;
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -217,13 +217,13 @@ namespace BMRDataContract
             {   
                 case 4: //m_sPrimaryMassStorageDriver
                     if (fieldId == 13910094)
-                        return  new XmlManagedMsg.Fdef("m_sPrimaryMassStorageDriver", PrimitiveType.String, 13910094u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_sPrimaryMassStorageDriver", PrimitiveType.String, 13910094, false, false);
                     break;
                 case 6: //set
                     if (fieldId == 13374426)
-                        return  new XmlManagedMsg.Fdef("m_PnPDriverSet", PrimitiveType.String, 13374426u, true, false);
+                        return  new XmlManagedMsg.Fdef("m_PnPDriverSet", PrimitiveType.String, 13374426, true, false);
                     else if (fieldId == 2608496)
-                        return  new XmlManagedMsg.Fdef("m_PrimaryMassStorageDrivSet", PrimitiveType.String, 2608496u, true, false);
+                        return  new XmlManagedMsg.Fdef("m_PrimaryMassStorageDrivSet", PrimitiveType.String, 2608496, true, false);
                     break;
             }
             return null;
@@ -232,9 +232,9 @@ namespace BMRDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> xar = new List<XmlManagedMsg.Fdef>();
-            xar.Add(new XmlManagedMsg.Fdef("m_sPrimaryMassStorageDriver", PrimitiveType.String, 13910094u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_PnPDriverSet", PrimitiveType.String, 13374426u, true, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_PrimaryMassStorageDrivSet", PrimitiveType.String, 2608496u, true, false));            return xar;
+            xar.Add(new XmlManagedMsg.Fdef("m_sPrimaryMassStorageDriver", PrimitiveType.String, 13910094, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_PnPDriverSet", PrimitiveType.String, 13374426, true, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_PrimaryMassStorageDrivSet", PrimitiveType.String, 2608496, true, false));            return xar;
         }
 
         /// <summary>

@@ -362,27 +362,27 @@ namespace BMRDataContract
             {   
                 case 0: //m_sServerUserName
                     if (fieldId == 9306330)
-                        return  new XmlManagedMsg.Fdef("m_sServerUserName", PrimitiveType.String, 9306330u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_sServerUserName", PrimitiveType.String, 9306330, false, false);
                     break;
                 case 4: //m_sServerShareName
                     if (fieldId == 10399654)
-                        return  new XmlManagedMsg.Fdef("m_sServerShareName", PrimitiveType.String, 10399654u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_sServerShareName", PrimitiveType.String, 10399654, false, false);
                     break;
                 case 5: //m_fireWallInfoPresent
                     if (fieldId == 14189595)
-                        return  new XmlManagedMsg.Fdef("m_fireWallInfoPresent", PrimitiveType.Boolean, 14189595u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_fireWallInfoPresent", PrimitiveType.Boolean, 14189595, false, false);
                     break;
                 case 6: //m_1TchFileVersion
                     if (fieldId == 10260706)
-                        return  new XmlManagedMsg.Fdef("m_1TchFileVersion", PrimitiveType.Int32, 10260706u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_1TchFileVersion", PrimitiveType.Int32, 10260706, false, false);
                     break;
                 case 7: //m_szCurrentMachinesIP
                     if (fieldId == 9114387)
-                        return  new XmlManagedMsg.Fdef("m_szCurrentMachinesIP", PrimitiveType.String, 9114387u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_szCurrentMachinesIP", PrimitiveType.String, 9114387, false, false);
                     break;
                 case 9: //m_sServerPassword
                     if (fieldId == 16563839)
-                        return  new XmlManagedMsg.Fdef("m_sServerPassword", PrimitiveType.String, 16563839u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_sServerPassword", PrimitiveType.String, 16563839, false, false);
                     break;
                 default:
                     break;
@@ -397,12 +397,12 @@ namespace BMRDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> xar = new List<XmlManagedMsg.Fdef>();
-            xar.Add(new XmlManagedMsg.Fdef("m_sServerPassword", PrimitiveType.String, 16563839u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_fireWallInfoPresent", PrimitiveType.Boolean, 14189595u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_sServerUserName", PrimitiveType.String, 9306330u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_sServerShareName", PrimitiveType.String, 10399654u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_szCurrentMachinesIP", PrimitiveType.String, 9114387u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_1TchFileVersion", PrimitiveType.Int32, 10260706u, false, false));            return xar;
+            xar.Add(new XmlManagedMsg.Fdef("m_sServerPassword", PrimitiveType.String, 16563839, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_fireWallInfoPresent", PrimitiveType.Boolean, 14189595, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_sServerUserName", PrimitiveType.String, 9306330, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_sServerShareName", PrimitiveType.String, 10399654, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_szCurrentMachinesIP", PrimitiveType.String, 9114387, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_1TchFileVersion", PrimitiveType.Int32, 10260706, false, false));            return xar;
         }
 
         /// <summary>

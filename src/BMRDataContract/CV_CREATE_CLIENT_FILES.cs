@@ -1084,7 +1084,7 @@ public class CV_CREATE_CLIENT_FILES : CSMessageBase {
         // "BMR_CV_CREATE_CLIENT_FILES" differs from the class name used in getClassDef, so the two
         // are not interchangeable.
         switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.CSerializable:
+            case XmlManagedMsg.AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();

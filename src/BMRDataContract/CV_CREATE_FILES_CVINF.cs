@@ -211,15 +211,15 @@ namespace BMRDataContract
             {   
                 case 0: //m_osType
                     if (fieldId == 3577680)
-                        return  new XmlManagedMsg.Fdef("m_osType", PrimitiveType.Int32, 3577680u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_osType", PrimitiveType.Int32, 3577680, false, false);
                     break;
                 case 4: //m_hookFilePath
                     if (fieldId == 14055574)
-                        return  new XmlManagedMsg.Fdef("m_hookFilePath", PrimitiveType.String, 14055574u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_hookFilePath", PrimitiveType.String, 14055574, false, false);
                     break;
                 case 9: //m_sClientName
                     if (fieldId == 16208119)
-                        return  new XmlManagedMsg.Fdef("m_sClientName", PrimitiveType.String, 16208119u, false, false);
+                        return  new XmlManagedMsg.Fdef("m_sClientName", PrimitiveType.String, 16208119, false, false);
                     break;
                 default:
                     break;
@@ -234,9 +234,9 @@ namespace BMRDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> xar = new List<XmlManagedMsg.Fdef>();
-            xar.Add(new XmlManagedMsg.Fdef("m_sClientName", PrimitiveType.String, 16208119u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_hookFilePath", PrimitiveType.String, 14055574u, false, false));
-            xar.Add(new XmlManagedMsg.Fdef("m_osType", PrimitiveType.Int32, 3577680u, false, false));            return xar;
+            xar.Add(new XmlManagedMsg.Fdef("m_sClientName", PrimitiveType.String, 16208119, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_hookFilePath", PrimitiveType.String, 14055574, false, false));
+            xar.Add(new XmlManagedMsg.Fdef("m_osType", PrimitiveType.Int32, 3577680, false, false));            return xar;
         }
 
         /// <summary>

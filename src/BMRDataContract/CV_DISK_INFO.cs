@@ -845,112 +845,112 @@ namespace BMRDataContract
 			case 0:
 				if (fieldId == 3575610)
 				{
-					return new XmlManagedMsg.Fdef("type", PrimitiveType.String, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("type", PrimitiveType.String, fieldId, false, false);
 				}
 				else
 				if (fieldId == 9697500)
 				{
-					return new XmlManagedMsg.Fdef("vdsdisktype", PrimitiveType.Int, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("vdsdisktype", PrimitiveType.Int, fieldId, false, false);
 				}
 				return null;
 			case 1:
 				if (fieldId == 9502241)
 				{
-					return new XmlManagedMsg.Fdef("m_PartsOntheDisk", PrimitiveType.ComplexType, (uint)fieldId, true, false);
+					return new XmlManagedMsg.Fdef("m_PartsOntheDisk", PrimitiveType.ComplexType, fieldId, true, false);
 				}
 				else
 				if (fieldId == 9424531)
 				{
-					return new XmlManagedMsg.Fdef("vdsdiskprovider", PrimitiveType.Int, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("vdsdiskprovider", PrimitiveType.Int, fieldId, false, false);
 				}
 				return null;
 			case 2:
 				if (fieldId == 15528902)
 				{
-					return new XmlManagedMsg.Fdef("m_VolNumbersOntheDisk", PrimitiveType.String, (uint)fieldId, true, false);
+					return new XmlManagedMsg.Fdef("m_VolNumbersOntheDisk", PrimitiveType.String, fieldId, true, false);
 				}
 				return null;
 			case 3:
 				if (fieldId == 6958153)
 				{
-					return new XmlManagedMsg.Fdef("vdsDiskPartitionStyle", PrimitiveType.Int, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("vdsDiskPartitionStyle", PrimitiveType.Int, fieldId, false, false);
 				}
 				else
 				if (fieldId == 3520243)
 				{
 					// physicalDrive and diskSignature are the only fields declared NullableString.
 					// The other string fields are plain String.
-					return new XmlManagedMsg.Fdef("physicalDrive", PrimitiveType.NullableString, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("physicalDrive", PrimitiveType.NullableString, fieldId, false, false);
 				}
 				else
 				if (fieldId == 9652643)
 				{
-					return new XmlManagedMsg.Fdef("vdsdisksize", PrimitiveType.ULong, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("vdsdisksize", PrimitiveType.Long, fieldId, false, false);
 				}
 				else
 				if (fieldId == 3530753)
 				{
-					return new XmlManagedMsg.Fdef("size", PrimitiveType.String, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("size", PrimitiveType.String, fieldId, false, false);
 				}
 				return null;
 			case 4:
 				if (fieldId == 16407994)
 				{
-					return new XmlManagedMsg.Fdef("vdsDiskPartitionStyleString", PrimitiveType.String, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("vdsDiskPartitionStyleString", PrimitiveType.String, fieldId, false, false);
 				}
 				else
 				if (fieldId == 15156834)
 				{
-					return new XmlManagedMsg.Fdef("bIsBasic", PrimitiveType.Int, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("bIsBasic", PrimitiveType.Int, fieldId, false, false);
 				}
 				else
 				if (fieldId == 13488114)
 				{
-					return new XmlManagedMsg.Fdef("status", PrimitiveType.String, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("status", PrimitiveType.String, fieldId, false, false);
 				}
 				return null;
 			case 5:
 				if (fieldId == 1234205)
 				{
-					return new XmlManagedMsg.Fdef("bSelected", PrimitiveType.Int, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("bSelected", PrimitiveType.Int, fieldId, false, false);
 				}
 				else
 				if (fieldId == 5823305)
 				{
-					return new XmlManagedMsg.Fdef("number", PrimitiveType.String, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("number", PrimitiveType.String, fieldId, false, false);
 				}
 				else
 				if (fieldId == 3355)
 				{
-					return new XmlManagedMsg.Fdef("id", PrimitiveType.String, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("id", PrimitiveType.String, fieldId, false, false);
 				}
 				return null;
 			case 6:
 				if (fieldId == 16500526)
 				{
-					return new XmlManagedMsg.Fdef("bIsCluster", PrimitiveType.Int, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("bIsCluster", PrimitiveType.Int, fieldId, false, false);
 				}
 				else
 				if (fieldId == 942736)
 				{
-					return new XmlManagedMsg.Fdef("vdsVolumesOnDisk", PrimitiveType.Int, (uint)fieldId, true, false);
+					return new XmlManagedMsg.Fdef("vdsVolumesOnDisk", PrimitiveType.Int, fieldId, true, false);
 				}
 				return null;
 			case 8:
 				if (fieldId == 3237038)
 				{
-					return new XmlManagedMsg.Fdef("info", PrimitiveType.String, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("info", PrimitiveType.String, fieldId, false, false);
 				}
 				return null;
 			case 9:
 				if (fieldId == 156779)
 				{
-					return new XmlManagedMsg.Fdef("vdsdisknumber", PrimitiveType.Int, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("vdsdisknumber", PrimitiveType.Int, fieldId, false, false);
 				}
 				else
 				if (fieldId == 15313819)
 				{
-					return new XmlManagedMsg.Fdef("diskSignature", PrimitiveType.NullableString, (uint)fieldId, false, false);
+					return new XmlManagedMsg.Fdef("diskSignature", PrimitiveType.NullableString, fieldId, false, false);
 				}
 				return null;
 			default:
@@ -974,7 +974,7 @@ namespace BMRDataContract
 			allFields.Add(new XmlManagedMsg.Fdef("vdsdisktype", PrimitiveType.Int, 9697500, false, false));
 			// bSelected, bIsBasic and bIsCluster are carried as Int, not as a boolean type.
 			allFields.Add(new XmlManagedMsg.Fdef("bSelected", PrimitiveType.Int, 1234205, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("vdsdisksize", PrimitiveType.ULong, 9652643, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("vdsdisksize", PrimitiveType.Long, 9652643, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("number", PrimitiveType.String, 5823305, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("diskSignature", PrimitiveType.NullableString, 15313819, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("size", PrimitiveType.String, 3530753, false, false));

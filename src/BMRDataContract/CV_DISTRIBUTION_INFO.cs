@@ -489,55 +489,55 @@ namespace BMRDataContract
                         case 3103060:
                             // The fourth argument is true only for ChangeLog, the one list-valued
                             // field. Its element type is given as String, not as List.
-                            return new Fdef("ChangeLog", PrimitiveType.String, 3103060u, true, false);
+                            return new Fdef("ChangeLog", PrimitiveType.String, 3103060, true, false);
                         case 12499680:
-                            return new Fdef("sourcePath", PrimitiveType.String, 12499680u, false, false);
+                            return new Fdef("sourcePath", PrimitiveType.String, 12499680, false, false);
                     }
                     break;
                 case 2:
                     switch (fieldId) {
                         case 3727692:
-                            return new Fdef("nOsType", PrimitiveType.Int, 3727692u, false, false);
+                            return new Fdef("nOsType", PrimitiveType.Int, 3727692, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId) {
                         case 2126513:
-                            return new Fdef("Desc", PrimitiveType.String, 2126513u, false, false);
+                            return new Fdef("Desc", PrimitiveType.String, 2126513, false, false);
                         case 10823:
-                            return new Fdef("FileName", PrimitiveType.String, 10823u, false, false);
+                            return new Fdef("FileName", PrimitiveType.String, 10823, false, false);
                         case 7602233:
-                            return new Fdef("FolderName", PrimitiveType.String, 7602233u, false, false);
+                            return new Fdef("FolderName", PrimitiveType.String, 7602233, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 3759205:
-                            return new Fdef("szOstype", PrimitiveType.String, 3759205u, false, false);
+                            return new Fdef("szOstype", PrimitiveType.String, 3759205, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 10848886:
-                            return new Fdef("LockName", PrimitiveType.String, 10848886u, false, false);
+                            return new Fdef("LockName", PrimitiveType.String, 10848886, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 10885657:
-                            return new Fdef("LicKey", PrimitiveType.String, 10885657u, false, false);
+                            return new Fdef("LicKey", PrimitiveType.String, 10885657, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 12183838:
-                            return new Fdef("numOfCD", PrimitiveType.Int, 12183838u, false, false);
+                            return new Fdef("numOfCD", PrimitiveType.Int, 12183838, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 16765639:
-                            return new Fdef("windistPath", PrimitiveType.String, 16765639u, false, false);
+                            return new Fdef("windistPath", PrimitiveType.String, 16765639, false, false);
                     }
                     break;
                 default:
@@ -552,17 +552,17 @@ namespace BMRDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             var l = new List<Fdef>();
-            l.Add(new Fdef("Desc", PrimitiveType.String, 2126513u, false, false));
-            l.Add(new Fdef("LockName", PrimitiveType.String, 10848886u, false, false));
-            l.Add(new Fdef("nOsType", PrimitiveType.Int, 3727692u, false, false));
-            l.Add(new Fdef("FileName", PrimitiveType.String, 10823u, false, false));
-            l.Add(new Fdef("numOfCD", PrimitiveType.Int, 12183838u, false, false));
-            l.Add(new Fdef("windistPath", PrimitiveType.String, 16765639u, false, false));
-            l.Add(new Fdef("szOstype", PrimitiveType.String, 3759205u, false, false));
-            l.Add(new Fdef("FolderName", PrimitiveType.String, 7602233u, false, false));
-            l.Add(new Fdef("sourcePath", PrimitiveType.String, 12499680u, false, false));
-            l.Add(new Fdef("LicKey", PrimitiveType.String, 10885657u, false, false));
-            l.Add(new Fdef("ChangeLog", PrimitiveType.String, 3103060u, true, false));
+            l.Add(new Fdef("Desc", PrimitiveType.String, 2126513, false, false));
+            l.Add(new Fdef("LockName", PrimitiveType.String, 10848886, false, false));
+            l.Add(new Fdef("nOsType", PrimitiveType.Int, 3727692, false, false));
+            l.Add(new Fdef("FileName", PrimitiveType.String, 10823, false, false));
+            l.Add(new Fdef("numOfCD", PrimitiveType.Int, 12183838, false, false));
+            l.Add(new Fdef("windistPath", PrimitiveType.String, 16765639, false, false));
+            l.Add(new Fdef("szOstype", PrimitiveType.String, 3759205, false, false));
+            l.Add(new Fdef("FolderName", PrimitiveType.String, 7602233, false, false));
+            l.Add(new Fdef("sourcePath", PrimitiveType.String, 12499680, false, false));
+            l.Add(new Fdef("LicKey", PrimitiveType.String, 10885657, false, false));
+            l.Add(new Fdef("ChangeLog", PrimitiveType.String, 3103060, true, false));
             return l;
         }
 

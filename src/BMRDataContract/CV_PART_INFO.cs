@@ -8,7 +8,7 @@ namespace BMRDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_CV_PART_INFO", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CV_PART_INFO : XmlManagedMsg.CSMessageBase {
+    public class CV_PART_INFO : CSMessageBase {
         
         private int vdspartitionnumberField;
         
@@ -671,8 +671,6 @@ namespace BMRDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9094790)) {
-                        // The long value is boxed as System.Int64, not as the unsigned type named
-                        // in its Fdef.
                         fieldValue = this.vdspartitionsize;
                         return this.vdspartitionsizeFieldSpecified;
                     }
@@ -813,8 +811,6 @@ namespace BMRDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9094790)) {
-                        // The value must be boxed as long. Passing the ULONG type that getFieldDef
-                        // reports, i.e. a boxed UInt64, would throw here.
                         this.vdspartitionsize = ((long)(fieldValue));
                         break;
                     }
@@ -823,8 +819,6 @@ namespace BMRDataContract {
                         break;
                     }
                     if ((fieldId == 6886670)) {
-                        // The value must be boxed as int. A boxed UInt32 matching the UINT
-                        // definition would throw InvalidCastException.
                         this.vdsAssociatedVolumeNumber = ((int)(fieldValue));
                         break;
                     }
@@ -1030,16 +1024,13 @@ namespace BMRDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 9094790)) {
-                        // Declared ULONG, while the property is a signed long. The unsigned
-                        // description and the signed storage must be reconciled by whoever
-                        // converts between them.
-                        return new XmlManagedMsg.Fdef("vdspartitionsize", PrimitiveType.ULONG, 9094790, false, false);
+                        return new XmlManagedMsg.Fdef("vdspartitionsize", PrimitiveType.Long, 9094790, false, false);
                     }
                     if ((fieldId == 10072770)) {
                         return new XmlManagedMsg.Fdef("m_LiesOnDiskNumber", PrimitiveType.STR, 10072770, false, false);
                     }
                     if ((fieldId == 6886670)) {
-                        return new XmlManagedMsg.Fdef("vdsAssociatedVolumeNumber", PrimitiveType.UINT, 6886670, false, false);
+                        return new XmlManagedMsg.Fdef("vdsAssociatedVolumeNumber", PrimitiveType.Int, 6886670, false, false);
                     }
                     break;
                 case 1:
@@ -1047,24 +1038,24 @@ namespace BMRDataContract {
                         return new XmlManagedMsg.Fdef("m_AssocVolNumber", PrimitiveType.STR, 9442201, false, false);
                     }
                     if ((fieldId == 12992271)) {
-                        return new XmlManagedMsg.Fdef("iPartitionDriveLetter", PrimitiveType.UINT, 12992271, false, false);
+                        return new XmlManagedMsg.Fdef("iPartitionDriveLetter", PrimitiveType.Int, 12992271, false, false);
                     }
                     if ((fieldId == 8281821)) {
                         return new XmlManagedMsg.Fdef("vdspartitionstylestring", PrimitiveType.STR, 8281821, false, false);
                     }
                     if ((fieldId == 13105081)) {
-                        return new XmlManagedMsg.Fdef("gptvdsPartitionAttribs", PrimitiveType.ULONG, 13105081, false, false);
+                        return new XmlManagedMsg.Fdef("gptvdsPartitionAttribs", PrimitiveType.Long, 13105081, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 7949292)) {
-                        return new XmlManagedMsg.Fdef("mbrvdsRecognizedPartition", PrimitiveType.UINT, 7949292, false, false);
+                        return new XmlManagedMsg.Fdef("mbrvdsRecognizedPartition", PrimitiveType.Int, 7949292, false, false);
                     }
                     if ((fieldId == 13830092)) {
-                        return new XmlManagedMsg.Fdef("vdspartitionstyle", PrimitiveType.UINT, 13830092, false, false);
+                        return new XmlManagedMsg.Fdef("vdspartitionstyle", PrimitiveType.Int, 13830092, false, false);
                     }
                     if ((fieldId == 11999752)) {
-                        return new XmlManagedMsg.Fdef("bActive", PrimitiveType.UINT, 11999752, false, false);
+                        return new XmlManagedMsg.Fdef("bActive", PrimitiveType.Int, 11999752, false, false);
                     }
                     break;
                 case 3:
@@ -1086,7 +1077,7 @@ namespace BMRDataContract {
                     break;
                 case 4:
                     if ((fieldId == 16136364)) {
-                        return new XmlManagedMsg.Fdef("bHidden", PrimitiveType.UINT, 16136364, false, false);
+                        return new XmlManagedMsg.Fdef("bHidden", PrimitiveType.Int, 16136364, false, false);
                     }
                     break;
                 case 5:
@@ -1094,15 +1085,15 @@ namespace BMRDataContract {
                         return new XmlManagedMsg.Fdef("number", PrimitiveType.STR, 5823305, false, false);
                     }
                     if ((fieldId == 4662965)) {
-                        return new XmlManagedMsg.Fdef("vdsLiesOnDiskNumber", PrimitiveType.UINT, 4662965, false, false);
+                        return new XmlManagedMsg.Fdef("vdsLiesOnDiskNumber", PrimitiveType.Int, 4662965, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 3387676)) {
-                        return new XmlManagedMsg.Fdef("mbrvdsPartitiontype", PrimitiveType.UINT, 3387676, false, false);
+                        return new XmlManagedMsg.Fdef("mbrvdsPartitiontype", PrimitiveType.Int, 3387676, false, false);
                     }
                     if ((fieldId == 15515096)) {
-                        return new XmlManagedMsg.Fdef("vdspartitionoffset", PrimitiveType.ULONG, 15515096, false, false);
+                        return new XmlManagedMsg.Fdef("vdspartitionoffset", PrimitiveType.Long, 15515096, false, false);
                     }
                     if ((fieldId == 12929136)) {
                         return new XmlManagedMsg.Fdef("gptvdsParitionType", PrimitiveType.WCHAR, 12929136, false, false);
@@ -1116,12 +1107,12 @@ namespace BMRDataContract {
                         return new XmlManagedMsg.Fdef("offset", PrimitiveType.STR, 3630227, false, false);
                     }
                     if ((fieldId == 14509877)) {
-                        return new XmlManagedMsg.Fdef("mbrvdsBootIndicator", PrimitiveType.UINT, 14509877, false, false);
+                        return new XmlManagedMsg.Fdef("mbrvdsBootIndicator", PrimitiveType.Int, 14509877, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 930958)) {
-                        return new XmlManagedMsg.Fdef("vdspartitionnumber", PrimitiveType.UINT, 930958, false, false);
+                        return new XmlManagedMsg.Fdef("vdspartitionnumber", PrimitiveType.Int, 930958, false, false);
                     }
                     break;
                 case 9:
@@ -1143,32 +1134,32 @@ namespace BMRDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionnumber", PrimitiveType.UINT, 930958, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionnumber", PrimitiveType.Int, 930958, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("gptvdsParitionTypeString", PrimitiveType.STR, 10715297, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("m_AssocVolNumber", PrimitiveType.STR, 9442201, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("iPartitionDriveLetter", PrimitiveType.UINT, 12992271, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("iPartitionDriveLetter", PrimitiveType.Int, 12992271, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("gptvdsPartitionName", PrimitiveType.WCHAR, 7462843, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionsize", PrimitiveType.ULONG, 9094790, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionsize", PrimitiveType.Long, 9094790, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("number", PrimitiveType.STR, 5823305, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("hexType", PrimitiveType.STR, 10785013, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mbrvdsRecognizedPartition", PrimitiveType.UINT, 7949292, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mbrvdsRecognizedPartition", PrimitiveType.Int, 7949292, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("typeString", PrimitiveType.STR, 3344363, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("bHidden", PrimitiveType.UINT, 16136364, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("bHidden", PrimitiveType.Int, 16136364, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("m_LiesOnDiskNumber", PrimitiveType.STR, 10072770, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("mbrvdsPartitiontypeString", PrimitiveType.STR, 5486669, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionstyle", PrimitiveType.UINT, 13830092, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionstyle", PrimitiveType.Int, 13830092, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("vdspartitionstylestring", PrimitiveType.STR, 8281821, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("offset", PrimitiveType.STR, 3630227, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vdsAssociatedVolumeNumber", PrimitiveType.UINT, 6886670, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mbrvdsBootIndicator", PrimitiveType.UINT, 14509877, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mbrvdsPartitiontype", PrimitiveType.UINT, 3387676, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vdsLiesOnDiskNumber", PrimitiveType.UINT, 4662965, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vdsAssociatedVolumeNumber", PrimitiveType.Int, 6886670, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mbrvdsBootIndicator", PrimitiveType.Int, 14509877, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mbrvdsPartitiontype", PrimitiveType.Int, 3387676, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vdsLiesOnDiskNumber", PrimitiveType.Int, 4662965, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("size", PrimitiveType.STR, 3530753, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionoffset", PrimitiveType.ULONG, 15515096, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vdspartitionoffset", PrimitiveType.Long, 15515096, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("gptvdsParitionType", PrimitiveType.WCHAR, 12929136, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("gptvdsPartitionId", PrimitiveType.WCHAR, 16121419, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("gptvdsPartitionAttribs", PrimitiveType.ULONG, 13105081, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("bActive", PrimitiveType.UINT, 11999752, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("gptvdsPartitionAttribs", PrimitiveType.Long, 13105081, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("bActive", PrimitiveType.Int, 11999752, false, false));
             return allFields;
         }
 

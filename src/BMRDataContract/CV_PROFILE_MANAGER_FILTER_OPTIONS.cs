@@ -11,7 +11,7 @@ namespace BMRDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_CV_PROFILE_MANAGER_FILTER_OPTIONS", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CV_PROFILE_MANAGER_FILTER_OPTIONS : XmlManagedMsg.CSMessageBase
+    public class CV_PROFILE_MANAGER_FILTER_OPTIONS : CSMessageBase
     {
         /// <summary>
         /// filterPaths is a list, so it starts as null until something is assigned to it.

@@ -11,7 +11,7 @@ namespace BMRDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_CV_PROFILE_MANAGER_PROFILE_DESC", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CV_PROFILE_MANAGER_PROFILE_DESC : XmlManagedMsg.CSMessageBase
+    public class CV_PROFILE_MANAGER_PROFILE_DESC : CSMessageBase
     {
         private string profileNameField;
         private string profileDescField;

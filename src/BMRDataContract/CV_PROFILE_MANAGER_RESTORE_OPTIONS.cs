@@ -11,7 +11,7 @@ namespace BMRDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_CV_PROFILE_MANAGER_RESTORE_OPTIONS", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CV_PROFILE_MANAGER_RESTORE_OPTIONS : XmlManagedMsg.CSMessageBase
+    public class CV_PROFILE_MANAGER_RESTORE_OPTIONS : CSMessageBase
     {
         /// <summary>
         /// Each field pairs with a public ...FieldSpecified flag. The property setter sets that

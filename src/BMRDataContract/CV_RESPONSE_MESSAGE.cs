@@ -11,7 +11,7 @@ namespace BMRDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_CV_RESPONSE_MESSAGE", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CV_RESPONSE_MESSAGE : XmlManagedMsg.CSMessageBase
+    public class CV_RESPONSE_MESSAGE : CSMessageBase
     {
         /// <summary>
         /// Four fields. localizedNumber and Reason share last digit 6 (7455396, 11173476), so their

@@ -10,7 +10,7 @@ namespace BMRDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [XmlRoot("BMR_CV_VDS_DISK_PARTITION_INFORMATION", Namespace="", IsNullable=false)]
-    public class CV_VDS_DISK_PARTITION_INFORMATION : XmlManagedMsg.CSMessageBase
+    public class CV_VDS_DISK_PARTITION_INFORMATION : CSMessageBase
     {
         private long DiskPartitionOffsetField;
         
@@ -570,7 +570,7 @@ namespace BMRDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class name and namespace given here must match this type's actual name and
             // namespace.
-            return new XmlManagedMsg.Cdef("CV_VDS_DISK_PARTITION_INFORMATION", "BMRDataContract", 33554450U);
+            return new XmlManagedMsg.Cdef("CV_VDS_DISK_PARTITION_INFORMATION", "BMRDataContract", 33554450);
         }
 
         /// <summary>
@@ -886,83 +886,83 @@ namespace BMRDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 2579460)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionStyle", XmlManagedMsg.PrimitiveType.INT32, 2579460U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionStyle", XmlManagedMsg.PrimitiveType.INT32, 2579460,  false, false);
                     }
                     if ((fieldId == 12520270)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionSize", XmlManagedMsg.PrimitiveType.INT64, 12520270U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionSize", XmlManagedMsg.PrimitiveType.INT64, 12520270,  false, false);
                     }
                     if ((fieldId == 15263770)) {
-                        return new XmlManagedMsg.Fdef("GPTPartitionId", XmlManagedMsg.PrimitiveType.STRING, 15263770U,  false, false);
+                        return new XmlManagedMsg.Fdef("GPTPartitionId", XmlManagedMsg.PrimitiveType.STRING, 15263770,  false, false);
                     }
                     if ((fieldId == 7089370)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionFlags", XmlManagedMsg.PrimitiveType.UINT32, 7089370U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionFlags", XmlManagedMsg.PrimitiveType.ULong, 7089370,  false, false);
                     }
                     if ((fieldId == 927670)) {
-                        return new XmlManagedMsg.Fdef("MBRPartitionHiddenSectors", XmlManagedMsg.PrimitiveType.INT64, 927670U,  false, false);
+                        return new XmlManagedMsg.Fdef("MBRPartitionHiddenSectors", XmlManagedMsg.PrimitiveType.INT64, 927670,  false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 5547641)) {
-                        return new XmlManagedMsg.Fdef("GPTPartitionType", XmlManagedMsg.PrimitiveType.STRING, 5547641U,  false, false);
+                        return new XmlManagedMsg.Fdef("GPTPartitionType", XmlManagedMsg.PrimitiveType.STRING, 5547641,  false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 4482902)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionNumber", XmlManagedMsg.PrimitiveType.UINT32, 4482902U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionNumber", XmlManagedMsg.PrimitiveType.ULong, 4482902,  false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 292583)) {
-                        return new XmlManagedMsg.Fdef("MBRPartitionType", XmlManagedMsg.PrimitiveType.INT32, 292583U,  false, false);
+                        return new XmlManagedMsg.Fdef("MBRPartitionType", XmlManagedMsg.PrimitiveType.INT32, 292583,  false, false);
                     }
                     if ((fieldId == 8182553)) {
-                        return new XmlManagedMsg.Fdef("DiskGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 8182553U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 8182553,  false, false);
                     }
                     if ((fieldId == 14937483)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionFlagsString", XmlManagedMsg.PrimitiveType.BSTR, 14937483U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionFlagsString", XmlManagedMsg.PrimitiveType.BSTR, 14937483,  false, false);
                     }
                     if ((fieldId == 12172163)) {
-                        return new XmlManagedMsg.Fdef("MBRPartitionRecognized", XmlManagedMsg.PrimitiveType.BSTR, 12172163U,  false, false);
+                        return new XmlManagedMsg.Fdef("MBRPartitionRecognized", XmlManagedMsg.PrimitiveType.BSTR, 12172163,  false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 2289824)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionOffset", XmlManagedMsg.PrimitiveType.INT64, 2289824U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionOffset", XmlManagedMsg.PrimitiveType.INT64, 2289824,  false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 610425)) {
-                        return new XmlManagedMsg.Fdef("MBRPartitionBootable", XmlManagedMsg.PrimitiveType.BSTR, 610425U,  false, false);
+                        return new XmlManagedMsg.Fdef("MBRPartitionBootable", XmlManagedMsg.PrimitiveType.BSTR, 610425,  false, false);
                     }
                     if ((fieldId == 5490945)) {
-                        return new XmlManagedMsg.Fdef("VDSProviderTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5490945U,  false, false);
+                        return new XmlManagedMsg.Fdef("VDSProviderTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5490945,  false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 13047126)) {
-                        return new XmlManagedMsg.Fdef("GPTPartitionAttributes", XmlManagedMsg.PrimitiveType.INT64, 13047126U,  false, false);
+                        return new XmlManagedMsg.Fdef("GPTPartitionAttributes", XmlManagedMsg.PrimitiveType.INT64, 13047126,  false, false);
                     }
                     if ((fieldId == 15423696)) {
-                        return new XmlManagedMsg.Fdef("VDSProviderType", XmlManagedMsg.PrimitiveType.INT32, 15423696U,  false, false);
+                        return new XmlManagedMsg.Fdef("VDSProviderType", XmlManagedMsg.PrimitiveType.INT32, 15423696,  false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10947337)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 10947337U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 10947337,  false, false);
                     }
                     if ((fieldId == 365877)) {
-                        return new XmlManagedMsg.Fdef("DiskPartitionStyleString", XmlManagedMsg.PrimitiveType.BSTR, 365877U,  false, false);
+                        return new XmlManagedMsg.Fdef("DiskPartitionStyleString", XmlManagedMsg.PrimitiveType.BSTR, 365877,  false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 13399018)) {
-                        return new XmlManagedMsg.Fdef("GPTPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 13399018U,  false, false);
+                        return new XmlManagedMsg.Fdef("GPTPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 13399018,  false, false);
                     }
                     if ((fieldId == 5093848)) {
-                        return new XmlManagedMsg.Fdef("MBRPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5093848U,  false, false);
+                        return new XmlManagedMsg.Fdef("MBRPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5093848,  false, false);
                     }
                     if ((fieldId == 5345738)) {
-                        return new XmlManagedMsg.Fdef("GPTPartitionName", XmlManagedMsg.PrimitiveType.STRING, 5345738U,  false, false);
+                        return new XmlManagedMsg.Fdef("GPTPartitionName", XmlManagedMsg.PrimitiveType.STRING, 5345738,  false, false);
                     }
                     return null;
                 default:
@@ -976,27 +976,27 @@ namespace BMRDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionOffset", XmlManagedMsg.PrimitiveType.INT64, 2289824U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionStyle", XmlManagedMsg.PrimitiveType.INT32, 2579460U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionType", XmlManagedMsg.PrimitiveType.INT32, 292583U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 8182553U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 13399018U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionFlagsString", XmlManagedMsg.PrimitiveType.BSTR, 14937483U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionType", XmlManagedMsg.PrimitiveType.STRING, 5547641U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 10947337U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionStyleString", XmlManagedMsg.PrimitiveType.BSTR, 365877U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionBootable", XmlManagedMsg.PrimitiveType.BSTR, 610425U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionSize", XmlManagedMsg.PrimitiveType.INT64, 12520270U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionAttributes", XmlManagedMsg.PrimitiveType.INT64, 13047126U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("VDSProviderTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5490945U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionNumber", XmlManagedMsg.PrimitiveType.UINT32, 4482902U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionId", XmlManagedMsg.PrimitiveType.STRING, 15263770U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5093848U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionFlags", XmlManagedMsg.PrimitiveType.UINT32, 7089370U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionHiddenSectors", XmlManagedMsg.PrimitiveType.INT64, 927670U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionRecognized", XmlManagedMsg.PrimitiveType.BSTR, 12172163U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("VDSProviderType", XmlManagedMsg.PrimitiveType.INT32, 15423696U,  false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionName", XmlManagedMsg.PrimitiveType.STRING, 5345738U,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionOffset", XmlManagedMsg.PrimitiveType.INT64, 2289824,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionStyle", XmlManagedMsg.PrimitiveType.INT32, 2579460,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionType", XmlManagedMsg.PrimitiveType.INT32, 292583,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 8182553,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 13399018,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionFlagsString", XmlManagedMsg.PrimitiveType.BSTR, 14937483,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionType", XmlManagedMsg.PrimitiveType.STRING, 5547641,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionGalaxyUniqueId", XmlManagedMsg.PrimitiveType.INT32, 10947337,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionStyleString", XmlManagedMsg.PrimitiveType.BSTR, 365877,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionBootable", XmlManagedMsg.PrimitiveType.BSTR, 610425,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionSize", XmlManagedMsg.PrimitiveType.INT64, 12520270,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionAttributes", XmlManagedMsg.PrimitiveType.INT64, 13047126,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("VDSProviderTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5490945,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionNumber", XmlManagedMsg.PrimitiveType.ULong, 4482902,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionId", XmlManagedMsg.PrimitiveType.STRING, 15263770,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionTypeString", XmlManagedMsg.PrimitiveType.BSTR, 5093848,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DiskPartitionFlags", XmlManagedMsg.PrimitiveType.ULong, 7089370,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionHiddenSectors", XmlManagedMsg.PrimitiveType.INT64, 927670,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("MBRPartitionRecognized", XmlManagedMsg.PrimitiveType.BSTR, 12172163,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("VDSProviderType", XmlManagedMsg.PrimitiveType.INT32, 15423696,  false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GPTPartitionName", XmlManagedMsg.PrimitiveType.STRING, 5345738,  false, false));
             return fields;
         }
 

@@ -34,10 +34,6 @@ public class CV_VDS_PACK_INFORMATION : CSMessageBase {
     private string PackStatusStringField;
     public bool PackStatusStringFieldSpecified = false;
 
-    /// <summary>
-    /// Held as ulong although getFieldDef and getAllFields describe PackFlags as UINT32, so values
-    /// above 4294967295 exceed the declared width.
-    /// </summary>
     private ulong PackFlagsField;
     public bool PackFlagsFieldSpecified = false;
 
@@ -318,8 +314,6 @@ public class CV_VDS_PACK_INFORMATION : CSMessageBase {
                 }
             case  8 : 
                 if (fieldId == mccFieldIDs_BMRDataContract.CV_VDS_PACK_INFORMATION_PackFlags) {
-                    // The value must be a boxed ulong even though the field is described as UINT32
-                    // elsewhere.
                     this.PackFlags = (ulong)fieldValue;
                     break; // Most Likely Case
                 }
@@ -425,7 +419,7 @@ public class CV_VDS_PACK_INFORMATION : CSMessageBase {
                 }
             case  8 : 
                 if (fieldId == mccFieldIDs_BMRDataContract.CV_VDS_PACK_INFORMATION_PackFlags) {
-                    return new XmlManagedMsg.Fdef("PackFlags", XmlManagedMsg.PrimitiveType.UINT32, 6366158, false, false);
+                    return new XmlManagedMsg.Fdef("PackFlags", XmlManagedMsg.PrimitiveType.ULong, 6366158, false, false);
                 }
                 else {
                 return null;
@@ -454,7 +448,7 @@ public class CV_VDS_PACK_INFORMATION : CSMessageBase {
         allFields.Add(new XmlManagedMsg.Fdef("VDSProviderType", XmlManagedMsg.PrimitiveType.INT32, 15423696, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("PackGUID", XmlManagedMsg.PrimitiveType.STRING, 9412674, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("PackStatusString", XmlManagedMsg.PrimitiveType.WSTRING, 14777212, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("PackFlags", XmlManagedMsg.PrimitiveType.UINT32, 6366158, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("PackFlags", XmlManagedMsg.PrimitiveType.ULong, 6366158, false, false));
         return allFields;
     } // End of getAllFields()
 

@@ -1164,7 +1164,7 @@ namespace BMRDataContract {
 					System.SerializableAttribute attr = new System.SerializableAttribute();
 					return attr;
 				}
-				case XmlManagedMsg.AttributeEnum.Xml:
+				case XmlManagedMsg.AttributeEnum.XmlRoot:
 				{
 					// The root element name is prefixed with BMR_ and differs from the class name,
 					// so it cannot be derived from the type name.

@@ -879,7 +879,7 @@ namespace BMRDataContract {
                     return new XmlManagedMsg.Fdef("VolumeHealthString", XmlManagedMsg.PrimitiveType.MSTRING, 4798951, false, false);
                 }
                 if (fieldId == 14819181) {
-                    return new XmlManagedMsg.Fdef("VolumeFlags", XmlManagedMsg.PrimitiveType.INT64, 14819181, false, false);
+                    return new XmlManagedMsg.Fdef("VolumeFlags", XmlManagedMsg.PrimitiveType.ULong, 14819181, false, false);
                 }
                 if (fieldId == 7960261) {
                     return new XmlManagedMsg.Fdef("VolumeTypeString", XmlManagedMsg.PrimitiveType.MSTRING, 7960261, false, false);
@@ -979,7 +979,7 @@ namespace BMRDataContract {
             allFields.Add(new XmlManagedMsg.Fdef("VolumeHealthString", XmlManagedMsg.PrimitiveType.MSTRING, 4798951, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("VolumeFlagsString", XmlManagedMsg.PrimitiveType.MSTRING, 13657566, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("VolumeFileSystemTypeString", XmlManagedMsg.PrimitiveType.MSTRING, 12488560, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("VolumeFlags", XmlManagedMsg.PrimitiveType.INT64, 14819181, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("VolumeFlags", XmlManagedMsg.PrimitiveType.ULong, 14819181, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("VolumeDriveLetter", XmlManagedMsg.PrimitiveType.WSTRING, 12142262, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("VolumeTransistionState", XmlManagedMsg.PrimitiveType.INT32, 11872165, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("VDSProviderTypeString", XmlManagedMsg.PrimitiveType.MSTRING, 5490945, false, false));

@@ -1436,7 +1436,7 @@ namespace BMRDataContract
                     {
                         case 3575610:
                         {
-                            return new Fdef("type", (PrimitiveType)8, 3575610U, false,false);
+                            return new Fdef("type", (PrimitiveType)8, 3575610, false,false);
 
                         }
                     }
@@ -1449,29 +1449,29 @@ namespace BMRDataContract
                     {
                         case 3043112:
                         {
-                            return new Fdef("vdsVolumeNumber", (PrimitiveType)1, 3043112U, false,false);
+                            return new Fdef("vdsVolumeNumber", (PrimitiveType)1, 3043112, false,false);
 
                         }
                         case 7313442:
                         {
-                            return new Fdef("IsOnBasicDisk", (PrimitiveType)1, 7313442U, false,false);
+                            return new Fdef("IsOnBasicDisk", (PrimitiveType)1, 7313442, false,false);
 
                         }
                         case 10139722:
                         {
                             // The fourth argument is true only for the three list members and
                             // false for every scalar. This holds here and in getAllFields.
-                            return new Fdef("m_AssocDiskNumbers", (PrimitiveType)8, 10139722U, true,false);
+                            return new Fdef("m_AssocDiskNumbers", (PrimitiveType)8, 10139722, true,false);
 
                         }
                         case 15502852:
                         {
-                            return new Fdef("OrigVolumeGuid", (PrimitiveType)8, 15502852U, false,false);
+                            return new Fdef("OrigVolumeGuid", (PrimitiveType)8, 15502852, false,false);
 
                         }
                         case 13426592:
                         {
-                            return new Fdef("vdsVolumeSize", (PrimitiveType)5, 13426592U, false,false);
+                            return new Fdef("vdsVolumeSize", (PrimitiveType)5, 13426592, false,false);
 
                         }
                     }
@@ -1484,17 +1484,17 @@ namespace BMRDataContract
                     {
                         case 6193403:
                         {
-                            return new Fdef("ClusterSize", (PrimitiveType)8, 6193403U, false,false);
+                            return new Fdef("ClusterSize", (PrimitiveType)8, 6193403, false,false);
 
                         }
                         case 12831913:
                         {
-                            return new Fdef("vdsOrigVolumeGUID", (PrimitiveType)9, 12831913U, false,false);
+                            return new Fdef("vdsOrigVolumeGUID", (PrimitiveType)9, 12831913, false,false);
 
                         }
                         case 3530753:
                         {
-                            return new Fdef("size", (PrimitiveType)8, 3530753U, false,false);
+                            return new Fdef("size", (PrimitiveType)8, 3530753, false,false);
 
                         }
                     }
@@ -1507,17 +1507,17 @@ namespace BMRDataContract
                     {
                         case 7674104:
                         {
-                            return new Fdef("llVolumeSpaceFree", (PrimitiveType)5, 7674104U, false,false);
+                            return new Fdef("llVolumeSpaceFree", (PrimitiveType)5, 7674104, false,false);
 
                         }
                         case 14049594:
                         {
-                            return new Fdef("m_DiskExtents", (PrimitiveType)13, 14049594U, true,false);
+                            return new Fdef("m_DiskExtents", (PrimitiveType)13, 14049594, true,false);
 
                         }
                         case 13488114:
                         {
-                            return new Fdef("status", (PrimitiveType)8, 13488114U, false,false);
+                            return new Fdef("status", (PrimitiveType)8, 13488114, false,false);
 
                         }
                     }
@@ -1530,22 +1530,22 @@ namespace BMRDataContract
                     {
                         case 1234205:
                         {
-                            return new Fdef("bSelected", (PrimitiveType)1, 1234205U, false,false);
+                            return new Fdef("bSelected", (PrimitiveType)1, 1234205, false,false);
 
                         }
                         case 5823305:
                         {
-                            return new Fdef("number", (PrimitiveType)8, 5823305U, false,false);
+                            return new Fdef("number", (PrimitiveType)8, 5823305, false,false);
 
                         }
                         case 2092155:
                         {
-                            return new Fdef("assocletter", (PrimitiveType)1, 2092155U, false,false);
+                            return new Fdef("assocletter", (PrimitiveType)1, 2092155, false,false);
 
                         }
                         case 6661195:
                         {
-                            return new Fdef("isCompressed", (PrimitiveType)1, 6661195U, false,false);
+                            return new Fdef("isCompressed", (PrimitiveType)1, 6661195, false,false);
 
                         }
                     }
@@ -1558,12 +1558,12 @@ namespace BMRDataContract
                     {
                         case 9073546:
                         {
-                            return new Fdef("vdsFileSystemType", (PrimitiveType)1, 9073546U, false,false);
+                            return new Fdef("vdsFileSystemType", (PrimitiveType)1, 9073546, false,false);
 
                         }
                         case 2064116:
                         {
-                            return new Fdef("label", (PrimitiveType)8, 2064116U, false,false);
+                            return new Fdef("label", (PrimitiveType)8, 2064116, false,false);
 
                         }
                     }
@@ -1576,7 +1576,7 @@ namespace BMRDataContract
                     {
                         case 3277:
                         {
-                            return new Fdef("fs", (PrimitiveType)8, 3277U, false,false);
+                            return new Fdef("fs", (PrimitiveType)8, 3277, false,false);
 
                         }
                     }
@@ -1589,17 +1589,17 @@ namespace BMRDataContract
                     {
                         case 7513328:
                         {
-                            return new Fdef("vdsProviderType", (PrimitiveType)1, 7513328U, false,false);
+                            return new Fdef("vdsProviderType", (PrimitiveType)1, 7513328, false,false);
 
                         }
                         case 3237038:
                         {
-                            return new Fdef("info", (PrimitiveType)8, 3237038U, false,false);
+                            return new Fdef("info", (PrimitiveType)8, 3237038, false,false);
 
                         }
                         case 106238:
                         {
-                            return new Fdef("shortFileNameEnabled", (PrimitiveType)11, 106238U, false,false);
+                            return new Fdef("shortFileNameEnabled", (PrimitiveType)11, 106238, false,false);
 
                         }
                     }
@@ -1612,17 +1612,17 @@ namespace BMRDataContract
                     {
                         case 13471449:
                         {
-                            return new Fdef("vdsVolumeType", (PrimitiveType)1, 13471449U, false,false);
+                            return new Fdef("vdsVolumeType", (PrimitiveType)1, 13471449, false,false);
 
                         }
                         case 6627069:
                         {
-                            return new Fdef("m_AssocParts", (PrimitiveType)13, 6627069U, true,false);
+                            return new Fdef("m_AssocParts", (PrimitiveType)13, 6627069, true,false);
 
                         }
                         case 8121929:
                         {
-                            return new Fdef("llVolumeSpaceUsed", (PrimitiveType)5, 8121929U, false,false);
+                            return new Fdef("llVolumeSpaceUsed", (PrimitiveType)5, 8121929, false,false);
 
                         }
                     }
@@ -1642,31 +1642,31 @@ namespace BMRDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retList = new List<Fdef>();
-            retList.Add(new Fdef("vdsFileSystemType", (PrimitiveType)1, 9073546U, false,false));
-            retList.Add(new Fdef("vdsProviderType", (PrimitiveType)1, 7513328U, false,false));
-            retList.Add(new Fdef("vdsVolumeNumber", (PrimitiveType)1, 3043112U, false,false));
-            retList.Add(new Fdef("type", (PrimitiveType)8, 3575610U, false,false));
-            retList.Add(new Fdef("fs", (PrimitiveType)8, 3277U, false,false));
-            retList.Add(new Fdef("IsOnBasicDisk", (PrimitiveType)1, 7313442U, false,false));
-            retList.Add(new Fdef("llVolumeSpaceFree", (PrimitiveType)5, 7674104U, false,false));
-            retList.Add(new Fdef("bSelected", (PrimitiveType)1, 1234205U, false,false));
-            retList.Add(new Fdef("number", (PrimitiveType)8, 5823305U, false,false));
-            retList.Add(new Fdef("vdsVolumeType", (PrimitiveType)1, 13471449U, false,false));
-            retList.Add(new Fdef("info", (PrimitiveType)8, 3237038U, false,false));
-            retList.Add(new Fdef("assocletter", (PrimitiveType)1, 2092155U, false,false));
-            retList.Add(new Fdef("ClusterSize", (PrimitiveType)8, 6193403U, false,false));
-            retList.Add(new Fdef("OrigVolumeGuid", (PrimitiveType)8, 15502852U, false,false));
-            retList.Add(new Fdef("vdsOrigVolumeGUID", (PrimitiveType)9, 12831913U, false,false));
-            retList.Add(new Fdef("label", (PrimitiveType)8, 2064116U, false,false));
-            retList.Add(new Fdef("vdsVolumeSize", (PrimitiveType)5, 13426592U, false,false));
-            retList.Add(new Fdef("isCompressed", (PrimitiveType)1, 6661195U, false,false));
-            retList.Add(new Fdef("llVolumeSpaceUsed", (PrimitiveType)5, 8121929U, false,false));
-            retList.Add(new Fdef("size", (PrimitiveType)8, 3530753U, false,false));
-            retList.Add(new Fdef("status", (PrimitiveType)8, 13488114U, false,false));
-            retList.Add(new Fdef("shortFileNameEnabled", (PrimitiveType)11, 106238U, false,false));
-            retList.Add(new Fdef("m_AssocDiskNumbers", (PrimitiveType)8, 10139722U, true,false));
-            retList.Add(new Fdef("m_AssocParts", (PrimitiveType)13, 6627069U, true,false));
-            retList.Add(new Fdef("m_DiskExtents", (PrimitiveType)13, 14049594U, true,false));
+            retList.Add(new Fdef("vdsFileSystemType", (PrimitiveType)1, 9073546, false,false));
+            retList.Add(new Fdef("vdsProviderType", (PrimitiveType)1, 7513328, false,false));
+            retList.Add(new Fdef("vdsVolumeNumber", (PrimitiveType)1, 3043112, false,false));
+            retList.Add(new Fdef("type", (PrimitiveType)8, 3575610, false,false));
+            retList.Add(new Fdef("fs", (PrimitiveType)8, 3277, false,false));
+            retList.Add(new Fdef("IsOnBasicDisk", (PrimitiveType)1, 7313442, false,false));
+            retList.Add(new Fdef("llVolumeSpaceFree", (PrimitiveType)5, 7674104, false,false));
+            retList.Add(new Fdef("bSelected", (PrimitiveType)1, 1234205, false,false));
+            retList.Add(new Fdef("number", (PrimitiveType)8, 5823305, false,false));
+            retList.Add(new Fdef("vdsVolumeType", (PrimitiveType)1, 13471449, false,false));
+            retList.Add(new Fdef("info", (PrimitiveType)8, 3237038, false,false));
+            retList.Add(new Fdef("assocletter", (PrimitiveType)1, 2092155, false,false));
+            retList.Add(new Fdef("ClusterSize", (PrimitiveType)8, 6193403, false,false));
+            retList.Add(new Fdef("OrigVolumeGuid", (PrimitiveType)8, 15502852, false,false));
+            retList.Add(new Fdef("vdsOrigVolumeGUID", (PrimitiveType)9, 12831913, false,false));
+            retList.Add(new Fdef("label", (PrimitiveType)8, 2064116, false,false));
+            retList.Add(new Fdef("vdsVolumeSize", (PrimitiveType)5, 13426592, false,false));
+            retList.Add(new Fdef("isCompressed", (PrimitiveType)1, 6661195, false,false));
+            retList.Add(new Fdef("llVolumeSpaceUsed", (PrimitiveType)5, 8121929, false,false));
+            retList.Add(new Fdef("size", (PrimitiveType)8, 3530753, false,false));
+            retList.Add(new Fdef("status", (PrimitiveType)8, 13488114, false,false));
+            retList.Add(new Fdef("shortFileNameEnabled", (PrimitiveType)11, 106238, false,false));
+            retList.Add(new Fdef("m_AssocDiskNumbers", (PrimitiveType)8, 10139722, true,false));
+            retList.Add(new Fdef("m_AssocParts", (PrimitiveType)13, 6627069, true,false));
+            retList.Add(new Fdef("m_DiskExtents", (PrimitiveType)13, 14049594, true,false));
             return retList;
         }
 

@@ -945,90 +945,90 @@ namespace BMRDataContract
                 case 0:
                     if (fieldId == 9998550) // ProtocolSupported
                     {
-                        return new Fdef("ProtocolSupported", PrimitiveType.uint_type, (uint)fieldId, false, false);
+                        return new Fdef("ProtocolSupported", PrimitiveType.uint_type, fieldId, false, false);
                     }
                     if (fieldId == 11634430) // bIsPrimaryDriver
                     {
                         // bIsPrimaryDriver, bWindowsSupported, Reserved1 and Reserved2 are
                         // declared as int but described as u32_type, while ProtocolSupported and
                         // DriverType use uint_type.
-                        return new Fdef("bIsPrimaryDriver", PrimitiveType.u32_type, (uint)fieldId, false, false);
+                        return new Fdef("bIsPrimaryDriver", PrimitiveType.u32_type, fieldId, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 3870451) // DriverName
                     {
-                        return new Fdef("DriverName", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("DriverName", PrimitiveType.string_type, fieldId, false, false);
                     }
                     if (fieldId == 15619651) // PnpDeviceId
                     {
-                        return new Fdef("PnpDeviceId", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("PnpDeviceId", PrimitiveType.string_type, fieldId, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 10431452) // Description
                     {
-                        return new Fdef("Description", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("Description", PrimitiveType.string_type, fieldId, false, false);
                     }
                     if (fieldId == 3197972) // sysFileName
                     {
-                        return new Fdef("sysFileName", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("sysFileName", PrimitiveType.string_type, fieldId, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 8196953) // OsTypesSupported
                     {
-                        return new Fdef("OsTypesSupported", PrimitiveType.uint_type, (uint)fieldId, true, false);
+                        return new Fdef("OsTypesSupported", PrimitiveType.uint_type, fieldId, true, false);
                     }
                     if (fieldId == 11187693) // bWindowsSupported
                     {
-                        return new Fdef("bWindowsSupported", PrimitiveType.u32_type, (uint)fieldId, false, false);
+                        return new Fdef("bWindowsSupported", PrimitiveType.u32_type, fieldId, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 2543584) // DriverNames
                     {
-                        return new Fdef("DriverNames", PrimitiveType.string_type, (uint)fieldId, true, false);
+                        return new Fdef("DriverNames", PrimitiveType.string_type, fieldId, true, false);
                     }
                     if (fieldId == 7731904) // ServiceName
                     {
-                        return new Fdef("ServiceName", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("ServiceName", PrimitiveType.string_type, fieldId, false, false);
                     }
                     if (fieldId == 4072354) // DriverType
                     {
-                        return new Fdef("DriverType", PrimitiveType.uint_type, (uint)fieldId, false, false);
+                        return new Fdef("DriverType", PrimitiveType.uint_type, fieldId, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 6911985) // Manufacturer
                     {
-                        return new Fdef("Manufacturer", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("Manufacturer", PrimitiveType.string_type, fieldId, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 391657) // Reserved1
                     {
-                        return new Fdef("Reserved1", PrimitiveType.u32_type, (uint)fieldId, false, false);
+                        return new Fdef("Reserved1", PrimitiveType.u32_type, fieldId, false, false);
                     }
                     if (fieldId == 9185367) // SourceFile
                     {
-                        return new Fdef("SourceFile", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("SourceFile", PrimitiveType.string_type, fieldId, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 391658) // Reserved2
                     {
-                        return new Fdef("Reserved2", PrimitiveType.u32_type, (uint)fieldId, false, false);
+                        return new Fdef("Reserved2", PrimitiveType.u32_type, fieldId, false, false);
                     }
                     if (fieldId == 3116408) // bAddedToWinPE
                     {
-                        return new Fdef("bAddedToWinPE", PrimitiveType.bool_type, (uint)fieldId, false, false);
+                        return new Fdef("bAddedToWinPE", PrimitiveType.bool_type, fieldId, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10181699) // checksum
                     {
-                        return new Fdef("checksum", PrimitiveType.string_type, (uint)fieldId, false, false);
+                        return new Fdef("checksum", PrimitiveType.string_type, fieldId, false, false);
                     }
                     break;
                 default:
@@ -1045,23 +1045,23 @@ namespace BMRDataContract
             // appear in getFieldValue, setFieldValue, getFieldDef, getFieldAttribute and
             // getNameToFieldId.
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("Description", PrimitiveType.string_type, 10431452u, false, false)); // 10431452
-            allFields.Add(new Fdef("sysFileName", PrimitiveType.string_type, 3197972u, false, false)); // 3197972
-            allFields.Add(new Fdef("bWindowsSupported", PrimitiveType.u32_type, 11187693u, false, false)); // 11187693
-            allFields.Add(new Fdef("DriverName", PrimitiveType.string_type, 3870451u, false, false)); // 3870451
-            allFields.Add(new Fdef("Reserved1", PrimitiveType.u32_type, 391657u, false, false)); // 391657
-            allFields.Add(new Fdef("PnpDeviceId", PrimitiveType.string_type, 15619651u, false, false)); // 15619651
-            allFields.Add(new Fdef("ProtocolSupported", PrimitiveType.uint_type, 9998550u, false, false)); // 9998550
-            allFields.Add(new Fdef("bIsPrimaryDriver", PrimitiveType.u32_type, 11634430u, false, false)); // 11634430
-            allFields.Add(new Fdef("Reserved2", PrimitiveType.u32_type, 391658u, false, false)); // 391658
-            allFields.Add(new Fdef("ServiceName", PrimitiveType.string_type, 7731904u, false, false)); // 7731904
-            allFields.Add(new Fdef("bAddedToWinPE", PrimitiveType.bool_type, 3116408u, false, false)); // 3116408
-            allFields.Add(new Fdef("Manufacturer", PrimitiveType.string_type, 6911985u, false, false)); // 6911985
-            allFields.Add(new Fdef("checksum", PrimitiveType.string_type, 10181699u, false, false)); // 10181699
-            allFields.Add(new Fdef("SourceFile", PrimitiveType.string_type, 9185367u, false, false)); // 9185367
-            allFields.Add(new Fdef("DriverType", PrimitiveType.uint_type, 4072354u, false, false)); // 4072354
-            allFields.Add(new Fdef("OsTypesSupported", PrimitiveType.uint_type, 8196953u, true, false)); // 8196953
-            allFields.Add(new Fdef("DriverNames", PrimitiveType.string_type, 2543584u, true, false)); // 2543584
+            allFields.Add(new Fdef("Description", PrimitiveType.string_type, 10431452, false, false)); // 10431452
+            allFields.Add(new Fdef("sysFileName", PrimitiveType.string_type, 3197972, false, false)); // 3197972
+            allFields.Add(new Fdef("bWindowsSupported", PrimitiveType.u32_type, 11187693, false, false)); // 11187693
+            allFields.Add(new Fdef("DriverName", PrimitiveType.string_type, 3870451, false, false)); // 3870451
+            allFields.Add(new Fdef("Reserved1", PrimitiveType.u32_type, 391657, false, false)); // 391657
+            allFields.Add(new Fdef("PnpDeviceId", PrimitiveType.string_type, 15619651, false, false)); // 15619651
+            allFields.Add(new Fdef("ProtocolSupported", PrimitiveType.uint_type, 9998550, false, false)); // 9998550
+            allFields.Add(new Fdef("bIsPrimaryDriver", PrimitiveType.u32_type, 11634430, false, false)); // 11634430
+            allFields.Add(new Fdef("Reserved2", PrimitiveType.u32_type, 391658, false, false)); // 391658
+            allFields.Add(new Fdef("ServiceName", PrimitiveType.string_type, 7731904, false, false)); // 7731904
+            allFields.Add(new Fdef("bAddedToWinPE", PrimitiveType.bool_type, 3116408, false, false)); // 3116408
+            allFields.Add(new Fdef("Manufacturer", PrimitiveType.string_type, 6911985, false, false)); // 6911985
+            allFields.Add(new Fdef("checksum", PrimitiveType.string_type, 10181699, false, false)); // 10181699
+            allFields.Add(new Fdef("SourceFile", PrimitiveType.string_type, 9185367, false, false)); // 9185367
+            allFields.Add(new Fdef("DriverType", PrimitiveType.uint_type, 4072354, false, false)); // 4072354
+            allFields.Add(new Fdef("OsTypesSupported", PrimitiveType.uint_type, 8196953, true, false)); // 8196953
+            allFields.Add(new Fdef("DriverNames", PrimitiveType.string_type, 2543584, true, false)); // 2543584
             return allFields;
         }
 

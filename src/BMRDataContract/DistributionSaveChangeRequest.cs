@@ -110,7 +110,7 @@ namespace BMRDataContract
         /// classes here use the next two values.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef( "DistributionSaveChangeRequest" , "BMRDataContract", 33554498 , 0  ,0  );
+            return new XmlManagedMsg.Cdef( "DistributionSaveChangeRequest" , "BMRDataContract", 33554498 );
         }
 
         /// <summary>

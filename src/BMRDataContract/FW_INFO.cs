@@ -246,7 +246,7 @@ namespace BMRDataContract {
 				case 0: {
 					switch(fieldId) {
 						case 10203360: {
-							return new Fdef("FwPeers", PrimitiveType.String, 10203360u, true, false);
+							return new Fdef("FwPeers", PrimitiveType.String, 10203360, true, false);
 						}
 					}
 					break;
@@ -254,7 +254,7 @@ namespace BMRDataContract {
 				case 5: {
 					switch(fieldId) {
 						case 10513825: {
-							return new Fdef("FwPorts", PrimitiveType.String, 10513825u, true, false);
+							return new Fdef("FwPorts", PrimitiveType.String, 10513825, true, false);
 						}
 					}
 					break;
@@ -262,7 +262,7 @@ namespace BMRDataContract {
 				case 6: {
 					switch(fieldId) {
 						case 16421756: {
-							return new Fdef("n_KeepAliveInterval", PrimitiveType.String, 16421756u, false, false);
+							return new Fdef("n_KeepAliveInterval", PrimitiveType.String, 16421756, false, false);
 						}
 					}
 					break;
@@ -270,7 +270,7 @@ namespace BMRDataContract {
 				case 8: {
 					switch(fieldId) {
 						case 3126618: {
-							return new Fdef("FwHosts", PrimitiveType.String, 3126618u, true, false);
+							return new Fdef("FwHosts", PrimitiveType.String, 3126618, true, false);
 						}
 					}
 					break;
@@ -284,10 +284,10 @@ namespace BMRDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> listFdef = new List<Fdef>();
-			listFdef.Add(new Fdef("n_KeepAliveInterval", PrimitiveType.String, 16421756u, false, false));
-			listFdef.Add(new Fdef("FwPorts", PrimitiveType.String, 10513825u, true, false));
-			listFdef.Add(new Fdef("FwHosts", PrimitiveType.String, 3126618u, true, false));
-			listFdef.Add(new Fdef("FwPeers", PrimitiveType.String, 10203360u, true, false));
+			listFdef.Add(new Fdef("n_KeepAliveInterval", PrimitiveType.String, 16421756, false, false));
+			listFdef.Add(new Fdef("FwPorts", PrimitiveType.String, 10513825, true, false));
+			listFdef.Add(new Fdef("FwHosts", PrimitiveType.String, 3126618, true, false));
+			listFdef.Add(new Fdef("FwPeers", PrimitiveType.String, 10203360, true, false));
 			return listFdef;
 		}
 		/// <summary>

@@ -1260,7 +1260,7 @@ namespace BMRDataContract
                         case 2311402:
                             return new XmlManagedMsg.Fdef("strRstToTime", XmlManagedMsg.PrimitiveType.STRING, 2311402, false, false);
                         case 5720962:
-                            return new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.UINT, 5720962, false, false);
+                            return new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.ULong, 5720962, false, false);
                         case 11599252:
                             return new XmlManagedMsg.Fdef("clientIsDC", XmlManagedMsg.PrimitiveType.BOOLEAN, 11599252, false, false);
                     }
@@ -1318,11 +1318,11 @@ namespace BMRDataContract
                     switch (fieldId)
                     {
                         case 6306678:
-                            return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UINT, 6306678, false, false);
+                            return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ULong, 6306678, false, false);
                         case 8429018:
                             return new XmlManagedMsg.Fdef("m_strToken", XmlManagedMsg.PrimitiveType.STRING, 8429018, false, false);
                         case 10812928:
-                            return new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.UINT, 10812928, false, false);
+                            return new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.ULong, 10812928, false, false);
                         case 13187068:
                             return new XmlManagedMsg.Fdef("hNameToCNameMap", XmlManagedMsg.PrimitiveType.OBJECT, 13187068, false, false);
                     }
@@ -1362,9 +1362,9 @@ namespace BMRDataContract
             l.Add(new XmlManagedMsg.Fdef("commServeClientName", XmlManagedMsg.PrimitiveType.STRING, 3300537, false, false));
             l.Add(new XmlManagedMsg.Fdef("m_iClientId", XmlManagedMsg.PrimitiveType.INT, 11679869, false, false));
             l.Add(new XmlManagedMsg.Fdef("galaxyUserName", XmlManagedMsg.PrimitiveType.STRING, 3535910, false, false));
-            l.Add(new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.UINT, 5720962, false, false));
+            l.Add(new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.ULong, 5720962, false, false));
             l.Add(new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.BOOLEAN, 6172235, false, false));
-            l.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UINT, 6306678, false, false));
+            l.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ULong, 6306678, false, false));
             l.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.INT, 15105854, false, false));
             l.Add(new XmlManagedMsg.Fdef("mangledNetworkHostName", XmlManagedMsg.PrimitiveType.STRING, 3853347, false, false));
             l.Add(new XmlManagedMsg.Fdef("galaxyDirectory", XmlManagedMsg.PrimitiveType.STRING, 14945597, false, false));
@@ -1372,7 +1372,7 @@ namespace BMRDataContract
             l.Add(new XmlManagedMsg.Fdef("m_eTokenType", XmlManagedMsg.PrimitiveType.ENUM_9, 6068480, false, true));
             l.Add(new XmlManagedMsg.Fdef("strPassPhrase", XmlManagedMsg.PrimitiveType.STRING, 1716027, false, false));
             l.Add(new XmlManagedMsg.Fdef("strTimeZone", XmlManagedMsg.PrimitiveType.STRING, 8920426, false, false));
-            l.Add(new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.UINT, 10812928, false, false));
+            l.Add(new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.ULong, 10812928, false, false));
             l.Add(new XmlManagedMsg.Fdef("clientIsDC", XmlManagedMsg.PrimitiveType.BOOLEAN, 11599252, false, false));
             l.Add(new XmlManagedMsg.Fdef("backUpSet", XmlManagedMsg.PrimitiveType.STRING, 388896, false, false));
             l.Add(new XmlManagedMsg.Fdef("commServeHostName", XmlManagedMsg.PrimitiveType.STRING, 16465110, false, false));

@@ -439,12 +439,12 @@ namespace BMRDataContract
 						// All six list fields use primitive type 13 and pass true as the fourth
 						// argument, while the string fields of the other class use 8 and false;
 						// keep these in step with getAllFields.
-						return new XmlManagedMsg.Fdef("VolumeExtentInfromation", (XmlManagedMsg.PrimitiveType)13, (uint)13630562, true, false);
+						return new XmlManagedMsg.Fdef("VolumeExtentInfromation", (XmlManagedMsg.PrimitiveType)13, 13630562, true, false);
 					}
 					else
 					if (fieldId == ((    14541202)))
 					{
-						return new XmlManagedMsg.Fdef("VolumeInformation", (XmlManagedMsg.PrimitiveType)13, (uint)14541202, true, false);
+						return new XmlManagedMsg.Fdef("VolumeInformation", (XmlManagedMsg.PrimitiveType)13, 14541202, true, false);
 					}
 					
 					break;
@@ -454,7 +454,7 @@ namespace BMRDataContract
 				{
 					if (fieldId == ((     4610355)))
 					{
-						return new XmlManagedMsg.Fdef("PackInformation", (XmlManagedMsg.PrimitiveType)13, (uint)4610355, true, false);
+						return new XmlManagedMsg.Fdef("PackInformation", (XmlManagedMsg.PrimitiveType)13, 4610355, true, false);
 					}
 					
 					break;
@@ -464,7 +464,7 @@ namespace BMRDataContract
 				{
 					if (fieldId == ((    13993827)))
 					{
-						return new XmlManagedMsg.Fdef("VolumePlexInformation", (XmlManagedMsg.PrimitiveType)13, (uint)13993827, true, false);
+						return new XmlManagedMsg.Fdef("VolumePlexInformation", (XmlManagedMsg.PrimitiveType)13, 13993827, true, false);
 					}
 					
 					break;
@@ -474,12 +474,12 @@ namespace BMRDataContract
 				{
 					if (fieldId == ((     1839919)))
 					{
-						return new XmlManagedMsg.Fdef("DiskInformation", (XmlManagedMsg.PrimitiveType)13, (uint)1839919, true, false);
+						return new XmlManagedMsg.Fdef("DiskInformation", (XmlManagedMsg.PrimitiveType)13, 1839919, true, false);
 					}
 					else
 					if (fieldId == ((    15821119)))
 					{
-						return new XmlManagedMsg.Fdef("DiskPartitionInformation", (XmlManagedMsg.PrimitiveType)13, (uint)15821119, true, false);
+						return new XmlManagedMsg.Fdef("DiskPartitionInformation", (XmlManagedMsg.PrimitiveType)13, 15821119, true, false);
 					}
 					
 					break;
@@ -497,12 +497,12 @@ namespace BMRDataContract
 		public override List<XmlManagedMsg.Fdef>  getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("DiskInformation", (XmlManagedMsg.PrimitiveType)13, (uint)1839919, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("PackInformation", (XmlManagedMsg.PrimitiveType)13, (uint)4610355, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("VolumePlexInformation", (XmlManagedMsg.PrimitiveType)13, (uint)13993827, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("VolumeExtentInfromation", (XmlManagedMsg.PrimitiveType)13, (uint)13630562, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("DiskPartitionInformation", (XmlManagedMsg.PrimitiveType)13, (uint)15821119, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("VolumeInformation", (XmlManagedMsg.PrimitiveType)13, (uint)14541202, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("DiskInformation", (XmlManagedMsg.PrimitiveType)13, 1839919, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("PackInformation", (XmlManagedMsg.PrimitiveType)13, 4610355, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("VolumePlexInformation", (XmlManagedMsg.PrimitiveType)13, 13993827, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("VolumeExtentInfromation", (XmlManagedMsg.PrimitiveType)13, 13630562, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("DiskPartitionInformation", (XmlManagedMsg.PrimitiveType)13, 15821119, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("VolumeInformation", (XmlManagedMsg.PrimitiveType)13, 14541202, true, false));
             return fields;
         }
 
@@ -917,7 +917,7 @@ namespace BMRDataContract
 					{
 						// The three string fields use primitive type 8 and false as the fourth
 						// argument, marking them as single values rather than lists.
-						return new XmlManagedMsg.Fdef("serverDlgRequired", (XmlManagedMsg.PrimitiveType)8, (uint)4728411, false, false);
+						return new XmlManagedMsg.Fdef("serverDlgRequired", (XmlManagedMsg.PrimitiveType)8, 4728411, false, false);
 					}
 					
 					break;
@@ -927,7 +927,7 @@ namespace BMRDataContract
 				{
 					if (fieldId == ((     6642893)))
 					{
-						return new XmlManagedMsg.Fdef("ipAddress", (XmlManagedMsg.PrimitiveType)8, (uint)6642893, false, false);
+						return new XmlManagedMsg.Fdef("ipAddress", (XmlManagedMsg.PrimitiveType)8, 6642893, false, false);
 					}
 					
 					break;
@@ -937,7 +937,7 @@ namespace BMRDataContract
 				{
 					if (fieldId == ((     9809056)))
 					{
-						return new XmlManagedMsg.Fdef("uName", (XmlManagedMsg.PrimitiveType)8, (uint)9809056, false, false);
+						return new XmlManagedMsg.Fdef("uName", (XmlManagedMsg.PrimitiveType)8, 9809056, false, false);
 					}
 					
 					break;
@@ -951,9 +951,9 @@ namespace BMRDataContract
 		public override List<XmlManagedMsg.Fdef>  getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("serverDlgRequired", (XmlManagedMsg.PrimitiveType)8, (uint)4728411, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("uName", (XmlManagedMsg.PrimitiveType)8, (uint)9809056, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("ipAddress", (XmlManagedMsg.PrimitiveType)8, (uint)6642893, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("serverDlgRequired", (XmlManagedMsg.PrimitiveType)8, 4728411, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("uName", (XmlManagedMsg.PrimitiveType)8, 9809056, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("ipAddress", (XmlManagedMsg.PrimitiveType)8, 6642893, false, false));
             return fields;
         }
 

@@ -272,7 +272,7 @@ namespace BMRDataContract
                 case 7:
                     if (fieldId == 15715727)
                     {
-                        return new Fdef("Context", PrimitiveType.TYPE_INT, 15715727, false, false);
+                        return new Fdef("Context", PrimitiveType.ULong, 15715727, false, false);
                     }
                     else if (fieldId == 14122157)
                     {
@@ -295,7 +295,7 @@ namespace BMRDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("Context", PrimitiveType.TYPE_INT, 15715727, false, false));
+            fieldList.Add(new Fdef("Context", PrimitiveType.ULong, 15715727, false, false));
             fieldList.Add(new Fdef("IpMask", PrimitiveType.TYPE_STRING, 14715091, false, false));
             fieldList.Add(new Fdef("IpAddress", PrimitiveType.TYPE_STRING, 14122157, false, false));
             return fieldList;

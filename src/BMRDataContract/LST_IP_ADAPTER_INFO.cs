@@ -161,7 +161,7 @@ namespace BMRDataContract {
 				case 2: {
 					switch(fieldId) {
 						case 3460752: {
-							return new Fdef("lstAdapterInfo", PrimitiveType.CSClass, 3460752u, true, false);
+							return new Fdef("lstAdapterInfo", PrimitiveType.CSClass, 3460752, true, false);
 						}
 					}
 					break;
@@ -169,7 +169,7 @@ namespace BMRDataContract {
 				case 3: {
 					switch(fieldId) {
 						case 8724353: {
-							return new Fdef("hasIPv6", PrimitiveType.Xsdboolean, 8724353u, false, false);
+							return new Fdef("hasIPv6", PrimitiveType.Xsdboolean, 8724353, false, false);
 						}
 					}
 					break;
@@ -179,8 +179,8 @@ namespace BMRDataContract {
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> listFdef = new List<Fdef>();
-			listFdef.Add(new Fdef("hasIPv6", PrimitiveType.Xsdboolean, 8724353u, false, false));
-			listFdef.Add(new Fdef("lstAdapterInfo", PrimitiveType.CSClass, 3460752u, true, false));
+			listFdef.Add(new Fdef("hasIPv6", PrimitiveType.Xsdboolean, 8724353, false, false));
+			listFdef.Add(new Fdef("lstAdapterInfo", PrimitiveType.CSClass, 3460752, true, false));
 			return listFdef;
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

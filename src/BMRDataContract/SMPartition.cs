@@ -706,7 +706,7 @@ namespace BMRDataContract {
                           } if (fieldId==4510132) {
                         return new XmlManagedMsg.Fdef("gptGUID",XmlManagedMsg.PrimitiveType.dt_list,4510132,false,false);
                           } if (fieldId==11200282) {
-                        return new XmlManagedMsg.Fdef("volume",XmlManagedMsg.PrimitiveType.dt_object,11200282,false,false);
+                        return new XmlManagedMsg.Fdef("volume",XmlManagedMsg.PrimitiveType.Msg,11200282,false,false);
                           } 
                     return null;
                 }
@@ -791,7 +791,7 @@ namespace BMRDataContract {
 
             myFields.Add(new XmlManagedMsg.Fdef("diskObjectId",XmlManagedMsg.PrimitiveType.dt_list,613751,false,false));
 
-            myFields.Add(new XmlManagedMsg.Fdef("volume",XmlManagedMsg.PrimitiveType.dt_object,11200282,false,false));
+            myFields.Add(new XmlManagedMsg.Fdef("volume",XmlManagedMsg.PrimitiveType.Msg,11200282,false,false));
 
             myFields.Add(new XmlManagedMsg.Fdef("mountPoints",XmlManagedMsg.PrimitiveType.dt_list,6573660,true,false));
 

@@ -574,38 +574,38 @@ namespace BMRDataContract
 					 // The field kind is Complex only for storageObject. Every other field uses a
 					 // primitive kind matching its property type, for example Long for
 					 // allocatedSize and size.
-					 return new XmlManagedMsg.Fdef("storageObject",XmlManagedMsg.PrimitiveType.Complex, 16435610u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("storageObject",XmlManagedMsg.PrimitiveType.Complex, 16435610 , false ,false ); 
 				case 553320:
-					 return new XmlManagedMsg.Fdef("allocatedSize",XmlManagedMsg.PrimitiveType.Long, 553320u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("allocatedSize",XmlManagedMsg.PrimitiveType.Long, 553320 , false ,false ); 
 				case 11799141:
-					 return new XmlManagedMsg.Fdef("isPartiallyAvailable",XmlManagedMsg.PrimitiveType.Bool, 11799141u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("isPartiallyAvailable",XmlManagedMsg.PrimitiveType.Bool, 11799141 , false ,false ); 
 				case 10762852:
 					 // The fourth argument is true only for the two List<uint> fields, matching
 					 // their ListAttribute("uint"). Any new list field needs the same value here
 					 // and in getAllFields.
-					 return new XmlManagedMsg.Fdef("operationalStatus",XmlManagedMsg.PrimitiveType.UInt, 10762852u , true ,false ); 
+					 return new XmlManagedMsg.Fdef("operationalStatus",XmlManagedMsg.PrimitiveType.UInt, 10762852 , true ,false ); 
 				case 7945712:
-					 return new XmlManagedMsg.Fdef("cannotPoolReasons",XmlManagedMsg.PrimitiveType.UInt, 7945712u , true ,false ); 
+					 return new XmlManagedMsg.Fdef("cannotPoolReasons",XmlManagedMsg.PrimitiveType.UInt, 7945712 , true ,false ); 
 				case 16443412:
-					 return new XmlManagedMsg.Fdef("cannotPoolReasonDesc",XmlManagedMsg.PrimitiveType.String, 16443412u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("cannotPoolReasonDesc",XmlManagedMsg.PrimitiveType.String, 16443412 , false ,false ); 
 				case 8948182:
-					 return new XmlManagedMsg.Fdef("friendlyName",XmlManagedMsg.PrimitiveType.String, 8948182u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("friendlyName",XmlManagedMsg.PrimitiveType.String, 8948182 , false ,false ); 
 				case 16678493:
-					 return new XmlManagedMsg.Fdef("serialNumber",XmlManagedMsg.PrimitiveType.String, 16678493u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("serialNumber",XmlManagedMsg.PrimitiveType.String, 16678493 , false ,false ); 
 				case 3530753:
-					 return new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType.Long, 3530753u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType.Long, 3530753 , false ,false ); 
 				case 3507196:
-					 return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String, 3507196u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String, 3507196 , false ,false ); 
 				case 14387566:
-					 return new XmlManagedMsg.Fdef("healthStatus",XmlManagedMsg.PrimitiveType.UInt, 14387566u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("healthStatus",XmlManagedMsg.PrimitiveType.UInt, 14387566 , false ,false ); 
 				case 10911137:
-					 return new XmlManagedMsg.Fdef("usage",XmlManagedMsg.PrimitiveType.UInt, 10911137u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("usage",XmlManagedMsg.PrimitiveType.UInt, 10911137 , false ,false ); 
 				case 12788748:
-					 return new XmlManagedMsg.Fdef("canPool",XmlManagedMsg.PrimitiveType.Bool, 12788748u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("canPool",XmlManagedMsg.PrimitiveType.Bool, 12788748 , false ,false ); 
 				case 4604378:
-					 return new XmlManagedMsg.Fdef("busType",XmlManagedMsg.PrimitiveType.UInt, 4604378u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("busType",XmlManagedMsg.PrimitiveType.UInt, 4604378 , false ,false ); 
 				case 1894929:
-					 return new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, 1894929u , false ,false ); 
+					 return new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, 1894929 , false ,false ); 
 			}
 			// An unknown id gives null, so callers must check for null before using the result.
 			return null;
@@ -618,21 +618,21 @@ namespace BMRDataContract
 			// from the declaration order and from the switch order elsewhere. Each entry must stay
 			// identical to the matching getFieldDef case.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> lfdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			lfdef.Add(new XmlManagedMsg.Fdef("allocatedSize",XmlManagedMsg.PrimitiveType.Long, 553320u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("serialNumber",XmlManagedMsg.PrimitiveType.String, 16678493u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("usage",XmlManagedMsg.PrimitiveType.UInt, 10911137u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String, 3507196u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, 1894929u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("cannotPoolReasonDesc",XmlManagedMsg.PrimitiveType.String, 16443412u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("canPool",XmlManagedMsg.PrimitiveType.Bool, 12788748u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("isPartiallyAvailable",XmlManagedMsg.PrimitiveType.Bool, 11799141u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType.Long, 3530753u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("healthStatus",XmlManagedMsg.PrimitiveType.UInt, 14387566u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("busType",XmlManagedMsg.PrimitiveType.UInt, 4604378u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("friendlyName",XmlManagedMsg.PrimitiveType.String, 8948182u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("storageObject",XmlManagedMsg.PrimitiveType.Complex, 16435610u , false ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("operationalStatus",XmlManagedMsg.PrimitiveType.UInt, 10762852u , true ,false )); 
-			lfdef.Add(new XmlManagedMsg.Fdef("cannotPoolReasons",XmlManagedMsg.PrimitiveType.UInt, 7945712u , true ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("allocatedSize",XmlManagedMsg.PrimitiveType.Long, 553320 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("serialNumber",XmlManagedMsg.PrimitiveType.String, 16678493 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("usage",XmlManagedMsg.PrimitiveType.UInt, 10911137 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String, 3507196 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, 1894929 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("cannotPoolReasonDesc",XmlManagedMsg.PrimitiveType.String, 16443412 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("canPool",XmlManagedMsg.PrimitiveType.Bool, 12788748 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("isPartiallyAvailable",XmlManagedMsg.PrimitiveType.Bool, 11799141 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType.Long, 3530753 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("healthStatus",XmlManagedMsg.PrimitiveType.UInt, 14387566 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("busType",XmlManagedMsg.PrimitiveType.UInt, 4604378 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("friendlyName",XmlManagedMsg.PrimitiveType.String, 8948182 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("storageObject",XmlManagedMsg.PrimitiveType.Complex, 16435610 , false ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("operationalStatus",XmlManagedMsg.PrimitiveType.UInt, 10762852 , true ,false )); 
+			lfdef.Add(new XmlManagedMsg.Fdef("cannotPoolReasons",XmlManagedMsg.PrimitiveType.UInt, 7945712 , true ,false )); 
 			return( lfdef );
 		}
 

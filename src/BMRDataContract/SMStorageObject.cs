@@ -18,7 +18,7 @@ namespace BMRDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("BMR_SMStorageObject", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SMStorageObject : global::XmlManagedMsg.CSMessageBase
+    public class SMStorageObject : CSMessageBase
     {
         private string uniqueIdField;
 
@@ -116,7 +116,7 @@ namespace BMRDataContract
                 case 6:
                     if (fieldId == 0x72E4CC)
                     {
-                        return (new Fdef("uniqueId", PrimitiveType.ePrimitiveString, (uint)(0x72E4CC), false, false));
+                        return (new Fdef("uniqueId", PrimitiveType.ePrimitiveString, (int)(0x72E4CC), false, false));
                     }
                     return (null);
                 default:
@@ -127,7 +127,7 @@ namespace BMRDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("uniqueId", PrimitiveType.ePrimitiveString, (uint)(0x72E4CC), false, false));
+            fieldDefs.Add(new Fdef("uniqueId", PrimitiveType.ePrimitiveString, (int)(0x72E4CC), false, false));
             return (fieldDefs);
         }
 

@@ -889,8 +889,6 @@ namespace BMRDataContract {
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.XsdAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -906,12 +904,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -927,12 +921,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -950,12 +940,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -971,12 +957,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -997,11 +979,7 @@ namespace BMRDataContract {
                                 // stay the same as on the operationalStatus property, or the two
                                 // serialization paths will produce different XML.
                                 return new System.Xml.Serialization.XmlElementAttribute("operationalStatus") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("uint");
@@ -1018,12 +996,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1041,12 +1015,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1064,12 +1034,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1085,12 +1051,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1108,12 +1070,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1129,12 +1087,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1152,12 +1106,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1175,12 +1125,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1200,11 +1146,7 @@ namespace BMRDataContract {
                                 // XmlSerializer and from the id-based serializer will not read
                                 // back interchangeably.
                                 return new System.Xml.Serialization.XmlElementAttribute("virtualDisks") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("BMRMsg.SMVirtualDisk");
@@ -1221,11 +1163,7 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("physicalDisks") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("BMRMsg.SMPhysicalDisk");
@@ -1242,12 +1180,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1265,12 +1199,8 @@ namespace BMRDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.ImwsAttribute:
@@ -1295,13 +1225,9 @@ namespace BMRDataContract {
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     return null;
-                case XmlManagedMsg.AttributeEnum.XsdAttribute:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.ListAttribute:
                     return null;
-                case XmlManagedMsg.AttributeEnum.ImwsAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SourceAttribute:
                     return null;

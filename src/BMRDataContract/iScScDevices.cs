@@ -133,7 +133,7 @@ namespace BMRDataContract
         /// The class id comes right after iScSciInfo's 33554499.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef( "iScScDevices" , "BMRDataContract", 33554500 , 0  ,0  );
+            return new XmlManagedMsg.Cdef( "iScScDevices" , "BMRDataContract", 33554500 );
         }
 
         /// <summary>

@@ -182,7 +182,7 @@ namespace BMRDataContract
         /// iScScDevices' 33554500. It must stay unique.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef( "iScSciInfo" , "BMRDataContract", 33554499 , 0  ,0  );
+            return new XmlManagedMsg.Cdef( "iScSciInfo" , "BMRDataContract", 33554499 );
         }
 
         /// <summary>

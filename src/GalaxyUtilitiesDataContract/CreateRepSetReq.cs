@@ -328,35 +328,35 @@ namespace GalaxyUtilitiesDataContract {
                 case 0:
                     if (fieldId==5276310)
                     {
-                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId==11371771) // appType
                     {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, fieldId, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId==3253303)
                     {
-                        return new XmlManagedMsg.Fdef("repsetPolicy", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("repsetPolicy", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId==11732214)
                     {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                     }
                     else if (fieldId==8746704)
                     {
-                        return new XmlManagedMsg.Fdef("repsetName", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("repsetName", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId==3465869)
                     {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false);
                     }
                     break;
                 default:
@@ -374,17 +374,17 @@ namespace GalaxyUtilitiesDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "clientName",XmlManagedMsg.PrimitiveType.String,(uint)11732214, false, false));
+                "clientName",XmlManagedMsg.PrimitiveType.String,11732214, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "repsetName",XmlManagedMsg.PrimitiveType.String,(uint)8746704, false, false));
+                "repsetName",XmlManagedMsg.PrimitiveType.String,8746704, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "repsetPolicy",XmlManagedMsg.PrimitiveType.String,(uint)3253303, false, false));
+                "repsetPolicy",XmlManagedMsg.PrimitiveType.String,3253303, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "appType",XmlManagedMsg.PrimitiveType.Int32,(uint)11371771, false, false));
+                "appType",XmlManagedMsg.PrimitiveType.Int32,11371771, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "session",XmlManagedMsg.PrimitiveType.Message,(uint)5276310, false, false));
+                "session",XmlManagedMsg.PrimitiveType.Message,5276310, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "header",XmlManagedMsg.PrimitiveType.Message,(uint)3465869, false, false));
+                "header",XmlManagedMsg.PrimitiveType.Message,3465869, false, false));
             return fieldList;
         }
 

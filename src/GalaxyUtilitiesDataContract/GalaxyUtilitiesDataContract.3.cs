@@ -487,7 +487,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 5276310:
-                                return new Fdef("session", PrimitiveType.primitiveTypeMsgType, 5276310u, false, false);
+                                return new Fdef("session", PrimitiveType.primitiveTypeMsgType, 5276310, false, false);
                         }
                         break;
                     }
@@ -496,9 +496,9 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 4585381:
-                                return new Fdef("reboot", PrimitiveType.primitiveTypeInt, 4585381u, false, false);
+                                return new Fdef("reboot", PrimitiveType.primitiveTypeInt, 4585381, false, false);
                             case 11270351:
-                                return new Fdef("commcellNo", PrimitiveType.primitiveTypeInt, 11270351u, false, false);
+                                return new Fdef("commcellNo", PrimitiveType.primitiveTypeInt, 11270351, false, false);
                         }
                         break;
                     }
@@ -507,7 +507,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 10882853:
-                                return new Fdef("extendedOptions", PrimitiveType.primitiveTypeString, 10882853u, false, false);
+                                return new Fdef("extendedOptions", PrimitiveType.primitiveTypeString, 10882853, false, false);
                         }
                         break;
                     }
@@ -520,7 +520,7 @@ namespace GalaxyUtilitiesDataContract
                                 // extendedOptions, also a string property, is declared
                                 // primitiveTypeString. Both are cast to System.String in
                                 // setFieldValue.
-                                return new Fdef("clientName", PrimitiveType.primitiveTypeCharP, 11732214u, false, false);
+                                return new Fdef("clientName", PrimitiveType.primitiveTypeCharP, 11732214, false, false);
                         }
                         break;
                     }
@@ -529,7 +529,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 2438726:
-                                return new Fdef("clientId", PrimitiveType.primitiveTypeInt, 2438726u, false, false);
+                                return new Fdef("clientId", PrimitiveType.primitiveTypeInt, 2438726, false, false);
                         }
                         break;
                     }
@@ -538,7 +538,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 3465869:
-                                return new Fdef("header", PrimitiveType.primitiveTypeMsgType, 3465869u, false, false);
+                                return new Fdef("header", PrimitiveType.primitiveTypeMsgType, 3465869, false, false);
                         }
                         break;
                     }
@@ -555,25 +555,25 @@ namespace GalaxyUtilitiesDataContract
         {
             List<Fdef> list = new List<Fdef>();
             list.Add(new Fdef("reboot",
-                             PrimitiveType.primitiveTypeInt, 4585381u, 
+                             PrimitiveType.primitiveTypeInt, 4585381, 
                              false, false));
             list.Add(new Fdef("clientId",
-                             PrimitiveType.primitiveTypeInt, 2438726u, 
+                             PrimitiveType.primitiveTypeInt, 2438726, 
                              false, false));
             list.Add(new Fdef("extendedOptions",
-                             PrimitiveType.primitiveTypeString, 10882853u, 
+                             PrimitiveType.primitiveTypeString, 10882853, 
                              false, false));
             list.Add(new Fdef("commcellNo",
-                             PrimitiveType.primitiveTypeInt, 11270351u, 
+                             PrimitiveType.primitiveTypeInt, 11270351, 
                              false, false));
             list.Add(new Fdef("clientName",
-                             PrimitiveType.primitiveTypeCharP, 11732214u, 
+                             PrimitiveType.primitiveTypeCharP, 11732214, 
                              false, false));
             list.Add(new Fdef("session",
-                             PrimitiveType.primitiveTypeMsgType, 5276310u, 
+                             PrimitiveType.primitiveTypeMsgType, 5276310, 
                              false, false));
             list.Add(new Fdef("header",
-                             PrimitiveType.primitiveTypeMsgType, 3465869u, 
+                             PrimitiveType.primitiveTypeMsgType, 3465869, 
                              false, false));
             return list;
         }
@@ -968,7 +968,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 633272:
-                                return new Fdef("jobId", PrimitiveType.primitiveTypeLongP, 633272u, false, false);
+                                return new Fdef("jobId", PrimitiveType.primitiveTypeLongP, 633272, false, false);
                         }
                         break;
                     }
@@ -977,7 +977,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 12898824:
-                                return new Fdef("error", PrimitiveType.primitiveTypeMsgType, 12898824u, false, false);
+                                return new Fdef("error", PrimitiveType.primitiveTypeMsgType, 12898824, false, false);
                         }
                         break;
                     }
@@ -986,7 +986,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 3465869:
-                                return new Fdef("header", PrimitiveType.primitiveTypeMsgType, 3465869u, false, false);
+                                return new Fdef("header", PrimitiveType.primitiveTypeMsgType, 3465869, false, false);
                         }
                         break;
                     }
@@ -1003,13 +1003,13 @@ namespace GalaxyUtilitiesDataContract
         {
             List<Fdef> list = new List<Fdef>();
             list.Add(new Fdef("jobId",
-                             PrimitiveType.primitiveTypeLongP, 633272u, 
+                             PrimitiveType.primitiveTypeLongP, 633272, 
                              false, false));
             list.Add(new Fdef("header",
-                             PrimitiveType.primitiveTypeMsgType, 3465869u, 
+                             PrimitiveType.primitiveTypeMsgType, 3465869, 
                              false, false));
             list.Add(new Fdef("error",
-                             PrimitiveType.primitiveTypeMsgType, 12898824u, 
+                             PrimitiveType.primitiveTypeMsgType, 12898824, 
                              false, false));
             return list;
         }
@@ -1325,7 +1325,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 15110064:
-                                return new Fdef("locationId", PrimitiveType.primitiveTypeInt, 15110064u, false, false);
+                                return new Fdef("locationId", PrimitiveType.primitiveTypeInt, 15110064, false, false);
                         }
                         break;
                     }
@@ -1336,7 +1336,7 @@ namespace GalaxyUtilitiesDataContract
                             case 8629216:
                                 // locationName is described as primitiveTypeCharP, the same as
                                 // clientName in the request.
-                                return new Fdef("locationName", PrimitiveType.primitiveTypeCharP, 8629216u, false, false);
+                                return new Fdef("locationName", PrimitiveType.primitiveTypeCharP, 8629216, false, false);
                         }
                         break;
                     }
@@ -1345,7 +1345,7 @@ namespace GalaxyUtilitiesDataContract
                         switch (fieldId)
                         {
                             case 8831119:
-                                return new Fdef("locationType", PrimitiveType.primitiveTypeInt, 8831119u, false, false);
+                                return new Fdef("locationType", PrimitiveType.primitiveTypeInt, 8831119, false, false);
                         }
                         break;
                     }
@@ -1360,13 +1360,13 @@ namespace GalaxyUtilitiesDataContract
         {
             List<Fdef> list = new List<Fdef>();
             list.Add(new Fdef("locationName",
-                             PrimitiveType.primitiveTypeCharP, 8629216u, 
+                             PrimitiveType.primitiveTypeCharP, 8629216, 
                              false, false));
             list.Add(new Fdef("locationId",
-                             PrimitiveType.primitiveTypeInt, 15110064u, 
+                             PrimitiveType.primitiveTypeInt, 15110064, 
                              false, false));
             list.Add(new Fdef("locationType",
-                             PrimitiveType.primitiveTypeInt, 8831119u, 
+                             PrimitiveType.primitiveTypeInt, 8831119, 
                              false, false));
             return list;
         }

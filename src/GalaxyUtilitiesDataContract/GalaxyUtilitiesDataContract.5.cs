@@ -593,57 +593,57 @@ namespace GalaxyUtilitiesDataContract {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 340160)) {
-                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(340160)), false, false);
+                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 340160, false, false);
                     }
                     if ((fieldId == 5276310)) {
-                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(5276310)), false, false);
+                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 5276310, false, false);
                     }
                     if ((fieldId == 12263650)) {
-                        return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(12263650)), false, false);
+                        return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 12263650, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 11270351)) {
-                        return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(11270351)), false, false);
+                        return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 11270351, false, false);
                     }
                     if ((fieldId == 15478251)) {
-                        return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(15478251)), false, false);
+                        return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 15478251, false, false);
                     }
                     if ((fieldId == 12006521)) {
                         // content is the only field whose fourth Fdef argument is true, matching
                         // its List<string> type and the ListAttribute("String") on the property.
-                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(12006521)), true, false);
+                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 12006521, true, false);
                     }
                     if ((fieldId == 923771)) {
-                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(923771)), false, false);
+                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 923771, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 4977462)) {
-                        return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(4977462)), false, false);
+                        return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 4977462, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 11732214)) {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(11732214)), false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 11732214, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(2438726)), false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 2438726, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 10794118)) {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(10794118)), false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 10794118, false, false);
                     }
                     if ((fieldId == 12831888)) {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(12831888)), false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 12831888, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(3465869)), false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 3465869, false, false);
                     }
                     return null;
                 default:
@@ -659,19 +659,19 @@ namespace GalaxyUtilitiesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fields;
             fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(10794118)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(2438726)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(11270351)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(11732214)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(340160)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(15478251)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(12831888)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(923771)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, ((uint)(12263650)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(4977462)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(5276310)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, ((uint)(12006521)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(3465869)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 10794118, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 11270351, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 11732214, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 340160, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 15478251, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 12831888, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 923771, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_INT, 12263650, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 4977462, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 5276310, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 12006521, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 3465869, false, false));
             return fields;
         }
         
@@ -1084,22 +1084,22 @@ namespace GalaxyUtilitiesDataContract {
             switch((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 3377363)) {
-                        return new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, ((uint)(3377363)), false, false);
+                        return new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 3377363, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(12898824)), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 12898824, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 4035007)) {
-                        return new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, ((uint)(4035007)), false, false);
+                        return new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 4035007, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(3465869)), false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 3465869, false, false);
                     }
                     return null;
                 default:
@@ -1113,10 +1113,10 @@ namespace GalaxyUtilitiesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fields;
             fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, ((uint)(3377363)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, ((uint)(4035007)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(3465869)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, ((uint)(12898824)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 3377363, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 4035007, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 3465869, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 12898824, false, false));
             return fields;
         }
         

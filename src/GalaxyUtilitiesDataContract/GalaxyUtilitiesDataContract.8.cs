@@ -416,55 +416,55 @@ namespace GalaxyUtilitiesDataContract {
             switch (fieldId % 10) {
                 case 0: {
                     if (fieldId == 5276310 /* session */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.REFERENCE, 5276310U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.REFERENCE, 5276310, false, false);
                         return fdef;
                     } else if (fieldId == 12263650 /* operationId */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.INT, 12263650U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.INT, 12263650, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 1: {
                     if (fieldId == 11270351 /* commcellNo */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, 11270351U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, 11270351, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 2: {
                     if (fieldId == 6306172 /* containerId */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 4: {
                     if (fieldId == 11359794 /* trackingId */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("trackingId", XmlManagedMsg.PrimitiveType.STRING, 11359794U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("trackingId", XmlManagedMsg.PrimitiveType.STRING, 11359794, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 6: {
                     if (fieldId == 3507196 /* description */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                         return fdef;
                     } else if (fieldId == 16061626 /* capacity */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.INT, 16061626U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.INT, 16061626, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 8: {
                     if (fieldId == 3805868 /* containerName */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.STRING, 3805868U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.STRING, 3805868, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 9: {
                     if (fieldId == 3465869 /* header */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869, false, false);
                         return fdef;
                     } 
                     break;
@@ -480,15 +480,15 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, 11270351U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.STRING, 3805868U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.INT, 12263650U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.INT, 16061626U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("trackingId", XmlManagedMsg.PrimitiveType.STRING, 11359794U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.REFERENCE, 5276310U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, 11270351, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("containerName", XmlManagedMsg.PrimitiveType.STRING, 3805868, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.INT, 12263650, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.INT, 16061626, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("trackingId", XmlManagedMsg.PrimitiveType.STRING, 11359794, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.REFERENCE, 5276310, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869, false, false));
             return ret;
         }    
         
@@ -824,21 +824,21 @@ namespace GalaxyUtilitiesDataContract {
             switch (fieldId % 10) {
                 case 2: {
                     if (fieldId == 6306172 /* containerId */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 4: {
                     if (fieldId == 12898824 /* error */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.REFERENCE, 12898824U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.REFERENCE, 12898824, false, false);
                         return fdef;
                     } 
                     break;
                 }
                 case 9: {
                     if (fieldId == 3465869 /* header */) {
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869U, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869, false, false);
                         return fdef;
                     } 
                     break;
@@ -852,9 +852,9 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.REFERENCE, 12898824U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("containerId", XmlManagedMsg.PrimitiveType.INT, 6306172, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.REFERENCE, 3465869, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.REFERENCE, 12898824, false, false));
             return ret;
         }    
         

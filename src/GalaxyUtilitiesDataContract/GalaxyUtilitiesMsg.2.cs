@@ -677,7 +677,7 @@ namespace GalaxyUtilitiesDataContract
                     {
                         // The true flag sets this list field apart from the scalar and class
                         // fields, which pass false.
-                        return new XmlManagedMsg.Fdef("discoverContentList", XmlManagedMsg.PrimitiveType.ptList, 8046862, true, false);
+                        return new XmlManagedMsg.Fdef("discoverContentList", XmlManagedMsg.PrimitiveType.String, 8046862, true, false);
                     }
                     return null;
                 default:
@@ -689,7 +689,7 @@ namespace GalaxyUtilitiesDataContract
         public override List <XmlManagedMsg.Fdef> getAllFields()
         {
 List <XmlManagedMsg.Fdef> t = new List <XmlManagedMsg.Fdef> ();
-t.Add (new XmlManagedMsg.Fdef("discoverContentList", XmlManagedMsg.PrimitiveType.ptList, 8046862, true, false));
+t.Add (new XmlManagedMsg.Fdef("discoverContentList", XmlManagedMsg.PrimitiveType.String, 8046862, true, false));
             return t;
         }
 

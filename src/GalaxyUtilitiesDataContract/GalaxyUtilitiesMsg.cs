@@ -275,7 +275,7 @@ namespace GalaxyUtilitiesDataContract {
                         // string and osName, also a string, is described as STRING. Code reading
                         // field types from these definitions sees the two differently, and
                         // getAllFields repeats the same types, so both places must agree.
-                        return new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.BASE64BINARY,11732214);
+                        return new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.String,11732214);
                     }
                     if (fieldId == 15105854) {
                         return new XmlManagedMsg.Fdef("osType",XmlManagedMsg.PrimitiveType.INT32,15105854);
@@ -297,7 +297,7 @@ namespace GalaxyUtilitiesDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsList = new  System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFieldsList.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.INT32,2438726));
             allFieldsList.Add(new XmlManagedMsg.Fdef("isUninstalled",XmlManagedMsg.PrimitiveType.INT32,12853623));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.BASE64BINARY,11732214));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.String,11732214));
             allFieldsList.Add(new XmlManagedMsg.Fdef("releaseId",XmlManagedMsg.PrimitiveType.UINT32,5720962));
             allFieldsList.Add(new XmlManagedMsg.Fdef("osType",XmlManagedMsg.PrimitiveType.INT32,15105854));
             allFieldsList.Add(new XmlManagedMsg.Fdef("osName",XmlManagedMsg.PrimitiveType.STRING,14903951));

@@ -11,7 +11,7 @@ namespace GalaxyUtilitiesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QContainer", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class QContainer : GalaxyUtilitiesDataContract.CSMessageBase
+	public class QContainer : CSMessageBase
 	{
 		
 		/// <summary>
@@ -546,7 +546,7 @@ namespace GalaxyUtilitiesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetContainersReqMsg", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class QGetContainersReqMsg : GalaxyUtilitiesDataContract.CSMessageBase
+	public class QGetContainersReqMsg : CSMessageBase
 	{
 		
 		private int commcellNoField;
@@ -850,7 +850,7 @@ namespace GalaxyUtilitiesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetContainersRespMsg", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class QGetContainersRespMsg : GalaxyUtilitiesDataContract.CSMessageBase
+	public class QGetContainersRespMsg : CSMessageBase
 	{
 		
 		private GalaxyUtilitiesDataContract.QHeaderMsg headerField;

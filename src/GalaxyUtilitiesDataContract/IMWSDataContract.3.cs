@@ -11,7 +11,7 @@ namespace GalaxyUtilitiesDataContract {
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetSubclientsRespMsg", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QSetSubclientsRespMsg : XmlManagedMsg.CSMessageBase {
+    public class QSetSubclientsRespMsg : CSMessageBase {
         
         private int subclientIdField;
         
@@ -324,7 +324,7 @@ namespace GalaxyUtilitiesDataContract {
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteSubclientReqMsg", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QDeleteSubclientReqMsg : XmlManagedMsg.CSMessageBase {
+    public class QDeleteSubclientReqMsg : CSMessageBase {
         
         private int subclientIdField;
         

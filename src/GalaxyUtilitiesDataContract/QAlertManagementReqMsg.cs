@@ -192,8 +192,6 @@ namespace GalaxyUtilitiesDataContract {
                    if (fieldId ==   5276310)  this.session = (QSessionInfoMsg) fieldValue;
                     break;
                 case 1:
-                   // The unboxing cast throws InvalidCastException unless fieldValue is a boxed
-                   // int exactly, even though the field is described as UINT.
                    if (fieldId ==   11270351)  this.commcellNo = (int) fieldValue;
                     break;
                 case 7:
@@ -248,14 +246,12 @@ namespace GalaxyUtilitiesDataContract {
                { return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX, 5276310 ,false,false ); }
                return null;
              case 1:
-               // commcellNo is held as a signed int but described to the base as UINT, so negative
-               // values would not round-trip as described.
                if (fieldId ==   11270351)
-               { return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.UINT, 11270351 ,false,false ); }
+               { return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int, 11270351 ,false,false ); }
                return null;
              case 7:
                if (fieldId ==   16099297)
-               { return new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.UINT, 16099297 ,false,false ); }
+               { return new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.Int, 16099297 ,false,false ); }
                if (fieldId ==   15400967)
                { return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967 ,false,false ); }
                return null;
@@ -274,8 +270,8 @@ namespace GalaxyUtilitiesDataContract {
         {
           List<XmlManagedMsg.Fdef>  fdefs = new List<XmlManagedMsg.Fdef>();
    
-         fdefs.Add ( new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.UINT, 11270351 ,false,false ));
-         fdefs.Add ( new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.UINT, 16099297 ,false,false ));
+         fdefs.Add ( new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int, 11270351 ,false,false ));
+         fdefs.Add ( new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.Int, 16099297 ,false,false ));
          fdefs.Add ( new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967 ,false,false ));
          fdefs.Add ( new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX, 5276310 ,false,false ));
          fdefs.Add ( new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX, 3465869 ,false,false ));

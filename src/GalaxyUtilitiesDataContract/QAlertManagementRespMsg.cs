@@ -198,7 +198,7 @@ namespace GalaxyUtilitiesDataContract {
                return null;
              case 7:
                if (fieldId ==   16099297)
-               { return new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.UINT, 16099297 ,false,false ); }
+               { return new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.Int, 16099297 ,false,false ); }
                if (fieldId ==   15400967)
                { return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967 ,false,false ); }
                return null;
@@ -216,7 +216,7 @@ namespace GalaxyUtilitiesDataContract {
         {
           List<XmlManagedMsg.Fdef>  fdefs = new List<XmlManagedMsg.Fdef>();
    
-         fdefs.Add ( new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.UINT, 16099297 ,false,false ));
+         fdefs.Add ( new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.Int, 16099297 ,false,false ));
          fdefs.Add ( new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967 ,false,false ));
          fdefs.Add ( new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX, 3465869 ,false,false ));
          fdefs.Add ( new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEX, 12898824 ,false,false ));

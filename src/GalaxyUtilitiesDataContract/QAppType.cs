@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CVD_WebSocket;
 using System.Web.Script.Serialization;
 using System.ServiceModel;
 

@@ -3,7 +3,7 @@ namespace GalaxyUtilitiesDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QBackupSet", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QBackupSet : XmlManagedMsg.CSMessageBase
+    public class QBackupSet : CSMessageBase
     {
         
         private int isDefaultField;

@@ -353,7 +353,7 @@ namespace GalaxyUtilitiesDataContract {
                     case 3294911:
                     // The two false arguments are the same for every field in this class. The id
                     // is passed again as uint, so it must match the case label exactly.
-                    return new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(3294911)), false, false);
+                    return new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.INTEGER, 3294911, false, false);
                     default :
                     break;
                 }
@@ -361,7 +361,7 @@ namespace GalaxyUtilitiesDataContract {
                 case 3:
                 switch (fieldId) {
                     case 16374703:
-                    return new XmlManagedMsg.Fdef("encryptData", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(16374703)), false, false);
+                    return new XmlManagedMsg.Fdef("encryptData", XmlManagedMsg.PrimitiveType.INTEGER, 16374703, false, false);
                     default :
                     break;
                 }
@@ -369,7 +369,7 @@ namespace GalaxyUtilitiesDataContract {
                 case 5:
                 switch (fieldId) {
                     case 11944485:
-                    return new XmlManagedMsg.Fdef("keyLength", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(11944485)), false, false);
+                    return new XmlManagedMsg.Fdef("keyLength", XmlManagedMsg.PrimitiveType.INTEGER, 11944485, false, false);
                     default :
                     break;
                 }
@@ -377,7 +377,7 @@ namespace GalaxyUtilitiesDataContract {
                 case 6:
                 switch (fieldId) {
                     case 5394856:
-                    return new XmlManagedMsg.Fdef("enableSynthFull", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(5394856)), false, false);
+                    return new XmlManagedMsg.Fdef("enableSynthFull", XmlManagedMsg.PrimitiveType.INTEGER, 5394856, false, false);
                     default :
                     break;
                 }
@@ -385,9 +385,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 8:
                 switch (fieldId) {
                     case 13029778:
-                    return new XmlManagedMsg.Fdef("restoreAccess", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(13029778)), false, false);
+                    return new XmlManagedMsg.Fdef("restoreAccess", XmlManagedMsg.PrimitiveType.INTEGER, 13029778, false, false);
                     case 2197548:
-                    return new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(2197548)), false, false);
+                    return new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.INTEGER, 2197548, false, false);
                     default :
                     break;
                 }
@@ -405,18 +405,18 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("keyLength", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(11944485)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("restoreAccess", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(13029778)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("encryptData", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(16374703)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("enableSynthFull", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(5394856)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(2197548)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(3294911)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("keyLength", XmlManagedMsg.PrimitiveType.INTEGER, 11944485, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("restoreAccess", XmlManagedMsg.PrimitiveType.INTEGER, 13029778, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("encryptData", XmlManagedMsg.PrimitiveType.INTEGER, 16374703, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enableSynthFull", XmlManagedMsg.PrimitiveType.INTEGER, 5394856, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("encryptionAlgorithm", XmlManagedMsg.PrimitiveType.INTEGER, 2197548, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.INTEGER, 3294911, false, false));
             return allFields;
         }
         
         /// <summary>
         /// Gives the serializer the attribute for one field. Every field here answers only
-        /// XML_ELEMENT_ATTRIBUTE and IMWS_DATA_MEMBER. Any other enum value, or an unknown id,
+        /// XmlAttribute and IMWS_DATA_MEMBER. Any other enum value, or an unknown id,
         /// yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -425,7 +425,7 @@ namespace GalaxyUtilitiesDataContract {
                 switch (fieldId) {
                     case 3294911:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         // Must match the [XmlAttribute] on the property. Returning an element
                         // attribute here would make the reflective path write this field
                         // differently from XmlSerializer.
@@ -444,7 +444,7 @@ namespace GalaxyUtilitiesDataContract {
                 switch (fieldId) {
                     case 16374703:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -460,7 +460,7 @@ namespace GalaxyUtilitiesDataContract {
                 switch (fieldId) {
                     case 11944485:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -476,7 +476,7 @@ namespace GalaxyUtilitiesDataContract {
                 switch (fieldId) {
                     case 5394856:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -492,7 +492,7 @@ namespace GalaxyUtilitiesDataContract {
                 switch (fieldId) {
                     case 13029778:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -502,7 +502,7 @@ namespace GalaxyUtilitiesDataContract {
                     break;
                     case 2197548:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();

@@ -317,9 +317,9 @@ namespace GalaxyUtilitiesDataContract
             // The outer switch narrows ids by remainder and the inner switch matches the exact id.
             // A new field must go under the case that matches its remainder, or it is never
             // reached.
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField0:   
+                case 0:   
                     switch(fieldId)
                     {
                         case 5276310: //session; type:13 id:5276310
@@ -339,7 +339,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     
                     
-                case Cdef.DeltaField2:   
+                case 2:   
                     switch(fieldId)
                     {
                         case 4949512: //clients; type:13 id:4949512
@@ -362,7 +362,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     
                     
-                case Cdef.DeltaField6:   
+                case 6:   
                     switch(fieldId)
                     {
                         case 699786: //GroupName; type:9 id:699786
@@ -382,7 +382,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
                         case 1107017: //commCellId; type:1 id:1107017
@@ -395,7 +395,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 3465869: //header; type:13 id:3465869
@@ -420,9 +420,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField0:   
+                case 0:   
                     switch(fieldId)
                     {
                         case 5276310: //session; type:13 id:5276310
@@ -433,7 +433,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField2:   
+                case 2:   
                     switch(fieldId)
                     {
                         case 4949512: //clients; type:13 id:4949512
@@ -447,7 +447,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField6:   
+                case 6:   
                     switch(fieldId)
                     {
                         case 699786: //GroupName; type:9 id:699786
@@ -460,7 +460,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
                         case 1107017: //commCellId; type:1 id:1107017
@@ -471,7 +471,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 3465869: //header; type:13 id:3465869
@@ -490,9 +490,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField2:   
+                case 2:   
                     switch(fieldId)
                     {
                         // Each call returns a new QClient, and nothing is added to the list.
@@ -532,49 +532,49 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField0:   
+                case 0:   
                     switch(fieldId)
                     {
-                        case 5276310: return new Fdef("session", PType.BINARY, 5276310, false, false);
+                        case 5276310: return new Fdef("session", PrimitiveType.Msg, 5276310, false, false);
                         default: return null;	//return null if no match
                     }
                     
                     
-                case Cdef.DeltaField2:   
+                case 2:   
                     switch(fieldId)
                     {
                         // Complex fields are described as BINARY whether they hold one object or a
                         // list.
-                        case 4949512: return new Fdef("clients", PType.BINARY, 4949512, true, false);
-                        case 11924442: return new Fdef("GroupId", PType.INT32, 11924442, false, false);
+                        case 4949512: return new Fdef("clients", PrimitiveType.Msg, 4949512, true, false);
+                        case 11924442: return new Fdef("GroupId", PrimitiveType.INT32, 11924442, false, false);
                         default: return null;	//return null if no match
                     }
                     
                     
-                case Cdef.DeltaField6:   
+                case 6:   
                     switch(fieldId)
                     {
-                        case 699786: return new Fdef("GroupName", PType.STRING, 699786, false, false);
-                        case 3507196: return new Fdef("description", PType.STRING, 3507196, true, false);
+                        case 699786: return new Fdef("GroupName", PrimitiveType.STRING, 699786, false, false);
+                        case 3507196: return new Fdef("description", PrimitiveType.STRING, 3507196, true, false);
                         default: return null;	//return null if no match
                     }
                     
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
-                        case 1107017: return new Fdef("commCellId", PType.INT32, 1107017, false, false);
-                        case 1758567: return new Fdef("operation", PType.INT32, 1758567, false, false);
+                        case 1107017: return new Fdef("commCellId", PrimitiveType.INT32, 1107017, false, false);
+                        case 1758567: return new Fdef("operation", PrimitiveType.INT32, 1758567, false, false);
                         default: return null;	//return null if no match
                     }
                     
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
-                        case 3465869: return new Fdef("header", PType.BINARY, 3465869, false, false);
+                        case 3465869: return new Fdef("header", PrimitiveType.Msg, 3465869, false, false);
                         default: return null;	//return null if no match
                     }
                     
@@ -590,14 +590,14 @@ namespace GalaxyUtilitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new Fdef("GroupName", PType.STRING, 699786, false, false));
-            fl.Add(new Fdef("commCellId", PType.INT32, 1107017, false, false));
-            fl.Add(new Fdef("operation", PType.INT32, 1758567, false, false));
-            fl.Add(new Fdef("GroupId", PType.INT32, 11924442, false, false));
-            fl.Add(new Fdef("clients", PType.BINARY, 4949512, true, false));
-            fl.Add(new Fdef("session", PType.BINARY, 5276310, false, false));
-            fl.Add(new Fdef("header", PType.BINARY, 3465869, false, false));
-            fl.Add(new Fdef("description", PType.STRING, 3507196, true, false));
+            fl.Add(new Fdef("GroupName", PrimitiveType.STRING, 699786, false, false));
+            fl.Add(new Fdef("commCellId", PrimitiveType.INT32, 1107017, false, false));
+            fl.Add(new Fdef("operation", PrimitiveType.INT32, 1758567, false, false));
+            fl.Add(new Fdef("GroupId", PrimitiveType.INT32, 11924442, false, false));
+            fl.Add(new Fdef("clients", PrimitiveType.Msg, 4949512, true, false));
+            fl.Add(new Fdef("session", PrimitiveType.Msg, 5276310, false, false));
+            fl.Add(new Fdef("header", PrimitiveType.Msg, 3465869, false, false));
+            fl.Add(new Fdef("description", PrimitiveType.STRING, 3507196, true, false));
 
             return fl; //return long list of fields
         }
@@ -608,9 +608,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField0:   
+                case 0:   
                     switch(fieldId)
                     {
                         case 5276310: //session; type:13 id:5276310
@@ -629,7 +629,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField2:   
+                case 2:   
                     switch(fieldId)
                     {
                         case 4949512: //clients; type:13 id:4949512
@@ -654,7 +654,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField6:   
+                case 6:   
                     switch(fieldId)
                     {
                         case 699786: //GroupName; type:9 id:699786
@@ -679,7 +679,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
                         case 1107017: //commCellId; type:1 id:1107017
@@ -702,7 +702,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 3465869: //header; type:13 id:3465869

@@ -104,9 +104,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField4:   
+                case 4:   
                     switch(fieldId)
                     {
                         case 12898824: //error; type:13 id:12898824
@@ -123,7 +123,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 3465869: //header; type:13 id:3465869
@@ -148,9 +148,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField4:   
+                case 4:   
                     switch(fieldId)
                     {
                         case 12898824: //error; type:13 id:12898824
@@ -159,7 +159,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 3465869: //header; type:13 id:3465869
@@ -177,7 +177,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
                 default: return null; 
             }
@@ -201,20 +201,20 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField4:   
+                case 4:   
                     switch(fieldId)
                     {
-                        case 12898824: return new Fdef("error", PType.BINARY, 12898824, false, false);
+                        case 12898824: return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
                         default: return null;	//return null if no match
                     }
                     
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
-                        case 3465869: return new Fdef("header", PType.BINARY, 3465869, false, false);
+                        case 3465869: return new Fdef("header", PrimitiveType.Msg, 3465869, false, false);
                         default: return null;	//return null if no match
                     }
                     
@@ -229,8 +229,8 @@ namespace GalaxyUtilitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new Fdef("header", PType.BINARY, 3465869, false, false));
-            fl.Add(new Fdef("error", PType.BINARY, 12898824, false, false));
+            fl.Add(new Fdef("header", PrimitiveType.Msg, 3465869, false, false));
+            fl.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
 
             return fl; //return long list of fields
         }
@@ -241,9 +241,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField4:   
+                case 4:   
                     switch(fieldId)
                     {
                         case 12898824: //error; type:13 id:12898824
@@ -258,7 +258,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 3465869: //header; type:13 id:3465869

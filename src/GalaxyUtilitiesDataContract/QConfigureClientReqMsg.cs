@@ -487,7 +487,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 2438726)
 					{
-						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726u, false, false);
+						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false);
 					}
 					break;
 				}
@@ -495,7 +495,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 12831888)
 					{
-						return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IntType, 12831888u, false, false);
+						return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IntType, 12831888, false, false);
 					}
 					break;
 				}
@@ -503,7 +503,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 2482294)
 					{
-						return new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.IntType, 2482294u, false, false);
+						return new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.IntType, 2482294, false, false);
 					}
 					break;
 				}
@@ -511,11 +511,11 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 11270351)
 					{
-						return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351u, false, false);
+						return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351, false, false);
 					}
 					if (fieldId == 11371771)
 					{
-						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.IntType, 11371771u, false, false);
+						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.IntType, 11371771, false, false);
 					}
 					break;
 				}
@@ -523,11 +523,11 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 5276310)
 					{
-						return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310u, false, false);
+						return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310, false, false);
 					}
 					if (fieldId == 3575610)
 					{
-						return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.IntType, 3575610u, false, false);
+						return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.IntType, 3575610, false, false);
 					}
 					break;
 				}
@@ -535,7 +535,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 3465869)
 					{
-						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869u, false, false);
+						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869, false, false);
 					}
 					break;
 				}
@@ -543,7 +543,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 6084485)
 					{
-						return new XmlManagedMsg.Fdef("deconfigure", XmlManagedMsg.PrimitiveType.IntType, 6084485u, false, false);
+						return new XmlManagedMsg.Fdef("deconfigure", XmlManagedMsg.PrimitiveType.IntType, 6084485, false, false);
 					}
 					break;
 				}
@@ -559,15 +559,15 @@ namespace GalaxyUtilitiesDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-			flist.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IntType, 12831888u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.IntType, 2482294u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.IntType, 11371771u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("deconfigure", XmlManagedMsg.PrimitiveType.IntType, 6084485u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.IntType, 3575610u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869u, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IntType, 12831888, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.IntType, 2482294, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.IntType, 11371771, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("deconfigure", XmlManagedMsg.PrimitiveType.IntType, 6084485, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.IntType, 3575610, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869, false, false));
 			return flist;
 		}
 

@@ -259,7 +259,7 @@ namespace GalaxyUtilitiesDataContract {
 							case 0:
                   if (fieldId == 5276310) {
                         switch (attributeName) {
-															case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+															case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                     {
 																		Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -310,7 +310,7 @@ namespace GalaxyUtilitiesDataContract {
 							case 9:
                   if (fieldId == 3465869) {
                         switch (attributeName) {
-															case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+															case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                     {
 																		Form = System.Xml.Schema.XmlSchemaForm.Unqualified

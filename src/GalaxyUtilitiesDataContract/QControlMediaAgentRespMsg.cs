@@ -127,7 +127,7 @@ namespace GalaxyUtilitiesDataContract {
 							case 4:
                   if (fieldId == 12898824) {
                         switch (attributeName) {
-															case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+															case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                     {
 																		Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -142,7 +142,7 @@ namespace GalaxyUtilitiesDataContract {
 							case 9:
                   if (fieldId == 3465869) {
                         switch (attributeName) {
-															case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+															case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                     {
 																		Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -3,6 +3,7 @@ namespace GalaxyUtilitiesDataContract {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System;
+    using XmlManagedMsg;
     
     
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteMediaShelfReqMsg", Namespace="", IsNullable=false)]
@@ -242,27 +243,27 @@ namespace GalaxyUtilitiesDataContract {
                 case 0:
                     switch (fieldId) {
                         case 5276310:		// QDeleteMediaShelfReqMsg.session
-                            return new Fdef("session", PrimitiveType.XmlManagedMsgBase, 5276310U, false, false);
+                            return new Fdef("session", PrimitiveType.XmlManagedMsgBase, 5276310, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
                         case 11270351:		// QDeleteMediaShelfReqMsg.commcellNo
-                            return new Fdef("commcellNo", PrimitiveType.Int, 11270351U, false, false);
+                            return new Fdef("commcellNo", PrimitiveType.Int, 11270351, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 10912997:		// QDeleteMediaShelfReqMsg.shelfId
-                            return new Fdef("shelfId", PrimitiveType.Int, 10912997U, false, false);
+                            return new Fdef("shelfId", PrimitiveType.Int, 10912997, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 3465869:		// QDeleteMediaShelfReqMsg.header
-                            return new Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869U, false, false);
+                            return new Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869, false, false);
                         case 1779669:           // QDeleteMediaShelfReqMsg.shelfName
-                            return new Fdef("shelfName", PrimitiveType.String, 1779669U, false, false);
+                            return new Fdef("shelfName", PrimitiveType.String, 1779669, false, false);
                     }
                     break;
             }
@@ -270,11 +271,11 @@ namespace GalaxyUtilitiesDataContract {
         }
         public override List<Fdef> getAllFields() {
             var fdefList = new List<Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("shelfId", PrimitiveType.Int, 10912997U, false, false)); // QDeleteMediaShelfReqMsg.shelfId
-            fdefList.Add(new XmlManagedMsg.Fdef("commcellNo", PrimitiveType.Int, 11270351U, false, false)); // QDeleteMediaShelfReqMsg.commcellNo
-            fdefList.Add(new XmlManagedMsg.Fdef("shelfName", PrimitiveType.String, 1779669U, false, false)); // QDeleteMediaShelfReqMsg.shelfName
-            fdefList.Add(new XmlManagedMsg.Fdef("session", PrimitiveType.XmlManagedMsgBase, 5276310U, false, false)); // QDeleteMediaShelfReqMsg.session
-            fdefList.Add(new XmlManagedMsg.Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869U, false, false)); // QDeleteMediaShelfReqMsg.header
+            fdefList.Add(new XmlManagedMsg.Fdef("shelfId", PrimitiveType.Int, 10912997, false, false)); // QDeleteMediaShelfReqMsg.shelfId
+            fdefList.Add(new XmlManagedMsg.Fdef("commcellNo", PrimitiveType.Int, 11270351, false, false)); // QDeleteMediaShelfReqMsg.commcellNo
+            fdefList.Add(new XmlManagedMsg.Fdef("shelfName", PrimitiveType.String, 1779669, false, false)); // QDeleteMediaShelfReqMsg.shelfName
+            fdefList.Add(new XmlManagedMsg.Fdef("session", PrimitiveType.XmlManagedMsgBase, 5276310, false, false)); // QDeleteMediaShelfReqMsg.session
+            fdefList.Add(new XmlManagedMsg.Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869, false, false)); // QDeleteMediaShelfReqMsg.header
             return fdefList;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -3,6 +3,7 @@ namespace GalaxyUtilitiesDataContract {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System;
+    using XmlManagedMsg;
     
     
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteMediaShelfRespMsg", Namespace="", IsNullable=false)]
@@ -125,13 +126,13 @@ namespace GalaxyUtilitiesDataContract {
                 case 4:
                     switch (fieldId) {
                         case 12898824:		// QDeleteMediaShelfRespMsg.error
-                            return new Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824U, false, false);
+                            return new Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 3465869:		// QDeleteMediaShelfRespMsg.header
-                            return new Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869U, false, false);
+                            return new Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869, false, false);
                     }
                     break;
             }
@@ -139,8 +140,8 @@ namespace GalaxyUtilitiesDataContract {
         }
         public override List<Fdef> getAllFields() {
             var fdefList = new List<Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869U, false, false)); // QDeleteMediaShelfRespMsg.header
-            fdefList.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824U, false, false)); // QDeleteMediaShelfRespMsg.error
+            fdefList.Add(new XmlManagedMsg.Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869, false, false)); // QDeleteMediaShelfRespMsg.header
+            fdefList.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824, false, false)); // QDeleteMediaShelfRespMsg.error
             return fdefList;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -99,9 +99,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField1:   
+                case 1:   
                     switch(fieldId)
                     {
                         case 251571: //filterId; type:1 id:251571
@@ -112,7 +112,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 7028259: //filterName; type:9 id:7028259
@@ -132,9 +132,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField1:   
+                case 1:   
                     switch(fieldId)
                     {
                         case 251571: //filterId; type:1 id:251571
@@ -143,7 +143,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 7028259: //filterName; type:9 id:7028259
@@ -162,7 +162,7 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
                 default: return null; 
             }
@@ -183,20 +183,20 @@ namespace GalaxyUtilitiesDataContract
 
         public override Fdef getFieldDef(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField1:   
+                case 1:   
                     switch(fieldId)
                     {
-                        case 251571: return new Fdef("filterId", PType.INT32, 251571, false, false);
+                        case 251571: return new Fdef("filterId", PrimitiveType.INT32, 251571, false, false);
                         default: return null;	//return null if no match
                     }
                     
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
-                        case 7028259: return new Fdef("filterName", PType.STRING, 7028259, false, false);
+                        case 7028259: return new Fdef("filterName", PrimitiveType.STRING, 7028259, false, false);
                         default: return null;	//return null if no match
                     }
                     
@@ -211,8 +211,8 @@ namespace GalaxyUtilitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new Fdef("filterId", PType.INT32, 251571, false, false));
-            fl.Add(new Fdef("filterName", PType.STRING, 7028259, false, false));
+            fl.Add(new Fdef("filterId", PrimitiveType.INT32, 251571, false, false));
+            fl.Add(new Fdef("filterName", PrimitiveType.STRING, 7028259, false, false));
 
             return fl; //return long list of fields
         }
@@ -222,9 +222,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField1:   
+                case 1:   
                     switch(fieldId)
                     {
                         case 251571: //filterId; type:1 id:251571
@@ -239,7 +239,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField9:   
+                case 9:   
                     switch(fieldId)
                     {
                         case 7028259: //filterName; type:9 id:7028259

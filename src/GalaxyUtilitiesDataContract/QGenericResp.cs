@@ -159,13 +159,13 @@ namespace GalaxyUtilitiesDataContract {
                 case 4:
                     if (fieldId==12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId==3465869)
                     {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false);
                     }
                     break;
                 default:
@@ -179,9 +179,9 @@ namespace GalaxyUtilitiesDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "header",XmlManagedMsg.PrimitiveType.Message,(uint)3465869, false, false));
+                "header",XmlManagedMsg.PrimitiveType.Message,3465869, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef(
-                "error",XmlManagedMsg.PrimitiveType.Message,(uint)12898824, false, false));
+                "error",XmlManagedMsg.PrimitiveType.Message,12898824, false, false));
             return fieldList;
         }
 

@@ -7,7 +7,7 @@ namespace GalaxyUtilitiesDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetBackupSetsReqMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QGetBackupSetsReqMsg : XmlManagedMsg.CSMessageBase
+    public class QGetBackupSetsReqMsg : CSMessageBase
     {
         
         private int clientIdField;

@@ -274,7 +274,7 @@ namespace GalaxyUtilitiesDataContract
 			        {
 			            switch (attributeName)
 				        {
-				            case XmlManagedMsg.AttributeEnum.Xml:
+				            case XmlManagedMsg.AttributeEnum.XmlElement:
 					            return new System.Xml.Serialization.XmlElementAttribute("backupSets") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 				            case XmlManagedMsg.AttributeEnum.List:
 					            return new XmlManagedMsg.ListAttribute("GalaxyUtilitiesMsg.QBackupSet");
@@ -290,7 +290,7 @@ namespace GalaxyUtilitiesDataContract
 			        {
 			            switch (attributeName)
 				        {
-				            case XmlManagedMsg.AttributeEnum.Xml:
+				            case XmlManagedMsg.AttributeEnum.XmlElement:
 					            return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 				            case XmlManagedMsg.AttributeEnum.DataMember:
 					            return new XmlManagedMsg.IMWSDataMember();
@@ -304,7 +304,7 @@ namespace GalaxyUtilitiesDataContract
 			        {
 			            switch (attributeName)
 				        {
-				            case XmlManagedMsg.AttributeEnum.Xml:
+				            case XmlManagedMsg.AttributeEnum.XmlElement:
 					            return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 				            case XmlManagedMsg.AttributeEnum.DataMember:
 					            return new XmlManagedMsg.IMWSDataMember();

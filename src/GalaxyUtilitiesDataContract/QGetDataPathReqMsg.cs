@@ -8,7 +8,7 @@ namespace GalaxyUtilitiesDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetDataPathReqMsg", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class QGetDataPathReqMsg : XmlManagedMsg.CSMessageBase
+    public class QGetDataPathReqMsg : CSMessageBase
     {
         /// <summary>
         /// Backing fields are read and written only through the properties. Writing here directly
@@ -390,33 +390,33 @@ namespace GalaxyUtilitiesDataContract
                 case (int)0:
                     if (fieldId == (int)5276310)
                     {
-                        return new XmlManagedMsg.Fdef("session", (XmlManagedMsg.PrimitiveType)13, (uint)5276310, false, false);
+                        return new XmlManagedMsg.Fdef("session", (XmlManagedMsg.PrimitiveType)13, 5276310, false, false);
                     }
                     return null;
                 case (int)6:
                     if (fieldId == (int)851876)
                     {
-                        return new XmlManagedMsg.Fdef("libraryNameList", (XmlManagedMsg.PrimitiveType)9, (uint)851876, true, false);
+                        return new XmlManagedMsg.Fdef("libraryNameList", (XmlManagedMsg.PrimitiveType)9, 851876, true, false);
                     }
                     return null;
                 case (int)8:
                     if (fieldId == (int)3794538)
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgentNameList", (XmlManagedMsg.PrimitiveType)9, (uint)3794538, true, false);
+                        return new XmlManagedMsg.Fdef("mediaAgentNameList", (XmlManagedMsg.PrimitiveType)9, 3794538, true, false);
                     }
                     return null;
                 case (int)9:
                     if (fieldId == (int)2781359)
                     {
-                        return new XmlManagedMsg.Fdef("drivePoolNameList", (XmlManagedMsg.PrimitiveType)9, (uint)2781359, true, false);
+                        return new XmlManagedMsg.Fdef("drivePoolNameList", (XmlManagedMsg.PrimitiveType)9, 2781359, true, false);
                     }
                     if (fieldId == (int)3793439)
                     {
-                        return new XmlManagedMsg.Fdef("scratchPoolNameList", (XmlManagedMsg.PrimitiveType)9, (uint)3793439, true, false);
+                        return new XmlManagedMsg.Fdef("scratchPoolNameList", (XmlManagedMsg.PrimitiveType)9, 3793439, true, false);
                     }
                     if (fieldId == (int)3465869)
                     {
-                        return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, (uint)3465869, false, false);
+                        return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, 3465869, false, false);
                     }
                     return null;
                  default:
@@ -430,12 +430,12 @@ namespace GalaxyUtilitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lstFields.Add(new XmlManagedMsg.Fdef("mediaAgentNameList", (XmlManagedMsg.PrimitiveType)9, (uint)3794538, true, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("drivePoolNameList", (XmlManagedMsg.PrimitiveType)9, (uint)2781359, true, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("session", (XmlManagedMsg.PrimitiveType)13, (uint)5276310, false, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("scratchPoolNameList", (XmlManagedMsg.PrimitiveType)9, (uint)3793439, true, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("libraryNameList", (XmlManagedMsg.PrimitiveType)9, (uint)851876, true, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, (uint)3465869, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("mediaAgentNameList", (XmlManagedMsg.PrimitiveType)9, 3794538, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("drivePoolNameList", (XmlManagedMsg.PrimitiveType)9, 2781359, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("session", (XmlManagedMsg.PrimitiveType)13, 5276310, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("scratchPoolNameList", (XmlManagedMsg.PrimitiveType)9, 3793439, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("libraryNameList", (XmlManagedMsg.PrimitiveType)9, 851876, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, 3465869, false, false));
             return lstFields;
         }
         

@@ -8,7 +8,7 @@ namespace GalaxyUtilitiesDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetDataPathRespMsg", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class QGetDataPathRespMsg : XmlManagedMsg.CSMessageBase
+    public class QGetDataPathRespMsg : CSMessageBase
     {
         /// <summary>
         /// Backing fields are reached only through the properties. Assigning them directly skips
@@ -380,35 +380,35 @@ namespace GalaxyUtilitiesDataContract
                 case (int)1:
                     if (fieldId == (int)15580351)
                     {
-                        return new XmlManagedMsg.Fdef("drivePoolIdList", (XmlManagedMsg.PrimitiveType)1, (uint)15580351, true, false);
+                        return new XmlManagedMsg.Fdef("drivePoolIdList", (XmlManagedMsg.PrimitiveType)1, 15580351, true, false);
                     }
                     return null;
                 case (int)2:
                     if (fieldId == (int)10585332)
                     {
-                        return new XmlManagedMsg.Fdef("libraryIdList", (XmlManagedMsg.PrimitiveType)1, (uint)10585332, true, false);
+                        return new XmlManagedMsg.Fdef("libraryIdList", (XmlManagedMsg.PrimitiveType)1, 10585332, true, false);
                     }
                     return null;
                 case (int)4:
                     if (fieldId == (int)12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, (uint)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false);
                     }
                     return null;
                 case (int)8:
                     if (fieldId == (int)4547898)
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgentIdList", (XmlManagedMsg.PrimitiveType)1, (uint)4547898, true, false);
+                        return new XmlManagedMsg.Fdef("mediaAgentIdList", (XmlManagedMsg.PrimitiveType)1, 4547898, true, false);
                     }
                     return null;
                 case (int)9:
                     if (fieldId == (int)707119)
                     {
-                        return new XmlManagedMsg.Fdef("scratchPoolIdList", (XmlManagedMsg.PrimitiveType)1, (uint)707119, true, false);
+                        return new XmlManagedMsg.Fdef("scratchPoolIdList", (XmlManagedMsg.PrimitiveType)1, 707119, true, false);
                     }
                     if (fieldId == (int)3465869)
                     {
-                        return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, (uint)3465869, false, false);
+                        return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, 3465869, false, false);
                     }
                     return null;
                  default:
@@ -422,12 +422,12 @@ namespace GalaxyUtilitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lstFields.Add(new XmlManagedMsg.Fdef("drivePoolIdList", (XmlManagedMsg.PrimitiveType)1, (uint)15580351, true, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("libraryIdList", (XmlManagedMsg.PrimitiveType)1, (uint)10585332, true, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("scratchPoolIdList", (XmlManagedMsg.PrimitiveType)1, (uint)707119, true, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, (uint)3465869, false, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, (uint)12898824, false, false));
-            lstFields.Add(new XmlManagedMsg.Fdef("mediaAgentIdList", (XmlManagedMsg.PrimitiveType)1, (uint)4547898, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("drivePoolIdList", (XmlManagedMsg.PrimitiveType)1, 15580351, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("libraryIdList", (XmlManagedMsg.PrimitiveType)1, 10585332, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("scratchPoolIdList", (XmlManagedMsg.PrimitiveType)1, 707119, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, 3465869, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("mediaAgentIdList", (XmlManagedMsg.PrimitiveType)1, 4547898, true, false));
             return lstFields;
         }
         

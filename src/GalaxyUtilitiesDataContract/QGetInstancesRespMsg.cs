@@ -246,7 +246,7 @@ namespace GalaxyUtilitiesDataContract {
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.IMWS:
+            case XmlManagedMsg.AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();

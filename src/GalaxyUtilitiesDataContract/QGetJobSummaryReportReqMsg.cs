@@ -568,7 +568,7 @@ namespace GalaxyUtilitiesDataContract
                 {
                     // jobDescription is described as PrimitiveType.list. The int lists use c_int.
                     // Both are flagged true in the fourth argument.
-                    return new XmlManagedMsg.Fdef("jobDescription", PrimitiveType.list, 4573183, true, false);
+                    return new XmlManagedMsg.Fdef("jobDescription", PrimitiveType.String, 4573183, true, false);
                 }
                 break;
             case 4:
@@ -629,7 +629,7 @@ namespace GalaxyUtilitiesDataContract
         gc_Fdef_vec.Add(new XmlManagedMsg.Fdef("header", PrimitiveType.class_type, 3465869, false, false));
         gc_Fdef_vec.Add(new XmlManagedMsg.Fdef("clientGrpIds", PrimitiveType.c_int, 279358, true, false));
         gc_Fdef_vec.Add(new XmlManagedMsg.Fdef("startTime", PrimitiveType.class_type, 1411663, false, false));
-        gc_Fdef_vec.Add(new XmlManagedMsg.Fdef("jobDescription", PrimitiveType.list, 4573183, true, false));
+        gc_Fdef_vec.Add(new XmlManagedMsg.Fdef("jobDescription", PrimitiveType.String, 4573183, true, false));
         gc_Fdef_vec.Add(new XmlManagedMsg.Fdef("endTime", PrimitiveType.class_type, 3369544, false, false));
             return gc_Fdef_vec;
         }

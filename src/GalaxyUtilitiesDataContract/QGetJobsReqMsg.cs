@@ -291,7 +291,7 @@ namespace GalaxyUtilitiesDataContract {
                     return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Element /* 13 */, 5276310, false, false);
                 }
                 if (fieldId == 2375180) {
-                    return new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.UInt32 /* 4 */, 2375180, false, false);
+                    return new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.ULong /* 4 */, 2375180, false, false);
                 }
                 break;
               case 1:
@@ -355,7 +355,7 @@ namespace GalaxyUtilitiesDataContract {
             fa.Add(new XmlManagedMsg.Fdef("waitforJobCompletion", XmlManagedMsg.PrimitiveType.Boolean /* 11 */, 10488997, false, false));
             fa.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String /* 9 */, 11169868, false, false));
             fa.Add(new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String /* 9 */, 15478251, false, false));
-            fa.Add(new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.UInt32 /* 4 */, 2375180, false, false));
+            fa.Add(new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.ULong /* 4 */, 2375180, false, false));
             fa.Add(new XmlManagedMsg.Fdef("taskResponseXML", XmlManagedMsg.PrimitiveType.StringBase64 /* 8 */, 1739089, false, false));
             fa.Add(new XmlManagedMsg.Fdef("sendSummary", XmlManagedMsg.PrimitiveType.Int32 /* 1 */, 9594622, false, false));
             fa.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64 /* 5 */, 633272, false, false));

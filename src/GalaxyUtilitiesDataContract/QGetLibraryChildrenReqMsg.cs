@@ -331,28 +331,28 @@ namespace GalaxyUtilitiesDataContract {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3145580)) {
-                        return new Fdef("flag", PrimitiveType.Int, 3145580u, false, false);
+                        return new Fdef("flag", PrimitiveType.Int, 3145580, false, false);
                     }
                     if ((fieldId == 5276310)) {
-                        return new Fdef("session", PrimitiveType.Object, 5276310u, false, false);
+                        return new Fdef("session", PrimitiveType.Object, 5276310, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 11270351)) {
-                        return new Fdef("commcellNo", PrimitiveType.Int, 11270351u, false, false);
+                        return new Fdef("commcellNo", PrimitiveType.Int, 11270351, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 10894822)) {
-                        return new Fdef("libraryName", PrimitiveType.String, 10894822u, false, false);
+                        return new Fdef("libraryName", PrimitiveType.String, 10894822, false, false);
                     }
                     if ((fieldId == 7465782)) {
-                        return new Fdef("libraryId", PrimitiveType.Int, 7465782u, false, false);
+                        return new Fdef("libraryId", PrimitiveType.Int, 7465782, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new Fdef("header", PrimitiveType.Object, 3465869u, false, false);
+                        return new Fdef("header", PrimitiveType.Object, 3465869, false, false);
                     }
                     break;
             }
@@ -365,12 +365,12 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("libraryName", PrimitiveType.String, 10894822u, false, false));
-            fields.Add(new Fdef("flag", PrimitiveType.Int, 3145580u, false, false));
-            fields.Add(new Fdef("commcellNo", PrimitiveType.Int, 11270351u, false, false));
-            fields.Add(new Fdef("libraryId", PrimitiveType.Int, 7465782u, false, false));
-            fields.Add(new Fdef("session", PrimitiveType.Object, 5276310u, false, false));
-            fields.Add(new Fdef("header", PrimitiveType.Object, 3465869u, false, false));
+            fields.Add(new Fdef("libraryName", PrimitiveType.String, 10894822, false, false));
+            fields.Add(new Fdef("flag", PrimitiveType.Int, 3145580, false, false));
+            fields.Add(new Fdef("commcellNo", PrimitiveType.Int, 11270351, false, false));
+            fields.Add(new Fdef("libraryId", PrimitiveType.Int, 7465782, false, false));
+            fields.Add(new Fdef("session", PrimitiveType.Object, 5276310, false, false));
+            fields.Add(new Fdef("header", PrimitiveType.Object, 3465869, false, false));
             return fields;
         }
 

@@ -270,22 +270,22 @@ namespace GalaxyUtilitiesDataContract {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 10206020)) {
-                        return new Fdef("spools", PrimitiveType.Object, 10206020u, true, false);
+                        return new Fdef("spools", PrimitiveType.Object, 10206020, true, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 672928)) {
-                        return new Fdef("mdpools", PrimitiveType.Object, 672928u, true, false);
+                        return new Fdef("mdpools", PrimitiveType.Object, 672928, true, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new Fdef("error", PrimitiveType.Object, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.Object, 12898824, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new Fdef("header", PrimitiveType.Object, 3465869u, false, false);
+                        return new Fdef("header", PrimitiveType.Object, 3465869, false, false);
                     }
                     break;
             }
@@ -298,10 +298,10 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("header", PrimitiveType.Object, 3465869u, false, false));
-            fields.Add(new Fdef("mdpools", PrimitiveType.Object, 672928u, true, false));
-            fields.Add(new Fdef("error", PrimitiveType.Object, 12898824u, false, false));
-            fields.Add(new Fdef("spools", PrimitiveType.Object, 10206020u, true, false));
+            fields.Add(new Fdef("header", PrimitiveType.Object, 3465869, false, false));
+            fields.Add(new Fdef("mdpools", PrimitiveType.Object, 672928, true, false));
+            fields.Add(new Fdef("error", PrimitiveType.Object, 12898824, false, false));
+            fields.Add(new Fdef("spools", PrimitiveType.Object, 10206020, true, false));
             return fields;
         }
 

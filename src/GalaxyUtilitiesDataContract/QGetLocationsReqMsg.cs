@@ -14,7 +14,7 @@ namespace GalaxyUtilitiesDataContract {
     [Serializable]
     [XmlRootAttribute("GalaxyUtilities_QGetLocationsReqMsg", Namespace="", IsNullable=false)]
     [DataContract]
-    public class QGetLocationsReqMsg : GalaxyUtilitiesDataContract.CSMessageBase {
+    public class QGetLocationsReqMsg : CSMessageBase {
         
         /// <summary>
         /// The backing fields are written only through the properties. Writing a backing field

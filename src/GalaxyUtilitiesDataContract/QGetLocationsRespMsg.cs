@@ -12,7 +12,7 @@ namespace GalaxyUtilitiesDataContract {
     [Serializable]
     [XmlRootAttribute("GalaxyUtilities_QGetLocationsRespMsg", Namespace="", IsNullable=false)]
     [DataContract]
-    public class QGetLocationsRespMsg : GalaxyUtilitiesDataContract.CSMessageBase {
+    public class QGetLocationsRespMsg : CSMessageBase {
         
         private GalaxyUtilitiesDataContract.QHeaderMsg headerField;
 

@@ -178,7 +178,7 @@ namespace GalaxyUtilitiesDataContract {
 							case 4:
                   if (fieldId == 12898824) {
                         switch (attributeName) {
-															case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+															case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                     {
 																		Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -193,7 +193,7 @@ namespace GalaxyUtilitiesDataContract {
 							case 6:
                   if (fieldId == 6364686) {
                         switch (attributeName) {
-															case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+															case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                     {
 																		ElementName = "agents"
@@ -214,7 +214,7 @@ namespace GalaxyUtilitiesDataContract {
 							case 9:
                   if (fieldId == 3465869) {
                         switch (attributeName) {
-															case XmlManagedMsg.AttributeEnum.ELEMENT_ATTRIBUTE:
+															case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                     {
 																		Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -683,61 +683,61 @@ namespace GalaxyUtilitiesDataContract
                 case 8:
                     if (fieldId == 1236468)
                     {
-                        return new Fdef("archGroupName", PrimitiveType.CATstring, 1236468u, false, false);
+                        return new Fdef("archGroupName", PrimitiveType.CATstring, 1236468, false, false);
                     }
                     else if (fieldId == 210628)
                     {
-                        return new Fdef("archGroupId", PrimitiveType.CATinteger, 210628u, false, false);
+                        return new Fdef("archGroupId", PrimitiveType.CATinteger, 210628, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 10894822)
                     {
-                        return new Fdef("libraryName", PrimitiveType.CATstring, 10894822u, false, false);
+                        return new Fdef("libraryName", PrimitiveType.CATstring, 10894822, false, false);
                     }
                     else if (fieldId == 7465782)
                     {
-                        return new Fdef("libraryId", PrimitiveType.CATinteger, 7465782u, false, false);
+                        return new Fdef("libraryId", PrimitiveType.CATinteger, 7465782, false, false);
                     }
                     else if (fieldId == 633272)
                     {
                         // CATlong matches the long cast in setFieldValue; changing one without the
                         // other breaks round-tripping of jobId.
-                        return new Fdef("jobId", PrimitiveType.CATlong, 633272u, false, false);
+                        return new Fdef("jobId", PrimitiveType.CATlong, 633272, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 11219393)
                     {
-                        return new Fdef("scratchpoolName", PrimitiveType.CATstring, 11219393u, false, false);
+                        return new Fdef("scratchpoolName", PrimitiveType.CATstring, 11219393, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 4239216)
                     {
-                        return new Fdef("copyId", PrimitiveType.CATinteger, 4239216u, false, false);
+                        return new Fdef("copyId", PrimitiveType.CATinteger, 4239216, false, false);
                     }
                     else if (fieldId == 13949856)
                     {
-                        return new Fdef("copyName", PrimitiveType.CATstring, 13949856u, false, false);
+                        return new Fdef("copyName", PrimitiveType.CATstring, 13949856, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 11270351)
                     {
-                        return new Fdef("commcellNo", PrimitiveType.CATinteger, 11270351u, false, false);
+                        return new Fdef("commcellNo", PrimitiveType.CATinteger, 11270351, false, false);
                     }
                     else if (fieldId == 1249311)
                     {
-                        return new Fdef("mediaId", PrimitiveType.CATinteger, 1249311u, false, false);
+                        return new Fdef("mediaId", PrimitiveType.CATinteger, 1249311, false, false);
                     }
                     else if (fieldId == 4725201)
                     {
-                        return new Fdef("scratchpoolId", PrimitiveType.CATinteger, 4725201u, false, false);
+                        return new Fdef("scratchpoolId", PrimitiveType.CATinteger, 4725201, false, false);
                     }
                     else if (fieldId == 16076681)
                     {
-                        return new Fdef("getMediaByWhat", PrimitiveType.CATinteger, 16076681u, false, false);
+                        return new Fdef("getMediaByWhat", PrimitiveType.CATinteger, 16076681, false, false);
                     }
                     break;
                 case 0:
@@ -745,27 +745,27 @@ namespace GalaxyUtilitiesDataContract
                     {
                         // CATstruct marks a nested message, which is why session and header take
                         // the XmlElement form in getFieldAttribute rather than the attribute form.
-                        return new Fdef("session", PrimitiveType.CATstruct, 5276310u, false, false);
+                        return new Fdef("session", PrimitiveType.CATstruct, 5276310, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3465869)
                     {
-                        return new Fdef("header", PrimitiveType.CATstruct, 3465869u, false, false);
+                        return new Fdef("header", PrimitiveType.CATstruct, 3465869, false, false);
                     }
                     else if (fieldId == 5218229)
                     {
-                        return new Fdef("location", PrimitiveType.CATinteger, 5218229u, false, false);
+                        return new Fdef("location", PrimitiveType.CATinteger, 5218229, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 15110064)
                     {
-                        return new Fdef("locationId", PrimitiveType.CATinteger, 15110064u, false, false);
+                        return new Fdef("locationId", PrimitiveType.CATinteger, 15110064, false, false);
                     }
                     else if (fieldId == 1960064)
                     {
-                        return new Fdef("barcode", PrimitiveType.CATstring, 1960064u, false, false);
+                        return new Fdef("barcode", PrimitiveType.CATstring, 1960064, false, false);
                     }
                     break;
             }
@@ -780,23 +780,23 @@ namespace GalaxyUtilitiesDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("libraryName", PrimitiveType.CATstring, 10894822u, false, false));
-            fdefs.Add(new Fdef("commcellNo", PrimitiveType.CATinteger, 11270351u, false, false));
-            fdefs.Add(new Fdef("archGroupName", PrimitiveType.CATstring, 1236468u, false, false));
-            fdefs.Add(new Fdef("archGroupId", PrimitiveType.CATinteger, 210628u, false, false));
-            fdefs.Add(new Fdef("libraryId", PrimitiveType.CATinteger, 7465782u, false, false));
-            fdefs.Add(new Fdef("scratchpoolName", PrimitiveType.CATstring, 11219393u, false, false));
-            fdefs.Add(new Fdef("mediaId", PrimitiveType.CATinteger, 1249311u, false, false));
-            fdefs.Add(new Fdef("copyId", PrimitiveType.CATinteger, 4239216u, false, false));
-            fdefs.Add(new Fdef("jobId", PrimitiveType.CATlong, 633272u, false, false));
-            fdefs.Add(new Fdef("copyName", PrimitiveType.CATstring, 13949856u, false, false));
-            fdefs.Add(new Fdef("locationId", PrimitiveType.CATinteger, 15110064u, false, false));
-            fdefs.Add(new Fdef("scratchpoolId", PrimitiveType.CATinteger, 4725201u, false, false));
-            fdefs.Add(new Fdef("location", PrimitiveType.CATinteger, 5218229u, false, false));
-            fdefs.Add(new Fdef("getMediaByWhat", PrimitiveType.CATinteger, 16076681u, false, false));
-            fdefs.Add(new Fdef("barcode", PrimitiveType.CATstring, 1960064u, false, false));
-            fdefs.Add(new Fdef("session", PrimitiveType.CATstruct, 5276310u, false, false));
-            fdefs.Add(new Fdef("header", PrimitiveType.CATstruct, 3465869u, false, false));
+            fdefs.Add(new Fdef("libraryName", PrimitiveType.CATstring, 10894822, false, false));
+            fdefs.Add(new Fdef("commcellNo", PrimitiveType.CATinteger, 11270351, false, false));
+            fdefs.Add(new Fdef("archGroupName", PrimitiveType.CATstring, 1236468, false, false));
+            fdefs.Add(new Fdef("archGroupId", PrimitiveType.CATinteger, 210628, false, false));
+            fdefs.Add(new Fdef("libraryId", PrimitiveType.CATinteger, 7465782, false, false));
+            fdefs.Add(new Fdef("scratchpoolName", PrimitiveType.CATstring, 11219393, false, false));
+            fdefs.Add(new Fdef("mediaId", PrimitiveType.CATinteger, 1249311, false, false));
+            fdefs.Add(new Fdef("copyId", PrimitiveType.CATinteger, 4239216, false, false));
+            fdefs.Add(new Fdef("jobId", PrimitiveType.CATlong, 633272, false, false));
+            fdefs.Add(new Fdef("copyName", PrimitiveType.CATstring, 13949856, false, false));
+            fdefs.Add(new Fdef("locationId", PrimitiveType.CATinteger, 15110064, false, false));
+            fdefs.Add(new Fdef("scratchpoolId", PrimitiveType.CATinteger, 4725201, false, false));
+            fdefs.Add(new Fdef("location", PrimitiveType.CATinteger, 5218229, false, false));
+            fdefs.Add(new Fdef("getMediaByWhat", PrimitiveType.CATinteger, 16076681, false, false));
+            fdefs.Add(new Fdef("barcode", PrimitiveType.CATstring, 1960064, false, false));
+            fdefs.Add(new Fdef("session", PrimitiveType.CATstruct, 5276310, false, false));
+            fdefs.Add(new Fdef("header", PrimitiveType.CATstruct, 3465869, false, false));
             return fdefs;
         }
 

@@ -242,19 +242,19 @@ public class QGetMediaRespMsg : CSMessageBase
 					{
 						// The fourth argument is true only for medias, the one list field. The
 						// same arguments appear in getAllFields and must stay identical.
-						return new XmlManagedMsg.Fdef("medias",XmlManagedMsg.PrimitiveType.Class,(uint)QGetMediaRespMsg_FieldsEnum.medias, true, false); // class
+						return new XmlManagedMsg.Fdef("medias",XmlManagedMsg.PrimitiveType.Class,(int)QGetMediaRespMsg_FieldsEnum.medias, true, false); // class
 					}
 					break;
 				case ((XmlManagedMsg.MessageItemMeta)(12898824%10)): 
 					if(fieldId == (int)QGetMediaRespMsg_FieldsEnum.error)
 					{
-						return new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Class,(uint)QGetMediaRespMsg_FieldsEnum.error, false, false); // class
+						return new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Class,(int)QGetMediaRespMsg_FieldsEnum.error, false, false); // class
 					}
 					break;
 				case ((XmlManagedMsg.MessageItemMeta)(3465869%10)): 
 					if(fieldId == (int)QGetMediaRespMsg_FieldsEnum.header)
 					{
-						return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Class,(uint)QGetMediaRespMsg_FieldsEnum.header, false, false); // class
+						return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Class,(int)QGetMediaRespMsg_FieldsEnum.header, false, false); // class
 					}
 					break;
 				default:
@@ -270,9 +270,9 @@ public class QGetMediaRespMsg : CSMessageBase
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// Entries follow declaration order: medias, header, error. This differs from the
 			// switch order in the methods above.
-			retval.Add(new XmlManagedMsg.Fdef("medias",XmlManagedMsg.PrimitiveType.Class,(uint)QGetMediaRespMsg_FieldsEnum.medias, true, false)); // class
-			retval.Add(new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Class,(uint)QGetMediaRespMsg_FieldsEnum.header, false, false)); // class
-			retval.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Class,(uint)QGetMediaRespMsg_FieldsEnum.error, false, false)); // class
+			retval.Add(new XmlManagedMsg.Fdef("medias",XmlManagedMsg.PrimitiveType.Class,(int)QGetMediaRespMsg_FieldsEnum.medias, true, false)); // class
+			retval.Add(new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Class,(int)QGetMediaRespMsg_FieldsEnum.header, false, false)); // class
+			retval.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Class,(int)QGetMediaRespMsg_FieldsEnum.error, false, false)); // class
 			return retval;
 		}
 #endregion

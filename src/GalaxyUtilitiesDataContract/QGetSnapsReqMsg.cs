@@ -17,7 +17,7 @@ namespace GalaxyUtilitiesDataContract
     /// Data contract for QSS  Message Class.
     /// </summary>
     [DataContract]
-    public class QGetSnapsReqMsg : XmlManagedMsg.CSMessageBase
+    public class QGetSnapsReqMsg : CSMessageBase
     {
         /// <summary>
         /// The flags work the same way as in QSnapshot. A setter marks its field as set, and

@@ -654,7 +654,7 @@ public class QLMReplicateDBReq : CSMessageBase
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.MarshalByRefObject:
                 return new System.SerializableAttribute();
-            case AttributeEnum.TypeAttribute:
+            case AttributeEnum.XmlRoot:
                 // The root name must match the XmlRoot attribute on the class, or a message
                 // written through one path will not read back through the other.
                 return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QLMReplicateDBReq") { Namespace = "", IsNullable = false };

@@ -328,7 +328,7 @@ public class QLMReplicateDBResp : CSMessageBase
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.MarshalByRefObject:
                 return new System.SerializableAttribute();
-            case AttributeEnum.TypeAttribute:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QLMReplicateDBResp") { Namespace = "", IsNullable = false };
             default:
                 return null;

@@ -623,7 +623,7 @@ namespace GalaxyUtilitiesDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case AttributeEnum.MarshalByRefObject:
                     return new System.SerializableAttribute();
-                case AttributeEnum.TypeAttribute:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QLMTableFileInfo") { Namespace = "", IsNullable = false };
                 default:
                     return null;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Managed;
 
 
 namespace GalaxyUtilitiesDataContract
@@ -16,7 +15,7 @@ namespace GalaxyUtilitiesDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QMedia", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QMedia: XmlManagedMsg.CSMessageBase
+    public class QMedia: CSMessageBase
     {
         private string libraryNameField;
         /// <summary>

@@ -101,9 +101,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField5:   
+                case 5:   
                     switch(fieldId)
                     {
                         case 1090555: //filters; type:13 id:1090555
@@ -119,7 +119,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
                         case 2466367: //OsId; type:1 id:2466367
@@ -141,9 +141,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField5:   
+                case 5:   
                     switch(fieldId)
                     {
                         case 1090555: //filters; type:13 id:1090555
@@ -153,7 +153,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
                         case 2466367: //OsId; type:1 id:2466367
@@ -172,9 +172,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField5:   
+                case 5:   
                     switch(fieldId)
                     {
                         case 1090555: //filters; type:13id:1090555
@@ -207,20 +207,20 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override Fdef getFieldDef(int fieldId) 
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField5:   
+                case 5:   
                     switch(fieldId)
                     {
-                        case 1090555: return new Fdef("filters", PType.BINARY, 1090555, true, false);
+                        case 1090555: return new Fdef("filters", PrimitiveType.Msg, 1090555, true, false);
                         default: return null;	//return null if no match
                     }
                     
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
-                        case 2466367: return new Fdef("OsId", PType.INT32, 2466367, false, false);
+                        case 2466367: return new Fdef("OsId", PrimitiveType.INT32, 2466367, false, false);
                         default: return null;	//return null if no match
                     }
                     
@@ -235,8 +235,8 @@ namespace GalaxyUtilitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new Fdef("OsId", PType.INT32, 2466367, false, false));
-            fl.Add(new Fdef("filters", PType.BINARY, 1090555, true, false));
+            fl.Add(new Fdef("OsId", PrimitiveType.INT32, 2466367, false, false));
+            fl.Add(new Fdef("filters", PrimitiveType.Msg, 1090555, true, false));
 
             return fl; //return long list of fields
         }
@@ -247,9 +247,9 @@ namespace GalaxyUtilitiesDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch(fieldId % Cdef.DeltaClass)
+            switch(fieldId % 10)
             {
-                case Cdef.DeltaField5:   
+                case 5:   
                     switch(fieldId)
                     {
                         case 1090555: //filters; type:13 id:1090555
@@ -266,7 +266,7 @@ namespace GalaxyUtilitiesDataContract
                     }
                     break;
                     
-                case Cdef.DeltaField7:   
+                case 7:   
                     switch(fieldId)
                     {
                         case 2466367: //OsId; type:1 id:2466367

@@ -1005,70 +1005,70 @@ namespace GalaxyUtilitiesDataContract {
                 case 0:
                     if (fieldId == 340160)
                     {
-                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160u,
+                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160,
                                                       false, false);
                     }
                     if (fieldId == 5276310)
                     {
-                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Class, 5276310u,
+                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Class, 5276310,
                                                       false, false);
                     }
                     if (fieldId == 12263650)
                     {
-                        return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.Int32, 12263650u,
+                        return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.Int32, 12263650,
                                                       false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 15478251)
                     {
-                        return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251u,
+                        return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251,
                                                       false, false);
                     }
                     if (fieldId == 11371771)
                     {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, 11371771u,
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, 11371771,
                                                       false, false);
                     }
                     if (fieldId == 11270351)
                     {
-                        return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int32, 11270351u,
+                        return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int32, 11270351,
                                                       false, false);
                     }
                     if (fieldId == 3231301)
                     {
-                        return new XmlManagedMsg.Fdef("preBackup", XmlManagedMsg.PrimitiveType.String, 3231301u,
+                        return new XmlManagedMsg.Fdef("preBackup", XmlManagedMsg.PrimitiveType.String, 3231301,
                                                       false, false);
                     }
                     if (fieldId == 923771)
                     {
-                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.Int32, 923771u,
+                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.Int32, 923771,
                                                       false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 16311232)
                     {
-                        return new XmlManagedMsg.Fdef("preScan", XmlManagedMsg.PrimitiveType.String, 16311232u,
+                        return new XmlManagedMsg.Fdef("preScan", XmlManagedMsg.PrimitiveType.String, 16311232,
                                                       false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 6608263)
                     {
-                        return new XmlManagedMsg.Fdef("lastAccessTime", XmlManagedMsg.PrimitiveType.Int32, 6608263u,
+                        return new XmlManagedMsg.Fdef("lastAccessTime", XmlManagedMsg.PrimitiveType.Int32, 6608263,
                                                       false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 11732214)
                     {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214u,
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214,
                                                       false, false);
                     }
                     if (fieldId == 6013194)
                     {
-                        return new XmlManagedMsg.Fdef("onDemand", XmlManagedMsg.PrimitiveType.Int32, 6013194u,
+                        return new XmlManagedMsg.Fdef("onDemand", XmlManagedMsg.PrimitiveType.Int32, 6013194,
                                                       false, false);
                     }
                     break;
@@ -1077,73 +1077,73 @@ namespace GalaxyUtilitiesDataContract {
                     {
                         // The list flag is true here, unlike every other field, so the element
                         // type String applies per item.
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u,
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196,
                                                       true, false);
                     }
                     if (fieldId == 2438726)
                     {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726u,
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726,
                                                       false, false);
                     }
                     if (fieldId == 7144066)
                     {
-                        return new XmlManagedMsg.Fdef("postBackup", XmlManagedMsg.PrimitiveType.String, 7144066u,
+                        return new XmlManagedMsg.Fdef("postBackup", XmlManagedMsg.PrimitiveType.String, 7144066,
                                                       false, false);
                     }
                     if (fieldId == 5066046)
                     {
-                        return new XmlManagedMsg.Fdef("archiveGrpId", XmlManagedMsg.PrimitiveType.Int32, 5066046u,
+                        return new XmlManagedMsg.Fdef("archiveGrpId", XmlManagedMsg.PrimitiveType.Int32, 5066046,
                                                       false, false);
                     }
                     if (fieldId == 5921126)
                     {
-                        return new XmlManagedMsg.Fdef("compression", XmlManagedMsg.PrimitiveType.Int32, 5921126u,
+                        return new XmlManagedMsg.Fdef("compression", XmlManagedMsg.PrimitiveType.Int32, 5921126,
                                                       false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 1999677)
                     {
-                        return new XmlManagedMsg.Fdef("postScan", XmlManagedMsg.PrimitiveType.String, 1999677u,
+                        return new XmlManagedMsg.Fdef("postScan", XmlManagedMsg.PrimitiveType.String, 1999677,
                                                       false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 1739228)
                     {
-                        return new XmlManagedMsg.Fdef("networkAgents", XmlManagedMsg.PrimitiveType.Int32, 1739228u,
+                        return new XmlManagedMsg.Fdef("networkAgents", XmlManagedMsg.PrimitiveType.Int32, 1739228,
                                                       false, false);
                     }
                     if (fieldId == 12184958)
                     {
-                        return new XmlManagedMsg.Fdef("prepostPassword", XmlManagedMsg.PrimitiveType.String, 12184958u,
+                        return new XmlManagedMsg.Fdef("prepostPassword", XmlManagedMsg.PrimitiveType.String, 12184958,
                                                       false, false);
                     }
                     if (fieldId == 12831888)
                     {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, 12831888u,
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, 12831888,
                                                       false, false);
                     }
                     if (fieldId == 3227118)
                     {
-                        return new XmlManagedMsg.Fdef("archiveGrpName", XmlManagedMsg.PrimitiveType.String, 3227118u,
+                        return new XmlManagedMsg.Fdef("archiveGrpName", XmlManagedMsg.PrimitiveType.String, 3227118,
                                                       false, false);
                     }
                     if (fieldId == 11169868)
                     {
-                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, 11169868u,
+                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, 11169868,
                                                       false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 4927449)
                     {
-                        return new XmlManagedMsg.Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.String, 4927449u,
+                        return new XmlManagedMsg.Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.String, 4927449,
                                                       false, false);
                     }
                     if (fieldId == 3465869)
                     {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Class, 3465869u,
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Class, 3465869,
                                                       false, false);
                     }
                     break;
@@ -1161,57 +1161,57 @@ namespace GalaxyUtilitiesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each Fdef here must match the one returned by getFieldDef for the same id.
-            flist.Add( new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214u,
+            flist.Add( new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160u,
+            flist.Add( new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("networkAgents", XmlManagedMsg.PrimitiveType.Int32, 1739228u,
+            flist.Add( new XmlManagedMsg.Fdef("networkAgents", XmlManagedMsg.PrimitiveType.Int32, 1739228,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251u,
+            flist.Add( new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("prepostPassword", XmlManagedMsg.PrimitiveType.String, 12184958u,
+            flist.Add( new XmlManagedMsg.Fdef("prepostPassword", XmlManagedMsg.PrimitiveType.String, 12184958,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("onDemand", XmlManagedMsg.PrimitiveType.Int32, 6013194u,
+            flist.Add( new XmlManagedMsg.Fdef("onDemand", XmlManagedMsg.PrimitiveType.Int32, 6013194,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.String, 4927449u,
+            flist.Add( new XmlManagedMsg.Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.String, 4927449,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, 12831888u,
+            flist.Add( new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, 12831888,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, 11371771u,
+            flist.Add( new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, 11371771,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.Int32, 12263650u,
+            flist.Add( new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.Int32, 12263650,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("archiveGrpName", XmlManagedMsg.PrimitiveType.String, 3227118u,
+            flist.Add( new XmlManagedMsg.Fdef("archiveGrpName", XmlManagedMsg.PrimitiveType.String, 3227118,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726u,
+            flist.Add( new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("lastAccessTime", XmlManagedMsg.PrimitiveType.Int32, 6608263u,
+            flist.Add( new XmlManagedMsg.Fdef("lastAccessTime", XmlManagedMsg.PrimitiveType.Int32, 6608263,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("postScan", XmlManagedMsg.PrimitiveType.String, 1999677u,
+            flist.Add( new XmlManagedMsg.Fdef("postScan", XmlManagedMsg.PrimitiveType.String, 1999677,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int32, 11270351u,
+            flist.Add( new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int32, 11270351,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, 11169868u,
+            flist.Add( new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.String, 11169868,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("postBackup", XmlManagedMsg.PrimitiveType.String, 7144066u,
+            flist.Add( new XmlManagedMsg.Fdef("postBackup", XmlManagedMsg.PrimitiveType.String, 7144066,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("archiveGrpId", XmlManagedMsg.PrimitiveType.Int32, 5066046u,
+            flist.Add( new XmlManagedMsg.Fdef("archiveGrpId", XmlManagedMsg.PrimitiveType.Int32, 5066046,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("preBackup", XmlManagedMsg.PrimitiveType.String, 3231301u,
+            flist.Add( new XmlManagedMsg.Fdef("preBackup", XmlManagedMsg.PrimitiveType.String, 3231301,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.Int32, 923771u,
+            flist.Add( new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.Int32, 923771,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("preScan", XmlManagedMsg.PrimitiveType.String, 16311232u,
+            flist.Add( new XmlManagedMsg.Fdef("preScan", XmlManagedMsg.PrimitiveType.String, 16311232,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("compression", XmlManagedMsg.PrimitiveType.Int32, 5921126u,
+            flist.Add( new XmlManagedMsg.Fdef("compression", XmlManagedMsg.PrimitiveType.Int32, 5921126,
                                           false, false));
             // Class-typed fields: their instances come from the fields themselves, since
             // getElementInstance supplies none.
-            flist.Add( new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Class, 5276310u,
+            flist.Add( new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Class, 5276310,
                                           false, false));
-            flist.Add( new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u,
+            flist.Add( new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196,
                                           true, false));
-            flist.Add( new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Class, 3465869u,
+            flist.Add( new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Class, 3465869,
                                           false, false));
             return flist;
         }

@@ -53,7 +53,7 @@ namespace GalaxyUtilitiesDataContract {
         
         /// <summary>
         /// Unlike the int fields, session is written as a child element with an unqualified name.
-        /// getFieldAttribute answers XML_FORM_ELEMENT for it, not XML_ELEMENT_ATTRIBUTE.
+        /// getFieldAttribute answers XML_FORM_ELEMENT for it, not XmlAttribute.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute(Name="session", IsRequired=false)]
@@ -325,9 +325,9 @@ namespace GalaxyUtilitiesDataContract {
                     case 5276310:
                     // Complex fields are marked COMPLEX_OBJECT and the passphrase ARRAY_BYTE. A
                     // different type code would change how XmlManagedMsg handles the value.
-                    return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, ((uint)(5276310)), false, false);
+                    return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, 5276310, false, false);
                     case 1433130:
-                    return new XmlManagedMsg.Fdef("passPhrase", XmlManagedMsg.PrimitiveType.ARRAY_BYTE, ((uint)(1433130)), false, false);
+                    return new XmlManagedMsg.Fdef("passPhrase", XmlManagedMsg.PrimitiveType.ARRAY_BYTE, 1433130, false, false);
                     default :
                     break;
                 }
@@ -335,9 +335,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 6:
                 switch (fieldId) {
                     case 2438726:
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(2438726)), false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, 2438726, false, false);
                     case 13786846:
-                    return new XmlManagedMsg.Fdef("comcellId", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(13786846)), false, false);
+                    return new XmlManagedMsg.Fdef("comcellId", XmlManagedMsg.PrimitiveType.INTEGER, 13786846, false, false);
                     default :
                     break;
                 }
@@ -345,9 +345,9 @@ namespace GalaxyUtilitiesDataContract {
                 case 9:
                 switch (fieldId) {
                     case 3465869:
-                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, ((uint)(3465869)), false, false);
+                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, 3465869, false, false);
                     case 6423469:
-                    return new XmlManagedMsg.Fdef("encryptionProps", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, ((uint)(6423469)), false, false);
+                    return new XmlManagedMsg.Fdef("encryptionProps", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, 6423469, false, false);
                     default :
                     break;
                 }
@@ -366,18 +366,18 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(2438726)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("comcellId", XmlManagedMsg.PrimitiveType.INTEGER, ((uint)(13786846)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("passPhrase", XmlManagedMsg.PrimitiveType.ARRAY_BYTE, ((uint)(1433130)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, ((uint)(5276310)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, ((uint)(3465869)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("encryptionProps", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, ((uint)(6423469)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, 2438726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("comcellId", XmlManagedMsg.PrimitiveType.INTEGER, 13786846, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("passPhrase", XmlManagedMsg.PrimitiveType.ARRAY_BYTE, 1433130, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, 5276310, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, 3465869, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("encryptionProps", XmlManagedMsg.PrimitiveType.COMPLEX_OBJECT, 6423469, false, false));
             return allFields;
         }
         
         /// <summary>
         /// Element-form fields (session, header, encryptionProps) answer XML_FORM_ELEMENT.
-        /// Attribute fields (clientId, comcellId, passPhrase) answer XML_ELEMENT_ATTRIBUTE. Asking
+        /// Attribute fields (clientId, comcellId, passPhrase) answer XmlAttribute. Asking
         /// for the other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -396,7 +396,7 @@ namespace GalaxyUtilitiesDataContract {
                     break;
                     case 1433130:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -412,7 +412,7 @@ namespace GalaxyUtilitiesDataContract {
                 switch (fieldId) {
                     case 2438726:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -422,7 +422,7 @@ namespace GalaxyUtilitiesDataContract {
                     break;
                     case 13786846:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                         return new XmlManagedMsg.IMWSDataMember();

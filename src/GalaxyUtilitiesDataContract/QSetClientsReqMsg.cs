@@ -333,7 +333,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 2438726)
 					{
-						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726u, false, false);
+						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false);
 					}
 					break;
 				}
@@ -341,7 +341,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 11270351)
 					{
-						return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351u, false, false);
+						return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351, false, false);
 					}
 					break;
 				}
@@ -349,7 +349,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 2059393)
 					{
-						return new XmlManagedMsg.Fdef("jobPriority", XmlManagedMsg.PrimitiveType.IntType, 2059393u, false, false);
+						return new XmlManagedMsg.Fdef("jobPriority", XmlManagedMsg.PrimitiveType.IntType, 2059393, false, false);
 					}
 					break;
 				}
@@ -357,7 +357,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 5276310)
 					{
-						return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310u, false, false);
+						return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310, false, false);
 					}
 					break;
 				}
@@ -365,7 +365,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 3465869)
 					{
-						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869u, false, false);
+						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869, false, false);
 					}
 					break;
 				}
@@ -379,11 +379,11 @@ namespace GalaxyUtilitiesDataContract
 			List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
 			// List order is the order callers see; session and header come after the int
 			// attributes.
-			flist.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("jobPriority", XmlManagedMsg.PrimitiveType.IntType, 2059393u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869u, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.IntType, 11270351, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("jobPriority", XmlManagedMsg.PrimitiveType.IntType, 2059393, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.CS_MSGType, 5276310, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869, false, false));
 			return flist;
 		}
 

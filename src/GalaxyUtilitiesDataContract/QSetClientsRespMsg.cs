@@ -179,7 +179,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 3465869)
 					{
-						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869u, false, false);
+						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869, false, false);
 					}
 					break;
 				}
@@ -187,7 +187,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if (fieldId == 12898824)
 					{
-						return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CS_MSGType, 12898824u, false, false);
+						return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CS_MSGType, 12898824, false, false);
 					}
 					break;
 				}
@@ -199,8 +199,8 @@ namespace GalaxyUtilitiesDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-			flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CS_MSGType, 12898824u, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CS_MSGType, 3465869, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CS_MSGType, 12898824, false, false));
 			return flist;
 		}
 

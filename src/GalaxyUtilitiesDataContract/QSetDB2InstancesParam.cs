@@ -3,7 +3,7 @@ namespace GalaxyUtilitiesDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetDB2InstancesParam", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QSetDB2InstancesParam : XmlManagedMsg.CSMessageBase {
+    public class QSetDB2InstancesParam : CSMessageBase {
         /// <summary>
         /// Each of these flags records whether its field was set, and only the property setters
         /// turn it on. The flags are public fields, so code outside the class can also clear them,

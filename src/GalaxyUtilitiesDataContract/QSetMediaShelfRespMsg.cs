@@ -3,6 +3,7 @@ namespace GalaxyUtilitiesDataContract {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System;
+    using XmlManagedMsg;
     
     
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QSetMediaShelfRespMsg", Namespace="", IsNullable=false)]
@@ -164,19 +165,19 @@ namespace GalaxyUtilitiesDataContract {
                 case 4:
                     switch (fieldId) {
                         case 12898824:		// QSetMediaShelfRespMsg.error
-                            return new Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824U, false, false);
+                            return new Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 10912997:		// QSetMediaShelfRespMsg.shelfId
-                            return new Fdef("shelfId", PrimitiveType.Int, 10912997U, false, false);
+                            return new Fdef("shelfId", PrimitiveType.Int, 10912997, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 3465869:		// QSetMediaShelfRespMsg.header
-                            return new Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869U, false, false);
+                            return new Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869, false, false);
                     }
                     break;
             }
@@ -184,9 +185,9 @@ namespace GalaxyUtilitiesDataContract {
         }
         public override List<Fdef> getAllFields() {
             var fdefList = new List<Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("shelfId", PrimitiveType.Int, 10912997U, false, false)); // QSetMediaShelfRespMsg.shelfId
-            fdefList.Add(new XmlManagedMsg.Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869U, false, false)); // QSetMediaShelfRespMsg.header
-            fdefList.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824U, false, false)); // QSetMediaShelfRespMsg.error
+            fdefList.Add(new XmlManagedMsg.Fdef("shelfId", PrimitiveType.Int, 10912997, false, false)); // QSetMediaShelfRespMsg.shelfId
+            fdefList.Add(new XmlManagedMsg.Fdef("header", PrimitiveType.XmlManagedMsgBase, 3465869, false, false)); // QSetMediaShelfRespMsg.header
+            fdefList.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.XmlManagedMsgBase, 12898824, false, false)); // QSetMediaShelfRespMsg.error
             return fdefList;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

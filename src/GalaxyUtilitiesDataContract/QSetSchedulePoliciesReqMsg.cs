@@ -1,5 +1,4 @@
 namespace GalaxyUtilitiesDataContract {
-    using monXml;
     using System.Xml.Serialization;
     using System;
     using System.Collections.Generic;
@@ -300,7 +299,7 @@ namespace GalaxyUtilitiesDataContract {
         /// values.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("QSetSchedulePoliciesReqMsg", "GalaxyUtilitiesDataContract", Convert.ToUInt32(0x6000193));
+            return new XmlManagedMsg.Cdef("QSetSchedulePoliciesReqMsg", "GalaxyUtilitiesDataContract", Convert.ToInt32(0x6000193));
         }
         /// <summary>
         /// Returns the field's current value through fieldValue. The return value is the field's
@@ -613,83 +612,83 @@ namespace GalaxyUtilitiesDataContract {
             switch (fieldId%10) {
                 case 0: 
                     if (((fieldId == Convert.ToUInt32(0x530C0)))) {
-                        return(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0x530C0), false, false));
+                        return(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0x530C0), false, false));
                     }
                     // Session is typed PMSG, so generic code treats it as a nested message. That
                     // is also why getFieldValue substitutes an empty instance when it is null.
                     if (((fieldId == Convert.ToUInt32(0x508296))))
                     {
-                        return (new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToUInt32(0x508296), false, false));
+                        return (new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToInt32(0x508296), false, false));
                     }
                     if (((fieldId == Convert.ToUInt32(0x7EF180))))
                     {
-                        return (new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x7EF180), false, false));
+                        return (new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x7EF180), false, false));
                     }
                     break;
                 case 1: 
                     if (((fieldId == Convert.ToUInt32(0xABF8CF)))) {
-                        return(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xABF8CF), false, false));
+                        return(new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xABF8CF), false, false));
                     }
                     if (((fieldId == Convert.ToUInt32(0xEC2DEB)))) 
                     {
-                        return (new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0xEC2DEB), false, false));
+                        return (new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0xEC2DEB), false, false));
                     }
                     if (((fieldId == Convert.ToUInt32(0xE187B)))) 
                     {
-                        return (new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xE187B), false, false));
+                        return (new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xE187B), false, false));
                     }
                     if (((fieldId == Convert.ToUInt32(0xAD84FB)))) 
                     {
-                        return (new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xAD84FB), false, false));
+                        return (new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xAD84FB), false, false));
                     }
                     break;
                 case 2: 
                     if (((fieldId == Convert.ToUInt32(0x4BF336)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0x4BF336), false, false));
+                        return(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0x4BF336), false, false));
                     }
                     break;
                 case 3: 
                     if (((fieldId == Convert.ToUInt32(0x52B7D5)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("clientGrpId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x52B7D5), false, false));
+                        return(new XmlManagedMsg.Fdef("clientGrpId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x52B7D5), false, false));
                     }
                     break;
                 case 4: 
                     if (((fieldId == Convert.ToUInt32(0xB304F6)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0xB304F6), false, false));
+                        return(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0xB304F6), false, false));
                     }
                     break;
                 case 6: 
                     if (((fieldId == Convert.ToUInt32(0x253646)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x253646), false, false));
+                        return(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x253646), false, false));
                     }
                     break;
                 case 7: 
                     if (((fieldId == Convert.ToUInt32(0x1AD567)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x1AD567), false, false));
+                        return(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x1AD567), false, false));
                     }
                     break;
                 case 8: 
                     if (((fieldId == Convert.ToUInt32(0xA4B486)))) {
-                        return(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xA4B486), false, false));
+                        return(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xA4B486), false, false));
                     }
                     if (((fieldId == Convert.ToUInt32(0xAA704C)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0xAA704C), false, false));
+                        return(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0xAA704C), false, false));
                     }
                     if (((fieldId == Convert.ToUInt32(0xC3CC90)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xC3CC90), false, false));
+                        return(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xC3CC90), false, false));
                     }
                     break;
                 case 9: 
                     if (((fieldId == Convert.ToUInt32(0x34E28D)))) 
                     {
-                        return(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToUInt32(0x34E28D), false, false));
+                        return(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToInt32(0x34E28D), false, false));
                     }
                     break;
                 default: 
@@ -706,22 +705,22 @@ namespace GalaxyUtilitiesDataContract {
             List<XmlManagedMsg.Fdef> fieldDef = new List<XmlManagedMsg.Fdef>();
             // The name, type and id on each entry must match what getFieldDef returns for the same
             // id.
-            fieldDef.Add (new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xA4B486), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x253646), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xABF8CF), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0xB304F6), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0x530C0), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0xAA704C), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0xEC2DEB), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("clientGrpId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x52B7D5), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xC3CC90), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xE187B), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0xAD84FB), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToUInt32(0x4BF336), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x1AD567), false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.INT, Convert.ToUInt32(0x7EF180), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToUInt32(0x508296), false, false));
-            fieldDef.Add (new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToUInt32(0x34E28D), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xA4B486), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x253646), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xABF8CF), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0xB304F6), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0x530C0), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0xAA704C), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0xEC2DEB), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("clientGrpId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x52B7D5), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xC3CC90), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xE187B), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0xAD84FB), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.CDATA, Convert.ToInt32(0x4BF336), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x1AD567), false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.INT, Convert.ToInt32(0x7EF180), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToInt32(0x508296), false, false));
+            fieldDef.Add (new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.PMSG, Convert.ToInt32(0x34E28D), false, false));
             return fieldDef;
         }
         /// <summary>

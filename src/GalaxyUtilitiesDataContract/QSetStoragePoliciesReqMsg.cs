@@ -908,59 +908,59 @@ namespace GalaxyUtilitiesDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 10894822:
-                    return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822, false, false);
                 case 7788532:
-                    return new XmlManagedMsg.Fdef("siloDPMAId", XmlManagedMsg.PrimitiveType.Int, 7788532u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPMAId", XmlManagedMsg.PrimitiveType.Int, 7788532, false, false);
                 case 5276310:
-                    return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Object, 5276310u, false, false);
+                    return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Object, 5276310, false, false);
                 case 210628:
-                    return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628u, false, false);
+                    return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628, false, false);
                 case 7465782:
-                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false);
                 case 12588426:
-                    return new XmlManagedMsg.Fdef("siloDPSPool", XmlManagedMsg.PrimitiveType.String, 12588426u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPSPool", XmlManagedMsg.PrimitiveType.String, 12588426, false, false);
                 case 9420929:
-                    return new XmlManagedMsg.Fdef("drivePoolId", XmlManagedMsg.PrimitiveType.Int, 9420929u, false, false);
+                    return new XmlManagedMsg.Fdef("drivePoolId", XmlManagedMsg.PrimitiveType.Int, 9420929, false, false);
                 case 15523452:
-                    return new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.Int, 15523452u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.Int, 15523452, false, false);
                 case 10742897:
-                    return new XmlManagedMsg.Fdef("drivePoolName", XmlManagedMsg.PrimitiveType.String, 10742897u, false, false);
+                    return new XmlManagedMsg.Fdef("drivePoolName", XmlManagedMsg.PrimitiveType.String, 10742897, false, false);
                 case 7906603:
-                    return new XmlManagedMsg.Fdef("enableSiloBkp", XmlManagedMsg.PrimitiveType.Int, 7906603u, false, false);
+                    return new XmlManagedMsg.Fdef("enableSiloBkp", XmlManagedMsg.PrimitiveType.Int, 7906603, false, false);
                 case 1107013:
-                    return new XmlManagedMsg.Fdef("siloDPSPoolId", XmlManagedMsg.PrimitiveType.Int, 1107013u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPSPoolId", XmlManagedMsg.PrimitiveType.Int, 1107013, false, false);
                 case 15512827:
-                    return new XmlManagedMsg.Fdef("siloDPDPool", XmlManagedMsg.PrimitiveType.String, 15512827u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPDPool", XmlManagedMsg.PrimitiveType.String, 15512827, false, false);
                 case 12263650:
-                    return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.Int, 12263650u, false, false);
+                    return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.Int, 12263650, false, false);
                 case 7651695:
-                    return new XmlManagedMsg.Fdef("streamCount", XmlManagedMsg.PrimitiveType.Int, 7651695u, false, false);
+                    return new XmlManagedMsg.Fdef("streamCount", XmlManagedMsg.PrimitiveType.Int, 7651695, false, false);
                 case 7886627:
-                    return new XmlManagedMsg.Fdef("dedupPath", XmlManagedMsg.PrimitiveType.String, 7886627u, false, false);
+                    return new XmlManagedMsg.Fdef("dedupPath", XmlManagedMsg.PrimitiveType.String, 7886627, false, false);
                 case 11339249:
-                    return new XmlManagedMsg.Fdef("scratchPoolId", XmlManagedMsg.PrimitiveType.Int, 11339249u, false, false);
+                    return new XmlManagedMsg.Fdef("scratchPoolId", XmlManagedMsg.PrimitiveType.Int, 11339249, false, false);
                 case 16427046:
-                    return new XmlManagedMsg.Fdef("incarchGroupId", XmlManagedMsg.PrimitiveType.Int, 16427046u, false, false);
+                    return new XmlManagedMsg.Fdef("incarchGroupId", XmlManagedMsg.PrimitiveType.Int, 16427046, false, false);
                 case 3241900:
-                    return new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.String, 3241900u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.String, 3241900, false, false);
                 case 11270351:
-                    return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int, 11270351u, false, false);
+                    return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int, 11270351, false, false);
                 case 8754657:
-                    return new XmlManagedMsg.Fdef("scratchPoolName", XmlManagedMsg.PrimitiveType.String, 8754657u, false, false);
+                    return new XmlManagedMsg.Fdef("scratchPoolName", XmlManagedMsg.PrimitiveType.String, 8754657, false, false);
                 case 1911033:
-                    return new XmlManagedMsg.Fdef("siloDPMA", XmlManagedMsg.PrimitiveType.String, 1911033u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPMA", XmlManagedMsg.PrimitiveType.String, 1911033, false, false);
                 case 15957718:
-                    return new XmlManagedMsg.Fdef("incarchGroupName", XmlManagedMsg.PrimitiveType.String, 15957718u, false, false);
+                    return new XmlManagedMsg.Fdef("incarchGroupName", XmlManagedMsg.PrimitiveType.String, 15957718, false, false);
                 case 9661302:
-                    return new XmlManagedMsg.Fdef("siloDPDPoolId", XmlManagedMsg.PrimitiveType.Int, 9661302u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPDPoolId", XmlManagedMsg.PrimitiveType.Int, 9661302, false, false);
                 case 1236468:
-                    return new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.String, 1236468u, false, false);
+                    return new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.String, 1236468, false, false);
                 case 8910752:
-                    return new XmlManagedMsg.Fdef("siloDPLib", XmlManagedMsg.PrimitiveType.String, 8910752u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPLib", XmlManagedMsg.PrimitiveType.String, 8910752, false, false);
                 case 6854875:
-                    return new XmlManagedMsg.Fdef("siloDPLibId", XmlManagedMsg.PrimitiveType.Int, 6854875u, false, false);
+                    return new XmlManagedMsg.Fdef("siloDPLibId", XmlManagedMsg.PrimitiveType.Int, 6854875, false, false);
                 case 3465869:
-                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Object, 3465869u, false, false);
+                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Object, 3465869, false, false);
                 default:
                     return null;
             }

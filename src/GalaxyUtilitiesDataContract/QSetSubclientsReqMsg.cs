@@ -2546,207 +2546,207 @@ namespace GalaxyUtilitiesDataContract
 				if(fieldId ==  340160){
 					// String fields share type code 9, int fields code 1, the ulong field code 4,
 					// and nested message objects code 13. A changed code must match getAllFields.
-					return new Fdef("instanceName",(PrimitiveType)9,(UInt32)340160,false,false);
+					return new Fdef("instanceName",(PrimitiveType)9,340160,false,false);
 				}
 				//this is a primitive field name==session type==Session
 				if(fieldId ==  5276310){
-					return new Fdef("session",(PrimitiveType)13,(UInt32)5276310,false,false);
+					return new Fdef("session",(PrimitiveType)13,5276310,false,false);
 				}
 				//this is a primitive field name==operationId
 				if(fieldId ==  12263650){
-					return new Fdef("operationId",(PrimitiveType)1,(UInt32)12263650,false,false);
+					return new Fdef("operationId",(PrimitiveType)1,12263650,false,false);
 				}
 				break;
 			case 1:
 				//this is a primitive field name==singleInstOpt
 				if(fieldId ==  2495781){
-					return new Fdef("singleInstOpt",(PrimitiveType)4,(UInt32)2495781,false,false);
+					return new Fdef("singleInstOpt",(PrimitiveType)4,2495781,false,false);
 				}
 				//this is a primitive field name==backupSetName
 				if(fieldId ==  15478251){
-					return new Fdef("backupSetName",(PrimitiveType)9,(UInt32)15478251,false,false);
+					return new Fdef("backupSetName",(PrimitiveType)9,15478251,false,false);
 				}
 				//this is a list type field
 				if(fieldId ==  12006521){
 					// List fields reuse their element's type code, 9 for string lists, with the
 					// list flag set to true.
-					return new Fdef("content",(PrimitiveType)9,(UInt32)12006521,true,false);
+					return new Fdef("content",(PrimitiveType)9,12006521,true,false);
 				}
 				//this is a primitive field name==encryption
 				if(fieldId ==  14094211){
-					return new Fdef("encryption",(PrimitiveType)1,(UInt32)14094211,false,false);
+					return new Fdef("encryption",(PrimitiveType)1,14094211,false,false);
 				}
 				//this is a primitive field name==appType
 				if(fieldId ==  11371771){
-					return new Fdef("appType",(PrimitiveType)1,(UInt32)11371771,false,false);
+					return new Fdef("appType",(PrimitiveType)1,11371771,false,false);
 				}
 				//this is a primitive field name==commcellNo
 				if(fieldId ==  11270351){
-					return new Fdef("commcellNo",(PrimitiveType)1,(UInt32)11270351,false,false);
+					return new Fdef("commcellNo",(PrimitiveType)1,11270351,false,false);
 				}
 				//this is a primitive field name==logStreamCountSQL
 				if(fieldId ==  7519811){
-					return new Fdef("logStreamCountSQL",(PrimitiveType)1,(UInt32)7519811,false,false);
+					return new Fdef("logStreamCountSQL",(PrimitiveType)1,7519811,false,false);
 				}
 				//this is a primitive field name==actCtrl
 				if(fieldId ==  11474461){
-					return new Fdef("actCtrl",(PrimitiveType)1,(UInt32)11474461,false,false);
+					return new Fdef("actCtrl",(PrimitiveType)1,11474461,false,false);
 				}
 				//this is a primitive field name==preBackup
 				if(fieldId ==  3231301){
-					return new Fdef("preBackup",(PrimitiveType)9,(UInt32)3231301,false,false);
+					return new Fdef("preBackup",(PrimitiveType)9,3231301,false,false);
 				}
 				//this is a primitive field name==backupSetId
 				if(fieldId ==  923771){
-					return new Fdef("backupSetId",(PrimitiveType)1,(UInt32)923771,false,false);
+					return new Fdef("backupSetId",(PrimitiveType)1,923771,false,false);
 				}
 				break;
 			case 2:
 				//this is a primitive field name==preScan
 				if(fieldId ==  16311232){
-					return new Fdef("preScan",(PrimitiveType)9,(UInt32)16311232,false,false);
+					return new Fdef("preScan",(PrimitiveType)9,16311232,false,false);
 				}
 				//this is a primitive field name==subclientName
 				if(fieldId ==  4977462){
-					return new Fdef("subclientName",(PrimitiveType)9,(UInt32)4977462,false,false);
+					return new Fdef("subclientName",(PrimitiveType)9,4977462,false,false);
 				}
 				break;
 			case 3:
 				//this is a list type field
 				if(fieldId ==  9828553){
-					return new Fdef("oracleDeleteArchLogDestination",(PrimitiveType)9,(UInt32)9828553,true,false);
+					return new Fdef("oracleDeleteArchLogDestination",(PrimitiveType)9,9828553,true,false);
 				}
 				//this is a primitive field name==lastAccessTime
 				if(fieldId ==  6608263){
-					return new Fdef("lastAccessTime",(PrimitiveType)1,(UInt32)6608263,false,false);
+					return new Fdef("lastAccessTime",(PrimitiveType)1,6608263,false,false);
 				}
 				break;
 			case 4:
 				//this is a primitive field name==clientName
 				if(fieldId ==  11732214){
-					return new Fdef("clientName",(PrimitiveType)9,(UInt32)11732214,false,false);
+					return new Fdef("clientName",(PrimitiveType)9,11732214,false,false);
 				}
 				//this is a primitive field name==dataReaders
 				if(fieldId ==  1856774){
-					return new Fdef("dataReaders",(PrimitiveType)1,(UInt32)1856774,false,false);
+					return new Fdef("dataReaders",(PrimitiveType)1,1856774,false,false);
 				}
 				//this is a primitive field name==modifyViaEvMgrs
 				if(fieldId ==  7251904){
-					return new Fdef("modifyViaEvMgrs",(PrimitiveType)1,(UInt32)7251904,false,false);
+					return new Fdef("modifyViaEvMgrs",(PrimitiveType)1,7251904,false,false);
 				}
 				//this is a primitive field name==systemState
 				if(fieldId ==  14051234){
-					return new Fdef("systemState",(PrimitiveType)1,(UInt32)14051234,false,false);
+					return new Fdef("systemState",(PrimitiveType)1,14051234,false,false);
 				}
 				break;
 			case 5:
 				//this is a primitive field name==oracleArchLogItem
 				if(fieldId ==  2759395){
-					return new Fdef("oracleArchLogItem",(PrimitiveType)1,(UInt32)2759395,false,false);
+					return new Fdef("oracleArchLogItem",(PrimitiveType)1,2759395,false,false);
 				}
 				//this is a primitive field name==archiveIndexId
 				if(fieldId ==  9174635){
-					return new Fdef("archiveIndexId",(PrimitiveType)1,(UInt32)9174635,false,false);
+					return new Fdef("archiveIndexId",(PrimitiveType)1,9174635,false,false);
 				}
 				//this is a primitive field name==oracleBackupControlFilesItem
 				if(fieldId ==  7689805){
-					return new Fdef("oracleBackupControlFilesItem",(PrimitiveType)1,(UInt32)7689805,false,false);
+					return new Fdef("oracleBackupControlFilesItem",(PrimitiveType)1,7689805,false,false);
 				}
 				break;
 			case 6:
 				//this is a list type field
 				if(fieldId ==  10662176){
-					return new Fdef("oracleBackupArchLogDestination",(PrimitiveType)9,(UInt32)10662176,true,false);
+					return new Fdef("oracleBackupArchLogDestination",(PrimitiveType)9,10662176,true,false);
 				}
 				//this is a list type field
 				if(fieldId ==  3507196){
-					return new Fdef("description",(PrimitiveType)9,(UInt32)3507196,true,false);
+					return new Fdef("description",(PrimitiveType)9,3507196,true,false);
 				}
 				//this is a primitive field name==clientId
 				if(fieldId ==  2438726){
-					return new Fdef("clientId",(PrimitiveType)1,(UInt32)2438726,false,false);
+					return new Fdef("clientId",(PrimitiveType)1,2438726,false,false);
 				}
 				//this is a list type field
 				if(fieldId ==  6692366){
-					return new Fdef("delcontent",(PrimitiveType)9,(UInt32)6692366,true,false);
+					return new Fdef("delcontent",(PrimitiveType)9,6692366,true,false);
 				}
 				//this is a primitive field name==postBackup
 				if(fieldId ==  7144066){
-					return new Fdef("postBackup",(PrimitiveType)9,(UInt32)7144066,false,false);
+					return new Fdef("postBackup",(PrimitiveType)9,7144066,false,false);
 				}
 				//this is a primitive field name==archiveGrpId
 				if(fieldId ==  5066046){
-					return new Fdef("archiveGrpId",(PrimitiveType)1,(UInt32)5066046,false,false);
+					return new Fdef("archiveGrpId",(PrimitiveType)1,5066046,false,false);
 				}
 				//this is a primitive field name==compression
 				if(fieldId ==  5921126){
-					return new Fdef("compression",(PrimitiveType)1,(UInt32)5921126,false,false);
+					return new Fdef("compression",(PrimitiveType)1,5921126,false,false);
 				}
 				break;
 			case 7:
 				//this is a primitive field name==dataStreamCountOracle
 				if(fieldId ==  8910147){
-					return new Fdef("dataStreamCountOracle",(PrimitiveType)1,(UInt32)8910147,false,false);
+					return new Fdef("dataStreamCountOracle",(PrimitiveType)1,8910147,false,false);
 				}
 				//this is a primitive field name==oracleBackupDisableSwitchItem
 				if(fieldId ==  6798447){
-					return new Fdef("oracleBackupDisableSwitchItem",(PrimitiveType)1,(UInt32)6798447,false,false);
+					return new Fdef("oracleBackupDisableSwitchItem",(PrimitiveType)1,6798447,false,false);
 				}
 				//this is a primitive field name==postScan
 				if(fieldId ==  1999677){
-					return new Fdef("postScan",(PrimitiveType)9,(UInt32)1999677,false,false);
+					return new Fdef("postScan",(PrimitiveType)9,1999677,false,false);
 				}
 				//this is a primitive field name==sqlSubclientType
 				if(fieldId ==  14670007){
-					return new Fdef("sqlSubclientType",(PrimitiveType)1,(UInt32)14670007,false,false);
+					return new Fdef("sqlSubclientType",(PrimitiveType)1,14670007,false,false);
 				}
 				//this is a primitive field name==dataStreamCountSQL
 				if(fieldId ==  14114857){
-					return new Fdef("dataStreamCountSQL",(PrimitiveType)1,(UInt32)14114857,false,false);
+					return new Fdef("dataStreamCountSQL",(PrimitiveType)1,14114857,false,false);
 				}
 				break;
 			case 8:
 				//this is a primitive field name==networkAgents
 				if(fieldId ==  1739228){
-					return new Fdef("networkAgents",(PrimitiveType)1,(UInt32)1739228,false,false);
+					return new Fdef("networkAgents",(PrimitiveType)1,1739228,false,false);
 				}
 				//this is a primitive field name==prepostPassword
 				if(fieldId ==  12184958){
-					return new Fdef("prepostPassword",(PrimitiveType)9,(UInt32)12184958,false,false);
+					return new Fdef("prepostPassword",(PrimitiveType)9,12184958,false,false);
 				}
 				//this is a primitive field name==oracleArchLogDeleteItem
 				if(fieldId ==  16657198){
-					return new Fdef("oracleArchLogDeleteItem",(PrimitiveType)1,(UInt32)16657198,false,false);
+					return new Fdef("oracleArchLogDeleteItem",(PrimitiveType)1,16657198,false,false);
 				}
 				//this is a primitive field name==instanceId
 				if(fieldId ==  12831888){
-					return new Fdef("instanceId",(PrimitiveType)1,(UInt32)12831888,false,false);
+					return new Fdef("instanceId",(PrimitiveType)1,12831888,false,false);
 				}
 				//this is a primitive field name==archiveGrpName
 				if(fieldId ==  3227118){
-					return new Fdef("archiveGrpName",(PrimitiveType)9,(UInt32)3227118,false,false);
+					return new Fdef("archiveGrpName",(PrimitiveType)9,3227118,false,false);
 				}
 				//this is a primitive field name==subclientId
 				if(fieldId ==  10794118){
-					return new Fdef("subclientId",(PrimitiveType)1,(UInt32)10794118,false,false);
+					return new Fdef("subclientId",(PrimitiveType)1,10794118,false,false);
 				}
 				//this is a primitive field name==appName
 				if(fieldId ==  11169868){
-					return new Fdef("appName",(PrimitiveType)9,(UInt32)11169868,false,false);
+					return new Fdef("appName",(PrimitiveType)9,11169868,false,false);
 				}
 				break;
 			case 9:
 				//this is a primitive field name==prepostUserName
 				if(fieldId ==  4927449){
-					return new Fdef("prepostUserName",(PrimitiveType)9,(UInt32)4927449,false,false);
+					return new Fdef("prepostUserName",(PrimitiveType)9,4927449,false,false);
 				}
 				//this is a list type field
 				if(fieldId ==  2198219){
-					return new Fdef("sqlContent",(PrimitiveType)13,(UInt32)2198219,true,false);
+					return new Fdef("sqlContent",(PrimitiveType)13,2198219,true,false);
 				}
 				//this is a primitive field name==header type==Header
 				if(fieldId ==  3465869){
-					return new Fdef("header",(PrimitiveType)13,(UInt32)3465869,false,false);
+					return new Fdef("header",(PrimitiveType)13,3465869,false,false);
 				}
 				break;
 			}
@@ -2764,52 +2764,52 @@ namespace GalaxyUtilitiesDataContract
 			List<Fdef> fieldList = new List<Fdef>();
 			// Scalar attributes are listed first, then element fields (lists, session, header).
 			// This order differs from property declaration order.
-			fieldList.Add(new Fdef("singleInstOpt",(PrimitiveType)4,(UInt32)2495781,false,false));
-			fieldList.Add(new Fdef("dataStreamCountOracle",(PrimitiveType)1,(UInt32)8910147,false,false));
-			fieldList.Add(new Fdef("clientName",(PrimitiveType)9,(UInt32)11732214,false,false));
-			fieldList.Add(new Fdef("instanceName",(PrimitiveType)9,(UInt32)340160,false,false));
-			fieldList.Add(new Fdef("networkAgents",(PrimitiveType)1,(UInt32)1739228,false,false));
-			fieldList.Add(new Fdef("backupSetName",(PrimitiveType)9,(UInt32)15478251,false,false));
-			fieldList.Add(new Fdef("prepostPassword",(PrimitiveType)9,(UInt32)12184958,false,false));
-			fieldList.Add(new Fdef("oracleBackupDisableSwitchItem",(PrimitiveType)1,(UInt32)6798447,false,false));
-			fieldList.Add(new Fdef("oracleArchLogItem",(PrimitiveType)1,(UInt32)2759395,false,false));
-			fieldList.Add(new Fdef("oracleArchLogDeleteItem",(PrimitiveType)1,(UInt32)16657198,false,false));
-			fieldList.Add(new Fdef("prepostUserName",(PrimitiveType)9,(UInt32)4927449,false,false));
-			fieldList.Add(new Fdef("instanceId",(PrimitiveType)1,(UInt32)12831888,false,false));
-			fieldList.Add(new Fdef("encryption",(PrimitiveType)1,(UInt32)14094211,false,false));
-			fieldList.Add(new Fdef("appType",(PrimitiveType)1,(UInt32)11371771,false,false));
-			fieldList.Add(new Fdef("operationId",(PrimitiveType)1,(UInt32)12263650,false,false));
-			fieldList.Add(new Fdef("dataReaders",(PrimitiveType)1,(UInt32)1856774,false,false));
-			fieldList.Add(new Fdef("archiveGrpName",(PrimitiveType)9,(UInt32)3227118,false,false));
-			fieldList.Add(new Fdef("archiveIndexId",(PrimitiveType)1,(UInt32)9174635,false,false));
-			fieldList.Add(new Fdef("subclientId",(PrimitiveType)1,(UInt32)10794118,false,false));
-			fieldList.Add(new Fdef("clientId",(PrimitiveType)1,(UInt32)2438726,false,false));
-			fieldList.Add(new Fdef("lastAccessTime",(PrimitiveType)1,(UInt32)6608263,false,false));
-			fieldList.Add(new Fdef("postScan",(PrimitiveType)9,(UInt32)1999677,false,false));
-			fieldList.Add(new Fdef("commcellNo",(PrimitiveType)1,(UInt32)11270351,false,false));
-			fieldList.Add(new Fdef("appName",(PrimitiveType)9,(UInt32)11169868,false,false));
-			fieldList.Add(new Fdef("sqlSubclientType",(PrimitiveType)1,(UInt32)14670007,false,false));
-			fieldList.Add(new Fdef("modifyViaEvMgrs",(PrimitiveType)1,(UInt32)7251904,false,false));
-			fieldList.Add(new Fdef("postBackup",(PrimitiveType)9,(UInt32)7144066,false,false));
-			fieldList.Add(new Fdef("logStreamCountSQL",(PrimitiveType)1,(UInt32)7519811,false,false));
-			fieldList.Add(new Fdef("actCtrl",(PrimitiveType)1,(UInt32)11474461,false,false));
-			fieldList.Add(new Fdef("archiveGrpId",(PrimitiveType)1,(UInt32)5066046,false,false));
-			fieldList.Add(new Fdef("preBackup",(PrimitiveType)9,(UInt32)3231301,false,false));
-			fieldList.Add(new Fdef("systemState",(PrimitiveType)1,(UInt32)14051234,false,false));
-			fieldList.Add(new Fdef("backupSetId",(PrimitiveType)1,(UInt32)923771,false,false));
-			fieldList.Add(new Fdef("preScan",(PrimitiveType)9,(UInt32)16311232,false,false));
-			fieldList.Add(new Fdef("oracleBackupControlFilesItem",(PrimitiveType)1,(UInt32)7689805,false,false));
-			fieldList.Add(new Fdef("compression",(PrimitiveType)1,(UInt32)5921126,false,false));
-			fieldList.Add(new Fdef("subclientName",(PrimitiveType)9,(UInt32)4977462,false,false));
-			fieldList.Add(new Fdef("dataStreamCountSQL",(PrimitiveType)1,(UInt32)14114857,false,false));
-			fieldList.Add(new Fdef("oracleBackupArchLogDestination",(PrimitiveType)9,(UInt32)10662176,true,false));
-			fieldList.Add(new Fdef("session",(PrimitiveType)13,(UInt32)5276310,false,false));
-			fieldList.Add(new Fdef("description",(PrimitiveType)9,(UInt32)3507196,true,false));
-			fieldList.Add(new Fdef("content",(PrimitiveType)9,(UInt32)12006521,true,false));
-			fieldList.Add(new Fdef("oracleDeleteArchLogDestination",(PrimitiveType)9,(UInt32)9828553,true,false));
-			fieldList.Add(new Fdef("delcontent",(PrimitiveType)9,(UInt32)6692366,true,false));
-			fieldList.Add(new Fdef("sqlContent",(PrimitiveType)13,(UInt32)2198219,true,false));
-			fieldList.Add(new Fdef("header",(PrimitiveType)13,(UInt32)3465869,false,false));
+			fieldList.Add(new Fdef("singleInstOpt",(PrimitiveType)4,2495781,false,false));
+			fieldList.Add(new Fdef("dataStreamCountOracle",(PrimitiveType)1,8910147,false,false));
+			fieldList.Add(new Fdef("clientName",(PrimitiveType)9,11732214,false,false));
+			fieldList.Add(new Fdef("instanceName",(PrimitiveType)9,340160,false,false));
+			fieldList.Add(new Fdef("networkAgents",(PrimitiveType)1,1739228,false,false));
+			fieldList.Add(new Fdef("backupSetName",(PrimitiveType)9,15478251,false,false));
+			fieldList.Add(new Fdef("prepostPassword",(PrimitiveType)9,12184958,false,false));
+			fieldList.Add(new Fdef("oracleBackupDisableSwitchItem",(PrimitiveType)1,6798447,false,false));
+			fieldList.Add(new Fdef("oracleArchLogItem",(PrimitiveType)1,2759395,false,false));
+			fieldList.Add(new Fdef("oracleArchLogDeleteItem",(PrimitiveType)1,16657198,false,false));
+			fieldList.Add(new Fdef("prepostUserName",(PrimitiveType)9,4927449,false,false));
+			fieldList.Add(new Fdef("instanceId",(PrimitiveType)1,12831888,false,false));
+			fieldList.Add(new Fdef("encryption",(PrimitiveType)1,14094211,false,false));
+			fieldList.Add(new Fdef("appType",(PrimitiveType)1,11371771,false,false));
+			fieldList.Add(new Fdef("operationId",(PrimitiveType)1,12263650,false,false));
+			fieldList.Add(new Fdef("dataReaders",(PrimitiveType)1,1856774,false,false));
+			fieldList.Add(new Fdef("archiveGrpName",(PrimitiveType)9,3227118,false,false));
+			fieldList.Add(new Fdef("archiveIndexId",(PrimitiveType)1,9174635,false,false));
+			fieldList.Add(new Fdef("subclientId",(PrimitiveType)1,10794118,false,false));
+			fieldList.Add(new Fdef("clientId",(PrimitiveType)1,2438726,false,false));
+			fieldList.Add(new Fdef("lastAccessTime",(PrimitiveType)1,6608263,false,false));
+			fieldList.Add(new Fdef("postScan",(PrimitiveType)9,1999677,false,false));
+			fieldList.Add(new Fdef("commcellNo",(PrimitiveType)1,11270351,false,false));
+			fieldList.Add(new Fdef("appName",(PrimitiveType)9,11169868,false,false));
+			fieldList.Add(new Fdef("sqlSubclientType",(PrimitiveType)1,14670007,false,false));
+			fieldList.Add(new Fdef("modifyViaEvMgrs",(PrimitiveType)1,7251904,false,false));
+			fieldList.Add(new Fdef("postBackup",(PrimitiveType)9,7144066,false,false));
+			fieldList.Add(new Fdef("logStreamCountSQL",(PrimitiveType)1,7519811,false,false));
+			fieldList.Add(new Fdef("actCtrl",(PrimitiveType)1,11474461,false,false));
+			fieldList.Add(new Fdef("archiveGrpId",(PrimitiveType)1,5066046,false,false));
+			fieldList.Add(new Fdef("preBackup",(PrimitiveType)9,3231301,false,false));
+			fieldList.Add(new Fdef("systemState",(PrimitiveType)1,14051234,false,false));
+			fieldList.Add(new Fdef("backupSetId",(PrimitiveType)1,923771,false,false));
+			fieldList.Add(new Fdef("preScan",(PrimitiveType)9,16311232,false,false));
+			fieldList.Add(new Fdef("oracleBackupControlFilesItem",(PrimitiveType)1,7689805,false,false));
+			fieldList.Add(new Fdef("compression",(PrimitiveType)1,5921126,false,false));
+			fieldList.Add(new Fdef("subclientName",(PrimitiveType)9,4977462,false,false));
+			fieldList.Add(new Fdef("dataStreamCountSQL",(PrimitiveType)1,14114857,false,false));
+			fieldList.Add(new Fdef("oracleBackupArchLogDestination",(PrimitiveType)9,10662176,true,false));
+			fieldList.Add(new Fdef("session",(PrimitiveType)13,5276310,false,false));
+			fieldList.Add(new Fdef("description",(PrimitiveType)9,3507196,true,false));
+			fieldList.Add(new Fdef("content",(PrimitiveType)9,12006521,true,false));
+			fieldList.Add(new Fdef("oracleDeleteArchLogDestination",(PrimitiveType)9,9828553,true,false));
+			fieldList.Add(new Fdef("delcontent",(PrimitiveType)9,6692366,true,false));
+			fieldList.Add(new Fdef("sqlContent",(PrimitiveType)13,2198219,true,false));
+			fieldList.Add(new Fdef("header",(PrimitiveType)13,3465869,false,false));
 
 			return fieldList;
 		}

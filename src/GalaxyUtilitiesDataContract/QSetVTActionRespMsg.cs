@@ -6,7 +6,7 @@ namespace GalaxyUtilitiesDataContract
     [System.SerializableAttribute()]
     [XmlRoot("GalaxyUtilities_QSetVTActionRespMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class QSetVTActionRespMsg : XmlManagedMsg.CSMessageBase 
+    public class QSetVTActionRespMsg : CSMessageBase 
     {
         
         private QHeaderMsg headerField;
@@ -207,7 +207,7 @@ namespace GalaxyUtilitiesDataContract
 	           			switch (fieldId)
 						{
 							case 12898824:
-		                       	return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.STRING, (uint)12898824, false, false); 
+		                       	return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false); 
 						}
 					break;              
 					//For optional and Choice members
@@ -215,7 +215,7 @@ namespace GalaxyUtilitiesDataContract
 	           			switch (fieldId)
 						{
 							case 3465869:
-		                       	return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.STRING, (uint)3465869, false, false); 
+		                       	return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Msg, 3465869, false, false); 
 						}
 					break;              
 				} //end switch	
@@ -231,8 +231,8 @@ namespace GalaxyUtilitiesDataContract
             // getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 		
                         
-                       	retList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.STRING, (uint)3465869, false, false)); 
-		                       	retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.STRING, (uint)12898824, false, false)); 
+                       	retList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Msg, 3465869, false, false)); 
+		                       	retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false)); 
 			return retList;
         }
 		

@@ -18,7 +18,7 @@ namespace GalaxyUtilitiesDataContract
     /// Data contract for QSS GSnap Message Class.
     /// </summary>
     [DataContract]
-    public class QSnapshot : XmlManagedMsg.CSMessageBase
+    public class QSnapshot : CSMessageBase
     {
         /// <summary>
         /// These flags are public fields, so outside code can change them without going through the

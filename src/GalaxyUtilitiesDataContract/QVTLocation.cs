@@ -3,6 +3,7 @@ namespace GalaxyUtilitiesDataContract {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System;
+    using XmlManagedMsg;
     
     
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QVTLocation", Namespace="", IsNullable=false)]
@@ -147,15 +148,15 @@ namespace GalaxyUtilitiesDataContract {
                 case 5:
                     switch (fieldId) {
                         case 2290155:		// QVTLocation.locName
-                            return new Fdef("locName", PrimitiveType.String, 2290155U, false, false);
+                            return new Fdef("locName", PrimitiveType.String, 2290155, false, false);
                         case 2481275:		// QVTLocation.locId
-                            return new Fdef("locId", PrimitiveType.Int, 2481275U, false, false);
+                            return new Fdef("locId", PrimitiveType.Int, 2481275, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 2492058:		// QVTLocation.locType
-                            return new Fdef("locType", PrimitiveType.Int, 2492058U, false, false);
+                            return new Fdef("locType", PrimitiveType.Int, 2492058, false, false);
                     }
                     break;
             }
@@ -163,9 +164,9 @@ namespace GalaxyUtilitiesDataContract {
         }
         public override List<Fdef> getAllFields() {
             var fdefList = new List<Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("locName", PrimitiveType.String, 2290155U, false, false)); // QVTLocation.locName
-            fdefList.Add(new XmlManagedMsg.Fdef("locType", PrimitiveType.Int, 2492058U, false, false)); // QVTLocation.locType
-            fdefList.Add(new XmlManagedMsg.Fdef("locId", PrimitiveType.Int, 2481275U, false, false)); // QVTLocation.locId
+            fdefList.Add(new XmlManagedMsg.Fdef("locName", PrimitiveType.String, 2290155, false, false)); // QVTLocation.locName
+            fdefList.Add(new XmlManagedMsg.Fdef("locType", PrimitiveType.Int, 2492058, false, false)); // QVTLocation.locType
+            fdefList.Add(new XmlManagedMsg.Fdef("locId", PrimitiveType.Int, 2481275, false, false)); // QVTLocation.locId
             return fdefList;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
