@@ -181,12 +181,12 @@ public class ClientGroupAssocTableRow : CSMessageBase
       switch (fieldId % 10) {
         case 1:
           if (fieldId == 9057711) {
-            return (new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.ptInt, 9057711, false, false));
+            return (new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.ULong, 9057711, false, false));
           }
           return (null);
         case 6:
           if (fieldId == 2438726) {
-            return (new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ptInt, 2438726, false, false));
+            return (new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
           }
           return (null);
         default: {
@@ -205,8 +205,8 @@ public class ClientGroupAssocTableRow : CSMessageBase
       // A new list is built on each call, so callers can change it freely. The order is the order
       // in which the fields are declared.
       List<XmlManagedMsg.Fdef>  l = new List<XmlManagedMsg.Fdef>();
-      l.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ptInt, 2438726, false, false));
-      l.Add(new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.ptInt, 9057711, false, false));
+      l.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+      l.Add(new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.ULong, 9057711, false, false));
       return (l);
     }
 

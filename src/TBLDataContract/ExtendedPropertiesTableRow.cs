@@ -530,23 +530,22 @@ namespace TBLDataContract {
         }
 
         /// <summary>
-        /// Must agree with getAllFields and getNameToFieldId on each field's name, id and type. The
-        /// ulong properties are declared as Int64 here, so a value above long.MaxValue may not
-        /// survive code that relies on this type. Unknown ids return null.
+        /// Must agree with getAllFields and getNameToFieldId on each field's name, id and type.
+        /// Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 2:
                 if (fieldId == 13164352) {
-                    return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.Int64, 13164352, false, false);
+                    return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.ULong, 13164352, false, false);
                 } else {
                     return null;
                 }
             case 3:
                 if (fieldId == 10601803) {
-                    return new XmlManagedMsg.Fdef("ccpId", XmlManagedMsg.PrimitiveType.Int64, 10601803, false, false);
+                    return new XmlManagedMsg.Fdef("ccpId", XmlManagedMsg.PrimitiveType.ULong, 10601803, false, false);
                 } else if (fieldId == 5243593) {
-                    return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.Int64, 5243593, false, false);
+                    return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ULong, 5243593, false, false);
                 } else {
                     return null;
                 }
@@ -560,29 +559,29 @@ namespace TBLDataContract {
                 }
             case 5:
                 if (fieldId == 3355) {
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int64, 3355, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULong, 3355, false, false);
                 } else {
                     return null;
                 }
             case 6:
                 if (fieldId == 2438726) {
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int64, 2438726, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                 } else if (fieldId == 5144296) {
-                    return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.Int64, 5144296, false, false);
+                    return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.ULong, 5144296, false, false);
                 } else {
                     return null;
                 }
             case 7:
                 if (fieldId == 359627) {
-                    return new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.Int64, 359627, false, false);
+                    return new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.ULong, 359627, false, false);
                 } else {
                     return null;
                 }
             case 8:
                 if (fieldId == 10794118) {
-                    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int64, 10794118, false, false);
+                    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.ULong, 10794118, false, false);
                 } else if (fieldId == 6306678) {
-                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int64, 6306678, false, false);
+                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ULong, 6306678, false, false);
                 } else if (fieldId == 76158) {
                     return new XmlManagedMsg.Fdef("MD5", XmlManagedMsg.PrimitiveType.String, 76158, false, false);
                 } else {
@@ -590,7 +589,7 @@ namespace TBLDataContract {
                 }
             case 9:
                 if (fieldId == 1479829) {
-                    return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Int64, 1479829, false, false);
+                    return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.ULong, 1479829, false, false);
                 } else {
                     return null;
                 }
@@ -606,17 +605,17 @@ namespace TBLDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldL = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldL.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int64, 10794118, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int64, 2438726, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Int64, 1479829, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.Int64, 5144296, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.Int64, 13164352, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("ccpId", XmlManagedMsg.PrimitiveType.Int64, 10601803, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.Int64, 359627, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int64, 6306678, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.ULong, 10794118, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.ULong, 1479829, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.ULong, 5144296, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.ULong, 13164352, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("ccpId", XmlManagedMsg.PrimitiveType.ULong, 10601803, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.ULong, 359627, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ULong, 6306678, false, false));
             fieldL.Add(new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.String, 13001584, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.Int64, 5243593, false, false));
-            fieldL.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int64, 3355, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ULong, 5243593, false, false));
+            fieldL.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULong, 3355, false, false));
             fieldL.Add(new XmlManagedMsg.Fdef("attrName", XmlManagedMsg.PrimitiveType.String, 157724, false, false));
             fieldL.Add(new XmlManagedMsg.Fdef("MD5", XmlManagedMsg.PrimitiveType.String, 76158, false, false));
             return fieldL;

@@ -317,7 +317,7 @@ namespace TBLDataContract
         }
         
         /// <summary>
-        /// Unknown ids, or attribute kinds other than XmlAttribute and XmlElement, return null.
+        /// Unknown ids, or attribute kinds other than XmlAttribute and DataMember, return null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
@@ -329,7 +329,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -340,7 +340,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -349,7 +349,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -360,7 +360,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -371,7 +371,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }

@@ -15,7 +15,7 @@ namespace TBLDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("TBL_IDANameTableRow", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class IDANameTableRow : XmlManagedMsg.CSMessageBase
+	public class IDANameTableRow : CSMessageBase
 	{
 
 		private ulong clientIdField;

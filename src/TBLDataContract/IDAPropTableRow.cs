@@ -456,7 +456,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -465,7 +465,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -476,7 +476,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -485,7 +485,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -496,7 +496,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -507,7 +507,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -518,7 +518,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }
@@ -529,7 +529,7 @@ namespace TBLDataContract
                     switch(attributeName)
                     {
                     case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute();
-                    case AttributeEnum.XmlElement: return new IMWSDataMember();
+                    case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     return null;
                 }

@@ -10,7 +10,7 @@ namespace TBLDataContract
     [Serializable()]
     [XmlRootAttribute("TBL_PlatformTableRow", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PlatformTableRow : XmlManagedMsg.CSMessageBase
+    public class PlatformTableRow : CSMessageBase
     {
         /// <summary>
         /// This row follows the same pattern as SubClientPropTableRow. Each setter turns on a

@@ -8,7 +8,7 @@ namespace TBLDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TBL_SchedTimeZoneTableRow", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SchedTimeZoneTableRow : XmlManagedMsg.CSMessageBase {
+    public class SchedTimeZoneTableRow : CSMessageBase {
         
         private ulong dSTSecondsField;
         
@@ -659,79 +659,77 @@ namespace TBLDataContract {
         
         /// <summary>
         /// Returns the descriptor for one field, or null for an unknown id. The descriptor's id
-        /// repeats fieldId as an unsigned literal, so both numbers must change together.
+        /// repeats fieldId, so both numbers must change together.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
                 case 0: 
                     if ((fieldId == 9874450)) {
-                        return new XmlManagedMsg.Fdef("WindowsTimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9874450u, false, false);
+                        return new XmlManagedMsg.Fdef("WindowsTimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9874450, false, false);
                     }
                     if ((fieldId == 12844820)) {
-                        // Although the properties are ulong, the numeric fields are described to
-                        // the messaging layer as UINT32.
-                        return new XmlManagedMsg.Fdef("TimeZoneID", XmlManagedMsg.PrimitiveType.UINT32, 12844820u, false, false);
+                        return new XmlManagedMsg.Fdef("TimeZoneID", XmlManagedMsg.PrimitiveType.ULong, 12844820, false, false);
                     }
                     if ((fieldId == 8996350)) {
-                        return new XmlManagedMsg.Fdef("DSTBias", XmlManagedMsg.PrimitiveType.UINT32, 8996350u, false, false);
+                        return new XmlManagedMsg.Fdef("DSTBias", XmlManagedMsg.PrimitiveType.ULong, 8996350, false, false);
                     }
                     break;
                 case 1: 
                     if ((fieldId == 9525461)) {
-                        return new XmlManagedMsg.Fdef("TimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9525461u, false, false);
+                        return new XmlManagedMsg.Fdef("TimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9525461, false, false);
                     }
                     if ((fieldId == 12739511)) {
-                        return new XmlManagedMsg.Fdef("DSTDay", XmlManagedMsg.PrimitiveType.UINT32, 12739511u, false, false);
+                        return new XmlManagedMsg.Fdef("DSTDay", XmlManagedMsg.PrimitiveType.ULong, 12739511, false, false);
                     }
                     break;
                 case 2: 
                     if ((fieldId == 12183292)) {
-                        return new XmlManagedMsg.Fdef("STDSeconds", XmlManagedMsg.PrimitiveType.UINT32, 12183292u, false, false);
+                        return new XmlManagedMsg.Fdef("STDSeconds", XmlManagedMsg.PrimitiveType.ULong, 12183292, false, false);
                     }
                     break;
                 case 3: 
                     if ((fieldId == 2070233)) {
-                        return new XmlManagedMsg.Fdef("Bias", XmlManagedMsg.PrimitiveType.UINT32, 2070233u, false, false);
+                        return new XmlManagedMsg.Fdef("Bias", XmlManagedMsg.PrimitiveType.ULong, 2070233, false, false);
                     }
                     if ((fieldId == 4024283)) {
-                        return new XmlManagedMsg.Fdef("DSTMonth", XmlManagedMsg.PrimitiveType.UINT32, 4024283u, false, false);
+                        return new XmlManagedMsg.Fdef("DSTMonth", XmlManagedMsg.PrimitiveType.ULong, 4024283, false, false);
                     }
                     break;
                 case 4: 
                     if ((fieldId == 3843354)) {
-                        return new XmlManagedMsg.Fdef("DSTSeconds", XmlManagedMsg.PrimitiveType.UINT32, 3843354u, false, false);
+                        return new XmlManagedMsg.Fdef("DSTSeconds", XmlManagedMsg.PrimitiveType.ULong, 3843354, false, false);
                     }
                     if ((fieldId == 12798564)) {
-                        return new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.STRING, 12798564u, false, false);
+                        return new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.STRING, 12798564, false, false);
                     }
                     break;
                 case 5: 
                     if ((fieldId == 6416025)) {
-                        return new XmlManagedMsg.Fdef("STDDay", XmlManagedMsg.PrimitiveType.UINT32, 6416025u, false, false);
+                        return new XmlManagedMsg.Fdef("STDDay", XmlManagedMsg.PrimitiveType.ULong, 6416025, false, false);
                     }
                     if ((fieldId == 9118385)) {
-                        return new XmlManagedMsg.Fdef("DSTFlag", XmlManagedMsg.PrimitiveType.UINT32, 9118385u, false, false);
+                        return new XmlManagedMsg.Fdef("DSTFlag", XmlManagedMsg.PrimitiveType.ULong, 9118385, false, false);
                     }
                     break;
                 case 6: 
                     if ((fieldId == 14294876)) {
-                        return new XmlManagedMsg.Fdef("STDBias", XmlManagedMsg.PrimitiveType.UINT32, 14294876u, false, false);
+                        return new XmlManagedMsg.Fdef("STDBias", XmlManagedMsg.PrimitiveType.ULong, 14294876, false, false);
                     }
                     break;
                 case 8: 
                     if ((fieldId == 793188)) {
-                        return new XmlManagedMsg.Fdef("STDDayOfWeek", XmlManagedMsg.PrimitiveType.UINT32, 793188u, false, false);
+                        return new XmlManagedMsg.Fdef("STDDayOfWeek", XmlManagedMsg.PrimitiveType.ULong, 793188, false, false);
                     }
                     if ((fieldId == 5622018)) {
-                        return new XmlManagedMsg.Fdef("DSTDayOfWeek", XmlManagedMsg.PrimitiveType.UINT32, 5622018u, false, false);
+                        return new XmlManagedMsg.Fdef("DSTDayOfWeek", XmlManagedMsg.PrimitiveType.ULong, 5622018, false, false);
                     }
                     break;
                 case 9: 
                     if ((fieldId == 851559)) {
-                        return new XmlManagedMsg.Fdef("Flags", XmlManagedMsg.PrimitiveType.UINT32, 851559u, false, false);
+                        return new XmlManagedMsg.Fdef("Flags", XmlManagedMsg.PrimitiveType.ULong, 851559, false, false);
                     }
                     if ((fieldId == 506429)) {
-                        return new XmlManagedMsg.Fdef("STDMonth", XmlManagedMsg.PrimitiveType.UINT32, 506429u, false, false);
+                        return new XmlManagedMsg.Fdef("STDMonth", XmlManagedMsg.PrimitiveType.ULong, 506429, false, false);
                     }
                     break;
             }
@@ -744,23 +742,23 @@ namespace TBLDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("DSTSeconds", XmlManagedMsg.PrimitiveType.UINT32, 3843354u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("TimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9525461u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("WindowsTimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9874450u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("STDSeconds", XmlManagedMsg.PrimitiveType.UINT32, 12183292u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("Bias", XmlManagedMsg.PrimitiveType.UINT32, 2070233u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("STDBias", XmlManagedMsg.PrimitiveType.UINT32, 14294876u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("DSTMonth", XmlManagedMsg.PrimitiveType.UINT32, 4024283u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.STRING, 12798564u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("STDDayOfWeek", XmlManagedMsg.PrimitiveType.UINT32, 793188u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("Flags", XmlManagedMsg.PrimitiveType.UINT32, 851559u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("DSTDay", XmlManagedMsg.PrimitiveType.UINT32, 12739511u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("TimeZoneID", XmlManagedMsg.PrimitiveType.UINT32, 12844820u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("DSTBias", XmlManagedMsg.PrimitiveType.UINT32, 8996350u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("DSTDayOfWeek", XmlManagedMsg.PrimitiveType.UINT32, 5622018u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("STDDay", XmlManagedMsg.PrimitiveType.UINT32, 6416025u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("DSTFlag", XmlManagedMsg.PrimitiveType.UINT32, 9118385u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("STDMonth", XmlManagedMsg.PrimitiveType.UINT32, 506429u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("DSTSeconds", XmlManagedMsg.PrimitiveType.ULong, 3843354, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("TimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9525461, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("WindowsTimeZoneStdName", XmlManagedMsg.PrimitiveType.STRING, 9874450, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("STDSeconds", XmlManagedMsg.PrimitiveType.ULong, 12183292, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("Bias", XmlManagedMsg.PrimitiveType.ULong, 2070233, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("STDBias", XmlManagedMsg.PrimitiveType.ULong, 14294876, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("DSTMonth", XmlManagedMsg.PrimitiveType.ULong, 4024283, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.STRING, 12798564, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("STDDayOfWeek", XmlManagedMsg.PrimitiveType.ULong, 793188, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("Flags", XmlManagedMsg.PrimitiveType.ULong, 851559, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("DSTDay", XmlManagedMsg.PrimitiveType.ULong, 12739511, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("TimeZoneID", XmlManagedMsg.PrimitiveType.ULong, 12844820, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("DSTBias", XmlManagedMsg.PrimitiveType.ULong, 8996350, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("DSTDayOfWeek", XmlManagedMsg.PrimitiveType.ULong, 5622018, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("STDDay", XmlManagedMsg.PrimitiveType.ULong, 6416025, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("DSTFlag", XmlManagedMsg.PrimitiveType.ULong, 9118385, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("STDMonth", XmlManagedMsg.PrimitiveType.ULong, 506429, false, false));
             return fieldList;
         }
         

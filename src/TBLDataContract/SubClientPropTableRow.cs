@@ -10,7 +10,7 @@ namespace TBLDataContract
     [Serializable()]
     [XmlRootAttribute("TBL_SubClientPropTableRow", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SubClientPropTableRow : XmlManagedMsg.CSMessageBase
+    public class SubClientPropTableRow : CSMessageBase
     {
         /// <summary>
         /// Each public property below has a matching public bool "...FieldSpecified" flag. Its

@@ -14,7 +14,7 @@ namespace TBLDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TBL_InstanceNameTableRow", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class InstanceNameTableRow : XmlManagedMsg.CSMessageBase
+    public class InstanceNameTableRow : CSMessageBase
     {
         /// <summary>
         /// Value fields are private and reached through the properties. Each Specified flag beside
@@ -752,7 +752,7 @@ namespace TBLDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TBL_InstancePropTableRow", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class InstancePropTableRow : XmlManagedMsg.CSMessageBase
+    public class InstancePropTableRow : CSMessageBase
     {
         private ulong componentNameIdField;
 

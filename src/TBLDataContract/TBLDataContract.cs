@@ -401,32 +401,32 @@ namespace TBLDataContract {
                 case 3:
                     if (fieldId == 5243593) {
                         return new Fdef( "modified", 
-			PrimitiveType.Uint32, 5243593,  false, false);
+			PrimitiveType.ULong, 5243593,  false, false);
                     }
                     if (fieldId == 10601803) {
                         return new Fdef( "ccpId", 
-			PrimitiveType.Uint32, 10601803,  false, false);
+			PrimitiveType.ULong, 10601803,  false, false);
                     }
                     break;
 
                 case 4:
                     if (fieldId == 13488114) {
                         return new Fdef( "status", 
-			PrimitiveType.Uint32, 13488114,  false, false);
+			PrimitiveType.ULong, 13488114,  false, false);
                     }
                     break;
 
                 case 5:
                     if (fieldId == 3355) {
                         return new Fdef( "id", 
-			PrimitiveType.Uint32, 3355,  false, false);
+			PrimitiveType.ULong, 3355,  false, false);
                     }
                     break;
 
                 case 7:
                     if (fieldId == 4898557) {
                         return new Fdef( "ccpTime", 
-			PrimitiveType.Uint32, 4898557,  false, false);
+			PrimitiveType.ULong, 4898557,  false, false);
                     }
                     if (fieldId == 3373707) {
                         return new Fdef( "name", 
@@ -441,11 +441,11 @@ namespace TBLDataContract {
                 case 8:
                     if (fieldId == 10812928) {
                         return new Fdef( "refTime", 
-			PrimitiveType.Uint32, 10812928,  false, false);
+			PrimitiveType.ULong, 10812928,  false, false);
                     }
                     if (fieldId == 2137948) {
                         return new Fdef( "origCCId", 
-			PrimitiveType.Uint32, 2137948,  false, false);
+			PrimitiveType.ULong, 2137948,  false, false);
                     }
                     break;
 
@@ -461,10 +461,10 @@ namespace TBLDataContract {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
 
             fields.Add( new Fdef( "refTime", 
-			PrimitiveType.Uint32, 10812928,  false, false)
+			PrimitiveType.ULong, 10812928,  false, false)
 );
             fields.Add( new Fdef( "ccpTime", 
-			PrimitiveType.Uint32, 4898557,  false, false)
+			PrimitiveType.ULong, 4898557,  false, false)
 );
             fields.Add( new Fdef( "name", 
 			PrimitiveType.String, 3373707,  false, false)
@@ -473,19 +473,19 @@ namespace TBLDataContract {
 			PrimitiveType.String, 2199177,  false, false)
 );
             fields.Add( new Fdef( "modified", 
-			PrimitiveType.Uint32, 5243593,  false, false)
+			PrimitiveType.ULong, 5243593,  false, false)
 );
             fields.Add( new Fdef( "ccpId", 
-			PrimitiveType.Uint32, 10601803,  false, false)
+			PrimitiveType.ULong, 10601803,  false, false)
 );
             fields.Add( new Fdef( "id", 
-			PrimitiveType.Uint32, 3355,  false, false)
+			PrimitiveType.ULong, 3355,  false, false)
 );
             fields.Add( new Fdef( "origCCId", 
-			PrimitiveType.Uint32, 2137948,  false, false)
+			PrimitiveType.ULong, 2137948,  false, false)
 );
             fields.Add( new Fdef( "status", 
-			PrimitiveType.Uint32, 13488114,  false, false)
+			PrimitiveType.ULong, 13488114,  false, false)
 );
             return fields;
         }
@@ -1011,11 +1011,11 @@ namespace TBLDataContract {
                 case 3:
                     if (fieldId == 5243593) {
                         return new Fdef( "modified", 
-			PrimitiveType.Uint32, 5243593,  false, false);
+			PrimitiveType.ULong, 5243593,  false, false);
                     }
                     if (fieldId == 10601803) {
                         return new Fdef( "ccpId", 
-			PrimitiveType.Uint32, 10601803,  false, false);
+			PrimitiveType.ULong, 10601803,  false, false);
                     }
                     break;
 
@@ -1033,28 +1033,28 @@ namespace TBLDataContract {
                 case 5:
                     if (fieldId == 3355) {
                         return new Fdef( "id", 
-			PrimitiveType.Uint32, 3355,  false, false);
+			PrimitiveType.ULong, 3355,  false, false);
                     }
                     break;
 
                 case 6:
                     if (fieldId == 5144296) {
                         return new Fdef( "created", 
-			PrimitiveType.Uint32, 5144296,  false, false);
+			PrimitiveType.ULong, 5144296,  false, false);
                     }
                     break;
 
                 case 7:
                     if (fieldId == 359627) {
                         return new Fdef( "attrType", 
-			PrimitiveType.Uint32, 359627,  false, false);
+			PrimitiveType.ULong, 359627,  false, false);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 16163939) {
                         return new Fdef( "componentNameId", 
-			PrimitiveType.Uint32, 16163939,  false, false);
+			PrimitiveType.ULong, 16163939,  false, false);
                     }
                     break;
 
@@ -1069,28 +1069,28 @@ namespace TBLDataContract {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
 
             fields.Add( new Fdef( "componentNameId", 
-			PrimitiveType.Uint32, 16163939,  false, false)
+			PrimitiveType.ULong, 16163939,  false, false)
 );
             fields.Add( new Fdef( "attrVal", 
 			PrimitiveType.String, 13001584,  false, false)
 );
             fields.Add( new Fdef( "created", 
-			PrimitiveType.Uint32, 5144296,  false, false)
+			PrimitiveType.ULong, 5144296,  false, false)
 );
             fields.Add( new Fdef( "modified", 
-			PrimitiveType.Uint32, 5243593,  false, false)
+			PrimitiveType.ULong, 5243593,  false, false)
 );
             fields.Add( new Fdef( "ccpId", 
-			PrimitiveType.Uint32, 10601803,  false, false)
+			PrimitiveType.ULong, 10601803,  false, false)
 );
             fields.Add( new Fdef( "id", 
-			PrimitiveType.Uint32, 3355,  false, false)
+			PrimitiveType.ULong, 3355,  false, false)
 );
             fields.Add( new Fdef( "attrName", 
 			PrimitiveType.String, 157724,  false, false)
 );
             fields.Add( new Fdef( "attrType", 
-			PrimitiveType.Uint32, 359627,  false, false)
+			PrimitiveType.ULong, 359627,  false, false)
 );
             return fields;
         }

@@ -516,15 +516,15 @@ public class VELRANEXTableRowStatus : CSMessageBase
       switch (fieldId % 10) {
         case 3:
           if (fieldId == 5243593) {
-            return (new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ptInt, 5243593, false, false));
+            return (new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ULong, 5243593, false, false));
           }
           return (null);
         case 4:
           if (fieldId == 7972904) {
-            return (new XmlManagedMsg.Fdef("tableType", XmlManagedMsg.PrimitiveType.ptInt, 7972904, false, false));
+            return (new XmlManagedMsg.Fdef("tableType", XmlManagedMsg.PrimitiveType.ULong, 7972904, false, false));
           }
           if (fieldId == 4916504) {
-            return (new XmlManagedMsg.Fdef("inserted", XmlManagedMsg.PrimitiveType.ptInt, 4916504, false, false));
+            return (new XmlManagedMsg.Fdef("inserted", XmlManagedMsg.PrimitiveType.ULong, 4916504, false, false));
           }
           if (fieldId == 13739194) {
             // Only updated65 and updated are described with ptDouble. Callers choosing conversions
@@ -534,20 +534,20 @@ public class VELRANEXTableRowStatus : CSMessageBase
           return (null);
         case 5:
           if (fieldId == 3355) {
-            return (new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ptInt, 3355, false, false));
+            return (new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULong, 3355, false, false));
           }
           return (null);
         case 6:
           if (fieldId == 14409276) {
-            return (new XmlManagedMsg.Fdef("rowId1", XmlManagedMsg.PrimitiveType.ptInt, 14409276, false, false));
+            return (new XmlManagedMsg.Fdef("rowId1", XmlManagedMsg.PrimitiveType.ULong, 14409276, false, false));
           }
           if (fieldId == 10604686) {
-            return (new XmlManagedMsg.Fdef("velranexId", XmlManagedMsg.PrimitiveType.ptInt, 10604686, false, false));
+            return (new XmlManagedMsg.Fdef("velranexId", XmlManagedMsg.PrimitiveType.ULong, 10604686, false, false));
           }
           return (null);
         case 7:
           if (fieldId == 14409277) {
-            return (new XmlManagedMsg.Fdef("rowId2", XmlManagedMsg.PrimitiveType.ptInt, 14409277, false, false));
+            return (new XmlManagedMsg.Fdef("rowId2", XmlManagedMsg.PrimitiveType.ULong, 14409277, false, false));
           }
           if (fieldId == 450747) {
             return (new XmlManagedMsg.Fdef("updated", XmlManagedMsg.PrimitiveType.ptDouble, 450747, false, false));
@@ -555,7 +555,7 @@ public class VELRANEXTableRowStatus : CSMessageBase
           return (null);
         case 9:
           if (fieldId == 6959129) {
-            return (new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.ptInt, 6959129, false, false));
+            return (new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.ULong, 6959129, false, false));
           }
           return (null);
         default: {
@@ -574,16 +574,16 @@ public class VELRANEXTableRowStatus : CSMessageBase
       // A fresh list is built on each call and holds every field whether set or not. The order
       // follows the declarations, not the id values.
       List<XmlManagedMsg.Fdef>  l = new List<XmlManagedMsg.Fdef>();
-      l.Add(new XmlManagedMsg.Fdef("tableType", XmlManagedMsg.PrimitiveType.ptInt, 7972904, false, false));
-      l.Add(new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.ptInt, 6959129, false, false));
-      l.Add(new XmlManagedMsg.Fdef("inserted", XmlManagedMsg.PrimitiveType.ptInt, 4916504, false, false));
-      l.Add(new XmlManagedMsg.Fdef("rowId2", XmlManagedMsg.PrimitiveType.ptInt, 14409277, false, false));
-      l.Add(new XmlManagedMsg.Fdef("rowId1", XmlManagedMsg.PrimitiveType.ptInt, 14409276, false, false));
-      l.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ptInt, 5243593, false, false));
-      l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ptInt, 3355, false, false));
+      l.Add(new XmlManagedMsg.Fdef("tableType", XmlManagedMsg.PrimitiveType.ULong, 7972904, false, false));
+      l.Add(new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.ULong, 6959129, false, false));
+      l.Add(new XmlManagedMsg.Fdef("inserted", XmlManagedMsg.PrimitiveType.ULong, 4916504, false, false));
+      l.Add(new XmlManagedMsg.Fdef("rowId2", XmlManagedMsg.PrimitiveType.ULong, 14409277, false, false));
+      l.Add(new XmlManagedMsg.Fdef("rowId1", XmlManagedMsg.PrimitiveType.ULong, 14409276, false, false));
+      l.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ULong, 5243593, false, false));
+      l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULong, 3355, false, false));
       l.Add(new XmlManagedMsg.Fdef("updated65", XmlManagedMsg.PrimitiveType.ptDouble, 13739194, false, false));
       l.Add(new XmlManagedMsg.Fdef("updated", XmlManagedMsg.PrimitiveType.ptDouble, 450747, false, false));
-      l.Add(new XmlManagedMsg.Fdef("velranexId", XmlManagedMsg.PrimitiveType.ptInt, 10604686, false, false));
+      l.Add(new XmlManagedMsg.Fdef("velranexId", XmlManagedMsg.PrimitiveType.ULong, 10604686, false, false));
       return (l);
     }
 

@@ -619,12 +619,12 @@ namespace TBLDataContract {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 125990) {
-                    // The ulong properties are described as U_INT and the rest as STRING. Setting
+                    // The ulong properties are described as ULong and the rest as STRING. Setting
                     // a field through setFieldValue must use the matching boxed type.
-                    return new XmlManagedMsg.Fdef("isCWEjobValid", XmlManagedMsg.PrimitiveType.U_INT, 125990, false, false);
+                    return new XmlManagedMsg.Fdef("isCWEjobValid", XmlManagedMsg.PrimitiveType.ULong, 125990, false, false);
                 } 
                 if (fieldId == 3575610) {
-                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.U_INT, 3575610, false, false);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ULong, 3575610, false, false);
                 } 
                 if (fieldId == 14292450) {
                     return new XmlManagedMsg.Fdef("dirDelim", XmlManagedMsg.PrimitiveType.STRING, 14292450, false, false);
@@ -655,10 +655,10 @@ namespace TBLDataContract {
                 return null; 
             case 6: 
                 if (fieldId == 4914026) { 
-                    return new XmlManagedMsg.Fdef("ccpType", XmlManagedMsg.PrimitiveType.U_INT, 4914026, false, false); 
+                    return new XmlManagedMsg.Fdef("ccpType", XmlManagedMsg.PrimitiveType.ULong, 4914026, false, false); 
                 } 
                 if (fieldId == 10450936) { 
-                    return new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.U_INT, 10450936, false, false); 
+                    return new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.ULong, 10450936, false, false); 
                 } 
                 if (fieldId == 8944036) { 
                     return new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.STRING, 8944036, false, false); 
@@ -669,7 +669,7 @@ namespace TBLDataContract {
                     return new XmlManagedMsg.Fdef("updateIntervalSec", XmlManagedMsg.PrimitiveType.STRING, 11646147, false, false); 
                 } 
                 if (fieldId == 4227827) { 
-                    return new XmlManagedMsg.Fdef("AppGroup1", XmlManagedMsg.PrimitiveType.U_INT, 4227827, false, false); 
+                    return new XmlManagedMsg.Fdef("AppGroup1", XmlManagedMsg.PrimitiveType.ULong, 4227827, false, false); 
                 } 
                 if (fieldId == 3373707) { 
                     return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false); 
@@ -677,7 +677,7 @@ namespace TBLDataContract {
                 return null; 
             case 9: 
                 if (fieldId == 16246689) { 
-                    return new XmlManagedMsg.Fdef("indexSpaceSaver", XmlManagedMsg.PrimitiveType.U_INT, 16246689, false, false); 
+                    return new XmlManagedMsg.Fdef("indexSpaceSaver", XmlManagedMsg.PrimitiveType.ULong, 16246689, false, false); 
                 } 
                 return null; 
             default : 
@@ -691,18 +691,18 @@ namespace TBLDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retv = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
-            retv.Add(new XmlManagedMsg.Fdef("ccpType", XmlManagedMsg.PrimitiveType.U_INT, 4914026, false, false)); 
+            retv.Add(new XmlManagedMsg.Fdef("ccpType", XmlManagedMsg.PrimitiveType.ULong, 4914026, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false)); 
-            retv.Add(new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.U_INT, 10450936, false, false)); 
-            retv.Add(new XmlManagedMsg.Fdef("isCWEjobValid", XmlManagedMsg.PrimitiveType.U_INT, 125990, false, false)); 
-            retv.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.U_INT, 3575610, false, false)); 
+            retv.Add(new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.ULong, 10450936, false, false)); 
+            retv.Add(new XmlManagedMsg.Fdef("isCWEjobValid", XmlManagedMsg.PrimitiveType.ULong, 125990, false, false)); 
+            retv.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ULong, 3575610, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.STRING, 8944036, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("caseSensitivity", XmlManagedMsg.PrimitiveType.STRING, 14904655, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("chunkSizeMB", XmlManagedMsg.PrimitiveType.STRING, 2930211, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("updateIntervalSec", XmlManagedMsg.PrimitiveType.STRING, 11646147, false, false)); 
-            retv.Add(new XmlManagedMsg.Fdef("AppGroup1", XmlManagedMsg.PrimitiveType.U_INT, 4227827, false, false)); 
+            retv.Add(new XmlManagedMsg.Fdef("AppGroup1", XmlManagedMsg.PrimitiveType.ULong, 4227827, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("updateRecoSec", XmlManagedMsg.PrimitiveType.STRING, 6046953, false, false)); 
-            retv.Add(new XmlManagedMsg.Fdef("indexSpaceSaver", XmlManagedMsg.PrimitiveType.U_INT, 16246689, false, false)); 
+            retv.Add(new XmlManagedMsg.Fdef("indexSpaceSaver", XmlManagedMsg.PrimitiveType.ULong, 16246689, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("dirDelim", XmlManagedMsg.PrimitiveType.STRING, 14292450, false, false)); 
             retv.Add(new XmlManagedMsg.Fdef("dirOrder", XmlManagedMsg.PrimitiveType.STRING, 8053441, false, false)); 

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using Xunit;
+using XmlManagedMsg;
+using TBLDataContract;
+
+public class TBLDataContractTest {
+
+    [Fact]
+    public void TableRowUpdatesFillsThroughFieldIdsAndRoundTrips() {
+        var msg = new VELRANEXTableRowUpdates();
+        int timeStamp = msg.getNameToFieldId("timeStamp"), rows = msg.getNameToFieldId("UpdateRowList");
+        msg.setFieldValue(timeStamp, 1700000000UL);
+        var row = (VELRANEXTableRowUpdateStatus)msg.getElementInstance(rows);
+        var assoc = new ClientGroupAssocTableRow();
+        assoc.setFieldValue(assoc.getNameToFieldId("clientId"), 12UL);
+        row.setFieldValue(row.getNameToFieldId("ClientGroupAssocRow"), assoc);
+        msg.setFieldValue(rows, new List<VELRANEXTableRowUpdateStatus> { row });
+        object value = null;
+        Assert.True(msg.getFieldValue(timeStamp, ref value));
+        Assert.Equal(1700000000UL, value);
+        Assert.True(msg.getFieldValue(rows, ref value));
+        Assert.Same(row, ((List<VELRANEXTableRowUpdateStatus>)value)[0]);
+        var back = Xml.RoundTrip(msg);
+        Assert.Equal(1700000000UL, back.timeStamp);
+        Assert.Equal(12UL, back.UpdateRowList[0].ClientGroupAssocRow.clientId);
+    }
+
+    // The ulong fields are described as ULong, so a layer that reads them by their Fdef gives a
+    // ulong that setFieldValue takes.
+    [Fact]
+    public void UlongFieldsAreDescribedAsULong() {
+        var rows = new XmlMsg[] { new SchedTimeZoneTableRow(), new BackupSetNameTableRow(), new ClientGroupAssocTableRow(),
+            new ExtendedPropertiesTableRow(), new iDATypeTableRow(), new VELRANEXTableRowStatus() };
+        foreach (XmlMsg row in rows) {
+            foreach (Fdef fdef in row.getAllFields()) {
+                if (row.GetType().GetProperty(fdef.name).PropertyType != typeof(ulong))
+                    continue;
+                Assert.Equal(PrimitiveType.ULong, fdef.primitiveType);
+                Assert.Equal(PrimitiveType.ULong, row.getFieldDef(fdef.fieldId).primitiveType);
+            }
+        }
+    }
+
+    // GXGlobalParamTableRow and IDAPropTableRow answer the data-member kind with IMWSDataMember,
+    // and the XmlElement kind with nothing, as their attribute properties have no XmlElement.
+    [Fact]
+    public void FieldsAnswerDataMemberNotXmlElement() {
+        foreach (XmlMsg row in new XmlMsg[] { new GXGlobalParamTableRow(), new IDAPropTableRow() }) {
+            foreach (Fdef fdef in row.getAllFields()) {
+                Assert.IsType<IMWSDataMember>(row.getFieldAttribute(fdef.fieldId, AttributeEnum.DataMember));
+                Assert.Null(row.getFieldAttribute(fdef.fieldId, AttributeEnum.XmlElement));
+            }
+        }
+    }
+}
