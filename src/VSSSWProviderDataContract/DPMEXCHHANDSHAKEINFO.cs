@@ -14,7 +14,7 @@ namespace VSSSWProviderDataContract
     [System.Xml.Serialization.XmlRootAttribute("VSSSWProvider_DPMEXCHHANDSHAKEINFO", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class DPMEXCHHANDSHAKEINFO
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         
         private string stmFileNameField;

@@ -14,7 +14,7 @@ namespace VSSSWProviderDataContract
     [System.Xml.Serialization.XmlRootAttribute("VSSSWProvider_DPMSQLHANDSHAKEINFO", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class DPMSQLHANDSHAKEINFO
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         
         private string instanceServerNameField;

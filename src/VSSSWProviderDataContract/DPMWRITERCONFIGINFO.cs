@@ -14,7 +14,7 @@ namespace VSSSWProviderDataContract
     [System.Xml.Serialization.XmlRootAttribute("VSSSWProvider_DPMWRITERCONFIGINFO", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class DPMWRITERCONFIGINFO
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         
         private string dummyTestFileNameField;

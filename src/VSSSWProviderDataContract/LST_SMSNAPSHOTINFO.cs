@@ -15,7 +15,7 @@ namespace VSSSWProviderDataContract
     [System.Xml.Serialization.XmlRootAttribute("VSSSWProvider_LST_SMSNAPSHOTINFO", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class LST_SMSNAPSHOTINFO
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         private List<SMSNAPSHOTINFO> lstSnapshotInfoField;
         

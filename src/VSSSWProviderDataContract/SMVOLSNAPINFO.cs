@@ -811,7 +811,7 @@ namespace VSSSWProviderDataContract
             case 0:
                 if (fieldId == (0x868788))
                 {
-                    return new Fdef("ReservedStr1",PrimitiveType.CHARPTR,0x868788,false,false);
+                    return new Fdef("ReservedStr1",PrimitiveType.String,0x868788,false,false);
                 }
                 break;
             case 1:
@@ -821,7 +821,7 @@ namespace VSSSWProviderDataContract
                 }
                 else if (fieldId == (0x868789))
                 {
-                    return new Fdef("ReservedStr2",PrimitiveType.CHARPTR,0x868789,false,false);
+                    return new Fdef("ReservedStr2",PrimitiveType.String,0x868789,false,false);
                 }
                 else if (fieldId == (0x397FA7))
                 {
@@ -924,8 +924,8 @@ namespace VSSSWProviderDataContract
             fdefList.Add(new Fdef("ReservedInt1",PrimitiveType.INT,0x81E58A,false,false));
             fdefList.Add(new Fdef("CopyParam",PrimitiveType.INT,0x54F9F8,false,false));
             fdefList.Add(new Fdef("CopyParamType",PrimitiveType.INT,0xFF4152,false,false));
-            fdefList.Add(new Fdef("ReservedStr1",PrimitiveType.CHARPTR,0x868788,false,false));
-            fdefList.Add(new Fdef("ReservedStr2",PrimitiveType.CHARPTR,0x868789,false,false));
+            fdefList.Add(new Fdef("ReservedStr1",PrimitiveType.String,0x868788,false,false));
+            fdefList.Add(new Fdef("ReservedStr2",PrimitiveType.String,0x868789,false,false));
             fdefList.Add(new Fdef("OpSource",PrimitiveType.INT,0x2C197C,false,false));
             fdefList.Add(new Fdef("MountHostId",PrimitiveType.INT,0x2BCE3C,false,false));
             fdefList.Add(new Fdef("MountProxyId",PrimitiveType.INT,0x6881F0,false,false));

@@ -689,13 +689,10 @@ namespace VSSSWProviderDataContract {
                         
                         case 2524033:
                             
-                            // The type is declared as UInt32 even though the property is a ulong.
-                            // The same pairing is used for CommcellID and CreationTime, both here
-                            // and in getAllFields.
-                            return new XmlManagedMsg.Fdef("SourceClientID", XmlManagedMsg.PrimitiveType.UInt32, 2524033, false, false);
+                            return new XmlManagedMsg.Fdef("SourceClientID", XmlManagedMsg.PrimitiveType.UInt64, 2524033, false, false);
                         case 8246313:
                             
-                            return new XmlManagedMsg.Fdef("CommcellID", XmlManagedMsg.PrimitiveType.UInt32, 8246313, false, false);
+                            return new XmlManagedMsg.Fdef("CommcellID", XmlManagedMsg.PrimitiveType.UInt64, 8246313, false, false);
                     }
                     break;
                     
@@ -708,7 +705,7 @@ namespace VSSSWProviderDataContract {
                             return new XmlManagedMsg.Fdef("UserName", XmlManagedMsg.PrimitiveType.String, 16081174, false, false);
                         case 5505644:
                             
-                            return new XmlManagedMsg.Fdef("CreationTime", XmlManagedMsg.PrimitiveType.UInt32, 5505644, false, false);
+                            return new XmlManagedMsg.Fdef("CreationTime", XmlManagedMsg.PrimitiveType.UInt64, 5505644, false, false);
                     }
                     break;
 
@@ -782,7 +779,7 @@ namespace VSSSWProviderDataContract {
             
             l.Add(new XmlManagedMsg.Fdef("UserName", XmlManagedMsg.PrimitiveType.String, 16081174, false, false));
             
-            l.Add(new XmlManagedMsg.Fdef("SourceClientID", XmlManagedMsg.PrimitiveType.UInt32, 2524033, false, false));
+            l.Add(new XmlManagedMsg.Fdef("SourceClientID", XmlManagedMsg.PrimitiveType.UInt64, 2524033, false, false));
             
             l.Add(new XmlManagedMsg.Fdef("ReservedString2", XmlManagedMsg.PrimitiveType.String, 7408089, false, false));
             
@@ -794,11 +791,11 @@ namespace VSSSWProviderDataContract {
             
             l.Add(new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.Int64, 16502250, false, false));
             
-            l.Add(new XmlManagedMsg.Fdef("CommcellID", XmlManagedMsg.PrimitiveType.UInt32, 8246313, false, false));
+            l.Add(new XmlManagedMsg.Fdef("CommcellID", XmlManagedMsg.PrimitiveType.UInt64, 8246313, false, false));
             
             l.Add(new XmlManagedMsg.Fdef("BackupLevel", XmlManagedMsg.PrimitiveType.Int32, 1386178, false, false));
             
-            l.Add(new XmlManagedMsg.Fdef("CreationTime", XmlManagedMsg.PrimitiveType.UInt32, 5505644, false, false));
+            l.Add(new XmlManagedMsg.Fdef("CreationTime", XmlManagedMsg.PrimitiveType.UInt64, 5505644, false, false));
             
             l.Add(new XmlManagedMsg.Fdef("SnapEngineID", XmlManagedMsg.PrimitiveType.Int32, 16693479, false, false));
             
