@@ -133,19 +133,19 @@ namespace CommonDataContract {
             switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 5097501)) {
-                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.PRIM_INT, 5097501, false, false);
+                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Long, 5097501, false, false);
                     return fdef_x;
                 }
                 break; 
             case 2:
                 if ((fieldId == 9886532)) {
-                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("total", XmlManagedMsg.PrimitiveType.PRIM_INT, 9886532, false, false);
+                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("total", XmlManagedMsg.PrimitiveType.Long, 9886532, false, false);
                     return fdef_x;
                 }
                 break;  
             case 3:
                 if ((fieldId == 10965263)) {
-                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.PRIM_INT, 10965263, false, false);
+                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Long, 10965263, false, false);
                     return fdef_x;
                 }
                 if ((fieldId == 5638553)) {
@@ -169,11 +169,11 @@ namespace CommonDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            XmlManagedMsg.Fdef f40431856_x = new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.PRIM_INT, 5097501, false, false);
+            XmlManagedMsg.Fdef f40431856_x = new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Long, 5097501, false, false);
             fdefs.Add(f40431856_x);
-            XmlManagedMsg.Fdef f40431857_x = new XmlManagedMsg.Fdef("total", XmlManagedMsg.PrimitiveType.PRIM_INT, 9886532, false, false);
+            XmlManagedMsg.Fdef f40431857_x = new XmlManagedMsg.Fdef("total", XmlManagedMsg.PrimitiveType.Long, 9886532, false, false);
             fdefs.Add(f40431857_x);
-            XmlManagedMsg.Fdef f40431858_x = new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.PRIM_INT, 10965263, false, false);
+            XmlManagedMsg.Fdef f40431858_x = new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Long, 10965263, false, false);
             fdefs.Add(f40431858_x);
             XmlManagedMsg.Fdef f40431859_x = new XmlManagedMsg.Fdef("aggregateType", XmlManagedMsg.PrimitiveType.PRIM_STRING, 5638553, false, false);
             fdefs.Add(f40431859_x);

@@ -103,7 +103,7 @@ namespace CommonDataContract {
             switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 114831)) {
-                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.PRIM_INT, 114831, false, false);
+                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Long, 114831, false, false);
                     return fdef_x;
                 }
                 break; 
@@ -126,7 +126,7 @@ namespace CommonDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             XmlManagedMsg.Fdef f38732340_x = new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 807648, false, false);
             fdefs.Add(f38732340_x);
-            XmlManagedMsg.Fdef f38732331_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.PRIM_INT, 114831, false, false);
+            XmlManagedMsg.Fdef f38732331_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Long, 114831, false, false);
             fdefs.Add(f38732331_x);
             return fdefs; 
         }

@@ -583,7 +583,7 @@ namespace CommonDataContract {
         } // getFieldAttribute
 
         /// <summary>
-        /// The XMLTYPE result repeats the XmlRoot attribute on the class, with the same name, empty
+        /// The XmlRoot result repeats the XmlRoot attribute on the class, with the same name, empty
         /// namespace and IsNullable false. Changing one without the other makes the two
         /// descriptions disagree.
         /// </summary>
@@ -593,7 +593,7 @@ namespace CommonDataContract {
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLTYPE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return
                         new System.Xml.Serialization.XmlRootAttribute("Common_UnixPackages") {
                             Namespace = "", // xmlns="" in intermediate format
@@ -747,7 +747,7 @@ namespace CommonDataContract {
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLTYPE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return
                         new System.Xml.Serialization.XmlRootAttribute("Common_BaseMsg") {
                             Namespace = "", // xmlns="" in intermediate format
@@ -968,7 +968,7 @@ namespace CommonDataContract {
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLTYPE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return
                         new System.Xml.Serialization.XmlRootAttribute("Common_Init") {
                             Namespace = "", // xmlns="" in intermediate format
@@ -1259,7 +1259,7 @@ namespace CommonDataContract {
         } // getFieldAttribute
 
         /// <summary>
-        /// The XMLTYPE result must keep the same root name, Common_Ack, and settings as the XmlRoot
+        /// The XmlRoot result must keep the same root name, Common_Ack, and settings as the XmlRoot
         /// attribute on the class.
         /// </summary>
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
@@ -1268,7 +1268,7 @@ namespace CommonDataContract {
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLTYPE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return
                         new System.Xml.Serialization.XmlRootAttribute("Common_Ack") {
                             Namespace = "", // xmlns="" in intermediate format

@@ -11,7 +11,7 @@ namespace CommonDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Common_AggregateList", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AggregateList : XmlManagedMsg.CSMessageBase {
+    public class AggregateList : CSMessageBase {
 
         private System.Collections.Generic.List<AggregateInfo> aggregateListField;
 
@@ -222,7 +222,7 @@ namespace CommonDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Common_Query", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Query : XmlManagedMsg.CSMessageBase {
+    public class Query : CSMessageBase {
 
         /// <summary>
         /// Starts as true, yet ascendingOrderFieldSpecified starts as false. An unassigned query

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using IqModelEnum;
 namespace CommonDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("Common_XMLFeature", Namespace="", IsNullable=false)]

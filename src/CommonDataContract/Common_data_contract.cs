@@ -218,20 +218,20 @@ namespace CommonDataContract {
             switch (fieldId%10){
                 case 1:
                     if (fieldId==12925231){
-                        return new XmlManagedMsg.Fdef("fileOffset",XmlManagedMsg.PrimitiveType.INT32,12925231u,false,false);
+                        return new XmlManagedMsg.Fdef("fileOffset",XmlManagedMsg.PrimitiveType.INT32,12925231,false,false);
                     }
                 return null;
                 case 5:
                     if (fieldId==11399465){
-                        return new XmlManagedMsg.Fdef("byteSize",XmlManagedMsg.PrimitiveType.INT32,11399465u,false,false);
+                        return new XmlManagedMsg.Fdef("byteSize",XmlManagedMsg.PrimitiveType.INT32,11399465,false,false);
                     }
                     if (fieldId==966485){
-                        return new XmlManagedMsg.Fdef("rowCount",XmlManagedMsg.PrimitiveType.INT32,966485u,false,false);
+                        return new XmlManagedMsg.Fdef("rowCount",XmlManagedMsg.PrimitiveType.INT32,966485,false,false);
                     }
                 return null;
                 case 9:
                     if (fieldId==10785019){
-                        return new XmlManagedMsg.Fdef("rowSize",XmlManagedMsg.PrimitiveType.INT32,10785019u,false,false);
+                        return new XmlManagedMsg.Fdef("rowSize",XmlManagedMsg.PrimitiveType.INT32,10785019,false,false);
                     }
                 return null;
                 default:
@@ -245,10 +245,10 @@ namespace CommonDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> returnValue= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            returnValue.Add(new XmlManagedMsg.Fdef("byteSize",XmlManagedMsg.PrimitiveType.INT32,11399465u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("fileOffset",XmlManagedMsg.PrimitiveType.INT32,12925231u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("rowCount",XmlManagedMsg.PrimitiveType.INT32,966485u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("rowSize",XmlManagedMsg.PrimitiveType.INT32,10785019u,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("byteSize",XmlManagedMsg.PrimitiveType.INT32,11399465,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("fileOffset",XmlManagedMsg.PrimitiveType.INT32,12925231,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("rowCount",XmlManagedMsg.PrimitiveType.INT32,966485,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("rowSize",XmlManagedMsg.PrimitiveType.INT32,10785019,false,false));
             return returnValue;
         }
         /// <summary>
@@ -489,17 +489,17 @@ namespace CommonDataContract {
             switch (fieldId%10){
                 case 0:
                     if (fieldId==3575610){
-                        return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.INT32,3575610u,false,false);
+                        return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.INT32,3575610,false,false);
                     }
                 return null;
                 case 5:
                     if (fieldId==3599475){
-                        return new XmlManagedMsg.Fdef("offSet",XmlManagedMsg.PrimitiveType.INT32,3599475u,false,false);
+                        return new XmlManagedMsg.Fdef("offSet",XmlManagedMsg.PrimitiveType.INT32,3599475,false,false);
                     }
                 return null;
                 case 9:
                     if (fieldId==10641099){
-                        return new XmlManagedMsg.Fdef("dataSize",XmlManagedMsg.PrimitiveType.INT32,10641099u,false,false);
+                        return new XmlManagedMsg.Fdef("dataSize",XmlManagedMsg.PrimitiveType.INT32,10641099,false,false);
                     }
                 return null;
                 default:
@@ -512,9 +512,9 @@ namespace CommonDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> returnValue= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            returnValue.Add(new XmlManagedMsg.Fdef("offSet",XmlManagedMsg.PrimitiveType.INT32,3599475u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("dataSize",XmlManagedMsg.PrimitiveType.INT32,10641099u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.INT32,3575610u,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("offSet",XmlManagedMsg.PrimitiveType.INT32,3599475,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("dataSize",XmlManagedMsg.PrimitiveType.INT32,10641099,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.INT32,3575610,false,false));
             return returnValue;
         }
         /// <summary>
@@ -798,22 +798,22 @@ namespace CommonDataContract {
             switch (fieldId%10){
                 case 0:
                     if (fieldId==3790640){
-                        return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT32,3790640u,false,false);
+                        return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT32,3790640,false,false);
                     }
                 return null;
                 case 5:
                     if (fieldId==3496925){
                         // pageInfo is the only non-primitive field here and is typed OBJECT. Its
                         // type is PageData, but nothing in this Fdef says so.
-                        return new XmlManagedMsg.Fdef("pageInfo",XmlManagedMsg.PrimitiveType.OBJECT,3496925u,false,false);
+                        return new XmlManagedMsg.Fdef("pageInfo",XmlManagedMsg.PrimitiveType.OBJECT,3496925,false,false);
                     }
                     if (fieldId==3197515){
-                        return new XmlManagedMsg.Fdef("sortByColumn",XmlManagedMsg.PrimitiveType.STRING,3197515u,false,false);
+                        return new XmlManagedMsg.Fdef("sortByColumn",XmlManagedMsg.PrimitiveType.STRING,3197515,false,false);
                     }
                 return null;
                 case 9:
                     if (fieldId==3817009){
-                        return new XmlManagedMsg.Fdef("sessionID",XmlManagedMsg.PrimitiveType.UINT64,3817009u,false,false);
+                        return new XmlManagedMsg.Fdef("sessionID",XmlManagedMsg.PrimitiveType.UINT64,3817009,false,false);
                     }
                 return null;
                 default:
@@ -827,10 +827,10 @@ namespace CommonDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> returnValue= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            returnValue.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT32,3790640u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("sessionID",XmlManagedMsg.PrimitiveType.UINT64,3817009u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("sortByColumn",XmlManagedMsg.PrimitiveType.STRING,3197515u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("pageInfo",XmlManagedMsg.PrimitiveType.OBJECT,3496925u,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT32,3790640,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("sessionID",XmlManagedMsg.PrimitiveType.UINT64,3817009,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("sortByColumn",XmlManagedMsg.PrimitiveType.STRING,3197515,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("pageInfo",XmlManagedMsg.PrimitiveType.OBJECT,3496925,false,false));
             return returnValue;
         }
         /// <summary>
@@ -1037,12 +1037,12 @@ namespace CommonDataContract {
             switch (fieldId%10){
                 case 6:
                     if (fieldId==1119266){
-                        return new XmlManagedMsg.Fdef("windows32",XmlManagedMsg.PrimitiveType.BOOLEAN,1119266u,false,false);
+                        return new XmlManagedMsg.Fdef("windows32",XmlManagedMsg.PrimitiveType.BOOLEAN,1119266,false,false);
                     }
                 return null;
                 case 7:
                     if (fieldId==1178547){
-                        return new XmlManagedMsg.Fdef("windowsX64",XmlManagedMsg.PrimitiveType.BOOLEAN,1178547u,false,false);
+                        return new XmlManagedMsg.Fdef("windowsX64",XmlManagedMsg.PrimitiveType.BOOLEAN,1178547,false,false);
                     }
                 return null;
                 default:
@@ -1055,8 +1055,8 @@ namespace CommonDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> returnValue= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            returnValue.Add(new XmlManagedMsg.Fdef("windowsX64",XmlManagedMsg.PrimitiveType.BOOLEAN,1178547u,false,false));
-            returnValue.Add(new XmlManagedMsg.Fdef("windows32",XmlManagedMsg.PrimitiveType.BOOLEAN,1119266u,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("windowsX64",XmlManagedMsg.PrimitiveType.BOOLEAN,1178547,false,false));
+            returnValue.Add(new XmlManagedMsg.Fdef("windows32",XmlManagedMsg.PrimitiveType.BOOLEAN,1119266,false,false));
             return returnValue;
         }
         /// <summary>

@@ -94,7 +94,7 @@ namespace CommonDataContract {
             switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 114831)) {
-                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.PRIM_INT, 114831, false, false);
+                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Long, 114831, false, false);
                     return fdef_x;
                 }
                 break; 
@@ -116,7 +116,7 @@ namespace CommonDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             XmlManagedMsg.Fdef f38738443_x = new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 807648, false, false);
             fdefs.Add(f38738443_x);
-            XmlManagedMsg.Fdef f38738434_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.PRIM_INT, 114831, false, false);
+            XmlManagedMsg.Fdef f38738434_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Long, 114831, false, false);
             fdefs.Add(f38738434_x);
             return fdefs; 
         }

@@ -95,7 +95,7 @@ namespace CommonDataContract {
             switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 114831)) {
-                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.PRIM_INT, 114831, false, false);
+                    XmlManagedMsg.Fdef fdef_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Long, 114831, false, false);
                     return fdef_x;
                 }
                 break; 
@@ -117,7 +117,7 @@ namespace CommonDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             XmlManagedMsg.Fdef f38737444_x = new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 807648, false, false);
             fdefs.Add(f38737444_x);
-            XmlManagedMsg.Fdef f38737435_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.PRIM_INT, 114831, false, false);
+            XmlManagedMsg.Fdef f38737435_x = new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Long, 114831, false, false);
             fdefs.Add(f38737435_x);
             return fdefs; 
         }

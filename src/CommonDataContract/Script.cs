@@ -487,13 +487,13 @@ namespace CommonDataContract {
                     if (fieldId == 3357091) {
                         // The enum fields are the only entries here whose last Fdef flag is true.
                         // That flag must match the one in getAllFields.
-                        return (new Fdef("mode", PrimitiveType.eENUM, (uint) fieldId, false, true)); 
+                        return (new Fdef("mode", PrimitiveType.eENUM, fieldId, false, true)); 
                     }
                     return null;
                 }
                 case 4 : {
                     if (fieldId == 12305354) {
-                        return (new Fdef("userCreation", PrimitiveType.eENUM, (uint) fieldId, false, true)); 
+                        return (new Fdef("userCreation", PrimitiveType.eENUM, fieldId, false, true)); 
                     }
                     return null;
                 }
@@ -501,19 +501,19 @@ namespace CommonDataContract {
                     if (fieldId == 14228785) {
                         // eSTRUCT marks the one nested value. It is the only field written as an
                         // XML element rather than an attribute.
-                        return (new Fdef("scriptCredentials", PrimitiveType.eSTRUCT, (uint) fieldId, false, false)); 
+                        return (new Fdef("scriptCredentials", PrimitiveType.eSTRUCT, fieldId, false, false)); 
                     }
                     return null;
                 }
                 case 6 : {
                     if (fieldId == 2438726) {
-                        return (new Fdef("clientId", PrimitiveType.eUINT, (uint) fieldId, false, false)); 
+                        return (new Fdef("clientId", PrimitiveType.eUINT, fieldId, false, false)); 
                     }
                     return null;
                 }
                 case 8 : {
                     if (fieldId == 9260298) {
-                        return (new Fdef("bUnix", PrimitiveType.eBOOL, (uint) fieldId, false, false)); 
+                        return (new Fdef("bUnix", PrimitiveType.eBOOL, fieldId, false, false)); 
                     }
                     return null;
                 }
@@ -521,10 +521,10 @@ namespace CommonDataContract {
                     if (fieldId == 3433509) {
                         // path is tagged eWSTRING, while the string fields of SessionInfo use
                         // eSTRING. The tag must agree with the entry in getAllFields.
-                        return (new Fdef("path", PrimitiveType.eWSTRING, (uint) fieldId, false, false)); 
+                        return (new Fdef("path", PrimitiveType.eWSTRING, fieldId, false, false)); 
                     } else {
                         if (fieldId == 13897579) {
-                            return (new Fdef("overWrite", PrimitiveType.eINT, (uint) fieldId, false, false)); 
+                            return (new Fdef("overWrite", PrimitiveType.eINT, fieldId, false, false)); 
                         }
                     }
                     return null;

@@ -500,41 +500,41 @@ namespace CommonDataContract {
                     if (fieldId == 998810) {
                         // The type tag must agree with the property type: eSTRING for string, eINT
                         // for int, eUINT for uint and eBLOB for byte[].
-                        return (new Fdef("processName", PrimitiveType.eSTRING, (uint) fieldId, false, false)); 
+                        return (new Fdef("processName", PrimitiveType.eSTRING, fieldId, false, false)); 
                     }
                     return null;
                 }
                 case 3 : {
                     if (fieldId == 3446913) {
-                        return (new Fdef("port", PrimitiveType.eINT, (uint) fieldId, false, false)); 
+                        return (new Fdef("port", PrimitiveType.eINT, fieldId, false, false)); 
                     } else {
                         if (fieldId == 10703423) {
-                            return (new Fdef("sessionGuid", PrimitiveType.eSTRING, (uint) fieldId, false, false)); 
+                            return (new Fdef("sessionGuid", PrimitiveType.eSTRING, fieldId, false, false)); 
                         }
                     }
                     return null;
                 }
                 case 4 : {
                     if (fieldId == 11732214) {
-                        return (new Fdef("clientName", PrimitiveType.eSTRING, (uint) fieldId, false, false)); 
+                        return (new Fdef("clientName", PrimitiveType.eSTRING, fieldId, false, false)); 
                     }
                     return null;
                 }
                 case 6 : {
                     if (fieldId == 2438726) {
-                        return (new Fdef("clientId", PrimitiveType.eUINT, (uint) fieldId, false, false)); 
+                        return (new Fdef("clientId", PrimitiveType.eUINT, fieldId, false, false)); 
                     }
                     return null;
                 }
                 case 8 : {
                     if (fieldId == 10562878) {
-                        return (new Fdef("clientHostName", PrimitiveType.eSTRING, (uint) fieldId, false, false)); 
+                        return (new Fdef("clientHostName", PrimitiveType.eSTRING, fieldId, false, false)); 
                     }
                     return null;
                 }
                 case 9 : {
                     if (fieldId == 9878009) {
-                        return (new Fdef("token", PrimitiveType.eBLOB, (uint) fieldId, false, false)); 
+                        return (new Fdef("token", PrimitiveType.eBLOB, fieldId, false, false)); 
                     }
                     return null;
                 }

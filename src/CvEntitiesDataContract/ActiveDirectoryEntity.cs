@@ -537,58 +537,58 @@ namespace CvEntitiesDataContract {
             switch (fieldId % 10) {
             case 0: {
                 if (fieldId==2156930) {
-                    return new XmlManagedMsg.Fdef("activeDirectoryId", XmlManagedMsg.PrimitiveType.integer, 2156930u, false, false);
+                    return new XmlManagedMsg.Fdef("activeDirectoryId", XmlManagedMsg.PrimitiveType.integer, 2156930, false, false);
                 }
                 return null;
             }
             case 1: {
                 if (fieldId==3552281) {
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.msg, 3552281u, true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.msg, 3552281, true, false);
                 }
                 return null;
             }
             case 2: {
                 if (fieldId==14146502) {
-                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.integer, 14146502u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.integer, 14146502, false, false);
                 }
                 if (fieldId==12041062) {
-                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.MWSEnum, 12041062u, false, true);
+                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.MWSEnum, 12041062, false, true);
                 }
                 return null;
             }
             case 3: {
                 if (fieldId==16304203) {
-                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.stringT, 16304203u, false, false);
+                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.stringT, 16304203, false, false);
                 }
                 if (fieldId==9835313) {
-                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.msg, 9835313u, false, false);
+                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.msg, 9835313, false, false);
                 }
                 return null;
             }
             case 4: {
                 if (fieldId==9361714) {
-                    return new XmlManagedMsg.Fdef("activeDirectoryName", XmlManagedMsg.PrimitiveType.stringT, 9361714u, false, false);
+                    return new XmlManagedMsg.Fdef("activeDirectoryName", XmlManagedMsg.PrimitiveType.stringT, 9361714, false, false);
                 }
                 return null;
             }
             case 5: {
                 if (fieldId==13627015) {
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.msg, 13627015u, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.msg, 13627015, false, false);
                 }
                 if (fieldId==12311315) {
-                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.msg, 12311315u, false, false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.msg, 12311315, false, false);
                 }
                 return null;
             }
             case 6: {
                 if (fieldId==4872226) {
-                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.stringT, 4872226u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.stringT, 4872226, false, false);
                 }
                 return null;
             }
             case 7: {
                 if (fieldId==2199177) {
-                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.stringT, 2199177u, false, false);
+                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.stringT, 2199177, false, false);
                 }
                 return null;
             }

@@ -8,7 +8,7 @@ namespace CvEntitiesDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ActivityEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ActivityEntity : XmlManagedMsg.CSMessageBase {
+    public class ActivityEntity : CSMessageBase {
         
         private EntityBaseInfo entityInfoField;
         

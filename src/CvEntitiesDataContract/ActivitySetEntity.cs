@@ -8,7 +8,7 @@ namespace CvEntitiesDataContract
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ActivitySetEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class ActivitySetEntity : XmlManagedMsg.CSMessageBase
+    public class ActivitySetEntity : CSMessageBase
     {
         
         private int workloadRegionIdField;

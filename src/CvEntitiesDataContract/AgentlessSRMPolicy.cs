@@ -542,61 +542,61 @@ namespace CvEntitiesDataContract {
                             // agentlessPolicyName is declared as a wide string, unlike the other
                             // string fields, which use STRING_TYPE. The same type must be used in
                             // getAllFields.
-                            return new XmlManagedMsg.Fdef("agentlessPolicyName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 16110491u, false, false);
+                            return new XmlManagedMsg.Fdef("agentlessPolicyName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 16110491, false, false);
                         case 3552281:
                             // The fourth argument is true only for tags, which marks it as the
                             // single list field in this class.
-                            return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 3552281u, true, false);
+                            return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 3552281, true, false);
                         default:
                             return null; // not found
                     }
                 case 2:
                     switch (fieldId) {
                         case 14146502:
-                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT_TYPE, 14146502u, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT_TYPE, 14146502, false, false);
                         case 12041062:
                             // Only _type_ has the fifth argument set to true. It is also the only
                             // enum field in this class.
-                            return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 12041062u, false, true);
+                            return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 12041062, false, true);
                         default:
                             return null; // not found
                     }
                 case 3:
                     switch (fieldId) {
                         case 16304203:
-                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 16304203u, false, false);
+                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 16304203, false, false);
                         case 9835313:
-                            return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 9835313u, false, false);
+                            return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 9835313, false, false);
                         default:
                             return null; // not found
                     }
                 case 5:
                     switch (fieldId) {
                         case 13627015:
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 13627015u, false, false);
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 13627015, false, false);
                         case 12311315:
-                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 12311315u, false, false);
+                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 12311315, false, false);
                         default:
                             return null; // not found
                     }
                 case 6:
                     switch (fieldId) {
                         case 4872226:
-                            return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4872226u, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4872226, false, false);
                         default:
                             return null; // not found
                     }
                 case 7:
                     switch (fieldId) {
                         case 2199177:
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2199177u, false, false);
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2199177, false, false);
                         default:
                             return null; // not found
                     }
                 case 9:
                     switch (fieldId) {
                         case 10840619:
-                            return new XmlManagedMsg.Fdef("agentlessPolicyId", XmlManagedMsg.PrimitiveType.INT_TYPE, 10840619u, false, false);
+                            return new XmlManagedMsg.Fdef("agentlessPolicyId", XmlManagedMsg.PrimitiveType.INT_TYPE, 10840619, false, false);
                         default:
                             return null; // not found
                     }
@@ -611,17 +611,17 @@ namespace CvEntitiesDataContract {
             // getFieldDef. Attribute-style fields come first, then element fields, and tags comes
             // last.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> myAttrs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            myAttrs.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT_TYPE, 14146502u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 12041062u, false, true));
-            myAttrs.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 16304203u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2199177u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4872226u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("agentlessPolicyId", XmlManagedMsg.PrimitiveType.INT_TYPE, 10840619u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("agentlessPolicyName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 16110491u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 9835313u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 13627015u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 12311315u, false, false));
-            myAttrs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 3552281u, true, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT_TYPE, 14146502, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 12041062, false, true));
+            myAttrs.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 16304203, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2199177, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4872226, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("agentlessPolicyId", XmlManagedMsg.PrimitiveType.INT_TYPE, 10840619, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("agentlessPolicyName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 16110491, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 9835313, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 13627015, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 12311315, false, false));
+            myAttrs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CUSTOM_TYPE, 3552281, true, false));
             return myAttrs;
         }
         

@@ -511,49 +511,49 @@ namespace CvEntitiesDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 3552281u, true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 3552281, true, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 14146502)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.WLAN_CS_I32, 14146502u, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.WLAN_CS_I32, 14146502, false, false);
                     }
                     if ((fieldId == 12041062)) {
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.WLAN_CS_OPAQUE, 12041062u, false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.WLAN_CS_OPAQUE, 12041062, false, true);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 16304203)) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 16304203u, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 16304203, false, false);
                     }
                     if ((fieldId == 9835313)) {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 9835313u, false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 9835313, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 3754324)) {
-                        return new XmlManagedMsg.Fdef("arrayId", XmlManagedMsg.PrimitiveType.WLAN_CS_U32, 3754324u, false, false);
+                        return new XmlManagedMsg.Fdef("arrayId", XmlManagedMsg.PrimitiveType.WLAN_CS_U32, 3754324, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 13627015u, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 13627015, false, false);
                     }
                     if ((fieldId == 12311315)) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 12311315u, false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.WLAN_CS_ST, 12311315, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4872226)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 4872226u, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 4872226, false, false);
                     }
                     if ((fieldId == 953476)) {
-                        return new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 953476u, false, false);
+                        return new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 953476, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 2199177)) {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 2199177u, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.WLAN_CS_STRING, 2199177, false, false);
                     }
                     return null;
                 default:

@@ -7,7 +7,7 @@ namespace CvEntitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_CVAppEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CVAppEntity : XmlManagedMsg.CSMessageBase {
+    public class CVAppEntity : CSMessageBase {
         /// <summary>
         /// Each value field is paired with a public "Specified" flag. The flag tells serializers
         /// and the message layer whether the value was set, which the value alone cannot show when

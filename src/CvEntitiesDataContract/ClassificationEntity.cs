@@ -7,7 +7,7 @@ namespace CvEntitiesDataContract {
     [XmlRoot("CvEntities_ClassificationEntity", Namespace="", IsNullable=false)]
     [Serializable]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClassificationEntity : XmlManagedMsg.CSMessageBase {
+    public class ClassificationEntity : CSMessageBase {
         private int workloadRegionIdField;
         
         private string newNameField;

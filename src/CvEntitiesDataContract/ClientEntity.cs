@@ -8,7 +8,7 @@ namespace CvEntitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ClientEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientEntity : XmlManagedMsg.CSMessageBase {
+    public class ClientEntity : CSMessageBase {
         
         private int serviceTypeField;
         

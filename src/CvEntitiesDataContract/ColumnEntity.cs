@@ -4,8 +4,6 @@ namespace CvEntitiesDataContract
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System;
-    using XmlManagedMsg.Schema;
-    using XmlManagedMsg.Messages;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
     

@@ -574,7 +574,7 @@ namespace CvEntitiesDataContract {
                         case 3552281: {
                             // The fourth argument is true only for tags, which matches its List
                             // type. The fifth argument is true only for _type_.
-                            return new Fdef("tags", PrimitiveType.kTypeClassObject, 3552281u, true, false);
+                            return new Fdef("tags", PrimitiveType.kTypeClassObject, 3552281, true, false);
                         }
                     }
                     break;
@@ -582,10 +582,10 @@ namespace CvEntitiesDataContract {
                 case 2: {
                     switch (fieldId) {
                         case 14146502: {
-                            return new Fdef("workloadRegionId", PrimitiveType.kTypeInt32, 14146502u, false, false);
+                            return new Fdef("workloadRegionId", PrimitiveType.kTypeInt32, 14146502, false, false);
                         }
                         case 12041062: {
-                            return new Fdef("_type_", PrimitiveType.kTypeEnum, 12041062u, false, true);
+                            return new Fdef("_type_", PrimitiveType.kTypeEnum, 12041062, false, true);
                         }
                     }
                     break;
@@ -593,10 +593,10 @@ namespace CvEntitiesDataContract {
                 case 3: {
                     switch (fieldId) {
                         case 16304203: {
-                            return new Fdef("newName", PrimitiveType.kTypeString, 16304203u, false, false);
+                            return new Fdef("newName", PrimitiveType.kTypeString, 16304203, false, false);
                         }
                         case 9835313: {
-                            return new Fdef("entityInfo", PrimitiveType.kTypeClassObject, 9835313u, false, false);
+                            return new Fdef("entityInfo", PrimitiveType.kTypeClassObject, 9835313, false, false);
                         }
                     }
                     break;
@@ -604,13 +604,13 @@ namespace CvEntitiesDataContract {
                 case 5: {
                     switch (fieldId) {
                         case 13330075: {
-                            return new Fdef("commCellPolicyId", PrimitiveType.kTypeInt32, 13330075u, false, false);
+                            return new Fdef("commCellPolicyId", PrimitiveType.kTypeInt32, 13330075, false, false);
                         }
                         case 13627015: {
-                            return new Fdef("flags", PrimitiveType.kTypeClassObject, 13627015u, false, false);
+                            return new Fdef("flags", PrimitiveType.kTypeClassObject, 13627015, false, false);
                         }
                         case 12311315: {
-                            return new Fdef("globalConfigInfo", PrimitiveType.kTypeClassObject, 12311315u, false, false);
+                            return new Fdef("globalConfigInfo", PrimitiveType.kTypeClassObject, 12311315, false, false);
                         }
                     }
                     break;
@@ -618,7 +618,7 @@ namespace CvEntitiesDataContract {
                 case 6: {
                     switch (fieldId) {
                         case 4872226: {
-                            return new Fdef("workloadRegionDisplayName", PrimitiveType.kTypeString, 4872226u, false, false);
+                            return new Fdef("workloadRegionDisplayName", PrimitiveType.kTypeString, 4872226, false, false);
                         }
                     }
                     break;
@@ -626,7 +626,7 @@ namespace CvEntitiesDataContract {
                 case 7: {
                     switch (fieldId) {
                         case 2199177: {
-                            return new Fdef("GUID", PrimitiveType.kTypeString, 2199177u, false, false);
+                            return new Fdef("GUID", PrimitiveType.kTypeString, 2199177, false, false);
                         }
                     }
                     break;
@@ -634,7 +634,7 @@ namespace CvEntitiesDataContract {
                 case 9: {
                     switch (fieldId) {
                         case 9335819: {
-                            return new Fdef("commCellPolicyName", PrimitiveType.kTypeString, 9335819u, false, false);
+                            return new Fdef("commCellPolicyName", PrimitiveType.kTypeString, 9335819, false, false);
                         }
                     }
                     break;
@@ -649,17 +649,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("commCellPolicyId", PrimitiveType.kTypeInt32, 13330075u, false, false));
-            fdefs.Add(new Fdef("workloadRegionId", PrimitiveType.kTypeInt32, 14146502u, false, false));
-            fdefs.Add(new Fdef("_type_", PrimitiveType.kTypeEnum, 12041062u, false, true));
-            fdefs.Add(new Fdef("newName", PrimitiveType.kTypeString, 16304203u, false, false));
-            fdefs.Add(new Fdef("commCellPolicyName", PrimitiveType.kTypeString, 9335819u, false, false));
-            fdefs.Add(new Fdef("GUID", PrimitiveType.kTypeString, 2199177u, false, false));
-            fdefs.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.kTypeString, 4872226u, false, false));
-            fdefs.Add(new Fdef("entityInfo", PrimitiveType.kTypeClassObject, 9835313u, false, false));
-            fdefs.Add(new Fdef("flags", PrimitiveType.kTypeClassObject, 13627015u, false, false));
-            fdefs.Add(new Fdef("globalConfigInfo", PrimitiveType.kTypeClassObject, 12311315u, false, false));
-            fdefs.Add(new Fdef("tags", PrimitiveType.kTypeClassObject, 3552281u, true, false));
+            fdefs.Add(new Fdef("commCellPolicyId", PrimitiveType.kTypeInt32, 13330075, false, false));
+            fdefs.Add(new Fdef("workloadRegionId", PrimitiveType.kTypeInt32, 14146502, false, false));
+            fdefs.Add(new Fdef("_type_", PrimitiveType.kTypeEnum, 12041062, false, true));
+            fdefs.Add(new Fdef("newName", PrimitiveType.kTypeString, 16304203, false, false));
+            fdefs.Add(new Fdef("commCellPolicyName", PrimitiveType.kTypeString, 9335819, false, false));
+            fdefs.Add(new Fdef("GUID", PrimitiveType.kTypeString, 2199177, false, false));
+            fdefs.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.kTypeString, 4872226, false, false));
+            fdefs.Add(new Fdef("entityInfo", PrimitiveType.kTypeClassObject, 9835313, false, false));
+            fdefs.Add(new Fdef("flags", PrimitiveType.kTypeClassObject, 13627015, false, false));
+            fdefs.Add(new Fdef("globalConfigInfo", PrimitiveType.kTypeClassObject, 12311315, false, false));
+            fdefs.Add(new Fdef("tags", PrimitiveType.kTypeClassObject, 3552281, true, false));
             return fdefs;
         }
         

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CSEnumTypesDataContract;
 
 namespace CvEntitiesDataContract
 {
@@ -528,30 +527,30 @@ namespace CvEntitiesDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
                 case 1:
-                if ((fieldId == 3552281)) { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 3552281U, true, false); }
+                if ((fieldId == 3552281)) { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 3552281, true, false); }
                 break;
                 case 2:
-                if ((fieldId == 14146502)) { return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.XMLA_INT, 14146502U, false, false); }
-                if ((fieldId == 12041062)) { return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.XMLA_ENUM, 12041062U, false, true); }
-                if ((fieldId == 11510952)) { return new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 11510952U, false, false); }
+                if ((fieldId == 14146502)) { return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.XMLA_INT, 14146502, false, false); }
+                if ((fieldId == 12041062)) { return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.XMLA_ENUM, 12041062, false, true); }
+                if ((fieldId == 11510952)) { return new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 11510952, false, false); }
                 break;
                 case 3:
-                if ((fieldId == 16304203)) { return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 16304203U, false, false); }
-                if ((fieldId == 9835313)) { return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 9835313U, false, false); }
+                if ((fieldId == 16304203)) { return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 16304203, false, false); }
+                if ((fieldId == 9835313)) { return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 9835313, false, false); }
                 break;
                 case 5:
-                if ((fieldId == 13627015)) { return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 13627015U, false, false); }
-                if ((fieldId == 12311315)) { return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 12311315U, false, false); }
+                if ((fieldId == 13627015)) { return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 13627015, false, false); }
+                if ((fieldId == 12311315)) { return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 12311315, false, false); }
                 break;
                 case 6:
-                if ((fieldId == 4872226)) { return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 4872226U, false, false); }
+                if ((fieldId == 4872226)) { return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 4872226, false, false); }
                 break;
                 case 7:
-                if ((fieldId == 9613267)) { return new XmlManagedMsg.Fdef("companyAlias", XmlManagedMsg.PrimitiveType.XMLA_STRING, 9613267U, false, false); }
-                if ((fieldId == 2199177)) { return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.XMLA_STRING, 2199177U, false, false); }
+                if ((fieldId == 9613267)) { return new XmlManagedMsg.Fdef("companyAlias", XmlManagedMsg.PrimitiveType.XMLA_STRING, 9613267, false, false); }
+                if ((fieldId == 2199177)) { return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.XMLA_STRING, 2199177, false, false); }
                 break;
                 case 8:
-                if ((fieldId == 13245048)) { return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.XMLA_INT, 13245048U, false, false); }
+                if ((fieldId == 13245048)) { return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.XMLA_INT, 13245048, false, false); }
                 break;
             }
             return null;
@@ -563,18 +562,18 @@ namespace CvEntitiesDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.XMLA_INT, 14146502U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("companyAlias", XmlManagedMsg.PrimitiveType.XMLA_STRING, 9613267U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.XMLA_ENUM, 12041062U, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.XMLA_INT, 13245048U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 16304203U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 11510952U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.XMLA_STRING, 2199177U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 4872226U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 9835313U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 13627015U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 12311315U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 3552281U, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.XMLA_INT, 14146502, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("companyAlias", XmlManagedMsg.PrimitiveType.XMLA_STRING, 9613267, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.XMLA_ENUM, 12041062, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.XMLA_INT, 13245048, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 16304203, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 11510952, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.XMLA_STRING, 2199177, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.XMLA_STRING, 4872226, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 9835313, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 13627015, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 12311315, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.XMLA_MODEL, 3552281, true, false));
             return fdefs;
         }
         /// <summary>

@@ -5,7 +5,7 @@ namespace CvEntitiesDataContract
 	[System.Xml.Serialization.XmlRootAttribute("CvEntities_ContentIndexingClusterEntity", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ContentIndexingClusterEntity : XmlManagedMsg.CSMessageBase
+	public class ContentIndexingClusterEntity : CSMessageBase
 	{
 		
 		private int workloadRegionIdField;

@@ -86,30 +86,6 @@ namespace CvEntitiesDataContract {
     }
     
     /// <summary>
-    /// GALAXY is zero and so is the default. A cell kind that is never set reads as GALAXY, not as
-    /// unknown.
-    /// </summary>
-    [System.Xml.Serialization.XmlType()]
-    [System.Runtime.Serialization.DataContract()]
-    public enum CommCellType {
-        
-        [System.Runtime.Serialization.EnumMember()]
-        GALAXY = 0,
-        
-        [System.Runtime.Serialization.EnumMember()]
-        NBU = 1,
-        
-        [System.Runtime.Serialization.EnumMember()]
-        NETAPP = 2,
-        
-        [System.Runtime.Serialization.EnumMember()]
-        TSM = 3,
-        
-        [System.Runtime.Serialization.EnumMember()]
-        VEEAM = 4,
-    }
-    
-    /// <summary>
     /// Zero means no query kind has been chosen. It is what an unset field deserializes to, and
     /// callers should treat it separately from the defined kinds 1 to 4.
     /// </summary>

@@ -197,12 +197,12 @@ namespace CvEntitiesDataContract {
                         // fieldValue is written whether or not the field was set. The return value
                         // reports only the "was set" flag, so callers must check it before
                         // trusting the value.
-                        case 2524452: fieldValue = this.entityName;if (this.entityNameFieldSpecified == true) return true; else return false;
                         case 429756: fieldValue = this.clientName;if (this.clientNameFieldSpecified == true) return true; else return false;
                    }
                    break;
                 case 2  :
                    switch(fieldId){
+                        case 2524452: fieldValue = this.entityName;if (this.entityNameFieldSpecified == true) return true; else return false;
                         case 1907432: fieldValue = this.clientId;if (this.clientIdFieldSpecified == true) return true; else return false;
                    }
                    break;
@@ -229,7 +229,6 @@ namespace CvEntitiesDataContract {
              switch(fieldId % 10){
                case 6  :
                   switch(fieldId){
-                       case 2524452: this.entityName =  (string) fieldValue;break;
                        case 429756: this.clientName =  (string) fieldValue;break;
                        // An unknown id in a known group is ignored silently. No exception is
                        // thrown and no flag changes.
@@ -237,6 +236,7 @@ namespace CvEntitiesDataContract {
                   };break;
                case 2  :
                   switch(fieldId){
+                       case 2524452: this.entityName =  (string) fieldValue;break;
                        case 1907432: this.clientId =  (int) fieldValue;break;
                        default: break;
                   };break;
@@ -293,7 +293,6 @@ namespace CvEntitiesDataContract {
                  case 6  :
 
                        switch(fieldId){
-                       case 2524452: return new XmlManagedMsg.Fdef("entityName",XmlManagedMsg.PrimitiveType.Astring, 2524452,(bool)false,(bool)false);
                        case 429756: return new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.Astring, 429756,(bool)false,(bool)false);
                        default : return null;
                        }
@@ -307,6 +306,7 @@ namespace CvEntitiesDataContract {
                  case 2  :
 
                        switch(fieldId){
+                       case 2524452: return new XmlManagedMsg.Fdef("entityName",XmlManagedMsg.PrimitiveType.Astring, 2524452,(bool)false,(bool)false);
                        case 1907432: return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.ATint32, 1907432,(bool)false,(bool)false);
                        default : return null;
                        }
@@ -343,12 +343,6 @@ namespace CvEntitiesDataContract {
                  switch(fieldId % 10){
                  case 6  :
                        switch(fieldId){
-                           case 2524452 : 
-                               switch (attributeName) {
-                               case XmlManagedMsg.AttributeEnum.At_XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
-                               case XmlManagedMsg.AttributeEnum.At_IMWSDataMember : return new XmlManagedMsg.IMWSDataMember();
-                               default:  return null;
-                               }
                            case 429756 : 
                                switch (attributeName) {
                                case XmlManagedMsg.AttributeEnum.At_XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -359,6 +353,12 @@ namespace CvEntitiesDataContract {
                        };break;
                  case 2  :
                        switch(fieldId){
+                           case 2524452 : 
+                               switch (attributeName) {
+                               case XmlManagedMsg.AttributeEnum.At_XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                               case XmlManagedMsg.AttributeEnum.At_IMWSDataMember : return new XmlManagedMsg.IMWSDataMember();
+                               default:  return null;
+                               }
                            case 1907432 : 
                                switch (attributeName) {
                                case XmlManagedMsg.AttributeEnum.At_XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -416,6 +416,16 @@ namespace CvEntitiesDataContract {
         public bool appTypeFieldSpecified = false;
 
         public bool clientIdFieldSpecified = false;
+
+        private string entityNameField;
+
+        private int entityIdField;
+
+        private string clientNameField;
+
+        private int appTypeField;
+
+        private int clientIdField;
     }
     
     /// <summary>
@@ -446,13 +456,11 @@ namespace CvEntitiesDataContract {
         CUSTOM_ATTRIBUTE9,
     }
     
-    [XmlRootAttribute("CvEntities_EntityBaseInfo", Namespace="", IsNullable=false)]
-    [System.Runtime.Serialization.DataContractAttribute()]
     public partial class EntityBaseInfo : CvEntitiesDataContract.EntityBase {
 
         /// <summary>
         /// The default is INVALID_ENTITY (0), with the flag false, so reading type before it is
-        /// assigned gives INVALID_ENTITY and getFieldValue returns false.
+        /// assigned gives INVALID_ENTITY.
         /// </summary>
         private EntityType typeField = CvEntitiesDataContract.EntityType.INVALID_ENTITY;
 
@@ -479,132 +487,6 @@ namespace CvEntitiesDataContract {
                 return this.typeFieldSpecified;
             }
             set {
-            }
-        }
-        
-        /// <summary>
-        /// This class has its own id, separate from EntityBase, although it derives from it.
-        /// </summary>
-        public override XmlManagedMsg.Cdef getClassDef(){return new XmlManagedMsg.Cdef("EntityBaseInfo", "CvEntitiesDataContract",9116942);}
-
-        /// <summary>
-        /// Only type is handled here. Fields inherited from EntityBase are served by the base
-        /// class's own override, which this method does not call.
-        /// </summary>
-        public override System.Boolean getFieldValue(System.Int32 fieldId,ref System.Object fieldValue){
-            switch(fieldId % 10){
-                case 1  :
-                   switch(fieldId){
-                        case 3816811: fieldValue = this.type;if (this.typeFieldSpecified == true) return true; else return false;
-                   }
-                   break;
-            }
-            return false;
-
-         }
-        
-         public override void setFieldValue(System.Int32 fieldId,object fieldValue){
-             switch(fieldId % 10){
-               case 1  :
-                  switch(fieldId){
-                       // A boxed value of another enum or of a plain int throws
-                       // InvalidCastException. Convert it to EntityType first.
-                       case 3816811: this.type =  (EntityType) fieldValue;break;
-                       default: break;
-                  };break;
-             }
-         }
-
-         /// <summary>
-         /// This class has no list field, so every id returns null.
-         /// </summary>
-         public override System.Object getElementInstance(System.Int32 fieldId) {
-             switch(fieldId%10)
-             {
-                 case 10:
-                 switch(fieldId)
-                 {
-
-                 }
-                 break;
-                 case 1:
-                 switch(fieldId)
-                 {
-
-                 }
-                 break;
-
-             }
-             return null; }
-
-        /// <summary>
-        /// Only "type" is known at this level. Inherited names such as "entityName" return 0 here.
-        /// </summary>
-        public override System.Int32 getNameToFieldId(System.String fieldName) {
-            switch(fieldName){
-            case "type": return 3816811;
-            }
-            return 0;}
-
-
-        public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId){
-
-
-                 switch(fieldId % 10){
-                 case 1  :
-
-                       switch(fieldId){
-                       // The last flag is true for enum-typed fields in this file and false
-                       // elsewhere.
-                       case 3816811: return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Aenum, 3816811,(bool)false,(bool)true);
-                       default : return null;
-                       }
-
-                 }
-                 return null;
-
-        }
-        
-        /// <summary>
-        /// Only the one field declared here is listed. Base-class fields are not included.
-        /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retval.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Aenum, 3816811,(bool)false,(bool)true));
-            return retval;
-        }
-
-
-        /// <summary>
-        /// type is an XML attribute, so only At_XmlAttribute and At_IMWSDataMember give an object.
-        /// </summary>
-        public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName){
-                 switch(fieldId % 10){
-                 case 1  :
-                       switch(fieldId){
-                           case 3816811 : 
-                               switch (attributeName) {
-                               case XmlManagedMsg.AttributeEnum.At_XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
-                               case XmlManagedMsg.AttributeEnum.At_IMWSDataMember : return new XmlManagedMsg.IMWSDataMember();
-                               default:  return null;
-                               }
-                       default: break;
-                       };break;
-                   default : return null;        }
-                 return null;
-
-        }
-
-
-        /// <summary>
-        /// The root name must match the XmlRootAttribute on EntityBaseInfo.
-        /// </summary>
-        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){ 
-            switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.At_IMWSDataContract : return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.At_Serializable : return new System.SerializableAttribute();
-            case XmlManagedMsg.AttributeEnum.At_XmlRoot : return new System.Xml.Serialization.XmlRootAttribute("CvEntities_EntityBaseInfo"){ Namespace="", IsNullable=false};
-            default:  return null;
             }
         }
     }
@@ -737,6 +619,292 @@ namespace CvEntitiesDataContract {
         /// long as they stay below 60.
         /// </summary>
         GLOBAL_DEDUPE_STORE_ENTITY=60,
+
+        ACTIVE_DIRECTORY_ENTITY,
+
+        ACTIVITY_ENTITY,
+
+        ACTIVITY_SET_ENTITY,
+
+        AGENTLESS_SRM_POLICY_ENTITY,
+
+        AGENTTYPE_ENTITY,
+
+        AIAGENT_ENTITY,
+
+        AMAZONVMINSTANCETYPE_ENTITY,
+
+        APPGROUP_ENTITY,
+
+        APPID_ENTITY,
+
+        APPTYPE_ENTITY,
+
+        ARRAY_ENTITY,
+
+        ARRAY_STORAGEPOOL_ENTITY,
+
+        ARRAY_VOLUME_ENTITY,
+
+        AVAILABILITY_ZONE_ENTITY,
+
+        BLR_PAIR_ENTITY,
+
+        CALENDAR_ENTITY,
+
+        CATEGORY_ENTITY,
+
+        CD_POLICY_ENTITY,
+
+        CLASSIFICATION_ENTITY,
+
+        CLIENT_GROUP_ENTITY,
+
+        CM_COLUMN_ENTITY,
+
+        CM_FOLDER_ENTITY,
+
+        CM_SITE_ENTITY,
+
+        COMMCELL_POLICY_ENTITY,
+
+        COMPANY_ENTITY,
+
+        COMPLIANCE_POLICY_ENTITY,
+
+        COMPLIANCE_REPORT_ENTITY,
+
+        COMPONENT_ENTITY,
+
+        CONFIGURATION_POLICY_ENTITY,
+
+        CONTAINER_ENTITY,
+
+        CONTENT_INDEXING_CLUSTER_ENTITY,
+
+        CREDENTIAL_ENTITY,
+
+        CUSTOM_CALENDAR_ENTITY,
+
+        CUSTOM_ENTITY,
+
+        CUSTOM_PROPERTY_ENTITY,
+
+        CUSTOM_QUERY_ENTITY,
+
+        CUSTOM_REPORT_ENTITY,
+
+        CVAPP_ENTITY,
+
+        CVAS_SCALE_TARGET_ENTITY,
+
+        DATA_CENTER_ENTITY,
+
+        DATA_MASKING_POLICY_ENTITY,
+
+        DATA_SET_ENTITY,
+
+        DATA_SOURCE_ENTITY,
+
+        DATA_STORE_ENTITY,
+
+        DC_REPOSITORY_ENTITY,
+
+        DEVICE_CONTROLLER_ENTITY,
+
+        DEVICE_ENTITY,
+
+        DISTRIBUTED_STORAGE_ENTITY,
+
+        DOWNLOAD_ENTITY,
+
+        DOWNLOAD_SET_ENTITY,
+
+        DRIVE_POOL_ENTITY,
+
+        EDISCOVERY_TASK_ENTITY,
+
+        EMAIL_TEMPLATE_ENTITY,
+
+        ERM_CONNECTOR_ENTITY,
+
+        ESX_SERVER_ENTITY,
+
+        EXTERNAL_ENDPOINT_ENTITY,
+
+        EXTERNAL_GROUP_ENTITY,
+
+        EXTERNAL_QUERY_ENTITY,
+
+        FS_REPLICATION_PAIR_ENTITY,
+
+        FW_TOPOLOGY_ENTITY,
+
+        GALAXYRELEASE_ENTITY,
+
+        KEY_MANAGEMENT_SERVER_ENTITY,
+
+        KEY_PAIR_ENTITY,
+
+        LEGAL_HOLD_ENTITY,
+
+        LIBRARY_MEDIA_TYPE_ENTITY,
+
+        LICENSE_ENTITY,
+
+        LM_COLUMN_ENTITY,
+
+        LM_CRITERIA_ENTITY,
+
+        LM_MONITORING_POLICY_ENTITY,
+
+        LM_SHARED_ENTITY_INFO,
+
+        LOCALE_ENTITY,
+
+        LOCATION_ENTITY,
+
+        LOGSTREAMING_CONNECTOR_ENTITY,
+
+        MCP_SERVER_ENTITY,
+
+        MEDIA_SIDE_ENTITY,
+
+        MEDIA_TYPE_ENTITY,
+
+        MEMBER_SERVER_ENTITY,
+
+        MOBILE_POLICY_ENTITY,
+
+        MOUNT_PATH_ENTITY,
+
+        NEXT_SCHEDULE_ENTITY,
+
+        OPERATING_SYSTEM_ENTITY,
+
+        OP_TYPE_ENTITY,
+
+        PACKAGE_ENTITY,
+
+        PERMISSION_ENTITY,
+
+        PLAN_ENTITY,
+
+        PLAN_RULE_ENTITY,
+
+        PROFILE_ENTITY,
+
+        PROVIDER_ENTITY,
+
+        PUBLIC_FOLDER_ENTITY,
+
+        QUERY_SET_ENTITY,
+
+        RECORD_ENTITY,
+
+        REGION_ENTITY,
+
+        REPLICATION_PAIR_ENTITY,
+
+        REPORT_PLUS_ENTITY,
+
+        RESOURCE_POOL_ENTITY,
+
+        REVIEW_SET_ENTITY,
+
+        RISK_ANALYSIS_POLICY_ENTITY,
+
+        ROLE_ENTITY,
+
+        ROOT_ENTITY,
+
+        RUNBOOK_ENTITY,
+
+        SCHEDULE_POLICY_ENTITY,
+
+        SCHEMA_LOCATION_ENTITY,
+
+        SCRATCH_POOL_ENTITY,
+
+        SEARCH_CLOUD_ENTITY,
+
+        SEARCH_ENGINE_ENTITY,
+
+        SEA_DATASOURCE_ENTITY,
+
+        SEA_SEARCH_HANDLER_ENTITY,
+
+        SEA_SEARCH_VIEW_ENTITY,
+
+        SECURITY_GROUP_ENTITY,
+
+        SERVICE_COMMCELL_GROUP_ENTITY,
+
+        SHARE_FOLDER_ENTITY,
+
+        SIDB_STORE_ENTITY,
+
+        SMART_FOLDER_ENTITY,
+
+        SNAP_SHOT_ENGINE_ENTITY,
+
+        SOLUTION_ENTITY,
+
+        SPARE_MEDIA_GROUP_ENTITY,
+
+        SRM_REPORTS_ENTITY,
+
+        SRM_REPORT_ENTITY,
+
+        STORAGE_POLICY_COPY_ENTITY,
+
+        STORAGE_POLICY_ENTITY,
+
+        STORAGE_POOL_ENTITY,
+
+        SUBCLIENT_POLICY_ENTITY,
+
+        SUBTASK_ENTITY,
+
+        SYNC_WEBFOLDER_ENTITY,
+
+        SYSLOG_ENTITY,
+
+        TABLE_FILTER_ENTITY,
+
+        TAG_ENTITY,
+
+        TAPE_2_TAPE_COPY_ENTITY,
+
+        TASK_ENTITY,
+
+        THIRDPARTYAPP_ENTITY,
+
+        TIME_RANGE,
+
+        TIME_ZONE,
+
+        TRACKING_POLICY_ENTITY,
+
+        VIRTUAL_APP_ENTITY,
+
+        VIRTUAL_MACHINE_ENTITY,
+
+        VM_ALLOCATION_POLICY_ENTITY,
+
+        WEBHOOK_ENTITY,
+
+        WEBSERVER_ENTITY,
+
+        WORKFLOW_ENTITY,
+
+        WORKFLOW_SCHEMA_ENTITY,
+
+        WORKFLOW_UTILITY_ENTITY,
+
+        WORKLOAD_ENTITY,
+
+        ZONE_ENTITY,
     }
 }
 
@@ -766,7 +934,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         [XmlElement("tags")]
         [System.Xml.Serialization.XmlArrayItemAttribute(typeof(Tag))]
-        [XmlManagedMsg.ListAttribute(valType="CvEntitiesDataContract.Tag")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.Tag")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -896,7 +1064,7 @@ namespace CvEntitiesDataContract {
                                case XmlManagedMsg.AttributeEnum.At_XmlElement : return new System.Xml.Serialization.XmlElementAttribute("tags");
                                // The valType string must stay the full name of Tag so the list
                                // item type resolves.
-                               case XmlManagedMsg.AttributeEnum.At_XmlArray : return new XmlManagedMsg.ListAttribute(){valType="CvEntitiesDataContract.Tag"};
+                               case XmlManagedMsg.AttributeEnum.At_XmlArray : return new XmlManagedMsg.ListAttribute("CvEntitiesDataContract.Tag");
                                case XmlManagedMsg.AttributeEnum.At_XmlArrayItem : return new System.Xml.Serialization.XmlArrayItemAttribute(typeof(Tag));
                                case XmlManagedMsg.AttributeEnum.At_IMWSDataMember : return new XmlManagedMsg.IMWSDataMember();
                                default:  return null;
@@ -2064,6 +2232,12 @@ namespace CvEntitiesDataContract {
         public bool routing_entityFieldSpecified = false;
 
         public bool GUIDFieldSpecified = false;
+
+        private string eventIdField;
+
+        private RoutingEntity routing_entityField;
+
+        private string GUIDField;
     }
 
 
@@ -2087,6 +2261,36 @@ namespace CvEntitiesDataContract {
         public bool _app_idFieldSpecified = false;
 
         public bool _instance_idFieldSpecified = false;
+
+        private int _instance_idField;
+
+        private int _app_idField;
+
+        [XmlAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int _instance_id
+        { 
+            get {
+                return this._instance_idField;
+            }
+            set {
+                this._instance_idField = value;
+                this._instance_idFieldSpecified = true;
+            }  
+        }
+
+        [XmlAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int _app_id
+        { 
+            get {
+                return this._app_idField;
+            }
+            set {
+                this._app_idField = value;
+                this._app_idFieldSpecified = true;
+            }  
+        }
         
         /// <summary>
         /// This class has its own id, separate from the other classes.

@@ -379,37 +379,37 @@ public class DM2LegalHoldEntity : CSMessageBase
 			if(fieldId == 3552281) {
 				// The fourth Fdef argument is true only for tags, the one List field. The fifth is
 				// true only for the enum _type_. Each entry here must agree with getAllFields.
-				return new Fdef("tags", PrimitiveType.TYPE_MESSAGEBASE, (uint)fieldId, true, false);
+				return new Fdef("tags", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, true, false);
 			} else return null;
 		case 2:
 			if(fieldId == 14146502) {
-				return new Fdef("workloadRegionId", PrimitiveType.TYPE_I4LONG, (uint)fieldId, false, false);
+				return new Fdef("workloadRegionId", PrimitiveType.TYPE_I4LONG, (int)fieldId, false, false);
 			} else if(fieldId == 12041062) {
-				return new Fdef("_type_", PrimitiveType.TYPE_ENUM, (uint)fieldId, false, true);
+				return new Fdef("_type_", PrimitiveType.TYPE_ENUM, (int)fieldId, false, true);
 			} else return null;
 		case 3:
 			if(fieldId == 16304203) {
-				return new Fdef("newName", PrimitiveType.TYPE_STRING, (uint)fieldId, false, false);
+				return new Fdef("newName", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
 			} else if(fieldId == 9835313) {
-				return new Fdef("entityInfo", PrimitiveType.TYPE_MESSAGEBASE, (uint)fieldId, false, false);
+				return new Fdef("entityInfo", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, false, false);
 			} else return null;
 		case 5:
 			if(fieldId == 13627015) {
-				return new Fdef("flags", PrimitiveType.TYPE_MESSAGEBASE, (uint)fieldId, false, false);
+				return new Fdef("flags", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, false, false);
 			} else if(fieldId == 12311315) {
-				return new Fdef("globalConfigInfo", PrimitiveType.TYPE_MESSAGEBASE, (uint)fieldId, false, false);
+				return new Fdef("globalConfigInfo", PrimitiveType.TYPE_MESSAGEBASE, (int)fieldId, false, false);
 			} else if(fieldId == 2976195) {
-				return new Fdef("legalHoldName", PrimitiveType.TYPE_STRING, (uint)fieldId, false, false);
+				return new Fdef("legalHoldName", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
 			} else return null;
 		case 6:
 			if(fieldId == 4872226) {
-				return new Fdef("workloadRegionDisplayName", PrimitiveType.TYPE_STRING, (uint)fieldId, false, false);
+				return new Fdef("workloadRegionDisplayName", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
 			} else return null;
 		case 7:
 			if(fieldId == 3636787) {
-				return new Fdef("legalholdId", PrimitiveType.TYPE_I4LONG, (uint)fieldId, false, false);
+				return new Fdef("legalholdId", PrimitiveType.TYPE_I4LONG, (int)fieldId, false, false);
 			} else if(fieldId == 2199177) {
-				return new Fdef("GUID", PrimitiveType.TYPE_STRING, (uint)fieldId, false, false);
+				return new Fdef("GUID", PrimitiveType.TYPE_STRING, (int)fieldId, false, false);
 			} else return null;
 		default:
 			return null;
@@ -424,17 +424,17 @@ public class DM2LegalHoldEntity : CSMessageBase
 	public override List<Fdef> getAllFields()
 	{ 
 		List<Fdef> fdefs = new List<Fdef>();
-		fdefs.Add(new Fdef("workloadRegionId", PrimitiveType.TYPE_I4LONG, 14146502u, false, false));
-		fdefs.Add(new Fdef("_type_", PrimitiveType.TYPE_ENUM, 12041062u, false, true));
-		fdefs.Add(new Fdef("newName", PrimitiveType.TYPE_STRING, 16304203u, false, false));
-		fdefs.Add(new Fdef("legalholdId", PrimitiveType.TYPE_I4LONG, 3636787u, false, false));
-		fdefs.Add(new Fdef("GUID", PrimitiveType.TYPE_STRING, 2199177u, false, false));
-		fdefs.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.TYPE_STRING, 4872226u, false, false));
-		fdefs.Add(new Fdef("legalHoldName", PrimitiveType.TYPE_STRING, 2976195u, false, false));
-		fdefs.Add(new Fdef("entityInfo", PrimitiveType.TYPE_MESSAGEBASE, 9835313u, false, false));
-		fdefs.Add(new Fdef("flags", PrimitiveType.TYPE_MESSAGEBASE, 13627015u, false, false));
-		fdefs.Add(new Fdef("globalConfigInfo", PrimitiveType.TYPE_MESSAGEBASE, 12311315u, false, false));
-		fdefs.Add(new Fdef("tags", PrimitiveType.TYPE_MESSAGEBASE, 3552281u, true, false));
+		fdefs.Add(new Fdef("workloadRegionId", PrimitiveType.TYPE_I4LONG, 14146502, false, false));
+		fdefs.Add(new Fdef("_type_", PrimitiveType.TYPE_ENUM, 12041062, false, true));
+		fdefs.Add(new Fdef("newName", PrimitiveType.TYPE_STRING, 16304203, false, false));
+		fdefs.Add(new Fdef("legalholdId", PrimitiveType.TYPE_I4LONG, 3636787, false, false));
+		fdefs.Add(new Fdef("GUID", PrimitiveType.TYPE_STRING, 2199177, false, false));
+		fdefs.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.TYPE_STRING, 4872226, false, false));
+		fdefs.Add(new Fdef("legalHoldName", PrimitiveType.TYPE_STRING, 2976195, false, false));
+		fdefs.Add(new Fdef("entityInfo", PrimitiveType.TYPE_MESSAGEBASE, 9835313, false, false));
+		fdefs.Add(new Fdef("flags", PrimitiveType.TYPE_MESSAGEBASE, 13627015, false, false));
+		fdefs.Add(new Fdef("globalConfigInfo", PrimitiveType.TYPE_MESSAGEBASE, 12311315, false, false));
+		fdefs.Add(new Fdef("tags", PrimitiveType.TYPE_MESSAGEBASE, 3552281, true, false));
 		return fdefs; 
 	}
 	

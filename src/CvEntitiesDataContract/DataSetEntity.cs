@@ -15,7 +15,7 @@ namespace CvEntitiesDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("CvEntities_DataSetEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DataSetEntity : XmlManagedMsg.CSMessageBase
+    public class DataSetEntity : CSMessageBase
     {
         /// <summary>
         /// These flags start false and are only set to true by the property setters or by
@@ -611,29 +611,29 @@ namespace CvEntitiesDataContract
             switch (fieldId)
             {
                 case 88833:
-                    return new XmlManagedMsg.Fdef("dataSetGuid", XmlManagedMsg.PrimitiveType.String, 88833u, false, false);
+                    return new XmlManagedMsg.Fdef("dataSetGuid", XmlManagedMsg.PrimitiveType.String, 88833, false, false);
                 case 14146502:
-                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Integer, 14146502u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Integer, 14146502, false, false);
                 case 12041062:
-                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062u, false, true);
+                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true);
                 case 16304203:
-                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false);
+                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
                 case 10981267:
-                    return new XmlManagedMsg.Fdef("dataSetId", XmlManagedMsg.PrimitiveType.Integer, 10981267u, false, false);
+                    return new XmlManagedMsg.Fdef("dataSetId", XmlManagedMsg.PrimitiveType.Integer, 10981267, false, false);
                 case 9835313:
-                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.Class, 9835313u, false, false);
+                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.Class, 9835313, false, false);
                 case 278275:
-                    return new XmlManagedMsg.Fdef("dataSetName", XmlManagedMsg.PrimitiveType.String, 278275u, false, false);
+                    return new XmlManagedMsg.Fdef("dataSetName", XmlManagedMsg.PrimitiveType.String, 278275, false, false);
                 case 13627015:
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Class, 13627015u, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Class, 13627015, false, false);
                 case 2199177:
-                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177u, false, false);
+                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);
                 case 12311315:
-                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Class, 12311315u, false, false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Class, 12311315, false, false);
                 case 4872226:
-                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false);
                 case 3552281:
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Class, 3552281u, true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Class, 3552281, true, false);
                 default:
                     return null;
             }
@@ -647,18 +647,18 @@ namespace CvEntitiesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("dataSetGuid", XmlManagedMsg.PrimitiveType.String, 88833u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Integer, 14146502u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataSetId", XmlManagedMsg.PrimitiveType.Integer, 10981267u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataSetName", XmlManagedMsg.PrimitiveType.String, 278275u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.Class, 9835313u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Class, 13627015u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Class, 12311315u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Class, 3552281u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataSetGuid", XmlManagedMsg.PrimitiveType.String, 88833, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Integer, 14146502, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataSetId", XmlManagedMsg.PrimitiveType.Integer, 10981267, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataSetName", XmlManagedMsg.PrimitiveType.String, 278275, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.Class, 9835313, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Class, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Class, 12311315, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Class, 3552281, true, false));
             return fields;
         }
 

@@ -10,7 +10,7 @@ namespace CvEntitiesDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute(IsNullable = false, Namespace = "", ElementName = "CvEntities_DataSourceEntity")]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class DataSourceEntity : NCM.CvMgmtMessages.CSMessageBase
+    public class DataSourceEntity : CSMessageBase
     {
         /// <summary>
         /// The public Specified flag can be written directly, so clearing it marks the field as not

@@ -14,7 +14,7 @@ namespace CvEntitiesDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_EntityBaseInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EntityBaseInfo : XmlManagedMsg.CSMessageBase
+    public partial class EntityBaseInfo
     {
         
         private bool isLeasedField;

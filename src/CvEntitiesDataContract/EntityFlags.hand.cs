@@ -303,29 +303,29 @@ namespace CvEntitiesDataContract
                 case 0:
                     if (fieldId == 2505340)
                     {
-                        return new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.Boolean, 2505340u, false, false);
+                        return new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.Boolean, 2505340, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 1280985)
                     {
-                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Boolean, 1280985u, false, false);
+                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Boolean, 1280985, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 13194408)
                     {
-                        return new XmlManagedMsg.Fdef("include", XmlManagedMsg.PrimitiveType.Boolean, 13194408u, false, false);
+                        return new XmlManagedMsg.Fdef("include", XmlManagedMsg.PrimitiveType.Boolean, 13194408, false, false);
                     }
                     if (fieldId == 4251098)
                     {
-                        return new XmlManagedMsg.Fdef("exclude", XmlManagedMsg.PrimitiveType.Boolean, 4251098u, false, false);
+                        return new XmlManagedMsg.Fdef("exclude", XmlManagedMsg.PrimitiveType.Boolean, 4251098, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6959129)
                     {
-                        return new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.Boolean, 6959129u, false, false);
+                        return new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.Boolean, 6959129, false, false);
                     }
                     return null;
             }
@@ -338,11 +338,11 @@ namespace CvEntitiesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("include", XmlManagedMsg.PrimitiveType.Boolean, 13194408u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.Boolean, 6959129u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("exclude", XmlManagedMsg.PrimitiveType.Boolean, 4251098u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.Boolean, 2505340u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Boolean, 1280985u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("include", XmlManagedMsg.PrimitiveType.Boolean, 13194408, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.Boolean, 6959129, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("exclude", XmlManagedMsg.PrimitiveType.Boolean, 4251098, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.Boolean, 2505340, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.Boolean, 1280985, false, false));
             return fields;
         }
 

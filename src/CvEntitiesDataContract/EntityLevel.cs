@@ -245,7 +245,7 @@ namespace CvEntitiesDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class definition pairs the type name and namespace with a fixed numeric
             // identifier. A new object is returned on every call.
-            return new XmlManagedMsg.Cdef("EntityLevel","CvEntitiesDataContract",314336577u);
+            return new XmlManagedMsg.Cdef("EntityLevel","CvEntitiesDataContract",314336577);
         }
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // Each id is first bucketed by its last decimal digit, then matched exactly inside the
@@ -468,48 +468,48 @@ namespace CvEntitiesDataContract {
                         case 3552281:
                             // The fourth argument is true only for tags, which matches it being
                             // the one List field. The fifth is true only for _type_.
-                            return new Fdef("tags",PrimitiveType.CsMsg,3552281u,true,false);
+                            return new Fdef("tags",PrimitiveType.CsMsg,3552281,true,false);
                         default:
                             return null;
                     }
                 case 2:
                     switch (fieldId) {
                         case 12041062:
-                            return new Fdef("_type_",PrimitiveType.Enumeration,12041062u,false,true);
+                            return new Fdef("_type_",PrimitiveType.Enumeration,12041062,false,true);
                         case 14146502:
-                            return new Fdef("workloadRegionId",PrimitiveType.INT32,14146502u,false,false);
+                            return new Fdef("workloadRegionId",PrimitiveType.INT32,14146502,false,false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 16304203:
-                            return new Fdef("newName",PrimitiveType.String,16304203u,false,false);
+                            return new Fdef("newName",PrimitiveType.String,16304203,false,false);
                         case 9835313:
-                            return new Fdef("entityInfo",PrimitiveType.CsMsg,9835313u,false,false);
+                            return new Fdef("entityInfo",PrimitiveType.CsMsg,9835313,false,false);
                         default:
                             return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 13627015:
-                            return new Fdef("flags",PrimitiveType.CsMsg,13627015u,false,false);
+                            return new Fdef("flags",PrimitiveType.CsMsg,13627015,false,false);
                         case 12311315:
-                            return new Fdef("globalConfigInfo",PrimitiveType.CsMsg,12311315u,false,false);
+                            return new Fdef("globalConfigInfo",PrimitiveType.CsMsg,12311315,false,false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 4872226:
-                            return new Fdef("workloadRegionDisplayName",PrimitiveType.String,4872226u,false,false);
+                            return new Fdef("workloadRegionDisplayName",PrimitiveType.String,4872226,false,false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 2199177:
-                            return new Fdef("GUID",PrimitiveType.String,2199177u,false,false);
+                            return new Fdef("GUID",PrimitiveType.String,2199177,false,false);
                         default:
                             return null;
                     }
@@ -524,15 +524,15 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> flds = new List<Fdef>();
-            flds.Add(new Fdef("_type_",PrimitiveType.Enumeration,12041062u,false,true));
-            flds.Add(new Fdef("workloadRegionId",PrimitiveType.INT32,14146502u,false,false));
-            flds.Add(new Fdef("newName",PrimitiveType.String,16304203u,false,false));
-            flds.Add(new Fdef("GUID",PrimitiveType.String,2199177u,false,false));
-            flds.Add(new Fdef("workloadRegionDisplayName",PrimitiveType.String,4872226u,false,false));
-            flds.Add(new Fdef("entityInfo",PrimitiveType.CsMsg,9835313u,false,false));
-            flds.Add(new Fdef("flags",PrimitiveType.CsMsg,13627015u,false,false));
-            flds.Add(new Fdef("globalConfigInfo",PrimitiveType.CsMsg,12311315u,false,false));
-            flds.Add(new Fdef("tags",PrimitiveType.CsMsg,3552281u,true,false));
+            flds.Add(new Fdef("_type_",PrimitiveType.Enumeration,12041062,false,true));
+            flds.Add(new Fdef("workloadRegionId",PrimitiveType.INT32,14146502,false,false));
+            flds.Add(new Fdef("newName",PrimitiveType.String,16304203,false,false));
+            flds.Add(new Fdef("GUID",PrimitiveType.String,2199177,false,false));
+            flds.Add(new Fdef("workloadRegionDisplayName",PrimitiveType.String,4872226,false,false));
+            flds.Add(new Fdef("entityInfo",PrimitiveType.CsMsg,9835313,false,false));
+            flds.Add(new Fdef("flags",PrimitiveType.CsMsg,13627015,false,false));
+            flds.Add(new Fdef("globalConfigInfo",PrimitiveType.CsMsg,12311315,false,false));
+            flds.Add(new Fdef("tags",PrimitiveType.CsMsg,3552281,true,false));
             return flds;
         }
         /// <summary>

@@ -530,37 +530,37 @@ namespace CvEntitiesDataContract {
             {
               case 1:
                 if (fieldId == 16470971)
-                    return new XmlManagedMsg.Fdef("externalEndpointId", XmlManagedMsg.PrimitiveType.INT, 16470971u, false, false);
+                    return new XmlManagedMsg.Fdef("externalEndpointId", XmlManagedMsg.PrimitiveType.INT, 16470971, false, false);
                 else if (fieldId == 3552281)
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, 3552281u, true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, 3552281, true, false);
                 break;
               case 2:
                 if (fieldId == 14146502)
-                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false);
                 else if (fieldId == 12041062)
-                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.VALUEENUMERATE, 12041062u, false, true);
+                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.VALUEENUMERATE, 12041062, false, true);
                 break;
               case 3:
                 if (fieldId == 16304203)
-                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203u, false, false);
+                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                 else if (fieldId == 9835313)
-                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.LIST, 9835313u, false, false);
+                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.LIST, 9835313, false, false);
                 break;
               case 5:
                 if (fieldId == 13627015)
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LIST, 13627015u, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LIST, 13627015, false, false);
                 else if (fieldId == 12311315)
-                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.LIST, 12311315u, false, false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.LIST, 12311315, false, false);
                 else if (fieldId == 7837995)
-                    return new XmlManagedMsg.Fdef("externalEndpointName", XmlManagedMsg.PrimitiveType.STRING, 7837995u, false, false);
+                    return new XmlManagedMsg.Fdef("externalEndpointName", XmlManagedMsg.PrimitiveType.STRING, 7837995, false, false);
                 break;
               case 6:
                 if (fieldId == 4872226)
-                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false);
                 break;
               case 7:
                 if (fieldId == 2199177)
-                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177u, false, false);
+                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
                 break;
             }            
             return null;
@@ -574,17 +574,17 @@ namespace CvEntitiesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             var retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("externalEndpointId", XmlManagedMsg.PrimitiveType.INT, 16470971u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.VALUEENUMERATE, 12041062u, false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("externalEndpointName", XmlManagedMsg.PrimitiveType.STRING, 7837995u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.LIST, 9835313u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LIST, 13627015u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.LIST, 12311315u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, 3552281u, true, false));
+            retVal.Add(new XmlManagedMsg.Fdef("externalEndpointId", XmlManagedMsg.PrimitiveType.INT, 16470971, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.VALUEENUMERATE, 12041062, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("externalEndpointName", XmlManagedMsg.PrimitiveType.STRING, 7837995, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.LIST, 9835313, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LIST, 13627015, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.LIST, 12311315, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, 3552281, true, false));
             return retVal;
         }
         

@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ExternalGroupEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ExternalGroupEntity : XmlManagedMsg.CSMessageBase {
+    public class ExternalGroupEntity : CSMessageBase {
         
         private int serviceTypeField;
 
@@ -776,21 +776,21 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 3575610) {
                         return new XmlManagedMsg.Fdef("type",
                             XmlManagedMsg.PrimitiveType.ENUM,
-                            3575610U,
+                            3575610,
                             false,
                             true);
                     }
                     if (fieldId == 3823340) {
                         return new XmlManagedMsg.Fdef("providerId",
                             XmlManagedMsg.PrimitiveType.UINT,
-                            3823340U,
+                            3823340,
                             false,
                             false);
                     }
                     if (fieldId == 4137570) {
                         return new XmlManagedMsg.Fdef("mgalviVanmCellId",
                             XmlManagedMsg.PrimitiveType.UINT,
-                            4137570U,
+                            4137570,
                             false,
                             false);
                     }
@@ -799,7 +799,7 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 1009551) {
                         return new XmlManagedMsg.Fdef("serviceType",
                             XmlManagedMsg.PrimitiveType.UINT,
-                            1009551U,
+                            1009551,
                             false,
                             false);
                     }
@@ -808,21 +808,21 @@ public bool _type_FieldSpecified = false;
                         // getElementInstance returning a Tag for this id.
                         return new XmlManagedMsg.Fdef("tags", 
                             XmlManagedMsg.PrimitiveType.COMPLEX, 
-                            3552281U,
+                            3552281,
                             true, 
                             false);
                     }
                     if (fieldId == 7028281) {
                         return new XmlManagedMsg.Fdef("commCellName",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            7028281U,
+                            7028281,
                             false,
                             false);
                     }
                     if (fieldId == 6677241) {
                         return new XmlManagedMsg.Fdef("csGUID",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            6677241U,
+                            6677241,
                             false,
                             false);
                     }
@@ -831,14 +831,14 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 14146502) {
                         return new XmlManagedMsg.Fdef("workloadRegionId",
                             XmlManagedMsg.PrimitiveType.UINT,
-                            14146502U,
+                            14146502,
                             false,
                             false);
                     }
                     if (fieldId == 12041062) {
                         return new XmlManagedMsg.Fdef("_type_",
                             XmlManagedMsg.PrimitiveType.ENUM,
-                            12041062U,
+                            12041062,
                             false,
                             true);
                     }
@@ -847,21 +847,21 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 9835313) {
                         return new XmlManagedMsg.Fdef("entityInfo",
                             XmlManagedMsg.PrimitiveType.COMPLEX,
-                            9835313U,
+                            9835313,
                             false,
                             false);
                     }
                     if (fieldId == 11361823) {
                         return new XmlManagedMsg.Fdef("externalGroupName",
                             XmlManagedMsg.PrimitiveType.WSTRING,
-                            11361823U,
+                            11361823,
                             false,
                             false);
                     }
                     if (fieldId == 16304203) {
                         return new XmlManagedMsg.Fdef("newName",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            16304203U,
+                            16304203,
                             false,
                             false);
                     }
@@ -870,21 +870,21 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 13627015) {
                         return new XmlManagedMsg.Fdef("flags",
                             XmlManagedMsg.PrimitiveType.COMPLEX,
-                            13627015U,
+                            13627015,
                             false,
                             false);
                     }
                     if (fieldId == 12311315) {
                         return new XmlManagedMsg.Fdef("globalConfigInfo",
                             XmlManagedMsg.PrimitiveType.COMPLEX,
-                            12311315U,
+                            12311315,
                             false,
                             false);
                     }
                     if (fieldId == 11430775) {
                         return new XmlManagedMsg.Fdef("commCellNumber",
                             XmlManagedMsg.PrimitiveType.UINT,
-                            11430775U,
+                            11430775,
                             false,
                             false);
                     }
@@ -893,21 +893,21 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 8215546) {
                         return new XmlManagedMsg.Fdef("groupId",
                             XmlManagedMsg.PrimitiveType.UINT,
-                            8215546U,
+                            8215546,
                             false,
                             false);
                     }
                     if (fieldId == 4872226) {
                         return new XmlManagedMsg.Fdef("workloadRegionDisplayName",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            4872226U,
+                            4872226,
                             false,
                             false);
                     }
                     if (fieldId == 10005056) {
                         return new XmlManagedMsg.Fdef("providerDomainName",
                             XmlManagedMsg.PrimitiveType.WSTRING,
-                            10005056U,
+                            10005056,
                             false,
                             false);
                     }
@@ -916,14 +916,14 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 2199177) {
                         return new XmlManagedMsg.Fdef("GUID",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            2199177U,
+                            2199177,
                             false,
                             false);
                     }
                     if (fieldId == 1107017) {
                         return new XmlManagedMsg.Fdef("commCellId",
                             XmlManagedMsg.PrimitiveType.UINT,
-                            1107017U,
+                            1107017,
                             false,
                             false);
                     }
@@ -932,7 +932,7 @@ public bool _type_FieldSpecified = false;
                     if (fieldId == 11057508) {
                         return new XmlManagedMsg.Fdef("providerHostName",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            11057508U,
+                            11057508,
                             false,
                             false);
                     }
@@ -951,107 +951,107 @@ public bool _type_FieldSpecified = false;
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("serviceType",
                 XmlManagedMsg.PrimitiveType.UINT,
-                1009551U,
+                1009551,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("groupId",
                 XmlManagedMsg.PrimitiveType.UINT,
-                8215546U,
+                8215546,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("GUID",
                 XmlManagedMsg.PrimitiveType.STRING,
-                2199177U,
+                2199177,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",
                 XmlManagedMsg.PrimitiveType.STRING,
-                4872226U,
+                4872226,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("type",
                 XmlManagedMsg.PrimitiveType.ENUM,
-                3575610U,
+                3575610,
                 false,
                 true));
             fields.Add(new XmlManagedMsg.Fdef("providerHostName",
                 XmlManagedMsg.PrimitiveType.STRING,
-                11057508U,
+                11057508,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("workloadRegionId",
                 XmlManagedMsg.PrimitiveType.UINT,
-                14146502U,
+                14146502,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("_type_",
                 XmlManagedMsg.PrimitiveType.ENUM,
-                12041062U,
+                12041062,
                 false,
                 true));
             fields.Add(new XmlManagedMsg.Fdef("commCellName",
                 XmlManagedMsg.PrimitiveType.STRING,
-                7028281U,
+                7028281,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("externalGroupName",
                 XmlManagedMsg.PrimitiveType.WSTRING,
-                11361823U,
+                11361823,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("newName",
                 XmlManagedMsg.PrimitiveType.STRING,
-                16304203U,
+                16304203,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("providerId",
                 XmlManagedMsg.PrimitiveType.UINT,
-                3823340U,
+                3823340,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("providerDomainName",
                 XmlManagedMsg.PrimitiveType.WSTRING,
-                10005056U,
+                10005056,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("commCellId",
                 XmlManagedMsg.PrimitiveType.UINT,
-                1107017U,
+                1107017,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("commCellNumber",
                 XmlManagedMsg.PrimitiveType.UINT,
-                11430775U,
+                11430775,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("csGUID",
                 XmlManagedMsg.PrimitiveType.STRING,
-                6677241U,
+                6677241,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId",
                 XmlManagedMsg.PrimitiveType.UINT,
-                4137570U,
+                4137570,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("entityInfo",
                 XmlManagedMsg.PrimitiveType.COMPLEX,
-                9835313U,
+                9835313,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("flags",
                 XmlManagedMsg.PrimitiveType.COMPLEX,
-                13627015U,
+                13627015,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo",
                 XmlManagedMsg.PrimitiveType.COMPLEX,
-                12311315U,
+                12311315,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("tags", 
                 XmlManagedMsg.PrimitiveType.COMPLEX, 
-                3552281U,
+                3552281,
                 true, 
                 false));
             return fields;

@@ -538,47 +538,47 @@ namespace CvEntitiesDataContract
             case 1:
                 switch (fieldId) {
                 case 3552281:
-                    return  new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.List, 3552281, isRepeated:true,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.List, 3552281, true,false);
                 }
             return null;
             case 2:
                 switch (fieldId) {
                 case 14146502:
-                    return  new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.Int, 14146502, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.Int, 14146502, false,false);
                 case 12041062:
-                    return  new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Enum, 12041062, isRepeated:false,isEnum:true);
+                    return  new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Enum, 12041062, false,true);
                 }
             return null;
             case 3:
                 switch (fieldId) {
                 case 16304203:
-                    return  new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.String, 16304203, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.String, 16304203, false,false);
                 case 9835313:
                     // Nested single messages are described as PrimitiveType.List with isRepeated
                     // false. Only tags is marked repeated.
-                    return  new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.List, 9835313, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.List, 9835313, false,false);
                 case 13502593:
-                    return  new XmlManagedMsg.Fdef("replicationPairId",XmlManagedMsg.PrimitiveType.Int, 13502593, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("replicationPairId",XmlManagedMsg.PrimitiveType.Int, 13502593, false,false);
                 }
             return null;
             case 5:
                 switch (fieldId) {
                 case 13627015:
-                    return  new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.List, 13627015, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.List, 13627015, false,false);
                 case 12311315:
-                    return  new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.List, 12311315, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.List, 12311315, false,false);
                 }
             return null;
             case 6:
                 switch (fieldId) {
                 case 4872226:
-                    return  new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String, 4872226, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String, 4872226, false,false);
                 }
             return null;
             case 7:
                 switch (fieldId) {
                 case 2199177:
-                    return  new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String, 2199177, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String, 2199177, false,false);
                 }
             return null;
             case 8:
@@ -587,7 +587,7 @@ namespace CvEntitiesDataContract
                     // sourceDestinationName is a string property, yet it is declared here and in
                     // getAllFields as PrimitiveType.Message, while the other strings use String.
                     // Whatever the message layer does with this type applies to this field.
-                    return  new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.Message, 7746078, isRepeated:false,isEnum:false);
+                    return  new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.Message, 7746078, false,false);
                 }
             return null;
             default:
@@ -603,17 +603,17 @@ namespace CvEntitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef>  getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            lst.Add(new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.Int, 14146502, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Enum, 12041062, isRepeated:false,isEnum:true));
-            lst.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.String, 16304203, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String, 2199177, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String, 4872226, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.Message, 7746078, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("replicationPairId",XmlManagedMsg.PrimitiveType.Int, 13502593, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.List, 9835313, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.List, 13627015, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.List, 12311315, isRepeated:false,isEnum:false));
-            lst.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.List, 3552281, isRepeated:true,isEnum:false));
+            lst.Add(new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.Int, 14146502, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Enum, 12041062, false,true));
+            lst.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.String, 16304203, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String, 2199177, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String, 4872226, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.Message, 7746078, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("replicationPairId",XmlManagedMsg.PrimitiveType.Int, 13502593, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.List, 9835313, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.List, 13627015, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.List, 12311315, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.List, 3552281, true,false));
             return lst;
         }
 

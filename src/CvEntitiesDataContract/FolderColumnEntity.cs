@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using DataContracts;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 

@@ -10,7 +10,7 @@ namespace CvEntitiesDataContract {
     [System.SerializableAttribute()]
     [DataContract]
     [XmlRootAttribute("CvEntities_FolderEntity", Namespace="", IsNullable=false)]
-    public class FolderEntity : XmlManagedMsg.CSMessageBase {
+    public class FolderEntity : CSMessageBase {
 
         private int workloadRegionIdField;
 

@@ -11,7 +11,7 @@ namespace CvEntitiesDataContract {
     [DataContract]
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_GenerateEntityType", Namespace="", IsNullable=false)]
-    public class GenerateEntityType : CvEntitiesDataContract.CSMessageBase {
+    public class GenerateEntityType : CSMessageBase {
         private GenericEntity entityField;
 
         public bool entityFieldSpecified = false;

@@ -2,7 +2,6 @@ namespace CvEntitiesDataContract
 {
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using CvWorkflowDataContract;
 
     public partial class GenericEntity : CSMessageBase
     {

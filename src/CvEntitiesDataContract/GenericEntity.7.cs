@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace CvEntitiesDataContract
 {
-	[Serializable]
-	[XmlRootAttribute(ElementName="CvEntities_GenericEntity",Namespace = "",IsNullable= false)]
-	[System.Runtime.Serialization.DataContractAttribute]
 	public partial class GenericEntity:CSMessageBase
 	{
 		#region AttributeMethod

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml;
 
 using XmlManagedMsg;
-using XmlManagedMsg.Validator;
 
 namespace CvEntitiesDataContract {
 	///<summary>

@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_GlobalConfigCommcellInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GlobalConfigCommcellInfo : XmlManagedMsg.CSMessageBase
+    public class GlobalConfigCommcellInfo : CSMessageBase
     {
         
         private string displayNameField;

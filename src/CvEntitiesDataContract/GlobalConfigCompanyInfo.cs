@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_GlobalConfigCompanyInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GlobalConfigCompanyInfo : XmlManagedMsg.CSMessageBase
+    public class GlobalConfigCompanyInfo : CSMessageBase
     {
         
         private string nameField;

@@ -690,9 +690,9 @@ namespace CvEntitiesDataContract
 		}
 
         /// <summary>
-        /// Scalar fields report an XmlAttribute under the XMLElement key, matching their
-        /// [XmlAttribute] declarations, while the lists report an XmlElement under XMLArray. Any
-        /// attribute kind not listed for a field gives null.
+        /// Scalar fields report an XmlAttribute, matching their [XmlAttribute] declarations, while
+        /// the lists report an XmlElement under XMLArray. Any attribute kind not listed for a field
+        /// gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName)
         {
@@ -701,14 +701,14 @@ namespace CvEntitiesDataContract
                 case 13421032:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 11843985:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
@@ -725,14 +725,14 @@ namespace CvEntitiesDataContract
                 case 1516657:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 9286972:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
@@ -747,56 +747,56 @@ namespace CvEntitiesDataContract
                 case 11391903:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 13453081:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 8601172:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 14084065:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 3373707:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 8261575:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 3355:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }
                 case 13488114:
                     switch (attributeName)
                     {
-                        case AttributeEnum.XMLElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                         default: return null;
                     }

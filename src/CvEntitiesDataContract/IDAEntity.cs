@@ -730,7 +730,7 @@ namespace CvEntitiesDataContract {
         /// class id. These are passed through unchanged.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("IDAEntity", "CvEntitiesDataContract", 315321865u);
+            return new XmlManagedMsg.Cdef("IDAEntity", "CvEntitiesDataContract", 315321865);
         }
         /// <summary>
         /// Returns a field's current value through fieldValue, and reports whether that field was
@@ -1123,63 +1123,63 @@ namespace CvEntitiesDataContract {
                         case 3575610:
                             // The last argument is true only for the two enum fields, type and
                             // _type_. The fourth is true only for tags, the single List field.
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.T_ENUM, 3575610u, false, true);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.T_ENUM, 3575610, false, true);
                         case 3823340:
-                            return new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.T_INT, 3823340u, false, false);
+                            return new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.T_INT, 3823340, false, false);
                         case 16675810:
-                            return new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.T_INT, 16675810u, false, false);
+                            return new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.T_INT, 16675810, false, false);
                         case 4137570:
-                            return new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.T_INT, 4137570u, false, false);
+                            return new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.T_INT, 4137570, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
                         case 1009551:
-                            return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.T_INT, 1009551u, false, false);
+                            return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.T_INT, 1009551, false, false);
                         case 2872941:
-                            return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.T_WSTR, 2872941u, false, false);
+                            return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.T_WSTR, 2872941, false, false);
                         case 7028281:
-                            return new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.T_WSTR, 7028281u, false, false);
+                            return new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.T_WSTR, 7028281, false, false);
                         case 6677241:
-                            return new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 6677241u, false, false);
+                            return new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 6677241, false, false);
                         case 3552281:
                             // T_OBJ with the list flag set tells the framework to call
                             // getElementInstance with this id for each entry.
-                            return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.T_OBJ, 3552281u, true, false);
+                            return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.T_OBJ, 3552281, true, false);
                         case 10644441:
-                            return new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 10644441u, false, false);
+                            return new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 10644441, false, false);
                     }
                     break;
                 case 2:
                     switch (fieldId) {
                         case 14146502:
-                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.T_INT, 14146502u, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.T_INT, 14146502, false, false);
                         case 12041062:
-                            return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.T_ENUM, 12041062u, false, true);
+                            return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.T_ENUM, 12041062, false, true);
                     }
                     break;
                 case 3:
                     switch (fieldId) {
                         case 9835313:
-                            return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 9835313u, false, false);
+                            return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 9835313, false, false);
                         case 16304203:
-                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.T_WSTR, 16304203u, false, false);
+                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.T_WSTR, 16304203, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 11732214:
-                            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.T_WSTR, 11732214u, false, false);
+                            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.T_WSTR, 11732214, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 13627015:
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.T_OBJ, 13627015u, false, false);
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.T_OBJ, 13627015, false, false);
                         case 11430775:
-                            return new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.T_INT, 11430775u, false, false);
+                            return new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.T_INT, 11430775, false, false);
                         case 12311315:
-                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 12311315u, false, false);
+                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 12311315, false, false);
                     }
                     break;
                 case 6:
@@ -1188,37 +1188,37 @@ namespace CvEntitiesDataContract {
                             // This is the only field declared as T_LONGWSTR. The other strings use
                             // T_WSTR. Changing the kind changes how the framework treats the
                             // value, not the C# type.
-                            return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.T_LONGWSTR, 10005056u, false, false);
+                            return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.T_LONGWSTR, 10005056, false, false);
                         case 2438726:
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_INT, 2438726u, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_INT, 2438726, false, false);
                         case 4872226:
-                            return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.T_WSTR, 4872226u, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.T_WSTR, 4872226, false, false);
                         case 11510996:
-                            return new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 11510996u, false, false);
+                            return new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 11510996, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 1107017:
-                            return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.T_INT, 1107017u, false, false);
+                            return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.T_INT, 1107017, false, false);
                         case 2199177:
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.T_WSTR, 2199177u, false, false);
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.T_WSTR, 2199177, false, false);
                         case 12057227:
-                            return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_INT, 12057227u, false, false);
+                            return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_INT, 12057227, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 11057508:
-                            return new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.T_WSTR, 11057508u, false, false);
+                            return new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.T_WSTR, 11057508, false, false);
                         case 11169868:
-                            return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.T_WSTR, 11169868u, false, false);
+                            return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.T_WSTR, 11169868, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 1232979:
-                            return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.T_WSTR, 1232979u, false, false);
+                            return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.T_WSTR, 1232979, false, false);
                     }
                     break;
             }
@@ -1233,36 +1233,36 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var allDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allDefList.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.T_INT, 1009551u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.T_WSTR, 1232979u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.T_WSTR, 11732214u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.T_WSTR, 2872941u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.T_ENUM, 3575610u, false, true));
-            allDefList.Add(new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.T_WSTR, 11057508u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.T_INT, 14146502u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.T_ENUM, 12041062u, false, true));
-            allDefList.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.T_WSTR, 7028281u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.T_INT, 3823340u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.T_LONGWSTR, 10005056u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.T_INT, 1107017u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.T_INT, 11430775u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 6677241u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.T_INT, 16675810u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.T_INT, 4137570u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_INT, 2438726u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.T_WSTR, 11169868u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.T_WSTR, 2199177u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.T_WSTR, 4872226u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.T_WSTR, 16304203u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 11510996u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 10644441u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_INT, 12057227u, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.T_INT, 1009551, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.T_WSTR, 1232979, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.T_WSTR, 11732214, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.T_WSTR, 2872941, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.T_ENUM, 3575610, false, true));
+            allDefList.Add(new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.T_WSTR, 11057508, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.T_INT, 14146502, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.T_ENUM, 12041062, false, true));
+            allDefList.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.T_WSTR, 7028281, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.T_INT, 3823340, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.T_LONGWSTR, 10005056, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.T_INT, 1107017, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.T_INT, 11430775, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 6677241, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.T_INT, 16675810, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.T_INT, 4137570, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_INT, 2438726, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.T_WSTR, 11169868, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.T_WSTR, 2199177, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.T_WSTR, 4872226, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.T_WSTR, 16304203, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 11510996, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.T_WSTR, 10644441, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_INT, 12057227, false, false));
             // The object and list fields come last. Moving them changes the order in which the
             // framework visits fields.
-            allDefList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.T_OBJ, 13627015u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 9835313u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 12311315u, false, false));
-            allDefList.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.T_OBJ, 3552281u, true, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.T_OBJ, 13627015, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 9835313, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.T_OBJ, 12311315, false, false));
+            allDefList.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.T_OBJ, 3552281, true, false));
             return allDefList;
         }
 

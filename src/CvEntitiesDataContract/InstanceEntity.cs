@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_InstanceEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class InstanceEntity : XmlManagedMsg.CSMessageBase
+    public class InstanceEntity : CSMessageBase
     
     {
         private int serviceTypeField;

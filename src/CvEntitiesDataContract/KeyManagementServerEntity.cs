@@ -271,7 +271,7 @@ namespace CvEntitiesDataContract {
         override public XmlManagedMsg.Cdef getClassDef() {
             // Names this type to the messaging layer; the class name and namespace strings must
             // agree with the real type name and namespace.
-            return new XmlManagedMsg.Cdef("KeyManagementServerEntity", "CvEntitiesDataContract", 318622216u);
+            return new XmlManagedMsg.Cdef("KeyManagementServerEntity", "CvEntitiesDataContract", 318622216);
         }
 
         /// <summary>
@@ -512,50 +512,50 @@ namespace CvEntitiesDataContract {
             case 1:
                 switch (fieldId) {
                 case 16688811:
-                    return new XmlManagedMsg.Fdef("keyProviderId", XmlManagedMsg.PrimitiveType.eInt32, 16688811u, false, false);
+                    return new XmlManagedMsg.Fdef("keyProviderId", XmlManagedMsg.PrimitiveType.eInt32, 16688811, false, false);
                 case 3552281:
                     // The fourth argument is true only for tags, the one list-valued field.
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.eClass, 3552281u, true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.eClass, 3552281, true, false);
                 }
                 break;
             case 2:
                 switch (fieldId) {
                 case 14146502:
-                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.eInt32, 14146502u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.eInt32, 14146502, false, false);
                 case 12041062:
                     // The last flag is true only for _type_, which alone carries a non-default
                     // initial value in this class.
-                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.eEnum, 12041062u, false, true);
+                    return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.eEnum, 12041062, false, true);
                 }
                 break;
             case 3:
                 switch (fieldId) {
                 case 16304203:
-                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.eString, 16304203u, false, false);
+                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.eString, 16304203, false, false);
                 case 9835313:
-                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.eClass, 9835313u, false, false);
+                    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.eClass, 9835313, false, false);
                 case 15855643:
-                    return new XmlManagedMsg.Fdef("keyProviderName", XmlManagedMsg.PrimitiveType.eString, 15855643u, false, false);
+                    return new XmlManagedMsg.Fdef("keyProviderName", XmlManagedMsg.PrimitiveType.eString, 15855643, false, false);
                 }
                 break;
             case 5:
                 switch (fieldId) {
                 case 13627015:
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eClass, 13627015u, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eClass, 13627015, false, false);
                 case 12311315:
-                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClass, 12311315u, false, false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClass, 12311315, false, false);
                 }
                 break;
             case 6:
                 switch (fieldId) {
                 case 4872226:
-                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.eString, 4872226u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.eString, 4872226, false, false);
                 }
                 break;
             case 7:
                 switch (fieldId) {
                 case 2199177:
-                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.eString, 2199177u, false, false);
+                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.eString, 2199177, false, false);
                 }
                 break;
             }
@@ -569,17 +569,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.eInt32, 14146502u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.eEnum, 12041062u, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.eString, 16304203u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("keyProviderId", XmlManagedMsg.PrimitiveType.eInt32, 16688811u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.eString, 2199177u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.eString, 4872226u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("keyProviderName", XmlManagedMsg.PrimitiveType.eString, 15855643u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.eClass, 9835313u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eClass, 13627015u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClass, 12311315u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.eClass, 3552281u, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.eInt32, 14146502, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.eEnum, 12041062, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.eString, 16304203, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("keyProviderId", XmlManagedMsg.PrimitiveType.eInt32, 16688811, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.eString, 2199177, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.eString, 4872226, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("keyProviderName", XmlManagedMsg.PrimitiveType.eString, 15855643, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.eClass, 9835313, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eClass, 13627015, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClass, 12311315, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.eClass, 3552281, true, false));
             return flist;
         }
 

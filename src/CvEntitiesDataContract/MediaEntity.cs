@@ -576,63 +576,63 @@ namespace CvEntitiesDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 1249311) {
-                        return new Fdef("mediaId", PrimitiveType.INT, 1249311u, false, false);
+                        return new Fdef("mediaId", PrimitiveType.INT, 1249311, false, false);
                     }
 
                     if (fieldId == 3552281) {
                         // The fourth argument is true only for tags, the single List field in this
                         // class.
-                        return new Fdef("tags", PrimitiveType.MESSAGE, 3552281u, true, false);
+                        return new Fdef("tags", PrimitiveType.MESSAGE, 3552281, true, false);
                     }
 
                     return null;
                 case 2:
                     if (fieldId == 14146502) {
-                        return new Fdef("workloadRegionId", PrimitiveType.INT, 14146502u, false, false);
+                        return new Fdef("workloadRegionId", PrimitiveType.INT, 14146502, false, false);
                     }
 
                     if (fieldId == 12041062) {
                         // _type_ is the only field whose fifth argument is true and the only IENUM
                         // field.
-                        return new Fdef("_type_", PrimitiveType.IENUM, 12041062u, false, true);
+                        return new Fdef("_type_", PrimitiveType.IENUM, 12041062, false, true);
                     }
 
                     return null;
                 case 3:
                     if (fieldId == 16304203) {
-                        return new Fdef("newName", PrimitiveType.STRING, 16304203u, false, false);
+                        return new Fdef("newName", PrimitiveType.STRING, 16304203, false, false);
                     }
 
                     if (fieldId == 9835313) {
-                        return new Fdef("entityInfo", PrimitiveType.MESSAGE, 9835313u, false, false);
+                        return new Fdef("entityInfo", PrimitiveType.MESSAGE, 9835313, false, false);
                     }
 
                     return null;
                 case 5:
                     if (fieldId == 13627015) {
-                        return new Fdef("flags", PrimitiveType.MESSAGE, 13627015u, false, false);
+                        return new Fdef("flags", PrimitiveType.MESSAGE, 13627015, false, false);
                     }
 
                     if (fieldId == 12311315) {
-                        return new Fdef("globalConfigInfo", PrimitiveType.MESSAGE, 12311315u, false, false);
+                        return new Fdef("globalConfigInfo", PrimitiveType.MESSAGE, 12311315, false, false);
                     }
 
                     return null;
                 case 6:
                     if (fieldId == 4872226) {
-                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226u, false, false);
+                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226, false, false);
                     }
 
                     return null;
                 case 7:
                     if (fieldId == 2199177) {
-                        return new Fdef("GUID", PrimitiveType.STRING, 2199177u, false, false);
+                        return new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false);
                     }
 
                     if (fieldId == 9555087) {
                         // mediaName is the only field declared WSTRING; the other string fields
                         // are STRING.
-                        return new Fdef("mediaName", PrimitiveType.WSTRING, 9555087u, false, false);
+                        return new Fdef("mediaName", PrimitiveType.WSTRING, 9555087, false, false);
                     }
 
                     return null;
@@ -649,17 +649,17 @@ namespace CvEntitiesDataContract {
             // The list is ordered simple fields first and message fields last, which differs from
             // the declaration order. Callers that walk this list see fields in this order.
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("workloadRegionId", PrimitiveType.INT, 14146502u, false, false));
-            fdefList.Add(new Fdef("_type_", PrimitiveType.IENUM, 12041062u, false, true));
-            fdefList.Add(new Fdef("newName", PrimitiveType.STRING, 16304203u, false, false));
-            fdefList.Add(new Fdef("GUID", PrimitiveType.STRING, 2199177u, false, false));
-            fdefList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226u, false, false));
-            fdefList.Add(new Fdef("mediaId", PrimitiveType.INT, 1249311u, false, false));
-            fdefList.Add(new Fdef("mediaName", PrimitiveType.WSTRING, 9555087u, false, false));
-            fdefList.Add(new Fdef("entityInfo", PrimitiveType.MESSAGE, 9835313u, false, false));
-            fdefList.Add(new Fdef("flags", PrimitiveType.MESSAGE, 13627015u, false, false));
-            fdefList.Add(new Fdef("globalConfigInfo", PrimitiveType.MESSAGE, 12311315u, false, false));
-            fdefList.Add(new Fdef("tags", PrimitiveType.MESSAGE, 3552281u, true, false));
+            fdefList.Add(new Fdef("workloadRegionId", PrimitiveType.INT, 14146502, false, false));
+            fdefList.Add(new Fdef("_type_", PrimitiveType.IENUM, 12041062, false, true));
+            fdefList.Add(new Fdef("newName", PrimitiveType.STRING, 16304203, false, false));
+            fdefList.Add(new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false));
+            fdefList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226, false, false));
+            fdefList.Add(new Fdef("mediaId", PrimitiveType.INT, 1249311, false, false));
+            fdefList.Add(new Fdef("mediaName", PrimitiveType.WSTRING, 9555087, false, false));
+            fdefList.Add(new Fdef("entityInfo", PrimitiveType.MESSAGE, 9835313, false, false));
+            fdefList.Add(new Fdef("flags", PrimitiveType.MESSAGE, 13627015, false, false));
+            fdefList.Add(new Fdef("globalConfigInfo", PrimitiveType.MESSAGE, 12311315, false, false));
+            fdefList.Add(new Fdef("tags", PrimitiveType.MESSAGE, 3552281, true, false));
             return fdefList;
         }
 

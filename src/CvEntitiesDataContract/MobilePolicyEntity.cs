@@ -467,36 +467,36 @@ public class MobilePolicyEntity : CSMessageBase {
             // Each id here must match getNameToFieldId, getFieldAttribute, getAllFields,
             // getFieldValue and setFieldValue. A mismatch in any one makes that field silently
             // unreachable by id.
-            case 8150191: return new XmlManagedMsg.Fdef("mobilePolicyId", XmlManagedMsg.PrimitiveType.csInt32, 8150191u, false, false);
+            case 8150191: return new XmlManagedMsg.Fdef("mobilePolicyId", XmlManagedMsg.PrimitiveType.csInt32, 8150191, false, false);
             // The fourth argument is true only for tags, the one list field. getElementInstance
             // supplies its element type.
-            case 3552281: return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.csComposite, 3552281u, true, false);
+            case 3552281: return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.csComposite, 3552281, true, false);
             }break;
         case 2:
             switch (fieldId) {
-            case 14146502: return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.csInt32, 14146502u, false, false);
+            case 14146502: return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.csInt32, 14146502, false, false);
             // Only _type_ passes true as the last argument. It is also the only enum field and the
             // only one with a non-default initial value.
-            case 12041062: return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.csEnum, 12041062u, false, true);
+            case 12041062: return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.csEnum, 12041062, false, true);
             }break;
         case 3:
             switch (fieldId) {
-            case 16304203: return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.csString, 16304203u, false, false);
-            case 9835313: return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.csComposite, 9835313u, false, false);
+            case 16304203: return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.csString, 16304203, false, false);
+            case 9835313: return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.csComposite, 9835313, false, false);
             }break;
         case 5:
             switch (fieldId) {
-            case 13627015: return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.csComposite, 13627015u, false, false);
-            case 12311315: return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.csComposite, 12311315u, false, false);
+            case 13627015: return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.csComposite, 13627015, false, false);
+            case 12311315: return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.csComposite, 12311315, false, false);
             }break;
         case 6:
             switch (fieldId) {
-            case 4872226: return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.csString, 4872226u, false, false);
+            case 4872226: return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.csString, 4872226, false, false);
             }break;
         case 7:
             switch (fieldId) {
-            case 14300447: return new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.csString, 14300447u, false, false);
-            case 2199177: return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.csString, 2199177u, false, false);
+            case 14300447: return new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.csString, 14300447, false, false);
+            case 2199177: return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.csString, 2199177, false, false);
             }break;
         }
         return null;
@@ -508,17 +508,17 @@ public class MobilePolicyEntity : CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> rst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        rst.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.csInt32, 14146502u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.csEnum, 12041062u, false, true));
-        rst.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.csString, 16304203u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("mobilePolicyId", XmlManagedMsg.PrimitiveType.csInt32, 8150191u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.csString, 14300447u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.csString, 2199177u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.csString, 4872226u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.csComposite, 9835313u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.csComposite, 13627015u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.csComposite, 12311315u, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.csComposite, 3552281u, true, false));
+        rst.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.csInt32, 14146502, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.csEnum, 12041062, false, true));
+        rst.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.csString, 16304203, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("mobilePolicyId", XmlManagedMsg.PrimitiveType.csInt32, 8150191, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.csString, 14300447, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.csString, 2199177, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.csString, 4872226, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.csComposite, 9835313, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.csComposite, 13627015, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.csComposite, 12311315, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.csComposite, 3552281, true, false));
         return rst;
     }
     public override bool getFieldValue(int fieldId, ref object fieldValue) {

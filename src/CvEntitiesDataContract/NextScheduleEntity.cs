@@ -16,7 +16,7 @@ namespace CvEntitiesDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_NextScheduleEntity", Namespace="", IsNullable=false)]
-    public class NextScheduleEntity : XmlManagedMsg.CSMessageBase
+    public class NextScheduleEntity : CSMessageBase
     {
         
         EntityBaseInfo entityInfoField;

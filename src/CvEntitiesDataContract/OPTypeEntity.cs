@@ -567,51 +567,51 @@ namespace CvEntitiesDataContract {
             switch ( fieldId % 10 ) {
             case 1 :
                 if ( fieldId == 3552281 ) {
-                    return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,3552281U,true,false);
+                    return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,3552281,true,false);
                 }
                 break;
             case 2 :
                 if ( fieldId == 14146502 ) {
-                    return new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_SHORT,14146502U,false,false);
+                    return new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_SHORT,14146502,false,false);
                 }
                 if ( fieldId == 12041062 ) {
                     // _type_ is the only field whose second flag is true. It has a default of
                     // OP_TYPE_ENTITY even before any set.
-                    return new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.COMMON_ENUM,12041062U,false,true);
+                    return new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.COMMON_ENUM,12041062,false,true);
                 }
                 break;
             case 3 :
                 if ( fieldId == 16304203 ) {
-                    return new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,16304203U,false,false);
+                    return new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,16304203,false,false);
                 }
                 if ( fieldId == 9835313 ) {
-                    return new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,9835313U,false,false);
+                    return new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,9835313,false,false);
                 }
                 break;
             case 5 :
                 if ( fieldId == 13627015 ) {
-                    return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,13627015U,false,false);
+                    return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,13627015,false,false);
                 }
                 if ( fieldId == 12311315 ) {
-                    return new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,12311315U,false,false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,12311315,false,false);
                 }
                 break;
             case 6 :
                 if ( fieldId == 4872226 ) {
-                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,4872226U,false,false);
+                    return new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,4872226,false,false);
                 }
                 if ( fieldId == 3416796 ) {
-                    return new XmlManagedMsg.Fdef("opId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_INT,3416796U,false,false);
+                    return new XmlManagedMsg.Fdef("opId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_INT,3416796,false,false);
                 }
                 break;
             case 7 :
                 if ( fieldId == 2199177 ) {
-                    return new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,2199177U,false,false);
+                    return new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,2199177,false,false);
                 }
                 break;
             case 8 :
                 if ( fieldId == 12133388 ) {
-                    return new XmlManagedMsg.Fdef("opName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_CHAR_STRING,12133388U,false,false);
+                    return new XmlManagedMsg.Fdef("opName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_CHAR_STRING,12133388,false,false);
                 }
                 break;
             }
@@ -625,17 +625,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_SHORT,14146502U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.COMMON_ENUM,12041062U,false,true));
-            l.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,16304203U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("opName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_CHAR_STRING,12133388U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,2199177U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,4872226U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("opId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_INT,3416796U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,9835313U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,13627015U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,12311315U,false,false));
-            l.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,3552281U,true,false));
+            l.Add(new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_SHORT,14146502,false,false));
+            l.Add(new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.COMMON_ENUM,12041062,false,true));
+            l.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,16304203,false,false));
+            l.Add(new XmlManagedMsg.Fdef("opName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_CHAR_STRING,12133388,false,false));
+            l.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,2199177,false,false));
+            l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.XmlManagedMsg_STRING,4872226,false,false));
+            l.Add(new XmlManagedMsg.Fdef("opId",XmlManagedMsg.PrimitiveType.XmlManagedMsg_INT,3416796,false,false));
+            l.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,9835313,false,false));
+            l.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,13627015,false,false));
+            l.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,12311315,false,false));
+            l.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.XmlManagedMsg_OBJECT,3552281,true,false));
             return l;
         }
 

@@ -530,47 +530,47 @@ namespace CvEntitiesDataContract {
             switch ((fieldId % 10)) {
             case 1: 
                 if (fieldId == 14903951) {
-                    return (new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(14903951)), false, false));
+                    return (new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, ((int)(14903951)), false, false));
                 }
                 if (fieldId == 3552281) {
-                    return (new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(3552281)), true, false));
+                    return (new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(3552281)), true, false));
                 }
                 break;
             case 2: 
                 if (fieldId == 14146502) {
-                    return (new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, ((uint)(14146502)), false, false));
+                    return (new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, ((int)(14146502)), false, false));
                 }
                 if (fieldId == 12041062) {
-                    return (new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((uint)(12041062)), false, true));
+                    return (new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true));
                 }
                 break;
             case 3: 
                 if (fieldId == 16304203) {
-                    return (new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16304203)), false, false));
+                    return (new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((int)(16304203)), false, false));
                 }
                 if (fieldId == 9835313) {
-                    return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(9835313)), false, false));
+                    return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(9835313)), false, false));
                 }
                 break;
             case 5: 
                 if (fieldId == 13627015) {
-                    return (new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(13627015)), false, false));
+                    return (new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(13627015)), false, false));
                 }
                 if (fieldId == 12311315) {
-                    return (new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(12311315)), false, false));
+                    return (new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(12311315)), false, false));
                 }
                 break;
             case 6: 
                 if (fieldId == 4872226) {
-                    return (new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(4872226)), false, false));
+                    return (new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, ((int)(4872226)), false, false));
                 }
                 break;
             case 7: 
                 if (fieldId == 2199177) {
-                    return (new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, ((uint)(2199177)), false, false));
+                    return (new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, ((int)(2199177)), false, false));
                 }
                 if (fieldId == 3419647) {
-                    return (new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, ((uint)(3419647)), false, false));
+                    return (new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, ((int)(3419647)), false, false));
                 }
                 break;
             }
@@ -584,17 +584,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, ((uint)(14146502)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((uint)(12041062)), false, true));
-            l.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16304203)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, ((uint)(2199177)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(4872226)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, ((uint)(3419647)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(14903951)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(9835313)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(13627015)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(12311315)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, ((uint)(3552281)), true, false));
+            l.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, ((int)(14146502)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true));
+            l.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((int)(16304203)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, ((int)(2199177)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, ((int)(4872226)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, ((int)(3419647)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, ((int)(14903951)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(9835313)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(13627015)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(12311315)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(3552281)), true, false));
             return l;
         }
 
@@ -617,7 +617,7 @@ namespace CvEntitiesDataContract {
                 }
                 if (fieldId == 3552281) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XMLDATA:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return (new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });
                     // Only the list field answers NEWREGION, with the attribute that names its
                     // item type.
@@ -661,7 +661,7 @@ namespace CvEntitiesDataContract {
                 }
                 if (fieldId == 9835313) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XMLDATA:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return (new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return (new XmlManagedMsg.IMWSDataMember());
@@ -672,7 +672,7 @@ namespace CvEntitiesDataContract {
             case 5: 
                 if (fieldId == 13627015) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XMLDATA:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return (new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return (new XmlManagedMsg.IMWSDataMember());
@@ -681,7 +681,7 @@ namespace CvEntitiesDataContract {
                 }
                 if (fieldId == 12311315) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XMLDATA:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return (new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified });
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return (new XmlManagedMsg.IMWSDataMember());

@@ -291,7 +291,7 @@ namespace CvEntitiesDataContract
         {
             // The class name, namespace and numeric class id identify this message type to
             // XmlManagedMsg.
-            return new XmlManagedMsg.Cdef("PackageRepositoryEntity", "CvEntitiesDataContract", (uint)302485523);
+            return new XmlManagedMsg.Cdef("PackageRepositoryEntity", "CvEntitiesDataContract", (int)302485523);
         }
         /// <summary>
         /// The fieldValue argument is written only for ids this class knows. The return value is
@@ -518,44 +518,44 @@ namespace CvEntitiesDataContract
                     if (fieldId == (int)16595461) {
                         // The fourth argument is true only for tags, the list field. The fifth is
                         // true only for _type_.
-                        return new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, (uint)(16595461), false, false);
+                        return new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, (int)(16595461), false, false);
                     } else if (fieldId == (int)3552281) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(3552281), true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(3552281), true, false);
                     }
                     break;
                 case 2:
                     if (fieldId == (int)14146502) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (uint)(14146502), false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int)(14146502), false, false);
                     } else if (fieldId == (int)12041062) {
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, (uint)(12041062), false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, (int)(12041062), false, true);
                     }
                     break;
                 case 3:
                     if (fieldId == (int)16304203) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (uint)(16304203), false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (int)(16304203), false, false);
                     } else if (fieldId == (int)9835313) {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(9835313), false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(9835313), false, false);
                     } else if (fieldId == (int)10032373) {
-                        return new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, (uint)(10032373), false, false);
+                        return new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, (int)(10032373), false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == (int)13627015) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(13627015), false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(13627015), false, false);
                     } else if (fieldId == (int)12311315) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(12311315), false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(12311315), false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == (int)4872226) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)(4872226), false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, (int)(4872226), false, false);
                     } else if (fieldId == (int)7028306) {
-                        return new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, (uint)(7028306), false, false);
+                        return new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, (int)(7028306), false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == (int)2199177) {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, (uint)(2199177), false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, (int)(2199177), false, false);
                     }
                     break;
             }
@@ -570,18 +570,18 @@ namespace CvEntitiesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (uint)(14146502), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, (uint)(12041062), false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (uint)(16304203), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, (uint)(2199177), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)(4872226), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, (uint)(16595461), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, (uint)(7028306), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, (uint)(10032373), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(9835313), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(13627015), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(12311315), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, (uint)(3552281), true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int)(14146502), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, (int)(12041062), false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (int)(16304203), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, (int)(2199177), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, (int)(4872226), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, (int)(16595461), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, (int)(7028306), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, (int)(10032373), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(9835313), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(13627015), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(12311315), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(3552281), true, false));
             return fieldList;
         }
 

@@ -6,7 +6,7 @@ namespace CvEntitiesDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ProfileEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class ProfileEntity : XmlManagedMsg.CSMessageBase
+    public class ProfileEntity : CSMessageBase
     {
 
         private string profileNameField;

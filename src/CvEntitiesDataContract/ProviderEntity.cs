@@ -15,7 +15,7 @@ namespace CvEntitiesDataContract {
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ProviderEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     public class ProviderEntity
-	: XmlManagedMsg.CSMessageBase {
+	: CSMessageBase {
         
         private int serviceTypeField;
         

@@ -552,7 +552,7 @@ namespace CvEntitiesDataContract {
                     if ( fieldId == 3552281) {
                         // tags is the only entry with the fourth argument true, matching its being
                         // the only List member.
-                        return ( new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CDEF, 3552281u, true, false));
+                        return ( new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CDEF, 3552281, true, false));
                     }
                     break;
                 case 2:
@@ -560,7 +560,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "workloadRegionId",
                                     XmlManagedMsg.PrimitiveType.INT,
-                                    14146502u,
+                                    14146502,
                                     false,
                                     false
                                 ));
@@ -570,7 +570,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "_type_",
                                     XmlManagedMsg.PrimitiveType.ENUM,
-                                    12041062u,
+                                    12041062,
                                     false,
                                     true
                                 ));
@@ -581,7 +581,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "newName",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    16304203u,
+                                    16304203,
                                     false,
                                     false
                                 ));
@@ -590,7 +590,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "entityInfo",
                                     XmlManagedMsg.PrimitiveType.CDEF,
-                                    9835313u,
+                                    9835313,
                                     false,
                                     false
                                 ));
@@ -599,7 +599,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "folderName",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    10626073u,
+                                    10626073,
                                     false,
                                     false
                                 ));
@@ -610,7 +610,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "flags",
                                     XmlManagedMsg.PrimitiveType.CDEF,
-                                    13627015u,
+                                    13627015,
                                     false,
                                     false
                                 ));
@@ -619,7 +619,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "globalConfigInfo",
                                     XmlManagedMsg.PrimitiveType.CDEF,
-                                    12311315u,
+                                    12311315,
                                     false,
                                     false
                                 ));
@@ -628,7 +628,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "folderId",
                                     XmlManagedMsg.PrimitiveType.UINT,
-                                    8897065u,
+                                    8897065,
                                     false,
                                     false
                                 ));
@@ -639,7 +639,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "workloadRegionDisplayName",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    4872226u,
+                                    4872226,
                                     false,
                                     false
                                 ));
@@ -650,7 +650,7 @@ namespace CvEntitiesDataContract {
                         return ( new XmlManagedMsg.Fdef( 
                                     "GUID",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    2199177u,
+                                    2199177,
                                     false,
                                     false
                                 ));
@@ -671,74 +671,74 @@ namespace CvEntitiesDataContract {
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "workloadRegionId",
                         XmlManagedMsg.PrimitiveType.INT,
-                        14146502u,
+                        14146502,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "_type_",
                         XmlManagedMsg.PrimitiveType.ENUM,
-                        12041062u,
+                        12041062,
                         false,
                         true
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "newName",
                         XmlManagedMsg.PrimitiveType.STRING,
-                        16304203u,
+                        16304203,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "GUID",
                         XmlManagedMsg.PrimitiveType.STRING,
-                        2199177u,
+                        2199177,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "workloadRegionDisplayName",
                         XmlManagedMsg.PrimitiveType.STRING,
-                        4872226u,
+                        4872226,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "folderName",
                         XmlManagedMsg.PrimitiveType.STRING,
-                        10626073u,
+                        10626073,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "folderId",
                         XmlManagedMsg.PrimitiveType.UINT,
-                        8897065u,
+                        8897065,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "entityInfo",
                         XmlManagedMsg.PrimitiveType.CDEF,
-                        9835313u,
+                        9835313,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "flags",
                         XmlManagedMsg.PrimitiveType.CDEF,
-                        13627015u,
+                        13627015,
                         false,
                         false
                     ));
             allFields.Add( new XmlManagedMsg.Fdef( 
                         "globalConfigInfo",
                         XmlManagedMsg.PrimitiveType.CDEF,
-                        12311315u,
+                        12311315,
                         false,
                         false
                     ));
-            allFields.Add( new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CDEF, 3552281u, true, false));
+            allFields.Add( new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CDEF, 3552281, true, false));
             return allFields;
         }
 

@@ -9,7 +9,7 @@ namespace CvEntitiesDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ReplicationPairEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReplicationPairEntity : XmlManagedMsg.CSMessageBase
+    public class ReplicationPairEntity : CSMessageBase
     {
         
         private int workloadRegionIdField;

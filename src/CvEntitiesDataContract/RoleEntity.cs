@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_RoleEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RoleEntity : XmlManagedMsg.CSMessageBase
+    public class RoleEntity : CSMessageBase
     {
         /// <summary>
         /// The Specified flags are public fields. Code can clear one directly to mark a field as
@@ -798,7 +798,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -852,7 +852,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     // The element name "tags" and the unqualified form match the
                                     // XmlElementAttribute on the tags property.
                                     return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -916,7 +916,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -970,7 +970,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1030,7 +1030,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1084,7 +1084,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     // No element name is given, so the XML element uses the
                                     // property name, matching the attribute declared on
                                     // entityInfo.
@@ -1147,7 +1147,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return null;
@@ -1201,7 +1201,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return null;
@@ -1261,7 +1261,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1321,7 +1321,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1375,7 +1375,7 @@ namespace CvEntitiesDataContract
                             {
                                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1443,7 +1443,7 @@ namespace CvEntitiesDataContract
             {
                 case XmlManagedMsg.AttributeEnum.PARAMXMLELEM:
                     return null;
-                case XmlManagedMsg.AttributeEnum.XMLNAME:
+                case XmlManagedMsg.AttributeEnum.XmlElement:
                     return null;
                 case XmlManagedMsg.AttributeEnum.XMLATTR:
                     return null;

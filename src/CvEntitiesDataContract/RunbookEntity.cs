@@ -10,7 +10,7 @@ namespace CvEntitiesDataContract {
     [DataContract]
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_RunbookEntity", Namespace="", IsNullable=false)]
-    public class RunbookEntity : CvEntitiesDataContract.CSMessageBase {
+    public class RunbookEntity : CSMessageBase {
         /// <summary>
         /// Each value field is paired with a public Specified flag. The flag starts false and only
         /// the property setter turns it on, so a value that was never assigned can be told apart

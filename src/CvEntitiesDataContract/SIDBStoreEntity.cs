@@ -9,7 +9,7 @@ namespace CvEntitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_SIDBStoreEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIDBStoreEntity : XmlManagedMsg.CSMessageBase {
+    public class SIDBStoreEntity : CSMessageBase {
         /// <summary>
         /// Returns the Message ClassDef info.
         /// </summary>

@@ -661,8 +661,6 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case global::XmlManagedMsg.AttributeEnum.kDisplayName: break;
-                case global::XmlManagedMsg.AttributeEnum.kLocalizationTable: break;
                 case global::XmlManagedMsg.AttributeEnum.kIMWSDataContract: return new global::XmlManagedMsg.IMWSDataContract();
                 case global::XmlManagedMsg.AttributeEnum.kSerializable: return new System.SerializableAttribute();
                 // The root name and settings must match the XmlRoot attribute declared on the

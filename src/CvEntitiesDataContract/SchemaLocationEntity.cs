@@ -527,49 +527,49 @@ namespace CvEntitiesDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == ((int)(3552281)))) {
-                        return new Fdef("tags", PrimitiveType.CLASS, ((uint)(3552281)), true, false);
+                        return new Fdef("tags", PrimitiveType.CLASS, ((int)(3552281)), true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == ((int)(14146502)))) {
-                        return new Fdef("workloadRegionId", PrimitiveType.VINT, ((uint)(14146502)), false, false);
+                        return new Fdef("workloadRegionId", PrimitiveType.VINT, ((int)(14146502)), false, false);
                     }
                     if ((fieldId == ((int)(12041062)))) {
-                        return new Fdef("_type_", PrimitiveType.ENUM, ((uint)(12041062)), false, true);
+                        return new Fdef("_type_", PrimitiveType.ENUM, ((int)(12041062)), false, true);
                     }
                     break;
                 case 3:
                     if ((fieldId == ((int)(16304203)))) {
-                        return new Fdef("newName", PrimitiveType.STRING, ((uint)(16304203)), false, false);
+                        return new Fdef("newName", PrimitiveType.STRING, ((int)(16304203)), false, false);
                     }
                     if ((fieldId == ((int)(9835313)))) {
-                        return new Fdef("entityInfo", PrimitiveType.CLASS, ((uint)(9835313)), false, false);
+                        return new Fdef("entityInfo", PrimitiveType.CLASS, ((int)(9835313)), false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == ((int)(13627015)))) {
-                        return new Fdef("flags", PrimitiveType.CLASS, ((uint)(13627015)), false, false);
+                        return new Fdef("flags", PrimitiveType.CLASS, ((int)(13627015)), false, false);
                     }
                     if ((fieldId == ((int)(12311315)))) {
-                        return new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((uint)(12311315)), false, false);
+                        return new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((int)(12311315)), false, false);
                     }
                     if ((fieldId == ((int)(3132465)))) {
-                        return new Fdef("schemaLocationId", PrimitiveType.INT, ((uint)(3132465)), false, false);
+                        return new Fdef("schemaLocationId", PrimitiveType.INT, ((int)(3132465)), false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == ((int)(4872226)))) {
-                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, ((uint)(4872226)), false, false);
+                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, ((int)(4872226)), false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == ((int)(2199177)))) {
-                        return new Fdef("GUID", PrimitiveType.STRING, ((uint)(2199177)), false, false);
+                        return new Fdef("GUID", PrimitiveType.STRING, ((int)(2199177)), false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == ((int)(13232409)))) {
-                        return new Fdef("schemaLocationUrl", PrimitiveType.STRING, ((uint)(13232409)), false, false);
+                        return new Fdef("schemaLocationUrl", PrimitiveType.STRING, ((int)(13232409)), false, false);
                     }
                     break;
             }
@@ -582,17 +582,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("schemaLocationUrl", PrimitiveType.STRING, ((uint)(13232409)), false, false));
-            fieldList.Add(new Fdef("workloadRegionId", PrimitiveType.VINT, ((uint)(14146502)), false, false));
-            fieldList.Add(new Fdef("_type_", PrimitiveType.ENUM, ((uint)(12041062)), false, true));
-            fieldList.Add(new Fdef("newName", PrimitiveType.STRING, ((uint)(16304203)), false, false));
-            fieldList.Add(new Fdef("GUID", PrimitiveType.STRING, ((uint)(2199177)), false, false));
-            fieldList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, ((uint)(4872226)), false, false));
-            fieldList.Add(new Fdef("schemaLocationId", PrimitiveType.INT, ((uint)(3132465)), false, false));
-            fieldList.Add(new Fdef("entityInfo", PrimitiveType.CLASS, ((uint)(9835313)), false, false));
-            fieldList.Add(new Fdef("flags", PrimitiveType.CLASS, ((uint)(13627015)), false, false));
-            fieldList.Add(new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((uint)(12311315)), false, false));
-            fieldList.Add(new Fdef("tags", PrimitiveType.CLASS, ((uint)(3552281)), true, false));
+            fieldList.Add(new Fdef("schemaLocationUrl", PrimitiveType.STRING, ((int)(13232409)), false, false));
+            fieldList.Add(new Fdef("workloadRegionId", PrimitiveType.VINT, ((int)(14146502)), false, false));
+            fieldList.Add(new Fdef("_type_", PrimitiveType.ENUM, ((int)(12041062)), false, true));
+            fieldList.Add(new Fdef("newName", PrimitiveType.STRING, ((int)(16304203)), false, false));
+            fieldList.Add(new Fdef("GUID", PrimitiveType.STRING, ((int)(2199177)), false, false));
+            fieldList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, ((int)(4872226)), false, false));
+            fieldList.Add(new Fdef("schemaLocationId", PrimitiveType.INT, ((int)(3132465)), false, false));
+            fieldList.Add(new Fdef("entityInfo", PrimitiveType.CLASS, ((int)(9835313)), false, false));
+            fieldList.Add(new Fdef("flags", PrimitiveType.CLASS, ((int)(13627015)), false, false));
+            fieldList.Add(new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((int)(12311315)), false, false));
+            fieldList.Add(new Fdef("tags", PrimitiveType.CLASS, ((int)(3552281)), true, false));
             return fieldList;
         }
         

@@ -10,7 +10,7 @@ namespace CvEntitiesDataContract {
 	[Serializable]
 	[XmlRootAttribute("CvEntities_SecurityGroupEntity", Namespace="", IsNullable=false)]
 	[DataContractAttribute()]
-	public class SecurityGroupEntity : XmlManagedMsg.CSMessageBase
+	public class SecurityGroupEntity : CSMessageBase
 	{
 		
 		private int securityGroupIdField;

@@ -183,17 +183,17 @@ namespace CvEntitiesDataContract
                 case 2:
                     if (fieldId == 12041062)
                     {
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062u, false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true);
                     }
                     return null;
                 case 9:
                     if (fieldId == 14825299)
                     {
-                        return new XmlManagedMsg.Fdef("sharedEntityName", XmlManagedMsg.PrimitiveType.WString, 14825299u, false, false);
+                        return new XmlManagedMsg.Fdef("sharedEntityName", XmlManagedMsg.PrimitiveType.WString, 14825299, false, false);
                     }
                     if (fieldId == 4676579)
                     {
-                        return new XmlManagedMsg.Fdef("sharedEntityId", XmlManagedMsg.PrimitiveType.Integer, 4676579u, false, false);
+                        return new XmlManagedMsg.Fdef("sharedEntityId", XmlManagedMsg.PrimitiveType.Integer, 4676579, false, false);
                     }
                     return null;
             }
@@ -206,9 +206,9 @@ namespace CvEntitiesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sharedEntityName", XmlManagedMsg.PrimitiveType.WString, 14825299u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("sharedEntityId", XmlManagedMsg.PrimitiveType.Integer, 4676579u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sharedEntityName", XmlManagedMsg.PrimitiveType.WString, 14825299, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("sharedEntityId", XmlManagedMsg.PrimitiveType.Integer, 4676579, false, false));
             return fields;
         }
 

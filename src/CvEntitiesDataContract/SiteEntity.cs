@@ -623,7 +623,7 @@ namespace CvEntitiesDataContract
                     {
                         // tags is the only field created with the fourth argument true, which
                         // matches its List type.
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_tags, true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_tags, true, false);
                     }
                     return null;
 
@@ -633,12 +633,12 @@ namespace CvEntitiesDataContract
 
                     if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionId)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.C_int32, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionId, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.C_int32, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionId, false, false);
                     }
                     else if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity__type__)
                     {
                         // _type_ is the only field created with the fifth argument true.
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.C_valueType, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity__type__, false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.C_valueType, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity__type__, false, true);
                     }
 
                     return null;
@@ -647,11 +647,11 @@ namespace CvEntitiesDataContract
 
                     if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_newName)
                     {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_newName, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_newName, false, false);
                     }
                     else if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_entityInfo)
                     {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_entityInfo, false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_entityInfo, false, false);
                     }
 
                     return null;
@@ -661,11 +661,11 @@ namespace CvEntitiesDataContract
 
                     if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_flags)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_flags, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_flags, false, false);
                     }
                     else if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_globalConfigInfo)
                     {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_globalConfigInfo, false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_globalConfigInfo, false, false);
                     }
 
 
@@ -675,7 +675,7 @@ namespace CvEntitiesDataContract
 
                     if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionDisplayName)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionDisplayName, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionDisplayName, false, false);
                     }
 
                     return null;
@@ -684,7 +684,7 @@ namespace CvEntitiesDataContract
 
                     if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_GUID)
                     {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_GUID, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_GUID, false, false);
                     }
 
                     return null;
@@ -693,11 +693,11 @@ namespace CvEntitiesDataContract
 
                     if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteId)
                     {
-                        return new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.C_uint32, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteId, false, false);
+                        return new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.C_uint32, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteId, false, false);
                     }
                     else if (fieldId == (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteName)
                     {
-                        return new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteName, false, false);
+                        return new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteName, false, false);
                     }
 
                     return null;
@@ -718,27 +718,27 @@ namespace CvEntitiesDataContract
 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> f = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            f.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.C_int32, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionId, false, false));
+            f.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.C_int32, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionId, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.C_valueType, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity__type__, false, true));
+            f.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.C_valueType, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity__type__, false, true));
 
-            f.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_newName, false, false));
+            f.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_newName, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_GUID, false, false));
+            f.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_GUID, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionDisplayName, false, false));
+            f.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_workloadRegionDisplayName, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.C_uint32, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteId, false, false));
+            f.Add(new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.C_uint32, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteId, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.C_string, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteName, false, false));
+            f.Add(new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.C_string, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_siteName, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_entityInfo, false, false));
+            f.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_entityInfo, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_flags, false, false));
+            f.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_flags, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_globalConfigInfo, false, false));
+            f.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_globalConfigInfo, false, false));
 
-            f.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.C_msgBase, (uint)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_tags, true, false));
+            f.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.C_msgBase, (int)XmlManagedMsg.FieldIdEnum.fid_SiteEntity_tags, true, false));
 
 
             return f;

@@ -7,7 +7,7 @@ namespace CvEntitiesDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_SnapShotEngineEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SnapShotEngineEntity : XmlManagedMsg.CSMessageBase {
+    public class SnapShotEngineEntity : CSMessageBase {
         
         /// <summary>
         /// Stays 0 until assigned. Only workloadRegionIdFieldSpecified tells a real 0 apart from an

@@ -8,7 +8,7 @@ namespace CvEntitiesDataContract {
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_SolutionEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SolutionEntity : XmlManagedMsg.CSMessageBase{
+    public class SolutionEntity : CSMessageBase{
         public bool workloadRegionIdFieldSpecified = false;
         
         private EntityType _type_Field = EntityType.SOLUTION_ENTITY;
@@ -556,16 +556,10 @@ namespace CvEntitiesDataContract {
                         switch (attributeName) {
                             case AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case AttributeEnum.OPTIONAL:
-                                break;
                             case AttributeEnum.XMLATTRIBUTE:
                                 break;
                             case AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {Form=XmlSchemaForm.Unqualified};
-                            case AttributeEnum.NONSERIALIZED:
-                                break;
-                            case AttributeEnum.ENUM:
-                                break;
                             case AttributeEnum.SERIALIZABLE:
                                 break;
                             case AttributeEnum.LIST:
@@ -618,8 +612,6 @@ namespace CvEntitiesDataContract {
                         switch (attributeName) {
                             case AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case AttributeEnum.OPTIONAL:
-                                break;
                             case AttributeEnum.XMLATTRIBUTE:
                                 break;
                             case AttributeEnum.XMLELEMENT:
@@ -636,8 +628,6 @@ namespace CvEntitiesDataContract {
                         switch (attributeName) {
                             case AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case AttributeEnum.OPTIONAL:
-                                break;
                             case AttributeEnum.XMLATTRIBUTE:
                                 break;
                             case AttributeEnum.XMLELEMENT:
@@ -652,8 +642,6 @@ namespace CvEntitiesDataContract {
                         switch (attributeName) {
                             case AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case AttributeEnum.OPTIONAL:
-                                break;
                             case AttributeEnum.XMLATTRIBUTE:
                                 break;
                             case AttributeEnum.XMLELEMENT:

@@ -14,7 +14,7 @@ namespace CvEntitiesDataContract
 	[Serializable]
 	[XmlRootAttribute("CvEntities_StoragePoolEntity", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class StoragePoolEntity : XmlManagedMsg.CSMessageBase
+	public class StoragePoolEntity : CSMessageBase
 	{
 		private System.String storagePoolNameField;
 		private System.Int32 workloadRegionIdField;

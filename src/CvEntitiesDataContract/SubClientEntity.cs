@@ -1162,7 +1162,7 @@ namespace CvEntitiesDataContract
         public override XmlManagedMsg.Cdef getClassDef()
         {
             //IMWS_get_classDef_Macro
-            return new XmlManagedMsg.Cdef("SubClientEntity", "CvEntitiesDataContract", 316205518U);
+            return new XmlManagedMsg.Cdef("SubClientEntity", "CvEntitiesDataContract", 316205518);
         }
             
         /// <summary>
@@ -1811,72 +1811,72 @@ namespace CvEntitiesDataContract
                 case 0:
                     if (fieldId == 340160)
                     {
-                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 340160U, false, false);
+                        return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 340160, false, false);
                     }
                     if (fieldId == 3575610)
                     {
                         // Enum fields are described as PRIM_ENUM, with the second flag set. The
                         // value that getFieldValue boxes for them is the enum type itself, not an
                         // int.
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 3575610U, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 3575610, false, true);
                     }
                     if (fieldId == 3823340)
                     {
-                        return new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.PRIM_INT, 3823340U, false, false);
+                        return new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.PRIM_INT, 3823340, false, false);
                     }
                     if (fieldId == 16675810)
                     {
-                        return new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.PRIM_INT, 16675810U, false, false);
+                        return new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.PRIM_INT, 16675810, false, false);
                     }
                     if (fieldId == 4137570)
                     {
-                        return new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 4137570U, false, false);
+                        return new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 4137570, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 1009551)
                     {
-                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.PRIM_INT, 1009551U, false, false);
+                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.PRIM_INT, 1009551, false, false);
                     }
                     if (fieldId == 2872941)
                     {
-                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2872941U, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2872941, false, false);
                     }
                     if (fieldId == 7028281)
                     {
-                        return new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 7028281U, false, false);
+                        return new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 7028281, false, false);
                     }
                     if (fieldId == 6677241)
                     {
-                        return new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 6677241U, false, false);
+                        return new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 6677241, false, false);
                     }
                     if (fieldId == 3552281)
                     {
                         // tags is the only PRIM_MSG entry with the first flag true. It pairs with
                         // getElementInstance, which creates its items.
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 3552281U, true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 3552281, true, false);
                     }
                     if (fieldId == 10644441)
                     {
-                        return new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 10644441U, false, false);
+                        return new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 10644441, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 14146502)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.PRIM_INT, 14146502U, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.PRIM_INT, 14146502, false, false);
                     }
                     if (fieldId == 12041062)
                     {
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 12041062U, false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 12041062, false, true);
                     }
                     if (fieldId == 118942)
                     {
-                        return new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 118942U, false, false);
+                        return new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 118942, false, false);
                     }
                     if (fieldId == 4977462)
                     {
-                        return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4977462U, false, false);
+                        return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4977462, false, false);
                     }
                     break;
                 case 3:
@@ -1885,43 +1885,43 @@ namespace CvEntitiesDataContract
                         // Nested message fields, namely entityInfo, flags, globalConfigInfo and
                         // tags, are PRIM_MSG. Their getFieldValue branches substitute a new object
                         // when the value is null.
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 9835313U, false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 9835313, false, false);
                     }
                     if (fieldId == 16304203)
                     {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 16304203U, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 16304203, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 11732214)
                     {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11732214U, false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11732214, false, false);
                     }
                     if (fieldId == 4756244)
                     {
-                        return new XmlManagedMsg.Fdef("subclientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4756244U, false, false);
+                        return new XmlManagedMsg.Fdef("subclientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4756244, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 13627015U, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 13627015, false, false);
                     }
                     if (fieldId == 11430775)
                     {
-                        return new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.PRIM_INT, 11430775U, false, false);
+                        return new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.PRIM_INT, 11430775, false, false);
                     }
                     if (fieldId == 12311315)
                     {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 12311315U, false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 12311315, false, false);
                     }
                     if (fieldId == 5546235)
                     {
-                        return new XmlManagedMsg.Fdef("_SubclType_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 5546235U, false, true);
+                        return new XmlManagedMsg.Fdef("_SubclType_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 5546235, false, true);
                     }
                     if (fieldId == 11769355)
                     {
-                        return new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11769355U, false, false);
+                        return new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11769355, false, false);
                     }
                     break;
                 case 6:
@@ -1930,69 +1930,69 @@ namespace CvEntitiesDataContract
                         // This entry uses PRIM_STR, while the other string fields use PRIM_STRING.
                         // getAllFields repeats the same value, so both lookups describe
                         // providerDomainName the same way.
-                        return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.PRIM_STR, 10005056U, false, false);
+                        return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.PRIM_STR, 10005056, false, false);
                     }
                     if (fieldId == 2438726)
                     {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 2438726U, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 2438726, false, false);
                     }
                     if (fieldId == 4872226)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4872226U, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4872226, false, false);
                     }
                     if (fieldId == 11510996)
                     {
-                        return new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11510996U, false, false);
+                        return new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11510996, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13699227)
                     {
-                        return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.PRIM_INT, 13699227U, false, false);
+                        return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.PRIM_INT, 13699227, false, false);
                     }
                     if (fieldId == 1107017)
                     {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 1107017U, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 1107017, false, false);
                     }
                     if (fieldId == 11548137)
                     {
-                        return new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11548137U, false, false);
+                        return new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11548137, false, false);
                     }
                     if (fieldId == 2199177)
                     {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2199177U, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2199177, false, false);
                     }
                     if (fieldId == 12057227)
                     {
-                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12057227U, false, false);
+                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12057227, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 11057508)
                     {
-                        return new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11057508U, false, false);
+                        return new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11057508, false, false);
                     }
                     if (fieldId == 12831888)
                     {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12831888U, false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12831888, false, false);
                     }
                     if (fieldId == 15049458)
                     {
-                        return new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.PRIM_INT, 15049458U, false, false);
+                        return new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.PRIM_INT, 15049458, false, false);
                     }
                     if (fieldId == 10794118)
                     {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 10794118U, false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 10794118, false, false);
                     }
                     if (fieldId == 11169868)
                     {
-                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11169868U, false, false);
+                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11169868, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 1232979)
                     {
-                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 1232979U, false, false);
+                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 1232979, false, false);
                     }
                     break;
             }
@@ -2010,48 +2010,48 @@ namespace CvEntitiesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields ()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.PRIM_INT, 1009551U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 1232979U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11732214U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 340160U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2872941U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.PRIM_INT, 13699227U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 3575610U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11057508U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.PRIM_INT, 14146502U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 12041062U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 7028281U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12831888U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.PRIM_INT, 3823340U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.PRIM_INT, 15049458U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.PRIM_STR, 10005056U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 1107017U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.PRIM_INT, 11430775U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11548137U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 6677241U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.PRIM_INT, 16675810U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("subclientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4756244U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 4137570U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 118942U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 10794118U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 2438726U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11169868U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2199177U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4872226U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("_SubclType_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 5546235U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 16304203U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11769355U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11510996U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 10644441U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12057227U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4977462U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.PRIM_INT, 1009551, false, false));
+            list.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 1232979, false, false));
+            list.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11732214, false, false));
+            list.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 340160, false, false));
+            list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2872941, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.PRIM_INT, 13699227, false, false));
+            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 3575610, false, true));
+            list.Add(new XmlManagedMsg.Fdef("providerHostName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11057508, false, false));
+            list.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.PRIM_INT, 14146502, false, false));
+            list.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 12041062, false, true));
+            list.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 7028281, false, false));
+            list.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12831888, false, false));
+            list.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.PRIM_INT, 3823340, false, false));
+            list.Add(new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.PRIM_INT, 15049458, false, false));
+            list.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.PRIM_STR, 10005056, false, false));
+            list.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 1107017, false, false));
+            list.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.PRIM_INT, 11430775, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11548137, false, false));
+            list.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 6677241, false, false));
+            list.Add(new XmlManagedMsg.Fdef("clientSkewTime", XmlManagedMsg.PrimitiveType.PRIM_INT, 16675810, false, false));
+            list.Add(new XmlManagedMsg.Fdef("subclientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4756244, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId", XmlManagedMsg.PrimitiveType.PRIM_INT, 4137570, false, false));
+            list.Add(new XmlManagedMsg.Fdef("instanceGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 118942, false, false));
+            list.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 10794118, false, false));
+            list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PRIM_INT, 2438726, false, false));
+            list.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11169868, false, false));
+            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 2199177, false, false));
+            list.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4872226, false, false));
+            list.Add(new XmlManagedMsg.Fdef("_SubclType_", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 5546235, false, true));
+            list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 16304203, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupsetName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11769355, false, false));
+            list.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 11510996, false, false));
+            list.Add(new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.PRIM_STRING, 10644441, false, false));
+            list.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.PRIM_INT, 12057227, false, false));
+            list.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 4977462, false, false));
             // Message fields are grouped at the end, apart from their place in the property list.
             // Anything that walks this list in order sees every attribute-style field before any
             // element-style field.
-            list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 13627015U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 9835313U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 12311315U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 3552281U, true, false));
+            list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 13627015, false, false));
+            list.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 9835313, false, false));
+            list.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.PRIM_MSG, 12311315, false, false));
+            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_MSG, 3552281, true, false));
             return list;
         }
 

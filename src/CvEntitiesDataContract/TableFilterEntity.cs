@@ -4,8 +4,6 @@ namespace CvEntitiesDataContract {
     using System.Xml.Serialization;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using CvFramework;
-    using CvFramework.CvEnum;
     using System.Runtime.Serialization;
     using System;
     

@@ -703,7 +703,7 @@ namespace CvEntitiesDataContract {
                     {
                         // The fourth argument is true only for tags, the one list field; the fifth
                         // is true only for _type_, the one enum field.
-                        return new Fdef("tags", PrimitiveType.COMPLEX, 3552281u, true, false);
+                        return new Fdef("tags", PrimitiveType.COMPLEX, 3552281, true, false);
                     }
                 }
                 break;
@@ -712,12 +712,12 @@ namespace CvEntitiesDataContract {
                 {
                     if (fieldId == 14146502)
                     {
-                        return new Fdef("workloadRegionId", PrimitiveType.INT, 14146502u, false, false);
+                        return new Fdef("workloadRegionId", PrimitiveType.INT, 14146502, false, false);
                     }
                     
                     if (fieldId == 12041062)
                     {
-                        return new Fdef("_type_", PrimitiveType.ENUM, 12041062u, false, true);
+                        return new Fdef("_type_", PrimitiveType.ENUM, 12041062, false, true);
                     }
                     
                 }
@@ -727,12 +727,12 @@ namespace CvEntitiesDataContract {
                 {
                     if (fieldId == 9835313)
                     {
-                        return new Fdef("entityInfo", PrimitiveType.COMPLEX, 9835313u, false, false);
+                        return new Fdef("entityInfo", PrimitiveType.COMPLEX, 9835313, false, false);
                     }
                     
                     if (fieldId == 16304203)
                     {
-                        return new Fdef("newName", PrimitiveType.STRING, 16304203u, false, false);
+                        return new Fdef("newName", PrimitiveType.STRING, 16304203, false, false);
                     }
                     
                 }
@@ -744,17 +744,17 @@ namespace CvEntitiesDataContract {
                     {
                         // userName alone is typed MWSSTRING rather than STRING, although its
                         // property is a plain string like the others.
-                        return new Fdef("userName", PrimitiveType.MWSSTRING, 1768694u, false, false);
+                        return new Fdef("userName", PrimitiveType.MWSSTRING, 1768694, false, false);
                     }
                     
                     if (fieldId == 2829894)
                     {
-                        return new Fdef("userId", PrimitiveType.INT, 2829894u, false, false);
+                        return new Fdef("userId", PrimitiveType.INT, 2829894, false, false);
                     }
                     
                     if (fieldId == 3851624)
                     {
-                        return new Fdef("userUPN", PrimitiveType.STRING, 3851624u, false, false);
+                        return new Fdef("userUPN", PrimitiveType.STRING, 3851624, false, false);
                     }
                     
                 }
@@ -764,17 +764,17 @@ namespace CvEntitiesDataContract {
                 {
                     if (fieldId == 13627015)
                     {
-                        return new Fdef("flags", PrimitiveType.COMPLEX, 13627015u, false, false);
+                        return new Fdef("flags", PrimitiveType.COMPLEX, 13627015, false, false);
                     }
                     
                     if (fieldId == 12311315)
                     {
-                        return new Fdef("globalConfigInfo", PrimitiveType.COMPLEX, 12311315u, false, false);
+                        return new Fdef("globalConfigInfo", PrimitiveType.COMPLEX, 12311315, false, false);
                     }
                     
                     if (fieldId == 13309585)
                     {
-                        return new Fdef("userEmail", PrimitiveType.STRING, 13309585u, false, false);
+                        return new Fdef("userEmail", PrimitiveType.STRING, 13309585, false, false);
                     }
                     
                 }
@@ -784,12 +784,12 @@ namespace CvEntitiesDataContract {
                 {
                     if (fieldId == 1547476)
                     {
-                        return new Fdef("userGUID", PrimitiveType.STRING, 1547476u, false, false);
+                        return new Fdef("userGUID", PrimitiveType.STRING, 1547476, false, false);
                     }
                     
                     if (fieldId == 4872226)
                     {
-                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226u, false, false);
+                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226, false, false);
                     }
                     
                 }
@@ -799,12 +799,12 @@ namespace CvEntitiesDataContract {
                 {
                     if (fieldId == 2199177)
                     {
-                        return new Fdef("GUID", PrimitiveType.STRING, 2199177u, false, false);
+                        return new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false);
                     }
                     
                     if (fieldId == 3373707)
                     {
-                        return new Fdef("name", PrimitiveType.STRING, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
                     }
                     
                 }
@@ -823,35 +823,35 @@ namespace CvEntitiesDataContract {
         {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
             
-            fieldList.Add(new Fdef("userGUID", PrimitiveType.STRING, 1547476u, false, false));
+            fieldList.Add(new Fdef("userGUID", PrimitiveType.STRING, 1547476, false, false));
             
-            fieldList.Add(new Fdef("GUID", PrimitiveType.STRING, 2199177u, false, false));
+            fieldList.Add(new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false));
             
-            fieldList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226u, false, false));
+            fieldList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226, false, false));
             
-            fieldList.Add(new Fdef("userName", PrimitiveType.MWSSTRING, 1768694u, false, false));
+            fieldList.Add(new Fdef("userName", PrimitiveType.MWSSTRING, 1768694, false, false));
             
-            fieldList.Add(new Fdef("userId", PrimitiveType.INT, 2829894u, false, false));
+            fieldList.Add(new Fdef("userId", PrimitiveType.INT, 2829894, false, false));
             
-            fieldList.Add(new Fdef("workloadRegionId", PrimitiveType.INT, 14146502u, false, false));
+            fieldList.Add(new Fdef("workloadRegionId", PrimitiveType.INT, 14146502, false, false));
             
-            fieldList.Add(new Fdef("_type_", PrimitiveType.ENUM, 12041062u, false, true));
+            fieldList.Add(new Fdef("_type_", PrimitiveType.ENUM, 12041062, false, true));
             
-            fieldList.Add(new Fdef("userUPN", PrimitiveType.STRING, 3851624u, false, false));
+            fieldList.Add(new Fdef("userUPN", PrimitiveType.STRING, 3851624, false, false));
             
-            fieldList.Add(new Fdef("newName", PrimitiveType.STRING, 16304203u, false, false));
+            fieldList.Add(new Fdef("newName", PrimitiveType.STRING, 16304203, false, false));
             
-            fieldList.Add(new Fdef("name", PrimitiveType.STRING, 3373707u, false, false));
+            fieldList.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
             
-            fieldList.Add(new Fdef("userEmail", PrimitiveType.STRING, 13309585u, false, false));
+            fieldList.Add(new Fdef("userEmail", PrimitiveType.STRING, 13309585, false, false));
             
-            fieldList.Add(new Fdef("entityInfo", PrimitiveType.COMPLEX, 9835313u, false, false));
+            fieldList.Add(new Fdef("entityInfo", PrimitiveType.COMPLEX, 9835313, false, false));
             
-            fieldList.Add(new Fdef("flags", PrimitiveType.COMPLEX, 13627015u, false, false));
+            fieldList.Add(new Fdef("flags", PrimitiveType.COMPLEX, 13627015, false, false));
             
-            fieldList.Add(new Fdef("globalConfigInfo", PrimitiveType.COMPLEX, 12311315u, false, false));
+            fieldList.Add(new Fdef("globalConfigInfo", PrimitiveType.COMPLEX, 12311315, false, false));
             
-            fieldList.Add(new Fdef("tags", PrimitiveType.COMPLEX, 3552281u, true, false));
+            fieldList.Add(new Fdef("tags", PrimitiveType.COMPLEX, 3552281, true, false));
             return fieldList;
         }
         

@@ -1053,7 +1053,7 @@ namespace CvEntitiesDataContract {
                    // 1 - find the attribute to return
                   if (fieldId == 3552281) {
                      switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                            // The explicit element name "tags" mirrors the XmlElement attribute on
                            // the tags property.
                            return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1107,7 +1107,7 @@ namespace CvEntitiesDataContract {
                    // 3 - find the attribute to return
                   if (fieldId == 9835313) {
                      switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                            return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.datamember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -1142,7 +1142,7 @@ namespace CvEntitiesDataContract {
                   }
                   if (fieldId == 4728564) {
                      switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                            return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.datamember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -1157,7 +1157,7 @@ namespace CvEntitiesDataContract {
                    // 5 - find the attribute to return
                   if (fieldId == 13627015) {
                      switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                            return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.datamember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -1167,7 +1167,7 @@ namespace CvEntitiesDataContract {
                   }
                   if (fieldId == 12311315) {
                      switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                            return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.datamember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -1232,7 +1232,7 @@ namespace CvEntitiesDataContract {
                    // 8 - find the attribute to return
                   if (fieldId == 14344408) {
                      switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                            return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.datamember:
                            return new XmlManagedMsg.IMWSDataMember();

@@ -483,7 +483,7 @@ namespace CvEntitiesDataContract {
         /// item is built as a new Tag. Every other id, including unknown ones, yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            XmlManagedMsg.CSMessageBase instance = null;
+            CSMessageBase instance = null;
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 3552281)) {

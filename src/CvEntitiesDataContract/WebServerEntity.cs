@@ -14,7 +14,7 @@ namespace CvEntitiesDataContract
     [SerializableAttribute()]
     [DataContractAttribute]
     [XmlRootAttribute("CvEntities_WebServerEntity", Namespace = "", IsNullable = false)]
-    public class WebServerEntity : XmlManagedMsg.CSMessageBase
+    public class WebServerEntity : CSMessageBase
     {
 
         private int workloadRegionIdField;

@@ -630,7 +630,7 @@ namespace CvEntitiesDataContract {
                 case 0:
                     if (fieldId == 52970)
                     {
-                        return new XmlManagedMsg.Fdef("workflowName", XmlManagedMsg.PrimitiveType.STRING, 52970U, false, false);
+                        return new XmlManagedMsg.Fdef("workflowName", XmlManagedMsg.PrimitiveType.STRING, 52970, false, false);
                     }
                     break;
                 case 1:
@@ -638,55 +638,55 @@ namespace CvEntitiesDataContract {
                     {
                         // The fourth Fdef argument is true only for tags, the one list-valued
                         // field. It matches the List<Tag> type of the property.
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRUCT, 3552281U, true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRUCT, 3552281, true, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 14146502)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502U, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false);
                     }
                     else if (fieldId == 12041062)
                     {
                         // The fifth Fdef argument is true only for _type_, the one field whose
                         // initializer gives it a non-default value, EntityType.WORKFLOW_ENTITY.
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUMERATION, 12041062U, false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUMERATION, 12041062, false, true);
                     }
                     else if (fieldId == 8711482)
                     {
-                        return new XmlManagedMsg.Fdef("workflowId", XmlManagedMsg.PrimitiveType.UINT, 8711482U, false, false);
+                        return new XmlManagedMsg.Fdef("workflowId", XmlManagedMsg.PrimitiveType.UINT, 8711482, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 16304203)
                     {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203U, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                     }
                     else if (fieldId == 9835313)
                     {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.STRUCT, 9835313U, false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.STRUCT, 9835313, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.STRUCT, 13627015U, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.STRUCT, 13627015, false, false);
                     }
                     else if (fieldId == 12311315)
                     {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.STRUCT, 12311315U, false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.STRUCT, 12311315, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 4872226)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226U, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 2199177)
                     {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177U, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
                     }
                     break;
             }
@@ -700,17 +700,17 @@ namespace CvEntitiesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUMERATION, 12041062U, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("workflowName", XmlManagedMsg.PrimitiveType.STRING, 52970U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("workflowId", XmlManagedMsg.PrimitiveType.UINT, 8711482U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.STRUCT, 9835313U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.STRUCT, 13627015U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.STRUCT, 12311315U, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRUCT, 3552281U, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUMERATION, 12041062, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("workflowName", XmlManagedMsg.PrimitiveType.STRING, 52970, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("workflowId", XmlManagedMsg.PrimitiveType.UINT, 8711482, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.STRUCT, 9835313, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.STRUCT, 13627015, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.STRUCT, 12311315, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.STRUCT, 3552281, true, false));
             return fdefs;
         }
 
