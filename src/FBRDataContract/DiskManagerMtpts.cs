@@ -4,9 +4,7 @@ namespace FBRDataContract {
         using System.Xml.Schema;
         using System.Collections.Generic;
         using XmlManagedMsg;
-        using FBRMsg;
         using System.Runtime.Serialization;
-        using IMWSDataContract;
         /// <summary>
         /// Message describing mount points and failed disks after a restore job. Each property
         /// setter also sets its matching public *FieldSpecified flag, and the numeric field ids

@@ -280,11 +280,11 @@ namespace FBRDataContract
             {
                 case 2:
                     if ( fieldId == 5907172 )
-                        return new Fdef( "uReqId", PrimitiveType.ptInt, 5907172, false, false );
+                        return new Fdef( "uReqId", PrimitiveType.UInt, 5907172, false, false );
                     break;
                 case 4:
                     if ( fieldId == 2295054 )
-                        return new Fdef( "nMountPoints", PrimitiveType.ptInt, 2295054, false, false );
+                        return new Fdef( "nMountPoints", PrimitiveType.UInt, 2295054, false, false );
                     break;
                 case 7:
                     if ( fieldId == 3845207 )
@@ -309,8 +309,8 @@ namespace FBRDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> lst = new List<Fdef>();
-            lst.Add( new Fdef( "nMountPoints", PrimitiveType.ptInt, 2295054, false, false ) );
-            lst.Add( new Fdef( "uReqId", PrimitiveType.ptInt, 5907172, false, false ) );
+            lst.Add( new Fdef( "nMountPoints", PrimitiveType.UInt, 2295054, false, false ) );
+            lst.Add( new Fdef( "uReqId", PrimitiveType.UInt, 5907172, false, false ) );
             lst.Add( new Fdef( "err", PrimitiveType.ptClass, 100709, false, false ) );
             lst.Add( new Fdef( "mountList", PrimitiveType.ptClass, 3845207, true, false ) );
             lst.Add( new Fdef( "req", PrimitiveType.ptClass, 112798, false, false ) );

@@ -14,7 +14,7 @@ namespace FBRDataContract
     [System.Xml.Serialization.XmlRootAttribute("FBR_FBRMountDiskResponseInfo", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
     [Serializable()]
-    public class FBRMountDiskResponseInfo : XmlManagedMsg.CSMessageBase
+    public class FBRMountDiskResponseInfo : CSMessageBase
     {
 		long volumeOffsetField;
 		

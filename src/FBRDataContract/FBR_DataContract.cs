@@ -119,10 +119,10 @@ namespace FBRDataContract {
                     switch(fieldId){
                         case 5907172:
                             // The descriptor must agree with the attributes on the property:
-                            // IntType for the uint, and the same id. Changing one without the
+                            // UInt for the uint, and the same id. Changing one without the
                             // others makes the generic layer read or write a different shape than
                             // the serializers do.
-                            return new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.IntType, 5907172U, false, false);
+                            return new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.UInt, 5907172, false, false);
                         default:
                             return null; 
                     }
@@ -134,7 +134,7 @@ namespace FBRDataContract {
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.IntType, 5907172U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.UInt, 5907172, false, false));
             return fields;
         }
 
@@ -331,14 +331,14 @@ namespace FBRDataContract {
                         case 112798:
                             // IMWSType marks a nested message type rather than a primitive. The
                             // generic layer is expected to recurse into its own field definitions.
-                            return new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798U, false, false);
+                            return new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798, false, false);
                         default:
                             return null; 
                     }
                 case 9:
                     switch(fieldId){
                         case 100709:
-                            return new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709U, false, false);
+                            return new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709, false, false);
                         default:
                             return null; 
                     }
@@ -352,8 +352,8 @@ namespace FBRDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The list order differs from the order of the cases in getFieldValue. Nothing shown
             // here relies on the order, but callers walking this list will see err first.
-            fields.Add(new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798, false, false));
             return fields;
         }
 
@@ -369,7 +369,7 @@ namespace FBRDataContract {
                     switch(fieldId){
                         case 112798:
                             switch(attributeName){
-                                case XmlManagedMsg.AttributeEnum.XMLElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     // Unqualified form keeps the child element free of a namespace
                                     // prefix, which matches the empty root namespace.
                                     return new XmlElementAttribute{Form = XmlSchemaForm.Unqualified};
@@ -385,7 +385,7 @@ namespace FBRDataContract {
                     switch(fieldId){
                         case 100709:
                             switch(attributeName){
-                                case XmlManagedMsg.AttributeEnum.XMLElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute{Form = XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -510,7 +510,7 @@ namespace FBRDataContract {
                 case 2:
                     switch(fieldId){
                         case 5907172:
-                            return new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.IntType, 5907172U, false, false);
+                            return new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.UInt, 5907172, false, false);
                         default:
                             return null; 
                     }
@@ -522,7 +522,7 @@ namespace FBRDataContract {
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.IntType, 5907172U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.UInt, 5907172, false, false));
             return fields;
         }
 
@@ -738,16 +738,16 @@ namespace FBRDataContract {
                 case 8:
                     switch(fieldId){
                         case 13526578:
-                            return new XmlManagedMsg.Fdef("mountCompleted",XmlManagedMsg.PrimitiveType.BoolType, 13526578U, false, false);
+                            return new XmlManagedMsg.Fdef("mountCompleted",XmlManagedMsg.PrimitiveType.BoolType, 13526578, false, false);
                         case 112798:
-                            return new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798U, false, false);
+                            return new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798, false, false);
                         default:
                             return null; 
                     }
                 case 9:
                     switch(fieldId){
                         case 100709:
-                            return new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709U, false, false);
+                            return new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709, false, false);
                         default:
                             return null; 
                     }
@@ -759,9 +759,9 @@ namespace FBRDataContract {
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mountCompleted",XmlManagedMsg.PrimitiveType.BoolType, 13526578U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mountCompleted",XmlManagedMsg.PrimitiveType.BoolType, 13526578, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("err",XmlManagedMsg.PrimitiveType.IMWSType, 100709, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("req",XmlManagedMsg.PrimitiveType.IMWSType, 112798, false, false));
             return fields;
         }
 
@@ -783,7 +783,7 @@ namespace FBRDataContract {
                             }
                         case 112798:
                             switch(attributeName){
-                                case XmlManagedMsg.AttributeEnum.XMLElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute{Form = XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -797,7 +797,7 @@ namespace FBRDataContract {
                     switch(fieldId){
                         case 100709:
                             switch(attributeName){
-                                case XmlManagedMsg.AttributeEnum.XMLElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute{Form = XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1022,7 +1022,7 @@ namespace FBRDataContract {
                 case 6:
                     switch(fieldId){
                         case 7263516:
-                            // uState is sent as IntType but unboxed as uint, so callers must pass
+                            // uState is sent as UInt and unboxed as uint, so callers must pass
                             // a boxed uint.
                             this.uState = (uint)fieldValue;
                             break;
@@ -1067,25 +1067,25 @@ namespace FBRDataContract {
                 case 2:
                     switch(fieldId){
                         case 3620272:
-                            return new XmlManagedMsg.Fdef("strSimpanaClientId",XmlManagedMsg.PrimitiveType.StrType, 3620272U, false, false);
+                            return new XmlManagedMsg.Fdef("strSimpanaClientId",XmlManagedMsg.PrimitiveType.StrType, 3620272, false, false);
                         case 5907172:
-                            return new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.IntType, 5907172U, false, false);
+                            return new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.UInt, 5907172, false, false);
                         case 6347232:
-                            return new XmlManagedMsg.Fdef("strSimpanaClientName",XmlManagedMsg.PrimitiveType.StrType, 6347232U, false, false);
+                            return new XmlManagedMsg.Fdef("strSimpanaClientName",XmlManagedMsg.PrimitiveType.StrType, 6347232, false, false);
                         default:
                             return null; 
                     }
                 case 6:
                     switch(fieldId){
                         case 7263516:
-                            return new XmlManagedMsg.Fdef("uState",XmlManagedMsg.PrimitiveType.IntType, 7263516U, false, false);
+                            return new XmlManagedMsg.Fdef("uState",XmlManagedMsg.PrimitiveType.UInt, 7263516, false, false);
                         default:
                             return null; 
                     }
                 case 8:
                     switch(fieldId){
                         case 16393628:
-                            return new XmlManagedMsg.Fdef("strIpAddress",XmlManagedMsg.PrimitiveType.StrType, 16393628U, false, false);
+                            return new XmlManagedMsg.Fdef("strIpAddress",XmlManagedMsg.PrimitiveType.StrType, 16393628, false, false);
                         default:
                             return null; 
                     }
@@ -1099,11 +1099,11 @@ namespace FBRDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // These entries follow the declaration order of the fields, not the order of their
             // ids.
-            fields.Add(new XmlManagedMsg.Fdef("strSimpanaClientName",XmlManagedMsg.PrimitiveType.StrType, 6347232U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("uState",XmlManagedMsg.PrimitiveType.IntType, 7263516U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("strIpAddress",XmlManagedMsg.PrimitiveType.StrType, 16393628U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("strSimpanaClientId",XmlManagedMsg.PrimitiveType.StrType, 3620272U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.IntType, 5907172U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("strSimpanaClientName",XmlManagedMsg.PrimitiveType.StrType, 6347232, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("uState",XmlManagedMsg.PrimitiveType.UInt, 7263516, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("strIpAddress",XmlManagedMsg.PrimitiveType.StrType, 16393628, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("strSimpanaClientId",XmlManagedMsg.PrimitiveType.StrType, 3620272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("uReqId",XmlManagedMsg.PrimitiveType.UInt, 5907172, false, false));
             return fields;
         }
 

@@ -14,7 +14,7 @@ namespace FBRDataContract
     [System.Xml.Serialization.XmlRootAttribute("FBR_VSABLKMountInfo", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
     [Serializable()]
-    public class VSABLKMountInfo : XmlManagedMsg.CSMessageBase
+    public class VSABLKMountInfo : CSMessageBase
     {
 		string MountPathField;
 		

@@ -1938,7 +1938,7 @@ namespace FBRDataContract
                     return new Fdef("MaMangledHostName", PrimitiveType.Str, 4793021, false, false);
 
                 case 13005561:
-                    return new Fdef("ArchiveFileId", PrimitiveType.Number, 13005561, false, false);
+                    return new Fdef("ArchiveFileId", PrimitiveType.ULong, 13005561, false, false);
 
                 default:
                     break;
@@ -1954,7 +1954,7 @@ namespace FBRDataContract
                     return new Fdef("parseSysHive", PrimitiveType.Bool, 4161962, false, false);
 
                 case 4635032:
-                    return new Fdef("JobId", PrimitiveType.Number, 4635032, false, false);
+                    return new Fdef("JobId", PrimitiveType.ULong, 4635032, false, false);
 
                 case 5299242:
                     return new Fdef("SrcClientId", PrimitiveType.Time, 5299242, false, false);
@@ -2043,13 +2043,13 @@ namespace FBRDataContract
                 switch (fieldId)
                 {
                 case 7779327:
-                    // lBReqFlags is the only field declared as PrimitiveType.User and the only one
+                    // lBReqFlags is the only field declared as PrimitiveType.Enum and the only one
                     // whose last flag is true. It is also the only enum-typed property in this
                     // class.
-                    return new Fdef("lBReqFlags", PrimitiveType.User, 7779327, false, true);
+                    return new Fdef("lBReqFlags", PrimitiveType.Enum, 7779327, false, true);
 
                 case 13867407:
-                    return new Fdef("InstanceType", PrimitiveType.Number, 13867407, false, false);
+                    return new Fdef("InstanceType", PrimitiveType.ULong, 13867407, false, false);
 
                 case 11248757:
                     return new Fdef("mountExtentsPath", PrimitiveType.Str, 11248757, false, false);
@@ -2116,7 +2116,7 @@ namespace FBRDataContract
             fieldList.Add(new Fdef("VMName", PrimitiveType.Str, 2278882, false, false));
             fieldList.Add(new Fdef("isRemovableMedia", PrimitiveType.Bool, 13640595, false, false));
             fieldList.Add(new Fdef("isTape", PrimitiveType.Bool, 11080044, false, false));
-            fieldList.Add(new Fdef("lBReqFlags", PrimitiveType.User, 7779327, false, true));
+            fieldList.Add(new Fdef("lBReqFlags", PrimitiveType.Enum, 7779327, false, true));
             fieldList.Add(new Fdef("CommCellId", PrimitiveType.Time, 14860393, false, false));
             fieldList.Add(new Fdef("isIndexingV2", PrimitiveType.Bool, 8239414, false, false));
             fieldList.Add(new Fdef("StagingFolder", PrimitiveType.Str, 6617193, false, false));
@@ -2127,9 +2127,9 @@ namespace FBRDataContract
             fieldList.Add(new Fdef("parseSysHive", PrimitiveType.Bool, 4161962, false, false));
             fieldList.Add(new Fdef("IndexAccessMethod", PrimitiveType.Int, 7334199, false, false));
             fieldList.Add(new Fdef("reserved3", PrimitiveType.Time, 9689611, false, false));
-            fieldList.Add(new Fdef("InstanceType", PrimitiveType.Number, 13867407, false, false));
+            fieldList.Add(new Fdef("InstanceType", PrimitiveType.ULong, 13867407, false, false));
             fieldList.Add(new Fdef("FromTime", PrimitiveType.Time, 11165111, false, false));
-            fieldList.Add(new Fdef("JobId", PrimitiveType.Number, 4635032, false, false));
+            fieldList.Add(new Fdef("JobId", PrimitiveType.ULong, 4635032, false, false));
             fieldList.Add(new Fdef("BkpSetId", PrimitiveType.Time, 2646070, false, false));
             fieldList.Add(new Fdef("mountExtentsPath", PrimitiveType.Str, 11248757, false, false));
             fieldList.Add(new Fdef("snapshotJobId", PrimitiveType.Time, 4120148, false, false));
@@ -2149,7 +2149,7 @@ namespace FBRDataContract
             fieldList.Add(new Fdef("MountOptions", PrimitiveType.Str, 5773413, false, false));
             fieldList.Add(new Fdef("AppType", PrimitiveType.Time, 15080667, false, false));
             fieldList.Add(new Fdef("VMMountPath", PrimitiveType.Str, 10064615, false, false));
-            fieldList.Add(new Fdef("ArchiveFileId", PrimitiveType.Number, 13005561, false, false));
+            fieldList.Add(new Fdef("ArchiveFileId", PrimitiveType.ULong, 13005561, false, false));
             fieldList.Add(new Fdef("VMGuid", PrimitiveType.Str, 2089440, false, false));
             // The list-valued fields are appended after all scalar fields, unlike their place
             // among the property declarations.

@@ -14,7 +14,7 @@ namespace FBRDataContract
     [System.Xml.Serialization.XmlRootAttribute("FBR_VSABLKMountVMResp", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
     [Serializable()]
-    public class VSABLKMountVMResp : XmlManagedMsg.CSMessageBase
+    public class VSABLKMountVMResp : CSMessageBase
     {
 		FBRError errField;
 		

@@ -12,7 +12,7 @@ namespace FBRDataContract
 
     [System.Runtime.Serialization.DataContractAttribute()]
 
-    public class VSABLKPreScanVMReq : XmlManagedMsg.CSMessageBase
+    public class VSABLKPreScanVMReq : CSMessageBase
     {
 
         /// <summary>
