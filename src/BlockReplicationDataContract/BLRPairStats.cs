@@ -420,43 +420,43 @@ public class BLRPairStats : CSMessageBase {
       switch( fieldId % 10 ) { 
       case 0:
         if (fieldId == (1144 * 10000) + (32 * 10) + 0) { // 11440320
-          return new XmlManagedMsg.Fdef("repDataDeltaComp", PrimitiveType.tLONG, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("repDataDeltaComp", PrimitiveType.tLONG, fieldId, false, false);
         }
       break;
       case 2:
         if (fieldId == (425 * 10000) + (142 * 10) + 2) { // 4251422
-          return new XmlManagedMsg.Fdef("retention", PrimitiveType.tLONG, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("retention", PrimitiveType.tLONG, fieldId, false, false);
         }
       break;
       case 4:
         if (fieldId == (1297 * 10000) + (771 * 10) + 4) { // 12977714
-          return new XmlManagedMsg.Fdef("ioDelta", PrimitiveType.tLONG, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("ioDelta", PrimitiveType.tLONG, fieldId, false, false);
         }
       break;
       case 5:
         if (fieldId == (1011 * 10000) + (132 * 10) + 5) { // 10111325
-          return new XmlManagedMsg.Fdef("sizeInRpStore", PrimitiveType.tLONG, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("sizeInRpStore", PrimitiveType.tLONG, fieldId, false, false);
         }
         if (fieldId == (0 * 10000) + (335 * 10) + 5) { // 3355
-          return new XmlManagedMsg.Fdef("id", PrimitiveType.tINT, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("id", PrimitiveType.tINT, fieldId, false, false);
         }
       break;
       case 6:
         if (fieldId == (879 * 10000) + (640 * 10) + 6) { // 8796406
-          return new XmlManagedMsg.Fdef("timeStamp", PrimitiveType.tCLASS, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("timeStamp", PrimitiveType.tCLASS, fieldId, false, false);
         }
         if (fieldId == (1261 * 10000) + (264 * 10) + 6) { // 12612646
-          return new XmlManagedMsg.Fdef("repSetSize", PrimitiveType.tLONG, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("repSetSize", PrimitiveType.tLONG, fieldId, false, false);
         }
       break;
       case 7:
         if (fieldId == (405 * 10000) + (580 * 10) + 7) { // 4055807
-          return new XmlManagedMsg.Fdef("repDataDeltaActual", PrimitiveType.tLONG, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("repDataDeltaActual", PrimitiveType.tLONG, fieldId, false, false);
         }
       break;
       case 9:
         if (fieldId == (1002 * 10000) + (791 * 10) + 9) { // 10027919
-          return new XmlManagedMsg.Fdef("iopsDelta", PrimitiveType.tLONG, (uint) fieldId, false, false);
+          return new XmlManagedMsg.Fdef("iopsDelta", PrimitiveType.tLONG, fieldId, false, false);
         }
       break;
       default: break;

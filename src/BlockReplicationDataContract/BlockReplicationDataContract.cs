@@ -841,13 +841,13 @@ namespace BlockReplicationDataContract
 				case 1:
 					if (fieldId == 12835101)
 					{
-						return new XmlManagedMsg.Fdef("blrPairId", XmlManagedMsg.PrimitiveType.UINT, 12835101, false, false);
+						return new XmlManagedMsg.Fdef("blrPairId", XmlManagedMsg.PrimitiveType.Int, 12835101, false, false);
 					}
 					return null;
 				case 2:
 					if (fieldId == 9459852)
 					{
-						return new XmlManagedMsg.Fdef("blrMountId", XmlManagedMsg.PrimitiveType.UINT, 9459852, false, false);
+						return new XmlManagedMsg.Fdef("blrMountId", XmlManagedMsg.PrimitiveType.Int, 9459852, false, false);
 					}
 					return null;
 				case 6:
@@ -888,9 +888,9 @@ namespace BlockReplicationDataContract
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			l.Add(new XmlManagedMsg.Fdef("doLiveMount", XmlManagedMsg.PrimitiveType.BOOL, 12865090, false, false));
 			l.Add(new XmlManagedMsg.Fdef("lifeTimeInSec", XmlManagedMsg.PrimitiveType.ULINT, 10807939, false, false));
-			l.Add(new XmlManagedMsg.Fdef("blrMountId", XmlManagedMsg.PrimitiveType.UINT, 9459852, false, false));
+			l.Add(new XmlManagedMsg.Fdef("blrMountId", XmlManagedMsg.PrimitiveType.Int, 9459852, false, false));
 			l.Add(new XmlManagedMsg.Fdef("doLatestPointInTimeMount", XmlManagedMsg.PrimitiveType.BOOL, 12044809, false, false));
-			l.Add(new XmlManagedMsg.Fdef("blrPairId", XmlManagedMsg.PrimitiveType.UINT, 12835101, false, false));
+			l.Add(new XmlManagedMsg.Fdef("blrPairId", XmlManagedMsg.PrimitiveType.Int, 12835101, false, false));
 			l.Add(new XmlManagedMsg.Fdef("mountPathPairs", XmlManagedMsg.PrimitiveType.CLASS, 1041307, true, false));
 			l.Add(new XmlManagedMsg.Fdef("rp", XmlManagedMsg.PrimitiveType.CLASS, 3646, false, false));
 			return l; 
@@ -1130,7 +1130,7 @@ namespace BlockReplicationDataContract
 				case 8:
 					if (fieldId == 10794118)
 					{
-						return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT, 10794118, false, false);
+						return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int, 10794118, false, false);
 					}
 					return null;
 				default:
@@ -1141,7 +1141,7 @@ namespace BlockReplicationDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT, 10794118, false, false));
+			l.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int, 10794118, false, false));
 			return l; 
 		}
 
@@ -1360,7 +1360,7 @@ namespace BlockReplicationDataContract
 				case 8:
 					if (fieldId == 10794118)
 					{
-						return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT, 10794118, false, false);
+						return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int, 10794118, false, false);
 					}
 					return null;
 				default:
@@ -1371,7 +1371,7 @@ namespace BlockReplicationDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT, 10794118, false, false));
+			l.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int, 10794118, false, false));
 			l.Add(new XmlManagedMsg.Fdef("blrRecoveryOptionsXML", XmlManagedMsg.PrimitiveType.STRING, 14562710, false, false));
 			return l; 
 		}

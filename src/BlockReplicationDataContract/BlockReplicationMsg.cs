@@ -229,12 +229,12 @@ namespace BlockReplicationDataContract
                 		case 5: { // base 10 = 5 (last char)
                             
                                                     if (fieldId == 3588185) {
-                                return new Fdef(fieldname: "errorMsg" , fieldType: PrimitiveType.String , fieldId: 3588185 , isArray: false, isPersistentFile: false);
+                                return new Fdef("errorMsg" , PrimitiveType.String , 3588185 , false, false);
                          }
                                         		    return null;}
                         case 3: { // base 10 = 3 (last char)
                                                     if (fieldId == 10268693) {
-                                return new Fdef(fieldname: "errorCode" , fieldType: PrimitiveType.Int32 , fieldId: 10268693 , isArray: false, isPersistentFile: false);
+                                return new Fdef("errorCode" , PrimitiveType.Int32 , 10268693 , false, false);
                          }
                                         		    return null;}
                     }
@@ -249,8 +249,8 @@ namespace BlockReplicationDataContract
         public override List<Fdef>getAllFields()
         {
             return new List<Fdef> {
-		 new Fdef(fieldname: "errorCode" , fieldType: PrimitiveType.Int32 , fieldId: 10268693 , isArray: false, isPersistentFile: false), 
-		 new Fdef(fieldname: "errorMsg" , fieldType: PrimitiveType.String , fieldId: 3588185 , isArray: false, isPersistentFile: false), 
+		 new Fdef("errorCode" , PrimitiveType.Int32 , 10268693 , false, false), 
+		 new Fdef("errorMsg" , PrimitiveType.String , 3588185 , false, false), 
 	                   };
         }
 
@@ -619,20 +619,20 @@ namespace BlockReplicationDataContract
                 		case 0: { // base 10 = 0 (last char)
                             
                                                     if (fieldId == 16025670) {
-                                return new Fdef(fieldname: "headClientId" , fieldType: PrimitiveType.Int32 , fieldId: 16025670 , isArray: false, isPersistentFile: false);
+                                return new Fdef("headClientId" , PrimitiveType.Int32 , 16025670 , false, false);
                                                                 } else if (fieldId == 2482160) {
-                                return new Fdef(fieldname: "deleteDRVM" , fieldType: PrimitiveType.Boolean , fieldId: 2482160 , isArray: false, isPersistentFile: false);
+                                return new Fdef("deleteDRVM" , PrimitiveType.Boolean , 2482160 , false, false);
                          }
                                         		    return null;}
                         case 2: { // base 10 = 2 (last char)
                                                     if (fieldId == 8329382) {
-                                return new Fdef(fieldname: "subClientId" , fieldType: PrimitiveType.Int32 , fieldId: 8329382 , isArray: false, isPersistentFile: false);
+                                return new Fdef("subClientId" , PrimitiveType.Int32 , 8329382 , false, false);
                          }
                                         		    return null;}
                         case 5: { // base 10 = 5 (last char)
                             
                                                     if (fieldId == 10952085) {
-                                return new Fdef(fieldname: "pairId" , fieldType: PrimitiveType.Int32 , fieldId: 10952085 , isArray: false, isPersistentFile: false);
+                                return new Fdef("pairId" , PrimitiveType.Int32 , 10952085 , false, false);
                          }
                                         		    return null;}
                     }
@@ -647,10 +647,10 @@ namespace BlockReplicationDataContract
         public override List<Fdef>getAllFields()
         {
             return new List<Fdef> {
-		 new Fdef(fieldname: "pairId" , fieldType: PrimitiveType.Int32 , fieldId: 10952085 , isArray: false, isPersistentFile: false), 
-		 new Fdef(fieldname: "headClientId" , fieldType: PrimitiveType.Int32 , fieldId: 16025670 , isArray: false, isPersistentFile: false), 
-		 new Fdef(fieldname: "deleteDRVM" , fieldType: PrimitiveType.Boolean , fieldId: 2482160 , isArray: false, isPersistentFile: false), 
-		 new Fdef(fieldname: "subClientId" , fieldType: PrimitiveType.Int32 , fieldId: 8329382 , isArray: false, isPersistentFile: false), 
+		 new Fdef("pairId" , PrimitiveType.Int32 , 10952085 , false, false), 
+		 new Fdef("headClientId" , PrimitiveType.Int32 , 16025670 , false, false), 
+		 new Fdef("deleteDRVM" , PrimitiveType.Boolean , 2482160 , false, false), 
+		 new Fdef("subClientId" , PrimitiveType.Int32 , 8329382 , false, false), 
 	                   };
         }
 
@@ -955,12 +955,12 @@ namespace BlockReplicationDataContract
                 		case 5: { // base 10 = 5 (last char)
                             
                                                     if (fieldId == 3588185) {
-                                return new Fdef(fieldname: "errorMsg" , fieldType: PrimitiveType.String , fieldId: 3588185 , isArray: false, isPersistentFile: false);
+                                return new Fdef("errorMsg" , PrimitiveType.String , 3588185 , false, false);
                          }
                                         		    return null;}
                         case 3: { // base 10 = 3 (last char)
                                                     if (fieldId == 10268693) {
-                                return new Fdef(fieldname: "errorCode" , fieldType: PrimitiveType.Int32 , fieldId: 10268693 , isArray: false, isPersistentFile: false);
+                                return new Fdef("errorCode" , PrimitiveType.Int32 , 10268693 , false, false);
                          }
                                         		    return null;}
                     }
@@ -971,8 +971,8 @@ namespace BlockReplicationDataContract
         public override List<Fdef>getAllFields()
         {
             return new List<Fdef> {
-		 new Fdef(fieldname: "errorCode" , fieldType: PrimitiveType.Int32 , fieldId: 10268693 , isArray: false, isPersistentFile: false), 
-		 new Fdef(fieldname: "errorMsg" , fieldType: PrimitiveType.String , fieldId: 3588185 , isArray: false, isPersistentFile: false), 
+		 new Fdef("errorCode" , PrimitiveType.Int32 , 10268693 , false, false), 
+		 new Fdef("errorMsg" , PrimitiveType.String , 3588185 , false, false), 
 	                   };
         }
 
@@ -1084,7 +1084,7 @@ namespace BlockReplicationDataContract
 
         [DataMember]
         [XmlElement("deletePair",Form=XmlSchemaForm.Unqualified)]
-        [ListAttribute(xname:"BlockReplicationDataContract.BLRDeletePairReq")]
+        [ListAttribute("BlockReplicationDataContract.BLRDeletePairReq")]
         public List < BLRDeletePairReq >  deletePair{
             get {
                 return deletePairField;
@@ -1210,7 +1210,7 @@ namespace BlockReplicationDataContract
                                                     if (fieldId == 2854693) {
                                 // isArray is true and the type is Class, which tells generic code
                                 // to use getElementInstance for each item.
-                                return new Fdef(fieldname: "deletePair" , fieldType: PrimitiveType.Class , fieldId: 2854693 , isArray: true, isPersistentFile: false);
+                                return new Fdef("deletePair" , PrimitiveType.Class , 2854693 , true, false);
                          }
                                         		    return null;}
                     }
@@ -1221,7 +1221,7 @@ namespace BlockReplicationDataContract
         public override List<Fdef>getAllFields()
         {
             return new List<Fdef> {
-		 new Fdef(fieldname: "deletePair" , fieldType: PrimitiveType.Class , fieldId: 2854693 , isArray: true, isPersistentFile: false), 
+		 new Fdef("deletePair" , PrimitiveType.Class , 2854693 , true, false), 
 	                   };
         }
 
@@ -1515,18 +1515,18 @@ namespace BlockReplicationDataContract
                 		case 1: { // base 10 = 1 (last char)
                             
                                                     if (fieldId == 9129901) {
-                                return new Fdef(fieldname: "bootId" , fieldType: PrimitiveType.Int32 , fieldId: 9129901 , isArray: false, isPersistentFile: false);
+                                return new Fdef("bootId" , PrimitiveType.Int32 , 9129901 , false, false);
                                                                 } else if (fieldId == 12335291) {
                                 // opType is the only field in this file whose Fdef has
                                 // isPersistentFile set to true; getAllFields carries the same flag
                                 // and both must change together.
-                                return new Fdef(fieldname: "opType" , fieldType: PrimitiveType.Enum , fieldId: 12335291 , isArray: false, isPersistentFile: true);
+                                return new Fdef("opType" , PrimitiveType.Enum , 12335291 , false, true);
                          }
                                         		    return null;}
                         case 7: { // base 10 = 7 (last char)
                             
                                                     if (fieldId == 3641717) {
-                                return new Fdef(fieldname: "wait" , fieldType: PrimitiveType.Boolean , fieldId: 3641717 , isArray: false, isPersistentFile: false);
+                                return new Fdef("wait" , PrimitiveType.Boolean , 3641717 , false, false);
                          }
                                         		    return null;}
                     }
@@ -1537,9 +1537,9 @@ namespace BlockReplicationDataContract
         public override List<Fdef>getAllFields()
         {
             return new List<Fdef> {
-		 new Fdef(fieldname: "wait" , fieldType: PrimitiveType.Boolean , fieldId: 3641717 , isArray: false, isPersistentFile: false), 
-		 new Fdef(fieldname: "bootId" , fieldType: PrimitiveType.Int32 , fieldId: 9129901 , isArray: false, isPersistentFile: false), 
-		 new Fdef(fieldname: "opType" , fieldType: PrimitiveType.Enum , fieldId: 12335291 , isArray: false, isPersistentFile: true), 
+		 new Fdef("wait" , PrimitiveType.Boolean , 3641717 , false, false), 
+		 new Fdef("bootId" , PrimitiveType.Int32 , 9129901 , false, false), 
+		 new Fdef("opType" , PrimitiveType.Enum , 12335291 , false, true), 
 	                   };
         }
 

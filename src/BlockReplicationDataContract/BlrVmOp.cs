@@ -815,7 +815,7 @@ namespace BlockReplicationDataContract
 
         /// <summary>
         /// Properties serialized as XML attributes answer only XMLATTR and DATAMEMBER. The
-        /// element-typed fields rp, rpOps and networkCards answer XML and DATAMEMBER instead, and
+        /// element-typed fields rp, rpOps and networkCards answer XmlElement and DATAMEMBER instead, and
         /// networkCards also answers LIST. Any other combination, and any unknown id, returns null.
         /// This mirrors the attributes on the properties above.
         /// </summary>
@@ -872,7 +872,7 @@ namespace BlockReplicationDataContract
                                 // The explicit element name "networkCards" matches the
                                 // XmlElementAttribute on the property, so the list items are
                                 // written as repeated networkCards elements.
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("networkCards")
                                     {
                                         Form=System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -948,7 +948,7 @@ namespace BlockReplicationDataContract
                             {
                                 // No element name is given, so the XML serializer uses the
                                 // property name, rp.
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute
                                     {
                                         Form=System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -964,7 +964,7 @@ namespace BlockReplicationDataContract
                             {
                                 // No element name is given, so the XML serializer uses the
                                 // property name, rpOps.
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute
                                     {
                                         Form=System.Xml.Schema.XmlSchemaForm.Unqualified

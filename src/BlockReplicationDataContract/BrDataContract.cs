@@ -4,7 +4,7 @@ namespace BlockReplicationDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BlrRestorePoint", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BlrRestorePoint : XmlManagedMsg.CSMessageBase {
+    public class BlrRestorePoint : CSMessageBase {
         
         private ulong timeStampField;
         
@@ -598,7 +598,7 @@ namespace BlockReplicationDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BlrVmScale", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BlrVmScale : XmlManagedMsg.CSMessageBase {
+    public class BlrVmScale : CSMessageBase {
         
         private string vmNameField;
 
@@ -912,7 +912,7 @@ namespace BlockReplicationDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_VMNetworkCard", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMNetworkCard : XmlManagedMsg.CSMessageBase {
+    public class VMNetworkCard : CSMessageBase {
         
         private string nameField;
         
@@ -1144,7 +1144,7 @@ namespace BlockReplicationDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_RpOptions", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RpOptions : XmlManagedMsg.CSMessageBase {
+    public class RpOptions : CSMessageBase {
         
         private long rpTimeField;
         
@@ -1373,29 +1373,5 @@ namespace BlockReplicationDataContract {
             }
             return null;
         }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="BlockReplicationDataContract")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="BlrRestorePointType", Namespace="BlockReplicationDataContract")]
-    public enum BlrRestorePointType {
-        
-        SNAP,
-        
-        JOURNAL,
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3056.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="BlockReplicationDataContract")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="RpTimeOption", Namespace="BlockReplicationDataContract")]
-    public enum RpTimeOption {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute(Value="before_data_change")]
-        before_data_change,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute(Value="closest_snap")]
-        closest_snap,
     }
 }

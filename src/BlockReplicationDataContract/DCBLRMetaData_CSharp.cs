@@ -453,40 +453,40 @@ namespace BlockReplicationDataContract
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 633272) {
-                        return new Fdef("jobId", PrimitiveType.UINT32, 633272U, false, false);
+                        return new Fdef("jobId", PrimitiveType.UINT32, 633272, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 12335291) {
                         // opType is the only field in this type whose last Fdef argument is true,
                         // alongside its ENUM type.
-                        return new Fdef("opType", PrimitiveType.ENUM, 12335291U, false, true);
+                        return new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true);
                     }
                     else if (fieldId == 461071) {
-                        return new Fdef("dstProxyClientId", PrimitiveType.INT32, 461071U, false, false);
+                        return new Fdef("dstProxyClientId", PrimitiveType.INT32, 461071, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 13506199) {
-                        return new Fdef("vmBootInfo", PrimitiveType.STRUCT, 13506199U, false, false);
+                        return new Fdef("vmBootInfo", PrimitiveType.STRUCT, 13506199, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 13142554) {
-                        return new Fdef("fsMountInfo", PrimitiveType.STRUCT, 13142554U, false, false);
+                        return new Fdef("fsMountInfo", PrimitiveType.STRUCT, 13142554, false, false);
                     }
                     else if (fieldId == 9142044) {
-                        return new Fdef("appId", PrimitiveType.INT32, 9142044U, false, false);
+                        return new Fdef("appId", PrimitiveType.INT32, 9142044, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 6839715) {
-                        return new Fdef("emergencyFailover", PrimitiveType.BOOL, 6839715U, false, false);
+                        return new Fdef("emergencyFailover", PrimitiveType.BOOL, 6839715, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 1590568) {
-                        return new Fdef("performSynchronous", PrimitiveType.BOOL, 1590568U, false, false);
+                        return new Fdef("performSynchronous", PrimitiveType.BOOL, 1590568, false, false);
                     }
                     return null;
                 default:
@@ -502,14 +502,14 @@ namespace BlockReplicationDataContract
         override public List<Fdef> getAllFields() {
             List<Fdef> allfields = new List<Fdef>();
                                     
-            allfields.Add(new Fdef("performSynchronous", PrimitiveType.BOOL, 1590568U, false, false));
-            allfields.Add(new Fdef("jobId", PrimitiveType.UINT32, 633272U, false, false));
-            allfields.Add(new Fdef("appId", PrimitiveType.INT32, 9142044U, false, false));
-            allfields.Add(new Fdef("opType", PrimitiveType.ENUM, 12335291U, false, true));
-            allfields.Add(new Fdef("dstProxyClientId", PrimitiveType.INT32, 461071U, false, false));
-            allfields.Add(new Fdef("emergencyFailover", PrimitiveType.BOOL, 6839715U, false, false));
-            allfields.Add(new Fdef("fsMountInfo", PrimitiveType.STRUCT, 13142554U, false, false));
-            allfields.Add(new Fdef("vmBootInfo", PrimitiveType.STRUCT, 13506199U, false, false));
+            allfields.Add(new Fdef("performSynchronous", PrimitiveType.BOOL, 1590568, false, false));
+            allfields.Add(new Fdef("jobId", PrimitiveType.UINT32, 633272, false, false));
+            allfields.Add(new Fdef("appId", PrimitiveType.INT32, 9142044, false, false));
+            allfields.Add(new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true));
+            allfields.Add(new Fdef("dstProxyClientId", PrimitiveType.INT32, 461071, false, false));
+            allfields.Add(new Fdef("emergencyFailover", PrimitiveType.BOOL, 6839715, false, false));
+            allfields.Add(new Fdef("fsMountInfo", PrimitiveType.STRUCT, 13142554, false, false));
+            allfields.Add(new Fdef("vmBootInfo", PrimitiveType.STRUCT, 13506199, false, false));
             
             return allfields;
         }
@@ -843,7 +843,7 @@ namespace BlockReplicationDataContract
                     if (fieldId == 4184044) {
                         // The fourth argument is true here, the only place in these types where it
                         // is true, and operations is also the only List field.
-                        return new Fdef("operations", PrimitiveType.STRUCT, 4184044U, true, false);
+                        return new Fdef("operations", PrimitiveType.STRUCT, 4184044, true, false);
                     }
                     return null;
                 default:
@@ -854,7 +854,7 @@ namespace BlockReplicationDataContract
         override public List<Fdef> getAllFields() {
             List<Fdef> allfields = new List<Fdef>();
                         
-            allfields.Add(new Fdef("operations", PrimitiveType.STRUCT, 4184044U, true, false));
+            allfields.Add(new Fdef("operations", PrimitiveType.STRUCT, 4184044, true, false));
             
             return allfields;
         }
@@ -1213,30 +1213,30 @@ namespace BlockReplicationDataContract
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 12335291) {
-                        return new Fdef("opType", PrimitiveType.ENUM, 12335291U, false, true);
+                        return new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true);
                     }
                     return null;
                 case 3:
                     if (fieldId == 10268693) {
-                        return new Fdef("errorCode", PrimitiveType.INT32, 10268693U, false, false);
+                        return new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 3588185) {
                         // errorMsg is declared STRING.
-                        return new Fdef("errorMsg", PrimitiveType.STRING, 3588185U, false, false);
+                        return new Fdef("errorMsg", PrimitiveType.STRING, 3588185, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 12053727) {
                         // errorMessage is declared WSTRING, unlike errorMsg and vmUUId, which are
                         // STRING, even though all three are C# strings.
-                        return new Fdef("errorMessage", PrimitiveType.WSTRING, 12053727U, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.WSTRING, 12053727, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 8636178) {
-                        return new Fdef("vmUUId", PrimitiveType.STRING, 8636178U, false, false);
+                        return new Fdef("vmUUId", PrimitiveType.STRING, 8636178, false, false);
                     }
                     return null;
                 default:
@@ -1251,11 +1251,11 @@ namespace BlockReplicationDataContract
         public override List<Fdef> getAllFields() {
             List<Fdef> allfields = new List<Fdef>();
 
-            allfields.Add(new Fdef("vmUUId", PrimitiveType.STRING, 8636178U, false, false));
-            allfields.Add(new Fdef("opType", PrimitiveType.ENUM, 12335291U, false, true));
-            allfields.Add(new Fdef("errorMessage", PrimitiveType.WSTRING, 12053727U, false, false));
-            allfields.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693U, false, false));
-            allfields.Add(new Fdef("errorMsg", PrimitiveType.STRING, 3588185U, false, false));
+            allfields.Add(new Fdef("vmUUId", PrimitiveType.STRING, 8636178, false, false));
+            allfields.Add(new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true));
+            allfields.Add(new Fdef("errorMessage", PrimitiveType.WSTRING, 12053727, false, false));
+            allfields.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false));
+            allfields.Add(new Fdef("errorMsg", PrimitiveType.STRING, 3588185, false, false));
 
             return allfields;
         }

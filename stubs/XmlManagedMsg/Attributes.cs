@@ -33,5 +33,8 @@ namespace XmlManagedMsg {
 
     // A message that stands for a stored procedure's parameters.
     public class StoredProcedureAttribute : Attribute {
+
+        // The stored procedure's name.
+        public string name { get; set; }
     }
 }

@@ -5016,7 +5016,7 @@ namespace XmlManagedMsg {
         enumm_uint64 = ULong,
         enumprim = Msg,
         enumtype = Enum,
-        eobj = Enum,
+        eobj = Msg,
         eobject = Msg,
         ep_object = Msg,
         ep_string = String,
