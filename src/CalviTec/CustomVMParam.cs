@@ -9,7 +9,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Zentarix_CustomVMParam", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class CustomVMParam : XmlManagedMsg.CSMessageBase
+    public class CustomVMParam : CSMessageBase
     {
         
         /// <summary>
@@ -637,13 +637,13 @@ namespace CalviTec
                 break;
             case 5:
                 if (fieldId == 11719775) return new XmlManagedMsg.Fdef("customVMParamType",XmlManagedMsg.PrimitiveType.Ptype,11719775,false,true);
-                else if (fieldId == 11309425) return new XmlManagedMsg.Fdef("value",XmlManagedMsg.PrimitiveType.Pobject,11309425,false,false);
+                else if (fieldId == 11309425) return new XmlManagedMsg.Fdef("value",XmlManagedMsg.PrimitiveType.String,11309425,false,false);
                 break;
             case 6:
                 if (fieldId == 10178846) return new XmlManagedMsg.Fdef("invocateExec",XmlManagedMsg.PrimitiveType.Ptype,10178846,false,true);
                 break;
             case 7:
-                if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.Pobject,3373707,false,false);
+                if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.String,3373707,false,false);
                 break;
             case 8:
                 if (fieldId == 12477988) return new XmlManagedMsg.Fdef("inputType",XmlManagedMsg.PrimitiveType.Pstring,12477988,false,false);
@@ -653,7 +653,7 @@ namespace CalviTec
                 if (fieldId == 12148799) return new XmlManagedMsg.Fdef("reservedBool1",XmlManagedMsg.PrimitiveType.Pboolean,12148799,false,false);
                 else if (fieldId == 1018689) return new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.Pboolean,1018689,false,false);
                 else if (fieldId == 11964779) return new XmlManagedMsg.Fdef("reservedInt2",XmlManagedMsg.PrimitiveType.Pint,11964779,false,false);
-                else if (fieldId == 106079) return new XmlManagedMsg.Fdef("key",XmlManagedMsg.PrimitiveType.Pobject,106079,false,false);
+                else if (fieldId == 106079) return new XmlManagedMsg.Fdef("key",XmlManagedMsg.PrimitiveType.String,106079,false,false);
                 break;
             }
             return null;
@@ -676,14 +676,14 @@ namespace CalviTec
             _ret.Add(new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Ptype, 6387344, false,true));
             _ret.Add(new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.Pstring, 12268393, false,false));
             _ret.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.Pstring, 12268392, false,false));
-            _ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.Pobject, 3373707, false,false));
+            _ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false,false));
             _ret.Add(new XmlManagedMsg.Fdef("reservedBool2", XmlManagedMsg.PrimitiveType.Pboolean, 12148800, false,false));
             _ret.Add(new XmlManagedMsg.Fdef("inputType", XmlManagedMsg.PrimitiveType.Pstring, 12477988, false,false));
             _ret.Add(new XmlManagedMsg.Fdef("isAction", XmlManagedMsg.PrimitiveType.Pboolean, 6057984, false,false));
             _ret.Add(new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.Pint, 11964778, false,false));
-            _ret.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.Pobject, 11309425, false,false));
+            _ret.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false,false));
             _ret.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.Pint, 11964779, false,false));
-            _ret.Add(new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.Pobject, 106079, false,false));
+            _ret.Add(new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.String, 106079, false,false));
             return _ret;
         }
 

@@ -10,7 +10,7 @@ namespace CalviTec
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("Zentarix_EmailCleanupAdditionalSettings", Namespace="", IsNullable=false)]
-	public class EmailCleanupAdditionalSettings : CalviTec.CSMessageBase
+	public class EmailCleanupAdditionalSettings : CSMessageBase
 	{
 		private System.Collections.Generic.List<string> msgClassInclusionListField;
 		private long maxMBSizeField;
@@ -218,19 +218,19 @@ namespace CalviTec
 					{
 						// The fourth argument is true only for the list field. getAllFields passes
 						// the same values, so the two must be kept in step.
-						return new XmlManagedMsg.Fdef("msgClassInclusionList", XmlManagedMsg.PrimitiveType.String, 4685475u, true, false);
+						return new XmlManagedMsg.Fdef("msgClassInclusionList", XmlManagedMsg.PrimitiveType.String, 4685475, true, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 9409946u)
 					{
-						return new XmlManagedMsg.Fdef("maxMBSize", XmlManagedMsg.PrimitiveType.Long, 9409946u, false, false);
+						return new XmlManagedMsg.Fdef("maxMBSize", XmlManagedMsg.PrimitiveType.Long, 9409946, false, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 16087549u)
 					{
-						return new XmlManagedMsg.Fdef("pruneEverything", XmlManagedMsg.PrimitiveType.Bool, 16087549u, false, false);
+						return new XmlManagedMsg.Fdef("pruneEverything", XmlManagedMsg.PrimitiveType.Bool, 16087549, false, false);
 					}
 					break;
 			}
@@ -243,9 +243,9 @@ namespace CalviTec
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> v = new List<XmlManagedMsg.Fdef>(); 
-			v.Add(new XmlManagedMsg.Fdef("maxMBSize", XmlManagedMsg.PrimitiveType.Long, 9409946u, false, false)); 
-			v.Add(new XmlManagedMsg.Fdef("pruneEverything", XmlManagedMsg.PrimitiveType.Bool, 16087549u, false, false)); 
-			v.Add(new XmlManagedMsg.Fdef("msgClassInclusionList", XmlManagedMsg.PrimitiveType.String, 4685475u, true, false)); 
+			v.Add(new XmlManagedMsg.Fdef("maxMBSize", XmlManagedMsg.PrimitiveType.Long, 9409946, false, false)); 
+			v.Add(new XmlManagedMsg.Fdef("pruneEverything", XmlManagedMsg.PrimitiveType.Bool, 16087549, false, false)); 
+			v.Add(new XmlManagedMsg.Fdef("msgClassInclusionList", XmlManagedMsg.PrimitiveType.String, 4685475, true, false)); 
 			return v;
 		}
 		
@@ -260,7 +260,7 @@ namespace CalviTec
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("msgClassInclusionList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-							case XmlManagedMsg.AttributeEnum.XmlArray: return new XmlManagedMsg.ListAttribute("String");
+							case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("String");
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							
 						}

@@ -539,60 +539,59 @@ namespace CalviTec {
                     switch (fieldId) {
                         case 2602340:
                             // access and direction are the only fields with the last flag true,
-                            // and they are also the only enum-typed fields, described as
-                            // longValue. The fourth flag is true only for the four List<string>
-                            // fields.
-                            return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.longValue, 2602340u, false, true);
+                            // and they are also the only enum-typed fields. The fourth flag is
+                            // true only for the four List<string> fields.
+                            return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true);
                         default:
                             return null;
                     }
                 case 1:
                     switch (fieldId) {
                         case 3693771:
-                            return new XmlManagedMsg.Fdef("sourcePrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3693771u, false, false);
+                            return new XmlManagedMsg.Fdef("sourcePrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3693771, false, false);
                         default:
                             return null;
                     }
                 case 2:
                     switch (fieldId) {
                         case 607462:
-                            return new XmlManagedMsg.Fdef("destinationAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 607462u, true, false);
+                            return new XmlManagedMsg.Fdef("destinationAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 607462, true, false);
                         case 16608562:
-                            return new XmlManagedMsg.Fdef("sourcePortRanges", XmlManagedMsg.PrimitiveType.@string, 16608562u, true, false);
+                            return new XmlManagedMsg.Fdef("sourcePortRanges", XmlManagedMsg.PrimitiveType.@string, 16608562, true, false);
                         default:
                             return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 8723895:
-                            return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.boolValue, 8723895u, false, false);
+                            return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.boolValue, 8723895, false, false);
                         case 10151225:
-                            return new XmlManagedMsg.Fdef("sourceAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 10151225u, true, false);
+                            return new XmlManagedMsg.Fdef("sourceAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 10151225, true, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 3024126:
-                            return new XmlManagedMsg.Fdef("destinationPrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3024126u, false, false);
+                            return new XmlManagedMsg.Fdef("destinationPrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3024126, false, false);
                         case 8944036:
-                            return new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.intValue, 8944036u, false, false);
+                            return new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.intValue, 8944036, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 15938917:
-                            return new XmlManagedMsg.Fdef("destinationPortRanges", XmlManagedMsg.PrimitiveType.@string, 15938917u, true, false);
+                            return new XmlManagedMsg.Fdef("destinationPortRanges", XmlManagedMsg.PrimitiveType.@string, 15938917, true, false);
                         case 3373707:
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.@string, 3373707u, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.@string, 3373707, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 10487679:
-                            return new XmlManagedMsg.Fdef("direction", XmlManagedMsg.PrimitiveType.longValue, 10487679u, false, true);
+                            return new XmlManagedMsg.Fdef("direction", XmlManagedMsg.PrimitiveType.Enum, 10487679, false, true);
                         default:
                             return null;
                     }
@@ -608,17 +607,17 @@ namespace CalviTec {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> llist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            llist.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.boolValue, 8723895u, false, false));
-            llist.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.longValue, 2602340u, false, true));
-            llist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.@string, 3373707u, false, false));
-            llist.Add(new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.intValue, 8944036u, false, false));
-            llist.Add(new XmlManagedMsg.Fdef("direction", XmlManagedMsg.PrimitiveType.longValue, 10487679u, false, true));
-            llist.Add(new XmlManagedMsg.Fdef("destinationPrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3024126u, false, false));
-            llist.Add(new XmlManagedMsg.Fdef("sourceAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 10151225u, true, false));
-            llist.Add(new XmlManagedMsg.Fdef("sourcePrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3693771u, false, false));
-            llist.Add(new XmlManagedMsg.Fdef("destinationPortRanges", XmlManagedMsg.PrimitiveType.@string, 15938917u, true, false));
-            llist.Add(new XmlManagedMsg.Fdef("destinationAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 607462u, true, false));
-            llist.Add(new XmlManagedMsg.Fdef("sourcePortRanges", XmlManagedMsg.PrimitiveType.@string, 16608562u, true, false));
+            llist.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.boolValue, 8723895, false, false));
+            llist.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true));
+            llist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.@string, 3373707, false, false));
+            llist.Add(new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.intValue, 8944036, false, false));
+            llist.Add(new XmlManagedMsg.Fdef("direction", XmlManagedMsg.PrimitiveType.Enum, 10487679, false, true));
+            llist.Add(new XmlManagedMsg.Fdef("destinationPrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3024126, false, false));
+            llist.Add(new XmlManagedMsg.Fdef("sourceAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 10151225, true, false));
+            llist.Add(new XmlManagedMsg.Fdef("sourcePrefixList", XmlManagedMsg.PrimitiveType.objectValue, 3693771, false, false));
+            llist.Add(new XmlManagedMsg.Fdef("destinationPortRanges", XmlManagedMsg.PrimitiveType.@string, 15938917, true, false));
+            llist.Add(new XmlManagedMsg.Fdef("destinationAddressPrefixes", XmlManagedMsg.PrimitiveType.@string, 607462, true, false));
+            llist.Add(new XmlManagedMsg.Fdef("sourcePortRanges", XmlManagedMsg.PrimitiveType.@string, 16608562, true, false));
             return llist;
         }
 

@@ -354,7 +354,7 @@ namespace SRMReportsDataContract
                     {
                         case 4620601: // ReportEnumeratorsNode.crReportEnumTypeId
                         {
-                            return new CrMsgBase.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601U, false, false);
+                            return new CrMsgBase.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601, false, false);
                         }
                     } // end inner switch
                     break;
@@ -365,7 +365,7 @@ namespace SRMReportsDataContract
                     {
                         case 9886532: // ReportEnumeratorsNode.total
                         {
-                            return new CrMsgBase.Fdef("total", PrimitiveType.INT, 9886532U, false, false);
+                            return new CrMsgBase.Fdef("total", PrimitiveType.INT, 9886532, false, false);
                         }
                     } // end inner switch
                     break;
@@ -376,7 +376,7 @@ namespace SRMReportsDataContract
                     {
                         case 9877766: // ReportEnumeratorsNode.enumTypeName
                         {
-                            return new CrMsgBase.Fdef("enumTypeName", PrimitiveType.STRING, 9877766U, false, false);
+                            return new CrMsgBase.Fdef("enumTypeName", PrimitiveType.STRING, 9877766, false, false);
                         }
                     } // end inner switch
                     break;
@@ -389,7 +389,7 @@ namespace SRMReportsDataContract
                         {
                             // The fourth argument is true only for the list field, matching the
                             // ListAttribute on Enumerator.
-                            return new CrMsgBase.Fdef("Enumerator", PrimitiveType.CLASS, 15840228U, true, false);
+                            return new CrMsgBase.Fdef("Enumerator", PrimitiveType.CLASS, 15840228, true, false);
                         }
                     } // end inner switch
                     break;
@@ -403,10 +403,10 @@ namespace SRMReportsDataContract
             System.Collections.Generic.List<CrMsgBase.Fdef> fdl = new System.Collections.Generic.List<CrMsgBase.Fdef>();
             // This list repeats the ids and types from getFieldDef; when a field is added or
             // renamed, both places and getNameToFieldId must change together.
-            fdl.Add(new CrMsgBase.Fdef("enumTypeName", PrimitiveType.STRING, 9877766U, false, false));
-            fdl.Add(new CrMsgBase.Fdef("total", PrimitiveType.INT, 9886532U, false, false));
-            fdl.Add(new CrMsgBase.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601U, false, false));
-            fdl.Add(new CrMsgBase.Fdef("Enumerator", PrimitiveType.CLASS, 15840228U, true, false));
+            fdl.Add(new CrMsgBase.Fdef("enumTypeName", PrimitiveType.STRING, 9877766, false, false));
+            fdl.Add(new CrMsgBase.Fdef("total", PrimitiveType.INT, 9886532, false, false));
+            fdl.Add(new CrMsgBase.Fdef("crReportEnumTypeId", PrimitiveType.INT, 4620601, false, false));
+            fdl.Add(new CrMsgBase.Fdef("Enumerator", PrimitiveType.CLASS, 15840228, true, false));
             return fdl;
         }
 

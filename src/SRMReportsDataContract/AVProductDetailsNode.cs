@@ -478,15 +478,15 @@ namespace SRMReportsDataContract
                 {
                     if (fieldId == 753971)
                     {
-                        return new Fdef("AVCompanyName", XmlManagedMsg.PrimitiveType.String, 753971U, false, false);
+                        return new Fdef("AVCompanyName", XmlManagedMsg.PrimitiveType.String, 753971, false, false);
                     }
                     if (fieldId == 5809281)
                     {
-                        return new Fdef("lastScanDate", XmlManagedMsg.PrimitiveType.String, 5809281U, false, false);
+                        return new Fdef("lastScanDate", XmlManagedMsg.PrimitiveType.String, 5809281, false, false);
                     }
                     if (fieldId == 12244951)
                     {
-                        return new Fdef("lastDefinitionDate", XmlManagedMsg.PrimitiveType.String, 12244951U, false, false);
+                        return new Fdef("lastDefinitionDate", XmlManagedMsg.PrimitiveType.String, 12244951, false, false);
                     }
                     return null;
                 }
@@ -495,7 +495,7 @@ namespace SRMReportsDataContract
                 {
                     if (fieldId == 7375013)
                     {
-                        return new Fdef("AVProductName", XmlManagedMsg.PrimitiveType.String, 7375013U, false, false);
+                        return new Fdef("AVProductName", XmlManagedMsg.PrimitiveType.String, 7375013, false, false);
                     }
                     return null;
                 }
@@ -504,11 +504,11 @@ namespace SRMReportsDataContract
                 {
                     if (fieldId == 73854)
                     {
-                        return new Fdef("AVProductVersion", XmlManagedMsg.PrimitiveType.String, 73854U, false, false);
+                        return new Fdef("AVProductVersion", XmlManagedMsg.PrimitiveType.String, 73854, false, false);
                     }
                     if (fieldId == 13488114)
                     {
-                        return new Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114U, false, false);
+                        return new Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false);
                     }
                     return null;
                 }
@@ -517,7 +517,7 @@ namespace SRMReportsDataContract
                 {
                     if (fieldId == 11241566)
                     {
-                        return new Fdef("AVProductUpToDate", XmlManagedMsg.PrimitiveType.Int, 11241566U, false, false);
+                        return new Fdef("AVProductUpToDate", XmlManagedMsg.PrimitiveType.Int, 11241566, false, false);
                     }
                     return null;
                 }
@@ -538,13 +538,13 @@ namespace SRMReportsDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new Fdef("AVProductName", XmlManagedMsg.PrimitiveType.String, 7375013U, false, false));
-            list.Add(new Fdef("AVProductUpToDate", XmlManagedMsg.PrimitiveType.Int, 11241566U, false, false));
-            list.Add(new Fdef("AVCompanyName", XmlManagedMsg.PrimitiveType.String, 753971U, false, false));
-            list.Add(new Fdef("lastScanDate", XmlManagedMsg.PrimitiveType.String, 5809281U, false, false));
-            list.Add(new Fdef("lastDefinitionDate", XmlManagedMsg.PrimitiveType.String, 12244951U, false, false));
-            list.Add(new Fdef("AVProductVersion", XmlManagedMsg.PrimitiveType.String, 73854U, false, false));
-            list.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114U, false, false));
+            list.Add(new Fdef("AVProductName", XmlManagedMsg.PrimitiveType.String, 7375013, false, false));
+            list.Add(new Fdef("AVProductUpToDate", XmlManagedMsg.PrimitiveType.Int, 11241566, false, false));
+            list.Add(new Fdef("AVCompanyName", XmlManagedMsg.PrimitiveType.String, 753971, false, false));
+            list.Add(new Fdef("lastScanDate", XmlManagedMsg.PrimitiveType.String, 5809281, false, false));
+            list.Add(new Fdef("lastDefinitionDate", XmlManagedMsg.PrimitiveType.String, 12244951, false, false));
+            list.Add(new Fdef("AVProductVersion", XmlManagedMsg.PrimitiveType.String, 73854, false, false));
+            list.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false));
             return list;
         }
         /// <summary>

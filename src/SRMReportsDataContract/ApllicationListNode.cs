@@ -6,7 +6,7 @@ namespace SRMReportsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_ApllicationListNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ApllicationListNode : XmlManagedMsg.CSMessageBase
+    public class ApllicationListNode : CSMessageBase
     {
         /// <summary>
         /// Stays null until assigned. getFieldValue substitutes an empty list for null.

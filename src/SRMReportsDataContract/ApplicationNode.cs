@@ -6,7 +6,7 @@ namespace SRMReportsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_ApplicationNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ApplicationNode : XmlManagedMsg.CSMessageBase
+    public class ApplicationNode : CSMessageBase
     {
         /// <summary>
         /// Backing fields stay null or zero until a setter runs. Whether a value was supplied is

@@ -9,7 +9,7 @@ namespace SRMReportsDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("SRMReports_ExecuteReportReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ExecuteReportReq : XmlManagedMsg.CSMessageBase {
+    public class ExecuteReportReq : CSMessageBase {
         
         /// <summary>
         /// Every value below is paired with a public Specified flag. The getFieldValue method
@@ -629,64 +629,64 @@ namespace SRMReportsDataContract {
                     switch (fieldId) 
                     {
                         case (9074890) :
-                            return new XmlManagedMsg.Fdef("trendingAlgorithm", XmlManagedMsg.PrimitiveType.INT, 9074890u, false, false);
+                            return new XmlManagedMsg.Fdef("trendingAlgorithm", XmlManagedMsg.PrimitiveType.INT, 9074890, false, false);
                     }
                     break;
                 case (1) : 
                     switch (fieldId) 
                     {
                         case (9119401) :
-                            return new XmlManagedMsg.Fdef("drillDownNum", XmlManagedMsg.PrimitiveType.STRING, 9119401u, false, false);
+                            return new XmlManagedMsg.Fdef("drillDownNum", XmlManagedMsg.PrimitiveType.STRING, 9119401, false, false);
                         case (4046891) :
-                            return new XmlManagedMsg.Fdef("ViewNameId", XmlManagedMsg.PrimitiveType.OBJECT, 4046891u, false, false);
+                            return new XmlManagedMsg.Fdef("ViewNameId", XmlManagedMsg.PrimitiveType.OBJECT, 4046891, false, false);
                     }
                     break;
                 case (2) : 
                     switch (fieldId) 
                     {
                         case (9631232) :
-                            return new XmlManagedMsg.Fdef("ReportPaging", XmlManagedMsg.PrimitiveType.OBJECT, 9631232u, false, false);
+                            return new XmlManagedMsg.Fdef("ReportPaging", XmlManagedMsg.PrimitiveType.OBJECT, 9631232, false, false);
                     }
                     break;
                 case (4) : 
                     switch (fieldId) 
                     {
                         case (6938094) :
-                            return new XmlManagedMsg.Fdef("ReportTemplate", XmlManagedMsg.PrimitiveType.OBJECT, 6938094u, true, false);
+                            return new XmlManagedMsg.Fdef("ReportTemplate", XmlManagedMsg.PrimitiveType.OBJECT, 6938094, true, false);
                     }
                     break;
                 case (5) : 
                     switch (fieldId) 
                     {
                         case (12367535) :
-                            return new XmlManagedMsg.Fdef("summaryLogSuffix", XmlManagedMsg.PrimitiveType.STRING, 12367535u, false, false);
+                            return new XmlManagedMsg.Fdef("summaryLogSuffix", XmlManagedMsg.PrimitiveType.STRING, 12367535, false, false);
                         case (8285835) :
-                            return new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.INT, 8285835u, false, false);
+                            return new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.INT, 8285835, false, false);
                     }
                     break;
                 case (7) : 
                     switch (fieldId) 
                     {
                         case (10079917) :
-                            return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.OBJECT, 10079917u, false, false);
+                            return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.OBJECT, 10079917, false, false);
                         case (13675837) :
-                            return new XmlManagedMsg.Fdef("templateMode", XmlManagedMsg.PrimitiveType.INT, 13675837u, false, false);
+                            return new XmlManagedMsg.Fdef("templateMode", XmlManagedMsg.PrimitiveType.INT, 13675837, false, false);
                     }
                     break;
                 case (8) : 
                     switch (fieldId) 
                     {
                         case (6020748) :
-                            return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.INT, 6020748u, false, false);
+                            return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.INT, 6020748, false, false);
                         case (11632168) :
-                            return new XmlManagedMsg.Fdef("reportTemplateType", XmlManagedMsg.PrimitiveType.ENUM, 11632168u, false, true);
+                            return new XmlManagedMsg.Fdef("reportTemplateType", XmlManagedMsg.PrimitiveType.ENUM, 11632168, false, true);
                     }
                     break;
                 case (9) : 
                     switch (fieldId) 
                     {
                         case (9816329) :
-                            return new XmlManagedMsg.Fdef("summaryPageReq", XmlManagedMsg.PrimitiveType.INT, 9816329u, false, false);
+                            return new XmlManagedMsg.Fdef("summaryPageReq", XmlManagedMsg.PrimitiveType.INT, 9816329, false, false);
                     }
                     break;
             }
@@ -701,20 +701,20 @@ namespace SRMReportsDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fl.Add(new XmlManagedMsg.Fdef("trendingAlgorithm", XmlManagedMsg.PrimitiveType.INT, 9074890u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("drillDownNum", XmlManagedMsg.PrimitiveType.STRING, 9119401u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("summaryLogSuffix", XmlManagedMsg.PrimitiveType.STRING, 12367535u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.INT, 8285835u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.INT, 6020748u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("reportTemplateType", XmlManagedMsg.PrimitiveType.ENUM, 11632168u, false, true));
-			fl.Add(new XmlManagedMsg.Fdef("summaryPageReq", XmlManagedMsg.PrimitiveType.INT, 9816329u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("templateMode", XmlManagedMsg.PrimitiveType.INT, 13675837u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("ReportPaging", XmlManagedMsg.PrimitiveType.OBJECT, 9631232u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.OBJECT, 10079917u, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("ViewNameId", XmlManagedMsg.PrimitiveType.OBJECT, 4046891u, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("trendingAlgorithm", XmlManagedMsg.PrimitiveType.INT, 9074890, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("drillDownNum", XmlManagedMsg.PrimitiveType.STRING, 9119401, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("summaryLogSuffix", XmlManagedMsg.PrimitiveType.STRING, 12367535, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.INT, 8285835, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.INT, 6020748, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("reportTemplateType", XmlManagedMsg.PrimitiveType.ENUM, 11632168, false, true));
+			fl.Add(new XmlManagedMsg.Fdef("summaryPageReq", XmlManagedMsg.PrimitiveType.INT, 9816329, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("templateMode", XmlManagedMsg.PrimitiveType.INT, 13675837, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("ReportPaging", XmlManagedMsg.PrimitiveType.OBJECT, 9631232, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.OBJECT, 10079917, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("ViewNameId", XmlManagedMsg.PrimitiveType.OBJECT, 4046891, false, false));
 			// This is the only entry whose fourth argument is true, matching the list-typed
 			// property.
-			fl.Add(new XmlManagedMsg.Fdef("ReportTemplate", XmlManagedMsg.PrimitiveType.OBJECT, 6938094u, true, false));
+			fl.Add(new XmlManagedMsg.Fdef("ReportTemplate", XmlManagedMsg.PrimitiveType.OBJECT, 6938094, true, false));
 			return fl;
         }
         

@@ -583,7 +583,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "trendingAlgorithm",
                         PrimitiveType.UINT,
-                        9074890u,
+                        9074890,
                         false,
                         false);
                     }
@@ -594,7 +594,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "sessionId",
                         PrimitiveType.UINT,
-                        3817041u,
+                        3817041,
                         false,
                         false);
                     }
@@ -605,7 +605,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "ReportPaging",
                         PrimitiveType.Message,
-                        9631232u,
+                        9631232,
                         false,
                         false);
                     }
@@ -615,7 +615,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "ReportError",
                         PrimitiveType.Message,
-                        4740372u,
+                        4740372,
                         false,
                         false);
                     }
@@ -626,7 +626,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "userId",
                         PrimitiveType.UINT,
-                        2829894u,
+                        2829894,
                         false,
                         false);
                     }
@@ -638,7 +638,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "Report",
                         PrimitiveType.Message,
-                        11616596u,
+                        11616596,
                         true,
                         false);
                     }
@@ -648,7 +648,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "ReportOptions",
                         PrimitiveType.Message,
-                        3503786u,
+                        3503786,
                         false,
                         false);
                     }
@@ -659,7 +659,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "ReportTracing",
                         PrimitiveType.Message,
-                        1032398u,
+                        1032398,
                         false,
                         false);
                     }
@@ -670,7 +670,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "browserId",
                         PrimitiveType.UINT,
-                        14748259u,
+                        14748259,
                         false,
                         false);
                     }
@@ -680,7 +680,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "UserReportQuery",
                         PrimitiveType.Message,
-                        3910409u,
+                        3910409,
                         false,
                         false);
                     }
@@ -690,7 +690,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "localeId",
                         PrimitiveType.UINT,
-                        4974869u,
+                        4974869,
                         false,
                         false);
                     }
@@ -711,67 +711,67 @@ namespace SRMReportsDataContract
             fields.Add(new Fdef(
                 "trendingAlgorithm",
                 PrimitiveType.UINT,
-                9074890u,
+                9074890,
                 false,
                 false));
             fields.Add(new Fdef(
                 "browserId",
                 PrimitiveType.UINT,
-                14748259u,
+                14748259,
                 false,
                 false));
             fields.Add(new Fdef(
                 "sessionId",
                 PrimitiveType.UINT,
-                3817041u,
+                3817041,
                 false,
                 false));
             fields.Add(new Fdef(
                 "userId",
                 PrimitiveType.UINT,
-                2829894u,
+                2829894,
                 false,
                 false));
             fields.Add(new Fdef(
                 "localeId",
                 PrimitiveType.UINT,
-                4974869u,
+                4974869,
                 false,
                 false));
             fields.Add(new Fdef(
                 "ReportTracing",
                 PrimitiveType.Message,
-                1032398u,
+                1032398,
                 false,
                 false));
             fields.Add(new Fdef(
                 "ReportPaging",
                 PrimitiveType.Message,
-                9631232u,
+                9631232,
                 false,
                 false));
             fields.Add(new Fdef(
                 "UserReportQuery",
                 PrimitiveType.Message,
-                3910409u,
+                3910409,
                 false,
                 false));
             fields.Add(new Fdef(
                 "Report",
                 PrimitiveType.Message,
-                11616596u,
+                11616596,
                 true,
                 false));
             fields.Add(new Fdef(
                 "ReportError",
                 PrimitiveType.Message,
-                4740372u,
+                4740372,
                 false,
                 false));
             fields.Add(new Fdef(
                 "ReportOptions",
                 PrimitiveType.Message,
-                3503786u,
+                3503786,
                 false,
                 false));
             return fields;

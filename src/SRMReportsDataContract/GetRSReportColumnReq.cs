@@ -14,7 +14,7 @@ namespace SRMReportsDataContract
     [XmlRootAttribute("SRMReports_GetRSReportColumnReq", Namespace = "", IsNullable = false)]
     [Serializable()]
     [DataContract()]
-    public class GetRSReportColumnReq : XmlManagedMsg.CSMessageBase
+    public class GetRSReportColumnReq : CSMessageBase
     {
 
         /// <summary>
@@ -201,9 +201,9 @@ namespace SRMReportsDataContract
                     {
                         if (fieldId == 0x008BE16F)
                         {
-                            // UIntType must agree with the uint property. If the type changes, the
+                            // UInt must agree with the uint property. If the type changes, the
                             // cast in setFieldValue breaks.
-                            return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UIntType, 0x008BE16F, false, false);
+                            return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UInt, 0x008BE16F, false, false);
                         }
                         else
                         {
@@ -236,7 +236,7 @@ namespace SRMReportsDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldNames = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fieldNames.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UIntType, 0x008BE16F, false, false));
+            fieldNames.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UInt, 0x008BE16F, false, false));
             fieldNames.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.ManagedMsgType, 0x0034E28D, false, false));
 
             return fieldNames;

@@ -13,7 +13,7 @@ namespace SRMReportsDataContract
     [XmlRootAttribute("SRMReports_GetRSReportColumnResp", Namespace = "", IsNullable = false)]
     [Serializable()]
     [DataContract()]
-    public class GetRSReportColumnResp : XmlManagedMsg.CSMessageBase
+    public class GetRSReportColumnResp : CSMessageBase
     {
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace SRMReportsDataContract
                     {
                         if (fieldId == 0x008BE16F)
                         {
-                            return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UIntType, 0x008BE16F, false, false);
+                            return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UInt, 0x008BE16F, false, false);
                         }
                         else
                         {
@@ -240,7 +240,7 @@ namespace SRMReportsDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldNames = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fieldNames.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UIntType, 0x008BE16F, false, false));
+            fieldNames.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.UInt, 0x008BE16F, false, false));
             fieldNames.Add(new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.ManagedMsgType, 0x009B97DD, true, false));
 
             return fieldNames;

@@ -149,13 +149,13 @@ namespace SRMReportsDataContract {
 			switch (fieldId % 10) {
 				case 6: {
 					if (fieldId == 12340846) {
-						return new XmlManagedMsg.Fdef("GetColumnValues", XmlManagedMsg.PrimitiveType.klass, 12340846U, false ,false);
+						return new XmlManagedMsg.Fdef("GetColumnValues", XmlManagedMsg.PrimitiveType.klass, 12340846, false ,false);
 					}
 					return null;
 				}
 				case 7: {
 					if (fieldId == 10079917) {
-						return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917U, false ,false);
+						return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917, false ,false);
 					}
 					return null;
 				}
@@ -171,13 +171,13 @@ namespace SRMReportsDataContract {
 			
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
-			list.Add(new XmlManagedMsg.Fdef("GetColumnValues", XmlManagedMsg.PrimitiveType.klass, 12340846U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917U, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("GetColumnValues", XmlManagedMsg.PrimitiveType.klass, 12340846, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917, false ,false));
 			return list;
 		}
 
 		/// <summary>
-		/// Both fields are elements, so only XmlFieldAttribute and IMWSDataMember give non-null
+		/// Both fields are elements, so only XmlElement and IMWSDataMember give non-null
 		/// results.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -185,7 +185,7 @@ namespace SRMReportsDataContract {
 				case 6: {
 					if (fieldId == 12340846) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlFieldAttribute: {
+							case XmlManagedMsg.AttributeEnum.XmlElement: {
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
@@ -200,7 +200,7 @@ namespace SRMReportsDataContract {
 				case 7: {
 					if (fieldId == 10079917) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlFieldAttribute: {
+							case XmlManagedMsg.AttributeEnum.XmlElement: {
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {

@@ -247,28 +247,28 @@ namespace SRMReportsDataContract {
 			switch (fieldId % 10) {
 				case 0: {
 					if (fieldId == 5218550) {
-						return new XmlManagedMsg.Fdef("ColumnValuesList", XmlManagedMsg.PrimitiveType.klass, 5218550U, false ,false);
+						return new XmlManagedMsg.Fdef("ColumnValuesList", XmlManagedMsg.PrimitiveType.klass, 5218550, false ,false);
 					}
 					return null;
 				}
 				case 1: {
 					if (fieldId == 3817041) {
-						return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.uint32, 3817041U, false ,false);
+						return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.uint32, 3817041, false ,false);
 					}
 					return null;
 				}
 				case 4: {
 					if (fieldId == 2829894) {
-						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.uint32, 2829894U, false ,false);
+						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.uint32, 2829894, false ,false);
 					}
 					return null;
 				}
 				case 9: {
 					if (fieldId == 14748259) {
-						return new XmlManagedMsg.Fdef("browserId", XmlManagedMsg.PrimitiveType.uint32, 14748259U, false ,false);
+						return new XmlManagedMsg.Fdef("browserId", XmlManagedMsg.PrimitiveType.uint32, 14748259, false ,false);
 					}
 					if (fieldId == 4974869) {
-						return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.uint32, 4974869U, false ,false);
+						return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.uint32, 4974869, false ,false);
 					}
 					return null;
 				}
@@ -284,24 +284,24 @@ namespace SRMReportsDataContract {
 			
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
-			list.Add(new XmlManagedMsg.Fdef("browserId", XmlManagedMsg.PrimitiveType.uint32, 14748259U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.uint32, 3817041U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.uint32, 2829894U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.uint32, 4974869U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("ColumnValuesList", XmlManagedMsg.PrimitiveType.klass, 5218550U, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("browserId", XmlManagedMsg.PrimitiveType.uint32, 14748259, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.uint32, 3817041, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.uint32, 2829894, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.uint32, 4974869, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("ColumnValuesList", XmlManagedMsg.PrimitiveType.klass, 5218550, false ,false));
 			return list;
 		}
 
 		/// <summary>
 		/// The four ids are XML attributes and answer only to XmlAttribute; ColumnValuesList is an
-		/// element and answers only to XmlFieldAttribute.
+		/// element and answers only to XmlElement.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 				case 0: {
 					if (fieldId == 5218550) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlFieldAttribute: {
+							case XmlManagedMsg.AttributeEnum.XmlElement: {
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {

@@ -14,7 +14,7 @@ namespace SRMReportsDataContract
     [XmlRootAttribute("SRMReports_GetReportEnumeratorsReq", Namespace = "", IsNullable = false)]
     [Serializable()]
     [DataContract()]
-    public class GetReportEnumeratorsReq : XmlManagedMsg.CSMessageBase
+    public class GetReportEnumeratorsReq : CSMessageBase
     {
 
         /// <summary>

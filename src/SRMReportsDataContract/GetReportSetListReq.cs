@@ -201,7 +201,7 @@ namespace SRMReportsDataContract {
                     break;
                 case 9:
                     if((3465869 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CType, 3465869U, false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CType, 3465869, false, false);
                     }
                     break;
                 default:
@@ -215,7 +215,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(1);
-            ret.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CType, 3465869U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CType, 3465869, false, false));
             return ret;
         }
 

@@ -5,7 +5,7 @@ namespace SRMReportsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_GetReportSubsystemListReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetReportSubsystemListReq : IMWSWebService.CSMessageBase {
+    public class GetReportSubsystemListReq : CSMessageBase {
         
         private ReportGUIHeaderNode HeaderField;
         

@@ -7,7 +7,7 @@ namespace SRMReportsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_GetReportSubsystemListResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetReportSubsystemListResp : IMWSWebService.CSMessageBase {
+    public class GetReportSubsystemListResp : CSMessageBase {
         
         private ReportSubsystemsNode ReportSubsystemsField;
         

@@ -14,7 +14,7 @@ namespace SRMReportsDataContract
     [XmlRootAttribute("SRMReports_GetThresholdReportReq", Namespace = "", IsNullable = false)]
     [Serializable()]
     [DataContract()]
-    public class GetThresholdReportReq : XmlManagedMsg.CSMessageBase
+    public class GetThresholdReportReq : CSMessageBase
     {
 
         /// <summary>

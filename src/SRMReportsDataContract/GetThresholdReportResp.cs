@@ -14,7 +14,7 @@ namespace SRMReportsDataContract
     [XmlRootAttribute("SRMReports_GetThresholdReportResp", Namespace = "", IsNullable = false)]
     [Serializable()]
     [DataContract()]
-    public class GetThresholdReportResp : XmlManagedMsg.CSMessageBase
+    public class GetThresholdReportResp : CSMessageBase
     {
 
         /// <summary>

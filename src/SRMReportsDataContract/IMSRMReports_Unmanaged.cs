@@ -245,24 +245,24 @@ namespace SRMReportsDataContract {
 			switch (fieldId%10) {
 				case 1:
 					switch (fieldId) {
-						case 3817041: return  new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041u,false,false);
+						case 3817041: return  new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041,false,false);
 					} 
 					break;
 				case 4:
 					switch (fieldId) {
-						case 2829894: return  new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894u,false,false);
+						case 2829894: return  new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894,false,false);
 					} 
 					break;
 				case 2:
 					switch (fieldId) {
-						case 4740372: return  new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372u,false,false); //message
+						case 4740372: return  new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372,false,false); //message
 					} 
 					break;
 				case 9:
 					switch (fieldId) {
-						case 14748259: return  new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259u,false,false);
-						case 6757219: return  new XmlManagedMsg.Fdef("Server",XmlManagedMsg.PrimitiveType.Message,6757219u,false,false); //message
-						case 4974869: return  new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869u,false,false);
+						case 14748259: return  new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259,false,false);
+						case 6757219: return  new XmlManagedMsg.Fdef("Server",XmlManagedMsg.PrimitiveType.Message,6757219,false,false); //message
+						case 4974869: return  new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869,false,false);
 					} 
 					break;
 			}
@@ -274,12 +274,12 @@ namespace SRMReportsDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("Server",XmlManagedMsg.PrimitiveType.Message,6757219u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372u,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("Server",XmlManagedMsg.PrimitiveType.Message,6757219,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372,false,false));
 			return fieldList;
 		}
 		/// <summary>
@@ -480,14 +480,14 @@ namespace SRMReportsDataContract {
 			switch (fieldId%10) {
 				case 7:
 					switch (fieldId) {
-						case 10079917: return  new XmlManagedMsg.Fdef("Header",XmlManagedMsg.PrimitiveType.Message,10079917u,false,false); //message
+						case 10079917: return  new XmlManagedMsg.Fdef("Header",XmlManagedMsg.PrimitiveType.Message,10079917,false,false); //message
 					} 
 					break;
 				case 2:
 					switch (fieldId) {
 						// The enum field is the only one in this file whose last Fdef flag is
 						// true, and getAllFields repeats it. Keep both copies identical.
-						case 4729322: return  new XmlManagedMsg.Fdef("subsystemId",XmlManagedMsg.PrimitiveType.@enum,4729322u,false,true);
+						case 4729322: return  new XmlManagedMsg.Fdef("subsystemId",XmlManagedMsg.PrimitiveType.@enum,4729322,false,true);
 					} 
 					break;
 			}
@@ -495,8 +495,8 @@ namespace SRMReportsDataContract {
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("subsystemId",XmlManagedMsg.PrimitiveType.@enum,4729322u,false,true));
-			fieldList.Add(new XmlManagedMsg.Fdef("Header",XmlManagedMsg.PrimitiveType.Message,10079917u,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("subsystemId",XmlManagedMsg.PrimitiveType.@enum,4729322,false,true));
+			fieldList.Add(new XmlManagedMsg.Fdef("Header",XmlManagedMsg.PrimitiveType.Message,10079917,false,false));
 			return fieldList;
 		}
 		/// <summary>
@@ -851,34 +851,34 @@ namespace SRMReportsDataContract {
 			switch (fieldId%10) {
 				case 1:
 					switch (fieldId) {
-						case 3817041: return  new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041u,false,false);
+						case 3817041: return  new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041,false,false);
 					} 
 					break;
 				case 4:
 					switch (fieldId) {
-						case 2829894: return  new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894u,false,false);
+						case 2829894: return  new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894,false,false);
 					} 
 					break;
 				case 2:
 					switch (fieldId) {
-						case 4740372: return  new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372u,false,false); //message
-						case 881122: return  new XmlManagedMsg.Fdef("RowDescription",XmlManagedMsg.PrimitiveType.Message,881122u,false,false); //message
+						case 4740372: return  new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372,false,false); //message
+						case 881122: return  new XmlManagedMsg.Fdef("RowDescription",XmlManagedMsg.PrimitiveType.Message,881122,false,false); //message
 					} 
 					break;
 				case 9:
 					switch (fieldId) {
-						case 14748259: return  new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259u,false,false);
-						case 4974869: return  new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869u,false,false);
+						case 14748259: return  new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259,false,false);
+						case 4974869: return  new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869,false,false);
 					} 
 					break;
 				case 7:
 					switch (fieldId) {
-						case 9568247: return  new XmlManagedMsg.Fdef("ViewDescription",XmlManagedMsg.PrimitiveType.Message,9568247u,false,false); //message
+						case 9568247: return  new XmlManagedMsg.Fdef("ViewDescription",XmlManagedMsg.PrimitiveType.Message,9568247,false,false); //message
 					} 
 					break;
 				case 8:
 					switch (fieldId) {
-						case 13672798: return  new XmlManagedMsg.Fdef("ChartDescription",XmlManagedMsg.PrimitiveType.Message,13672798u,false,false); //message
+						case 13672798: return  new XmlManagedMsg.Fdef("ChartDescription",XmlManagedMsg.PrimitiveType.Message,13672798,false,false); //message
 					} 
 					break;
 			}
@@ -890,14 +890,14 @@ namespace SRMReportsDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("ViewDescription",XmlManagedMsg.PrimitiveType.Message,9568247u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("ChartDescription",XmlManagedMsg.PrimitiveType.Message,13672798u,false,false));
-			fieldList.Add(new XmlManagedMsg.Fdef("RowDescription",XmlManagedMsg.PrimitiveType.Message,881122u,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("browserId",XmlManagedMsg.PrimitiveType.u32,14748259,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.u32,3817041,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.u32,2829894,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.u32,4974869,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("ViewDescription",XmlManagedMsg.PrimitiveType.Message,9568247,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("ReportError",XmlManagedMsg.PrimitiveType.Message,4740372,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("ChartDescription",XmlManagedMsg.PrimitiveType.Message,13672798,false,false));
+			fieldList.Add(new XmlManagedMsg.Fdef("RowDescription",XmlManagedMsg.PrimitiveType.Message,881122,false,false));
 			return fieldList;
 		}
 		/// <summary>

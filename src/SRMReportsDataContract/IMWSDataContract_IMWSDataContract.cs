@@ -142,7 +142,7 @@ namespace SRMReportsDataContract {
                     if ((fieldId == 448622)) {
                         // This definition must match the entry in getAllFields exactly, in name,
                         // type code, id and flags, since both describe the same field.
-                        return new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), (uint)448622, true, false);
+                        return new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 448622, true, false);
                     }
                     break;
                 }
@@ -155,7 +155,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), (uint)448622, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("OB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 448622, true, false));
             return allFields;
         }
         
@@ -331,7 +331,7 @@ namespace SRMReportsDataContract {
                 case (8): {
                     if ((fieldId == 13958758)) {
                         // This must match the getAllFields entry for GB_Cell exactly.
-                        return new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), (uint)13958758, true, false);
+                        return new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 13958758, true, false);
                     }
                     break;
                 }
@@ -344,7 +344,7 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), (uint)13958758, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("GB_Cell", ((XmlManagedMsg.PrimitiveType)(13)), 13958758, true, false));
             return allFields;
         }
         
@@ -592,19 +592,19 @@ namespace SRMReportsDataContract {
                     if ((fieldId == 11818862)) {
                         // opCode is the only field in this class whose last flag is true. Keep the
                         // flags here and in getAllFields the same.
-                        return new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType)(17)), (uint)11818862, false, true);
+                        return new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType)(17)), 11818862, false, true);
                     }
                     break;
                 }
                 case (8): {
                     if ((fieldId == 16222518)) {
-                        return new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType)(4)), (uint)16222518, false, false);
+                        return new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType)(4)), 16222518, false, false);
                     }
                     break;
                 }
                 case (9): {
                     if ((fieldId == 12982929)) {
-                        return new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType)(4)), (uint)12982929, false, false);
+                        return new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType)(4)), 12982929, false, false);
                     }
                     break;
                 }
@@ -619,9 +619,9 @@ namespace SRMReportsDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order of this list follows the order the fields are declared in, not the order
             // of their ids.
-            allFields.Add(new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType)(4)), (uint)16222518, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType)(4)), (uint)12982929, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType)(17)), (uint)11818862, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("endUTCTime", ((XmlManagedMsg.PrimitiveType)(4)), 16222518, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("utcTime", ((XmlManagedMsg.PrimitiveType)(4)), 12982929, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("opCode", ((XmlManagedMsg.PrimitiveType)(17)), 11818862, false, true));
             return allFields;
         }
         
@@ -1045,30 +1045,30 @@ namespace SRMReportsDataContract {
             switch((fieldId % 10)) {
                 case (0): {
                     if ((fieldId == 3864480)) {
-                        return new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType)(13)), (uint)3864480, true, false);
+                        return new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType)(13)), 3864480, true, false);
                     }
                     if ((fieldId == 3575610)) {
                         // type and subclientFilter carry type codes of their own. The list fields
                         // share code 13 and set the first flag to true.
-                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(1)), (uint)3575610, false, false);
+                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(1)), 3575610, false, false);
                     }
                     if ((fieldId == 13395040)) {
-                        return new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType)(13)), (uint)13395040, true, false);
+                        return new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType)(13)), 13395040, true, false);
                     }
                     break;
                 }
                 case (5): {
                     if ((fieldId == 15058275)) {
-                        return new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType)(11)), (uint)15058275, false, false);
+                        return new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType)(11)), 15058275, false, false);
                     }
                     break;
                 }
                 case (7): {
                     if ((fieldId == 1212577)) {
-                        return new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType)(13)), (uint)1212577, true, false);
+                        return new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType)(13)), 1212577, true, false);
                     }
                     if ((fieldId == 9985347)) {
-                        return new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType)(13)), (uint)9985347, true, false);
+                        return new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType)(13)), 9985347, true, false);
                     }
                     break;
                 }
@@ -1084,12 +1084,12 @@ namespace SRMReportsDataContract {
             // from declaration order. Callers should find a field by id, not by its position in
             // this list.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType)(11)), (uint)15058275, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(1)), (uint)3575610, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType)(13)), (uint)1212577, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType)(13)), (uint)3864480, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType)(13)), (uint)9985347, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType)(13)), (uint)13395040, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientFilter", ((XmlManagedMsg.PrimitiveType)(11)), 15058275, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(1)), 3575610, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientFilterList", ((XmlManagedMsg.PrimitiveType)(13)), 1212577, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Items", ((XmlManagedMsg.PrimitiveType)(13)), 3864480, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("agentList", ((XmlManagedMsg.PrimitiveType)(13)), 9985347, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("storagePolicyCopyList", ((XmlManagedMsg.PrimitiveType)(13)), 13395040, true, false));
             return allFields;
         }
         

@@ -11,7 +11,7 @@ namespace SRMReportsDataContract
 [System.Serializable]
 [System.Xml.Serialization.XmlRoot("SRMReports_IsCSRegWithCommNetReq", Namespace="", IsNullable=false)] 
 [System.Runtime.Serialization.DataContractAttribute]
-public class IsCSRegWithCommNetReq : SRMReportsDataContract.CSMessageBase
+public class IsCSRegWithCommNetReq : CSMessageBase
 {
     /// <summary>
     /// The numeric class id pairs with the class name and namespace; the response uses the next id,

@@ -10,7 +10,7 @@ namespace SRMReportsDataContract
 [System.Serializable]
 [System.Xml.Serialization.XmlRoot("SRMReports_IsCSRegWithCommNetResp", Namespace="", IsNullable=false)] 
 [System.Runtime.Serialization.DataContractAttribute]
-public class IsCSRegWithCommNetResp : SRMReportsDataContract.CSMessageBase
+public class IsCSRegWithCommNetResp : CSMessageBase
 {
     /// <summary>
     /// Stays false until the regflag setter runs, which lets an unset field be told apart from a

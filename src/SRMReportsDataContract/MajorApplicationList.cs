@@ -6,7 +6,7 @@ namespace SRMReportsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_MajorApplicationList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MajorApplicationList : XmlManagedMsg.CSMessageBase
+    public class MajorApplicationList : CSMessageBase
     {
         /// <summary>
         /// Stays null until assigned. getFieldValue substitutes an empty list for null.

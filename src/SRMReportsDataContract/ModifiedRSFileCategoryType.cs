@@ -26,9 +26,6 @@ namespace SRMReportsDataContract {
         /// </summary>
         private CommonDataContract.OperationType opTypeField;
         
-        /// <summary>
-        /// Declared int but described as UINT.
-        /// </summary>
         private int fileCategoryTypeIdField;
         
         /// <summary>
@@ -265,7 +262,7 @@ namespace SRMReportsDataContract {
 						return null;
 				case 3: // fileCategoryTypeId
 					if (fieldId == 14064943) {
-						return new Fdef("fileCategoryTypeId", PrimitiveType.UINT, 14064943, false, false);
+						return new Fdef("fileCategoryTypeId", PrimitiveType.Int, 14064943, false, false);
 					} else
 						return null;
 				case 6: // fileCategoryType
@@ -289,7 +286,7 @@ namespace SRMReportsDataContract {
 			
 			fdefList.Add(new XmlManagedMsg.Fdef("fileCategoryType", XmlManagedMsg.PrimitiveType.STRING, 9634036, false, false));
 			fdefList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291, false, true));
-			fdefList.Add(new XmlManagedMsg.Fdef("fileCategoryTypeId", XmlManagedMsg.PrimitiveType.UINT, 14064943, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("fileCategoryTypeId", XmlManagedMsg.PrimitiveType.Int, 14064943, false, false));
 			fdefList.Add(new XmlManagedMsg.Fdef("fileCategoryExtensions", XmlManagedMsg.PrimitiveType.LIST, 15805006, true, false));
 			
 			return fdefList;

@@ -20,10 +20,6 @@ namespace SRMReportsDataContract {
         /// </summary>
         private System.Collections.Generic.List<ModifiedRSFileCategoryType> fileCategoryTypesField;
         
-        /// <summary>
-        /// Declared int but described to the framework as PrimitiveType.UINT, so callers should
-        /// keep it non-negative.
-        /// </summary>
         private int agentTypeGroupingIdField;
         
         /// <remarks/>
@@ -192,7 +188,7 @@ namespace SRMReportsDataContract {
 			switch (fieldId % 10) {
 				case 1: // agentTypeGroupingId
 					if (fieldId == 13860541) {
-						return new Fdef("agentTypeGroupingId", PrimitiveType.UINT, 13860541, false, false);
+						return new Fdef("agentTypeGroupingId", PrimitiveType.Int, 13860541, false, false);
 					} else
 						return null;
 				case 9: // fileCategoryTypes
@@ -212,7 +208,7 @@ namespace SRMReportsDataContract {
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<Fdef>();
 			
-			fdefList.Add(new XmlManagedMsg.Fdef("agentTypeGroupingId", XmlManagedMsg.PrimitiveType.UINT, 13860541, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("agentTypeGroupingId", XmlManagedMsg.PrimitiveType.Int, 13860541, false, false));
 			fdefList.Add(new XmlManagedMsg.Fdef("fileCategoryTypes", XmlManagedMsg.PrimitiveType.LIST, 13442559, true, false));
 			
 			return fdefList;

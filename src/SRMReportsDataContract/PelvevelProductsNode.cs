@@ -6,7 +6,7 @@ namespace SRMReportsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_PelvevelProductsNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PelvevelProductsNode : XmlManagedMsg.CSMessageBase
+    public class PelvevelProductsNode : CSMessageBase
     {
         /// <summary>
         /// This nested message is null until assigned. getFieldValue substitutes a new UpdatesNode

@@ -36,7 +36,7 @@ namespace SRMReportsDataContract {
         private byte[] loginField;
         
         /// <summary>
-        /// Declared int but described as UINT. Assigning 0 counts as set.
+        /// Assigning 0 counts as set.
         /// </summary>
         private int httpsPortField;
         
@@ -339,7 +339,7 @@ namespace SRMReportsDataContract {
 						return null;
 				case 8: // httpsPort
 					if (fieldId == 12691468) {
-						return new Fdef("httpsPort", PrimitiveType.UINT, 12691468, false, false);
+						return new Fdef("httpsPort", PrimitiveType.Int, 12691468, false, false);
 					} else
 						return null;
 				case 9: // instance
@@ -363,7 +363,7 @@ namespace SRMReportsDataContract {
 			fdefList.Add(new XmlManagedMsg.Fdef("passwd", XmlManagedMsg.PrimitiveType.BYTESTREAM, 11252382, false, false));
 			fdefList.Add(new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.STRING, 15979716, false, false));
 			fdefList.Add(new XmlManagedMsg.Fdef("login", XmlManagedMsg.PrimitiveType.BYTESTREAM, 2486121, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("httpsPort", XmlManagedMsg.PrimitiveType.UINT, 12691468, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("httpsPort", XmlManagedMsg.PrimitiveType.Int, 12691468, false, false));
 			
 			return fdefList;
 		}

@@ -598,55 +598,55 @@ namespace SRMReportsDataContract {
             switch(fieldId % 10) {
                 case 0:
                     if((3575610 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int32Type, 3575610U, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int32Type, 3575610, false, false);
                     }
                     break;
                 case 1:
                     if((8487031 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("trendable", XmlManagedMsg.PrimitiveType.UInt32Type, 8487031U, false, false);
+                        return new XmlManagedMsg.Fdef("trendable", XmlManagedMsg.PrimitiveType.UInt32Type, 8487031, false, false);
                     }
                     break;
                 case 2:
                     break;
                 case 3:
                     if((15590753 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("remoteCmdAssoc", XmlManagedMsg.PrimitiveType.UInt32Type, 15590753U, false, false);
+                        return new XmlManagedMsg.Fdef("remoteCmdAssoc", XmlManagedMsg.PrimitiveType.UInt32Type, 15590753, false, false);
                     }
                     if((15511523 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("logicallyDeleted", XmlManagedMsg.PrimitiveType.UInt32Type, 15511523U, false, false);
+                        return new XmlManagedMsg.Fdef("logicallyDeleted", XmlManagedMsg.PrimitiveType.UInt32Type, 15511523, false, false);
                     }
                     break;
                 case 4:
                     break;
                 case 5:
                     if((3184265 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, 3184265U, false, false);
+                        return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, 3184265, false, false);
                     }
                     if((16770245 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.Int32Type, 16770245U, false, false);
+                        return new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.Int32Type, 16770245, false, false);
                     }
                     if((3355 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32Type, 3355U, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32Type, 3355, false, false);
                     }
                     break;
                 case 6:
                     break;
                 case 7:
                     if((3373707 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707U, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707, false, false);
                     }
                     if((7101667 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("points", XmlManagedMsg.PrimitiveType.Int32Type, 7101667U, false, false);
+                        return new XmlManagedMsg.Fdef("points", XmlManagedMsg.PrimitiveType.Int32Type, 7101667, false, false);
                     }
                     break;
                 case 8:
                     if((1654718 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("userDefined", XmlManagedMsg.PrimitiveType.UInt32Type, 1654718U, false, false);
+                        return new XmlManagedMsg.Fdef("userDefined", XmlManagedMsg.PrimitiveType.UInt32Type, 1654718, false, false);
                     }
                     break;
                 case 9:
                     if((3433509 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.StringType, 3433509U, false, false);
+                        return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.StringType, 3433509, false, false);
                     }
                     break;
                 default:
@@ -660,17 +660,17 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(11);
-            ret.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.StringType, 3433509U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("trendable", XmlManagedMsg.PrimitiveType.UInt32Type, 8487031U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("userDefined", XmlManagedMsg.PrimitiveType.UInt32Type, 1654718U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, 3184265U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.Int32Type, 16770245U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32Type, 3355U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int32Type, 3575610U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("remoteCmdAssoc", XmlManagedMsg.PrimitiveType.UInt32Type, 15590753U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("logicallyDeleted", XmlManagedMsg.PrimitiveType.UInt32Type, 15511523U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("points", XmlManagedMsg.PrimitiveType.Int32Type, 7101667U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.StringType, 3433509, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("trendable", XmlManagedMsg.PrimitiveType.UInt32Type, 8487031, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("userDefined", XmlManagedMsg.PrimitiveType.UInt32Type, 1654718, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, 3184265, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.Int32Type, 16770245, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32Type, 3355, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int32Type, 3575610, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("remoteCmdAssoc", XmlManagedMsg.PrimitiveType.UInt32Type, 15590753, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("logicallyDeleted", XmlManagedMsg.PrimitiveType.UInt32Type, 15511523, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("points", XmlManagedMsg.PrimitiveType.Int32Type, 7101667, false, false));
             return ret;
         }
 

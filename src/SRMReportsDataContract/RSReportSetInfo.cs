@@ -308,10 +308,10 @@ namespace SRMReportsDataContract {
                     break;
                 case 1:
                     if((6229791 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("baseInfo", XmlManagedMsg.PrimitiveType.CType, 6229791U, false, false);
+                        return new XmlManagedMsg.Fdef("baseInfo", XmlManagedMsg.PrimitiveType.CType, 6229791, false, false);
                     }
                     if((2475471 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.CType, 2475471U, false, false);
+                        return new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.CType, 2475471, false, false);
                     }
                     break;
                 case 2:
@@ -330,7 +330,7 @@ namespace SRMReportsDataContract {
                     break;
                 case 9:
                     if((4084159 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.CType, 4084159U, true, false);
+                        return new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.CType, 4084159, true, false);
                     }
                     break;
                 default:
@@ -345,9 +345,9 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(3);
-            ret.Add(new XmlManagedMsg.Fdef("baseInfo", XmlManagedMsg.PrimitiveType.CType, 6229791U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.CType, 4084159U, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.CType, 2475471U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("baseInfo", XmlManagedMsg.PrimitiveType.CType, 6229791, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.CType, 4084159, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.CType, 2475471, false, false));
             return ret;
         }
 

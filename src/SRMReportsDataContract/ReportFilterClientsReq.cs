@@ -254,7 +254,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "type",
                         PrimitiveType.INT,
-                        3575610u,
+                        3575610,
                         false,
                         false);
                     }
@@ -265,7 +265,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "subsystemId",
                         PrimitiveType.INT,
-                        4729322u,
+                        4729322,
                         false,
                         false);
                     }
@@ -276,7 +276,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "reportId",
                         PrimitiveType.INT,
-                        9167215u,
+                        9167215,
                         false,
                         false);
                     }
@@ -287,7 +287,7 @@ namespace SRMReportsDataContract
                         return new Fdef(
                         "Header",
                         PrimitiveType.Message,
-                        10079917u,
+                        10079917,
                         false,
                         false);
                     }
@@ -307,25 +307,25 @@ namespace SRMReportsDataContract
             fields.Add(new Fdef(
                 "subsystemId",
                 PrimitiveType.INT,
-                4729322u,
+                4729322,
                 false,
                 false));
             fields.Add(new Fdef(
                 "reportId",
                 PrimitiveType.INT,
-                9167215u,
+                9167215,
                 false,
                 false));
             fields.Add(new Fdef(
                 "type",
                 PrimitiveType.INT,
-                3575610u,
+                3575610,
                 false,
                 false));
             fields.Add(new Fdef(
                 "Header",
                 PrimitiveType.Message,
-                10079917u,
+                10079917,
                 false,
                 false));
             return fields;

@@ -517,27 +517,27 @@ namespace SRMReportsDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 6871030) return new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.TString, 6871030u, false, false);
+                    if (fieldId == 6871030) return new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.TString, 6871030, false, false);
                     break;
                 case 1:
-                    if (fieldId == 8472721) return new XmlManagedMsg.Fdef("useGlobalFilters", XmlManagedMsg.PrimitiveType.TBool, 8472721u, false, false);
-                    if (fieldId == 10347491) return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.TClass, 10347491u, false, false);
+                    if (fieldId == 8472721) return new XmlManagedMsg.Fdef("useGlobalFilters", XmlManagedMsg.PrimitiveType.TBool, 8472721, false, false);
+                    if (fieldId == 10347491) return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.TClass, 10347491, false, false);
                     break;
                 case 2:
-                    if (fieldId == 1987862) return new XmlManagedMsg.Fdef("WhereClause", XmlManagedMsg.PrimitiveType.TClass, 1987862u, false, false);
+                    if (fieldId == 1987862) return new XmlManagedMsg.Fdef("WhereClause", XmlManagedMsg.PrimitiveType.TClass, 1987862, false, false);
                     break;
                 case 3:
-                    if (fieldId == 9924293) return new XmlManagedMsg.Fdef("TreeSelections", XmlManagedMsg.PrimitiveType.TClass, 9924293u, false, false);
+                    if (fieldId == 9924293) return new XmlManagedMsg.Fdef("TreeSelections", XmlManagedMsg.PrimitiveType.TClass, 9924293, false, false);
                     break;
                 case 4:
-                    if (fieldId == 2727434) return new XmlManagedMsg.Fdef("Parameters", XmlManagedMsg.PrimitiveType.TClass, 2727434u, false, false);
+                    if (fieldId == 2727434) return new XmlManagedMsg.Fdef("Parameters", XmlManagedMsg.PrimitiveType.TClass, 2727434, false, false);
                     break;
                 case 5:
-                    if (fieldId == 11361175) return new XmlManagedMsg.Fdef("findPattern", XmlManagedMsg.PrimitiveType.TClass, 11361175u, false, false);
-                    if (fieldId == 2612665) return new XmlManagedMsg.Fdef("TopN", XmlManagedMsg.PrimitiveType.TClass, 2612665u, false, false);
+                    if (fieldId == 11361175) return new XmlManagedMsg.Fdef("findPattern", XmlManagedMsg.PrimitiveType.TClass, 11361175, false, false);
+                    if (fieldId == 2612665) return new XmlManagedMsg.Fdef("TopN", XmlManagedMsg.PrimitiveType.TClass, 2612665, false, false);
                     break;
                 case 9:
-                    if (fieldId == 2606829) return new XmlManagedMsg.Fdef("Time", XmlManagedMsg.PrimitiveType.TClass, 2606829u, false, false);
+                    if (fieldId == 2606829) return new XmlManagedMsg.Fdef("Time", XmlManagedMsg.PrimitiveType.TClass, 2606829, false, false);
                     break;
             }
             return null;
@@ -551,15 +551,15 @@ namespace SRMReportsDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> rval = new List<XmlManagedMsg.Fdef>();
-            rval.Add(new XmlManagedMsg.Fdef("useGlobalFilters", XmlManagedMsg.PrimitiveType.TBool, 8472721u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.TString, 6871030u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("TreeSelections", XmlManagedMsg.PrimitiveType.TClass, 9924293u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("Parameters", XmlManagedMsg.PrimitiveType.TClass, 2727434u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("WhereClause", XmlManagedMsg.PrimitiveType.TClass, 1987862u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("Time", XmlManagedMsg.PrimitiveType.TClass, 2606829u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("findPattern", XmlManagedMsg.PrimitiveType.TClass, 11361175u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("TopN", XmlManagedMsg.PrimitiveType.TClass, 2612665u, false, false));
-            rval.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.TClass, 10347491u, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("useGlobalFilters", XmlManagedMsg.PrimitiveType.TBool, 8472721, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.TString, 6871030, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("TreeSelections", XmlManagedMsg.PrimitiveType.TClass, 9924293, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("Parameters", XmlManagedMsg.PrimitiveType.TClass, 2727434, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("WhereClause", XmlManagedMsg.PrimitiveType.TClass, 1987862, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("Time", XmlManagedMsg.PrimitiveType.TClass, 2606829, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("findPattern", XmlManagedMsg.PrimitiveType.TClass, 11361175, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("TopN", XmlManagedMsg.PrimitiveType.TClass, 2612665, false, false));
+            rval.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.TClass, 10347491, false, false));
             return rval;
         }
 

@@ -532,7 +532,7 @@ namespace SRMReportsDataContract {
         /// class.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ReportHeadingsColumnNode", "SRMReportsDataContract", (uint)50332754);
+            return new XmlManagedMsg.Cdef("ReportHeadingsColumnNode", "SRMReportsDataContract", 50332754);
         }
         
         /// <summary>
@@ -841,27 +841,27 @@ namespace SRMReportsDataContract {
                 case 0:
                     if ((fieldId == 9205230))
                     {
-                        return new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition", XmlManagedMsg.PrimitiveType.Int, (uint)9205230, false, false);
+                        return new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition", XmlManagedMsg.PrimitiveType.Int, 9205230, false, false);
                     }
                     else if ((fieldId == 9708120))
                     {
-                        return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, (uint)9708120, false, false);
+                        return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, 9708120, false, false);
                     }
                     else if ((fieldId == 3575610))
                     {
                         // Enum fields are marked with PrimitiveType.Enum and a final true. This
                         // separates them from the int fields even though both travel as numbers.
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, (uint)3575610, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     break;
                 case 1:
                     if ((fieldId == 745801))
                     {
-                        return new XmlManagedMsg.Fdef("chartFlags", XmlManagedMsg.PrimitiveType.Int, (uint)745801, false, false);
+                        return new XmlManagedMsg.Fdef("chartFlags", XmlManagedMsg.PrimitiveType.Int, 745801, false, false);
                     }
                     else if ((fieldId == 113651))
                     {
-                        return new XmlManagedMsg.Fdef("parentPosition", XmlManagedMsg.PrimitiveType.Int, (uint)113651, false, false);
+                        return new XmlManagedMsg.Fdef("parentPosition", XmlManagedMsg.PrimitiveType.Int, 113651, false, false);
                     }
                     break;
                 case 3:
@@ -869,75 +869,75 @@ namespace SRMReportsDataContract {
                     {
                         // MandatoryLabelList is the only field described as a Class. It is also
                         // the only one written as an XML element rather than an attribute.
-                        return new XmlManagedMsg.Fdef("MandatoryLabelList", XmlManagedMsg.PrimitiveType.Class, (uint)13844473, false, false);
+                        return new XmlManagedMsg.Fdef("MandatoryLabelList", XmlManagedMsg.PrimitiveType.Class, 13844473, false, false);
                     }
                     else if ((fieldId == 876953))
                     {
-                        return new XmlManagedMsg.Fdef("chartId", XmlManagedMsg.PrimitiveType.Int, (uint)876953, false, false);
+                        return new XmlManagedMsg.Fdef("chartId", XmlManagedMsg.PrimitiveType.Int, 876953, false, false);
                     }
                     else if ((fieldId == 1861953))
                     {
-                        return new XmlManagedMsg.Fdef("chartGroup", XmlManagedMsg.PrimitiveType.Int, (uint)1861953, false, false);
+                        return new XmlManagedMsg.Fdef("chartGroup", XmlManagedMsg.PrimitiveType.Int, 1861953, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 8826454))
                     {
-                        return new XmlManagedMsg.Fdef("enumTypeId", XmlManagedMsg.PrimitiveType.Int, (uint)8826454, false, false);
+                        return new XmlManagedMsg.Fdef("enumTypeId", XmlManagedMsg.PrimitiveType.Int, 8826454, false, false);
                     }
                     else if ((fieldId == 6820184))
                     {
-                        return new XmlManagedMsg.Fdef("categoryType", XmlManagedMsg.PrimitiveType.Enum, (uint)6820184, false, true);
+                        return new XmlManagedMsg.Fdef("categoryType", XmlManagedMsg.PrimitiveType.Enum, 6820184, false, true);
                     }
                     else if ((fieldId == 9632224))
                     {
-                        return new XmlManagedMsg.Fdef("pctColumnPosition", XmlManagedMsg.PrimitiveType.Int, (uint)9632224, false, false);
+                        return new XmlManagedMsg.Fdef("pctColumnPosition", XmlManagedMsg.PrimitiveType.Int, 9632224, false, false);
                     }
                     else if ((fieldId == 4476624))
                     {
-                        return new XmlManagedMsg.Fdef("viewName", XmlManagedMsg.PrimitiveType.String, (uint)4476624, false, false);
+                        return new XmlManagedMsg.Fdef("viewName", XmlManagedMsg.PrimitiveType.String, 4476624, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 14340305))
                     {
-                        return new XmlManagedMsg.Fdef("columnFlags", XmlManagedMsg.PrimitiveType.Int, (uint)14340305, false, false);
+                        return new XmlManagedMsg.Fdef("columnFlags", XmlManagedMsg.PrimitiveType.Int, 14340305, false, false);
                     }
                     else if ((fieldId == 3355))
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, (uint)3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     else if ((fieldId == 9607465))
                     {
-                        return new XmlManagedMsg.Fdef("position", XmlManagedMsg.PrimitiveType.Int, (uint)9607465, false, false);
+                        return new XmlManagedMsg.Fdef("position", XmlManagedMsg.PrimitiveType.Int, 9607465, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 9239056))
                     {
-                        return new XmlManagedMsg.Fdef("chartOrder", XmlManagedMsg.PrimitiveType.Int, (uint)9239056, false, false);
+                        return new XmlManagedMsg.Fdef("chartOrder", XmlManagedMsg.PrimitiveType.Int, 9239056, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 149508))
                     {
-                        return new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition2", XmlManagedMsg.PrimitiveType.Int, (uint)149508, false, false);
+                        return new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition2", XmlManagedMsg.PrimitiveType.Int, 149508, false, false);
                     }
                     else if ((fieldId == 11546808))
                     {
-                        return new XmlManagedMsg.Fdef("fldType", XmlManagedMsg.PrimitiveType.Int, (uint)11546808, false, false);
+                        return new XmlManagedMsg.Fdef("fldType", XmlManagedMsg.PrimitiveType.Int, 11546808, false, false);
                     }
                     else if ((fieldId == 1452798))
                     {
-                        return new XmlManagedMsg.Fdef("tsColumnPosition", XmlManagedMsg.PrimitiveType.Int, (uint)1452798, false, false);
+                        return new XmlManagedMsg.Fdef("tsColumnPosition", XmlManagedMsg.PrimitiveType.Int, 1452798, false, false);
                     }
                     else if ((fieldId == 4242488))
                     {
-                        return new XmlManagedMsg.Fdef("chartType", XmlManagedMsg.PrimitiveType.Int, (uint)4242488, false, false);
+                        return new XmlManagedMsg.Fdef("chartType", XmlManagedMsg.PrimitiveType.Int, 4242488, false, false);
                     }
                     else if ((fieldId == 15017498))
                     {
-                        return new XmlManagedMsg.Fdef("originalPosition", XmlManagedMsg.PrimitiveType.Int, (uint)15017498, false, false);
+                        return new XmlManagedMsg.Fdef("originalPosition", XmlManagedMsg.PrimitiveType.Int, 15017498, false, false);
                     }
                     break;
             }
@@ -953,29 +953,29 @@ namespace SRMReportsDataContract {
             // A plain list is used, so it does not check for duplicate ids. Adding the same field
             // twice would give duplicate descriptions to anyone walking the list.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listoffields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listoffields.Add(new XmlManagedMsg.Fdef("chartFlags", XmlManagedMsg.PrimitiveType.Int, (uint)745801, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition", XmlManagedMsg.PrimitiveType.Int, (uint)9205230, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition2", XmlManagedMsg.PrimitiveType.Int, (uint)149508, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("fldType", XmlManagedMsg.PrimitiveType.Int, (uint)11546808, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("tsColumnPosition", XmlManagedMsg.PrimitiveType.Int, (uint)1452798, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("columnFlags", XmlManagedMsg.PrimitiveType.Int, (uint)14340305, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, (uint)9708120, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, (uint)3575610, false, true));
-            listoffields.Add(new XmlManagedMsg.Fdef("enumTypeId", XmlManagedMsg.PrimitiveType.Int, (uint)8826454, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("categoryType", XmlManagedMsg.PrimitiveType.Enum, (uint)6820184, false, true));
-            listoffields.Add(new XmlManagedMsg.Fdef("parentPosition", XmlManagedMsg.PrimitiveType.Int, (uint)113651, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("pctColumnPosition", XmlManagedMsg.PrimitiveType.Int, (uint)9632224, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("chartId", XmlManagedMsg.PrimitiveType.Int, (uint)876953, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("viewName", XmlManagedMsg.PrimitiveType.String, (uint)4476624, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("chartType", XmlManagedMsg.PrimitiveType.Int, (uint)4242488, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, (uint)3355, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("position", XmlManagedMsg.PrimitiveType.Int, (uint)9607465, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("chartOrder", XmlManagedMsg.PrimitiveType.Int, (uint)9239056, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("chartGroup", XmlManagedMsg.PrimitiveType.Int, (uint)1861953, false, false));
-            listoffields.Add(new XmlManagedMsg.Fdef("originalPosition", XmlManagedMsg.PrimitiveType.Int, (uint)15017498, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("chartFlags", XmlManagedMsg.PrimitiveType.Int, 745801, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition", XmlManagedMsg.PrimitiveType.Int, 9205230, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("mandatoryColumnLabelPosition2", XmlManagedMsg.PrimitiveType.Int, 149508, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("fldType", XmlManagedMsg.PrimitiveType.Int, 11546808, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("tsColumnPosition", XmlManagedMsg.PrimitiveType.Int, 1452798, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("columnFlags", XmlManagedMsg.PrimitiveType.Int, 14340305, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, 9708120, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+            listoffields.Add(new XmlManagedMsg.Fdef("enumTypeId", XmlManagedMsg.PrimitiveType.Int, 8826454, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("categoryType", XmlManagedMsg.PrimitiveType.Enum, 6820184, false, true));
+            listoffields.Add(new XmlManagedMsg.Fdef("parentPosition", XmlManagedMsg.PrimitiveType.Int, 113651, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("pctColumnPosition", XmlManagedMsg.PrimitiveType.Int, 9632224, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("chartId", XmlManagedMsg.PrimitiveType.Int, 876953, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("viewName", XmlManagedMsg.PrimitiveType.String, 4476624, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("chartType", XmlManagedMsg.PrimitiveType.Int, 4242488, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("position", XmlManagedMsg.PrimitiveType.Int, 9607465, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("chartOrder", XmlManagedMsg.PrimitiveType.Int, 9239056, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("chartGroup", XmlManagedMsg.PrimitiveType.Int, 1861953, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("originalPosition", XmlManagedMsg.PrimitiveType.Int, 15017498, false, false));
             // Listed after the scalar fields. getFieldDef finds the same description by id,
             // whatever its place in this list.
-            listoffields.Add(new XmlManagedMsg.Fdef("MandatoryLabelList", XmlManagedMsg.PrimitiveType.Class, (uint)13844473, false, false));
+            listoffields.Add(new XmlManagedMsg.Fdef("MandatoryLabelList", XmlManagedMsg.PrimitiveType.Class, 13844473, false, false));
             return listoffields;
         }
         

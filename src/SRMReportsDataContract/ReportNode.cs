@@ -518,18 +518,15 @@ namespace SRMReportsDataContract {
                 }
             case 3:
                 if ((fieldId==6465233)) {
-                    // Nested node fields are described as PrimitiveType.String, while the plain
-                    // string field name uses PrimitiveType.Str. The two kinds are distinguished by
-                    // which type is used, so do not swap them.
-                    return new XmlManagedMsg.Fdef("Headings", XmlManagedMsg.PrimitiveType.String, 6465233, false, false);
+                    return new XmlManagedMsg.Fdef("Headings", XmlManagedMsg.PrimitiveType.Msg, 6465233, false, false);
                 }
                 else {
                     if ((fieldId==3936373)) {
-                        return new XmlManagedMsg.Fdef("Charts", XmlManagedMsg.PrimitiveType.String, 3936373, false, false);
+                        return new XmlManagedMsg.Fdef("Charts", XmlManagedMsg.PrimitiveType.Msg, 3936373, false, false);
                     }
                     else {
                         if ((fieldId==16744273)) {
-                            return new XmlManagedMsg.Fdef("ClientStatusReport", XmlManagedMsg.PrimitiveType.String, 16744273, false, false);
+                            return new XmlManagedMsg.Fdef("ClientStatusReport", XmlManagedMsg.PrimitiveType.Msg, 16744273, false, false);
                         }
                         else {
                             return ((XmlManagedMsg.Fdef)(null));
@@ -542,7 +539,7 @@ namespace SRMReportsDataContract {
                 }
                 else {
                     if ((fieldId==9442235)) {
-                        return new XmlManagedMsg.Fdef("AggregationRows", XmlManagedMsg.PrimitiveType.String, 9442235, false, false);
+                        return new XmlManagedMsg.Fdef("AggregationRows", XmlManagedMsg.PrimitiveType.Msg, 9442235, false, false);
                     }
                     else {
                         return ((XmlManagedMsg.Fdef)(null));
@@ -554,7 +551,7 @@ namespace SRMReportsDataContract {
                 }
                 else {
                     if ((fieldId==2553337)) {
-                        return new XmlManagedMsg.Fdef("Rows", XmlManagedMsg.PrimitiveType.String, 2553337, false, false);
+                        return new XmlManagedMsg.Fdef("Rows", XmlManagedMsg.PrimitiveType.Msg, 2553337, false, false);
                     }
                     else {
                         return ((XmlManagedMsg.Fdef)(null));
@@ -562,7 +559,7 @@ namespace SRMReportsDataContract {
                 }
             case 9:
                 if ((fieldId==11536959)) {
-                    return new XmlManagedMsg.Fdef("NoDataReport", XmlManagedMsg.PrimitiveType.String, 11536959, false, false);
+                    return new XmlManagedMsg.Fdef("NoDataReport", XmlManagedMsg.PrimitiveType.Msg, 11536959, false, false);
                 }
                 else {
                     return ((XmlManagedMsg.Fdef)(null));
@@ -581,12 +578,12 @@ namespace SRMReportsDataContract {
             _return.Add(new XmlManagedMsg.Fdef("subsystemId", (XmlManagedMsg.PrimitiveType.Int32), 4729322, false, false));
             _return.Add(new XmlManagedMsg.Fdef("reportId", (XmlManagedMsg.PrimitiveType.Int32), 9167215, false, false));
             _return.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.Str, 3373707, false, false));
-            _return.Add(new XmlManagedMsg.Fdef("Headings", XmlManagedMsg.PrimitiveType.String, 6465233, false, false));
-            _return.Add(new XmlManagedMsg.Fdef("Charts", XmlManagedMsg.PrimitiveType.String, 3936373, false, false));
-            _return.Add(new XmlManagedMsg.Fdef("AggregationRows", XmlManagedMsg.PrimitiveType.String, 9442235, false, false));
-            _return.Add(new XmlManagedMsg.Fdef("ClientStatusReport", XmlManagedMsg.PrimitiveType.String, 16744273, false, false));
-            _return.Add(new XmlManagedMsg.Fdef("NoDataReport", XmlManagedMsg.PrimitiveType.String, 11536959, false, false));
-            _return.Add(new XmlManagedMsg.Fdef("Rows", XmlManagedMsg.PrimitiveType.String, 2553337, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("Headings", XmlManagedMsg.PrimitiveType.Msg, 6465233, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("Charts", XmlManagedMsg.PrimitiveType.Msg, 3936373, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("AggregationRows", XmlManagedMsg.PrimitiveType.Msg, 9442235, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("ClientStatusReport", XmlManagedMsg.PrimitiveType.Msg, 16744273, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("NoDataReport", XmlManagedMsg.PrimitiveType.Msg, 11536959, false, false));
+            _return.Add(new XmlManagedMsg.Fdef("Rows", XmlManagedMsg.PrimitiveType.Msg, 2553337, false, false));
             return _return;
         }
 

@@ -1031,7 +1031,7 @@ namespace SRMReportsDataContract {
                             return new XmlManagedMsg.Fdef("trendingFreqType", XmlManagedMsg.PrimitiveType.Enum, 11985431, false, true);
 
                         case 7208351:
-                            return new XmlManagedMsg.Fdef("intervalType", XmlManagedMsg.PrimitiveType.ULong, 7208351, false, false);
+                            return new XmlManagedMsg.Fdef("intervalType", XmlManagedMsg.PrimitiveType.UInt, 7208351, false, false);
 
                         default:
                             return null;
@@ -1040,10 +1040,10 @@ namespace SRMReportsDataContract {
                 case 2:
                     switch (fieldId) {
                         case 164672:
-                            return new XmlManagedMsg.Fdef("numOfPoints", XmlManagedMsg.PrimitiveType.ULong, 164672, false, false);
+                            return new XmlManagedMsg.Fdef("numOfPoints", XmlManagedMsg.PrimitiveType.UInt, 164672, false, false);
 
                         case 9944792:
-                            return new XmlManagedMsg.Fdef("numOfPointsForPrediction", XmlManagedMsg.PrimitiveType.ULong, 9944792, false, false);
+                            return new XmlManagedMsg.Fdef("numOfPointsForPrediction", XmlManagedMsg.PrimitiveType.UInt, 9944792, false, false);
 
                         default:
                             return null;
@@ -1058,7 +1058,7 @@ namespace SRMReportsDataContract {
                             return new XmlManagedMsg.Fdef("hideNoDataClients", XmlManagedMsg.PrimitiveType.Bool, 6991963, false, false);
 
                         case 1411663:
-                            return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.ULong, 1411663, false, false);
+                            return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt, 1411663, false, false);
 
                         default:
                             return null;
@@ -1067,7 +1067,7 @@ namespace SRMReportsDataContract {
                 case 4:
                     switch (fieldId) {
                         case 3369544:
-                            return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.ULong, 3369544, false, false);
+                            return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UInt, 3369544, false, false);
 
                         default:
                             return null;
@@ -1076,16 +1076,16 @@ namespace SRMReportsDataContract {
                 case 5:
                     switch (fieldId) {
                         case 3364375:
-                            return new XmlManagedMsg.Fdef("rangeType", XmlManagedMsg.PrimitiveType.ULong, 3364375, false, false);
+                            return new XmlManagedMsg.Fdef("rangeType", XmlManagedMsg.PrimitiveType.UInt, 3364375, false, false);
 
                         case 13627015:
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015, false, false);
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false);
 
                         case 10228115:
-                            return new XmlManagedMsg.Fdef("unitTypeForChart", XmlManagedMsg.PrimitiveType.ULong, 10228115, false, false);
+                            return new XmlManagedMsg.Fdef("unitTypeForChart", XmlManagedMsg.PrimitiveType.UInt, 10228115, false, false);
 
                         case 16770245:
-                            return new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.ULong, 16770245, false, false);
+                            return new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.UInt, 16770245, false, false);
 
                         default:
                             return null;
@@ -1097,7 +1097,7 @@ namespace SRMReportsDataContract {
                             return new XmlManagedMsg.Fdef("lastNType", XmlManagedMsg.PrimitiveType.Enum, 182226, false, true);
 
                         case 15528886:
-                            return new XmlManagedMsg.Fdef("numberOfBarPoints", XmlManagedMsg.PrimitiveType.ULong, 15528886, false, false);
+                            return new XmlManagedMsg.Fdef("numberOfBarPoints", XmlManagedMsg.PrimitiveType.UInt, 15528886, false, false);
 
                         default:
                             return null;
@@ -1106,16 +1106,16 @@ namespace SRMReportsDataContract {
                 case 7:
                     switch (fieldId) {
                         case 495827:
-                            return new XmlManagedMsg.Fdef("numOfPattern", XmlManagedMsg.PrimitiveType.ULong, 495827, false, false);
+                            return new XmlManagedMsg.Fdef("numOfPattern", XmlManagedMsg.PrimitiveType.UInt, 495827, false, false);
 
                         case 4719357:
                             return new XmlManagedMsg.Fdef("includeAllBarPoints", XmlManagedMsg.PrimitiveType.Bool, 4719357, false, false);
 
                         case 839547:
-                            return new XmlManagedMsg.Fdef("lastNPoints", XmlManagedMsg.PrimitiveType.ULong, 839547, false, false);
+                            return new XmlManagedMsg.Fdef("lastNPoints", XmlManagedMsg.PrimitiveType.UInt, 839547, false, false);
 
                         case 4479097:
-                            return new XmlManagedMsg.Fdef("switchAxes", XmlManagedMsg.PrimitiveType.ULong, 4479097, false, false);
+                            return new XmlManagedMsg.Fdef("switchAxes", XmlManagedMsg.PrimitiveType.UInt, 4479097, false, false);
 
                         default:
                             return null;
@@ -1124,7 +1124,7 @@ namespace SRMReportsDataContract {
                 case 8:
                     switch (fieldId) {
                         case 13684068:
-                            return new XmlManagedMsg.Fdef("xAxisColumns", XmlManagedMsg.PrimitiveType.ULong, 13684068, true, false);
+                            return new XmlManagedMsg.Fdef("xAxisColumns", XmlManagedMsg.PrimitiveType.UInt, 13684068, true, false);
 
                         default:
                             return null;
@@ -1133,10 +1133,10 @@ namespace SRMReportsDataContract {
                 case 9:
                     switch (fieldId) {
                         case 8549059:
-                            return new XmlManagedMsg.Fdef("yAxisColumns", XmlManagedMsg.PrimitiveType.ULong, 8549059, true, false);
+                            return new XmlManagedMsg.Fdef("yAxisColumns", XmlManagedMsg.PrimitiveType.UInt, 8549059, true, false);
 
                         case 8942979:
-                            return new XmlManagedMsg.Fdef("unitTypeForTable", XmlManagedMsg.PrimitiveType.ULong, 8942979, false, false);
+                            return new XmlManagedMsg.Fdef("unitTypeForTable", XmlManagedMsg.PrimitiveType.UInt, 8942979, false, false);
 
                         case 9981679:
                             return new XmlManagedMsg.Fdef("dataSizeUnit", XmlManagedMsg.PrimitiveType.Enum, 9981679, false, true);
@@ -1167,28 +1167,28 @@ namespace SRMReportsDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             ret.Add(new XmlManagedMsg.Fdef("trendingFreqType", XmlManagedMsg.PrimitiveType.Enum, 11985431, false, true));
-            ret.Add(new XmlManagedMsg.Fdef("numOfPoints", XmlManagedMsg.PrimitiveType.ULong, 164672, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("rangeType", XmlManagedMsg.PrimitiveType.ULong, 3364375, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("unitTypeForTable", XmlManagedMsg.PrimitiveType.ULong, 8942979, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numOfPoints", XmlManagedMsg.PrimitiveType.UInt, 164672, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("rangeType", XmlManagedMsg.PrimitiveType.UInt, 3364375, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("unitTypeForTable", XmlManagedMsg.PrimitiveType.UInt, 8942979, false, false));
             ret.Add(new XmlManagedMsg.Fdef("dataSizeUnitForAdhocQuery", XmlManagedMsg.PrimitiveType.Enum, 14856713, false, true));
-            ret.Add(new XmlManagedMsg.Fdef("unitTypeForChart", XmlManagedMsg.PrimitiveType.ULong, 10228115, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("numOfPointsForPrediction", XmlManagedMsg.PrimitiveType.ULong, 9944792, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("unitTypeForChart", XmlManagedMsg.PrimitiveType.UInt, 10228115, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numOfPointsForPrediction", XmlManagedMsg.PrimitiveType.UInt, 9944792, false, false));
             ret.Add(new XmlManagedMsg.Fdef("lastNType", XmlManagedMsg.PrimitiveType.Enum, 182226, false, true));
             ret.Add(new XmlManagedMsg.Fdef("hideNoDataClients", XmlManagedMsg.PrimitiveType.Bool, 6991963, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("intervalType", XmlManagedMsg.PrimitiveType.ULong, 7208351, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("numOfPattern", XmlManagedMsg.PrimitiveType.ULong, 495827, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("intervalType", XmlManagedMsg.PrimitiveType.UInt, 7208351, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numOfPattern", XmlManagedMsg.PrimitiveType.UInt, 495827, false, false));
             ret.Add(new XmlManagedMsg.Fdef("includeAllBarPoints", XmlManagedMsg.PrimitiveType.Bool, 4719357, false, false));
             ret.Add(new XmlManagedMsg.Fdef("dataSizeUnit", XmlManagedMsg.PrimitiveType.Enum, 9981679, false, true));
-            ret.Add(new XmlManagedMsg.Fdef("lastNPoints", XmlManagedMsg.PrimitiveType.ULong, 839547, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("numberOfBarPoints", XmlManagedMsg.PrimitiveType.ULong, 15528886, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.ULong, 16770245, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.ULong, 1411663, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.ULong, 3369544, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("switchAxes", XmlManagedMsg.PrimitiveType.ULong, 4479097, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("lastNPoints", XmlManagedMsg.PrimitiveType.UInt, 839547, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("numberOfBarPoints", XmlManagedMsg.PrimitiveType.UInt, 15528886, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("interval", XmlManagedMsg.PrimitiveType.UInt, 16770245, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt, 1411663, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UInt, 3369544, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("switchAxes", XmlManagedMsg.PrimitiveType.UInt, 4479097, false, false));
             ret.Add(new XmlManagedMsg.Fdef("dataSizeUnitForTable", XmlManagedMsg.PrimitiveType.Enum, 632980, false, true));
-            ret.Add(new XmlManagedMsg.Fdef("yAxisColumns", XmlManagedMsg.PrimitiveType.ULong, 8549059, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("xAxisColumns", XmlManagedMsg.PrimitiveType.ULong, 13684068, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("yAxisColumns", XmlManagedMsg.PrimitiveType.UInt, 8549059, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("xAxisColumns", XmlManagedMsg.PrimitiveType.UInt, 13684068, true, false));
             return ret;
         }
 

@@ -7,7 +7,7 @@ namespace SRMReportsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportTemplateOperationReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportTemplateOperationReq : IMWSWebService.CSMessageBase {
+    public class ReportTemplateOperationReq : CSMessageBase {
         
         /// <summary>
         /// subsystemId is a signed int, unlike the uint ids of the reply, and is declared Int32 in

@@ -311,33 +311,33 @@ namespace SRMReportsDataContract {
 			switch (fieldId % 10) {
 				case 1: {
 					if (fieldId == 9495321) {
-						return new XmlManagedMsg.Fdef("Templates", XmlManagedMsg.PrimitiveType.klass, 9495321U, false ,false);
+						return new XmlManagedMsg.Fdef("Templates", XmlManagedMsg.PrimitiveType.klass, 9495321, false ,false);
 					}
 					return null;
 				}
 				case 2: {
 					if (fieldId == 4729322) {
-						return new XmlManagedMsg.Fdef("subsystemId", XmlManagedMsg.PrimitiveType.iint32, 4729322U, false ,false);
+						return new XmlManagedMsg.Fdef("subsystemId", XmlManagedMsg.PrimitiveType.iint32, 4729322, false ,false);
 					}
 					if (fieldId == 11818862) {
 						// opCode is the only field here whose last flag is true, and getAllFields
 						// carries the same flags, so the two lists must be changed together.
-						return new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.enumeration, 11818862U, false ,true);
+						return new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.enumeration, 11818862, false ,true);
 					}
 					if (fieldId == 4740372) {
-						return new XmlManagedMsg.Fdef("ReportError", XmlManagedMsg.PrimitiveType.klass, 4740372U, false ,false);
+						return new XmlManagedMsg.Fdef("ReportError", XmlManagedMsg.PrimitiveType.klass, 4740372, false ,false);
 					}
 					return null;
 				}
 				case 7: {
 					if (fieldId == 10079917) {
-						return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917U, false ,false);
+						return new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917, false ,false);
 					}
 					return null;
 				}
 				case 9: {
 					if (fieldId == 11383139) {
-						return new XmlManagedMsg.Fdef("SRMReports_ExecuteReportReq", XmlManagedMsg.PrimitiveType.klass, 11383139U, false ,false);
+						return new XmlManagedMsg.Fdef("SRMReports_ExecuteReportReq", XmlManagedMsg.PrimitiveType.klass, 11383139, false ,false);
 					}
 					return null;
 				}
@@ -354,18 +354,18 @@ namespace SRMReportsDataContract {
 			
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
-			list.Add(new XmlManagedMsg.Fdef("subsystemId", XmlManagedMsg.PrimitiveType.iint32, 4729322U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.enumeration, 11818862U, false ,true));
-			list.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("Templates", XmlManagedMsg.PrimitiveType.klass, 9495321U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("ReportError", XmlManagedMsg.PrimitiveType.klass, 4740372U, false ,false));
-			list.Add(new XmlManagedMsg.Fdef("SRMReports_ExecuteReportReq", XmlManagedMsg.PrimitiveType.klass, 11383139U, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("subsystemId", XmlManagedMsg.PrimitiveType.iint32, 4729322, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.enumeration, 11818862, false ,true));
+			list.Add(new XmlManagedMsg.Fdef("Header", XmlManagedMsg.PrimitiveType.klass, 10079917, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("Templates", XmlManagedMsg.PrimitiveType.klass, 9495321, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("ReportError", XmlManagedMsg.PrimitiveType.klass, 4740372, false ,false));
+			list.Add(new XmlManagedMsg.Fdef("SRMReports_ExecuteReportReq", XmlManagedMsg.PrimitiveType.klass, 11383139, false ,false));
 			return list;
 		}
 
 		/// <summary>
 		/// Mirrors the attributes on each property: XmlAttribute fields answer only to
-		/// XmlAttribute, element fields only to XmlFieldAttribute; any other request or unknown id
+		/// XmlAttribute, element fields only to XmlElement; any other request or unknown id
 		/// gives null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -373,7 +373,7 @@ namespace SRMReportsDataContract {
 				case 1: {
 					if (fieldId == 9495321) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlFieldAttribute: {
+							case XmlManagedMsg.AttributeEnum.XmlElement: {
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
@@ -412,7 +412,7 @@ namespace SRMReportsDataContract {
 					}
 					if (fieldId == 4740372) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlFieldAttribute: {
+							case XmlManagedMsg.AttributeEnum.XmlElement: {
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
@@ -427,7 +427,7 @@ namespace SRMReportsDataContract {
 				case 7: {
 					if (fieldId == 10079917) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlFieldAttribute: {
+							case XmlManagedMsg.AttributeEnum.XmlElement: {
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
@@ -442,7 +442,7 @@ namespace SRMReportsDataContract {
 				case 9: {
 					if (fieldId == 11383139) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlFieldAttribute: {
+							case XmlManagedMsg.AttributeEnum.XmlElement: {
 								return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {

@@ -220,19 +220,19 @@ namespace SRMReportsDataContract
                     if (fieldId == 6054321)
                     {
                         // The fourth and fifth arguments are false for every field of this class.
-                        return new XmlManagedMsg.Fdef("uMonthsBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 6054321u, false, false);
+                        return new XmlManagedMsg.Fdef("uMonthsBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 6054321, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 9263804)
                     {
-                        return new XmlManagedMsg.Fdef("uWhichWeek", XmlManagedMsg.PrimitiveType.UINT_TYPE, 9263804u, false, false);
+                        return new XmlManagedMsg.Fdef("uWhichWeek", XmlManagedMsg.PrimitiveType.UINT_TYPE, 9263804, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 12288258)
                     {
-                        return new XmlManagedMsg.Fdef("uDOWBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 12288258u, false, false);
+                        return new XmlManagedMsg.Fdef("uDOWBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 12288258, false, false);
                     }
                     break;
             }
@@ -249,9 +249,9 @@ namespace SRMReportsDataContract
             // then uMonthsBitMask. It is not ordered by id or by the switch cases, so callers that
             // depend on field order rely on this sequence.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("uWhichWeek", XmlManagedMsg.PrimitiveType.UINT_TYPE, 9263804u, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("uDOWBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 12288258u, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("uMonthsBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 6054321u, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("uWhichWeek", XmlManagedMsg.PrimitiveType.UINT_TYPE, 9263804, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("uDOWBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 12288258, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("uMonthsBitMask", XmlManagedMsg.PrimitiveType.UINT_TYPE, 6054321, false, false));
             return fieldDefList;
         }
 
@@ -664,31 +664,31 @@ namespace SRMReportsDataContract
                     {
                         // Child triggers are described as INSTANCE_TYPE, while the type field
                         // uType is UINT_TYPE.
-                        return new XmlManagedMsg.Fdef("oWeekly", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 531920u, false, false);
+                        return new XmlManagedMsg.Fdef("oWeekly", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 531920, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 5626602)
                     {
-                        return new XmlManagedMsg.Fdef("oDaily", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 5626602u, false, false);
+                        return new XmlManagedMsg.Fdef("oDaily", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 5626602, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 10665934)
                     {
-                        return new XmlManagedMsg.Fdef("oMonthlyDOW", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 10665934u, false, false);
+                        return new XmlManagedMsg.Fdef("oMonthlyDOW", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 10665934, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 11895148)
                     {
-                        return new XmlManagedMsg.Fdef("oMonthlyDate", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 11895148u, false, false);
+                        return new XmlManagedMsg.Fdef("oMonthlyDate", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 11895148, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10010959)
                     {
-                        return new XmlManagedMsg.Fdef("uType", XmlManagedMsg.PrimitiveType.UINT_TYPE, 10010959u, false, false);
+                        return new XmlManagedMsg.Fdef("uType", XmlManagedMsg.PrimitiveType.UINT_TYPE, 10010959, false, false);
                     }
                     break;
             }
@@ -704,11 +704,11 @@ namespace SRMReportsDataContract
             // Declaration order here is uType, oWeekly, oMonthlyDate, oMonthlyDOW, oDaily, which
             // differs from the switch order in the lookup methods.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("uType", XmlManagedMsg.PrimitiveType.UINT_TYPE, 10010959u, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("oWeekly", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 531920u, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("oMonthlyDate", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 11895148u, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("oMonthlyDOW", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 10665934u, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("oDaily", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 5626602u, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("uType", XmlManagedMsg.PrimitiveType.UINT_TYPE, 10010959, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("oWeekly", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 531920, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("oMonthlyDate", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 11895148, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("oMonthlyDOW", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 10665934, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("oDaily", XmlManagedMsg.PrimitiveType.INSTANCE_TYPE, 5626602, false, false));
             return fieldDefList;
         }
 

@@ -412,7 +412,7 @@ namespace SRMReportsDataContract {
                         case XmlManagedMsg.AttributeEnum.xmlElement : return new System.Xml.Serialization.XmlElementAttribute("Volume") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         // The type name given here names a different namespace from the
                         // ListAttribute on the Volume property itself.
-                        case XmlManagedMsg.AttributeEnum.xmlType : return new XmlManagedMsg.ListAttribute("SRMReportsMsg.WinFSCapacityByVolume");
+                        case XmlManagedMsg.AttributeEnum.List : return new XmlManagedMsg.ListAttribute("SRMReportsMsg.WinFSCapacityByVolume");
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                         default : break;
                      }

@@ -9,7 +9,7 @@ namespace SRMReportsDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportFilterItemsNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportFilterItemsNode : SRMReportsDataContract.CSMessageBase {
+    public class ReportFilterItemsNode : CSMessageBase {
         
         /// <summary>
         /// Every field pairs a private value with a public Specified flag. The flag starts false
@@ -490,7 +490,7 @@ namespace SRMReportsDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportIdNameNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportIdNameNode : SRMReportsDataContract.CSMessageBase {
+    public class ReportIdNameNode : CSMessageBase {
         
         private string nameField = "";
         
@@ -670,7 +670,7 @@ namespace SRMReportsDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportFilterClientNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportFilterClientNode : SRMReportsDataContract.CSMessageBase {
+    public class ReportFilterClientNode : CSMessageBase {
         
         private string nameField = "";
         
@@ -895,7 +895,7 @@ namespace SRMReportsDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportSubsystemNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportSubsystemNode : SRMReportsDataContract.CSMessageBase {
+    public class ReportSubsystemNode : CSMessageBase {
         
         private string nameField = "";
         
@@ -1073,7 +1073,7 @@ namespace SRMReportsDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportTopNClauseNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportTopNClauseNode : SRMReportsDataContract.CSMessageBase {
+    public class ReportTopNClauseNode : CSMessageBase {
         
         private int numberField = 0;
         

@@ -10,7 +10,7 @@ namespace SRMReportsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_OSNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OSNode : XmlManagedMsg.CSMessageBase {
+    public class OSNode : CSMessageBase {
         
         private string spNameField;
         
@@ -421,51 +421,51 @@ namespace SRMReportsDataContract {
                 case 0:
                     switch (fieldId) {
                         case 9209480 :
-                            return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STR, 9209480u, false, false);
+                            return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STR, 9209480, false, false);
                         default:
                             return null;
                     }
                 case 1:
                     switch (fieldId) {
                         case 1723981 :
-                            return new XmlManagedMsg.Fdef("osLanguageBase", XmlManagedMsg.PrimitiveType.STR, 1723981u, false, false);
+                            return new XmlManagedMsg.Fdef("osLanguageBase", XmlManagedMsg.PrimitiveType.STR, 1723981, false, false);
                         default:
                             return null;
                     }
                 case 2:
                     switch (fieldId) {
                         case 2008392 :
-                            return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.STR, 2008392u, false, false);
+                            return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.STR, 2008392, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 2215703 :
-                            return new XmlManagedMsg.Fdef("systemUpTime", XmlManagedMsg.PrimitiveType.STR, 2215703u, false, false);
+                            return new XmlManagedMsg.Fdef("systemUpTime", XmlManagedMsg.PrimitiveType.STR, 2215703, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 16063704 :
-                            return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STR, 16063704u, false, false);
+                            return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STR, 16063704, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 3373707 :
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STR, 3373707u, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STR, 3373707, false, false);
                         case 7289237 :
-                            return new XmlManagedMsg.Fdef("lastBootTime", XmlManagedMsg.PrimitiveType.STR, 7289237u, false, false);
+                            return new XmlManagedMsg.Fdef("lastBootTime", XmlManagedMsg.PrimitiveType.STR, 7289237, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 7287739 :
-                            return new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.STR, 7287739u, false, false);
+                            return new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.STR, 7287739, false, false);
                         default:
                             return null;
                     }
@@ -480,14 +480,14 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STR, 9209480u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.STR, 7287739u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.STR, 2008392u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("systemUpTime", XmlManagedMsg.PrimitiveType.STR, 2215703u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("osLanguageBase", XmlManagedMsg.PrimitiveType.STR, 1723981u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STR, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastBootTime", XmlManagedMsg.PrimitiveType.STR, 7289237u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STR, 16063704u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STR, 9209480, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.STR, 7287739, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.STR, 2008392, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("systemUpTime", XmlManagedMsg.PrimitiveType.STR, 2215703, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("osLanguageBase", XmlManagedMsg.PrimitiveType.STR, 1723981, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STR, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastBootTime", XmlManagedMsg.PrimitiveType.STR, 7289237, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STR, 16063704, false, false));
             return fields;
         }
 
@@ -631,7 +631,7 @@ namespace SRMReportsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_SystemModelNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SystemModelNode : XmlManagedMsg.CSMessageBase {
+    public class SystemModelNode : CSMessageBase {
         
         private string serviceTagField;
         
@@ -799,16 +799,16 @@ namespace SRMReportsDataContract {
                 case 3:
                     switch (fieldId) {
                         case 3279013 :
-                            return new XmlManagedMsg.Fdef("serviceTag", XmlManagedMsg.PrimitiveType.STR, 3279013u, false, false);
+                            return new XmlManagedMsg.Fdef("serviceTag", XmlManagedMsg.PrimitiveType.STR, 3279013, false, false);
                         case 3406633 :
-                            return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.STR, 3406633u, false, false);
+                            return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.STR, 3406633, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 10363857 :
-                            return new XmlManagedMsg.Fdef("manufacturer", XmlManagedMsg.PrimitiveType.STR, 10363857u, false, false);
+                            return new XmlManagedMsg.Fdef("manufacturer", XmlManagedMsg.PrimitiveType.STR, 10363857, false, false);
                         default:
                             return null;
                     }
@@ -819,9 +819,9 @@ namespace SRMReportsDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("serviceTag", XmlManagedMsg.PrimitiveType.STR, 3279013u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.STR, 3406633u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("manufacturer", XmlManagedMsg.PrimitiveType.STR, 10363857u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceTag", XmlManagedMsg.PrimitiveType.STR, 3279013, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.STR, 3406633, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("manufacturer", XmlManagedMsg.PrimitiveType.STR, 10363857, false, false));
             return fields;
         }
 
@@ -891,7 +891,7 @@ namespace SRMReportsDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_CircuitBoardNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CircuitBoardNode : XmlManagedMsg.CSMessageBase {
+    public class CircuitBoardNode : CSMessageBase {
         
         /// <summary>
         /// A long defaults to 0, so only busClockFieldSpecified tells an unset clock apart from a
@@ -1099,25 +1099,23 @@ namespace SRMReportsDataContract {
                 case 0:
                     switch (fieldId) {
                         case 9207150 :
-                            // The long busClock is described to the messaging layer as
-                            // PrimitiveType.INT.
-                            return new XmlManagedMsg.Fdef("busClock", XmlManagedMsg.PrimitiveType.INT, 9207150u, false, false);
+                            return new XmlManagedMsg.Fdef("busClock", XmlManagedMsg.PrimitiveType.Long, 9207150, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 16678493 :
-                            return new XmlManagedMsg.Fdef("serialNumber", XmlManagedMsg.PrimitiveType.STR, 16678493u, false, false);
+                            return new XmlManagedMsg.Fdef("serialNumber", XmlManagedMsg.PrimitiveType.STR, 16678493, false, false);
                         case 4192913 :
-                            return new XmlManagedMsg.Fdef("boardName", XmlManagedMsg.PrimitiveType.STR, 4192913u, false, false);
+                            return new XmlManagedMsg.Fdef("boardName", XmlManagedMsg.PrimitiveType.STR, 4192913, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 3023979 :
-                            return new XmlManagedMsg.Fdef("bios", XmlManagedMsg.PrimitiveType.STR, 3023979u, false, false);
+                            return new XmlManagedMsg.Fdef("bios", XmlManagedMsg.PrimitiveType.STR, 3023979, false, false);
                         default:
                             return null;
                     }
@@ -1131,10 +1129,10 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("busClock", XmlManagedMsg.PrimitiveType.INT, 9207150u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serialNumber", XmlManagedMsg.PrimitiveType.STR, 16678493u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("bios", XmlManagedMsg.PrimitiveType.STR, 3023979u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("boardName", XmlManagedMsg.PrimitiveType.STR, 4192913u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("busClock", XmlManagedMsg.PrimitiveType.Long, 9207150, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serialNumber", XmlManagedMsg.PrimitiveType.STR, 16678493, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("bios", XmlManagedMsg.PrimitiveType.STR, 3023979, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("boardName", XmlManagedMsg.PrimitiveType.STR, 4192913, false, false));
             return fields;
         }
 

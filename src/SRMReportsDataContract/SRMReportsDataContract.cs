@@ -172,14 +172,14 @@ namespace SRMReportsDataContract
 				case 4:
 					if (fieldId == 2829894)
 					{
-						return new Fdef("userId", PrimitiveType.UINT32, 2829894u, false, false);
+						return new Fdef("userId", PrimitiveType.UINT32, 2829894, false, false);
 					}
 					return null;
 
 				case 9:
 					if (fieldId == 4974869)
 					{
-						return new Fdef("localeId", PrimitiveType.UINT32, 4974869u, false, false);
+						return new Fdef("localeId", PrimitiveType.UINT32, 4974869, false, false);
 					}
 					return null;
 
@@ -193,8 +193,8 @@ namespace SRMReportsDataContract
 			// A new list is built on each call, so callers may change it freely. Entries follow
 			// declaration order and carry the same Fdef data as getFieldDef.
 			List <Fdef> listFdefs = new List<Fdef>();
-			listFdefs.Add(new Fdef("userId", PrimitiveType.UINT32, 2829894u, false, false));
-			listFdefs.Add(new Fdef("localeId", PrimitiveType.UINT32, 4974869u, false, false));
+			listFdefs.Add(new Fdef("userId", PrimitiveType.UINT32, 2829894, false, false));
+			listFdefs.Add(new Fdef("localeId", PrimitiveType.UINT32, 4974869, false, false));
 			return listFdefs;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -458,25 +458,25 @@ namespace SRMReportsDataContract
 				case 1:
 					if (fieldId == 6591671)
 					{
-						return new Fdef("securityXML", PrimitiveType.STRING, 6591671u, false, false);
+						return new Fdef("securityXML", PrimitiveType.STRING, 6591671, false, false);
 					}
 					return null;
 
 				case 5:
 					if (fieldId == 9167215)
 					{
-						return new Fdef("reportId", PrimitiveType.INT32, 9167215u, false, false);
+						return new Fdef("reportId", PrimitiveType.INT32, 9167215, false, false);
 					}
 					return null;
 
 				case 7:
 					if (fieldId == 6357097)
 					{
-						return new Fdef("reportsetId", PrimitiveType.INT32, 6357097u, false, false);
+						return new Fdef("reportsetId", PrimitiveType.INT32, 6357097, false, false);
 					}
 					if (fieldId == 15353587)
 					{
-						return new Fdef("distributionXML", PrimitiveType.STRING, 15353587u, false, false);
+						return new Fdef("distributionXML", PrimitiveType.STRING, 15353587, false, false);
 					}
 					return null;
 
@@ -488,10 +488,10 @@ namespace SRMReportsDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List <Fdef> listFdefs = new List<Fdef>();
-			listFdefs.Add(new Fdef("securityXML", PrimitiveType.STRING, 6591671u, false, false));
-			listFdefs.Add(new Fdef("reportId", PrimitiveType.INT32, 9167215u, false, false));
-			listFdefs.Add(new Fdef("reportsetId", PrimitiveType.INT32, 6357097u, false, false));
-			listFdefs.Add(new Fdef("distributionXML", PrimitiveType.STRING, 15353587u, false, false));
+			listFdefs.Add(new Fdef("securityXML", PrimitiveType.STRING, 6591671, false, false));
+			listFdefs.Add(new Fdef("reportId", PrimitiveType.INT32, 9167215, false, false));
+			listFdefs.Add(new Fdef("reportsetId", PrimitiveType.INT32, 6357097, false, false));
+			listFdefs.Add(new Fdef("distributionXML", PrimitiveType.STRING, 15353587, false, false));
 			return listFdefs;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -814,32 +814,32 @@ namespace SRMReportsDataContract
 						// Of all the fields in this file, only exportFormat passes true as the
 						// last Fdef argument, and it is the only ENUM field. getAllFields must use
 						// the same value.
-						return new Fdef("exportFormat", PrimitiveType.ENUM, 7692491u, false, true);
+						return new Fdef("exportFormat", PrimitiveType.ENUM, 7692491, false, true);
 					}
 					return null;
 
 				case 5:
 					if (fieldId == 3355)
 					{
-						return new Fdef("id", PrimitiveType.INT32, 3355u, false, false);
+						return new Fdef("id", PrimitiveType.INT32, 3355, false, false);
 					}
 					return null;
 
 				case 7:
 					if (fieldId == 3373707)
 					{
-						return new Fdef("name", PrimitiveType.STRING, 3373707u, false, false);
+						return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
 					}
 					if (fieldId == 7729657)
 					{
-						return new Fdef("exportPath", PrimitiveType.STRING, 7729657u, false, false);
+						return new Fdef("exportPath", PrimitiveType.STRING, 7729657, false, false);
 					}
 					return null;
 
 				case 8:
 					if (fieldId == 1654718)
 					{
-						return new Fdef("userDefined", PrimitiveType.UINT32, 1654718u, false, false);
+						return new Fdef("userDefined", PrimitiveType.UINT32, 1654718, false, false);
 					}
 					return null;
 
@@ -851,12 +851,12 @@ namespace SRMReportsDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List <Fdef> listFdefs = new List<Fdef>();
-			listFdefs.Add(new Fdef("userDefined", PrimitiveType.UINT32, 1654718u, false, false));
-			listFdefs.Add(new Fdef("name", PrimitiveType.STRING, 3373707u, false, false));
-			listFdefs.Add(new Fdef("id", PrimitiveType.INT32, 3355u, false, false));
-			listFdefs.Add(new Fdef("exportPath", PrimitiveType.STRING, 7729657u, false, false));
+			listFdefs.Add(new Fdef("userDefined", PrimitiveType.UINT32, 1654718, false, false));
+			listFdefs.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+			listFdefs.Add(new Fdef("id", PrimitiveType.INT32, 3355, false, false));
+			listFdefs.Add(new Fdef("exportPath", PrimitiveType.STRING, 7729657, false, false));
 			// This must match getFieldDef for 7692491, including the final true.
-			listFdefs.Add(new Fdef("exportFormat", PrimitiveType.ENUM, 7692491u, false, true));
+			listFdefs.Add(new Fdef("exportFormat", PrimitiveType.ENUM, 7692491, false, true));
 			return listFdefs;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -1132,22 +1132,22 @@ namespace SRMReportsDataContract
 				case 5:
 					if (fieldId == 16770245)
 					{
-						return new Fdef("interval", PrimitiveType.INT32, 16770245u, false, false);
+						return new Fdef("interval", PrimitiveType.INT32, 16770245, false, false);
 					}
 					if (fieldId == 3355)
 					{
-						return new Fdef("id", PrimitiveType.INT32, 3355u, false, false);
+						return new Fdef("id", PrimitiveType.INT32, 3355, false, false);
 					}
 					return null;
 
 				case 7:
 					if (fieldId == 3373707)
 					{
-						return new Fdef("name", PrimitiveType.STRING, 3373707u, false, false);
+						return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
 					}
 					if (fieldId == 7101667)
 					{
-						return new Fdef("points", PrimitiveType.INT32, 7101667u, false, false);
+						return new Fdef("points", PrimitiveType.INT32, 7101667, false, false);
 					}
 					return null;
 
@@ -1159,10 +1159,10 @@ namespace SRMReportsDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List <Fdef> listFdefs = new List<Fdef>();
-			listFdefs.Add(new Fdef("name", PrimitiveType.STRING, 3373707u, false, false));
-			listFdefs.Add(new Fdef("interval", PrimitiveType.INT32, 16770245u, false, false));
-			listFdefs.Add(new Fdef("id", PrimitiveType.INT32, 3355u, false, false));
-			listFdefs.Add(new Fdef("points", PrimitiveType.INT32, 7101667u, false, false));
+			listFdefs.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+			listFdefs.Add(new Fdef("interval", PrimitiveType.INT32, 16770245, false, false));
+			listFdefs.Add(new Fdef("id", PrimitiveType.INT32, 3355, false, false));
+			listFdefs.Add(new Fdef("points", PrimitiveType.INT32, 7101667, false, false));
 			return listFdefs;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -10,7 +10,7 @@ namespace SRMReportsDataContract
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_RSTimeCatInterval", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     
-    public class RSTimeCatInterval : XmlManagedMsg.CSMessageBase
+    public class RSTimeCatInterval : CSMessageBase
     {
     
         private ulong customCategoryTypeIdField;
@@ -462,7 +462,7 @@ namespace SRMReportsDataContract
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_RSTimeCategory", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     
-    public class RSTimeCategory : XmlManagedMsg.CSMessageBase
+    public class RSTimeCategory : CSMessageBase
     {
     
         private System.Collections.Generic.List<RSTimeCatInterval> intervalsField;
@@ -790,7 +790,7 @@ namespace SRMReportsDataContract
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_RSTopNCategory", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     
-    public class RSTopNCategory : XmlManagedMsg.CSMessageBase
+    public class RSTopNCategory : CSMessageBase
     {
     
         private int topNCountField;
@@ -1022,7 +1022,7 @@ namespace SRMReportsDataContract
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_RSTopNCategories", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     
-    public class RSTopNCategories : XmlManagedMsg.CSMessageBase
+    public class RSTopNCategories : CSMessageBase
     {
     
         private System.Collections.Generic.List<RSTopNCategory> topNCategoriesField;

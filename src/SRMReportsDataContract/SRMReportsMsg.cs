@@ -2,7 +2,7 @@ namespace SRMReportsDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportTemplateNode", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ReportTemplateNode : XmlManagedMsg.CSMessageBase {
+    public class ReportTemplateNode : CSMessageBase {
         /// <summary>
         /// Each *FieldSpecified flag starts false and becomes true on any assignment through its
         /// property, including null or 0. The message framework uses these flags to decide whether
@@ -712,7 +712,7 @@ namespace SRMReportsDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportHeadingsNode", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ReportHeadingsNode : XmlManagedMsg.CSMessageBase {
+    public class ReportHeadingsNode : CSMessageBase {
         public bool ColumnFieldSpecified = false;
 
         private int columnsField = 0;
@@ -923,7 +923,7 @@ namespace SRMReportsDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("SRMReports_ReportRowNode", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ReportRowNode : XmlManagedMsg.CSMessageBase {
+    public class ReportRowNode : CSMessageBase {
         private int numberField = 0;
 
         public bool numberFieldSpecified = false;

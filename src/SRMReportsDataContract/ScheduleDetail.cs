@@ -616,35 +616,32 @@ namespace SRMReportsDataContract {
                 case 0:
                     if (fieldId == 5935910)  // ScheduleDetail.reportFilterType
                     { 
-                        return new Fdef("reportFilterType", PrimitiveType.Enum, 5935910u, false, true);
+                        return new Fdef("reportFilterType", PrimitiveType.Enum, 5935910, false, true);
                     }
                     else return null;  // unknown field
                 case 1:
                     if (fieldId == 7023991)  // ScheduleDetail.wspassword
                     { 
-                        return new Fdef("wspassword", PrimitiveType.String, 7023991u, false, false);
+                        return new Fdef("wspassword", PrimitiveType.String, 7023991, false, false);
                     }
                     else return null;  // unknown field
                 case 2:
                     if (fieldId == 9955292)  // ScheduleDetail.localeCountry
                     { 
-                        return new Fdef("localeCountry", PrimitiveType.String, 9955292u, false, false);
+                        return new Fdef("localeCountry", PrimitiveType.String, 9955292, false, false);
                     }
                     else return null;  // unknown field
                 case 6:
                     switch (fieldId) 
                     {
                         case 8102926:  // ScheduleDetail.cvpassword
-                            // cvpassword is described as Bytes here although the property is a
-                            // string, while wspassword is described as String; getAllFields
-                            // repeats the same description, so both places must change together.
-                            return new Fdef("cvpassword", PrimitiveType.Bytes, 8102926u, false, false);
+                            return new Fdef("cvpassword", PrimitiveType.String, 8102926, false, false);
                         case 6556626:  // ScheduleDetail.localeLanguage
-                            return new Fdef("localeLanguage", PrimitiveType.String, 6556626u, false, false);
+                            return new Fdef("localeLanguage", PrimitiveType.String, 6556626, false, false);
                         case 15979716:  // ScheduleDetail.domain
-                            return new Fdef("domain", PrimitiveType.String, 15979716u, false, false);
+                            return new Fdef("domain", PrimitiveType.String, 15979716, false, false);
                         case 5495116:  // ScheduleDetail.pdfOptions
-                            return new Fdef("pdfOptions", PrimitiveType.Class, 5495116u, false, false);
+                            return new Fdef("pdfOptions", PrimitiveType.Class, 5495116, false, false);
                         default:
                             return null;  // unknown field
                     }
@@ -652,33 +649,33 @@ namespace SRMReportsDataContract {
                     switch (fieldId) 
                     {
                         case 13085607:  // ScheduleDetail.overwriteFile
-                            return new Fdef("overwriteFile", PrimitiveType.UnsignedInt, 13085607u, false, false);
+                            return new Fdef("overwriteFile", PrimitiveType.UnsignedInt, 13085607, false, false);
                         case 1804767:  // ScheduleDetail.reportName
-                            return new Fdef("reportName", PrimitiveType.String, 1804767u, false, false);
+                            return new Fdef("reportName", PrimitiveType.String, 1804767, false, false);
                         case 4010257:  // ScheduleDetail.saveReport
-                            return new Fdef("saveReport", PrimitiveType.UnsignedInt, 4010257u, false, false);
+                            return new Fdef("saveReport", PrimitiveType.UnsignedInt, 4010257, false, false);
                         case 9561317:  // ScheduleDetail.scheduleDescription
-                            return new Fdef("scheduleDescription", PrimitiveType.String, 9561317u, false, false);
+                            return new Fdef("scheduleDescription", PrimitiveType.String, 9561317, false, false);
                         default:
                             return null;  // unknown field
                     }
                 case 8:
                     if (fieldId == 4349378)  // ScheduleDetail.scheduleName
                     { 
-                        return new Fdef("scheduleName", PrimitiveType.String, 4349378u, false, false);
+                        return new Fdef("scheduleName", PrimitiveType.String, 4349378, false, false);
                     }
                     else return null;  // unknown field
                 case 9:
                     switch (fieldId) 
                     {
                         case 457639:  // ScheduleDetail.listOfUsersGroups
-                            return new Fdef("listOfUsersGroups", PrimitiveType.Class, 457639u, true, false);
+                            return new Fdef("listOfUsersGroups", PrimitiveType.Class, 457639, true, false);
                         case 8487499:  // ScheduleDetail.reportFormat
-                            return new Fdef("reportFormat", PrimitiveType.Enum, 8487499u, false, true);
+                            return new Fdef("reportFormat", PrimitiveType.Enum, 8487499, false, true);
                         case 3433509:  // ScheduleDetail.path
-                            return new Fdef("path", PrimitiveType.String, 3433509u, false, false);
+                            return new Fdef("path", PrimitiveType.String, 3433509, false, false);
                         case 4974869:  // ScheduleDetail.localeId
-                            return new Fdef("localeId", PrimitiveType.UnsignedInt, 4974869u, false, false);
+                            return new Fdef("localeId", PrimitiveType.UnsignedInt, 4974869, false, false);
                         default:
                             return null;  // unknown field
                     }
@@ -695,22 +692,22 @@ namespace SRMReportsDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("scheduleName", PrimitiveType.String, 4349378u, false, false));
-            fdefs.Add(new Fdef("overwriteFile", PrimitiveType.UnsignedInt, 13085607u, false, false));
-            fdefs.Add(new Fdef("reportName", PrimitiveType.String, 1804767u, false, false));
-            fdefs.Add(new Fdef("reportFormat", PrimitiveType.Enum, 8487499u, false, true));
-            fdefs.Add(new Fdef("localeCountry", PrimitiveType.String, 9955292u, false, false));
-            fdefs.Add(new Fdef("saveReport", PrimitiveType.UnsignedInt, 4010257u, false, false));
-            fdefs.Add(new Fdef("path", PrimitiveType.String, 3433509u, false, false));
-            fdefs.Add(new Fdef("scheduleDescription", PrimitiveType.String, 9561317u, false, false));
-            fdefs.Add(new Fdef("cvpassword", PrimitiveType.Bytes, 8102926u, false, false));
-            fdefs.Add(new Fdef("localeLanguage", PrimitiveType.String, 6556626u, false, false));
-            fdefs.Add(new Fdef("domain", PrimitiveType.String, 15979716u, false, false));
-            fdefs.Add(new Fdef("reportFilterType", PrimitiveType.Enum, 5935910u, false, true));
-            fdefs.Add(new Fdef("wspassword", PrimitiveType.String, 7023991u, false, false));
-            fdefs.Add(new Fdef("localeId", PrimitiveType.UnsignedInt, 4974869u, false, false));
-            fdefs.Add(new Fdef("listOfUsersGroups", PrimitiveType.Class, 457639u, true, false));
-            fdefs.Add(new Fdef("pdfOptions", PrimitiveType.Class, 5495116u, false, false));
+            fdefs.Add(new Fdef("scheduleName", PrimitiveType.String, 4349378, false, false));
+            fdefs.Add(new Fdef("overwriteFile", PrimitiveType.UnsignedInt, 13085607, false, false));
+            fdefs.Add(new Fdef("reportName", PrimitiveType.String, 1804767, false, false));
+            fdefs.Add(new Fdef("reportFormat", PrimitiveType.Enum, 8487499, false, true));
+            fdefs.Add(new Fdef("localeCountry", PrimitiveType.String, 9955292, false, false));
+            fdefs.Add(new Fdef("saveReport", PrimitiveType.UnsignedInt, 4010257, false, false));
+            fdefs.Add(new Fdef("path", PrimitiveType.String, 3433509, false, false));
+            fdefs.Add(new Fdef("scheduleDescription", PrimitiveType.String, 9561317, false, false));
+            fdefs.Add(new Fdef("cvpassword", PrimitiveType.String, 8102926, false, false));
+            fdefs.Add(new Fdef("localeLanguage", PrimitiveType.String, 6556626, false, false));
+            fdefs.Add(new Fdef("domain", PrimitiveType.String, 15979716, false, false));
+            fdefs.Add(new Fdef("reportFilterType", PrimitiveType.Enum, 5935910, false, true));
+            fdefs.Add(new Fdef("wspassword", PrimitiveType.String, 7023991, false, false));
+            fdefs.Add(new Fdef("localeId", PrimitiveType.UnsignedInt, 4974869, false, false));
+            fdefs.Add(new Fdef("listOfUsersGroups", PrimitiveType.Class, 457639, true, false));
+            fdefs.Add(new Fdef("pdfOptions", PrimitiveType.Class, 5495116, false, false));
             return fdefs;
         }
 

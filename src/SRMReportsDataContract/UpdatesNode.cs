@@ -6,7 +6,7 @@ namespace SRMReportsDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_UpdatesNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdatesNode : XmlManagedMsg.CSMessageBase
+    public class UpdatesNode : CSMessageBase
     {
         /// <summary>
         /// Stays null until assigned. getFieldValue substitutes an empty list for null.

@@ -11,7 +11,7 @@ namespace SRMReportsDataContract
 [System.Serializable]
 [System.Xml.Serialization.XmlRoot("SRMReports_WinFSCapacityByObject", Namespace="", IsNullable=false)] 
 [System.Runtime.Serialization.DataContractAttribute]
-public class WinFSCapacityByObject : SRMReportsDataContract.CSMessageBase
+public class WinFSCapacityByObject : CSMessageBase
 {
     /// <summary>
     /// Each field has a Specified flag that its setter raises, so a value of 0 or null can still

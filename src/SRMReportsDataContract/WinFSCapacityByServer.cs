@@ -10,7 +10,7 @@ namespace SRMReportsDataContract
 [System.Serializable]
 [System.Xml.Serialization.XmlRoot("SRMReports_WinFSCapacityByServer", Namespace="", IsNullable=false)] 
 [System.Runtime.Serialization.DataContractAttribute]
-public class WinFSCapacityByServer : SRMReportsDataContract.CSMessageBase
+public class WinFSCapacityByServer : CSMessageBase
 {
     /// <summary>
     /// Group starts null with the flag false; assigning null through the setter sets the flag while
