@@ -408,7 +408,7 @@ namespace CNSessionDataContract
 		            {
 		                // The numeric fields are all reported as PrimitiveType.Int even though
 		                // they are ulong, and the two name fields as PrimitiveType.String.
-		                return new Fdef("minMsgSizeBeforePadding", PrimitiveType.Int, 14743810, false, false);
+		                return new Fdef("minMsgSizeBeforePadding", PrimitiveType.ULong, 14743810, false, false);
 		            }
                     return null;
                 }
@@ -416,7 +416,7 @@ namespace CNSessionDataContract
 		        {
 		            if (fieldId == 3560141)
 		            {
-		                return new Fdef("time", PrimitiveType.Int, 3560141, false, false);
+		                return new Fdef("time", PrimitiveType.ULong, 3560141, false, false);
 		            }
                     return null;
                 }
@@ -424,7 +424,7 @@ namespace CNSessionDataContract
 		        {
 		            if (fieldId == 1875544)
 		            {
-		                return new Fdef("smallMsgPaddingSize", PrimitiveType.Int, 1875544, false, false);
+		                return new Fdef("smallMsgPaddingSize", PrimitiveType.ULong, 1875544, false, false);
 		            }
 		            else if (fieldId == 11732214)
 		            {
@@ -436,7 +436,7 @@ namespace CNSessionDataContract
 		        {
 		            if (fieldId == 13627015)
 		            {
-		                return new Fdef("flags", PrimitiveType.Int, 13627015, false, false);
+		                return new Fdef("flags", PrimitiveType.ULong, 13627015, false, false);
 		            }
                     return null;
                 }
@@ -458,11 +458,11 @@ namespace CNSessionDataContract
 			// Entries are listed in declaration order, not in id or digit order. A new list is
 			// returned on each call.
 			fieldList.Add(new Fdef("hostName", PrimitiveType.String, 1232979, false, false));
-			fieldList.Add(new Fdef("minMsgSizeBeforePadding", PrimitiveType.Int, 14743810, false, false));
-			fieldList.Add(new Fdef("smallMsgPaddingSize", PrimitiveType.Int, 1875544, false, false));
+			fieldList.Add(new Fdef("minMsgSizeBeforePadding", PrimitiveType.ULong, 14743810, false, false));
+			fieldList.Add(new Fdef("smallMsgPaddingSize", PrimitiveType.ULong, 1875544, false, false));
 			fieldList.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
-			fieldList.Add(new Fdef("flags", PrimitiveType.Int, 13627015, false, false));
-			fieldList.Add(new Fdef("time", PrimitiveType.Int, 3560141, false, false));
+			fieldList.Add(new Fdef("flags", PrimitiveType.ULong, 13627015, false, false));
+			fieldList.Add(new Fdef("time", PrimitiveType.ULong, 3560141, false, false));
 			 return fieldList;
         } 
          

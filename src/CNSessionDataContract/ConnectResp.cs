@@ -206,7 +206,7 @@ namespace CNSessionDataContract
 		            {
 		                // The type is reported as PrimitiveType.Int although the property is a
 		                // ulong. Ids and names must agree with getNameToFieldId and getAllFields.
-		                return new Fdef("time", PrimitiveType.Int, 3560141, false, false);
+		                return new Fdef("time", PrimitiveType.ULong, 3560141, false, false);
 		            }
                     return null;
                 }
@@ -214,7 +214,7 @@ namespace CNSessionDataContract
 		        {
 		            if (fieldId == 13488114)
 		            {
-		                return new Fdef("status", PrimitiveType.Int, 13488114, false, false);
+		                return new Fdef("status", PrimitiveType.ULong, 13488114, false, false);
 		            }
                     return null;
                 }
@@ -226,8 +226,8 @@ namespace CNSessionDataContract
 
             List<Fdef> fieldList = new List<Fdef>();
 			// Entries are listed in declaration order, and a fresh list is returned on every call.
-			fieldList.Add(new Fdef("time", PrimitiveType.Int, 3560141, false, false));
-			fieldList.Add(new Fdef("status", PrimitiveType.Int, 13488114, false, false));
+			fieldList.Add(new Fdef("time", PrimitiveType.ULong, 3560141, false, false));
+			fieldList.Add(new Fdef("status", PrimitiveType.ULong, 13488114, false, false));
 			 return fieldList;
         } 
          

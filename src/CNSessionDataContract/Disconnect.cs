@@ -209,7 +209,7 @@ namespace CNSessionDataContract
 		                // The field is described as PrimitiveType.Int even though the property is
 		                // a ulong. The ids and names here must match getNameToFieldId and
 		                // getAllFields.
-		                return new Fdef("time", PrimitiveType.Int, 3560141, false, false);
+		                return new Fdef("time", PrimitiveType.ULong, 3560141, false, false);
 		            }
                     return null;
                 }
@@ -217,7 +217,7 @@ namespace CNSessionDataContract
 		        {
 		            if (fieldId == 13488114)
 		            {
-		                return new Fdef("status", PrimitiveType.Int, 13488114, false, false);
+		                return new Fdef("status", PrimitiveType.ULong, 13488114, false, false);
 		            }
                     return null;
                 }
@@ -230,8 +230,8 @@ namespace CNSessionDataContract
             List<Fdef> fieldList = new List<Fdef>();
 			// The list order is the declaration order, time then status. A new list is built on
 			// each call.
-			fieldList.Add(new Fdef("time", PrimitiveType.Int, 3560141, false, false));
-			fieldList.Add(new Fdef("status", PrimitiveType.Int, 13488114, false, false));
+			fieldList.Add(new Fdef("time", PrimitiveType.ULong, 3560141, false, false));
+			fieldList.Add(new Fdef("status", PrimitiveType.ULong, 13488114, false, false));
 			 return fieldList;
         } 
          

@@ -206,7 +206,7 @@ namespace CNSessionDataContract
 		                // The field is reported as PrimitiveType.Int while the property is a
 		                // ulong. Keep ids and names consistent with getNameToFieldId and
 		                // getAllFields.
-		                return new Fdef("time", PrimitiveType.Int, 3560141, false, false);
+		                return new Fdef("time", PrimitiveType.ULong, 3560141, false, false);
 		            }
                     return null;
                 }
@@ -214,7 +214,7 @@ namespace CNSessionDataContract
 		        {
 		            if (fieldId == 13488114)
 		            {
-		                return new Fdef("status", PrimitiveType.Int, 13488114, false, false);
+		                return new Fdef("status", PrimitiveType.ULong, 13488114, false, false);
 		            }
                     return null;
                 }
@@ -226,8 +226,8 @@ namespace CNSessionDataContract
 
             List<Fdef> fieldList = new List<Fdef>();
 			// Fields are listed in declaration order in a new list on each call.
-			fieldList.Add(new Fdef("time", PrimitiveType.Int, 3560141, false, false));
-			fieldList.Add(new Fdef("status", PrimitiveType.Int, 13488114, false, false));
+			fieldList.Add(new Fdef("time", PrimitiveType.ULong, 3560141, false, false));
+			fieldList.Add(new Fdef("status", PrimitiveType.ULong, 13488114, false, false));
 			 return fieldList;
         } 
          

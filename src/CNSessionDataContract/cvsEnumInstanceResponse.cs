@@ -259,7 +259,7 @@ namespace CNSessionDataContract
 					if (fieldId == 10268693) // errorCode, parent classId: fieldId / 10 = 1026869
 					{
 						return new XmlManagedMsg.Fdef("errorCode",  // field name
-							PrimitiveType.INT, //Type - schemaType of the field tag
+							PrimitiveType.UInt, //Type - schemaType of the field tag
 							10268693,  // field tag
 							false, // not message
 							false);  // primitive
@@ -280,7 +280,7 @@ namespace CNSessionDataContract
 			List<Fdef> list = new List<Fdef>();
 			// Order here is errorCode, then instances, the reverse of the property declarations.
 			list.Add(new XmlManagedMsg.Fdef("errorCode",  // field name
-				PrimitiveType.INT, //Type - schemaType of the field tag
+				PrimitiveType.UInt, //Type - schemaType of the field tag
 				10268693,  // field tag
 				false, // not message
 				false));  // primitive

@@ -402,10 +402,8 @@ namespace CNSessionDataContract
 				{
 					if (fieldId == 786034) // cvdPort, parent classId: fieldId / 10 = 78603
 					{
-						// Both ports are described as INT although the properties are uint, so
-						// values pass through setFieldValue as boxed uint.
 						return new XmlManagedMsg.Fdef("cvdPort",  // field name
-							PrimitiveType.INT, //Type - schemaType of the field tag
+							PrimitiveType.UInt, //Type - schemaType of the field tag
 							786034,  // field tag
 							false, // not message
 							false);  // primitive
@@ -420,7 +418,7 @@ namespace CNSessionDataContract
 					if (fieldId == 2643997) // evmgrcPort, parent classId: fieldId / 10 = 264399
 					{
 						return new XmlManagedMsg.Fdef("evmgrcPort",  // field name
-							PrimitiveType.INT, //Type - schemaType of the field tag
+							PrimitiveType.UInt, //Type - schemaType of the field tag
 							2643997,  // field tag
 							false, // not message
 							false);  // primitive
@@ -447,12 +445,12 @@ namespace CNSessionDataContract
 				false, // not message
 				false));  // primitive
 			list.Add(new XmlManagedMsg.Fdef("evmgrcPort",  // field name
-				PrimitiveType.INT, //Type - schemaType of the field tag
+				PrimitiveType.UInt, //Type - schemaType of the field tag
 				2643997,  // field tag
 				false, // not message
 				false));  // primitive
 			list.Add(new XmlManagedMsg.Fdef("cvdPort",  // field name
-				PrimitiveType.INT, //Type - schemaType of the field tag
+				PrimitiveType.UInt, //Type - schemaType of the field tag
 				786034,  // field tag
 				false, // not message
 				false));  // primitive

@@ -542,7 +542,7 @@ namespace CvEntitiesDataContract
                             // _type_ is declared as UINT32 on the wire although the property is
                             // the EntityType enum. This descriptor must stay identical to the
                             // entry in getAllFields.
-                            return new Fdef("_type_", PrimitiveType.UINT32, 12041062, false, true);
+                            return new Fdef("_type_", PrimitiveType.Enum, 12041062, false, true);
                         case 9815822:
                             return new Fdef("agentGUID", PrimitiveType.CVSTRING, 9815822, false, false);
                     }
@@ -609,7 +609,7 @@ namespace CvEntitiesDataContract
             // Every id in this list must also appear in getNameToFieldId, getFieldValue,
             // setFieldValue and getFieldDef, with the same id in each.
             flist.Add(new Fdef("workloadRegionId", PrimitiveType.INT32, 14146502, false, false));
-            flist.Add(new Fdef("_type_", PrimitiveType.UINT32, 12041062, false, true));
+            flist.Add(new Fdef("_type_", PrimitiveType.Enum, 12041062, false, true));
             flist.Add(new Fdef("newName", PrimitiveType.CVSTRING, 16304203, false, false));
             flist.Add(new Fdef("appTypeId", PrimitiveType.INT32, 6306678, false, false));
             flist.Add(new Fdef("appTypeName", PrimitiveType.CVSTRING, 4292134, false, false));

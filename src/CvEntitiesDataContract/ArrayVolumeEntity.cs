@@ -625,7 +625,7 @@ namespace CvEntitiesDataContract {
             case 2: 
                 switch (fieldId) {
                     case 14146502:
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.CINT, 14146502, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false);
                     case 12041062:
                         return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.CENUM, 12041062, false, true);
                     case 877562:
@@ -679,7 +679,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.CINT, 14146502, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.CENUM, 12041062, false, true));
             fdefList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.CSTR, 16304203, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.CSTR, 7518405, false, false));

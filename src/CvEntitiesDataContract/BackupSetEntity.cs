@@ -1359,7 +1359,7 @@ namespace CvEntitiesDataContract {
               switch(fieldId)
               {
                 case 10005056:
-                  return new XmlManagedMsg.Fdef("providerDomainName",  XmlManagedMsg.PrimitiveType.TIME, 10005056, false, false);
+                  return new XmlManagedMsg.Fdef("providerDomainName",  XmlManagedMsg.PrimitiveType.String, 10005056, false, false);
                 case 2438726:
                   return new XmlManagedMsg.Fdef("clientId",  XmlManagedMsg.PrimitiveType.INT, 2438726, false, false);
                 case 4872226:
@@ -1428,7 +1428,7 @@ namespace CvEntitiesDataContract {
             fdefs.Add(new XmlManagedMsg.Fdef("commCellName",  XmlManagedMsg.PrimitiveType.STR, 7028281, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("instanceId",  XmlManagedMsg.PrimitiveType.INT, 12831888, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("providerId",  XmlManagedMsg.PrimitiveType.INT, 3823340, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("providerDomainName",  XmlManagedMsg.PrimitiveType.TIME, 10005056, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("providerDomainName",  XmlManagedMsg.PrimitiveType.String, 10005056, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("commCellId",  XmlManagedMsg.PrimitiveType.INT, 1107017, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("commCellNumber",  XmlManagedMsg.PrimitiveType.INT, 11430775, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("backupsetGUID",  XmlManagedMsg.PrimitiveType.STR, 11548137, false, false));

@@ -682,7 +682,7 @@ namespace CvEntitiesDataContract
                                             // _type_ is described as CS_LONG_STRING even though
                                             // its C# type is the EntityType enum, so the layer
                                             // carries it in string form.
-                                            return new XmlManagedMsg.Fdef(@"_type_", XmlManagedMsg.PrimitiveType.CS_LONG_STRING, 12041062, false, true);
+                                            return new XmlManagedMsg.Fdef(@"_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true);
                                      default:
                                             return null;
                               }
@@ -745,7 +745,7 @@ namespace CvEntitiesDataContract
         {
                System.Collections.Generic.List<XmlManagedMsg.Fdef> f = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                f.Add(new XmlManagedMsg.Fdef(@"workloadRegionId", XmlManagedMsg.PrimitiveType.CS_I4, 14146502, false, false));
-               f.Add(new XmlManagedMsg.Fdef(@"_type_", XmlManagedMsg.PrimitiveType.CS_LONG_STRING, 12041062, false, true));
+               f.Add(new XmlManagedMsg.Fdef(@"_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
                f.Add(new XmlManagedMsg.Fdef(@"newName", XmlManagedMsg.PrimitiveType.CS_STRING, 16304203, false, false));
                f.Add(new XmlManagedMsg.Fdef(@"reportId", XmlManagedMsg.PrimitiveType.CS_I4, 9167215, false, false));
                f.Add(new XmlManagedMsg.Fdef(@"reportName", XmlManagedMsg.PrimitiveType.CS_STRING, 1804767, false, false));

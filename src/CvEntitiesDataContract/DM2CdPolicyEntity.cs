@@ -174,7 +174,7 @@ namespace CvEntitiesDataContract
         }
        case (2): switch (fieldId) { case +14146502:return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.cint , +14146502, false, false);
      // The fifth argument is true only for _type_.
-     case +12041062:return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.cEntityType , +12041062, false, true);
+     case +12041062:return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum , +12041062, false, true);
            default:return null;
         }
        case (3): switch (fieldId) { case +16304203:return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.cstring , +16304203, false, false);
@@ -209,7 +209,7 @@ namespace CvEntitiesDataContract
      { 
         List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
         fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.cint , +14146502, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.cEntityType , +12041062, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum , +12041062, false, true));
         fieldList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.cstring , +16304203, false, false));
         fieldList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.cstring , +2199177, false, false));
         fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.cstring , +4872226, false, false));

@@ -920,7 +920,7 @@ namespace CvEntitiesDataContract
                             // field. It pairs with the element factory in getElementInstance.
                             return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Class, 3552281, true, false);
                         case 7444301:  // deviceControllerId  class:DeviceControllerEntity field:deviceControllerId
-                            return new XmlManagedMsg.Fdef("deviceControllerId", XmlManagedMsg.PrimitiveType.UInt, 7444301, false, false);
+                            return new XmlManagedMsg.Fdef("deviceControllerId", XmlManagedMsg.PrimitiveType.Int, 7444301, false, false);
                     }
                     break;
                 case 2: // fields ends with "2"
@@ -929,11 +929,11 @@ namespace CvEntitiesDataContract
                         case 10894822:  // libraryName  class:DeviceControllerEntity field:libraryName
                             return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.CharPointer, 10894822, false, false);
                         case 7465782:  // libraryId  class:DeviceControllerEntity field:libraryId
-                            return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.UInt, 7465782, false, false);
+                            return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false);
                         case 15523452:  // mediaAgentId  class:DeviceControllerEntity field:mediaAgentId
-                            return new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.UInt, 15523452, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.Int, 15523452, false, false);
                         case 14146502:  // workloadRegionId  class:DeviceControllerEntity field:workloadRegionId
-                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.UInt, 14146502, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false);
                         case 12041062:  // _type_  class:DeviceControllerEntity field:_type_
                             // _type_ is the only field built with the last flag true. The same
                             // pair of flags appears in getAllFields.
@@ -982,7 +982,7 @@ namespace CvEntitiesDataContract
                     switch (fieldId)
                     {
                         case 1894929:  // deviceId  class:DeviceControllerEntity field:deviceId
-                            return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.UInt, 1894929, false, false);
+                            return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.Int, 1894929, false, false);
                     }
                     break;
 
@@ -1002,17 +1002,17 @@ namespace CvEntitiesDataContract
             List <XmlManagedMsg.Fdef> flds = new List <XmlManagedMsg.Fdef>();
             flds.Add(new XmlManagedMsg.Fdef( "libraryName", XmlManagedMsg.PrimitiveType.CharPointer, 10894822, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
-            flds.Add(new XmlManagedMsg.Fdef( "libraryId", XmlManagedMsg.PrimitiveType.UInt, 7465782, false, false));
+            flds.Add(new XmlManagedMsg.Fdef( "libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false));
-            flds.Add(new XmlManagedMsg.Fdef( "deviceId", XmlManagedMsg.PrimitiveType.UInt, 1894929, false, false));
+            flds.Add(new XmlManagedMsg.Fdef( "deviceId", XmlManagedMsg.PrimitiveType.Int, 1894929, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "deviceName", XmlManagedMsg.PrimitiveType.String, 9236993, false, false));
-            flds.Add(new XmlManagedMsg.Fdef( "mediaAgentId", XmlManagedMsg.PrimitiveType.UInt, 15523452, false, false));
-            flds.Add(new XmlManagedMsg.Fdef( "workloadRegionId", XmlManagedMsg.PrimitiveType.UInt, 14146502, false, false));
+            flds.Add(new XmlManagedMsg.Fdef( "mediaAgentId", XmlManagedMsg.PrimitiveType.Int, 15523452, false, false));
+            flds.Add(new XmlManagedMsg.Fdef( "workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
             flds.Add(new XmlManagedMsg.Fdef( "newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "deviceControllerName", XmlManagedMsg.PrimitiveType.String, 7028797, false, false));
-            flds.Add(new XmlManagedMsg.Fdef( "deviceControllerId", XmlManagedMsg.PrimitiveType.UInt, 7444301, false, false));
+            flds.Add(new XmlManagedMsg.Fdef( "deviceControllerId", XmlManagedMsg.PrimitiveType.Int, 7444301, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "mediaAgentName", XmlManagedMsg.PrimitiveType.CharPointer, 3241900, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "netHostName", XmlManagedMsg.PrimitiveType.String, 3010832, false, false));
             flds.Add(new XmlManagedMsg.Fdef( "entityInfo", XmlManagedMsg.PrimitiveType.Class, 9835313, false, false));

@@ -782,14 +782,14 @@ public bool _type_FieldSpecified = false;
                     }
                     if (fieldId == 3823340) {
                         return new XmlManagedMsg.Fdef("providerId",
-                            XmlManagedMsg.PrimitiveType.UINT,
+                            XmlManagedMsg.PrimitiveType.Int,
                             3823340,
                             false,
                             false);
                     }
                     if (fieldId == 4137570) {
                         return new XmlManagedMsg.Fdef("mgalviVanmCellId",
-                            XmlManagedMsg.PrimitiveType.UINT,
+                            XmlManagedMsg.PrimitiveType.Int,
                             4137570,
                             false,
                             false);
@@ -798,7 +798,7 @@ public bool _type_FieldSpecified = false;
                 case 1:
                     if (fieldId == 1009551) {
                         return new XmlManagedMsg.Fdef("serviceType",
-                            XmlManagedMsg.PrimitiveType.UINT,
+                            XmlManagedMsg.PrimitiveType.Int,
                             1009551,
                             false,
                             false);
@@ -830,7 +830,7 @@ public bool _type_FieldSpecified = false;
                 case 2:
                     if (fieldId == 14146502) {
                         return new XmlManagedMsg.Fdef("workloadRegionId",
-                            XmlManagedMsg.PrimitiveType.UINT,
+                            XmlManagedMsg.PrimitiveType.Int,
                             14146502,
                             false,
                             false);
@@ -883,7 +883,7 @@ public bool _type_FieldSpecified = false;
                     }
                     if (fieldId == 11430775) {
                         return new XmlManagedMsg.Fdef("commCellNumber",
-                            XmlManagedMsg.PrimitiveType.UINT,
+                            XmlManagedMsg.PrimitiveType.Int,
                             11430775,
                             false,
                             false);
@@ -892,7 +892,7 @@ public bool _type_FieldSpecified = false;
                 case 6:
                     if (fieldId == 8215546) {
                         return new XmlManagedMsg.Fdef("groupId",
-                            XmlManagedMsg.PrimitiveType.UINT,
+                            XmlManagedMsg.PrimitiveType.Int,
                             8215546,
                             false,
                             false);
@@ -922,7 +922,7 @@ public bool _type_FieldSpecified = false;
                     }
                     if (fieldId == 1107017) {
                         return new XmlManagedMsg.Fdef("commCellId",
-                            XmlManagedMsg.PrimitiveType.UINT,
+                            XmlManagedMsg.PrimitiveType.Int,
                             1107017,
                             false,
                             false);
@@ -950,12 +950,12 @@ public bool _type_FieldSpecified = false;
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("serviceType",
-                XmlManagedMsg.PrimitiveType.UINT,
+                XmlManagedMsg.PrimitiveType.Int,
                 1009551,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("groupId",
-                XmlManagedMsg.PrimitiveType.UINT,
+                XmlManagedMsg.PrimitiveType.Int,
                 8215546,
                 false,
                 false));
@@ -980,7 +980,7 @@ public bool _type_FieldSpecified = false;
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("workloadRegionId",
-                XmlManagedMsg.PrimitiveType.UINT,
+                XmlManagedMsg.PrimitiveType.Int,
                 14146502,
                 false,
                 false));
@@ -1005,7 +1005,7 @@ public bool _type_FieldSpecified = false;
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("providerId",
-                XmlManagedMsg.PrimitiveType.UINT,
+                XmlManagedMsg.PrimitiveType.Int,
                 3823340,
                 false,
                 false));
@@ -1015,12 +1015,12 @@ public bool _type_FieldSpecified = false;
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("commCellId",
-                XmlManagedMsg.PrimitiveType.UINT,
+                XmlManagedMsg.PrimitiveType.Int,
                 1107017,
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("commCellNumber",
-                XmlManagedMsg.PrimitiveType.UINT,
+                XmlManagedMsg.PrimitiveType.Int,
                 11430775,
                 false,
                 false));
@@ -1030,7 +1030,7 @@ public bool _type_FieldSpecified = false;
                 false,
                 false));
             fields.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId",
-                XmlManagedMsg.PrimitiveType.UINT,
+                XmlManagedMsg.PrimitiveType.Int,
                 4137570,
                 false,
                 false));

@@ -587,7 +587,7 @@ namespace CvEntitiesDataContract
                     // sourceDestinationName is a string property, yet it is declared here and in
                     // getAllFields as PrimitiveType.Message, while the other strings use String.
                     // Whatever the message layer does with this type applies to this field.
-                    return  new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.Message, 7746078, false,false);
+                    return  new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.String, 7746078, false,false);
                 }
             return null;
             default:
@@ -608,7 +608,7 @@ namespace CvEntitiesDataContract
             lst.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.String, 16304203, false,false));
             lst.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String, 2199177, false,false));
             lst.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String, 4872226, false,false));
-            lst.Add(new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.Message, 7746078, false,false));
+            lst.Add(new XmlManagedMsg.Fdef("sourceDestinationName",XmlManagedMsg.PrimitiveType.String, 7746078, false,false));
             lst.Add(new XmlManagedMsg.Fdef("replicationPairId",XmlManagedMsg.PrimitiveType.Int, 13502593, false,false));
             lst.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.List, 9835313, false,false));
             lst.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.List, 13627015, false,false));

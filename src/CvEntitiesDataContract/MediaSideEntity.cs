@@ -404,7 +404,7 @@ namespace CvEntitiesDataContract {
                         case 4574678:  // Fdef::id mediaSideId
                             return new XmlManagedMsg.Fdef("mediaSideId", XmlManagedMsg.PrimitiveType.PTYPE_INT, 4574678, false, false);
                         case 784518:  // Fdef::id mediaSideName
-                            return new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.PTYPE_BOOL, 784518, false, false);
+                            return new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.String, 784518, false, false);
                         default:
                             return null;
                     }
@@ -427,7 +427,7 @@ namespace CvEntitiesDataContract {
                 list.Add(new XmlManagedMsg.Fdef("mediaSideId", XmlManagedMsg.PrimitiveType.PTYPE_INT, 4574678, false, false));
                 list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PTYPE_STRING, 2199177, false, false));
                 list.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.PTYPE_STRING, 4872226, false, false));
-                list.Add(new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.PTYPE_BOOL, 784518, false, false));
+                list.Add(new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.String, 784518, false, false));
                 list.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.PTYPE_INSTANCE, 9835313, false, false));
                 list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.PTYPE_INSTANCE, 13627015, false, false));
                 list.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.PTYPE_INSTANCE, 12311315, false, false));

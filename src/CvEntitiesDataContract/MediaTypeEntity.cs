@@ -550,7 +550,7 @@ public class MediaTypeEntity : CSMessageBase {
                 if (fieldId == 13304041) { //mediaTypeName
                     // This descriptor must match the one built for mediaTypeName in getAllFields,
                     // since callers may use either method.
-                    return new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.Boolean, 13304041, false, false);
+                    return new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.String, 13304041, false, false);
                 }
                 if (fieldId == 3552281) { //tags
                     return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Object, 3552281, true, false);
@@ -610,7 +610,7 @@ public class MediaTypeEntity : CSMessageBase {
                new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         allFields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int32, 14146502, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
-        allFields.Add(new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.Boolean, 13304041, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.String, 13304041, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false));

@@ -481,7 +481,7 @@ public class MobilePolicyEntity : CSMessageBase {
             }break;
         case 3:
             switch (fieldId) {
-            case 16304203: return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.csString, 16304203, false, false);
+            case 16304203: return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
             case 9835313: return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.csComposite, 9835313, false, false);
             }break;
         case 5:
@@ -491,12 +491,12 @@ public class MobilePolicyEntity : CSMessageBase {
             }break;
         case 6:
             switch (fieldId) {
-            case 4872226: return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.csString, 4872226, false, false);
+            case 4872226: return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false);
             }break;
         case 7:
             switch (fieldId) {
-            case 14300447: return new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.csString, 14300447, false, false);
-            case 2199177: return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.csString, 2199177, false, false);
+            case 14300447: return new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.String, 14300447, false, false);
+            case 2199177: return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);
             }break;
         }
         return null;
@@ -510,11 +510,11 @@ public class MobilePolicyEntity : CSMessageBase {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> rst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         rst.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.csInt32, 14146502, false, false));
         rst.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.csEnum, 12041062, false, true));
-        rst.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.csString, 16304203, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
         rst.Add(new XmlManagedMsg.Fdef("mobilePolicyId", XmlManagedMsg.PrimitiveType.csInt32, 8150191, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.csString, 14300447, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.csString, 2199177, false, false));
-        rst.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.csString, 4872226, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("mobilePolicyName", XmlManagedMsg.PrimitiveType.String, 14300447, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
+        rst.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false));
         rst.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.csComposite, 9835313, false, false));
         rst.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.csComposite, 13627015, false, false));
         rst.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.csComposite, 12311315, false, false));

@@ -520,12 +520,12 @@ namespace CvEntitiesDataContract {
                     if (fieldId == 790531) {
                         // queryId and workloadRegionId are declared as int properties but
                         // described to the serializer as UINT.
-                        return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.UINT, (int) 790531, false, false);
+                        return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, (int) 790531, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 14146502) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.UINT, (int) 14146502, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int) 14146502, false, false);
                     }
                     if (fieldId == 12041062) {
                         return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, (int) 12041062, false, true);
@@ -571,13 +571,13 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.UINT, (int) 14146502, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int) 14146502, false, false));
             fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, (int) 12041062, false, true));
             fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (int) 16304203, false, false));
             fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (int) 2199177, false, false));
             fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, (int) 4872226, false, false));
             fields.Add(new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.STRING, (int) 4875123, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.UINT, (int) 790531, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, (int) 790531, false, false));
             fields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, (int) 9835313, false, false));
             fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CLASS, (int) 13627015, false, false));
             fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, (int) 12311315, false, false));

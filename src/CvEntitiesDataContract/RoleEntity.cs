@@ -708,7 +708,7 @@ namespace CvEntitiesDataContract
                         case 12041062:
                             // Among these definitions, the fifth argument is true only for _type_,
                             // and _type_ is the only field typed OBJECT.
-                            return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.OBJECT, 12041062, false, true);
+                            return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true);
                         default:
                             return null;
                     }
@@ -766,7 +766,7 @@ namespace CvEntitiesDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldCol = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldCol.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT32, 14146502, false, false));
-            fieldCol.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.OBJECT, 12041062, false, true));
+            fieldCol.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
             fieldCol.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
             fieldCol.Add(new XmlManagedMsg.Fdef("roleId", XmlManagedMsg.PrimitiveType.UINT32, 14107697, false, false));
             fieldCol.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));

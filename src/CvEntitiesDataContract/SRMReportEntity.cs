@@ -604,7 +604,7 @@ namespace CvEntitiesDataContract
                 case 3:
                     if (fieldId == 16304203)
                     {
-                        return new Fdef("newName", PrimitiveType.BoolType, 16304203, false, false);
+                        return new Fdef("newName", PrimitiveType.String, 16304203, false, false);
                     }
                     if (fieldId == 9835313)
                     {
@@ -624,13 +624,13 @@ namespace CvEntitiesDataContract
                 case 6:
                     if (fieldId == 4872226)
                     {
-                        return new Fdef("workloadRegionDisplayName", PrimitiveType.BoolType, 4872226, false, false);
+                        return new Fdef("workloadRegionDisplayName", PrimitiveType.String, 4872226, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 2199177)
                     {
-                        return new Fdef("GUID", PrimitiveType.BoolType, 2199177, false, false);
+                        return new Fdef("GUID", PrimitiveType.String, 2199177, false, false);
                     }
                     break;
             }
@@ -648,9 +648,9 @@ namespace CvEntitiesDataContract
             all.Add(new Fdef("srmTemplateId", PrimitiveType.IntType, 14886851, false, false));
             all.Add(new Fdef("workloadRegionId", PrimitiveType.IntType, 14146502, false, false));
             all.Add(new Fdef("_type_", PrimitiveType.EnumType, 12041062, false, true));
-            all.Add(new Fdef("newName", PrimitiveType.BoolType, 16304203, false, false));
-            all.Add(new Fdef("GUID", PrimitiveType.BoolType, 2199177, false, false));
-            all.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.BoolType, 4872226, false, false));
+            all.Add(new Fdef("newName", PrimitiveType.String, 16304203, false, false));
+            all.Add(new Fdef("GUID", PrimitiveType.String, 2199177, false, false));
+            all.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.String, 4872226, false, false));
             all.Add(new Fdef("srmTemplateName", PrimitiveType.StringType, 12225331, false, false));
             all.Add(new Fdef("entityInfo", PrimitiveType.ClassType, 9835313, false, false));
             all.Add(new Fdef("flags", PrimitiveType.ClassType, 13627015, false, false));

@@ -779,7 +779,7 @@ namespace CvEntitiesDataContract
                 	{
                 		// The kinds here are declared separately from the C# property types.
                 		// Changing a property's type does not update them.
-                		return new XmlManagedMsg.Fdef("srmReportSet", XmlManagedMsg.PrimitiveType.INT64, 0005021760 , false, false);                    
+                		return new XmlManagedMsg.Fdef("srmReportSet", XmlManagedMsg.PrimitiveType.Int, 0005021760 , false, false);                    
                     }
                     return null;
         		case 1:
@@ -797,7 +797,7 @@ namespace CvEntitiesDataContract
         		case 2:
                     if (fieldId== 0014146502)  ///* workloadRegionId__0014146502 *///
                 	{
-                		return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT64, 0014146502 , false, false);                    
+                		return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 0014146502 , false, false);                    
                     }
 			        else if (fieldId== 0012041062)  ///* type__0012041062 *///
                 	{
@@ -813,13 +813,13 @@ namespace CvEntitiesDataContract
                     }
 			        else if (fieldId== 0016304203)  ///* newName__0016304203 *///
                 	{
-                		return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.BOOLEAN, 0016304203 , false, false);                    
+                		return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 0016304203 , false, false);                    
                     }
                     return null;
         		case 4:
                     if (fieldId== 0004728604)  ///* srmReportType__0004728604 *///
                 	{
-                		return new XmlManagedMsg.Fdef("srmReportType", XmlManagedMsg.PrimitiveType.INT64, 0004728604 , false, false);                    
+                		return new XmlManagedMsg.Fdef("srmReportType", XmlManagedMsg.PrimitiveType.Int, 0004728604 , false, false);                    
                     }
                     return null;
         		case 5:
@@ -835,13 +835,13 @@ namespace CvEntitiesDataContract
         		case 6:
                     if (fieldId== 0004872226)  ///* workloadRegionDisplayName__0004872226 *///
                 	{
-                		return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.BOOLEAN, 0004872226 , false, false);                    
+                		return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 0004872226 , false, false);                    
                     }
                     return null;
         		case 7:
                     if (fieldId== 0002199177)  ///* GUID__0002199177 *///
                 	{
-                		return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.BOOLEAN, 0002199177 , false, false);                    
+                		return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 0002199177 , false, false);                    
                     }
 			        else if (fieldId== 0010972907)  ///* srmReportSetName__0010972907 *///
                 	{
@@ -861,15 +861,15 @@ namespace CvEntitiesDataContract
     	 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-    		fdefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.BOOLEAN, 0002199177 , false, false));
-    		fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.BOOLEAN, 0004872226 , false, false));
+    		fdefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 0002199177 , false, false));
+    		fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 0004872226 , false, false));
     		fdefList.Add(new XmlManagedMsg.Fdef("srmReportName", XmlManagedMsg.PrimitiveType.STR, 0004526701 , false, false));
-    		fdefList.Add(new XmlManagedMsg.Fdef("srmReportSet", XmlManagedMsg.PrimitiveType.INT64, 0005021760 , false, false));
+    		fdefList.Add(new XmlManagedMsg.Fdef("srmReportSet", XmlManagedMsg.PrimitiveType.Int, 0005021760 , false, false));
     		fdefList.Add(new XmlManagedMsg.Fdef("srmReportSetName", XmlManagedMsg.PrimitiveType.STR, 0010972907 , false, false));
-    		fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT64, 0014146502 , false, false));
+    		fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 0014146502 , false, false));
     		fdefList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 0012041062 , false, true));
-    		fdefList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.BOOLEAN, 0016304203 , false, false));
-    		fdefList.Add(new XmlManagedMsg.Fdef("srmReportType", XmlManagedMsg.PrimitiveType.INT64, 0004728604 , false, false));
+    		fdefList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 0016304203 , false, false));
+    		fdefList.Add(new XmlManagedMsg.Fdef("srmReportType", XmlManagedMsg.PrimitiveType.Int, 0004728604 , false, false));
     		fdefList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CSMESSAGE, 0009835313 , false, false));
     		fdefList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CSMESSAGE, 0013627015 , false, false));
     		fdefList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CSMESSAGE, 0012311315 , false, false));

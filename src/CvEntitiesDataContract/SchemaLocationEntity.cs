@@ -554,7 +554,7 @@ namespace CvEntitiesDataContract {
                         return new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((int)(12311315)), false, false);
                     }
                     if ((fieldId == ((int)(3132465)))) {
-                        return new Fdef("schemaLocationId", PrimitiveType.INT, ((int)(3132465)), false, false);
+                        return new Fdef("schemaLocationId", PrimitiveType.UInt, ((int)(3132465)), false, false);
                     }
                     break;
                 case 6:
@@ -588,7 +588,7 @@ namespace CvEntitiesDataContract {
             fieldList.Add(new Fdef("newName", PrimitiveType.STRING, ((int)(16304203)), false, false));
             fieldList.Add(new Fdef("GUID", PrimitiveType.STRING, ((int)(2199177)), false, false));
             fieldList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, ((int)(4872226)), false, false));
-            fieldList.Add(new Fdef("schemaLocationId", PrimitiveType.INT, ((int)(3132465)), false, false));
+            fieldList.Add(new Fdef("schemaLocationId", PrimitiveType.UInt, ((int)(3132465)), false, false));
             fieldList.Add(new Fdef("entityInfo", PrimitiveType.CLASS, ((int)(9835313)), false, false));
             fieldList.Add(new Fdef("flags", PrimitiveType.CLASS, ((int)(13627015)), false, false));
             fieldList.Add(new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((int)(12311315)), false, false));

@@ -731,7 +731,7 @@ namespace CvEntitiesDataContract
                             // ByteArray, while subclientPolicyName is declared as String. Keep
                             // each one consistent with getAllFields, because the generic layer
                             // chooses its encoding from this type.
-                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.ByteArray, 16304203, false, false);//newName
+                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);//newName
                         }
                         else if (fieldId == 9835313)
                         {
@@ -761,7 +761,7 @@ namespace CvEntitiesDataContract
                     {
                         if (fieldId == 4872226)
                         {
-                            return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.ByteArray, 4872226, false, false);//workloadRegionDisplayName
+                            return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false);//workloadRegionDisplayName
                         }
                         else
                         {
@@ -772,7 +772,7 @@ namespace CvEntitiesDataContract
                     {
                         if (fieldId == 2199177)
                         {
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.ByteArray, 2199177, false, false);//GUID
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);//GUID
                         }
                         else
                         {
@@ -798,10 +798,10 @@ namespace CvEntitiesDataContract
             // getFieldAttribute together.
             fdeflist.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int32, 14146502, false, false));//workloadRegionId
             fdeflist.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.EnumType, 12041062, false, true));//_type_
-            fdeflist.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.ByteArray, 16304203, false, false));//newName
+            fdeflist.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));//newName
             fdeflist.Add(new XmlManagedMsg.Fdef("subclientPolicyId", XmlManagedMsg.PrimitiveType.Int32, 2053400, false, false));//subclientPolicyId
-            fdeflist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.ByteArray, 2199177, false, false));//GUID
-            fdeflist.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.ByteArray, 4872226, false, false));//workloadRegionDisplayName
+            fdeflist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));//GUID
+            fdeflist.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false));//workloadRegionDisplayName
             fdeflist.Add(new XmlManagedMsg.Fdef("subclientPolicyName", XmlManagedMsg.PrimitiveType.String, 10532680, false, false));//subclientPolicyName
             fdeflist.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ComplexType, 9835313, false, false));//entityInfo
             fdeflist.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ComplexType, 13627015, false, false));//flags

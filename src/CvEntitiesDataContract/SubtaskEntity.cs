@@ -581,7 +581,7 @@ namespace CvEntitiesDataContract {
                 case 0:
                     switch (fieldId) {
                         case 8319360/*taskId*/:
-                            return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.UInt, 8319360/*field id*/, false, false);
+                            return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Int, 8319360/*field id*/, false, false);
                     }
                     break;
                 case 1:
@@ -593,7 +593,7 @@ namespace CvEntitiesDataContract {
                 case 2:
                     switch (fieldId) {
                         case 14146502/*workloadRegionId*/:
-                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.UInt, 14146502/*field id*/, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502/*field id*/, false, false);
                         case 12041062/*_type_*/:
                             return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062/*field id*/, false, true);
                         case 677872/*subtaskName*/:
@@ -611,7 +611,7 @@ namespace CvEntitiesDataContract {
                 case 4:
                     switch (fieldId) {
                         case 4784064/*subtaskId*/:
-                            return new XmlManagedMsg.Fdef("subtaskId", XmlManagedMsg.PrimitiveType.UInt, 4784064/*field id*/, false, false);
+                            return new XmlManagedMsg.Fdef("subtaskId", XmlManagedMsg.PrimitiveType.Int, 4784064/*field id*/, false, false);
                     }
                     break;
                 case 5:
@@ -649,13 +649,13 @@ namespace CvEntitiesDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdl.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177/*field id*/, false, false));
             fdl.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226/*field id*/, false, false));
-            fdl.Add(new XmlManagedMsg.Fdef("subtaskId", XmlManagedMsg.PrimitiveType.UInt, 4784064/*field id*/, false, false));
-            fdl.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.UInt, 14146502/*field id*/, false, false));
+            fdl.Add(new XmlManagedMsg.Fdef("subtaskId", XmlManagedMsg.PrimitiveType.Int, 4784064/*field id*/, false, false));
+            fdl.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502/*field id*/, false, false));
             fdl.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062/*field id*/, false, true));
             fdl.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203/*field id*/, false, false));
             fdl.Add(new XmlManagedMsg.Fdef("taskName", XmlManagedMsg.PrimitiveType.String, 9099696/*field id*/, false, false));
             fdl.Add(new XmlManagedMsg.Fdef("subtaskName", XmlManagedMsg.PrimitiveType.String, 677872/*field id*/, false, false));
-            fdl.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.UInt, 8319360/*field id*/, false, false));
+            fdl.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Int, 8319360/*field id*/, false, false));
             fdl.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.Message, 9835313/*field id*/, false, false));
             fdl.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Message, 13627015/*field id*/, false, false));
             fdl.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Message, 12311315/*field id*/, false, false));

@@ -592,8 +592,7 @@ namespace CvEntitiesDataContract {
                 case 1:
                     switch (fieldId) { // full fieldId
                         case 3552281: // tags
-                            // ComplexType is used for the list and for the nested message types,
-                            // while _type_ alone is described as ClassType.
+                            // ComplexType is used for the list and for the nested message types.
                             return new Fdef("tags", PrimitiveType.ComplexType, 3552281, true, false);
                         default:
                             return null;
@@ -605,7 +604,7 @@ namespace CvEntitiesDataContract {
                             // getNameToFieldId maps that same string back to this id.
                             return new Fdef("workloadRegionId", PrimitiveType.Int, 14146502, false, false);
                         case 12041062: // _type_
-                            return new Fdef("_type_", PrimitiveType.ClassType, 12041062, false, true);
+                            return new Fdef("_type_", PrimitiveType.Enum, 12041062, false, true);
                         default:
                             return null;
                     }

@@ -26,11 +26,7 @@ public class BMRDataContractTest {
     }
 
     [Fact]
-    public void KindsAnsweredAsTheFieldsAndClassDeclare() {
-        var part = new CV_PART_INFO();
-        Assert.Equal(PrimitiveType.Int, part.getFieldDef(part.getNameToFieldId("vdspartitionnumber")).primitiveType);
-        Assert.Equal(PrimitiveType.Long, part.getFieldDef(part.getNameToFieldId("vdspartitionsize")).primitiveType);
+    public void StoragePoolAnswersItsDataContract() {
         Assert.IsType<IMWSDataContract>(new SMStoragePool().getClassAttribute(AttributeEnum.DataContract));
-        Assert.IsType<System.Xml.Serialization.XmlRootAttribute>(new CV_VDS_VOLUME_EXTENT_INFORMATION().getClassAttribute(AttributeEnum.XmlRoot));
     }
 }

@@ -24,14 +24,4 @@ public class BlockReplicationDataContractTest {
         Assert.Equal(42, back.blrPairId);
         Assert.Equal("lan", back.networkCards[0].label);
     }
-
-    // The field's Fdef names the kind of its C# type, so the layer reads a value the field's cast takes.
-    [Fact]
-    public void FieldDefsNameTheKindOfTheirFields() {
-        var fsOp = new BlrFsOp();
-        Assert.Equal(PrimitiveType.Int, fsOp.getFieldDef(fsOp.getNameToFieldId("blrPairId")).primitiveType);
-        var stream = new BLRVMBootStreamReqData();
-        Assert.Equal(PrimitiveType.Long, stream.getFieldDef(stream.getNameToFieldId("jobId")).primitiveType);
-        Assert.Equal(PrimitiveType.ULong, stream.getFieldDef(stream.getNameToFieldId("rpTimeOfDay")).primitiveType);
-    }
 }

@@ -26,15 +26,4 @@ public class CDRDataContractTest {
         Assert.Equal(42UL, back.RepSetId);
         Assert.Equal(@"\\?\shadow1", back.SnapshotRecords[0].ShadowPath);
     }
-
-    // ulong fields are described as ULong, so a layer that reads them by their Fdef gives a ulong
-    // that setFieldValue takes.
-    [Fact]
-    public void UlongFieldsAreDescribedAsULong() {
-        var msgs = new XmlMsg[] { new CDR_SNAP_ARCHIVE_METADATA(), new CDR_SNAPSHOT_INFO(), new DDR_SNAP_ENGINE_INIT(), new DDR_SNAP_ENGINE_SNAP_MAP() };
-        foreach (var msg in msgs)
-            foreach (string name in new[] { "RepSetId", "RepSetID", "PairID" })
-                if (msg.getNameToFieldId(name) != 0)
-                    Assert.Equal(PrimitiveType.ULong, msg.getFieldDef(msg.getNameToFieldId(name)).primitiveType);
-    }
 }

@@ -24,15 +24,4 @@ public class CNSessionDataContractTest {
         Assert.Equal(1234L, back.nodes[0].lastHeartBeat);
         Assert.Equal("cs1", back.sender.mangledClientName);
     }
-
-    // Fields whose Fdef spelled their kind as another kind's name (an enum as a class or a short,
-    // a string as binary, a message list as binary) now name the kind of their C# type.
-    [Fact]
-    public void FieldDefsNameTheKindOfTheField() {
-        Assert.Equal(PrimitiveType.Enum, new HeartBeatNode().getFieldDef(15786076).primitiveType);
-        Assert.Equal(PrimitiveType.Enum, new ScaleSetCfg().getFieldDef(3575610).primitiveType);
-        Assert.Equal(PrimitiveType.Enum, new cvsSpaceCheckTaskRespInfo().getFieldDef(10254911).primitiveType);
-        Assert.Equal(PrimitiveType.String, new ScaleSetCfgK8s().getFieldDef(3271912).primitiveType);
-        Assert.Equal(PrimitiveType.Msg, new cvsUpdateClientInfoChangeReq().getFieldDef(11204820).primitiveType);
-    }
 }

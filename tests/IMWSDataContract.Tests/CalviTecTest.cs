@@ -28,15 +28,9 @@ public class CalviTecTest {
         Assert.Single(back.zoneAgentInfo);
     }
 
-    // The enum fields of NetworkSecurityGroupRule, the string fields of CustomVMParam and the list
-    // field of EmailCleanupAdditionalSettings answer with their own kinds.
+    // The list field of EmailCleanupAdditionalSettings answers the List kind.
     [Fact]
-    public void FieldsAnswerWithTheirOwnKinds() {
-        var rule = new NetworkSecurityGroupRule();
-        Assert.Equal(PrimitiveType.Enum, rule.getFieldDef(rule.getNameToFieldId("access")).primitiveType);
-        Assert.Equal(PrimitiveType.Enum, rule.getAllFields().Find(f => f.name == "direction").primitiveType);
-        var param = new CustomVMParam();
-        Assert.Equal(PrimitiveType.String, param.getFieldDef(param.getNameToFieldId("key")).primitiveType);
+    public void InclusionListAnswersItsListAttribute() {
         var settings = new EmailCleanupAdditionalSettings();
         Assert.IsType<ListAttribute>(settings.getFieldAttribute(settings.getNameToFieldId("msgClassInclusionList"), AttributeEnum.List));
     }

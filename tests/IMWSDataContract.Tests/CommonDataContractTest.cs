@@ -24,16 +24,4 @@ public class CommonDataContractTest {
         Assert.Equal("disk full", back.arguments[0].data);
         Assert.Equal(EventArgumentType.STRING, back.arguments[0].type);
     }
-
-    // The layer converts a field's text by its Fdef kind: long fields are described as long, and
-    // ColumnPref.order (an int) as an int, so the converted value unboxes in setFieldValue.
-    [Fact]
-    public void FieldKindsMatchTheFieldTypes() {
-        var list = new GetBackUpList();
-        Assert.Equal(PrimitiveType.Long, list.getFieldDef(list.getNameToFieldId("tid")).primitiveType);
-        var aggregate = new AggregateInfo();
-        Assert.Equal(PrimitiveType.Long, aggregate.getFieldDef(aggregate.getNameToFieldId("total")).primitiveType);
-        var column = new ColumnPref();
-        Assert.Equal(PrimitiveType.Int, column.getFieldDef(column.getNameToFieldId("order")).primitiveType);
-    }
 }

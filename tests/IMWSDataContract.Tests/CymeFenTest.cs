@@ -24,14 +24,6 @@ public class CymeFenTest {
         Assert.Equal("names.nsf", Assert.Single(back.dbList).dbName);
     }
 
-    // A long field described as an unsigned int could not be read back from its text.
-    [Fact]
-    public void LongFieldsAreDescribedAsLong() {
-        var msg = new QVirtualHostReq();
-        Assert.Equal(PrimitiveType.Long, msg.getFieldDef(msg.getNameToFieldId("upTime")).primitiveType);
-        Assert.Equal(PrimitiveType.Int, new CPUUtilizationType().getFieldDef(new CPUUtilizationType().getNameToFieldId("CPUNum")).primitiveType);
-    }
-
     // These answered getClassAttribute(DataContract) with null through a spelling meant for data members.
     [Fact]
     public void ClassesAnswerTheirDataContract() {

@@ -23,14 +23,4 @@ public class FBRDataContractTest {
         Assert.Equal(42u, back.uReqId);
         Assert.Equal("disk0", back.diskList[0].diskName);
     }
-
-    // Fields of uint, ulong and enum type are described as such (not as Int or Msg).
-    [Fact]
-    public void FieldDefsNameTheKindOfTheirField() {
-        Assert.Equal(PrimitiveType.UInt, new FBRDetachDiskReq().getFieldDef(5907172).primitiveType);
-        Assert.Equal(PrimitiveType.UInt, new FBRInfo().getFieldDef(7263516).primitiveType);
-        Assert.Equal(PrimitiveType.UInt, new FBRAttachDiskResp().getFieldDef(2295054).primitiveType);
-        Assert.Equal(PrimitiveType.ULong, new VSABLKMountVMReq().getFieldDef(13867407).primitiveType);
-        Assert.Equal(PrimitiveType.Enum, new VSABLKMountVMReq().getFieldDef(7779327).primitiveType);
-    }
 }

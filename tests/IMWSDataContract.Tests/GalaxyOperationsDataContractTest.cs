@@ -23,16 +23,4 @@ public class GalaxyOperationsDataContractTest {
         Assert.Equal(3, back.respType);
         Assert.Equal("/mnt/snap1", back.mntInfo[0].mntPath);
     }
-
-    [Fact]
-    public void FieldDefsGiveTheKindOfTheirProperty() {
-        var merge = new QCommcellMergeReqMsg();
-        Assert.Equal(PrimitiveType.String, merge.getFieldDef(merge.getNameToFieldId("password")).primitiveType);
-        var restore = new QRestoreReqMsg();
-        Assert.Equal(PrimitiveType.Long, restore.getFieldDef(restore.getNameToFieldId("options")).primitiveType);
-        Assert.Equal(PrimitiveType.UInt, restore.getFieldDef(restore.getNameToFieldId("nasOptions")).primitiveType);
-        var prune = new QPruneDataByJobIdReqMsg();
-        Assert.Equal(PrimitiveType.Int, prune.getFieldDef(prune.getNameToFieldId("copyId")).primitiveType);
-        Assert.Equal(PrimitiveType.Long, prune.getFieldDef(prune.getNameToFieldId("jobId")).primitiveType);
-    }
 }

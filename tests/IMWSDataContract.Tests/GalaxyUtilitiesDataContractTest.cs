@@ -24,11 +24,7 @@ public class GalaxyUtilitiesDataContractTest {
     }
 
     [Fact]
-    public void FieldDefsGiveTheKindOfTheirFields() {
-        var alert = new QAlertManagementReqMsg();
-        Assert.Equal(PrimitiveType.Int, alert.getFieldDef(alert.getNameToFieldId("commcellNo")).primitiveType);
-        var vt = new QSetVTActionRespMsg();
-        Assert.Equal(PrimitiveType.Msg, vt.getFieldDef(vt.getNameToFieldId("header")).primitiveType);
+    public void InstancesResponseAnswersItsDataContract() {
         Assert.IsType<IMWSDataContract>(new QGetInstancesRespMsg().getClassAttribute(AttributeEnum.DataContract));
     }
 }

@@ -8,7 +8,8 @@ using Xunit;
 using XmlManagedMsg;
 
 // Over every message class of a part: each field of getAllFields has one id and name in
-// getNameToFieldId and getFieldDef, takes a value of its C# type through setFieldValue and gives it
+// getNameToFieldId and getFieldDef, is of the kind of its property's C# type, takes a value of that
+// type through setFieldValue and gives it
 // back through getFieldValue, and getFieldAttribute answers as the property's own XML attribute
 // says; getClassAttribute(XmlRoot) names the class's own [XmlRoot].
 public class MessageSweep {
@@ -54,6 +55,9 @@ public class MessageSweep {
             PropertyInfo property = Property(type, fdef.name);
             if (property == null)
                 return field + ": no property of that name";
+            PrimitiveType? fieldKind = Kind(property.PropertyType);
+            if (fieldKind != null && Canonical(byId.primitiveType) != fieldKind)
+                return field + ": getFieldDef gives the kind " + byId.primitiveType + " (" + (int)byId.primitiveType + ") for a " + property.PropertyType.Name;
             object value = Sample(property.PropertyType);
             msg.setFieldValue(fdef.fieldId, value);
             object back = null;
@@ -69,6 +73,31 @@ public class MessageSweep {
             }
         }
         return null;
+    }
+
+    // The kind of field that a property's C# type is, or of its items for a list.
+    static PrimitiveType? Kind(Type type) {
+        if (type.IsGenericType && typeof(IList).IsAssignableFrom(type))
+            type = type.GetGenericArguments()[0];
+        type = Nullable.GetUnderlyingType(type) ?? type;
+        if (type.IsEnum) return PrimitiveType.Enum;
+        if (typeof(XmlMsg).IsAssignableFrom(type)) return PrimitiveType.Msg;
+        switch (Type.GetTypeCode(type)) {
+            case TypeCode.String: return PrimitiveType.String;
+            case TypeCode.Int32: return PrimitiveType.Int;
+            case TypeCode.Int64: return PrimitiveType.Long;
+            case TypeCode.UInt32: return PrimitiveType.UInt;
+            case TypeCode.UInt64: return PrimitiveType.ULong;
+            case TypeCode.Boolean: return PrimitiveType.Bool;
+            case TypeCode.Double: return PrimitiveType.Double;
+            case TypeCode.Single: return PrimitiveType.Float;
+            case TypeCode.Int16: return PrimitiveType.Short;
+        }
+        return null;
+    }
+
+    static PrimitiveType Canonical(PrimitiveType kind) {
+        return kind == PrimitiveType.Int64 ? PrimitiveType.Long : kind == PrimitiveType.WString ? PrimitiveType.String : kind;
     }
 
     static PropertyInfo Property(Type type, string name) {

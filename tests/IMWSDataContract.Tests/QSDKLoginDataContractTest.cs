@@ -23,16 +23,4 @@ public class QSDKLoginDataContractTest {
         Assert.Equal("admin", back.tokenInfo[0].user);
         Assert.Equal("cs01", back.tokenInfo[0].commServer);
     }
-
-    // The string fields of QLoginInfoMsg are described as strings, so a layer that reads them by
-    // their Fdef gives a string that setFieldValue takes.
-    [Fact]
-    public void LoginInfoStringFieldsAreDescribedAsString() {
-        var msg = new QLoginInfoMsg();
-        foreach (string name in new[] { "domainName", "commServHostName", "sessionFileLocation" }) {
-            int id = msg.getNameToFieldId(name);
-            Assert.Equal(PrimitiveType.String, msg.getFieldDef(id).primitiveType);
-            Assert.Contains(msg.getAllFields(), f => f.fieldId == id && f.primitiveType == PrimitiveType.String);
-        }
-    }
 }

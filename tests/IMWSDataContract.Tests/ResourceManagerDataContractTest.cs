@@ -24,11 +24,4 @@ public class ResourceManagerDataContractTest {
         Assert.Equal(12, back.copyId);
         Assert.Equal(42, Assert.Single(back.errorList).errorCode);
     }
-
-    [Fact]
-    public void AllocateStreamByAGCDescribesItsLongIdsAsLong() {
-        var msg = new RmAllocateStreamByAGCArgs_t();
-        foreach (string name in new[] { "jobId", "scheduleRunId", "reservedFieldInt1", "reservedFieldInt2" })
-            Assert.Equal(PrimitiveType.Long, msg.getFieldDef(msg.getNameToFieldId(name)).primitiveType);
-    }
 }

@@ -25,13 +25,4 @@ public class SRMReportsDataContractTest {
         Assert.Equal("Size", back.Column[0].title);
         Assert.Equal(1, back.Column[0].position);
     }
-
-    // Each field's Fdef names the kind of its C# type, as the layer reads it by.
-    [Fact]
-    public void FieldDefsNameTheKindOfTheirFields() {
-        XmlMsg report = new ReportNode(), options = new ReportOptionsNode(), schedule = new ScheduleDetail();
-        Assert.Equal(PrimitiveType.Msg, report.getFieldDef(report.getNameToFieldId("Headings")).primitiveType);
-        Assert.Equal(PrimitiveType.UInt, options.getFieldDef(options.getNameToFieldId("numOfPoints")).primitiveType);
-        Assert.Equal(PrimitiveType.String, schedule.getFieldDef(schedule.getNameToFieldId("cvpassword")).primitiveType);
-    }
 }

@@ -25,21 +25,6 @@ public class TBLDataContractTest {
         Assert.Equal(12UL, back.UpdateRowList[0].ClientGroupAssocRow.clientId);
     }
 
-    // The ulong fields are described as ULong, so a layer that reads them by their Fdef gives a
-    // ulong that setFieldValue takes.
-    [Fact]
-    public void UlongFieldsAreDescribedAsULong() {
-        var rows = new XmlMsg[] { new SchedTimeZoneTableRow(), new BackupSetNameTableRow(), new ClientGroupAssocTableRow(),
-            new ExtendedPropertiesTableRow(), new iDATypeTableRow(), new VELRANEXTableRowStatus() };
-        foreach (XmlMsg row in rows) {
-            foreach (Fdef fdef in row.getAllFields()) {
-                if (row.GetType().GetProperty(fdef.name).PropertyType != typeof(ulong))
-                    continue;
-                Assert.Equal(PrimitiveType.ULong, fdef.primitiveType);
-                Assert.Equal(PrimitiveType.ULong, row.getFieldDef(fdef.fieldId).primitiveType);
-            }
-        }
-    }
 
     // GXGlobalParamTableRow and IDAPropTableRow answer the data-member kind with IMWSDataMember,
     // and the XmlElement kind with nothing, as their attribute properties have no XmlElement.

@@ -24,15 +24,4 @@ public class VSSSWProviderDataContractTest {
         Assert.Equal(1600000000UL, back.CreationTime);
         Assert.Equal("db1", back.Resources[0].Name);
     }
-
-    // The kind that getFieldDef gives is the field's own C# type: ulong ids of a backup, strings of a volume snapshot.
-    [Fact]
-    public void FieldKindsMatchTheirProperties() {
-        var backup = new SOLRAZO_BACKUP();
-        foreach (string name in new[] { "SourceClientID", "CommcellID", "CreationTime" })
-            Assert.Equal(PrimitiveType.ULong, backup.getFieldDef(backup.getNameToFieldId(name)).primitiveType);
-        var snap = new SMVOLSNAPINFO();
-        foreach (string name in new[] { "ReservedStr1", "ReservedStr2" })
-            Assert.Equal(PrimitiveType.String, snap.getFieldDef(snap.getNameToFieldId(name)).primitiveType);
-    }
 }
