@@ -200,12 +200,12 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 2438726)
                         {
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ePTuint64, 2438726U, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ePTuint64, 2438726, false, false);
                         }
 
                         if ((int)fieldId == 6893746)
                         {
-                            return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.ePTint32, 6893746U, false, false);
+                            return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.ePTint32, 6893746, false, false);
                         }
 
                         return null;
@@ -224,8 +224,8 @@ namespace ElleRix
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             // dataMember
-            list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ePTuint64, 2438726U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.ePTint32, 6893746U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ePTuint64, 2438726, false, false));
+            list.Add(new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.ePTint32, 6893746, false, false));
             return list;
         }
 
@@ -477,7 +477,7 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 3575610)
                         {
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ePTint32, 3575610U, false, false);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ePTint32, 3575610, false, false);
                         }
 
                         return null;
@@ -486,7 +486,7 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 3373707)
                         {
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707U, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707, false, false);
                         }
 
                         return null;
@@ -501,8 +501,8 @@ namespace ElleRix
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             // dataMember
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ePTint32, 3575610U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ePTint32, 3575610, false, false));
             return list;
         }
 
@@ -993,12 +993,12 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 12734262)
                         {
-                            return new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.ePTint32, 12734262U, false, false);
+                            return new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.ePTint32, 12734262, false, false);
                         }
 
                         if ((int)fieldId == 2001042)
                         {
-                            return new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042U, false, false);
+                            return new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042, false, false);
                         }
 
                         return null;
@@ -1007,7 +1007,7 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 13779044)
                         {
-                            return new XmlManagedMsg.Fdef("productionFileSystem", XmlManagedMsg.PrimitiveType.ePTstring, 13779044U, false, false);
+                            return new XmlManagedMsg.Fdef("productionFileSystem", XmlManagedMsg.PrimitiveType.ePTstring, 13779044, false, false);
                         }
 
                         return null;
@@ -1016,7 +1016,7 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 4821026)
                         {
-                            return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ePTint64, 4821026U, false, false);
+                            return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ePTint64, 4821026, false, false);
                         }
 
                         return null;
@@ -1025,12 +1025,12 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 2448867)
                         {
-                            return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867U, false, false);
+                            return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867, false, false);
                         }
 
                         if ((int)fieldId == 3373707)
                         {
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707U, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707, false, false);
                         }
 
                         return null;
@@ -1039,7 +1039,7 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 6780279)
                         {
-                            return new XmlManagedMsg.Fdef("percentageUsed", XmlManagedMsg.PrimitiveType.ePTint32, 6780279U, false, false);
+                            return new XmlManagedMsg.Fdef("percentageUsed", XmlManagedMsg.PrimitiveType.ePTint32, 6780279, false, false);
                         }
 
                         return null;
@@ -1058,13 +1058,13 @@ namespace ElleRix
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             // dataMember
-            list.Add(new XmlManagedMsg.Fdef("percentageUsed", XmlManagedMsg.PrimitiveType.ePTint32, 6780279U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.ePTint32, 12734262U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("productionFileSystem", XmlManagedMsg.PrimitiveType.ePTstring, 13779044U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ePTint64, 4821026U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("percentageUsed", XmlManagedMsg.PrimitiveType.ePTint32, 6780279, false, false));
+            list.Add(new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.ePTint32, 12734262, false, false));
+            list.Add(new XmlManagedMsg.Fdef("productionFileSystem", XmlManagedMsg.PrimitiveType.ePTstring, 13779044, false, false));
+            list.Add(new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ePTstring, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ePTint64, 4821026, false, false));
+            list.Add(new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042, false, false));
             return list;
         }
 
@@ -1521,12 +1521,12 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 13345672)
                         {
-                            return new XmlManagedMsg.Fdef("potentialSpace", XmlManagedMsg.PrimitiveType.ePTint64, 13345672U, false, false);
+                            return new XmlManagedMsg.Fdef("potentialSpace", XmlManagedMsg.PrimitiveType.ePTint64, 13345672, false, false);
                         }
 
                         if ((int)fieldId == 2001042)
                         {
-                            return new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042U, false, false);
+                            return new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042, false, false);
                         }
 
                         return null;
@@ -1535,7 +1535,7 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 8796406)
                         {
-                            return new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.ePTSRMTimeStamp, 8796406U, false, false);
+                            return new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.ePTSRMTimeStamp, 8796406, false, false);
                         }
 
                         return null;
@@ -1544,7 +1544,7 @@ namespace ElleRix
                     {
                         if ((int)fieldId == 2448867)
                         {
-                            return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867U, false, false);
+                            return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867, false, false);
                         }
 
                         return null;
@@ -1563,10 +1563,10 @@ namespace ElleRix
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             // dataMember
-            list.Add(new XmlManagedMsg.Fdef("potentialSpace", XmlManagedMsg.PrimitiveType.ePTint64, 13345672U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.ePTSRMTimeStamp, 8796406U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("potentialSpace", XmlManagedMsg.PrimitiveType.ePTint64, 13345672, false, false));
+            list.Add(new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.ePTint64, 2448867, false, false));
+            list.Add(new XmlManagedMsg.Fdef("spaceFree", XmlManagedMsg.PrimitiveType.ePTint64, 2001042, false, false));
+            list.Add(new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.ePTSRMTimeStamp, 8796406, false, false));
             return list;
         }
 

@@ -4,7 +4,6 @@ using System.Net.Sockets;
 using System.Xml.Serialization; 
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CSMessagingDataContract;
 using ElleRix;
 
 namespace ElleRix {

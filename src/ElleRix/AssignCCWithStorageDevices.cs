@@ -132,7 +132,7 @@ namespace ElleRix
 				case 4:
 					if ((fieldId == 144874))
 					{
-						return new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874u, true, false);
+						return new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874, true, false);
 					}
 					break;
 			}
@@ -142,7 +142,7 @@ namespace ElleRix
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			all.Add(new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874u, true, false));
+			all.Add(new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874, true, false));
 
 			return all;
 		}

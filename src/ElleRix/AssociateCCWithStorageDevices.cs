@@ -193,14 +193,14 @@ namespace ElleRix
 	    			switch (fieldId)
 	    			{
 		    			case 4887110: 
-		    				return new XmlManagedMsg.Fdef("costcategoryId", XmlManagedMsg.PrimitiveType.UINT64, 4887110u, false, false);
+		    				return new XmlManagedMsg.Fdef("costcategoryId", XmlManagedMsg.PrimitiveType.UINT64, 4887110, false, false);
 	    			}
 	    			break;
 	    		case 0x05: 
 	    			switch (fieldId)
 	    			{
 		    			case 3393155: 
-		    				return new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155u, false, false);
+		    				return new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155, false, false);
 	    			}
 	    			break;
 	    		case 0x09: 
@@ -209,7 +209,7 @@ namespace ElleRix
 		    			case 5008549: 
 		    				// The fourth argument is true only for this field, marking it as a
 		    				// list of UINT64 values.
-		    				return new XmlManagedMsg.Fdef("storageResourcesId", XmlManagedMsg.PrimitiveType.UINT64, 5008549u, true, false);
+		    				return new XmlManagedMsg.Fdef("storageResourcesId", XmlManagedMsg.PrimitiveType.UINT64, 5008549, true, false);
 	    			}
 	    			break;
             }
@@ -220,11 +220,11 @@ namespace ElleRix
 	    {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 		    
-		    fields.Add(new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155u, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("costcategoryId", XmlManagedMsg.PrimitiveType.UINT64, 4887110u, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("costcategoryId", XmlManagedMsg.PrimitiveType.UINT64, 4887110, false, false));
 		    // This order follows neither the property order nor the id order; anything that
 		    // depends on the order of this list depends on this exact sequence.
-		    fields.Add(new XmlManagedMsg.Fdef("storageResourcesId", XmlManagedMsg.PrimitiveType.UINT64, 5008549u, true, false));
+		    fields.Add(new XmlManagedMsg.Fdef("storageResourcesId", XmlManagedMsg.PrimitiveType.UINT64, 5008549, true, false));
 		    
 		    return fields;
 	    }

@@ -646,61 +646,61 @@ namespace ElleRix
                         {
                         // The final two flags are false for all scalar fields here; only the list
                         // field in NASEnumerateFileSystemsResponse passes true for the first.
-                        return new Fdef("freeInodes" ,PrimitiveType.INT64 ,	3960180U, false, false);
+                        return new Fdef("freeInodes" ,PrimitiveType.INT64 ,	3960180, false, false);
                         }
                     else if (fieldId == 3575610)
                         {
-                        return new Fdef("type" ,PrimitiveType.INT32 ,	3575610U, false, false);
+                        return new Fdef("type" ,PrimitiveType.INT32 ,	3575610, false, false);
                         }
                     else if (fieldId == 6871030)
                         {
-                        return new Fdef("fileSystemName" ,PrimitiveType.STRING ,	6871030U, false, false);
+                        return new Fdef("fileSystemName" ,PrimitiveType.STRING ,	6871030, false, false);
                         }
                     break;
                 case (1):
                     if (fieldId == 15225421)
                         {
-                        return new Fdef("automaticExtensionEnabled" ,PrimitiveType.BOOL ,	15225421U, false, false);
+                        return new Fdef("automaticExtensionEnabled" ,PrimitiveType.BOOL ,	15225421, false, false);
                         }
                     break;
                 case (2):
                     if (fieldId == 12734262)
                         {
-                        return new Fdef("renrilioId" ,PrimitiveType.INT32 ,	12734262U, false, false);
+                        return new Fdef("renrilioId" ,PrimitiveType.INT32 ,	12734262, false, false);
                         }
                     else if (fieldId == 3393862)
                         {
-                        return new Fdef("fileSystemId" ,PrimitiveType.INT32 ,	3393862U, false, false);
+                        return new Fdef("fileSystemId" ,PrimitiveType.INT32 ,	3393862, false, false);
                         }
                     else if (fieldId == 1538622)
                         {
-                        return new Fdef("maxCapacity" ,PrimitiveType.INT64 ,	1538622U, false, false);
+                        return new Fdef("maxCapacity" ,PrimitiveType.INT64 ,	1538622, false, false);
                         }
                     else if (fieldId == 2001042)
                         {
-                        return new Fdef("spaceFree" ,PrimitiveType.INT64 ,	2001042U, false, false);
+                        return new Fdef("spaceFree" ,PrimitiveType.INT64 ,	2001042, false, false);
                         }
                     break;
                 case (3):
                     if (fieldId == 15221253)
                         {
-                        return new Fdef("usedInodes" ,PrimitiveType.INT64 ,	15221253U, false, false);
+                        return new Fdef("usedInodes" ,PrimitiveType.INT64 ,	15221253, false, false);
                         }
                     break;
                 case (7):
                     if (fieldId == 2448867)
                         {
-                        return new Fdef("spaceUsed" ,PrimitiveType.INT64 ,	2448867U, false, false);
+                        return new Fdef("spaceUsed" ,PrimitiveType.INT64 ,	2448867, false, false);
                         }
                     break;
                 case (8):
                     if (fieldId == 12726348)
                         {
-                        return new Fdef("totalInodes" ,PrimitiveType.INT64 ,	12726348U, false, false);
+                        return new Fdef("totalInodes" ,PrimitiveType.INT64 ,	12726348, false, false);
                         }
                     else if (fieldId == 11996568)
                         {
-                        return new Fdef("virtualProvisioning" ,PrimitiveType.BOOL ,	11996568U, false, false);
+                        return new Fdef("virtualProvisioning" ,PrimitiveType.BOOL ,	11996568, false, false);
                         }
                     break;
                 }
@@ -713,18 +713,18 @@ namespace ElleRix
             // A new list is built on each call, so callers may modify the result without affecting
             // later calls.
             List <Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("renrilioId" ,PrimitiveType.INT32 ,	12734262U, false, false));
-            fields.Add(new Fdef("fileSystemId" ,PrimitiveType.INT32 ,	3393862U, false, false));
-            fields.Add(new Fdef("automaticExtensionEnabled" ,PrimitiveType.BOOL ,	15225421U, false, false));
-            fields.Add(new Fdef("spaceUsed" ,PrimitiveType.INT64 ,	2448867U, false, false));
-            fields.Add(new Fdef("freeInodes" ,PrimitiveType.INT64 ,	3960180U, false, false));
-            fields.Add(new Fdef("maxCapacity" ,PrimitiveType.INT64 ,	1538622U, false, false));
-            fields.Add(new Fdef("type" ,PrimitiveType.INT32 ,	3575610U, false, false));
-            fields.Add(new Fdef("spaceFree" ,PrimitiveType.INT64 ,	2001042U, false, false));
-            fields.Add(new Fdef("usedInodes" ,PrimitiveType.INT64 ,	15221253U, false, false));
-            fields.Add(new Fdef("fileSystemName" ,PrimitiveType.STRING ,	6871030U, false, false));
-            fields.Add(new Fdef("totalInodes" ,PrimitiveType.INT64 ,	12726348U, false, false));
-            fields.Add(new Fdef("virtualProvisioning" ,PrimitiveType.BOOL ,	11996568U, false, false));
+            fields.Add(new Fdef("renrilioId" ,PrimitiveType.INT32 ,	12734262, false, false));
+            fields.Add(new Fdef("fileSystemId" ,PrimitiveType.INT32 ,	3393862, false, false));
+            fields.Add(new Fdef("automaticExtensionEnabled" ,PrimitiveType.BOOL ,	15225421, false, false));
+            fields.Add(new Fdef("spaceUsed" ,PrimitiveType.INT64 ,	2448867, false, false));
+            fields.Add(new Fdef("freeInodes" ,PrimitiveType.INT64 ,	3960180, false, false));
+            fields.Add(new Fdef("maxCapacity" ,PrimitiveType.INT64 ,	1538622, false, false));
+            fields.Add(new Fdef("type" ,PrimitiveType.INT32 ,	3575610, false, false));
+            fields.Add(new Fdef("spaceFree" ,PrimitiveType.INT64 ,	2001042, false, false));
+            fields.Add(new Fdef("usedInodes" ,PrimitiveType.INT64 ,	15221253, false, false));
+            fields.Add(new Fdef("fileSystemName" ,PrimitiveType.STRING ,	6871030, false, false));
+            fields.Add(new Fdef("totalInodes" ,PrimitiveType.INT64 ,	12726348, false, false));
+            fields.Add(new Fdef("virtualProvisioning" ,PrimitiveType.BOOL ,	11996568, false, false));
             return fields;
             }
 

@@ -178,16 +178,16 @@ namespace ElleRix
                 case 6:
                     if (fieldId == 5478866)
                     {
-                        // PTR with the first flag true marks a list of messages, unlike the scalar
+                        // Msg with the first flag true marks a list of messages, unlike the scalar
                         // fields in the other types.
-                        return new Fdef("movers", PrimitiveType.PTR, 5478866, true, false);
+                        return new Fdef("movers", PrimitiveType.Msg, 5478866, true, false);
                     }
                     break;
 
                 case 7:
                     if (fieldId == 10911137)
                     {
-                        return new Fdef("usage", PrimitiveType.PTR, 10911137, true, false);
+                        return new Fdef("usage", PrimitiveType.Msg, 10911137, true, false);
                     }
                     break;
 
@@ -198,8 +198,8 @@ namespace ElleRix
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retList = new List<Fdef>();
-            retList.Add(new Fdef("movers", PrimitiveType.PTR, 5478866, true, false));
-            retList.Add(new Fdef("usage", PrimitiveType.PTR, 10911137, true, false));
+            retList.Add(new Fdef("movers", PrimitiveType.Msg, 5478866, true, false));
+            retList.Add(new Fdef("usage", PrimitiveType.Msg, 10911137, true, false));
             return retList;
         }
 

@@ -420,51 +420,51 @@ namespace ElleRix {
       switch((fieldId % 10)) {
         case 0:
           if((fieldId == 340160)) {
-            return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.CONTAINER, 340160u, false, false);
+            return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false);
           }
           break;
         case 1:
           if((fieldId == 11371771)) {
-            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, 11371771u, false, false);
+            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ULong, 11371771, false, false);
           }
           break;
         case 2:
           if((fieldId == 8329382)) {
-            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.ENUM, 8329382u, false, false);
+            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.ULong, 8329382, false, false);
           }
           if((fieldId == 1953622)) {
-            return new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.CONTAINER, 1953622u, false, false);
+            return new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.String, 1953622, false, false);
           }
           break;
         case 4:
           if((fieldId == 11732214)) {
-            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CONTAINER, 11732214u, false, false);
+            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false);
           }
           if((fieldId == 11673764)) {
-            return new XmlManagedMsg.Fdef("sharePath", XmlManagedMsg.PrimitiveType.CONTAINER, 11673764u, false, false);
+            return new XmlManagedMsg.Fdef("sharePath", XmlManagedMsg.PrimitiveType.String, 11673764, false, false);
           }
           break;
         case 5:
           if((fieldId == 8723895)) {
-            return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOL, 8723895u, false, false);
+            return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Int, 8723895, false, false);
           }
           break;
         case 6:
           if((fieldId == 2438726)) {
-            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ENUM, 2438726u, false, false);
+            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
           }
           if((fieldId == 11253016)) {
-            return new XmlManagedMsg.Fdef("isAssigned", XmlManagedMsg.PrimitiveType.BOOL, 11253016u, false, false);
+            return new XmlManagedMsg.Fdef("isAssigned", XmlManagedMsg.PrimitiveType.Int, 11253016, false, false);
           }
           break;
         case 8:
           if((fieldId == 12831888)) {
-            return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ENUM, 12831888u, false, false);
+            return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false);
           }
           if((fieldId == 1511528)) {
             // This is the only field here whose last constructor argument is true, alongside the
             // EXTENDEDENUM tag for the BEResourceType member.
-            return new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.EXTENDEDENUM, 1511528u, false, true);
+            return new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.EXTENDEDENUM, 1511528, false, true);
           }
           break;
       }
@@ -474,17 +474,17 @@ namespace ElleRix {
     /// getAllFields.
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fieldDef.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOL, 8723895u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ENUM, 2438726u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ENUM, 12831888u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("isAssigned", XmlManagedMsg.PrimitiveType.BOOL, 11253016u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CONTAINER, 11732214u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.CONTAINER, 340160u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, 11371771u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("sharePath", XmlManagedMsg.PrimitiveType.CONTAINER, 11673764u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.ENUM, 8329382u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.CONTAINER, 1953622u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.EXTENDEDENUM, 1511528u, false, true));
+      fieldDef.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Int, 8723895, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("isAssigned", XmlManagedMsg.PrimitiveType.Int, 11253016, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ULong, 11371771, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("sharePath", XmlManagedMsg.PrimitiveType.String, 11673764, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.ULong, 8329382, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.String, 1953622, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.EXTENDEDENUM, 1511528, false, true));
       return fieldDef;
     }
     
@@ -746,7 +746,7 @@ namespace ElleRix {
           if((fieldId == 12795848)) {
             // The fourth argument is true for list-typed fields, here and for both lists in
             // AssociateBEWithSubClients, and false for every scalar.
-            return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.C_OBJECT, 12795848u, true, false);
+            return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.C_OBJECT, 12795848, true, false);
           }
           break;
       }
@@ -756,7 +756,7 @@ namespace ElleRix {
     /// getAllFields.
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fieldDef.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.C_OBJECT, 12795848u, true, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.C_OBJECT, 12795848, true, false));
       return fieldDef;
     }
     
@@ -987,19 +987,19 @@ namespace ElleRix {
       switch((fieldId % 10)) {
         case 1:
           if((fieldId == 13418021)) {
-            return new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.C_OBJECT, 13418021u, true, false);
+            return new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.C_OBJECT, 13418021, true, false);
           }
           break;
         case 3:
           if((fieldId == 1298783)) {
-            return new XmlManagedMsg.Fdef("billableEntityId", XmlManagedMsg.PrimitiveType.ENUM, 1298783u, false, false);
+            return new XmlManagedMsg.Fdef("billableEntityId", XmlManagedMsg.PrimitiveType.ULong, 1298783, false, false);
           }
           break;
         case 9:
           if((fieldId == 15890179)) {
-            // This is a list of numbers, so it takes the ENUM tag with the list flag true, unlike
+            // This is a list of numbers, so it takes the ULong tag with the list flag true, unlike
             // the C_OBJECT tag used for resources.
-            return new XmlManagedMsg.Fdef("subclientsId", XmlManagedMsg.PrimitiveType.ENUM, 15890179u, true, false);
+            return new XmlManagedMsg.Fdef("subclientsId", XmlManagedMsg.PrimitiveType.ULong, 15890179, true, false);
           }
           break;
       }
@@ -1011,9 +1011,9 @@ namespace ElleRix {
       // Entries are added in a different order from the property declarations. The order of this
       // list is what callers that walk all fields will see.
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fieldDef.Add(new XmlManagedMsg.Fdef("billableEntityId", XmlManagedMsg.PrimitiveType.ENUM, 1298783u, false, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("subclientsId", XmlManagedMsg.PrimitiveType.ENUM, 15890179u, true, false));
-      fieldDef.Add(new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.C_OBJECT, 13418021u, true, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("billableEntityId", XmlManagedMsg.PrimitiveType.ULong, 1298783, false, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("subclientsId", XmlManagedMsg.PrimitiveType.ULong, 15890179, true, false));
+      fieldDef.Add(new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.C_OBJECT, 13418021, true, false));
       return fieldDef;
     }
     

@@ -5,7 +5,6 @@ namespace ElleRix
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Serialization;
-    using XmlManagedMsgBase;
     
     /// <summary>
     /// ASSIGN is 0, so an operation field that is never set reads as an assign.

@@ -154,7 +154,7 @@ namespace ElleRix {
                     {
                         // The Fdef arguments must stay identical to the matching entry in
                         // getAllFields, because both describe the same field.
-                        return new Fdef("SRMPseudoFromProxyClientItems", PrimitiveType.T_List, 1516157u, true, false);
+                        return new Fdef("SRMPseudoFromProxyClientItems", PrimitiveType.T_List, 1516157, true, false);
                     }
                     break;
             }
@@ -167,7 +167,7 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             var ret = new List<Fdef>();
-            ret.Add(new Fdef("SRMPseudoFromProxyClientItems", PrimitiveType.T_List, 1516157u, true, false));
+            ret.Add(new Fdef("SRMPseudoFromProxyClientItems", PrimitiveType.T_List, 1516157, true, false));
             return ret;
         }
 
@@ -415,19 +415,19 @@ namespace ElleRix {
                 case 0:
                     if (fieldId == 340160)
                     {
-                        return new Fdef("instanceName", PrimitiveType.T_String, 340160u, false, false);
+                        return new Fdef("instanceName", PrimitiveType.T_String, 340160, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new Fdef("clientId", PrimitiveType.T_UInt64, 2438726u, false, false);
+                        return new Fdef("clientId", PrimitiveType.T_UInt64, 2438726, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 12831888)
                     {
-                        return new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888u, false, false);
+                        return new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888, false, false);
                     }
                     break;
             }
@@ -436,9 +436,9 @@ namespace ElleRix {
 
         public override List<Fdef> getAllFields() {
             var ret = new List<Fdef>();
-            ret.Add(new Fdef("clientId", PrimitiveType.T_UInt64, 2438726u, false, false));
-            ret.Add(new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888u, false, false));
-            ret.Add(new Fdef("instanceName", PrimitiveType.T_String, 340160u, false, false));
+            ret.Add(new Fdef("clientId", PrimitiveType.T_UInt64, 2438726, false, false));
+            ret.Add(new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888, false, false));
+            ret.Add(new Fdef("instanceName", PrimitiveType.T_String, 340160, false, false));
             return ret;
         }
 
@@ -733,25 +733,25 @@ namespace ElleRix {
                 case 0:
                     if (fieldId == 340160)
                     {
-                        return new Fdef("instanceName", PrimitiveType.T_String, 340160u, false, false);
+                        return new Fdef("instanceName", PrimitiveType.T_String, 340160, false, false);
                     }
                     if (fieldId == 8950480)
                     {
-                        // Declared as an enum type for the messaging layer while the C# field
-                        // stays a plain int, so any int value is accepted.
-                        return new Fdef("filerType", PrimitiveType.T_Enum, 8950480u, false, false);
+                        // Declared as an int for the messaging layer, as the C# field
+                        // is a plain int, so any int value is accepted.
+                        return new Fdef("filerType", PrimitiveType.Int, 8950480, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new Fdef("clientId", PrimitiveType.T_UInt64, 2438726u, false, false);
+                        return new Fdef("clientId", PrimitiveType.T_UInt64, 2438726, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 12831888)
                     {
-                        return new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888u, false, false);
+                        return new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888, false, false);
                     }
                     break;
             }
@@ -760,10 +760,10 @@ namespace ElleRix {
 
         public override List<Fdef> getAllFields() {
             var ret = new List<Fdef>();
-            ret.Add(new Fdef("clientId", PrimitiveType.T_UInt64, 2438726u, false, false));
-            ret.Add(new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888u, false, false));
-            ret.Add(new Fdef("instanceName", PrimitiveType.T_String, 340160u, false, false));
-            ret.Add(new Fdef("filerType", PrimitiveType.T_Enum, 8950480u, false, false));
+            ret.Add(new Fdef("clientId", PrimitiveType.T_UInt64, 2438726, false, false));
+            ret.Add(new Fdef("instanceId", PrimitiveType.T_UInt64, 12831888, false, false));
+            ret.Add(new Fdef("instanceName", PrimitiveType.T_String, 340160, false, false));
+            ret.Add(new Fdef("filerType", PrimitiveType.Int, 8950480, false, false));
             return ret;
         }
 
@@ -988,13 +988,13 @@ namespace ElleRix {
                 case 5:
                     if (fieldId == 16770245)
                     {
-                        return new Fdef("interval", PrimitiveType.T_UInt32, 16770245u, false, false);
+                        return new Fdef("interval", PrimitiveType.T_UInt32, 16770245, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 5944746)
                     {
-                        return new Fdef("intervalUnits", PrimitiveType.T_UInt32, 5944746u, false, false);
+                        return new Fdef("intervalUnits", PrimitiveType.T_UInt32, 5944746, false, false);
                     }
                     break;
             }
@@ -1005,8 +1005,8 @@ namespace ElleRix {
             var ret = new List<Fdef>();
             // The list order is units first and then interval, which differs from the order of the
             // switch cases. Nothing shown here relies on the order.
-            ret.Add(new Fdef("intervalUnits", PrimitiveType.T_UInt32, 5944746u, false, false));
-            ret.Add(new Fdef("interval", PrimitiveType.T_UInt32, 16770245u, false, false));
+            ret.Add(new Fdef("intervalUnits", PrimitiveType.T_UInt32, 5944746, false, false));
+            ret.Add(new Fdef("interval", PrimitiveType.T_UInt32, 16770245, false, false));
             return ret;
         }
 

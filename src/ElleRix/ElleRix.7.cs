@@ -571,7 +571,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -580,7 +580,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -593,7 +593,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -602,7 +602,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -615,7 +615,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -628,7 +628,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -637,7 +637,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -650,7 +650,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -663,7 +663,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -672,7 +672,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -685,7 +685,7 @@ public class OrclTableSpaceStorageUsage : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -861,7 +861,7 @@ public class GetAllSRMOrclTableSpaceStorageUsageResp : CSMessageBase
 				// The element type name returned here is passed on exactly as written.
 				case XmlManagedMsg.AttributeEnum.ListAttribute:
 					return new XmlManagedMsg.ListAttribute("QSMGuiMsg.OrclTableSpaceStorageUsage");
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;
@@ -1014,7 +1014,7 @@ public class GetAllSRMOrclUsersStorageUsageReq : CSMessageBase
 				switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					return new XmlAttributeAttribute ();
-	            case XmlManagedMsg.AttributeEnum.DataContract:
+	            case XmlManagedMsg.AttributeEnum.DataMember:
 		            return new XmlManagedMsg.IMWSDataMember ();
 				default:
 		            return null;

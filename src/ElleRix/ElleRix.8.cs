@@ -1,15 +1,9 @@
 namespace ElleRix {
     using System.Xml.Serialization;
-    using Microsoft.Test.Xml.Normalization;
-    using Microsoft.Xml.XmlDiffTestTypesNamespace;
-    using IM.CSUtils.Common.XML;
-    using IM.CommMessage.Request.Common;
     using System;
     using System.Xml.Schema;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using IM.CsWebService.Common.ServiceFactory;
-    using IM.CSUtils.Common.XML.Managed;
     
     
     /// <summary>

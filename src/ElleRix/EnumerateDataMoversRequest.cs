@@ -106,13 +106,13 @@ namespace ElleRix
 				case 6:
 				if (fieldId == 2438726)
 				{
-					return new Fdef("clientId", PrimitiveType.TYPE_UINT32, 2438726, false, false);
+					return new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
 				}
 				return null;
 				case 7:
 				if (fieldId == 654897)
 				{
-					return new Fdef("filerId", PrimitiveType.TYPE_UINT32, 654897, false, false);
+					return new Fdef("filerId", PrimitiveType.ULong, 654897, false, false);
 				}
 				return null;
 			}
@@ -121,8 +121,8 @@ namespace ElleRix
 		public override List<Fdef>getAllFields()
 		{
 			List<Fdef> thisList = new List<Fdef>();
-			thisList.Add(new Fdef("clientId", PrimitiveType.TYPE_UINT32, 2438726, false, false ));
-			thisList.Add(new Fdef("filerId", PrimitiveType.TYPE_UINT32, 654897, false, false ));
+			thisList.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false ));
+			thisList.Add(new Fdef("filerId", PrimitiveType.ULong, 654897, false, false ));
 			return thisList;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

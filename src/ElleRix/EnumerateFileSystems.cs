@@ -138,7 +138,7 @@ namespace ElleRix
             {
                 case 4:     
                     if (fieldId == 2438694)
-                        return new Fdef("clientID", PrimitiveType.UINT64, 2438694u, false, false);
+                        return new Fdef("clientID", PrimitiveType.UINT64, 2438694, false, false);
                     else
                         return null;
             }
@@ -154,7 +154,7 @@ namespace ElleRix
             // calls.
             List<Fdef> fieldList = new List<Fdef>();
             
-            fieldList.Add(new Fdef("clientID", PrimitiveType.UINT64, 2438694u, false, false));
+            fieldList.Add(new Fdef("clientID", PrimitiveType.UINT64, 2438694, false, false));
                 
             return fieldList;
         }
@@ -352,7 +352,7 @@ namespace ElleRix
             {
                 case 8:     
                     if (fieldId == 10392328)
-                        return new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328u, true, false);
+                        return new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328, true, false);
                     else
                         return null;
             }
@@ -366,7 +366,7 @@ namespace ElleRix
         {
             List<Fdef> fieldList = new List<Fdef>();
             
-            fieldList.Add(new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328u, true, false));
+            fieldList.Add(new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328, true, false));
                 
             return fieldList;
         }
@@ -545,7 +545,7 @@ namespace ElleRix
             {
                 case 4:     
                     if (fieldId == 2438694)
-                        return new Fdef("clientID", PrimitiveType.UINT64, 2438694u, false, false);
+                        return new Fdef("clientID", PrimitiveType.UINT64, 2438694, false, false);
                     else
                         return null;
             }
@@ -559,7 +559,7 @@ namespace ElleRix
         {
             List<Fdef> fieldList = new List<Fdef>();
             
-            fieldList.Add(new Fdef("clientID", PrimitiveType.UINT64, 2438694u, false, false));
+            fieldList.Add(new Fdef("clientID", PrimitiveType.UINT64, 2438694, false, false));
                 
             return fieldList;
         }
@@ -804,13 +804,13 @@ namespace ElleRix
             {
                 case 6:     
                     if (fieldId == 21416)
-                        return new Fdef("currentUsage", PrimitiveType.LPSMWSTRING, 21416u, true, false);
+                        return new Fdef("currentUsage", PrimitiveType.LPSMWSTRING, 21416, true, false);
                     else
                         return null;
 
                 case 8:     
                     if (fieldId == 10392328)
-                        return new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328u, true, false);
+                        return new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328, true, false);
                     else
                         return null;
             }
@@ -826,9 +826,9 @@ namespace ElleRix
             
             // Fields are listed with fileSystems first and currentUsage second. Keep this order
             // stable if callers emit fields in list order.
-            fieldList.Add(new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328u, true, false));
+            fieldList.Add(new Fdef("fileSystems", PrimitiveType.LPSMWSTRING, 10392328, true, false));
 
-            fieldList.Add(new Fdef("currentUsage", PrimitiveType.LPSMWSTRING, 21416u, true, false));
+            fieldList.Add(new Fdef("currentUsage", PrimitiveType.LPSMWSTRING, 21416, true, false));
                 
             return fieldList;
         }
@@ -1066,13 +1066,13 @@ namespace ElleRix
             {
                 case 0:     
                     if (fieldId == 3393830)
-                        return new Fdef("fileSystemID", PrimitiveType.UINT64, 3393830u, false, false);
+                        return new Fdef("fileSystemID", PrimitiveType.UINT64, 3393830, false, false);
                     else
                         return null;
 
                 case 4:     
                     if (fieldId == 2438694)
-                        return new Fdef("clientID", PrimitiveType.UINT64, 2438694u, false, false);
+                        return new Fdef("clientID", PrimitiveType.UINT64, 2438694, false, false);
                     else
                         return null;
             }
@@ -1086,10 +1086,10 @@ namespace ElleRix
         {
             List<Fdef> fieldList = new List<Fdef>();
             
-            fieldList.Add(new Fdef("clientID", PrimitiveType.UINT64, 2438694u, false, false));
+            fieldList.Add(new Fdef("clientID", PrimitiveType.UINT64, 2438694, false, false));
 
             // clientID is listed before fileSystemID, in the same order the fields are declared.
-            fieldList.Add(new Fdef("fileSystemID", PrimitiveType.UINT64, 3393830u, false, false));
+            fieldList.Add(new Fdef("fileSystemID", PrimitiveType.UINT64, 3393830, false, false));
                 
             return fieldList;
         }

@@ -14,7 +14,7 @@ namespace ElleRix
     [global::System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("QSMGui_EnumerateFilersRequest", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class EnumerateFilersRequest : global::XmlManagedMsg.CSMessageBase
+    public class EnumerateFilersRequest : global::CSMessageBase
     {
         private ElleRix.FilerSpec specField;
 

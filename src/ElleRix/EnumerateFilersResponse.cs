@@ -14,7 +14,7 @@ namespace ElleRix
     [global::System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("QSMGui_EnumerateFilersResponse", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class EnumerateFilersResponse : global::XmlManagedMsg.CSMessageBase
+    public class EnumerateFilersResponse : global::CSMessageBase
     {
         private List<ElleRix.NASFilerProps> filersField;
 

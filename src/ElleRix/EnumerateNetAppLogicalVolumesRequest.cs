@@ -15,7 +15,7 @@ namespace ElleRix
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("QSMGui_EnumerateNetAppLogicalVolumesRequest", Namespace="", IsNullable=false)]
 [DataContract]
-public class EnumerateNetAppLogicalVolumesRequest : XmlManagedMsg.CSMessageBase
+public class EnumerateNetAppLogicalVolumesRequest : CSMessageBase
 {
     /// <summary>
     /// clientId is unsigned 64-bit, while filerId is signed 32-bit. The casts in setFieldValue rely

@@ -14,7 +14,7 @@ namespace ElleRix
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("QSMGui_EnumerateNetAppLogicalVolumesResponse", Namespace="", IsNullable=false)]
 [DataContract]
-public class EnumerateNetAppLogicalVolumesResponse : XmlManagedMsg.CSMessageBase
+public class EnumerateNetAppLogicalVolumesResponse : CSMessageBase
 {
     private System.Collections.Generic.List<ElleRix.NetAppLogicalVolume> volumesField;
 

@@ -15,7 +15,7 @@ namespace ElleRix
         IsNullable = false)]
     [Serializable]
     [DataContract]
-    public class EnumerateNetAppVFilersRequest : XmlManagedMsg.CSMessageBase
+    public class EnumerateNetAppVFilersRequest : CSMessageBase
     {
         private UInt64 clientIdField;
         private Int32 filerIdField;

@@ -123,7 +123,7 @@ namespace ElleRix {
             switch(fieldId%10) {
                 case 9:
                 switch(fieldId) {
-                    case 9228499: return new Fdef("vFilers",Fdef.LIST,9228499,true,false);
+                    case 9228499: return new Fdef("vFilers",PrimitiveType.LIST,9228499,true,false);
                     default:
                     return null;
                 }
@@ -137,7 +137,7 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("vFilers",Fdef.LIST,9228499,true,false));
+            l.Add(new Fdef("vFilers",PrimitiveType.LIST,9228499,true,false));
             return l;
         }
         

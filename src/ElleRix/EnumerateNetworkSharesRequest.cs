@@ -189,7 +189,7 @@ namespace ElleRix {
             switch(( fieldId % 10 )){
             case 0: {
             switch(fieldId ){
-            case 8950480: { return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32_TYPE, 8950480U, false, false);}
+            case 8950480: { return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32_TYPE, 8950480, false, false);}
             default: { return null;}
             }
             }
@@ -197,13 +197,13 @@ namespace ElleRix {
             switch(fieldId ){
             // Both ids are ulong in C#, yet their descriptors say UINT128_TYPE. This descriptor
             // must agree with the one in getAllFields.
-            case 2438726: { return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 2438726U, false, false);}
+            case 2438726: { return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 2438726, false, false);}
             default: { return null;}
             }
             }
             case 7: {
             switch(fieldId ){
-            case 654897: { return new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 654897U, false, false);}
+            case 654897: { return new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 654897, false, false);}
             default: { return null;}
             }
             }
@@ -216,9 +216,9 @@ namespace ElleRix {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
               System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldCollection = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldCollection.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 2438726U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 654897U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32_TYPE, 8950480U, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 2438726, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT128_TYPE, 654897, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32_TYPE, 8950480, false, false));
             return fieldCollection;
             }
             

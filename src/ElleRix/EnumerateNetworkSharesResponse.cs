@@ -116,7 +116,7 @@ namespace ElleRix {
             case 4: {
             switch(fieldId ){
             // The first flag is true only here, marking the one list-valued field.
-            case 2403444: { return new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.LIST_TYPE, 2403444U, true, false);}
+            case 2403444: { return new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.LIST_TYPE, 2403444, true, false);}
             default: { return null;}
             }
             }
@@ -126,7 +126,7 @@ namespace ElleRix {
             
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
               System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldCollection = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldCollection.Add(new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.LIST_TYPE, 2403444U, true, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.LIST_TYPE, 2403444, true, false));
             return fieldCollection;
             }
             

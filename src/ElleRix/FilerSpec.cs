@@ -15,7 +15,7 @@ namespace ElleRix
     [global::System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("QSMGui_FilerSpec", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class FilerSpec : global::XmlManagedMsg.CSMessageBase
+    public class FilerSpec : global::CSMessageBase
     {
         /// <summary>
         /// All of the ids are unsigned 64-bit values. An id of zero still counts as supplied once

@@ -143,7 +143,7 @@ namespace ElleRix
 	    			switch (fieldId)
 	    			{
 		    			case 1863270: 
-		    				return new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270u, false, false);
+		    				return new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270, false, false);
 	    			}
 	    			break;
 	    		case 0x05: 
@@ -152,7 +152,7 @@ namespace ElleRix
 		    			case 3393155: 
 		    				// The id 3393155 is shared with the uint storageResourceType of the
 		    				// other messages, but the type here is INT32.
-		    				return new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.INT32, 3393155u, false, false);
+		    				return new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.INT32, 3393155, false, false);
 	    			}
 	    			break;
             }
@@ -163,9 +163,9 @@ namespace ElleRix
 	    {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 		    
-		    fields.Add(new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.INT32, 3393155u, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.INT32, 3393155, false, false));
 		    // The order here sets the order in which callers of getAllFields see the fields.
-		    fields.Add(new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270u, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270, false, false));
 		    
 		    return fields;
 	    }

@@ -138,7 +138,7 @@ namespace ElleRix
 					if ((fieldId == 144874))
 					{
 						// The true flag marks this field as repeated, matching the list type.
-						return new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874u, true, false);
+						return new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874, true, false);
 					}
 					break;
 			}
@@ -148,7 +148,7 @@ namespace ElleRix
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			all.Add(new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874u, true, false));
+			all.Add(new XmlManagedMsg.Fdef("storageResources", XmlManagedMsg.PrimitiveType.MESSAGE, 144874, true, false));
 
 			return all;
 		}

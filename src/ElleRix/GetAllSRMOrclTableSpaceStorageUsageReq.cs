@@ -103,8 +103,7 @@ namespace ElleRix {
                 case 1:
                 switch (fieldId) {
                     case 3075641: // dbId                    
-                         // Reported as Int64 although the property is ulong.
-                         return  new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.Int64, 3075641, false, false);
+                         return  new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULong, 3075641, false, false);
                 }
                 return null;
             }
@@ -114,7 +113,7 @@ namespace ElleRix {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
             // dbId                    
-            ret.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.Int64, 3075641, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULong, 3075641, false, false));
 
             return ret;
         }

@@ -110,7 +110,7 @@ namespace ElleRix
 	    			switch (fieldId)
 	    			{
 		    			case 3355: 
-		    				return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, 3355u, false, false);
+		    				return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, 3355, false, false);
 	    			}
 	    			break;
             }
@@ -121,7 +121,7 @@ namespace ElleRix
 	    {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 		    
-		    fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, 3355u, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, 3355, false, false));
 		    
 		    return fields;
 	    }

@@ -188,13 +188,13 @@ namespace ElleRix {
 			case 4:
 				if (fieldId == 2495494) {
 					// The fourth argument is true only for the two list fields.
-					return new XmlManagedMsg.Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.Object, (UInt32)2495494, true, false);
+					return new XmlManagedMsg.Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.Object, 2495494, true, false);
 				}
 				if (fieldId == 13036434) {
-					return new XmlManagedMsg.Fdef("dbProps", XmlManagedMsg.PrimitiveType.Object, (UInt32)13036434, false, false);
+					return new XmlManagedMsg.Fdef("dbProps", XmlManagedMsg.PrimitiveType.Object, 13036434, false, false);
 				}
 				if (fieldId == 11881934) {
-					return new XmlManagedMsg.Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.Object, (UInt32)11881934, true, false);
+					return new XmlManagedMsg.Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.Object, 11881934, true, false);
 				}
 				return null;
 			}
@@ -206,9 +206,9 @@ namespace ElleRix {
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> res = new List<Fdef>();
-			res.Add(new XmlManagedMsg.Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.Object, (UInt32)2495494, true, false));
-			res.Add(new XmlManagedMsg.Fdef("dbProps", XmlManagedMsg.PrimitiveType.Object, (UInt32)13036434, false, false));
-			res.Add(new XmlManagedMsg.Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.Object, (UInt32)11881934, true, false));
+			res.Add(new XmlManagedMsg.Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.Object, 2495494, true, false));
+			res.Add(new XmlManagedMsg.Fdef("dbProps", XmlManagedMsg.PrimitiveType.Object, 13036434, false, false));
+			res.Add(new XmlManagedMsg.Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.Object, 11881934, true, false));
 			return res;
 		}
 		

@@ -111,7 +111,7 @@ namespace ElleRix {
                 case 8:
                 switch (fieldId) {
                     case 12831888: // instanceId                    
-                         return  new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int64, 12831888, false, false);
+                         return  new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false);
                 }
                 return null;
             }
@@ -121,7 +121,7 @@ namespace ElleRix {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
             // instanceId                    
-            ret.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int64, 12831888, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
 
             return ret;
         }

@@ -129,12 +129,12 @@ namespace ElleRix
 				if (fieldId == (int)XmlManagedMsg.FieldId.clientId) {
 					// U64 and S32 must agree with the property types, because setFieldValue
 					// unboxes to exactly UInt64 and Int32.
-					return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.U64, (UInt32)XmlManagedMsg.FieldId.clientId, false, false);
+					return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.U64, (int)XmlManagedMsg.FieldId.clientId, false, false);
 				}
 				return null;
 			case ((int)XmlManagedMsg.FieldId.filerId % 10):
 				if (fieldId == (int)XmlManagedMsg.FieldId.filerId) {
-					return new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.S32, (UInt32)XmlManagedMsg.FieldId.filerId, false, false);
+					return new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.S32, (int)XmlManagedMsg.FieldId.filerId, false, false);
 				}
 				return null;
 			}
@@ -147,8 +147,8 @@ namespace ElleRix
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.U64, (UInt32)XmlManagedMsg.FieldId.clientId, false, false));
-			list.Add(new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.S32, (UInt32)XmlManagedMsg.FieldId.filerId, false, false));
+			list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.U64, (int)XmlManagedMsg.FieldId.clientId, false, false));
+			list.Add(new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.S32, (int)XmlManagedMsg.FieldId.filerId, false, false));
 			return list;
 		}
 		
@@ -426,22 +426,22 @@ namespace ElleRix
 					// MANAGED marks a field holding class instances rather than a primitive; these
 					// list fields pass true for the fourth Fdef argument, unlike the request's
 					// primitive fields.
-					return new XmlManagedMsg.Fdef("distByModTime", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.distByModTime, true, false);
+					return new XmlManagedMsg.Fdef("distByModTime", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.distByModTime, true, false);
 				}
 				return null;
 			case ((int)XmlManagedMsg.FieldId.distBySize % 10):
 				if (fieldId == (int)XmlManagedMsg.FieldId.distBySize) {
-					return new XmlManagedMsg.Fdef("distBySize", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.distBySize, true, false);
+					return new XmlManagedMsg.Fdef("distBySize", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.distBySize, true, false);
 				}
 				return null;
 			case ((int)XmlManagedMsg.FieldId.usage % 10):
 				if (fieldId == (int)XmlManagedMsg.FieldId.usage) {
-					return new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.usage, true, false);
+					return new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.usage, true, false);
 				}
 				return null;
 			case ((int)XmlManagedMsg.FieldId.distByAccessTime % 10):
 				if (fieldId == (int)XmlManagedMsg.FieldId.distByAccessTime) {
-					return new XmlManagedMsg.Fdef("distByAccessTime", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.distByAccessTime, true, false);
+					return new XmlManagedMsg.Fdef("distByAccessTime", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.distByAccessTime, true, false);
 				}
 				return null;
 			}
@@ -450,10 +450,10 @@ namespace ElleRix
 		
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("distByAccessTime", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.distByAccessTime, true, false));
-			list.Add(new XmlManagedMsg.Fdef("distBySize", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.distBySize, true, false));
-			list.Add(new XmlManagedMsg.Fdef("distByModTime", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.distByModTime, true, false));
-			list.Add(new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.MANAGED, (UInt32)XmlManagedMsg.FieldId.usage, true, false));
+			list.Add(new XmlManagedMsg.Fdef("distByAccessTime", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.distByAccessTime, true, false));
+			list.Add(new XmlManagedMsg.Fdef("distBySize", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.distBySize, true, false));
+			list.Add(new XmlManagedMsg.Fdef("distByModTime", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.distByModTime, true, false));
+			list.Add(new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.MANAGED, (int)XmlManagedMsg.FieldId.usage, true, false));
 			return list;
 		}
 		

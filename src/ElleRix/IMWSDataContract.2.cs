@@ -216,7 +216,7 @@ namespace ElleRix
                                     Namespace="",
                                                 IsNullable=false};
             case AttributeEnum.IMWSCache:
-            case AttributeEnum.XmlTypeAttribute:
+            case AttributeEnum.System_Xml_Serialization_XmlType:
             default:
                 return null;
             }
@@ -538,7 +538,7 @@ namespace ElleRix
                                     Namespace="",
                                                 IsNullable=false};
             case AttributeEnum.IMWSCache:
-            case AttributeEnum.XmlTypeAttribute:
+            case AttributeEnum.System_Xml_Serialization_XmlType:
             default:
                 return null;
             }
@@ -758,7 +758,7 @@ namespace ElleRix
                                     Namespace="",
                                                 IsNullable=false};
             case AttributeEnum.IMWSCache:
-            case AttributeEnum.XmlTypeAttribute:
+            case AttributeEnum.System_Xml_Serialization_XmlType:
             default:
                 return null;
             }

@@ -318,7 +318,7 @@ namespace ElleRix {
                 case 6:
                     if (fieldId == 14383326)
                     {
-                        return new Fdef("logicalVolumeID", PrimitiveType.UINT32_T, 14383326, false, false);
+                        return new Fdef("logicalVolumeID", PrimitiveType.ULong, 14383326, false, false);
                     }
                     break;
             }
@@ -335,7 +335,7 @@ namespace ElleRix {
             fieldDefList.Add(new Fdef("componentType", PrimitiveType.INT_T, 11950551, false, false));
             fieldDefList.Add(new Fdef("components", PrimitiveType.STRING_T, 5538582, false, false));
             fieldDefList.Add(new Fdef("size", PrimitiveType.UINT64_T, 3530753, false, false));
-            fieldDefList.Add(new Fdef("logicalVolumeID", PrimitiveType.UINT32_T, 14383326, false, false));
+            fieldDefList.Add(new Fdef("logicalVolumeID", PrimitiveType.ULong, 14383326, false, false));
             fieldDefList.Add(new Fdef("logicalVolumeName", PrimitiveType.STRING_T, 14907822, false, false));
             return fieldDefList;
         }
@@ -791,7 +791,7 @@ namespace ElleRix {
                 case 7:
                     if (fieldId == 9985787)
                     {
-                        return new Fdef("softPartitionID", PrimitiveType.UINT32_T, 9985787, false, false);
+                        return new Fdef("softPartitionID", PrimitiveType.ULong, 9985787, false, false);
                     }
                     break;
                 case 9:
@@ -814,7 +814,7 @@ namespace ElleRix {
             fieldDefList.Add(new Fdef("componentType", PrimitiveType.INT_T, 11950551, false, false));
             fieldDefList.Add(new Fdef("mountPoint", PrimitiveType.STRING_T, 5624055, false, false));
             fieldDefList.Add(new Fdef("component", PrimitiveType.STRING_T, 9379069, false, false));
-            fieldDefList.Add(new Fdef("softPartitionID", PrimitiveType.UINT32_T, 9985787, false, false));
+            fieldDefList.Add(new Fdef("softPartitionID", PrimitiveType.ULong, 9985787, false, false));
             fieldDefList.Add(new Fdef("softPartitionName", PrimitiveType.STRING_T, 16731275, false, false));
             fieldDefList.Add(new Fdef("size", PrimitiveType.UINT64_T, 3530753, false, false));
             return fieldDefList;

@@ -89,7 +89,7 @@ namespace ElleRix {
                     switch (fieldId) {
                         case 3393862:
                             {
-                                Fdef o = new Fdef("fileSystemId", PrimitiveType.UINT32, 3393862, false, false);
+                                Fdef o = new Fdef("fileSystemId", PrimitiveType.Int, 3393862, false, false);
                                 return o;
                             }
                         default : 
@@ -195,7 +195,7 @@ namespace ElleRix {
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
             fields.Add(new Fdef("clientId", PrimitiveType.UINT64, 2438726, false, false));
-            fields.Add(new Fdef("fileSystemId", PrimitiveType.UINT32, 3393862, false, false));
+            fields.Add(new Fdef("fileSystemId", PrimitiveType.Int, 3393862, false, false));
             return fields;
         }
         
@@ -375,7 +375,7 @@ namespace ElleRix {
                     switch (fieldId) {
                         case 12734262:
                             {
-                                Fdef o = new Fdef("renrilioId", PrimitiveType.UINT32, 12734262, false, false);
+                                Fdef o = new Fdef("renrilioId", PrimitiveType.Int, 12734262, false, false);
                                 return o;
                             }
                         default : 
@@ -469,7 +469,7 @@ namespace ElleRix {
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
             fields.Add(new Fdef("path", PrimitiveType.STRING, 3433509, false, false));
-            fields.Add(new Fdef("renrilioId", PrimitiveType.UINT32, 12734262, false, false));
+            fields.Add(new Fdef("renrilioId", PrimitiveType.Int, 12734262, false, false));
             return fields;
         }
         
@@ -691,7 +691,7 @@ namespace ElleRix {
                     switch (fieldId) {
                         case 3575610:
                             {
-                                Fdef o = new Fdef("type", PrimitiveType.UINT32, 3575610, false, false);
+                                Fdef o = new Fdef("type", PrimitiveType.Int, 3575610, false, false);
                                 return o;
                             }
                         default : 
@@ -701,7 +701,7 @@ namespace ElleRix {
                     switch (fieldId) {
                         case 15405351:
                             {
-                                Fdef o = new Fdef("accessMode", PrimitiveType.UINT32, 15405351, false, false);
+                                Fdef o = new Fdef("accessMode", PrimitiveType.Int, 15405351, false, false);
                                 return o;
                             }
                         default : 
@@ -713,7 +713,7 @@ namespace ElleRix {
                         // identifies the field name across messages.
                         case 12734262:
                             {
-                                Fdef o = new Fdef("renrilioId", PrimitiveType.UINT32, 12734262, false, false);
+                                Fdef o = new Fdef("renrilioId", PrimitiveType.Int, 12734262, false, false);
                                 return o;
                             }
                         default : 
@@ -846,10 +846,10 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("renrilioId", PrimitiveType.UINT32, 12734262, false, false));
+            fields.Add(new Fdef("renrilioId", PrimitiveType.Int, 12734262, false, false));
             fields.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
-            fields.Add(new Fdef("type", PrimitiveType.UINT32, 3575610, false, false));
-            fields.Add(new Fdef("accessMode", PrimitiveType.UINT32, 15405351, false, false));
+            fields.Add(new Fdef("type", PrimitiveType.Int, 3575610, false, false));
+            fields.Add(new Fdef("accessMode", PrimitiveType.Int, 15405351, false, false));
             return fields;
         }
         

@@ -140,7 +140,7 @@ namespace ElleRix {
                         case 11708022:
                             // The fourth argument is true only here, for the repeated disks field,
                             // and it matches the ListAttribute on the property.
-                            return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, 11708022u, true, false);
+                            return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, 11708022, true, false);
                         default :
                             return null;  
                     }
@@ -151,7 +151,7 @@ namespace ElleRix {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lFdef.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, 11708022u, true, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, 11708022, true, false));
             return lFdef;
         }
 
@@ -393,21 +393,21 @@ namespace ElleRix {
                 case 1:
                     switch (fieldId) {
                         case 11371771:
-                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771u, false, false);
+                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771, false, false);
                         default :
                             return null;  
                     }
                 case 4:
                     switch (fieldId) {
                         case 12772174:
-                            return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174u, false, false);
+                            return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174, false, false);
                         default :
                             return null;  
                     }
                 case 6:
                     switch (fieldId) {
                         case 2438726:
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
                         default :
                             return null;  
                     }
@@ -422,9 +422,9 @@ namespace ElleRix {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lFdef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174u, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174, false, false));
             return lFdef;
         }
 
@@ -1005,60 +1005,60 @@ namespace ElleRix {
                 case 1:
                     switch (fieldId) {
                         case 11371771:
-                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771u, false, false);
+                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771, false, false);
                         default :
                             return null;  
                     }
                 case 2:
                     switch (fieldId) {
                         case 13288882:
-                            return new XmlManagedMsg.Fdef("isRemoteDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 13288882u, false, false);
+                            return new XmlManagedMsg.Fdef("isRemoteDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 13288882, false, false);
                         default :
                             return null;  
                     }
                 case 3:
                     switch (fieldId) {
                         case 10759573:
-                            // The type tag is BYTE for the whole array, and the list flag is
+                            // The type tag is Byte for the whole array, and the list flag is
                             // false. The array is therefore treated as a single value rather than
                             // as a repeated field.
-                            return new XmlManagedMsg.Fdef("encPassword", XmlManagedMsg.PrimitiveType.BYTE, 10759573u, false, false);
+                            return new XmlManagedMsg.Fdef("encPassword", XmlManagedMsg.PrimitiveType.Byte, 10759573, false, false);
                         default :
                             return null;  
                     }
                 case 4:
                     switch (fieldId) {
                         case 12772174:
-                            return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174u, false, false);
+                            return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174, false, false);
                         case 10129124:
-                            return new XmlManagedMsg.Fdef("isMiniAgent", XmlManagedMsg.PrimitiveType.BOOL, 10129124u, false, false);
+                            return new XmlManagedMsg.Fdef("isMiniAgent", XmlManagedMsg.PrimitiveType.BOOL, 10129124, false, false);
                         default :
                             return null;  
                     }
                 case 5:
                     switch (fieldId) {
                         case 14205295:
-                            return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295u, false, false);
+                            return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295, false, false);
                         case 10209415:
-                            return new XmlManagedMsg.Fdef("isGXDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 10209415u, false, false);
+                            return new XmlManagedMsg.Fdef("isGXDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 10209415, false, false);
                         default :
                             return null;  
                     }
                 case 6:
                     switch (fieldId) {
                         case 2438726:
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
                         case 2722006:
-                            return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006u, false, false);
+                            return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false);
                         default :
                             return null;  
                     }
                 case 9:
                     switch (fieldId) {
                         case 6806839:
-                            return new XmlManagedMsg.Fdef("proxyAgent", XmlManagedMsg.PrimitiveType.STRUCT, 6806839u, false, false);
+                            return new XmlManagedMsg.Fdef("proxyAgent", XmlManagedMsg.PrimitiveType.STRUCT, 6806839, false, false);
                         case 13818369:
-                            return new XmlManagedMsg.Fdef("isProxyAgent", XmlManagedMsg.PrimitiveType.BOOL, 13818369u, false, false);
+                            return new XmlManagedMsg.Fdef("isProxyAgent", XmlManagedMsg.PrimitiveType.BOOL, 13818369, false, false);
                         default :
                             return null;  
                     }
@@ -1069,17 +1069,17 @@ namespace ElleRix {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lFdef.Add(new XmlManagedMsg.Fdef("encPassword", XmlManagedMsg.PrimitiveType.BYTE, 10759573u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("isProxyAgent", XmlManagedMsg.PrimitiveType.BOOL, 13818369u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("isRemoteDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 13288882u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("isGXDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 10209415u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("isMiniAgent", XmlManagedMsg.PrimitiveType.BOOL, 10129124u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006u, false, false));
-            lFdef.Add(new XmlManagedMsg.Fdef("proxyAgent", XmlManagedMsg.PrimitiveType.STRUCT, 6806839u, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("encPassword", XmlManagedMsg.PrimitiveType.Byte, 10759573, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("isProxyAgent", XmlManagedMsg.PrimitiveType.BOOL, 13818369, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("isRemoteDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 13288882, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("isGXDCEnabled", XmlManagedMsg.PrimitiveType.BOOL, 10209415, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("isMiniAgent", XmlManagedMsg.PrimitiveType.BOOL, 10129124, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false));
+            lFdef.Add(new XmlManagedMsg.Fdef("proxyAgent", XmlManagedMsg.PrimitiveType.STRUCT, 6806839, false, false));
             return lFdef;
         }
 

@@ -232,18 +232,18 @@ namespace ElleRix
 					if ((fieldId == 4616645))
 					{
 						// Repeated STRING: a list of strings, not a message list.
-						return new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.STRING, 4616645u, true, false);
+						return new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.STRING, 4616645, true, false);
 					}
 					break;
 				case 7:
 					if ((fieldId == 2016057))
 					{
-						return new XmlManagedMsg.Fdef("templates", XmlManagedMsg.PrimitiveType.MESSAGE, 2016057u, true, false);
+						return new XmlManagedMsg.Fdef("templates", XmlManagedMsg.PrimitiveType.MESSAGE, 2016057, true, false);
 					}
 					
 					if ((fieldId == 3373707))
 					{
-						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
 					}
 					break;
 			}
@@ -254,9 +254,9 @@ namespace ElleRix
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// Lists name first, unlike the declaration order; the engine may follow this order.
-			all.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-			all.Add(new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.STRING, 4616645u, true, false));
-			all.Add(new XmlManagedMsg.Fdef("templates", XmlManagedMsg.PrimitiveType.MESSAGE, 2016057u, true, false));
+			all.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+			all.Add(new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.STRING, 4616645, true, false));
+			all.Add(new XmlManagedMsg.Fdef("templates", XmlManagedMsg.PrimitiveType.MESSAGE, 2016057, true, false));
 
 			return all;
 		}

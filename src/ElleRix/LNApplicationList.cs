@@ -131,7 +131,7 @@ namespace ElleRix
 					if ((fieldId == 14460195))
 					{
 						// True marks a repeated field of messages.
-						return new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.MESSAGE, 14460195u, true, false);
+						return new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.MESSAGE, 14460195, true, false);
 					}
 					break;
 			}
@@ -141,7 +141,7 @@ namespace ElleRix
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			all.Add(new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.MESSAGE, 14460195u, true, false));
+			all.Add(new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.MESSAGE, 14460195, true, false));
 
 			return all;
 		}

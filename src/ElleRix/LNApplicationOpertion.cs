@@ -177,13 +177,13 @@ namespace ElleRix
 					{
 						// The final true flag is set only for the enum code; currentList passes
 						// false.
-						return new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.byte_type, 11818862u, false, true);
+						return new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.byte_type, 11818862, false, true);
 					}
 					break;
 				case 3:
 					if ((fieldId == 13794743))
 					{
-						return new XmlManagedMsg.Fdef("currentList", XmlManagedMsg.PrimitiveType.MESSAGE, 13794743u, false, false);
+						return new XmlManagedMsg.Fdef("currentList", XmlManagedMsg.PrimitiveType.MESSAGE, 13794743, false, false);
 					}
 					break;
 			}
@@ -194,8 +194,8 @@ namespace ElleRix
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// opCode is listed before currentList, unlike the declaration order.
-			all.Add(new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.byte_type, 11818862u, false, true));
-			all.Add(new XmlManagedMsg.Fdef("currentList", XmlManagedMsg.PrimitiveType.MESSAGE, 13794743u, false, false));
+			all.Add(new XmlManagedMsg.Fdef("opCode", XmlManagedMsg.PrimitiveType.byte_type, 11818862, false, true));
+			all.Add(new XmlManagedMsg.Fdef("currentList", XmlManagedMsg.PrimitiveType.MESSAGE, 13794743, false, false));
 
 			return all;
 		}

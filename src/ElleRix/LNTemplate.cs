@@ -161,13 +161,13 @@ namespace ElleRix
 					if ((fieldId == 8417265))
 					{
 						// False for repeated: this is a single string.
-						return new XmlManagedMsg.Fdef("srmCollectionView", XmlManagedMsg.PrimitiveType.STRING, 8417265u, false, false);
+						return new XmlManagedMsg.Fdef("srmCollectionView", XmlManagedMsg.PrimitiveType.STRING, 8417265, false, false);
 					}
 					break;
 				case 7:
 					if ((fieldId == 3373707))
 					{
-						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
 					}
 					break;
 			}
@@ -177,8 +177,8 @@ namespace ElleRix
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			all.Add(new XmlManagedMsg.Fdef("srmCollectionView", XmlManagedMsg.PrimitiveType.STRING, 8417265u, false, false));
-			all.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
+			all.Add(new XmlManagedMsg.Fdef("srmCollectionView", XmlManagedMsg.PrimitiveType.STRING, 8417265, false, false));
+			all.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
 
 			return all;
 		}

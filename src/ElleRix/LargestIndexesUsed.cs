@@ -207,17 +207,17 @@ namespace ElleRix
                 case 1:
                     if (fieldId == 7771001)
                     {
-                        return new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001u);
+                        return new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001);
                     }
                     break;
                 case 3:
                     if (fieldId == 11395913)
                     {
-                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913u);
+                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913);
                     }
                     if (fieldId == 14376573)
                     {
-                        return new XmlManagedMsg.Fdef("indexName", XmlManagedMsg.PrimitiveType.String, 14376573u);
+                        return new XmlManagedMsg.Fdef("indexName", XmlManagedMsg.PrimitiveType.String, 14376573);
                     }
                     break;
             }
@@ -230,9 +230,9 @@ namespace ElleRix
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l_Fdf = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l_Fdf.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913u));
-            l_Fdf.Add(new XmlManagedMsg.Fdef("indexName", XmlManagedMsg.PrimitiveType.String, 14376573u));
-            l_Fdf.Add(new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001u));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("indexName", XmlManagedMsg.PrimitiveType.String, 14376573));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001));
             return l_Fdf;
         }
 

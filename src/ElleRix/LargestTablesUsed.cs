@@ -160,14 +160,14 @@ namespace ElleRix
                 case 1:
                     if (fieldId == 7771001)
                     {
-                        return new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001u);
+                        return new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001);
                     }
                     break;
                 case 3:
                     if (fieldId == 11395913)
                     {
                         // Int64 must agree with the long cast in setFieldValue.
-                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913u);
+                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913);
                     }
                     break;
             }
@@ -180,8 +180,8 @@ namespace ElleRix
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l_Fdf = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l_Fdf.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913u));
-            l_Fdf.Add(new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001u));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("tableName", XmlManagedMsg.PrimitiveType.String, 7771001));
             return l_Fdf;
         }
 

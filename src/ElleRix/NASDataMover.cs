@@ -183,19 +183,19 @@ namespace ElleRix
             switch (fieldId % 10) {
                 case 2: // renrilioId
                     if (fieldId == renrilioId_FieldId) {
-                        return new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.INT32, 12734262u, false, false);
+                        return new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.INT32, 12734262, false, false);
                     } else {
                         return null;
                     }
                 case 4: // status
                     if (fieldId == status_FieldId) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114u, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114, false, false);
                     } else {
                         return null;
                     }
                 case 8: // dataMoverName
                     if (fieldId == dataMoverName_FieldId) {
-                        return new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STR, 988258u, false, false);
+                        return new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STR, 988258, false, false);
                     } else {
                         return null;
                     }
@@ -210,9 +210,9 @@ namespace ElleRix
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.INT32, 12734262u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STR, 988258u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("renrilioId", XmlManagedMsg.PrimitiveType.INT32, 12734262, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STR, 988258, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114, false, false));
             return fields;
         }
         /// <summary>

@@ -315,7 +315,7 @@ namespace ElleRix
 				}
 				if (fieldId == 498664)
 				{
-					return new Fdef("uptime", PrimitiveType.TYPE_UINT64, 498664, false, false);
+					return new Fdef("uptime", PrimitiveType.Long, 498664, false, false);
 				}
 				return null;
 				case 5:
@@ -361,7 +361,7 @@ namespace ElleRix
 			thisList.Add(new Fdef("id", PrimitiveType.TYPE_SINT32, 3355, false, false ));
 			thisList.Add(new Fdef("type", PrimitiveType.TYPE_SINT32, 3575610, false, false ));
 			thisList.Add(new Fdef("status", PrimitiveType.TYPE_SINT32, 13488114, false, false ));
-			thisList.Add(new Fdef("uptime", PrimitiveType.TYPE_UINT64, 498664, false, false ));
+			thisList.Add(new Fdef("uptime", PrimitiveType.Long, 498664, false, false ));
 			return thisList;
 		}
 		/// <summary>

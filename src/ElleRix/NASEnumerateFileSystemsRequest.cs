@@ -179,13 +179,13 @@ namespace ElleRix
                 case (6):
                     if (fieldId == 2438726)
                         {
-                        return new Fdef("clientId" ,PrimitiveType.UINT64 ,	2438726U, false, false);
+                        return new Fdef("clientId" ,PrimitiveType.UINT64 ,	2438726, false, false);
                         }
                     break;
                 case (7):
                     if (fieldId == 654897)
                         {
-                        return new Fdef("filerId" ,PrimitiveType.INT32 ,	654897U, false, false);
+                        return new Fdef("filerId" ,PrimitiveType.INT32 ,	654897, false, false);
                         }
                     break;
                 }
@@ -196,8 +196,8 @@ namespace ElleRix
         public override List<Fdef> getAllFields()
             {
             List <Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("clientId" ,PrimitiveType.UINT64 ,	2438726U, false, false));
-            fields.Add(new Fdef("filerId" ,PrimitiveType.INT32 ,	654897U, false, false));
+            fields.Add(new Fdef("clientId" ,PrimitiveType.UINT64 ,	2438726, false, false));
+            fields.Add(new Fdef("filerId" ,PrimitiveType.INT32 ,	654897, false, false));
             return fields;
             }
 

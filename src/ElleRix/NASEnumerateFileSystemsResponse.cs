@@ -143,7 +143,7 @@ namespace ElleRix
                         {
                         // The first flag is true only for this list field, unlike every scalar
                         // field in these messages.
-                        return new Fdef("fileSystems" ,PrimitiveType.LIST ,	10392328U, true, false);
+                        return new Fdef("fileSystems" ,PrimitiveType.LIST ,	10392328, true, false);
                         }
                     break;
                 }
@@ -154,7 +154,7 @@ namespace ElleRix
         public override List<Fdef> getAllFields()
             {
             List <Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("fileSystems" ,PrimitiveType.LIST ,	10392328U, true, false));
+            fields.Add(new Fdef("fileSystems" ,PrimitiveType.LIST ,	10392328, true, false));
             return fields;
             }
 

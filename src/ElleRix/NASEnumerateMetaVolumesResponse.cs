@@ -16,7 +16,7 @@ namespace ElleRix
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("QSMGui_NASEnumerateMetaVolumesResponse", Namespace="", IsNullable=false)]
 [DataContract]
-public class NASEnumerateMetaVolumesResponse : XmlManagedMsg.CSMessageBase
+public class NASEnumerateMetaVolumesResponse : CSMessageBase
 {
     /// <summary>
     /// Stays null until the setter runs. Code that reads the list must allow for null.

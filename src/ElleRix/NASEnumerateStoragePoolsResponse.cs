@@ -140,7 +140,7 @@ namespace ElleRix
                     return new Fdef(
                         "storagePools",
                         PrimitiveType.PTYPE_MESSAGE,
-                        11046428u,
+                        11046428,
                         true,
                         false);
                 }
@@ -158,7 +158,7 @@ namespace ElleRix
             items.Add(new Fdef(
                 "storagePools",
                 PrimitiveType.PTYPE_MESSAGE,
-                11046428u,
+                11046428,
                 true,
                 false));
             return items;

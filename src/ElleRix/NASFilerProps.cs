@@ -16,7 +16,7 @@ namespace ElleRix
     [global::System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("QSMGui_NASFilerProps", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class NASFilerProps : global::XmlManagedMsg.CSMessageBase
+    public class NASFilerProps : global::CSMessageBase
     {
         /// <summary>
         /// The backing fields are reached only through the properties below. Writing a backing

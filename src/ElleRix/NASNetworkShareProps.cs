@@ -508,47 +508,47 @@ namespace ElleRix {
             switch(fieldId ){
             // The two trailing flags are false for every scalar field. The list field in the
             // response sets the first one to true.
-            case 14037170: { return new XmlManagedMsg.Fdef("dataMoverId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 14037170U, false, false);}
+            case 14037170: { return new XmlManagedMsg.Fdef("dataMoverId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 14037170, false, false);}
             default: { return null;}
             }
             }
             case 2: {
             switch(fieldId ){
-            case 5869692: { return new XmlManagedMsg.Fdef("networkShareName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5869692U, false, false);}
+            case 5869692: { return new XmlManagedMsg.Fdef("networkShareName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5869692, false, false);}
             default: { return null;}
             }
             }
             case 4: {
             switch(fieldId ){
-            case 691864: { return new XmlManagedMsg.Fdef("protocol", XmlManagedMsg.PrimitiveType.INT32_TYPE, 691864U, false, false);}
-            case 15002444: { return new XmlManagedMsg.Fdef("networkShareId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 15002444U, false, false);}
+            case 691864: { return new XmlManagedMsg.Fdef("protocol", XmlManagedMsg.PrimitiveType.INT32_TYPE, 691864, false, false);}
+            case 15002444: { return new XmlManagedMsg.Fdef("networkShareId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 15002444, false, false);}
             default: { return null;}
             }
             }
             case 6: {
             switch(fieldId ){
-            case 6792096: { return new XmlManagedMsg.Fdef("vFiler", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6792096U, false, false);}
-            case 15979716: { return new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.STRING_TYPE, 15979716U, false, false);}
+            case 6792096: { return new XmlManagedMsg.Fdef("vFiler", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6792096, false, false);}
+            case 15979716: { return new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.STRING_TYPE, 15979716, false, false);}
             default: { return null;}
             }
             }
             case 7: {
             switch(fieldId ){
-            case 2448867: { return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.UINT64_TYPE, 2448867U, false, false);}
+            case 2448867: { return new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.Long, 2448867, false, false);}
             default: { return null;}
             }
             }
             case 8: {
             switch(fieldId ){
-            case 988258: { return new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 988258U, false, false);}
+            case 988258: { return new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 988258, false, false);}
             default: { return null;}
             }
             }
             case 9: {
             switch(fieldId ){
-            case 3433509: { return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3433509U, false, false);}
-            case 7378419: { return new XmlManagedMsg.Fdef("freeSpaceOnVolume", XmlManagedMsg.PrimitiveType.UINT64_TYPE, 7378419U, false, false);}
-            case 10487379: { return new XmlManagedMsg.Fdef("netBiosName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10487379U, false, false);}
+            case 3433509: { return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3433509, false, false);}
+            case 7378419: { return new XmlManagedMsg.Fdef("freeSpaceOnVolume", XmlManagedMsg.PrimitiveType.Long, 7378419, false, false);}
+            case 10487379: { return new XmlManagedMsg.Fdef("netBiosName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10487379, false, false);}
             default: { return null;}
             }
             }
@@ -562,17 +562,17 @@ namespace ElleRix {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
               System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldCollection = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldCollection.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3433509U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("protocol", XmlManagedMsg.PrimitiveType.INT32_TYPE, 691864U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("freeSpaceOnVolume", XmlManagedMsg.PrimitiveType.UINT64_TYPE, 7378419U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("netBiosName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10487379U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("dataMoverId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 14037170U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("networkShareName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5869692U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.UINT64_TYPE, 2448867U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("vFiler", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6792096U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.STRING_TYPE, 15979716U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("networkShareId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 15002444U, false, false));
-            fieldCollection.Add(new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 988258U, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3433509, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("protocol", XmlManagedMsg.PrimitiveType.INT32_TYPE, 691864, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("freeSpaceOnVolume", XmlManagedMsg.PrimitiveType.Long, 7378419, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("netBiosName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10487379, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("dataMoverId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 14037170, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("networkShareName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5869692, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.Long, 2448867, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("vFiler", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6792096, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.STRING_TYPE, 15979716, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("networkShareId", XmlManagedMsg.PrimitiveType.INT32_TYPE, 15002444, false, false));
+            fieldCollection.Add(new XmlManagedMsg.Fdef("dataMoverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 988258, false, false));
             return fieldCollection;
             }
             

@@ -248,7 +248,7 @@ namespace ElleRix
                     return new Fdef(
                         "potentialSpace",
                         PrimitiveType.PTYPE_INT64,
-                        13345672u,
+                        13345672,
                         false,
                         false);
                 }
@@ -257,7 +257,7 @@ namespace ElleRix
                     return new Fdef(
                         "spaceFree",
                         PrimitiveType.PTYPE_INT64,
-                        2001042u,
+                        2001042,
                         false,
                         false);
                 }
@@ -271,7 +271,7 @@ namespace ElleRix
                     return new Fdef(
                         "storagePoolName",
                         PrimitiveType.PTYPE_STRING,
-                        14816354u,
+                        14816354,
                         false,
                         false);
                 }
@@ -285,7 +285,7 @@ namespace ElleRix
                     return new Fdef(
                         "spaceUsed",
                         PrimitiveType.PTYPE_INT64,
-                        2448867u,
+                        2448867,
                         false,
                         false);
                 }
@@ -306,25 +306,25 @@ namespace ElleRix
             items.Add(new Fdef(
                 "storagePoolName",
                 PrimitiveType.PTYPE_STRING,
-                14816354u,
+                14816354,
                 false,
                 false));
             items.Add(new Fdef(
                 "potentialSpace",
                 PrimitiveType.PTYPE_INT64,
-                13345672u,
+                13345672,
                 false,
                 false));
             items.Add(new Fdef(
                 "spaceUsed",
                 PrimitiveType.PTYPE_INT64,
-                2448867u,
+                2448867,
                 false,
                 false));
             items.Add(new Fdef(
                 "spaceFree",
                 PrimitiveType.PTYPE_INT64,
-                2001042u,
+                2001042,
                 false,
                 false));
             return items;

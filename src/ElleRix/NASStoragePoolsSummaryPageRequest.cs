@@ -169,7 +169,7 @@ namespace ElleRix
                     return new Fdef(
                         "clientId",
                         PrimitiveType.PTYPE_UINT64,
-                        2438726u,
+                        2438726,
                         false,
                         false);
                 }
@@ -183,7 +183,7 @@ namespace ElleRix
                     return new Fdef(
                         "filerId",
                         PrimitiveType.PTYPE_INT32,
-                        654897u,
+                        654897,
                         false,
                         false);
                 }
@@ -201,13 +201,13 @@ namespace ElleRix
             items.Add(new Fdef(
                 "clientId",
                 PrimitiveType.PTYPE_UINT64,
-                2438726u,
+                2438726,
                 false,
                 false));
             items.Add(new Fdef(
                 "filerId",
                 PrimitiveType.PTYPE_INT32,
-                654897u,
+                654897,
                 false,
                 false));
             return items;

@@ -139,7 +139,7 @@ namespace ElleRix
                     return new Fdef(
                         "usage",
                         PrimitiveType.PTYPE_MESSAGE,
-                        10911137u,
+                        10911137,
                         true,
                         false);
                 }
@@ -157,7 +157,7 @@ namespace ElleRix
             items.Add(new Fdef(
                 "usage",
                 PrimitiveType.PTYPE_MESSAGE,
-                10911137u,
+                10911137,
                 true,
                 false));
             return items;

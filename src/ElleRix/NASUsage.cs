@@ -126,13 +126,13 @@ namespace ElleRix
 				case 2:
 				if (fieldId == 2001042)
 				{
-					return new Fdef("spaceFree", PrimitiveType.TYPE_UINT64, 2001042, false, false);
+					return new Fdef("spaceFree", PrimitiveType.Long, 2001042, false, false);
 				}
 				return null;
 				case 7:
 				if (fieldId == 2448867)
 				{
-					return new Fdef("spaceUsed", PrimitiveType.TYPE_UINT64, 2448867, false, false);
+					return new Fdef("spaceUsed", PrimitiveType.Long, 2448867, false, false);
 				}
 				if (fieldId == 3373707)
 				{
@@ -145,9 +145,9 @@ namespace ElleRix
 		public override List<Fdef>getAllFields()
 		{
 			List<Fdef> thisList = new List<Fdef>();
-			thisList.Add(new Fdef("spaceUsed", PrimitiveType.TYPE_UINT64, 2448867, false, false ));
+			thisList.Add(new Fdef("spaceUsed", PrimitiveType.Long, 2448867, false, false ));
 			thisList.Add(new Fdef("name", PrimitiveType.TYPE_STRING, 3373707, false, false ));
-			thisList.Add(new Fdef("spaceFree", PrimitiveType.TYPE_UINT64, 2001042, false, false ));
+			thisList.Add(new Fdef("spaceFree", PrimitiveType.Long, 2001042, false, false ));
 			return thisList;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -167,12 +167,12 @@ namespace ElleRix
             switch (tmpId) {
                 case 6:
                     if (fieldId == 2438726) {
-                        return new Fdef("clientId", PrimitiveType.INT64, 2438726, false, false);
+                        return new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 12831888) {
-                        return new Fdef("instanceId", PrimitiveType.INT64, 12831888, false, false);
+                        return new Fdef("instanceId", PrimitiveType.ULong, 12831888, false, false);
                     }
                     return null;
                 default:
@@ -186,8 +186,8 @@ namespace ElleRix
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> tmpFields = new System.Collections.Generic.List<Fdef>();
-            tmpFields.Add(new Fdef("clientId", PrimitiveType.INT64, 2438726, false, false));
-            tmpFields.Add(new Fdef("instanceId", PrimitiveType.INT64, 12831888, false, false));
+            tmpFields.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false));
+            tmpFields.Add(new Fdef("instanceId", PrimitiveType.ULong, 12831888, false, false));
             return tmpFields;
         }
 
@@ -491,24 +491,24 @@ namespace ElleRix
             switch (tmpId) {
                 case 5:
                     if (fieldId == 3355) {
-                        return new Fdef("id", PrimitiveType.INT64, 3355, false, false);
+                        return new Fdef("id", PrimitiveType.ULong, 3355, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 10960546) {
-                        return new Fdef("directoryCount", PrimitiveType.INT32, 10960546, false, false);
+                        return new Fdef("directoryCount", PrimitiveType.Long, 10960546, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707) {
                         return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
                     } else if (fieldId == 16677107) {
-                        return new Fdef("fileCount", PrimitiveType.INT32, 16677107, false, false);
+                        return new Fdef("fileCount", PrimitiveType.Long, 16677107, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12314369) {
-                        return new Fdef("totalFileSize", PrimitiveType.INT32, 12314369, false, false);
+                        return new Fdef("totalFileSize", PrimitiveType.Long, 12314369, false, false);
                     }
                     return null;
                 default:
@@ -521,11 +521,11 @@ namespace ElleRix
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> tmpFields = new System.Collections.Generic.List<Fdef>();
-            tmpFields.Add(new Fdef("directoryCount", PrimitiveType.INT32, 10960546, false, false));
+            tmpFields.Add(new Fdef("directoryCount", PrimitiveType.Long, 10960546, false, false));
             tmpFields.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
-            tmpFields.Add(new Fdef("totalFileSize", PrimitiveType.INT32, 12314369, false, false));
-            tmpFields.Add(new Fdef("id", PrimitiveType.INT64, 3355, false, false));
-            tmpFields.Add(new Fdef("fileCount", PrimitiveType.INT32, 16677107, false, false));
+            tmpFields.Add(new Fdef("totalFileSize", PrimitiveType.Long, 12314369, false, false));
+            tmpFields.Add(new Fdef("id", PrimitiveType.ULong, 3355, false, false));
+            tmpFields.Add(new Fdef("fileCount", PrimitiveType.Long, 16677107, false, false));
             return tmpFields;
         }
 
@@ -746,12 +746,12 @@ namespace ElleRix
             switch (tmpId) {
                 case 6:
                     if (fieldId == 2438726) {
-                        return new Fdef("clientId", PrimitiveType.INT64, 2438726, false, false);
+                        return new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 12831888) {
-                        return new Fdef("instanceId", PrimitiveType.INT64, 12831888, false, false);
+                        return new Fdef("instanceId", PrimitiveType.ULong, 12831888, false, false);
                     }
                     return null;
                 default:
@@ -761,8 +761,8 @@ namespace ElleRix
 
         public override List<Fdef> getAllFields() {
             List<Fdef> tmpFields = new System.Collections.Generic.List<Fdef>();
-            tmpFields.Add(new Fdef("clientId", PrimitiveType.INT64, 2438726, false, false));
-            tmpFields.Add(new Fdef("instanceId", PrimitiveType.INT64, 12831888, false, false));
+            tmpFields.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false));
+            tmpFields.Add(new Fdef("instanceId", PrimitiveType.ULong, 12831888, false, false));
             return tmpFields;
         }
 
@@ -1196,12 +1196,12 @@ namespace ElleRix
             switch (tmpId) {
                 case 4:
                     if (fieldId == 9142044) {
-                        return new Fdef("appId", PrimitiveType.INT64, 9142044, false, false);
+                        return new Fdef("appId", PrimitiveType.ULong, 9142044, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 2438726) {
-                        return new Fdef("clientId", PrimitiveType.INT64, 2438726, false, false);
+                        return new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
                     }
                     return null;
                 default:
@@ -1215,8 +1215,8 @@ namespace ElleRix
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> tmpFields = new System.Collections.Generic.List<Fdef>();
-            tmpFields.Add(new Fdef("clientId", PrimitiveType.INT64, 2438726, false, false));
-            tmpFields.Add(new Fdef("appId", PrimitiveType.INT64, 9142044, false, false));
+            tmpFields.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false));
+            tmpFields.Add(new Fdef("appId", PrimitiveType.ULong, 9142044, false, false));
             return tmpFields;
         }
 

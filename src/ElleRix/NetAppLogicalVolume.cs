@@ -16,7 +16,7 @@ namespace ElleRix
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("QSMGui_NetAppLogicalVolume", Namespace="", IsNullable=false)]
 [DataContract]
-public class NetAppLogicalVolume : XmlManagedMsg.CSMessageBase
+public class NetAppLogicalVolume : CSMessageBase
 {
     /// <summary>
     /// Percentages are Int32 and byte counts are Int64. Both hold whatever value the sender

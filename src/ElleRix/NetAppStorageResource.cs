@@ -205,19 +205,19 @@ namespace ElleRix {
             switch(fieldId%10) {
                 case 0:
                 switch(fieldId) {
-                    case 3575610: return new Fdef("type",Fdef.INT,3575610,false,false);
+                    case 3575610: return new Fdef("type",PrimitiveType.INT,3575610,false,false);
                     default:
                     return null;
                 }
                 case 4:
                 switch(fieldId) {
-                    case 13488114: return new Fdef("status",Fdef.INT,13488114,false,false);
+                    case 13488114: return new Fdef("status",PrimitiveType.INT,13488114,false,false);
                     default:
                     return null;
                 }
                 case 7:
                 switch(fieldId) {
-                    case 3373707: return new Fdef("name",Fdef.STR,3373707,false,false);
+                    case 3373707: return new Fdef("name",PrimitiveType.STR,3373707,false,false);
                     default:
                     return null;
                 }
@@ -230,9 +230,9 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("name",Fdef.STR,3373707,false,false));
-            l.Add(new Fdef("type",Fdef.INT,3575610,false,false));
-            l.Add(new Fdef("status",Fdef.INT,13488114,false,false));
+            l.Add(new Fdef("name",PrimitiveType.STR,3373707,false,false));
+            l.Add(new Fdef("type",PrimitiveType.INT,3575610,false,false));
+            l.Add(new Fdef("status",PrimitiveType.INT,13488114,false,false));
             return l;
         }
         

@@ -15,7 +15,7 @@ namespace ElleRix
         IsNullable = false)]
     [Serializable]
     [DataContract]
-    public class NetAppVFiler : XmlManagedMsg.CSMessageBase
+    public class NetAppVFiler : CSMessageBase
     {
         private String hostnameField;
         private Int64 spaceUsedField;

@@ -158,13 +158,13 @@ namespace ElleRix {
             switch(fieldId%10) {
                 case 6:
                 switch(fieldId) {
-                    case 2438726: return new Fdef("clientId",Fdef.ULONG,2438726,false,false);
+                    case 2438726: return new Fdef("clientId",PrimitiveType.ULONG,2438726,false,false);
                     default:
                     return null;
                 }
                 case 7:
                 switch(fieldId) {
-                    case 654897: return new Fdef("filerId",Fdef.INT,654897,false,false);
+                    case 654897: return new Fdef("filerId",PrimitiveType.INT,654897,false,false);
                     default:
                     return null;
                 }
@@ -177,8 +177,8 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("clientId",Fdef.ULONG,2438726,false,false));
-            l.Add(new Fdef("filerId",Fdef.INT,654897,false,false));
+            l.Add(new Fdef("clientId",PrimitiveType.ULONG,2438726,false,false));
+            l.Add(new Fdef("filerId",PrimitiveType.INT,654897,false,false));
             return l;
         }
         

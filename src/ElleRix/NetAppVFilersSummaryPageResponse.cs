@@ -117,7 +117,7 @@ namespace ElleRix {
             switch(fieldId%10) {
                 case 7:
                 switch(fieldId) {
-                    case 10911137: return new Fdef("usage",Fdef.LIST,10911137,true,false);
+                    case 10911137: return new Fdef("usage",PrimitiveType.LIST,10911137,true,false);
                     default:
                     return null;
                 }
@@ -130,7 +130,7 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("usage",Fdef.LIST,10911137,true,false));
+            l.Add(new Fdef("usage",PrimitiveType.LIST,10911137,true,false));
             return l;
         }
         

@@ -205,19 +205,19 @@ namespace ElleRix
             switch (fieldId % 10) {
                 case 0: // filerType
                     if (fieldId == filerType_FieldId) {
-                        return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480u, false, false);
+                        return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480, false, false);
                     } else {
                         return null;
                     }
                 case 6: // clientId
                     if (fieldId == clientId_FieldId) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
                     } else {
                         return null;
                     }
                 case 7: // filerId
                     if (fieldId == filerId_FieldId) {
-                        return new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT64, 654897u, false, false);
+                        return new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT64, 654897, false, false);
                     } else {
                         return null;
                     }
@@ -232,9 +232,9 @@ namespace ElleRix
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT64, 654897u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.UINT64, 654897, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480, false, false));
             return fields;
         }
         /// <summary>

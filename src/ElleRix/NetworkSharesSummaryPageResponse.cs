@@ -117,7 +117,7 @@ namespace ElleRix
                     if (fieldId == shares_FieldId) {
                         // The fourth argument is true only for this list field, and false for
                         // every scalar field.
-                        return new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.CLASS, 2403444u, true, false);
+                        return new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.CLASS, 2403444, true, false);
                     } else {
                         return null;
                     }
@@ -129,7 +129,7 @@ namespace ElleRix
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.CLASS, 2403444u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("shares", XmlManagedMsg.PrimitiveType.CLASS, 2403444, true, false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -130,10 +130,10 @@ namespace ElleRix {
 			{
 			case 4:
 				if (fieldId == 10123854) {
-					return new XmlManagedMsg.Fdef("spaceReserved", XmlManagedMsg.PrimitiveType.Int64, (UInt32)10123854, false, false);
+					return new XmlManagedMsg.Fdef("spaceReserved", XmlManagedMsg.PrimitiveType.Int64, 10123854, false, false);
 				}
 				if (fieldId == 15769574) {
-					return new XmlManagedMsg.Fdef("storageUsage", XmlManagedMsg.PrimitiveType.Object, (UInt32)15769574, false, false);
+					return new XmlManagedMsg.Fdef("storageUsage", XmlManagedMsg.PrimitiveType.Object, 15769574, false, false);
 				}
 				return null;
 			}			
@@ -143,8 +143,8 @@ namespace ElleRix {
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> res = new List<Fdef>();
-			res.Add(new XmlManagedMsg.Fdef("spaceReserved", XmlManagedMsg.PrimitiveType.Int64, (UInt32)10123854, false, false));
-			res.Add(new XmlManagedMsg.Fdef("storageUsage", XmlManagedMsg.PrimitiveType.Object, (UInt32)15769574, false, false));
+			res.Add(new XmlManagedMsg.Fdef("spaceReserved", XmlManagedMsg.PrimitiveType.Int64, 10123854, false, false));
+			res.Add(new XmlManagedMsg.Fdef("storageUsage", XmlManagedMsg.PrimitiveType.Object, 15769574, false, false));
 			return res;
 		}
 		

@@ -137,12 +137,12 @@ namespace ElleRix {
                     if (fieldId == 14417412) {
                         // The last argument marks pruneType as an enum, in the same way as opCode
                         // in SRMOptions.
-                        return new Fdef("pruneType", PrimitiveType.ENUM, 14417412u, false, true);
+                        return new Fdef("pruneType", PrimitiveType.ENUM, 14417412, false, true);
                     }
                     return null;
                 case 9:
                     if (fieldId == 8422549) {
-                        return new Fdef("retentionDays", PrimitiveType.UINT32, 8422549u, false, false);
+                        return new Fdef("retentionDays", PrimitiveType.UINT32, 8422549, false, false);
                     }
                     return null;
             }
@@ -151,8 +151,8 @@ namespace ElleRix {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> al = new List<Fdef>();
-            al.Add(new Fdef("retentionDays", PrimitiveType.UINT32, 8422549u, false, false));
-            al.Add(new Fdef("pruneType", PrimitiveType.ENUM, 14417412u, false, true));
+            al.Add(new Fdef("retentionDays", PrimitiveType.UINT32, 8422549, false, false));
+            al.Add(new Fdef("pruneType", PrimitiveType.ENUM, 14417412, false, true));
             return al;
         }
 

@@ -8,7 +8,7 @@ namespace ElleRix {
     [System.Xml.Serialization.XmlRootAttribute("QSMGui_QGetSubclientBlob", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable]
-    public class QGetSubclientBlob : XmlManagedMsg.CSMessageBase {
+    public class QGetSubclientBlob : CSMessageBase {
         
         private int appIdField;
         

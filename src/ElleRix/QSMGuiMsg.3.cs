@@ -266,8 +266,8 @@ namespace ElleRix
                     if (fieldId == 10173885)
                     {
                         // Of these four fields only entityType has its last flag set to true,
-                        // which marks it as the enum-typed field, matching PrimitiveType.Type.
-                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Type, 10173885, false, true);
+                        // which marks it as the enum-typed field, matching PrimitiveType.Enum.
+                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
                     }
                     break;
                 case 8:
@@ -287,7 +287,7 @@ namespace ElleRix
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fList.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInteger, 12831888, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Type, 10173885, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
             fList.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.String, 9971982, false, false));
             fList.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInteger, 11829342, false, false));
 
@@ -671,7 +671,7 @@ namespace ElleRix
                 case 5:
                     if (fieldId == 10173885)
                     {
-                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Type, 10173885, false, true);
+                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
                     }
                     if (fieldId == 3355)
                     {
@@ -707,7 +707,7 @@ namespace ElleRix
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Type, 10173885, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
             fList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             fList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInteger, 3355, false, false));
             fList.Add(new XmlManagedMsg.Fdef("utilization", XmlManagedMsg.PrimitiveType.DataContract, 536098, true, false));

@@ -178,11 +178,11 @@ namespace ElleRix
                     if ((fieldId == 5709591)) {
                         // The fourth argument is true only for the list-valued fields in the shown
                         // classes.
-                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.String, 5709591,
+                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Msg, 5709591,
                                               true, false);
                     }
                     if ((fieldId == 6187991)) {
-                        return new XmlManagedMsg.Fdef("pools", XmlManagedMsg.PrimitiveType.String, 6187991, true, false);
+                        return new XmlManagedMsg.Fdef("pools", XmlManagedMsg.PrimitiveType.Msg, 6187991, true, false);
                     }
                     break;
             }
@@ -195,8 +195,8 @@ namespace ElleRix
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This list must name the same fields and ids as getFieldDef. The serializer can use
             // it to walk every field of the message.
-            resp.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.String, 5709591, true, false));
-            resp.Add(new XmlManagedMsg.Fdef("pools", XmlManagedMsg.PrimitiveType.String, 6187991, true, false));
+            resp.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Msg, 5709591, true, false));
+            resp.Add(new XmlManagedMsg.Fdef("pools", XmlManagedMsg.PrimitiveType.Msg, 6187991, true, false));
             return resp;
         }
         
@@ -678,14 +678,14 @@ namespace ElleRix
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 5709591)) {
-                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.String, 5709591,
+                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Msg, 5709591,
                                               true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 3446812)) {
                         // pool is described with the list flag false, unlike the list fields.
-                        return new XmlManagedMsg.Fdef("pool", XmlManagedMsg.PrimitiveType.String, 3446812, false, false);
+                        return new XmlManagedMsg.Fdef("pool", XmlManagedMsg.PrimitiveType.Msg, 3446812, false, false);
                     }
                     break;
             }
@@ -696,8 +696,8 @@ namespace ElleRix
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            resp.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.String, 5709591, true, false));
-            resp.Add(new XmlManagedMsg.Fdef("pool", XmlManagedMsg.PrimitiveType.String, 3446812, false, false));
+            resp.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Msg, 5709591, true, false));
+            resp.Add(new XmlManagedMsg.Fdef("pool", XmlManagedMsg.PrimitiveType.Msg, 3446812, false, false));
             return resp;
         }
         
@@ -1059,7 +1059,7 @@ namespace ElleRix
             switch ((fieldId % 10)) {
                 case 7:
                     if ((fieldId == 11664537)) {
-                        return new XmlManagedMsg.Fdef("volumes", XmlManagedMsg.PrimitiveType.String, 11664537,
+                        return new XmlManagedMsg.Fdef("volumes", XmlManagedMsg.PrimitiveType.Msg, 11664537,
                                               true, false);
                     }
                     break;
@@ -1072,7 +1072,7 @@ namespace ElleRix
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This must stay in step with getFieldDef and getNameToFieldId.
-            resp.Add(new XmlManagedMsg.Fdef("volumes", XmlManagedMsg.PrimitiveType.String, 11664537, true, false));
+            resp.Add(new XmlManagedMsg.Fdef("volumes", XmlManagedMsg.PrimitiveType.Msg, 11664537, true, false));
             return resp;
         }
         

@@ -5,7 +5,6 @@ namespace ElleRix
     using System;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using XmlManagedMsg.Interop.IDL;
     using XmlManagedMsg;
     
     

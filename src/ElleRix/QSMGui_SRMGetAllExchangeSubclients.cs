@@ -168,35 +168,35 @@ namespace ElleRix
 				case 2:
 				    if(fieldId == 4977462)
 				    {
-					    return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4977462u, false, false);
+					    return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4977462, false, false);
 				    }
 				    return null;
 				case 3:
 				    if(fieldId == 11312313)
 				    {
-					    return new XmlManagedMsg.Fdef("pfCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 11312313u, false, false);
+					    return new XmlManagedMsg.Fdef("pfCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 11312313, false, false);
 				    }
 				    return null;
 				case 4:
 				    if(fieldId == 11732214)
 				    {
-					    return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 11732214u, false, false);
+					    return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 11732214, false, false);
 				    }
 				    return null;
 				case 5:
 				    if(fieldId == 4434305)
 				    {
-					    return new XmlManagedMsg.Fdef("exServerName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4434305u, false, false);
+					    return new XmlManagedMsg.Fdef("exServerName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4434305, false, false);
 				    }
 				    return null;
 				case 6:
 				    if(fieldId == 2525306)
 				    {
-					    return new XmlManagedMsg.Fdef("mbCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 2525306u, false, false);
+					    return new XmlManagedMsg.Fdef("mbCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 2525306, false, false);
 				    }
 				    if(fieldId == 8859786)
 				    {
-					    return new XmlManagedMsg.Fdef("totSpaceUsed", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 8859786u, false, false);
+					    return new XmlManagedMsg.Fdef("totSpaceUsed", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 8859786, false, false);
 				    }
 				    return null;
 				default:
@@ -211,17 +211,17 @@ namespace ElleRix
 		public override List<XmlManagedMsg.Fdef> getAllFields() 
 		{
             List<XmlManagedMsg.Fdef> tempList = new List<XmlManagedMsg.Fdef>();
-			tempList.Add(new XmlManagedMsg.Fdef("exServerName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4434305u, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("exServerName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4434305, false, false));
 
-			tempList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 11732214u, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 11732214, false, false));
 
-			tempList.Add(new XmlManagedMsg.Fdef("pfCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 11312313u, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("pfCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 11312313, false, false));
 
-			tempList.Add(new XmlManagedMsg.Fdef("mbCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 2525306u, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("mbCount", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 2525306, false, false));
 
-			tempList.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4977462u, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.ezidm_type_stdstring, 4977462, false, false));
 
-			tempList.Add(new XmlManagedMsg.Fdef("totSpaceUsed", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 8859786u, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("totSpaceUsed", XmlManagedMsg.PrimitiveType.ezidm_type_ezidm_u_int64, 8859786, false, false));
 
             return tempList;	
 		}
@@ -615,13 +615,13 @@ namespace ElleRix
 				case 6:
 				    if(fieldId == 2438726)
 				    {
-					    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 2438726u, false, false);
+					    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 2438726, false, false);
 				    }
 				    return null;
 				case 8:
 				    if(fieldId == 6306678)
 				    {
-					    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 6306678u, false, false);
+					    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 6306678, false, false);
 				    }
 				    return null;
 				default:
@@ -632,8 +632,8 @@ namespace ElleRix
 		public override List<XmlManagedMsg.Fdef> getAllFields() 
 		{
             List<XmlManagedMsg.Fdef> tempList = new List<XmlManagedMsg.Fdef>();
-			tempList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 2438726u, false, false));
-			tempList.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 6306678u, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 2438726, false, false));
+			tempList.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ezidm_type_stduint64, 6306678, false, false));
             return tempList;	
 		}
 
@@ -854,7 +854,7 @@ namespace ElleRix
 				    {
 					    // The true flag appears only on this vector field. Every scalar Fdef in
 					    // this file passes false in that position.
-					    return new XmlManagedMsg.Fdef("subclientsList", XmlManagedMsg.PrimitiveType.ezidm_type_vector, 3293318u, true, false);
+					    return new XmlManagedMsg.Fdef("subclientsList", XmlManagedMsg.PrimitiveType.ezidm_type_vector, 3293318, true, false);
 				    }
 				    return null;
 				default:
@@ -865,7 +865,7 @@ namespace ElleRix
 		public override List<XmlManagedMsg.Fdef> getAllFields() 
 		{
             List<XmlManagedMsg.Fdef> tempList = new List<XmlManagedMsg.Fdef>();
-			tempList.Add(new XmlManagedMsg.Fdef("subclientsList", XmlManagedMsg.PrimitiveType.ezidm_type_vector, 3293318u, true, false));
+			tempList.Add(new XmlManagedMsg.Fdef("subclientsList", XmlManagedMsg.PrimitiveType.ezidm_type_vector, 3293318, true, false));
             return tempList;	
 		}
 

@@ -420,43 +420,43 @@ namespace ElleRix {
                 case 0:
                     if (fieldId == 16561170)
                     {
-                        return new XmlManagedMsg.Fdef("interval7", XmlManagedMsg.PrimitiveType.CTYPE, 16561170u, false, false);
+                        return new XmlManagedMsg.Fdef("interval7", XmlManagedMsg.PrimitiveType.CTYPE, 16561170, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 16561164)
                     {
-                        return new XmlManagedMsg.Fdef("interval1", XmlManagedMsg.PrimitiveType.CTYPE, 16561164u, false, false);
+                        return new XmlManagedMsg.Fdef("interval1", XmlManagedMsg.PrimitiveType.CTYPE, 16561164, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 16561165)
                     {
-                        return new XmlManagedMsg.Fdef("interval2", XmlManagedMsg.PrimitiveType.CTYPE, 16561165u, false, false);
+                        return new XmlManagedMsg.Fdef("interval2", XmlManagedMsg.PrimitiveType.CTYPE, 16561165, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 16561166)
                     {
-                        return new XmlManagedMsg.Fdef("interval3", XmlManagedMsg.PrimitiveType.CTYPE, 16561166u, false, false);
+                        return new XmlManagedMsg.Fdef("interval3", XmlManagedMsg.PrimitiveType.CTYPE, 16561166, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 16561167)
                     {
-                        return new XmlManagedMsg.Fdef("interval4", XmlManagedMsg.PrimitiveType.CTYPE, 16561167u, false, false);
+                        return new XmlManagedMsg.Fdef("interval4", XmlManagedMsg.PrimitiveType.CTYPE, 16561167, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 16561168)
                     {
-                        return new XmlManagedMsg.Fdef("interval5", XmlManagedMsg.PrimitiveType.CTYPE, 16561168u, false, false);
+                        return new XmlManagedMsg.Fdef("interval5", XmlManagedMsg.PrimitiveType.CTYPE, 16561168, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 16561169)
                     {
-                        return new XmlManagedMsg.Fdef("interval6", XmlManagedMsg.PrimitiveType.CTYPE, 16561169u, false, false);
+                        return new XmlManagedMsg.Fdef("interval6", XmlManagedMsg.PrimitiveType.CTYPE, 16561169, false, false);
                     }
                     return null;
             }
@@ -901,31 +901,31 @@ namespace ElleRix {
                 case 4:
                     if (fieldId == 16561164)
                     {
-                        return new XmlManagedMsg.Fdef("interval1", XmlManagedMsg.PrimitiveType.CTYPE, 16561164u, false, false);
+                        return new XmlManagedMsg.Fdef("interval1", XmlManagedMsg.PrimitiveType.CTYPE, 16561164, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 16561165)
                     {
-                        return new XmlManagedMsg.Fdef("interval2", XmlManagedMsg.PrimitiveType.CTYPE, 16561165u, false, false);
+                        return new XmlManagedMsg.Fdef("interval2", XmlManagedMsg.PrimitiveType.CTYPE, 16561165, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 16561166)
                     {
-                        return new XmlManagedMsg.Fdef("interval3", XmlManagedMsg.PrimitiveType.CTYPE, 16561166u, false, false);
+                        return new XmlManagedMsg.Fdef("interval3", XmlManagedMsg.PrimitiveType.CTYPE, 16561166, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 16561167)
                     {
-                        return new XmlManagedMsg.Fdef("interval4", XmlManagedMsg.PrimitiveType.CTYPE, 16561167u, false, false);
+                        return new XmlManagedMsg.Fdef("interval4", XmlManagedMsg.PrimitiveType.CTYPE, 16561167, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 16561168)
                     {
-                        return new XmlManagedMsg.Fdef("interval5", XmlManagedMsg.PrimitiveType.CTYPE, 16561168u, false, false);
+                        return new XmlManagedMsg.Fdef("interval5", XmlManagedMsg.PrimitiveType.CTYPE, 16561168, false, false);
                     }
                     return null;
             }

@@ -8,7 +8,7 @@ namespace ElleRix {
     [System.Xml.Serialization.XmlRootAttribute("QSMGui_QSetSubclientBlob", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable]
-    public class QSetSubclientBlob : XmlManagedMsg.CSMessageBase {
+    public class QSetSubclientBlob : CSMessageBase {
         
         private string blobField;
         
@@ -219,10 +219,10 @@ namespace ElleRix {
                     {
                         if (fieldId == 3026845)
                         {
-                            // The blob is declared Binary to the framework while the property
+                            // The blob is declared String to the framework, as the property
                             // itself is a string. How the content is encoded is left to the
                             // framework.
-                            return new XmlManagedMsg.Fdef("blob",XmlManagedMsg.PrimitiveType.Binary,3026845,false,false);
+                            return new XmlManagedMsg.Fdef("blob",XmlManagedMsg.PrimitiveType.String,3026845,false,false);
                         }
                         else
                         return null;
@@ -244,7 +244,7 @@ namespace ElleRix {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> defList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            defList.Add(new XmlManagedMsg.Fdef("blob",XmlManagedMsg.PrimitiveType.Binary,3026845,false,false));
+            defList.Add(new XmlManagedMsg.Fdef("blob",XmlManagedMsg.PrimitiveType.String,3026845,false,false));
             
             defList.Add(new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.Int,9142044,false,false));
             

@@ -197,13 +197,13 @@ namespace ElleRix {
                     {
                         // Lists are described as Message fields and may be nil, unlike the scalar
                         // fields of the row messages.
-                        return new XmlManagedMsg.Fdef("dbUsageRows", XmlManagedMsg.PrimitiveType.Message, 588860u, isNillable:true);
+                        return new XmlManagedMsg.Fdef("dbUsageRows", XmlManagedMsg.PrimitiveType.Message, 588860, true, false);
                     }
                     break;
                 case 1: 
                     if (fieldId == 5709591)
                     {
-                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Message, 5709591u, isNillable:true);
+                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Message, 5709591, true, false);
                     }
                     break;
             }
@@ -217,8 +217,8 @@ namespace ElleRix {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l_Fdf = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l_Fdf.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Message, 5709591u, isNillable:true));
-            l_Fdf.Add(new XmlManagedMsg.Fdef("dbUsageRows", XmlManagedMsg.PrimitiveType.Message, 588860u, isNillable:true));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.Message, 5709591, true, false));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("dbUsageRows", XmlManagedMsg.PrimitiveType.Message, 588860, true, false));
             return l_Fdf;
         }
         

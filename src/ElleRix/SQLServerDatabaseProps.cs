@@ -732,10 +732,10 @@ namespace ElleRix {
                             // The id is repeated here as an unsigned value and must equal the case
                             // label. If the two drift apart, lookups by definition and lookups by
                             // id will disagree.
-                            return new XmlManagedMsg.Fdef("mirroringEnabled", XmlManagedMsg.PrimitiveType.ATTR_INT, 8212990U, false, false);
+                            return new XmlManagedMsg.Fdef("mirroringEnabled", XmlManagedMsg.PrimitiveType.ATTR_INT, 8212990, false, false);
                         // databaseName
                         case 10668710:
-                            return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.ATTR_STRING, 10668710U, false, false);
+                            return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.ATTR_STRING, 10668710, false, false);
                         default:
                             return null;
                     }
@@ -743,13 +743,13 @@ namespace ElleRix {
                     switch(fieldId){
                         // usedSpace
                         case 11395913:
-                            return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 11395913U, false, false);
+                            return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 11395913, false, false);
                         // databaseType
                         case 10870613:
-                            return new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.ATTR_INT, 10870613U, false, false);
+                            return new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.ATTR_INT, 10870613, false, false);
                         // snapIsolationMode
                         case 7884263:
-                            return new XmlManagedMsg.Fdef("snapIsolationMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 7884263U, false, false);
+                            return new XmlManagedMsg.Fdef("snapIsolationMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 7884263, false, false);
                         default:
                             return null;
                     }
@@ -757,7 +757,7 @@ namespace ElleRix {
                     switch(fieldId){
                         // lastLogBackup
                         case 5543984:
-                            return new XmlManagedMsg.Fdef("lastLogBackup", XmlManagedMsg.PrimitiveType.ClassObject, 5543984U, false, false);
+                            return new XmlManagedMsg.Fdef("lastLogBackup", XmlManagedMsg.PrimitiveType.ClassObject, 5543984, false, false);
                         default:
                             return null;
                     }
@@ -765,13 +765,13 @@ namespace ElleRix {
                     switch(fieldId){
                         // recoveryMode
                         case 6249176:
-                            return new XmlManagedMsg.Fdef("recoveryMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 6249176U, false, false);
+                            return new XmlManagedMsg.Fdef("recoveryMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 6249176, false, false);
                         // totalSpace
                         case 4821026:
-                            return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 4821026U, false, false);
+                            return new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 4821026, false, false);
                         // rwMode
                         case 3805576:
-                            return new XmlManagedMsg.Fdef("rwMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 3805576U, false, false);
+                            return new XmlManagedMsg.Fdef("rwMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 3805576, false, false);
                         default:
                             return null;
                     }
@@ -779,7 +779,7 @@ namespace ElleRix {
                     switch(fieldId){
                         // lastFullBackup
                         case 4573287:
-                            return new XmlManagedMsg.Fdef("lastFullBackup", XmlManagedMsg.PrimitiveType.ClassObject, 4573287U, false, false);
+                            return new XmlManagedMsg.Fdef("lastFullBackup", XmlManagedMsg.PrimitiveType.ClassObject, 4573287, false, false);
                         default:
                             return null;
                     }
@@ -787,15 +787,15 @@ namespace ElleRix {
                     switch(fieldId){
                         // userMode
                         case 1752078:
-                            return new XmlManagedMsg.Fdef("userMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 1752078U, false, false);
+                            return new XmlManagedMsg.Fdef("userMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 1752078, false, false);
                         // databaseId
                         case 11184118:
                             // databaseId is the only unsigned 64-bit field, which matches the
                             // ulong cast in setFieldValue.
-                            return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.ATTR_ULONG, 11184118U, false, false);
+                            return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.ATTR_ULONG, 11184118, false, false);
                         // compatLevel
                         case 8214818:
-                            return new XmlManagedMsg.Fdef("compatLevel", XmlManagedMsg.PrimitiveType.ATTR_INT, 8214818U, false, false);
+                            return new XmlManagedMsg.Fdef("compatLevel", XmlManagedMsg.PrimitiveType.ATTR_INT, 8214818, false, false);
                         default:
                             return null;
                     }
@@ -803,13 +803,13 @@ namespace ElleRix {
                     switch(fieldId){
                         // owner
                         case 5501619:
-                            return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.ATTR_STRING, 5501619U, false, false);
+                            return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.ATTR_STRING, 5501619, false, false);
                         // databaseStatus
                         case 11109709:
-                            return new XmlManagedMsg.Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.ATTR_INT, 11109709U, false, false);
+                            return new XmlManagedMsg.Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.ATTR_INT, 11109709, false, false);
                         // creationDate
                         case 8473389:
-                            return new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.ClassObject, 8473389U, false, false);
+                            return new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.ClassObject, 8473389, false, false);
                         default:
                             return null;
                     }
@@ -825,22 +825,22 @@ namespace ElleRix {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.ATTR_STRING, 5501619U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("mirroringEnabled", XmlManagedMsg.PrimitiveType.ATTR_INT, 8212990U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.ATTR_STRING, 10668710U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.ATTR_INT, 11109709U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 11395913U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("recoveryMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 6249176U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 4821026U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.ATTR_INT, 10870613U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("rwMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 3805576U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("userMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 1752078U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.ATTR_ULONG, 11184118U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("snapIsolationMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 7884263U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("compatLevel", XmlManagedMsg.PrimitiveType.ATTR_INT, 8214818U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("lastFullBackup", XmlManagedMsg.PrimitiveType.ClassObject, 4573287U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("lastLogBackup", XmlManagedMsg.PrimitiveType.ClassObject, 5543984U, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.ClassObject, 8473389U, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.ATTR_STRING, 5501619, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("mirroringEnabled", XmlManagedMsg.PrimitiveType.ATTR_INT, 8212990, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.ATTR_STRING, 10668710, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.ATTR_INT, 11109709, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 11395913, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("recoveryMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 6249176, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalSpace", XmlManagedMsg.PrimitiveType.ATTR_LONG, 4821026, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.ATTR_INT, 10870613, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("rwMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 3805576, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("userMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 1752078, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.ATTR_ULONG, 11184118, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("snapIsolationMode", XmlManagedMsg.PrimitiveType.ATTR_INT, 7884263, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("compatLevel", XmlManagedMsg.PrimitiveType.ATTR_INT, 8214818, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("lastFullBackup", XmlManagedMsg.PrimitiveType.ClassObject, 4573287, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("lastLogBackup", XmlManagedMsg.PrimitiveType.ClassObject, 5543984, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.ClassObject, 8473389, false, false));
             return fdefList;
         }
         

@@ -584,15 +584,15 @@ namespace ElleRix
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("advisories",PrimitiveType.TypeReference,(uint)5709591,true,false));
-            allFields.Add(new Fdef("physicalDevices",PrimitiveType.TypeReference,(uint)2495494,true,false));
-            allFields.Add(new Fdef("mirrorDbList",PrimitiveType.TypeReference,(uint)5902043,true,false));
-            allFields.Add(new Fdef("historyRows",PrimitiveType.TypeReference,(uint)16412813,true,false));
-            allFields.Add(new Fdef("topTablesRows",PrimitiveType.TypeReference,(uint)10760467,true,false));
-            allFields.Add(new Fdef("topFilesRows",PrimitiveType.TypeReference,(uint)13740827,true,false));
-            allFields.Add(new Fdef("topIndexesRows",PrimitiveType.TypeReference,(uint)2092644,true,false));
-            allFields.Add(new Fdef("properties",PrimitiveType.TypeReference,(uint)13471027,false,false));
-            allFields.Add(new Fdef("snapshotDbList",PrimitiveType.TypeReference,(uint)10428704,true,false));
+            allFields.Add(new Fdef("advisories",PrimitiveType.TypeReference,5709591,true,false));
+            allFields.Add(new Fdef("physicalDevices",PrimitiveType.TypeReference,2495494,true,false));
+            allFields.Add(new Fdef("mirrorDbList",PrimitiveType.TypeReference,5902043,true,false));
+            allFields.Add(new Fdef("historyRows",PrimitiveType.TypeReference,16412813,true,false));
+            allFields.Add(new Fdef("topTablesRows",PrimitiveType.TypeReference,10760467,true,false));
+            allFields.Add(new Fdef("topFilesRows",PrimitiveType.TypeReference,13740827,true,false));
+            allFields.Add(new Fdef("topIndexesRows",PrimitiveType.TypeReference,2092644,true,false));
+            allFields.Add(new Fdef("properties",PrimitiveType.TypeReference,13471027,false,false));
+            allFields.Add(new Fdef("snapshotDbList",PrimitiveType.TypeReference,10428704,true,false));
             return allFields;
         }
         /// <summary>

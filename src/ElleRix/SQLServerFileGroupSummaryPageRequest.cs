@@ -173,8 +173,8 @@ namespace ElleRix
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("clientId",PrimitiveType.TypeULong,(uint)2438726,false,false));
-            allFields.Add(new Fdef("fileGroupId",PrimitiveType.TypeULong,(uint)11147998,false,false));
+            allFields.Add(new Fdef("clientId",PrimitiveType.TypeULong,2438726,false,false));
+            allFields.Add(new Fdef("fileGroupId",PrimitiveType.TypeULong,11147998,false,false));
             return allFields;
         }
         /// <summary>

@@ -502,7 +502,7 @@ namespace ElleRix
                 case 8:
                     if (fieldId == 12831888)
                     {
-                        return (new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.type_int, 12831888, false, false));
+                        return (new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
                     }
                     else
                         if (fieldId == 12610438)
@@ -532,7 +532,7 @@ namespace ElleRix
             //productVersion ... End
 
             //instanceId ... Begin
-            fv.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.type_int, 12831888, false, false));
+            fv.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
             //instanceId ... End
 
             //instanceName ... Begin

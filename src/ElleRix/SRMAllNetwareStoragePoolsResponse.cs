@@ -138,7 +138,7 @@ namespace ElleRix {
             {
                 case 1:
                     if (fieldId == 6187991)     // pools
-                        return new Fdef("pools", PrimitiveType.T_CLASS, 6187991u, true, false);
+                        return new Fdef("pools", PrimitiveType.T_CLASS, 6187991, true, false);
                     return null;
             }
             return null;
@@ -147,7 +147,7 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> v = new List<Fdef>();
-           v.Add(new Fdef("pools", PrimitiveType.T_CLASS, 6187991u, true, false));
+           v.Add(new Fdef("pools", PrimitiveType.T_CLASS, 6187991, true, false));
             return v;
         }
 

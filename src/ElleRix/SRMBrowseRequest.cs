@@ -245,13 +245,13 @@ namespace ElleRix
                 case 1:
                     if (fieldId == 11371771)
                     {
-                        return (new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.type_int, 11371771, false, false));
+                        return (new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ULong, 11371771, false, false));
                     }
                     return (null);  // field not found
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return (new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.type_int, 2438726, false, false));
+                        return (new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
                     }
                     return (null);  // field not found
                 case 7:
@@ -272,11 +272,11 @@ namespace ElleRix
             List<Fdef> fv = new List<Fdef>();
 
             //clientId ... Begin
-            fv.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.type_int, 2438726, false, false));
+            fv.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
             //clientId ... End
 
             //appType ... Begin
-            fv.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.type_int, 11371771, false, false));
+            fv.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ULong, 11371771, false, false));
             //appType ... End
 
             //xmlBrowseReq ... Begin

@@ -416,7 +416,7 @@ public  class SRMShare : CSMessageBase
 					case 691864:
 						// The fourth argument is false for every scalar field and true only for
 						// the list fields of the response classes.
-						return new Fdef("protocol", PrimitiveType.Long, 691864, false, false);
+						return new Fdef("protocol", PrimitiveType.Int, 691864, false, false);
 					case 15696164:
 						return new Fdef("billableEntity", PrimitiveType.Object, 15696164, false, false);
 				}
@@ -425,16 +425,16 @@ public  class SRMShare : CSMessageBase
 				switch(fieldId)
 				{
 					case 9686096:
-						return new Fdef("srmWINFileShareId", PrimitiveType.Long, 9686096, false, false);
+						return new Fdef("srmWINFileShareId", PrimitiveType.Int, 9686096, false, false);
 					case 16061626:
-						return new Fdef("capacity", PrimitiveType.Double, 16061626, false, false);
+						return new Fdef("capacity", PrimitiveType.Long, 16061626, false, false);
 				}
 				break;
 			case 0:
 				switch(fieldId)
 				{
 					case 8326650:
-						return new Fdef("freeSpace", PrimitiveType.Double, 8326650, false, false);
+						return new Fdef("freeSpace", PrimitiveType.Long, 8326650, false, false);
 				}
 				break;
 			case 7:
@@ -465,11 +465,11 @@ public  class SRMShare : CSMessageBase
 	
 		List<Fdef> fieldDef = new List<Fdef>();
 		fieldDef.Add(new Fdef("path", PrimitiveType.String, 3433509, false, false));
-		fieldDef.Add(new Fdef("protocol", PrimitiveType.Long, 691864, false, false));
-		fieldDef.Add(new Fdef("srmWINFileShareId", PrimitiveType.Long, 9686096, false, false));
-		fieldDef.Add(new Fdef("freeSpace", PrimitiveType.Double, 8326650, false, false));
+		fieldDef.Add(new Fdef("protocol", PrimitiveType.Int, 691864, false, false));
+		fieldDef.Add(new Fdef("srmWINFileShareId", PrimitiveType.Int, 9686096, false, false));
+		fieldDef.Add(new Fdef("freeSpace", PrimitiveType.Long, 8326650, false, false));
 		fieldDef.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
-		fieldDef.Add(new Fdef("capacity", PrimitiveType.Double, 16061626, false, false));
+		fieldDef.Add(new Fdef("capacity", PrimitiveType.Long, 16061626, false, false));
 		fieldDef.Add(new Fdef("billableEntity", PrimitiveType.Object, 15696164, false, false));
 		return fieldDef;
 	}
@@ -907,7 +907,7 @@ public  class SRMSubclientSummaryByClientRequest : CSMessageBase
 				switch(fieldId)
 				{
 					case 2438726:
-						return new Fdef("clientId", PrimitiveType.UInt, 2438726, false, false);
+						return new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
 				}
 				break;
 		}
@@ -918,7 +918,7 @@ public  class SRMSubclientSummaryByClientRequest : CSMessageBase
 	{
 	
 		List<Fdef> fieldDef = new List<Fdef>();
-		fieldDef.Add(new Fdef("clientId", PrimitiveType.UInt, 2438726, false, false));
+		fieldDef.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false));
 		return fieldDef;
 	}
 	
@@ -1297,14 +1297,14 @@ public  class SRMDisksByFileSystemRequest : CSMessageBase
 				switch(fieldId)
 				{
 					case 3151560:
-						return new Fdef("fsId", PrimitiveType.UInt, 3151560, false, false);
+						return new Fdef("fsId", PrimitiveType.ULong, 3151560, false, false);
 				}
 				break;
 			case 6:
 				switch(fieldId)
 				{
 					case 2438726:
-						return new Fdef("clientId", PrimitiveType.UInt, 2438726, false, false);
+						return new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
 				}
 				break;
 		}
@@ -1316,8 +1316,8 @@ public  class SRMDisksByFileSystemRequest : CSMessageBase
 	
 		List<Fdef> fieldDef = new List<Fdef>();
 		// Order here is clientId then fsId, even though the switches list fsId first.
-		fieldDef.Add(new Fdef("clientId", PrimitiveType.UInt, 2438726, false, false));
-		fieldDef.Add(new Fdef("fsId", PrimitiveType.UInt, 3151560, false, false));
+		fieldDef.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false));
+		fieldDef.Add(new Fdef("fsId", PrimitiveType.ULong, 3151560, false, false));
 		return fieldDef;
 	}
 	

@@ -568,7 +568,7 @@ namespace ElleRix {
         /// false flags are passed the same way for every field here.
         /// </summary>
         private static XmlManagedMsg.Fdef newFieldDef(string name, XmlManagedMsg.PrimitiveType type, int fieldId) {
-            return new XmlManagedMsg.Fdef(name, type, (uint)fieldId, false, false);
+            return new XmlManagedMsg.Fdef(name, type, fieldId, false, false);
         }
 
         /// <summary>

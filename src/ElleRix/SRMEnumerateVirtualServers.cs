@@ -205,17 +205,17 @@ namespace ElleRix
             {
             case 1:
                     if (fieldId == 0x9AABF1  /* farmId */) {
-                        return new Fdef("farmId", PrimitiveType.UINT, 0x9AABF1, false, false);
+                        return new Fdef("farmId", PrimitiveType.ULong, 0x9AABF1, false, false);
                 }
                     break;
             case 4:
                     if (fieldId == 0xC2E34E  /* opcode */) {
-                        return new Fdef("opcode", PrimitiveType.UINT, 0xC2E34E, false, false);
+                        return new Fdef("opcode", PrimitiveType.ULong, 0xC2E34E, false, false);
                 }
                     break;
             case 6:
                     if (fieldId == 0x253646  /* clientId */) {
-                        return new Fdef("clientId", PrimitiveType.UINT, 0x253646, false, false);
+                        return new Fdef("clientId", PrimitiveType.ULong, 0x253646, false, false);
                 }
                     break;
             }
@@ -228,9 +228,9 @@ namespace ElleRix
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("clientId", PrimitiveType.UINT, 0x253646, false, false));
-            allFields.Add(new Fdef("farmId", PrimitiveType.UINT, 0x9AABF1, false, false));
-            allFields.Add(new Fdef("opcode", PrimitiveType.UINT, 0xC2E34E, false, false));
+            allFields.Add(new Fdef("clientId", PrimitiveType.ULong, 0x253646, false, false));
+            allFields.Add(new Fdef("farmId", PrimitiveType.ULong, 0x9AABF1, false, false));
+            allFields.Add(new Fdef("opcode", PrimitiveType.ULong, 0xC2E34E, false, false));
             return allFields;
         }
 

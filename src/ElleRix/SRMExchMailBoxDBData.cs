@@ -426,49 +426,49 @@ namespace ElleRix
             case 1:
                 if(fieldId==3075641)
                 {
-                    return new Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT64, 3075641U, false, false);
+                    return new Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT64, 3075641, false, false);
                 }
                 return null;
             case 3:
                 if(fieldId==3530753)
                 {
-                    return new Fdef("size", XmlManagedMsg.PrimitiveType.INT64, 3530753U, false, false);
+                    return new Fdef("size", XmlManagedMsg.PrimitiveType.INT64, 3530753, false, false);
                 }
                 if(fieldId==10193073)
                 {
-                    return new Fdef("prohibitSendQuota", XmlManagedMsg.PrimitiveType.INT64, 10193073U, false, false);
+                    return new Fdef("prohibitSendQuota", XmlManagedMsg.PrimitiveType.INT64, 10193073, false, false);
                 }
                 return null;
             case 4:
                 if(fieldId==8842734)
                 {
-                    return new Fdef("isMounted", XmlManagedMsg.PrimitiveType.INT32, 8842734U, false, false);
+                    return new Fdef("isMounted", XmlManagedMsg.PrimitiveType.INT32, 8842734, false, false);
                 }
                 return null;
             case 6:
                 if(fieldId==2254036)
                 {
-                    return new Fdef("prohibitReceiveQuota", XmlManagedMsg.PrimitiveType.INT64, 2254036U, false, false);
+                    return new Fdef("prohibitReceiveQuota", XmlManagedMsg.PrimitiveType.INT64, 2254036, false, false);
                 }
                 if(fieldId==1048636)
                 {
-                    return new Fdef("warningQuota", XmlManagedMsg.PrimitiveType.INT64, 1048636U, false, false);
+                    return new Fdef("warningQuota", XmlManagedMsg.PrimitiveType.INT64, 1048636, false, false);
                 }
                 return null;
             case 7:
                 if(fieldId==3050537)
                 {
-                    return new Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537U, false, false);
+                    return new Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537, false, false);
                 }
                 return null;
             case 9:
                 if(fieldId==7678149)
                 {
-                    return new Fdef("streamingDbPath", XmlManagedMsg.PrimitiveType.STRING, 7678149U, false, false);
+                    return new Fdef("streamingDbPath", XmlManagedMsg.PrimitiveType.STRING, 7678149, false, false);
                 }
                 if(fieldId==3110339)
                 {
-                    return new Fdef("dbPath", XmlManagedMsg.PrimitiveType.STRING, 3110339U, false, false);
+                    return new Fdef("dbPath", XmlManagedMsg.PrimitiveType.STRING, 3110339, false, false);
                 }
                 return null;
             default:
@@ -483,15 +483,15 @@ namespace ElleRix
         public override List<Fdef> getAllFields()
         {
             List<Fdef> tmp = new List<Fdef>();
-            tmp.Add(new Fdef("streamingDbPath", XmlManagedMsg.PrimitiveType.STRING, 7678149U, false, false));
-            tmp.Add(new Fdef("size", XmlManagedMsg.PrimitiveType.INT64, 3530753U, false, false));
-            tmp.Add(new Fdef("prohibitReceiveQuota", XmlManagedMsg.PrimitiveType.INT64, 2254036U, false, false));
-            tmp.Add(new Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT64, 3075641U, false, false));
-            tmp.Add(new Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537U, false, false));
-            tmp.Add(new Fdef("isMounted", XmlManagedMsg.PrimitiveType.INT32, 8842734U, false, false));
-            tmp.Add(new Fdef("prohibitSendQuota", XmlManagedMsg.PrimitiveType.INT64, 10193073U, false, false));
-            tmp.Add(new Fdef("dbPath", XmlManagedMsg.PrimitiveType.STRING, 3110339U, false, false));
-            tmp.Add(new Fdef("warningQuota", XmlManagedMsg.PrimitiveType.INT64, 1048636U, false, false));
+            tmp.Add(new Fdef("streamingDbPath", XmlManagedMsg.PrimitiveType.STRING, 7678149, false, false));
+            tmp.Add(new Fdef("size", XmlManagedMsg.PrimitiveType.INT64, 3530753, false, false));
+            tmp.Add(new Fdef("prohibitReceiveQuota", XmlManagedMsg.PrimitiveType.INT64, 2254036, false, false));
+            tmp.Add(new Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT64, 3075641, false, false));
+            tmp.Add(new Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537, false, false));
+            tmp.Add(new Fdef("isMounted", XmlManagedMsg.PrimitiveType.INT32, 8842734, false, false));
+            tmp.Add(new Fdef("prohibitSendQuota", XmlManagedMsg.PrimitiveType.INT64, 10193073, false, false));
+            tmp.Add(new Fdef("dbPath", XmlManagedMsg.PrimitiveType.STRING, 3110339, false, false));
+            tmp.Add(new Fdef("warningQuota", XmlManagedMsg.PrimitiveType.INT64, 1048636, false, false));
             return tmp;
         }
         

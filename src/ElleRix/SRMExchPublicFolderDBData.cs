@@ -742,9 +742,7 @@ namespace ElleRix
 						
 						case 8842734: // isMounted
 						{
-								// Described as Bool while the member is an int, so a consumer
-								// driven by this definition may hand setFieldValue a bool.
-								return new XmlManagedMsg.Fdef("isMounted",XmlManagedMsg.PrimitiveType.Bool, 8842734, attr,!elem_);
+								return new XmlManagedMsg.Fdef("isMounted",XmlManagedMsg.PrimitiveType.Int, 8842734, attr,!elem_);
 						} // end 8842734:
 						
 					} // end switch
@@ -814,7 +812,7 @@ namespace ElleRix
             fields.Add(new XmlManagedMsg.Fdef("dbId",XmlManagedMsg.PrimitiveType.Uint64, 3075641, attr,!elem_)); // dbId
             fields.Add(new XmlManagedMsg.Fdef("dbName",XmlManagedMsg.PrimitiveType.String, 3050537, attr,!elem_)); // dbName
             fields.Add(new XmlManagedMsg.Fdef("maxItemsize",XmlManagedMsg.PrimitiveType.Int64, 6291224, attr,!elem_)); // maxItemsize
-            fields.Add(new XmlManagedMsg.Fdef("isMounted",XmlManagedMsg.PrimitiveType.Bool, 8842734, attr,!elem_)); // isMounted
+            fields.Add(new XmlManagedMsg.Fdef("isMounted",XmlManagedMsg.PrimitiveType.Int, 8842734, attr,!elem_)); // isMounted
             fields.Add(new XmlManagedMsg.Fdef("dbPath",XmlManagedMsg.PrimitiveType.String, 3110339, attr,!elem_)); // dbPath
             fields.Add(new XmlManagedMsg.Fdef("warningQuota",XmlManagedMsg.PrimitiveType.Int64, 1048636, attr,!elem_)); // warningQuota
             fields.Add(new XmlManagedMsg.Fdef("prohibitPostQuota",XmlManagedMsg.PrimitiveType.Int64, 6729369, attr,!elem_)); // prohibitPostQuota

@@ -12,7 +12,7 @@ using XmlManagedMsg;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMFileDistByTime", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SRMFileDistByTime : XmlManagedMsg.CSMessageBase {
+public class SRMFileDistByTime : CSMessageBase {
     
     /// <summary>
     /// Field declaration order differs from the range numbering; getAllFields follows this order.

@@ -461,7 +461,7 @@ namespace ElleRix {
                     case 11395913: //usedSpace
                     return new XmlManagedMsg.Fdef("usedSpace",XmlManagedMsg.PrimitiveType.LONG,11395913,false,false);
                     case 10765393: //percentFree
-                    return new XmlManagedMsg.Fdef("percentFree",XmlManagedMsg.PrimitiveType.DOUBLE,10765393,false,false);
+                    return new XmlManagedMsg.Fdef("percentFree",XmlManagedMsg.PrimitiveType.Long,10765393,false,false);
                     case 7072933: //fileSystemType
                     return new XmlManagedMsg.Fdef("fileSystemType",XmlManagedMsg.PrimitiveType.INT,7072933,false,false);
                     default:
@@ -489,7 +489,7 @@ namespace ElleRix {
                     case 11234338: //mountPointName
                     return new XmlManagedMsg.Fdef("mountPointName",XmlManagedMsg.PrimitiveType.STRING,11234338,false,false);
                     case 11213218: //percentUsed
-                    return new XmlManagedMsg.Fdef("percentUsed",XmlManagedMsg.PrimitiveType.DOUBLE,11213218,false,false);
+                    return new XmlManagedMsg.Fdef("percentUsed",XmlManagedMsg.PrimitiveType.Long,11213218,false,false);
                     default:
                     break;
                 }
@@ -507,11 +507,11 @@ namespace ElleRix {
             fList.Add(new XmlManagedMsg.Fdef("usedSpace",XmlManagedMsg.PrimitiveType.LONG,11395913,false,false));
             fList.Add(new XmlManagedMsg.Fdef("fileSystemId",XmlManagedMsg.PrimitiveType.INT,3393862,false,false));
             fList.Add(new XmlManagedMsg.Fdef("freeSpace",XmlManagedMsg.PrimitiveType.LONG,8326650,false,false));
-            fList.Add(new XmlManagedMsg.Fdef("percentFree",XmlManagedMsg.PrimitiveType.DOUBLE,10765393,false,false));
+            fList.Add(new XmlManagedMsg.Fdef("percentFree",XmlManagedMsg.PrimitiveType.Long,10765393,false,false));
             fList.Add(new XmlManagedMsg.Fdef("totalCapacity",XmlManagedMsg.PrimitiveType.LONG,8966174,false,false));
             fList.Add(new XmlManagedMsg.Fdef("volumeName",XmlManagedMsg.PrimitiveType.STRING,7518405,false,false));
             fList.Add(new XmlManagedMsg.Fdef("mountPointName",XmlManagedMsg.PrimitiveType.STRING,11234338,false,false));
-            fList.Add(new XmlManagedMsg.Fdef("percentUsed",XmlManagedMsg.PrimitiveType.DOUBLE,11213218,false,false));
+            fList.Add(new XmlManagedMsg.Fdef("percentUsed",XmlManagedMsg.PrimitiveType.Long,11213218,false,false));
             fList.Add(new XmlManagedMsg.Fdef("fileSystemType",XmlManagedMsg.PrimitiveType.INT,7072933,false,false));
             return fList;
         }//getAllFields

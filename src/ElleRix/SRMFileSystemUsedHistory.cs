@@ -68,14 +68,14 @@ namespace ElleRix
       {
          switch (fieldId % 10) {
             case 3:
-               if (fieldId== 0xADDE69) { 
+               if (fieldId== 0xADE349) { 
                         // name hash =  usedSpace
                         fieldValue = this.usedSpace;
                         return usedSpaceFieldSpecified;
                } else 
                    return false;
             case 6:
-               if (fieldId== 0x860BA6) { 
+               if (fieldId== 0x8638F6) { 
                         // name hash =  timeStamp
                         if (this.timeStamp == null)  {
                            fieldValue = new SRMTimeStamp();
@@ -85,7 +85,7 @@ namespace ElleRix
                } else 
                    return false;
             case 8:
-               if (fieldId== 0xAAF45A) { 
+               if (fieldId== 0xAB19A2) { 
                         // name hash =  percentUsed
                         fieldValue = this.percentUsed;
                         return percentUsedFieldSpecified;
@@ -98,21 +98,21 @@ namespace ElleRix
       {
          switch (fieldId % 10) {
             case 3:
-               if (fieldId== 0xADDE69) { 
+               if (fieldId== 0xADE349) { 
                         // name hash =  usedSpace
                         this.usedSpace = (long) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 6:
-               if (fieldId== 0x860BA6) { 
+               if (fieldId== 0x8638F6) { 
                         // name hash =  timeStamp
                         this.timeStamp = (SRMTimeStamp) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 8:
-               if (fieldId== 0xAAF45A) { 
+               if (fieldId== 0xAB19A2) { 
                         // name hash =  percentUsed
                         this.percentUsed = (int) fieldValue;
                         goto end; //  end switch(fieldId)
@@ -138,9 +138,9 @@ end: return;
         public override int getNameToFieldId(string fieldName)
       {
          switch (fieldName) {
-             case "timeStamp" : return 0x860BA6;
-             case "usedSpace" : return 0xADDE69;
-             case "percentUsed" : return 0xAAF45A;
+             case "timeStamp" : return 0x8638F6;
+             case "usedSpace" : return 0xADE349;
+             case "percentUsed" : return 0xAB19A2;
              default : return 0;
          }
 		}
@@ -148,20 +148,20 @@ end: return;
 		public override Fdef getFieldDef(int fieldId) {
          switch (fieldId % 10) {
             case 3:
-               if (fieldId == 0xADDE69) { 
+               if (fieldId == 0xADE349) { 
                            // name hash =  usedSpace
                            return new Fdef("usedSpace", PrimitiveType.cInt64, 11395913, false, false);
                } else 
                   return null;
-            // timeStamp is the one cComplex field; 0x860BA6 = 8796406.
+            // timeStamp is the one cComplex field; 0x8638F6 = 8796406.
             case 6:
-               if (fieldId == 0x860BA6) { 
+               if (fieldId == 0x8638F6) { 
                            // name hash =  timeStamp
                            return new Fdef("timeStamp", PrimitiveType.cComplex, 8796406, false, false);
                } else 
                   return null;
             case 8:
-               if (fieldId == 0xAAF45A) { 
+               if (fieldId == 0xAB19A2) { 
                            // name hash =  percentUsed
                            return new Fdef("percentUsed", PrimitiveType.cInt32, 11213218, false, false);
                } else 
@@ -186,7 +186,7 @@ end: return;
       {
          switch (fieldId % 10) {
             case 3:
-               if (fieldId== 0xADDE69) { 
+               if (fieldId== 0xADE349) { 
                         // name hash =  usedSpace
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -197,7 +197,7 @@ end: return;
                } else 
                    break;
             case 6:
-               if (fieldId== 0x860BA6) { 
+               if (fieldId== 0x8638F6) { 
                         // name hash =  timeStamp
                         switch (attributeName) {
                            // timeStamp is an unqualified XML element rather than an attribute, so
@@ -210,7 +210,7 @@ end: return;
                } else 
                    break;
             case 8:
-               if (fieldId== 0xAAF45A) { 
+               if (fieldId== 0xAB19A2) { 
                         // name hash =  percentUsed
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -227,7 +227,7 @@ end: return;
       public override System.Attribute getClassAttribute(AttributeEnum attributeName)
       { 
          switch (attributeName) {
-            case AttributeEnum.XmlType: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.Root: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMFileSystemUsedHistory"){ Namespace="", IsNullable=false};
             case AttributeEnum.DataContract: return new IMWSDataContract();
             default: return null;

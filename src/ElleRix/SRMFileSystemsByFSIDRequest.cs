@@ -63,7 +63,7 @@ namespace ElleRix
       {
          switch (fieldId % 10) {
             case 0:
-               if (fieldId== 0x2FF028) { 
+               if (fieldId== 0x3016C8) { 
                         // name hash =  fsId
                         fieldValue = this.fsId;
                         // The return value is the Specified flag, not success: an id that matches
@@ -73,7 +73,7 @@ namespace ElleRix
                } else 
                    return false;
             case 6:
-               if (fieldId== 0x254F86) { 
+               if (fieldId== 0x253646) { 
                         // name hash =  clientId
                         fieldValue = this.clientId;
                         return clientIdFieldSpecified;
@@ -90,14 +90,14 @@ namespace ElleRix
       {
          switch (fieldId % 10) {
             case 0:
-               if (fieldId== 0x2FF028) { 
+               if (fieldId== 0x3016C8) { 
                         // name hash =  fsId
                         this.fsId = (ulong) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 6:
-               if (fieldId== 0x254F86) { 
+               if (fieldId== 0x253646) { 
                         // name hash =  clientId
                         this.clientId = (ulong) fieldValue;
                         goto end; //  end switch(fieldId)
@@ -127,26 +127,26 @@ end: return;
         public override int getNameToFieldId(string fieldName)
       {
          switch (fieldName) {
-             case "clientId" : return 0x254F86;
-             case "fsId" : return 0x2FF028;
+             case "clientId" : return 0x253646;
+             case "fsId" : return 0x3016C8;
              default : return 0;
          }
 		}
 
 		/// <summary>
 		/// The numeric argument in each Fdef is the field id written in decimal, for example
-		/// 0x2FF028 is 3151560.
+		/// 0x3016C8 is 3151560.
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId) {
          switch (fieldId % 10) {
             case 0:
-               if (fieldId == 0x2FF028) { 
+               if (fieldId == 0x3016C8) { 
                            // name hash =  fsId
                            return new Fdef("fsId", PrimitiveType.cUint64, 3151560, false, false);
                } else 
                   return null;
             case 6:
-               if (fieldId == 0x254F86) { 
+               if (fieldId == 0x253646) { 
                            // name hash =  clientId
                            return new Fdef("clientId", PrimitiveType.cUint64, 2438726, false, false);
                } else 
@@ -173,7 +173,7 @@ end: return;
       {
          switch (fieldId % 10) {
             case 0:
-               if (fieldId== 0x2FF028) { 
+               if (fieldId== 0x3016C8) { 
                         // name hash =  fsId
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -184,7 +184,7 @@ end: return;
                } else 
                    break;
             case 6:
-               if (fieldId== 0x254F86) { 
+               if (fieldId== 0x253646) { 
                         // name hash =  clientId
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -201,7 +201,7 @@ end: return;
       public override System.Attribute getClassAttribute(AttributeEnum attributeName)
       { 
          switch (attributeName) {
-            case AttributeEnum.XmlType: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.Root: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMFileSystemsByFSIDRequest"){ Namespace="", IsNullable=false};
             case AttributeEnum.DataContract: return new IMWSDataContract();
             default: return null;

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.Msg;
 
 namespace ElleRix
 {

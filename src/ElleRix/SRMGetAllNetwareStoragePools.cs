@@ -175,11 +175,11 @@ namespace ElleRix {
             {
                 case 6:
                     if (fieldId == 2438726)     // clientId
-                        return new Fdef("clientId", PrimitiveType.T_UINT64, 2438726u, false, false);
+                        return new Fdef("clientId", PrimitiveType.T_UINT64, 2438726, false, false);
                     return null;
                 case 8:
                     if (fieldId == 12831888)     // instanceId
-                        return new Fdef("instanceId", PrimitiveType.T_UINT64, 12831888u, false, false);
+                        return new Fdef("instanceId", PrimitiveType.T_UINT64, 12831888, false, false);
                     return null;
             }
             return null;
@@ -188,8 +188,8 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> v = new List<Fdef>();
-           v.Add(new Fdef("clientId", PrimitiveType.T_UINT64, 2438726u, false, false));
-           v.Add(new Fdef("instanceId", PrimitiveType.T_UINT64, 12831888u, false, false));
+           v.Add(new Fdef("clientId", PrimitiveType.T_UINT64, 2438726, false, false));
+           v.Add(new Fdef("instanceId", PrimitiveType.T_UINT64, 12831888, false, false));
             return v;
         }
 

@@ -296,23 +296,23 @@ namespace ElleRix
             case 0:
                 if(fieldId==13511390)
                 {
-                    return new Fdef("pfDbData", XmlManagedMsg.PrimitiveType.CLASSDEF, 13511390U, false, false);
+                    return new Fdef("pfDbData", XmlManagedMsg.PrimitiveType.CLASSDEF, 13511390, false, false);
                 }
                 return null;
             case 4:
                 if(fieldId==2495494)
                 {
-                    return new Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.CLASSDEF, 2495494U, true, false);
+                    return new Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.CLASSDEF, 2495494, true, false);
                 }
                 if(fieldId==11881934)
                 {
-                    return new Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.CLASSDEF, 11881934U, true, false);
+                    return new Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.CLASSDEF, 11881934, true, false);
                 }
                 return null;
             case 6:
                 if(fieldId==6960336)
                 {
-                    return new Fdef("pfDbDistributionBySize", XmlManagedMsg.PrimitiveType.CLASSDEF, 6960336U, true, false);
+                    return new Fdef("pfDbDistributionBySize", XmlManagedMsg.PrimitiveType.CLASSDEF, 6960336, true, false);
                 }
                 return null;
             default:
@@ -327,10 +327,10 @@ namespace ElleRix
         public override List<Fdef> getAllFields()
         {
             List<Fdef> tmp = new List<Fdef>();
-            tmp.Add(new Fdef("pfDbData", XmlManagedMsg.PrimitiveType.CLASSDEF, 13511390U, false, false));
-            tmp.Add(new Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.CLASSDEF, 2495494U, true, false));
-            tmp.Add(new Fdef("pfDbDistributionBySize", XmlManagedMsg.PrimitiveType.CLASSDEF, 6960336U, true, false));
-            tmp.Add(new Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.CLASSDEF, 11881934U, true, false));
+            tmp.Add(new Fdef("pfDbData", XmlManagedMsg.PrimitiveType.CLASSDEF, 13511390, false, false));
+            tmp.Add(new Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.CLASSDEF, 2495494, true, false));
+            tmp.Add(new Fdef("pfDbDistributionBySize", XmlManagedMsg.PrimitiveType.CLASSDEF, 6960336, true, false));
+            tmp.Add(new Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.CLASSDEF, 11881934, true, false));
             return tmp;
         }
         

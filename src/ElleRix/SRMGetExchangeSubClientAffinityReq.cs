@@ -130,12 +130,12 @@ namespace ElleRix {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 11371771) {
-                        return new Fdef("appType", PrimitiveType.UINT64, 11371771u, false, false);
+                        return new Fdef("appType", PrimitiveType.UINT64, 11371771, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 2438726) {
-                        return new Fdef("clientId", PrimitiveType.UINT64, 2438726u, false, false);
+                        return new Fdef("clientId", PrimitiveType.UINT64, 2438726, false, false);
                     }
                     return null;
             }
@@ -148,8 +148,8 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> al = new List<Fdef>();
-            al.Add(new Fdef("clientId", PrimitiveType.UINT64, 2438726u, false, false));
-            al.Add(new Fdef("appType", PrimitiveType.UINT64, 11371771u, false, false));
+            al.Add(new Fdef("clientId", PrimitiveType.UINT64, 2438726, false, false));
+            al.Add(new Fdef("appType", PrimitiveType.UINT64, 11371771, false, false));
             return al;
         }
 

@@ -95,7 +95,7 @@ namespace ElleRix {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 1517864) {
-                        return new Fdef("affinity", PrimitiveType.UINT64, 1517864u, false, false);
+                        return new Fdef("affinity", PrimitiveType.UINT64, 1517864, false, false);
                     }
                     return null;
             }
@@ -104,7 +104,7 @@ namespace ElleRix {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> al = new List<Fdef>();
-            al.Add(new Fdef("affinity", PrimitiveType.UINT64, 1517864u, false, false));
+            al.Add(new Fdef("affinity", PrimitiveType.UINT64, 1517864, false, false));
             return al;
         }
 

@@ -6,10 +6,7 @@ namespace ElleRix
     using System.Xml;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using IMWSDllServicesDataContract;
     using XmlManagedMsg;
-    using XmlManagedMsg.XmlDeserializer;
-    using XmlManagedMsg.XmlSerializer;
 
 
 

@@ -256,7 +256,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 2438726: /*clientId*/
-					return(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)fieldId));
+					return(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, fieldId));
 				}
 				break;
 				/* fields starting from 7 */
@@ -270,7 +270,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 10457800: /*serverAliasId*/
-					return(new Fdef("serverAliasId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)fieldId));
+					return(new Fdef("serverAliasId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, fieldId));
 				}
 				break;
             }
@@ -284,9 +284,9 @@ namespace ElleRix
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             
-            list.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)2438726));
+            list.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, 2438726));
             
-            list.Add(new Fdef("serverAliasId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)10457800));
+            list.Add(new Fdef("serverAliasId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, 10457800));
             
             return list;
         }

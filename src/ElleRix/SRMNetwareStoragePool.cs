@@ -357,23 +357,23 @@ namespace ElleRix {
             {
                 case 0:
                     if (fieldId == 8326650)     // freeSpace
-                        return new Fdef("freeSpace", PrimitiveType.T_INT64, 8326650u, false, false);
+                        return new Fdef("freeSpace", PrimitiveType.T_INT64, 8326650, false, false);
                     if (fieldId == 1863270)     // costCategoryId
-                        return new Fdef("costCategoryId", PrimitiveType.T_UINT64, 1863270u, false, false);
+                        return new Fdef("costCategoryId", PrimitiveType.T_UINT64, 1863270, false, false);
                     return null;
                 case 3:
                     if (fieldId == 7277143)     // poolId
-                        return new Fdef("poolId", PrimitiveType.T_UINT64, 7277143u, false, false);
+                        return new Fdef("poolId", PrimitiveType.T_UINT64, 7277143, false, false);
                     return null;
                 case 6:
                     if (fieldId == 12367126)     // costCategoryName
-                        return new Fdef("costCategoryName", PrimitiveType.T_STRING, 12367126u, false, false);
+                        return new Fdef("costCategoryName", PrimitiveType.T_STRING, 12367126, false, false);
                     return null;
                 case 7:
                     if (fieldId == 2448867)     // spaceUsed
-                        return new Fdef("spaceUsed", PrimitiveType.T_INT64, 2448867u, false, false);
+                        return new Fdef("spaceUsed", PrimitiveType.T_INT64, 2448867, false, false);
                     if (fieldId == 3373707)     // name
-                        return new Fdef("name", PrimitiveType.T_STRING, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.T_STRING, 3373707, false, false);
                     return null;
                 case 1:
                 case 2:
@@ -392,12 +392,12 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> v = new List<Fdef>();
-           v.Add(new Fdef("freeSpace", PrimitiveType.T_INT64, 8326650u, false, false));
-           v.Add(new Fdef("spaceUsed", PrimitiveType.T_INT64, 2448867u, false, false));
-           v.Add(new Fdef("poolId", PrimitiveType.T_UINT64, 7277143u, false, false));
-           v.Add(new Fdef("name", PrimitiveType.T_STRING, 3373707u, false, false));
-           v.Add(new Fdef("costCategoryId", PrimitiveType.T_UINT64, 1863270u, false, false));
-           v.Add(new Fdef("costCategoryName", PrimitiveType.T_STRING, 12367126u, false, false));
+           v.Add(new Fdef("freeSpace", PrimitiveType.T_INT64, 8326650, false, false));
+           v.Add(new Fdef("spaceUsed", PrimitiveType.T_INT64, 2448867, false, false));
+           v.Add(new Fdef("poolId", PrimitiveType.T_UINT64, 7277143, false, false));
+           v.Add(new Fdef("name", PrimitiveType.T_STRING, 3373707, false, false));
+           v.Add(new Fdef("costCategoryId", PrimitiveType.T_UINT64, 1863270, false, false));
+           v.Add(new Fdef("costCategoryName", PrimitiveType.T_STRING, 12367126, false, false));
             return v;
         }
 

@@ -339,36 +339,36 @@ namespace ElleRix {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 10088192) {
-                        return new Fdef("warehousingOpts", PrimitiveType.IMWS_MESSAGE, 10088192u, false, false);
+                        return new Fdef("warehousingOpts", PrimitiveType.IMWS_MESSAGE, 10088192, false, false);
                     }
                     else if (fieldId == 11818862) {
                         // The last argument is true only for the enum field opCode.
-                        return new Fdef("opCode", PrimitiveType.ENUM, 11818862u, false, true);
+                        return new Fdef("opCode", PrimitiveType.ENUM, 11818862, false, true);
                     }
                     return null;
                 case 3:
                     if (fieldId == 10947263) {
-                        return new Fdef("FileFilters", PrimitiveType.IMWS_MESSAGE, 10947263u, false, false);
+                        return new Fdef("FileFilters", PrimitiveType.IMWS_MESSAGE, 10947263, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 14163816) {
                         // The fourth argument is true only for pruneList, the one list-valued
                         // field.
-                        return new Fdef("pruneList", PrimitiveType.IMWS_MESSAGE, 14163816u, true, false);
+                        return new Fdef("pruneList", PrimitiveType.IMWS_MESSAGE, 14163816, true, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 4976657) {
-                        return new Fdef("currency", PrimitiveType.ACaseTString, 4976657u, false, false);
+                        return new Fdef("currency", PrimitiveType.ACaseTString, 4976657, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 15180879) {
-                        return new Fdef("currencyList", PrimitiveType.ACaseTString, 15180879u, false, false);
+                        return new Fdef("currencyList", PrimitiveType.ACaseTString, 15180879, false, false);
                     }
                     else if (fieldId == 14324979) {
-                        return new Fdef("srmAgentExists", PrimitiveType.BOOL, 14324979u, false, false);
+                        return new Fdef("srmAgentExists", PrimitiveType.BOOL, 14324979, false, false);
                     }
                     return null;
             }
@@ -381,13 +381,13 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> al = new List<Fdef>();
-            al.Add(new Fdef("currencyList", PrimitiveType.ACaseTString, 15180879u, false, false));
-            al.Add(new Fdef("srmAgentExists", PrimitiveType.BOOL, 14324979u, false, false));
-            al.Add(new Fdef("opCode", PrimitiveType.ENUM, 11818862u, false, true));
-            al.Add(new Fdef("currency", PrimitiveType.ACaseTString, 4976657u, false, false));
-            al.Add(new Fdef("pruneList", PrimitiveType.IMWS_MESSAGE, 14163816u, true, false));
-            al.Add(new Fdef("FileFilters", PrimitiveType.IMWS_MESSAGE, 10947263u, false, false));
-            al.Add(new Fdef("warehousingOpts", PrimitiveType.IMWS_MESSAGE, 10088192u, false, false));
+            al.Add(new Fdef("currencyList", PrimitiveType.ACaseTString, 15180879, false, false));
+            al.Add(new Fdef("srmAgentExists", PrimitiveType.BOOL, 14324979, false, false));
+            al.Add(new Fdef("opCode", PrimitiveType.ENUM, 11818862, false, true));
+            al.Add(new Fdef("currency", PrimitiveType.ACaseTString, 4976657, false, false));
+            al.Add(new Fdef("pruneList", PrimitiveType.IMWS_MESSAGE, 14163816, true, false));
+            al.Add(new Fdef("FileFilters", PrimitiveType.IMWS_MESSAGE, 10947263, false, false));
+            al.Add(new Fdef("warehousingOpts", PrimitiveType.IMWS_MESSAGE, 10088192, false, false));
             return al;
         }
 

@@ -438,42 +438,42 @@ namespace ElleRix {
 			{
 			case 1:
 				if (fieldId == 3075641) {
-					return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UInt64, (UInt32)3075641, false, false);
+					return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UInt64, 3075641, false, false);
 				}
 				if (fieldId == 2897111) {
-					return new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.Object, (UInt32)2897111, false, false);
+					return new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.Object, 2897111, false, false);
 				}
 				return null;
 			case 3:
 				if (fieldId == 3530753) {
-					return new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.Int64, (UInt32)3530753, false, false);
+					return new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.Int64, 3530753, false, false);
 				}
 				if (fieldId == 5967623) {
-					return new XmlManagedMsg.Fdef("logMode", XmlManagedMsg.PrimitiveType.Int32, (UInt32)5967623, false, false);
+					return new XmlManagedMsg.Fdef("logMode", XmlManagedMsg.PrimitiveType.Int32, 5967623, false, false);
 				}
 				return null;
 			case 4:
 				if (fieldId == 16063704) {
-					return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, (UInt32)16063704, false, false);
+					return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false);
 				}
 				return null;
 			case 6:
 				if (fieldId == 9123416) {
-					return new XmlManagedMsg.Fdef("objCount", XmlManagedMsg.PrimitiveType.Int64, (UInt32)9123416, false, false);
+					return new XmlManagedMsg.Fdef("objCount", XmlManagedMsg.PrimitiveType.Int64, 9123416, false, false);
 				}
 				if (fieldId == 4136436) {
-					return new XmlManagedMsg.Fdef("dbrole", XmlManagedMsg.PrimitiveType.Int32, (UInt32)4136436, false, false);
+					return new XmlManagedMsg.Fdef("dbrole", XmlManagedMsg.PrimitiveType.Int32, 4136436, false, false);
 				}
 				return null;
 			case 9:
 				if (fieldId == 4003849) {
-					return new XmlManagedMsg.Fdef("dbname", XmlManagedMsg.PrimitiveType.String, (UInt32)4003849, false, false);
+					return new XmlManagedMsg.Fdef("dbname", XmlManagedMsg.PrimitiveType.String, 4003849, false, false);
 				}
 				if (fieldId == 15245069) {
-					return new XmlManagedMsg.Fdef("openMode", XmlManagedMsg.PrimitiveType.Int32, (UInt32)15245069, false, false);
+					return new XmlManagedMsg.Fdef("openMode", XmlManagedMsg.PrimitiveType.Int32, 15245069, false, false);
 				}
 				if (fieldId == 7718299) {
-					return new XmlManagedMsg.Fdef("tableSpaces", XmlManagedMsg.PrimitiveType.Int64, (UInt32)7718299, false, false);
+					return new XmlManagedMsg.Fdef("tableSpaces", XmlManagedMsg.PrimitiveType.Int64, 7718299, false, false);
 				}
 				return null;
 			}
@@ -489,16 +489,16 @@ namespace ElleRix {
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> res = new List<Fdef>();
-			res.Add(new XmlManagedMsg.Fdef("objCount", XmlManagedMsg.PrimitiveType.Int64, (UInt32)9123416, false, false));
-			res.Add(new XmlManagedMsg.Fdef("dbname", XmlManagedMsg.PrimitiveType.String, (UInt32)4003849, false, false));
-			res.Add(new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.Int64, (UInt32)3530753, false, false));
-			res.Add(new XmlManagedMsg.Fdef("openMode", XmlManagedMsg.PrimitiveType.Int32, (UInt32)15245069, false, false));
-			res.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UInt64, (UInt32)3075641, false, false));
-			res.Add(new XmlManagedMsg.Fdef("dbrole", XmlManagedMsg.PrimitiveType.Int32, (UInt32)4136436, false, false));
-			res.Add(new XmlManagedMsg.Fdef("logMode", XmlManagedMsg.PrimitiveType.Int32, (UInt32)5967623, false, false));
-			res.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, (UInt32)16063704, false, false));
-			res.Add(new XmlManagedMsg.Fdef("tableSpaces", XmlManagedMsg.PrimitiveType.Int64, (UInt32)7718299, false, false));
-			res.Add(new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.Object, (UInt32)2897111, false, false));
+			res.Add(new XmlManagedMsg.Fdef("objCount", XmlManagedMsg.PrimitiveType.Int64, 9123416, false, false));
+			res.Add(new XmlManagedMsg.Fdef("dbname", XmlManagedMsg.PrimitiveType.String, 4003849, false, false));
+			res.Add(new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.Int64, 3530753, false, false));
+			res.Add(new XmlManagedMsg.Fdef("openMode", XmlManagedMsg.PrimitiveType.Int32, 15245069, false, false));
+			res.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UInt64, 3075641, false, false));
+			res.Add(new XmlManagedMsg.Fdef("dbrole", XmlManagedMsg.PrimitiveType.Int32, 4136436, false, false));
+			res.Add(new XmlManagedMsg.Fdef("logMode", XmlManagedMsg.PrimitiveType.Int32, 5967623, false, false));
+			res.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false));
+			res.Add(new XmlManagedMsg.Fdef("tableSpaces", XmlManagedMsg.PrimitiveType.Int64, 7718299, false, false));
+			res.Add(new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.Object, 2897111, false, false));
 			return res;
 		}
 		

@@ -336,13 +336,13 @@ namespace ElleRix {
                 case 5:
                 switch (fieldId) {
                     case 9224615: // redologSize                    
-                         return  new XmlManagedMsg.Fdef("redologSize", XmlManagedMsg.PrimitiveType.UInt64, 9224615, false, false);
+                         return  new XmlManagedMsg.Fdef("redologSize", XmlManagedMsg.PrimitiveType.Long, 9224615, false, false);
                 }
                 return null;
                 case 8:
                 switch (fieldId) {
                     case 12831888: // instanceId                    
-                         return  new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int64, 12831888, false, false);
+                         return  new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false);
                 }
                 return null;
                 case 9:
@@ -365,11 +365,11 @@ namespace ElleRix {
             // hostName                    
             ret.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false));
             // instanceId                    
-            ret.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int64, 12831888, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
             // instanceName                    
             ret.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false));
             // redologSize                    
-            ret.Add(new XmlManagedMsg.Fdef("redologSize", XmlManagedMsg.PrimitiveType.UInt64, 9224615, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("redologSize", XmlManagedMsg.PrimitiveType.Long, 9224615, false, false));
             // startTime                   
             ret.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Cdef, 1411663, false, false));
 

@@ -170,8 +170,8 @@ namespace ElleRix {
       case 3:
         switch (fieldId) {
           case 0x00a3197d: // encryptedXmlProps
-            // Declared as BLOB, which matches the byte[] property. It is not a list.
-            return new Fdef("encryptedXmlProps",PrimitiveType.BLOB,0x00a3197d,false,false);
+            // Declared as Byte, which matches the byte[] property. It is not a list.
+            return new Fdef("encryptedXmlProps",PrimitiveType.Byte,0x00a3197d,false,false);
           default:
             return null;
         }
@@ -201,7 +201,7 @@ namespace ElleRix {
       List<Fdef> theList = new List<Fdef>();
       theList.Add(new Fdef("clientId",PrimitiveType.UINT64,0x00253646,false,false));
       theList.Add(new Fdef("instanceId",PrimitiveType.UINT64,0x00c3cc90,false,false));
-      theList.Add(new Fdef("encryptedXmlProps",PrimitiveType.BLOB,0x00a3197d,false,false));
+      theList.Add(new Fdef("encryptedXmlProps",PrimitiveType.Byte,0x00a3197d,false,false));
       return theList;
     }
     

@@ -117,52 +117,52 @@ namespace ElleRix
       }
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
       {
-         // Two fields share bucket 0 (fraction 0x6DC782 = 7193090 and second 0xFB198C = 16467060),
+         // Two fields share bucket 0 (fraction 0x6DC202 = 7193090 and second 0xFB4474 = 16467060),
          // so both are tested inside that case before it gives up.
          switch (fieldId % 10) {
             case 0:
-               if (fieldId== 0x6DC782) { 
+               if (fieldId== 0x6DC202) { 
                         // name hash =  fraction
                         fieldValue = this.fraction;
                         // Returns the set flag. An unset field still writes its default of 0 into
                         // fieldValue.
                         return fractionFieldSpecified;
-               } else if (fieldId== 0xFB198C) { 
+               } else if (fieldId== 0xFB4474) { 
                         // name hash =  second
                         fieldValue = this.second;
                         return secondFieldSpecified;
                } else 
                    return false;
             case 2:
-               if (fieldId== 0xFB8D04) { 
+               if (fieldId== 0xFBA614) { 
                         // name hash =  minute
                         fieldValue = this.minute;
                         return minuteFieldSpecified;
                } else 
                    return false;
             case 3:
-               if (fieldId== 0x386BFD) { 
+               if (fieldId== 0x38883D) { 
                         // name hash =  year
                         fieldValue = this.year;
                         return yearFieldSpecified;
                } else 
                    return false;
             case 4:
-               if (fieldId== 0x334E00) { 
+               if (fieldId== 0x342280) { 
                         // name hash =  month
                         fieldValue = this.month;
                         return monthFieldSpecified;
                } else 
                    return false;
             case 6:
-               if (fieldId== 0x31BB1C) { 
+               if (fieldId== 0x30F5E4) { 
                         // name hash =  hour
                         fieldValue = this.hour;
                         return hourFieldSpecified;
                } else 
                    return false;
             case 8:
-               if (fieldId== 0x1836C4) { 
+               if (fieldId== 0x1839C) { 
                         // name hash =  day
                         fieldValue = this.day;
                         return dayFieldSpecified;
@@ -179,48 +179,48 @@ namespace ElleRix
       {
          switch (fieldId % 10) {
             case 0:
-               if (fieldId== 0x6DC782) { 
+               if (fieldId== 0x6DC202) { 
                         // name hash =  fraction
                         this.fraction = (long) fieldValue;
                         // The goto jumps straight to the shared return label; case 0 uses it
                         // because it holds two branches.
                         goto end; //  end switch(fieldId)
-               } else if (fieldId== 0xFB198C) { 
+               } else if (fieldId== 0xFB4474) { 
                         // name hash =  second
                         this.second = (uint) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 2:
-               if (fieldId== 0xFB8D04) { 
+               if (fieldId== 0xFBA614) { 
                         // name hash =  minute
                         this.minute = (uint) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 3:
-               if (fieldId== 0x386BFD) { 
+               if (fieldId== 0x38883D) { 
                         // name hash =  year
                         this.year = (int) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 4:
-               if (fieldId== 0x334E00) { 
+               if (fieldId== 0x342280) { 
                         // name hash =  month
                         this.month = (uint) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 6:
-               if (fieldId== 0x31BB1C) { 
+               if (fieldId== 0x30F5E4) { 
                         // name hash =  hour
                         this.hour = (uint) fieldValue;
                         goto end; //  end switch(fieldId)
                } else 
                    break;
             case 8:
-               if (fieldId== 0x1836C4) { 
+               if (fieldId== 0x1839C) { 
                         // name hash =  day
                         this.day = (uint) fieldValue;
                         goto end; //  end switch(fieldId)
@@ -245,57 +245,57 @@ end: return;
         public override int getNameToFieldId(string fieldName)
       {
          switch (fieldName) {
-             case "month" : return 0x334E00;
-             case "hour" : return 0x31BB1C;
-             case "year" : return 0x386BFD;
-             case "day" : return 0x1836C4;
-             case "fraction" : return 0x6DC782;
-             case "minute" : return 0xFB8D04;
-             case "second" : return 0xFB198C;
+             case "month" : return 0x342280;
+             case "hour" : return 0x30F5E4;
+             case "year" : return 0x38883D;
+             case "day" : return 0x1839C;
+             case "fraction" : return 0x6DC202;
+             case "minute" : return 0xFBA614;
+             case "second" : return 0xFB4474;
              default : return 0;
          }
 		}
 
 		/// <summary>
-		/// Each numeric Fdef argument equals the id in decimal, for example day 0x1836C4 = 99228.
+		/// Each numeric Fdef argument equals the id in decimal, for example day 0x1839C = 99228.
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId) {
          switch (fieldId % 10) {
             case 0:
-               if (fieldId == 0x6DC782) { 
+               if (fieldId == 0x6DC202) { 
                            // name hash =  fraction
                            return new Fdef("fraction", PrimitiveType.cInt64, 7193090, false, false);
-               } else if (fieldId == 0xFB198C) { 
+               } else if (fieldId == 0xFB4474) { 
                            // name hash =  second
                            return new Fdef("second", PrimitiveType.cUint32, 16467060, false, false);
                } else 
                   return null;
             case 2:
-               if (fieldId == 0xFB8D04) { 
+               if (fieldId == 0xFBA614) { 
                            // name hash =  minute
                            return new Fdef("minute", PrimitiveType.cUint32, 16492052, false, false);
                } else 
                   return null;
             case 3:
-               if (fieldId == 0x386BFD) { 
+               if (fieldId == 0x38883D) { 
                            // name hash =  year
                            return new Fdef("year", PrimitiveType.cInt32, 3704893, false, false);
                } else 
                   return null;
             case 4:
-               if (fieldId == 0x334E00) { 
+               if (fieldId == 0x342280) { 
                            // name hash =  month
                            return new Fdef("month", PrimitiveType.cUint32, 3416704, false, false);
                } else 
                   return null;
             case 6:
-               if (fieldId == 0x31BB1C) { 
+               if (fieldId == 0x30F5E4) { 
                            // name hash =  hour
                            return new Fdef("hour", PrimitiveType.cUint32, 3208676, false, false);
                } else 
                   return null;
             case 8:
-               if (fieldId == 0x1836C4) { 
+               if (fieldId == 0x1839C) { 
                            // name hash =  day
                            return new Fdef("day", PrimitiveType.cUint32, 99228, false, false);
                } else 
@@ -328,7 +328,7 @@ end: return;
       {
          switch (fieldId % 10) {
             case 0:
-               if (fieldId== 0x6DC782) { 
+               if (fieldId== 0x6DC202) { 
                         // name hash =  fraction
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -336,7 +336,7 @@ end: return;
                            default: return null;
                            // END switch (attributeName)
                         }
-               } else if (fieldId== 0xFB198C) { 
+               } else if (fieldId== 0xFB4474) { 
                         // name hash =  second
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -347,7 +347,7 @@ end: return;
                } else 
                    break;
             case 2:
-               if (fieldId== 0xFB8D04) { 
+               if (fieldId== 0xFBA614) { 
                         // name hash =  minute
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -358,7 +358,7 @@ end: return;
                } else 
                    break;
             case 3:
-               if (fieldId== 0x386BFD) { 
+               if (fieldId== 0x38883D) { 
                         // name hash =  year
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -369,7 +369,7 @@ end: return;
                } else 
                    break;
             case 4:
-               if (fieldId== 0x334E00) { 
+               if (fieldId== 0x342280) { 
                         // name hash =  month
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -380,7 +380,7 @@ end: return;
                } else 
                    break;
             case 6:
-               if (fieldId== 0x31BB1C) { 
+               if (fieldId== 0x30F5E4) { 
                         // name hash =  hour
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -391,7 +391,7 @@ end: return;
                } else 
                    break;
             case 8:
-               if (fieldId== 0x1836C4) { 
+               if (fieldId== 0x1839C) { 
                         // name hash =  day
                         switch (attributeName) {
                            case AttributeEnum.Attribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -408,7 +408,7 @@ end: return;
       public override System.Attribute getClassAttribute(AttributeEnum attributeName)
       { 
          switch (attributeName) {
-            case AttributeEnum.XmlType: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.Root: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_SRMTimeStamp"){ Namespace="", IsNullable=false};
             case AttributeEnum.DataContract: return new IMWSDataContract();
             default: return null;

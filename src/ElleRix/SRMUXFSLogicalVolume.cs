@@ -14,7 +14,7 @@ namespace ElleRix
 [SerializableAttribute()]
 [XmlRootAttribute("LANBETECGui_SRMUXFSLogicalVolume", Namespace="", IsNullable=false)]
 [DataContractAttribute()]
-public class SRMUXFSLogicalVolume : XmlManagedMsg.CSMessageBase
+public class SRMUXFSLogicalVolume : CSMessageBase
 {
     
     private ulong logicalVolumeIdField;

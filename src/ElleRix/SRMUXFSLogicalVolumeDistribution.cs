@@ -14,7 +14,7 @@ namespace ElleRix
 [SerializableAttribute()]
 [XmlRootAttribute("LANBETECGui_SRMUXFSLogicalVolumeDistribution", Namespace="", IsNullable=false)]
 [DataContractAttribute()]
-public class SRMUXFSLogicalVolumeDistribution : XmlManagedMsg.CSMessageBase
+public class SRMUXFSLogicalVolumeDistribution : CSMessageBase
 {
 
     private string nameField;

@@ -611,23 +611,23 @@ namespace ElleRix
                         return new Fdef("selfSiteCreation", PrimitiveType.BOOLEAN, 0xE60CB2, false, false);
                 }
                     else if (fieldId == 0x9F92C8  /* serverAliasId */) {
-                        return new Fdef("serverAliasId", PrimitiveType.UINT, 0x9F92C8, false, false);
+                        return new Fdef("serverAliasId", PrimitiveType.ULong, 0x9F92C8, false, false);
                 }
                     else if (fieldId == 0x1C6E66  /* costCategoryId */) {
-                        return new Fdef("costCategoryId", PrimitiveType.UINT, 0x1C6E66, false, false);
+                        return new Fdef("costCategoryId", PrimitiveType.ULong, 0x1C6E66, false, false);
                 }
                     else if (fieldId == 0xBDB226  /* numSites */) {
-                        return new Fdef("numSites", PrimitiveType.UINT, 0xBDB226, false, false);
+                        return new Fdef("numSites", PrimitiveType.ULong, 0xBDB226, false, false);
                 }
                     break;
             case 3:
                     if (fieldId == 0x908BE1  /* maxPostFileSize */) {
-                        return new Fdef("maxPostFileSize", PrimitiveType.INT, 0x908BE1, false, false);
+                        return new Fdef("maxPostFileSize", PrimitiveType.Long, 0x908BE1, false, false);
                 }
                     break;
             case 4:
                     if (fieldId == 0xCDCFF2  /* status */) {
-                        return new Fdef("status", PrimitiveType.ENUM, 0xCDCFF2, false, false);
+                        return new Fdef("status", PrimitiveType.Int, 0xCDCFF2, false, false);
                 }
                     break;
             case 5:
@@ -640,7 +640,7 @@ namespace ElleRix
                     break;
             case 6:
                     if (fieldId == 0x253646  /* clientId */) {
-                        return new Fdef("clientId", PrimitiveType.UINT, 0x253646, false, false);
+                        return new Fdef("clientId", PrimitiveType.ULong, 0x253646, false, false);
                 }
                     else if (fieldId == 0x3583FC  /* description */) {
                         return new Fdef("description", PrimitiveType.STRING, 0x3583FC, false, false);
@@ -649,7 +649,7 @@ namespace ElleRix
                         return new Fdef("costCategoryName", PrimitiveType.STRING, 0xBCB516, false, false);
                 }
                     else if (fieldId == 0x3373BE  /* serverId */) {
-                        return new Fdef("serverId", PrimitiveType.UINT, 0x3373BE, false, false);
+                        return new Fdef("serverId", PrimitiveType.ULong, 0x3373BE, false, false);
                 }
                     else if (fieldId == 0x8CC5B8  /* publicFolderUrl */) {
                         return new Fdef("publicFolderUrl", PrimitiveType.STRING, 0x8CC5B8, false, false);
@@ -671,20 +671,20 @@ namespace ElleRix
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("clientId", PrimitiveType.UINT, 0x253646, false, false));
+            allFields.Add(new Fdef("clientId", PrimitiveType.ULong, 0x253646, false, false));
             allFields.Add(new Fdef("description", PrimitiveType.STRING, 0x3583FC, false, false));
             allFields.Add(new Fdef("costCategoryName", PrimitiveType.STRING, 0xBCB516, false, false));
-            allFields.Add(new Fdef("serverId", PrimitiveType.UINT, 0x3373BE, false, false));
+            allFields.Add(new Fdef("serverId", PrimitiveType.ULong, 0x3373BE, false, false));
             allFields.Add(new Fdef("url", PrimitiveType.STRING, 0x1C56F, false, false));
-            allFields.Add(new Fdef("maxPostFileSize", PrimitiveType.INT, 0x908BE1, false, false));
+            allFields.Add(new Fdef("maxPostFileSize", PrimitiveType.Long, 0x908BE1, false, false));
             allFields.Add(new Fdef("selfSiteCreation", PrimitiveType.BOOLEAN, 0xE60CB2, false, false));
             allFields.Add(new Fdef("publicFolderUrl", PrimitiveType.STRING, 0x8CC5B8, false, false));
-            allFields.Add(new Fdef("serverAliasId", PrimitiveType.UINT, 0x9F92C8, false, false));
+            allFields.Add(new Fdef("serverAliasId", PrimitiveType.ULong, 0x9F92C8, false, false));
             allFields.Add(new Fdef("guid", PrimitiveType.GUID, 0x309689, false, false));
             allFields.Add(new Fdef("enableEmailInserts", PrimitiveType.BOOLEAN, 0x1826C1, false, false));
-            allFields.Add(new Fdef("costCategoryId", PrimitiveType.UINT, 0x1C6E66, false, false));
-            allFields.Add(new Fdef("numSites", PrimitiveType.UINT, 0xBDB226, false, false));
-            allFields.Add(new Fdef("status", PrimitiveType.ENUM, 0xCDCFF2, false, false));
+            allFields.Add(new Fdef("costCategoryId", PrimitiveType.ULong, 0x1C6E66, false, false));
+            allFields.Add(new Fdef("numSites", PrimitiveType.ULong, 0xBDB226, false, false));
+            allFields.Add(new Fdef("status", PrimitiveType.Int, 0xCDCFF2, false, false));
             return allFields;
         }
 

@@ -512,7 +512,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 10870613: /*databaseType*/
-					return(new Fdef("databaseType", XmlManagedMsg.PrimitiveType.SIGNEDINT, (uint)fieldId));
+					return(new Fdef("databaseType", XmlManagedMsg.PrimitiveType.SIGNEDINT, fieldId));
 				}
 				break;
 				/* fields starting from 4 */
@@ -524,10 +524,10 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 13008486: /*sqlServerInstance*/
-					return(new Fdef("sqlServerInstance", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId));
+					return(new Fdef("sqlServerInstance", XmlManagedMsg.PrimitiveType.STRING, fieldId));
 				
 					case 12367126: /*costCategoryName*/
-					return(new Fdef("costCategoryName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId));
+					return(new Fdef("costCategoryName", XmlManagedMsg.PrimitiveType.STRING, fieldId));
 				}
 				break;
 				/* fields starting from 7 */
@@ -537,10 +537,10 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 11138568: /*siteCount*/
-					return(new Fdef("siteCount", XmlManagedMsg.PrimitiveType.SIGNEDLONG, (uint)fieldId));
+					return(new Fdef("siteCount", XmlManagedMsg.PrimitiveType.SIGNEDLONG, fieldId));
 				
 					case 11184118: /*databaseId*/
-					return(new Fdef("databaseId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)fieldId));
+					return(new Fdef("databaseId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, fieldId));
 				}
 				break;
 				/* fields starting from 9 */
@@ -548,7 +548,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 11109709: /*databaseStatus*/
-					return(new Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.SIGNEDINT, (uint)fieldId));
+					return(new Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.SIGNEDINT, fieldId));
 				}
 				break;
 				/* fields starting from 0 */
@@ -556,10 +556,10 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 10668710: /*databaseName*/
-					return(new Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId));
+					return(new Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, fieldId));
 				
 					case 1863270: /*costCategoryId*/
-					return(new Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)fieldId));
+					return(new Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, fieldId));
 				}
 				break;
             }
@@ -574,21 +574,21 @@ namespace ElleRix
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             
-            list.Add(new Fdef("sqlServerInstance", XmlManagedMsg.PrimitiveType.STRING, (uint)13008486));
+            list.Add(new Fdef("sqlServerInstance", XmlManagedMsg.PrimitiveType.STRING, 13008486));
             
-            list.Add(new Fdef("databaseType", XmlManagedMsg.PrimitiveType.SIGNEDINT, (uint)10870613));
+            list.Add(new Fdef("databaseType", XmlManagedMsg.PrimitiveType.SIGNEDINT, 10870613));
             
-            list.Add(new Fdef("siteCount", XmlManagedMsg.PrimitiveType.SIGNEDLONG, (uint)11138568));
+            list.Add(new Fdef("siteCount", XmlManagedMsg.PrimitiveType.SIGNEDLONG, 11138568));
             
-            list.Add(new Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, (uint)10668710));
+            list.Add(new Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, 10668710));
             
-            list.Add(new Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.SIGNEDINT, (uint)11109709));
+            list.Add(new Fdef("databaseStatus", XmlManagedMsg.PrimitiveType.SIGNEDINT, 11109709));
             
-            list.Add(new Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)1863270));
+            list.Add(new Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, 1863270));
             
-            list.Add(new Fdef("costCategoryName", XmlManagedMsg.PrimitiveType.STRING, (uint)12367126));
+            list.Add(new Fdef("costCategoryName", XmlManagedMsg.PrimitiveType.STRING, 12367126));
             
-            list.Add(new Fdef("databaseId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, (uint)11184118));
+            list.Add(new Fdef("databaseId", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, 11184118));
             
             return list;
         }

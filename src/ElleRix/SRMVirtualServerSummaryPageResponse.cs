@@ -366,7 +366,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 5709591: /*advisories*/
-					return(new Fdef("advisories", XmlManagedMsg.PrimitiveType.CLASS, (uint)fieldId, true));
+					return(new Fdef("advisories", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true));
 				}
 				break;
 				/* fields starting from 2 */
@@ -374,7 +374,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 7477842: /*perUserData*/
-					return(new Fdef("perUserData", XmlManagedMsg.PrimitiveType.CLASS, (uint)fieldId, true));
+					return(new Fdef("perUserData", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true));
 				}
 				break;
 				/* fields starting from 3 */
@@ -384,10 +384,10 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 7937624: /*databases*/
-					return(new Fdef("databases", XmlManagedMsg.PrimitiveType.CLASS, (uint)fieldId, true));
+					return(new Fdef("databases", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true));
 				
 					case 8488494: /*virtualServer*/
-					return(new Fdef("virtualServer", XmlManagedMsg.PrimitiveType.CLASS, (uint)fieldId, false));
+					return(new Fdef("virtualServer", XmlManagedMsg.PrimitiveType.CLASS, fieldId, false));
 				}
 				break;
 				/* fields starting from 5 */
@@ -413,13 +413,13 @@ namespace ElleRix
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             
-            list.Add(new Fdef("perUserData", XmlManagedMsg.PrimitiveType.CLASS, (uint)7477842, true));
+            list.Add(new Fdef("perUserData", XmlManagedMsg.PrimitiveType.CLASS, 7477842, true));
             
-            list.Add(new Fdef("advisories", XmlManagedMsg.PrimitiveType.CLASS, (uint)5709591, true));
+            list.Add(new Fdef("advisories", XmlManagedMsg.PrimitiveType.CLASS, 5709591, true));
             
-            list.Add(new Fdef("databases", XmlManagedMsg.PrimitiveType.CLASS, (uint)7937624, true));
+            list.Add(new Fdef("databases", XmlManagedMsg.PrimitiveType.CLASS, 7937624, true));
             
-            list.Add(new Fdef("virtualServer", XmlManagedMsg.PrimitiveType.CLASS, (uint)8488494, false));
+            list.Add(new Fdef("virtualServer", XmlManagedMsg.PrimitiveType.CLASS, 8488494, false));
             
             return list;
         }

@@ -16,7 +16,7 @@ namespace ElleRix
         IsNullable = false)]
     [Serializable]
     [DataContract]
-    public class SingleNetAppLogicalVolumeResponse : XmlManagedMsg.CSMessageBase
+    public class SingleNetAppLogicalVolumeResponse : CSMessageBase
     {
         /// <summary>
         /// Access time and modification time share the SRMFileDistByTime element type, so

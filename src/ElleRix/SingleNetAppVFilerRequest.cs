@@ -158,13 +158,13 @@ namespace ElleRix {
             switch(fieldId%10) {
                 case 5:
                 switch(fieldId) {
-                    case 869595: return new Fdef("vFilerId",Fdef.INT,869595,false,false);
+                    case 869595: return new Fdef("vFilerId",PrimitiveType.INT,869595,false,false);
                     default:
                     return null;
                 }
                 case 6:
                 switch(fieldId) {
-                    case 2438726: return new Fdef("clientId",Fdef.ULONG,2438726,false,false);
+                    case 2438726: return new Fdef("clientId",PrimitiveType.ULONG,2438726,false,false);
                     default:
                     return null;
                 }
@@ -177,8 +177,8 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("clientId",Fdef.ULONG,2438726,false,false));
-            l.Add(new Fdef("vFilerId",Fdef.INT,869595,false,false));
+            l.Add(new Fdef("clientId",PrimitiveType.ULONG,2438726,false,false));
+            l.Add(new Fdef("vFilerId",PrimitiveType.INT,869595,false,false));
             return l;
         }
         

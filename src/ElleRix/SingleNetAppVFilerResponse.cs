@@ -661,7 +661,7 @@ namespace ElleRix {
                         {
                             // hostnames is the only field declared with type code 8, and its list
                             // elements are plain strings. Every other field uses 13.
-                            return new XmlManagedMsg.Fdef("hostnames", (XmlManagedMsg.PrimitiveType)8, 666272u, true, false); //ft=8
+                            return new XmlManagedMsg.Fdef("hostnames", (XmlManagedMsg.PrimitiveType)8, 666272, true, false); //ft=8
                         }
 
                     }
@@ -671,7 +671,7 @@ namespace ElleRix {
                     {
                         case 1427983:
                         {
-                            return new XmlManagedMsg.Fdef("nfsShares", (XmlManagedMsg.PrimitiveType)13, 1427983u, true, false); //ft=13
+                            return new XmlManagedMsg.Fdef("nfsShares", (XmlManagedMsg.PrimitiveType)13, 1427983, true, false); //ft=13
                         }
 
                     }
@@ -681,15 +681,15 @@ namespace ElleRix {
                     {
                         case 7632274:
                         {
-                            return new XmlManagedMsg.Fdef("distByModTime", (XmlManagedMsg.PrimitiveType)13, 7632274u, true, false); //ft=13
+                            return new XmlManagedMsg.Fdef("distByModTime", (XmlManagedMsg.PrimitiveType)13, 7632274, true, false); //ft=13
                         }
                         case 144874:
                         {
-                            return new XmlManagedMsg.Fdef("storageResources", (XmlManagedMsg.PrimitiveType)13, 144874u, true, false); //ft=13
+                            return new XmlManagedMsg.Fdef("storageResources", (XmlManagedMsg.PrimitiveType)13, 144874, true, false); //ft=13
                         }
                         case 4187284:
                         {
-                            return new XmlManagedMsg.Fdef("history", (XmlManagedMsg.PrimitiveType)13, 4187284u, true, false); //ft=13
+                            return new XmlManagedMsg.Fdef("history", (XmlManagedMsg.PrimitiveType)13, 4187284, true, false); //ft=13
                         }
 
                     }
@@ -699,7 +699,7 @@ namespace ElleRix {
                     {
                         case 11272766:
                         {
-                            return new XmlManagedMsg.Fdef("distBySize", (XmlManagedMsg.PrimitiveType)13, 11272766u, true, false); //ft=13
+                            return new XmlManagedMsg.Fdef("distBySize", (XmlManagedMsg.PrimitiveType)13, 11272766, true, false); //ft=13
                         }
 
                     }
@@ -709,13 +709,13 @@ namespace ElleRix {
                     {
                         case 10414798:
                         {
-                            return new XmlManagedMsg.Fdef("distByAccessTime", (XmlManagedMsg.PrimitiveType)13, 10414798u, true, false); //ft=13
+                            return new XmlManagedMsg.Fdef("distByAccessTime", (XmlManagedMsg.PrimitiveType)13, 10414798, true, false); //ft=13
                         }
                         case 6277488:
                         {
                             // props is the only field passing false as the fourth argument, which
                             // lines up with it being the one non-list member.
-                            return new XmlManagedMsg.Fdef("props", (XmlManagedMsg.PrimitiveType)13, 6277488u, false, false); //ft=13
+                            return new XmlManagedMsg.Fdef("props", (XmlManagedMsg.PrimitiveType)13, 6277488, false, false); //ft=13
                         }
 
                     }
@@ -725,7 +725,7 @@ namespace ElleRix {
                     {
                         case 2514439:
                         {
-                            return new XmlManagedMsg.Fdef("cifsShares", (XmlManagedMsg.PrimitiveType)13, 2514439u, true, false); //ft=13
+                            return new XmlManagedMsg.Fdef("cifsShares", (XmlManagedMsg.PrimitiveType)13, 2514439, true, false); //ft=13
                         }
 
                     }
@@ -741,15 +741,15 @@ namespace ElleRix {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> arr = new List<XmlManagedMsg.Fdef>();
-            arr.Add(new XmlManagedMsg.Fdef("distByAccessTime", (XmlManagedMsg.PrimitiveType)13, 10414798u, true, false)); //ft=13
-            arr.Add(new XmlManagedMsg.Fdef("cifsShares", (XmlManagedMsg.PrimitiveType)13, 2514439u, true, false)); //ft=13
-            arr.Add(new XmlManagedMsg.Fdef("distBySize", (XmlManagedMsg.PrimitiveType)13, 11272766u, true, false)); //ft=13
-            arr.Add(new XmlManagedMsg.Fdef("distByModTime", (XmlManagedMsg.PrimitiveType)13, 7632274u, true, false)); //ft=13
-            arr.Add(new XmlManagedMsg.Fdef("storageResources", (XmlManagedMsg.PrimitiveType)13, 144874u, true, false)); //ft=13
-            arr.Add(new XmlManagedMsg.Fdef("hostnames", (XmlManagedMsg.PrimitiveType)8, 666272u, true, false)); //ft=8
-            arr.Add(new XmlManagedMsg.Fdef("nfsShares", (XmlManagedMsg.PrimitiveType)13, 1427983u, true, false)); //ft=13
-            arr.Add(new XmlManagedMsg.Fdef("history", (XmlManagedMsg.PrimitiveType)13, 4187284u, true, false)); //ft=13
-            arr.Add(new XmlManagedMsg.Fdef("props", (XmlManagedMsg.PrimitiveType)13, 6277488u, false, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("distByAccessTime", (XmlManagedMsg.PrimitiveType)13, 10414798, true, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("cifsShares", (XmlManagedMsg.PrimitiveType)13, 2514439, true, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("distBySize", (XmlManagedMsg.PrimitiveType)13, 11272766, true, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("distByModTime", (XmlManagedMsg.PrimitiveType)13, 7632274, true, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("storageResources", (XmlManagedMsg.PrimitiveType)13, 144874, true, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("hostnames", (XmlManagedMsg.PrimitiveType)8, 666272, true, false)); //ft=8
+            arr.Add(new XmlManagedMsg.Fdef("nfsShares", (XmlManagedMsg.PrimitiveType)13, 1427983, true, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("history", (XmlManagedMsg.PrimitiveType)13, 4187284, true, false)); //ft=13
+            arr.Add(new XmlManagedMsg.Fdef("props", (XmlManagedMsg.PrimitiveType)13, 6277488, false, false)); //ft=13
             return arr;
         }
 

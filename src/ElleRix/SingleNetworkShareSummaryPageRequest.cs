@@ -230,25 +230,25 @@ namespace ElleRix
             switch (fieldId % 10) {
                 case 0: // filerType
                     if (fieldId == filerType_FieldId) {
-                        return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480u, false, false);
+                        return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480, false, false);
                     } else {
                         return null;
                     }
                 case 5: // shareType
                     if (fieldId == shareType_FieldId) {
-                        return new XmlManagedMsg.Fdef("shareType", XmlManagedMsg.PrimitiveType.INT32, 11815865u, false, false);
+                        return new XmlManagedMsg.Fdef("shareType", XmlManagedMsg.PrimitiveType.INT32, 11815865, false, false);
                     } else {
                         return null;
                     }
                 case 6: // clientId
                     if (fieldId == clientId_FieldId) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
                     } else {
                         return null;
                     }
                 case 8: // shareId
                     if (fieldId == shareId_FieldId) {
-                        return new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.UINT64, 7396698u, false, false);
+                        return new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.UINT64, 7396698, false, false);
                     } else {
                         return null;
                     }
@@ -264,10 +264,10 @@ namespace ElleRix
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.UINT64, 7396698u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("shareType", XmlManagedMsg.PrimitiveType.INT32, 11815865u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.INT32, 8950480, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.UINT64, 7396698, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("shareType", XmlManagedMsg.PrimitiveType.INT32, 11815865, false, false));
             return fields;
         }
         /// <summary>

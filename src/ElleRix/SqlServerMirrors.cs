@@ -265,24 +265,24 @@ namespace ElleRix
                 case 1:
                     if (fieldId == 1713161)
                     {
-                        return new XmlManagedMsg.Fdef("mirrorPartner", XmlManagedMsg.PrimitiveType.String, 1713161u);
+                        return new XmlManagedMsg.Fdef("mirrorPartner", XmlManagedMsg.PrimitiveType.String, 1713161);
                     }
                     break;
                 case 5:
                     if (fieldId == 7224655)
                     {
-                        return new XmlManagedMsg.Fdef("witnessPartner", XmlManagedMsg.PrimitiveType.String, 7224655u);
+                        return new XmlManagedMsg.Fdef("witnessPartner", XmlManagedMsg.PrimitiveType.String, 7224655);
                     }
                     break;
                 case 8:
                     if (fieldId == 5341498)
                     {
                         // UInt64 here must agree with the ulong casts in get and set.
-                        return new XmlManagedMsg.Fdef("mirrorId", XmlManagedMsg.PrimitiveType.UInt64, 5341498u);
+                        return new XmlManagedMsg.Fdef("mirrorId", XmlManagedMsg.PrimitiveType.UInt64, 5341498);
                     }
                     if (fieldId == 11184118)
                     {
-                        return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.UInt64, 11184118u);
+                        return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.UInt64, 11184118);
                     }
                     break;
             }
@@ -296,10 +296,10 @@ namespace ElleRix
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l_Fdf = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l_Fdf.Add(new XmlManagedMsg.Fdef("witnessPartner", XmlManagedMsg.PrimitiveType.String, 7224655u));
-            l_Fdf.Add(new XmlManagedMsg.Fdef("mirrorPartner", XmlManagedMsg.PrimitiveType.String, 1713161u));
-            l_Fdf.Add(new XmlManagedMsg.Fdef("mirrorId", XmlManagedMsg.PrimitiveType.UInt64, 5341498u));
-            l_Fdf.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.UInt64, 11184118u));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("witnessPartner", XmlManagedMsg.PrimitiveType.String, 7224655));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("mirrorPartner", XmlManagedMsg.PrimitiveType.String, 1713161));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("mirrorId", XmlManagedMsg.PrimitiveType.UInt64, 5341498));
+            l_Fdf.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.UInt64, 11184118));
             return l_Fdf;
         }
 

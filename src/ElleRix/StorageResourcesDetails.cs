@@ -305,41 +305,41 @@ namespace ElleRix
 	    			switch (fieldId)
 	    			{
 		    			case 1863270: 
-		    				return new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270u, false, false);
+		    				return new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270, false, false);
 	    			}
 	    			break;
 	    		case 0x02: 
 	    			switch (fieldId)
 	    			{
 		    			case 4489892: 
-		    				return new XmlManagedMsg.Fdef("storageResourceId", XmlManagedMsg.PrimitiveType.UINT64, 4489892u, false, false);
+		    				return new XmlManagedMsg.Fdef("storageResourceId", XmlManagedMsg.PrimitiveType.UINT64, 4489892, false, false);
 		    			case 3191252: 
-		    				return new XmlManagedMsg.Fdef("storageResourceName", XmlManagedMsg.PrimitiveType.STRING, 3191252u, false, false);
+		    				return new XmlManagedMsg.Fdef("storageResourceName", XmlManagedMsg.PrimitiveType.STRING, 3191252, false, false);
 		    			case 13717752: 
 		    				// The field id is above 2^23, but all ids here still fit in the uint
 		    				// the definition takes.
-		    				return new XmlManagedMsg.Fdef("isassigned", XmlManagedMsg.PrimitiveType.INT32, 13717752u, false, false);
+		    				return new XmlManagedMsg.Fdef("isassigned", XmlManagedMsg.PrimitiveType.INT32, 13717752, false, false);
 	    			}
 	    			break;
 	    		case 0x04: 
 	    			switch (fieldId)
 	    			{
 		    			case 11732214: 
-		    				return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214u, false, false);
+		    				return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
 	    			}
 	    			break;
 	    		case 0x05: 
 	    			switch (fieldId)
 	    			{
 		    			case 3393155: 
-		    				return new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155u, false, false);
+		    				return new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155, false, false);
 	    			}
 	    			break;
 	    		case 0x06: 
 	    			switch (fieldId)
 	    			{
 		    			case 2438726: 
-		    				return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false);
+		    				return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
 	    			}
 	    			break;
             }
@@ -350,15 +350,15 @@ namespace ElleRix
 	    {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 		    
-		    fields.Add(new XmlManagedMsg.Fdef("storageResourceId", XmlManagedMsg.PrimitiveType.UINT64, 4489892u, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155u, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726u, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("storageResourceName", XmlManagedMsg.PrimitiveType.STRING, 3191252u, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214u, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("isassigned", XmlManagedMsg.PrimitiveType.INT32, 13717752u, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("storageResourceId", XmlManagedMsg.PrimitiveType.UINT64, 4489892, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("storageResourceType", XmlManagedMsg.PrimitiveType.UINT32, 3393155, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("storageResourceName", XmlManagedMsg.PrimitiveType.STRING, 3191252, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("isassigned", XmlManagedMsg.PrimitiveType.INT32, 13717752, false, false));
 		    // Listed in property order, unlike the digit-grouped order used by the lookup
 		    // switches.
-		    fields.Add(new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270u, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("costCategoryId", XmlManagedMsg.PrimitiveType.UINT64, 1863270, false, false));
 		    
 		    return fields;
 	    }

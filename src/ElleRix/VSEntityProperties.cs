@@ -796,10 +796,7 @@ namespace ElleRix {
             case 5:
                 switch (fieldId) { 
                     case 12126225:
-                        // The uint CLR properties are described here as Int32. Values above
-                        // int.MaxValue may therefore not round-trip through a consumer that trusts
-                        // this type.
-                        return new Fdef("numNICs", PrimitiveType.Int32 , 12126225,false , false );
+                        return new Fdef("numNICs", PrimitiveType.UInt , 12126225,false , false );
                     case 3778725:
                         return new Fdef("dataStoreInfo", PrimitiveType.UDT , 3778725,false , false );
                     }
@@ -823,9 +820,9 @@ namespace ElleRix {
             case 9:
                 switch (fieldId) { 
                     case 11805809:
-                        return new Fdef("numCPUs", PrimitiveType.Int32 , 11805809,false , false );
+                        return new Fdef("numCPUs", PrimitiveType.UInt , 11805809,false , false );
                     case 1442149:
-                        return new Fdef("totalMemory", PrimitiveType.Int32 , 1442149,false , false );
+                        return new Fdef("totalMemory", PrimitiveType.UInt , 1442149,false , false );
                     case 11424599:
                         return new Fdef("dataStore", PrimitiveType.String , 11424599,true , false );
                     case 9094289:
@@ -843,13 +840,13 @@ namespace ElleRix {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefList = new List<Fdef>() ;
-            fieldDefList.Add(new Fdef("numCPUs", PrimitiveType.Int32 , 11805809,false , false ));
-            fieldDefList.Add(new Fdef("numNICs", PrimitiveType.Int32 , 12126225,false , false ));
+            fieldDefList.Add(new Fdef("numCPUs", PrimitiveType.UInt , 11805809,false , false ));
+            fieldDefList.Add(new Fdef("numNICs", PrimitiveType.UInt , 12126225,false , false ));
             fieldDefList.Add(new Fdef("currentEVCModeKey", PrimitiveType.String , 9272803,false , false ));
             fieldDefList.Add(new Fdef("network", PrimitiveType.String , 14768686,false , false ));
             fieldDefList.Add(new Fdef("maxEVCModeKey", PrimitiveType.String , 6208526,false , false ));
             fieldDefList.Add(new Fdef("vmotionable", PrimitiveType.Boolean , 7859974,false , false ));
-            fieldDefList.Add(new Fdef("totalMemory", PrimitiveType.Int32 , 1442149,false , false ));
+            fieldDefList.Add(new Fdef("totalMemory", PrimitiveType.UInt , 1442149,false , false ));
             fieldDefList.Add(new Fdef("EVCMode", PrimitiveType.String , 10719861,false , false ));
             fieldDefList.Add(new Fdef("state", PrimitiveType.String , 9094289,false , false ));
             fieldDefList.Add(new Fdef("hardware", PrimitiveType.String , 16246248,false , false ));

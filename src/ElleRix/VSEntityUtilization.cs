@@ -732,7 +732,7 @@ namespace ElleRix
                 }
                 case 2: {
                     if (fieldId == 6263742) {
-                        return new XmlManagedMsg.Fdef("diskUsagePercentage", XmlManagedMsg.PrimitiveType.Double, 6263742, false, false);
+                        return new XmlManagedMsg.Fdef("diskUsagePercentage", XmlManagedMsg.PrimitiveType.Long, 6263742, false, false);
                     }
                     if (fieldId == 11829342) {
                         return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInt32, 11829342, false, false);
@@ -747,7 +747,7 @@ namespace ElleRix
                 }
                 case 3: {
                     if (fieldId == 4808723) {
-                        return new XmlManagedMsg.Fdef("networkUsage", XmlManagedMsg.PrimitiveType.Double, 4808723, false, false);
+                        return new XmlManagedMsg.Fdef("networkUsage", XmlManagedMsg.PrimitiveType.Long, 4808723, false, false);
                     }
                     return null;
                 }
@@ -773,7 +773,7 @@ namespace ElleRix
                 }
                 case 6: {
                     if (fieldId == 1224666) {
-                        return new XmlManagedMsg.Fdef("memoryUsagePercentage", XmlManagedMsg.PrimitiveType.Double, 1224666, false, false);
+                        return new XmlManagedMsg.Fdef("memoryUsagePercentage", XmlManagedMsg.PrimitiveType.Long, 1224666, false, false);
                     }
                     if (fieldId == 5420126) {
                         return new XmlManagedMsg.Fdef("memoryUsed", XmlManagedMsg.PrimitiveType.Int64, 5420126, false, false);
@@ -801,12 +801,12 @@ namespace ElleRix
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("diskUsagePercentage", XmlManagedMsg.PrimitiveType.Double, 6263742, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("diskUsagePercentage", XmlManagedMsg.PrimitiveType.Long, 6263742, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("cpuUsed", XmlManagedMsg.PrimitiveType.UInt32, 12635525, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("diskMax", XmlManagedMsg.PrimitiveType.Int64, 10641031, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("cpuUsagePercentage", XmlManagedMsg.PrimitiveType.UInt32, 1779795, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("memoryUsagePercentage", XmlManagedMsg.PrimitiveType.Double, 1224666, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("memoryUsagePercentage", XmlManagedMsg.PrimitiveType.Long, 1224666, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInt32, 11829342, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("memoryMax", XmlManagedMsg.PrimitiveType.Int64, 15320227, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("cpuMax", XmlManagedMsg.PrimitiveType.UInt32, 5270172, false, false));
@@ -814,7 +814,7 @@ namespace ElleRix
             allFields.Add(new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.UInt64, 8796406, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.String, 9971982, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("diskUsed", XmlManagedMsg.PrimitiveType.Int64, 11359994, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("networkUsage", XmlManagedMsg.PrimitiveType.Double, 4808723, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("networkUsage", XmlManagedMsg.PrimitiveType.Long, 4808723, false, false));
             return allFields;
         }
         

@@ -142,7 +142,7 @@ namespace ElleRix {
                     {
                         // The fourth argument is true for the list field and false for scalars in
                         // every Fdef here, so it marks list fields.
-                        return new Fdef("devices", PrimitiveType.COMPLEX, 16297181u, true, false);
+                        return new Fdef("devices", PrimitiveType.COMPLEX, 16297181, true, false);
                     }
                     break;
 
@@ -156,7 +156,7 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("devices", PrimitiveType.COMPLEX, 16297181u, true, false));
+            fdefList.Add(new Fdef("devices", PrimitiveType.COMPLEX, 16297181, true, false));
             return fdefList;
         }
 

@@ -165,13 +165,13 @@ namespace ElleRix {
                 case 4:
                     if (fieldId == 2438694)
                     {
-                        return new Fdef("clientID", PrimitiveType.ULONG, 2438694u, false, false);
+                        return new Fdef("clientID", PrimitiveType.ULONG, 2438694, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 1894897)
                     {
-                        return new Fdef("deviceID", PrimitiveType.ULONG, 1894897u, false, false);
+                        return new Fdef("deviceID", PrimitiveType.ULONG, 1894897, false, false);
                     }
                     break;
 
@@ -189,8 +189,8 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("clientID", PrimitiveType.ULONG, 2438694u, false, false));
-            fdefList.Add(new Fdef("deviceID", PrimitiveType.ULONG, 1894897u, false, false));
+            fdefList.Add(new Fdef("clientID", PrimitiveType.ULONG, 2438694, false, false));
+            fdefList.Add(new Fdef("deviceID", PrimitiveType.ULONG, 1894897, false, false));
             return fdefList;
         }
 

@@ -288,26 +288,26 @@ namespace ElleRix {
                 case 5:
                     if (fieldId == 6900425)
                     {
-                        return new Fdef("partitions", PrimitiveType.COMPLEX, 6900425u, true, false);
+                        return new Fdef("partitions", PrimitiveType.COMPLEX, 6900425, true, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 10908046)
                     {
-                        return new Fdef("volumeGroups", PrimitiveType.COMPLEX, 10908046u, true, false);
+                        return new Fdef("volumeGroups", PrimitiveType.COMPLEX, 10908046, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13471027)
                     {
                         // properties is marked non-list with false, unlike the three list fields.
-                        return new Fdef("properties", PrimitiveType.COMPLEX, 13471027u, false, false);
+                        return new Fdef("properties", PrimitiveType.COMPLEX, 13471027, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 10392328)
                     {
-                        return new Fdef("fileSystems", PrimitiveType.COMPLEX, 10392328u, true, false);
+                        return new Fdef("fileSystems", PrimitiveType.COMPLEX, 10392328, true, false);
                     }
                     break;
 
@@ -325,10 +325,10 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("partitions", PrimitiveType.COMPLEX, 6900425u, true, false));
-            fdefList.Add(new Fdef("fileSystems", PrimitiveType.COMPLEX, 10392328u, true, false));
-            fdefList.Add(new Fdef("volumeGroups", PrimitiveType.COMPLEX, 10908046u, true, false));
-            fdefList.Add(new Fdef("properties", PrimitiveType.COMPLEX, 13471027u, false, false));
+            fdefList.Add(new Fdef("partitions", PrimitiveType.COMPLEX, 6900425, true, false));
+            fdefList.Add(new Fdef("fileSystems", PrimitiveType.COMPLEX, 10392328, true, false));
+            fdefList.Add(new Fdef("volumeGroups", PrimitiveType.COMPLEX, 10908046, true, false));
+            fdefList.Add(new Fdef("properties", PrimitiveType.COMPLEX, 13471027, false, false));
             return fdefList;
         }
 

@@ -121,7 +121,7 @@ namespace ElleRix {
                     if (fieldId == 2438694)
                     {
                         // ULONG with false marks a single scalar value, not a list.
-                        return new Fdef("clientID", PrimitiveType.ULONG, 2438694u, false, false);
+                        return new Fdef("clientID", PrimitiveType.ULONG, 2438694, false, false);
                     }
                     break;
 
@@ -135,7 +135,7 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("clientID", PrimitiveType.ULONG, 2438694u, false, false));
+            fdefList.Add(new Fdef("clientID", PrimitiveType.ULONG, 2438694, false, false));
             return fdefList;
         }
 

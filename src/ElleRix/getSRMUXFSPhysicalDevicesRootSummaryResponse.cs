@@ -133,7 +133,7 @@ namespace ElleRix {
                 case 1:
                     if (fieldId == 16297181)
                     {
-                        return new Fdef("devices", PrimitiveType.COMPLEX, 16297181u, true, false);
+                        return new Fdef("devices", PrimitiveType.COMPLEX, 16297181, true, false);
                     }
                     break;
 
@@ -147,7 +147,7 @@ namespace ElleRix {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("devices", PrimitiveType.COMPLEX, 16297181u, true, false));
+            fdefList.Add(new Fdef("devices", PrimitiveType.COMPLEX, 16297181, true, false));
             return fdefList;
         }
 

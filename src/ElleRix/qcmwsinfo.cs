@@ -309,7 +309,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 8943982)
             {
-                return new XmlManagedMsg.Fdef("fileFilterType", XmlManagedMsg.PrimitiveType.xmlint, (uint)8943982, false, false);
+                return new XmlManagedMsg.Fdef("fileFilterType", XmlManagedMsg.PrimitiveType.xmlint, 8943982, false, false);
             }
             break;
         }
@@ -317,7 +317,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 10947263)
             {
-                return new XmlManagedMsg.Fdef("FileFilters", XmlManagedMsg.PrimitiveType.str, (uint)10947263, false, false);
+                return new XmlManagedMsg.Fdef("FileFilters", XmlManagedMsg.PrimitiveType.str, 10947263, false, false);
             }
             break;
         }
@@ -328,11 +328,11 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
                 // billableEntity is the only field here of kind computed. It is an XML element,
                 // not an attribute, which is why getFieldAttribute answers computedDef for it
                 // instead of xml.
-                return new XmlManagedMsg.Fdef("billableEntity", XmlManagedMsg.PrimitiveType.computed, (uint)15696164, false, false);
+                return new XmlManagedMsg.Fdef("billableEntity", XmlManagedMsg.PrimitiveType.computed, 15696164, false, false);
             }
             else if (fieldId == 12772174)
             {
-                return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.xmlint, (uint)12772174, false, false);
+                return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.xmlint, 12772174, false, false);
             }
             break;
         }
@@ -340,7 +340,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 3355)
             {
-                return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.xmlint, (uint)3355, false, false);
+                return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.xmlint, 3355, false, false);
             }
             break;
         }
@@ -348,7 +348,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 3373707)
             {
-                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.str, (uint)3373707, false, false);
+                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.str, 3373707, false, false);
             }
             break;
         }
@@ -356,19 +356,19 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 12211519)
             {
-                return new XmlManagedMsg.Fdef("lastModificationTime", XmlManagedMsg.PrimitiveType.xmlint, (uint)12211519, false, false);
+                return new XmlManagedMsg.Fdef("lastModificationTime", XmlManagedMsg.PrimitiveType.xmlint, 12211519, false, false);
             }
             else if (fieldId == 4448639)
             {
-                return new XmlManagedMsg.Fdef("lastAnalysisTime", XmlManagedMsg.PrimitiveType.xmlint, (uint)4448639, false, false);
+                return new XmlManagedMsg.Fdef("lastAnalysisTime", XmlManagedMsg.PrimitiveType.xmlint, 4448639, false, false);
             }
             else if (fieldId == 13385489)
             {
-                return new XmlManagedMsg.Fdef("SRMDCOptions", XmlManagedMsg.PrimitiveType.xmlint, (uint)13385489, false, false);
+                return new XmlManagedMsg.Fdef("SRMDCOptions", XmlManagedMsg.PrimitiveType.xmlint, 13385489, false, false);
             }
             else if (fieldId == 1018689)
             {
-                return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.xmlint, (uint)1018689, false, false);
+                return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.xmlint, 1018689, false, false);
             }
             break;
         }
@@ -383,16 +383,16 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 public override List<XmlManagedMsg.Fdef> getAllFields()
 {
     List<XmlManagedMsg.Fdef> retval = new List<XmlManagedMsg.Fdef>();
-    retval.Add(new XmlManagedMsg.Fdef("lastModificationTime", XmlManagedMsg.PrimitiveType.xmlint, (uint)12211519, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("fileFilterType", XmlManagedMsg.PrimitiveType.xmlint, (uint)8943982, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.str, (uint)3373707, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("FileFilters", XmlManagedMsg.PrimitiveType.str, (uint)10947263, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.xmlint, (uint)3355, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.xmlint, (uint)12772174, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("lastAnalysisTime", XmlManagedMsg.PrimitiveType.xmlint, (uint)4448639, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("SRMDCOptions", XmlManagedMsg.PrimitiveType.xmlint, (uint)13385489, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.xmlint, (uint)1018689, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("billableEntity", XmlManagedMsg.PrimitiveType.computed, (uint)15696164, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("lastModificationTime", XmlManagedMsg.PrimitiveType.xmlint, 12211519, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("fileFilterType", XmlManagedMsg.PrimitiveType.xmlint, 8943982, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.str, 3373707, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("FileFilters", XmlManagedMsg.PrimitiveType.str, 10947263, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.xmlint, 3355, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.xmlint, 12772174, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("lastAnalysisTime", XmlManagedMsg.PrimitiveType.xmlint, 4448639, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("SRMDCOptions", XmlManagedMsg.PrimitiveType.xmlint, 13385489, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.xmlint, 1018689, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("billableEntity", XmlManagedMsg.PrimitiveType.computed, 15696164, false, false));
     return retval;
 }
 
@@ -659,8 +659,8 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 10688893)
             {
-                // blob is the primitive kind for byte[]; clientId uses uint64.
-                return new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.blob, (uint)10688893, false, false);
+                // Byte is the primitive kind for byte[]; clientId uses uint64.
+                return new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.Byte, 10688893, false, false);
             }
             break;
         }
@@ -668,7 +668,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 2438726)
             {
-                return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, (uint)2438726, false, false);
+                return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, 2438726, false, false);
             }
             break;
         }
@@ -679,8 +679,8 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 public override List<XmlManagedMsg.Fdef> getAllFields()
 {
     List<XmlManagedMsg.Fdef> retval = new List<XmlManagedMsg.Fdef>();
-    retval.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, (uint)2438726, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.blob, (uint)10688893, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, 2438726, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.Byte, 10688893, false, false));
     return retval;
 }
 
@@ -839,7 +839,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 10688893)
             {
-                return new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.blob, (uint)10688893, false, false);
+                return new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.Byte, 10688893, false, false);
             }
             break;
         }
@@ -847,7 +847,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 2438726)
             {
-                return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, (uint)2438726, false, false);
+                return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, 2438726, false, false);
             }
             break;
         }
@@ -858,8 +858,8 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 public override List<XmlManagedMsg.Fdef> getAllFields()
 {
     List<XmlManagedMsg.Fdef> retval = new List<XmlManagedMsg.Fdef>();
-    retval.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, (uint)2438726, false, false));
-    retval.Add(new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.blob, (uint)10688893, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint64, 2438726, false, false));
+    retval.Add(new XmlManagedMsg.Fdef("encryptedXmlProps", XmlManagedMsg.PrimitiveType.Byte, 10688893, false, false));
     return retval;
 }
 

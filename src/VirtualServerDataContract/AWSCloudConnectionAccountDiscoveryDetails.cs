@@ -3,7 +3,6 @@ namespace VirtualServerDataContract
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using IMWSDataContract;
 using System.Collections.Generic;
 
 /// <summary>

@@ -266,8 +266,6 @@ namespace VirtualServerDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.NullObj:
-                    break;
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:

@@ -268,7 +268,7 @@ namespace VirtualServerDataContract {
                 case 0:
                     if (fieldId == 8440290) {
                         return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CSTR,
-                            8440290u, false, false);
+                            8440290, false, false);
                     }
                     break;
 
@@ -276,7 +276,7 @@ namespace VirtualServerDataContract {
                 case 3:
                     if (fieldId == 6978783) {
                         return new XmlManagedMsg.Fdef("volSnapMap", XmlManagedMsg.PrimitiveType.CLASS,
-                            6978783u, true, false);
+                            6978783, true, false);
                     }
                     break;
 
@@ -284,7 +284,7 @@ namespace VirtualServerDataContract {
                 case 4:
                     if (fieldId == 4728564) {
                         return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CSTR,
-                            4728564u, false, false);
+                            4728564, false, false);
                     }
                     break;
 
@@ -292,11 +292,11 @@ namespace VirtualServerDataContract {
                 case 8:
                     if (fieldId == 16549648) {
                         return new XmlManagedMsg.Fdef("connectParams", XmlManagedMsg.PrimitiveType.CLASS,
-                            16549648u, false, false);
+                            16549648, false, false);
                     }
                     if (fieldId == 8250848) {
                         return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CSTR,
-                            8250848u, false, false);
+                            8250848, false, false);
                     }
                     break;
 
@@ -311,21 +311,21 @@ namespace VirtualServerDataContract {
             // There is one entry per field. Only volSnapMap has the fourth argument set to true.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> Fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             Fdefs.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CSTR, 
-                    8440290u, false, false));
+                    8440290, false, false));
 
             Fdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CSTR, 
-                    4728564u, false, false));
+                    4728564, false, false));
 
             Fdefs.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CSTR, 
-                    8250848u, false, false));
+                    8250848, false, false));
 
 
             Fdefs.Add(new XmlManagedMsg.Fdef("volSnapMap", XmlManagedMsg.PrimitiveType.CLASS, 
-                    6978783u, true, false));
+                    6978783, true, false));
 
 
             Fdefs.Add(new XmlManagedMsg.Fdef("connectParams", XmlManagedMsg.PrimitiveType.CLASS, 
-                    16549648u, false, false));
+                    16549648, false, false));
 
 
             return Fdefs;

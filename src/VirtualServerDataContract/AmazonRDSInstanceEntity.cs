@@ -709,7 +709,7 @@ namespace VirtualServerDataContract {
 	    /// number must stay unchanged for existing peers to match it.
 	    /// </summary>
 	    public override XmlManagedMsg.Cdef getClassDef() {
-	        return new XmlManagedMsg.Cdef("AmazonRDSInstanceEntity", "VirtualServerDataContract", 446318069U);
+	        return new XmlManagedMsg.Cdef("AmazonRDSInstanceEntity", "VirtualServerDataContract", 446318069);
 	    }
 	
 	    /// <summary>
@@ -1186,142 +1186,142 @@ namespace VirtualServerDataContract {
 	        switch (fieldId % 10) {
 	            case 0:
 	                if (fieldId == 10030140) {
-	                    return new XmlManagedMsg.Fdef("dbInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 10030140U, false, false);
+	                    return new XmlManagedMsg.Fdef("dbInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 10030140, false, false);
 	                }
 	
 	                if (fieldId == 5439670) {
-	                    return new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 5439670U, false, false);
+	                    return new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 5439670, false, false);
 	                }
 	
 	                if (fieldId == 12572100) {
-	                    return new XmlManagedMsg.Fdef("dbSubnetGroup", XmlManagedMsg.PrimitiveType.String, 12572100U, false, false);
+	                    return new XmlManagedMsg.Fdef("dbSubnetGroup", XmlManagedMsg.PrimitiveType.String, 12572100, false, false);
 	                }
 	
 	                if (fieldId == 7658250) {
 	                    // The two trailing false arguments are the same for every field of this
 	                    // type.
-	                    return new XmlManagedMsg.Fdef("autoMinorVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 7658250U, false, false);
+	                    return new XmlManagedMsg.Fdef("autoMinorVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 7658250, false, false);
 	                }
 	                break;
 	            case 1:
 	                if (fieldId == 2872941) {
-	                    return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941U, false, false);
+	                    return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
 	                }
 	
 	                if (fieldId == 96861) {
-	                    return new XmlManagedMsg.Fdef("arn", XmlManagedMsg.PrimitiveType.String, 96861U, false, false);
+	                    return new XmlManagedMsg.Fdef("arn", XmlManagedMsg.PrimitiveType.String, 96861, false, false);
 	                }
 	
 	                if (fieldId == 15726401) {
-	                    return new XmlManagedMsg.Fdef("dbSecurityGroup", XmlManagedMsg.PrimitiveType.String, 15726401U, false, false);
+	                    return new XmlManagedMsg.Fdef("dbSecurityGroup", XmlManagedMsg.PrimitiveType.String, 15726401, false, false);
 	                }
 	
 	                if (fieldId == 273781) {
-	                    return new XmlManagedMsg.Fdef("endPoint", XmlManagedMsg.PrimitiveType.String, 273781U, false, false);
+	                    return new XmlManagedMsg.Fdef("endPoint", XmlManagedMsg.PrimitiveType.String, 273781, false, false);
 	                }
 	                break;
 	            case 2:
 	                if (fieldId == 9960002) {
-	                    return new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.String, 9960002U, false, false);
+	                    return new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.String, 9960002, false, false);
 	                }
 	                break;
 	            case 3:
 	                if (fieldId == 2741563) {
-	                    return new XmlManagedMsg.Fdef("secondaryAvailabilityZone", XmlManagedMsg.PrimitiveType.String, 2741563U, false, false);
+	                    return new XmlManagedMsg.Fdef("secondaryAvailabilityZone", XmlManagedMsg.PrimitiveType.String, 2741563, false, false);
 	                }
 	
 	                if (fieldId == 3238313) {
-	                    return new XmlManagedMsg.Fdef("iops", XmlManagedMsg.PrimitiveType.Int, 3238313U, false, false);
+	                    return new XmlManagedMsg.Fdef("iops", XmlManagedMsg.PrimitiveType.Int, 3238313, false, false);
 	                }
 	
 	                if (fieldId == 3446913) {
-	                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913U, false, false);
+	                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913, false, false);
 	                }
 	                break;
 	            case 4:
 	                if (fieldId == 11985844) {
-	                    return new XmlManagedMsg.Fdef("allocatedStorage", XmlManagedMsg.PrimitiveType.Int, 11985844U, false, false);
+	                    return new XmlManagedMsg.Fdef("allocatedStorage", XmlManagedMsg.PrimitiveType.Int, 11985844, false, false);
 	                }
 	
 	                if (fieldId == 5187114) {
-	                    return new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114U, false, false);
+	                    return new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114, false, false);
 	                }
 	
 	                if (fieldId == 12736164) {
-	                    return new XmlManagedMsg.Fdef("characterSetName", XmlManagedMsg.PrimitiveType.String, 12736164U, false, false);
+	                    return new XmlManagedMsg.Fdef("characterSetName", XmlManagedMsg.PrimitiveType.String, 12736164, false, false);
 	                }
 	                break;
 	            case 5:
 	                if (fieldId == 5798815) {
-	                    return new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815U, false, false);
+	                    return new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815, false, false);
 	                }
 	
 	                if (fieldId == 4911365) {
-	                    return new XmlManagedMsg.Fdef("dbInstanceStatus", XmlManagedMsg.PrimitiveType.String, 4911365U, false, false);
+	                    return new XmlManagedMsg.Fdef("dbInstanceStatus", XmlManagedMsg.PrimitiveType.String, 4911365, false, false);
 	                }
 	
 	                if (fieldId == 13680435) {
-	                    return new XmlManagedMsg.Fdef("isMultAZ", XmlManagedMsg.PrimitiveType.Boolean, 13680435U, false, false);
+	                    return new XmlManagedMsg.Fdef("isMultAZ", XmlManagedMsg.PrimitiveType.Boolean, 13680435, false, false);
 	                }
 	
 	                if (fieldId == 9266725) {
-	                    return new XmlManagedMsg.Fdef("dBInstanceClass", XmlManagedMsg.PrimitiveType.String, 9266725U, false, false);
+	                    return new XmlManagedMsg.Fdef("dBInstanceClass", XmlManagedMsg.PrimitiveType.String, 9266725, false, false);
 	                }
 	
 	                if (fieldId == 14989405) {
-	                    return new XmlManagedMsg.Fdef("backupRetentionPeriod", XmlManagedMsg.PrimitiveType.Int, 14989405U, false, false);
+	                    return new XmlManagedMsg.Fdef("backupRetentionPeriod", XmlManagedMsg.PrimitiveType.Int, 14989405, false, false);
 	                }
 	
 	                if (fieldId == 14311525) {
-	                    return new XmlManagedMsg.Fdef("latestRestorableTime", XmlManagedMsg.PrimitiveType.Long, 14311525U, false, false);
+	                    return new XmlManagedMsg.Fdef("latestRestorableTime", XmlManagedMsg.PrimitiveType.Long, 14311525, false, false);
 	                }
 	                break;
 	            case 6:
 	                if (fieldId == 9833526) {
-	                    return new XmlManagedMsg.Fdef("engineVersion", XmlManagedMsg.PrimitiveType.String, 9833526U, false, false);
+	                    return new XmlManagedMsg.Fdef("engineVersion", XmlManagedMsg.PrimitiveType.String, 9833526, false, false);
 	                }
 	
 	                if (fieldId == 16356696) {
-	                    return new XmlManagedMsg.Fdef("masterUsername", XmlManagedMsg.PrimitiveType.String, 16356696U, false, false);
+	                    return new XmlManagedMsg.Fdef("masterUsername", XmlManagedMsg.PrimitiveType.String, 16356696, false, false);
 	                }
 	
 	                if (fieldId == 1967976) {
-	                    return new XmlManagedMsg.Fdef("licenseModel", XmlManagedMsg.PrimitiveType.String, 1967976U, false, false);
+	                    return new XmlManagedMsg.Fdef("licenseModel", XmlManagedMsg.PrimitiveType.String, 1967976, false, false);
 	                }
 	                break;
 	            case 7:
 	                if (fieldId == 3050537) {
-	                    return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537U, false, false);
+	                    return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false);
 	                }
 	
 	                if (fieldId == 4000627) {
-	                    return new XmlManagedMsg.Fdef("preferredBackupWindow", XmlManagedMsg.PrimitiveType.String, 4000627U, false, false);
+	                    return new XmlManagedMsg.Fdef("preferredBackupWindow", XmlManagedMsg.PrimitiveType.String, 4000627, false, false);
 	                }
 	                break;
 	            case 8:
 	                if (fieldId == 5510668) {
-	                    return new XmlManagedMsg.Fdef("publiclyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 5510668U, false, false);
+	                    return new XmlManagedMsg.Fdef("publiclyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 5510668, false, false);
 	                }
 	
 	                if (fieldId == 7865438) {
-	                    return new XmlManagedMsg.Fdef("instanceCreateTime", XmlManagedMsg.PrimitiveType.Long, 7865438U, false, false);
+	                    return new XmlManagedMsg.Fdef("instanceCreateTime", XmlManagedMsg.PrimitiveType.Long, 7865438, false, false);
 	                }
 	
 	                if (fieldId == 1410658) {
-	                    return new XmlManagedMsg.Fdef("preferredMaintenanceWindow", XmlManagedMsg.PrimitiveType.String, 1410658U, false, false);
+	                    return new XmlManagedMsg.Fdef("preferredMaintenanceWindow", XmlManagedMsg.PrimitiveType.String, 1410658, false, false);
 	                }
 	                break;
 	            case 9:
 	                if (fieldId == 11664569) {
-	                    return new XmlManagedMsg.Fdef("readReplicaSourceDBInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 11664569U, false, false);
+	                    return new XmlManagedMsg.Fdef("readReplicaSourceDBInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 11664569, false, false);
 	                }
 	
 	                if (fieldId == 2787239) {
-	                    return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239U, false, false);
+	                    return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239, false, false);
 	                }
 	
 	                if (fieldId == 16116069) {
-	                    return new XmlManagedMsg.Fdef("dbClusterIdentifier", XmlManagedMsg.PrimitiveType.String, 16116069U, false, false);
+	                    return new XmlManagedMsg.Fdef("dbClusterIdentifier", XmlManagedMsg.PrimitiveType.String, 16116069, false, false);
 	                }
 	                break;
 	        }
@@ -1335,38 +1335,38 @@ namespace VirtualServerDataContract {
 	    /// </summary>
 	    public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 	        System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-	        list.Add(new XmlManagedMsg.Fdef("allocatedStorage", XmlManagedMsg.PrimitiveType.Int, 11985844U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("readReplicaSourceDBInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 11664569U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("preferredBackupWindow", XmlManagedMsg.PrimitiveType.String, 4000627U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dbInstanceStatus", XmlManagedMsg.PrimitiveType.String, 4911365U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dbClusterIdentifier", XmlManagedMsg.PrimitiveType.String, 16116069U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("secondaryAvailabilityZone", XmlManagedMsg.PrimitiveType.String, 2741563U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.String, 9960002U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("iops", XmlManagedMsg.PrimitiveType.Int, 3238313U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("publiclyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 5510668U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("arn", XmlManagedMsg.PrimitiveType.String, 96861U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("engineVersion", XmlManagedMsg.PrimitiveType.String, 9833526U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("masterUsername", XmlManagedMsg.PrimitiveType.String, 16356696U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("isMultAZ", XmlManagedMsg.PrimitiveType.Boolean, 13680435U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dbInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 10030140U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 5439670U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("characterSetName", XmlManagedMsg.PrimitiveType.String, 12736164U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("instanceCreateTime", XmlManagedMsg.PrimitiveType.Long, 7865438U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dBInstanceClass", XmlManagedMsg.PrimitiveType.String, 9266725U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dbSecurityGroup", XmlManagedMsg.PrimitiveType.String, 15726401U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("endPoint", XmlManagedMsg.PrimitiveType.String, 273781U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("licenseModel", XmlManagedMsg.PrimitiveType.String, 1967976U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("preferredMaintenanceWindow", XmlManagedMsg.PrimitiveType.String, 1410658U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("backupRetentionPeriod", XmlManagedMsg.PrimitiveType.Int, 14989405U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("dbSubnetGroup", XmlManagedMsg.PrimitiveType.String, 12572100U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("autoMinorVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 7658250U, false, false));
-	        list.Add(new XmlManagedMsg.Fdef("latestRestorableTime", XmlManagedMsg.PrimitiveType.Long, 14311525U, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("allocatedStorage", XmlManagedMsg.PrimitiveType.Int, 11985844, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("readReplicaSourceDBInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 11664569, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("preferredBackupWindow", XmlManagedMsg.PrimitiveType.String, 4000627, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dbInstanceStatus", XmlManagedMsg.PrimitiveType.String, 4911365, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dbClusterIdentifier", XmlManagedMsg.PrimitiveType.String, 16116069, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("secondaryAvailabilityZone", XmlManagedMsg.PrimitiveType.String, 2741563, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.String, 9960002, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("iops", XmlManagedMsg.PrimitiveType.Int, 3238313, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("publiclyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 5510668, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("arn", XmlManagedMsg.PrimitiveType.String, 96861, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("engineVersion", XmlManagedMsg.PrimitiveType.String, 9833526, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("masterUsername", XmlManagedMsg.PrimitiveType.String, 16356696, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("isMultAZ", XmlManagedMsg.PrimitiveType.Boolean, 13680435, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dbInstanceIdentifier", XmlManagedMsg.PrimitiveType.String, 10030140, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 5439670, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("characterSetName", XmlManagedMsg.PrimitiveType.String, 12736164, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("instanceCreateTime", XmlManagedMsg.PrimitiveType.Long, 7865438, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dBInstanceClass", XmlManagedMsg.PrimitiveType.String, 9266725, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dbSecurityGroup", XmlManagedMsg.PrimitiveType.String, 15726401, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("endPoint", XmlManagedMsg.PrimitiveType.String, 273781, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("licenseModel", XmlManagedMsg.PrimitiveType.String, 1967976, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("preferredMaintenanceWindow", XmlManagedMsg.PrimitiveType.String, 1410658, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("backupRetentionPeriod", XmlManagedMsg.PrimitiveType.Int, 14989405, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("dbSubnetGroup", XmlManagedMsg.PrimitiveType.String, 12572100, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("autoMinorVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 7658250, false, false));
+	        list.Add(new XmlManagedMsg.Fdef("latestRestorableTime", XmlManagedMsg.PrimitiveType.Long, 14311525, false, false));
 	        return list;
 	    }
 	
@@ -1380,7 +1380,7 @@ namespace VirtualServerDataContract {
 	            case 0:
 	                if (fieldId == 10030140) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            // Matches the XmlAttribute on every property, so each field
 	                            // travels as an XML attribute rather than a child element.
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1394,7 +1394,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 5439670) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1406,7 +1406,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 12572100) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1418,7 +1418,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 7658250) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1431,7 +1431,7 @@ namespace VirtualServerDataContract {
 	            case 1:
 	                if (fieldId == 2872941) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1443,7 +1443,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 96861) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1455,7 +1455,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 15726401) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1467,7 +1467,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 273781) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1480,7 +1480,7 @@ namespace VirtualServerDataContract {
 	            case 2:
 	                if (fieldId == 9960002) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1493,7 +1493,7 @@ namespace VirtualServerDataContract {
 	            case 3:
 	                if (fieldId == 2741563) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1505,7 +1505,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 3238313) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1517,7 +1517,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 3446913) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1530,7 +1530,7 @@ namespace VirtualServerDataContract {
 	            case 4:
 	                if (fieldId == 11985844) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1542,7 +1542,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 5187114) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1554,7 +1554,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 12736164) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1567,7 +1567,7 @@ namespace VirtualServerDataContract {
 	            case 5:
 	                if (fieldId == 5798815) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1579,7 +1579,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 4911365) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1591,7 +1591,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 13680435) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1603,7 +1603,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 9266725) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1615,7 +1615,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 14989405) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1627,7 +1627,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 14311525) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1640,7 +1640,7 @@ namespace VirtualServerDataContract {
 	            case 6:
 	                if (fieldId == 9833526) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1652,7 +1652,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 16356696) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1664,7 +1664,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 1967976) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1677,7 +1677,7 @@ namespace VirtualServerDataContract {
 	            case 7:
 	                if (fieldId == 3050537) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1689,7 +1689,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 4000627) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1702,7 +1702,7 @@ namespace VirtualServerDataContract {
 	            case 8:
 	                if (fieldId == 5510668) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1714,7 +1714,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 7865438) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1726,7 +1726,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 1410658) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1739,7 +1739,7 @@ namespace VirtualServerDataContract {
 	            case 9:
 	                if (fieldId == 11664569) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1751,7 +1751,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 2787239) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:
@@ -1763,7 +1763,7 @@ namespace VirtualServerDataContract {
 	
 	                if (fieldId == 16116069) {
 	                    switch (attributeName) {
-	                        case XmlManagedMsg.AttributeEnum.dataMember:
+	                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
 	                            return new System.Xml.Serialization.XmlAttributeAttribute();
 	
 	                        case XmlManagedMsg.AttributeEnum.iMWSDataMemberAttribute:

@@ -27,7 +27,7 @@ namespace VirtualServerDataContract {
         private int credentialIdField;
 
         /// <summary>
-        /// Holds enum values rather than objects, so its field definition is STRUCT and not POJO.
+        /// Holds enum values rather than objects, so its field definition is Enum.
         /// </summary>
         private System.Collections.Generic.List<CloudWorkloadDiscoveryEntityType> entityTypesField;
         [System.Xml.Serialization.XmlElementAttribute("accessNodes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -248,7 +248,7 @@ namespace VirtualServerDataContract {
                 case 2:
                     if (fieldId == 13400662 ) {
 
-                        return new Fdef("entityTypes",XmlManagedMsg.PrimitiveType.STRUCT,13400662,true,true);
+                        return new Fdef("entityTypes",XmlManagedMsg.PrimitiveType.Enum,13400662,true,true);
                     }
                     
                     return null;
@@ -271,7 +271,7 @@ namespace VirtualServerDataContract {
             List<Fdef> fDefs = new List<Fdef>();
             fDefs.Add(new Fdef("credentialId",XmlManagedMsg.PrimitiveType.INT32,15415250,false,false));
             fDefs.Add(new Fdef("accessNodes",XmlManagedMsg.PrimitiveType.POJO,8727469,true,false));
-            fDefs.Add(new Fdef("entityTypes",XmlManagedMsg.PrimitiveType.STRUCT,13400662,true,true));
+            fDefs.Add(new Fdef("entityTypes",XmlManagedMsg.PrimitiveType.Enum,13400662,true,true));
             return fDefs;
         }
 

@@ -559,7 +559,7 @@ namespace VirtualServerDataContract {
                            // The element name and the unqualified form here must stay the same as
                            // the XmlElement attribute on the ownerInfoList property.
                            return new System.Xml.Serialization.XmlElementAttribute("ownerInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case XmlManagedMsg.AttributeEnum.eXmlSerialize:
+                        case XmlManagedMsg.AttributeEnum.List:
                            return new XmlManagedMsg.ListAttribute("VirtualServerMsg.CloudAccountOwnerInfo");
                         case XmlManagedMsg.AttributeEnum.eDataMember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -822,7 +822,7 @@ namespace VirtualServerDataContract {
                      switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.eXmlElement:
                            return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case XmlManagedMsg.AttributeEnum.eXmlSerialize:
+                        case XmlManagedMsg.AttributeEnum.List:
                            return new XmlManagedMsg.ListAttribute("VirtualServerMsg.CloudConnectionTagContentItem");
                         case XmlManagedMsg.AttributeEnum.eDataMember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -1059,7 +1059,7 @@ namespace VirtualServerDataContract {
                      switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.eXmlElement:
                            return new System.Xml.Serialization.XmlElementAttribute("cloudAccounts") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case XmlManagedMsg.AttributeEnum.eXmlSerialize:
+                        case XmlManagedMsg.AttributeEnum.List:
                            return new XmlManagedMsg.ListAttribute("VirtualServerMsg.CloudAccount");
                         case XmlManagedMsg.AttributeEnum.eDataMember:
                            return new XmlManagedMsg.IMWSDataMember();

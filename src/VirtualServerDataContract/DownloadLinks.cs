@@ -140,7 +140,7 @@ namespace VirtualServerDataContract
                 case 9:
                     if( fieldId == 2314169 )
                     {
-                        return new XmlManagedMsg.Fdef ( "links", XmlManagedMsg.PrimitiveType.OBJECT, 2314169U, true, false );
+                        return new XmlManagedMsg.Fdef ( "links", XmlManagedMsg.PrimitiveType.OBJECT, 2314169, true, false );
                     }
                     break;
             }
@@ -150,7 +150,7 @@ namespace VirtualServerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lfds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lfds.Add( new XmlManagedMsg.Fdef ( "links", XmlManagedMsg.PrimitiveType.OBJECT, 2314169U, true, false ) );
+            lfds.Add( new XmlManagedMsg.Fdef ( "links", XmlManagedMsg.PrimitiveType.OBJECT, 2314169, true, false ) );
             return lfds;
         }
 

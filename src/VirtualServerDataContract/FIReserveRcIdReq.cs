@@ -122,7 +122,7 @@ namespace VirtualServerDataContract
                     {
                         // Not a list field, and the final flag is false, unlike the enum field in
                         // the response.
-                        return new XmlManagedMsg.Fdef ( "dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816U, false, false );
+                        return new XmlManagedMsg.Fdef ( "dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816, false, false );
                     }
                     break;
             }
@@ -132,7 +132,7 @@ namespace VirtualServerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lfds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lfds.Add( new XmlManagedMsg.Fdef ( "dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816U, false, false ) );
+            lfds.Add( new XmlManagedMsg.Fdef ( "dummy", XmlManagedMsg.PrimitiveType.UINT, 12059816, false, false ) );
             return lfds;
         }
 

@@ -163,7 +163,7 @@ namespace VirtualServerDataContract
                 case 6:
                     if( fieldId == 3493676 )
                     {
-                        return new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676U, false, false );
+                        return new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676, false, false );
                     }
                     break;
                 case 4:
@@ -171,7 +171,7 @@ namespace VirtualServerDataContract
                     {
                         // The enum field is the only one whose final flag is true. The
                         // getAllFields entry must stay identical to this one.
-                        return new XmlManagedMsg.Fdef ( "reserveStatus", XmlManagedMsg.PrimitiveType.ENUM, 7424974U, false, true );
+                        return new XmlManagedMsg.Fdef ( "reserveStatus", XmlManagedMsg.PrimitiveType.ENUM, 7424974, false, true );
                     }
                     break;
             }
@@ -183,8 +183,8 @@ namespace VirtualServerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lfds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order and content of these entries must match what getFieldDef returns for each
             // id.
-            lfds.Add( new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676U, false, false ) );
-            lfds.Add( new XmlManagedMsg.Fdef ( "reserveStatus", XmlManagedMsg.PrimitiveType.ENUM, 7424974U, false, true ) );
+            lfds.Add( new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676, false, false ) );
+            lfds.Add( new XmlManagedMsg.Fdef ( "reserveStatus", XmlManagedMsg.PrimitiveType.ENUM, 7424974, false, true ) );
             return lfds;
         }
 

@@ -119,7 +119,7 @@ namespace VirtualServerDataContract
                 case 6:
                     if( fieldId == 3493676 )
                     {
-                        return new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676U, false, false );
+                        return new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676, false, false );
                     }
                     break;
             }
@@ -129,7 +129,7 @@ namespace VirtualServerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lfds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lfds.Add( new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676U, false, false ) );
+            lfds.Add( new XmlManagedMsg.Fdef ( "rcId", XmlManagedMsg.PrimitiveType.INT, 3493676, false, false ) );
             return lfds;
         }
 

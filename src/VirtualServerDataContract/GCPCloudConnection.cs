@@ -184,13 +184,13 @@ namespace VirtualServerDataContract
 			case 1:
 				if (fieldId == 4450391)
 				{
-					return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391u, false, false);
+					return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391, false, false);
 				}
 				return null;
 			case 2:
 				if (fieldId == 7936122)
 				{
-					return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122u, false, false);
+					return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, false, false);
 				}
 				return null;
 			}
@@ -203,8 +203,8 @@ namespace VirtualServerDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields ()
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391u, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391, false, false));
 			return fields;
 		}
 

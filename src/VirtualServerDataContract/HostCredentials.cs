@@ -15,7 +15,7 @@ namespace VirtualServerDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("VirtualServer_HostCredentials", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class HostCredentials : VirtualServerDataContract.CSMessageBase {
+	public class HostCredentials : CSMessageBase {
 		public bool credentialTypeFieldSpecified = false;
 
 		public bool hostnameFieldSpecified = false;

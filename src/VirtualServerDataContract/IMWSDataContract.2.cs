@@ -3,7 +3,7 @@ namespace VirtualServerDataContract {
     [System.SerializableAttribute()]
     [XmlRootAttribute("VirtualServer_AmazonConnectParam", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AmazonConnectParam : XmlManagedMsg.CSMessageBase {
+    public class AmazonConnectParam : CSMessageBase {
         private byte[] passwordField;
         
         private int passwordFieldEncryptionType = 0;
@@ -368,7 +368,7 @@ namespace VirtualServerDataContract {
     [System.SerializableAttribute()]
     [XmlRootAttribute("VirtualServer_AmazonVolSnapMapping", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AmazonVolSnapMapping : XmlManagedMsg.CSMessageBase {
+    public class AmazonVolSnapMapping : CSMessageBase {
         private string snapshotIdField;
         
         private string volumeIdField;
@@ -665,7 +665,7 @@ namespace VirtualServerDataContract {
     [System.SerializableAttribute()]
     [XmlRootAttribute("VirtualServer_EvteToMountSnapInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class EvteToMountSnapInfo : XmlManagedMsg.CSMessageBase {
+    public class EvteToMountSnapInfo : CSMessageBase {
         /// <summary>
         /// Both lists start as null and stay unspecified until assigned. getFieldValue then hands
         /// out empty lists with false.
@@ -886,7 +886,7 @@ namespace VirtualServerDataContract {
     [System.SerializableAttribute()]
     [XmlRootAttribute("VirtualServer_EvteToMountSnapLunMapping", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class EvteToMountSnapLunMapping : XmlManagedMsg.CSMessageBase {
+    public class EvteToMountSnapLunMapping : CSMessageBase {
         /// <summary>
         /// Both fields are plain strings written as XML attributes, and neither is checked for
         /// content or format.

@@ -14,7 +14,7 @@ namespace VirtualServerDataContract{
 [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMGuestCustomizationIPInfo", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [DataContract()]
-public    class VMGuestCustomizationIPInfo : VirtualServerDataContract.CSMessageBase { 
+public    class VMGuestCustomizationIPInfo : CSMessageBase { 
 
   
 #pragma warning disable 1591
@@ -202,11 +202,11 @@ public    class VMGuestCustomizationIPInfo : VirtualServerDataContract.CSMessage
             if (fieldId == 3104639) {
                 // In these classes the fourth Fdef argument is true only for list fields, and the
                 // fifth only for the enum field.
-                return new Fdef("ipAddressMappingList", XmlManagedMsg.PrimitiveType.TObject, 3104639u, true, false );
+                return new Fdef("ipAddressMappingList", XmlManagedMsg.PrimitiveType.TObject, 3104639, true, false );
             }
 
             if (fieldId == 1232979) {
-                return new Fdef("hostName", XmlManagedMsg.PrimitiveType.TString, 1232979u, false, false );
+                return new Fdef("hostName", XmlManagedMsg.PrimitiveType.TString, 1232979, false, false );
             }
                 break;
 
@@ -223,9 +223,9 @@ public    class VMGuestCustomizationIPInfo : VirtualServerDataContract.CSMessage
 
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-             fields.Add(new Fdef("hostName", XmlManagedMsg.PrimitiveType.TString, 1232979u, false, false ));
+             fields.Add(new Fdef("hostName", XmlManagedMsg.PrimitiveType.TString, 1232979, false, false ));
 
-             fields.Add(new Fdef("ipAddressMappingList", XmlManagedMsg.PrimitiveType.TObject, 3104639u, true, false ));
+             fields.Add(new Fdef("ipAddressMappingList", XmlManagedMsg.PrimitiveType.TObject, 3104639, true, false ));
 
         return fields;
     }
@@ -293,7 +293,7 @@ public    class VMGuestCustomizationIPInfo : VirtualServerDataContract.CSMessage
 [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMGuestCustomization", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [DataContract()]
-public    class VMGuestCustomization : VirtualServerDataContract.CSMessageBase { 
+public    class VMGuestCustomization : CSMessageBase { 
 
   
 #pragma warning disable 1591
@@ -451,13 +451,13 @@ public    class VMGuestCustomization : VirtualServerDataContract.CSMessageBase {
             case 1:
 
             if (fieldId == 12335291) {
-                return new Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, 12335291u, false, true );
+                return new Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, 12335291, false, true );
             }
                 break;
             case 3:
 
             if (fieldId == 7993973) {
-                return new Fdef("ipInfo", XmlManagedMsg.PrimitiveType.TObject, 7993973u, false, false );
+                return new Fdef("ipInfo", XmlManagedMsg.PrimitiveType.TObject, 7993973, false, false );
             }
                 break;
 
@@ -470,9 +470,9 @@ public    class VMGuestCustomization : VirtualServerDataContract.CSMessageBase {
 
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-             fields.Add(new Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, 12335291u, false, true ));
+             fields.Add(new Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, 12335291, false, true ));
 
-             fields.Add(new Fdef("ipInfo", XmlManagedMsg.PrimitiveType.TObject, 7993973u, false, false ));
+             fields.Add(new Fdef("ipInfo", XmlManagedMsg.PrimitiveType.TObject, 7993973, false, false ));
 
         return fields;
     }
@@ -531,7 +531,7 @@ public    class VMGuestCustomization : VirtualServerDataContract.CSMessageBase {
 [System.Xml.Serialization.XmlRootAttribute("VirtualServer_NSXTag", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [DataContract()]
-public    class NSXTag : VirtualServerDataContract.CSMessageBase { 
+public    class NSXTag : CSMessageBase { 
 
   
 #pragma warning disable 1591
@@ -669,13 +669,13 @@ public    class NSXTag : VirtualServerDataContract.CSMessageBase {
             case 2:
 
             if (fieldId == 8601172) {
-                return new Fdef("scope", XmlManagedMsg.PrimitiveType.TString, 8601172u, false, false );
+                return new Fdef("scope", XmlManagedMsg.PrimitiveType.TString, 8601172, false, false );
             }
                 break;
             case 6:
 
             if (fieldId == 114586) {
-                return new Fdef("tag", XmlManagedMsg.PrimitiveType.TString, 114586u, false, false );
+                return new Fdef("tag", XmlManagedMsg.PrimitiveType.TString, 114586, false, false );
             }
                 break;
 
@@ -688,9 +688,9 @@ public    class NSXTag : VirtualServerDataContract.CSMessageBase {
 
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-             fields.Add(new Fdef("scope", XmlManagedMsg.PrimitiveType.TString, 8601172u, false, false ));
+             fields.Add(new Fdef("scope", XmlManagedMsg.PrimitiveType.TString, 8601172, false, false ));
 
-             fields.Add(new Fdef("tag", XmlManagedMsg.PrimitiveType.TString, 114586u, false, false ));
+             fields.Add(new Fdef("tag", XmlManagedMsg.PrimitiveType.TString, 114586, false, false ));
 
         return fields;
     }
@@ -749,7 +749,7 @@ public    class NSXTag : VirtualServerDataContract.CSMessageBase {
 [System.Xml.Serialization.XmlRootAttribute("VirtualServer_NSXTags", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [DataContract()]
-public    class NSXTags : VirtualServerDataContract.CSMessageBase { 
+public    class NSXTags : CSMessageBase { 
 
   
 #pragma warning disable 1591
@@ -855,7 +855,7 @@ public    class NSXTags : VirtualServerDataContract.CSMessageBase {
             case 8:
 
             if (fieldId == 15561228) {
-                return new Fdef("nsxTags", XmlManagedMsg.PrimitiveType.TObject, 15561228u, true, false );
+                return new Fdef("nsxTags", XmlManagedMsg.PrimitiveType.TObject, 15561228, true, false );
             }
                 break;
 
@@ -868,7 +868,7 @@ public    class NSXTags : VirtualServerDataContract.CSMessageBase {
 
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-             fields.Add(new Fdef("nsxTags", XmlManagedMsg.PrimitiveType.TObject, 15561228u, true, false ));
+             fields.Add(new Fdef("nsxTags", XmlManagedMsg.PrimitiveType.TObject, 15561228, true, false ));
 
         return fields;
     }
@@ -917,7 +917,7 @@ public    class NSXTags : VirtualServerDataContract.CSMessageBase {
 [System.Xml.Serialization.XmlRootAttribute("VirtualServer_DownloadLink", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [DataContract()]
-public    class DownloadLink : VirtualServerDataContract.CSMessageBase { 
+public    class DownloadLink : CSMessageBase { 
 
   
 #pragma warning disable 1591
@@ -1152,25 +1152,25 @@ public    class DownloadLink : VirtualServerDataContract.CSMessageBase {
             case 0:
 
             if (fieldId == 2218940) {
-                return new Fdef("fileVersion", XmlManagedMsg.PrimitiveType.TString, 2218940u, false, false );
+                return new Fdef("fileVersion", XmlManagedMsg.PrimitiveType.TString, 2218940, false, false );
             }
                 break;
             case 5:
 
             if (fieldId == 7295205) {
-                return new Fdef("cvVersion", XmlManagedMsg.PrimitiveType.TString, 7295205u, false, false );
+                return new Fdef("cvVersion", XmlManagedMsg.PrimitiveType.TString, 7295205, false, false );
             }
                 break;
             case 7:
 
             if (fieldId == 628307) {
-                return new Fdef("fileUrl", XmlManagedMsg.PrimitiveType.TString, 628307u, false, false );
+                return new Fdef("fileUrl", XmlManagedMsg.PrimitiveType.TString, 628307, false, false );
             }
                 break;
             case 9:
 
             if (fieldId == 2475559) {
-                return new Fdef("fileName", XmlManagedMsg.PrimitiveType.TString, 2475559u, false, false );
+                return new Fdef("fileName", XmlManagedMsg.PrimitiveType.TString, 2475559, false, false );
             }
                 break;
 
@@ -1186,13 +1186,13 @@ public    class DownloadLink : VirtualServerDataContract.CSMessageBase {
 
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-             fields.Add(new Fdef("fileName", XmlManagedMsg.PrimitiveType.TString, 2475559u, false, false ));
+             fields.Add(new Fdef("fileName", XmlManagedMsg.PrimitiveType.TString, 2475559, false, false ));
 
-             fields.Add(new Fdef("fileUrl", XmlManagedMsg.PrimitiveType.TString, 628307u, false, false ));
+             fields.Add(new Fdef("fileUrl", XmlManagedMsg.PrimitiveType.TString, 628307, false, false ));
 
-             fields.Add(new Fdef("cvVersion", XmlManagedMsg.PrimitiveType.TString, 7295205u, false, false ));
+             fields.Add(new Fdef("cvVersion", XmlManagedMsg.PrimitiveType.TString, 7295205, false, false ));
 
-             fields.Add(new Fdef("fileVersion", XmlManagedMsg.PrimitiveType.TString, 2218940u, false, false ));
+             fields.Add(new Fdef("fileVersion", XmlManagedMsg.PrimitiveType.TString, 2218940, false, false ));
 
         return fields;
     }

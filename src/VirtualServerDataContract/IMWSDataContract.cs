@@ -10,7 +10,7 @@ namespace VirtualServerDataContract
     [Serializable()]
     [XmlRoot(ElementName = "VirtualServer_LBError", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LBError : XmlManagedMsg.CSMessageBase
+    public class LBError : CSMessageBase
     {
         private System.Int32 messageIdField;
         private string detailsField;
@@ -362,7 +362,7 @@ namespace VirtualServerDataContract
     [Serializable()]
     [XmlRoot(ElementName = "VirtualServer_LBStatus", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LBStatus : XmlManagedMsg.CSMessageBase
+    public class LBStatus : CSMessageBase
     {
         private System.Int32 messageTypeField;
         private System.Int32 messageIdField;

@@ -289,7 +289,7 @@ namespace VirtualServerDataContract {
         }
 
         /// <summary>
-        /// This enum is written as an XML attribute. getFieldDef describes it as OBJECT with its
+        /// This enum is written as an XML attribute. getFieldDef describes it as Enum with its
         /// last flag true, and it is the only field described that way.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -1912,7 +1912,7 @@ namespace VirtualServerDataContract {
                         return new XmlManagedMsg.Fdef("isAppAware", XmlManagedMsg.PrimitiveType.BOOL, 11396103, false, false);
                     }
                     if ((fieldId == 10405293)) {
-                        return new XmlManagedMsg.Fdef("pagingSize", XmlManagedMsg.PrimitiveType.ULONG, 10405293, false, false);
+                        return new XmlManagedMsg.Fdef("pagingSize", XmlManagedMsg.PrimitiveType.UInt, 10405293, false, false);
                     }
                     if ((fieldId == 5867493)) {
                         return new XmlManagedMsg.Fdef("isExclusiveMount", XmlManagedMsg.PrimitiveType.BOOL, 5867493, false, false);
@@ -1988,7 +1988,7 @@ namespace VirtualServerDataContract {
                     return null;
                 case 7:
                     if ((fieldId == 7779327)) {
-                        return new XmlManagedMsg.Fdef("lBReqFlags", XmlManagedMsg.PrimitiveType.OBJECT, 7779327, false, true);
+                        return new XmlManagedMsg.Fdef("lBReqFlags", XmlManagedMsg.PrimitiveType.Enum, 7779327, false, true);
                     }
                     if ((fieldId == 6142857)) {
                         return new XmlManagedMsg.Fdef("syntheticRestore", XmlManagedMsg.PrimitiveType.BOOL, 6142857, false, false);
@@ -2016,7 +2016,7 @@ namespace VirtualServerDataContract {
                         return new XmlManagedMsg.Fdef("refJobID", XmlManagedMsg.PrimitiveType.ULONGLONG, 7365829, false, false);
                     }
                     if ((fieldId == 16617279)) {
-                        return new XmlManagedMsg.Fdef("pagingOffset", XmlManagedMsg.PrimitiveType.ULONG, 16617279, false, false);
+                        return new XmlManagedMsg.Fdef("pagingOffset", XmlManagedMsg.PrimitiveType.UInt, 16617279, false, false);
                     }
                     if ((fieldId == 3348599)) {
                         return new XmlManagedMsg.Fdef("browseTime", XmlManagedMsg.PrimitiveType.ULONGLONG, 3348599, false, false);
@@ -2043,7 +2043,7 @@ namespace VirtualServerDataContract {
             __fields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.ULONGLONG, 11270185, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("numReserved1", XmlManagedMsg.PrimitiveType.LONGLONG, 2483491, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("strAFileList", XmlManagedMsg.PrimitiveType.STRING, 8534154, false, false));
-            __fields.Add(new XmlManagedMsg.Fdef("lBReqFlags", XmlManagedMsg.PrimitiveType.OBJECT, 7779327, false, true));
+            __fields.Add(new XmlManagedMsg.Fdef("lBReqFlags", XmlManagedMsg.PrimitiveType.Enum, 7779327, false, true));
             __fields.Add(new XmlManagedMsg.Fdef("bMoreScanFiles", XmlManagedMsg.PrimitiveType.BOOL, 6929635, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT, 3575610, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("strRelativeFilePath", XmlManagedMsg.PrimitiveType.STRING, 15794942, false, false));
@@ -2055,14 +2055,14 @@ namespace VirtualServerDataContract {
             __fields.Add(new XmlManagedMsg.Fdef("nRefCount", XmlManagedMsg.PrimitiveType.INT, 5251786, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("isAppAware", XmlManagedMsg.PrimitiveType.BOOL, 11396103, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("strClientName", XmlManagedMsg.PrimitiveType.STRING, 12015111, false, false));
-            __fields.Add(new XmlManagedMsg.Fdef("pagingSize", XmlManagedMsg.PrimitiveType.ULONG, 10405293, false, false));
+            __fields.Add(new XmlManagedMsg.Fdef("pagingSize", XmlManagedMsg.PrimitiveType.UInt, 10405293, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("refJobID", XmlManagedMsg.PrimitiveType.ULONGLONG, 7365829, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("skipIdleTimeoutCheckInCleanup", XmlManagedMsg.PrimitiveType.BOOL, 2036005, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("isExclusiveMount", XmlManagedMsg.PrimitiveType.BOOL, 5867493, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("strVMGuid", XmlManagedMsg.PrimitiveType.STRING, 7108433, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.BOOL, 13488114, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("strDatastore", XmlManagedMsg.PrimitiveType.STRING, 396358, false, false));
-            __fields.Add(new XmlManagedMsg.Fdef("pagingOffset", XmlManagedMsg.PrimitiveType.ULONG, 16617279, false, false));
+            __fields.Add(new XmlManagedMsg.Fdef("pagingOffset", XmlManagedMsg.PrimitiveType.UInt, 16617279, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("browseTime", XmlManagedMsg.PrimitiveType.ULONGLONG, 3348599, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("isIndexingV2", XmlManagedMsg.PrimitiveType.BOOL, 8239414, false, false));
             __fields.Add(new XmlManagedMsg.Fdef("mountType", XmlManagedMsg.PrimitiveType.LONGLONG, 4098803, false, false));

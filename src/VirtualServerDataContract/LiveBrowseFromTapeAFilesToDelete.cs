@@ -258,23 +258,23 @@ namespace VirtualServerDataContract {
                          case 6333610: //AFileNums
                              // This descriptor must match the one for AFileNums in getAllFields,
                              // including the true flag.
-                             return new XmlManagedMsg.Fdef("AFileNums", PrimitiveType.PRIMITIVE_INT64, 6333610u, true, false);
+                             return new XmlManagedMsg.Fdef("AFileNums", PrimitiveType.PRIMITIVE_INT64, 6333610, true, false);
                          default:                    
                              return null;         
                      }
                  case 4:
                      switch (fieldId) {
                          case 10853264: //CopyId
-                             return new XmlManagedMsg.Fdef("CopyId", PrimitiveType.PRIMITIVE_INT, 10853264u, false, false);
+                             return new XmlManagedMsg.Fdef("CopyId", PrimitiveType.PRIMITIVE_INT, 10853264, false, false);
                          case 14521824: //RefTime
-                             return new XmlManagedMsg.Fdef("RefTime", PrimitiveType.PRIMITIVE_INT64, 14521824u, false, false);
+                             return new XmlManagedMsg.Fdef("RefTime", PrimitiveType.PRIMITIVE_INT64, 14521824, false, false);
                          default:                    
                              return null;         
                      }
                  case 7:
                      switch (fieldId) {
                          case 1107017: //commCellId
-                             return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017u, false, false);
+                             return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017, false, false);
                          default:                    
                              return null;         
                      }
@@ -289,10 +289,10 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-                 allFields.Add(new XmlManagedMsg.Fdef("CopyId", PrimitiveType.PRIMITIVE_INT, 10853264u, false, false));
-                 allFields.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017u, false, false));
-                 allFields.Add(new XmlManagedMsg.Fdef("RefTime", PrimitiveType.PRIMITIVE_INT64, 14521824u, false, false));
-                 allFields.Add(new XmlManagedMsg.Fdef("AFileNums", PrimitiveType.PRIMITIVE_INT64, 6333610u, true, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("CopyId", PrimitiveType.PRIMITIVE_INT, 10853264, false, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017, false, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("RefTime", PrimitiveType.PRIMITIVE_INT64, 14521824, false, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("AFileNums", PrimitiveType.PRIMITIVE_INT64, 6333610, true, false));
 
              return allFields;
         }

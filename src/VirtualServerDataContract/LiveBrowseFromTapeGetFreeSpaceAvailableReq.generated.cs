@@ -11,7 +11,7 @@ namespace VirtualServerDataContract
 [SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="VirtualServer_LiveBrowseFromTapeGetFreeSpaceAvailableReq")]
 [DataContract]
-public class LiveBrowseFromTapeGetFreeSpaceAvailableReq: XmlManagedMsg.CSMessageBase //Display Name for run time help info
+public class LiveBrowseFromTapeGetFreeSpaceAvailableReq: CSMessageBase //Display Name for run time help info
 {//class: LiveBrowseFromTapeGetFreeSpaceAvailableReq
 /// <summary>
 /// Request for free disk space during a browse from tape. It is keyed by copyId and aFileId.

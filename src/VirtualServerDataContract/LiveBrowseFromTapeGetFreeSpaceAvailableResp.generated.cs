@@ -11,7 +11,7 @@ namespace VirtualServerDataContract
 [SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="VirtualServer_LiveBrowseFromTapeGetFreeSpaceAvailableResp")]
 [DataContract]
-public class LiveBrowseFromTapeGetFreeSpaceAvailableResp: XmlManagedMsg.CSMessageBase //Display Name for run time help info
+public class LiveBrowseFromTapeGetFreeSpaceAvailableResp: CSMessageBase //Display Name for run time help info
 {//class: LiveBrowseFromTapeGetFreeSpaceAvailableResp
 /// <summary>
 /// Reply to the free-space request. It carries either diskSpaceAvailable or errorResp.

@@ -115,7 +115,7 @@ namespace VirtualServerDataContract {
                  case 6:
                      switch (fieldId) {
                          case 3705676: //JMMiscItemData
-                             return new XmlManagedMsg.Fdef("JMMiscItemData", PrimitiveType.PRIMITIVE_COMPLEX, 3705676u, false, false);
+                             return new XmlManagedMsg.Fdef("JMMiscItemData", PrimitiveType.PRIMITIVE_COMPLEX, 3705676, false, false);
                          default:                    
                              return null;         
                      }
@@ -126,7 +126,7 @@ namespace VirtualServerDataContract {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-                 allFields.Add(new XmlManagedMsg.Fdef("JMMiscItemData", PrimitiveType.PRIMITIVE_COMPLEX, 3705676u, false, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("JMMiscItemData", PrimitiveType.PRIMITIVE_COMPLEX, 3705676, false, false));
 
              return allFields;
         }

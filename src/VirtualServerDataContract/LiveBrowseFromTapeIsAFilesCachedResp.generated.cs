@@ -11,7 +11,7 @@ namespace VirtualServerDataContract
 [SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="VirtualServer_LiveBrowseFromTapeIsAFilesCachedResp")]
 [DataContract]
-public class LiveBrowseFromTapeIsAFilesCachedResp: XmlManagedMsg.CSMessageBase //Display Name for run time help info
+public class LiveBrowseFromTapeIsAFilesCachedResp: CSMessageBase //Display Name for run time help info
 {//class: LiveBrowseFromTapeIsAFilesCachedResp
 /// <summary>
 /// This is the reply to an is-cached query. It carries one result per queried aFileId plus an

@@ -11,7 +11,7 @@ namespace VirtualServerDataContract
 [SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="VirtualServer_LiveBrowseFromTapeIsAFilesCachedResult")]
 [DataContract]
-public class LiveBrowseFromTapeIsAFilesCachedResult: XmlManagedMsg.CSMessageBase //Display Name for run time help info
+public class LiveBrowseFromTapeIsAFilesCachedResult: CSMessageBase //Display Name for run time help info
 {//class: LiveBrowseFromTapeIsAFilesCachedResult
 /// <summary>
 /// Used both as a standalone message and as the item type of

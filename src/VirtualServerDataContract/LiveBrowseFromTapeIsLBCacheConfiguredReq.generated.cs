@@ -11,7 +11,7 @@ namespace VirtualServerDataContract
 [SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="VirtualServer_LiveBrowseFromTapeIsLBCacheConfiguredReq")]
 [DataContract]
-public class LiveBrowseFromTapeIsLBCacheConfiguredReq: XmlManagedMsg.CSMessageBase //Display Name for run time help info
+public class LiveBrowseFromTapeIsLBCacheConfiguredReq: CSMessageBase //Display Name for run time help info
 {//class: LiveBrowseFromTapeIsLBCacheConfiguredReq
 /// <summary>
 /// Asks whether a cache is configured for the given aFileId. It carries the same two fields, with

@@ -177,10 +177,9 @@ namespace VirtualServerDataContract {
   // End switch (fieldId % 10)
                 case 4:
                     if (fieldId == 10706424) { //fieldId: 10706424, offset: 4, hash: 706424
-                        // errorResp is a GenericResp object, yet it is described here with the Str
-                        // primitive type. This entry has to stay the same as the one in
+                        // errorResp is a GenericResp object. This entry has to stay the same as the one in
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Str, 10706424, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false);
                     }
                     // End if (fieldId == 10706424) //fieldId: 10706424, offset: 4, hash: 706424
                     return null;
@@ -199,7 +198,7 @@ namespace VirtualServerDataContract {
         public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resultArray = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             resultArray.Add(new XmlManagedMsg.Fdef("configured", XmlManagedMsg.PrimitiveType.Bool, 10418750, false, false));
-            resultArray.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Str, 10706424, false, false));
+            resultArray.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false));
             return resultArray;
         }
         

@@ -213,16 +213,16 @@ namespace VirtualServerDataContract {
                  case 2:
                      switch (fieldId) {
                          case 16563412: //restoreToLBCJobId
-                             return new XmlManagedMsg.Fdef("restoreToLBCJobId", PrimitiveType.PRIMITIVE_INT64, 16563412u, false, false);
+                             return new XmlManagedMsg.Fdef("restoreToLBCJobId", PrimitiveType.PRIMITIVE_INT64, 16563412, false, false);
                          case 5040322: //LiveBrowseFromTape
-                             return new XmlManagedMsg.Fdef("LiveBrowseFromTape", PrimitiveType.PRIMITIVE_COMPLEX, 5040322u, false, false);
+                             return new XmlManagedMsg.Fdef("LiveBrowseFromTape", PrimitiveType.PRIMITIVE_COMPLEX, 5040322, false, false);
                          default:                    
                              return null;         
                      }
                  case 7:
                      switch (fieldId) {
                          case 1107017: //commCellId
-                             return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017u, false, false);
+                             return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017, false, false);
                          default:                    
                              return null;         
                      }
@@ -238,9 +238,9 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-                 allFields.Add(new XmlManagedMsg.Fdef("restoreToLBCJobId", PrimitiveType.PRIMITIVE_INT64, 16563412u, false, false));
-                 allFields.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017u, false, false));
-                 allFields.Add(new XmlManagedMsg.Fdef("LiveBrowseFromTape", PrimitiveType.PRIMITIVE_COMPLEX, 5040322u, false, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("restoreToLBCJobId", PrimitiveType.PRIMITIVE_INT64, 16563412, false, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.PRIMITIVE_UINT32, 1107017, false, false));
+                 allFields.Add(new XmlManagedMsg.Fdef("LiveBrowseFromTape", PrimitiveType.PRIMITIVE_COMPLEX, 5040322, false, false));
 
              return allFields;
         }

@@ -202,9 +202,9 @@ namespace VirtualServerDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 10435493) { //fieldId: 10435493, offset: 3, hash: 435493
-                        // Both long fields are described with PrimitiveType.Int, and copyId uses
+                        // Both long fields are described with PrimitiveType.Long, and copyId uses
                         // Uint. The types in getFieldDef and getAllFields must stay the same.
-                        return new XmlManagedMsg.Fdef("stagingRestoreJobId", XmlManagedMsg.PrimitiveType.Int, 10435493, false, false);
+                        return new XmlManagedMsg.Fdef("stagingRestoreJobId", XmlManagedMsg.PrimitiveType.Long, 10435493, false, false);
                     }
                     // End if (fieldId == 10435493) //fieldId: 10435493, offset: 3, hash: 435493
                     return null;
@@ -218,7 +218,7 @@ namespace VirtualServerDataContract {
   // End switch (fieldId % 10)
                 case 8:
                     if (fieldId == 11136888) { //fieldId: 11136888, offset: 8, hash: 136888
-                        return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.Int, 11136888, false, false);
+                        return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.Long, 11136888, false, false);
                     }
                     // End if (fieldId == 11136888) //fieldId: 11136888, offset: 8, hash: 136888
                     return null;
@@ -236,8 +236,8 @@ namespace VirtualServerDataContract {
         public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resultArray = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             resultArray.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint, 4239216, false, false));
-            resultArray.Add(new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.Int, 11136888, false, false));
-            resultArray.Add(new XmlManagedMsg.Fdef("stagingRestoreJobId", XmlManagedMsg.PrimitiveType.Int, 10435493, false, false));
+            resultArray.Add(new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.Long, 11136888, false, false));
+            resultArray.Add(new XmlManagedMsg.Fdef("stagingRestoreJobId", XmlManagedMsg.PrimitiveType.Long, 10435493, false, false));
             return resultArray;
         }
         

@@ -119,7 +119,7 @@ namespace VirtualServerDataContract {
             switch (fieldHash) {
                 case 4:
                     if (fieldId == 10706424) { //fieldId: 10706424, offset: 4, hash: 706424
-                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Str, 10706424, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false);
                     }
                     // End if (fieldId == 10706424) //fieldId: 10706424, offset: 4, hash: 706424
                     return null;
@@ -133,7 +133,7 @@ namespace VirtualServerDataContract {
         override
         public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resultArray = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            resultArray.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Str, 10706424, false, false));
+            resultArray.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false));
             return resultArray;
         }
         

@@ -254,7 +254,7 @@ namespace VirtualServerDataContract {
             case 6:
                 if ((fieldId == 14391626)) {
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml_element:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return (new System.Xml.Serialization.XmlElementAttribute("vmMountSnapList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified });
                         case XmlManagedMsg.AttributeEnum.List_info:
                             return (new XmlManagedMsg.ListAttribute("VirtualServerMsg.VMMountSnapInfo"));

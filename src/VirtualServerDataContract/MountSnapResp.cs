@@ -144,7 +144,7 @@ namespace VirtualServerDataContract {
             }
         } 
         /// <summary>
-        /// mountStatus is declared as INT32_TYPE and is the only field here whose last argument is
+        /// mountStatus is declared as Enum and is the only field here whose last argument is
         /// true.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -156,7 +156,7 @@ namespace VirtualServerDataContract {
                 return null;
             case 7:
                 if ((fieldId == 12960107)) {
-                    return (new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.INT32_TYPE, 12960107, false, true));
+                    return (new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.Enum, 12960107, false, true));
                 }
                 return null;
             default:
@@ -166,7 +166,7 @@ namespace VirtualServerDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef("primaryMount", XmlManagedMsg.PrimitiveType.BOOLEAN_TYPE, 9875255, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.INT32_TYPE, 12960107, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.Enum, 12960107, false, true));
             return fieldDefs;
         } 
         /// <summary>

@@ -169,7 +169,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("strTargetHostName",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                     9495957u,
+                                     9495957,
                                      false,
                                      false);
                     }
@@ -177,7 +177,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("strSourceHostName",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                     3191327u,
+                                     3191327,
                                      false,
                                      false);
                     }
@@ -194,12 +194,12 @@ namespace VirtualServerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef("strTargetHostName",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                             9495957u,
+                                             9495957,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("strSourceHostName",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                             3191327u,
+                                             3191327,
                                              false,
                                              false));
             return fdefs;

@@ -341,31 +341,31 @@ namespace VirtualServerDataContract
 			case 1:
 				if (fieldId == 4450391)
 				{
-					return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391u, false, false);
+					return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391, false, false);
 				}
 				if (fieldId == 13245921)
 				{
 					// The fourth argument is true only for the two list fields, which matches the
 					// fields that have an element instance.
-					return new XmlManagedMsg.Fdef("vCenterComponents", XmlManagedMsg.PrimitiveType.Object, 13245921u, true, false);
+					return new XmlManagedMsg.Fdef("vCenterComponents", XmlManagedMsg.PrimitiveType.Object, 13245921, true, false);
 				}
 				return null;
 			case 6:
 				if (fieldId == 8155486)
 				{
-					return new XmlManagedMsg.Fdef("vcfaComponents", XmlManagedMsg.PrimitiveType.Object, 8155486u, true, false);
+					return new XmlManagedMsg.Fdef("vcfaComponents", XmlManagedMsg.PrimitiveType.Object, 8155486, true, false);
 				}
 				return null;
 			case 7:
 				if (fieldId == 4083337)
 				{
-					return new XmlManagedMsg.Fdef("vcfoHostname", XmlManagedMsg.PrimitiveType.String, 4083337u, false, false);
+					return new XmlManagedMsg.Fdef("vcfoHostname", XmlManagedMsg.PrimitiveType.String, 4083337, false, false);
 				}
 				return null;
 			case 8:
 				if (fieldId == 5814688)
 				{
-					return new XmlManagedMsg.Fdef("organizations", XmlManagedMsg.PrimitiveType.Object, 5814688u, false, false);
+					return new XmlManagedMsg.Fdef("organizations", XmlManagedMsg.PrimitiveType.Object, 5814688, false, false);
 				}
 				return null;
 			}
@@ -379,11 +379,11 @@ namespace VirtualServerDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields ()
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("vcfoHostname", XmlManagedMsg.PrimitiveType.String, 4083337u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("vcfaComponents", XmlManagedMsg.PrimitiveType.Object, 8155486u, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("organizations", XmlManagedMsg.PrimitiveType.Object, 5814688u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("vCenterComponents", XmlManagedMsg.PrimitiveType.Object, 13245921u, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("vcfoHostname", XmlManagedMsg.PrimitiveType.String, 4083337, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("vcfaComponents", XmlManagedMsg.PrimitiveType.Object, 8155486, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Object, 4450391, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("organizations", XmlManagedMsg.PrimitiveType.Object, 5814688, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("vCenterComponents", XmlManagedMsg.PrimitiveType.Object, 13245921, true, false));
 			return fields;
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CSEntities;
 using XmlManagedMsg;
 using System.Collections.Generic;
 

@@ -376,22 +376,22 @@ namespace VirtualServerDataContract{
              {
 
                 case 0:
-                if (fieldId == 1384600) return new Fdef("numVMsProcessed", XmlManagedMsg.PrimitiveType.INT_TYPE, 1384600u, false, false);
-                if (fieldId == 6613450) return new Fdef("otherCatalogStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 6613450u, false, false);
+                if (fieldId == 1384600) return new Fdef("numVMsProcessed", XmlManagedMsg.PrimitiveType.INT_TYPE, 1384600, false, false);
+                if (fieldId == 6613450) return new Fdef("otherCatalogStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 6613450, false, false);
                 break;
 
                 case 1:
-                if (fieldId == 14034511) return new Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT_TYPE, 14034511u, false, false);
+                if (fieldId == 14034511) return new Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT_TYPE, 14034511, false, false);
                 break;
 
                 case 5:
-                if (fieldId == 13674435) return new Fdef("otherStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 13674435u, false, false);
-                if (fieldId == 12757645) return new Fdef("numStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 12757645u, false, false);
-                if (fieldId == 538135) return new Fdef("numVMsWaiting", XmlManagedMsg.PrimitiveType.INT_TYPE, 538135u, false, false);
+                if (fieldId == 13674435) return new Fdef("otherStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 13674435, false, false);
+                if (fieldId == 12757645) return new Fdef("numStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 12757645, false, false);
+                if (fieldId == 538135) return new Fdef("numVMsWaiting", XmlManagedMsg.PrimitiveType.INT_TYPE, 538135, false, false);
                 break;
 
                 case 8:
-                if (fieldId == 3257228) return new Fdef("otherVMs", XmlManagedMsg.PrimitiveType.INT_TYPE, 3257228u, false, false);
+                if (fieldId == 3257228) return new Fdef("otherVMs", XmlManagedMsg.PrimitiveType.INT_TYPE, 3257228, false, false);
                 break;
 
              }
@@ -406,19 +406,19 @@ namespace VirtualServerDataContract{
              var allFields = new List<Fdef>();
 
 
-            allFields.Add(new Fdef("otherStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 13674435u, false, false));
+            allFields.Add(new Fdef("otherStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 13674435, false, false));
 
-            allFields.Add(new Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT_TYPE, 14034511u, false, false));
+            allFields.Add(new Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT_TYPE, 14034511, false, false));
 
-            allFields.Add(new Fdef("numVMsProcessed", XmlManagedMsg.PrimitiveType.INT_TYPE, 1384600u, false, false));
+            allFields.Add(new Fdef("numVMsProcessed", XmlManagedMsg.PrimitiveType.INT_TYPE, 1384600, false, false));
 
-            allFields.Add(new Fdef("otherVMs", XmlManagedMsg.PrimitiveType.INT_TYPE, 3257228u, false, false));
+            allFields.Add(new Fdef("otherVMs", XmlManagedMsg.PrimitiveType.INT_TYPE, 3257228, false, false));
 
-            allFields.Add(new Fdef("otherCatalogStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 6613450u, false, false));
+            allFields.Add(new Fdef("otherCatalogStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 6613450, false, false));
 
-            allFields.Add(new Fdef("numStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 12757645u, false, false));
+            allFields.Add(new Fdef("numStreams", XmlManagedMsg.PrimitiveType.INT_TYPE, 12757645, false, false));
 
-            allFields.Add(new Fdef("numVMsWaiting", XmlManagedMsg.PrimitiveType.INT_TYPE, 538135u, false, false));
+            allFields.Add(new Fdef("numVMsWaiting", XmlManagedMsg.PrimitiveType.INT_TYPE, 538135, false, false));
           
             return allFields;
          }

@@ -905,17 +905,17 @@ namespace VirtualServerDataContract
             if (fieldId == 11961080)
             {
               // Every field in this class is built with the two trailing flags set to false.
-              return new Fdef("strreserved1", XmlManagedMsg.PrimitiveType.fString, 11961080u, false, false);
+              return new Fdef("strreserved1", XmlManagedMsg.PrimitiveType.fString, 11961080, false, false);
 
             }
             else if (fieldId == 4947300)
             {
-              return new Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.fUInt32, 4947300u, false, false);
+              return new Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.fUInt32, 4947300, false, false);
 
             }
             else if (fieldId == 9689610)
             {
-              return new Fdef("reserved2", XmlManagedMsg.PrimitiveType.fUInt32, 9689610u, false, false);
+              return new Fdef("reserved2", XmlManagedMsg.PrimitiveType.fUInt32, 9689610, false, false);
 
             }
             break;
@@ -925,12 +925,12 @@ namespace VirtualServerDataContract
 
             if (fieldId == 11961081)
             {
-              return new Fdef("strreserved2", XmlManagedMsg.PrimitiveType.fString, 11961081u, false, false);
+              return new Fdef("strreserved2", XmlManagedMsg.PrimitiveType.fString, 11961081, false, false);
 
             }
             else if (fieldId == 972281)
             {
-              return new Fdef("guestSize", XmlManagedMsg.PrimitiveType.fInt64, 972281u, false, false);
+              return new Fdef("guestSize", XmlManagedMsg.PrimitiveType.fInt64, 972281, false, false);
 
             }
             break;
@@ -940,7 +940,7 @@ namespace VirtualServerDataContract
 
             if (fieldId == 633272)
             {
-              return new Fdef("jobId", XmlManagedMsg.PrimitiveType.fUInt16, 633272u, false, false);
+              return new Fdef("jobId", XmlManagedMsg.PrimitiveType.fUInt16, 633272, false, false);
 
             }
 
@@ -953,7 +953,7 @@ namespace VirtualServerDataContract
 
             if (fieldId == 181173)
             {
-              return new Fdef("nStubState", XmlManagedMsg.PrimitiveType.fInt32, 181173u, false, false);
+              return new Fdef("nStubState", XmlManagedMsg.PrimitiveType.fInt32, 181173, false, false);
 
             }
 
@@ -966,12 +966,12 @@ namespace VirtualServerDataContract
 
             if (fieldId == 11217994)
             {
-              return new Fdef("stubVersion", XmlManagedMsg.PrimitiveType.fString, 11217994u, false, false);
+              return new Fdef("stubVersion", XmlManagedMsg.PrimitiveType.fString, 11217994, false, false);
 
             }
             else if (fieldId == 6198734)
             {
-              return new Fdef("ulCommcellNumber", XmlManagedMsg.PrimitiveType.fUInt32, 6198734u, false, false);
+              return new Fdef("ulCommcellNumber", XmlManagedMsg.PrimitiveType.fUInt32, 6198734, false, false);
 
             }
             break;
@@ -981,12 +981,12 @@ namespace VirtualServerDataContract
 
             if (fieldId == 8796406)
             {
-              return new Fdef("timeStamp", XmlManagedMsg.PrimitiveType.fString, 8796406u, false, false);
+              return new Fdef("timeStamp", XmlManagedMsg.PrimitiveType.fString, 8796406, false, false);
 
             }
             else if (fieldId == 8597336)
             {
-              return new Fdef("vmSize", XmlManagedMsg.PrimitiveType.fInt64, 8597336u, false, false);
+              return new Fdef("vmSize", XmlManagedMsg.PrimitiveType.fInt64, 8597336, false, false);
 
             }
             break;
@@ -996,17 +996,17 @@ namespace VirtualServerDataContract
 
             if (fieldId == 14817647)
             {
-              return new Fdef("ulSubclientId", XmlManagedMsg.PrimitiveType.fUInt32, 14817647u, false, false);
+              return new Fdef("ulSubclientId", XmlManagedMsg.PrimitiveType.fUInt32, 14817647, false, false);
 
             }
             else if (fieldId == 3050497)
             {
-              return new Fdef("simpanaClientID", XmlManagedMsg.PrimitiveType.fUInt32, 3050497u, false, false);
+              return new Fdef("simpanaClientID", XmlManagedMsg.PrimitiveType.fUInt32, 3050497, false, false);
 
             }
             else if (fieldId == 3251247)
             {
-              return new Fdef("strStubFailureReason", XmlManagedMsg.PrimitiveType.fString, 3251247u, false, false);
+              return new Fdef("strStubFailureReason", XmlManagedMsg.PrimitiveType.fString, 3251247, false, false);
 
             }
             break;
@@ -1016,12 +1016,12 @@ namespace VirtualServerDataContract
 
             if (fieldId == 2740768)
             {
-              return new Fdef("ulCommcellId", XmlManagedMsg.PrimitiveType.fUInt32, 2740768u, false, false);
+              return new Fdef("ulCommcellId", XmlManagedMsg.PrimitiveType.fUInt32, 2740768, false, false);
 
             }
             else if (fieldId == 11735308)
             {
-              return new Fdef("ulStubRetryCount", XmlManagedMsg.PrimitiveType.fUInt32, 11735308u, false, false);
+              return new Fdef("ulStubRetryCount", XmlManagedMsg.PrimitiveType.fUInt32, 11735308, false, false);
 
             }
             break;
@@ -1031,7 +1031,7 @@ namespace VirtualServerDataContract
 
             if (fieldId == 9689609)
             {
-              return new Fdef("reserved1", XmlManagedMsg.PrimitiveType.fUInt32, 9689609u, false, false);
+              return new Fdef("reserved1", XmlManagedMsg.PrimitiveType.fUInt32, 9689609, false, false);
 
             }
             break;
@@ -1049,23 +1049,23 @@ namespace VirtualServerDataContract
     public override List<Fdef> getAllFields()
     {
       List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-      fList.Add(new Fdef("stubVersion", XmlManagedMsg.PrimitiveType.fString, 11217994u, false, false));
-      fList.Add(new Fdef("ulCommcellId", XmlManagedMsg.PrimitiveType.fUInt32, 2740768u, false, false));
-      fList.Add(new Fdef("ulSubclientId", XmlManagedMsg.PrimitiveType.fUInt32, 14817647u, false, false));
-      fList.Add(new Fdef("strreserved1", XmlManagedMsg.PrimitiveType.fString, 11961080u, false, false));
-      fList.Add(new Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.fUInt32, 4947300u, false, false));
-      fList.Add(new Fdef("simpanaClientID", XmlManagedMsg.PrimitiveType.fUInt32, 3050497u, false, false));
-      fList.Add(new Fdef("strreserved2", XmlManagedMsg.PrimitiveType.fString, 11961081u, false, false));
-      fList.Add(new Fdef("ulCommcellNumber", XmlManagedMsg.PrimitiveType.fUInt32, 6198734u, false, false));
-      fList.Add(new Fdef("timeStamp", XmlManagedMsg.PrimitiveType.fString, 8796406u, false, false));
-      fList.Add(new Fdef("jobId", XmlManagedMsg.PrimitiveType.fUInt16, 633272u, false, false));
-      fList.Add(new Fdef("nStubState", XmlManagedMsg.PrimitiveType.fInt32, 181173u, false, false));
-      fList.Add(new Fdef("guestSize", XmlManagedMsg.PrimitiveType.fInt64, 972281u, false, false));
-      fList.Add(new Fdef("reserved2", XmlManagedMsg.PrimitiveType.fUInt32, 9689610u, false, false));
-      fList.Add(new Fdef("reserved1", XmlManagedMsg.PrimitiveType.fUInt32, 9689609u, false, false));
-      fList.Add(new Fdef("vmSize", XmlManagedMsg.PrimitiveType.fInt64, 8597336u, false, false));
-      fList.Add(new Fdef("strStubFailureReason", XmlManagedMsg.PrimitiveType.fString, 3251247u, false, false));
-      fList.Add(new Fdef("ulStubRetryCount", XmlManagedMsg.PrimitiveType.fUInt32, 11735308u, false, false));
+      fList.Add(new Fdef("stubVersion", XmlManagedMsg.PrimitiveType.fString, 11217994, false, false));
+      fList.Add(new Fdef("ulCommcellId", XmlManagedMsg.PrimitiveType.fUInt32, 2740768, false, false));
+      fList.Add(new Fdef("ulSubclientId", XmlManagedMsg.PrimitiveType.fUInt32, 14817647, false, false));
+      fList.Add(new Fdef("strreserved1", XmlManagedMsg.PrimitiveType.fString, 11961080, false, false));
+      fList.Add(new Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.fUInt32, 4947300, false, false));
+      fList.Add(new Fdef("simpanaClientID", XmlManagedMsg.PrimitiveType.fUInt32, 3050497, false, false));
+      fList.Add(new Fdef("strreserved2", XmlManagedMsg.PrimitiveType.fString, 11961081, false, false));
+      fList.Add(new Fdef("ulCommcellNumber", XmlManagedMsg.PrimitiveType.fUInt32, 6198734, false, false));
+      fList.Add(new Fdef("timeStamp", XmlManagedMsg.PrimitiveType.fString, 8796406, false, false));
+      fList.Add(new Fdef("jobId", XmlManagedMsg.PrimitiveType.fUInt16, 633272, false, false));
+      fList.Add(new Fdef("nStubState", XmlManagedMsg.PrimitiveType.fInt32, 181173, false, false));
+      fList.Add(new Fdef("guestSize", XmlManagedMsg.PrimitiveType.fInt64, 972281, false, false));
+      fList.Add(new Fdef("reserved2", XmlManagedMsg.PrimitiveType.fUInt32, 9689610, false, false));
+      fList.Add(new Fdef("reserved1", XmlManagedMsg.PrimitiveType.fUInt32, 9689609, false, false));
+      fList.Add(new Fdef("vmSize", XmlManagedMsg.PrimitiveType.fInt64, 8597336, false, false));
+      fList.Add(new Fdef("strStubFailureReason", XmlManagedMsg.PrimitiveType.fString, 3251247, false, false));
+      fList.Add(new Fdef("ulStubRetryCount", XmlManagedMsg.PrimitiveType.fUInt32, 11735308, false, false));
       return fList;
     }
 

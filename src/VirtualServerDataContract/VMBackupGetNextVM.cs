@@ -169,7 +169,7 @@ namespace VirtualServerDataContract{
              {
 
                 case 5:
-                if (fieldId == 8054615) return new Fdef("agentStatus", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 8054615u, false, false);
+                if (fieldId == 8054615) return new Fdef("agentStatus", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 8054615, false, false);
                 break;
 
              }
@@ -181,7 +181,7 @@ namespace VirtualServerDataContract{
              var allFields = new List<Fdef>();
 
 
-            allFields.Add(new Fdef("agentStatus", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 8054615u, false, false));
+            allFields.Add(new Fdef("agentStatus", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 8054615, false, false));
           
             return allFields;
          }

@@ -152,7 +152,7 @@ namespace VirtualServerDataContract{
                 case 0:
                 // The first flag is true here, marking vmProgress as a list; the other messages'
                 // fields pass false.
-                if (fieldId == 2919940) return new Fdef("vmProgress", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 2919940u, true, false);
+                if (fieldId == 2919940) return new Fdef("vmProgress", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 2919940, true, false);
                 break;
 
              }
@@ -164,7 +164,7 @@ namespace VirtualServerDataContract{
              var allFields = new List<Fdef>();
 
 
-            allFields.Add(new Fdef("vmProgress", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 2919940u, true, false));
+            allFields.Add(new Fdef("vmProgress", XmlManagedMsg.PrimitiveType.MESSAGE_TYPE, 2919940, true, false));
           
             return allFields;
          }

@@ -913,7 +913,7 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 8440290 ) 
                 {  // "vmName"
-                    return new Fdef("vmName", PrimitiveType.STRING, 8440290U, false, false);
+                    return new Fdef("vmName", PrimitiveType.STRING, 8440290, false, false);
                 }
                 break;
             }
@@ -921,7 +921,7 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 9102071 ) 
                 {  // "vmFailureReason"
-                    return new Fdef("vmFailureReason", PrimitiveType.STRING, 9102071U, false, false);
+                    return new Fdef("vmFailureReason", PrimitiveType.STRING, 9102071, false, false);
                 }
                 break;
             }
@@ -929,23 +929,23 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 13474412 ) 
                 {  // "taThreats"
-                    return new Fdef("taThreats", PrimitiveType.INT64, 13474412U, false, false);
+                    return new Fdef("taThreats", PrimitiveType.INT64, 13474412, false, false);
                 }
                 else if ( fieldId == 12791652 ) 
                 {  // "fatalError"
-                    return new Fdef("fatalError", PrimitiveType.BOOL, 12791652U, false, false);
+                    return new Fdef("fatalError", PrimitiveType.BOOL, 12791652, false, false);
                 }
                 else if ( fieldId == 5879222 ) 
                 {  // "taFailures"
-                    return new Fdef("taFailures", PrimitiveType.INT64, 5879222U, false, false);
+                    return new Fdef("taFailures", PrimitiveType.INT64, 5879222, false, false);
                 }
                 else if ( fieldId == 12035332 ) 
                 {  // "vmPhase"
-                    return new Fdef("vmPhase", PrimitiveType.INT32, 12035332U, false, false);
+                    return new Fdef("vmPhase", PrimitiveType.INT32, 12035332, false, false);
                 }
                 else if ( fieldId == 8219072 ) 
                 {  // "vmGUID"
-                    return new Fdef("vmGUID", PrimitiveType.STRING, 8219072U, false, false);
+                    return new Fdef("vmGUID", PrimitiveType.STRING, 8219072, false, false);
                 }
                 break;
             }
@@ -953,15 +953,15 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 16238193 ) 
                 {  // "strLastExtent"
-                    return new Fdef("strLastExtent", PrimitiveType.STRING, 16238193U, false, false);
+                    return new Fdef("strLastExtent", PrimitiveType.STRING, 16238193, false, false);
                 }
                 else if ( fieldId == 12876323 ) 
                 {  // "contentMap"
-                    return new Fdef("contentMap", PrimitiveType.LIST, 12876323U, true, false);
+                    return new Fdef("contentMap", PrimitiveType.LIST, 12876323, true, false);
                 }
                 else if ( fieldId == 307523 ) 
                 {  // "disableRestartability"
-                    return new Fdef("disableRestartability", PrimitiveType.BOOL, 307523U, false, false);
+                    return new Fdef("disableRestartability", PrimitiveType.BOOL, 307523, false, false);
                 }
                 break;
             }
@@ -969,17 +969,17 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 3736794 ) 
                 {  // "vmServer"
-                    return new Fdef("vmServer", PrimitiveType.STRING, 3736794U, false, false);
+                    return new Fdef("vmServer", PrimitiveType.STRING, 3736794, false, false);
                 }
                 else if ( fieldId == 7824674 ) 
                 {  // "vmHostServer"
-                    return new Fdef("vmHostServer", PrimitiveType.STRING, 7824674U, false, false);
+                    return new Fdef("vmHostServer", PrimitiveType.STRING, 7824674, false, false);
                 }
                 else if ( fieldId == 7668044 ) 
                 {  // "messages"
                     // messages is described with its element type STRING and the list flag,
                     // whereas contentMap is described with the type LIST.
-                    return new Fdef("messages", PrimitiveType.STRING, 7668044U, true, false);
+                    return new Fdef("messages", PrimitiveType.STRING, 7668044, true, false);
                 }
                 break;
             }
@@ -987,7 +987,7 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 11833925 ) 
                 {  // "pendingVMUpdateInfo"
-                    return new Fdef("pendingVMUpdateInfo", PrimitiveType.STRING, 11833925U, false, false);
+                    return new Fdef("pendingVMUpdateInfo", PrimitiveType.STRING, 11833925, false, false);
                 }
                 break;
             }
@@ -995,11 +995,11 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 3991577 ) 
                 {  // "bkpStatus"
-                    return new Fdef("bkpStatus", PrimitiveType.ENUM, 3991577U, false, true);
+                    return new Fdef("bkpStatus", PrimitiveType.ENUM, 3991577, false, true);
                 }
                 else if ( fieldId == 16356327 ) 
                 {  // "errorCount"
-                    return new Fdef("errorCount", PrimitiveType.INT32, 16356327U, false, false);
+                    return new Fdef("errorCount", PrimitiveType.INT32, 16356327, false, false);
                 }
                 break;
             }
@@ -1007,7 +1007,7 @@ public class VMBackupResult : CSMessageBase
             {
                 if ( fieldId == 2340748 ) 
                 {  // "vmStubState"
-                    return new Fdef("vmStubState", PrimitiveType.INT32, 2340748U, false, false);
+                    return new Fdef("vmStubState", PrimitiveType.INT32, 2340748, false, false);
                 }
                 break;
             }
@@ -1025,87 +1025,87 @@ public class VMBackupResult : CSMessageBase
         System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
         fieldList.Add(new Fdef("taThreats",
                                      PrimitiveType.INT64,
-                                     13474412U,
+                                     13474412,
                                      false,
                                      false));
         fieldList.Add(new Fdef("vmName",
                                      PrimitiveType.STRING,
-                                     8440290U,
+                                     8440290,
                                      false,
                                      false));
         fieldList.Add(new Fdef("vmServer",
                                      PrimitiveType.STRING,
-                                     3736794U,
+                                     3736794,
                                      false,
                                      false));
         fieldList.Add(new Fdef("bkpStatus",
                                      PrimitiveType.ENUM,
-                                     3991577U,
+                                     3991577,
                                      false,
                                      true));
         fieldList.Add(new Fdef("strLastExtent",
                                      PrimitiveType.STRING,
-                                     16238193U,
+                                     16238193,
                                      false,
                                      false));
         fieldList.Add(new Fdef("fatalError",
                                      PrimitiveType.BOOL,
-                                     12791652U,
+                                     12791652,
                                      false,
                                      false));
         fieldList.Add(new Fdef("disableRestartability",
                                      PrimitiveType.BOOL,
-                                     307523U,
+                                     307523,
                                      false,
                                      false));
         fieldList.Add(new Fdef("vmStubState",
                                      PrimitiveType.INT32,
-                                     2340748U,
+                                     2340748,
                                      false,
                                      false));
         fieldList.Add(new Fdef("taFailures",
                                      PrimitiveType.INT64,
-                                     5879222U,
+                                     5879222,
                                      false,
                                      false));
         fieldList.Add(new Fdef("pendingVMUpdateInfo",
                                      PrimitiveType.STRING,
-                                     11833925U,
+                                     11833925,
                                      false,
                                      false));
         fieldList.Add(new Fdef("vmPhase",
                                      PrimitiveType.INT32,
-                                     12035332U,
+                                     12035332,
                                      false,
                                      false));
         fieldList.Add(new Fdef("vmHostServer",
                                      PrimitiveType.STRING,
-                                     7824674U,
+                                     7824674,
                                      false,
                                      false));
         fieldList.Add(new Fdef("vmGUID",
                                      PrimitiveType.STRING,
-                                     8219072U,
+                                     8219072,
                                      false,
                                      false));
         fieldList.Add(new Fdef("vmFailureReason",
                                      PrimitiveType.STRING,
-                                     9102071U,
+                                     9102071,
                                      false,
                                      false));
         fieldList.Add(new Fdef("errorCount",
                                      PrimitiveType.INT32,
-                                     16356327U,
+                                     16356327,
                                      false,
                                      false));
         fieldList.Add(new Fdef("contentMap",
                                      PrimitiveType.LIST,
-                                     12876323U,
+                                     12876323,
                                      true,
                                      false));
         fieldList.Add(new Fdef("messages",
                                      PrimitiveType.STRING,
-                                     7668044U,
+                                     7668044,
                                      true,
                                      false));
         return fieldList;

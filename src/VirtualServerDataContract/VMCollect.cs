@@ -1619,15 +1619,15 @@ namespace VirtualServerDataContract {
             // the group that matches its own last digit, or it will never be found.
             if ((idVar993 == 0)) {
                 if ((fieldId == 12747210)) {
-                    return new XmlManagedMsg.Fdef("bMetadataUpdated", XmlManagedMsg.PrimitiveType.BOOL, 12747210u, false, false);
+                    return new XmlManagedMsg.Fdef("bMetadataUpdated", XmlManagedMsg.PrimitiveType.BOOL, 12747210, false, false);
                 }
                 else {
                     if ((fieldId == 10053900)) {
-                        return new XmlManagedMsg.Fdef("idxMetadata", XmlManagedMsg.PrimitiveType.STRING, 10053900u, false, false);
+                        return new XmlManagedMsg.Fdef("idxMetadata", XmlManagedMsg.PrimitiveType.STRING, 10053900, false, false);
                     }
                     else {
                         if ((fieldId == 8440290)) {
-                            return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290u, false, false);
+                            return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290, false, false);
                         }
                         else {
                             // Last digit is 0 but the id is not one of this message's, so it is
@@ -1642,26 +1642,26 @@ namespace VirtualServerDataContract {
                 // only entry here flagged as repeated.
                 if ((idVar993 == 1)) {
                     if ((fieldId == 11525051)) {
-                        return new XmlManagedMsg.Fdef("vmCvdPort", XmlManagedMsg.PrimitiveType.INT, 11525051u, false, false);
+                        return new XmlManagedMsg.Fdef("vmCvdPort", XmlManagedMsg.PrimitiveType.INT, 11525051, false, false);
                     }
                     else {
                         if ((fieldId == 6702401)) {
-                            return new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.LONG, 6702401u, false, false);
+                            return new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.LONG, 6702401, false, false);
                         }
                         else {
                             if ((fieldId == 999881)) {
                                 // CSDB_MSG marks a nested message type, and the fourth argument
                                 // true marks a list. Both match the List<VMDiskRestartInfo>
                                 // property.
-                                return new XmlManagedMsg.Fdef("vmDiskRestartInfo", XmlManagedMsg.PrimitiveType.CSDB_MSG, 999881u, true, false);
+                                return new XmlManagedMsg.Fdef("vmDiskRestartInfo", XmlManagedMsg.PrimitiveType.CSDB_MSG, 999881, true, false);
                             }
                             else {
                                 if ((fieldId == 4811291)) {
-                                    return new XmlManagedMsg.Fdef("strResourcePool", XmlManagedMsg.PrimitiveType.STRING, 4811291u, false, false);
+                                    return new XmlManagedMsg.Fdef("strResourcePool", XmlManagedMsg.PrimitiveType.STRING, 4811291, false, false);
                                 }
                                 else {
                                     if ((fieldId == 12336991)) {
-                                        return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT, 12336991u, false, false);
+                                        return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT, 12336991, false, false);
                                     }
                                     else {
                                         return null;
@@ -1675,11 +1675,11 @@ namespace VirtualServerDataContract {
                     // Ids ending in 2: vmBackupSize (6769402) and vmGUID (8219072).
                     if ((idVar993 == 2)) {
                         if ((fieldId == 6769402)) {
-                            return new XmlManagedMsg.Fdef("vmBackupSize", XmlManagedMsg.PrimitiveType.LONG, 6769402u, false, false);
+                            return new XmlManagedMsg.Fdef("vmBackupSize", XmlManagedMsg.PrimitiveType.LONG, 6769402, false, false);
                         }
                         else {
                             if ((fieldId == 8219072)) {
-                                return new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.STRING, 8219072u, false, false);
+                                return new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.STRING, 8219072, false, false);
                             }
                             else {
                                 return null;
@@ -1691,37 +1691,37 @@ namespace VirtualServerDataContract {
                         // sharing one digit, and it includes the settings message.
                         if ((idVar993 == 3)) {
                             if ((fieldId == 15465963)) {
-                                return new XmlManagedMsg.Fdef("llDeleteTimeStamp", XmlManagedMsg.PrimitiveType.LONG, 15465963u, false, false);
+                                return new XmlManagedMsg.Fdef("llDeleteTimeStamp", XmlManagedMsg.PrimitiveType.LONG, 15465963, false, false);
                             }
                             else {
                                 if ((fieldId == 15518953)) {
-                                    return new XmlManagedMsg.Fdef("vmLastBackupJobId", XmlManagedMsg.PrimitiveType.LONG, 15518953u, false, false);
+                                    return new XmlManagedMsg.Fdef("vmLastBackupJobId", XmlManagedMsg.PrimitiveType.LONG, 15518953, false, false);
                                 }
                                 else {
                                     if ((fieldId == 16238193)) {
-                                        return new XmlManagedMsg.Fdef("strLastExtent", XmlManagedMsg.PrimitiveType.STRING, 16238193u, false, false);
+                                        return new XmlManagedMsg.Fdef("strLastExtent", XmlManagedMsg.PrimitiveType.STRING, 16238193, false, false);
                                     }
                                     else {
                                         if ((fieldId == 4458583)) {
-                                            return new XmlManagedMsg.Fdef("vmChildJobStartTime", XmlManagedMsg.PrimitiveType.LONG, 4458583u, false, false);
+                                            return new XmlManagedMsg.Fdef("vmChildJobStartTime", XmlManagedMsg.PrimitiveType.LONG, 4458583, false, false);
                                         }
                                         else {
                                             if ((fieldId == 8567843)) {
                                                 // Nested single message: CSDB_MSG with false, unlike
                                                 // the list entries.
-                                                return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.CSDB_MSG, 8567843u, false, false);
+                                                return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.CSDB_MSG, 8567843, false, false);
                                             }
                                             else {
                                                 if ((fieldId == 7999933)) {
-                                                    return new XmlManagedMsg.Fdef("vmSubclientGuid", XmlManagedMsg.PrimitiveType.STRING, 7999933u, false, false);
+                                                    return new XmlManagedMsg.Fdef("vmSubclientGuid", XmlManagedMsg.PrimitiveType.STRING, 7999933, false, false);
                                                 }
                                                 else {
                                                     if ((fieldId == 15211173)) {
-                                                        return new XmlManagedMsg.Fdef("vmAppId", XmlManagedMsg.PrimitiveType.INT, 15211173u, false, false);
+                                                        return new XmlManagedMsg.Fdef("vmAppId", XmlManagedMsg.PrimitiveType.INT, 15211173, false, false);
                                                     }
                                                     else {
                                                         if ((fieldId == 13345053)) {
-                                                            return new XmlManagedMsg.Fdef("vmProjectId", XmlManagedMsg.PrimitiveType.STRING, 13345053u, false, false);
+                                                            return new XmlManagedMsg.Fdef("vmProjectId", XmlManagedMsg.PrimitiveType.STRING, 13345053, false, false);
                                                         }
                                                         else {
                                                             return null;
@@ -1738,27 +1738,27 @@ namespace VirtualServerDataContract {
                             // Ids ending in 4. vmArchFileId is the only UINT field in the message.
                             if ((idVar993 == 4)) {
                                 if ((fieldId == 4327384)) {
-                                    return new XmlManagedMsg.Fdef("vmBackupRegionName", XmlManagedMsg.PrimitiveType.STRING, 4327384u, false, false);
+                                    return new XmlManagedMsg.Fdef("vmBackupRegionName", XmlManagedMsg.PrimitiveType.STRING, 4327384, false, false);
                                 }
                                 else {
                                     if ((fieldId == 7475034)) {
-                                        return new XmlManagedMsg.Fdef("bSkipVMBackup", XmlManagedMsg.PrimitiveType.BOOL, 7475034u, false, false);
+                                        return new XmlManagedMsg.Fdef("bSkipVMBackup", XmlManagedMsg.PrimitiveType.BOOL, 7475034, false, false);
                                     }
                                     else {
                                         if ((fieldId == 7038404)) {
-                                            return new XmlManagedMsg.Fdef("vmArchFileId", XmlManagedMsg.PrimitiveType.UINT, 7038404u, false, false);
+                                            return new XmlManagedMsg.Fdef("vmArchFileId", XmlManagedMsg.PrimitiveType.UINT, 7038404, false, false);
                                         }
                                         else {
                                             if ((fieldId == 9446564)) {
-                                                return new XmlManagedMsg.Fdef("vmSnapshotIdentifier", XmlManagedMsg.PrimitiveType.STRING, 9446564u, false, false);
+                                                return new XmlManagedMsg.Fdef("vmSnapshotIdentifier", XmlManagedMsg.PrimitiveType.STRING, 9446564, false, false);
                                             }
                                             else {
                                                 if ((fieldId == 7824674)) {
-                                                    return new XmlManagedMsg.Fdef("vmHostServer", XmlManagedMsg.PrimitiveType.STRING, 7824674u, false, false);
+                                                    return new XmlManagedMsg.Fdef("vmHostServer", XmlManagedMsg.PrimitiveType.STRING, 7824674, false, false);
                                                 }
                                                 else {
                                                     if ((fieldId == 3736794)) {
-                                                        return new XmlManagedMsg.Fdef("vmServer", XmlManagedMsg.PrimitiveType.STRING, 3736794u, false, false);
+                                                        return new XmlManagedMsg.Fdef("vmServer", XmlManagedMsg.PrimitiveType.STRING, 3736794, false, false);
                                                     }
                                                     else {
                                                         return null;
@@ -1777,23 +1777,23 @@ namespace VirtualServerDataContract {
                                         // Element type STRING with the fourth argument true,
                                         // because the property is List<string>, not a single
                                         // string.
-                                        return new XmlManagedMsg.Fdef("dependencyGuids", XmlManagedMsg.PrimitiveType.STRING, 16240255u, true, false);
+                                        return new XmlManagedMsg.Fdef("dependencyGuids", XmlManagedMsg.PrimitiveType.STRING, 16240255, true, false);
                                     }
                                     else {
                                         if ((fieldId == 13402215)) {
-                                            return new XmlManagedMsg.Fdef("strVappName", XmlManagedMsg.PrimitiveType.STRING, 13402215u, false, false);
+                                            return new XmlManagedMsg.Fdef("strVappName", XmlManagedMsg.PrimitiveType.STRING, 13402215, false, false);
                                         }
                                         else {
                                             if ((fieldId == 1644105)) {
-                                                return new XmlManagedMsg.Fdef("bInvalidatePreviousArchiveFiles", XmlManagedMsg.PrimitiveType.BOOL, 1644105u, false, false);
+                                                return new XmlManagedMsg.Fdef("bInvalidatePreviousArchiveFiles", XmlManagedMsg.PrimitiveType.BOOL, 1644105, false, false);
                                             }
                                             else {
                                                 if ((fieldId == 8208515)) {
-                                                    return new XmlManagedMsg.Fdef("vmSourceBkpJobId", XmlManagedMsg.PrimitiveType.LONG, 8208515u, false, false);
+                                                    return new XmlManagedMsg.Fdef("vmSourceBkpJobId", XmlManagedMsg.PrimitiveType.LONG, 8208515, false, false);
                                                 }
                                                 else {
                                                     if ((fieldId == 13573425)) {
-                                                        return new XmlManagedMsg.Fdef("fullBackup", XmlManagedMsg.PrimitiveType.BOOL, 13573425u, false, false);
+                                                        return new XmlManagedMsg.Fdef("fullBackup", XmlManagedMsg.PrimitiveType.BOOL, 13573425, false, false);
                                                     }
                                                     else {
                                                         return null;
@@ -1807,27 +1807,27 @@ namespace VirtualServerDataContract {
                                     // Ids ending in 6.
                                     if ((idVar993 == 6)) {
                                         if ((fieldId == 9630336)) {
-                                            return new XmlManagedMsg.Fdef("vmDatastore", XmlManagedMsg.PrimitiveType.STRING, 9630336u, false, false);
+                                            return new XmlManagedMsg.Fdef("vmDatastore", XmlManagedMsg.PrimitiveType.STRING, 9630336, false, false);
                                         }
                                         else {
                                             if ((fieldId == 4239216)) {
-                                                return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, 4239216u, false, false);
+                                                return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, 4239216, false, false);
                                             }
                                             else {
                                                 if ((fieldId == 16484776)) {
-                                                    return new XmlManagedMsg.Fdef("vmBackupRegionId", XmlManagedMsg.PrimitiveType.INT, 16484776u, false, false);
+                                                    return new XmlManagedMsg.Fdef("vmBackupRegionId", XmlManagedMsg.PrimitiveType.INT, 16484776, false, false);
                                                 }
                                                 else {
                                                     if ((fieldId == 12388576)) {
-                                                        return new XmlManagedMsg.Fdef("strProtectionGroupName", XmlManagedMsg.PrimitiveType.STRING, 12388576u, false, false);
+                                                        return new XmlManagedMsg.Fdef("strProtectionGroupName", XmlManagedMsg.PrimitiveType.STRING, 12388576, false, false);
                                                     }
                                                     else {
                                                         if ((fieldId == 3737556)) {
-                                                            return new XmlManagedMsg.Fdef("strVCloudOrg", XmlManagedMsg.PrimitiveType.STRING, 3737556u, false, false);
+                                                            return new XmlManagedMsg.Fdef("strVCloudOrg", XmlManagedMsg.PrimitiveType.STRING, 3737556, false, false);
                                                         }
                                                         else {
                                                             if ((fieldId == 15355536)) {
-                                                                return new XmlManagedMsg.Fdef("numDisks", XmlManagedMsg.PrimitiveType.INT, 15355536u, false, false);
+                                                                return new XmlManagedMsg.Fdef("numDisks", XmlManagedMsg.PrimitiveType.INT, 15355536, false, false);
                                                             }
                                                             else {
                                                                 return null;
@@ -1842,23 +1842,23 @@ namespace VirtualServerDataContract {
                                         // Ids ending in 7.
                                         if ((idVar993 == 7)) {
                                             if ((fieldId == 8611117)) {
-                                                return new XmlManagedMsg.Fdef("strOrgVdcName", XmlManagedMsg.PrimitiveType.STRING, 8611117u, false, false);
+                                                return new XmlManagedMsg.Fdef("strOrgVdcName", XmlManagedMsg.PrimitiveType.STRING, 8611117, false, false);
                                             }
                                             else {
                                                 if ((fieldId == 16631497)) {
-                                                    return new XmlManagedMsg.Fdef("strStubData", XmlManagedMsg.PrimitiveType.STRING, 16631497u, false, false);
+                                                    return new XmlManagedMsg.Fdef("strStubData", XmlManagedMsg.PrimitiveType.STRING, 16631497, false, false);
                                                 }
                                                 else {
                                                     if ((fieldId == 13055757)) {
-                                                        return new XmlManagedMsg.Fdef("vmClientName", XmlManagedMsg.PrimitiveType.STRING, 13055757u, false, false);
+                                                        return new XmlManagedMsg.Fdef("vmClientName", XmlManagedMsg.PrimitiveType.STRING, 13055757, false, false);
                                                     }
                                                     else {
                                                         if ((fieldId == 3696987)) {
-                                                            return new XmlManagedMsg.Fdef("strVCloudVCenter", XmlManagedMsg.PrimitiveType.STRING, 3696987u, false, false);
+                                                            return new XmlManagedMsg.Fdef("strVCloudVCenter", XmlManagedMsg.PrimitiveType.STRING, 3696987, false, false);
                                                         }
                                                         else {
                                                             if ((fieldId == 8292377)) {
-                                                                return new XmlManagedMsg.Fdef("clustered", XmlManagedMsg.PrimitiveType.BOOL, 8292377u, false, false);
+                                                                return new XmlManagedMsg.Fdef("clustered", XmlManagedMsg.PrimitiveType.BOOL, 8292377, false, false);
                                                             }
                                                             else {
                                                                 return null;
@@ -1873,43 +1873,43 @@ namespace VirtualServerDataContract {
                                             // guestCredentials nested message.
                                             if ((idVar993 == 8)) {
                                                 if ((fieldId == 12008758)) {
-                                                    return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.INT, 12008758u, false, false);
+                                                    return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.INT, 12008758, false, false);
                                                 }
                                                 else {
                                                     if ((fieldId == 7981648)) {
-                                                        return new XmlManagedMsg.Fdef("vmChildJobEndTime", XmlManagedMsg.PrimitiveType.LONG, 7981648u, false, false);
+                                                        return new XmlManagedMsg.Fdef("vmChildJobEndTime", XmlManagedMsg.PrimitiveType.LONG, 7981648, false, false);
                                                     }
                                                     else {
                                                         if ((fieldId == 2340748)) {
-                                                            return new XmlManagedMsg.Fdef("vmStubState", XmlManagedMsg.PrimitiveType.INT, 2340748u, false, false);
+                                                            return new XmlManagedMsg.Fdef("vmStubState", XmlManagedMsg.PrimitiveType.INT, 2340748, false, false);
                                                         }
                                                         else {
                                                             if ((fieldId == 3061018)) {
-                                                                return new XmlManagedMsg.Fdef("strDeleteTimeStamp", XmlManagedMsg.PrimitiveType.STRING, 3061018u, false, false);
+                                                                return new XmlManagedMsg.Fdef("strDeleteTimeStamp", XmlManagedMsg.PrimitiveType.STRING, 3061018, false, false);
                                                             }
                                                             else {
                                                                 if ((fieldId == 979638)) {
-                                                                    return new XmlManagedMsg.Fdef("vmDataCenter", XmlManagedMsg.PrimitiveType.STRING, 979638u, false, false);
+                                                                    return new XmlManagedMsg.Fdef("vmDataCenter", XmlManagedMsg.PrimitiveType.STRING, 979638, false, false);
                                                                 }
                                                                 else {
                                                                     if ((fieldId == 12388608)) {
-                                                                        return new XmlManagedMsg.Fdef("warningReason", XmlManagedMsg.PrimitiveType.STRING, 12388608u, false, false);
+                                                                        return new XmlManagedMsg.Fdef("warningReason", XmlManagedMsg.PrimitiveType.STRING, 12388608, false, false);
                                                                     }
                                                                     else {
                                                                         if ((fieldId == 396358)) {
-                                                                            return new XmlManagedMsg.Fdef("strDatastore", XmlManagedMsg.PrimitiveType.STRING, 396358u, false, false);
+                                                                            return new XmlManagedMsg.Fdef("strDatastore", XmlManagedMsg.PrimitiveType.STRING, 396358, false, false);
                                                                         }
                                                                         else {
                                                                             if ((fieldId == 7881908)) {
-                                                                                return new XmlManagedMsg.Fdef("strClusterName", XmlManagedMsg.PrimitiveType.STRING, 7881908u, false, false);
+                                                                                return new XmlManagedMsg.Fdef("strClusterName", XmlManagedMsg.PrimitiveType.STRING, 7881908, false, false);
                                                                             }
                                                                             else {
                                                                                 if ((fieldId == 7726238)) {
-                                                                                    return new XmlManagedMsg.Fdef("percentComplete", XmlManagedMsg.PrimitiveType.INT, 7726238u, false, false);
+                                                                                    return new XmlManagedMsg.Fdef("percentComplete", XmlManagedMsg.PrimitiveType.INT, 7726238, false, false);
                                                                                 }
                                                                                 else {
                                                                                     if ((fieldId == 7734788)) {
-                                                                                        return new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 7734788u, false, false);
+                                                                                        return new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 7734788, false, false);
                                                                                     }
                                                                                     else {
                                                                                         return null;
@@ -1929,27 +1929,27 @@ namespace VirtualServerDataContract {
                                                 // and vmApplicationCredentials.
                                                 if ((idVar993 == 9)) {
                                                     if ((fieldId == 3138869)) {
-                                                        return new XmlManagedMsg.Fdef("vmUsedSize", XmlManagedMsg.PrimitiveType.LONG, 3138869u, false, false);
+                                                        return new XmlManagedMsg.Fdef("vmUsedSize", XmlManagedMsg.PrimitiveType.LONG, 3138869, false, false);
                                                     }
                                                     else {
                                                         if ((fieldId == 14411719)) {
-                                                            return new XmlManagedMsg.Fdef("vmClientBackupsetGuid", XmlManagedMsg.PrimitiveType.STRING, 14411719u, false, false);
+                                                            return new XmlManagedMsg.Fdef("vmClientBackupsetGuid", XmlManagedMsg.PrimitiveType.STRING, 14411719, false, false);
                                                         }
                                                         else {
                                                             if ((fieldId == 6486239)) {
-                                                                return new XmlManagedMsg.Fdef("vmSimOsId", XmlManagedMsg.PrimitiveType.INT, 6486239u, false, false);
+                                                                return new XmlManagedMsg.Fdef("vmSimOsId", XmlManagedMsg.PrimitiveType.INT, 6486239, false, false);
                                                             }
                                                             else {
                                                                 if ((fieldId == 16581149)) {
-                                                                    return new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.INT, 16581149u, false, false);
+                                                                    return new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.INT, 16581149, false, false);
                                                                 }
                                                                 else {
                                                                     if ((fieldId == 12733239)) {
-                                                                        return new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.CSDB_MSG, 12733239u, false, false);
+                                                                        return new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.CSDB_MSG, 12733239, false, false);
                                                                     }
                                                                     else {
                                                                         if ((fieldId == 6036259)) {
-                                                                            return new XmlManagedMsg.Fdef("vmApplicationCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 6036259u, false, false);
+                                                                            return new XmlManagedMsg.Fdef("vmApplicationCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 6036259, false, false);
                                                                         }
                                                                         else {
                                                                             return null;
@@ -3088,64 +3088,64 @@ namespace VirtualServerDataContract {
             // Holds 55 descriptors, one for each property. Each must match getFieldDef for the
             // same id in name, type and list flag.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> _result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            _result.Add(new XmlManagedMsg.Fdef("llDeleteTimeStamp", XmlManagedMsg.PrimitiveType.LONG, 15465963u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.INT, 12008758u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmLastBackupJobId", XmlManagedMsg.PrimitiveType.LONG, 15518953u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strLastExtent", XmlManagedMsg.PrimitiveType.STRING, 16238193u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("bMetadataUpdated", XmlManagedMsg.PrimitiveType.BOOL, 12747210u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmDatastore", XmlManagedMsg.PrimitiveType.STRING, 9630336u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmChildJobStartTime", XmlManagedMsg.PrimitiveType.LONG, 4458583u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmCvdPort", XmlManagedMsg.PrimitiveType.INT, 11525051u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("idxMetadata", XmlManagedMsg.PrimitiveType.STRING, 10053900u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmUsedSize", XmlManagedMsg.PrimitiveType.LONG, 3138869u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmBackupRegionName", XmlManagedMsg.PrimitiveType.STRING, 4327384u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmClientBackupsetGuid", XmlManagedMsg.PrimitiveType.STRING, 14411719u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmBackupSize", XmlManagedMsg.PrimitiveType.LONG, 6769402u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.LONG, 6702401u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("bSkipVMBackup", XmlManagedMsg.PrimitiveType.BOOL, 7475034u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmChildJobEndTime", XmlManagedMsg.PrimitiveType.LONG, 7981648u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strVappName", XmlManagedMsg.PrimitiveType.STRING, 13402215u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strOrgVdcName", XmlManagedMsg.PrimitiveType.STRING, 8611117u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmStubState", XmlManagedMsg.PrimitiveType.INT, 2340748u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmArchFileId", XmlManagedMsg.PrimitiveType.UINT, 7038404u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, 4239216u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strStubData", XmlManagedMsg.PrimitiveType.STRING, 16631497u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strDeleteTimeStamp", XmlManagedMsg.PrimitiveType.STRING, 3061018u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmSnapshotIdentifier", XmlManagedMsg.PrimitiveType.STRING, 9446564u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmDataCenter", XmlManagedMsg.PrimitiveType.STRING, 979638u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.STRING, 8219072u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmSimOsId", XmlManagedMsg.PrimitiveType.INT, 6486239u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("warningReason", XmlManagedMsg.PrimitiveType.STRING, 12388608u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strDatastore", XmlManagedMsg.PrimitiveType.STRING, 396358u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmSubclientGuid", XmlManagedMsg.PrimitiveType.STRING, 7999933u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmClientName", XmlManagedMsg.PrimitiveType.STRING, 13055757u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strClusterName", XmlManagedMsg.PrimitiveType.STRING, 7881908u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmAppId", XmlManagedMsg.PrimitiveType.INT, 15211173u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("bInvalidatePreviousArchiveFiles", XmlManagedMsg.PrimitiveType.BOOL, 1644105u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strResourcePool", XmlManagedMsg.PrimitiveType.STRING, 4811291u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmBackupRegionId", XmlManagedMsg.PrimitiveType.INT, 16484776u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmHostServer", XmlManagedMsg.PrimitiveType.STRING, 7824674u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmProjectId", XmlManagedMsg.PrimitiveType.STRING, 13345053u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strProtectionGroupName", XmlManagedMsg.PrimitiveType.STRING, 12388576u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.INT, 16581149u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmServer", XmlManagedMsg.PrimitiveType.STRING, 3736794u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strVCloudVCenter", XmlManagedMsg.PrimitiveType.STRING, 3696987u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT, 12336991u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("clustered", XmlManagedMsg.PrimitiveType.BOOL, 8292377u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("percentComplete", XmlManagedMsg.PrimitiveType.INT, 7726238u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("strVCloudOrg", XmlManagedMsg.PrimitiveType.STRING, 3737556u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("numDisks", XmlManagedMsg.PrimitiveType.INT, 15355536u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmSourceBkpJobId", XmlManagedMsg.PrimitiveType.LONG, 8208515u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("fullBackup", XmlManagedMsg.PrimitiveType.BOOL, 13573425u, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("llDeleteTimeStamp", XmlManagedMsg.PrimitiveType.LONG, 15465963, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.INT, 12008758, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmLastBackupJobId", XmlManagedMsg.PrimitiveType.LONG, 15518953, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strLastExtent", XmlManagedMsg.PrimitiveType.STRING, 16238193, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("bMetadataUpdated", XmlManagedMsg.PrimitiveType.BOOL, 12747210, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmDatastore", XmlManagedMsg.PrimitiveType.STRING, 9630336, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmChildJobStartTime", XmlManagedMsg.PrimitiveType.LONG, 4458583, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmCvdPort", XmlManagedMsg.PrimitiveType.INT, 11525051, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("idxMetadata", XmlManagedMsg.PrimitiveType.STRING, 10053900, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmUsedSize", XmlManagedMsg.PrimitiveType.LONG, 3138869, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmBackupRegionName", XmlManagedMsg.PrimitiveType.STRING, 4327384, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmClientBackupsetGuid", XmlManagedMsg.PrimitiveType.STRING, 14411719, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmBackupSize", XmlManagedMsg.PrimitiveType.LONG, 6769402, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.LONG, 6702401, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("bSkipVMBackup", XmlManagedMsg.PrimitiveType.BOOL, 7475034, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmChildJobEndTime", XmlManagedMsg.PrimitiveType.LONG, 7981648, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strVappName", XmlManagedMsg.PrimitiveType.STRING, 13402215, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strOrgVdcName", XmlManagedMsg.PrimitiveType.STRING, 8611117, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmStubState", XmlManagedMsg.PrimitiveType.INT, 2340748, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmArchFileId", XmlManagedMsg.PrimitiveType.UINT, 7038404, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, 4239216, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strStubData", XmlManagedMsg.PrimitiveType.STRING, 16631497, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strDeleteTimeStamp", XmlManagedMsg.PrimitiveType.STRING, 3061018, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmSnapshotIdentifier", XmlManagedMsg.PrimitiveType.STRING, 9446564, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmDataCenter", XmlManagedMsg.PrimitiveType.STRING, 979638, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.STRING, 8219072, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmSimOsId", XmlManagedMsg.PrimitiveType.INT, 6486239, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("warningReason", XmlManagedMsg.PrimitiveType.STRING, 12388608, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strDatastore", XmlManagedMsg.PrimitiveType.STRING, 396358, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmSubclientGuid", XmlManagedMsg.PrimitiveType.STRING, 7999933, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmClientName", XmlManagedMsg.PrimitiveType.STRING, 13055757, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strClusterName", XmlManagedMsg.PrimitiveType.STRING, 7881908, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmAppId", XmlManagedMsg.PrimitiveType.INT, 15211173, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("bInvalidatePreviousArchiveFiles", XmlManagedMsg.PrimitiveType.BOOL, 1644105, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strResourcePool", XmlManagedMsg.PrimitiveType.STRING, 4811291, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmBackupRegionId", XmlManagedMsg.PrimitiveType.INT, 16484776, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmHostServer", XmlManagedMsg.PrimitiveType.STRING, 7824674, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmProjectId", XmlManagedMsg.PrimitiveType.STRING, 13345053, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strProtectionGroupName", XmlManagedMsg.PrimitiveType.STRING, 12388576, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.INT, 16581149, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmServer", XmlManagedMsg.PrimitiveType.STRING, 3736794, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strVCloudVCenter", XmlManagedMsg.PrimitiveType.STRING, 3696987, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT, 12336991, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("clustered", XmlManagedMsg.PrimitiveType.BOOL, 8292377, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("percentComplete", XmlManagedMsg.PrimitiveType.INT, 7726238, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("strVCloudOrg", XmlManagedMsg.PrimitiveType.STRING, 3737556, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("numDisks", XmlManagedMsg.PrimitiveType.INT, 15355536, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmSourceBkpJobId", XmlManagedMsg.PrimitiveType.LONG, 8208515, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("fullBackup", XmlManagedMsg.PrimitiveType.BOOL, 13573425, false, false));
             // The two list entries are the only ones with true as the fourth argument, matching
             // the two List<> properties.
-            _result.Add(new XmlManagedMsg.Fdef("dependencyGuids", XmlManagedMsg.PrimitiveType.STRING, 16240255u, true, false));
-            _result.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.CSDB_MSG, 8567843u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmDiskRestartInfo", XmlManagedMsg.PrimitiveType.CSDB_MSG, 999881u, true, false));
-            _result.Add(new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 7734788u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.CSDB_MSG, 12733239u, false, false));
-            _result.Add(new XmlManagedMsg.Fdef("vmApplicationCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 6036259u, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("dependencyGuids", XmlManagedMsg.PrimitiveType.STRING, 16240255, true, false));
+            _result.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.CSDB_MSG, 8567843, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmDiskRestartInfo", XmlManagedMsg.PrimitiveType.CSDB_MSG, 999881, true, false));
+            _result.Add(new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 7734788, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.CSDB_MSG, 12733239, false, false));
+            _result.Add(new XmlManagedMsg.Fdef("vmApplicationCredentials", XmlManagedMsg.PrimitiveType.CSDB_MSG, 6036259, false, false));
 
             return _result;
         }

@@ -957,97 +957,96 @@ namespace VirtualServerDataContract {
             switch(fieldId % 10)  {
             case 0:
                 if (fieldId == 13477260) {
-                    return new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13477260u, false, false);
+                    return new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13477260, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 3552281) {
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 3552281u, true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 3552281, true, false);
                 }
                 if (fieldId == 4442581) {
-                    return new XmlManagedMsg.Fdef("networkCards", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 4442581u, true, false);
+                    return new XmlManagedMsg.Fdef("networkCards", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 4442581, true, false);
                 }
                 if (fieldId == 3164841) {
-                    return new XmlManagedMsg.Fdef("strSubnetId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3164841u, false, false);
+                    return new XmlManagedMsg.Fdef("strSubnetId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3164841, false, false);
                 }
                 if (fieldId == 1051211) {
-                    return new XmlManagedMsg.Fdef("guestHostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1051211u, false, false);
+                    return new XmlManagedMsg.Fdef("guestHostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1051211, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == 11708022) {
-                    return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 11708022u, true, false);
+                    return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 11708022, true, false);
                 }
                 if (fieldId == 14274922) {
-                    return new XmlManagedMsg.Fdef("nMemorySizeInMb", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LONG, 14274922u, false, false);
+                    return new XmlManagedMsg.Fdef("nMemorySizeInMb", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LONG, 14274922, false, false);
                 }
                 if (fieldId == 12995632) {
-                    return new XmlManagedMsg.Fdef("vmNetworkTags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 12995632u, true, false);
+                    return new XmlManagedMsg.Fdef("vmNetworkTags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 12995632, true, false);
                 }
                 break;
             case 3:
                 if (fieldId == 8600683) {
-                    // The declared kind here is PRIMITIVE_TYPE_INT, while the property and the
-                    // cast in setFieldValue use long. A value passed into setFieldValue for this
+                    // The property and the cast in setFieldValue use long. A value passed into setFieldValue for this
                     // id must still be a boxed long.
-                    return new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_INT, 8600683u, false, false);
+                    return new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.Long, 8600683, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 12447814) {
-                    return new XmlManagedMsg.Fdef("strTemplateId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 12447814u, false, false);
+                    return new XmlManagedMsg.Fdef("strTemplateId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 12447814, false, false);
                 }
                 if (fieldId == 3970624) {
-                    return new XmlManagedMsg.Fdef("strInstanceType", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3970624u, false, false);
+                    return new XmlManagedMsg.Fdef("strInstanceType", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3970624, false, false);
                 }
                 if (fieldId == 7379084) {
-                    return new XmlManagedMsg.Fdef("bTerminationProtected", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 7379084u, false, false);
+                    return new XmlManagedMsg.Fdef("bTerminationProtected", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 7379084, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 1166395) {
-                    return new XmlManagedMsg.Fdef("strDatacenterName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1166395u, false, false);
+                    return new XmlManagedMsg.Fdef("strDatacenterName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1166395, false, false);
                 }
                 if (fieldId == 2058225) {
-                    return new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 2058225u, false, false);
+                    return new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 2058225, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 4241956) {
-                    return new XmlManagedMsg.Fdef("strArchitecture", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4241956u, false, false);
+                    return new XmlManagedMsg.Fdef("strArchitecture", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4241956, false, false);
                 }
                 if (fieldId == 1680246) {
-                    return new XmlManagedMsg.Fdef("strGuestOSName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1680246u, false, false);
+                    return new XmlManagedMsg.Fdef("strGuestOSName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1680246, false, false);
                 }
                 if (fieldId == 1599936) {
-                    return new XmlManagedMsg.Fdef("customMetadata", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 1599936u, true, false);
+                    return new XmlManagedMsg.Fdef("customMetadata", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 1599936, true, false);
                 }
                 break;
             case 7:
                 if (fieldId == 14631927) {
-                    return new XmlManagedMsg.Fdef("strBiosUUID", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 14631927u, false, false);
+                    return new XmlManagedMsg.Fdef("strBiosUUID", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 14631927, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 8935608) {
-                    return new XmlManagedMsg.Fdef("strNetworkId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 8935608u, false, false);
+                    return new XmlManagedMsg.Fdef("strNetworkId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 8935608, false, false);
                 }
                 if (fieldId == 4037388) {
-                    return new XmlManagedMsg.Fdef("strFirmware", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4037388u, false, false);
+                    return new XmlManagedMsg.Fdef("strFirmware", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4037388, false, false);
                 }
                 if (fieldId == 13249628) {
-                    return new XmlManagedMsg.Fdef("strName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13249628u, false, false);
+                    return new XmlManagedMsg.Fdef("strName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13249628, false, false);
                 }
                 if (fieldId == 13552948) {
-                    return new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 13552948u, true, false);
+                    return new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 13552948, true, false);
                 }
                 break;
             case 9:
                 if (fieldId == 1232979) {
-                    return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1232979u, false, false);
+                    return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1232979, false, false);
                 }
                 if (fieldId == 1715529) {
-                    return new XmlManagedMsg.Fdef("bParaVirtual", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 1715529u, false, false);
+                    return new XmlManagedMsg.Fdef("bParaVirtual", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 1715529, false, false);
                 }
                 break;
             }
@@ -1066,30 +1065,30 @@ namespace VirtualServerDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The arguments in each entry must stay identical to the descriptor getFieldDef
             // returns for the same id.
-            allFields.Add(new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13477260u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1232979u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strArchitecture", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4241956u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strBiosUUID", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 14631927u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_INT, 8600683u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strDatacenterName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1166395u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 2058225u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strGuestOSName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1680246u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strNetworkId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 8935608u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strFirmware", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4037388u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("nMemorySizeInMb", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LONG, 14274922u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("bParaVirtual", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 1715529u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13249628u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strSubnetId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3164841u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("guestHostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1051211u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strTemplateId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 12447814u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("strInstanceType", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3970624u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("bTerminationProtected", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 7379084u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 11708022u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 3552281u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("networkCards", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 4442581u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vmNetworkTags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 12995632u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("customMetadata", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 1599936u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 13552948u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strUuid", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13477260, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1232979, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strArchitecture", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4241956, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strBiosUUID", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 14631927, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.Long, 8600683, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strDatacenterName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1166395, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 2058225, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strGuestOSName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1680246, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strNetworkId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 8935608, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strFirmware", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 4037388, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("nMemorySizeInMb", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LONG, 14274922, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("bParaVirtual", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 1715529, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 13249628, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strSubnetId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3164841, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("guestHostName", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 1051211, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strTemplateId", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 12447814, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strInstanceType", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_STRING, 3970624, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("bTerminationProtected", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_BOOL, 7379084, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 11708022, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 3552281, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("networkCards", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 4442581, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vmNetworkTags", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 12995632, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("customMetadata", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 1599936, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.PRIMITIVE_TYPE_LIST, 13552948, true, false));
             return allFields;
         }
 

@@ -219,28 +219,28 @@ namespace VirtualServerDataContract {
             switch(fieldNumber) {
                 case 2:
                     if ((fieldId == 14215512)) {
-                        return new global::XmlManagedMsg.Fdef("subnetId", global::XmlManagedMsg.PrimitiveType.XString, 14215512u, false, false);
+                        return new global::XmlManagedMsg.Fdef("subnetId", global::XmlManagedMsg.PrimitiveType.XString, 14215512, false, false);
                     }
                     return null;
 
                 case 5:
                     if ((fieldId == 12006655)) {
-                        return new global::XmlManagedMsg.Fdef("isConnected", global::XmlManagedMsg.PrimitiveType.XBool, 12006655u, false, false);
+                        return new global::XmlManagedMsg.Fdef("isConnected", global::XmlManagedMsg.PrimitiveType.XBool, 12006655, false, false);
                     }
                     return null;
 
                 case 6:
                     if ((fieldId == 2064116)) {
-                        return new global::XmlManagedMsg.Fdef("label", global::XmlManagedMsg.PrimitiveType.XString, 2064116u, false, false);
+                        return new global::XmlManagedMsg.Fdef("label", global::XmlManagedMsg.PrimitiveType.XString, 2064116, false, false);
                     }
                     return null;
 
                 case 7:
                     if ((fieldId == 1558437)) {
-                        return new global::XmlManagedMsg.Fdef("macAddress", global::XmlManagedMsg.PrimitiveType.XString, 1558437u, false, false);
+                        return new global::XmlManagedMsg.Fdef("macAddress", global::XmlManagedMsg.PrimitiveType.XString, 1558437, false, false);
                     }
                     if ((fieldId == 5341657)) {
-                        return new global::XmlManagedMsg.Fdef("networkName", global::XmlManagedMsg.PrimitiveType.XString, 5341657u, false, false);
+                        return new global::XmlManagedMsg.Fdef("networkName", global::XmlManagedMsg.PrimitiveType.XString, 5341657, false, false);
                     }
                     return null;
 
@@ -255,11 +255,11 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> list = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            list.Add(new global::XmlManagedMsg.Fdef("subnetId", global::XmlManagedMsg.PrimitiveType.XString, 14215512u, false, false));
-            list.Add(new global::XmlManagedMsg.Fdef("macAddress", global::XmlManagedMsg.PrimitiveType.XString, 1558437u, false, false));
-            list.Add(new global::XmlManagedMsg.Fdef("networkName", global::XmlManagedMsg.PrimitiveType.XString, 5341657u, false, false));
-            list.Add(new global::XmlManagedMsg.Fdef("isConnected", global::XmlManagedMsg.PrimitiveType.XBool, 12006655u, false, false));
-            list.Add(new global::XmlManagedMsg.Fdef("label", global::XmlManagedMsg.PrimitiveType.XString, 2064116u, false, false));
+            list.Add(new global::XmlManagedMsg.Fdef("subnetId", global::XmlManagedMsg.PrimitiveType.XString, 14215512, false, false));
+            list.Add(new global::XmlManagedMsg.Fdef("macAddress", global::XmlManagedMsg.PrimitiveType.XString, 1558437, false, false));
+            list.Add(new global::XmlManagedMsg.Fdef("networkName", global::XmlManagedMsg.PrimitiveType.XString, 5341657, false, false));
+            list.Add(new global::XmlManagedMsg.Fdef("isConnected", global::XmlManagedMsg.PrimitiveType.XBool, 12006655, false, false));
+            list.Add(new global::XmlManagedMsg.Fdef("label", global::XmlManagedMsg.PrimitiveType.XString, 2064116, false, false));
             return list;
         }
 

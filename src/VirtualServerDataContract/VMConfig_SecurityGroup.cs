@@ -124,13 +124,13 @@ namespace VirtualServerDataContract {
             switch(fieldNumber) {
                 case 6:
                     if ((fieldId == 8215546)) {
-                        return new global::XmlManagedMsg.Fdef("groupId", global::XmlManagedMsg.PrimitiveType.XString, 8215546u, false, false);
+                        return new global::XmlManagedMsg.Fdef("groupId", global::XmlManagedMsg.PrimitiveType.XString, 8215546, false, false);
                     }
                     return null;
 
                 case 8:
                     if ((fieldId == 9997738)) {
-                        return new global::XmlManagedMsg.Fdef("groupName", global::XmlManagedMsg.PrimitiveType.XString, 9997738u, false, false);
+                        return new global::XmlManagedMsg.Fdef("groupName", global::XmlManagedMsg.PrimitiveType.XString, 9997738, false, false);
                     }
                     return null;
 
@@ -145,8 +145,8 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> list = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            list.Add(new global::XmlManagedMsg.Fdef("groupName", global::XmlManagedMsg.PrimitiveType.XString, 9997738u, false, false));
-            list.Add(new global::XmlManagedMsg.Fdef("groupId", global::XmlManagedMsg.PrimitiveType.XString, 8215546u, false, false));
+            list.Add(new global::XmlManagedMsg.Fdef("groupName", global::XmlManagedMsg.PrimitiveType.XString, 9997738, false, false));
+            list.Add(new global::XmlManagedMsg.Fdef("groupId", global::XmlManagedMsg.PrimitiveType.XString, 8215546, false, false));
             return list;
         }
 

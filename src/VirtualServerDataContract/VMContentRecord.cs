@@ -504,7 +504,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("diskType",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                     11336311u,
+                                     11336311,
                                      false,
                                      false);
                     }
@@ -512,7 +512,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("productType",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                     1556681u,
+                                     1556681,
                                      false,
                                      false);
                     }
@@ -522,7 +522,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("diskIdentifier",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                     2029094u,
+                                     2029094,
                                      false,
                                      false);
                     }
@@ -532,7 +532,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("fileSize",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_LONG,
-                                     2632605u,
+                                     2632605,
                                      false,
                                      false);
                     }
@@ -540,7 +540,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("flags",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                     13627015u,
+                                     13627015,
                                      false,
                                      false);
                     }
@@ -550,7 +550,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("extentSize",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_LONG,
-                                     2780747u,
+                                     2780747,
                                      false,
                                      false);
                     }
@@ -558,7 +558,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("proxyName",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                     10342937u,
+                                     10342937,
                                      false,
                                      false);
                     }
@@ -568,7 +568,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("modifiedTime",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                     12008758u,
+                                     12008758,
                                      false,
                                      false);
                     }
@@ -576,7 +576,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("diskName",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                     11134408u,
+                                     11134408,
                                      false,
                                      false);
                     }
@@ -584,7 +584,7 @@ namespace VirtualServerDataContract
                     {
                         return new XmlManagedMsg.Fdef("vmGuid",
                                      XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                     8250848u,
+                                     8250848,
                                      false,
                                      false);
                     }
@@ -602,52 +602,52 @@ namespace VirtualServerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef("extentSize",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_LONG,
-                                             2780747u,
+                                             2780747,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("modifiedTime",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                             12008758u,
+                                             12008758,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("diskName",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                             11134408u,
+                                             11134408,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("proxyName",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                             10342937u,
+                                             10342937,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("fileSize",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_LONG,
-                                             2632605u,
+                                             2632605,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("flags",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                             13627015u,
+                                             13627015,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("diskIdentifier",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                             2029094u,
+                                             2029094,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("diskType",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                             11336311u,
+                                             11336311,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("vmGuid",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_STRING,
-                                             8250848u,
+                                             8250848,
                                              false,
                                              false));
             fdefs.Add(new XmlManagedMsg.Fdef("productType",
                                              XmlManagedMsg.PrimitiveType.XML_TYPE_ULONG,
-                                             1556681u,
+                                             1556681,
                                              false,
                                              false));
             return fdefs;

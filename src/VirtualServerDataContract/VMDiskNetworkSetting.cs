@@ -163,12 +163,12 @@ namespace VirtualServerDataContract
 							11827804, 
 							false, 
 							false );
-					// The policy is declared as StringEnum with the last flag true, unlike the
+					// The policy is declared as Enum with the last flag true, unlike the
 					// plain string field. Keep this in step with getAllFields.
 					if( fieldId == 9340164 )
 						return new XmlManagedMsg.Fdef(
 						 	"networkAccessPolicy", 
-							XmlManagedMsg.PrimitiveType.StringEnum, 
+							XmlManagedMsg.PrimitiveType.Enum, 
 							9340164, 
 							false, 
 							true );
@@ -182,7 +182,7 @@ namespace VirtualServerDataContract
 		{
 			System.Collections.Generic.List< XmlManagedMsg.Fdef > retVal = new System.Collections.Generic.List< XmlManagedMsg.Fdef >();
 			retVal.Add(new XmlManagedMsg.Fdef("diskAccessId", XmlManagedMsg.PrimitiveType.String, 11827804, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("networkAccessPolicy", XmlManagedMsg.PrimitiveType.StringEnum, 9340164, false, true));
+			retVal.Add(new XmlManagedMsg.Fdef("networkAccessPolicy", XmlManagedMsg.PrimitiveType.Enum, 9340164, false, true));
 
 			return retVal;
 		}

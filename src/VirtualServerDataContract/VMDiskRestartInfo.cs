@@ -390,7 +390,7 @@ namespace VirtualServerDataContract {
                 }
                 else if (fieldId == 4605677) 
                 {
-                    return new XmlManagedMsg.Fdef("reservedLong1", XmlManagedMsg.PrimitiveType.Bool, 4605677, false , false);
+                    return new XmlManagedMsg.Fdef("reservedLong1", XmlManagedMsg.PrimitiveType.Long, 4605677, false , false);
                 }
                 return null;
             default:
@@ -408,7 +408,7 @@ namespace VirtualServerDataContract {
             fdefList.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.String, 12268392, false , false));
             fdefList.Add(new XmlManagedMsg.Fdef("restartOffset", XmlManagedMsg.PrimitiveType.Long, 9824130, false , false));
             fdefList.Add(new XmlManagedMsg.Fdef("reservedULong1", XmlManagedMsg.PrimitiveType.ULong, 15831816, false , false));
-            fdefList.Add(new XmlManagedMsg.Fdef("reservedLong1", XmlManagedMsg.PrimitiveType.Bool, 4605677, false , false));
+            fdefList.Add(new XmlManagedMsg.Fdef("reservedLong1", XmlManagedMsg.PrimitiveType.Long, 4605677, false , false));
             fdefList.Add(new XmlManagedMsg.Fdef("restartContextId", XmlManagedMsg.PrimitiveType.Int, 2585051, false , false));
             fdefList.Add(new XmlManagedMsg.Fdef("extentSizeInSectors", XmlManagedMsg.PrimitiveType.Int, 2265821, false , false));
             return fdefList;

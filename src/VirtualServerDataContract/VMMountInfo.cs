@@ -1346,12 +1346,9 @@ namespace VirtualServerDataContract
                     switch (fieldId)
                     {
                         case 9689610:
-                            // The ulong fields are described as Int64, so a value above
-                            // long.MaxValue depends on how the messaging layer converts between
-                            // the two.
-                            return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.Int64, 9689610, false, false);
+                            return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULong, 9689610, false, false);
                         case 10424770:
-                            return new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.Int64, 10424770, false, false);
+                            return new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.ULong, 10424770, false, false);
                     }
                     break;
                 case 1:
@@ -1383,7 +1380,7 @@ namespace VirtualServerDataContract
                     switch (fieldId)
                     {
                         case 12723804:
-                            return new XmlManagedMsg.Fdef("mountHostId", XmlManagedMsg.PrimitiveType.Int64, 12723804, false, false);
+                            return new XmlManagedMsg.Fdef("mountHostId", XmlManagedMsg.PrimitiveType.ULong, 12723804, false, false);
                         case 10291244:
                             // proxyList is the only field whose fourth argument is true, matching
                             // its ElementList type.
@@ -1396,9 +1393,9 @@ namespace VirtualServerDataContract
                     switch (fieldId)
                     {
                         case 5048005:
-                            return new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.Int64, 5048005, false, false);
+                            return new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.ULong, 5048005, false, false);
                         case 5490335:
-                            return new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.Int64, 5490335, false, false);
+                            return new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.ULong, 5490335, false, false);
                         case 1462005:
                             return new XmlManagedMsg.Fdef("bIsSpecialWindowsSubClient", XmlManagedMsg.PrimitiveType.Boolean, 1462005, false, false);
                         case 16524185:
@@ -1406,9 +1403,9 @@ namespace VirtualServerDataContract
                         case 9754685:
                             return new XmlManagedMsg.Fdef("strMediaAgentName", XmlManagedMsg.PrimitiveType.String, 9754685, false, false);
                         case 9690045:
-                            return new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.Int64, 9690045, false, false);
+                            return new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.ULong, 9690045, false, false);
                         case 10650455:
-                            return new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.Int64, 10650455, false, false);
+                            return new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.ULong, 10650455, false, false);
                         case 7297875:
                             return new XmlManagedMsg.Fdef("strVMName", XmlManagedMsg.PrimitiveType.String, 7297875, false, false);
                     }
@@ -1419,9 +1416,9 @@ namespace VirtualServerDataContract
                         case 7347106:
                             return new XmlManagedMsg.Fdef("bGuiMAOption", XmlManagedMsg.PrimitiveType.Boolean, 7347106, false, false);
                         case 12831856:
-                            return new XmlManagedMsg.Fdef("instanceID", XmlManagedMsg.PrimitiveType.Int64, 12831856, false, false);
+                            return new XmlManagedMsg.Fdef("instanceID", XmlManagedMsg.PrimitiveType.ULong, 12831856, false, false);
                         case 13395636:
-                            return new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.Int64, 13395636, false, false);
+                            return new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.ULong, 13395636, false, false);
                     }
                     break;
                 case 7:
@@ -1430,20 +1427,20 @@ namespace VirtualServerDataContract
                         case 2863547:
                             return new XmlManagedMsg.Fdef("strTransportMode", XmlManagedMsg.PrimitiveType.String, 2863547, false, false);
                         case 7283197:
-                            return new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.Int64, 7283197, false, false);
+                            return new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.ULong, 7283197, false, false);
                         case 6153797:
                             return new XmlManagedMsg.Fdef("strESXMountPath", XmlManagedMsg.PrimitiveType.String, 6153797, false, false);
                         case 11111887:
-                            return new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.Int64, 11111887, false, false);
+                            return new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.ULong, 11111887, false, false);
                         case 12960107:
-                            return new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.Int64, 12960107, false, false);
+                            return new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.ULong, 12960107, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 5764608:
-                            return new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.Int64, 5764608, false, false);
+                            return new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.ULong, 5764608, false, false);
                         case 2420368:
                             return new XmlManagedMsg.Fdef("bSkipConnectivityCheck", XmlManagedMsg.PrimitiveType.Boolean, 2420368, false, false);
                     }
@@ -1452,7 +1449,7 @@ namespace VirtualServerDataContract
                     switch (fieldId)
                     {
                         case 9689609:
-                            return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int64, 9689609, false, false);
+                            return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.ULong, 9689609, false, false);
                         case 11379159:
                             return new XmlManagedMsg.Fdef("bArchiveFileId", XmlManagedMsg.PrimitiveType.Boolean, 11379159, false, false);
                     }
@@ -1470,29 +1467,29 @@ namespace VirtualServerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("strJobResultDir", XmlManagedMsg.PrimitiveType.String, 470212, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.Int64, 5048005, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.Int64, 5490335, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.ULong, 5048005, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.ULong, 5490335, false, false));
             fields.Add(new XmlManagedMsg.Fdef("strreserved2", XmlManagedMsg.PrimitiveType.String, 11961081, false, false));
             fields.Add(new XmlManagedMsg.Fdef("strTransportMode", XmlManagedMsg.PrimitiveType.String, 2863547, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.Int64, 7283197, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.ULong, 7283197, false, false));
             fields.Add(new XmlManagedMsg.Fdef("bGuiMAOption", XmlManagedMsg.PrimitiveType.Boolean, 7347106, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.Int64, 5764608, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.ULong, 5764608, false, false));
             fields.Add(new XmlManagedMsg.Fdef("strESXMountPath", XmlManagedMsg.PrimitiveType.String, 6153797, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.Int64, 9689610, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int64, 9689609, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.Int64, 10424770, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mountHostId", XmlManagedMsg.PrimitiveType.Int64, 12723804, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULong, 9689610, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.ULong, 9689609, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.ULong, 10424770, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mountHostId", XmlManagedMsg.PrimitiveType.ULong, 12723804, false, false));
             fields.Add(new XmlManagedMsg.Fdef("bIsSpecialWindowsSubClient", XmlManagedMsg.PrimitiveType.Boolean, 1462005, false, false));
             fields.Add(new XmlManagedMsg.Fdef("strFBRMA", XmlManagedMsg.PrimitiveType.String, 16524185, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.Int64, 11111887, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.ULong, 11111887, false, false));
             fields.Add(new XmlManagedMsg.Fdef("strMediaAgentName", XmlManagedMsg.PrimitiveType.String, 9754685, false, false));
             fields.Add(new XmlManagedMsg.Fdef("isSnapMount", XmlManagedMsg.PrimitiveType.Boolean, 8973413, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.Int64, 9690045, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.Int64, 12960107, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instanceID", XmlManagedMsg.PrimitiveType.Int64, 12831856, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.ULong, 9690045, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.ULong, 12960107, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instanceID", XmlManagedMsg.PrimitiveType.ULong, 12831856, false, false));
             fields.Add(new XmlManagedMsg.Fdef("bSkipConnectivityCheck", XmlManagedMsg.PrimitiveType.Boolean, 2420368, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.Int64, 10650455, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.Int64, 13395636, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.ULong, 10650455, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.ULong, 13395636, false, false));
             fields.Add(new XmlManagedMsg.Fdef("bArchiveFileId", XmlManagedMsg.PrimitiveType.Boolean, 11379159, false, false));
             fields.Add(new XmlManagedMsg.Fdef("strVMName", XmlManagedMsg.PrimitiveType.String, 7297875, false, false));
             fields.Add(new XmlManagedMsg.Fdef("strVMGuid", XmlManagedMsg.PrimitiveType.String, 7108433, false, false));

@@ -177,13 +177,13 @@ namespace VirtualServerDataContract{
              {
 
                 case 5:
-                if (fieldId == 8938565) return new Fdef("percent", XmlManagedMsg.PrimitiveType.INT_TYPE, 8938565u, false, false);
+                if (fieldId == 8938565) return new Fdef("percent", XmlManagedMsg.PrimitiveType.INT_TYPE, 8938565, false, false);
                 break;
 
                 case 8:
                 // STRING_TYPE, unlike the INT_TYPE counters, is what tells the framework to treat
                 // vmGuid as text.
-                if (fieldId == 8250848) return new Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8250848u, false, false);
+                if (fieldId == 8250848) return new Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8250848, false, false);
                 break;
 
              }
@@ -195,9 +195,9 @@ namespace VirtualServerDataContract{
              var allFields = new List<Fdef>();
 
 
-            allFields.Add(new Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8250848u, false, false));
+            allFields.Add(new Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8250848, false, false));
 
-            allFields.Add(new Fdef("percent", XmlManagedMsg.PrimitiveType.INT_TYPE, 8938565u, false, false));
+            allFields.Add(new Fdef("percent", XmlManagedMsg.PrimitiveType.INT_TYPE, 8938565, false, false));
           
             return allFields;
          }

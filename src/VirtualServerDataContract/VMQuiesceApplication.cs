@@ -204,7 +204,7 @@ namespace VirtualServerDataContract
                 case 2622298:
                     {
                         // Type is a single int field, so the list flag is false.
-                        return new Fdef("Type", MgMsg.CmInt, 2622298U, false, false);
+                        return new Fdef("Type", MgMsg.CmInt, 2622298, false, false);
                     }
                 }
                 return null;
@@ -214,7 +214,7 @@ namespace VirtualServerDataContract
                     {
                         // The fourth argument is true because Resources holds a list of
                         // VMQuiesceApplicationResource elements.
-                        return new Fdef("Resources", MgMsg.CmField, 4120069U, true, false);
+                        return new Fdef("Resources", MgMsg.CmField, 4120069, true, false);
                     }
                 }
                 return null;
@@ -227,8 +227,8 @@ namespace VirtualServerDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List <Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("Type", MgMsg.CmInt, 2622298U, false, false));
-            flist.Add(new Fdef("Resources", MgMsg.CmField, 4120069U, true, false));
+            flist.Add(new Fdef("Type", MgMsg.CmInt, 2622298, false, false));
+            flist.Add(new Fdef("Resources", MgMsg.CmField, 4120069, true, false));
             return flist;
         }
 

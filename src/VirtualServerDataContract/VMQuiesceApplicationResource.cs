@@ -143,7 +143,7 @@ namespace VirtualServerDataContract
                 switch (fieldId) {
                 case 2420395:
                     {
-                        return new Fdef("Name", MgMsg.CmString, 2420395U, false, false);
+                        return new Fdef("Name", MgMsg.CmString, 2420395, false, false);
                     }
                 }
                 return null;
@@ -154,7 +154,7 @@ namespace VirtualServerDataContract
         public override List<Fdef> getAllFields() {
             List <Fdef> flist = new List<Fdef>();
             // The fourth argument is false because Name is a single value, not a list.
-            flist.Add(new Fdef("Name", MgMsg.CmString, 2420395U, false, false));
+            flist.Add(new Fdef("Name", MgMsg.CmString, 2420395, false, false));
             return flist;
         }
 

@@ -627,7 +627,7 @@ namespace VirtualServerDataContract
                     {
                         // The fourth argument is true for list fields. MetadataFiles is typed
                         // CmString because each of its elements is a string.
-                        return new Fdef("MetadataFiles", MgMsg.CmString, 15082600U, true, false);
+                        return new Fdef("MetadataFiles", MgMsg.CmString, 15082600, true, false);
                     }
                 }
                 return null;
@@ -635,11 +635,11 @@ namespace VirtualServerDataContract
                 switch (fieldId) {
                 case 2278882:
                     {
-                        return new Fdef("VMName", MgMsg.CmString, 2278882U, false, false);
+                        return new Fdef("VMName", MgMsg.CmString, 2278882, false, false);
                     }
                 case 2041822:
                     {
-                        return new Fdef("MetadataDirectory", MgMsg.CmString, 2041822U, false, false);
+                        return new Fdef("MetadataDirectory", MgMsg.CmString, 2041822, false, false);
                     }
                 }
                 return null;
@@ -647,7 +647,7 @@ namespace VirtualServerDataContract
                 switch (fieldId) {
                 case 11008323:
                     {
-                        return new Fdef("Applications", MgMsg.CmField, 11008323U, true, false);
+                        return new Fdef("Applications", MgMsg.CmField, 11008323, true, false);
                     }
                 }
                 return null;
@@ -657,7 +657,7 @@ namespace VirtualServerDataContract
                     {
                         // RemotePort is described as CmLong even though the property is a ulong.
                         // Code that reads the Fdef kind and casts by it must still unbox as ulong.
-                        return new Fdef("RemotePort", MgMsg.CmLong, 14765575U, false, false);
+                        return new Fdef("RemotePort", MgMsg.CmLong, 14765575, false, false);
                     }
                 }
                 return null;
@@ -665,11 +665,11 @@ namespace VirtualServerDataContract
                 switch (fieldId) {
                 case 2466876:
                     {
-                        return new Fdef("BackupType", MgMsg.CmInt, 2466876U, false, false);
+                        return new Fdef("BackupType", MgMsg.CmInt, 2466876, false, false);
                     }
                 case 12019406:
                     {
-                        return new Fdef("GuestUserName", MgMsg.CmString, 12019406U, false, false);
+                        return new Fdef("GuestUserName", MgMsg.CmString, 12019406, false, false);
                     }
                 }
                 return null;
@@ -677,7 +677,7 @@ namespace VirtualServerDataContract
                 switch (fieldId) {
                 case 11297058:
                     {
-                        return new Fdef("VMHostServer", MgMsg.CmString, 11297058U, false, false);
+                        return new Fdef("VMHostServer", MgMsg.CmString, 11297058, false, false);
                     }
                 }
                 return null;
@@ -685,11 +685,11 @@ namespace VirtualServerDataContract
                 switch (fieldId) {
                 case 16581149:
                     {
-                        return new Fdef("vmClientId", MgMsg.CmInt, 16581149U, false, false);
+                        return new Fdef("vmClientId", MgMsg.CmInt, 16581149, false, false);
                     }
                 case 2499699:
                     {
-                        return new Fdef("GuestPassword", MgMsg.CmString, 2499699U, false, false);
+                        return new Fdef("GuestPassword", MgMsg.CmString, 2499699, false, false);
                     }
                 }
                 return null;
@@ -705,16 +705,16 @@ namespace VirtualServerDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List <Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("vmClientId", MgMsg.CmInt, 16581149U, false, false));
-            flist.Add(new Fdef("VMName", MgMsg.CmString, 2278882U, false, false));
-            flist.Add(new Fdef("MetadataDirectory", MgMsg.CmString, 2041822U, false, false));
-            flist.Add(new Fdef("GuestPassword", MgMsg.CmString, 2499699U, false, false));
-            flist.Add(new Fdef("RemotePort", MgMsg.CmLong, 14765575U, false, false));
-            flist.Add(new Fdef("BackupType", MgMsg.CmInt, 2466876U, false, false));
-            flist.Add(new Fdef("GuestUserName", MgMsg.CmString, 12019406U, false, false));
-            flist.Add(new Fdef("VMHostServer", MgMsg.CmString, 11297058U, false, false));
-            flist.Add(new Fdef("Applications", MgMsg.CmField, 11008323U, true, false));
-            flist.Add(new Fdef("MetadataFiles", MgMsg.CmString, 15082600U, true, false));
+            flist.Add(new Fdef("vmClientId", MgMsg.CmInt, 16581149, false, false));
+            flist.Add(new Fdef("VMName", MgMsg.CmString, 2278882, false, false));
+            flist.Add(new Fdef("MetadataDirectory", MgMsg.CmString, 2041822, false, false));
+            flist.Add(new Fdef("GuestPassword", MgMsg.CmString, 2499699, false, false));
+            flist.Add(new Fdef("RemotePort", MgMsg.CmLong, 14765575, false, false));
+            flist.Add(new Fdef("BackupType", MgMsg.CmInt, 2466876, false, false));
+            flist.Add(new Fdef("GuestUserName", MgMsg.CmString, 12019406, false, false));
+            flist.Add(new Fdef("VMHostServer", MgMsg.CmString, 11297058, false, false));
+            flist.Add(new Fdef("Applications", MgMsg.CmField, 11008323, true, false));
+            flist.Add(new Fdef("MetadataFiles", MgMsg.CmString, 15082600, true, false));
             return flist;
         }
 

@@ -330,8 +330,7 @@ namespace VirtualServerDataContract {
                 return this.browseToTimeField;
             }
             set {
-                // The ulong range is kept in full here. Its field definition uses LONGLONG, so
-                // values above long.MaxValue depend on how that type is handled elsewhere.
+                // The ulong range is kept in full here.
                 this.browseToTimeField = value;
                 this.browseToTimeFieldSpecified = true;
             }
@@ -872,11 +871,11 @@ namespace VirtualServerDataContract {
                         return fieldDef;
                     } else if (fieldId == 4641640) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef(
-                              "bytesToRestore", XmlManagedMsg.PrimitiveType.INT, 4641640, false, false);
+                              "bytesToRestore", XmlManagedMsg.PrimitiveType.UInt, 4641640, false, false);
                         return fieldDef;
                     } else if (fieldId == 9646250) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef(
-                              "seekRecords", XmlManagedMsg.PrimitiveType.INT, 9646250, false, false);
+                              "seekRecords", XmlManagedMsg.PrimitiveType.UInt, 9646250, false, false);
                         return fieldDef;
                     }
                     break;
@@ -894,11 +893,11 @@ namespace VirtualServerDataContract {
                 case 2:
                     if (fieldId == 4688102) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef(
-                              "totalRestoredItems", XmlManagedMsg.PrimitiveType.INT, 4688102, false, false);
+                              "totalRestoredItems", XmlManagedMsg.PrimitiveType.UInt, 4688102, false, false);
                         return fieldDef;
                     } else if (fieldId == 1581842) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef(
-                              "browseToTime", XmlManagedMsg.PrimitiveType.LONGLONG, 1581842, false, false);
+                              "browseToTime", XmlManagedMsg.PrimitiveType.ULong, 1581842, false, false);
                         return fieldDef;
                     }
                     break;
@@ -919,7 +918,7 @@ namespace VirtualServerDataContract {
                 case 5:
                     if (fieldId == 10902715) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef(
-                              "newRestoreTime", XmlManagedMsg.PrimitiveType.INT, 10902715, false, false);
+                              "newRestoreTime", XmlManagedMsg.PrimitiveType.UInt, 10902715, false, false);
                         return fieldDef;
                     }
                     break;
@@ -952,11 +951,11 @@ namespace VirtualServerDataContract {
                         return fieldDef;
                     } else if (fieldId == 13192679) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef(
-                              "replicationID", XmlManagedMsg.PrimitiveType.INT, 13192679, false, false);
+                              "replicationID", XmlManagedMsg.PrimitiveType.UInt, 13192679, false, false);
                         return fieldDef;
                     } else if (fieldId == 4053569) {
                         XmlManagedMsg.Fdef fieldDef = new XmlManagedMsg.Fdef(
-                              "browseFromTime", XmlManagedMsg.PrimitiveType.LONGLONG, 4053569, false, false);
+                              "browseFromTime", XmlManagedMsg.PrimitiveType.ULong, 4053569, false, false);
                         return fieldDef;
                     }
                     break;
@@ -974,21 +973,21 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("totalRestoredItems", XmlManagedMsg.PrimitiveType.INT, 4688102, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("totalRestoredItems", XmlManagedMsg.PrimitiveType.UInt, 4688102, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("failback", XmlManagedMsg.PrimitiveType.BOOL, 4267269, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isFirstTimeReplication", XmlManagedMsg.PrimitiveType.BOOL, 16564793, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("lastSyncedBackupJobID", XmlManagedMsg.PrimitiveType.LONG, 10683430, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("replicationDBInfo", XmlManagedMsg.PrimitiveType.STRING, 9466136, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("pointInTimeSnapshotMoref", XmlManagedMsg.PrimitiveType.STRING, 14901291, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("browseToTime", XmlManagedMsg.PrimitiveType.LONGLONG, 1581842, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("replicationID", XmlManagedMsg.PrimitiveType.INT, 13192679, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("bytesToRestore", XmlManagedMsg.PrimitiveType.INT, 4641640, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("browseToTime", XmlManagedMsg.PrimitiveType.ULong, 1581842, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("replicationID", XmlManagedMsg.PrimitiveType.UInt, 13192679, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("bytesToRestore", XmlManagedMsg.PrimitiveType.UInt, 4641640, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isRevertReplication", XmlManagedMsg.PrimitiveType.BOOL, 15817534, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("vmReplicationMode", XmlManagedMsg.PrimitiveType.ENUM, 11170776, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("seekRecords", XmlManagedMsg.PrimitiveType.INT, 9646250, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("seekRecords", XmlManagedMsg.PrimitiveType.UInt, 9646250, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("replicatedVMExists", XmlManagedMsg.PrimitiveType.BOOL, 1429326, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("browseFromTime", XmlManagedMsg.PrimitiveType.LONGLONG, 4053569, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("newRestoreTime", XmlManagedMsg.PrimitiveType.INT, 10902715, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("browseFromTime", XmlManagedMsg.PrimitiveType.ULong, 4053569, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("newRestoreTime", XmlManagedMsg.PrimitiveType.UInt, 10902715, false, false));
             // The list fields close the list. Any code that walks this list in order will see them
             // after all the scalars.
             allFields.Add(new XmlManagedMsg.Fdef("backupJobIDs", XmlManagedMsg.PrimitiveType.LONG, 14553661, true, false));

@@ -126,7 +126,7 @@ namespace VirtualServerDataContract {
                     if (fieldId == 3552281) { //fieldId: 3552281, offset: 1, hash: 552281
                         // The fourth argument is true only for this field, which marks tags as a
                         // list. It must stay the same as the entry in getAllFields.
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Str, 3552281, true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Msg, 3552281, true, false);
                     }
                     // End if (fieldId == 3552281) //fieldId: 3552281, offset: 1, hash: 552281
                     return null;
@@ -140,7 +140,7 @@ namespace VirtualServerDataContract {
         override
         public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resultArray = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            resultArray.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Str, 3552281, true, false));
+            resultArray.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Msg, 3552281, true, false));
             return resultArray;
         }
         

@@ -325,10 +325,10 @@ namespace VirtualServerDataContract
                     {
                         switch (attributeName)
                         {
-                            // ShadowCopies answers xmlArray and list rather than xmlAttribute,
+                            // ShadowCopies answers XmlElement and list rather than xmlAttribute,
                             // because each copy is written as a repeated element, not as an
                             // attribute.
-                            case XmlManagedMsg.AttributeEnum.xmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("ShadowCopies") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.list:
                                 return new XmlManagedMsg.ListAttribute("VirtualServerMsg.VM_VSS_ShadowCopy");

@@ -408,15 +408,12 @@ namespace VirtualServerDataContract
         }
 
         /// <summary>
-        /// NullObj deliberately yields null, the same as an unknown attribute kind. The XmlRoot
-        /// values here must stay identical to the class-level XmlRoot attribute.
+        /// The XmlRoot values here must stay identical to the class-level XmlRoot attribute.
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.NullObj:
-                    break;
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:

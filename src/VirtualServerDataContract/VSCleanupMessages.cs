@@ -406,10 +406,8 @@ namespace VirtualServerDataContract
                 case 1:
                     if (fieldId == 6702401)
                     {
-                        // vmJobId is described to the message layer as PrimitiveType.U64, while
-                        // the property itself is a C# long.
                         return new Fdef("vmJobId",
-                            PrimitiveType.U64,
+                            PrimitiveType.Long,
                             6702401,
                             false,
                             false);
@@ -481,7 +479,7 @@ namespace VirtualServerDataContract
                 false,
                 false));
             list.Add(new Fdef("vmJobId",
-                PrimitiveType.U64,
+                PrimitiveType.Long,
                 6702401,
                 false,
                 false));

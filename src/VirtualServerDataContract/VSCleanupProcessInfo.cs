@@ -31,8 +31,6 @@ namespace VirtualServerDataContract
 			[DataMember()]
 			public long jobId
 			{
-				// Declared as long, while getFieldDef and getAllFields describe this field as
-				// UInt64. Changing either one affects how the messaging layer reads the value.
 				get { return this.jobIdField;}
 				set
 				{
@@ -355,7 +353,7 @@ namespace VirtualServerDataContract
                 case 2: // Field Ending with 2
                     if (fieldId == 633272)
                     {
-                        return (new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272, false, false));
+                        return (new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
                     }
                     return null;
 
@@ -390,7 +388,7 @@ namespace VirtualServerDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             fields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt32, 11270185, false, false));
             fields.Add(new XmlManagedMsg.Fdef("processId", XmlManagedMsg.PrimitiveType.UInt32, 12535786, false, false));
             fields.Add(new XmlManagedMsg.Fdef("processName", XmlManagedMsg.PrimitiveType.CString, 998810, false, false));

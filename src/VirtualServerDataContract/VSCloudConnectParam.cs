@@ -16,7 +16,7 @@ namespace VirtualServerDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("VirtualServer_VSCloudConnectParam", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class VSCloudConnectParam : VirtualServerDataContract.CSMessageBase {
+	public class VSCloudConnectParam : CSMessageBase {
 		public bool passwordFieldSpecified = false;
 		
 		private byte[] passwordField;

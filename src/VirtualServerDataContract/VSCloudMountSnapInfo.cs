@@ -354,7 +354,7 @@ namespace VirtualServerDataContract {
                 case 0:
                     if (fieldId == 8440290) {
                         return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CSTR,
-                            8440290u, false, false);
+                            8440290, false, false);
                     }
                     break;
 
@@ -364,7 +364,7 @@ namespace VirtualServerDataContract {
                         // The fourth argument is true only for volSnapMap, the one list field of
                         // this class.
                         return new XmlManagedMsg.Fdef("volSnapMap", XmlManagedMsg.PrimitiveType.CLASS,
-                            6978783u, true, false);
+                            6978783, true, false);
                     }
                     break;
 
@@ -372,7 +372,7 @@ namespace VirtualServerDataContract {
                 case 4:
                     if (fieldId == 12824214) {
                         return new XmlManagedMsg.Fdef("managedVM", XmlManagedMsg.PrimitiveType.BOOL,
-                            12824214u, false, false);
+                            12824214, false, false);
                     }
                     break;
 
@@ -380,22 +380,22 @@ namespace VirtualServerDataContract {
                 case 7:
                      if (fieldId == 8322187) {
                         return new XmlManagedMsg.Fdef("vmRegion", XmlManagedMsg.PrimitiveType.CSTR,
-                            8322187u, false, false);
+                            8322187, false, false);
                      }
                      if (fieldId == 8811267) {
                         return new XmlManagedMsg.Fdef("vmZone", XmlManagedMsg.PrimitiveType.CSTR,
-                            8811267u, false, false);
+                            8811267, false, false);
                      }
                     break;
 
                 case 8:
                     if (fieldId == 16549648) {
                         return new XmlManagedMsg.Fdef("connectParams", XmlManagedMsg.PrimitiveType.CLASS,
-                            16549648u, false, false);
+                            16549648, false, false);
                     }
                     if (fieldId == 8250848) {
                         return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CSTR,
-                            8250848u, false, false);
+                            8250848, false, false);
                     }
                     break;
 
@@ -411,28 +411,28 @@ namespace VirtualServerDataContract {
             // appears exactly once.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> Fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             Fdefs.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CSTR, 
-                    8440290u, false, false));
+                    8440290, false, false));
 
             Fdefs.Add(new XmlManagedMsg.Fdef("vmRegion", XmlManagedMsg.PrimitiveType.CSTR, 
-                    8322187u, false, false));
+                    8322187, false, false));
             Fdefs.Add(new XmlManagedMsg.Fdef("vmZone", XmlManagedMsg.PrimitiveType.CSTR, 
-                    8811267u, false, false));
+                    8811267, false, false));
 
 
             Fdefs.Add(new XmlManagedMsg.Fdef("managedVM", XmlManagedMsg.PrimitiveType.BOOL, 
-                    12824214u, false, false));
+                    12824214, false, false));
 
 
             Fdefs.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CSTR, 
-                    8250848u, false, false));
+                    8250848, false, false));
 
 
             Fdefs.Add(new XmlManagedMsg.Fdef("volSnapMap", XmlManagedMsg.PrimitiveType.CLASS, 
-                    6978783u, true, false));
+                    6978783, true, false));
 
 
             Fdefs.Add(new XmlManagedMsg.Fdef("connectParams", XmlManagedMsg.PrimitiveType.CLASS, 
-                    16549648u, false, false));
+                    16549648, false, false));
 
 
             return Fdefs;

@@ -15,7 +15,7 @@ namespace VirtualServerDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("VirtualServer_VSCloudVolSnapMapping", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class VSCloudVolSnapMapping : VirtualServerDataContract.CSMessageBase {
+	public class VSCloudVolSnapMapping : CSMessageBase {
 		public bool managedDiskIdFieldSpecified = false;
 
 		public bool fileNameFieldSpecified = false;

@@ -173,10 +173,10 @@ namespace VirtualServerDataContract
             {
                 case 1:
                     if (fieldId == (int)FdefEnum.VirtualServer_OracleCloudDiskMetadata_storageType)
-                        return new Fdef("storageType", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_OracleCloudDiskMetadata_storageType, false, false);
+                        return new Fdef("storageType", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_OracleCloudDiskMetadata_storageType, false, false);
 
                     if (fieldId == (int)FdefEnum.VirtualServer_OracleCloudDiskMetadata_tags)
-                        return new Fdef("tags", PrimitiveType.COMPLEX, (uint)FdefEnum.VirtualServer_OracleCloudDiskMetadata_tags, true, false);
+                        return new Fdef("tags", PrimitiveType.COMPLEX, (int)FdefEnum.VirtualServer_OracleCloudDiskMetadata_tags, true, false);
 
                     break;
             }
@@ -189,8 +189,8 @@ namespace VirtualServerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("storageType", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_OracleCloudDiskMetadata_storageType, false, false));
-            fields.Add(new Fdef("tags", PrimitiveType.COMPLEX, (uint)FdefEnum.VirtualServer_OracleCloudDiskMetadata_tags, true, false));
+            fields.Add(new Fdef("storageType", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_OracleCloudDiskMetadata_storageType, false, false));
+            fields.Add(new Fdef("tags", PrimitiveType.COMPLEX, (int)FdefEnum.VirtualServer_OracleCloudDiskMetadata_tags, true, false));
             return fields;
         }
 
@@ -384,11 +384,11 @@ namespace VirtualServerDataContract
             {
                 case 1:
                     if (fieldId == (int)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskType)
-                        return new Fdef("diskType", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskType, false, false);
+                        return new Fdef("diskType", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskType, false, false);
                     break;
                 case 7:
                     if (fieldId == (int)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskConfig)
-                        return new Fdef("diskConfig", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskConfig, false, false);
+                        return new Fdef("diskConfig", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskConfig, false, false);
                     break;
             }
             return null;
@@ -401,8 +401,8 @@ namespace VirtualServerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("diskConfig", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskConfig, false, false));
-            fields.Add(new Fdef("diskType", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskType, false, false));
+            fields.Add(new Fdef("diskConfig", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskConfig, false, false));
+            fields.Add(new Fdef("diskType", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_GoogleCloudDiskMetadata_diskType, false, false));
             return fields;
         }
 
@@ -672,18 +672,18 @@ namespace VirtualServerDataContract
             {
                 case 0:
                     if (fieldId == (int)FdefEnum.VirtualServer_VMReferencePointInfo_lastUsedReferencePoint)
-                        return new Fdef("lastUsedReferencePoint", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_lastUsedReferencePoint, false, false);
+                        return new Fdef("lastUsedReferencePoint", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_VMReferencePointInfo_lastUsedReferencePoint, false, false);
                     break;
                 case 3:
                     if (fieldId == (int)FdefEnum.VirtualServer_VMReferencePointInfo_vmRefPointDiskInfo)
-                        return new Fdef("vmRefPointDiskInfo", PrimitiveType.COMPLEX, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_vmRefPointDiskInfo, true, false);
+                        return new Fdef("vmRefPointDiskInfo", PrimitiveType.COMPLEX, (int)FdefEnum.VirtualServer_VMReferencePointInfo_vmRefPointDiskInfo, true, false);
                     break;
                 case 7:
                     if (fieldId == (int)FdefEnum.VirtualServer_VMReferencePointInfo_lastIncrReferencePoint)
-                        return new Fdef("lastIncrReferencePoint", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_lastIncrReferencePoint, false, false);
+                        return new Fdef("lastIncrReferencePoint", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_VMReferencePointInfo_lastIncrReferencePoint, false, false);
 
                     if (fieldId == (int)FdefEnum.VirtualServer_VMReferencePointInfo_recentFullReferencePoint)
-                        return new Fdef("recentFullReferencePoint", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_recentFullReferencePoint, false, false);
+                        return new Fdef("recentFullReferencePoint", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_VMReferencePointInfo_recentFullReferencePoint, false, false);
                     break;
             }
             return null;
@@ -695,10 +695,10 @@ namespace VirtualServerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("lastUsedReferencePoint", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_lastUsedReferencePoint, false, false));
-            fields.Add(new Fdef("lastIncrReferencePoint", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_lastIncrReferencePoint, false, false));
-            fields.Add(new Fdef("recentFullReferencePoint", PrimitiveType.STRING, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_recentFullReferencePoint, false, false));
-            fields.Add(new Fdef("vmRefPointDiskInfo", PrimitiveType.COMPLEX, (uint)FdefEnum.VirtualServer_VMReferencePointInfo_vmRefPointDiskInfo, true, false));
+            fields.Add(new Fdef("lastUsedReferencePoint", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_VMReferencePointInfo_lastUsedReferencePoint, false, false));
+            fields.Add(new Fdef("lastIncrReferencePoint", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_VMReferencePointInfo_lastIncrReferencePoint, false, false));
+            fields.Add(new Fdef("recentFullReferencePoint", PrimitiveType.STRING, (int)FdefEnum.VirtualServer_VMReferencePointInfo_recentFullReferencePoint, false, false));
+            fields.Add(new Fdef("vmRefPointDiskInfo", PrimitiveType.COMPLEX, (int)FdefEnum.VirtualServer_VMReferencePointInfo_vmRefPointDiskInfo, true, false));
             return fields;
         }
 

@@ -14,7 +14,7 @@ namespace VirtualServerDataContract
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_ResourceGroup", Namespace = "", IsNullable = false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ResourceGroup : XmlManagedMsg.CSMessageBase
+    public class ResourceGroup : CSMessageBase
     {
         /// <summary>
         /// Backing store only. Writing it directly bypasses the property and leaves
@@ -250,7 +250,7 @@ namespace VirtualServerDataContract
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_OCITags", Namespace = "", IsNullable = false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OCITags : XmlManagedMsg.CSMessageBase
+    public class OCITags : CSMessageBase
     {
         private string tagValueField;
 
@@ -629,7 +629,7 @@ namespace VirtualServerDataContract
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_Compartment", Namespace = "", IsNullable = false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Compartment : XmlManagedMsg.CSMessageBase
+    public class Compartment : CSMessageBase
     {
         private string compartmentIdField;
 
@@ -893,7 +893,7 @@ namespace VirtualServerDataContract
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_CloudConfigContent", Namespace = "", IsNullable = false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudConfigContent : XmlManagedMsg.CSMessageBase
+    public class CloudConfigContent : CSMessageBase
     {
         /// <summary>
         /// These backing fields start null. getFieldValue substitutes an empty instance for null,

@@ -2,7 +2,6 @@ namespace VirtualServerDataContract {
     using System.Xml.Serialization;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
-    using CSMessageBase = XmlManagedMsg.CSMessageBase;
     using ListAttribute = XmlManagedMsg.ListAttribute;
     using PrimitiveType = XmlManagedMsg.PrimitiveType;
     using AttributeEnum = XmlManagedMsg.AttributeEnum;
@@ -834,13 +833,13 @@ namespace VirtualServerDataContract {
             switch((fieldId % 10)){
                 case 4:
                     if ((fieldId == 634264)){
-                        return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.NUMERIC, 634264, false, false);
+                        return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.UInt, 634264, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 8388597)){
                         // vmList is the only field whose fourth Fdef flag is true, matching its
-                        // ListAttribute and List type. jobid is NUMERIC to match its uint type.
+                        // ListAttribute and List type. jobid is UInt to match its uint type.
                         return new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.CUSTOM, 8388597, true, false);
                     }
                     return null;
@@ -850,7 +849,7 @@ namespace VirtualServerDataContract {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> v = new List<XmlManagedMsg.Fdef>();
-            v.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.NUMERIC, 634264, false, false));
+            v.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.UInt, 634264, false, false));
             v.Add(new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.CUSTOM, 8388597, true, false));
             return v;
         }

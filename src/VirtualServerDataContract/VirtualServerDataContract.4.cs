@@ -465,44 +465,44 @@ namespace VirtualServerDataContract {
                     if (fieldId == 1791563) {
                         // The fourth argument is true only for this field, which lines up with it
                         // being the one List member. Every other field passes false.
-                        return new XmlManagedMsg.Fdef("webServerClientNameList", XmlManagedMsg.PrimitiveType.String, 1791563u, true, false);
+                        return new XmlManagedMsg.Fdef("webServerClientNameList", XmlManagedMsg.PrimitiveType.String, 1791563, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 6292324) {
-                        return new XmlManagedMsg.Fdef("snapRestore", XmlManagedMsg.PrimitiveType.Boolean, 6292324u, false, false);
+                        return new XmlManagedMsg.Fdef("snapRestore", XmlManagedMsg.PrimitiveType.Boolean, 6292324, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 7398915) {
-                        return new XmlManagedMsg.Fdef("masterIndexAFileCTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 7398915u, false, false);
+                        return new XmlManagedMsg.Fdef("masterIndexAFileCTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 7398915, false, false);
                     }
                     if (fieldId == 7307625) {
-                        return new XmlManagedMsg.Fdef("masterIndexArchiveFileId", XmlManagedMsg.PrimitiveType.UnsignedLong, 7307625u, false, false);
+                        return new XmlManagedMsg.Fdef("masterIndexArchiveFileId", XmlManagedMsg.PrimitiveType.UnsignedLong, 7307625, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 11268026) {
-                        return new XmlManagedMsg.Fdef("totalNumVMs", XmlManagedMsg.PrimitiveType.Integer, 11268026u, false, false);
+                        return new XmlManagedMsg.Fdef("totalNumVMs", XmlManagedMsg.PrimitiveType.Integer, 11268026, false, false);
                     }
                     if (fieldId == 13903746) {
-                        return new XmlManagedMsg.Fdef("isTapeRestore", XmlManagedMsg.PrimitiveType.Boolean, 13903746u, false, false);
+                        return new XmlManagedMsg.Fdef("isTapeRestore", XmlManagedMsg.PrimitiveType.Boolean, 13903746, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 13433848) {
-                        return new XmlManagedMsg.Fdef("isCloudBurstMode", XmlManagedMsg.PrimitiveType.Boolean, 13433848u, false, false);
+                        return new XmlManagedMsg.Fdef("isCloudBurstMode", XmlManagedMsg.PrimitiveType.Boolean, 13433848, false, false);
                     }
                     if (fieldId == 12170838) {
-                        return new XmlManagedMsg.Fdef("indexMediaAgentMangledName", XmlManagedMsg.PrimitiveType.String, 12170838u, false, false);
+                        return new XmlManagedMsg.Fdef("indexMediaAgentMangledName", XmlManagedMsg.PrimitiveType.String, 12170838, false, false);
                     }
                     if (fieldId == 10474288) {
-                        return new XmlManagedMsg.Fdef("isAutoScaleEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10474288u, false, false);
+                        return new XmlManagedMsg.Fdef("isAutoScaleEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10474288, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 10576699) {
-                        return new XmlManagedMsg.Fdef("isDynamicStreamLimitEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10576699u, false, false);
+                        return new XmlManagedMsg.Fdef("isDynamicStreamLimitEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10576699, false, false);
                     }
                     return null;
                 default:
@@ -516,16 +516,16 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("totalNumVMs", XmlManagedMsg.PrimitiveType.Integer, 11268026u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("masterIndexAFileCTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 7398915u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("snapRestore", XmlManagedMsg.PrimitiveType.Boolean, 6292324u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isCloudBurstMode", XmlManagedMsg.PrimitiveType.Boolean, 13433848u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("masterIndexArchiveFileId", XmlManagedMsg.PrimitiveType.UnsignedLong, 7307625u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isTapeRestore", XmlManagedMsg.PrimitiveType.Boolean, 13903746u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isDynamicStreamLimitEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10576699u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("indexMediaAgentMangledName", XmlManagedMsg.PrimitiveType.String, 12170838u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isAutoScaleEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10474288u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("webServerClientNameList", XmlManagedMsg.PrimitiveType.String, 1791563u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("totalNumVMs", XmlManagedMsg.PrimitiveType.Integer, 11268026, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("masterIndexAFileCTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 7398915, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("snapRestore", XmlManagedMsg.PrimitiveType.Boolean, 6292324, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isCloudBurstMode", XmlManagedMsg.PrimitiveType.Boolean, 13433848, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("masterIndexArchiveFileId", XmlManagedMsg.PrimitiveType.UnsignedLong, 7307625, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isTapeRestore", XmlManagedMsg.PrimitiveType.Boolean, 13903746, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isDynamicStreamLimitEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10576699, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("indexMediaAgentMangledName", XmlManagedMsg.PrimitiveType.String, 12170838, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isAutoScaleEnabled", XmlManagedMsg.PrimitiveType.Boolean, 10474288, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("webServerClientNameList", XmlManagedMsg.PrimitiveType.String, 1791563, true, false));
             return fields;
         }
 
@@ -730,12 +730,12 @@ namespace VirtualServerDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 2429041) {
-                        return new XmlManagedMsg.Fdef("changeIdMap", XmlManagedMsg.PrimitiveType.String, 2429041u, false, false);
+                        return new XmlManagedMsg.Fdef("changeIdMap", XmlManagedMsg.PrimitiveType.String, 2429041, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 7118876) {
-                        return new XmlManagedMsg.Fdef("shadowMap", XmlManagedMsg.PrimitiveType.String, 7118876u, false, false);
+                        return new XmlManagedMsg.Fdef("shadowMap", XmlManagedMsg.PrimitiveType.String, 7118876, false, false);
                     }
                     return null;
             }
@@ -744,8 +744,8 @@ namespace VirtualServerDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("shadowMap", XmlManagedMsg.PrimitiveType.String, 7118876u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("changeIdMap", XmlManagedMsg.PrimitiveType.String, 2429041u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("shadowMap", XmlManagedMsg.PrimitiveType.String, 7118876, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("changeIdMap", XmlManagedMsg.PrimitiveType.String, 2429041, false, false));
             return fields;
         }
 

@@ -387,40 +387,40 @@ namespace VirtualServerDataContract {
             switch(fieldId%10) {
                 case 0:
                     if (fieldId == 8440290) {
-                        return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290U, false, false);
+                        return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290, false, false);
                     }
                     if (fieldId == 13576150) {
-                        return new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 13576150U, false, false);
+                        return new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 13576150, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 1087632) {
-                        return new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 1087632U, false, false);
+                        return new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 1087632, false, false);
                     }
                     if (fieldId == 7230162) {
                         // filterType is the only field here described as IntEnum32 with the final
                         // flag true.
-                        return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.IntEnum32, 7230162U, false, true);
+                        return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.IntEnum32, 7230162, false, true);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11309425) {
-                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.CharString, 11309425U, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.CharString, 11309425, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 576376) {
-                        return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CharString, 576376U, false, false);
+                        return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CharString, 576376, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 15359487) {
-                        return new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Message, 15359487U, true, false);
+                        return new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Message, 15359487, true, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 8250848) {
-                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848U, false, false);
+                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848, false, false);
                     }
                     return null;
                 default:
@@ -433,14 +433,14 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> res = new List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CharString, 576376U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 1087632U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 13576150U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.IntEnum32, 7230162U, false, true));
-            res.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.CharString, 11309425U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Message, 15359487U, true, false));
+            res.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CharString, 576376, false, false));
+            res.Add(new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 1087632, false, false));
+            res.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290, false, false));
+            res.Add(new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.BoolFalseTrue, 13576150, false, false));
+            res.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.IntEnum32, 7230162, false, true));
+            res.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848, false, false));
+            res.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.CharString, 11309425, false, false));
+            res.Add(new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Message, 15359487, true, false));
             return res;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -789,27 +789,27 @@ namespace VirtualServerDataContract {
             switch(fieldId%10) {
                 case 0:
                     if (fieldId == 8440290) {
-                        return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290U, false, false);
+                        return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290, false, false);
                     }
                     if (fieldId == 11961080) {
-                        return new XmlManagedMsg.Fdef("strreserved1", XmlManagedMsg.PrimitiveType.CharString, 11961080U, false, false);
+                        return new XmlManagedMsg.Fdef("strreserved1", XmlManagedMsg.PrimitiveType.CharString, 11961080, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11082715) {
-                        return new XmlManagedMsg.Fdef("diskList", XmlManagedMsg.PrimitiveType.Message, 11082715U, true, false);
+                        return new XmlManagedMsg.Fdef("diskList", XmlManagedMsg.PrimitiveType.Message, 11082715, true, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 8250848) {
-                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848U, false, false);
+                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 9689609) {
                         // reserved1 is carried as an unsigned 64-bit value, matching its ulong
                         // property.
-                        return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int64Unsigned, 9689609U, false, false);
+                        return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int64Unsigned, 9689609, false, false);
                     }
                     return null;
                 default:
@@ -822,11 +822,11 @@ namespace VirtualServerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> res = new List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int64Unsigned, 9689609U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("strreserved1", XmlManagedMsg.PrimitiveType.CharString, 11961080U, false, false));
-            res.Add(new XmlManagedMsg.Fdef("diskList", XmlManagedMsg.PrimitiveType.Message, 11082715U, true, false));
+            res.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.CharString, 8440290, false, false));
+            res.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int64Unsigned, 9689609, false, false));
+            res.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.CharString, 8250848, false, false));
+            res.Add(new XmlManagedMsg.Fdef("strreserved1", XmlManagedMsg.PrimitiveType.CharString, 11961080, false, false));
+            res.Add(new XmlManagedMsg.Fdef("diskList", XmlManagedMsg.PrimitiveType.Message, 11082715, true, false));
             return res;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -998,7 +998,7 @@ namespace VirtualServerDataContract {
             switch(fieldId%10) {
                 case 8:
                     if (fieldId == 1080188) {
-                        return new XmlManagedMsg.Fdef("vmCBTList", XmlManagedMsg.PrimitiveType.Message, 1080188U, true, false);
+                        return new XmlManagedMsg.Fdef("vmCBTList", XmlManagedMsg.PrimitiveType.Message, 1080188, true, false);
                     }
                     return null;
                 default:
@@ -1007,7 +1007,7 @@ namespace VirtualServerDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> res = new List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("vmCBTList", XmlManagedMsg.PrimitiveType.Message, 1080188U, true, false));
+            res.Add(new XmlManagedMsg.Fdef("vmCBTList", XmlManagedMsg.PrimitiveType.Message, 1080188, true, false));
             return res;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

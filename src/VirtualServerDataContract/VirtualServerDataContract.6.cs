@@ -2,7 +2,6 @@ namespace VirtualServerDataContract {
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
     using System.Runtime.Serialization;
     
     

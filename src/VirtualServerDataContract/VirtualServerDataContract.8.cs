@@ -391,7 +391,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -404,7 +404,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -417,7 +417,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -430,7 +430,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -443,7 +443,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -456,7 +456,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -467,7 +467,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -864,7 +864,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -875,7 +875,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("AFilesCached"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case XmlManagedMsg.AttributeEnum.LIST:
                         return new ListAttribute("long");
@@ -890,7 +890,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("RestoreJobIds"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case XmlManagedMsg.AttributeEnum.LIST:
                         return new ListAttribute("long");
@@ -905,7 +905,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -918,7 +918,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();
@@ -931,7 +931,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
             {
                 switch (attributeName)
                 {
-                    case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new IMWSDataMember();

@@ -381,7 +381,7 @@ namespace VirtualServerDataContract {
 
         /// <summary>
         /// Map-valued members are written as unqualified child elements rather than attributes.
-        /// getFieldDef reports them as ByteArray, not as lists.
+        /// getFieldDef reports them as Msg, not as lists.
         /// </summary>
         [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
         [DataMember]
@@ -1925,7 +1925,7 @@ namespace VirtualServerDataContract {
 
       public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
           // Returns null for an unknown id. The fourth Fdef argument is true exactly for the list
-          // fields (the string lists and vifList). Maps and nested records are typed ByteArray
+          // fields (the string lists and vifList). Maps and nested records are typed Msg
           // with false.
           switch (fieldId%10) {
           case  0:
@@ -1937,7 +1937,7 @@ namespace VirtualServerDataContract {
                   return new XmlManagedMsg.Fdef("vtpm_uuids", XmlManagedMsg.PrimitiveType.String,
                      2831380, true, false);
               case  6555180:
-                  return new XmlManagedMsg.Fdef("vmmetrics", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("vmmetrics", XmlManagedMsg.PrimitiveType.Msg,
                      6555180, false, false);
               case  854850:
                   return new XmlManagedMsg.Fdef("actions_after_crash", XmlManagedMsg.PrimitiveType.String,
@@ -1950,7 +1950,7 @@ namespace VirtualServerDataContract {
                   return new XmlManagedMsg.Fdef("is_a_snapshot", XmlManagedMsg.PrimitiveType.Boolean,
                      10300951, false, false);
               case  4727891:
-                  return new XmlManagedMsg.Fdef("hvm_boot_params", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("hvm_boot_params", XmlManagedMsg.PrimitiveType.Msg,
                      4727891, false, false);
               case  3461531:
                   return new XmlManagedMsg.Fdef("affinity_host_uuid", XmlManagedMsg.PrimitiveType.String,
@@ -1987,7 +1987,7 @@ namespace VirtualServerDataContract {
                   return new XmlManagedMsg.Fdef("pv_legacy_args", XmlManagedMsg.PrimitiveType.String,
                      9772762, false, false);
               case  12271852:
-                  return new XmlManagedMsg.Fdef("last_boot_cpu_flags", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("last_boot_cpu_flags", XmlManagedMsg.PrimitiveType.Msg,
                      12271852, false, false);
               case  7853442:
                   return new XmlManagedMsg.Fdef("pv_ramdisk", XmlManagedMsg.PrimitiveType.String,
@@ -2000,7 +2000,7 @@ namespace VirtualServerDataContract {
                   return new XmlManagedMsg.Fdef("snapshot_uuids", XmlManagedMsg.PrimitiveType.String,
                      13654493, true, false);
               case  12413043:
-                  return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Msg,
                      12413043, false, false);
               case  7388193:
                   return new XmlManagedMsg.Fdef("resident_on_host_uuid", XmlManagedMsg.PrimitiveType.String,
@@ -2019,7 +2019,7 @@ namespace VirtualServerDataContract {
                   return new XmlManagedMsg.Fdef("pv_bootloader_args", XmlManagedMsg.PrimitiveType.String,
                      11919134, false, false);
               case  16626244:
-                  return new XmlManagedMsg.Fdef("vcpus_params", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("vcpus_params", XmlManagedMsg.PrimitiveType.Msg,
                      16626244, false, false);
               case  10002214:
                   return new XmlManagedMsg.Fdef("memory_dynamic_max", XmlManagedMsg.PrimitiveType.Int64,
@@ -2028,21 +2028,20 @@ namespace VirtualServerDataContract {
                   return new XmlManagedMsg.Fdef("vcpus_max", XmlManagedMsg.PrimitiveType.Int64,
                      8508774, false, false);
               case  11222364:
-                  return new XmlManagedMsg.Fdef("guest_metrics", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("guest_metrics", XmlManagedMsg.PrimitiveType.Msg,
                      11222364, false, false);
               }
               break;
           case  5:
               switch (fieldId) {
               case  11677225:
-                  return new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.Msg,
                      11677225, false, false);
               case  16596015:
                   return new XmlManagedMsg.Fdef("vcpus_at_startup", XmlManagedMsg.PrimitiveType.Int64,
                      16596015, false, false);
               case  895825:
-                  // vifList is the only field that is both ByteArray-typed and marked as a list.
-                  return new XmlManagedMsg.Fdef("vifList", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("vifList", XmlManagedMsg.PrimitiveType.Msg,
                      895825, true, false);
               case  11880925:
                   return new XmlManagedMsg.Fdef("domid", XmlManagedMsg.PrimitiveType.Int64,
@@ -2133,7 +2132,7 @@ namespace VirtualServerDataContract {
                   return new XmlManagedMsg.Fdef("vbd_uuids", XmlManagedMsg.PrimitiveType.String,
                      7431249, true, false);
               case  7532369:
-                  return new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.ByteArray,
+                  return new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.Msg,
                      7532369, false, false);
               }
               break;
@@ -2192,20 +2191,20 @@ namespace VirtualServerDataContract {
             fdefs.Add(new XmlManagedMsg.Fdef("console_uuids", XmlManagedMsg.PrimitiveType.String, 3747632, true,  false));
             fdefs.Add(new XmlManagedMsg.Fdef("vif_uuids", XmlManagedMsg.PrimitiveType.String, 6690028, true,  false));
             fdefs.Add(new XmlManagedMsg.Fdef("snapshot_uuids", XmlManagedMsg.PrimitiveType.String, 13654493, true,  false));
-            fdefs.Add(new XmlManagedMsg.Fdef("hvm_boot_params", XmlManagedMsg.PrimitiveType.ByteArray, 4727891,  false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.ByteArray, 11677225,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("hvm_boot_params", XmlManagedMsg.PrimitiveType.Msg, 4727891,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("xenstore_data", XmlManagedMsg.PrimitiveType.Msg, 11677225,  false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("vbd_uuids", XmlManagedMsg.PrimitiveType.String, 7431249, true,  false));
-            fdefs.Add(new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.ByteArray, 7532369,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("other_config", XmlManagedMsg.PrimitiveType.Msg, 7532369,  false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.String, 3552281, true,  false));
-            fdefs.Add(new XmlManagedMsg.Fdef("vcpus_params", XmlManagedMsg.PrimitiveType.ByteArray, 16626244,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("vcpus_params", XmlManagedMsg.PrimitiveType.Msg, 16626244,  false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("vtpm_uuids", XmlManagedMsg.PrimitiveType.String, 2831380, true,  false));
             fdefs.Add(new XmlManagedMsg.Fdef("crash_dump_uuids", XmlManagedMsg.PrimitiveType.String, 6409637, true,  false));
-            fdefs.Add(new XmlManagedMsg.Fdef("vmmetrics", XmlManagedMsg.PrimitiveType.ByteArray, 6555180,  false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.ByteArray, 12413043,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("vmmetrics", XmlManagedMsg.PrimitiveType.Msg, 6555180,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Msg, 12413043,  false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("blobs_map", XmlManagedMsg.PrimitiveType.String, 12676627, true,  false));
-            fdefs.Add(new XmlManagedMsg.Fdef("last_boot_cpu_flags", XmlManagedMsg.PrimitiveType.ByteArray, 12271852,  false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("vifList", XmlManagedMsg.PrimitiveType.ByteArray, 895825, true,  false));
-            fdefs.Add(new XmlManagedMsg.Fdef("guest_metrics", XmlManagedMsg.PrimitiveType.ByteArray, 11222364,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("last_boot_cpu_flags", XmlManagedMsg.PrimitiveType.Msg, 12271852,  false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("vifList", XmlManagedMsg.PrimitiveType.Msg, 895825, true,  false));
+            fdefs.Add(new XmlManagedMsg.Fdef("guest_metrics", XmlManagedMsg.PrimitiveType.Msg, 11222364,  false, false));
             return fdefs;
        }
 

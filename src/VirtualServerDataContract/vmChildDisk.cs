@@ -295,8 +295,8 @@ namespace VirtualServerDataContract {
         /// Reports the class name and namespace to the message layer, along with a numeric class
         /// id. These strings must stay equal to the C# class name and namespace.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("vmChildDisk", "VirtualServerDataContract", 443430882);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("vmChildDisk", "VirtualServerDataContract", 443430882);
         }
         
         /// <summary>
@@ -533,7 +533,7 @@ namespace VirtualServerDataContract {
         /// is repeated as an unsigned literal and must equal the case label. Returns null for an
         /// unknown id.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
@@ -541,9 +541,9 @@ namespace VirtualServerDataContract {
                             // The two trailing false arguments are the same for every field in
                             // this class. Keep them consistent with the matching entry in
                             // getAllFields.
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.BOOLEAN, 10235990U, false, false);
+                            return new XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsg.PrimitiveType.BOOLEAN, 10235990, false, false);
                         case 13147060:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.BOOLEAN, 13147060U, false, false);
+                            return new XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsg.PrimitiveType.BOOLEAN, 13147060, false, false);
                         default:
                             break;
                     }
@@ -551,11 +551,11 @@ namespace VirtualServerDataContract {
                 case 1:
                     switch (fieldId) {
                         case 3786361:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 3786361U, false, false);
+                            return new XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsg.PrimitiveType.STRING, 3786361, false, false);
                         case 16671511:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 16671511U, false, false);
+                            return new XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsg.PrimitiveType.STRING, 16671511, false, false);
                         case 15667461:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("nDiskType", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.INT, 15667461U, false, false);
+                            return new XmlManagedMsg.Fdef("nDiskType", XmlManagedMsg.PrimitiveType.INT, 15667461, false, false);
                         default:
                             break;
                     }
@@ -563,9 +563,9 @@ namespace VirtualServerDataContract {
                 case 3:
                     switch (fieldId) {
                         case 14157583:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.LONG, 14157583U, false, false);
+                            return new XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14157583, false, false);
                         case 14390053:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.LONG, 14390053U, false, false);
+                            return new XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14390053, false, false);
                         default:
                             break;
                     }
@@ -573,11 +573,11 @@ namespace VirtualServerDataContract {
                 case 7:
                     switch (fieldId) {
                         case 1915567:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 1915567U, false, false);
+                            return new XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 1915567, false, false);
                         case 11060767:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.ULONG, 11060767U, false, false);
+                            return new XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsg.PrimitiveType.ULONG, 11060767, false, false);
                         case 5886437:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("backupFlags", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.ULONG, 5886437U, false, false);
+                            return new XmlManagedMsg.Fdef("backupFlags", XmlManagedMsg.PrimitiveType.ULONG, 5886437, false, false);
                         default:
                             break;
                     }
@@ -585,7 +585,7 @@ namespace VirtualServerDataContract {
                 case 8:
                     switch (fieldId) {
                         case 2885448:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 2885448U, false, false);
+                            return new XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsg.PrimitiveType.STRING, 2885448, false, false);
                         default:
                             break;
                     }
@@ -593,7 +593,7 @@ namespace VirtualServerDataContract {
                 case 9:
                     switch (fieldId) {
                         case 7265279:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 7265279U, false, false);
+                            return new XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsg.PrimitiveType.STRING, 7265279, false, false);
                         default:
                             break;
                     }
@@ -607,20 +607,20 @@ namespace VirtualServerDataContract {
         /// declaration order of the properties, not the grouping used by the switch statements.
         /// Each entry must equal what getFieldDef returns for the same id.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 3786361U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 7265279U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 1915567U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 2885448U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.LONG, 14157583U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.ULONG, 11060767U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.STRING, 16671511U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("nDiskType", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.INT, 15667461U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.BOOLEAN, 10235990U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.BOOLEAN, 13147060U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("backupFlags", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.ULONG, 5886437U, false, false));
-            fields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.LONG, 14390053U, false, false));
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsg.PrimitiveType.STRING, 3786361, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsg.PrimitiveType.STRING, 7265279, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 1915567, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsg.PrimitiveType.STRING, 2885448, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14157583, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsg.PrimitiveType.ULONG, 11060767, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsg.PrimitiveType.STRING, 16671511, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nDiskType", XmlManagedMsg.PrimitiveType.INT, 15667461, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsg.PrimitiveType.BOOLEAN, 10235990, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsg.PrimitiveType.BOOLEAN, 13147060, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupFlags", XmlManagedMsg.PrimitiveType.ULONG, 5886437, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14390053, false, false));
             return fields;
         }
         
@@ -629,7 +629,7 @@ namespace VirtualServerDataContract {
         /// the XmlAttribute and DataMember attributes on the properties. Any other attribute kind,
         /// or an unknown id, returns null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
@@ -637,19 +637,19 @@ namespace VirtualServerDataContract {
                             // Each inner switch returns on every path, so control never falls
                             // through to the next case label.
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 13147060:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -661,28 +661,28 @@ namespace VirtualServerDataContract {
                     switch (fieldId) {
                         case 3786361:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 16671511:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 15667461:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -694,19 +694,19 @@ namespace VirtualServerDataContract {
                     switch (fieldId) {
                         case 14157583:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 14390053:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -718,28 +718,28 @@ namespace VirtualServerDataContract {
                     switch (fieldId) {
                         case 1915567:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 11060767:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 5886437:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -751,10 +751,10 @@ namespace VirtualServerDataContract {
                     switch (fieldId) {
                         case 2885448:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -766,10 +766,10 @@ namespace VirtualServerDataContract {
                     switch (fieldId) {
                         case 7265279:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
+                                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ATTR:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTR:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -786,13 +786,13 @@ namespace VirtualServerDataContract {
         /// must match the XmlRoot attribute at the top of the class. Any other attribute kind
         /// returns null.
         /// </summary>
-        public override System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DATACONTRACT_ATTR:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTR:
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT_ATTR:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTR:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.SYSTEM_XML_ROOT_ATTR:
+                case XmlManagedMsg.AttributeEnum.SYSTEM_XML_ROOT_ATTR:
                     // IsNullable = false matches the class-level XmlRoot attribute.
                     return new System.Xml.Serialization.XmlRootAttribute("VirtualServer_vmChildDisk") { Namespace = "", IsNullable = false };
             }

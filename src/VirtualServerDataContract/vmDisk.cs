@@ -4,9 +4,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.Serialization;
-using CSMessageBase  = XmlManagedMsg.CSMessageBase;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
-using AttributeEnums = XmlManagedMsg.AttributeEnums;
 using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
 using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
 using ListAttribute = XmlManagedMsg.ListAttribute;
@@ -955,7 +953,7 @@ public class vmDisk : CSMessageBase {
     /// Changing any of them changes how the type is recognized.
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef() {
-        return new XmlManagedMsg.Cdef("vmDisk", "VirtualServerDataContract", 444357876u);
+        return new XmlManagedMsg.Cdef("vmDisk", "VirtualServerDataContract", 444357876);
     }
 
     /// <summary>
@@ -1557,189 +1555,189 @@ public class vmDisk : CSMessageBase {
         switch (fieldId%10) {
             case 0:
             if (fieldId == 10235990u) {
-                return new XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsg.PrimitiveType.BOOL, 10235990u, false, false);
+                return new XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsg.PrimitiveType.BOOL, 10235990, false, false);
             }
 
             if (fieldId == 16731570u) {
-                return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.STRING, 16731570u, false, false);
+                return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.STRING, 16731570, false, false);
             }
 
             if (fieldId == 13147060u) {
-                return new XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsg.PrimitiveType.BOOL, 13147060u, false, false);
+                return new XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsg.PrimitiveType.BOOL, 13147060, false, false);
             }
 
             break;
             case 1:
             if (fieldId == 3786361u) {
-                return new XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsg.PrimitiveType.STRING, 3786361u, false, false);
+                return new XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsg.PrimitiveType.STRING, 3786361, false, false);
             }
 
             if (fieldId == 16419311u) {
-                return new XmlManagedMsg.Fdef("strCreatedDiskId", XmlManagedMsg.PrimitiveType.STRING, 16419311u, false, false);
+                return new XmlManagedMsg.Fdef("strCreatedDiskId", XmlManagedMsg.PrimitiveType.STRING, 16419311, false, false);
             }
 
             if (fieldId == 16671511u) {
-                return new XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsg.PrimitiveType.STRING, 16671511u, false, false);
+                return new XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsg.PrimitiveType.STRING, 16671511, false, false);
             }
 
             if (fieldId == 15667461u) {
-                return new XmlManagedMsg.Fdef("nDiskType", XmlManagedMsg.PrimitiveType.INT, 15667461u, false, false);
+                return new XmlManagedMsg.Fdef("nDiskType", XmlManagedMsg.PrimitiveType.INT, 15667461, false, false);
             }
 
             if (fieldId == 3552281u) {
                 // CLASS here means each list item is a message object. Matching instances come
                 // from getElementInstance.
-                return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281u, true, false);
+                return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false);
             }
 
             if (fieldId == 10139181u) {
-                return new XmlManagedMsg.Fdef("bDiskBlockInfoCollected", XmlManagedMsg.PrimitiveType.BOOL, 10139181u, false, false);
+                return new XmlManagedMsg.Fdef("bDiskBlockInfoCollected", XmlManagedMsg.PrimitiveType.BOOL, 10139181, false, false);
             }
 
             break;
             case 2:
             if (fieldId == 13429002u) {
-                return new XmlManagedMsg.Fdef("isPremiumDisk", XmlManagedMsg.PrimitiveType.BOOL, 13429002u, false, false);
+                return new XmlManagedMsg.Fdef("isPremiumDisk", XmlManagedMsg.PrimitiveType.BOOL, 13429002, false, false);
             }
 
             break;
             case 3:
             if (fieldId == 8067323u) {
-                return new XmlManagedMsg.Fdef("nUnitNumber", XmlManagedMsg.PrimitiveType.INT, 8067323u, false, false);
+                return new XmlManagedMsg.Fdef("nUnitNumber", XmlManagedMsg.PrimitiveType.INT, 8067323, false, false);
             }
 
             if (fieldId == 14588183u) {
-                return new XmlManagedMsg.Fdef("childDiskList", XmlManagedMsg.PrimitiveType.CLASS, 14588183u, true, false);
+                return new XmlManagedMsg.Fdef("childDiskList", XmlManagedMsg.PrimitiveType.CLASS, 14588183, true, false);
             }
 
             if (fieldId == 8169513u) {
                 // A list of plain strings, so it uses STRING with the list flag and has no entry
                 // in getElementInstance.
-                return new XmlManagedMsg.Fdef("changeIdList", XmlManagedMsg.PrimitiveType.STRING, 8169513u, true, false);
+                return new XmlManagedMsg.Fdef("changeIdList", XmlManagedMsg.PrimitiveType.STRING, 8169513, true, false);
             }
 
             if (fieldId == 14157583u) {
-                return new XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14157583u, false, false);
+                return new XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14157583, false, false);
             }
 
             if (fieldId == 10921853u) {
-                return new XmlManagedMsg.Fdef("mapContent", XmlManagedMsg.PrimitiveType.CLASS, 10921853u, true, false);
+                return new XmlManagedMsg.Fdef("mapContent", XmlManagedMsg.PrimitiveType.CLASS, 10921853, true, false);
             }
 
             if (fieldId == 14390053u) {
-                return new XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14390053u, false, false);
+                return new XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14390053, false, false);
             }
 
             break;
             case 4:
             if (fieldId == 1556754u) {
-                return new XmlManagedMsg.Fdef("nDiskProvisioningType", XmlManagedMsg.PrimitiveType.INT, 1556754u, false, false);
+                return new XmlManagedMsg.Fdef("nDiskProvisioningType", XmlManagedMsg.PrimitiveType.INT, 1556754, false, false);
             }
 
             if (fieldId == 16495904u) {
-                return new XmlManagedMsg.Fdef("bIsPersistentDisk", XmlManagedMsg.PrimitiveType.BOOL, 16495904u, false, false);
+                return new XmlManagedMsg.Fdef("bIsPersistentDisk", XmlManagedMsg.PrimitiveType.BOOL, 16495904, false, false);
             }
 
             if (fieldId == 3196314u) {
-                return new XmlManagedMsg.Fdef("strDiskAccessURI", XmlManagedMsg.PrimitiveType.STRING, 3196314u, false, false);
+                return new XmlManagedMsg.Fdef("strDiskAccessURI", XmlManagedMsg.PrimitiveType.STRING, 3196314, false, false);
             }
 
             if (fieldId == 8341074u) {
-                return new XmlManagedMsg.Fdef("isManagedDisk", XmlManagedMsg.PrimitiveType.BOOL, 8341074u, false, false);
+                return new XmlManagedMsg.Fdef("isManagedDisk", XmlManagedMsg.PrimitiveType.BOOL, 8341074, false, false);
             }
 
             break;
             case 5:
             if (fieldId == 2058225u) {
-                return new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.STRING, 2058225u, false, false);
+                return new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.STRING, 2058225, false, false);
             }
 
             break;
             case 6:
             if (fieldId == 959106u) {
-                return new XmlManagedMsg.Fdef("iscsiSessionId", XmlManagedMsg.PrimitiveType.STRING, 959106u, false, false);
+                return new XmlManagedMsg.Fdef("iscsiSessionId", XmlManagedMsg.PrimitiveType.STRING, 959106, false, false);
             }
 
             break;
             case 7:
             if (fieldId == 4783947u) {
-                return new XmlManagedMsg.Fdef("isOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 4783947u, false, false);
+                return new XmlManagedMsg.Fdef("isOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 4783947, false, false);
             }
 
             if (fieldId == 3692127u) {
-                return new XmlManagedMsg.Fdef("nControllerBusNumber", XmlManagedMsg.PrimitiveType.INT, 3692127u, false, false);
+                return new XmlManagedMsg.Fdef("nControllerBusNumber", XmlManagedMsg.PrimitiveType.INT, 3692127, false, false);
             }
 
             if (fieldId == 1077567u) {
-                return new XmlManagedMsg.Fdef("extentsRestored", XmlManagedMsg.PrimitiveType.LONG, 1077567u, false, false);
+                return new XmlManagedMsg.Fdef("extentsRestored", XmlManagedMsg.PrimitiveType.LONG, 1077567, false, false);
             }
 
             if (fieldId == 3578247u) {
-                return new XmlManagedMsg.Fdef("strControllerType", XmlManagedMsg.PrimitiveType.STRING, 3578247u, false, false);
+                return new XmlManagedMsg.Fdef("strControllerType", XmlManagedMsg.PrimitiveType.STRING, 3578247, false, false);
             }
 
             if (fieldId == 1915567u) {
-                return new XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 1915567u, false, false);
+                return new XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 1915567, false, false);
             }
 
             if (fieldId == 11060767u) {
-                return new XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsg.PrimitiveType.ULONG, 11060767u, false, false);
+                return new XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsg.PrimitiveType.ULONG, 11060767, false, false);
             }
 
             if (fieldId == 5886437u) {
-                return new XmlManagedMsg.Fdef("backupFlags", XmlManagedMsg.PrimitiveType.ULONG, 5886437u, false, false);
+                return new XmlManagedMsg.Fdef("backupFlags", XmlManagedMsg.PrimitiveType.ULONG, 5886437, false, false);
             }
 
             if (fieldId == 6468957u) {
-                return new XmlManagedMsg.Fdef("targetPortal", XmlManagedMsg.PrimitiveType.STRING, 6468957u, false, false);
+                return new XmlManagedMsg.Fdef("targetPortal", XmlManagedMsg.PrimitiveType.STRING, 6468957, false, false);
             }
 
             break;
             case 8:
             if (fieldId == 104518u) {
-                return new XmlManagedMsg.Fdef("iqn", XmlManagedMsg.PrimitiveType.STRING, 104518u, false, false);
+                return new XmlManagedMsg.Fdef("iqn", XmlManagedMsg.PrimitiveType.STRING, 104518, false, false);
             }
 
             if (fieldId == 2885448u) {
-                return new XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsg.PrimitiveType.STRING, 2885448u, false, false);
+                return new XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsg.PrimitiveType.STRING, 2885448, false, false);
             }
 
             if (fieldId == 10538768u) {
-                return new XmlManagedMsg.Fdef("strSnapshotId", XmlManagedMsg.PrimitiveType.STRING, 10538768u, false, false);
+                return new XmlManagedMsg.Fdef("strSnapshotId", XmlManagedMsg.PrimitiveType.STRING, 10538768, false, false);
             }
 
             if (fieldId == 12560258u) {
-                return new XmlManagedMsg.Fdef("bEncrypted", XmlManagedMsg.PrimitiveType.BOOL, 12560258u, false, false);
+                return new XmlManagedMsg.Fdef("bEncrypted", XmlManagedMsg.PrimitiveType.BOOL, 12560258, false, false);
             }
 
             break;
             case 9:
             if (fieldId == 6614379u) {
-                return new XmlManagedMsg.Fdef("bIsIndependentDisk", XmlManagedMsg.PrimitiveType.BOOL, 6614379u, false, false);
+                return new XmlManagedMsg.Fdef("bIsIndependentDisk", XmlManagedMsg.PrimitiveType.BOOL, 6614379, false, false);
             }
 
             if (fieldId == 7265279u) {
-                return new XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsg.PrimitiveType.STRING, 7265279u, false, false);
+                return new XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsg.PrimitiveType.STRING, 7265279, false, false);
             }
 
             if (fieldId == 2011599u) {
-                return new XmlManagedMsg.Fdef("strLUNUUID", XmlManagedMsg.PrimitiveType.STRING, 2011599u, false, false);
+                return new XmlManagedMsg.Fdef("strLUNUUID", XmlManagedMsg.PrimitiveType.STRING, 2011599, false, false);
             }
 
             if (fieldId == 6227779u) {
-                return new XmlManagedMsg.Fdef("strLabel", XmlManagedMsg.PrimitiveType.STRING, 6227779u, false, false);
+                return new XmlManagedMsg.Fdef("strLabel", XmlManagedMsg.PrimitiveType.STRING, 6227779, false, false);
             }
 
             if (fieldId == 2615439u) {
-                return new XmlManagedMsg.Fdef("bChangeIdValid", XmlManagedMsg.PrimitiveType.BOOL, 2615439u, false, false);
+                return new XmlManagedMsg.Fdef("bChangeIdValid", XmlManagedMsg.PrimitiveType.BOOL, 2615439, false, false);
             }
 
             if (fieldId == 526589u) {
-                return new XmlManagedMsg.Fdef("strDiskNewName", XmlManagedMsg.PrimitiveType.STRING, 526589u, false, false);
+                return new XmlManagedMsg.Fdef("strDiskNewName", XmlManagedMsg.PrimitiveType.STRING, 526589, false, false);
             }
 
             if (fieldId == 14060329u) {
-                return new XmlManagedMsg.Fdef("strCreatedDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 14060329u, false, false);
+                return new XmlManagedMsg.Fdef("strCreatedDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 14060329, false, false);
             }
 
             break;
@@ -1755,127 +1753,127 @@ public class vmDisk : CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-XmlManagedMsg.Fdef strDiskChangeIdField = new XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsg.PrimitiveType.STRING, 3786361u, false, false);
+XmlManagedMsg.Fdef strDiskChangeIdField = new XmlManagedMsg.Fdef("strDiskChangeId", XmlManagedMsg.PrimitiveType.STRING, 3786361, false, false);
         fields.Add(strDiskChangeIdField);
 
-XmlManagedMsg.Fdef nUnitNumberField = new XmlManagedMsg.Fdef("nUnitNumber", XmlManagedMsg.PrimitiveType.INT, 8067323u, false, false);
+XmlManagedMsg.Fdef nUnitNumberField = new XmlManagedMsg.Fdef("nUnitNumber", XmlManagedMsg.PrimitiveType.INT, 8067323, false, false);
         fields.Add(nUnitNumberField);
 
-XmlManagedMsg.Fdef isOSDiskField = new XmlManagedMsg.Fdef("isOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 4783947u, false, false);
+XmlManagedMsg.Fdef isOSDiskField = new XmlManagedMsg.Fdef("isOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 4783947, false, false);
         fields.Add(isOSDiskField);
 
-XmlManagedMsg.Fdef nDiskProvisioningTypeField = new XmlManagedMsg.Fdef("nDiskProvisioningType", XmlManagedMsg.PrimitiveType.INT, 1556754u, false, false);
+XmlManagedMsg.Fdef nDiskProvisioningTypeField = new XmlManagedMsg.Fdef("nDiskProvisioningType", XmlManagedMsg.PrimitiveType.INT, 1556754, false, false);
         fields.Add(nDiskProvisioningTypeField);
 
-XmlManagedMsg.Fdef isPremiumDiskField = new XmlManagedMsg.Fdef("isPremiumDisk", XmlManagedMsg.PrimitiveType.BOOL, 13429002u, false, false);
+XmlManagedMsg.Fdef isPremiumDiskField = new XmlManagedMsg.Fdef("isPremiumDisk", XmlManagedMsg.PrimitiveType.BOOL, 13429002, false, false);
         fields.Add(isPremiumDiskField);
 
-XmlManagedMsg.Fdef iqnField = new XmlManagedMsg.Fdef("iqn", XmlManagedMsg.PrimitiveType.STRING, 104518u, false, false);
+XmlManagedMsg.Fdef iqnField = new XmlManagedMsg.Fdef("iqn", XmlManagedMsg.PrimitiveType.STRING, 104518, false, false);
         fields.Add(iqnField);
 
-XmlManagedMsg.Fdef bDiskFilteredField = new XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsg.PrimitiveType.BOOL, 10235990u, false, false);
+XmlManagedMsg.Fdef bDiskFilteredField = new XmlManagedMsg.Fdef("bDiskFiltered", XmlManagedMsg.PrimitiveType.BOOL, 10235990, false, false);
         fields.Add(bDiskFilteredField);
 
-XmlManagedMsg.Fdef iscsiSessionIdField = new XmlManagedMsg.Fdef("iscsiSessionId", XmlManagedMsg.PrimitiveType.STRING, 959106u, false, false);
+XmlManagedMsg.Fdef iscsiSessionIdField = new XmlManagedMsg.Fdef("iscsiSessionId", XmlManagedMsg.PrimitiveType.STRING, 959106, false, false);
         fields.Add(iscsiSessionIdField);
 
-XmlManagedMsg.Fdef targetPortField = new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.STRING, 16731570u, false, false);
+XmlManagedMsg.Fdef targetPortField = new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.STRING, 16731570, false, false);
         fields.Add(targetPortField);
 
-XmlManagedMsg.Fdef bIsIndependentDiskField = new XmlManagedMsg.Fdef("bIsIndependentDisk", XmlManagedMsg.PrimitiveType.BOOL, 6614379u, false, false);
+XmlManagedMsg.Fdef bIsIndependentDiskField = new XmlManagedMsg.Fdef("bIsIndependentDisk", XmlManagedMsg.PrimitiveType.BOOL, 6614379, false, false);
         fields.Add(bIsIndependentDiskField);
 
-XmlManagedMsg.Fdef strDiskParentFileNameField = new XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsg.PrimitiveType.STRING, 7265279u, false, false);
+XmlManagedMsg.Fdef strDiskParentFileNameField = new XmlManagedMsg.Fdef("strDiskParentFileName", XmlManagedMsg.PrimitiveType.STRING, 7265279, false, false);
         fields.Add(strDiskParentFileNameField);
 
-XmlManagedMsg.Fdef strLUNUUIDField = new XmlManagedMsg.Fdef("strLUNUUID", XmlManagedMsg.PrimitiveType.STRING, 2011599u, false, false);
+XmlManagedMsg.Fdef strLUNUUIDField = new XmlManagedMsg.Fdef("strLUNUUID", XmlManagedMsg.PrimitiveType.STRING, 2011599, false, false);
         fields.Add(strLUNUUIDField);
 
-XmlManagedMsg.Fdef strCreatedDiskIdField = new XmlManagedMsg.Fdef("strCreatedDiskId", XmlManagedMsg.PrimitiveType.STRING, 16419311u, false, false);
+XmlManagedMsg.Fdef strCreatedDiskIdField = new XmlManagedMsg.Fdef("strCreatedDiskId", XmlManagedMsg.PrimitiveType.STRING, 16419311, false, false);
         fields.Add(strCreatedDiskIdField);
 
-XmlManagedMsg.Fdef nMaxSizeInBytesField = new XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14157583u, false, false);
+XmlManagedMsg.Fdef nMaxSizeInBytesField = new XmlManagedMsg.Fdef("nMaxSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14157583, false, false);
         fields.Add(nMaxSizeInBytesField);
 
-XmlManagedMsg.Fdef bIsPersistentDiskField = new XmlManagedMsg.Fdef("bIsPersistentDisk", XmlManagedMsg.PrimitiveType.BOOL, 16495904u, false, false);
+XmlManagedMsg.Fdef bIsPersistentDiskField = new XmlManagedMsg.Fdef("bIsPersistentDisk", XmlManagedMsg.PrimitiveType.BOOL, 16495904, false, false);
         fields.Add(bIsPersistentDiskField);
 
-XmlManagedMsg.Fdef strLabelField = new XmlManagedMsg.Fdef("strLabel", XmlManagedMsg.PrimitiveType.STRING, 6227779u, false, false);
+XmlManagedMsg.Fdef strLabelField = new XmlManagedMsg.Fdef("strLabel", XmlManagedMsg.PrimitiveType.STRING, 6227779, false, false);
         fields.Add(strLabelField);
 
-XmlManagedMsg.Fdef strDiskFullNameField = new XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsg.PrimitiveType.STRING, 2885448u, false, false);
+XmlManagedMsg.Fdef strDiskFullNameField = new XmlManagedMsg.Fdef("strDiskFullName", XmlManagedMsg.PrimitiveType.STRING, 2885448, false, false);
         fields.Add(strDiskFullNameField);
 
-XmlManagedMsg.Fdef nControllerBusNumberField = new XmlManagedMsg.Fdef("nControllerBusNumber", XmlManagedMsg.PrimitiveType.INT, 3692127u, false, false);
+XmlManagedMsg.Fdef nControllerBusNumberField = new XmlManagedMsg.Fdef("nControllerBusNumber", XmlManagedMsg.PrimitiveType.INT, 3692127, false, false);
         fields.Add(nControllerBusNumberField);
 
-XmlManagedMsg.Fdef bChangeIdValidField = new XmlManagedMsg.Fdef("bChangeIdValid", XmlManagedMsg.PrimitiveType.BOOL, 2615439u, false, false);
+XmlManagedMsg.Fdef bChangeIdValidField = new XmlManagedMsg.Fdef("bChangeIdValid", XmlManagedMsg.PrimitiveType.BOOL, 2615439, false, false);
         fields.Add(bChangeIdValidField);
 
-XmlManagedMsg.Fdef strDiskGuidField = new XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsg.PrimitiveType.STRING, 16671511u, false, false);
+XmlManagedMsg.Fdef strDiskGuidField = new XmlManagedMsg.Fdef("strDiskGuid", XmlManagedMsg.PrimitiveType.STRING, 16671511, false, false);
         fields.Add(strDiskGuidField);
 
-XmlManagedMsg.Fdef nDiskTypeField = new XmlManagedMsg.Fdef("nDiskType", XmlManagedMsg.PrimitiveType.INT, 15667461u, false, false);
+XmlManagedMsg.Fdef nDiskTypeField = new XmlManagedMsg.Fdef("nDiskType", XmlManagedMsg.PrimitiveType.INT, 15667461, false, false);
         fields.Add(nDiskTypeField);
 
-XmlManagedMsg.Fdef strDiskAccessURIField = new XmlManagedMsg.Fdef("strDiskAccessURI", XmlManagedMsg.PrimitiveType.STRING, 3196314u, false, false);
+XmlManagedMsg.Fdef strDiskAccessURIField = new XmlManagedMsg.Fdef("strDiskAccessURI", XmlManagedMsg.PrimitiveType.STRING, 3196314, false, false);
         fields.Add(strDiskAccessURIField);
 
-XmlManagedMsg.Fdef isManagedDiskField = new XmlManagedMsg.Fdef("isManagedDisk", XmlManagedMsg.PrimitiveType.BOOL, 8341074u, false, false);
+XmlManagedMsg.Fdef isManagedDiskField = new XmlManagedMsg.Fdef("isManagedDisk", XmlManagedMsg.PrimitiveType.BOOL, 8341074, false, false);
         fields.Add(isManagedDiskField);
 
-XmlManagedMsg.Fdef strDatastoreNameField = new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.STRING, 2058225u, false, false);
+XmlManagedMsg.Fdef strDatastoreNameField = new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.STRING, 2058225, false, false);
         fields.Add(strDatastoreNameField);
 
-XmlManagedMsg.Fdef extentsRestoredField = new XmlManagedMsg.Fdef("extentsRestored", XmlManagedMsg.PrimitiveType.LONG, 1077567u, false, false);
+XmlManagedMsg.Fdef extentsRestoredField = new XmlManagedMsg.Fdef("extentsRestored", XmlManagedMsg.PrimitiveType.LONG, 1077567, false, false);
         fields.Add(extentsRestoredField);
 
-XmlManagedMsg.Fdef strSnapshotIdField = new XmlManagedMsg.Fdef("strSnapshotId", XmlManagedMsg.PrimitiveType.STRING, 10538768u, false, false);
+XmlManagedMsg.Fdef strSnapshotIdField = new XmlManagedMsg.Fdef("strSnapshotId", XmlManagedMsg.PrimitiveType.STRING, 10538768, false, false);
         fields.Add(strSnapshotIdField);
 
-XmlManagedMsg.Fdef strControllerTypeField = new XmlManagedMsg.Fdef("strControllerType", XmlManagedMsg.PrimitiveType.STRING, 3578247u, false, false);
+XmlManagedMsg.Fdef strControllerTypeField = new XmlManagedMsg.Fdef("strControllerType", XmlManagedMsg.PrimitiveType.STRING, 3578247, false, false);
         fields.Add(strControllerTypeField);
 
-XmlManagedMsg.Fdef strDiskIndexNameField = new XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 1915567u, false, false);
+XmlManagedMsg.Fdef strDiskIndexNameField = new XmlManagedMsg.Fdef("strDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 1915567, false, false);
         fields.Add(strDiskIndexNameField);
 
-XmlManagedMsg.Fdef strDiskNewNameField = new XmlManagedMsg.Fdef("strDiskNewName", XmlManagedMsg.PrimitiveType.STRING, 526589u, false, false);
+XmlManagedMsg.Fdef strDiskNewNameField = new XmlManagedMsg.Fdef("strDiskNewName", XmlManagedMsg.PrimitiveType.STRING, 526589, false, false);
         fields.Add(strDiskNewNameField);
 
-XmlManagedMsg.Fdef lastErrorCodeField = new XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsg.PrimitiveType.ULONG, 11060767u, false, false);
+XmlManagedMsg.Fdef lastErrorCodeField = new XmlManagedMsg.Fdef("lastErrorCode", XmlManagedMsg.PrimitiveType.ULONG, 11060767, false, false);
         fields.Add(lastErrorCodeField);
 
-XmlManagedMsg.Fdef bDiskBlockInfoCollectedField = new XmlManagedMsg.Fdef("bDiskBlockInfoCollected", XmlManagedMsg.PrimitiveType.BOOL, 10139181u, false, false);
+XmlManagedMsg.Fdef bDiskBlockInfoCollectedField = new XmlManagedMsg.Fdef("bDiskBlockInfoCollected", XmlManagedMsg.PrimitiveType.BOOL, 10139181, false, false);
         fields.Add(bDiskBlockInfoCollectedField);
 
-XmlManagedMsg.Fdef bInActiveChainField = new XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsg.PrimitiveType.BOOL, 13147060u, false, false);
+XmlManagedMsg.Fdef bInActiveChainField = new XmlManagedMsg.Fdef("bInActiveChain", XmlManagedMsg.PrimitiveType.BOOL, 13147060, false, false);
         fields.Add(bInActiveChainField);
 
-XmlManagedMsg.Fdef backupFlagsField = new XmlManagedMsg.Fdef("backupFlags", XmlManagedMsg.PrimitiveType.ULONG, 5886437u, false, false);
+XmlManagedMsg.Fdef backupFlagsField = new XmlManagedMsg.Fdef("backupFlags", XmlManagedMsg.PrimitiveType.ULONG, 5886437, false, false);
         fields.Add(backupFlagsField);
 
-XmlManagedMsg.Fdef bEncryptedField = new XmlManagedMsg.Fdef("bEncrypted", XmlManagedMsg.PrimitiveType.BOOL, 12560258u, false, false);
+XmlManagedMsg.Fdef bEncryptedField = new XmlManagedMsg.Fdef("bEncrypted", XmlManagedMsg.PrimitiveType.BOOL, 12560258, false, false);
         fields.Add(bEncryptedField);
 
-XmlManagedMsg.Fdef nCurrSizeInBytesField = new XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14390053u, false, false);
+XmlManagedMsg.Fdef nCurrSizeInBytesField = new XmlManagedMsg.Fdef("nCurrSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 14390053, false, false);
         fields.Add(nCurrSizeInBytesField);
 
-XmlManagedMsg.Fdef targetPortalField = new XmlManagedMsg.Fdef("targetPortal", XmlManagedMsg.PrimitiveType.STRING, 6468957u, false, false);
+XmlManagedMsg.Fdef targetPortalField = new XmlManagedMsg.Fdef("targetPortal", XmlManagedMsg.PrimitiveType.STRING, 6468957, false, false);
         fields.Add(targetPortalField);
 
-XmlManagedMsg.Fdef strCreatedDiskIndexNameField = new XmlManagedMsg.Fdef("strCreatedDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 14060329u, false, false);
+XmlManagedMsg.Fdef strCreatedDiskIndexNameField = new XmlManagedMsg.Fdef("strCreatedDiskIndexName", XmlManagedMsg.PrimitiveType.STRING, 14060329, false, false);
         fields.Add(strCreatedDiskIndexNameField);
 
-XmlManagedMsg.Fdef childDiskListField = new XmlManagedMsg.Fdef("childDiskList", XmlManagedMsg.PrimitiveType.CLASS, 14588183u, true, false);
+XmlManagedMsg.Fdef childDiskListField = new XmlManagedMsg.Fdef("childDiskList", XmlManagedMsg.PrimitiveType.CLASS, 14588183, true, false);
         fields.Add(childDiskListField);
 
-XmlManagedMsg.Fdef changeIdListField = new XmlManagedMsg.Fdef("changeIdList", XmlManagedMsg.PrimitiveType.STRING, 8169513u, true, false);
+XmlManagedMsg.Fdef changeIdListField = new XmlManagedMsg.Fdef("changeIdList", XmlManagedMsg.PrimitiveType.STRING, 8169513, true, false);
         fields.Add(changeIdListField);
 
-XmlManagedMsg.Fdef mapContentField = new XmlManagedMsg.Fdef("mapContent", XmlManagedMsg.PrimitiveType.CLASS, 10921853u, true, false);
+XmlManagedMsg.Fdef mapContentField = new XmlManagedMsg.Fdef("mapContent", XmlManagedMsg.PrimitiveType.CLASS, 10921853, true, false);
         fields.Add(mapContentField);
 
-XmlManagedMsg.Fdef tagsField = new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281u, true, false);
+XmlManagedMsg.Fdef tagsField = new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false);
         fields.Add(tagsField);
 
 

@@ -9,9 +9,8 @@ using XmlManagedMsg;
 
 // Over every message class of a part: each field of getAllFields has one id and name in
 // getNameToFieldId and getFieldDef, is of the kind of its property's C# type, takes a value of that
-// type through setFieldValue and gives it
-// back through getFieldValue, and getFieldAttribute answers as the property's own XML attribute
-// says; getClassAttribute(XmlRoot) names the class's own [XmlRoot].
+// type through setFieldValue and gives it back through getFieldValue, and getFieldAttribute answers
+// as the property's own XML attribute says; getClassAttribute(XmlRoot) names the class's own [XmlRoot].
 public class MessageSweep {
 
     public static IEnumerable<object[]> Parts() {
