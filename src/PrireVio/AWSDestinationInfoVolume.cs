@@ -222,7 +222,7 @@ namespace PrireVio {
         /// Unknown ids are ignored. The casts throw on a mismatched type. Unboxing null into the
         /// int fields throws NullReferenceException.
         /// </summary>
-        public override void setFieldValue (System.Int32 fieldId, Object fieldValue) {
+        public override void setFieldValue (System.Int32 fieldId, System.Object fieldValue) {
             switch (fieldId%10) {
                 case 7:
                     if (fieldId == 3373707) {
@@ -316,31 +316,31 @@ namespace PrireVio {
             switch (fieldId%10) {
                 case 0:
                     if (fieldId == 3575610) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ETString, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ETString, 3575610, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 8606282) {
-                        return new XmlManagedMsg.Fdef("Throughput", XmlManagedMsg.PrimitiveType.EUI32, 8606282u, false, false);
+                        return new XmlManagedMsg.Fdef("Throughput", XmlManagedMsg.PrimitiveType.EUI32, 8606282, false, false);
                     }
                     if (fieldId == 11312982) {
-                        return new XmlManagedMsg.Fdef("diskTags", XmlManagedMsg.PrimitiveType.EClass, 11312982u, true, false);
+                        return new XmlManagedMsg.Fdef("diskTags", XmlManagedMsg.PrimitiveType.EClass, 11312982, true, false);
                     }
                     if (fieldId == 14107612) {
-                        return new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.EClass, 14107612u, false, false);
+                        return new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.EClass, 14107612, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 3355) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ETString, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ETString, 3355, false, false);
                     }
                     if (fieldId == 2253225) {
-                        return new XmlManagedMsg.Fdef("IOPS", XmlManagedMsg.PrimitiveType.EUI32, 2253225u, false, false);
+                        return new XmlManagedMsg.Fdef("IOPS", XmlManagedMsg.PrimitiveType.EUI32, 2253225, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ETString, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ETString, 3373707, false, false);
                     }
                     return null;
                 default:
@@ -354,13 +354,13 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add( new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ETString, 3373707u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("Throughput", XmlManagedMsg.PrimitiveType.EUI32, 8606282u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ETString, 3355u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("IOPS", XmlManagedMsg.PrimitiveType.EUI32, 2253225u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ETString, 3575610u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("diskTags", XmlManagedMsg.PrimitiveType.EClass, 11312982u, true, false) );
-            result.Add( new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.EClass, 14107612u, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ETString, 3373707, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("Throughput", XmlManagedMsg.PrimitiveType.EUI32, 8606282, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ETString, 3355, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("IOPS", XmlManagedMsg.PrimitiveType.EUI32, 2253225, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ETString, 3575610, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("diskTags", XmlManagedMsg.PrimitiveType.EClass, 11312982, true, false) );
+            result.Add( new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.EClass, 14107612, false, false) );
             return result;
         }
 

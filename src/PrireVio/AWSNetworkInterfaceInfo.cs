@@ -166,7 +166,7 @@ namespace PrireVio {
         /// Unknown ids are ignored without error. A non-string value throws InvalidCastException in
         /// the cast.
         /// </summary>
-        public override void setFieldValue (System.Int32 fieldId, Object fieldValue) {
+        public override void setFieldValue (System.Int32 fieldId, System.Object fieldValue) {
             switch (fieldId%10) {
                 case 2:
                     if (fieldId == 14215512) {
@@ -242,27 +242,27 @@ namespace PrireVio {
             switch (fieldId%10) {
                 case 2:
                     if (fieldId == 14215512) {
-                        return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.ETString, 14215512u, false, false);
+                        return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.ETString, 14215512, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 8339114) {
-                        return new XmlManagedMsg.Fdef("privateIPAddress", XmlManagedMsg.PrimitiveType.ETString, 8339114u, false, false);
+                        return new XmlManagedMsg.Fdef("privateIPAddress", XmlManagedMsg.PrimitiveType.ETString, 8339114, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 11746276) {
-                        return new XmlManagedMsg.Fdef("vpcId", XmlManagedMsg.PrimitiveType.ETString, 11746276u, false, false);
+                        return new XmlManagedMsg.Fdef("vpcId", XmlManagedMsg.PrimitiveType.ETString, 11746276, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 5341657) {
-                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.ETString, 5341657u, false, false);
+                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.ETString, 5341657, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12769819) {
-                        return new XmlManagedMsg.Fdef("eniId", XmlManagedMsg.PrimitiveType.ETString, 12769819u, false, false);
+                        return new XmlManagedMsg.Fdef("eniId", XmlManagedMsg.PrimitiveType.ETString, 12769819, false, false);
                     }
                     return null;
                 default:
@@ -275,11 +275,11 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add( new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.ETString, 14215512u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("privateIPAddress", XmlManagedMsg.PrimitiveType.ETString, 8339114u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("vpcId", XmlManagedMsg.PrimitiveType.ETString, 11746276u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.ETString, 5341657u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("eniId", XmlManagedMsg.PrimitiveType.ETString, 12769819u, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.ETString, 14215512, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("privateIPAddress", XmlManagedMsg.PrimitiveType.ETString, 8339114, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("vpcId", XmlManagedMsg.PrimitiveType.ETString, 11746276, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.ETString, 5341657, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("eniId", XmlManagedMsg.PrimitiveType.ETString, 12769819, false, false) );
             return result;
         }
 

@@ -150,22 +150,22 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == 13158101) { return new Fdef("backupServiceAccountId", PrimitiveType.STRING, 13158101u, false, false); } return null;
+                    if (fieldId == 13158101) { return new Fdef("backupServiceAccountId", PrimitiveType.STRING, 13158101, false, false); } return null;
                 case 4:
-                    if (fieldId == 2993484) { return new Fdef("roleNameWithPath", PrimitiveType.STRING, 2993484u, false, false); } return null;
+                    if (fieldId == 2993484) { return new Fdef("roleNameWithPath", PrimitiveType.STRING, 2993484, false, false); } return null;
                 case 6:
                     // The fourth argument is true only for the list field, which marks
                     // accountAccessNodes as a repeated field.
-                    if (fieldId == 10165056) { return new Fdef("accountAccessNodes", PrimitiveType.POINTER, 10165056u, true, false); } return null;
+                    if (fieldId == 10165056) { return new Fdef("accountAccessNodes", PrimitiveType.POINTER, 10165056, true, false); } return null;
             }return null;
         }
 
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listOfFields = new List<Fdef>();
-            listOfFields.Add(new Fdef("roleNameWithPath", PrimitiveType.STRING, 2993484u, false, false));
-            listOfFields.Add(new Fdef("backupServiceAccountId", PrimitiveType.STRING, 13158101u, false, false));
-            listOfFields.Add(new Fdef("accountAccessNodes", PrimitiveType.POINTER, 10165056u, true, false));
+            listOfFields.Add(new Fdef("roleNameWithPath", PrimitiveType.STRING, 2993484, false, false));
+            listOfFields.Add(new Fdef("backupServiceAccountId", PrimitiveType.STRING, 13158101, false, false));
+            listOfFields.Add(new Fdef("accountAccessNodes", PrimitiveType.POINTER, 10165056, true, false));
             return listOfFields;
         }
 

@@ -121,17 +121,17 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 5:
-                    if (fieldId == 11309425) { return new Fdef("value", PrimitiveType.STRING, 11309425u, false, false); } return null;
+                    if (fieldId == 11309425) { return new Fdef("value", PrimitiveType.STRING, 11309425, false, false); } return null;
                 case 9:
-                    if (fieldId == 106079) { return new Fdef("key", PrimitiveType.STRING, 106079u, false, false); } return null;
+                    if (fieldId == 106079) { return new Fdef("key", PrimitiveType.STRING, 106079, false, false); } return null;
             }return null;
         }
 
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listOfFields = new List<Fdef>();
-            listOfFields.Add(new Fdef("value", PrimitiveType.STRING, 11309425u, false, false));
-            listOfFields.Add(new Fdef("key", PrimitiveType.STRING, 106079u, false, false));
+            listOfFields.Add(new Fdef("value", PrimitiveType.STRING, 11309425, false, false));
+            listOfFields.Add(new Fdef("key", PrimitiveType.STRING, 106079, false, false));
             return listOfFields;
         }
 

@@ -9,7 +9,7 @@ namespace PrireVio
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AccessNode", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class AccessNode : XmlManagedMsg.CSMessageBase
+    public class AccessNode : CSMessageBase
     {
         private int clientIdField;
 
@@ -260,7 +260,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -270,7 +270,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -280,7 +280,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }

@@ -274,28 +274,28 @@ namespace PrireVio
             case 0:
                 {
                     if (fieldId == 3575610)  
-                        return  new Fdef("type", PrimitiveType.String, (uint)3575610, false, false);
+                        return  new Fdef("type", PrimitiveType.String, 3575610, false, false);
                 }
 
                 return null;
             case 1:
                 {
                     if (fieldId == 2872941)  
-                        return  new Fdef("displayName", PrimitiveType.String, (uint)2872941, false, false);
+                        return  new Fdef("displayName", PrimitiveType.String, 2872941, false, false);
                 }
 
                 return null;
             case 5:
                 {
                     if (fieldId == 3355)  
-                        return  new Fdef("id", PrimitiveType.Int, (uint)3355, false, false);
+                        return  new Fdef("id", PrimitiveType.Int, 3355, false, false);
                 }
 
                 return null;
             case 7:
                 {
                     if (fieldId == 3373707)  
-                        return  new Fdef("name", PrimitiveType.String, (uint)3373707, false, false);
+                        return  new Fdef("name", PrimitiveType.String, 3373707, false, false);
                 }
 
                 return null;
@@ -311,10 +311,10 @@ namespace PrireVio
         {
             List<Fdef> fdefs  = new List<Fdef>();
 
-            fdefs.Add(new Fdef("displayName", PrimitiveType.String, (uint)2872941, false, false));
-            fdefs.Add(new Fdef("name", PrimitiveType.String, (uint)3373707, false, false));
-            fdefs.Add(new Fdef("id", PrimitiveType.Int, (uint)3355, false, false));
-            fdefs.Add(new Fdef("type", PrimitiveType.String, (uint)3575610, false, false));
+            fdefs.Add(new Fdef("displayName", PrimitiveType.String, 2872941, false, false));
+            fdefs.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            fdefs.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
+            fdefs.Add(new Fdef("type", PrimitiveType.String, 3575610, false, false));
 
             return fdefs;   
         }

@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ActivityControlTileDelayTime", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ActivityControlTileDelayTime : XmlManagedMsg.CSMessageBase
+    public class ActivityControlTileDelayTime : CSMessageBase
     {
 
         private IdName timeZoneField;
@@ -233,14 +233,14 @@ namespace PrireVio
 
                 case 1:
                     if (fieldId == 3193881)
-                        return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.MWS_BYTE, 3193881u, false, false);
+                        return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.MWS_BYTE, 3193881, false, false);
                     else if (fieldId == 3560141)
-                        return new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.MWS_INT, 3560141u, false, false);
+                        return new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.MWS_INT, 3560141, false, false);
                     else
                         return null;
                 case 5:
                     if (fieldId == 11309425)
-                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.MWS_VECC, 11309425u, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.MWS_VECC, 11309425, false, false);
                     else
                         return null;
                 default:
@@ -255,9 +255,9 @@ namespace PrireVio
             List<Fdef> allFields = new List<Fdef>();
             // Order differs from declaration order; consumers relying on position see time, value,
             // timeZone.
-            allFields.Add(new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.MWS_INT, 3560141u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.MWS_VECC, 11309425u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.MWS_BYTE, 3193881u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.MWS_INT, 3560141, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.MWS_VECC, 11309425, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.MWS_BYTE, 3193881, false, false));
             return allFields;
         }
 

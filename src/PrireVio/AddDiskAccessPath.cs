@@ -7,7 +7,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AddDiskAccessPath", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AddDiskAccessPath : PrireVio.CSMessageBase {
+    public class AddDiskAccessPath : CSMessageBase {
         
         /// <summary>
         /// Backing store for the mediaAgents list; stays null until a list is assigned through the

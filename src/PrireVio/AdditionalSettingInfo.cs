@@ -15,7 +15,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AdditionalSettingInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AdditionalSettingInfo : XmlManagedMsg.CSMessageBase {
+    public class AdditionalSettingInfo : CSMessageBase {
         
         private string displayLabelField;
         

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.ServiceModel;
 using XmlManagedMsg;
-using CVDataContract.CVEnumerations;
 
 namespace PrireVio
 {

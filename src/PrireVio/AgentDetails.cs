@@ -14,7 +14,7 @@ namespace PrireVio
 	[XmlRoot("CVModels_AgentDetails",Namespace="",IsNullable=false)]
 	[DataContract()]
 
-	public class AgentDetails: com.daldetec.rmp.cvmanager.db.mgr.common.CSMessageBase
+	public class AgentDetails: CSMessageBase
 	{
 		// Fields
 

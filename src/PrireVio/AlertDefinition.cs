@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRoot("TorlaTia_AlertDefinition", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class AlertDefinition : PrireVio.CSMessageBase {
+    public class AlertDefinition : CSMessageBase {
 
         private string nameField;
         private CommcellInfo commcellField;
@@ -485,7 +485,7 @@ namespace PrireVio {
                 case 0 : {
                     switch (fieldId) {
                         case 3575610: {
-                            return new Fdef("type", (XmlManagedMsg.PrimitiveType) 8, 3575610u, false, false);
+                            return new Fdef("type", (XmlManagedMsg.PrimitiveType) 8, 3575610, false, false);
                             break;
                         }
                         default: {
@@ -498,7 +498,7 @@ namespace PrireVio {
                 case 2 : {
                     switch (fieldId) {
                         case 1495662: {
-                            return new Fdef("commcell", (XmlManagedMsg.PrimitiveType) 13, 1495662u, false, false);
+                            return new Fdef("commcell", (XmlManagedMsg.PrimitiveType) 13, 1495662, false, false);
                             break;
                         }
                         default: {
@@ -511,7 +511,7 @@ namespace PrireVio {
                 case 4 : {
                     switch (fieldId) {
                         case 179454: {
-                            return new Fdef("category", (XmlManagedMsg.PrimitiveType) 8, 179454u, false, false);
+                            return new Fdef("category", (XmlManagedMsg.PrimitiveType) 8, 179454, false, false);
                             break;
                         }
                         default: {
@@ -524,11 +524,11 @@ namespace PrireVio {
                 case 5 : {
                     switch (fieldId) {
                         case 12311315: {
-                            return new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315u, false, false);
+                            return new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315, false, false);
                             break;
                         }
                         case 3355: {
-                            return new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355u, false, false);
+                            return new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355, false, false);
                             break;
                         }
                         default: {
@@ -541,11 +541,11 @@ namespace PrireVio {
                 case 7 : {
                     switch (fieldId) {
                         case 3373707: {
-                            return new Fdef("name", (XmlManagedMsg.PrimitiveType) 8, 3373707u, false, false);
+                            return new Fdef("name", (XmlManagedMsg.PrimitiveType) 8, 3373707, false, false);
                             break;
                         }
                         case 10959997: {
-                            return new Fdef("company", (XmlManagedMsg.PrimitiveType) 13, 10959997u, false, false);
+                            return new Fdef("company", (XmlManagedMsg.PrimitiveType) 13, 10959997, false, false);
                             break;
                         }
                         default: {
@@ -558,7 +558,7 @@ namespace PrireVio {
                 case 9 : {
                     switch (fieldId) {
                         case 1018689: {
-                            return new Fdef("enabled", (XmlManagedMsg.PrimitiveType) 11, 1018689u, false, false);
+                            return new Fdef("enabled", (XmlManagedMsg.PrimitiveType) 11, 1018689, false, false);
                             break;
                         }
                         default: {
@@ -582,14 +582,14 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new Fdef("name", (XmlManagedMsg.PrimitiveType) 8, 3373707u, false, false));
-            fdefList.Add(new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355u, false, false));
-            fdefList.Add(new Fdef("type", (XmlManagedMsg.PrimitiveType) 8, 3575610u, false, false));
-            fdefList.Add(new Fdef("category", (XmlManagedMsg.PrimitiveType) 8, 179454u, false, false));
-            fdefList.Add(new Fdef("enabled", (XmlManagedMsg.PrimitiveType) 11, 1018689u, false, false));
-            fdefList.Add(new Fdef("commcell", (XmlManagedMsg.PrimitiveType) 13, 1495662u, false, false));
-            fdefList.Add(new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315u, false, false));
-            fdefList.Add(new Fdef("company", (XmlManagedMsg.PrimitiveType) 13, 10959997u, false, false));
+            fdefList.Add(new Fdef("name", (XmlManagedMsg.PrimitiveType) 8, 3373707, false, false));
+            fdefList.Add(new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355, false, false));
+            fdefList.Add(new Fdef("type", (XmlManagedMsg.PrimitiveType) 8, 3575610, false, false));
+            fdefList.Add(new Fdef("category", (XmlManagedMsg.PrimitiveType) 8, 179454, false, false));
+            fdefList.Add(new Fdef("enabled", (XmlManagedMsg.PrimitiveType) 11, 1018689, false, false));
+            fdefList.Add(new Fdef("commcell", (XmlManagedMsg.PrimitiveType) 13, 1495662, false, false));
+            fdefList.Add(new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315, false, false));
+            fdefList.Add(new Fdef("company", (XmlManagedMsg.PrimitiveType) 13, 10959997, false, false));
             return fdefList;
         }
         /// <summary>

@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRoot("TorlaTia_AlertDefinitionsList", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class AlertDefinitionsList : PrireVio.CSMessageBase {
+    public class AlertDefinitionsList : CSMessageBase {
 
         private List<AlertDefinition> alertDefinitionsField;
         private GlobalConfigInfo globalConfigInfoField;
@@ -207,7 +207,7 @@ namespace PrireVio {
                 case 8 : {
                     switch (fieldId) {
                         case 3498628: {
-                            return new Fdef("alertDefinitions", (XmlManagedMsg.PrimitiveType) 13, 3498628u, true, false);
+                            return new Fdef("alertDefinitions", (XmlManagedMsg.PrimitiveType) 13, 3498628, true, false);
                             break;
                         }
                         default: {
@@ -220,7 +220,7 @@ namespace PrireVio {
                 case 5 : {
                     switch (fieldId) {
                         case 12311315: {
-                            return new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315u, false, false);
+                            return new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315, false, false);
                             break;
                         }
                         default: {
@@ -241,8 +241,8 @@ namespace PrireVio {
             List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The descriptor order here matches the property order: the list first, then
             // globalConfigInfo.
-            fdefList.Add(new Fdef("alertDefinitions", (XmlManagedMsg.PrimitiveType) 13, 3498628u, true, false));
-            fdefList.Add(new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315u, false, false));
+            fdefList.Add(new Fdef("alertDefinitions", (XmlManagedMsg.PrimitiveType) 13, 3498628, true, false));
+            fdefList.Add(new Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315, false, false));
             return fdefList;
         }
         /// <summary>

@@ -794,13 +794,13 @@ namespace PrireVio {
                     case 0:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_creator){
     
-                            localfdef = new XmlManagedMsg.Fdef("creator", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_creator, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("creator", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_creator, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryCriteriaName){
     
-                            localfdef = new XmlManagedMsg.Fdef("queryCriteriaName", (XmlManagedMsg.PrimitiveType)8, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryCriteriaName, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("queryCriteriaName", (XmlManagedMsg.PrimitiveType)8, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryCriteriaName, false , false);
                             return localfdef;
     
                         }
@@ -809,19 +809,19 @@ namespace PrireVio {
                     case 1:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isQueryModifyEnabled){
     
-                            localfdef = new XmlManagedMsg.Fdef("isQueryModifyEnabled", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isQueryModifyEnabled, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("isQueryModifyEnabled", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isQueryModifyEnabled, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_doesQuerySupportOutputFilter){
     
-                            localfdef = new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_doesQuerySupportOutputFilter, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_doesQuerySupportOutputFilter, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryEntity){
     
-                            localfdef = new XmlManagedMsg.Fdef("queryEntity", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryEntity, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("queryEntity", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryEntity, false , false);
                             return localfdef;
     
                         }
@@ -830,13 +830,13 @@ namespace PrireVio {
                     case 2:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_securityAssociations){
     
-                            localfdef = new XmlManagedMsg.Fdef("securityAssociations", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_securityAssociations, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("securityAssociations", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_securityAssociations, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isPrimaryKeyPresent){
     
-                            localfdef = new XmlManagedMsg.Fdef("isPrimaryKeyPresent", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isPrimaryKeyPresent, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("isPrimaryKeyPresent", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isPrimaryKeyPresent, false , false);
                             return localfdef;
     
                         }
@@ -845,13 +845,13 @@ namespace PrireVio {
                     case 3:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isOverwriteAssociationAtAlertAllowed){
     
-                            localfdef = new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isOverwriteAssociationAtAlertAllowed, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isOverwriteAssociationAtAlertAllowed, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_additionalQueryDetails){
     
-                            localfdef = new XmlManagedMsg.Fdef("additionalQueryDetails", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_additionalQueryDetails, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("additionalQueryDetails", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_additionalQueryDetails, false , false);
                             return localfdef;
     
                         }
@@ -860,13 +860,13 @@ namespace PrireVio {
                     case 4:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_visibility){
     
-                            localfdef = new XmlManagedMsg.Fdef("visibility", (XmlManagedMsg.PrimitiveType)1, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_visibility, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("visibility", (XmlManagedMsg.PrimitiveType)1, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_visibility, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isDisabled){
     
-                            localfdef = new XmlManagedMsg.Fdef("isDisabled", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isDisabled, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("isDisabled", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isDisabled, false , false);
                             return localfdef;
     
                         }
@@ -875,13 +875,13 @@ namespace PrireVio {
                     case 6:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryDescription){
     
-                            localfdef = new XmlManagedMsg.Fdef("queryDescription", (XmlManagedMsg.PrimitiveType)8, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryDescription, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("queryDescription", (XmlManagedMsg.PrimitiveType)8, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryDescription, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_frequency){
     
-                            localfdef = new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_frequency, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_frequency, false , false);
                             return localfdef;
     
                         }
@@ -890,7 +890,7 @@ namespace PrireVio {
                     case 7:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isSystemCreated){
     
-                            localfdef = new XmlManagedMsg.Fdef("isSystemCreated", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isSystemCreated, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("isSystemCreated", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isSystemCreated, false , false);
                             return localfdef;
     
                         }
@@ -899,13 +899,13 @@ namespace PrireVio {
                     case 8:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_sqlQuery){
     
-                            localfdef = new XmlManagedMsg.Fdef("sqlQuery", (XmlManagedMsg.PrimitiveType)8, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_sqlQuery, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("sqlQuery", (XmlManagedMsg.PrimitiveType)8, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_sqlQuery, false , false);
                             return localfdef;
     
                         }
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryOutputColumns){
     
-                            localfdef = new XmlManagedMsg.Fdef("queryOutputColumns", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryOutputColumns, true , false);
+                            localfdef = new XmlManagedMsg.Fdef("queryOutputColumns", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryOutputColumns, true , false);
                             return localfdef;
     
                         }
@@ -914,7 +914,7 @@ namespace PrireVio {
                     case 9:
                         if(fieldId == (int)FDEF.CVModels_AlertRuleQueryEntityDetails_customAlertType){
     
-                            localfdef = new XmlManagedMsg.Fdef("customAlertType", (XmlManagedMsg.PrimitiveType)1, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_customAlertType, false , false);
+                            localfdef = new XmlManagedMsg.Fdef("customAlertType", (XmlManagedMsg.PrimitiveType)1, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_customAlertType, false , false);
                             return localfdef;
     
                         }
@@ -935,30 +935,30 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("isQueryModifyEnabled", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isQueryModifyEnabled, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("visibility", (XmlManagedMsg.PrimitiveType)1, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_visibility, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("sqlQuery", (XmlManagedMsg.PrimitiveType)8, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_sqlQuery, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_doesQuerySupportOutputFilter, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("customAlertType", (XmlManagedMsg.PrimitiveType)1, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_customAlertType, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("queryDescription", (XmlManagedMsg.PrimitiveType)8, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryDescription, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_frequency, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isOverwriteAssociationAtAlertAllowed, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("isSystemCreated", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isSystemCreated, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("queryCriteriaName", (XmlManagedMsg.PrimitiveType)8, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryCriteriaName, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("isPrimaryKeyPresent", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isPrimaryKeyPresent, false, false ));
-            flist.Add(new XmlManagedMsg.Fdef("isDisabled", (XmlManagedMsg.PrimitiveType)11, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_isDisabled, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("isQueryModifyEnabled", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isQueryModifyEnabled, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("visibility", (XmlManagedMsg.PrimitiveType)1, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_visibility, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("sqlQuery", (XmlManagedMsg.PrimitiveType)8, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_sqlQuery, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_doesQuerySupportOutputFilter, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("customAlertType", (XmlManagedMsg.PrimitiveType)1, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_customAlertType, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("queryDescription", (XmlManagedMsg.PrimitiveType)8, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryDescription, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_frequency, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isOverwriteAssociationAtAlertAllowed, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("isSystemCreated", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isSystemCreated, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("queryCriteriaName", (XmlManagedMsg.PrimitiveType)8, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryCriteriaName, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("isPrimaryKeyPresent", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isPrimaryKeyPresent, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("isDisabled", (XmlManagedMsg.PrimitiveType)11, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_isDisabled, false, false ));
 
-            flist.Add(new XmlManagedMsg.Fdef("creator", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_creator, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("creator", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_creator, false, false ));
 
-            flist.Add(new XmlManagedMsg.Fdef("securityAssociations", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_securityAssociations, false, false ));
-
-
-            flist.Add(new XmlManagedMsg.Fdef("additionalQueryDetails", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_additionalQueryDetails, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("securityAssociations", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_securityAssociations, false, false ));
 
 
-            flist.Add(new XmlManagedMsg.Fdef("queryEntity", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryEntity, false, false ));
+            flist.Add(new XmlManagedMsg.Fdef("additionalQueryDetails", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_additionalQueryDetails, false, false ));
 
-            flist.Add(new XmlManagedMsg.Fdef("queryOutputColumns", (XmlManagedMsg.PrimitiveType)13, (uint)FDEF.CVModels_AlertRuleQueryEntityDetails_queryOutputColumns, true /*isRepeated*/, false /* isSecure*/));
+
+            flist.Add(new XmlManagedMsg.Fdef("queryEntity", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryEntity, false, false ));
+
+            flist.Add(new XmlManagedMsg.Fdef("queryOutputColumns", (XmlManagedMsg.PrimitiveType)13, (int)FDEF.CVModels_AlertRuleQueryEntityDetails_queryOutputColumns, true /*isRepeated*/, false /* isSecure*/));
 
 
             return flist;

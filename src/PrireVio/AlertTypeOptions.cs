@@ -11,7 +11,6 @@ using XmlMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
-using Fault = global::IMWSDataContract.Fault;
 #endregion
 /// <summary>
 /// Options for one alert type, holding an id and a name for both the type and its criteria. Each

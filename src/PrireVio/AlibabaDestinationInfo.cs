@@ -216,21 +216,21 @@ namespace PrireVio {
                 case 4:
                 {
                     if ((fieldId == 7670204)) {
-                        return new Fdef("nameSuffix", PrimitiveType.String, 7670204u, false, false);
+                        return new Fdef("nameSuffix", PrimitiveType.String, 7670204, false, false);
                     }
                     return null;
                 }
                 case 5:
                 {
                     if ((fieldId == 13518495)) {
-                        return new Fdef("alibabaVMInfoList", PrimitiveType.List, 13518495u, true, false);
+                        return new Fdef("alibabaVMInfoList", PrimitiveType.List, 13518495, true, false);
                     }
                     return null;
                 }
                 case 7:
                 {
                     if ((fieldId == 2868477)) {
-                        return new Fdef("namePrefix", PrimitiveType.String, 2868477u, false, false);
+                        return new Fdef("namePrefix", PrimitiveType.String, 2868477, false, false);
                     }
                     return null;
                 }
@@ -246,9 +246,9 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fList = new	List<Fdef>(); 
-            fList.Add(new Fdef("namePrefix", PrimitiveType.String, 2868477u, false, false)); 
-            fList.Add(new Fdef("nameSuffix", PrimitiveType.String, 7670204u, false, false)); 
-            fList.Add(new Fdef("alibabaVMInfoList", PrimitiveType.List, 13518495u, true, false)); 
+            fList.Add(new Fdef("namePrefix", PrimitiveType.String, 2868477, false, false)); 
+            fList.Add(new Fdef("nameSuffix", PrimitiveType.String, 7670204, false, false)); 
+            fList.Add(new Fdef("alibabaVMInfoList", PrimitiveType.List, 13518495, true, false)); 
             return fList;
         }
         

@@ -142,14 +142,14 @@ namespace PrireVio {
                 case 2:
                 {
                     if ((fieldId == 14215512)) {
-                        return new Fdef("subnetId", PrimitiveType.String, 14215512u, false, false);
+                        return new Fdef("subnetId", PrimitiveType.String, 14215512, false, false);
                     }
                     return null;
                 }
                 case 7:
                 {
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 }
@@ -163,8 +163,8 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fList = new	List<Fdef>(); 
-            fList.Add(new Fdef("subnetId", PrimitiveType.String, 14215512u, false, false)); 
-            fList.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false)); 
+            fList.Add(new Fdef("subnetId", PrimitiveType.String, 14215512, false, false)); 
+            fList.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false)); 
             return fList;
         }
         

@@ -306,34 +306,34 @@ namespace PrireVio {
                 case 3:
                 {
                     if ((fieldId == 542063)) {
-                        return new Fdef("instanceType", PrimitiveType.String, 542063u, false, false);
+                        return new Fdef("instanceType", PrimitiveType.String, 542063, false, false);
                     }
                     return null;
                 }
                 case 7:
                 {
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 }
                 case 8:
                 {
                     if ((fieldId == 13552948)) {
-                        return new Fdef("securityGroups", PrimitiveType.List, 13552948u, true, false);
+                        return new Fdef("securityGroups", PrimitiveType.List, 13552948, true, false);
                     }
                     return null;
                 }
                 case 9:
                 {
                     if ((fieldId == 690619)) {
-                        return new Fdef("sourceVMGuid", PrimitiveType.String, 690619u, false, false);
+                        return new Fdef("sourceVMGuid", PrimitiveType.String, 690619, false, false);
                     }
                     if ((fieldId == 3381099)) {
-                        return new Fdef("nics", PrimitiveType.List, 3381099u, true, false);
+                        return new Fdef("nics", PrimitiveType.List, 3381099, true, false);
                     }
                     if ((fieldId == 2787239)) {
-                        return new Fdef("availabilityZone", PrimitiveType.String, 2787239u, false, false);
+                        return new Fdef("availabilityZone", PrimitiveType.String, 2787239, false, false);
                     }
                     return null;
                 }
@@ -348,12 +348,12 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fList = new	List<Fdef>(); 
-            fList.Add(new Fdef("sourceVMGuid", PrimitiveType.String, 690619u, false, false)); 
-            fList.Add(new Fdef("instanceType", PrimitiveType.String, 542063u, false, false)); 
-            fList.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false)); 
-            fList.Add(new Fdef("availabilityZone", PrimitiveType.String, 2787239u, false, false)); 
-            fList.Add(new Fdef("nics", PrimitiveType.List, 3381099u, true, false)); 
-            fList.Add(new Fdef("securityGroups", PrimitiveType.List, 13552948u, true, false)); 
+            fList.Add(new Fdef("sourceVMGuid", PrimitiveType.String, 690619, false, false)); 
+            fList.Add(new Fdef("instanceType", PrimitiveType.String, 542063, false, false)); 
+            fList.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false)); 
+            fList.Add(new Fdef("availabilityZone", PrimitiveType.String, 2787239, false, false)); 
+            fList.Add(new Fdef("nics", PrimitiveType.List, 3381099, true, false)); 
+            fList.Add(new Fdef("securityGroups", PrimitiveType.List, 13552948, true, false)); 
             return fList;
         }
         

@@ -3,7 +3,7 @@ namespace PrireVio{
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_ModifyAdditionalSetting", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public partial class ModifyAdditionalSetting : XmlManagedMsg.CSMessageBase {
+public partial class ModifyAdditionalSetting : CSMessageBase {
     
     private string newValueField;
     
@@ -479,7 +479,7 @@ public partial class ModifyAdditionalSetting : XmlManagedMsg.CSMessageBase {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_AddedEntitySettingInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public partial class AddedEntitySettingInfo : XmlManagedMsg.CSMessageBase {
+public partial class AddedEntitySettingInfo : CSMessageBase {
     
     private string displayLabelField;
     
@@ -946,7 +946,7 @@ public partial class AddedEntitySettingInfo : XmlManagedMsg.CSMessageBase {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_EntitySettingsValue", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public partial class EntitySettingsValue : XmlManagedMsg.CSMessageBase {
+public partial class EntitySettingsValue : CSMessageBase {
     
     private string commentField;
     

@@ -203,7 +203,7 @@ namespace PrireVio {
                     {
                         case 4728564:
                             {
-                                return new Fdef("region", PrimitiveType.stringType, 4728564, false, isKeyOrRequired: false);
+                                return new Fdef("region", PrimitiveType.stringType, 4728564, false, false);
                             }
                     }
                     break;
@@ -212,7 +212,7 @@ namespace PrireVio {
                     {
                         case 3552281:
                             {
-                                return new Fdef("tags", PrimitiveType.serializableObject, 3552281, true, isKeyOrRequired: false);
+                                return new Fdef("tags", PrimitiveType.serializableObject, 3552281, true, false);
                             }
                     }
                     break;
@@ -224,8 +224,8 @@ namespace PrireVio {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fl =  new List<Fdef>();
-            fl.Add(new Fdef ("region", PrimitiveType.stringType, 4728564, false, isKeyOrRequired: false));
-            fl.Add(new Fdef ("tags", PrimitiveType.serializableObject, 3552281, true, isKeyOrRequired: false));
+            fl.Add(new Fdef ("region", PrimitiveType.stringType, 4728564, false, false));
+            fl.Add(new Fdef ("tags", PrimitiveType.serializableObject, 3552281, true, false));
             return fl;
         }
         

@@ -614,7 +614,7 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "bucket",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                14305770u, false, false);
+                                14305770, false, false);
                     }
                     return null;
                 case 1:
@@ -624,12 +624,12 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "mediaAgent",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                15937921u, false, false);
+                                15937921, false, false);
                         case 15715261:
                             return new XmlManagedMsg.Fdef(
                                 "storageClass",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                15715261u, false, false);
+                                15715261, false, false);
                     }
                     return null;
                 case 4:
@@ -641,7 +641,7 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "deduplicationDBLocation",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                56864u, true, false);
+                                56864, true, false);
                     }
                     return null;
                 case 7:
@@ -651,17 +651,17 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "serviceHost",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                642557u, false, false);
+                                642557, false, false);
                         case 3373707:
                             return new XmlManagedMsg.Fdef(
                                 "name",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                3373707u, false, false);
+                                3373707, false, false);
                         case 16382067:
                             return new XmlManagedMsg.Fdef(
                                 "arnRole",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                16382067u, false, false);
+                                16382067, false, false);
                     }
                     return null;
                 case 8:
@@ -671,19 +671,19 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "credentials",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                3744508u, false, false);
+                                3744508, false, false);
                         case 6355398:
                             // This is the only BOOLEAN field in the class. Values passed to
                             // setFieldValue for it must be boxed bools.
                             return new XmlManagedMsg.Fdef(
                                 "useDeduplication",
                                 XmlManagedMsg.PrimitiveType.BOOLEAN,
-                                6355398u, false, false);
+                                6355398, false, false);
                         case 11002488:
                             return new XmlManagedMsg.Fdef(
                                 "authentication",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                11002488u, false, false);
+                                11002488, false, false);
                     }
                     return null;
                 case 9:
@@ -693,7 +693,7 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "cloudType",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                10075919u, false, false);
+                                10075919, false, false);
                     }
                     return null;
                 default:
@@ -712,47 +712,47 @@ namespace PrireVio
                 list.Add(new XmlManagedMsg.Fdef(
                     "bucket",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    14305770u, false, false));
+                    14305770, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "storageClass",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    15715261u, false, false));
+                    15715261, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "serviceHost",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    642557u, false, false));
+                    642557, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "useDeduplication",
                     XmlManagedMsg.PrimitiveType.BOOLEAN,
-                    6355398u, false, false));
+                    6355398, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "cloudType",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    10075919u, false, false));
+                    10075919, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "name",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    3373707u, false, false));
+                    3373707, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "arnRole",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    16382067u, false, false));
+                    16382067, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "authentication",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    11002488u, false, false));
+                    11002488, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "deduplicationDBLocation",
                     XmlManagedMsg.PrimitiveType.CLASS,
-                    56864u, true, false));
+                    56864, true, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "mediaAgent",
                     XmlManagedMsg.PrimitiveType.CLASS,
-                    15937921u, false, false));
+                    15937921, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "credentials",
                     XmlManagedMsg.PrimitiveType.CLASS,
-                    3744508u, false, false));
+                    3744508, false, false));
             return list;
             }
 

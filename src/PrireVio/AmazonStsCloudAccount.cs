@@ -282,29 +282,29 @@ namespace PrireVio {
             switch (fieldId % (10)) {
                 case 4:
                     if (fieldId == 5678294) {
-                        return new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5678294u, false, false);
+                        return new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5678294, false, false);
                     } else {
                         return null;
                     }
                 case 5:
                     if (fieldId == 12262795) {
-                        return new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12262795u, false, false);
+                        return new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12262795, false, false);
                     } else {
                         return null;
                     }
                 case 6:
                     if (fieldId == 6472866) {
-                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6472866u, false, false);
+                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6472866, false, false);
                     } else if (fieldId == 6212866) {
-                        return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6212866u, false, false);
+                        return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6212866, false, false);
                     } else {
                         return null;
                     }
                 case 7:
                     if (fieldId == 1123847) {
-                        return new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1123847u, false, false);
+                        return new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1123847, false, false);
                     } else if (fieldId == 10530567) {
-                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10530567u, false, false);
+                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10530567, false, false);
                     } else {
                         return null;
                     }
@@ -317,12 +317,12 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6472866u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5678294u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12262795u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1123847u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10530567u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6212866u, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6472866, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5678294, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12262795, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1123847, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10530567, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6212866, false, false));
             return flist;
         }
         /// <summary>

@@ -121,12 +121,12 @@ namespace PrireVio
       switch(fieldId%10) {
            case 3: 
               if(fieldId==5970213) {
-                 return new Fdef("enableBackup", PrimitiveType.Bool, 5970213U, false, false);
+                 return new Fdef("enableBackup", PrimitiveType.Bool, 5970213, false, false);
               } 
               return null;
            case 5: 
               if(fieldId==2399115) {
-                 return new Fdef("enableRestore", PrimitiveType.Bool, 2399115U, false, false);
+                 return new Fdef("enableRestore", PrimitiveType.Bool, 2399115, false, false);
               } 
               return null;
            default: return null;
@@ -136,8 +136,8 @@ namespace PrireVio
     // getAllFields
     public override List<Fdef> getAllFields() {
         List<Fdef> v = new List<Fdef>();
-        v.Add(new Fdef("enableBackup", PrimitiveType.Bool, 5970213U, false, false));
-        v.Add(new Fdef("enableRestore", PrimitiveType.Bool, 2399115U, false, false));
+        v.Add(new Fdef("enableBackup", PrimitiveType.Bool, 5970213, false, false));
+        v.Add(new Fdef("enableRestore", PrimitiveType.Bool, 2399115, false, false));
         return v;
     } // getAllFields
 

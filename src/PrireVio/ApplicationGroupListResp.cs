@@ -204,7 +204,7 @@ public class ApplicationGroupListResp : CSMessageBase
                 switch(fieldId)
                 {
                     case 5250880:
-                        return new Fdef("applicationGroupCount", PrimitiveType.INT, (uint)5250880, false, false);
+                        return new Fdef("applicationGroupCount", PrimitiveType.INT, 5250880, false, false);
                     default:
                         break;
                 }
@@ -213,7 +213,7 @@ public class ApplicationGroupListResp : CSMessageBase
                 switch(fieldId)
                 {
                     case 6393668:
-                        return new Fdef("applicationGroups", PrimitiveType.STRUCT, (uint)6393668, true, false);
+                        return new Fdef("applicationGroups", PrimitiveType.STRUCT, 6393668, true, false);
                     default:
                         break;
                 }
@@ -232,9 +232,9 @@ public class ApplicationGroupListResp : CSMessageBase
         Fdef f;
         List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
 
-        f = new Fdef("applicationGroupCount", PrimitiveType.INT, (uint)5250880, false, false);
+        f = new Fdef("applicationGroupCount", PrimitiveType.INT, 5250880, false, false);
         fields.Add(f);
-        f = new Fdef("applicationGroups", PrimitiveType.STRUCT, (uint)6393668, true, false);
+        f = new Fdef("applicationGroups", PrimitiveType.STRUCT, 6393668, true, false);
         fields.Add(f);
         
         return fields;

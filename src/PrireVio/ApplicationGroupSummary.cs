@@ -581,9 +581,9 @@ public class ApplicationGroupSummary : CSMessageBase
                 {
                     case 16091220:
                         // Enum fields are described as ENUM, not as their underlying integer type.
-                        return new Fdef("clusterType", PrimitiveType.ENUM, (uint)16091220, false, true);
+                        return new Fdef("clusterType", PrimitiveType.ENUM, 16091220, false, true);
                     case 10165550:
-                        return new Fdef("storagePolicyRetentionExtension", PrimitiveType.BOOL, (uint)10165550, false, false);
+                        return new Fdef("storagePolicyRetentionExtension", PrimitiveType.BOOL, 10165550, false, false);
                     default:
                         break;
                 }
@@ -592,11 +592,11 @@ public class ApplicationGroupSummary : CSMessageBase
                 switch(fieldId)
                 {
                     case 9823974:
-                        return new Fdef("isDefaultApplicationGroup", PrimitiveType.BOOL, (uint)9823974, false, false);
+                        return new Fdef("isDefaultApplicationGroup", PrimitiveType.BOOL, 9823974, false, false);
                     case 16254434:
-                        return new Fdef("indexingStatus", PrimitiveType.ENUM, (uint)16254434, false, true);
+                        return new Fdef("indexingStatus", PrimitiveType.ENUM, 16254434, false, true);
                     case 13488114:
-                        return new Fdef("status", PrimitiveType.ENUM, (uint)13488114, false, true);
+                        return new Fdef("status", PrimitiveType.ENUM, 13488114, false, true);
                     default:
                         break;
                 }
@@ -605,9 +605,9 @@ public class ApplicationGroupSummary : CSMessageBase
                 switch(fieldId)
                 {
                     case 12112655:
-                        return new Fdef("applicationGroup", PrimitiveType.STRUCT, (uint)12112655, false, false);
+                        return new Fdef("applicationGroup", PrimitiveType.STRUCT, 12112655, false, false);
                     case 3355:
-                        return new Fdef("id", PrimitiveType.INT, (uint)3355, false, false);
+                        return new Fdef("id", PrimitiveType.INT, 3355, false, false);
                     default:
                         break;
                 }
@@ -616,13 +616,13 @@ public class ApplicationGroupSummary : CSMessageBase
                 switch(fieldId)
                 {
                     case 7653237:
-                        return new Fdef("snapBackupEnabled", PrimitiveType.BOOL, (uint)7653237, false, false);
+                        return new Fdef("snapBackupEnabled", PrimitiveType.BOOL, 7653237, false, false);
                     case 3373707:
-                        return new Fdef("name", PrimitiveType.STRING, (uint)3373707, false, false);
+                        return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
                     case 10959997:
-                        return new Fdef("company", PrimitiveType.STRUCT, (uint)10959997, false, false);
+                        return new Fdef("company", PrimitiveType.STRUCT, 10959997, false, false);
                     case 3443497:
-                        return new Fdef("plan", PrimitiveType.STRUCT, (uint)3443497, false, false);
+                        return new Fdef("plan", PrimitiveType.STRUCT, 3443497, false, false);
                     default:
                         break;
                 }
@@ -631,9 +631,9 @@ public class ApplicationGroupSummary : CSMessageBase
                 switch(fieldId)
                 {
                     case 16454138:
-                        return new Fdef("cluster", PrimitiveType.STRUCT, (uint)16454138, false, false);
+                        return new Fdef("cluster", PrimitiveType.STRUCT, 16454138, false, false);
                     case 8989688:
-                        return new Fdef("lastBackup", PrimitiveType.STRUCT, (uint)8989688, false, false);
+                        return new Fdef("lastBackup", PrimitiveType.STRUCT, 8989688, false, false);
                     default:
                         break;
                 }
@@ -642,7 +642,7 @@ public class ApplicationGroupSummary : CSMessageBase
                 switch(fieldId)
                 {
                     case 1479829:
-                        return new Fdef("instance", PrimitiveType.STRUCT, (uint)1479829, false, false);
+                        return new Fdef("instance", PrimitiveType.STRUCT, 1479829, false, false);
                     default:
                         break;
                 }
@@ -663,33 +663,33 @@ public class ApplicationGroupSummary : CSMessageBase
         Fdef f;
         List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
 
-        f = new Fdef("clusterType", PrimitiveType.ENUM, (uint)16091220, false, true);
+        f = new Fdef("clusterType", PrimitiveType.ENUM, 16091220, false, true);
         fields.Add(f);
-        f = new Fdef("snapBackupEnabled", PrimitiveType.BOOL, (uint)7653237, false, false);
+        f = new Fdef("snapBackupEnabled", PrimitiveType.BOOL, 7653237, false, false);
         fields.Add(f);
-        f = new Fdef("isDefaultApplicationGroup", PrimitiveType.BOOL, (uint)9823974, false, false);
+        f = new Fdef("isDefaultApplicationGroup", PrimitiveType.BOOL, 9823974, false, false);
         fields.Add(f);
-        f = new Fdef("storagePolicyRetentionExtension", PrimitiveType.BOOL, (uint)10165550, false, false);
+        f = new Fdef("storagePolicyRetentionExtension", PrimitiveType.BOOL, 10165550, false, false);
         fields.Add(f);
-        f = new Fdef("name", PrimitiveType.STRING, (uint)3373707, false, false);
+        f = new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
         fields.Add(f);
-        f = new Fdef("indexingStatus", PrimitiveType.ENUM, (uint)16254434, false, true);
+        f = new Fdef("indexingStatus", PrimitiveType.ENUM, 16254434, false, true);
         fields.Add(f);
-        f = new Fdef("id", PrimitiveType.INT, (uint)3355, false, false);
+        f = new Fdef("id", PrimitiveType.INT, 3355, false, false);
         fields.Add(f);
-        f = new Fdef("status", PrimitiveType.ENUM, (uint)13488114, false, true);
+        f = new Fdef("status", PrimitiveType.ENUM, 13488114, false, true);
         fields.Add(f);
-        f = new Fdef("cluster", PrimitiveType.STRUCT, (uint)16454138, false, false);
+        f = new Fdef("cluster", PrimitiveType.STRUCT, 16454138, false, false);
         fields.Add(f);
-        f = new Fdef("instance", PrimitiveType.STRUCT, (uint)1479829, false, false);
+        f = new Fdef("instance", PrimitiveType.STRUCT, 1479829, false, false);
         fields.Add(f);
-        f = new Fdef("lastBackup", PrimitiveType.STRUCT, (uint)8989688, false, false);
+        f = new Fdef("lastBackup", PrimitiveType.STRUCT, 8989688, false, false);
         fields.Add(f);
-        f = new Fdef("applicationGroup", PrimitiveType.STRUCT, (uint)12112655, false, false);
+        f = new Fdef("applicationGroup", PrimitiveType.STRUCT, 12112655, false, false);
         fields.Add(f);
-        f = new Fdef("company", PrimitiveType.STRUCT, (uint)10959997, false, false);
+        f = new Fdef("company", PrimitiveType.STRUCT, 10959997, false, false);
         fields.Add(f);
-        f = new Fdef("plan", PrimitiveType.STRUCT, (uint)3443497, false, false);
+        f = new Fdef("plan", PrimitiveType.STRUCT, 3443497, false, false);
         fields.Add(f);
         
         return fields;

@@ -310,36 +310,36 @@ namespace PrireVio
       switch(fieldId%10) {
            case 3: 
               if(fieldId==14868053) {
-                 return new Fdef("provisionedSize", PrimitiveType.Int32, 14868053U, false, false);
+                 return new Fdef("provisionedSize", PrimitiveType.Int32, 14868053, false, false);
               } 
               return null;
            case 4: 
               if(fieldId==82184) {
-                 return new Fdef("SLA", PrimitiveType.Composite, 82184U, false, false);
+                 return new Fdef("SLA", PrimitiveType.Composite, 82184, false, false);
               } 
               if(fieldId==13488114) {
-                 return new Fdef("status", PrimitiveType.String, 13488114U, false, false);
+                 return new Fdef("status", PrimitiveType.String, 13488114, false, false);
               } 
               return null;
            case 5: 
               if(fieldId==12112655) {
-                 return new Fdef("applicationGroup", PrimitiveType.Composite, 12112655U, false, false);
+                 return new Fdef("applicationGroup", PrimitiveType.Composite, 12112655, false, false);
               } 
               if(fieldId==11022705) {
-                 return new Fdef("applicationSize", PrimitiveType.Int32, 11022705U, false, false);
+                 return new Fdef("applicationSize", PrimitiveType.Int32, 11022705, false, false);
               } 
               return null;
            case 7: 
               if(fieldId==10959997) {
-                 return new Fdef("company", PrimitiveType.Composite, 10959997U, false, false);
+                 return new Fdef("company", PrimitiveType.Composite, 10959997, false, false);
               } 
               if(fieldId==3443497) {
-                 return new Fdef("plan", PrimitiveType.Composite, 3443497U, false, false);
+                 return new Fdef("plan", PrimitiveType.Composite, 3443497, false, false);
               } 
               return null;
            case 8: 
               if(fieldId==16454138) {
-                 return new Fdef("cluster", PrimitiveType.Composite, 16454138U, false, false);
+                 return new Fdef("cluster", PrimitiveType.Composite, 16454138, false, false);
               } 
               return null;
            default: return null;
@@ -351,14 +351,14 @@ namespace PrireVio
         // Primitive fields come first, then composites. This order is independent of declaration
         // order and of the switch order.
         List<Fdef> v = new List<Fdef>();
-        v.Add(new Fdef("provisionedSize", PrimitiveType.Int32, 14868053U, false, false));
-        v.Add(new Fdef("applicationSize", PrimitiveType.Int32, 11022705U, false, false));
-        v.Add(new Fdef("status", PrimitiveType.String, 13488114U, false, false));
-        v.Add(new Fdef("cluster", PrimitiveType.Composite, 16454138U, false, false));
-        v.Add(new Fdef("applicationGroup", PrimitiveType.Composite, 12112655U, false, false));
-        v.Add(new Fdef("SLA", PrimitiveType.Composite, 82184U, false, false));
-        v.Add(new Fdef("company", PrimitiveType.Composite, 10959997U, false, false));
-        v.Add(new Fdef("plan", PrimitiveType.Composite, 3443497U, false, false));
+        v.Add(new Fdef("provisionedSize", PrimitiveType.Int32, 14868053, false, false));
+        v.Add(new Fdef("applicationSize", PrimitiveType.Int32, 11022705, false, false));
+        v.Add(new Fdef("status", PrimitiveType.String, 13488114, false, false));
+        v.Add(new Fdef("cluster", PrimitiveType.Composite, 16454138, false, false));
+        v.Add(new Fdef("applicationGroup", PrimitiveType.Composite, 12112655, false, false));
+        v.Add(new Fdef("SLA", PrimitiveType.Composite, 82184, false, false));
+        v.Add(new Fdef("company", PrimitiveType.Composite, 10959997, false, false));
+        v.Add(new Fdef("plan", PrimitiveType.Composite, 3443497, false, false));
         return v;
     } // getAllFields
 

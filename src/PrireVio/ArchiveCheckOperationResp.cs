@@ -156,7 +156,7 @@ namespace PrireVio {
                     if(fieldId == 3044681)
                         return new XmlManagedMsg.Fdef(  "jobInfoList",
                                                         XmlManagedMsg.PrimitiveType.Structure,
-                                                        3044681u,
+                                                        3044681,
                                                         true,
                                                         false);
                     else
@@ -165,7 +165,7 @@ namespace PrireVio {
                     if(fieldId == 12898824)
                         return new XmlManagedMsg.Fdef(  "error",
                                                         XmlManagedMsg.PrimitiveType.Structure,
-                                                        12898824u,
+                                                        12898824,
                                                         false,
                                                         false);
                     else
@@ -182,12 +182,12 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef(  "jobInfoList",
                                                 XmlManagedMsg.PrimitiveType.Structure,
-                                                3044681u,
+                                                3044681,
                                                 true,
                                                 false));
             fdefs.Add(new XmlManagedMsg.Fdef(  "error",
                                                 XmlManagedMsg.PrimitiveType.Structure,
-                                                12898824u,
+                                                12898824,
                                                 false,
                                                 false));
             return fdefs;

@@ -1196,7 +1196,7 @@ namespace PrireVio
                             }
                             // For list fields, the item type is given as a ListAttribute, not a
                             // standard XmlArrayItemAttribute. Only the generic layer reads it.
-                            case XmlManagedMsg.AttributeEnum.xmlArrayItem:
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 XmlManagedMsg.ListAttribute result = new XmlManagedMsg.ListAttribute("TorlaTiaMsg.IdName");
                                 return result;
@@ -1227,7 +1227,7 @@ namespace PrireVio
                                 result.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return result;
                             }
-                            case XmlManagedMsg.AttributeEnum.xmlArrayItem:
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 XmlManagedMsg.ListAttribute result = new XmlManagedMsg.ListAttribute("TorlaTiaMsg.IdNameCount");
                                 return result;
@@ -1255,7 +1255,7 @@ namespace PrireVio
                                 result.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return result;
                             }
-                            case XmlManagedMsg.AttributeEnum.xmlArrayItem:
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 XmlManagedMsg.ListAttribute result = new XmlManagedMsg.ListAttribute("TorlaTiaMsg.ArchivePlanBackupDestination");
                                 return result;

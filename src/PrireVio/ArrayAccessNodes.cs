@@ -125,20 +125,20 @@ namespace PrireVio
       switch(fieldId % 10) {
         case 1:
           if(fieldId == 15120871) {
-            return new Fdef("pruning", PrimitiveType.BOOLEAN, 15120871u, false, false);
+            return new Fdef("pruning", PrimitiveType.BOOLEAN, 15120871, false, false);
           }
           if(fieldId == 2872941) {
-            return new Fdef("displayName", PrimitiveType.STRING, 2872941u, false, false);
+            return new Fdef("displayName", PrimitiveType.STRING, 2872941, false, false);
           }
           return null;
         case 5:
           if(fieldId == 3355) {
-            return new Fdef("id", PrimitiveType.INT, 3355u, false, false);
+            return new Fdef("id", PrimitiveType.INT, 3355, false, false);
           }
           return null;
         case 7:
           if(fieldId == 3373707) {
-            return new Fdef("name", PrimitiveType.STRING, 3373707u, false, false);
+            return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
           }
           return null;
         default:
@@ -152,10 +152,10 @@ namespace PrireVio
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("pruning", PrimitiveType.BOOLEAN, 15120871u, false, false));
-      fields.Add(new Fdef("displayName", PrimitiveType.STRING, 2872941u, false, false));
-      fields.Add(new Fdef("name", PrimitiveType.STRING, 3373707u, false, false));
-      fields.Add(new Fdef("id", PrimitiveType.INT, 3355u, false, false));
+      fields.Add(new Fdef("pruning", PrimitiveType.BOOLEAN, 15120871, false, false));
+      fields.Add(new Fdef("displayName", PrimitiveType.STRING, 2872941, false, false));
+      fields.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+      fields.Add(new Fdef("id", PrimitiveType.INT, 3355, false, false));
       return fields;
     }
     

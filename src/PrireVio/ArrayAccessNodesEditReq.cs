@@ -3,10 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVModelsMsg;
-using XmlManagedMsgBase;
-using IMWSMessages;
-using CVMModel;
 
 namespace PrireVio {
     using System.Xml.Serialization;

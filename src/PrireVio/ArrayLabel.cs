@@ -133,22 +133,22 @@ namespace PrireVio
       switch(fieldId % 10) {
         case 3:
           if(fieldId == 9026203) {
-            return new Fdef("password", PrimitiveType.STRING, 9026203u, false, false);
+            return new Fdef("password", PrimitiveType.STRING, 9026203, false, false);
           }
           return null;
         case 4:
           if(fieldId == 1768694) {
-            return new Fdef("userName", PrimitiveType.STRING, 1768694u, false, false);
+            return new Fdef("userName", PrimitiveType.STRING, 1768694, false, false);
           }
           return null;
         case 5:
           if(fieldId == 12441765) {
-            return new Fdef("controlHost", PrimitiveType.STRING, 12441765u, false, false);
+            return new Fdef("controlHost", PrimitiveType.STRING, 12441765, false, false);
           }
           return null;
         case 7:
           if(fieldId == 3373707) {
-            return new Fdef("name", PrimitiveType.STRING, 3373707u, false, false);
+            return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
           }
           return null;
         default:
@@ -162,10 +162,10 @@ namespace PrireVio
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("password", PrimitiveType.STRING, 9026203u, false, false));
-      fields.Add(new Fdef("name", PrimitiveType.STRING, 3373707u, false, false));
-      fields.Add(new Fdef("controlHost", PrimitiveType.STRING, 12441765u, false, false));
-      fields.Add(new Fdef("userName", PrimitiveType.STRING, 1768694u, false, false));
+      fields.Add(new Fdef("password", PrimitiveType.STRING, 9026203, false, false));
+      fields.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+      fields.Add(new Fdef("controlHost", PrimitiveType.STRING, 12441765, false, false));
+      fields.Add(new Fdef("userName", PrimitiveType.STRING, 1768694, false, false));
       return fields;
     }
     

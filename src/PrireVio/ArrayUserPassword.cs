@@ -97,12 +97,12 @@ namespace PrireVio
       switch(fieldId % 10) {
         case 3:
           if(fieldId == 9026203) {
-            return new Fdef("password", PrimitiveType.STRING, 9026203u, false, false);
+            return new Fdef("password", PrimitiveType.STRING, 9026203, false, false);
           }
           return null;
         case 4:
           if(fieldId == 1768694) {
-            return new Fdef("userName", PrimitiveType.STRING, 1768694u, false, false);
+            return new Fdef("userName", PrimitiveType.STRING, 1768694, false, false);
           }
           return null;
         default:
@@ -116,8 +116,8 @@ namespace PrireVio
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("password", PrimitiveType.STRING, 9026203u, false, false));
-      fields.Add(new Fdef("userName", PrimitiveType.STRING, 1768694u, false, false));
+      fields.Add(new Fdef("password", PrimitiveType.STRING, 9026203, false, false));
+      fields.Add(new Fdef("userName", PrimitiveType.STRING, 1768694, false, false));
       return fields;
     }
     

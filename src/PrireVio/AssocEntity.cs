@@ -252,27 +252,27 @@ namespace PrireVio {
 		    switch (fieldId % 10) {
 		    case 0:
 		        if (fieldId == 3575610) {
-		            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, (uint)3575610, false, false);
+		            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, 3575610, false, false);
 		        }
 		        return null;
 		    case 3:
 		        if (fieldId == 4483853) {
-		            return new XmlManagedMsg.Fdef("permissionList", XmlManagedMsg.PrimitiveType.MessageType, (uint)4483853, false, false);
+		            return new XmlManagedMsg.Fdef("permissionList", XmlManagedMsg.PrimitiveType.MessageType, 4483853, false, false);
 		        }
 		        return null;
 		    case 4:
 		        if (fieldId == 3506294) {
-		            return new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.MessageType, (uint)3506294, false, false);
+		            return new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.MessageType, 3506294, false, false);
 		        }
 		        return null;
 		    case 5:
 		        if (fieldId == 3355) {
-		            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, (uint)3355, false, false);
+		            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, 3355, false, false);
 		        }
 		        return null;
 		    case 7:
 		        if (fieldId == 3373707) {
-		            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, (uint)3373707, false, false);
+		            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, 3373707, false, false);
 		        }
 		        return null;
 		    }
@@ -285,11 +285,11 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, (uint)3373707, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, (uint)3355, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, (uint)3575610, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.MessageType, (uint)3506294, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("permissionList", XmlManagedMsg.PrimitiveType.MessageType, (uint)4483853, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, 3373707, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, 3355, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, 3575610, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.MessageType, 3506294, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("permissionList", XmlManagedMsg.PrimitiveType.MessageType, 4483853, false, false));
 			return fl;
 		}
         

@@ -280,7 +280,7 @@ namespace PrireVio
     { 
       switch (attributeName) 
       { 
-        case XmlManagedMsg.AttributeEnum.IMWS:
+        case XmlManagedMsg.AttributeEnum.DataContract:
           return new XmlManagedMsg.IMWSDataContract(); 
         case XmlManagedMsg.AttributeEnum.Ser:
           return new System.SerializableAttribute(); 

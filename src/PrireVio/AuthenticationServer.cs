@@ -302,35 +302,35 @@ namespace PrireVio {
 		    switch (fieldId % 10) {
 		    case 0:
 		        if (fieldId == 3575610) {
-		            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, (uint)3575610, false, false);
+		            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, 3575610, false, false);
 		        }
 		        return null;
 		    case 2:
 		        if (fieldId == 14969982) {
-		            return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.CString, (uint)14969982, false, false);
+		            return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.CString, 14969982, false, false);
 		        }
 		        return null;
 		    case 3:
 		        if (fieldId == 8242503) {
-		            return new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.CString, (uint)8242503, false, false);
+		            return new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.CString, 8242503, false, false);
 		        }
 		        return null;
 		    case 5:
 		        if (fieldId == 3355) {
-		            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, (uint)3355, false, false);
+		            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, 3355, false, false);
 		        }
 		        return null;
 		    case 7:
 		        if (fieldId == 3373707) {
-		            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, (uint)3373707, false, false);
+		            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, 3373707, false, false);
 		        }
 		        if (fieldId == 10959997) {
-		            return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MessageType, (uint)10959997, false, false);
+		            return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MessageType, 10959997, false, false);
 		        }
 		        return null;
 		    case 9:
 		        if (fieldId == 13428089) {
-		            return new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, (uint)13428089, false, false);
+		            return new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, 13428089, false, false);
 		        }
 		        return null;
 		    }
@@ -343,13 +343,13 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fl.Add(new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, (uint)13428089, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, (uint)3373707, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.CString, (uint)14969982, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.CString, (uint)8242503, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, (uint)3355, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, (uint)3575610, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MessageType, (uint)10959997, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, 13428089, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CString, 3373707, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.CString, 14969982, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.CString, 8242503, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.RepeatedInt, 3355, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CString, 3575610, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MessageType, 10959997, false, false));
 			return fl;
 		}
         

@@ -6,7 +6,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_AutoRetireDevices", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class AutoRetireDevices : CVCommCS.XmlManagedMsgBase.CSMessageBase
+    public partial class AutoRetireDevices : CSMessageBase
     {
 
         /// <summary>
@@ -77,9 +77,9 @@ namespace PrireVio
         /// <summary>
         /// The class name, namespace and number identify this message type to the messaging layer.
         /// </summary>
-        public override CVCommCS.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CVCommCS.XmlManagedMsg.Cdef("AutoRetireDevices", "PrireVio", 2024961715);
+            return new XmlManagedMsg.Cdef("AutoRetireDevices", "PrireVio", 2024961715);
         }
 
 
@@ -168,20 +168,20 @@ namespace PrireVio
         }
 
 
-        public override CVCommCS.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 5826280)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("deleteAfterDays", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 5826280, false, false);
+                        return new XmlManagedMsg.Fdef("deleteAfterDays", XmlManagedMsg.PrimitiveType.Int32, 5826280, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 7215736)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("retireAfterDays", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 7215736, false, false);
+                        return new XmlManagedMsg.Fdef("retireAfterDays", XmlManagedMsg.PrimitiveType.Int32, 7215736, false, false);
                     }
                     break;
 
@@ -194,17 +194,17 @@ namespace PrireVio
         /// <summary>
         /// Keep these definitions the same as those returned by getFieldDef.
         /// </summary>
-        public override System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef>();
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("deleteAfterDays", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 5826280, false, false));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("retireAfterDays", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 7215736, false, false));
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            allFields.Add(new XmlManagedMsg.Fdef("deleteAfterDays", XmlManagedMsg.PrimitiveType.Int32, 5826280, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("retireAfterDays", XmlManagedMsg.PrimitiveType.Int32, 7215736, false, false));
 
             return allFields;
         }
 
 
-        public override Attribute getFieldAttribute(Int32 fieldId, CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -213,10 +213,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -227,10 +227,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -243,15 +243,15 @@ namespace PrireVio
         }
 
 
-        public override Attribute getClassAttribute(CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
-                    return new CVCommCS.XmlManagedMsg.IMWSDataContract();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
                     return new SerializableAttribute();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
                     return new XmlRootAttribute("CVModels_AutoRetireDevices") { Namespace = "", IsNullable = false };
                 default:
                     break;

@@ -179,11 +179,11 @@ namespace PrireVio
                 {
                   if (fieldId == 10401161)
                   {
-                      return new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, (uint)(10401161), false, false);                                
+                      return new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, (10401161), false, false);                                
                   }
                   if (fieldId == 5871841)
                   {
-                      return new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, (uint)(5871841), false, false);                                
+                      return new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, (5871841), false, false);                                
                   }                  
                 }
                 break;
@@ -195,8 +195,8 @@ namespace PrireVio
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>(); 
 
-            fdefList.Add( new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, (uint)(10401161), false, false));
-            fdefList.Add( new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, (uint)(5871841), false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("cloudRegion", (XmlManagedMsg.PrimitiveType)8, (10401161), false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("appDetails", (XmlManagedMsg.PrimitiveType)13, (5871841), false, false));
             return fdefList;
         }
 

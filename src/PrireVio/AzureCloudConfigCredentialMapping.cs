@@ -344,7 +344,7 @@ namespace PrireVio
                             // credentialType is the only field defined as PrimitiveType.Custom,
                             // and the only one whose last Fdef argument is true; all the string
                             // fields pass false, false.
-                            return (new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.Custom, 124977, false, true));
+                            return (new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.Enum, 124977, false, true));
                         default:
                             return null;
                     }
@@ -371,7 +371,7 @@ namespace PrireVio
             // not in switch order.
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
             Fdef fd;
-            fd = new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.Custom, 124977, false, true);
+            fd = new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.Enum, 124977, false, true);
             ret.Add(fd);
             fd = new XmlManagedMsg.Fdef("resourceId", XmlManagedMsg.PrimitiveType.String, 13304265, false, false);
             ret.Add(fd);

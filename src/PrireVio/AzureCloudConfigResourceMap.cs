@@ -163,9 +163,9 @@ namespace PrireVio
 				switch(xmlmcnt)
 				{
 				case 13007039:
-				  {return new Fdef("targetResource", (PrimitiveType)8, (UInt32)13007039, false, false);}
+				  {return new Fdef("targetResource", (PrimitiveType)8, 13007039, false, false);}
 				case 6702409:
-				  {return new Fdef("sourceResource", (PrimitiveType)8, (UInt32)6702409, false, false);}
+				  {return new Fdef("sourceResource", (PrimitiveType)8, 6702409, false, false);}
 				}
 				break;
 			   }
@@ -177,8 +177,8 @@ namespace PrireVio
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> feldlist = new List<XmlManagedMsg.Fdef>();
-			feldlist.Add(new Fdef("targetResource", (PrimitiveType)8, (UInt32)13007039, false, false));
-			feldlist.Add(new Fdef("sourceResource", (PrimitiveType)8, (UInt32)6702409, false, false));
+			feldlist.Add(new Fdef("targetResource", (PrimitiveType)8, 13007039, false, false));
+			feldlist.Add(new Fdef("sourceResource", (PrimitiveType)8, 6702409, false, false));
 			return feldlist;
 		}
 

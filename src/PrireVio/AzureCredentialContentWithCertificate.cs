@@ -466,27 +466,27 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 6242711:
-                    return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 16304203:
-                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 5833614:
-                    return new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 3507196:
-                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 1929061:
-                    return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 6212866:
-                    return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 7736928:
-                    return new XmlManagedMsg.Fdef("newApplicationSecret", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("newApplicationSecret", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 14758419:
-                    return new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 12057227:
-                    return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 10648034:
-                    return new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.prString, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.prString, fieldId, false, false);
                 case 1873278:
-                    return new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.prCompCMessage, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.prCompCMessage, fieldId, false, false);
                 default:
                     return null;
             }

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using StringExtension;
 using XmlManagedMsg;
 
 namespace PrireVio
@@ -16,7 +15,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AzureCredentialContentWithTenantId", Namespace = "", IsNullable = false)]
     [Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]    
-    public class AzureCredentialContentWithTenantId : XmlManagedMsg.CSMessageBase
+    public class AzureCredentialContentWithTenantId : CSMessageBase
     {
         private string environmentField;
     

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AzureCredentialInfoWithCertificate", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AzureCredentialInfoWithCertificate : XmlManagedMsg.CSMessageBase {
+    public class AzureCredentialInfoWithCertificate : CSMessageBase {
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public CloudVendorType vendorType
@@ -877,7 +877,7 @@ namespace PrireVio {
                 // Returned for DCRoot in place of the DataContract attribute that appears on the
                 // class declaration.
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.SerRoot:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XERoot:
                 return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_AzureCredentialInfoWithCertificate") {

@@ -9,7 +9,7 @@ namespace PrireVio
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AzureExternalEndpoints", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class AzureExternalEndpoints : XmlManagedMsg.CSMessageBase
+    public class AzureExternalEndpoints : CSMessageBase
     {
         private string activeDirectoryEndpointField;
 
@@ -152,7 +152,7 @@ namespace PrireVio
                         // XmlAttributeAttribute.
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }

@@ -180,17 +180,17 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 10474232) {
-                        return new XmlManagedMsg.Fdef("azureStackHCIVmInfoList", XmlManagedMsg.PrimitiveType.LIST, 10474232u, true, false);
+                        return new XmlManagedMsg.Fdef("azureStackHCIVmInfoList", XmlManagedMsg.PrimitiveType.LIST, 10474232, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 7670204) {
-                        return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204u, false, false);
+                        return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 2868477) {
-                        return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477u, false, false);
+                        return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477, false, false);
                     }
                     return null;
             }
@@ -203,9 +203,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("azureStackHCIVmInfoList", XmlManagedMsg.PrimitiveType.LIST, 10474232u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("azureStackHCIVmInfoList", XmlManagedMsg.PrimitiveType.LIST, 10474232, true, false));
             return fields;
         }
         

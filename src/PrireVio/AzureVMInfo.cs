@@ -612,7 +612,7 @@ namespace PrireVio
             // The name, the namespace and the numeric class id identify this type to the messaging
             // layer. Changing any of them breaks matching against the peer that reads these
             // messages.
-            return new XmlManagedMsg.Cdef("AzureVMInfo", "PrireVio", (uint)2022970164);
+            return new XmlManagedMsg.Cdef("AzureVMInfo", "PrireVio", 2022970164);
         }
 
         /// <summary>
@@ -1010,105 +1010,105 @@ namespace PrireVio
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 4896170)) {
-                        return new XmlManagedMsg.Fdef("guestCredentialID", XmlManagedMsg.PrimitiveType.STRUCT, (uint)4896170, false, false);
+                        return new XmlManagedMsg.Fdef("guestCredentialID", XmlManagedMsg.PrimitiveType.STRUCT, 4896170, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 11336311)) {
-                        return new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.STRING, (uint)11336311, false, false);
+                        return new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.STRING, 11336311, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 11708022)) {
-                        return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, (uint)11708022, true, false);
+                        return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, 11708022, true, false);
                     }
                     if ((fieldId == 6897582)) {
-                        return new XmlManagedMsg.Fdef("keyvaultId", XmlManagedMsg.PrimitiveType.STRING, (uint)6897582, false, false);
+                        return new XmlManagedMsg.Fdef("keyvaultId", XmlManagedMsg.PrimitiveType.STRING, 6897582, false, false);
                     }
                     if ((fieldId == 13413142)) {
-                        return new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOL, (uint)13413142, false, false);
+                        return new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOL, 13413142, false, false);
                     }
                     if ((fieldId == 1978162)) {
-                        return new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.STRING, (uint)1978162, false, false);
+                        return new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.STRING, 1978162, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 1088273)) {
-                        return new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING, (uint)1088273, false, false);
+                        return new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING, 1088273, false, false);
                     }
                     if ((fieldId == 4778233)) {
-                        return new XmlManagedMsg.Fdef("restoreSourceVMTags", XmlManagedMsg.PrimitiveType.BOOL, (uint)4778233, false, false);
+                        return new XmlManagedMsg.Fdef("restoreSourceVMTags", XmlManagedMsg.PrimitiveType.BOOL, 4778233, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 16179174)) {
-                        return new XmlManagedMsg.Fdef("attachAndSwapOSDisk", XmlManagedMsg.PrimitiveType.BOOL, (uint)16179174, false, false);
+                        return new XmlManagedMsg.Fdef("attachAndSwapOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 16179174, false, false);
                     }
                     if ((fieldId == 8618864)) {
-                        return new XmlManagedMsg.Fdef("vmTags", XmlManagedMsg.PrimitiveType.STRUCT, (uint)8618864, true, false);
+                        return new XmlManagedMsg.Fdef("vmTags", XmlManagedMsg.PrimitiveType.STRUCT, 8618864, true, false);
                     }
                     if ((fieldId == 4728564)) {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, (uint)4728564, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 15790945)) {
                         // This is the only field flagged true in the last position, and the only
                         // ENUM-typed field.
-                        return new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, (uint)15790945, false, true);
+                        return new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, 15790945, false, true);
                     }
                     if ((fieldId == 8844435)) {
-                        return new XmlManagedMsg.Fdef("guestPassword", XmlManagedMsg.PrimitiveType.STRING, (uint)8844435, false, false);
+                        return new XmlManagedMsg.Fdef("guestPassword", XmlManagedMsg.PrimitiveType.STRING, 8844435, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3048416)) {
-                        return new XmlManagedMsg.Fdef("skipOSDisk", XmlManagedMsg.PrimitiveType.BOOL, (uint)3048416, false, false);
+                        return new XmlManagedMsg.Fdef("skipOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 3048416, false, false);
                     }
                     if ((fieldId == 709786)) {
-                        return new XmlManagedMsg.Fdef("securityGroupId", XmlManagedMsg.PrimitiveType.STRING, (uint)709786, false, false);
+                        return new XmlManagedMsg.Fdef("securityGroupId", XmlManagedMsg.PrimitiveType.STRING, 709786, false, false);
                     }
                     if ((fieldId == 8597336)) {
-                        return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.STRING, (uint)8597336, false, false);
+                        return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.STRING, 8597336, false, false);
                     }
                     if ((fieldId == 1576556)) {
-                        return new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOL, (uint)1576556, false, false);
+                        return new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOL, 1576556, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 12164917)) {
-                        return new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.STRING, (uint)12164917, false, false);
+                        return new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.STRING, 12164917, false, false);
                     }
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     if ((fieldId == 12815357)) {
-                        return new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.STRING, (uint)12815357, false, false);
+                        return new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.STRING, 12815357, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 2540238)) {
-                        return new XmlManagedMsg.Fdef("guestUsername", XmlManagedMsg.PrimitiveType.STRING, (uint)2540238, false, false);
+                        return new XmlManagedMsg.Fdef("guestUsername", XmlManagedMsg.PrimitiveType.STRING, 2540238, false, false);
                     }
                     if ((fieldId == 2395928)) {
-                        return new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.STRING, (uint)2395928, false, false);
+                        return new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.STRING, 2395928, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 1372119)) {
-                        return new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.STRING, (uint)1372119, false, false);
+                        return new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.STRING, 1372119, false, false);
                     }
                     if ((fieldId == 2787239)) {
-                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, (uint)2787239, false, false);
+                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, 2787239, false, false);
                     }
                     if ((fieldId == 3381099)) {
-                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.STRUCT, (uint)3381099, true, false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.STRUCT, 3381099, true, false);
                     }
                     if ((fieldId == 11346609)) {
-                        return new XmlManagedMsg.Fdef("targetVMGuid", XmlManagedMsg.PrimitiveType.STRING, (uint)11346609, false, false);
+                        return new XmlManagedMsg.Fdef("targetVMGuid", XmlManagedMsg.PrimitiveType.STRING, 11346609, false, false);
                     }
                     if ((fieldId == 690619)) {
-                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, (uint)690619, false, false);
+                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619, false, false);
                     }
                     return null;
                 default:
@@ -1123,34 +1123,34 @@ namespace PrireVio
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING, (uint)1088273, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.STRING, (uint)1372119, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("keyvaultId", XmlManagedMsg.PrimitiveType.STRING, (uint)6897582, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.STRING, (uint)12164917, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, (uint)2787239, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("skipOSDisk", XmlManagedMsg.PrimitiveType.BOOL, (uint)3048416, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("securityGroupId", XmlManagedMsg.PrimitiveType.STRING, (uint)709786, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("attachAndSwapOSDisk", XmlManagedMsg.PrimitiveType.BOOL, (uint)16179174, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, (uint)15790945, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("guestPassword", XmlManagedMsg.PrimitiveType.STRING, (uint)8844435, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOL, (uint)13413142, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.STRING, (uint)8597336, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.STRING, (uint)11336311, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("targetVMGuid", XmlManagedMsg.PrimitiveType.STRING, (uint)11346609, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("guestUsername", XmlManagedMsg.PrimitiveType.STRING, (uint)2540238, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.STRING, (uint)1978162, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, (uint)690619, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("restoreSourceVMTags", XmlManagedMsg.PrimitiveType.BOOL, (uint)4778233, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOL, (uint)1576556, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, (uint)4728564, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.STRING, (uint)2395928, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.STRING, (uint)12815357, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.STRING, 1088273, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.STRING, 1372119, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("keyvaultId", XmlManagedMsg.PrimitiveType.STRING, 6897582, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.STRING, 12164917, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, 2787239, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("skipOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 3048416, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("securityGroupId", XmlManagedMsg.PrimitiveType.STRING, 709786, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("attachAndSwapOSDisk", XmlManagedMsg.PrimitiveType.BOOL, 16179174, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, 15790945, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("guestPassword", XmlManagedMsg.PrimitiveType.STRING, 8844435, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOL, 13413142, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.STRING, 8597336, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.STRING, 11336311, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("targetVMGuid", XmlManagedMsg.PrimitiveType.STRING, 11346609, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("guestUsername", XmlManagedMsg.PrimitiveType.STRING, 2540238, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.STRING, 1978162, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("restoreSourceVMTags", XmlManagedMsg.PrimitiveType.BOOL, 4778233, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOL, 1576556, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.STRING, 2395928, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.STRING, 12815357, false, false));
             // The list fields report STRUCT as their element kind, with the list marker set true.
-            fdefs.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, (uint)11708022, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.STRUCT, (uint)3381099, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("guestCredentialID", XmlManagedMsg.PrimitiveType.STRUCT, (uint)4896170, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("vmTags", XmlManagedMsg.PrimitiveType.STRUCT, (uint)8618864, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.STRUCT, 11708022, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.STRUCT, 3381099, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("guestCredentialID", XmlManagedMsg.PrimitiveType.STRUCT, 4896170, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("vmTags", XmlManagedMsg.PrimitiveType.STRUCT, 8618864, true, false));
             return fdefs;
         }
 

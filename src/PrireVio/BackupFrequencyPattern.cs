@@ -458,41 +458,41 @@ namespace PrireVio
 					switch(fieldId)
 					{
 						case 8996191:
-							return new XmlManagedMsg.Fdef("scheduleFrequencyType", (XmlManagedMsg.PrimitiveType)8, 8996191U, false, false);
+							return new XmlManagedMsg.Fdef("scheduleFrequencyType", (XmlManagedMsg.PrimitiveType)8, 8996191, false, false);
 					}
 					return null;
 				case 3:
 					switch(fieldId)
 					{
 						case 9977773:
-							return new XmlManagedMsg.Fdef("dayOfMonth", (XmlManagedMsg.PrimitiveType)1, 9977773U, false, false);
+							return new XmlManagedMsg.Fdef("dayOfMonth", (XmlManagedMsg.PrimitiveType)1, 9977773, false, false);
 						case 15863893:
-							return new XmlManagedMsg.Fdef("weekOfMonth", (XmlManagedMsg.PrimitiveType)17, 15863893U, false, true);
+							return new XmlManagedMsg.Fdef("weekOfMonth", (XmlManagedMsg.PrimitiveType)17, 15863893, false, true);
 						case 1411663:
-							return new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType)1, 1411663U, false, false);
+							return new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType)1, 1411663, false, false);
 					}
 					return null;
 				case 4:
 					switch(fieldId)
 					{
 						case 13006164:
-							return new XmlManagedMsg.Fdef("monthOfYear", (XmlManagedMsg.PrimitiveType)17, 13006164U, false, true);
+							return new XmlManagedMsg.Fdef("monthOfYear", (XmlManagedMsg.PrimitiveType)17, 13006164, false, true);
 					}
 					return null;
 				case 6:
 					switch(fieldId)
 					{
 						case 4832376:
-							return new XmlManagedMsg.Fdef("weeklyDays", (XmlManagedMsg.PrimitiveType)17, 4832376U, true, true);
+							return new XmlManagedMsg.Fdef("weeklyDays", (XmlManagedMsg.PrimitiveType)17, 4832376, true, true);
 						case 13862236:
-							return new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, 13862236U, false, false);
+							return new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, 13862236, false, false);
 					}
 					return null;
 				case 9:
 					switch(fieldId)
 					{
 						case 7645479:
-							return new XmlManagedMsg.Fdef("dayOfWeek", (XmlManagedMsg.PrimitiveType)17, 7645479U, false, true);
+							return new XmlManagedMsg.Fdef("dayOfWeek", (XmlManagedMsg.PrimitiveType)17, 7645479, false, true);
 					}
 					return null;
 			}
@@ -506,14 +506,14 @@ namespace PrireVio
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fdefList.Add(new XmlManagedMsg.Fdef("monthOfYear", (XmlManagedMsg.PrimitiveType)17, 13006164U, false, true));
-			fdefList.Add(new XmlManagedMsg.Fdef("dayOfWeek", (XmlManagedMsg.PrimitiveType)17, 7645479U, false, true));
-			fdefList.Add(new XmlManagedMsg.Fdef("dayOfMonth", (XmlManagedMsg.PrimitiveType)1, 9977773U, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("scheduleFrequencyType", (XmlManagedMsg.PrimitiveType)8, 8996191U, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("weekOfMonth", (XmlManagedMsg.PrimitiveType)17, 15863893U, false, true));
-			fdefList.Add(new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType)1, 1411663U, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, 13862236U, false, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("weeklyDays", (XmlManagedMsg.PrimitiveType)17, 4832376U, true, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("monthOfYear", (XmlManagedMsg.PrimitiveType)17, 13006164, false, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("dayOfWeek", (XmlManagedMsg.PrimitiveType)17, 7645479, false, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("dayOfMonth", (XmlManagedMsg.PrimitiveType)1, 9977773, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("scheduleFrequencyType", (XmlManagedMsg.PrimitiveType)8, 8996191, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("weekOfMonth", (XmlManagedMsg.PrimitiveType)17, 15863893, false, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType)1, 1411663, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("frequency", (XmlManagedMsg.PrimitiveType)1, 13862236, false, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("weeklyDays", (XmlManagedMsg.PrimitiveType)17, 4832376, true, true));
 			return fdefList;
 		}
 		

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using ObjectType = XmlManagedMsg.ObjectType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 using XmlManagedMsg;
 namespace PrireVio{
@@ -167,13 +166,13 @@ namespace PrireVio{
 			switch (fieldId % 10) {
 			case 0 : {
 				if (fieldId == 11276940 ) {
-					return new Fdef("databaseCredentialType", PrimitiveType.String, 11276940u, false, false);
+					return new Fdef("databaseCredentialType", PrimitiveType.String, 11276940, false, false);
 				}     
 				break;
 			}
 			case 7 : {
 				if (fieldId == 10530567) {
-					return new Fdef("accountType", PrimitiveType.String, 10530567u, false, false);
+					return new Fdef("accountType", PrimitiveType.String, 10530567, false, false);
 				}
 				break;
 			}
@@ -187,8 +186,8 @@ namespace PrireVio{
 		public override List<Fdef> getAllFields()
         {
           List<Fdef> a = new List<Fdef> ();
-			a.Add(new Fdef("databaseCredentialType", PrimitiveType.String, 11276940u, false, false));
-			a.Add(new Fdef("accountType", PrimitiveType.String, 10530567u, false, false));
+			a.Add(new Fdef("databaseCredentialType", PrimitiveType.String, 11276940, false, false));
+			a.Add(new Fdef("accountType", PrimitiveType.String, 10530567, false, false));
           return a;
         }
         

@@ -138,7 +138,7 @@ namespace PrireVio
                         if (fieldId == 5125268)
                         {
                             // The true flag marks this field as a list of complex items.
-                            return new XmlManagedMsg.Fdef("blackoutWindows", XmlManagedMsg.PrimitiveType.COMPLEX, 5125268u, true, false);
+                            return new XmlManagedMsg.Fdef("blackoutWindows", XmlManagedMsg.PrimitiveType.COMPLEX, 5125268, true, false);
                         }
                         return null;
                 }
@@ -151,7 +151,7 @@ namespace PrireVio
 
                 List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
 
-                fieldList.Add(new XmlManagedMsg.Fdef("blackoutWindows", XmlManagedMsg.PrimitiveType.COMPLEX, 5125268u, true, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("blackoutWindows", XmlManagedMsg.PrimitiveType.COMPLEX, 5125268, true, false));
 
                 return fieldList;
             }

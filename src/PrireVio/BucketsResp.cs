@@ -346,7 +346,7 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "cloudAccessPaths",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                7307381u, true, false);
+                                7307381, true, false);
                     }
                     return null;
                 case 5:
@@ -356,7 +356,7 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "id",
                                 XmlManagedMsg.PrimitiveType.INTEGER,
-                                3355u, false, false);
+                                3355, false, false);
                     }
                     return null;
                 case 7:
@@ -366,7 +366,7 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "name",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                3373707u, false, false);
+                                3373707, false, false);
                     }
                     return null;
                 case 8:
@@ -376,7 +376,7 @@ namespace PrireVio
                             return new XmlManagedMsg.Fdef(
                                 "configuration",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                3372278u, false, false);
+                                3372278, false, false);
                     }
                     return null;
                 default:
@@ -394,19 +394,19 @@ namespace PrireVio
                 list.Add(new XmlManagedMsg.Fdef(
                     "name",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    3373707u, false, false));
+                    3373707, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "id",
                     XmlManagedMsg.PrimitiveType.INTEGER,
-                    3355u, false, false));
+                    3355, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "configuration",
                     XmlManagedMsg.PrimitiveType.CLASS,
-                    3372278u, false, false));
+                    3372278, false, false));
                 list.Add(new XmlManagedMsg.Fdef(
                     "cloudAccessPaths",
                     XmlManagedMsg.PrimitiveType.CLASS,
-                    7307381u, true, false));
+                    7307381, true, false));
             return list;
             }
 

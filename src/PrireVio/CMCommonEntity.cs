@@ -271,25 +271,25 @@ namespace PrireVio
 				case 12367871: 
 					// The id passed to Fdef as an unsigned value must equal the int id matched in
 					// this case. The lookup tables in this class are kept in step only by hand.
-					return new Fdef ("regions", PrimitiveType.CVSTRING, 12367871u, false, false);
+					return new Fdef ("regions", PrimitiveType.CVSTRING, 12367871, false, false);
 				}
 				break;
 			case 3: 
 				switch (fieldId) {
 				case 15073923: 
-					return new Fdef ("organizationConfiguration", PrimitiveType.TYPE_AGGREGATE, 15073923u, false, false);
+					return new Fdef ("organizationConfiguration", PrimitiveType.TYPE_AGGREGATE, 15073923, false, false);
 				}
 				break;
 			case 7: 
 				switch (fieldId) {
 				case 6671357: 
-					return new Fdef ("iamRoleAccountId", PrimitiveType.CVSTRING, 6671357u, false, false);
+					return new Fdef ("iamRoleAccountId", PrimitiveType.CVSTRING, 6671357, false, false);
 				}
 				break;
 			case 9: 
 				switch (fieldId) {
 				case 11791759: 
-					return new Fdef ("organizationDetails", PrimitiveType.TYPE_AGGREGATE, 11791759u, false, false);
+					return new Fdef ("organizationDetails", PrimitiveType.TYPE_AGGREGATE, 11791759, false, false);
 				}
 				break;
 			}
@@ -305,10 +305,10 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> array = new List <Fdef>();
-			array.Add (new Fdef ("regions", PrimitiveType.CVSTRING, 12367871u, false, false));
-			array.Add (new Fdef ("iamRoleAccountId", PrimitiveType.CVSTRING, 6671357u, false, false));
-			array.Add (new Fdef ("organizationConfiguration", PrimitiveType.TYPE_AGGREGATE, 15073923u, false, false));
-			array.Add (new Fdef ("organizationDetails", PrimitiveType.TYPE_AGGREGATE, 11791759u, false, false));
+			array.Add (new Fdef ("regions", PrimitiveType.CVSTRING, 12367871, false, false));
+			array.Add (new Fdef ("iamRoleAccountId", PrimitiveType.CVSTRING, 6671357, false, false));
+			array.Add (new Fdef ("organizationConfiguration", PrimitiveType.TYPE_AGGREGATE, 15073923, false, false));
+			array.Add (new Fdef ("organizationDetails", PrimitiveType.TYPE_AGGREGATE, 11791759, false, false));
 			return array;
 		}
 
@@ -500,7 +500,7 @@ namespace PrireVio
 			case 4: 
 				switch (fieldId) {
 				case 12898824: 
-					return new Fdef ("error", PrimitiveType.TYPE_AGGREGATE, 12898824u, false, false);
+					return new Fdef ("error", PrimitiveType.TYPE_AGGREGATE, 12898824, false, false);
 				}
 				break;
 			}
@@ -511,7 +511,7 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> array = new List <Fdef>();
-			array.Add (new Fdef ("error", PrimitiveType.TYPE_AGGREGATE, 12898824u, false, false));
+			array.Add (new Fdef ("error", PrimitiveType.TYPE_AGGREGATE, 12898824, false, false));
 			return array;
 		}
 
@@ -652,7 +652,7 @@ namespace PrireVio
 			case 4: 
 				switch (fieldId) {
 				case 11732214: 
-					return new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214u, false, false);
+					return new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214, false, false);
 				}
 				break;
 			}
@@ -663,7 +663,7 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> array = new List <Fdef>();
-			array.Add (new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214u, false, false));
+			array.Add (new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214, false, false));
 			return array;
 		}
 
@@ -850,7 +850,7 @@ namespace PrireVio
 			case 6: 
 				switch (fieldId) {
 				case 6143316: 
-					return new Fdef ("planName", PrimitiveType.CVSTRING, 6143316u, false, false);
+					return new Fdef ("planName", PrimitiveType.CVSTRING, 6143316, false, false);
 				}
 				break;
 			case 8: 
@@ -858,7 +858,7 @@ namespace PrireVio
 				case 4091428: 
 					// The field is described as an unsigned 32-bit type while the property is a
 					// signed int. Values above int.MaxValue cannot be held in planId.
-					return new Fdef ("planId", PrimitiveType.CVUINT32, 4091428u, false, false);
+					return new Fdef ("planId", PrimitiveType.CVUINT32, 4091428, false, false);
 				}
 				break;
 			}
@@ -869,8 +869,8 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> array = new List <Fdef>();
-			array.Add (new Fdef ("planName", PrimitiveType.CVSTRING, 6143316u, false, false));
-			array.Add (new Fdef ("planId", PrimitiveType.CVUINT32, 4091428u, false, false));
+			array.Add (new Fdef ("planName", PrimitiveType.CVSTRING, 6143316, false, false));
+			array.Add (new Fdef ("planId", PrimitiveType.CVUINT32, 4091428, false, false));
 			return array;
 		}
 
@@ -1065,7 +1065,7 @@ namespace PrireVio
 			case 4: 
 				switch (fieldId) {
 				case 11732214: 
-					return new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214u, false, false);
+					return new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214, false, false);
 				}
 				break;
 			case 6: 
@@ -1073,7 +1073,7 @@ namespace PrireVio
 				case 2438726: 
 					// clientId is described as CVUINT32 while the property is a signed int, as
 					// with planId.
-					return new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726u, false, false);
+					return new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726, false, false);
 				}
 				break;
 			}
@@ -1084,8 +1084,8 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> array = new List <Fdef>();
-			array.Add (new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726u, false, false));
-			array.Add (new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214u, false, false));
+			array.Add (new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726, false, false));
+			array.Add (new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214, false, false));
 			return array;
 		}
 
@@ -1281,13 +1281,13 @@ namespace PrireVio
 			case 4: 
 				switch (fieldId) {
 				case 11732214: 
-					return new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214u, false, false);
+					return new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214, false, false);
 				}
 				break;
 			case 6: 
 				switch (fieldId) {
 				case 2438726: 
-					return new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726u, false, false);
+					return new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726, false, false);
 				}
 				break;
 			}
@@ -1298,8 +1298,8 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> array = new List <Fdef>();
-			array.Add (new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726u, false, false));
-			array.Add (new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214u, false, false));
+			array.Add (new Fdef ("clientId", PrimitiveType.CVUINT32, 2438726, false, false));
+			array.Add (new Fdef ("clientName", PrimitiveType.CVSTRING, 11732214, false, false));
 			return array;
 		}
 

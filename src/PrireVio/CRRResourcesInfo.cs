@@ -213,7 +213,7 @@ namespace PrireVio{
 							// property's ListAttribute uses PrireVio; a caller reading
 							// either one gets a different string.
 							case XmlManagedMsg.AttributeEnum.List: return  new XmlManagedMsg.ListAttribute("CVModelsMsg.CRRResourceInfo");
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -222,7 +222,7 @@ namespace PrireVio{
 					if(fieldId == 4257702) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}

@@ -298,7 +298,7 @@ namespace PrireVio{
 					else if(fieldId == 8394330) {
 						// The enum is described as CLASS, with the final flag true unlike the
 						// other fields; keep this in step with getAllFields line 877.
-						return new XmlManagedMsg.Fdef("defenderScanType",XmlManagedMsg.PrimitiveType.CLASS,8394330,false,true);
+						return new XmlManagedMsg.Fdef("defenderScanType",XmlManagedMsg.PrimitiveType.Enum,8394330,false,true);
 					}
 					return null;
 				case 2:
@@ -331,7 +331,7 @@ namespace PrireVio{
 				flist.Add(new XmlManagedMsg.Fdef("totalThreats",XmlManagedMsg.PrimitiveType.INTEGER,5635509,false,false));
 				flist.Add(new XmlManagedMsg.Fdef("enableThreatScan",XmlManagedMsg.PrimitiveType.BOOLEAN,4449690,false,false));
 				flist.Add(new XmlManagedMsg.Fdef("enableWindowsDefenderScan",XmlManagedMsg.PrimitiveType.BOOLEAN,594592,false,false));
-				flist.Add(new XmlManagedMsg.Fdef("defenderScanType",XmlManagedMsg.PrimitiveType.CLASS,8394330,false,true));
+				flist.Add(new XmlManagedMsg.Fdef("defenderScanType",XmlManagedMsg.PrimitiveType.Enum,8394330,false,true));
 				// threatInfo is listed last here, though it is declared second.
 				flist.Add(new XmlManagedMsg.Fdef("threatInfo",XmlManagedMsg.PrimitiveType.MESSAGE,3885544,false,false));
 			return flist;
@@ -345,7 +345,7 @@ namespace PrireVio{
 					if(fieldId == 4449690) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -354,7 +354,7 @@ namespace PrireVio{
 					if(fieldId == 8394330) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -363,7 +363,7 @@ namespace PrireVio{
 					if(fieldId == 594592) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -374,7 +374,7 @@ namespace PrireVio{
 							// Matches the XmlElement attribute on the property; asking this field
 							// for XmlAttribute gives null.
 							case XmlManagedMsg.AttributeEnum.XmlElement: return  new System.Xml.Serialization.XmlElementAttribute(){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -383,7 +383,7 @@ namespace PrireVio{
 					if(fieldId == 5635509) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}

@@ -384,37 +384,37 @@ namespace PrireVio {
             {
                 case 0:
                     if (fieldId == 8440290)
-                        return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290u, false, false);
+                        return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290, false, false);
                     return null;
                 case 2:
                     if (fieldId == 11708022)
-                        return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.CLASS, 11708022u, true, false);
+                        return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.CLASS, 11708022, true, false);
                     return null;
                 case 3:
                     if (fieldId == 16304203)
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203u, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                     if (fieldId == 11769483)
-                        return new XmlManagedMsg.Fdef("servicePlanCode", XmlManagedMsg.PrimitiveType.STRING, 11769483u, false, false);
+                        return new XmlManagedMsg.Fdef("servicePlanCode", XmlManagedMsg.PrimitiveType.STRING, 11769483, false, false);
                     return null;
                 case 5:
                     if (fieldId == 10870325)
-                        return new XmlManagedMsg.Fdef("cloud", XmlManagedMsg.PrimitiveType.STRING, 10870325u, false, false);
+                        return new XmlManagedMsg.Fdef("cloud", XmlManagedMsg.PrimitiveType.STRING, 10870325, false, false);
                     if (fieldId == 11551355)
-                        return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355u, false, false);
+                        return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355, false, false);
                     return null;
                 case 6:
                     if (fieldId == 3208616)
-                        return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.STRING, 3208616u, false, false);
+                        return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.STRING, 3208616, false, false);
                     return null;
                 case 8:
                     if (fieldId == 16454138)
-                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, 16454138u, false, false);
+                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, 16454138, false, false);
                     return null;
                 case 9:
                     if (fieldId == 690619)
-                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619, false, false);
                     if (fieldId == 3381099)
-                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.CLASS, 3381099u, true, false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.CLASS, 3381099, true, false);
                     return null;
                 default:
                     return null;
@@ -428,16 +428,16 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("cloud", XmlManagedMsg.PrimitiveType.STRING, 10870325u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, 16454138u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.STRING, 3208616u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("servicePlanCode", XmlManagedMsg.PrimitiveType.STRING, 11769483u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.CLASS, 11708022u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.CLASS, 3381099u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloud", XmlManagedMsg.PrimitiveType.STRING, 10870325, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, 16454138, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.STRING, 8440290, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.STRING, 3208616, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("servicePlanCode", XmlManagedMsg.PrimitiveType.STRING, 11769483, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.CLASS, 11708022, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.CLASS, 3381099, true, false));
             return fields;
         }
 
@@ -686,11 +686,11 @@ namespace PrireVio {
             {
                 case 5:
                     if (fieldId == 11551355)
-                        return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355u, false, false);
+                        return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355, false, false);
                     return null;
                 case 7:
                     if (fieldId == 3373707)
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     return null;
             }
             return null;
@@ -699,8 +699,8 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.STRING, 11551355, false, false));
             return fields;
         }
 
@@ -859,11 +859,11 @@ namespace PrireVio {
             {
                 case 3:
                     if (fieldId == 8668563)
-                        return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563, false, false);
                     return null;
                 case 8:
                     if (fieldId == 13607488)
-                        return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488u, false, false);
+                        return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488, false, false);
                     return null;
             }
             return null;
@@ -872,8 +872,8 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488, false, false));
             return fields;
         }
 

@@ -4,7 +4,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ChangeServerDomainReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ChangeServerDomainReq : XmlManagedMsg.CSMessageBase {
+    public class ChangeServerDomainReq : CSMessageBase {
         
         private string newDomainNameField;
         
@@ -223,16 +223,16 @@ namespace PrireVio {
         public override Fdef getFieldDef(int fieldId) {
              switch (fieldId % 10) {
                 case 5 : 
-                    if (fieldId == 6078255) return new Fdef("newDomainName", PrimitiveType.TypeString, (uint) 6078255);
+                    if (fieldId == 6078255) return new Fdef("newDomainName", PrimitiveType.TypeString, 6078255);
                 break;
                 case 6 : 
                     // The trailing true marks servers as a list field. The scalar fields leave it
                     // out.
-                    if (fieldId == 4438416) return new Fdef("servers", PrimitiveType.TypeInstance, (uint) 4438416, true);
-                    if (fieldId == 12715766) return new Fdef("oldDomainName", PrimitiveType.TypeString, (uint) 12715766);
+                    if (fieldId == 4438416) return new Fdef("servers", PrimitiveType.TypeInstance, 4438416, true);
+                    if (fieldId == 12715766) return new Fdef("oldDomainName", PrimitiveType.TypeString, 12715766);
                 break;
                 case 9 : 
-                    if (fieldId == 9450799) return new Fdef("forceUpdateDatabase", PrimitiveType.TypeBool, (uint) 9450799);
+                    if (fieldId == 9450799) return new Fdef("forceUpdateDatabase", PrimitiveType.TypeBool, 9450799);
                 break;
             }
             return null;
@@ -244,10 +244,10 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("newDomainName", PrimitiveType.TypeString, (uint) 6078255));
-            l.Add(new Fdef("oldDomainName", PrimitiveType.TypeString, (uint) 12715766));
-            l.Add(new Fdef("forceUpdateDatabase", PrimitiveType.TypeBool, (uint) 9450799));
-            l.Add(new Fdef("servers", PrimitiveType.TypeInstance, (uint) 4438416, true));
+            l.Add(new Fdef("newDomainName", PrimitiveType.TypeString, 6078255));
+            l.Add(new Fdef("oldDomainName", PrimitiveType.TypeString, 12715766));
+            l.Add(new Fdef("forceUpdateDatabase", PrimitiveType.TypeBool, 9450799));
+            l.Add(new Fdef("servers", PrimitiveType.TypeInstance, 4438416, true));
             return l;
         }
 
@@ -321,7 +321,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ChangeCommServHostNameReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ChangeCommServHostNameReq : XmlManagedMsg.CSMessageBase {
+    public class ChangeCommServHostNameReq : CSMessageBase {
         
         private string hostNameField;
         
@@ -395,7 +395,7 @@ namespace PrireVio {
         public override Fdef getFieldDef(int fieldId) {
              switch (fieldId % 10) {
                 case 9 : 
-                    if (fieldId == 1232979) return new Fdef("hostName", PrimitiveType.TypeString, (uint) 1232979);
+                    if (fieldId == 1232979) return new Fdef("hostName", PrimitiveType.TypeString, 1232979);
                 break;
             }
             return null;
@@ -403,7 +403,7 @@ namespace PrireVio {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("hostName", PrimitiveType.TypeString, (uint) 1232979));
+            l.Add(new Fdef("hostName", PrimitiveType.TypeString, 1232979));
             return l;
         }
 
@@ -440,7 +440,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_GetServerCSHostNameResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetServerCSHostNameResp : XmlManagedMsg.CSMessageBase {
+    public class GetServerCSHostNameResp : CSMessageBase {
         
         private List<ServerCSHostNameDetails> serversField;
 
@@ -516,7 +516,7 @@ namespace PrireVio {
         public override Fdef getFieldDef(int fieldId) {
              switch (fieldId % 10) {
                 case 6 : 
-                    if (fieldId == 4438416) return new Fdef("servers", PrimitiveType.TypeInstance, (uint) 4438416, true);
+                    if (fieldId == 4438416) return new Fdef("servers", PrimitiveType.TypeInstance, 4438416, true);
                 break;
             }
             return null;
@@ -524,7 +524,7 @@ namespace PrireVio {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("servers", PrimitiveType.TypeInstance, (uint) 4438416, true));
+            l.Add(new Fdef("servers", PrimitiveType.TypeInstance, 4438416, true));
             return l;
         }
 
@@ -561,7 +561,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ServerCSHostNameDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ServerCSHostNameDetails : XmlManagedMsg.CSMessageBase {
+    public class ServerCSHostNameDetails : CSMessageBase {
         
         private string commServeField;
         
@@ -710,11 +710,11 @@ namespace PrireVio {
         public override Fdef getFieldDef(int fieldId) {
              switch (fieldId % 10) {
                 case 7 : 
-                    if (fieldId == 14818147) return new Fdef("commServe", PrimitiveType.TypeString, (uint) 14818147);
-                    if (fieldId == 3373707) return new Fdef("name", PrimitiveType.TypeString, (uint) 3373707);
+                    if (fieldId == 14818147) return new Fdef("commServe", PrimitiveType.TypeString, 14818147);
+                    if (fieldId == 3373707) return new Fdef("name", PrimitiveType.TypeString, 3373707);
                 break;
                 case 5 : 
-                    if (fieldId == 3355) return new Fdef("id", PrimitiveType.TypeNumber, (uint) 3355);
+                    if (fieldId == 3355) return new Fdef("id", PrimitiveType.TypeNumber, 3355);
                 break;
             }
             return null;
@@ -722,9 +722,9 @@ namespace PrireVio {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("commServe", PrimitiveType.TypeString, (uint) 14818147));
-            l.Add(new Fdef("name", PrimitiveType.TypeString, (uint) 3373707));
-            l.Add(new Fdef("id", PrimitiveType.TypeNumber, (uint) 3355));
+            l.Add(new Fdef("commServe", PrimitiveType.TypeString, 14818147));
+            l.Add(new Fdef("name", PrimitiveType.TypeString, 3373707));
+            l.Add(new Fdef("id", PrimitiveType.TypeNumber, 3355));
             return l;
         }
 

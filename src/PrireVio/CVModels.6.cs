@@ -121,8 +121,8 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 // The fourth argument is true only for the list field. It is false for the scalar
                 // count, which matches the ListAttribute on cloudConnections.
-                case 6: if (fieldId == 10462176) return new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.CLASS, (uint)10462176, true, false); return null;
-                case 8: if (fieldId == 16418268) return new XmlManagedMsg.Fdef("cloudConnectionCount", XmlManagedMsg.PrimitiveType.INT, (uint)16418268, false, false); return null;
+                case 6: if (fieldId == 10462176) return new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.CLASS, 10462176, true, false); return null;
+                case 8: if (fieldId == 16418268) return new XmlManagedMsg.Fdef("cloudConnectionCount", XmlManagedMsg.PrimitiveType.INT, 16418268, false, false); return null;
                 default: return null;
             }
         }
@@ -130,8 +130,8 @@ namespace PrireVio {
         /// <summary>Returns all the field descriptions of this class</summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("cloudConnectionCount", XmlManagedMsg.PrimitiveType.INT, (uint)16418268, false, false ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.CLASS, (uint)10462176, true, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("cloudConnectionCount", XmlManagedMsg.PrimitiveType.INT, 16418268, false, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.CLASS, 10462176, true, false ) ); 
             return ret;
         }
     
@@ -454,15 +454,15 @@ namespace PrireVio {
         /// <summary>Returns the field definition object by the field Id</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case 1: if (fieldId == 2872941) return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (uint)2872941, false, false); return null;
-                case 2: if (fieldId == 1495662) return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.CLASS, (uint)1495662, false, false); return null;
+                case 1: if (fieldId == 2872941) return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false); return null;
+                case 2: if (fieldId == 1495662) return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.CLASS, 1495662, false, false); return null;
                 // The last flag is true only for the three enum fields: connectionType, configType
                 // and cloudType.
-                case 4: if (fieldId == 11920184) return new XmlManagedMsg.Fdef("connectionType", XmlManagedMsg.PrimitiveType.CSENUM, (uint)11920184, false, true); return null;
-                case 5: if (fieldId == 3355) return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, (uint)3355, false, false); return null;
-                case 6: if (fieldId == 9442716) return new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.CSENUM, (uint)9442716, false, true); return null;
-                case 7: if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false); if (fieldId == 10959997) return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, (uint)10959997, false, false); return null;
-                case 9: if (fieldId == 10075919) return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.CSENUM, (uint)10075919, false, true); return null;
+                case 4: if (fieldId == 11920184) return new XmlManagedMsg.Fdef("connectionType", XmlManagedMsg.PrimitiveType.CSENUM, 11920184, false, true); return null;
+                case 5: if (fieldId == 3355) return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false); return null;
+                case 6: if (fieldId == 9442716) return new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.CSENUM, 9442716, false, true); return null;
+                case 7: if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false); if (fieldId == 10959997) return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, 10959997, false, false); return null;
+                case 9: if (fieldId == 10075919) return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.CSENUM, 10075919, false, true); return null;
                 default: return null;
             }
         }
@@ -472,14 +472,14 @@ namespace PrireVio {
             // This order differs from the declaration order of the fields and from the id order.
             // Anything that walks these definitions sees commcell and company last.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (uint)2872941, false, false ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.CSENUM, (uint)10075919, false, true ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, (uint)3355, false, false ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.CSENUM, (uint)9442716, false, true ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("connectionType", XmlManagedMsg.PrimitiveType.CSENUM, (uint)11920184, false, true ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.CLASS, (uint)1495662, false, false ) ); 
-            ret.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, (uint)10959997, false, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.CSENUM, 10075919, false, true ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.CSENUM, 9442716, false, true ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("connectionType", XmlManagedMsg.PrimitiveType.CSENUM, 11920184, false, true ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.CLASS, 1495662, false, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, 10959997, false, false ) ); 
             return ret;
         }
     
@@ -642,7 +642,7 @@ namespace PrireVio {
         /// <summary>Returns the field definition object by the field Id</summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case 1: if (fieldId == 5749491) return new XmlManagedMsg.Fdef("cloudConnection", XmlManagedMsg.PrimitiveType.CLASS, (uint)5749491, false, false); return null;
+                case 1: if (fieldId == 5749491) return new XmlManagedMsg.Fdef("cloudConnection", XmlManagedMsg.PrimitiveType.CLASS, 5749491, false, false); return null;
                 default: return null;
             }
         }
@@ -650,7 +650,7 @@ namespace PrireVio {
         /// <summary>Returns all the field descriptions of this class</summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("cloudConnection", XmlManagedMsg.PrimitiveType.CLASS, (uint)5749491, false, false ) ); 
+            ret.Add(new XmlManagedMsg.Fdef("cloudConnection", XmlManagedMsg.PrimitiveType.CLASS, 5749491, false, false ) ); 
             return ret;
         }
     

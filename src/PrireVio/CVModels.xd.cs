@@ -456,7 +456,7 @@ namespace PrireVio {
           switch (fieldId) {
             case 15937921:
               switch (attributeName) {
-                case AttributeEnum.xml:
+                case AttributeEnum.XmlElement:
                   return new System.Xml.Serialization.XmlElementAttribute { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 case AttributeEnum.imwsdm:
                   return new IMWSDataMember ();
@@ -468,7 +468,7 @@ namespace PrireVio {
           switch (fieldId) {
             case 56864:
               switch (attributeName) {
-                case AttributeEnum.xml:
+                case AttributeEnum.XmlElement:
                   // The element name is given explicitly to match the XmlElementAttribute on the
                   // property.
                   return new System.Xml.Serialization.XmlElementAttribute("deduplicationDBLocation") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -504,7 +504,7 @@ namespace PrireVio {
           switch (fieldId) {
             case 3744508:
               switch (attributeName) {
-                case AttributeEnum.xml:
+                case AttributeEnum.XmlElement:
                   return new System.Xml.Serialization.XmlElementAttribute { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 case AttributeEnum.imwsdm:
                   return new IMWSDataMember ();
@@ -1054,7 +1054,7 @@ namespace PrireVio {
           switch (fieldId) {
             case 15937921:
               switch (attributeName) {
-                case AttributeEnum.xml:
+                case AttributeEnum.XmlElement:
                   return new System.Xml.Serialization.XmlElementAttribute { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 case AttributeEnum.imwsdm:
                   return new IMWSDataMember ();
@@ -1110,7 +1110,7 @@ namespace PrireVio {
           switch (fieldId) {
             case 3744508:
               switch (attributeName) {
-                case AttributeEnum.xml:
+                case AttributeEnum.XmlElement:
                   return new System.Xml.Serialization.XmlElementAttribute { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                 case AttributeEnum.imwsdm:
                   return new IMWSDataMember ();

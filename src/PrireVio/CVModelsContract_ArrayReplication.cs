@@ -6,7 +6,7 @@ using System.Collections.Generic;
 [System.Xml.Serialization.XmlRootAttribute("CVModels_ArrayReplicationMonitorInfo", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ArrayReplicationMonitorInfo : PrireVio.CSMessageBase {
+public class ArrayReplicationMonitorInfo : CSMessageBase {
     
     private FailoverStatus testFailoverStatusField;
     
@@ -568,7 +568,7 @@ public class ArrayReplicationMonitorInfo : PrireVio.CSMessageBase {
 [System.Xml.Serialization.XmlRootAttribute("CVModels_ArrayReplicationMonitorResp", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ArrayReplicationMonitorResp : PrireVio.CSMessageBase {
+public class ArrayReplicationMonitorResp : CSMessageBase {
     
     private System.Collections.Generic.List<ArrayReplicationMonitorInfo> arrayReplicationMonitorInfoField;
     

@@ -285,31 +285,31 @@ namespace PrireVio
                     {         
                         // The name and numeric id given here must be the same as those in
                         // getNameToFieldId and getAllFields.
-                        return new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, (UInt32)11276940, false, false);
+                        return new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, 11276940, false, false);
                     }break;
                 case 3:
                     if (fieldId == 9026203)
                     {         
-                        return new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, (UInt32)9026203, false, false);
+                        return new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, 9026203, false, false);
                     }break;
                 case 4:
                     if (fieldId == 1768694)
                     {         
-                        return new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, (UInt32)1768694, false, false);
+                        return new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, 1768694, false, false);
                     }break;
                 case 7:
                     if (fieldId == 10530567)
                     {         
-                        return new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, (UInt32)10530567, false, false);
+                        return new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, 10530567, false, false);
                     }break;
                 case 8:
                     if (fieldId == 807648)
                     {         
-                        return new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, (UInt32)807648, false, false);
+                        return new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, 807648, false, false);
                     }
                     if (fieldId == 16209658)
                     {         
-                        return new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, (UInt32)16209658, false, false);
+                        return new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, 16209658, false, false);
                     }break;
             }
             return null;
@@ -323,12 +323,12 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, (UInt32)11276940, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, (UInt32)9026203, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, (UInt32)10530567, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, (UInt32)1768694, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, (UInt32)807648, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, (UInt32)16209658, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, 11276940, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, 9026203, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, 10530567, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, 1768694, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, 807648, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, 16209658, false, false));
             return fdefList;
         }
 
@@ -683,31 +683,31 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 11276940)
                     {         
-                        return new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, (UInt32)11276940, false, false);
+                        return new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, 11276940, false, false);
                     }break;
                 case 3:
                     if (fieldId == 9026203)
                     {         
-                        return new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, (UInt32)9026203, false, false);
+                        return new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, 9026203, false, false);
                     }break;
                 case 4:
                     if (fieldId == 1768694)
                     {         
-                        return new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, (UInt32)1768694, false, false);
+                        return new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, 1768694, false, false);
                     }break;
                 case 7:
                     if (fieldId == 10530567)
                     {         
-                        return new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, (UInt32)10530567, false, false);
+                        return new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, 10530567, false, false);
                     }break;
                 case 8:
                     if (fieldId == 807648)
                     {         
-                        return new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, (UInt32)807648, false, false);
+                        return new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, 807648, false, false);
                     }
                     if (fieldId == 16209658)
                     {         
-                        return new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, (UInt32)16209658, false, false);
+                        return new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, 16209658, false, false);
                     }break;
             }
             return null;
@@ -719,12 +719,12 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, (UInt32)11276940, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, (UInt32)9026203, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, (UInt32)10530567, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, (UInt32)1768694, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, (UInt32)807648, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, (UInt32)16209658, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("databaseCredentialType", (XmlManagedMsg.PrimitiveType)8, 11276940, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("password", (XmlManagedMsg.PrimitiveType)8, 9026203, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("accountType", (XmlManagedMsg.PrimitiveType)8, 10530567, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("userName", (XmlManagedMsg.PrimitiveType)8, 1768694, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("serviceName", (XmlManagedMsg.PrimitiveType)8, 807648, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("autoLogin", (XmlManagedMsg.PrimitiveType)11, 16209658, false, false));
             return fdefList;
         }
 

@@ -86,7 +86,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmContent","PrireVio",(uint) (2019234242));
+            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmContent","PrireVio",(2019234242));
             return classDef ;
         }
 
@@ -518,7 +518,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmFilter","PrireVio",(uint) (2017435919));
+            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("vmFilter","PrireVio",(2017435919));
             return classDef ;
         }
 
@@ -947,7 +947,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("CloneVMGroupReq","PrireVio",(uint) (2024231539));
+            XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("CloneVMGroupReq","PrireVio",(2024231539));
             return classDef ;
         }
 

@@ -185,15 +185,15 @@ namespace PrireVio {
                 case 5:
                     // The two trailing false flags are passed the same way for every field in
                     // these classes.
-                    if (fieldId == 3184265) { return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, (uint) 3184265, false, false); }
+                    if (fieldId == 3184265) { return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, 3184265, false, false); }
                     return null;
                 
                 case 6:
-                    if (fieldId == 3507196) { return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, (uint) 3507196, false, false); }
+                    if (fieldId == 3507196) { return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false); }
                     return null;
                 
                 case 7:
-                    if (fieldId == 1804767) { return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, (uint) 1804767, false, false); }
+                    if (fieldId == 1804767) { return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, 1804767, false, false); }
                     return null;
             
                 default:
@@ -208,9 +208,9 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			var l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, (uint) 1804767, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, (uint) 3507196, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, (uint) 3184265, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, 1804767, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringType, 3184265, false, false)); 
 			return l;
 		}
 		
@@ -425,11 +425,11 @@ namespace PrireVio {
                 case 3:
                     // ObjectType, unlike StringType, tells the framework this field is a nested
                     // message rather than a primitive value.
-                    if (fieldId == 13991473) { return new XmlManagedMsg.Fdef("scriptDescription", XmlManagedMsg.PrimitiveType.ObjectType, (uint) 13991473, false, false); }
+                    if (fieldId == 13991473) { return new XmlManagedMsg.Fdef("scriptDescription", XmlManagedMsg.PrimitiveType.ObjectType, 13991473, false, false); }
                     return null;
                 
                 case 9:
-                    if (fieldId == 4540389) { return new XmlManagedMsg.Fdef("querySeverity", XmlManagedMsg.PrimitiveType.StringType, (uint) 4540389, false, false); }
+                    if (fieldId == 4540389) { return new XmlManagedMsg.Fdef("querySeverity", XmlManagedMsg.PrimitiveType.StringType, 4540389, false, false); }
                     return null;
             
                 default:
@@ -440,8 +440,8 @@ namespace PrireVio {
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			var l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("querySeverity", XmlManagedMsg.PrimitiveType.StringType, (uint) 4540389, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("scriptDescription", XmlManagedMsg.PrimitiveType.ObjectType, (uint) 13991473, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("querySeverity", XmlManagedMsg.PrimitiveType.StringType, 4540389, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("scriptDescription", XmlManagedMsg.PrimitiveType.ObjectType, 13991473, false, false)); 
 			return l;
 		}
 		
@@ -621,11 +621,11 @@ namespace PrireVio {
 			switch (fieldId%10) {
             
                 case 1:
-                    if (fieldId == 790531) { return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, (uint) 790531, false, false); }
+                    if (fieldId == 790531) { return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, 790531, false, false); }
                     return null;
                 
                 case 3:
-                    if (fieldId == 4875123) { return new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.StringType, (uint) 4875123, false, false); }
+                    if (fieldId == 4875123) { return new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.StringType, 4875123, false, false); }
                     return null;
             
                 default:
@@ -636,8 +636,8 @@ namespace PrireVio {
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			var l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.StringType, (uint) 4875123, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, (uint) 790531, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.StringType, 4875123, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, 790531, false, false)); 
 			return l;
 		}
 		
@@ -922,20 +922,20 @@ namespace PrireVio {
                 case 1:
                     // When adding a field whose id ends in a digit already used here, it must be
                     // added as another check inside the same case, as with these two.
-                    if (fieldId == 10251941) { return new XmlManagedMsg.Fdef("lmDataType", XmlManagedMsg.PrimitiveType.IntType, (uint) 10251941, false, false); }
-                    if (fieldId == 8267521) { return new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, (uint) 8267521, false, false); }
+                    if (fieldId == 10251941) { return new XmlManagedMsg.Fdef("lmDataType", XmlManagedMsg.PrimitiveType.IntType, 10251941, false, false); }
+                    if (fieldId == 8267521) { return new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, 8267521, false, false); }
                     return null;
                 
                 case 2:
-                    if (fieldId == 1416722) { return new XmlManagedMsg.Fdef("isColumnFilterable", XmlManagedMsg.PrimitiveType.BoolType, (uint) 1416722, false, false); }
+                    if (fieldId == 1416722) { return new XmlManagedMsg.Fdef("isColumnFilterable", XmlManagedMsg.PrimitiveType.BoolType, 1416722, false, false); }
                     return null;
                 
                 case 4:
-                    if (fieldId == 15884364) { return new XmlManagedMsg.Fdef("columnFriendlyName", XmlManagedMsg.PrimitiveType.StringType, (uint) 15884364, false, false); }
+                    if (fieldId == 15884364) { return new XmlManagedMsg.Fdef("columnFriendlyName", XmlManagedMsg.PrimitiveType.StringType, 15884364, false, false); }
                     return null;
                 
                 case 9:
-                    if (fieldId == 7159239) { return new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, (uint) 7159239, false, false); }
+                    if (fieldId == 7159239) { return new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, 7159239, false, false); }
                     return null;
             
                 default:
@@ -950,11 +950,11 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			var l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("isColumnFilterable", XmlManagedMsg.PrimitiveType.BoolType, (uint) 1416722, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("lmDataType", XmlManagedMsg.PrimitiveType.IntType, (uint) 10251941, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, (uint) 7159239, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("columnFriendlyName", XmlManagedMsg.PrimitiveType.StringType, (uint) 15884364, false, false)); 
-			l.Add(new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, (uint) 8267521, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("isColumnFilterable", XmlManagedMsg.PrimitiveType.BoolType, 1416722, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("lmDataType", XmlManagedMsg.PrimitiveType.IntType, 10251941, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, 7159239, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("columnFriendlyName", XmlManagedMsg.PrimitiveType.StringType, 15884364, false, false)); 
+			l.Add(new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, 8267521, false, false)); 
 			return l;
 		}
 		

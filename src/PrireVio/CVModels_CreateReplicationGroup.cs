@@ -282,40 +282,40 @@ namespace PrireVio
                     if (fieldId == 14635410)
                     {
                         // sourceHypervisor
-                        return new Fdef("sourceHypervisor",PrimitiveType._X_MODEL, (uint)14635410, false, false);
+                        return new Fdef("sourceHypervisor",PrimitiveType._X_MODEL, 14635410, false, false);
                     }
                     return null; 
                 case 2:
                     if (fieldId == 116892)
                     {
                         // vms
-                        return new Fdef("vms",PrimitiveType._X_MODEL, (uint)116892, true, false);
+                        return new Fdef("vms",PrimitiveType._X_MODEL, 116892, true, false);
                     }
                     return null; 
                 case 5:
                     if (fieldId == 11551355)
                     {
                         // storage
-                        return new Fdef("storage",PrimitiveType._X_MODEL, (uint)11551355, true, false);
+                        return new Fdef("storage",PrimitiveType._X_MODEL, 11551355, true, false);
                     }
                     return null; 
                 case 7:
                     if (fieldId == 3373707)
                     {
                         // name
-                        return new Fdef("name",PrimitiveType.String, (uint)3373707, false, false);
+                        return new Fdef("name",PrimitiveType.String, 3373707, false, false);
                     }
                     return null; 
                 case 8:
                     if (fieldId == 2562438)
                     {
                         // recoveryTarget
-                        return new Fdef("recoveryTarget",PrimitiveType._X_MODEL, (uint)2562438, false, false);
+                        return new Fdef("recoveryTarget",PrimitiveType._X_MODEL, 2562438, false, false);
                     }
                     if (fieldId == 11363838)
                     {
                         // frequencyInMinutes
-                        return new Fdef("frequencyInMinutes",PrimitiveType.Int, (uint)11363838, false, false);
+                        return new Fdef("frequencyInMinutes",PrimitiveType.Int, 11363838, false, false);
                     }
                     return null; 
             }
@@ -328,12 +328,12 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             var result = new System.Collections.Generic.List<Fdef>();
-            result.Add( new Fdef("frequencyInMinutes",PrimitiveType.Int, (uint)11363838, false, false));
-            result.Add( new Fdef("name",PrimitiveType.String, (uint)3373707, false, false));
-            result.Add( new Fdef("recoveryTarget",PrimitiveType._X_MODEL, (uint)2562438, false, false));
-            result.Add( new Fdef("storage",PrimitiveType._X_MODEL, (uint)11551355, true, false));
-            result.Add( new Fdef("sourceHypervisor",PrimitiveType._X_MODEL, (uint)14635410, false, false));
-            result.Add( new Fdef("vms",PrimitiveType._X_MODEL, (uint)116892, true, false));
+            result.Add( new Fdef("frequencyInMinutes",PrimitiveType.Int, 11363838, false, false));
+            result.Add( new Fdef("name",PrimitiveType.String, 3373707, false, false));
+            result.Add( new Fdef("recoveryTarget",PrimitiveType._X_MODEL, 2562438, false, false));
+            result.Add( new Fdef("storage",PrimitiveType._X_MODEL, 11551355, true, false));
+            result.Add( new Fdef("sourceHypervisor",PrimitiveType._X_MODEL, 14635410, false, false));
+            result.Add( new Fdef("vms",PrimitiveType._X_MODEL, 116892, true, false));
             return result;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -616,14 +616,14 @@ namespace PrireVio
                     if (fieldId == 11180343)
                     {
                         // storagePool
-                        return new Fdef("storagePool",PrimitiveType._X_MODEL, (uint)11180343, false, false);
+                        return new Fdef("storagePool",PrimitiveType._X_MODEL, 11180343, false, false);
                     }
                     return null; 
                 case 7:
                     if (fieldId == 9441297)
                     {
                         // isDedupe
-                        return new Fdef("isDedupe",PrimitiveType.Boolean, (uint)9441297, false, false);
+                        return new Fdef("isDedupe",PrimitiveType.Boolean, 9441297, false, false);
                     }
                     return null; 
             }
@@ -632,8 +632,8 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             var result = new System.Collections.Generic.List<Fdef>();
-            result.Add( new Fdef("isDedupe",PrimitiveType.Boolean, (uint)9441297, false, false));
-            result.Add( new Fdef("storagePool",PrimitiveType._X_MODEL, (uint)11180343, false, false));
+            result.Add( new Fdef("isDedupe",PrimitiveType.Boolean, 9441297, false, false));
+            result.Add( new Fdef("storagePool",PrimitiveType._X_MODEL, 11180343, false, false));
             return result;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -442,34 +442,34 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                 if(fieldId == 14305770){
-                        return new Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770u, false, false);}
+                        return new Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770, false, false);}
                 break;
             case 1:
                 if(fieldId == 15937921){
-                        return new Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921u, false, false);}
+                        return new Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921, false, false);}
                 break;
             case 4:
                 if(fieldId == 56864){
-                        return new Fdef("deduplicationDBLocation",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 56864u, true, false);}
+                        return new Fdef("deduplicationDBLocation",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 56864, true, false);}
                 break;
             case 7:
                 if(fieldId == 642557){
-                        return new Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557u, false, false);}
+                        return new Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557, false, false);}
 
                 if(fieldId == 3373707){
-                    return new Fdef("name", (PrimitiveType.String /* 8 */), 3373707u, false, false);
+                    return new Fdef("name", (PrimitiveType.String /* 8 */), 3373707, false, false);
                 }
                         break;
 
             case 8:
                 if(fieldId == 3744508){
-                        return new Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508u, false, false);}
+                        return new Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508, false, false);}
                 if(fieldId == 6355398){
-                        return new Fdef("useDeduplication",  (XmlManagedMsg.PrimitiveType.Bool /*11*/), 6355398u, false, false);}
+                        return new Fdef("useDeduplication",  (XmlManagedMsg.PrimitiveType.Bool /*11*/), 6355398, false, false);}
                 break;
             case 9:
                 if(fieldId == 10075919){
-                        return new Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919u, false, false);}
+                        return new Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919, false, false);}
                 break;
             }
             return null;
@@ -481,7 +481,7 @@ namespace PrireVio {
         /// getFieldValue and setFieldValue.
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {List<XmlManagedMsg.Fdef> flds = new List<XmlManagedMsg.Fdef>();
-            flds.AddRange(new XmlManagedMsg.Fdef[] {                 new XmlManagedMsg.Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770u, false, false),                 new XmlManagedMsg.Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557u, false, false),                 new XmlManagedMsg.Fdef("useDeduplication",  (XmlManagedMsg.PrimitiveType.Bool /*11*/), 6355398u, false, false),                 new XmlManagedMsg.Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919u, false, false),                 new XmlManagedMsg.Fdef("name", (PrimitiveType.String /* 8 */), 3373707u, false, false),                 new XmlManagedMsg.Fdef("deduplicationDBLocation",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 56864u, true, false),                 new XmlManagedMsg.Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921u, false, false),                 new XmlManagedMsg.Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508u, false, false)});
+            flds.AddRange(new XmlManagedMsg.Fdef[] {                 new XmlManagedMsg.Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770, false, false),                 new XmlManagedMsg.Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557, false, false),                 new XmlManagedMsg.Fdef("useDeduplication",  (XmlManagedMsg.PrimitiveType.Bool /*11*/), 6355398, false, false),                 new XmlManagedMsg.Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919, false, false),                 new XmlManagedMsg.Fdef("name", (PrimitiveType.String /* 8 */), 3373707, false, false),                 new XmlManagedMsg.Fdef("deduplicationDBLocation",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 56864, true, false),                 new XmlManagedMsg.Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921, false, false),                 new XmlManagedMsg.Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508, false, false)});
             return flds;
         }
         

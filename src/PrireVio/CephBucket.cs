@@ -464,35 +464,35 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                 if(fieldId == 14305770){
-                        return new Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770u, false, false);}
+                        return new Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770, false, false);}
                 if(fieldId == 12218790){
-                        return new Fdef("proxyAddress",  (XmlManagedMsg.PrimitiveType.String /*8*/), 12218790u, false, false);}
+                        return new Fdef("proxyAddress",  (XmlManagedMsg.PrimitiveType.String /*8*/), 12218790, false, false);}
                 break;
             case 1:
                 if(fieldId == 15937921){
-                        return new Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921u, false, false);}
+                        return new Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921, false, false);}
                 break;
             case 3:
                 if(fieldId == 9026203){
-                        return new Fdef("password",  (XmlManagedMsg.PrimitiveType.String /*8*/), 9026203u, false, false);}
+                        return new Fdef("password",  (XmlManagedMsg.PrimitiveType.String /*8*/), 9026203, false, false);}
                 if(fieldId == 3446913){
-                        return new Fdef("port",  (XmlManagedMsg.PrimitiveType.Int /*1*/), 3446913u, false, false);}
+                        return new Fdef("port",  (XmlManagedMsg.PrimitiveType.Int /*1*/), 3446913, false, false);}
                 break;
             case 6:
                 if(fieldId == 2722006){
-                        return new Fdef("username",  (XmlManagedMsg.PrimitiveType.String /*8*/), 2722006u, false, false);}
+                        return new Fdef("username",  (XmlManagedMsg.PrimitiveType.String /*8*/), 2722006, false, false);}
                 break;
             case 7:
                 if(fieldId == 642557){
-                        return new Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557u, false, false);}
+                        return new Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557, false, false);}
                 break;
             case 8:
                 if(fieldId == 3744508){
-                        return new Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508u, false, false);}
+                        return new Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508, false, false);}
                 break;
             case 9:
                 if(fieldId == 10075919){
-                        return new Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919u, false, false);}
+                        return new Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919, false, false);}
                 break;
             }
             return null;
@@ -503,7 +503,7 @@ namespace PrireVio {
         /// getNameToFieldId and getFieldDef.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flds.AddRange(new XmlManagedMsg.Fdef[] {                 new XmlManagedMsg.Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770u, false, false),                 new XmlManagedMsg.Fdef("password",  (XmlManagedMsg.PrimitiveType.String /*8*/), 9026203u, false, false),                 new XmlManagedMsg.Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557u, false, false),                 new XmlManagedMsg.Fdef("port",  (XmlManagedMsg.PrimitiveType.Int /*1*/), 3446913u, false, false),                 new XmlManagedMsg.Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919u, false, false),                 new XmlManagedMsg.Fdef("proxyAddress",  (XmlManagedMsg.PrimitiveType.String /*8*/), 12218790u, false, false),                 new XmlManagedMsg.Fdef("username",  (XmlManagedMsg.PrimitiveType.String /*8*/), 2722006u, false, false),                 new XmlManagedMsg.Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921u, false, false),                 new XmlManagedMsg.Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508u, false, false)});
+            flds.AddRange(new XmlManagedMsg.Fdef[] {                 new XmlManagedMsg.Fdef("bucket",  (XmlManagedMsg.PrimitiveType.String /*8*/), 14305770, false, false),                 new XmlManagedMsg.Fdef("password",  (XmlManagedMsg.PrimitiveType.String /*8*/), 9026203, false, false),                 new XmlManagedMsg.Fdef("serviceHost",  (XmlManagedMsg.PrimitiveType.String /*8*/), 642557, false, false),                 new XmlManagedMsg.Fdef("port",  (XmlManagedMsg.PrimitiveType.Int /*1*/), 3446913, false, false),                 new XmlManagedMsg.Fdef("cloudType",  (XmlManagedMsg.PrimitiveType.String /*8*/), 10075919, false, false),                 new XmlManagedMsg.Fdef("proxyAddress",  (XmlManagedMsg.PrimitiveType.String /*8*/), 12218790, false, false),                 new XmlManagedMsg.Fdef("username",  (XmlManagedMsg.PrimitiveType.String /*8*/), 2722006, false, false),                 new XmlManagedMsg.Fdef("mediaAgent",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 15937921, false, false),                 new XmlManagedMsg.Fdef("credentials",  (XmlManagedMsg.PrimitiveType.ClassType /*13*/), 3744508, false, false)});
             return flds;
         }
         

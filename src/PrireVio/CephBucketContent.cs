@@ -534,71 +534,71 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 14305770)
                     {
-                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.String, 14305770u, false, false);
+                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.String, 14305770, false, false);
                     }
                     if (fieldId == 2602340)
                     {
                         // access is the only field with the last flag true; keep it that way in
                         // getAllFields too.
-                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340u, false, true);
+                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true);
                     }
                     if (fieldId == 12218790)
                     {
-                        return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.String, 12218790u, false, false);
+                        return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.String, 12218790, false, false);
                     }
                     return null;
 
                 case 1:
                     if (fieldId == 15937921)
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Element, 15937921u, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Element, 15937921, false, false);
                     }
                     return null;
 
                 case 3:
                     if (fieldId == 9026203)
                     {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203u, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false);
                     }
                     if (fieldId == 3446913)
                     {
-                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Number, 3446913u, false, false);
+                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Number, 3446913, false, false);
                     }
                     return null;
 
                 case 6:
                     if (fieldId == 2722006)
                     {
-                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006u, false, false);
+                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false);
                     }
                     return null;
 
                 case 7:
                     if (fieldId == 642557)
                     {
-                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.String, 642557u, false, false);
+                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.String, 642557, false, false);
                     }
                     if (fieldId == 9774467)
                     {
-                        return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Boolean, 9774467u, false, false);
+                        return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Boolean, 9774467, false, false);
                     }
                     return null;
 
                 case 8:
                     if (fieldId == 3372278)
                     {
-                        return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.Element, 3372278u, false, false);
+                        return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.Element, 3372278, false, false);
                     }
                     if (fieldId == 3744508)
                     {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Element, 3744508u, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Element, 3744508, false, false);
                     }
                     return null;
 
                 case 9:
                     if (fieldId == 10075919)
                     {
-                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.String, 10075919u, false, false);
+                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.String, 10075919, false, false);
                     }
                     return null;
             }
@@ -613,18 +613,18 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.String, 14305770u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340u, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.String, 642557u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Number, 3446913u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Boolean, 9774467u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.String, 10075919u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.String, 12218790u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Element, 15937921u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.Element, 3372278u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Element, 3744508u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.String, 14305770, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.String, 642557, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Number, 3446913, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Boolean, 9774467, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.String, 10075919, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.String, 12218790, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Element, 15937921, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.Element, 3372278, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Element, 3744508, false, false));
             return fieldList;
         }
 

@@ -628,119 +628,119 @@ namespace PrireVio
 				{
 					if (fieldId == 7733110) /* .retentionPeriodDays */
 					return new Fdef(
-						fieldName: "retentionPeriodDays",
-						type: PrimitiveType.INTTYPE,
-						fieldId: 7733110U,
-						isListType: false,
-						isEnumerationType: false);
+						"retentionPeriodDays",
+						PrimitiveType.Int,
+						7733110,
+						false,
+						false);
 					else if (fieldId == 2447170) /* .snapRecoveryPoints */
 					return new Fdef(
-						fieldName: "snapRecoveryPoints",
-						type: PrimitiveType.INTTYPE,
-						fieldId: 2447170U,
-						isListType: false,
-						isEnumerationType: false);
+						"snapRecoveryPoints",
+						PrimitiveType.Int,
+						2447170,
+						false,
+						false);
 					break;
 				}
 				case 1:
 				{
 					if (fieldId == 13679551) /* .crossAccountReplication */
 					return new Fdef(
-						fieldName: "crossAccountReplication",
-						type: PrimitiveType.OBJTYPE,
-						fieldId: 13679551U,
-						isListType: false,
-						isEnumerationType: false);
+						"crossAccountReplication",
+						PrimitiveType.OBJTYPE,
+						13679551,
+						false,
+						false);
 					else if (fieldId == 1452591) /* .enableDataAging */
 					return new Fdef(
-						fieldName: "enableDataAging",
-						type: PrimitiveType.BOOLTYPE,
-						fieldId: 1452591U,
-						isListType: false,
-						isEnumerationType: false);
+						"enableDataAging",
+						PrimitiveType.BOOLTYPE,
+						1452591,
+						false,
+						false);
 					break;
 				}
 				case 2:
 				{
 					if (fieldId == 5439892) /* .retentionRuleType */
 					return new Fdef(
-						fieldName: "retentionRuleType",
-						type: PrimitiveType.UNKNOWNTYPE,
-						fieldId: 5439892U,
-						isListType: false,
-						isEnumerationType: true);
+						"retentionRuleType",
+						PrimitiveType.Enum,
+						5439892,
+						false,
+						true);
 					break;
 				}
 				case 3:
 				{
 					if (fieldId == 6681313) /* .backupsToCopy */
 					return new Fdef(
-						fieldName: "backupsToCopy",
-						type: PrimitiveType.UNKNOWNTYPE,
-						fieldId: 6681313U,
-						isListType: false,
-						isEnumerationType: true);
+						"backupsToCopy",
+						PrimitiveType.Enum,
+						6681313,
+						false,
+						true);
 					else if (fieldId == 9756793) /* .useExtendedRetentionRules */
 					return new Fdef(
-						fieldName: "useExtendedRetentionRules",
-						type: PrimitiveType.BOOLTYPE,
-						fieldId: 9756793U,
-						isListType: false,
-						isEnumerationType: false);
+						"useExtendedRetentionRules",
+						PrimitiveType.BOOLTYPE,
+						9756793,
+						false,
+						false);
 					else if (fieldId == 9896293) /* .mappings */
 					return new Fdef(
-						fieldName: "mappings",
-						type: PrimitiveType.OBJTYPE,
-						fieldId: 9896293U,
-						isListType: true,
-						isEnumerationType: false);
+						"mappings",
+						PrimitiveType.OBJTYPE,
+						9896293,
+						true,
+						false);
 					else if (fieldId == 16304203) /* .newName */
 					return new Fdef(
-						fieldName: "newName",
-						type: PrimitiveType.STRINGTYPE,
-						fieldId: 16304203U,
-						isListType: false,
-						isEnumerationType: false);
+						"newName",
+						PrimitiveType.STRINGTYPE,
+						16304203,
+						false,
+						false);
 					break;
 				}
 				case 4:
 				{
 					if (fieldId == 12125744) /* .sourceCopy */
 					return new Fdef(
-						fieldName: "sourceCopy",
-						type: PrimitiveType.OBJTYPE,
-						fieldId: 12125744U,
-						isListType: false,
-						isEnumerationType: false);
+						"sourceCopy",
+						PrimitiveType.OBJTYPE,
+						12125744,
+						false,
+						false);
 					break;
 				}
 				case 6:
 				{
 					if (fieldId == 16014866) /* .extendedRetentionRules */
 					return new Fdef(
-						fieldName: "extendedRetentionRules",
-						type: PrimitiveType.OBJTYPE,
-						fieldId: 16014866U,
-						isListType: false,
-						isEnumerationType: false);
+						"extendedRetentionRules",
+						PrimitiveType.OBJTYPE,
+						16014866,
+						false,
+						false);
 					break;
 				}
 				case 9:
 				{
 					if (fieldId == 2264749) /* .backupStartTime */
 					return new Fdef(
-						fieldName: "backupStartTime",
-						type: PrimitiveType.INTTYPE,
-						fieldId: 2264749U,
-						isListType: false,
-						isEnumerationType: false);
+						"backupStartTime",
+						PrimitiveType.Int,
+						2264749,
+						false,
+						false);
 					else if (fieldId == 8042229) /* .overrideRetentionSettings */
 					return new Fdef(
-						fieldName: "overrideRetentionSettings",
-						type: PrimitiveType.BOOLTYPE,
-						fieldId: 8042229U,
-						isListType: false,
-						isEnumerationType: false);
+						"overrideRetentionSettings",
+						PrimitiveType.BOOLTYPE,
+						8042229,
+						false,
+						false);
 					break;
 				}
 			}
@@ -756,83 +756,83 @@ namespace PrireVio
 		{
 			var v = new System.Collections.Generic.List<Fdef>();
 			v.Add(new Fdef(
-				fieldName: "retentionPeriodDays",
-				type: PrimitiveType.INTTYPE,
-				fieldId: 7733110U,
-				isListType: false,
-				isEnumerationType: false));
+				"retentionPeriodDays",
+				PrimitiveType.Int,
+				7733110,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "backupsToCopy",
-				type: PrimitiveType.UNKNOWNTYPE,
-				fieldId: 6681313U,
-				isListType: false,
-				isEnumerationType: true));
+				"backupsToCopy",
+				PrimitiveType.Enum,
+				6681313,
+				false,
+				true));
 			v.Add(new Fdef(
-				fieldName: "retentionRuleType",
-				type: PrimitiveType.UNKNOWNTYPE,
-				fieldId: 5439892U,
-				isListType: false,
-				isEnumerationType: true));
+				"retentionRuleType",
+				PrimitiveType.Enum,
+				5439892,
+				false,
+				true));
 			v.Add(new Fdef(
-				fieldName: "snapRecoveryPoints",
-				type: PrimitiveType.INTTYPE,
-				fieldId: 2447170U,
-				isListType: false,
-				isEnumerationType: false));
+				"snapRecoveryPoints",
+				PrimitiveType.Int,
+				2447170,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "useExtendedRetentionRules",
-				type: PrimitiveType.BOOLTYPE,
-				fieldId: 9756793U,
-				isListType: false,
-				isEnumerationType: false));
+				"useExtendedRetentionRules",
+				PrimitiveType.BOOLTYPE,
+				9756793,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "backupStartTime",
-				type: PrimitiveType.INTTYPE,
-				fieldId: 2264749U,
-				isListType: false,
-				isEnumerationType: false));
+				"backupStartTime",
+				PrimitiveType.Int,
+				2264749,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "overrideRetentionSettings",
-				type: PrimitiveType.BOOLTYPE,
-				fieldId: 8042229U,
-				isListType: false,
-				isEnumerationType: false));
+				"overrideRetentionSettings",
+				PrimitiveType.BOOLTYPE,
+				8042229,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "newName",
-				type: PrimitiveType.STRINGTYPE,
-				fieldId: 16304203U,
-				isListType: false,
-				isEnumerationType: false));
+				"newName",
+				PrimitiveType.STRINGTYPE,
+				16304203,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "enableDataAging",
-				type: PrimitiveType.BOOLTYPE,
-				fieldId: 1452591U,
-				isListType: false,
-				isEnumerationType: false));
+				"enableDataAging",
+				PrimitiveType.BOOLTYPE,
+				1452591,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "extendedRetentionRules",
-				type: PrimitiveType.OBJTYPE,
-				fieldId: 16014866U,
-				isListType: false,
-				isEnumerationType: false));
+				"extendedRetentionRules",
+				PrimitiveType.OBJTYPE,
+				16014866,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "sourceCopy",
-				type: PrimitiveType.OBJTYPE,
-				fieldId: 12125744U,
-				isListType: false,
-				isEnumerationType: false));
+				"sourceCopy",
+				PrimitiveType.OBJTYPE,
+				12125744,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "crossAccountReplication",
-				type: PrimitiveType.OBJTYPE,
-				fieldId: 13679551U,
-				isListType: false,
-				isEnumerationType: false));
+				"crossAccountReplication",
+				PrimitiveType.OBJTYPE,
+				13679551,
+				false,
+				false));
 			v.Add(new Fdef(
-				fieldName: "mappings",
-				type: PrimitiveType.OBJTYPE,
-				fieldId: 9896293U,
-				isListType: true,
-				isEnumerationType: false));
+				"mappings",
+				PrimitiveType.OBJTYPE,
+				9896293,
+				true,
+				false));
 			return v;
 		}
 		

@@ -4,7 +4,6 @@ namespace PrireVio
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using XmlMsgCommon;
     using XmlManagedMsg;
 
     /// <summary>

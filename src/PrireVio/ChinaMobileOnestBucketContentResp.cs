@@ -658,11 +658,11 @@ namespace PrireVio
 				{
 					if (fieldId == 2602340) 
 					{
-						return new Fdef("access", xmlMsgBase.SMTypeEnum, 2602340, false, true);
+						return new Fdef("access", PrimitiveType.Enum, 2602340, false, true);
 					}
 					if (fieldId == 12218790) 
 					{
-						return new Fdef("proxyAddress", xmlMsgBase.SMTypeString, 12218790, false, false);
+						return new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false);
 					}
 					break;
 				}
@@ -670,11 +670,11 @@ namespace PrireVio
 				{
 					if (fieldId == 15937921) 
 					{
-						return new Fdef("mediaAgent", xmlMsgBase.SMTypeClass, 15937921, false, false);
+						return new Fdef("mediaAgent", PrimitiveType.Msg, 15937921, false, false);
 					}
 					if (fieldId == 7307381) 
 					{
-						return new Fdef("cloudAccessPaths", xmlMsgBase.SMTypeClass, 7307381, true, false);
+						return new Fdef("cloudAccessPaths", PrimitiveType.Msg, 7307381, true, false);
 					}
 					break;
 				}
@@ -682,11 +682,11 @@ namespace PrireVio
 				{
 					if (fieldId == 9026203) 
 					{
-						return new Fdef("password", xmlMsgBase.SMTypeString, 9026203, false, false);
+						return new Fdef("password", PrimitiveType.String, 9026203, false, false);
 					}
 					if (fieldId == 3446913) 
 					{
-						return new Fdef("port", xmlMsgBase.SMTypeInt, 3446913, false, false);
+						return new Fdef("port", PrimitiveType.Int, 3446913, false, false);
 					}
 					break;
 				}
@@ -694,7 +694,7 @@ namespace PrireVio
 				{
 					if (fieldId == 3355) 
 					{
-						return new Fdef("id", xmlMsgBase.SMTypeInt, 3355, false, false);
+						return new Fdef("id", PrimitiveType.Int, 3355, false, false);
 					}
 					break;
 				}
@@ -702,7 +702,7 @@ namespace PrireVio
 				{
 					if (fieldId == 2722006) 
 					{
-						return new Fdef("username", xmlMsgBase.SMTypeString, 2722006, false, false);
+						return new Fdef("username", PrimitiveType.String, 2722006, false, false);
 					}
 					break;
 				}
@@ -710,15 +710,15 @@ namespace PrireVio
 				{
 					if (fieldId == 642557) 
 					{
-						return new Fdef("serviceHost", xmlMsgBase.SMTypeString, 642557, false, false);
+						return new Fdef("serviceHost", PrimitiveType.String, 642557, false, false);
 					}
 					if (fieldId == 9774467) 
 					{
-						return new Fdef("enable", xmlMsgBase.SMTypeBool, 9774467, false, false);
+						return new Fdef("enable", PrimitiveType.Bool, 9774467, false, false);
 					}
 					if (fieldId == 3373707) 
 					{
-						return new Fdef("name", xmlMsgBase.SMTypeString, 3373707, false, false);
+						return new Fdef("name", PrimitiveType.String, 3373707, false, false);
 					}
 					break;
 				}
@@ -726,11 +726,11 @@ namespace PrireVio
 				{
 					if (fieldId == 3372278) 
 					{
-						return new Fdef("configuration", xmlMsgBase.SMTypeClass, 3372278, false, false);
+						return new Fdef("configuration", PrimitiveType.Msg, 3372278, false, false);
 					}
 					if (fieldId == 3744508) 
 					{
-						return new Fdef("credentials", xmlMsgBase.SMTypeClass, 3744508, false, false);
+						return new Fdef("credentials", PrimitiveType.Msg, 3744508, false, false);
 					}
 					break;
 				}
@@ -738,11 +738,11 @@ namespace PrireVio
 				{
 					if (fieldId == 8473729) 
 					{
-						return new Fdef("container", xmlMsgBase.SMTypeString, 8473729, false, false);
+						return new Fdef("container", PrimitiveType.String, 8473729, false, false);
 					}
 					if (fieldId == 10075919) 
 					{
-						return new Fdef("cloudType", xmlMsgBase.SMTypeString, 10075919, false, false);
+						return new Fdef("cloudType", PrimitiveType.String, 10075919, false, false);
 					}
 					break;
 				}
@@ -758,21 +758,21 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("container", xmlMsgBase.SMTypeString, 8473729, false, false));
-			fields.Add(new Fdef("access", xmlMsgBase.SMTypeEnum, 2602340, false, true));
-			fields.Add(new Fdef("password", xmlMsgBase.SMTypeString, 9026203, false, false));
-			fields.Add(new Fdef("serviceHost", xmlMsgBase.SMTypeString, 642557, false, false));
-			fields.Add(new Fdef("port", xmlMsgBase.SMTypeInt, 3446913, false, false));
-			fields.Add(new Fdef("enable", xmlMsgBase.SMTypeBool, 9774467, false, false));
-			fields.Add(new Fdef("cloudType", xmlMsgBase.SMTypeString, 10075919, false, false));
-			fields.Add(new Fdef("name", xmlMsgBase.SMTypeString, 3373707, false, false));
-			fields.Add(new Fdef("id", xmlMsgBase.SMTypeInt, 3355, false, false));
-			fields.Add(new Fdef("proxyAddress", xmlMsgBase.SMTypeString, 12218790, false, false));
-			fields.Add(new Fdef("username", xmlMsgBase.SMTypeString, 2722006, false, false));
-			fields.Add(new Fdef("configuration", xmlMsgBase.SMTypeClass, 3372278, false, false));
-			fields.Add(new Fdef("credentials", xmlMsgBase.SMTypeClass, 3744508, false, false));
-			fields.Add(new Fdef("mediaAgent", xmlMsgBase.SMTypeClass, 15937921, false, false));
-			fields.Add(new Fdef("cloudAccessPaths", xmlMsgBase.SMTypeClass, 7307381, true, false));
+			fields.Add(new Fdef("container", PrimitiveType.String, 8473729, false, false));
+			fields.Add(new Fdef("access", PrimitiveType.Enum, 2602340, false, true));
+			fields.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
+			fields.Add(new Fdef("serviceHost", PrimitiveType.String, 642557, false, false));
+			fields.Add(new Fdef("port", PrimitiveType.Int, 3446913, false, false));
+			fields.Add(new Fdef("enable", PrimitiveType.Bool, 9774467, false, false));
+			fields.Add(new Fdef("cloudType", PrimitiveType.String, 10075919, false, false));
+			fields.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+			fields.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
+			fields.Add(new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false));
+			fields.Add(new Fdef("username", PrimitiveType.String, 2722006, false, false));
+			fields.Add(new Fdef("configuration", PrimitiveType.Msg, 3372278, false, false));
+			fields.Add(new Fdef("credentials", PrimitiveType.Msg, 3744508, false, false));
+			fields.Add(new Fdef("mediaAgent", PrimitiveType.Msg, 15937921, false, false));
+			fields.Add(new Fdef("cloudAccessPaths", PrimitiveType.Msg, 7307381, true, false));
 			return fields;
 		}
 

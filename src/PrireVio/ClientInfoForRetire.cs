@@ -336,7 +336,7 @@ namespace PrireVio
 				{
 					if (fieldId == 8522391)
 					{
-						return new XmlManagedMsg.Fdef("isMediaAgentInUse", (XmlManagedMsg.PrimitiveType)11, (uint)8522391, false, false);
+						return new XmlManagedMsg.Fdef("isMediaAgentInUse", (XmlManagedMsg.PrimitiveType)11, 8522391, false, false);
 					}
 					return null;
 				}
@@ -344,7 +344,7 @@ namespace PrireVio
 				{
 					if (fieldId == 1357113)
 					{
-						return new XmlManagedMsg.Fdef("associatedPseudoClientNames", (XmlManagedMsg.PrimitiveType)8, (uint)1357113, false, false);
+						return new XmlManagedMsg.Fdef("associatedPseudoClientNames", (XmlManagedMsg.PrimitiveType)8, 1357113, false, false);
 					}
 					return null;
 				}
@@ -352,7 +352,7 @@ namespace PrireVio
 				{
 					if (fieldId == 12898824)
 					{
-						return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, (uint)12898824, false, false);
+						return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false);
 					}
 					return null;
 				}
@@ -360,7 +360,7 @@ namespace PrireVio
 				{
 					if (fieldId == 1242059)
 					{
-						return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, (uint)1242059, false, false);
+						return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false);
 					}
 					return null;
 				}
@@ -378,13 +378,13 @@ namespace PrireVio
 		{
 			 List<Fdef> list = new List<Fdef>();
 			
-			list.Add(new XmlManagedMsg.Fdef("isMediaAgentInUse", (XmlManagedMsg.PrimitiveType)11, (uint)8522391, false, false));
+			list.Add(new XmlManagedMsg.Fdef("isMediaAgentInUse", (XmlManagedMsg.PrimitiveType)11, 8522391, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("associatedPseudoClientNames", (XmlManagedMsg.PrimitiveType)8, (uint)1357113, false, false));
+			list.Add(new XmlManagedMsg.Fdef("associatedPseudoClientNames", (XmlManagedMsg.PrimitiveType)8, 1357113, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, (uint)1242059, false, false));
+			list.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, (uint)12898824, false, false));
+			list.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false));
 			
 			return list;
 		}		

@@ -12,7 +12,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", ElementName="CVModels_ClientListForStorageResp", IsNullable=false)]
 	[DataContract]
-	public class ClientListForStorageResp : XmlManagedMsg.CSMessageBase
+	public class ClientListForStorageResp : CSMessageBase
 	{
 		private System.Collections.Generic.List<IdName> clientsField;
 		

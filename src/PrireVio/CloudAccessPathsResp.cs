@@ -8,7 +8,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudAccessPathsResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class CloudAccessPathsResp : XmlManagedMsg.CSMessageBase
+    public partial class CloudAccessPathsResp : CSMessageBase
     {
 
         private string bucketField;

@@ -51,7 +51,7 @@ namespace PrireVio
 		
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CloudAccountCredentials", "PrireVio", (uint)2018525572);
+			return new XmlManagedMsg.Cdef("CloudAccountCredentials", "PrireVio", 2018525572);
 		}
 		
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using XmlManagedMsg = XmlMsgBase.XmlManagedMsg;
 
 namespace PrireVio {
     /// <summary>

@@ -15,7 +15,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_CloudBucketConfiguration", Namespace="", IsNullable=false)]
     [DataContract]
 	[Serializable()]
-	public class CloudBucketConfiguration : CSMessageBase
+	public partial class CloudBucketConfiguration : CSMessageBase
 	{
 		private bool enableField;
 		private bool disableBackupLocationForFutureBackupsField;
@@ -210,17 +210,17 @@ namespace PrireVio
 			switch ((fieldId % 10)) {
 			case 7:
 				if((fieldId == 9774467)) {
-					return new Fdef("enable", XmlManagedMsg.PrimitiveType.INT, 9774467, false, false);
+					return new Fdef("enable", XmlManagedMsg.PrimitiveType.Bool, 9774467, false, false);
 				}
 				return null;
 			case 8:
 				if((fieldId == 9618468)) {
-					return new Fdef("disableBackupLocationForFutureBackups", XmlManagedMsg.PrimitiveType.INT, 9618468, false, false);
+					return new Fdef("disableBackupLocationForFutureBackups", XmlManagedMsg.PrimitiveType.Bool, 9618468, false, false);
 				}
 				return null;
 			case 9:
 				if((fieldId == 75739)) {
-					return new Fdef("prepareForRetirement", XmlManagedMsg.PrimitiveType.INT, 75739, false, false);
+					return new Fdef("prepareForRetirement", XmlManagedMsg.PrimitiveType.Bool, 75739, false, false);
 				}
 				return null;
 			case 2:
@@ -234,9 +234,9 @@ namespace PrireVio
 
         public override List<Fdef> getAllFields() {
 			var fdefList = new List<Fdef>();
-			fdefList.Add(new Fdef("enable", XmlManagedMsg.PrimitiveType.INT, 9774467, false, false));
-			fdefList.Add(new Fdef("disableBackupLocationForFutureBackups", XmlManagedMsg.PrimitiveType.INT, 9618468, false, false));
-			fdefList.Add(new Fdef("prepareForRetirement", XmlManagedMsg.PrimitiveType.INT, 75739, false, false));
+			fdefList.Add(new Fdef("enable", XmlManagedMsg.PrimitiveType.Bool, 9774467, false, false));
+			fdefList.Add(new Fdef("disableBackupLocationForFutureBackups", XmlManagedMsg.PrimitiveType.Bool, 9618468, false, false));
+			fdefList.Add(new Fdef("prepareForRetirement", XmlManagedMsg.PrimitiveType.Bool, 75739, false, false));
 			fdefList.Add(new Fdef("storageAcceleratorCredentials", XmlManagedMsg.PrimitiveType.IXmlManagedMsgInterface, 10934252, false, false));
 			return fdefList;
 		}

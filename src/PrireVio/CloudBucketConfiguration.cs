@@ -3,12 +3,14 @@ namespace PrireVio {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudBucketConfiguration", Namespace="", IsNullable=false)]
-    public partial class CloudBucketConfiguration: CSMessageBase {
+    public partial class CloudBucketConfiguration {
         
         private int delayField;
+        
+        private bool delaySpecified;
+        
+        private bool maxSpawnSpecified;
         
         private int maxSpawnField;
         

@@ -178,7 +178,7 @@ namespace PrireVio
                     {
                         return new Fdef("lastJobInfo",
                                     (PrimitiveType)13,
-                                    9723541u,
+                                    9723541,
                                     false, false);
                     }
                     return null;
@@ -187,7 +187,7 @@ namespace PrireVio
                     {
                         return new Fdef("lastSuccessfulJobInfo",
                                     (PrimitiveType)13,
-                                    1926683u,
+                                    1926683,
                                     false, false);
                     }
                     return null;
@@ -205,8 +205,8 @@ namespace PrireVio
         {
 /**                     <GetFieldList> **/
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("lastJobInfo", (PrimitiveType)13, 9723541u, false, false));
-            list.Add(new Fdef("lastSuccessfulJobInfo", (PrimitiveType)13, 1926683u, false, false));
+            list.Add(new Fdef("lastJobInfo", (PrimitiveType)13, 9723541, false, false));
+            list.Add(new Fdef("lastSuccessfulJobInfo", (PrimitiveType)13, 1926683, false, false));
             return list;
 /**                     </GetFieldList> **/
         }

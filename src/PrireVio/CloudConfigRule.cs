@@ -223,11 +223,11 @@ namespace PrireVio {
                             {
                                 // condition and type are marked key-or-required; value is
                                 // optional.
-                                return new Fdef("condition", PrimitiveType.enumType, 11103515, false, isKeyOrRequired: true);
+                                return new Fdef("condition", PrimitiveType.enumType, 11103515, false, true);
                             }
                         case 11309425:
                             {
-                                return new Fdef("value", PrimitiveType.stringType, 11309425, false, isKeyOrRequired: false);
+                                return new Fdef("value", PrimitiveType.stringType, 11309425, false, false);
                             }
                     }
                     break;
@@ -236,7 +236,7 @@ namespace PrireVio {
                     {
                         case 3575610:
                             {
-                                return new Fdef("type", PrimitiveType.enumType, 3575610, false, isKeyOrRequired: true);
+                                return new Fdef("type", PrimitiveType.enumType, 3575610, false, true);
                             }
                     }
                     break;
@@ -249,9 +249,9 @@ namespace PrireVio {
         {
             List<Fdef> fl =  new List<Fdef>();
             // The list order here is condition, type, value.
-            fl.Add(new Fdef ("condition", PrimitiveType.enumType, 11103515, false, isKeyOrRequired: true));
-            fl.Add(new Fdef ("type", PrimitiveType.enumType, 3575610, false, isKeyOrRequired: true));
-            fl.Add(new Fdef ("value", PrimitiveType.stringType, 11309425, false, isKeyOrRequired: false));
+            fl.Add(new Fdef ("condition", PrimitiveType.enumType, 11103515, false, true));
+            fl.Add(new Fdef ("type", PrimitiveType.enumType, 3575610, false, true));
+            fl.Add(new Fdef ("value", PrimitiveType.stringType, 11309425, false, false));
             return fl;
         }
         

@@ -205,7 +205,7 @@ namespace PrireVio {
                             {
                                 // The last argument, isKeyOrRequired: true, marks matchRule as
                                 // required. rules is the only list field in this class.
-                                return new Fdef("matchRule", PrimitiveType.enumType, 9992801, false, isKeyOrRequired: true);
+                                return new Fdef("matchRule", PrimitiveType.enumType, 9992801, false, true);
                             }
                     }
                     break;
@@ -214,7 +214,7 @@ namespace PrireVio {
                     {
                         case 8210679:
                             {
-                                return new Fdef("rules", PrimitiveType.serializableObject, 8210679, true, isKeyOrRequired: false);
+                                return new Fdef("rules", PrimitiveType.serializableObject, 8210679, true, false);
                             }
                     }
                     break;
@@ -226,8 +226,8 @@ namespace PrireVio {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fl =  new List<Fdef>();
-            fl.Add(new Fdef ("matchRule", PrimitiveType.enumType, 9992801, false, isKeyOrRequired: true));
-            fl.Add(new Fdef ("rules", PrimitiveType.serializableObject, 8210679, true, isKeyOrRequired: false));
+            fl.Add(new Fdef ("matchRule", PrimitiveType.enumType, 9992801, false, true));
+            fl.Add(new Fdef ("rules", PrimitiveType.serializableObject, 8210679, true, false));
             return fl;
         }
         

@@ -756,7 +756,7 @@ namespace PrireVio
                     {
                         return new Fdef("vmGroup",
                                     (PrimitiveType)13,
-                                    4035080u,
+                                    4035080,
                                     false, false);
                     }
                     return null;
@@ -765,14 +765,14 @@ namespace PrireVio
                     {
                         return new Fdef("content",
                                     (PrimitiveType)13,
-                                    12006521u,
+                                    12006521,
                                     false, false);
                     }
                     if (fieldId == 12595991)
                     {
                         return new Fdef("hypervisor",
                                     (PrimitiveType)13,
-                                    12595991u,
+                                    12595991,
                                     false, false);
                     }
                     return null;
@@ -781,21 +781,21 @@ namespace PrireVio
                     {
                         return new Fdef("activityControl",
                                     (PrimitiveType)13,
-                                    936782u,
+                                    936782,
                                     false, false);
                     }
                     if (fieldId == 2008392)
                     {
                         return new Fdef("vendor",
                                     (PrimitiveType)17,
-                                    2008392u,
+                                    2008392,
                                     false, true);
                     }
                     if (fieldId == 1495662)
                     {
                         return new Fdef("commcell",
                                     (PrimitiveType)13,
-                                    1495662u,
+                                    1495662,
                                     false, false);
                     }
                     return null;
@@ -804,14 +804,14 @@ namespace PrireVio
                     {
                         return new Fdef("backupInfo",
                                     (PrimitiveType)13,
-                                    5152144u,
+                                    5152144,
                                     false, false);
                     }
                     if (fieldId == 13488114)
                     {
                         return new Fdef("status",
                                     (PrimitiveType)17,
-                                    13488114u,
+                                    13488114,
                                     false, true);
                     }
                     return null;
@@ -820,7 +820,7 @@ namespace PrireVio
                     {
                         return new Fdef("id",
                                     (PrimitiveType)1,
-                                    3355u,
+                                    3355,
                                     false, false);
                     }
                     return null;
@@ -829,28 +829,28 @@ namespace PrireVio
                     {
                         return new Fdef("backupsetId",
                                     (PrimitiveType)1,
-                                    13699227u,
+                                    13699227,
                                     false, false);
                     }
                     if (fieldId == 3373707)
                     {
                         return new Fdef("name",
                                     (PrimitiveType)8,
-                                    3373707u,
+                                    3373707,
                                     false, false);
                     }
                     if (fieldId == 10959997)
                     {
                         return new Fdef("company",
                                     (PrimitiveType)13,
-                                    10959997u,
+                                    10959997,
                                     false, false);
                     }
                     if (fieldId == 3443497)
                     {
                         return new Fdef("plan",
                                     (PrimitiveType)13,
-                                    3443497u,
+                                    3443497,
                                     false, false);
                     }
                     return null;
@@ -859,7 +859,7 @@ namespace PrireVio
                     {
                         return new Fdef("lastBackup",
                                     (PrimitiveType)13,
-                                    8989688u,
+                                    8989688,
                                     false, false);
                     }
                     return null;
@@ -868,7 +868,7 @@ namespace PrireVio
                     {
                         return new Fdef("instance",
                                     (PrimitiveType)13,
-                                    1479829u,
+                                    1479829,
                                     false, false);
                     }
                     return null;
@@ -887,21 +887,21 @@ namespace PrireVio
         {
 /**                     <GetFieldList> **/
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("backupsetId", (PrimitiveType)1, 13699227u, false, false));
-            list.Add(new Fdef("vendor", (PrimitiveType)17, 2008392u, false, true));
-            list.Add(new Fdef("name", (PrimitiveType)8, 3373707u, false, false));
-            list.Add(new Fdef("id", (PrimitiveType)1, 3355u, false, false));
-            list.Add(new Fdef("status", (PrimitiveType)17, 13488114u, false, true));
-            list.Add(new Fdef("activityControl", (PrimitiveType)13, 936782u, false, false));
-            list.Add(new Fdef("instance", (PrimitiveType)13, 1479829u, false, false));
-            list.Add(new Fdef("content", (PrimitiveType)13, 12006521u, false, false));
-            list.Add(new Fdef("lastBackup", (PrimitiveType)13, 8989688u, false, false));
-            list.Add(new Fdef("vmGroup", (PrimitiveType)13, 4035080u, false, false));
-            list.Add(new Fdef("hypervisor", (PrimitiveType)13, 12595991u, false, false));
-            list.Add(new Fdef("commcell", (PrimitiveType)13, 1495662u, false, false));
-            list.Add(new Fdef("company", (PrimitiveType)13, 10959997u, false, false));
-            list.Add(new Fdef("plan", (PrimitiveType)13, 3443497u, false, false));
-            list.Add(new Fdef("backupInfo", (PrimitiveType)13, 5152144u, false, false));
+            list.Add(new Fdef("backupsetId", (PrimitiveType)1, 13699227, false, false));
+            list.Add(new Fdef("vendor", (PrimitiveType)17, 2008392, false, true));
+            list.Add(new Fdef("name", (PrimitiveType)8, 3373707, false, false));
+            list.Add(new Fdef("id", (PrimitiveType)1, 3355, false, false));
+            list.Add(new Fdef("status", (PrimitiveType)17, 13488114, false, true));
+            list.Add(new Fdef("activityControl", (PrimitiveType)13, 936782, false, false));
+            list.Add(new Fdef("instance", (PrimitiveType)13, 1479829, false, false));
+            list.Add(new Fdef("content", (PrimitiveType)13, 12006521, false, false));
+            list.Add(new Fdef("lastBackup", (PrimitiveType)13, 8989688, false, false));
+            list.Add(new Fdef("vmGroup", (PrimitiveType)13, 4035080, false, false));
+            list.Add(new Fdef("hypervisor", (PrimitiveType)13, 12595991, false, false));
+            list.Add(new Fdef("commcell", (PrimitiveType)13, 1495662, false, false));
+            list.Add(new Fdef("company", (PrimitiveType)13, 10959997, false, false));
+            list.Add(new Fdef("plan", (PrimitiveType)13, 3443497, false, false));
+            list.Add(new Fdef("backupInfo", (PrimitiveType)13, 5152144, false, false));
             return list;
 /**                     </GetFieldList> **/
         }

@@ -726,7 +726,7 @@ namespace PrireVio {
                     if (fieldId == 2872941) {
                         // String fields are described as ByteArray in this descriptor table, while
                         // their CLR type is string.
-                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.ByteArray, 2872941, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
                     }
                     return null;
                 }
@@ -752,7 +752,7 @@ namespace PrireVio {
                     switch(fieldId%100) {
                         case 7:
                     if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ByteArray, 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                         case 97:
@@ -801,7 +801,7 @@ namespace PrireVio {
                         // id is described as UInt32 while the CLR property is a signed int. Values
                         // outside the range that both types share depend on how the caller
                         // converts them.
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt32, 3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     return null;
                 }
@@ -815,13 +815,13 @@ namespace PrireVio {
             // fields first and element fields second. Any change to a field's id, type or flags
             // has to be made in both places.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.ByteArray, 2872941, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("discoveryStatus", XmlManagedMsg.PrimitiveType.Enum, 9059778, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.Enum, 9442716, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("connectionType", XmlManagedMsg.PrimitiveType.Enum, 11920184, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.Enum, 10075919, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.ByteArray, 3373707, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt32, 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Message, 3744508, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Message, 8727469, true, false));
             allFields.Add(new XmlManagedMsg.Fdef("lastDiscoveryDetails", XmlManagedMsg.PrimitiveType.Message, 12921128, false, false));

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using XmlManagedMsgBase;
 
 namespace PrireVio
 {

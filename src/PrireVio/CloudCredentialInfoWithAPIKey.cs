@@ -293,31 +293,31 @@ namespace PrireVio
                 case 5:
                     if (fieldId == 14761445)
                     {
-                        return new XmlManagedMsg.Fdef("apiKey", XmlManagedMsg.PrimitiveType.String, 14761445u, false, false);
+                        return new XmlManagedMsg.Fdef("apiKey", XmlManagedMsg.PrimitiveType.String, 14761445, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 6472866)
                     {
-                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866u, false, true);
+                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false, true);
                     }
                     if (fieldId == 13986786)
                     {
-                        return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786u, false, false);
+                        return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786, false, false);
                     }
                     if (fieldId == 3507196)
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 10530567)
                     {
-                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567u, false, true);
+                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567, false, true);
                     }
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 default:
@@ -332,12 +332,12 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("apiKey", XmlManagedMsg.PrimitiveType.String, 14761445u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("apiKey", XmlManagedMsg.PrimitiveType.String, 14761445, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
             return fields;
         }
 

@@ -12,7 +12,7 @@ namespace PrireVio
     [Serializable]
     [XmlRoot("TorlaTia_CloudCredentialInfoWithTokenId", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CloudCredentialInfoWithTokenId : XmlManagedMsg.CSMessageBase
+    public class CloudCredentialInfoWithTokenId : CSMessageBase
     {
         /// <summary>
         /// The enum fields start at the enum's zero value. Only their Specified flags tell an unset
@@ -329,13 +329,13 @@ namespace PrireVio
                     break;
                 case 6:
                     if (6472866 == fieldId ) // vendorType
-                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Elem, 6472866, false, true);
+                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false, true);
                     if (3507196 == fieldId ) // description
                         return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                     break;
                 case 7:
                     if (10530567 == fieldId ) // accountType
-                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Elem, 10530567, false, true);
+                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567, false, true);
                     if (3373707 == fieldId ) // name
                         return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     break;
@@ -352,9 +352,9 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> recList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            recList.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Elem, 6472866, false, true));
+            recList.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false, true));
             recList.Add(new XmlManagedMsg.Fdef("tokenId", XmlManagedMsg.PrimitiveType.String, 13641972, false, false));
-            recList.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Elem, 10530567, false, true));
+            recList.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567, false, true));
             recList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             recList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
             recList.Add(new XmlManagedMsg.Fdef("sharedSecret", XmlManagedMsg.PrimitiveType.String, 2705269, false, false));

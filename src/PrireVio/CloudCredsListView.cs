@@ -11,7 +11,7 @@ namespace PrireVio {
 	[XmlRoot("TorlaTia_CloudCredsListView", Namespace="", IsNullable=false)]
 	[Serializable]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class CloudCredsListView : global::PrireVio.CSMessageBase{
+	public class CloudCredsListView : global::CSMessageBase{
 	
 
 		private string accountTypeField;

@@ -8,7 +8,7 @@ namespace PrireVio {
 	[XmlRoot("TorlaTia_CloudCredsListViewMsg", Namespace="", IsNullable=false)]
 	[Serializable]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class CloudCredsListViewMsg : global::PrireVio.CSMessageBase{
+	public class CloudCredsListViewMsg : global::CSMessageBase{
 	
 
 		/// <summary>
@@ -455,7 +455,7 @@ namespace PrireVio {
 					// The type is declared as DateTime although the property is a long, so generic
 					// code reading this definition sees a different type than the value
 					// getFieldValue returns.
-					return new global::XmlManagedMsg.Fdef("lastModifiedTime", global::XmlManagedMsg.PrimitiveType.DateTime , 3142380, false, false);
+					return new global::XmlManagedMsg.Fdef("lastModifiedTime", global::XmlManagedMsg.PrimitiveType.Long , 3142380, false, false);
 				}
 				return null;
 			case 2:
@@ -510,7 +510,7 @@ namespace PrireVio {
 			List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
         
 			fdefList.Add(new global::XmlManagedMsg.Fdef("vendorType", global::XmlManagedMsg.PrimitiveType.String , 6472866, false, false));
-			fdefList.Add(new global::XmlManagedMsg.Fdef("lastModifiedTime", global::XmlManagedMsg.PrimitiveType.DateTime , 3142380, false, false));
+			fdefList.Add(new global::XmlManagedMsg.Fdef("lastModifiedTime", global::XmlManagedMsg.PrimitiveType.Long , 3142380, false, false));
 			fdefList.Add(new global::XmlManagedMsg.Fdef("accountType", global::XmlManagedMsg.PrimitiveType.String , 10530567, false, false));
 			fdefList.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.String , 3373707, false, false));
 			fdefList.Add(new global::XmlManagedMsg.Fdef("description", global::XmlManagedMsg.PrimitiveType.String , 3507196, false, false));

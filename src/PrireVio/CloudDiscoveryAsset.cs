@@ -401,42 +401,42 @@ namespace PrireVio {
             switch (fieldId % 10) {
             case 0:
                 if ((15409290 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("assetSubType", XmlManagedMsg.PrimitiveType.INT32, 15409290u, false, false);
+                    return new XmlManagedMsg.Fdef("assetSubType", XmlManagedMsg.PrimitiveType.INT32, 15409290, false, false);
                 }
                 return null;
             case 1:
                 if ((920401 == fieldId)) {
                     // For the enum fields only, the last flag is true, and the other primitive
                     // fields pass false.
-                    return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.ENUM, 920401u, false, true);
+                    return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.ENUM, 920401, false, true);
                 }
                 return null;  
             case 2:
                 if ((4730482 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("isPelvevelProtected", XmlManagedMsg.PrimitiveType.BOOL, 4730482u, false, false);
+                    return new XmlManagedMsg.Fdef("isPelvevelProtected", XmlManagedMsg.PrimitiveType.BOOL, 4730482, false, false);
                 }
                 return null;  
             case 3:
                 if ((2712833 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("assetProvider", XmlManagedMsg.PrimitiveType.ENUM, 2712833u, false, true);
+                    return new XmlManagedMsg.Fdef("assetProvider", XmlManagedMsg.PrimitiveType.ENUM, 2712833, false, true);
                 }
                 if ((6480283 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("assetName", XmlManagedMsg.PrimitiveType.STRING, 6480283u, false, false);
+                    return new XmlManagedMsg.Fdef("assetName", XmlManagedMsg.PrimitiveType.STRING, 6480283, false, false);
                 }
                 return null;  
             case 5:
                 if ((11671855 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("discoveryCriteria", XmlManagedMsg.PrimitiveType.STRING, 11671855u, false, false);
+                    return new XmlManagedMsg.Fdef("discoveryCriteria", XmlManagedMsg.PrimitiveType.STRING, 11671855, false, false);
                 }
                 return null;  
             case 6:
                 if ((6682186 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("assetType", XmlManagedMsg.PrimitiveType.INT32, 6682186u, false, false);
+                    return new XmlManagedMsg.Fdef("assetType", XmlManagedMsg.PrimitiveType.INT32, 6682186, false, false);
                 }
                 return null;  
             case 9:
                 if ((16644139 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("assetId", XmlManagedMsg.PrimitiveType.STRING, 16644139u, false, false);
+                    return new XmlManagedMsg.Fdef("assetId", XmlManagedMsg.PrimitiveType.STRING, 16644139, false, false);
                 }
                 return null;  
             default:
@@ -451,14 +451,14 @@ namespace PrireVio {
             // This returns a new list on each call, in declaration order rather than id order, so
             // callers may change it freely.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("assetSubType", XmlManagedMsg.PrimitiveType.INT32, 15409290u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("assetId", XmlManagedMsg.PrimitiveType.STRING, 16644139u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("assetProvider", XmlManagedMsg.PrimitiveType.ENUM, 2712833u, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("assetName", XmlManagedMsg.PrimitiveType.STRING, 6480283u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isPelvevelProtected", XmlManagedMsg.PrimitiveType.BOOL, 4730482u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("discoveryCriteria", XmlManagedMsg.PrimitiveType.STRING, 11671855u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.ENUM, 920401u, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("assetType", XmlManagedMsg.PrimitiveType.INT32, 6682186u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("assetSubType", XmlManagedMsg.PrimitiveType.INT32, 15409290, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("assetId", XmlManagedMsg.PrimitiveType.STRING, 16644139, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("assetProvider", XmlManagedMsg.PrimitiveType.ENUM, 2712833, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("assetName", XmlManagedMsg.PrimitiveType.STRING, 6480283, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isPelvevelProtected", XmlManagedMsg.PrimitiveType.BOOL, 4730482, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("discoveryCriteria", XmlManagedMsg.PrimitiveType.STRING, 11671855, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.ENUM, 920401, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("assetType", XmlManagedMsg.PrimitiveType.INT32, 6682186, false, false));
             return fieldList;
         }
         

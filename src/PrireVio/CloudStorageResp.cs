@@ -8,7 +8,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudStorageResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class CloudStorageResp : XmlManagedMsg.CSMessageBase
+    public partial class CloudStorageResp : CSMessageBase
     {
 
         /// <summary>

@@ -480,46 +480,46 @@ namespace PrireVio
                     switch (fieldId)
                     {
 						case 14305770: 
-							return new Fdef("bucket", PrimitiveType.String, (uint)14305770, false, false);
+							return new Fdef("bucket", PrimitiveType.String, 14305770, false, false);
                         default: return null;
                     }
                 case 1:
                     switch (fieldId)
                     {
 						case 15937921: 
-							return new Fdef("mediaAgent", PrimitiveType.Class, (uint)15937921, false, false);
+							return new Fdef("mediaAgent", PrimitiveType.Class, 15937921, false, false);
                         default: return null;
                     }
                 case 4:
                     switch (fieldId)
                     {
 						case 56864: 
-							return new Fdef("deduplicationDBLocation", PrimitiveType.Class, (uint)56864, true, false);
+							return new Fdef("deduplicationDBLocation", PrimitiveType.Class, 56864, true, false);
                         default: return null;
                     }
                 case 7:
                     switch (fieldId)
                     {
 						case 642557: 
-							return new Fdef("serviceHost", PrimitiveType.String, (uint)642557, false, false);
+							return new Fdef("serviceHost", PrimitiveType.String, 642557, false, false);
 						case 3373707: 
-							return new Fdef("name", PrimitiveType.String, (uint)3373707, false, false);
+							return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                         default: return null;
                     }
                 case 8:
                     switch (fieldId)
                     {
 						case 3744508: 
-							return new Fdef("credentials", PrimitiveType.Class, (uint)3744508, false, false);
+							return new Fdef("credentials", PrimitiveType.Class, 3744508, false, false);
 						case 6355398: 
-							return new Fdef("useDeduplication", PrimitiveType.Bool, (uint)6355398, false, false);
+							return new Fdef("useDeduplication", PrimitiveType.Bool, 6355398, false, false);
                         default: return null;
                     }
                 case 9:
                     switch (fieldId)
                     {
 						case 10075919: 
-							return new Fdef("cloudType", PrimitiveType.String, (uint)10075919, false, false);
+							return new Fdef("cloudType", PrimitiveType.String, 10075919, false, false);
                         default: return null;
                     }
                 default:
@@ -538,14 +538,14 @@ namespace PrireVio
             // property order.
             List<Fdef> fdefs = new List<Fdef>();
 
-            fdefs.Add(new XmlManagedMsg.Fdef("bucket", PrimitiveType.String, (uint)14305770, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("serviceHost", PrimitiveType.String, (uint)642557, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("useDeduplication", PrimitiveType.Bool, (uint)6355398, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudType", PrimitiveType.String, (uint)10075919, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, (uint)3373707, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("deduplicationDBLocation", PrimitiveType.Class, (uint)56864, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Class, (uint)15937921, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("credentials", PrimitiveType.Class, (uint)3744508, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("bucket", PrimitiveType.String, 14305770, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("serviceHost", PrimitiveType.String, 642557, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("useDeduplication", PrimitiveType.Bool, 6355398, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudType", PrimitiveType.String, 10075919, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("deduplicationDBLocation", PrimitiveType.Class, 56864, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Class, 15937921, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("credentials", PrimitiveType.Class, 3744508, false, false));
 
             return fdefs;
         }

@@ -502,53 +502,53 @@ namespace PrireVio
                     switch (fieldId)
                     {
 						case 14305770: 
-							return new Fdef("bucket", PrimitiveType.String, (uint)14305770, false, false);
+							return new Fdef("bucket", PrimitiveType.String, 14305770, false, false);
 						case 12218790: 
-							return new Fdef("proxyAddress", PrimitiveType.String, (uint)12218790, false, false);
+							return new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false);
                         default: return null;
                     }
                 case 1:
                     switch (fieldId)
                     {
 						case 15937921: 
-							return new Fdef("mediaAgent", PrimitiveType.Class, (uint)15937921, false, false);
+							return new Fdef("mediaAgent", PrimitiveType.Class, 15937921, false, false);
                         default: return null;
                     }
                 case 3:
                     switch (fieldId)
                     {
 						case 9026203: 
-							return new Fdef("password", PrimitiveType.String, (uint)9026203, false, false);
+							return new Fdef("password", PrimitiveType.String, 9026203, false, false);
 						case 3446913: 
-							return new Fdef("port", PrimitiveType.Int, (uint)3446913, false, false);
+							return new Fdef("port", PrimitiveType.Int, 3446913, false, false);
                         default: return null;
                     }
                 case 6:
                     switch (fieldId)
                     {
 						case 2722006: 
-							return new Fdef("username", PrimitiveType.String, (uint)2722006, false, false);
+							return new Fdef("username", PrimitiveType.String, 2722006, false, false);
                         default: return null;
                     }
                 case 7:
                     switch (fieldId)
                     {
 						case 642557: 
-							return new Fdef("serviceHost", PrimitiveType.String, (uint)642557, false, false);
+							return new Fdef("serviceHost", PrimitiveType.String, 642557, false, false);
                         default: return null;
                     }
                 case 8:
                     switch (fieldId)
                     {
 						case 3744508: 
-							return new Fdef("credentials", PrimitiveType.Class, (uint)3744508, false, false);
+							return new Fdef("credentials", PrimitiveType.Class, 3744508, false, false);
                         default: return null;
                     }
                 case 9:
                     switch (fieldId)
                     {
 						case 10075919: 
-							return new Fdef("cloudType", PrimitiveType.String, (uint)10075919, false, false);
+							return new Fdef("cloudType", PrimitiveType.String, 10075919, false, false);
                         default: return null;
                     }
                 default:
@@ -566,15 +566,15 @@ namespace PrireVio
             // is not declaration order.
             List<Fdef> fdefs = new List<Fdef>();
 
-            fdefs.Add(new XmlManagedMsg.Fdef("bucket", PrimitiveType.String, (uint)14305770, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("password", PrimitiveType.String, (uint)9026203, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("serviceHost", PrimitiveType.String, (uint)642557, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("port", PrimitiveType.Int, (uint)3446913, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudType", PrimitiveType.String, (uint)10075919, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("proxyAddress", PrimitiveType.String, (uint)12218790, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("username", PrimitiveType.String, (uint)2722006, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Class, (uint)15937921, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("credentials", PrimitiveType.Class, (uint)3744508, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("bucket", PrimitiveType.String, 14305770, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("password", PrimitiveType.String, 9026203, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("serviceHost", PrimitiveType.String, 642557, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("port", PrimitiveType.Int, 3446913, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudType", PrimitiveType.String, 10075919, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("username", PrimitiveType.String, 2722006, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Class, 15937921, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("credentials", PrimitiveType.Class, 3744508, false, false));
 
             return fdefs;
         }

@@ -317,15 +317,15 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			{
 				case 14305770:
 					// present
-					return new Fdef("bucket",PrimitiveType.PRI_STRING,14305770u,false,false);
+					return new Fdef("bucket",PrimitiveType.PRI_STRING,14305770,false,false);
 				// access is the only field whose last Fdef flag is true, both here and in
 				// getAllFields; it is also the only enum field.
 				case 2602340:
 					// present
-					return new Fdef("access",PrimitiveType.PRI_ENUM,2602340u,false,true);
+					return new Fdef("access",PrimitiveType.PRI_ENUM,2602340,false,true);
 				case 12218790:
 					// present
-					return new Fdef("proxyAddress",PrimitiveType.PRI_STRING,12218790u,false,false);
+					return new Fdef("proxyAddress",PrimitiveType.PRI_STRING,12218790,false,false);
 			}
 			break;
 		#endregion
@@ -335,7 +335,7 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			{
 				case 15937921:
 					// present
-					return new Fdef("mediaAgent",PrimitiveType.PRI_OBJECT,15937921u,false,false);
+					return new Fdef("mediaAgent",PrimitiveType.PRI_OBJECT,15937921,false,false);
 			}
 			break;
 		#endregion
@@ -345,10 +345,10 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			{
 				case 9026203:
 					// present
-					return new Fdef("password",PrimitiveType.PRI_STRING,9026203u,false,false);
+					return new Fdef("password",PrimitiveType.PRI_STRING,9026203,false,false);
 				case 3446913:
 					// present
-					return new Fdef("port",PrimitiveType.PRI_INT,3446913u,false,false);
+					return new Fdef("port",PrimitiveType.PRI_INT,3446913,false,false);
 			}
 			break;
 		#endregion
@@ -358,7 +358,7 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			{
 				case 2722006:
 					// present
-					return new Fdef("username",PrimitiveType.PRI_STRING,2722006u,false,false);
+					return new Fdef("username",PrimitiveType.PRI_STRING,2722006,false,false);
 			}
 			break;
 		#endregion
@@ -368,10 +368,10 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			{
 				case 642557:
 					// present
-					return new Fdef("serviceHost",PrimitiveType.PRI_STRING,642557u,false,false);
+					return new Fdef("serviceHost",PrimitiveType.PRI_STRING,642557,false,false);
 				case 9774467:
 					// present
-					return new Fdef("enable",PrimitiveType.PRI_BOOL,9774467u,false,false);
+					return new Fdef("enable",PrimitiveType.PRI_BOOL,9774467,false,false);
 			}
 			break;
 		#endregion
@@ -381,10 +381,10 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			{
 				case 3372278:
 					// present
-					return new Fdef("configuration",PrimitiveType.PRI_OBJECT,3372278u,false,false);
+					return new Fdef("configuration",PrimitiveType.PRI_OBJECT,3372278,false,false);
 				case 3744508:
 					// present
-					return new Fdef("credentials",PrimitiveType.PRI_OBJECT,3744508u,false,false);
+					return new Fdef("credentials",PrimitiveType.PRI_OBJECT,3744508,false,false);
 			}
 			break;
 		#endregion
@@ -394,7 +394,7 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 			{
 				case 10075919:
 					// present
-					return new Fdef("cloudType",PrimitiveType.PRI_STRING,10075919u,false,false);
+					return new Fdef("cloudType",PrimitiveType.PRI_STRING,10075919,false,false);
 			}
 			break;
 		#endregion
@@ -410,18 +410,18 @@ public class CloudianHyperStoreBucketContent : CSMessageBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> lt = new List<Fdef>();
-		lt.Add(new Fdef("bucket", PrimitiveType.PRI_STRING, 14305770u, false, false));
-		lt.Add(new Fdef("password", PrimitiveType.PRI_STRING, 9026203u, false, false));
-		lt.Add(new Fdef("access", PrimitiveType.PRI_ENUM, 2602340u, false, true));
-		lt.Add(new Fdef("serviceHost", PrimitiveType.PRI_STRING, 642557u, false, false));
-		lt.Add(new Fdef("port", PrimitiveType.PRI_INT, 3446913u, false, false));
-		lt.Add(new Fdef("enable", PrimitiveType.PRI_BOOL, 9774467u, false, false));
-		lt.Add(new Fdef("cloudType", PrimitiveType.PRI_STRING, 10075919u, false, false));
-		lt.Add(new Fdef("proxyAddress", PrimitiveType.PRI_STRING, 12218790u, false, false));
-		lt.Add(new Fdef("username", PrimitiveType.PRI_STRING, 2722006u, false, false));
-		lt.Add(new Fdef("mediaAgent", PrimitiveType.PRI_OBJECT, 15937921u, false, false));
-		lt.Add(new Fdef("configuration", PrimitiveType.PRI_OBJECT, 3372278u, false, false));
-		lt.Add(new Fdef("credentials", PrimitiveType.PRI_OBJECT, 3744508u, false, false));
+		lt.Add(new Fdef("bucket", PrimitiveType.PRI_STRING, 14305770, false, false));
+		lt.Add(new Fdef("password", PrimitiveType.PRI_STRING, 9026203, false, false));
+		lt.Add(new Fdef("access", PrimitiveType.PRI_ENUM, 2602340, false, true));
+		lt.Add(new Fdef("serviceHost", PrimitiveType.PRI_STRING, 642557, false, false));
+		lt.Add(new Fdef("port", PrimitiveType.PRI_INT, 3446913, false, false));
+		lt.Add(new Fdef("enable", PrimitiveType.PRI_BOOL, 9774467, false, false));
+		lt.Add(new Fdef("cloudType", PrimitiveType.PRI_STRING, 10075919, false, false));
+		lt.Add(new Fdef("proxyAddress", PrimitiveType.PRI_STRING, 12218790, false, false));
+		lt.Add(new Fdef("username", PrimitiveType.PRI_STRING, 2722006, false, false));
+		lt.Add(new Fdef("mediaAgent", PrimitiveType.PRI_OBJECT, 15937921, false, false));
+		lt.Add(new Fdef("configuration", PrimitiveType.PRI_OBJECT, 3372278, false, false));
+		lt.Add(new Fdef("credentials", PrimitiveType.PRI_OBJECT, 3744508, false, false));
 		return lt;
 	}
 

@@ -7,7 +7,7 @@ namespace PrireVio {
         [Serializable()]
         [System.Runtime.Serialization.DataContractAttribute()]
         [XmlRootAttribute("TorlaTia_CloudstackDestinationInfo", Namespace="", IsNullable=false)]
-        public partial class CloudstackDestinationInfo : PrireVio.CSMessageBase 
+        public partial class CloudstackDestinationInfo : CSMessageBase 
             {
 
             /// <summary>

@@ -493,7 +493,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -509,7 +509,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -527,7 +527,7 @@ namespace PrireVio {
                                     newAttr195902660.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return newAttr195902660;
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -543,7 +543,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -559,7 +559,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -575,7 +575,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -591,7 +591,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -607,7 +607,7 @@ namespace PrireVio {
                                     newAttr1753215312.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return newAttr1753215312;
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }

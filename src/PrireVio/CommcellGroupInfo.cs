@@ -348,7 +348,7 @@ namespace PrireVio {
                     break;
                 case 6:
                     if (fieldId == 2781486) {
-                        return new Fdef("AssociationCount", PrimitiveType.Uint32, 2781486, false, false);
+                        return new Fdef("AssociationCount", PrimitiveType.Int, 2781486, false, false);
                     }
                     else if (fieldId == 3507196) {
                         return new Fdef("description", PrimitiveType.StringType, 3507196, false, false);
@@ -376,7 +376,7 @@ namespace PrireVio {
         /// </summary>
         public override global::System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("AssociationCount", PrimitiveType.Uint32, 2781486, false, false));
+            flist.Add(new Fdef("AssociationCount", PrimitiveType.Int, 2781486, false, false));
 
             flist.Add(new Fdef("description", PrimitiveType.StringType, 3507196, false, false));
 

@@ -160,9 +160,9 @@ namespace PrireVio
 				switch(xmlmcnt)
 				{
 				case 12810855:
-				  {return new Fdef("sourceZone", (PrimitiveType)8, (UInt32)12810855, false, false);}
+				  {return new Fdef("sourceZone", (PrimitiveType)8, 12810855, false, false);}
 				case 252125:
-				  {return new Fdef("targetZone", (PrimitiveType)8, (UInt32)252125, false, false);}
+				  {return new Fdef("targetZone", (PrimitiveType)8, 252125, false, false);}
 				}
 				break;
 			   }
@@ -174,8 +174,8 @@ namespace PrireVio
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> feldlist = new List<XmlManagedMsg.Fdef>();
-			feldlist.Add(new Fdef("sourceZone", (PrimitiveType)8, (UInt32)12810855, false, false));
-			feldlist.Add(new Fdef("targetZone", (PrimitiveType)8, (UInt32)252125, false, false));
+			feldlist.Add(new Fdef("sourceZone", (PrimitiveType)8, 12810855, false, false));
+			feldlist.Add(new Fdef("targetZone", (PrimitiveType)8, 252125, false, false));
 			return feldlist;
 		}
 

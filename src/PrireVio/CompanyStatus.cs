@@ -161,13 +161,13 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 16502900)
                     {
-                        return new XmlManagedMsg.Fdef("deactivate", XmlManagedMsg.PrimitiveType.MGBool, 16502900u, false, false);
+                        return new XmlManagedMsg.Fdef("deactivate", XmlManagedMsg.PrimitiveType.MGBool, 16502900, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 8816286)
                     {
-                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.MGObject, 8816286u, false, false);
+                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.MGObject, 8816286, false, false);
                     }
                     return null;
             }
@@ -180,8 +180,8 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("deactivate", XmlManagedMsg.PrimitiveType.MGBool, 16502900u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.MGObject, 8816286u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("deactivate", XmlManagedMsg.PrimitiveType.MGBool, 16502900, false, false));
+            list.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.MGObject, 8816286, false, false));
             return list;
         }
 

@@ -13,7 +13,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", ElementName="CVModels_CompareXMLReq", IsNullable=false)]
 	[DataContract]
-	public class CompareXMLReq : XmlManagedMsg.CSMessageBase
+	public class CompareXMLReq : CSMessageBase
 	{
 		/// <summary>
 		/// Backing store for NewXML. Writing this directly skips the setter, so
@@ -255,7 +255,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", ElementName="CVModels_CompareXMLResp", IsNullable=false)]
 	[DataContract]
-	public class CompareXMLResp : XmlManagedMsg.CSMessageBase
+	public class CompareXMLResp : CSMessageBase
 	{
 		private string resultField;
 		

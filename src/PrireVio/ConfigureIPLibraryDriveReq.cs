@@ -125,7 +125,7 @@ public class ConfigureIPLibraryDriveReq: CSMessageBase
         	{
         		if (fieldId == 6510102)
         		{
-	        		return new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102u, true, false);
+	        		return new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102, true, false);
         		}
         		return null;
         	}
@@ -136,7 +136,7 @@ public class ConfigureIPLibraryDriveReq: CSMessageBase
     
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = new List<Fdef>();
-        fields.Add(new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102u, true, false));
+        fields.Add(new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102, true, false));
 
         return fields;
     }

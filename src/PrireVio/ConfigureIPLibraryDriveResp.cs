@@ -153,7 +153,7 @@ public class SkippedDriveInfoWithReason: CSMessageBase
         	{
         		if (fieldId == 8232280)
         		{
-	        		return new Fdef("driveInfo", PrimitiveType.OBJECT, 8232280u, false, false);
+	        		return new Fdef("driveInfo", PrimitiveType.OBJECT, 8232280, false, false);
         		}
         		return null;
         	}
@@ -161,7 +161,7 @@ public class SkippedDriveInfoWithReason: CSMessageBase
         	{
         		if (fieldId == 4559428)
         		{
-	        		return new Fdef("reason", PrimitiveType.STRING, 4559428u, false, false);
+	        		return new Fdef("reason", PrimitiveType.STRING, 4559428, false, false);
         		}
         		return null;
         	}
@@ -172,8 +172,8 @@ public class SkippedDriveInfoWithReason: CSMessageBase
     
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = new List<Fdef>();
-        fields.Add(new Fdef("reason", PrimitiveType.STRING, 4559428u, false, false));
-        fields.Add(new Fdef("driveInfo", PrimitiveType.OBJECT, 8232280u, false, false));
+        fields.Add(new Fdef("reason", PrimitiveType.STRING, 4559428, false, false));
+        fields.Add(new Fdef("driveInfo", PrimitiveType.OBJECT, 8232280, false, false));
 
         return fields;
     }
@@ -502,7 +502,7 @@ public class ConfigureIPLibraryDriveResp: CSMessageBase
         	{
         		if (fieldId == 12623992)
         		{
-	        		return new Fdef("configuredDriveInfoList", PrimitiveType.OBJECT, 12623992u, true, false);
+	        		return new Fdef("configuredDriveInfoList", PrimitiveType.OBJECT, 12623992, true, false);
         		}
         		return null;
         	}
@@ -510,7 +510,7 @@ public class ConfigureIPLibraryDriveResp: CSMessageBase
         	{
         		if (fieldId == 12898824)
         		{
-	        		return new Fdef("error", PrimitiveType.OBJECT, 12898824u, false, false);
+	        		return new Fdef("error", PrimitiveType.OBJECT, 12898824, false, false);
         		}
         		return null;
         	}
@@ -518,7 +518,7 @@ public class ConfigureIPLibraryDriveResp: CSMessageBase
         	{
         		if (fieldId == 15213755)
         		{
-	        		return new Fdef("library", PrimitiveType.OBJECT, 15213755u, false, false);
+	        		return new Fdef("library", PrimitiveType.OBJECT, 15213755, false, false);
         		}
         		return null;
         	}
@@ -528,7 +528,7 @@ public class ConfigureIPLibraryDriveResp: CSMessageBase
         		{
 	        		// Marked repeated, the same as configuredDriveInfoList. library and error are
 	        		// single values.
-	        		return new Fdef("skippedDriveInfoList", PrimitiveType.OBJECT, 1592518u, true, false);
+	        		return new Fdef("skippedDriveInfoList", PrimitiveType.OBJECT, 1592518, true, false);
         		}
         		return null;
         	}
@@ -542,10 +542,10 @@ public class ConfigureIPLibraryDriveResp: CSMessageBase
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = new List<Fdef>();
-        fields.Add(new Fdef("library", PrimitiveType.OBJECT, 15213755u, false, false));
-        fields.Add(new Fdef("configuredDriveInfoList", PrimitiveType.OBJECT, 12623992u, true, false));
-        fields.Add(new Fdef("error", PrimitiveType.OBJECT, 12898824u, false, false));
-        fields.Add(new Fdef("skippedDriveInfoList", PrimitiveType.OBJECT, 1592518u, true, false));
+        fields.Add(new Fdef("library", PrimitiveType.OBJECT, 15213755, false, false));
+        fields.Add(new Fdef("configuredDriveInfoList", PrimitiveType.OBJECT, 12623992, true, false));
+        fields.Add(new Fdef("error", PrimitiveType.OBJECT, 12898824, false, false));
+        fields.Add(new Fdef("skippedDriveInfoList", PrimitiveType.OBJECT, 1592518, true, false));
 
         return fields;
     }

@@ -142,5 +142,165 @@ namespace PrireVio {
             set {
             }
         }
+    
+
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("Container", "PrireVio", 2030100001);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
+            switch (fieldId) {
+                case 3373707:
+                    fieldValue = this.name;
+                    return this.nameFieldSpecified;
+                case 8923808:
+                    fieldValue = this.poolingType;
+                    return this.poolingTypeFieldSpecified;
+                case 2917187:
+                    fieldValue = this.enablePooling;
+                    return this.enablePoolingFieldSpecified;
+                case 16379458:
+                    fieldValue = this.associatedPool;
+                    return this.associatedPoolFieldSpecified;
+                case 13471027:
+                    fieldValue = this.properties;
+                    return this.propertiesSpecified;
+            }
+            return false;
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue) {
+            switch (fieldId) {
+                case 3373707:
+                    this.name = (string)fieldValue;
+                    break;
+                case 8923808:
+                    this.poolingType = (ContainerPoolingType)fieldValue;
+                    break;
+                case 2917187:
+                    this.enablePooling = (bool)fieldValue;
+                    break;
+                case 16379458:
+                    this.associatedPool = (Pool)fieldValue;
+                    break;
+                case 13471027:
+                    this.properties = (ContainerConfig)fieldValue;
+                    break;
+            }
+        }
+
+        public override object getElementInstance(int fieldId) {
+            switch (fieldId) {
+                case 16379458:
+                    return new Pool();
+                case 13471027:
+                    return new ContainerConfig();
+            }
+            return null;
+        }
+
+        public override int getNameToFieldId(string fieldName) {
+            switch (fieldName) {
+                case "name":
+                    return 3373707;
+                case "poolingType":
+                    return 8923808;
+                case "enablePooling":
+                    return 2917187;
+                case "associatedPool":
+                    return 16379458;
+                case "properties":
+                    return 13471027;
+            }
+            return 0;
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+            switch (fieldId) {
+                case 3373707:
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
+                case 8923808:
+                    return new XmlManagedMsg.Fdef("poolingType", XmlManagedMsg.PrimitiveType.Enum, 8923808, false, true);
+                case 2917187:
+                    return new XmlManagedMsg.Fdef("enablePooling", XmlManagedMsg.PrimitiveType.Bool, 2917187, false, false);
+                case 16379458:
+                    return new XmlManagedMsg.Fdef("associatedPool", XmlManagedMsg.PrimitiveType.Msg, 16379458, false, false);
+                case 13471027:
+                    return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Msg, 13471027, false, false);
+            }
+            return null;
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("poolingType", XmlManagedMsg.PrimitiveType.Enum, 8923808, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enablePooling", XmlManagedMsg.PrimitiveType.Bool, 2917187, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("associatedPool", XmlManagedMsg.PrimitiveType.Msg, 16379458, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Msg, 13471027, false, false));
+            return fields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+            switch (fieldId) {
+                case 3373707:
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                case 8923808:
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                case 2917187:
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                case 16379458:
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                case 13471027:
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+            }
+            return null;
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
+            switch (attributeName) {
+                case XmlManagedMsg.AttributeEnum.DataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    return new System.Xml.Serialization.XmlRootAttribute("IMMessageBody_Container") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
+
+        public bool nameFieldSpecified = false;
+        public bool poolingTypeFieldSpecified = false;
+        public bool enablePoolingFieldSpecified = false;
+        public bool associatedPoolFieldSpecified = false;
+        public bool propertiesSpecified = false;
     }
 }

@@ -222,19 +222,19 @@ namespace PrireVio
               {
                 case 1:
                   if(fieldId == 15916361)
-                    return new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.TClass, 15916361U, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.TClass, 15916361, false, false);
                   else
                     return null;
 
                 case 6:
                   if(fieldId == 15116426)
-                    return new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426U, true, false);
+                    return new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426, true, false);
                   else
                     return null;
 
                 case 8:
                   if(fieldId == 4630438)
-                    return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438U, false, false);
+                    return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438, false, false);
                   else
                     return null;
 
@@ -246,9 +246,9 @@ namespace PrireVio
             public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
             {
               System.Collections.Generic.List<XmlManagedMsg.Fdef> fdeflist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-              fdeflist.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.TClass, 15916361U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426U, true, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.TClass, 15916361, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426, true, false));
               return fdeflist;
             }
 

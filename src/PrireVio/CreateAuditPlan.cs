@@ -673,7 +673,7 @@ namespace PrireVio {
 				case 0:
 				{
 					if (4701740 == fieldId) { // backupDestinationIds
-						return new Fdef("backupDestinationIds", PrimitiveType.UInt32, 4701740, true, false);
+						return new Fdef("backupDestinationIds", PrimitiveType.Int, 4701740, true, false);
 					}
 					break;
 				}
@@ -767,7 +767,7 @@ namespace PrireVio {
 			fields.Add(new Fdef("backupContent", PrimitiveType.Class, 5617751, false, false));
 			fields.Add(new Fdef("databaseOptions", PrimitiveType.Class, 2194595, false, false));
 			fields.Add(new Fdef("workload", PrimitiveType.Class, 2005879, false, false));
-			fields.Add(new Fdef("backupDestinationIds", PrimitiveType.UInt32, 4701740, true, false));
+			fields.Add(new Fdef("backupDestinationIds", PrimitiveType.Int, 4701740, true, false));
 			fields.Add(new Fdef("rpo", PrimitiveType.Class, 113137, false, false));
 			fields.Add(new Fdef("backupDestinations", PrimitiveType.Class, 13726983, true, false));
 			fields.Add(new Fdef("overrideRestrictions", PrimitiveType.Class, 9012243, false, false));

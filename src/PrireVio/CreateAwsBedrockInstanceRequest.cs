@@ -290,7 +290,7 @@ namespace PrireVio {
         /// is recognised.
         /// </summary>
         public override Cdef getClassDef() {
-            Cdef cdef = new Cdef("CreateAwsBedrockInstanceRequest", "PrireVio", 2019566997U);
+            Cdef cdef = new Cdef("CreateAwsBedrockInstanceRequest", "PrireVio", 2019566997);
             return cdef;
         }
         
@@ -567,64 +567,64 @@ namespace PrireVio {
             // above.
             if ((tmp == 0)) {
                 if ((fieldId == 340160U)) {
-                    return new Fdef("instanceName", PrimitiveType.PT_String, 340160U, false, false);
+                    return new Fdef("instanceName", PrimitiveType.PT_String, 340160, false, false);
                 }
                 if ((fieldId == 1382730U)) {
-                    return new Fdef("resourcePool", PrimitiveType.PT_cdef, 1382730U, false, false);
+                    return new Fdef("resourcePool", PrimitiveType.PT_cdef, 1382730, false, false);
                 }
             }
             else {
                 if ((tmp == 1)) {
                     if ((fieldId == 12006521U)) {
-                        return new Fdef("content", PrimitiveType.PT_String, 12006521U, true, false);
+                        return new Fdef("content", PrimitiveType.PT_String, 12006521, true, false);
                     }
                     if ((fieldId == 4450391U)) {
-                        return new Fdef("credential", PrimitiveType.PT_cdef, 4450391U, false, false);
+                        return new Fdef("credential", PrimitiveType.PT_cdef, 4450391, false, false);
                     }
                 }
                 else {
                     if ((tmp == 2)) {
                         if ((fieldId == 2374442U)) {
-                            return new Fdef("portNumber", PrimitiveType.PT_String, 2374442U, false, false);
+                            return new Fdef("portNumber", PrimitiveType.PT_String, 2374442, false, false);
                         }
                     }
                     else {
                         if ((tmp == 4)) {
                             if ((fieldId == 5031834U)) {
-                                return new Fdef("endpointURL", PrimitiveType.PT_String, 5031834U, false, false);
+                                return new Fdef("endpointURL", PrimitiveType.PT_String, 5031834, false, false);
                             }
                             if ((fieldId == 4728564U)) {
-                                return new Fdef("region", PrimitiveType.PT_cdef, 4728564U, false, false);
+                                return new Fdef("region", PrimitiveType.PT_cdef, 4728564, false, false);
                             }
                         }
                         else {
                             if ((tmp == 5)) {
                                 if ((fieldId == 2917695U)) {
-                                    return new Fdef("excludeContent", PrimitiveType.PT_String, 2917695U, true, false);
+                                    return new Fdef("excludeContent", PrimitiveType.PT_String, 2917695, true, false);
                                 }
                             }
                             else {
                                 if ((tmp == 6)) {
                                     if ((fieldId == 7736586U)) {
-                                        return new Fdef("regionEndPoints", PrimitiveType.PT_String, 7736586U, false, false);
+                                        return new Fdef("regionEndPoints", PrimitiveType.PT_String, 7736586, false, false);
                                     }
                                 }
                                 else {
                                     if ((tmp == 7)) {
                                         if ((fieldId == 3443497U)) {
-                                            return new Fdef("plan", PrimitiveType.PT_cdef, 3443497U, false, false);
+                                            return new Fdef("plan", PrimitiveType.PT_cdef, 3443497, false, false);
                                         }
                                     }
                                     else {
                                         if ((tmp == 9)) {
                                             if ((fieldId == 1232979U)) {
-                                                return new Fdef("hostName", PrimitiveType.PT_String, 1232979U, false, false);
+                                                return new Fdef("hostName", PrimitiveType.PT_String, 1232979, false, false);
                                             }
                                             if ((fieldId == 8727469U)) {
-                                                return new Fdef("accessNodes", PrimitiveType.PT_cdef, 8727469U, true, false);
+                                                return new Fdef("accessNodes", PrimitiveType.PT_cdef, 8727469, true, false);
                                             }
                                             if ((fieldId == 13863469U)) {
-                                                return new Fdef("account", PrimitiveType.PT_cdef, 13863469U, false, false);
+                                                return new Fdef("account", PrimitiveType.PT_cdef, 13863469, false, false);
                                             }
                                         }
                                     }
@@ -645,19 +645,19 @@ namespace PrireVio {
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefs = new List<Fdef>();
             // Each entry must match what getFieldDef returns for the same id.
-            fdefs.Add(new Fdef("hostName", PrimitiveType.PT_String, 1232979U, false, false));
-            fdefs.Add(new Fdef("instanceName", PrimitiveType.PT_String, 340160U, false, false));
-            fdefs.Add(new Fdef("portNumber", PrimitiveType.PT_String, 2374442U, false, false));
-            fdefs.Add(new Fdef("endpointURL", PrimitiveType.PT_String, 5031834U, false, false));
-            fdefs.Add(new Fdef("regionEndPoints", PrimitiveType.PT_String, 7736586U, false, false));
-            fdefs.Add(new Fdef("accessNodes", PrimitiveType.PT_cdef, 8727469U, true, false));
-            fdefs.Add(new Fdef("content", PrimitiveType.PT_String, 12006521U, true, false));
-            fdefs.Add(new Fdef("excludeContent", PrimitiveType.PT_String, 2917695U, true, false));
-            fdefs.Add(new Fdef("credential", PrimitiveType.PT_cdef, 4450391U, false, false));
-            fdefs.Add(new Fdef("region", PrimitiveType.PT_cdef, 4728564U, false, false));
-            fdefs.Add(new Fdef("plan", PrimitiveType.PT_cdef, 3443497U, false, false));
-            fdefs.Add(new Fdef("account", PrimitiveType.PT_cdef, 13863469U, false, false));
-            fdefs.Add(new Fdef("resourcePool", PrimitiveType.PT_cdef, 1382730U, false, false));
+            fdefs.Add(new Fdef("hostName", PrimitiveType.PT_String, 1232979, false, false));
+            fdefs.Add(new Fdef("instanceName", PrimitiveType.PT_String, 340160, false, false));
+            fdefs.Add(new Fdef("portNumber", PrimitiveType.PT_String, 2374442, false, false));
+            fdefs.Add(new Fdef("endpointURL", PrimitiveType.PT_String, 5031834, false, false));
+            fdefs.Add(new Fdef("regionEndPoints", PrimitiveType.PT_String, 7736586, false, false));
+            fdefs.Add(new Fdef("accessNodes", PrimitiveType.PT_cdef, 8727469, true, false));
+            fdefs.Add(new Fdef("content", PrimitiveType.PT_String, 12006521, true, false));
+            fdefs.Add(new Fdef("excludeContent", PrimitiveType.PT_String, 2917695, true, false));
+            fdefs.Add(new Fdef("credential", PrimitiveType.PT_cdef, 4450391, false, false));
+            fdefs.Add(new Fdef("region", PrimitiveType.PT_cdef, 4728564, false, false));
+            fdefs.Add(new Fdef("plan", PrimitiveType.PT_cdef, 3443497, false, false));
+            fdefs.Add(new Fdef("account", PrimitiveType.PT_cdef, 13863469, false, false));
+            fdefs.Add(new Fdef("resourcePool", PrimitiveType.PT_cdef, 1382730, false, false));
             return fdefs;
         }
         

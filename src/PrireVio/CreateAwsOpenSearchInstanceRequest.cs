@@ -4,7 +4,6 @@ namespace PrireVio
     using System;
     using System.Xml.Schema;
     using System.Collections.Generic;
-    using CSMsg;
     using XmlManagedMsg;
     
     

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateAzureADClientReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateAzureADClientReq : XmlManagedMsg.CSMessageBase {
+    public class CreateAzureADClientReq : CSMessageBase {
         
         private IdName serverPlanField;
         
@@ -196,17 +196,17 @@ namespace PrireVio {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 2675980)) {
-                        return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Message, 2675980u, false, false);
+                        return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Message, 2675980, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 2531602)) {
-                        return new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.Message, 2531602u, false, false);
+                        return new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.Message, 2531602, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 default:
@@ -219,9 +219,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Message, 2675980u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.Message, 2531602u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Message, 2675980, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("azureApp", XmlManagedMsg.PrimitiveType.Message, 2531602, false, false));
             return fields;
         }
         
@@ -276,7 +276,7 @@ namespace PrireVio {
             if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            if ((attributeName == XmlManagedMsg.AttributeEnum.DataContract)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {

@@ -912,7 +912,7 @@ namespace PrireVio {
             // prefix while the Cdef name does not, so XML documents and the messaging layer name
             // this type differently. Unlisted attribute kinds return null.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.IMWS:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();

@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateAzureBlobInstanceSaas", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateAzureBlobInstanceSaas : PrireVio.CSMessageBase {
+    public class CreateAzureBlobInstanceSaas : CSMessageBase {
         
         /// <summary>
         /// Backing fields are read and written only through the properties below. Writing them
@@ -402,35 +402,35 @@ namespace PrireVio {
             switch(cseq) {
             case 1: {
                 if( fieldId ==  4450391 ) {
-                    return new Fdef("credential",XmlManagedMsg.PrimitiveType.CMLTANT, 4450391u, false, false); } 
+                    return new Fdef("credential",XmlManagedMsg.PrimitiveType.CMLTANT, 4450391, false, false); } 
                 break;
             }
             case 2: {
                 if( fieldId ==  1978162 ) {
-                    return new Fdef("storageAccount",XmlManagedMsg.PrimitiveType.STRING, 1978162u, false, false); } 
+                    return new Fdef("storageAccount",XmlManagedMsg.PrimitiveType.STRING, 1978162, false, false); } 
                 break;
             }
             case 4: {
                 if( fieldId ==  3103514 ) {
-                    return new Fdef("contents",XmlManagedMsg.PrimitiveType.CMLTANT, 3103514u, false, false); } 
+                    return new Fdef("contents",XmlManagedMsg.PrimitiveType.CMLTANT, 3103514, false, false); } 
                 if( fieldId ==  4728564 ) {
-                    return new Fdef("region",XmlManagedMsg.PrimitiveType.CMLTANT, 4728564u, false, false); } 
+                    return new Fdef("region",XmlManagedMsg.PrimitiveType.CMLTANT, 4728564, false, false); } 
                 break;
             }
             case 7: {
                 if( fieldId ==  3373707 ) {
-                    return new Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false); } 
+                    return new Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false); } 
                 if( fieldId ==  8164007 ) {
-                    return new Fdef("hostURL",XmlManagedMsg.PrimitiveType.STRING, 8164007u, false, false); } 
+                    return new Fdef("hostURL",XmlManagedMsg.PrimitiveType.STRING, 8164007, false, false); } 
                 if( fieldId ==  3443497 ) {
-                    return new Fdef("plan",XmlManagedMsg.PrimitiveType.CMLTANT, 3443497u, false, false); } 
+                    return new Fdef("plan",XmlManagedMsg.PrimitiveType.CMLTANT, 3443497, false, false); } 
                 break;
             }
             case 9: {
                 if( fieldId ==  8727469 ) {
                     // The fourth Fdef argument is true only for accessNodes, the one list-typed
                     // field, and false for every scalar and single object.
-                    return new Fdef("accessNodes",XmlManagedMsg.PrimitiveType.CMLTANT, 8727469u, true, false); } 
+                    return new Fdef("accessNodes",XmlManagedMsg.PrimitiveType.CMLTANT, 8727469, true, false); } 
                 break;
             }
             } // switch
@@ -444,14 +444,14 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> afl = new List<Fdef>();
-            afl.Add(new Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            afl.Add(new Fdef("hostURL",XmlManagedMsg.PrimitiveType.STRING, 8164007u, false, false));
-            afl.Add(new Fdef("storageAccount",XmlManagedMsg.PrimitiveType.STRING, 1978162u, false, false));
-            afl.Add(new Fdef("credential",XmlManagedMsg.PrimitiveType.CMLTANT, 4450391u, false, false));
-            afl.Add(new Fdef("contents",XmlManagedMsg.PrimitiveType.CMLTANT, 3103514u, false, false));
-            afl.Add(new Fdef("accessNodes",XmlManagedMsg.PrimitiveType.CMLTANT, 8727469u, true, false));
-            afl.Add(new Fdef("region",XmlManagedMsg.PrimitiveType.CMLTANT, 4728564u, false, false));
-            afl.Add(new Fdef("plan",XmlManagedMsg.PrimitiveType.CMLTANT, 3443497u, false, false));
+            afl.Add(new Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            afl.Add(new Fdef("hostURL",XmlManagedMsg.PrimitiveType.STRING, 8164007, false, false));
+            afl.Add(new Fdef("storageAccount",XmlManagedMsg.PrimitiveType.STRING, 1978162, false, false));
+            afl.Add(new Fdef("credential",XmlManagedMsg.PrimitiveType.CMLTANT, 4450391, false, false));
+            afl.Add(new Fdef("contents",XmlManagedMsg.PrimitiveType.CMLTANT, 3103514, false, false));
+            afl.Add(new Fdef("accessNodes",XmlManagedMsg.PrimitiveType.CMLTANT, 8727469, true, false));
+            afl.Add(new Fdef("region",XmlManagedMsg.PrimitiveType.CMLTANT, 4728564, false, false));
+            afl.Add(new Fdef("plan",XmlManagedMsg.PrimitiveType.CMLTANT, 3443497, false, false));
             return afl;
         }
         

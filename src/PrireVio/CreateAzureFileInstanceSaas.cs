@@ -65,21 +65,21 @@ namespace PrireVio
                 case 1: // credential
                     // The exact comparison is still needed because any other id ending in 1 also
                     // reaches this case and must fall through to null.
-                    if (fieldId == 4450391) return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.DatEnum, 4450391u, false, false);
+                    if (fieldId == 4450391) return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.DatEnum, 4450391, false, false);
                     break;
                 case 4: // contents, region
-                    if (fieldId == 3103514) return new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514u, false, false);
-                    if (fieldId == 4728564) return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.DatEnum, 4728564u, false, false);
+                    if (fieldId == 3103514) return new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514, false, false);
+                    if (fieldId == 4728564) return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.DatEnum, 4728564, false, false);
                     break;
                 case 7: // name, hostURL, plan
-                    if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StrType, 3373707u, false, false);
-                    if (fieldId == 8164007) return new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.StrType, 8164007u, false, false);
-                    if (fieldId == 3443497) return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497u, false, false);
+                    if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StrType, 3373707, false, false);
+                    if (fieldId == 8164007) return new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.StrType, 8164007, false, false);
+                    if (fieldId == 3443497) return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497, false, false);
                     break;
                 case 9: // accessNodes
                     // The list flag is true only for accessNodes, so the layer reads and writes a
                     // repeated element for it.
-                    if (fieldId == 8727469) return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469u, true, false);
+                    if (fieldId == 8727469) return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469, true, false);
                     break;
             }
             // Unknown ids, including 0 from getNameToFieldId, end here.
@@ -94,13 +94,13 @@ namespace PrireVio
 		public override List<XmlManagedMsg.Fdef > getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StrType, 3373707u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.StrType, 8164007u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.DatEnum, 4450391u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.DatEnum, 4728564u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StrType, 3373707, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.StrType, 8164007, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.DatEnum, 4450391, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.DatEnum, 4728564, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497, false, false));
             return fieldList;
         }
 

@@ -53,16 +53,16 @@ namespace PrireVio
             switch (suffix)
             {
                 case 3: // cloudAccountId
-                    if (fieldId == 13904243) return new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.Uint32Type, 13904243u, false, false);
+                    if (fieldId == 13904243) return new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.Int, 13904243, false, false);
                     break;
                 case 4: // contents
-                    if (fieldId == 3103514) return new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514u, false, false);
+                    if (fieldId == 3103514) return new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514, false, false);
                     break;
                 case 7: // plan
-                    if (fieldId == 3443497) return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497u, false, false);
+                    if (fieldId == 3443497) return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497, false, false);
                     break;
                 case 9: // accessNodes
-                    if (fieldId == 8727469) return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469u, true, false);
+                    if (fieldId == 8727469) return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469, true, false);
                     break;
             }
             return null;
@@ -75,10 +75,10 @@ namespace PrireVio
 		public override List<XmlManagedMsg.Fdef > getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.Uint32Type, 13904243u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.Int, 13904243, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.DatEnum, 3103514, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.DatEnum, 8727469, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.DatEnum, 3443497, false, false));
             return fieldList;
         }
 

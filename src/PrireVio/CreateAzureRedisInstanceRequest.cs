@@ -502,33 +502,33 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 340160) { return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.StringType, 340160u, false, false); }
-                    if (fieldId == 1382730) { return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.ReferenceType, 1382730u, false, false); }
+                    if (fieldId == 340160) { return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.StringType, 340160, false, false); }
+                    if (fieldId == 1382730) { return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.ReferenceType, 1382730, false, false); }
                     break;
                 case 1:
-                    if (fieldId == 12006521) { return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.StringType, 12006521u, true, false); }
-                    if (fieldId == 4450391) { return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.ReferenceType, 4450391u, false, false); }
+                    if (fieldId == 12006521) { return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.StringType, 12006521, true, false); }
+                    if (fieldId == 4450391) { return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.ReferenceType, 4450391, false, false); }
                     break;
                 case 2:
-                    if (fieldId == 2374442) { return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.StringType, 2374442u, false, false); }
+                    if (fieldId == 2374442) { return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.StringType, 2374442, false, false); }
                     break;
                 case 4:
-                    if (fieldId == 5031834) { return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.StringType, 5031834u, false, false); }
-                    if (fieldId == 4728564) { return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.ReferenceType, 4728564u, false, false); }
+                    if (fieldId == 5031834) { return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.StringType, 5031834, false, false); }
+                    if (fieldId == 4728564) { return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.ReferenceType, 4728564, false, false); }
                     break;
                 case 5:
-                    if (fieldId == 2917695) { return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.StringType, 2917695u, true, false); }
+                    if (fieldId == 2917695) { return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.StringType, 2917695, true, false); }
                     break;
                 case 6:
-                    if (fieldId == 7736586) { return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.StringType, 7736586u, false, false); }
+                    if (fieldId == 7736586) { return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.StringType, 7736586, false, false); }
                     break;
                 case 7:
-                    if (fieldId == 3443497) { return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.ReferenceType, 3443497u, false, false); }
+                    if (fieldId == 3443497) { return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.ReferenceType, 3443497, false, false); }
                     break;
                 case 9:
-                    if (fieldId == 1232979) { return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979u, false, false); }
-                    if (fieldId == 8727469) { return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.ReferenceType, 8727469u, true, false); }
-                    if (fieldId == 13863469) { return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.ReferenceType, 13863469u, false, false); }
+                    if (fieldId == 1232979) { return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false); }
+                    if (fieldId == 8727469) { return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.ReferenceType, 8727469, true, false); }
+                    if (fieldId == 13863469) { return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.ReferenceType, 13863469, false, false); }
                     break;
                 default: break;
             }
@@ -543,19 +543,19 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef>	getAllFields()
         {
             List<XmlManagedMsg.Fdef>	fieldList= new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.StringType, 340160u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.StringType, 2374442u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.StringType, 5031834u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.StringType, 7736586u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.ReferenceType, 8727469u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.StringType, 12006521u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.StringType, 2917695u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.ReferenceType, 4450391u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.ReferenceType, 4728564u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.ReferenceType, 3443497u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.ReferenceType, 13863469u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.ReferenceType, 1382730u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.StringType, 340160, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.StringType, 2374442, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.StringType, 5031834, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.StringType, 7736586, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.ReferenceType, 8727469, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.StringType, 12006521, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.StringType, 2917695, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.ReferenceType, 4450391, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.ReferenceType, 4728564, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.ReferenceType, 3443497, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.ReferenceType, 13863469, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.ReferenceType, 1382730, false, false));
             return fieldList;
         }
         /// <summary>

@@ -117,7 +117,7 @@ namespace PrireVio {
                 case (4):
                     if ((fieldId == 7654134)) {
                         // The fourth argument is true only for list-valued fields.
-                        return new Fdef("subscriptions", PrimitiveType.MsgCollection, ((uint)(7654134)), true, false);
+                        return new Fdef("subscriptions", PrimitiveType.MsgCollection, ((7654134)), true, false);
                     }
                     return null;
                 default:
@@ -127,7 +127,7 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef>  retList = new System.Collections.Generic.List<Fdef>();
-            retList.Add(new Fdef("subscriptions", PrimitiveType.MsgCollection, ((uint)(7654134)), true, false));
+            retList.Add(new Fdef("subscriptions", PrimitiveType.MsgCollection, ((7654134)), true, false));
             return retList;
         }
 

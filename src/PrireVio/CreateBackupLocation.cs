@@ -1,5 +1,4 @@
 namespace PrireVio {
-    using TorlaTiaMsg;
     using System.Runtime.Serialization;
     using System;
     

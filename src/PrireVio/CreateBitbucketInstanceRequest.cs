@@ -721,45 +721,45 @@ public PrireVio.IdName resourcePool
                 {
                     case 0:
                         if (fieldId == 340160)
-                            return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, (uint)340160, false, false);
+                            return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, 340160, false, false);
                         if (fieldId == 1382730)
-                            return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.CLASS, (uint)1382730, false, false);
+                            return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.CLASS, 1382730, false, false);
                         break;
                     case 1:
                         if (fieldId == 12006521)
-                            return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, (uint)12006521, true, false);
+                            return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521, true, false);
                         if (fieldId == 4450391)
-                            return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.CLASS, (uint)4450391, false, false);
+                            return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.CLASS, 4450391, false, false);
                         break;
                     case 2:
                         if (fieldId == 2374442)
-                            return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.STRING, (uint)2374442, false, false);
+                            return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.STRING, 2374442, false, false);
                         break;
                     case 4:
                         if (fieldId == 5031834)
-                            return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.STRING, (uint)5031834, false, false);
+                            return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.STRING, 5031834, false, false);
                         if (fieldId == 4728564)
-                            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CLASS, (uint)4728564, false, false);
+                            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CLASS, 4728564, false, false);
                         break;
                     case 5:
                         if (fieldId == 2917695)
-                            return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.STRING, (uint)2917695, true, false);
+                            return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.STRING, 2917695, true, false);
                         break;
                     case 6:
                         if (fieldId == 7736586)
-                            return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, (uint)7736586, false, false);
+                            return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, 7736586, false, false);
                         break;
                     case 7:
                         if (fieldId == 3443497)
-                            return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, (uint)3443497, false, false);
+                            return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, 3443497, false, false);
                         break;
                     case 9:
                         if (fieldId == 1232979)
-                            return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (uint)1232979, false, false);
+                            return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false);
                         if (fieldId == 8727469)
-                            return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, (uint)8727469, true, false);
+                            return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, true, false);
                         if (fieldId == 13863469)
-                            return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.CLASS, (uint)13863469, false, false);
+                            return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.CLASS, 13863469, false, false);
                         break;
                     default:
                         return null;
@@ -779,43 +779,43 @@ public PrireVio.IdName resourcePool
             {
                 // Each entry must carry the same name, type, id and flags as the matching
                 // getFieldDef branch.
-                lFdefs.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (uint)1232979, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, (uint)340160, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, 340160, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.STRING, (uint)2374442, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.STRING, 2374442, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.STRING, (uint)5031834, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.STRING, 5031834, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, (uint)7736586, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, 7736586, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, (uint)8727469, true, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, true, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, (uint)12006521, true, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521, true, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.STRING, (uint)2917695, true, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.STRING, 2917695, true, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.CLASS, (uint)4450391, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.CLASS, 4450391, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CLASS, (uint)4728564, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CLASS, 4728564, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, (uint)3443497, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, 3443497, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.CLASS, (uint)13863469, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.CLASS, 13863469, false, false));
             }
             {
-                lFdefs.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.CLASS, (uint)1382730, false, false));
+                lFdefs.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.CLASS, 1382730, false, false));
             }
             return lFdefs;
         }

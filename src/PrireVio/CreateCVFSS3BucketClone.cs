@@ -13,7 +13,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_CreateCVFSS3BucketClone", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CreateCVFSS3BucketClone : XmlManagedMsg.CSMessageBase
+    public class CreateCVFSS3BucketClone : CSMessageBase
     {
         #region Constants
         #endregion

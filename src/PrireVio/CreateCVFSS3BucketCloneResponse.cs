@@ -14,7 +14,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_CreateCVFSS3BucketCloneResponse", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CreateCVFSS3BucketCloneResponse : XmlManagedMsg.CSMessageBase
+    public class CreateCVFSS3BucketCloneResponse : CSMessageBase
     {
         #region Constants
         #endregion

@@ -496,45 +496,45 @@ namespace PrireVio {
             switch (fieldId % 10) { 
                 case (1): 
                     if ((fieldId == 13923621)) { 
-                        return new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, ((uint)(13923621)), false, false); 
+                        return new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, ((13923621)), false, false); 
                     } 
                     if ((fieldId == 920401)) { 
-                        return new Fdef("workloadType", PrimitiveType.String, ((uint)(920401)), false, false); 
+                        return new Fdef("workloadType", PrimitiveType.String, ((920401)), false, false); 
                     } 
                     if ((fieldId == 9446031)) { 
-                        return new Fdef("azure", PrimitiveType.MsgCollection, ((uint)(9446031)), false, false); 
+                        return new Fdef("azure", PrimitiveType.MsgCollection, ((9446031)), false, false); 
                     } 
                     return null; 
                 case (5): 
                     if ((fieldId == 7090255)) { 
-                        return new Fdef("skipCredentialValidation", PrimitiveType.Bool, ((uint)(7090255)), false, false); 
+                        return new Fdef("skipCredentialValidation", PrimitiveType.Bool, ((7090255)), false, false); 
                     } 
                     if ((fieldId == 109845)) { 
-                        return new Fdef("oci", PrimitiveType.MsgCollection, ((uint)(109845)), false, false); 
+                        return new Fdef("oci", PrimitiveType.MsgCollection, ((109845)), false, false); 
                     } 
                     return null; 
                 case (7): 
                     if ((fieldId == 3373707)) { 
-                        return new Fdef("name", PrimitiveType.String, ((uint)(3373707)), false, false); 
+                        return new Fdef("name", PrimitiveType.String, ((3373707)), false, false); 
                     } 
                     if ((fieldId == 14316017)) { 
-                        return new Fdef("useHostedInfrastructure", PrimitiveType.Bool, ((uint)(14316017)), false, false); 
+                        return new Fdef("useHostedInfrastructure", PrimitiveType.Bool, ((14316017)), false, false); 
                     } 
                     if ((fieldId == 3209547)) { 
-                        return new Fdef("workloadRegion", PrimitiveType.MsgCollection, ((uint)(3209547)), false, false); 
+                        return new Fdef("workloadRegion", PrimitiveType.MsgCollection, ((3209547)), false, false); 
                     } 
                     return null; 
                 case (8): 
                     if ((fieldId == 3744508)) { 
-                        return new Fdef("credentials", PrimitiveType.MsgCollection, ((uint)(3744508)), false, false); 
+                        return new Fdef("credentials", PrimitiveType.MsgCollection, ((3744508)), false, false); 
                     } 
                     return null; 
                 case (9): 
                     if ((fieldId == 8727469)) { 
-                        return new Fdef("accessNodes", PrimitiveType.MsgCollection, ((uint)(8727469)), true, false); 
+                        return new Fdef("accessNodes", PrimitiveType.MsgCollection, ((8727469)), true, false); 
                     } 
                     if ((fieldId == 14340849)) { 
-                        return new Fdef("hypervisorType", PrimitiveType.String, ((uint)(14340849)), false, false); 
+                        return new Fdef("hypervisorType", PrimitiveType.String, ((14340849)), false, false); 
                     } 
                     return null; 
                 default: 
@@ -548,17 +548,17 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef>  retList = new System.Collections.Generic.List<Fdef>();
-            retList.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, ((uint)(13923621)), false, false));
-            retList.Add(new Fdef("skipCredentialValidation", PrimitiveType.Bool, ((uint)(7090255)), false, false));
-            retList.Add(new Fdef("name", PrimitiveType.String, ((uint)(3373707)), false, false));
-            retList.Add(new Fdef("hypervisorType", PrimitiveType.String, ((uint)(14340849)), false, false));
-            retList.Add(new Fdef("useHostedInfrastructure", PrimitiveType.Bool, ((uint)(14316017)), false, false));
-            retList.Add(new Fdef("workloadType", PrimitiveType.String, ((uint)(920401)), false, false));
-            retList.Add(new Fdef("oci", PrimitiveType.MsgCollection, ((uint)(109845)), false, false));
-            retList.Add(new Fdef("credentials", PrimitiveType.MsgCollection, ((uint)(3744508)), false, false));
-            retList.Add(new Fdef("accessNodes", PrimitiveType.MsgCollection, ((uint)(8727469)), true, false));
-            retList.Add(new Fdef("workloadRegion", PrimitiveType.MsgCollection, ((uint)(3209547)), false, false));
-            retList.Add(new Fdef("azure", PrimitiveType.MsgCollection, ((uint)(9446031)), false, false));
+            retList.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.Bool, ((13923621)), false, false));
+            retList.Add(new Fdef("skipCredentialValidation", PrimitiveType.Bool, ((7090255)), false, false));
+            retList.Add(new Fdef("name", PrimitiveType.String, ((3373707)), false, false));
+            retList.Add(new Fdef("hypervisorType", PrimitiveType.String, ((14340849)), false, false));
+            retList.Add(new Fdef("useHostedInfrastructure", PrimitiveType.Bool, ((14316017)), false, false));
+            retList.Add(new Fdef("workloadType", PrimitiveType.String, ((920401)), false, false));
+            retList.Add(new Fdef("oci", PrimitiveType.MsgCollection, ((109845)), false, false));
+            retList.Add(new Fdef("credentials", PrimitiveType.MsgCollection, ((3744508)), false, false));
+            retList.Add(new Fdef("accessNodes", PrimitiveType.MsgCollection, ((8727469)), true, false));
+            retList.Add(new Fdef("workloadRegion", PrimitiveType.MsgCollection, ((3209547)), false, false));
+            retList.Add(new Fdef("azure", PrimitiveType.MsgCollection, ((9446031)), false, false));
             return retList;
         }
         

@@ -301,10 +301,10 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 5022633:
                             return new XmlManagedMsg.Fdef ("warningCode", XmlManagedMsg.PrimitiveType.INT32,
-                                5022633u, false, false);
+                                5022633, false, false);
                         case 10268693:
                             return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.INT32,
-                                10268693u, false, false);
+                                10268693, false, false);
                         default:
                             return null;
                     }
@@ -312,10 +312,10 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 12053727:
                             return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.STRING,
-                                12053727u, false, false);
+                                12053727, false, false);
                         case 6447307:
                             return new XmlManagedMsg.Fdef ("warningMessage", XmlManagedMsg.PrimitiveType.STRING,
-                                6447307u, false, false);
+                                6447307, false, false);
                         default:
                             return null;
                     }
@@ -323,7 +323,7 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 12831888:
                             return new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.INT32,
-                                12831888u, false, false);
+                                12831888, false, false);
                         default:
                             return null;
                     }
@@ -331,10 +331,10 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 7202109:
                             return new XmlManagedMsg.Fdef ("cloudConfigClientId", XmlManagedMsg.PrimitiveType.INT32,
-                                7202109u, false, false);
+                                7202109, false, false);
                         case 9163309:
                             return new XmlManagedMsg.Fdef ("cloudConfigClientName", XmlManagedMsg.PrimitiveType.STRING,
-                                9163309u, false, false);
+                                9163309, false, false);
                         default:
                             return null;
                     }
@@ -349,19 +349,19 @@ namespace PrireVio {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("cloudConfigClientId", XmlManagedMsg.PrimitiveType.INT32,
-                7202109u, false, false));
+                7202109, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT32,
-                12831888u, false, false));
+                12831888, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32,
-                5022633u, false, false));
+                5022633, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("cloudConfigClientName", XmlManagedMsg.PrimitiveType.STRING,
-                9163309u, false, false));
+                9163309, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING,
-                12053727u, false, false));
+                12053727, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32,
-                10268693u, false, false));
+                10268693, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING,
-                6447307u, false, false));
+                6447307, false, false));
             return allFields;
         }
         /// <summary>

@@ -410,28 +410,28 @@ public class CreateClusterResp : CSMessageBase
             {
                 case 3:
                     if (fieldId == 5022633)
-                        return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633u, false, false);
+                        return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633, false, false);
                     if (fieldId == 10268693)
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false);
 
                     break;
                 case 4:
                     if (fieldId == 9412604)
-                        return new XmlManagedMsg.Fdef("etcdSubclientResponse", XmlManagedMsg.PrimitiveType.LIST, 9412604u, true, false);
+                        return new XmlManagedMsg.Fdef("etcdSubclientResponse", XmlManagedMsg.PrimitiveType.LIST, 9412604, true, false);
 
                     break;
                 case 7:
                     if (fieldId == 15889317)
-                        return new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.STRING, 15889317u, false, false);
+                        return new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.STRING, 15889317, false, false);
                     if (fieldId == 12053727)
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727u, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
                     if (fieldId == 6447307)
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307u, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false);
 
                     break;
                 case 9:
                     if (fieldId == 8291509)
-                        return new XmlManagedMsg.Fdef("clusterId", XmlManagedMsg.PrimitiveType.INT, 8291509u, false, false);
+                        return new XmlManagedMsg.Fdef("clusterId", XmlManagedMsg.PrimitiveType.INT, 8291509, false, false);
 
                     break;
             } 
@@ -446,13 +446,13 @@ public class CreateClusterResp : CSMessageBase
 		public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.STRING, 15889317u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clusterId", XmlManagedMsg.PrimitiveType.INT, 8291509u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("etcdSubclientResponse", XmlManagedMsg.PrimitiveType.LIST, 9412604u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.STRING, 15889317, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clusterId", XmlManagedMsg.PrimitiveType.INT, 8291509, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("etcdSubclientResponse", XmlManagedMsg.PrimitiveType.LIST, 9412604, true, false));
             return allFields;
 
         }

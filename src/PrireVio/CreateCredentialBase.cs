@@ -261,20 +261,20 @@ namespace PrireVio {
             switch(fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 12733340){ return new Fdef("email", PrimitiveType._string, (uint)12733340, false, false);  }
+                    if (fieldId == 12733340){ return new Fdef("email", PrimitiveType._string, 12733340, false, false);  }
                     return null;
                 case 1:
-                    if (fieldId == 72961){ return new Fdef("externalVaultType", PrimitiveType._string, (uint)72961, false, false);  }
-                    if (fieldId == 4064551){ return new Fdef("externalVault", PrimitiveType._bool, (uint)4064551, false, false);  }
+                    if (fieldId == 72961){ return new Fdef("externalVaultType", PrimitiveType._string, 72961, false, false);  }
+                    if (fieldId == 4064551){ return new Fdef("externalVault", PrimitiveType._bool, 4064551, false, false);  }
                     return null;
                 case 4:
-                    if (fieldId == 9598784){ return new Fdef("security", PrimitiveType.ComplexType, (uint)9598784, false, false);  }
+                    if (fieldId == 9598784){ return new Fdef("security", PrimitiveType.ComplexType, 9598784, false, false);  }
                     return null;
                 case 6:
-                    if (fieldId == 3507196){ return new Fdef("description", PrimitiveType._string, (uint)3507196, false, false);  }
+                    if (fieldId == 3507196){ return new Fdef("description", PrimitiveType._string, 3507196, false, false);  }
                     return null;
                 case 7:
-                    if (fieldId == 3373707){ return new Fdef("name", PrimitiveType._string, (uint)3373707, false, false);  }
+                    if (fieldId == 3373707){ return new Fdef("name", PrimitiveType._string, 3373707, false, false);  }
                     return null;
             }
             return null;
@@ -287,12 +287,12 @@ namespace PrireVio {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> _fdefList = new List<Fdef>();
-            _fdefList.Add(new Fdef("externalVaultType", PrimitiveType._string, (uint)72961, false, false));
-            _fdefList.Add(new Fdef("name", PrimitiveType._string, (uint)3373707, false, false));
-            _fdefList.Add(new Fdef("description", PrimitiveType._string, (uint)3507196, false, false));
-            _fdefList.Add(new Fdef("externalVault", PrimitiveType._bool, (uint)4064551, false, false));
-            _fdefList.Add(new Fdef("email", PrimitiveType._string, (uint)12733340, false, false));
-            _fdefList.Add(new Fdef("security", PrimitiveType.ComplexType, (uint)9598784, false, false));
+            _fdefList.Add(new Fdef("externalVaultType", PrimitiveType._string, 72961, false, false));
+            _fdefList.Add(new Fdef("name", PrimitiveType._string, 3373707, false, false));
+            _fdefList.Add(new Fdef("description", PrimitiveType._string, 3507196, false, false));
+            _fdefList.Add(new Fdef("externalVault", PrimitiveType._bool, 4064551, false, false));
+            _fdefList.Add(new Fdef("email", PrimitiveType._string, 12733340, false, false));
+            _fdefList.Add(new Fdef("security", PrimitiveType.ComplexType, 9598784, false, false));
             return _fdefList;
         }
 

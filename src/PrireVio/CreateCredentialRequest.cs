@@ -336,25 +336,25 @@ namespace PrireVio {
             switch(fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 12733340){ return new Fdef("email", PrimitiveType._string, (uint)12733340, false, false);  }
+                    if (fieldId == 12733340){ return new Fdef("email", PrimitiveType._string, 12733340, false, false);  }
                     return null;
                 case 1:
-                    if (fieldId == 72961){ return new Fdef("externalVaultType", PrimitiveType._string, (uint)72961, false, false);  }
-                    if (fieldId == 4064551){ return new Fdef("externalVault", PrimitiveType._bool, (uint)4064551, false, false);  }
+                    if (fieldId == 72961){ return new Fdef("externalVaultType", PrimitiveType._string, 72961, false, false);  }
+                    if (fieldId == 4064551){ return new Fdef("externalVault", PrimitiveType._bool, 4064551, false, false);  }
                     return null;
                 case 4:
-                    if (fieldId == 1109584){ return new Fdef("externalCredentialInfo", PrimitiveType.ComplexType, (uint)1109584, false, false);  }
-                    if (fieldId == 9598784){ return new Fdef("security", PrimitiveType.ComplexType, (uint)9598784, false, false);  }
+                    if (fieldId == 1109584){ return new Fdef("externalCredentialInfo", PrimitiveType.ComplexType, 1109584, false, false);  }
+                    if (fieldId == 9598784){ return new Fdef("security", PrimitiveType.ComplexType, 9598784, false, false);  }
                     return null;
                 case 5:
-                    if (fieldId == 3355){ return new Fdef("id", PrimitiveType._int, (uint)3355, false, false);  }
+                    if (fieldId == 3355){ return new Fdef("id", PrimitiveType._int, 3355, false, false);  }
                     return null;
                 case 6:
-                    if (fieldId == 3507196){ return new Fdef("description", PrimitiveType._string, (uint)3507196, false, false);  }
+                    if (fieldId == 3507196){ return new Fdef("description", PrimitiveType._string, 3507196, false, false);  }
                     return null;
                 case 7:
-                    if (fieldId == 10530567){ return new Fdef("accountType", PrimitiveType._string, (uint)10530567, false, false);  }
-                    if (fieldId == 3373707){ return new Fdef("name", PrimitiveType._string, (uint)3373707, false, false);  }
+                    if (fieldId == 10530567){ return new Fdef("accountType", PrimitiveType._string, 10530567, false, false);  }
+                    if (fieldId == 3373707){ return new Fdef("name", PrimitiveType._string, 3373707, false, false);  }
                     return null;
             }
             return null;
@@ -367,15 +367,15 @@ namespace PrireVio {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> _fdefList = new List<Fdef>();
-            _fdefList.Add(new Fdef("externalVaultType", PrimitiveType._string, (uint)72961, false, false));
-            _fdefList.Add(new Fdef("accountType", PrimitiveType._string, (uint)10530567, false, false));
-            _fdefList.Add(new Fdef("name", PrimitiveType._string, (uint)3373707, false, false));
-            _fdefList.Add(new Fdef("externalVault", PrimitiveType._bool, (uint)4064551, false, false));
-            _fdefList.Add(new Fdef("description", PrimitiveType._string, (uint)3507196, false, false));
-            _fdefList.Add(new Fdef("id", PrimitiveType._int, (uint)3355, false, false));
-            _fdefList.Add(new Fdef("email", PrimitiveType._string, (uint)12733340, false, false));
-            _fdefList.Add(new Fdef("externalCredentialInfo", PrimitiveType.ComplexType, (uint)1109584, false, false));
-            _fdefList.Add(new Fdef("security", PrimitiveType.ComplexType, (uint)9598784, false, false));
+            _fdefList.Add(new Fdef("externalVaultType", PrimitiveType._string, 72961, false, false));
+            _fdefList.Add(new Fdef("accountType", PrimitiveType._string, 10530567, false, false));
+            _fdefList.Add(new Fdef("name", PrimitiveType._string, 3373707, false, false));
+            _fdefList.Add(new Fdef("externalVault", PrimitiveType._bool, 4064551, false, false));
+            _fdefList.Add(new Fdef("description", PrimitiveType._string, 3507196, false, false));
+            _fdefList.Add(new Fdef("id", PrimitiveType._int, 3355, false, false));
+            _fdefList.Add(new Fdef("email", PrimitiveType._string, 12733340, false, false));
+            _fdefList.Add(new Fdef("externalCredentialInfo", PrimitiveType.ComplexType, 1109584, false, false));
+            _fdefList.Add(new Fdef("security", PrimitiveType.ComplexType, 9598784, false, false));
             return _fdefList;
         }
 

@@ -568,11 +568,11 @@ namespace PrireVio
 				{
 					if (fieldId == 10749264)
 					{
-						return new XmlManagedMsg.Fdef("application", (XmlManagedMsg.PrimitiveType)17, (uint)10749264, false, true);
+						return new XmlManagedMsg.Fdef("application", (XmlManagedMsg.PrimitiveType)17, 10749264, false, true);
 					}
 					if (fieldId == 13284834)
 					{
-						return new XmlManagedMsg.Fdef("entityDetection", (XmlManagedMsg.PrimitiveType)13, (uint)13284834, false, false);
+						return new XmlManagedMsg.Fdef("entityDetection", (XmlManagedMsg.PrimitiveType)13, 13284834, false, false);
 					}
 					return null;
 				}
@@ -580,19 +580,19 @@ namespace PrireVio
 				{
 					if (fieldId == 2815337)
 					{
-						return new XmlManagedMsg.Fdef("contentIndexing", (XmlManagedMsg.PrimitiveType)13, (uint)2815337, false, false);
+						return new XmlManagedMsg.Fdef("contentIndexing", (XmlManagedMsg.PrimitiveType)13, 2815337, false, false);
 					}
 					if (fieldId == 4251317)
 					{
-						return new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, (uint)4251317, false, false);
+						return new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, 4251317, false, false);
 					}
 					if (fieldId == 3373707)
 					{
-						return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, (uint)3373707, false, false);
+						return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false);
 					}
 					if (fieldId == 6708287)
 					{
-						return new XmlManagedMsg.Fdef("contentAnalyzer", (XmlManagedMsg.PrimitiveType)13, (uint)6708287, true, false);
+						return new XmlManagedMsg.Fdef("contentAnalyzer", (XmlManagedMsg.PrimitiveType)13, 6708287, true, false);
 					}
 					return null;
 				}
@@ -600,7 +600,7 @@ namespace PrireVio
 				{
 					if (fieldId == 11594518)
 					{
-						return new XmlManagedMsg.Fdef("threatAnalysis", (XmlManagedMsg.PrimitiveType)11, (uint)11594518, false, false);
+						return new XmlManagedMsg.Fdef("threatAnalysis", (XmlManagedMsg.PrimitiveType)11, 11594518, false, false);
 					}
 					return null;
 				}
@@ -608,11 +608,11 @@ namespace PrireVio
 				{
 					if (fieldId == 6722199)
 					{
-						return new XmlManagedMsg.Fdef("schedule", (XmlManagedMsg.PrimitiveType)13, (uint)6722199, false, false);
+						return new XmlManagedMsg.Fdef("schedule", (XmlManagedMsg.PrimitiveType)13, 6722199, false, false);
 					}
 					if (fieldId == 15076629)
 					{
-						return new XmlManagedMsg.Fdef("threatIndicator", (XmlManagedMsg.PrimitiveType)13, (uint)15076629, false, false);
+						return new XmlManagedMsg.Fdef("threatIndicator", (XmlManagedMsg.PrimitiveType)13, 15076629, false, false);
 					}
 					return null;
 				}
@@ -630,23 +630,23 @@ namespace PrireVio
 		{
 			 List<Fdef> list = new List<Fdef>();
 			
-			list.Add(new XmlManagedMsg.Fdef("application", (XmlManagedMsg.PrimitiveType)17, (uint)10749264, false, true));
+			list.Add(new XmlManagedMsg.Fdef("application", (XmlManagedMsg.PrimitiveType)17, 10749264, false, true));
 			
-			list.Add(new XmlManagedMsg.Fdef("threatAnalysis", (XmlManagedMsg.PrimitiveType)11, (uint)11594518, false, false));
+			list.Add(new XmlManagedMsg.Fdef("threatAnalysis", (XmlManagedMsg.PrimitiveType)11, 11594518, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, (uint)3373707, false, false));
+			list.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("schedule", (XmlManagedMsg.PrimitiveType)13, (uint)6722199, false, false));
+			list.Add(new XmlManagedMsg.Fdef("schedule", (XmlManagedMsg.PrimitiveType)13, 6722199, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("contentIndexing", (XmlManagedMsg.PrimitiveType)13, (uint)2815337, false, false));
+			list.Add(new XmlManagedMsg.Fdef("contentIndexing", (XmlManagedMsg.PrimitiveType)13, 2815337, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("threatIndicator", (XmlManagedMsg.PrimitiveType)13, (uint)15076629, false, false));
+			list.Add(new XmlManagedMsg.Fdef("threatIndicator", (XmlManagedMsg.PrimitiveType)13, 15076629, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, (uint)4251317, false, false));
+			list.Add(new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, 4251317, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("entityDetection", (XmlManagedMsg.PrimitiveType)13, (uint)13284834, false, false));
+			list.Add(new XmlManagedMsg.Fdef("entityDetection", (XmlManagedMsg.PrimitiveType)13, 13284834, false, false));
 			
-			list.Add(new XmlManagedMsg.Fdef("contentAnalyzer", (XmlManagedMsg.PrimitiveType)13, (uint)6708287, true, false));
+			list.Add(new XmlManagedMsg.Fdef("contentAnalyzer", (XmlManagedMsg.PrimitiveType)13, 6708287, true, false));
 			
 			return list;
 		}		

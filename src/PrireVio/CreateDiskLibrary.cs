@@ -132,9 +132,9 @@ namespace PrireVio
                 case 15937921:
                     // The id passed to Fdef must equal the case label and the id from
                     // getNameToFieldId; the three tables are kept in step by hand.
-                    return new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Object, 15937921u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Object, 15937921, false, false);
                 case 3433509:
-                    return new XmlManagedMsg.Fdef("path", PrimitiveType.String, 3433509u, false, false);
+                    return new XmlManagedMsg.Fdef("path", PrimitiveType.String, 3433509, false, false);
                 default:
                     return null;
             }
@@ -143,8 +143,8 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("path", PrimitiveType.String, 3433509u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Object, 15937921u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("path", PrimitiveType.String, 3433509, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", PrimitiveType.Object, 15937921, false, false));
             return fields;
         }
 
@@ -590,31 +590,31 @@ namespace PrireVio
             switch (fieldId)
             {
                 case 8326650:
-                    return new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.Int, 8326650u, false, false);
+                    return new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.Int, 8326650, false, false);
                 case 11309141:
-                    return new XmlManagedMsg.Fdef("storageType", PrimitiveType.String, 11309141u, false, false);
+                    return new XmlManagedMsg.Fdef("storageType", PrimitiveType.String, 11309141, false, false);
                 case 1495662:
-                    return new XmlManagedMsg.Fdef("commcell", PrimitiveType.Object, 1495662u, false, false);
+                    return new XmlManagedMsg.Fdef("commcell", PrimitiveType.Object, 1495662, false, false);
                 case 4728564:
-                    return new XmlManagedMsg.Fdef("region", PrimitiveType.Object, 4728564u, false, false);
+                    return new XmlManagedMsg.Fdef("region", PrimitiveType.Object, 4728564, false, false);
                 case 13488114:
-                    return new XmlManagedMsg.Fdef("status", PrimitiveType.String, 13488114u, false, false);
+                    return new XmlManagedMsg.Fdef("status", PrimitiveType.String, 13488114, false, false);
                 case 3355:
-                    return new XmlManagedMsg.Fdef("id", PrimitiveType.Int, 3355u, false, false);
+                    return new XmlManagedMsg.Fdef("id", PrimitiveType.Int, 3355, false, false);
                 case 16061626:
-                    return new XmlManagedMsg.Fdef("capacity", PrimitiveType.Int, 16061626u, false, false);
+                    return new XmlManagedMsg.Fdef("capacity", PrimitiveType.Int, 16061626, false, false);
                 case 10770066:
-                    return new XmlManagedMsg.Fdef("cloudStorageClass", PrimitiveType.Object, 10770066u, false, false);
+                    return new XmlManagedMsg.Fdef("cloudStorageClass", PrimitiveType.Object, 10770066, false, false);
                 case 3247997:
-                    return new XmlManagedMsg.Fdef("sizeOnDisk", PrimitiveType.Long, 3247997u, false, false);
+                    return new XmlManagedMsg.Fdef("sizeOnDisk", PrimitiveType.Long, 3247997, false, false);
                 case 15018257:
-                    return new XmlManagedMsg.Fdef("storagePoolType", PrimitiveType.String, 15018257u, false, false);
+                    return new XmlManagedMsg.Fdef("storagePoolType", PrimitiveType.String, 15018257, false, false);
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707, false, false);
                 case 10959997:
-                    return new XmlManagedMsg.Fdef("company", PrimitiveType.Object, 10959997u, false, false);
+                    return new XmlManagedMsg.Fdef("company", PrimitiveType.Object, 10959997, false, false);
                 case 5134269:
-                    return new XmlManagedMsg.Fdef("libraryVendorType", PrimitiveType.Int, 5134269u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryVendorType", PrimitiveType.Int, 5134269, false, false);
                 default:
                     // Returns null for unknown ids, so callers must check before using the
                     // definition.
@@ -628,19 +628,19 @@ namespace PrireVio
             // property order and the switch order; keep every id matching the other tables when
             // adding a field.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.Int, 8326650u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sizeOnDisk", PrimitiveType.Long, 3247997u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("capacity", PrimitiveType.Int, 16061626u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("libraryVendorType", PrimitiveType.Int, 5134269u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storagePoolType", PrimitiveType.String, 15018257u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storageType", PrimitiveType.String, 11309141u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.Int, 3355u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.String, 13488114u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cloudStorageClass", PrimitiveType.Object, 10770066u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("commcell", PrimitiveType.Object, 1495662u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("company", PrimitiveType.Object, 10959997u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("region", PrimitiveType.Object, 4728564u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.Int, 8326650, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sizeOnDisk", PrimitiveType.Long, 3247997, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("capacity", PrimitiveType.Int, 16061626, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("libraryVendorType", PrimitiveType.Int, 5134269, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storagePoolType", PrimitiveType.String, 15018257, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storageType", PrimitiveType.String, 11309141, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.Int, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.String, 13488114, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudStorageClass", PrimitiveType.Object, 10770066, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commcell", PrimitiveType.Object, 1495662, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("company", PrimitiveType.Object, 10959997, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("region", PrimitiveType.Object, 4728564, false, false));
             return fields;
         }
 

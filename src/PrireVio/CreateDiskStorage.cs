@@ -248,24 +248,24 @@ namespace PrireVio {
             switch ( fieldId % 10 ) {
                 case 4:
                 if ( fieldId == (int)13792074 ) {
-                    return new Fdef( "enableDeduplication", PrimitiveType.kBool, (uint)13792074, false, false );
+                    return new Fdef( "enableDeduplication", PrimitiveType.kBool, 13792074, false, false );
                 }
                 if ( fieldId == (int)16255664 ) {
                     // The fourth argument is true only for the list fields, and getAllFields
                     // repeats the same flags.
-                    return new Fdef( "deduplicationDBStorage", PrimitiveType.kCustom, (uint)16255664, true, false );
+                    return new Fdef( "deduplicationDBStorage", PrimitiveType.kCustom, 16255664, true, false );
                 }
                 break;
                 
                 case 5:
                 if ( fieldId == (int)11551355 ) {
-                    return new Fdef( "storage", PrimitiveType.kCustom, (uint)11551355, true, false );
+                    return new Fdef( "storage", PrimitiveType.kCustom, 11551355, true, false );
                 }
                 break;
                 
                 case 7:
                 if ( fieldId == (int)3373707 ) {
-                    return new Fdef( "name", PrimitiveType.kString, (uint)3373707, false, false );
+                    return new Fdef( "name", PrimitiveType.kString, 3373707, false, false );
                 }
                 break;
                 
@@ -275,10 +275,10 @@ namespace PrireVio {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> all = new List<Fdef>();
-            all.Add( new Fdef( "name", PrimitiveType.kString, (uint)3373707, false, false ) );
-            all.Add( new Fdef( "enableDeduplication", PrimitiveType.kBool, (uint)13792074, false, false ) );
-            all.Add( new Fdef( "deduplicationDBStorage", PrimitiveType.kCustom, (uint)16255664, true, false ) );
-            all.Add( new Fdef( "storage", PrimitiveType.kCustom, (uint)11551355, true, false ) );
+            all.Add( new Fdef( "name", PrimitiveType.kString, 3373707, false, false ) );
+            all.Add( new Fdef( "enableDeduplication", PrimitiveType.kBool, 13792074, false, false ) );
+            all.Add( new Fdef( "deduplicationDBStorage", PrimitiveType.kCustom, 16255664, true, false ) );
+            all.Add( new Fdef( "storage", PrimitiveType.kCustom, 11551355, true, false ) );
             return all;
         }
         

@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateDocuSignInstanceRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateDocuSignInstanceRequest : XmlManagedMsg.CSMessageBase {
+    public class CreateDocuSignInstanceRequest : CSMessageBase {
         
         private string hostNameField;
         
@@ -901,7 +901,7 @@ namespace PrireVio {
           // here must match the XmlRootAttribute above, or the two ways of reading the class
           // disagree.
           switch (attributeName) {
-            case AttributeEnum.MessageContractAttribute:
+            case AttributeEnum.DataContract:
               return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.SerializableAttribute:
               return new System.SerializableAttribute();

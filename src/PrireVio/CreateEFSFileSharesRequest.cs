@@ -258,28 +258,28 @@ namespace PrireVio {
                     if ((fieldId == 6910370)) {
                         // The fourth argument is true only for this list field, which sets it
                         // apart from the single-object fields.
-                        return new XmlManagedMsg.Fdef("fileShareResources", XmlManagedMsg.PrimitiveType.e_class, 6910370u, true, false);
+                        return new XmlManagedMsg.Fdef("fileShareResources", XmlManagedMsg.PrimitiveType.e_class, 6910370, true, false);
                     }
                     {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 13195104)) {
-                        return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.e_class, 13195104u, false, false);
+                        return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.e_class, 13195104, false, false);
                     }
                     {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 3443497)) {
-                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.e_class, 3443497u, false, false);
+                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.e_class, 3443497, false, false);
                     }
                     {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 1242059)) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.e_class, 1242059u, false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.e_class, 1242059, false, false);
                     }
                     {
                         return null;
@@ -295,10 +295,10 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.e_class, 1242059u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.e_class, 13195104u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fileShareResources", XmlManagedMsg.PrimitiveType.e_class, 6910370u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.e_class, 3443497u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.e_class, 1242059, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.e_class, 13195104, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fileShareResources", XmlManagedMsg.PrimitiveType.e_class, 6910370, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.e_class, 3443497, false, false));
             return allFields;
         }
 

@@ -575,57 +575,57 @@ namespace PrireVio {
         switch ((fieldId % 10)) {
             case 0:
                 if ((fieldId == 340160)) {
-                    return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PT_String, 340160u, false, false);
+                    return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PT_String, 340160, false, false);
                 }
                 if ((fieldId == 1382730)) {
-                    return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PT_Message, 1382730u, false, false);
+                    return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PT_Message, 1382730, false, false);
                 }
                 return null;
             case 1:
                 if ((fieldId == 12006521)) {
-                    return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PT_String, 12006521u, true, false);
+                    return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PT_String, 12006521, true, false);
                 }
                 if ((fieldId == 4450391)) {
-                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PT_Message, 4450391u, false, false);
+                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PT_Message, 4450391, false, false);
                 }
                 return null;
             case 2:
                 if ((fieldId == 2374442)) {
-                    return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PT_String, 2374442u, false, false);
+                    return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PT_String, 2374442, false, false);
                 }
                 return null;
             case 4:
                 if ((fieldId == 5031834)) {
-                    return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PT_String, 5031834u, false, false);
+                    return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PT_String, 5031834, false, false);
                 }
                 if ((fieldId == 4728564)) {
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PT_Message, 4728564u, false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PT_Message, 4728564, false, false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 2917695)) {
-                    return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PT_String, 2917695u, true, false);
+                    return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PT_String, 2917695, true, false);
                 }
                 return null;
             case 6:
                 if ((fieldId == 7736586)) {
-                    return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PT_String, 7736586u, false, false);
+                    return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PT_String, 7736586, false, false);
                 }
                 return null;
             case 7:
                 if ((fieldId == 3443497)) {
-                    return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_Message, 3443497u, false, false);
+                    return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_Message, 3443497, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 1232979)) {
-                    return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PT_String, 1232979u, false, false);
+                    return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PT_String, 1232979, false, false);
                 }
                 if ((fieldId == 8727469)) {
-                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PT_Message, 8727469u, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PT_Message, 8727469, true, false);
                 }
                 if ((fieldId == 13863469)) {
-                    return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PT_Message, 13863469u, false, false);
+                    return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PT_Message, 13863469, false, false);
                 }
                 return null;
         }
@@ -639,19 +639,19 @@ namespace PrireVio {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        ret.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PT_String, 1232979u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PT_String, 340160u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PT_String, 2374442u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PT_String, 5031834u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PT_String, 7736586u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PT_Message, 8727469u, true, false));
-        ret.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PT_String, 12006521u, true, false));
-        ret.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PT_String, 2917695u, true, false));
-        ret.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PT_Message, 4450391u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PT_Message, 4728564u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_Message, 3443497u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PT_Message, 13863469u, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PT_Message, 1382730u, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PT_String, 1232979, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PT_String, 340160, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PT_String, 2374442, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PT_String, 5031834, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PT_String, 7736586, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PT_Message, 8727469, true, false));
+        ret.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PT_String, 12006521, true, false));
+        ret.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PT_String, 2917695, true, false));
+        ret.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PT_Message, 4450391, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PT_Message, 4728564, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_Message, 3443497, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PT_Message, 13863469, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PT_Message, 1382730, false, false));
         return ret;
     }
     /// <summary>

@@ -449,7 +449,7 @@ namespace PrireVio
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef ("CreateGcpFirestoreInstanceRequest", "PrireVio", 2027148487U);
+            return new Cdef ("CreateGcpFirestoreInstanceRequest", "PrireVio", 2027148487);
         }
         
         /// <summary>
@@ -850,70 +850,70 @@ namespace PrireVio
                     {
                         // A false fourth argument marks a single value. This has to agree with the
                         // property's actual type, or list handling will build the wrong shape.
-                        return new Fdef("instanceName", PrimitiveType.String, 340160U, false, false);
+                        return new Fdef("instanceName", PrimitiveType.String, 340160, false, false);
                     }
                     else 
                     {
                         if ((fieldId == 1382730U)) // resourcePool
                         {
-                            return new Fdef("resourcePool", PrimitiveType.Structure, 1382730U, false, false);
+                            return new Fdef("resourcePool", PrimitiveType.Structure, 1382730, false, false);
                         }
                     }
                     break;
                 case 1: 
                     if ((fieldId == 12006521U)) // content
                     {
-                        return new Fdef("content", PrimitiveType.String, 12006521U, true, false);
+                        return new Fdef("content", PrimitiveType.String, 12006521, true, false);
                     }
                     else 
                     {
                         if ((fieldId == 4450391U)) // credential
                         {
-                            return new Fdef("credential", PrimitiveType.Structure, 4450391U, false, false);
+                            return new Fdef("credential", PrimitiveType.Structure, 4450391, false, false);
                         }
                     }
                     break;
                 case 2: 
                     if ((fieldId == 2374442U)) // portNumber
                     {
-                        return new Fdef("portNumber", PrimitiveType.String, 2374442U, false, false);
+                        return new Fdef("portNumber", PrimitiveType.String, 2374442, false, false);
                     }
                     break;
                 case 4: 
                     if ((fieldId == 5031834U)) // endpointURL
                     {
-                        return new Fdef("endpointURL", PrimitiveType.String, 5031834U, false, false);
+                        return new Fdef("endpointURL", PrimitiveType.String, 5031834, false, false);
                     }
                     else 
                     {
                         if ((fieldId == 4728564U)) // region
                         {
-                            return new Fdef("region", PrimitiveType.Structure, 4728564U, false, false);
+                            return new Fdef("region", PrimitiveType.Structure, 4728564, false, false);
                         }
                     }
                     break;
                 case 5: 
                     if ((fieldId == 2917695U)) // excludeContent
                     {
-                        return new Fdef("excludeContent", PrimitiveType.String, 2917695U, true, false);
+                        return new Fdef("excludeContent", PrimitiveType.String, 2917695, true, false);
                     }
                     break;
                 case 6: 
                     if ((fieldId == 7736586U)) // regionEndPoints
                     {
-                        return new Fdef("regionEndPoints", PrimitiveType.String, 7736586U, false, false);
+                        return new Fdef("regionEndPoints", PrimitiveType.String, 7736586, false, false);
                     }
                     break;
                 case 7: 
                     if ((fieldId == 3443497U)) // plan
                     {
-                        return new Fdef("plan", PrimitiveType.Structure, 3443497U, false, false);
+                        return new Fdef("plan", PrimitiveType.Structure, 3443497, false, false);
                     }
                     break;
                 case 9: 
                     if ((fieldId == 1232979U)) // hostName
                     {
-                        return new Fdef("hostName", PrimitiveType.String, 1232979U, false, false);
+                        return new Fdef("hostName", PrimitiveType.String, 1232979, false, false);
                     }
                     else 
                     {
@@ -921,13 +921,13 @@ namespace PrireVio
                         {
                             // Set to true because accessNodes is a list of structures, which is
                             // also why getElementInstance answers for this id.
-                            return new Fdef("accessNodes", PrimitiveType.Structure, 8727469U, true, false);
+                            return new Fdef("accessNodes", PrimitiveType.Structure, 8727469, true, false);
                         }
                         else 
                         {
                             if ((fieldId == 13863469U)) // account
                             {
-                                return new Fdef("account", PrimitiveType.Structure, 13863469U, false, false);
+                                return new Fdef("account", PrimitiveType.Structure, 13863469, false, false);
                             }
                         }
                     }
@@ -945,19 +945,19 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("hostName", PrimitiveType.String, 1232979U, false, false));
-            fields.Add(new Fdef("instanceName", PrimitiveType.String, 340160U, false, false));
-            fields.Add(new Fdef("portNumber", PrimitiveType.String, 2374442U, false, false));
-            fields.Add(new Fdef("endpointURL", PrimitiveType.String, 5031834U, false, false));
-            fields.Add(new Fdef("regionEndPoints", PrimitiveType.String, 7736586U, false, false));
-            fields.Add(new Fdef("accessNodes", PrimitiveType.Structure, 8727469U, true, false));
-            fields.Add(new Fdef("content", PrimitiveType.String, 12006521U, true, false));
-            fields.Add(new Fdef("excludeContent", PrimitiveType.String, 2917695U, true, false));
-            fields.Add(new Fdef("credential", PrimitiveType.Structure, 4450391U, false, false));
-            fields.Add(new Fdef("region", PrimitiveType.Structure, 4728564U, false, false));
-            fields.Add(new Fdef("plan", PrimitiveType.Structure, 3443497U, false, false));
-            fields.Add(new Fdef("account", PrimitiveType.Structure, 13863469U, false, false));
-            fields.Add(new Fdef("resourcePool", PrimitiveType.Structure, 1382730U, false, false));
+            fields.Add(new Fdef("hostName", PrimitiveType.String, 1232979, false, false));
+            fields.Add(new Fdef("instanceName", PrimitiveType.String, 340160, false, false));
+            fields.Add(new Fdef("portNumber", PrimitiveType.String, 2374442, false, false));
+            fields.Add(new Fdef("endpointURL", PrimitiveType.String, 5031834, false, false));
+            fields.Add(new Fdef("regionEndPoints", PrimitiveType.String, 7736586, false, false));
+            fields.Add(new Fdef("accessNodes", PrimitiveType.Structure, 8727469, true, false));
+            fields.Add(new Fdef("content", PrimitiveType.String, 12006521, true, false));
+            fields.Add(new Fdef("excludeContent", PrimitiveType.String, 2917695, true, false));
+            fields.Add(new Fdef("credential", PrimitiveType.Structure, 4450391, false, false));
+            fields.Add(new Fdef("region", PrimitiveType.Structure, 4728564, false, false));
+            fields.Add(new Fdef("plan", PrimitiveType.Structure, 3443497, false, false));
+            fields.Add(new Fdef("account", PrimitiveType.Structure, 13863469, false, false));
+            fields.Add(new Fdef("resourcePool", PrimitiveType.Structure, 1382730, false, false));
             return fields;
         }
         

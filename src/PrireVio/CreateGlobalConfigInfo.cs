@@ -667,7 +667,7 @@ namespace PrireVio
                 case 1:
                     if (fieldId == 0xA3B539)
                     {
-                        return new Fdef("actionOnLocalEntity", PrimitiveType.CHAR_P, 0xA3B539u, false, false);
+                        return new Fdef("actionOnLocalEntity", PrimitiveType.CHAR_P, 0xA3B539, false, false);
                     }
                     else
                         return null;
@@ -675,17 +675,17 @@ namespace PrireVio
                 case 2:
                     if (fieldId == 0x8DB53C)
                     {
-                        return new Fdef("scopeFilterQuery", PrimitiveType.CHAR_P, 0x8DB53Cu, false, false);
+                        return new Fdef("scopeFilterQuery", PrimitiveType.CHAR_P, 0x8DB53C, false, false);
                     }
                     else
                     if (fieldId == 0xCCC9E8)
                     {
-                        return new Fdef("applyOnAllOnPremCommCells", PrimitiveType.BOOL, 0xCCC9E8u, false, false);
+                        return new Fdef("applyOnAllOnPremCommCells", PrimitiveType.BOOL, 0xCCC9E8, false, false);
                     }
                     else
                     if (fieldId == 0x833E54)
                     {
-                        return new Fdef("scope", PrimitiveType.CHAR_P, 0x833E54u, false, false);
+                        return new Fdef("scope", PrimitiveType.CHAR_P, 0x833E54, false, false);
                     }
                     else
                         return null;
@@ -693,7 +693,7 @@ namespace PrireVio
                 case 3:
                     if (fieldId == 0xADD39F)
                     {
-                        return new Fdef("deploymentType", PrimitiveType.CHAR_P, 0xADD39Fu, false, false);
+                        return new Fdef("deploymentType", PrimitiveType.CHAR_P, 0xADD39F, false, false);
                     }
                     else
                         return null;
@@ -703,22 +703,22 @@ namespace PrireVio
                     {
                         // The list fields are typed as nested messages instead of primitives, so
                         // their items are built through getElementInstance.
-                        return new Fdef("companies", PrimitiveType.MSG, 0xC9E1DBu, true, false);
+                        return new Fdef("companies", PrimitiveType.MSG, 0xC9E1DB, true, false);
                     }
                     else
                     if (fieldId == 0xB4B991)
                     {
-                        return new Fdef("applyOnAllCommCells", PrimitiveType.BOOL, 0xB4B991u, false, false);
+                        return new Fdef("applyOnAllCommCells", PrimitiveType.BOOL, 0xB4B991, false, false);
                     }
                     else
                     if (fieldId == 0xC37BC5)
                     {
-                        return new Fdef("commcells", PrimitiveType.MSG, 0xC37BC5u, true, false);
+                        return new Fdef("commcells", PrimitiveType.MSG, 0xC37BC5, true, false);
                     }
                     else
                     if (fieldId == 0x7E0FC7)
                     {
-                        return new Fdef("applyOnAllCompanies", PrimitiveType.BOOL, 0x7E0FC7u, false, false);
+                        return new Fdef("applyOnAllCompanies", PrimitiveType.BOOL, 0x7E0FC7, false, false);
                     }
                     else
                         return null;
@@ -726,12 +726,12 @@ namespace PrireVio
                 case 7:
                     if (fieldId == 0x172471)
                     {
-                        return new Fdef("applyOnAllSaasCommCells", PrimitiveType.BOOL, 0x172471u, false, false);
+                        return new Fdef("applyOnAllSaasCommCells", PrimitiveType.BOOL, 0x172471, false, false);
                     }
                     else
                     if (fieldId == 0x337A8B)
                     {
-                        return new Fdef("name", PrimitiveType.CHAR_P, 0x337A8Bu, false, false);
+                        return new Fdef("name", PrimitiveType.CHAR_P, 0x337A8B, false, false);
                     }
                     else
                         return null;
@@ -750,17 +750,17 @@ namespace PrireVio
         {
             List<Fdef> retVal = new List<Fdef>();
 
-            retVal.Add(new Fdef("scopeFilterQuery", PrimitiveType.CHAR_P, 0x8DB53Cu, false, false));
-            retVal.Add(new Fdef("deploymentType", PrimitiveType.CHAR_P, 0xADD39Fu, false, false));
-            retVal.Add(new Fdef("applyOnAllOnPremCommCells", PrimitiveType.BOOL, 0xCCC9E8u, false, false));
-            retVal.Add(new Fdef("applyOnAllCommCells", PrimitiveType.BOOL, 0xB4B991u, false, false));
-            retVal.Add(new Fdef("applyOnAllSaasCommCells", PrimitiveType.BOOL, 0x172471u, false, false));
-            retVal.Add(new Fdef("scope", PrimitiveType.CHAR_P, 0x833E54u, false, false));
-            retVal.Add(new Fdef("name", PrimitiveType.CHAR_P, 0x337A8Bu, false, false));
-            retVal.Add(new Fdef("applyOnAllCompanies", PrimitiveType.BOOL, 0x7E0FC7u, false, false));
-            retVal.Add(new Fdef("actionOnLocalEntity", PrimitiveType.CHAR_P, 0xA3B539u, false, false));
-            retVal.Add(new Fdef("companies", PrimitiveType.MSG, 0xC9E1DBu, true, false));
-            retVal.Add(new Fdef("commcells", PrimitiveType.MSG, 0xC37BC5u, true, false));
+            retVal.Add(new Fdef("scopeFilterQuery", PrimitiveType.CHAR_P, 0x8DB53C, false, false));
+            retVal.Add(new Fdef("deploymentType", PrimitiveType.CHAR_P, 0xADD39F, false, false));
+            retVal.Add(new Fdef("applyOnAllOnPremCommCells", PrimitiveType.BOOL, 0xCCC9E8, false, false));
+            retVal.Add(new Fdef("applyOnAllCommCells", PrimitiveType.BOOL, 0xB4B991, false, false));
+            retVal.Add(new Fdef("applyOnAllSaasCommCells", PrimitiveType.BOOL, 0x172471, false, false));
+            retVal.Add(new Fdef("scope", PrimitiveType.CHAR_P, 0x833E54, false, false));
+            retVal.Add(new Fdef("name", PrimitiveType.CHAR_P, 0x337A8B, false, false));
+            retVal.Add(new Fdef("applyOnAllCompanies", PrimitiveType.BOOL, 0x7E0FC7, false, false));
+            retVal.Add(new Fdef("actionOnLocalEntity", PrimitiveType.CHAR_P, 0xA3B539, false, false));
+            retVal.Add(new Fdef("companies", PrimitiveType.MSG, 0xC9E1DB, true, false));
+            retVal.Add(new Fdef("commcells", PrimitiveType.MSG, 0xC37BC5, true, false));
 
             return retVal;
         }

@@ -2,7 +2,6 @@ namespace PrireVio {
     using System.Xml.Serialization;
     using System;
     using System.Xml.Schema;
-    using Microsoft.Xml.Serialization.GeneratedAssembly;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     

@@ -780,55 +780,55 @@ namespace PrireVio
             {
                 case 0:
                     if ( fieldId == 13107640 )
-                        return new Fdef("scaleProfileTags", PrimitiveType.PT_Struct, 13107640u, true, false);
+                        return new Fdef("scaleProfileTags", PrimitiveType.PT_Struct, 13107640, true, false);
                     break;
                 case 1:
                     if ( fieldId == 13923621 )
-                        return new Fdef("forceAccessNodeRegion", PrimitiveType.PT_Bool, 13923621u, false, false);
+                        return new Fdef("forceAccessNodeRegion", PrimitiveType.PT_Bool, 13923621, false, false);
                     if ( fieldId == 7193591 )
-                        return new Fdef("cloudStackDomain", PrimitiveType.PT_String, 7193591u, false, false);
+                        return new Fdef("cloudStackDomain", PrimitiveType.PT_String, 7193591, false, false);
                     if ( fieldId == 920401 )
-                        return new Fdef("workloadType", PrimitiveType.PT_String, 920401u, false, false);
+                        return new Fdef("workloadType", PrimitiveType.PT_String, 920401, false, false);
                     break;
                 case 3:
                     if ( fieldId == 4174413 )
-                        return new Fdef("enableCloudConfigProtection", PrimitiveType.PT_Bool, 4174413u, false, false);
+                        return new Fdef("enableCloudConfigProtection", PrimitiveType.PT_Bool, 4174413, false, false);
                     break;
                 case 4:
                     if ( fieldId == 1309944 )
-                        return new Fdef("cloudEnvironmentType", PrimitiveType.PT_String, 1309944u, false, false);
+                        return new Fdef("cloudEnvironmentType", PrimitiveType.PT_String, 1309944, false, false);
                     break;
                 case 5:
                     if ( fieldId == 7090255 )
-                        return new Fdef("skipCredentialValidation", PrimitiveType.PT_Bool, 7090255u, false, false);
+                        return new Fdef("skipCredentialValidation", PrimitiveType.PT_Bool, 7090255, false, false);
                     if ( fieldId == 5061705 )
-                        return new Fdef("etcdProtection", PrimitiveType.PT_Struct, 5061705u, false, false);
+                        return new Fdef("etcdProtection", PrimitiveType.PT_Struct, 5061705, false, false);
                     break;
                 case 6:
                     if ( fieldId == 4364396 )
-                        return new Fdef("planEntity", PrimitiveType.PT_Struct, 4364396u, false, false);
+                        return new Fdef("planEntity", PrimitiveType.PT_Struct, 4364396, false, false);
                     break;
                 case 7:
                     if ( fieldId == 14316017 )
-                        return new Fdef("useHostedInfrastructure", PrimitiveType.PT_Bool, 14316017u, false, false);
+                        return new Fdef("useHostedInfrastructure", PrimitiveType.PT_Bool, 14316017, false, false);
                     if ( fieldId == 8966107 )
-                        return new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.PT_Bool, 8966107u, false, false);
+                        return new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.PT_Bool, 8966107, false, false);
                     if ( fieldId == 3373707 )
-                        return new Fdef("name", PrimitiveType.PT_String, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.PT_String, 3373707, false, false);
                     if ( fieldId == 3209547 )
-                        return new Fdef("workloadRegion", PrimitiveType.PT_Struct, 3209547u, false, false);
+                        return new Fdef("workloadRegion", PrimitiveType.PT_Struct, 3209547, false, false);
                     break;
                 case 8:
                     if ( fieldId == 3744508 )
-                        return new Fdef("credentials", PrimitiveType.PT_Struct, 3744508u, false, false);
+                        return new Fdef("credentials", PrimitiveType.PT_Struct, 3744508, false, false);
                     break;
                 case 9:
                     if ( fieldId == 1232979 )
-                        return new Fdef("hostName", PrimitiveType.PT_String, 1232979u, false, false);
+                        return new Fdef("hostName", PrimitiveType.PT_String, 1232979, false, false);
                     if ( fieldId == 8727469 )
-                        return new Fdef("accessNodes", PrimitiveType.PT_Struct, 8727469u, true, false);
+                        return new Fdef("accessNodes", PrimitiveType.PT_Struct, 8727469, true, false);
                     if ( fieldId == 14340849 )
-                        return new Fdef("hypervisorType", PrimitiveType.PT_String, 14340849u, false, false);
+                        return new Fdef("hypervisorType", PrimitiveType.PT_String, 14340849, false, false);
                     break;
             }
             return null;
@@ -843,23 +843,23 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> thelist = new System.Collections.Generic.List<Fdef>();
-            thelist.Add(new Fdef("hostName", PrimitiveType.PT_String, 1232979u, false, false));
-            thelist.Add(new Fdef("skipCredentialValidation", PrimitiveType.PT_Bool, 7090255u, false, false));
-            thelist.Add(new Fdef("useHostedInfrastructure", PrimitiveType.PT_Bool, 14316017u, false, false));
-            thelist.Add(new Fdef("cloudEnvironmentType", PrimitiveType.PT_String, 1309944u, false, false));
-            thelist.Add(new Fdef("hypervisorType", PrimitiveType.PT_String, 14340849u, false, false));
-            thelist.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.PT_Bool, 13923621u, false, false));
-            thelist.Add(new Fdef("enableCloudConfigProtection", PrimitiveType.PT_Bool, 4174413u, false, false));
-            thelist.Add(new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.PT_Bool, 8966107u, false, false));
-            thelist.Add(new Fdef("name", PrimitiveType.PT_String, 3373707u, false, false));
-            thelist.Add(new Fdef("cloudStackDomain", PrimitiveType.PT_String, 7193591u, false, false));
-            thelist.Add(new Fdef("workloadType", PrimitiveType.PT_String, 920401u, false, false));
-            thelist.Add(new Fdef("etcdProtection", PrimitiveType.PT_Struct, 5061705u, false, false));
-            thelist.Add(new Fdef("credentials", PrimitiveType.PT_Struct, 3744508u, false, false));
-            thelist.Add(new Fdef("accessNodes", PrimitiveType.PT_Struct, 8727469u, true, false));
-            thelist.Add(new Fdef("planEntity", PrimitiveType.PT_Struct, 4364396u, false, false));
-            thelist.Add(new Fdef("scaleProfileTags", PrimitiveType.PT_Struct, 13107640u, true, false));
-            thelist.Add(new Fdef("workloadRegion", PrimitiveType.PT_Struct, 3209547u, false, false));
+            thelist.Add(new Fdef("hostName", PrimitiveType.PT_String, 1232979, false, false));
+            thelist.Add(new Fdef("skipCredentialValidation", PrimitiveType.PT_Bool, 7090255, false, false));
+            thelist.Add(new Fdef("useHostedInfrastructure", PrimitiveType.PT_Bool, 14316017, false, false));
+            thelist.Add(new Fdef("cloudEnvironmentType", PrimitiveType.PT_String, 1309944, false, false));
+            thelist.Add(new Fdef("hypervisorType", PrimitiveType.PT_String, 14340849, false, false));
+            thelist.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.PT_Bool, 13923621, false, false));
+            thelist.Add(new Fdef("enableCloudConfigProtection", PrimitiveType.PT_Bool, 4174413, false, false));
+            thelist.Add(new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.PT_Bool, 8966107, false, false));
+            thelist.Add(new Fdef("name", PrimitiveType.PT_String, 3373707, false, false));
+            thelist.Add(new Fdef("cloudStackDomain", PrimitiveType.PT_String, 7193591, false, false));
+            thelist.Add(new Fdef("workloadType", PrimitiveType.PT_String, 920401, false, false));
+            thelist.Add(new Fdef("etcdProtection", PrimitiveType.PT_Struct, 5061705, false, false));
+            thelist.Add(new Fdef("credentials", PrimitiveType.PT_Struct, 3744508, false, false));
+            thelist.Add(new Fdef("accessNodes", PrimitiveType.PT_Struct, 8727469, true, false));
+            thelist.Add(new Fdef("planEntity", PrimitiveType.PT_Struct, 4364396, false, false));
+            thelist.Add(new Fdef("scaleProfileTags", PrimitiveType.PT_Struct, 13107640, true, false));
+            thelist.Add(new Fdef("workloadRegion", PrimitiveType.PT_Struct, 3209547, false, false));
             return thelist;
         }
 

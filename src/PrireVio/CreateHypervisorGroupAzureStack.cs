@@ -997,65 +997,65 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 13107640)
-                            return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.Object, 13107640u, true, false);
+                            return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.Object, 13107640, true, false);
                     return null;
                 case 1:
                     if (fieldId == 13923621)
-                            return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.Bool, 13923621u, false, false);
+                            return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.Bool, 13923621, false, false);
                     else if (fieldId == 1929061)
-                            return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061u, false, false);
+                            return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061, false, false);
                     else if (fieldId == 5712491)
-                            return new XmlManagedMsg.Fdef("ApplicationId", XmlManagedMsg.PrimitiveType.String, 5712491u, false, false);
+                            return new XmlManagedMsg.Fdef("ApplicationId", XmlManagedMsg.PrimitiveType.String, 5712491, false, false);
                     else if (fieldId == 920401)
-                            return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.String, 920401u, false, false);
+                            return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.String, 920401, false, false);
                     return null;
                 case 2:
                     if (fieldId == 13821232)
-                            return new XmlManagedMsg.Fdef("resourceManagerURL", XmlManagedMsg.PrimitiveType.String, 13821232u, false, false);
+                            return new XmlManagedMsg.Fdef("resourceManagerURL", XmlManagedMsg.PrimitiveType.String, 13821232, false, false);
                     return null;
                 case 3:
                     if (fieldId == 4824043)
-                            return new XmlManagedMsg.Fdef("ApplicationPassword", XmlManagedMsg.PrimitiveType.String, 4824043u, false, false);
+                            return new XmlManagedMsg.Fdef("ApplicationPassword", XmlManagedMsg.PrimitiveType.String, 4824043, false, false);
                     else if (fieldId == 4174413)
-                            return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.Bool, 4174413u, false, false);
+                            return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.Bool, 4174413, false, false);
                     return null;
                 case 4:
                     if (fieldId == 1309944)
-                            return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.String, 1309944u, false, false);
+                            return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.String, 1309944, false, false);
                     return null;
                 case 5:
                     if (fieldId == 7090255)
-                            return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255u, false, false);
+                            return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255, false, false);
                     else if (fieldId == 5061705)
-                            return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Object, 5061705u, false, false);
+                            return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Object, 5061705, false, false);
                     return null;
                 case 6:
                     if (fieldId == 4364396)
-                            return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396u, false, false);
+                            return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396, false, false);
                     else if (fieldId == 4199406)
-                            return new XmlManagedMsg.Fdef("selectAuthenticationType", XmlManagedMsg.PrimitiveType.Object, 4199406u, false, false);
+                            return new XmlManagedMsg.Fdef("selectAuthenticationType", XmlManagedMsg.PrimitiveType.Object, 4199406, false, false);
                     return null;
                 case 7:
                     if (fieldId == 14316017)
-                            return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.Bool, 14316017u, false, false);
+                            return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.Bool, 14316017, false, false);
                     else if (fieldId == 8966107)
-                            return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.Bool, 8966107u, false, false);
+                            return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.Bool, 8966107, false, false);
                     else if (fieldId == 3373707)
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     else if (fieldId == 3209547)
-                            return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.Object, 3209547u, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.Object, 3209547, false, false);
                     return null;
                 case 8:
                     if (fieldId == 3744508)
-                            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, 3744508u, false, false);
+                            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, 3744508, false, false);
                     else if (fieldId == 2395928)
-                            return new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.String, 2395928u, false, false);
+                            return new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.String, 2395928, false, false);
                     return null;
                 case 9:
                     if (fieldId == 8727469)
-                            return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469u, true, false);
+                            return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469, true, false);
                     else if (fieldId == 14340849)
-                            return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849u, false, false);
+                            return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849, false, false);
                     return null;
             }
             return null;
@@ -1070,29 +1070,29 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("resourceManagerURL", XmlManagedMsg.PrimitiveType.String, 13821232u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("ApplicationPassword", XmlManagedMsg.PrimitiveType.String, 4824043u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.Bool, 14316017u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.String, 1309944u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.Bool, 13923621u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.Bool, 4174413u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.Bool, 8966107u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.String, 2395928u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("ApplicationId", XmlManagedMsg.PrimitiveType.String, 5712491u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.String, 920401u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Object, 5061705u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, 3744508u, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("resourceManagerURL", XmlManagedMsg.PrimitiveType.String, 13821232, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("ApplicationPassword", XmlManagedMsg.PrimitiveType.String, 4824043, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.Bool, 14316017, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.String, 1309944, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.Bool, 13923621, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.Bool, 4174413, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.Bool, 8966107, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.String, 2395928, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("ApplicationId", XmlManagedMsg.PrimitiveType.String, 5712491, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.String, 920401, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Object, 5061705, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, 3744508, false, false));
             // Along with scaleProfileTags below, this is one of the only entries whose first flag
             // is true.
-            fdefList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469u, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("selectAuthenticationType", XmlManagedMsg.PrimitiveType.Object, 4199406u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.Object, 13107640u, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.Object, 3209547u, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("selectAuthenticationType", XmlManagedMsg.PrimitiveType.Object, 4199406, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.Object, 13107640, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.Object, 3209547, false, false));
             return fdefList;
         }
 

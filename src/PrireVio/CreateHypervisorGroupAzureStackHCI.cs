@@ -5,7 +5,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateHypervisorGroupAzureStackHCI", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class CreateHypervisorGroupAzureStackHCI: PrireVio.CSMessageBase 
+    public  class CreateHypervisorGroupAzureStackHCI: CSMessageBase 
     {
         private bool skipCredentialValidationField;
 

@@ -951,7 +951,7 @@ namespace PrireVio
                         // breaks out of the switch and the method returns null.
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("scaleProfileTags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.resourceTag");
@@ -1025,7 +1025,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1038,7 +1038,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1091,7 +1091,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1104,7 +1104,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1117,7 +1117,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("accessNodes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.accessNodeModel");

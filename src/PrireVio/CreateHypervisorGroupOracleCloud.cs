@@ -957,67 +957,67 @@ namespace PrireVio
             // child elements. Unknown ids return null.
             switch(fieldId) {
                 case 1768538: {
-                    return new XmlManagedMsg.Fdef("userOCId", XmlManagedMsg.PrimitiveType.String, 1768538u, false, false);
+                    return new XmlManagedMsg.Fdef("userOCId", XmlManagedMsg.PrimitiveType.String, 1768538, false, false);
                 }
                 case 7090255: {
-                    return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255u, false, false);
+                    return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255, false, false);
                 }
                 case 5061705: {
-                    return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Element, 5061705u, false, false);
+                    return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Element, 5061705, false, false);
                 }
                 case 3744508: {
-                    return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Element, 3744508u, false, false);
+                    return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Element, 3744508, false, false);
                 }
                 case 5798815: {
-                    return new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815u, false, false);
+                    return new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815, false, false);
                 }
                 case 8727469: {
-                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Element, 8727469u, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Element, 8727469, true, false);
                 }
                 case 14316017: {
-                    return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.Bool, 14316017u, false, false);
+                    return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.Bool, 14316017, false, false);
                 }
                 case 1309944: {
-                    return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.String, 1309944u, false, false);
+                    return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.String, 1309944, false, false);
                 }
                 case 14340849: {
-                    return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849u, false, false);
+                    return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849, false, false);
                 }
                 case 4364396: {
-                    return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Element, 4364396u, false, false);
+                    return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Element, 4364396, false, false);
                 }
                 case 13107640: {
-                    return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.Element, 13107640u, true, false);
+                    return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.Element, 13107640, true, false);
                 }
                 case 16750863: {
-                    return new XmlManagedMsg.Fdef("tenancyOCId", XmlManagedMsg.PrimitiveType.String, 16750863u, false, false);
+                    return new XmlManagedMsg.Fdef("tenancyOCId", XmlManagedMsg.PrimitiveType.String, 16750863, false, false);
                 }
                 case 13923621: {
-                    return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.Bool, 13923621u, false, false);
+                    return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.Bool, 13923621, false, false);
                 }
                 case 4174413: {
-                    return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.Bool, 4174413u, false, false);
+                    return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.Bool, 4174413, false, false);
                 }
                 case 8966107: {
-                    return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.Bool, 8966107u, false, false);
+                    return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.Bool, 8966107, false, false);
                 }
                 case 10743959: {
-                    return new XmlManagedMsg.Fdef("privateKeyPassword", XmlManagedMsg.PrimitiveType.String, 10743959u, false, false);
+                    return new XmlManagedMsg.Fdef("privateKeyPassword", XmlManagedMsg.PrimitiveType.String, 10743959, false, false);
                 }
                 case 3373707: {
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                 }
                 case 3209547: {
-                    return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.Element, 3209547u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.Element, 3209547, false, false);
                 }
                 case 4193315: {
-                    return new XmlManagedMsg.Fdef("privateKeyFileName", XmlManagedMsg.PrimitiveType.String, 4193315u, false, false);
+                    return new XmlManagedMsg.Fdef("privateKeyFileName", XmlManagedMsg.PrimitiveType.String, 4193315, false, false);
                 }
                 case 3799236: {
-                    return new XmlManagedMsg.Fdef("fingerPrint", XmlManagedMsg.PrimitiveType.String, 3799236u, false, false);
+                    return new XmlManagedMsg.Fdef("fingerPrint", XmlManagedMsg.PrimitiveType.String, 3799236, false, false);
                 }
                 case 920401: {
-                    return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.String, 920401u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.String, 920401, false, false);
                 }
                 default: {
                     return null;

@@ -13,7 +13,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateHypervisorGroupRhev", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateHypervisorGroupRhev : XmlManagedMsg.CSMessageBase
+    public class CreateHypervisorGroupRhev : CSMessageBase
     {
 
         private bool skipCredentialValidationField;
@@ -963,90 +963,90 @@ namespace PrireVio
             case 0:
                 {
                     if ((fieldId==13107640)) {
-                        return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.OBJECT, 13107640u, true, false);
+                        return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.OBJECT, 13107640, true, false);
                     }
                     break;
                 }
             case 1:
                 {
                     if ((fieldId==13923621)) {
-                        return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.BOOLEAN, 13923621u, false, false);
+                        return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.BOOLEAN, 13923621, false, false);
                     }
                     if ((fieldId==920401)) {
-                        return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.STRING, 920401u, false, false);
+                        return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.STRING, 920401, false, false);
                     }
                     break;
                 }
             case 3:
                 {
                     if ((fieldId==4174413)) {
-                        return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.BOOLEAN, 4174413u, false, false);
+                        return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.BOOLEAN, 4174413, false, false);
                     }
                     if ((fieldId==9026203)) {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203u, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false);
                     }
                     break;
                 }
             case 4:
                 {
                     if ((fieldId==1309944)) {
-                        return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.STRING, 1309944u, false, false);
+                        return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.STRING, 1309944, false, false);
                     }
                     if ((fieldId==1768694)) {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694u, false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false);
                     }
                     break;
                 }
             case 5:
                 {
                     if ((fieldId==7090255)) {
-                        return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOLEAN, 7090255u, false, false);
+                        return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOLEAN, 7090255, false, false);
                     }
                     if ((fieldId==5061705)) {
-                        return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.OBJECT, 5061705u, false, false);
+                        return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.OBJECT, 5061705, false, false);
                     }
                     break;
                 }
             case 6:
                 {
                     if ((fieldId==4364396)) {
-                        return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.OBJECT, 4364396u, false, false);
+                        return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.OBJECT, 4364396, false, false);
                     }
                     break;
                 }
             case 7:
                 {
                     if ((fieldId==14316017)) {
-                        return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.BOOLEAN, 14316017u, false, false);
+                        return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.BOOLEAN, 14316017, false, false);
                     }
                     if ((fieldId==8966107)) {
-                        return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.BOOLEAN, 8966107u, false, false);
+                        return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.BOOLEAN, 8966107, false, false);
                     }
                     if ((fieldId==1083687)) {
-                        return new XmlManagedMsg.Fdef("RhevMManager", XmlManagedMsg.PrimitiveType.STRING, 1083687u, false, false);
+                        return new XmlManagedMsg.Fdef("RhevMManager", XmlManagedMsg.PrimitiveType.STRING, 1083687, false, false);
                     }
                     if ((fieldId==3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     if ((fieldId==3209547)) {
-                        return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.OBJECT, 3209547u, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.OBJECT, 3209547, false, false);
                     }
                     break;
                 }
             case 8:
                 {
                     if ((fieldId==3744508)) {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508u, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508, false, false);
                     }
                     break;
                 }
             case 9:
                 {
                     if ((fieldId==8727469)) {
-                        return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.OBJECT, 8727469u, true, false);
+                        return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.OBJECT, 8727469, true, false);
                     }
                     if ((fieldId==14340849)) {
-                        return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, 14340849u, false, false);
+                        return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, 14340849, false, false);
                     }
                     break;
                 }
@@ -1061,24 +1061,24 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOLEAN, 7090255u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.BOOLEAN, 14316017u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.STRING, 1309944u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, 14340849u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.BOOLEAN, 13923621u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.BOOLEAN, 4174413u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.BOOLEAN, 8966107u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("RhevMManager", XmlManagedMsg.PrimitiveType.STRING, 1083687u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.STRING, 920401u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.OBJECT, 5061705u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.OBJECT, 8727469u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.OBJECT, 4364396u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.OBJECT, 13107640u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.OBJECT, 3209547u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOLEAN, 7090255, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.BOOLEAN, 14316017, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.STRING, 1309944, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, 14340849, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.BOOLEAN, 13923621, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.BOOLEAN, 4174413, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.BOOLEAN, 8966107, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("RhevMManager", XmlManagedMsg.PrimitiveType.STRING, 1083687, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.STRING, 920401, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.OBJECT, 5061705, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.OBJECT, 8727469, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.OBJECT, 4364396, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.OBJECT, 13107640, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.OBJECT, 3209547, false, false));
             return allFields;
         }
         /// <summary>

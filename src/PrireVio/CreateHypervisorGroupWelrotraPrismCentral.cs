@@ -783,7 +783,7 @@ public class CreateHypervisorGroupWelrotraPrismCentral : CSMessageBase {
                 {
                   // The fourth argument is true only for the two List fields, scaleProfileTags and
                   // accessNodes. It matches the ids that getElementInstance answers for.
-                  return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)13107640, true, false);
+                  return new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 13107640, true, false);
                 }
                 return null;
             case 1:
@@ -792,77 +792,77 @@ public class CreateHypervisorGroupWelrotraPrismCentral : CSMessageBase {
                   // The primitive type chosen here must agree with the cast in setFieldValue and
                   // with the property type: XM_BOOL pairs with bool, XM_STRING with string, and
                   // XM_ELEMENT with a class or list.
-                  return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)13923621, false, false);
+                  return new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.XM_BOOL, 13923621, false, false);
                 }
                 if (fieldId == 920401)
                 {
-                  return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)920401, false, false);
+                  return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.XM_STRING, 920401, false, false);
                 }
                 return null;
             case 3:
                 if (fieldId == 4174413)
                 {
-                  return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)4174413, false, false);
+                  return new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.XM_BOOL, 4174413, false, false);
                 }
                 return null;
             case 4:
                 if (fieldId == 1309944)
                 {
-                  return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)1309944, false, false);
+                  return new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.XM_STRING, 1309944, false, false);
                 }
                 return null;
             case 5:
                 if (fieldId == 7090255)
                 {
-                  return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)7090255, false, false);
+                  return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.XM_BOOL, 7090255, false, false);
                 }
                 if (fieldId == 5061705)
                 {
-                  return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)5061705, false, false);
+                  return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 5061705, false, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 4364396)
                 {
-                  return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)4364396, false, false);
+                  return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 4364396, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 14316017)
                 {
-                  return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)14316017, false, false);
+                  return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.XM_BOOL, 14316017, false, false);
                 }
                 if (fieldId == 8966107)
                 {
-                  return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)8966107, false, false);
+                  return new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.XM_BOOL, 8966107, false, false);
                 }
                 if (fieldId == 3373707)
                 {
-                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)3373707, false, false);
+                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XM_STRING, 3373707, false, false);
                 }
                 if (fieldId == 3209547)
                 {
-                  return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)3209547, false, false);
+                  return new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 3209547, false, false);
                 }
                 return null;
             case 8:
                 if (fieldId == 3744508)
                 {
-                  return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)3744508, false, false);
+                  return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 3744508, false, false);
                 }
                 return null;
             case 9:
                 if (fieldId == 1232979)
                 {
-                  return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)1232979, false, false);
+                  return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.XM_STRING, 1232979, false, false);
                 }
                 if (fieldId == 8727469)
                 {
-                  return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)8727469, true, false);
+                  return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 8727469, true, false);
                 }
                 if (fieldId == 14340849)
                 {
-                  return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)14340849, false, false);
+                  return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.XM_STRING, 14340849, false, false);
                 }
                 return null;
             default:
@@ -878,22 +878,22 @@ public class CreateHypervisorGroupWelrotraPrismCentral : CSMessageBase {
         // attribute fields come first, followed by element fields. Each entry's arguments must
         // stay identical to what getFieldDef returns for the same id.
         List<XmlManagedMsg.Fdef> mcol = new List<XmlManagedMsg.Fdef>();
-        mcol.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)1232979, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)7090255, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)14316017, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)1309944, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)14340849, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)13923621, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)4174413, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.XM_BOOL, (UInt32)8966107, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)3373707, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.XM_STRING, (UInt32)920401, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)5061705, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)3744508, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)8727469, true, false));
-        mcol.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)4364396, false, false));
-        mcol.Add(new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)13107640, true, false));
-        mcol.Add(new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.XM_ELEMENT, (UInt32)3209547, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.XM_STRING, 1232979, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.XM_BOOL, 7090255, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.XM_BOOL, 14316017, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("cloudEnvironmentType", XmlManagedMsg.PrimitiveType.XM_STRING, 1309944, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.XM_STRING, 14340849, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("forceAccessNodeRegion", XmlManagedMsg.PrimitiveType.XM_BOOL, 13923621, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("enableCloudConfigProtection", XmlManagedMsg.PrimitiveType.XM_BOOL, 4174413, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("isElasticComputeOnTenantInfra", XmlManagedMsg.PrimitiveType.XM_BOOL, 8966107, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XM_STRING, 3373707, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.XM_STRING, 920401, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 5061705, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 3744508, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 8727469, true, false));
+        mcol.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 4364396, false, false));
+        mcol.Add(new XmlManagedMsg.Fdef("scaleProfileTags", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 13107640, true, false));
+        mcol.Add(new XmlManagedMsg.Fdef("workloadRegion", XmlManagedMsg.PrimitiveType.XM_ELEMENT, 3209547, false, false));
         return mcol;  
     }
 

@@ -819,7 +819,7 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 2606190)
                     {
-                        Fdef fdef1 = new Fdef("serverName", PrimitiveType.String, 2606190u, false, false);
+                        Fdef fdef1 = new Fdef("serverName", PrimitiveType.String, 2606190, false, false);
 
                         return fdef1;
 
@@ -828,7 +828,7 @@ namespace PrireVio
                     {
                         // The fourth argument is true only for the two List fields, accessNodes
                         // and scaleProfileTags. Every scalar and single-object field passes false.
-                        Fdef fdef1 = new Fdef("scaleProfileTags", PrimitiveType.Object, 13107640u, true, false);
+                        Fdef fdef1 = new Fdef("scaleProfileTags", PrimitiveType.Object, 13107640, true, false);
 
                         return fdef1;
 
@@ -837,14 +837,14 @@ namespace PrireVio
                 case 1:
                     if (fieldId == 13923621)
                     {
-                        Fdef fdef1 = new Fdef("forceAccessNodeRegion", PrimitiveType.Boolean, 13923621u, false, false);
+                        Fdef fdef1 = new Fdef("forceAccessNodeRegion", PrimitiveType.Boolean, 13923621, false, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 920401)
                     {
-                        Fdef fdef1 = new Fdef("workloadType", PrimitiveType.String, 920401u, false, false);
+                        Fdef fdef1 = new Fdef("workloadType", PrimitiveType.String, 920401, false, false);
 
                         return fdef1;
 
@@ -853,14 +853,14 @@ namespace PrireVio
                 case 3:
                     if (fieldId == 4174413)
                     {
-                        Fdef fdef1 = new Fdef("enableCloudConfigProtection", PrimitiveType.Boolean, 4174413u, false, false);
+                        Fdef fdef1 = new Fdef("enableCloudConfigProtection", PrimitiveType.Boolean, 4174413, false, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 9026203)
                     {
-                        Fdef fdef1 = new Fdef("password", PrimitiveType.String, 9026203u, false, false);
+                        Fdef fdef1 = new Fdef("password", PrimitiveType.String, 9026203, false, false);
 
                         return fdef1;
                     }
@@ -868,14 +868,14 @@ namespace PrireVio
                 case 4:
                     if (fieldId == 1309944)
                     {
-                        Fdef fdef1 = new Fdef("cloudEnvironmentType", PrimitiveType.String, 1309944u, false, false);
+                        Fdef fdef1 = new Fdef("cloudEnvironmentType", PrimitiveType.String, 1309944, false, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 1768694)
                     {
-                        Fdef fdef1 = new Fdef("userName", PrimitiveType.String, 1768694u, false, false);
+                        Fdef fdef1 = new Fdef("userName", PrimitiveType.String, 1768694, false, false);
 
                         return fdef1;
 
@@ -884,14 +884,14 @@ namespace PrireVio
                 case 5:
                     if (fieldId == 7090255)
                     {
-                        Fdef fdef1 = new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255u, false, false);
+                        Fdef fdef1 = new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255, false, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 5061705)
                     {
-                        Fdef fdef1 = new Fdef("etcdProtection", PrimitiveType.Object, 5061705u, false, false);
+                        Fdef fdef1 = new Fdef("etcdProtection", PrimitiveType.Object, 5061705, false, false);
 
                         return fdef1;
 
@@ -900,7 +900,7 @@ namespace PrireVio
                 case 6:
                     if (fieldId == 4364396)
                     {
-                        Fdef fdef1 = new Fdef("planEntity", PrimitiveType.Object, 4364396u, false, false);
+                        Fdef fdef1 = new Fdef("planEntity", PrimitiveType.Object, 4364396, false, false);
 
                         return fdef1;
                     }
@@ -908,28 +908,28 @@ namespace PrireVio
                 case 7:
                     if (fieldId == 14316017)
                     {
-                        Fdef fdef1 = new Fdef("useHostedInfrastructure", PrimitiveType.Boolean, 14316017u, false, false);
+                        Fdef fdef1 = new Fdef("useHostedInfrastructure", PrimitiveType.Boolean, 14316017, false, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 8966107)
                     {
-                        Fdef fdef1 = new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.Boolean, 8966107u, false, false);
+                        Fdef fdef1 = new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.Boolean, 8966107, false, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 3373707)
                     {
-                        Fdef fdef1 = new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                        Fdef fdef1 = new Fdef("name", PrimitiveType.String, 3373707, false, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 3209547)
                     {
-                        Fdef fdef1 = new Fdef("workloadRegion", PrimitiveType.Object, 3209547u, false, false);
+                        Fdef fdef1 = new Fdef("workloadRegion", PrimitiveType.Object, 3209547, false, false);
 
                         return fdef1;
                     }
@@ -937,7 +937,7 @@ namespace PrireVio
                 case 8:
                     if (fieldId == 3744508)
                     {
-                        Fdef fdef1 = new Fdef("credentials", PrimitiveType.Object, 3744508u, false, false);
+                        Fdef fdef1 = new Fdef("credentials", PrimitiveType.Object, 3744508, false, false);
 
                         return fdef1;
                     }
@@ -945,14 +945,14 @@ namespace PrireVio
                 case 9:
                     if (fieldId == 8727469)
                     {
-                        Fdef fdef1 = new Fdef("accessNodes", PrimitiveType.Object, 8727469u, true, false);
+                        Fdef fdef1 = new Fdef("accessNodes", PrimitiveType.Object, 8727469, true, false);
 
                         return fdef1;
 
                     }
                     if (fieldId == 14340849)
                     {
-                        Fdef fdef1 = new Fdef("hypervisorType", PrimitiveType.String, 14340849u, false, false);
+                        Fdef fdef1 = new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, false);
 
                         return fdef1;
                     }
@@ -970,24 +970,24 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> lFdefList = new System.Collections.Generic.List<Fdef>();
-            lFdefList.Add(new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255u, false, false));
-            lFdefList.Add(new Fdef("serverName", PrimitiveType.String, 2606190u, false, false));
-            lFdefList.Add(new Fdef("useHostedInfrastructure", PrimitiveType.Boolean, 14316017u, false, false));
-            lFdefList.Add(new Fdef("cloudEnvironmentType", PrimitiveType.String, 1309944u, false, false));
-            lFdefList.Add(new Fdef("hypervisorType", PrimitiveType.String, 14340849u, false, false));
-            lFdefList.Add(new Fdef("userName", PrimitiveType.String, 1768694u, false, false));
-            lFdefList.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.Boolean, 13923621u, false, false));
-            lFdefList.Add(new Fdef("enableCloudConfigProtection", PrimitiveType.Boolean, 4174413u, false, false));
-            lFdefList.Add(new Fdef("password", PrimitiveType.String, 9026203u, false, false));
-            lFdefList.Add(new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.Boolean, 8966107u, false, false));
-            lFdefList.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-            lFdefList.Add(new Fdef("workloadType", PrimitiveType.String, 920401u, false, false));
-            lFdefList.Add(new Fdef("etcdProtection", PrimitiveType.Object, 5061705u, false, false));
-            lFdefList.Add(new Fdef("credentials", PrimitiveType.Object, 3744508u, false, false));
-            lFdefList.Add(new Fdef("accessNodes", PrimitiveType.Object, 8727469u, true, false));
-            lFdefList.Add(new Fdef("planEntity", PrimitiveType.Object, 4364396u, false, false));
-            lFdefList.Add(new Fdef("scaleProfileTags", PrimitiveType.Object, 13107640u, true, false));
-            lFdefList.Add(new Fdef("workloadRegion", PrimitiveType.Object, 3209547u, false, false));
+            lFdefList.Add(new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255, false, false));
+            lFdefList.Add(new Fdef("serverName", PrimitiveType.String, 2606190, false, false));
+            lFdefList.Add(new Fdef("useHostedInfrastructure", PrimitiveType.Boolean, 14316017, false, false));
+            lFdefList.Add(new Fdef("cloudEnvironmentType", PrimitiveType.String, 1309944, false, false));
+            lFdefList.Add(new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, false));
+            lFdefList.Add(new Fdef("userName", PrimitiveType.String, 1768694, false, false));
+            lFdefList.Add(new Fdef("forceAccessNodeRegion", PrimitiveType.Boolean, 13923621, false, false));
+            lFdefList.Add(new Fdef("enableCloudConfigProtection", PrimitiveType.Boolean, 4174413, false, false));
+            lFdefList.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
+            lFdefList.Add(new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.Boolean, 8966107, false, false));
+            lFdefList.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            lFdefList.Add(new Fdef("workloadType", PrimitiveType.String, 920401, false, false));
+            lFdefList.Add(new Fdef("etcdProtection", PrimitiveType.Object, 5061705, false, false));
+            lFdefList.Add(new Fdef("credentials", PrimitiveType.Object, 3744508, false, false));
+            lFdefList.Add(new Fdef("accessNodes", PrimitiveType.Object, 8727469, true, false));
+            lFdefList.Add(new Fdef("planEntity", PrimitiveType.Object, 4364396, false, false));
+            lFdefList.Add(new Fdef("scaleProfileTags", PrimitiveType.Object, 13107640, true, false));
+            lFdefList.Add(new Fdef("workloadRegion", PrimitiveType.Object, 3209547, false, false));
             return lFdefList;
         }
         /// <summary>

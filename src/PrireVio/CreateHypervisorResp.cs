@@ -284,10 +284,10 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 5022633:
                             return new XmlManagedMsg.Fdef ("warningCode", XmlManagedMsg.PrimitiveType.INT32,
-                                5022633u, false, false);
+                                5022633, false, false);
                         case 10268693:
                             return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.INT32,
-                                10268693u, false, false);
+                                10268693, false, false);
                         default:
                             return null;
                     }
@@ -295,7 +295,7 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 14138946:
                             return new XmlManagedMsg.Fdef ("hypervisorName", XmlManagedMsg.PrimitiveType.STRING,
-                                14138946u, false, false);
+                                14138946, false, false);
                         default:
                             return null;
                     }
@@ -303,10 +303,10 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 12053727:
                             return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.STRING,
-                                12053727u, false, false);
+                                12053727, false, false);
                         case 6447307:
                             return new XmlManagedMsg.Fdef ("warningMessage", XmlManagedMsg.PrimitiveType.STRING,
-                                6447307u, false, false);
+                                6447307, false, false);
                         default:
                             return null;
                     }
@@ -314,10 +314,10 @@ namespace PrireVio {
                     switch (fieldId) {
                         case 12831888:
                             return new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.INT32,
-                                12831888u, false, false);
+                                12831888, false, false);
                         case 8376978:
                             return new XmlManagedMsg.Fdef ("hypervisorId", XmlManagedMsg.PrimitiveType.INT32,
-                                8376978u, false, false);
+                                8376978, false, false);
                         default:
                             return null;
                     }
@@ -332,19 +332,19 @@ namespace PrireVio {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT32,
-                12831888u, false, false));
+                12831888, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("hypervisorName", XmlManagedMsg.PrimitiveType.STRING,
-                14138946u, false, false));
+                14138946, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32,
-                5022633u, false, false));
+                5022633, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING,
-                12053727u, false, false));
+                12053727, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32,
-                10268693u, false, false));
+                10268693, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING,
-                6447307u, false, false));
+                6447307, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("hypervisorId", XmlManagedMsg.PrimitiveType.INT32,
-                8376978u, false, false));
+                8376978, false, false));
             return allFields;
         }
         /// <summary>

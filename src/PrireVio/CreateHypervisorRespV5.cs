@@ -105,7 +105,7 @@ namespace PrireVio {
                             // MESSAGE tells the framework to recurse into CreateHypervisorResp
                             // instead of reading a primitive.
                             return new XmlManagedMsg.Fdef ("response", XmlManagedMsg.PrimitiveType.MESSAGE,
-                                11998273u, false, false);
+                                11998273, false, false);
                         default:
                             return null;
                     }
@@ -116,7 +116,7 @@ namespace PrireVio {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MESSAGE,
-                11998273u, false, false));
+                11998273, false, false));
             return allFields;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -515,51 +515,51 @@ namespace PrireVio
             case 0:
                 switch (fieldId) {
                 case 14216260:
-                    return new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.String, 14216260u, false, false);
+                    return new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.String, 14216260, false, false);
                 }
                 return null;
             case 1:
                 switch (fieldId) {
                 case 1009551:
-                    return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.Enum, 1009551u, false, true);
+                    return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.Enum, 1009551, false, true);
                 }
                 return null;
             case 2:
                 switch (fieldId) {
                 case 8335462:
-                    return new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.Bool, 8335462u, false, false);
+                    return new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.Bool, 8335462, false, false);
                 }
                 return null;
             case 5:
                 switch (fieldId) {
                 case 7090255:
-                    return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255u, false, false);
+                    return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255, false, false);
                 case 5061705:
-                    return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Class, 5061705u, false, false);
+                    return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Class, 5061705, false, false);
                 }
                 return null;
             case 6:
                 switch (fieldId) {
                 case 5395896:
-                    return new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.String, 5395896u, false, false);
+                    return new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.String, 5395896, false, false);
                 }
                 return null;
             case 7:
                 switch (fieldId) {
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                 }
                 return null;
             case 9:
                 switch (fieldId) {
                 case 9843139:
-                    return new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.String, 9843139u, false, false);
+                    return new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.String, 9843139, false, false);
                 case 8727469:
                     // The list flag is set here, which is why getElementInstance answers for this
                     // same id.
-                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Class, 8727469u, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Class, 8727469, true, false);
                 case 4659709:
-                    return new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.String, 4659709u, false, false);
+                    return new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.String, 4659709, false, false);
                 }
                 return null;
             default:
@@ -575,16 +575,16 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.Enum, 1009551u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.String, 9843139u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.Bool, 8335462u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.String, 4659709u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.String, 5395896u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.String, 14216260u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Class, 5061705u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Class, 8727469u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.Enum, 1009551, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Bool, 7090255, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.String, 9843139, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.Bool, 8335462, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.String, 4659709, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.String, 5395896, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.String, 14216260, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.Class, 5061705, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Class, 8727469, true, false));
             return fields;
         }
 

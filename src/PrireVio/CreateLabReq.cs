@@ -15,7 +15,7 @@ namespace PrireVio
     [SerializableAttribute()]
     [XmlRootAttribute(Namespace="", IsNullable=false,ElementName="CVModels_CreateLabReq")]
     [DataContractAttribute()]
-    public class CreateLabReq : PrireVio.CSMessageBase {
+    public class CreateLabReq : CSMessageBase {
 
         /// <summary>
         /// Backing fields hold values only. Whether a value was supplied is tracked separately by

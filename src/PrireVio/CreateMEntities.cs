@@ -1,6 +1,6 @@
 using System;
 using System.Xml;
-using CVEntitiesDataContract;
+using CvEntitiesDataContract;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;

@@ -637,69 +637,69 @@ namespace PrireVio {
             case 0:
                 if (fieldId == 340160)
                 { /* instanceName */
-                    return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, (UInt32)340160U, false, false);
+                    return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false);
                 }
                 if (fieldId == 1382730)
                 { /* resourcePool */
-                    return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)1382730U, false, false);
+                    return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Fqname, 1382730, false, false);
                 }
                 return null;
             case 1:
                 if (fieldId == 12006521)
                 { /* content */
-                    return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, (UInt32)12006521U, true, false);
+                    return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, 12006521, true, false);
                 }
                 if (fieldId == 4450391)
                 { /* credential */
-                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)4450391U, false, false);
+                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Fqname, 4450391, false, false);
                 }
                 return null;
             case 2:
                 if (fieldId == 2374442)
                 { /* portNumber */
-                    return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.String, (UInt32)2374442U, false, false);
+                    return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.String, 2374442, false, false);
                 }
                 return null;
             case 4:
                 if (fieldId == 5031834)
                 { /* endpointURL */
-                    return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.String, (UInt32)5031834U, false, false);
+                    return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.String, 5031834, false, false);
                 }
                 if (fieldId == 4728564)
                 { /* region */
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)4728564U, false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Fqname, 4728564, false, false);
                 }
                 return null;
             case 5:
                 if (fieldId == 2917695)
                 { /* excludeContent */
-                    return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.String, (UInt32)2917695U, true, false);
+                    return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.String, 2917695, true, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 7736586)
                 { /* regionEndPoints */
-                    return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.String, (UInt32)7736586U, false, false);
+                    return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.String, 7736586, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 3443497)
                 { /* plan */
-                    return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)3443497U, false, false);
+                    return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Fqname, 3443497, false, false);
                 }
                 return null;
             case 9:
                 if (fieldId == 1232979)
                 { /* hostName */
-                    return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, (UInt32)1232979U, false, false);
+                    return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false);
                 }
                 if (fieldId == 8727469)
                 { /* accessNodes */
-                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)8727469U, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Fqname, 8727469, true, false);
                 }
                 if (fieldId == 13863469)
                 { /* account */
-                    return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)13863469U, false, false);
+                    return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.Fqname, 13863469, false, false);
                 }
                 return null;
             
@@ -717,19 +717,19 @@ namespace PrireVio {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, (UInt32)1232979U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, (UInt32)340160U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.String, (UInt32)2374442U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.String, (UInt32)5031834U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.String, (UInt32)7736586U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)8727469U, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, (UInt32)12006521U, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.String, (UInt32)2917695U, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)4450391U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)4728564U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)3443497U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)13863469U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Fqname, (UInt32)1382730U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.String, 2374442, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.String, 5031834, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.String, 7736586, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Fqname, 8727469, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, 12006521, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.String, 2917695, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.Fqname, 4450391, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Fqname, 4728564, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Fqname, 3443497, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.Fqname, 13863469, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Fqname, 1382730, false, false));
             return ret;
         }
         

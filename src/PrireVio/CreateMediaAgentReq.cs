@@ -194,11 +194,11 @@ namespace PrireVio
             {
                 case 3:
                     if( fieldId == 4075283 )
-                        return new Fdef( "logsCache", PrimitiveType.PT_COMPLEX, (uint)4075283, false, false );
+                        return new Fdef( "logsCache", PrimitiveType.PT_COMPLEX, 4075283, false, false );
                     break;
                 case 9:
                     if( fieldId == 3433509 )
-                        return new Fdef( "path", PrimitiveType.PT_STRING, (uint)3433509, false, false );
+                        return new Fdef( "path", PrimitiveType.PT_STRING, 3433509, false, false );
                     break;
             }
             return null;
@@ -212,8 +212,8 @@ namespace PrireVio
         {
             List<Fdef> flist = new List<Fdef>();
 
-            flist.Add( new Fdef( "path",  PrimitiveType.PT_STRING,(uint)3433509, false, false) );
-            flist.Add( new Fdef( "logsCache",  PrimitiveType.PT_COMPLEX,(uint)4075283, false, false) );
+            flist.Add( new Fdef( "path",  PrimitiveType.PT_STRING,3433509, false, false) );
+            flist.Add( new Fdef( "logsCache",  PrimitiveType.PT_COMPLEX,4075283, false, false) );
 
             return flist;
         }
@@ -594,24 +594,24 @@ namespace PrireVio
             {
                 case 3:
                     if( fieldId == 1234683 )
-                        return new Fdef( "optimizeForConcurrentLANBackups", PrimitiveType.PT_BOOLEAN, (uint)1234683, false, false );
+                        return new Fdef( "optimizeForConcurrentLANBackups", PrimitiveType.PT_BOOLEAN, 1234683, false, false );
                     break;
 
                 case 6:
                     if( fieldId == 8069736 )
-                        return new Fdef("parallelDataTransferOperations", PrimitiveType.PT_INTEGER, (uint)8069736, false, false);
+                        return new Fdef("parallelDataTransferOperations", PrimitiveType.PT_INTEGER, 8069736, false, false);
                     break;
 
                 case 8:
                     if( fieldId == 7200598 )
-                        return new Fdef( "maintenanceMode", PrimitiveType.PT_BOOLEAN, (uint)7200598, false, false );
+                        return new Fdef( "maintenanceMode", PrimitiveType.PT_BOOLEAN, 7200598, false, false );
                     if (fieldId == 12789448)
-                        return new Fdef("ransomwareProtection", PrimitiveType.PT_BOOLEAN, (uint)12789448, false, false);
+                        return new Fdef("ransomwareProtection", PrimitiveType.PT_BOOLEAN, 12789448, false, false);
                     break;
 
                 case 9:
                     if( fieldId == 1018689 )
-                        return new Fdef( "enabled", PrimitiveType.PT_BOOLEAN, (uint)1018689, false, false );
+                        return new Fdef( "enabled", PrimitiveType.PT_BOOLEAN, 1018689, false, false );
                     break;
 
             }
@@ -626,15 +626,15 @@ namespace PrireVio
         {
             List<Fdef> flist = new List<Fdef>();
 
-            flist.Add( new Fdef( "parallelDataTransferOperations",  PrimitiveType.PT_INTEGER,(uint)8069736, false, false) );
+            flist.Add( new Fdef( "parallelDataTransferOperations",  PrimitiveType.PT_INTEGER,8069736, false, false) );
 
-            flist.Add( new Fdef( "optimizeForConcurrentLANBackups",  PrimitiveType.PT_BOOLEAN,(uint)1234683, false, false) );
+            flist.Add( new Fdef( "optimizeForConcurrentLANBackups",  PrimitiveType.PT_BOOLEAN,1234683, false, false) );
 
-            flist.Add( new Fdef( "maintenanceMode",  PrimitiveType.PT_BOOLEAN,(uint)7200598, false, false) );
+            flist.Add( new Fdef( "maintenanceMode",  PrimitiveType.PT_BOOLEAN,7200598, false, false) );
 
-            flist.Add(new Fdef("ransomwareProtection", PrimitiveType.PT_BOOLEAN, (uint)12789448, false, false));
+            flist.Add(new Fdef("ransomwareProtection", PrimitiveType.PT_BOOLEAN, 12789448, false, false));
 
-            flist.Add( new Fdef( "enabled",  PrimitiveType.PT_BOOLEAN,(uint)1018689, false, false) );
+            flist.Add( new Fdef( "enabled",  PrimitiveType.PT_BOOLEAN,1018689, false, false) );
 
             return flist;
         }
@@ -872,10 +872,10 @@ namespace PrireVio
                 case 9:
 
                     if( fieldId == 3433509 )
-                        return new Fdef( "path", PrimitiveType.PT_STRING, (uint)3433509, false, false );
+                        return new Fdef( "path", PrimitiveType.PT_STRING, 3433509, false, false );
 
                     if( fieldId == 1018689 )
-                        return new Fdef( "enabled", PrimitiveType.PT_BOOLEAN, (uint)1018689, false, false );
+                        return new Fdef( "enabled", PrimitiveType.PT_BOOLEAN, 1018689, false, false );
 
                     break;
 
@@ -887,8 +887,8 @@ namespace PrireVio
         {
             List<Fdef> flist = new List<Fdef>();
 
-            flist.Add( new Fdef( "path",  PrimitiveType.PT_STRING,(uint)3433509, false, false) );
-            flist.Add( new Fdef( "enabled",  PrimitiveType.PT_BOOLEAN,(uint)1018689, false, false) );
+            flist.Add( new Fdef( "path",  PrimitiveType.PT_STRING,3433509, false, false) );
+            flist.Add( new Fdef( "enabled",  PrimitiveType.PT_BOOLEAN,1018689, false, false) );
 
             return flist;
         }
@@ -1232,24 +1232,24 @@ namespace PrireVio
                 case 4:
 
                     if( fieldId == 9598784 )
-                        return new Fdef( "security", PrimitiveType.PT_COMPLEX, (uint)9598784, false, false );
+                        return new Fdef( "security", PrimitiveType.PT_COMPLEX, 9598784, false, false );
 
                     break;
 
                 case 6:
 
                     if( fieldId == 16075216 )
-                        return new Fdef( "indexCache", PrimitiveType.PT_COMPLEX, (uint)16075216, false, false );
+                        return new Fdef( "indexCache", PrimitiveType.PT_COMPLEX, 16075216, false, false );
 
                     if( fieldId == 3507196 )
-                        return new Fdef( "description", PrimitiveType.PT_STRING, (uint)3507196, false, false );
+                        return new Fdef( "description", PrimitiveType.PT_STRING, 3507196, false, false );
 
                     break;
 
                 case 7:
 
                     if( fieldId == 12019037 )
-                        return new Fdef( "control", PrimitiveType.PT_COMPLEX, (uint)12019037, false, false );
+                        return new Fdef( "control", PrimitiveType.PT_COMPLEX, 12019037, false, false );
 
                     break;
 
@@ -1265,13 +1265,13 @@ namespace PrireVio
         {
             List<Fdef> flist = new List<Fdef>();
 
-            flist.Add( new Fdef( "description",  PrimitiveType.PT_STRING,(uint)3507196, false, false) );
+            flist.Add( new Fdef( "description",  PrimitiveType.PT_STRING,3507196, false, false) );
 
-            flist.Add( new Fdef( "security",  PrimitiveType.PT_COMPLEX,(uint)9598784, false, false) );
+            flist.Add( new Fdef( "security",  PrimitiveType.PT_COMPLEX,9598784, false, false) );
 
-            flist.Add( new Fdef( "indexCache",  PrimitiveType.PT_COMPLEX,(uint)16075216, false, false) );
+            flist.Add( new Fdef( "indexCache",  PrimitiveType.PT_COMPLEX,16075216, false, false) );
 
-            flist.Add( new Fdef( "control",  PrimitiveType.PT_COMPLEX,(uint)12019037, false, false) );
+            flist.Add( new Fdef( "control",  PrimitiveType.PT_COMPLEX,12019037, false, false) );
 
             return flist;
         }

@@ -495,33 +495,33 @@ public class CreatePineconeInstanceRequest: CSMessageBase {
   public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
     switch (fieldId % 10) {
     case 0: // length = 2
-      if (fieldId == 340160) return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PTstring, 340160u, false, false);
-      if (fieldId == 1382730) return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PTmessage, 1382730u, false, false);
+      if (fieldId == 340160) return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PTstring, 340160, false, false);
+      if (fieldId == 1382730) return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PTmessage, 1382730, false, false);
       break;
     case 1: // length = 2
-      if (fieldId == 12006521) return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PTstring, 12006521u, true, false);
-      if (fieldId == 4450391) return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PTmessage, 4450391u, false, false);
+      if (fieldId == 12006521) return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PTstring, 12006521, true, false);
+      if (fieldId == 4450391) return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PTmessage, 4450391, false, false);
       break;
     case 2: // length = 1
-      if (fieldId == 2374442) return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PTstring, 2374442u, false, false);
+      if (fieldId == 2374442) return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PTstring, 2374442, false, false);
       break;
     case 4: // length = 2
-      if (fieldId == 5031834) return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PTstring, 5031834u, false, false);
-      if (fieldId == 4728564) return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PTmessage, 4728564u, false, false);
+      if (fieldId == 5031834) return new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PTstring, 5031834, false, false);
+      if (fieldId == 4728564) return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PTmessage, 4728564, false, false);
       break;
     case 5: // length = 1
-      if (fieldId == 2917695) return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PTstring, 2917695u, true, false);
+      if (fieldId == 2917695) return new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PTstring, 2917695, true, false);
       break;
     case 6: // length = 1
-      if (fieldId == 7736586) return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PTstring, 7736586u, false, false);
+      if (fieldId == 7736586) return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PTstring, 7736586, false, false);
       break;
     case 7: // length = 1
-      if (fieldId == 3443497) return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PTmessage, 3443497u, false, false);
+      if (fieldId == 3443497) return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PTmessage, 3443497, false, false);
       break;
     case 9: // length = 3
-      if (fieldId == 1232979) return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PTstring, 1232979u, false, false);
-      if (fieldId == 8727469) return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PTmessage, 8727469u, true, false);
-      if (fieldId == 13863469) return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PTmessage, 13863469u, false, false);
+      if (fieldId == 1232979) return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PTstring, 1232979, false, false);
+      if (fieldId == 8727469) return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PTmessage, 8727469, true, false);
+      if (fieldId == 13863469) return new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PTmessage, 13863469, false, false);
       break;
     default:
       break;
@@ -536,19 +536,19 @@ public class CreatePineconeInstanceRequest: CSMessageBase {
   /// </summary>
   public override List<XmlManagedMsg.Fdef> getAllFields() {
     List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-    result.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PTstring, 1232979u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PTstring, 340160u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PTstring, 2374442u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PTstring, 5031834u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PTstring, 7736586u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PTmessage, 8727469u, true, false));
-    result.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PTstring, 12006521u, true, false));
-    result.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PTstring, 2917695u, true, false));
-    result.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PTmessage, 4450391u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PTmessage, 4728564u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PTmessage, 3443497u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PTmessage, 13863469u, false, false));
-    result.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PTmessage, 1382730u, false, false));
+    result.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.PTstring, 1232979, false, false));
+    result.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.PTstring, 340160, false, false));
+    result.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.PTstring, 2374442, false, false));
+    result.Add(new XmlManagedMsg.Fdef("endpointURL", XmlManagedMsg.PrimitiveType.PTstring, 5031834, false, false));
+    result.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.PTstring, 7736586, false, false));
+    result.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.PTmessage, 8727469, true, false));
+    result.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.PTstring, 12006521, true, false));
+    result.Add(new XmlManagedMsg.Fdef("excludeContent", XmlManagedMsg.PrimitiveType.PTstring, 2917695, true, false));
+    result.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.PTmessage, 4450391, false, false));
+    result.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PTmessage, 4728564, false, false));
+    result.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PTmessage, 3443497, false, false));
+    result.Add(new XmlManagedMsg.Fdef("account", XmlManagedMsg.PrimitiveType.PTmessage, 13863469, false, false));
+    result.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.PTmessage, 1382730, false, false));
     return result;
   }
 

@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_CreatePlanBackupDestination", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CreatePlanBackupDestination : PrireVio.CSMessageBase {
+    public class CreatePlanBackupDestination : CSMessageBase {
 
         /// <summary>
         /// Backing fields hold the values. Whether a value counts as present is tracked only by the

@@ -104,7 +104,7 @@ namespace PrireVio
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PlanBackupDestinationBasicResp", "PrireVio", (uint)2019573691);
+            return new XmlManagedMsg.Cdef("PlanBackupDestinationBasicResp", "PrireVio", 2019573691);
         }
 
         /// <summary>
@@ -220,13 +220,13 @@ namespace PrireVio
             {
                 case 5:
                     if (fieldId == 8723895)
-                        return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOL, (uint)8723895, false, false);
+                        return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOL, 8723895, false, false);
                     if (fieldId == 3355)
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, (uint)3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
                     break;
                 case 7:
                     if (fieldId == 3373707)
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     break;
             }
             return null;
@@ -239,9 +239,9 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> MyFieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            MyFieldList.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOL, (uint)8723895, false, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, (uint)3355, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOL, 8723895, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
             return MyFieldList;
         }
 
@@ -411,7 +411,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CreatePlanBackupDestinationResp", "PrireVio", (uint)2023372151);
+            return new XmlManagedMsg.Cdef("CreatePlanBackupDestinationResp", "PrireVio", 2023372151);
         }
 
         /// <summary>
@@ -550,15 +550,15 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 6206210)
-                        return new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, (uint)6206210, true, false);
+                        return new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, 6206210, true, false);
                     break;
                 case 4:
                     if (fieldId == 12898824)
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, (uint)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824, false, false);
                     break;
                 case 9:
                     if (fieldId == 14152899)
-                        return new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, (uint)14152899, true, false);
+                        return new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, 14152899, true, false);
                     break;
             }
             return null;
@@ -570,9 +570,9 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> MyFieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            MyFieldList.Add(new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, (uint)14152899, true, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, (uint)6206210, true, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, (uint)12898824, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, 14152899, true, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, 6206210, true, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824, false, false));
             return MyFieldList;
         }
 

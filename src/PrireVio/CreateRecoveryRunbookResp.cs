@@ -144,9 +144,9 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 6928372:
-                    return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372u, false, false);
+                    return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372, false, false);
                 case 12898824:
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                 default:
                     return null;
             }
@@ -158,8 +158,8 @@ namespace PrireVio
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372, false, false));
             return fields;
         }
         

@@ -298,25 +298,25 @@ namespace PrireVio
                     case 0:
                         if (fieldId == 10770270)
                         {
-                            return new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.COMPLEX, 10770270u, true, false);
+                            return new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.COMPLEX, 10770270, true, false);
                         }
                         if (fieldId == 3575610)
                         {
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610u, false, false);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false);
                         }
                         return null;
 
                     case 5:
                         if (fieldId == 12311315)
                         {
-                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 12311315u, false, false);
+                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 12311315, false, false);
                         }
                         return null;
 
                     case 7:
                         if (fieldId == 3373707)
                         {
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                         }
                         return null;
                 }
@@ -334,10 +334,10 @@ namespace PrireVio
 
                 List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
 
-                fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610u, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 12311315u, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.COMPLEX, 10770270u, true, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 12311315, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.COMPLEX, 10770270, true, false));
 
                 return fieldList;
             }

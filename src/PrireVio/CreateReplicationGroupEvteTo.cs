@@ -848,7 +848,7 @@ namespace PrireVio {
             if ((XmlManagedMsg.AttributeEnum.SERIALIZABLE == attributeName)) {
                 return new System.SerializableAttribute();
             }
-            if ((XmlManagedMsg.AttributeEnum.CLASS == attributeName)) {
+            if ((XmlManagedMsg.AttributeEnum.DataContract == attributeName)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

@@ -309,7 +309,7 @@ namespace PrireVio{
       switch(fieldId % 10) {
         case 3:
           if(fieldId == 4483853) {
-            return new Fdef("permissionList", (PrimitiveType.PrimOfStruct ), 4483853, true, false);
+            return new Fdef("permissionList", (PrimitiveType.Msg ), 4483853, true, false);
           }
           break;
 
@@ -321,7 +321,7 @@ namespace PrireVio{
 
         case 5:
           if(fieldId == 12311315) {
-            return new Fdef("globalConfigInfo", (PrimitiveType.PrimOfStruct ), 12311315, false, false);
+            return new Fdef("globalConfigInfo", (PrimitiveType.Msg ), 12311315, false, false);
           }
           break;
 
@@ -356,8 +356,8 @@ namespace PrireVio{
       returnList.Add(new Fdef("description", (PrimitiveType.PrimOfString ), 3507196, false, false));
       returnList.Add(new Fdef("visibleToAll", (PrimitiveType.PrimOfBool ), 4174804, false, false));
       returnList.Add(new Fdef("enabled", (PrimitiveType.PrimOfBool ), 1018689, false, false));
-      returnList.Add(new Fdef("globalConfigInfo", (PrimitiveType.PrimOfStruct ), 12311315, false, false));
-      returnList.Add(new Fdef("permissionList", (PrimitiveType.PrimOfStruct ), 4483853, true, false));
+      returnList.Add(new Fdef("globalConfigInfo", (PrimitiveType.Msg ), 12311315, false, false));
+      returnList.Add(new Fdef("permissionList", (PrimitiveType.Msg ), 4483853, true, false));
       return returnList;
     }
 

@@ -1,6 +1,5 @@
 namespace PrireVio
 {
-    using DocTools;
     using System;
     using System.Collections.Generic;
     using System.Linq;

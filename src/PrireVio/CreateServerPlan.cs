@@ -17,7 +17,7 @@ namespace PrireVio {
 [XmlRoot("CVModels_CreateServerPlan", Namespace="", IsNullable=false)]
 [Serializable()]
 [DataContract]
-public class CreateServerPlan : PrireVio.CSMessageBase {
+public class CreateServerPlan : CSMessageBase {
 
   private PrireVio.ServerPlanSettings settingsField;
   private PrireVio.PlanContent backupContentField;
@@ -653,43 +653,43 @@ public class CreateServerPlan : PrireVio.CSMessageBase {
     case 0:
     {
       if (fieldId == 4701740) {
-        return new XmlManagedMsg.Fdef("backupDestinationIds", XmlManagedMsg.PrimitiveType.INT, (uint)fieldId, true, false);
+        return new XmlManagedMsg.Fdef("backupDestinationIds", XmlManagedMsg.PrimitiveType.INT, fieldId, true, false);
       }
       return null;
     }
     case 1:
     {
       if (fieldId == 5617751) {
-        return new XmlManagedMsg.Fdef("backupContent", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("backupContent", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       }
       return null;
     }
     case 2:
     {
       if (fieldId == 4260922) {
-        return new XmlManagedMsg.Fdef("snapshotOptions", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("snapshotOptions", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       }
       return null;
     }
     case 3:
     {
       if (fieldId == 8567843) {
-        return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       } else if (fieldId == 13726983) {
-        return new XmlManagedMsg.Fdef("backupDestinations", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, true, false);
+        return new XmlManagedMsg.Fdef("backupDestinations", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, true, false);
       } else if (fieldId == 9012243) {
-        return new XmlManagedMsg.Fdef("overrideRestrictions", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("overrideRestrictions", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       }
       return null;
     }
     case 5:
     {
       if (fieldId == 2194595) {
-        return new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       } else if (fieldId == 6329515) {
         // planTier is described as a string type even though the property is an enum, so the
         // serializer moves it as text.
-        return new XmlManagedMsg.Fdef("planTier", XmlManagedMsg.PrimitiveType.STR, (uint)fieldId, false, true);
+        return new XmlManagedMsg.Fdef("planTier", XmlManagedMsg.PrimitiveType.Enum, fieldId, false, true);
       }
       return null;
     }
@@ -697,34 +697,34 @@ public class CreateServerPlan : PrireVio.CSMessageBase {
     {
       if (fieldId == 6143316) {
         // planName uses ASTR, while planTier uses STR.
-        return new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.ASTR, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.ASTR, fieldId, false, false);
       } else if (fieldId == 8494266) {
-        return new XmlManagedMsg.Fdef("additionalProperties", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("additionalProperties", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       }
       return null;
     }
     case 7:
     {
       if (fieldId == 113137) {
-        return new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       }
       return null;
     }
     case 8:
     {
       if (fieldId == 3548158) {
-        return new XmlManagedMsg.Fdef("allowPlanOverride", XmlManagedMsg.PrimitiveType.BOOL, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("allowPlanOverride", XmlManagedMsg.PrimitiveType.BOOL, fieldId, false, false);
       }
       return null;
     }
     case 9:
     {
       if (fieldId == 9603669) {
-        return new XmlManagedMsg.Fdef("filesystemAddon", XmlManagedMsg.PrimitiveType.BOOL, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("filesystemAddon", XmlManagedMsg.PrimitiveType.BOOL, fieldId, false, false);
       } else if (fieldId == 2005879) {
-        return new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       } else if (fieldId == 6857459) {
-        return new XmlManagedMsg.Fdef("parentPlan", XmlManagedMsg.PrimitiveType.MANAGED, (uint)fieldId, false, false);
+        return new XmlManagedMsg.Fdef("parentPlan", XmlManagedMsg.PrimitiveType.MANAGED, fieldId, false, false);
       }
       return null;
     }
@@ -738,21 +738,21 @@ public class CreateServerPlan : PrireVio.CSMessageBase {
   /// </summary>
   public override List<XmlManagedMsg.Fdef> getAllFields() {
     List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-    result.Add(new XmlManagedMsg.Fdef("filesystemAddon", XmlManagedMsg.PrimitiveType.BOOL, (uint)9603669, false, false));
-    result.Add(new XmlManagedMsg.Fdef("allowPlanOverride", XmlManagedMsg.PrimitiveType.BOOL, (uint)3548158, false, false));
-    result.Add(new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.ASTR, (uint)6143316, false, false));
-    result.Add(new XmlManagedMsg.Fdef("planTier", XmlManagedMsg.PrimitiveType.STR, (uint)6329515, false, true));
-    result.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.MANAGED, (uint)8567843, false, false));
-    result.Add(new XmlManagedMsg.Fdef("backupContent", XmlManagedMsg.PrimitiveType.MANAGED, (uint)5617751, false, false));
-    result.Add(new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.MANAGED, (uint)2194595, false, false));
-    result.Add(new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.MANAGED, (uint)2005879, false, false));
-    result.Add(new XmlManagedMsg.Fdef("backupDestinationIds", XmlManagedMsg.PrimitiveType.INT, (uint)4701740, true, false));
-    result.Add(new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.MANAGED, (uint)113137, false, false));
-    result.Add(new XmlManagedMsg.Fdef("backupDestinations", XmlManagedMsg.PrimitiveType.MANAGED, (uint)13726983, true, false));
-    result.Add(new XmlManagedMsg.Fdef("overrideRestrictions", XmlManagedMsg.PrimitiveType.MANAGED, (uint)9012243, false, false));
-    result.Add(new XmlManagedMsg.Fdef("snapshotOptions", XmlManagedMsg.PrimitiveType.MANAGED, (uint)4260922, false, false));
-    result.Add(new XmlManagedMsg.Fdef("parentPlan", XmlManagedMsg.PrimitiveType.MANAGED, (uint)6857459, false, false));
-    result.Add(new XmlManagedMsg.Fdef("additionalProperties", XmlManagedMsg.PrimitiveType.MANAGED, (uint)8494266, false, false));
+    result.Add(new XmlManagedMsg.Fdef("filesystemAddon", XmlManagedMsg.PrimitiveType.BOOL, 9603669, false, false));
+    result.Add(new XmlManagedMsg.Fdef("allowPlanOverride", XmlManagedMsg.PrimitiveType.BOOL, 3548158, false, false));
+    result.Add(new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.ASTR, 6143316, false, false));
+    result.Add(new XmlManagedMsg.Fdef("planTier", XmlManagedMsg.PrimitiveType.Enum, 6329515, false, true));
+    result.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.MANAGED, 8567843, false, false));
+    result.Add(new XmlManagedMsg.Fdef("backupContent", XmlManagedMsg.PrimitiveType.MANAGED, 5617751, false, false));
+    result.Add(new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.MANAGED, 2194595, false, false));
+    result.Add(new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.MANAGED, 2005879, false, false));
+    result.Add(new XmlManagedMsg.Fdef("backupDestinationIds", XmlManagedMsg.PrimitiveType.INT, 4701740, true, false));
+    result.Add(new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.MANAGED, 113137, false, false));
+    result.Add(new XmlManagedMsg.Fdef("backupDestinations", XmlManagedMsg.PrimitiveType.MANAGED, 13726983, true, false));
+    result.Add(new XmlManagedMsg.Fdef("overrideRestrictions", XmlManagedMsg.PrimitiveType.MANAGED, 9012243, false, false));
+    result.Add(new XmlManagedMsg.Fdef("snapshotOptions", XmlManagedMsg.PrimitiveType.MANAGED, 4260922, false, false));
+    result.Add(new XmlManagedMsg.Fdef("parentPlan", XmlManagedMsg.PrimitiveType.MANAGED, 6857459, false, false));
+    result.Add(new XmlManagedMsg.Fdef("additionalProperties", XmlManagedMsg.PrimitiveType.MANAGED, 8494266, false, false));
     return result;
   }
   /// <summary>

@@ -70,7 +70,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CreateServerPlanRPO", "PrireVio", (uint)2014678409);
+            return new XmlManagedMsg.Cdef("CreateServerPlanRPO", "PrireVio", 2014678409);
         }
 
         /// <summary>
@@ -178,11 +178,11 @@ namespace PrireVio
             {
                 case 5:
                     if (fieldId == 2194595)
-                        return new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.OBJECT, (uint)2194595, false, false);
+                        return new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.OBJECT, 2194595, false, false);
                     break;
                 case 7:
                     if (fieldId == 113137)
-                        return new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.OBJECT, (uint)113137, false, false);
+                        return new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.OBJECT, 113137, false, false);
                     break;
             }
             return null;
@@ -191,8 +191,8 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> MyFieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            MyFieldList.Add(new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.OBJECT, (uint)113137, false, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.OBJECT, (uint)2194595, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.OBJECT, 113137, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("databaseOptions", XmlManagedMsg.PrimitiveType.OBJECT, 2194595, false, false));
             return MyFieldList;
         }
 

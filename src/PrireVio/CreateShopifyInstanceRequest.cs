@@ -13,7 +13,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateShopifyInstanceRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateShopifyInstanceRequest : XmlManagedMsg.CSMessageBase
+    public class CreateShopifyInstanceRequest : CSMessageBase
     {
         /// <summary>
         /// Each flag records whether the matching property has been assigned. The property setter

@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateStoragePolicyForArchivePlanReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CreateStoragePolicyForArchivePlanReq : XmlManagedMsg.CSMessageBase
+    public class CreateStoragePolicyForArchivePlanReq : CSMessageBase
     {
         
         private System.Collections.Generic.List<CreateArchivePlanBackupDestination> copiesField;

@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateStoragePolicyForPlanReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CreateStoragePolicyForPlanReq : XmlManagedMsg.CSMessageBase
+    public class CreateStoragePolicyForPlanReq : CSMessageBase
     {
         
         private CreatePlanSnapshotOptions snapshotoptionsField;

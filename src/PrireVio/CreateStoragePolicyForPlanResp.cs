@@ -9,7 +9,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateStoragePolicyForPlanResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CreateStoragePolicyForPlanResp : XmlManagedMsg.CSMessageBase
+    public class CreateStoragePolicyForPlanResp : CSMessageBase
     {
         
         /// <summary>

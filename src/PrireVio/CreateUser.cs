@@ -484,55 +484,55 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 12733340)
                     {
-                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.MGString, 12733340u, false, false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.MGString, 12733340, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 6939252)
                     {
-                        return new XmlManagedMsg.Fdef("inviteUser", XmlManagedMsg.PrimitiveType.MGBool, 6939252u, false, false);
+                        return new XmlManagedMsg.Fdef("inviteUser", XmlManagedMsg.PrimitiveType.MGBool, 6939252, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 9026203)
                     {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.MGString, 9026203u, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.MGString, 9026203, false, false);
                     }
                     if (fieldId == 12555543)
                     {
-                        return new XmlManagedMsg.Fdef("externalProviderId", XmlManagedMsg.PrimitiveType.MGInt, 12555543u, false, false);
+                        return new XmlManagedMsg.Fdef("externalProviderId", XmlManagedMsg.PrimitiveType.MGInt, 12555543, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 3860966)
                     {
-                        return new XmlManagedMsg.Fdef("useSystemGeneratePassword", XmlManagedMsg.PrimitiveType.MGBool, 3860966u, false, false);
+                        return new XmlManagedMsg.Fdef("useSystemGeneratePassword", XmlManagedMsg.PrimitiveType.MGBool, 3860966, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MGString, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MGString, 3373707, false, false);
                     }
                     if (fieldId == 10959997)
                     {
-                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MGObject, 10959997u, false, false);
+                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MGObject, 10959997, false, false);
                     }
                     if (fieldId == 3443497)
                     {
-                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.MGObject, 3443497u, false, false);
+                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.MGObject, 3443497, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 5452218)
                     {
-                        return new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.MGString, 5452218u, false, false);
+                        return new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.MGString, 5452218, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 5139839)
                     {
-                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.MGObject, 5139839u, true, false);
+                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.MGObject, 5139839, true, false);
                     }
                     return null;
             }
@@ -546,16 +546,16 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.MGString, 9026203u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MGString, 3373707u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("externalProviderId", XmlManagedMsg.PrimitiveType.MGInt, 12555543u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.MGString, 5452218u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("useSystemGeneratePassword", XmlManagedMsg.PrimitiveType.MGBool, 3860966u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("inviteUser", XmlManagedMsg.PrimitiveType.MGBool, 6939252u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.MGString, 12733340u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.MGObject, 5139839u, true, false));
-            list.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MGObject, 10959997u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.MGObject, 3443497u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.MGString, 9026203, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.MGString, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("externalProviderId", XmlManagedMsg.PrimitiveType.MGInt, 12555543, false, false));
+            list.Add(new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.MGString, 5452218, false, false));
+            list.Add(new XmlManagedMsg.Fdef("useSystemGeneratePassword", XmlManagedMsg.PrimitiveType.MGBool, 3860966, false, false));
+            list.Add(new XmlManagedMsg.Fdef("inviteUser", XmlManagedMsg.PrimitiveType.MGBool, 6939252, false, false));
+            list.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.MGString, 12733340, false, false));
+            list.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.MGObject, 5139839, true, false));
+            list.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.MGObject, 10959997, false, false));
+            list.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.MGObject, 3443497, false, false));
             return list;
         }
 

@@ -149,7 +149,7 @@ namespace PrireVio
 						case 10915336:
 							// The true argument marks users as a repeated field of class type, and
 							// getAllFields passes the same value.
-							return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.cclass, 10915336u, true, false);
+							return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.cclass, 10915336, true, false);
 					}
 					break;
 			}
@@ -162,7 +162,7 @@ namespace PrireVio
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.cclass, 10915336u, true, false));
+			list.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.cclass, 10915336, true, false));
 			return list;
 		}
         /// <summary>

@@ -15,7 +15,7 @@ namespace PrireVio
     [XmlRootAttribute("CVModels_CreateVMGroupResp", Namespace = "", IsNullable = false)]
     [DataContract()]
     [Serializable]
-    public class CreateVMGroupResp : PrireVio.CSMessageBase
+    public class CreateVMGroupResp : CSMessageBase
     {
         private int subclientIdField;
 

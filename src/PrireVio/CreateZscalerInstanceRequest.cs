@@ -11,7 +11,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateZscalerInstanceRequest", Namespace="", IsNullable=false)]
     [Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CreateZscalerInstanceRequest : XmlManagedMsg.CSMessageBase
+    public class CreateZscalerInstanceRequest : CSMessageBase
     {
         private string hostNameField;
 

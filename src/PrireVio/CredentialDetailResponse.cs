@@ -12,7 +12,7 @@ namespace PrireVio
     [System.Serializable]
 	[DataContract]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CredentialDetailResponse", Namespace="", IsNullable=false)]
-    public class CredentialDetailResponse : XmlManagedMsg.CSMessageBase
+    public class CredentialDetailResponse : CSMessageBase
     {
         
         private int idField;
@@ -119,7 +119,7 @@ namespace PrireVio
 						case 5:
 							if (fieldId == 3355)
 							{
-								return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, (uint)3355, false, false);
+								return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, 3355, false, false);
 							}
 							break;			
 					}
@@ -129,7 +129,7 @@ namespace PrireVio
 				public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 				{
 					System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-					allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, (uint)3355, false, false));
+					allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, 3355, false, false));
 					return allFields;
 				}
 

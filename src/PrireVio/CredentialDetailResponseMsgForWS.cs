@@ -10,7 +10,7 @@ namespace PrireVio {
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("TorlaTia_CredentialDetailResponseMsgForWS", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CredentialDetailResponseMsgForWS : global::XmlManagedMsg.CSMessageBase {
+    public class CredentialDetailResponseMsgForWS : global::CSMessageBase {
         
         /// <summary>
         /// Backing fields for every property. Each one has a matching public "...FieldSpecified"

@@ -1256,7 +1256,7 @@ namespace PrireVio
         /// </summary>
         public override Cdef getClassDef()
         {
-			return new XmlManagedMsg.Cdef("CredentialDetailSuccessResponseMsgForWS", "PrireVio", 2020681504U);
+			return new XmlManagedMsg.Cdef("CredentialDetailSuccessResponseMsgForWS", "PrireVio", 2020681504);
         }
         
         /// <summary>
@@ -2110,36 +2110,36 @@ namespace PrireVio
 							// The id is repeated here as an unsigned literal and must equal the
 							// case label. T_BOOL must agree with the System.Boolean property type,
 							// or the layer will mistype the value.
-							return new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.T_BOOL, 10026910U, false, false);
+							return new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.T_BOOL, 10026910, false, false);
 						case 14216260: //serviceToken
-							return new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.T_STRING, 14216260U, false, false);
+							return new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.T_STRING, 14216260, false, false);
 						case 11276940: //databaseCredentialType
-							return new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.T_STRING, 11276940U, false, false);
+							return new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.T_STRING, 11276940, false, false);
 						case 10485540: //chapSecret
-							return new XmlManagedMsg.Fdef("chapSecret", XmlManagedMsg.PrimitiveType.T_STRING, 10485540U, false, false);
+							return new XmlManagedMsg.Fdef("chapSecret", XmlManagedMsg.PrimitiveType.T_STRING, 10485540, false, false);
 						case 789840: //configurationType
-							return new XmlManagedMsg.Fdef("configurationType", XmlManagedMsg.PrimitiveType.T_STRING, 789840U, false, false);
+							return new XmlManagedMsg.Fdef("configurationType", XmlManagedMsg.PrimitiveType.T_STRING, 789840, false, false);
 						case 12733340: //email
-							return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.T_STRING, 12733340U, false, false);
+							return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.T_STRING, 12733340, false, false);
 						case 1242490: //certificateP12
-							return new XmlManagedMsg.Fdef("certificateP12", XmlManagedMsg.PrimitiveType.T_STRING, 1242490U, false, false);
+							return new XmlManagedMsg.Fdef("certificateP12", XmlManagedMsg.PrimitiveType.T_STRING, 1242490, false, false);
 						case 6440330: //keyName
-							return new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.T_STRING, 6440330U, false, false);
+							return new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.T_STRING, 6440330, false, false);
 					}
 					break;
 				case 1:
 					switch (fieldId)
 					{
 						case 16750831: //tenancyOCID
-							return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.T_STRING, 16750831U, false, false);
+							return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.T_STRING, 16750831, false, false);
 						case 13758531: //xuser
-							return new XmlManagedMsg.Fdef("xuser", XmlManagedMsg.PrimitiveType.T_BOOL, 13758531U, false, false);
+							return new XmlManagedMsg.Fdef("xuser", XmlManagedMsg.PrimitiveType.T_BOOL, 13758531, false, false);
 						case 8143311: //apiEndpoint
-							return new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.T_STRING, 8143311U, false, false);
+							return new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.T_STRING, 8143311, false, false);
 						case 6242711: //certificate
-							return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.T_STRING, 6242711U, false, false);
+							return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.T_STRING, 6242711, false, false);
 						case 1929061: //tenantId
-							return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061U, false, false);
+							return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061, false, false);
 					}
 					break;
 				case 2:
@@ -2148,25 +2148,25 @@ namespace PrireVio
 						case 9046282: //MICred
 							// T_OBJECT marks a nested message. This is why getFieldValue never
 							// hands back null for these ids.
-							return new XmlManagedMsg.Fdef("MICred", XmlManagedMsg.PrimitiveType.T_OBJECT, 9046282U, false, false);
+							return new XmlManagedMsg.Fdef("MICred", XmlManagedMsg.PrimitiveType.T_OBJECT, 9046282, false, false);
 						case 4901582: //k8namespace
-							return new XmlManagedMsg.Fdef("k8namespace", XmlManagedMsg.PrimitiveType.T_STRING, 4901582U, false, false);
+							return new XmlManagedMsg.Fdef("k8namespace", XmlManagedMsg.PrimitiveType.T_STRING, 4901582, false, false);
 						case 5711442: //keyValue
-							return new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.T_STRING, 5711442U, false, false);
+							return new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.T_STRING, 5711442, false, false);
 						case 16574692: //fingerprint
-							return new XmlManagedMsg.Fdef("fingerprint", XmlManagedMsg.PrimitiveType.T_STRING, 16574692U, false, false);
+							return new XmlManagedMsg.Fdef("fingerprint", XmlManagedMsg.PrimitiveType.T_STRING, 16574692, false, false);
 						case 13641972: //tokenId
-							return new XmlManagedMsg.Fdef("tokenId", XmlManagedMsg.PrimitiveType.T_STRING, 13641972U, false, false);
+							return new XmlManagedMsg.Fdef("tokenId", XmlManagedMsg.PrimitiveType.T_STRING, 13641972, false, false);
 						case 1077052: //organizationUrl
-							return new XmlManagedMsg.Fdef("organizationUrl", XmlManagedMsg.PrimitiveType.T_STRING, 1077052U, false, false);
+							return new XmlManagedMsg.Fdef("organizationUrl", XmlManagedMsg.PrimitiveType.T_STRING, 1077052, false, false);
 						case 1662242: //useAdAuthentication
-							return new XmlManagedMsg.Fdef("useAdAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 1662242U, false, false);
+							return new XmlManagedMsg.Fdef("useAdAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 1662242, false, false);
 						case 2032672: //applicationSecret
-							return new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2032672U, false, false);
+							return new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2032672, false, false);
 						case 948812: //passwordlessAuthentication
-							return new XmlManagedMsg.Fdef("passwordlessAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 948812U, false, false);
+							return new XmlManagedMsg.Fdef("passwordlessAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 948812, false, false);
 						case 6609082: //objectId
-							return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.T_STRING, 6609082U, false, false);
+							return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.T_STRING, 6609082, false, false);
 					}
 					break;
 				case 3:
@@ -2175,149 +2175,149 @@ namespace PrireVio
 						case 10268693: //errorCode
 							// errorCode and id are the only T_INT fields. A type change on either
 							// property must also be made here and in getAllFields.
-							return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT, 10268693U, false, false);
+							return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT, 10268693, false, false);
 						case 9026203: //password
-							return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.T_STRING, 9026203U, false, false);
+							return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.T_STRING, 9026203, false, false);
 						case 12708443: //clientSecret
-							return new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.T_STRING, 12708443U, false, false);
+							return new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.T_STRING, 12708443, false, false);
 						case 11028623: //hdbuserstorekey
-							return new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.T_STRING, 11028623U, false, false);
+							return new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.T_STRING, 11028623, false, false);
 						case 12852403: //sslKey
-							return new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.T_STRING, 12852403U, false, false);
+							return new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.T_STRING, 12852403, false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId)
 					{
 						case 5678294: //accessKeyId
-							return new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.T_STRING, 5678294U, false, false);
+							return new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.T_STRING, 5678294, false, false);
 						case 4058934: //publicKey
-							return new XmlManagedMsg.Fdef("publicKey", XmlManagedMsg.PrimitiveType.T_STRING, 4058934U, false, false);
+							return new XmlManagedMsg.Fdef("publicKey", XmlManagedMsg.PrimitiveType.T_STRING, 4058934, false, false);
 						case 9142044: //appId
-							return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_STRING, 9142044U, false, false);
+							return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_STRING, 9142044, false, false);
 						case 6548554: //chapUsername
-							return new XmlManagedMsg.Fdef("chapUsername", XmlManagedMsg.PrimitiveType.T_STRING, 6548554U, false, false);
+							return new XmlManagedMsg.Fdef("chapUsername", XmlManagedMsg.PrimitiveType.T_STRING, 6548554, false, false);
 						case 1109584: //externalCredentialInfo
-							return new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.T_OBJECT, 1109584U, false, false);
+							return new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.T_OBJECT, 1109584, false, false);
 						case 10648034: //applicationCertificatePassword
-							return new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.T_STRING, 10648034U, false, false);
+							return new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.T_STRING, 10648034, false, false);
 						case 3348464: //authParamName
-							return new XmlManagedMsg.Fdef("authParamName", XmlManagedMsg.PrimitiveType.T_STRING, 3348464U, false, false);
+							return new XmlManagedMsg.Fdef("authParamName", XmlManagedMsg.PrimitiveType.T_STRING, 3348464, false, false);
 						case 10328664: //accountName
-							return new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.T_STRING, 10328664U, false, false);
+							return new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.T_STRING, 10328664, false, false);
 						case 9598784: //security
-							return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.T_OBJECT, 9598784U, false, false);
+							return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.T_OBJECT, 9598784, false, false);
 						case 5833614: //certificateThumbprint
-							return new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.T_STRING, 5833614U, false, false);
+							return new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.T_STRING, 5833614, false, false);
 						case 1768694: //userName
-							return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.T_STRING, 1768694U, false, false);
+							return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.T_STRING, 1768694, false, false);
 						case 2977244: //privateKey
-							return new XmlManagedMsg.Fdef("privateKey", XmlManagedMsg.PrimitiveType.T_STRING, 2977244U, false, false);
+							return new XmlManagedMsg.Fdef("privateKey", XmlManagedMsg.PrimitiveType.T_STRING, 2977244, false, false);
 					}
 					break;
 				case 5:
 					switch (fieldId)
 					{
 						case 3355: //id
-							return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.T_INT, 3355U, false, false);
+							return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.T_INT, 3355, false, false);
 						case 12262795: //secretAccessKey
-							return new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.T_STRING, 12262795U, false, false);
+							return new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.T_STRING, 12262795, false, false);
 						case 13997705: //consumerKey
-							return new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.T_STRING, 13997705U, false, false);
+							return new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.T_STRING, 13997705, false, false);
 						case 6530695: //isUseHdbStoreKey
-							return new XmlManagedMsg.Fdef("isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.T_BOOL, 6530695U, false, false);
+							return new XmlManagedMsg.Fdef("isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.T_BOOL, 6530695, false, false);
 					}
 					break;
 				case 6:
 					switch (fieldId)
 					{
 						case 9073546: //sslCa
-							return new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.T_STRING, 9073546U, false, false);
+							return new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.T_STRING, 9073546, false, false);
 						case 14443986: //privateKeysPassword
-							return new XmlManagedMsg.Fdef("privateKeysPassword", XmlManagedMsg.PrimitiveType.T_STRING, 14443986U, false, false);
+							return new XmlManagedMsg.Fdef("privateKeysPassword", XmlManagedMsg.PrimitiveType.T_STRING, 14443986, false, false);
 						case 12481966: //organizationId
-							return new XmlManagedMsg.Fdef("organizationId", XmlManagedMsg.PrimitiveType.T_STRING, 12481966U, false, false);
+							return new XmlManagedMsg.Fdef("organizationId", XmlManagedMsg.PrimitiveType.T_STRING, 12481966, false, false);
 						case 1054726: //sslCAFile
-							return new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.T_STRING, 1054726U, false, false);
+							return new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.T_STRING, 1054726, false, false);
 						case 1768506: //userOCID
-							return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.T_STRING, 1768506U, false, false);
+							return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.T_STRING, 1768506, false, false);
 						case 13986786: //userAccount
-							return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.T_STRING, 13986786U, false, false);
+							return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.T_STRING, 13986786, false, false);
 						case 11137556: //projectId
-							return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.T_STRING, 11137556U, false, false);
+							return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.T_STRING, 11137556, false, false);
 						case 6472866: //vendorType
-							return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.T_STRING, 6472866U, false, false);
+							return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.T_STRING, 6472866, false, false);
 						case 3507196: //description
-							return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.T_STRING, 3507196U, false, false);
+							return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.T_STRING, 3507196, false, false);
 						case 6212866: //authType
-							return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.T_STRING, 6212866U, false, false);
+							return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.T_STRING, 6212866, false, false);
 						case 2438726: //clientId
-							return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_STRING, 2438726U, false, false);
+							return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_STRING, 2438726, false, false);
 						case 11511366: //externalId
-							return new XmlManagedMsg.Fdef("externalId", XmlManagedMsg.PrimitiveType.T_STRING, 11511366U, false, false);
+							return new XmlManagedMsg.Fdef("externalId", XmlManagedMsg.PrimitiveType.T_STRING, 11511366, false, false);
 						case 5395896: //serviceAccount
-							return new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.T_STRING, 5395896U, false, false);
+							return new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.T_STRING, 5395896, false, false);
 					}
 					break;
 				case 7:
 					switch (fieldId)
 					{
 						case 3050537: //dbName
-							return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.T_STRING, 3050537U, false, false);
+							return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.T_STRING, 3050537, false, false);
 						case 1123847: //roleArn
-							return new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.T_STRING, 1123847U, false, false);
+							return new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.T_STRING, 1123847, false, false);
 						case 12850777: //caCertificate
-							return new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.T_STRING, 12850777U, false, false);
+							return new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.T_STRING, 12850777, false, false);
 						case 10530567: //accountType
-							return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.T_STRING, 10530567U, false, false);
+							return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.T_STRING, 10530567, false, false);
 						case 3550367: //authParamType
-							return new XmlManagedMsg.Fdef("authParamType", XmlManagedMsg.PrimitiveType.T_STRING, 3550367U, false, false);
+							return new XmlManagedMsg.Fdef("authParamType", XmlManagedMsg.PrimitiveType.T_STRING, 3550367, false, false);
 						case 14275317: //accessToken
-							return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.T_STRING, 14275317U, false, false);
+							return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.T_STRING, 14275317, false, false);
 						case 5883497: //arraySecret
-							return new XmlManagedMsg.Fdef("arraySecret", XmlManagedMsg.PrimitiveType.T_STRING, 5883497U, false, false);
+							return new XmlManagedMsg.Fdef("arraySecret", XmlManagedMsg.PrimitiveType.T_STRING, 5883497, false, false);
 						case 14400367: //sslPEMKeyFile
-							return new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.T_STRING, 14400367U, false, false);
+							return new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.T_STRING, 14400367, false, false);
 						case 3373707: //name
-							return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.T_STRING, 3373707U, false, false);
+							return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.T_STRING, 3373707, false, false);
 						case 12057227: //applicationId
-							return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_STRING, 12057227U, false, false);
+							return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_STRING, 12057227, false, false);
 						case 3253207: //sslClientCertFile
-							return new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.T_STRING, 3253207U, false, false);
+							return new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.T_STRING, 3253207, false, false);
 						case 12053727: //errorMessage
-							return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727U, false, false);
+							return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727, false, false);
 						case 10672857: //restAPIKey
-							return new XmlManagedMsg.Fdef("restAPIKey", XmlManagedMsg.PrimitiveType.T_STRING, 10672857U, false, false);
+							return new XmlManagedMsg.Fdef("restAPIKey", XmlManagedMsg.PrimitiveType.T_STRING, 10672857, false, false);
 					}
 					break;
 				case 8:
 					switch (fieldId)
 					{
 						case 16209658: //autoLogin
-							return new XmlManagedMsg.Fdef("autoLogin", XmlManagedMsg.PrimitiveType.T_BOOL, 16209658U, false, false);
+							return new XmlManagedMsg.Fdef("autoLogin", XmlManagedMsg.PrimitiveType.T_BOOL, 16209658, false, false);
 						case 16580278: //accountIdentifier
-							return new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.T_STRING, 16580278U, false, false);
+							return new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.T_STRING, 16580278, false, false);
 						case 1535558: //consumerSecret
-							return new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.T_STRING, 1535558U, false, false);
+							return new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.T_STRING, 1535558, false, false);
 						case 1873278: //endpoints
-							return new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.T_OBJECT, 1873278U, false, false);
+							return new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.T_OBJECT, 1873278, false, false);
 						case 807648: //serviceName
-							return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.T_STRING, 807648U, false, false);
+							return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.T_STRING, 807648, false, false);
 					}
 					break;
 				case 9:
 					switch (fieldId)
 					{
 						case 2800389: //useSSL
-							return new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.T_BOOL, 2800389U, false, false);
+							return new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.T_BOOL, 2800389, false, false);
 						case 2705269: //sharedSecret
-							return new XmlManagedMsg.Fdef("sharedSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2705269U, false, false);
+							return new XmlManagedMsg.Fdef("sharedSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2705269, false, false);
 						case 10865659: //applicationName
-							return new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.T_STRING, 10865659U, false, false);
+							return new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.T_STRING, 10865659, false, false);
 						case 14758419: //environment
-							return new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.T_STRING, 14758419U, false, false);
+							return new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.T_STRING, 14758419, false, false);
 						case 12733239: //sshKey
-							return new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.T_STRING, 12733239U, false, false);
+							return new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.T_STRING, 12733239, false, false);
 					}
 					break;
 			}
@@ -2332,88 +2332,88 @@ namespace PrireVio
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> l = new System.Collections.Generic.List<Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.T_STRING, 9073546U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.T_STRING, 5678294U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("k8namespace", XmlManagedMsg.PrimitiveType.T_STRING, 4901582U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.T_STRING, 5711442U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.T_BOOL, 10026910U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.T_STRING, 3050537U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT, 10268693U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("publicKey", XmlManagedMsg.PrimitiveType.T_STRING, 4058934U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("autoLogin", XmlManagedMsg.PrimitiveType.T_BOOL, 16209658U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("privateKeysPassword", XmlManagedMsg.PrimitiveType.T_STRING, 14443986U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.T_STRING, 16750831U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("organizationId", XmlManagedMsg.PrimitiveType.T_STRING, 12481966U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("xuser", XmlManagedMsg.PrimitiveType.T_BOOL, 13758531U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.T_STRING, 9026203U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.T_STRING, 1123847U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.T_STRING, 1054726U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_STRING, 9142044U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("fingerprint", XmlManagedMsg.PrimitiveType.T_STRING, 16574692U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.T_STRING, 12708443U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.T_INT, 3355U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.T_STRING, 14216260U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.T_STRING, 12850777U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.T_STRING, 1768506U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.T_STRING, 11276940U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("tokenId", XmlManagedMsg.PrimitiveType.T_STRING, 13641972U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.T_STRING, 11028623U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.T_STRING, 10530567U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("authParamType", XmlManagedMsg.PrimitiveType.T_STRING, 3550367U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("chapUsername", XmlManagedMsg.PrimitiveType.T_STRING, 6548554U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.T_STRING, 14275317U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("organizationUrl", XmlManagedMsg.PrimitiveType.T_STRING, 1077052U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.T_BOOL, 2800389U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.T_STRING, 12262795U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("arraySecret", XmlManagedMsg.PrimitiveType.T_STRING, 5883497U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.T_STRING, 8143311U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.T_STRING, 14400367U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.T_STRING, 13986786U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.T_STRING, 3373707U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("useAdAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 1662242U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("chapSecret", XmlManagedMsg.PrimitiveType.T_STRING, 10485540U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_STRING, 12057227U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.T_STRING, 11137556U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2032672U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.T_STRING, 10648034U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.T_STRING, 6472866U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("passwordlessAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 948812U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("authParamName", XmlManagedMsg.PrimitiveType.T_STRING, 3348464U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.T_STRING, 10328664U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.T_STRING, 6242711U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.T_STRING, 3507196U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.T_STRING, 16580278U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.T_STRING, 1535558U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.T_STRING, 5833614U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.T_STRING, 6212866U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sharedSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2705269U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.T_STRING, 13997705U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("configurationType", XmlManagedMsg.PrimitiveType.T_STRING, 789840U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.T_STRING, 12733340U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.T_STRING, 6609082U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.T_STRING, 10865659U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_STRING, 2438726U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.T_BOOL, 6530695U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.T_STRING, 3253207U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("certificateP12", XmlManagedMsg.PrimitiveType.T_STRING, 1242490U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.T_STRING, 6440330U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("externalId", XmlManagedMsg.PrimitiveType.T_STRING, 11511366U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.T_STRING, 5395896U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.T_STRING, 807648U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.T_STRING, 1768694U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("privateKey", XmlManagedMsg.PrimitiveType.T_STRING, 2977244U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.T_STRING, 14758419U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.T_STRING, 12733239U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.T_STRING, 12852403U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("restAPIKey", XmlManagedMsg.PrimitiveType.T_STRING, 10672857U, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.T_STRING, 9073546, false, false));
+			l.Add(new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.T_STRING, 5678294, false, false));
+			l.Add(new XmlManagedMsg.Fdef("k8namespace", XmlManagedMsg.PrimitiveType.T_STRING, 4901582, false, false));
+			l.Add(new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.T_STRING, 5711442, false, false));
+			l.Add(new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.T_BOOL, 10026910, false, false));
+			l.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.T_STRING, 3050537, false, false));
+			l.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT, 10268693, false, false));
+			l.Add(new XmlManagedMsg.Fdef("publicKey", XmlManagedMsg.PrimitiveType.T_STRING, 4058934, false, false));
+			l.Add(new XmlManagedMsg.Fdef("autoLogin", XmlManagedMsg.PrimitiveType.T_BOOL, 16209658, false, false));
+			l.Add(new XmlManagedMsg.Fdef("privateKeysPassword", XmlManagedMsg.PrimitiveType.T_STRING, 14443986, false, false));
+			l.Add(new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.T_STRING, 16750831, false, false));
+			l.Add(new XmlManagedMsg.Fdef("organizationId", XmlManagedMsg.PrimitiveType.T_STRING, 12481966, false, false));
+			l.Add(new XmlManagedMsg.Fdef("xuser", XmlManagedMsg.PrimitiveType.T_BOOL, 13758531, false, false));
+			l.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.T_STRING, 9026203, false, false));
+			l.Add(new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.T_STRING, 1123847, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.T_STRING, 1054726, false, false));
+			l.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_STRING, 9142044, false, false));
+			l.Add(new XmlManagedMsg.Fdef("fingerprint", XmlManagedMsg.PrimitiveType.T_STRING, 16574692, false, false));
+			l.Add(new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.T_STRING, 12708443, false, false));
+			l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.T_INT, 3355, false, false));
+			l.Add(new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.T_STRING, 14216260, false, false));
+			l.Add(new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.T_STRING, 12850777, false, false));
+			l.Add(new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.T_STRING, 1768506, false, false));
+			l.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.T_STRING, 11276940, false, false));
+			l.Add(new XmlManagedMsg.Fdef("tokenId", XmlManagedMsg.PrimitiveType.T_STRING, 13641972, false, false));
+			l.Add(new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.T_STRING, 11028623, false, false));
+			l.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.T_STRING, 10530567, false, false));
+			l.Add(new XmlManagedMsg.Fdef("authParamType", XmlManagedMsg.PrimitiveType.T_STRING, 3550367, false, false));
+			l.Add(new XmlManagedMsg.Fdef("chapUsername", XmlManagedMsg.PrimitiveType.T_STRING, 6548554, false, false));
+			l.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.T_STRING, 14275317, false, false));
+			l.Add(new XmlManagedMsg.Fdef("organizationUrl", XmlManagedMsg.PrimitiveType.T_STRING, 1077052, false, false));
+			l.Add(new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.T_BOOL, 2800389, false, false));
+			l.Add(new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.T_STRING, 12262795, false, false));
+			l.Add(new XmlManagedMsg.Fdef("arraySecret", XmlManagedMsg.PrimitiveType.T_STRING, 5883497, false, false));
+			l.Add(new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.T_STRING, 8143311, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.T_STRING, 14400367, false, false));
+			l.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.T_STRING, 13986786, false, false));
+			l.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.T_STRING, 3373707, false, false));
+			l.Add(new XmlManagedMsg.Fdef("useAdAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 1662242, false, false));
+			l.Add(new XmlManagedMsg.Fdef("chapSecret", XmlManagedMsg.PrimitiveType.T_STRING, 10485540, false, false));
+			l.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.T_STRING, 12057227, false, false));
+			l.Add(new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.T_STRING, 11137556, false, false));
+			l.Add(new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2032672, false, false));
+			l.Add(new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.T_STRING, 10648034, false, false));
+			l.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.T_STRING, 6472866, false, false));
+			l.Add(new XmlManagedMsg.Fdef("passwordlessAuthentication", XmlManagedMsg.PrimitiveType.T_BOOL, 948812, false, false));
+			l.Add(new XmlManagedMsg.Fdef("authParamName", XmlManagedMsg.PrimitiveType.T_STRING, 3348464, false, false));
+			l.Add(new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.T_STRING, 10328664, false, false));
+			l.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.T_STRING, 6242711, false, false));
+			l.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.T_STRING, 3507196, false, false));
+			l.Add(new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.T_STRING, 16580278, false, false));
+			l.Add(new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.T_STRING, 1535558, false, false));
+			l.Add(new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.T_STRING, 5833614, false, false));
+			l.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.T_STRING, 6212866, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sharedSecret", XmlManagedMsg.PrimitiveType.T_STRING, 2705269, false, false));
+			l.Add(new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.T_STRING, 13997705, false, false));
+			l.Add(new XmlManagedMsg.Fdef("configurationType", XmlManagedMsg.PrimitiveType.T_STRING, 789840, false, false));
+			l.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.T_STRING, 12733340, false, false));
+			l.Add(new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.T_STRING, 6609082, false, false));
+			l.Add(new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.T_STRING, 10865659, false, false));
+			l.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.T_STRING, 2438726, false, false));
+			l.Add(new XmlManagedMsg.Fdef("isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.T_BOOL, 6530695, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.T_STRING, 3253207, false, false));
+			l.Add(new XmlManagedMsg.Fdef("certificateP12", XmlManagedMsg.PrimitiveType.T_STRING, 1242490, false, false));
+			l.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.T_STRING, 6440330, false, false));
+			l.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727, false, false));
+			l.Add(new XmlManagedMsg.Fdef("externalId", XmlManagedMsg.PrimitiveType.T_STRING, 11511366, false, false));
+			l.Add(new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.T_STRING, 5395896, false, false));
+			l.Add(new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.T_STRING, 807648, false, false));
+			l.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.T_STRING, 1768694, false, false));
+			l.Add(new XmlManagedMsg.Fdef("privateKey", XmlManagedMsg.PrimitiveType.T_STRING, 2977244, false, false));
+			l.Add(new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.T_STRING, 14758419, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.T_STRING, 12733239, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.T_STRING, 12852403, false, false));
+			l.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061, false, false));
+			l.Add(new XmlManagedMsg.Fdef("restAPIKey", XmlManagedMsg.PrimitiveType.T_STRING, 10672857, false, false));
 			// The object-valued fields are appended after all scalars. Code that expects every
 			// T_OBJECT entry to follow the primitives relies on this position.
-			l.Add(new XmlManagedMsg.Fdef("MICred", XmlManagedMsg.PrimitiveType.T_OBJECT, 9046282U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.T_OBJECT, 1109584U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.T_OBJECT, 9598784U, false, false));
-			l.Add(new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.T_OBJECT, 1873278U, false, false));
+			l.Add(new XmlManagedMsg.Fdef("MICred", XmlManagedMsg.PrimitiveType.T_OBJECT, 9046282, false, false));
+			l.Add(new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.T_OBJECT, 1109584, false, false));
+			l.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.T_OBJECT, 9598784, false, false));
+			l.Add(new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.T_OBJECT, 1873278, false, false));
 			return l;
 		}
         

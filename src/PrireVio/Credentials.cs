@@ -174,9 +174,9 @@ namespace PrireVio
             {
                 // The two false flags are the same for both fields here and in getAllFields; keep
                 // the two in step.
-                case 0:  if (fieldId == 12653070) return new XmlManagedMsg.Fdef("destinationCredentials", XmlManagedMsg.PrimitiveType.Complex, 12653070U, false, false);
+                case 0:  if (fieldId == 12653070) return new XmlManagedMsg.Fdef("destinationCredentials", XmlManagedMsg.PrimitiveType.Complex, 12653070, false, false);
                 break;
-                case 9:  if (fieldId == 16634849) return new XmlManagedMsg.Fdef("sourceCredentials", XmlManagedMsg.PrimitiveType.Complex, 16634849U, false, false);
+                case 9:  if (fieldId == 16634849) return new XmlManagedMsg.Fdef("sourceCredentials", XmlManagedMsg.PrimitiveType.Complex, 16634849, false, false);
                 break;
                 default:
                 break;
@@ -190,8 +190,8 @@ namespace PrireVio
             // Builds a new list on every call, so callers may change it without touching the
             // class.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("sourceCredentials", XmlManagedMsg.PrimitiveType.Complex, 16634849U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("destinationCredentials", XmlManagedMsg.PrimitiveType.Complex, 12653070U, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("sourceCredentials", XmlManagedMsg.PrimitiveType.Complex, 16634849, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("destinationCredentials", XmlManagedMsg.PrimitiveType.Complex, 12653070, false, false));
             return allFieldsDef;
         }
 

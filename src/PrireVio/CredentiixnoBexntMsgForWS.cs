@@ -2953,182 +2953,182 @@ public  class CredentiixnoBexntMsgForWS : CSMessageBase {
       {
         case 0:
           if (fieldId == 10026910)
-            return new XmlManagedMsg.Fdef( "useSSHKey", XmlManagedMsg.PrimitiveType.CMbool, 10026910U, false, false); 
+            return new XmlManagedMsg.Fdef( "useSSHKey", XmlManagedMsg.PrimitiveType.CMbool, 10026910, false, false); 
           if (fieldId == 14216260)
-            return new XmlManagedMsg.Fdef( "serviceToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14216260U, false, false); 
+            return new XmlManagedMsg.Fdef( "serviceToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14216260, false, false); 
           if (fieldId == 11276940)
-            return new XmlManagedMsg.Fdef( "databaseCredentialType", XmlManagedMsg.PrimitiveType.CMstd__string, 11276940U, false, false); 
+            return new XmlManagedMsg.Fdef( "databaseCredentialType", XmlManagedMsg.PrimitiveType.CMstd__string, 11276940, false, false); 
           if (fieldId == 10485540)
-            return new XmlManagedMsg.Fdef( "chapSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 10485540U, false, false); 
+            return new XmlManagedMsg.Fdef( "chapSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 10485540, false, false); 
           if (fieldId == 789840)
-            return new XmlManagedMsg.Fdef( "configurationType", XmlManagedMsg.PrimitiveType.CMstd__string, 789840U, false, false); 
+            return new XmlManagedMsg.Fdef( "configurationType", XmlManagedMsg.PrimitiveType.CMstd__string, 789840, false, false); 
           if (fieldId == 1242490)
-            return new XmlManagedMsg.Fdef( "certificateP12", XmlManagedMsg.PrimitiveType.CMstd__string, 1242490U, false, false); 
+            return new XmlManagedMsg.Fdef( "certificateP12", XmlManagedMsg.PrimitiveType.CMstd__string, 1242490, false, false); 
           if (fieldId == 6440330)
-            return new XmlManagedMsg.Fdef( "keyName", XmlManagedMsg.PrimitiveType.CMstd__string, 6440330U, false, false); 
+            return new XmlManagedMsg.Fdef( "keyName", XmlManagedMsg.PrimitiveType.CMstd__string, 6440330, false, false); 
     // An id that is unknown within its bucket yields null, so callers must check for null before
     // using the result.
     return null;                     
 
         case 1:
           if (fieldId == 16750831)
-            return new XmlManagedMsg.Fdef( "tenancyOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 16750831U, false, false); 
+            return new XmlManagedMsg.Fdef( "tenancyOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 16750831, false, false); 
           if (fieldId == 13758531)
-            return new XmlManagedMsg.Fdef( "xuser", XmlManagedMsg.PrimitiveType.CMbool, 13758531U, false, false); 
+            return new XmlManagedMsg.Fdef( "xuser", XmlManagedMsg.PrimitiveType.CMbool, 13758531, false, false); 
           if (fieldId == 8143311)
-            return new XmlManagedMsg.Fdef( "apiEndpoint", XmlManagedMsg.PrimitiveType.CMstd__string, 8143311U, false, false); 
+            return new XmlManagedMsg.Fdef( "apiEndpoint", XmlManagedMsg.PrimitiveType.CMstd__string, 8143311, false, false); 
           if (fieldId == 6242711)
-            return new XmlManagedMsg.Fdef( "certificate", XmlManagedMsg.PrimitiveType.CMstd__string, 6242711U, false, false); 
+            return new XmlManagedMsg.Fdef( "certificate", XmlManagedMsg.PrimitiveType.CMstd__string, 6242711, false, false); 
           if (fieldId == 1929061)
-            return new XmlManagedMsg.Fdef( "tenantId", XmlManagedMsg.PrimitiveType.CMstd__string, 1929061U, false, false); 
+            return new XmlManagedMsg.Fdef( "tenantId", XmlManagedMsg.PrimitiveType.CMstd__string, 1929061, false, false); 
     return null;                     
 
         case 2:
           // MICred is the one object-typed field in this bucket. It is described as CMobject, not
           // CMstd__string, which matches its XmlElement rather than XmlAttribute mapping.
           if (fieldId == 9046282)
-            return new XmlManagedMsg.Fdef( "MICred", XmlManagedMsg.PrimitiveType.CMobject, 9046282U, false, false); 
+            return new XmlManagedMsg.Fdef( "MICred", XmlManagedMsg.PrimitiveType.CMobject, 9046282, false, false); 
           if (fieldId == 4901582)
-            return new XmlManagedMsg.Fdef( "k8namespace", XmlManagedMsg.PrimitiveType.CMstd__string, 4901582U, false, false); 
+            return new XmlManagedMsg.Fdef( "k8namespace", XmlManagedMsg.PrimitiveType.CMstd__string, 4901582, false, false); 
           if (fieldId == 5711442)
-            return new XmlManagedMsg.Fdef( "keyValue", XmlManagedMsg.PrimitiveType.CMstd__string, 5711442U, false, false); 
+            return new XmlManagedMsg.Fdef( "keyValue", XmlManagedMsg.PrimitiveType.CMstd__string, 5711442, false, false); 
           if (fieldId == 16574692)
-            return new XmlManagedMsg.Fdef( "fingerprint", XmlManagedMsg.PrimitiveType.CMstd__string, 16574692U, false, false); 
+            return new XmlManagedMsg.Fdef( "fingerprint", XmlManagedMsg.PrimitiveType.CMstd__string, 16574692, false, false); 
           if (fieldId == 13641972)
-            return new XmlManagedMsg.Fdef( "tokenId", XmlManagedMsg.PrimitiveType.CMstd__string, 13641972U, false, false); 
+            return new XmlManagedMsg.Fdef( "tokenId", XmlManagedMsg.PrimitiveType.CMstd__string, 13641972, false, false); 
           if (fieldId == 1077052)
-            return new XmlManagedMsg.Fdef( "organizationUrl", XmlManagedMsg.PrimitiveType.CMstd__string, 1077052U, false, false); 
+            return new XmlManagedMsg.Fdef( "organizationUrl", XmlManagedMsg.PrimitiveType.CMstd__string, 1077052, false, false); 
           if (fieldId == 1662242)
-            return new XmlManagedMsg.Fdef( "useAdAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 1662242U, false, false); 
+            return new XmlManagedMsg.Fdef( "useAdAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 1662242, false, false); 
           if (fieldId == 2032672)
-            return new XmlManagedMsg.Fdef( "applicationSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2032672U, false, false); 
+            return new XmlManagedMsg.Fdef( "applicationSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2032672, false, false); 
           if (fieldId == 948812)
-            return new XmlManagedMsg.Fdef( "passwordlessAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 948812U, false, false); 
+            return new XmlManagedMsg.Fdef( "passwordlessAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 948812, false, false); 
           if (fieldId == 6609082)
-            return new XmlManagedMsg.Fdef( "objectId", XmlManagedMsg.PrimitiveType.CMstd__string, 6609082U, false, false); 
+            return new XmlManagedMsg.Fdef( "objectId", XmlManagedMsg.PrimitiveType.CMstd__string, 6609082, false, false); 
     return null;                     
 
         case 3:
           if (fieldId == 9026203)
-            return new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.CMstd__string, 9026203U, false, false); 
+            return new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.CMstd__string, 9026203, false, false); 
           if (fieldId == 12708443)
-            return new XmlManagedMsg.Fdef( "clientSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 12708443U, false, false); 
+            return new XmlManagedMsg.Fdef( "clientSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 12708443, false, false); 
           if (fieldId == 11028623)
-            return new XmlManagedMsg.Fdef( "hdbuserstorekey", XmlManagedMsg.PrimitiveType.CMstd__string, 11028623U, false, false); 
+            return new XmlManagedMsg.Fdef( "hdbuserstorekey", XmlManagedMsg.PrimitiveType.CMstd__string, 11028623, false, false); 
           if (fieldId == 12852403)
-            return new XmlManagedMsg.Fdef( "sslKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12852403U, false, false); 
+            return new XmlManagedMsg.Fdef( "sslKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12852403, false, false); 
     return null;                     
 
         case 4:
           if (fieldId == 5678294)
-            return new XmlManagedMsg.Fdef( "accessKeyId", XmlManagedMsg.PrimitiveType.CMstd__string, 5678294U, false, false); 
+            return new XmlManagedMsg.Fdef( "accessKeyId", XmlManagedMsg.PrimitiveType.CMstd__string, 5678294, false, false); 
           if (fieldId == 4058934)
-            return new XmlManagedMsg.Fdef( "publicKey", XmlManagedMsg.PrimitiveType.CMstd__string, 4058934U, false, false); 
+            return new XmlManagedMsg.Fdef( "publicKey", XmlManagedMsg.PrimitiveType.CMstd__string, 4058934, false, false); 
           if (fieldId == 9142044)
-            return new XmlManagedMsg.Fdef( "appId", XmlManagedMsg.PrimitiveType.CMstd__string, 9142044U, false, false); 
+            return new XmlManagedMsg.Fdef( "appId", XmlManagedMsg.PrimitiveType.CMstd__string, 9142044, false, false); 
           if (fieldId == 6548554)
-            return new XmlManagedMsg.Fdef( "chapUsername", XmlManagedMsg.PrimitiveType.CMstd__string, 6548554U, false, false); 
+            return new XmlManagedMsg.Fdef( "chapUsername", XmlManagedMsg.PrimitiveType.CMstd__string, 6548554, false, false); 
           if (fieldId == 10648034)
-            return new XmlManagedMsg.Fdef( "applicationCertificatePassword", XmlManagedMsg.PrimitiveType.CMstd__string, 10648034U, false, false); 
+            return new XmlManagedMsg.Fdef( "applicationCertificatePassword", XmlManagedMsg.PrimitiveType.CMstd__string, 10648034, false, false); 
           if (fieldId == 3348464)
-            return new XmlManagedMsg.Fdef( "authParamName", XmlManagedMsg.PrimitiveType.CMstd__string, 3348464U, false, false); 
+            return new XmlManagedMsg.Fdef( "authParamName", XmlManagedMsg.PrimitiveType.CMstd__string, 3348464, false, false); 
           if (fieldId == 10328664)
-            return new XmlManagedMsg.Fdef( "accountName", XmlManagedMsg.PrimitiveType.CMstd__string, 10328664U, false, false); 
+            return new XmlManagedMsg.Fdef( "accountName", XmlManagedMsg.PrimitiveType.CMstd__string, 10328664, false, false); 
           if (fieldId == 5833614)
-            return new XmlManagedMsg.Fdef( "certificateThumbprint", XmlManagedMsg.PrimitiveType.CMstd__string, 5833614U, false, false); 
+            return new XmlManagedMsg.Fdef( "certificateThumbprint", XmlManagedMsg.PrimitiveType.CMstd__string, 5833614, false, false); 
           if (fieldId == 1768694)
-            return new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.CMstd__string, 1768694U, false, false); 
+            return new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.CMstd__string, 1768694, false, false); 
           if (fieldId == 2977244)
-            return new XmlManagedMsg.Fdef( "privateKey", XmlManagedMsg.PrimitiveType.CMstd__string, 2977244U, false, false); 
+            return new XmlManagedMsg.Fdef( "privateKey", XmlManagedMsg.PrimitiveType.CMstd__string, 2977244, false, false); 
     return null;                     
 
         case 5:
           if (fieldId == 12262795)
-            return new XmlManagedMsg.Fdef( "secretAccessKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12262795U, false, false); 
+            return new XmlManagedMsg.Fdef( "secretAccessKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12262795, false, false); 
           if (fieldId == 13997705)
-            return new XmlManagedMsg.Fdef( "consumerKey", XmlManagedMsg.PrimitiveType.CMstd__string, 13997705U, false, false); 
+            return new XmlManagedMsg.Fdef( "consumerKey", XmlManagedMsg.PrimitiveType.CMstd__string, 13997705, false, false); 
           if (fieldId == 6530695)
-            return new XmlManagedMsg.Fdef( "isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.CMbool, 6530695U, false, false); 
+            return new XmlManagedMsg.Fdef( "isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.CMbool, 6530695, false, false); 
     return null;                     
 
         case 6:
           if (fieldId == 9073546)
-            return new XmlManagedMsg.Fdef( "sslCa", XmlManagedMsg.PrimitiveType.CMstd__string, 9073546U, false, false); 
+            return new XmlManagedMsg.Fdef( "sslCa", XmlManagedMsg.PrimitiveType.CMstd__string, 9073546, false, false); 
           if (fieldId == 14443986)
-            return new XmlManagedMsg.Fdef( "privateKeysPassword", XmlManagedMsg.PrimitiveType.CMstd__string, 14443986U, false, false); 
+            return new XmlManagedMsg.Fdef( "privateKeysPassword", XmlManagedMsg.PrimitiveType.CMstd__string, 14443986, false, false); 
           if (fieldId == 12481966)
-            return new XmlManagedMsg.Fdef( "organizationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12481966U, false, false); 
+            return new XmlManagedMsg.Fdef( "organizationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12481966, false, false); 
           if (fieldId == 1054726)
-            return new XmlManagedMsg.Fdef( "sslCAFile", XmlManagedMsg.PrimitiveType.CMstd__string, 1054726U, false, false); 
+            return new XmlManagedMsg.Fdef( "sslCAFile", XmlManagedMsg.PrimitiveType.CMstd__string, 1054726, false, false); 
           if (fieldId == 1768506)
-            return new XmlManagedMsg.Fdef( "userOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 1768506U, false, false); 
+            return new XmlManagedMsg.Fdef( "userOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 1768506, false, false); 
           if (fieldId == 13986786)
-            return new XmlManagedMsg.Fdef( "userAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 13986786U, false, false); 
+            return new XmlManagedMsg.Fdef( "userAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 13986786, false, false); 
           if (fieldId == 11137556)
-            return new XmlManagedMsg.Fdef( "projectId", XmlManagedMsg.PrimitiveType.CMstd__string, 11137556U, false, false); 
+            return new XmlManagedMsg.Fdef( "projectId", XmlManagedMsg.PrimitiveType.CMstd__string, 11137556, false, false); 
           if (fieldId == 6472866)
-            return new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsg.PrimitiveType.CMstd__string, 6472866U, false, false); 
+            return new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsg.PrimitiveType.CMstd__string, 6472866, false, false); 
           if (fieldId == 6212866)
-            return new XmlManagedMsg.Fdef( "authType", XmlManagedMsg.PrimitiveType.CMstd__string, 6212866U, false, false); 
+            return new XmlManagedMsg.Fdef( "authType", XmlManagedMsg.PrimitiveType.CMstd__string, 6212866, false, false); 
           if (fieldId == 2438726)
-            return new XmlManagedMsg.Fdef( "clientId", XmlManagedMsg.PrimitiveType.CMstd__string, 2438726U, false, false); 
+            return new XmlManagedMsg.Fdef( "clientId", XmlManagedMsg.PrimitiveType.CMstd__string, 2438726, false, false); 
           if (fieldId == 11511366)
-            return new XmlManagedMsg.Fdef( "externalId", XmlManagedMsg.PrimitiveType.CMstd__string, 11511366U, false, false); 
+            return new XmlManagedMsg.Fdef( "externalId", XmlManagedMsg.PrimitiveType.CMstd__string, 11511366, false, false); 
           if (fieldId == 5395896)
-            return new XmlManagedMsg.Fdef( "serviceAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 5395896U, false, false); 
+            return new XmlManagedMsg.Fdef( "serviceAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 5395896, false, false); 
     return null;                     
 
         case 7:
           if (fieldId == 3050537)
-            return new XmlManagedMsg.Fdef( "dbName", XmlManagedMsg.PrimitiveType.CMstd__string, 3050537U, false, false); 
+            return new XmlManagedMsg.Fdef( "dbName", XmlManagedMsg.PrimitiveType.CMstd__string, 3050537, false, false); 
           if (fieldId == 1123847)
-            return new XmlManagedMsg.Fdef( "roleArn", XmlManagedMsg.PrimitiveType.CMstd__string, 1123847U, false, false); 
+            return new XmlManagedMsg.Fdef( "roleArn", XmlManagedMsg.PrimitiveType.CMstd__string, 1123847, false, false); 
           if (fieldId == 12850777)
-            return new XmlManagedMsg.Fdef( "caCertificate", XmlManagedMsg.PrimitiveType.CMstd__string, 12850777U, false, false); 
+            return new XmlManagedMsg.Fdef( "caCertificate", XmlManagedMsg.PrimitiveType.CMstd__string, 12850777, false, false); 
           if (fieldId == 10530567)
-            return new XmlManagedMsg.Fdef( "accountType", XmlManagedMsg.PrimitiveType.CMstd__string, 10530567U, false, false); 
+            return new XmlManagedMsg.Fdef( "accountType", XmlManagedMsg.PrimitiveType.CMstd__string, 10530567, false, false); 
           if (fieldId == 3550367)
-            return new XmlManagedMsg.Fdef( "authParamType", XmlManagedMsg.PrimitiveType.CMstd__string, 3550367U, false, false); 
+            return new XmlManagedMsg.Fdef( "authParamType", XmlManagedMsg.PrimitiveType.CMstd__string, 3550367, false, false); 
           if (fieldId == 14275317)
-            return new XmlManagedMsg.Fdef( "accessToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14275317U, false, false); 
+            return new XmlManagedMsg.Fdef( "accessToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14275317, false, false); 
           if (fieldId == 5883497)
-            return new XmlManagedMsg.Fdef( "arraySecret", XmlManagedMsg.PrimitiveType.CMstd__string, 5883497U, false, false); 
+            return new XmlManagedMsg.Fdef( "arraySecret", XmlManagedMsg.PrimitiveType.CMstd__string, 5883497, false, false); 
           if (fieldId == 14400367)
-            return new XmlManagedMsg.Fdef( "sslPEMKeyFile", XmlManagedMsg.PrimitiveType.CMstd__string, 14400367U, false, false); 
+            return new XmlManagedMsg.Fdef( "sslPEMKeyFile", XmlManagedMsg.PrimitiveType.CMstd__string, 14400367, false, false); 
           if (fieldId == 12057227)
-            return new XmlManagedMsg.Fdef( "applicationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12057227U, false, false); 
+            return new XmlManagedMsg.Fdef( "applicationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12057227, false, false); 
           if (fieldId == 3253207)
-            return new XmlManagedMsg.Fdef( "sslClientCertFile", XmlManagedMsg.PrimitiveType.CMstd__string, 3253207U, false, false); 
+            return new XmlManagedMsg.Fdef( "sslClientCertFile", XmlManagedMsg.PrimitiveType.CMstd__string, 3253207, false, false); 
           if (fieldId == 10672857)
-            return new XmlManagedMsg.Fdef( "restAPIKey", XmlManagedMsg.PrimitiveType.CMstd__string, 10672857U, false, false); 
+            return new XmlManagedMsg.Fdef( "restAPIKey", XmlManagedMsg.PrimitiveType.CMstd__string, 10672857, false, false); 
     return null;                     
 
         case 8:
           if (fieldId == 16209658)
-            return new XmlManagedMsg.Fdef( "autoLogin", XmlManagedMsg.PrimitiveType.CMbool, 16209658U, false, false); 
+            return new XmlManagedMsg.Fdef( "autoLogin", XmlManagedMsg.PrimitiveType.CMbool, 16209658, false, false); 
           if (fieldId == 16580278)
-            return new XmlManagedMsg.Fdef( "accountIdentifier", XmlManagedMsg.PrimitiveType.CMstd__string, 16580278U, false, false); 
+            return new XmlManagedMsg.Fdef( "accountIdentifier", XmlManagedMsg.PrimitiveType.CMstd__string, 16580278, false, false); 
           if (fieldId == 1535558)
-            return new XmlManagedMsg.Fdef( "consumerSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 1535558U, false, false); 
+            return new XmlManagedMsg.Fdef( "consumerSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 1535558, false, false); 
           // endpoints is also CMobject, which agrees with its XmlElement mapping in
           // getFieldAttribute.
           if (fieldId == 1873278)
-            return new XmlManagedMsg.Fdef( "endpoints", XmlManagedMsg.PrimitiveType.CMobject, 1873278U, false, false); 
+            return new XmlManagedMsg.Fdef( "endpoints", XmlManagedMsg.PrimitiveType.CMobject, 1873278, false, false); 
           if (fieldId == 807648)
-            return new XmlManagedMsg.Fdef( "serviceName", XmlManagedMsg.PrimitiveType.CMstd__string, 807648U, false, false); 
+            return new XmlManagedMsg.Fdef( "serviceName", XmlManagedMsg.PrimitiveType.CMstd__string, 807648, false, false); 
     return null;                     
 
         case 9:
           if (fieldId == 2800389)
-            return new XmlManagedMsg.Fdef( "useSSL", XmlManagedMsg.PrimitiveType.CMbool, 2800389U, false, false); 
+            return new XmlManagedMsg.Fdef( "useSSL", XmlManagedMsg.PrimitiveType.CMbool, 2800389, false, false); 
           if (fieldId == 2705269)
-            return new XmlManagedMsg.Fdef( "sharedSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2705269U, false, false); 
+            return new XmlManagedMsg.Fdef( "sharedSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2705269, false, false); 
           if (fieldId == 10865659)
-            return new XmlManagedMsg.Fdef( "applicationName", XmlManagedMsg.PrimitiveType.CMstd__string, 10865659U, false, false); 
+            return new XmlManagedMsg.Fdef( "applicationName", XmlManagedMsg.PrimitiveType.CMstd__string, 10865659, false, false); 
           if (fieldId == 14758419)
-            return new XmlManagedMsg.Fdef( "environment", XmlManagedMsg.PrimitiveType.CMstd__string, 14758419U, false, false); 
+            return new XmlManagedMsg.Fdef( "environment", XmlManagedMsg.PrimitiveType.CMstd__string, 14758419, false, false); 
           if (fieldId == 12733239)
-            return new XmlManagedMsg.Fdef( "sshKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12733239U, false, false); 
+            return new XmlManagedMsg.Fdef( "sshKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12733239, false, false); 
     return null;                     
       }; // switch fieldId%10
       // As in getFieldValue, this is reachable only for a negative id, which has a negative
@@ -3146,80 +3146,80 @@ public  class CredentiixnoBexntMsgForWS : CSMessageBase {
     System.Collections.Generic.List<XmlManagedMsg.Fdef> myls  = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
     // The list holds all 72 fields, one per backing field. The 70 scalar fields come first, and
     // the two object fields come last.
-    myls.Add(new XmlManagedMsg.Fdef( "sslCa", XmlManagedMsg.PrimitiveType.CMstd__string, 9073546U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "accessKeyId", XmlManagedMsg.PrimitiveType.CMstd__string, 5678294U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "k8namespace", XmlManagedMsg.PrimitiveType.CMstd__string, 4901582U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "keyValue", XmlManagedMsg.PrimitiveType.CMstd__string, 5711442U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "useSSHKey", XmlManagedMsg.PrimitiveType.CMbool, 10026910U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "dbName", XmlManagedMsg.PrimitiveType.CMstd__string, 3050537U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "publicKey", XmlManagedMsg.PrimitiveType.CMstd__string, 4058934U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "autoLogin", XmlManagedMsg.PrimitiveType.CMbool, 16209658U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "privateKeysPassword", XmlManagedMsg.PrimitiveType.CMstd__string, 14443986U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "tenancyOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 16750831U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "organizationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12481966U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "xuser", XmlManagedMsg.PrimitiveType.CMbool, 13758531U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.CMstd__string, 9026203U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "roleArn", XmlManagedMsg.PrimitiveType.CMstd__string, 1123847U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "sslCAFile", XmlManagedMsg.PrimitiveType.CMstd__string, 1054726U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "appId", XmlManagedMsg.PrimitiveType.CMstd__string, 9142044U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "fingerprint", XmlManagedMsg.PrimitiveType.CMstd__string, 16574692U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "clientSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 12708443U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "serviceToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14216260U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "caCertificate", XmlManagedMsg.PrimitiveType.CMstd__string, 12850777U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "userOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 1768506U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "databaseCredentialType", XmlManagedMsg.PrimitiveType.CMstd__string, 11276940U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "tokenId", XmlManagedMsg.PrimitiveType.CMstd__string, 13641972U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "hdbuserstorekey", XmlManagedMsg.PrimitiveType.CMstd__string, 11028623U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "accountType", XmlManagedMsg.PrimitiveType.CMstd__string, 10530567U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "authParamType", XmlManagedMsg.PrimitiveType.CMstd__string, 3550367U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "chapUsername", XmlManagedMsg.PrimitiveType.CMstd__string, 6548554U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "accessToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14275317U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "organizationUrl", XmlManagedMsg.PrimitiveType.CMstd__string, 1077052U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "useSSL", XmlManagedMsg.PrimitiveType.CMbool, 2800389U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "secretAccessKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12262795U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "arraySecret", XmlManagedMsg.PrimitiveType.CMstd__string, 5883497U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "apiEndpoint", XmlManagedMsg.PrimitiveType.CMstd__string, 8143311U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "sslPEMKeyFile", XmlManagedMsg.PrimitiveType.CMstd__string, 14400367U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "userAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 13986786U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "useAdAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 1662242U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "chapSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 10485540U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "applicationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12057227U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "projectId", XmlManagedMsg.PrimitiveType.CMstd__string, 11137556U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "applicationSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2032672U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "applicationCertificatePassword", XmlManagedMsg.PrimitiveType.CMstd__string, 10648034U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsg.PrimitiveType.CMstd__string, 6472866U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "passwordlessAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 948812U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "authParamName", XmlManagedMsg.PrimitiveType.CMstd__string, 3348464U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "accountName", XmlManagedMsg.PrimitiveType.CMstd__string, 10328664U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "certificate", XmlManagedMsg.PrimitiveType.CMstd__string, 6242711U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "accountIdentifier", XmlManagedMsg.PrimitiveType.CMstd__string, 16580278U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "consumerSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 1535558U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "certificateThumbprint", XmlManagedMsg.PrimitiveType.CMstd__string, 5833614U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "authType", XmlManagedMsg.PrimitiveType.CMstd__string, 6212866U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "sharedSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2705269U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "consumerKey", XmlManagedMsg.PrimitiveType.CMstd__string, 13997705U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "configurationType", XmlManagedMsg.PrimitiveType.CMstd__string, 789840U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "objectId", XmlManagedMsg.PrimitiveType.CMstd__string, 6609082U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "applicationName", XmlManagedMsg.PrimitiveType.CMstd__string, 10865659U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "clientId", XmlManagedMsg.PrimitiveType.CMstd__string, 2438726U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.CMbool, 6530695U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "sslClientCertFile", XmlManagedMsg.PrimitiveType.CMstd__string, 3253207U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "certificateP12", XmlManagedMsg.PrimitiveType.CMstd__string, 1242490U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "keyName", XmlManagedMsg.PrimitiveType.CMstd__string, 6440330U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "externalId", XmlManagedMsg.PrimitiveType.CMstd__string, 11511366U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "serviceAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 5395896U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "serviceName", XmlManagedMsg.PrimitiveType.CMstd__string, 807648U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.CMstd__string, 1768694U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "privateKey", XmlManagedMsg.PrimitiveType.CMstd__string, 2977244U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "environment", XmlManagedMsg.PrimitiveType.CMstd__string, 14758419U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "sshKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12733239U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "sslKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12852403U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "tenantId", XmlManagedMsg.PrimitiveType.CMstd__string, 1929061U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "restAPIKey", XmlManagedMsg.PrimitiveType.CMstd__string, 10672857U, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "sslCa", XmlManagedMsg.PrimitiveType.CMstd__string, 9073546, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "accessKeyId", XmlManagedMsg.PrimitiveType.CMstd__string, 5678294, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "k8namespace", XmlManagedMsg.PrimitiveType.CMstd__string, 4901582, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "keyValue", XmlManagedMsg.PrimitiveType.CMstd__string, 5711442, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "useSSHKey", XmlManagedMsg.PrimitiveType.CMbool, 10026910, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "dbName", XmlManagedMsg.PrimitiveType.CMstd__string, 3050537, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "publicKey", XmlManagedMsg.PrimitiveType.CMstd__string, 4058934, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "autoLogin", XmlManagedMsg.PrimitiveType.CMbool, 16209658, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "privateKeysPassword", XmlManagedMsg.PrimitiveType.CMstd__string, 14443986, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "tenancyOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 16750831, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "organizationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12481966, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "xuser", XmlManagedMsg.PrimitiveType.CMbool, 13758531, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.CMstd__string, 9026203, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "roleArn", XmlManagedMsg.PrimitiveType.CMstd__string, 1123847, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "sslCAFile", XmlManagedMsg.PrimitiveType.CMstd__string, 1054726, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "appId", XmlManagedMsg.PrimitiveType.CMstd__string, 9142044, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "fingerprint", XmlManagedMsg.PrimitiveType.CMstd__string, 16574692, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "clientSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 12708443, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "serviceToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14216260, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "caCertificate", XmlManagedMsg.PrimitiveType.CMstd__string, 12850777, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "userOCID", XmlManagedMsg.PrimitiveType.CMstd__string, 1768506, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "databaseCredentialType", XmlManagedMsg.PrimitiveType.CMstd__string, 11276940, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "tokenId", XmlManagedMsg.PrimitiveType.CMstd__string, 13641972, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "hdbuserstorekey", XmlManagedMsg.PrimitiveType.CMstd__string, 11028623, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "accountType", XmlManagedMsg.PrimitiveType.CMstd__string, 10530567, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "authParamType", XmlManagedMsg.PrimitiveType.CMstd__string, 3550367, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "chapUsername", XmlManagedMsg.PrimitiveType.CMstd__string, 6548554, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "accessToken", XmlManagedMsg.PrimitiveType.CMstd__string, 14275317, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "organizationUrl", XmlManagedMsg.PrimitiveType.CMstd__string, 1077052, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "useSSL", XmlManagedMsg.PrimitiveType.CMbool, 2800389, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "secretAccessKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12262795, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "arraySecret", XmlManagedMsg.PrimitiveType.CMstd__string, 5883497, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "apiEndpoint", XmlManagedMsg.PrimitiveType.CMstd__string, 8143311, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "sslPEMKeyFile", XmlManagedMsg.PrimitiveType.CMstd__string, 14400367, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "userAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 13986786, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "useAdAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 1662242, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "chapSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 10485540, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "applicationId", XmlManagedMsg.PrimitiveType.CMstd__string, 12057227, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "projectId", XmlManagedMsg.PrimitiveType.CMstd__string, 11137556, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "applicationSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2032672, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "applicationCertificatePassword", XmlManagedMsg.PrimitiveType.CMstd__string, 10648034, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "vendorType", XmlManagedMsg.PrimitiveType.CMstd__string, 6472866, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "passwordlessAuthentication", XmlManagedMsg.PrimitiveType.CMbool, 948812, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "authParamName", XmlManagedMsg.PrimitiveType.CMstd__string, 3348464, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "accountName", XmlManagedMsg.PrimitiveType.CMstd__string, 10328664, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "certificate", XmlManagedMsg.PrimitiveType.CMstd__string, 6242711, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "accountIdentifier", XmlManagedMsg.PrimitiveType.CMstd__string, 16580278, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "consumerSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 1535558, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "certificateThumbprint", XmlManagedMsg.PrimitiveType.CMstd__string, 5833614, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "authType", XmlManagedMsg.PrimitiveType.CMstd__string, 6212866, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "sharedSecret", XmlManagedMsg.PrimitiveType.CMstd__string, 2705269, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "consumerKey", XmlManagedMsg.PrimitiveType.CMstd__string, 13997705, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "configurationType", XmlManagedMsg.PrimitiveType.CMstd__string, 789840, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "objectId", XmlManagedMsg.PrimitiveType.CMstd__string, 6609082, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "applicationName", XmlManagedMsg.PrimitiveType.CMstd__string, 10865659, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "clientId", XmlManagedMsg.PrimitiveType.CMstd__string, 2438726, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.CMbool, 6530695, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "sslClientCertFile", XmlManagedMsg.PrimitiveType.CMstd__string, 3253207, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "certificateP12", XmlManagedMsg.PrimitiveType.CMstd__string, 1242490, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "keyName", XmlManagedMsg.PrimitiveType.CMstd__string, 6440330, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "externalId", XmlManagedMsg.PrimitiveType.CMstd__string, 11511366, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "serviceAccount", XmlManagedMsg.PrimitiveType.CMstd__string, 5395896, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "serviceName", XmlManagedMsg.PrimitiveType.CMstd__string, 807648, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.CMstd__string, 1768694, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "privateKey", XmlManagedMsg.PrimitiveType.CMstd__string, 2977244, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "environment", XmlManagedMsg.PrimitiveType.CMstd__string, 14758419, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "sshKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12733239, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "sslKey", XmlManagedMsg.PrimitiveType.CMstd__string, 12852403, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "tenantId", XmlManagedMsg.PrimitiveType.CMstd__string, 1929061, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "restAPIKey", XmlManagedMsg.PrimitiveType.CMstd__string, 10672857, false, false)); 
     // MICred and endpoints are placed after all scalar fields, unlike their order of declaration.
     // Code that walks this list meets every XML attribute field before the two element fields.
-    myls.Add(new XmlManagedMsg.Fdef( "MICred", XmlManagedMsg.PrimitiveType.CMobject, 9046282U, false, false)); 
-    myls.Add(new XmlManagedMsg.Fdef( "endpoints", XmlManagedMsg.PrimitiveType.CMobject, 1873278U, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "MICred", XmlManagedMsg.PrimitiveType.CMobject, 9046282, false, false)); 
+    myls.Add(new XmlManagedMsg.Fdef( "endpoints", XmlManagedMsg.PrimitiveType.CMobject, 1873278, false, false)); 
   // The list describes fields only and does not depend on this instance's values or flags.
   return myls;
     }

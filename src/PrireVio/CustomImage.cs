@@ -91,7 +91,7 @@ namespace PrireVio {
 
   // Construction
   public CustomImage() : base() {}
-  public override Cdef getClassDef() { return new Cdef("CustomImage", "PrireVio", (UInt32)0x783D544A); }
+  public override Cdef getClassDef() { return new Cdef("CustomImage", "PrireVio", 0x783D544A); }
   
   /// <summary>
   /// Returns whether the field is set, not whether the id was found. An unset field and an unknown
@@ -204,9 +204,9 @@ namespace PrireVio {
     default:
      break;
     case 10621540:
-     return new Fdef("imageGUID", XmlManagedMsg.PrimitiveType.STRING, (UInt32)10621540, false, false);
+     return new Fdef("imageGUID", XmlManagedMsg.PrimitiveType.STRING, 10621540, false, false);
     case 14515920:
-     return new Fdef("operatingSystem", XmlManagedMsg.PrimitiveType.STRING, (UInt32)14515920, false, false);
+     return new Fdef("operatingSystem", XmlManagedMsg.PrimitiveType.STRING, 14515920, false, false);
     }
     break;
    case 8:
@@ -214,7 +214,7 @@ namespace PrireVio {
     default:
      break;
     case 10842758:
-     return new Fdef("imageName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)10842758, false, false);
+     return new Fdef("imageName", XmlManagedMsg.PrimitiveType.STRING, 10842758, false, false);
     }
     break;
    }
@@ -227,9 +227,9 @@ namespace PrireVio {
   /// </summary>
   public override List<Fdef> getAllFields() {
    List<Fdef> fields = new List<Fdef>();
-   fields.Add(new Fdef("imageName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)10842758, false, false));
-   fields.Add(new Fdef("imageGUID", XmlManagedMsg.PrimitiveType.STRING, (UInt32)10621540, false, false));
-   fields.Add(new Fdef("operatingSystem", XmlManagedMsg.PrimitiveType.STRING, (UInt32)14515920, false, false));
+   fields.Add(new Fdef("imageName", XmlManagedMsg.PrimitiveType.STRING, 10842758, false, false));
+   fields.Add(new Fdef("imageGUID", XmlManagedMsg.PrimitiveType.STRING, 10621540, false, false));
+   fields.Add(new Fdef("operatingSystem", XmlManagedMsg.PrimitiveType.STRING, 14515920, false, false));
    return fields;
   }
   

@@ -152,7 +152,7 @@ namespace PrireVio {
                 {
                     // The two false flags mark a single value, not a list; compare the list fields
                     // of the restore request, which pass true.
-                    return new XmlManagedMsg.Fdef("backupLevel", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,(uint) 11239138 ,false, false );
+                    return new XmlManagedMsg.Fdef("backupLevel", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,11239138 ,false, false );
                 }
                 
             default : return null;
@@ -493,7 +493,7 @@ namespace PrireVio {
  
             case 5762855:
                 {
-                    return new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,(uint) 5762855 ,false, false );
+                    return new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,5762855 ,false, false );
                 }
                 
             default : return null;
@@ -507,7 +507,7 @@ namespace PrireVio {
  
             case 8231206:
                 {
-                    return new XmlManagedMsg.Fdef("ifMessageExists", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,(uint) 8231206 ,false, false );
+                    return new XmlManagedMsg.Fdef("ifMessageExists", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,8231206 ,false, false );
                 }
                 
             default : return null;
@@ -521,7 +521,7 @@ namespace PrireVio {
  
             case 16420637:
                 {
-                    return new XmlManagedMsg.Fdef("matchEmailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,(uint) 16420637 ,false, false );
+                    return new XmlManagedMsg.Fdef("matchEmailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,16420637 ,false, false );
                 }
                 
             default : return null;
@@ -882,7 +882,7 @@ namespace PrireVio {
  
             case 2810040:
                 {
-                    return new XmlManagedMsg.Fdef("emailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,(uint) 2810040 ,false, false );
+                    return new XmlManagedMsg.Fdef("emailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,2810040 ,false, false );
                 }
                 
             default : return null;
@@ -896,12 +896,12 @@ namespace PrireVio {
  
             case 2199177:
                 {
-                    return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,(uint) 2199177 ,false, false );
+                    return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,2199177 ,false, false );
                 }
                 
             case 3373707:
                 {
-                    return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,(uint) 3373707 ,false, false );
+                    return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,3373707 ,false, false );
                 }
                 
             default : return null;
@@ -1466,7 +1466,7 @@ namespace PrireVio {
  
             case 5762855:
                 {
-                    return new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,(uint) 5762855 ,false, false );
+                    return new XmlManagedMsg.Fdef("deletedItems", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,5762855 ,false, false );
                 }
                 
             default : return null;
@@ -1480,7 +1480,7 @@ namespace PrireVio {
  
             case 8231206:
                 {
-                    return new XmlManagedMsg.Fdef("ifMessageExists", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,(uint) 8231206 ,false, false );
+                    return new XmlManagedMsg.Fdef("ifMessageExists", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.stringType ,8231206 ,false, false );
                 }
                 
             default : return null;
@@ -1494,7 +1494,7 @@ namespace PrireVio {
  
             case 16420637:
                 {
-                    return new XmlManagedMsg.Fdef("matchEmailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,(uint) 16420637 ,false, false );
+                    return new XmlManagedMsg.Fdef("matchEmailAddress", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.boolType ,16420637 ,false, false );
                 }
                 
             default : return null;

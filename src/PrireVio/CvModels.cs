@@ -420,35 +420,35 @@ namespace PrireVio {
                 case 2:
                     if (fieldId == 14715322)
                     {
-                        return new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322u, false, false);
+                        return new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322, false, false);
                     }
                     else if (fieldId == 12477522)
                     {
-                        return new XmlManagedMsg.Fdef("backupWindow", PrimitiveType.COMPLEX_TYPE, 12477522u, true, false);
+                        return new XmlManagedMsg.Fdef("backupWindow", PrimitiveType.COMPLEX_TYPE, 12477522, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 82184)
                     {
-                        return new XmlManagedMsg.Fdef("SLA", PrimitiveType.COMPLEX_TYPE, 82184u, false, false);
+                        return new XmlManagedMsg.Fdef("SLA", PrimitiveType.COMPLEX_TYPE, 82184, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 13073537)
                     {
-                        return new XmlManagedMsg.Fdef("fullBackupWindow", PrimitiveType.COMPLEX_TYPE, 13073537u, true, false);
+                        return new XmlManagedMsg.Fdef("fullBackupWindow", PrimitiveType.COMPLEX_TYPE, 13073537, true, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 7451358)
                     {
-                        return new XmlManagedMsg.Fdef("doNotSubmitJobForBackupWindow", PrimitiveType.BOOLEAN, 7451358u, false, false);
+                        return new XmlManagedMsg.Fdef("doNotSubmitJobForBackupWindow", PrimitiveType.BOOLEAN, 7451358, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 14198029)
                     {
-                        return new XmlManagedMsg.Fdef("doNotSubmitJobForFullBackupWindow", PrimitiveType.BOOLEAN, 14198029u, false, false);
+                        return new XmlManagedMsg.Fdef("doNotSubmitJobForFullBackupWindow", PrimitiveType.BOOLEAN, 14198029, false, false);
                     }
                     return null;
                 default:
@@ -463,12 +463,12 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("doNotSubmitJobForFullBackupWindow", PrimitiveType.BOOLEAN, 14198029u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("doNotSubmitJobForBackupWindow", PrimitiveType.BOOLEAN, 7451358u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fullBackupWindow", PrimitiveType.COMPLEX_TYPE, 13073537u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("SLA", PrimitiveType.COMPLEX_TYPE, 82184u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupWindow", PrimitiveType.COMPLEX_TYPE, 12477522u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("doNotSubmitJobForFullBackupWindow", PrimitiveType.BOOLEAN, 14198029, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("doNotSubmitJobForBackupWindow", PrimitiveType.BOOLEAN, 7451358, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fullBackupWindow", PrimitiveType.COMPLEX_TYPE, 13073537, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("SLA", PrimitiveType.COMPLEX_TYPE, 82184, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupWindow", PrimitiveType.COMPLEX_TYPE, 12477522, true, false));
             return fields;
         }
         /// <summary>
@@ -933,33 +933,33 @@ namespace PrireVio {
                 case 5:
                     if (fieldId == 5249275)
                     {
-                        return new XmlManagedMsg.Fdef("logSLAMinutes", PrimitiveType.INTEGER_32, 5249275u, false, false);
+                        return new XmlManagedMsg.Fdef("logSLAMinutes", PrimitiveType.INTEGER_32, 5249275, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 7358186)
                     {
-                        return new XmlManagedMsg.Fdef("enableAfterDelay", PrimitiveType.INTEGER_32, 7358186u, false, false);
+                        return new XmlManagedMsg.Fdef("enableAfterDelay", PrimitiveType.INTEGER_32, 7358186, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 16001458)
                     {
-                        return new XmlManagedMsg.Fdef("exclusionReason", PrimitiveType.STRING, 16001458u, false, false);
+                        return new XmlManagedMsg.Fdef("exclusionReason", PrimitiveType.STRING, 16001458, false, false);
                     }
                     else if (fieldId == 549348)
                     {
-                        return new XmlManagedMsg.Fdef("excludeFromSLA", PrimitiveType.BOOLEAN, 549348u, false, false);
+                        return new XmlManagedMsg.Fdef("excludeFromSLA", PrimitiveType.BOOLEAN, 549348, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 2617949)
                     {
-                        return new XmlManagedMsg.Fdef("useSystemDefaultSLA", PrimitiveType.BOOLEAN, 2617949u, false, false);
+                        return new XmlManagedMsg.Fdef("useSystemDefaultSLA", PrimitiveType.BOOLEAN, 2617949, false, false);
                     }
                     else if (fieldId == 13024489)
                     {
-                        return new XmlManagedMsg.Fdef("SLAPeriod", PrimitiveType.INTEGER_32, 13024489u, false, false);
+                        return new XmlManagedMsg.Fdef("SLAPeriod", PrimitiveType.INTEGER_32, 13024489, false, false);
                     }
                     return null;
                 default:
@@ -973,12 +973,12 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("exclusionReason", PrimitiveType.STRING, 16001458u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("useSystemDefaultSLA", PrimitiveType.BOOLEAN, 2617949u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableAfterDelay", PrimitiveType.INTEGER_32, 7358186u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("logSLAMinutes", PrimitiveType.INTEGER_32, 5249275u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("excludeFromSLA", PrimitiveType.BOOLEAN, 549348u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("SLAPeriod", PrimitiveType.INTEGER_32, 13024489u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("exclusionReason", PrimitiveType.STRING, 16001458, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("useSystemDefaultSLA", PrimitiveType.BOOLEAN, 2617949, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableAfterDelay", PrimitiveType.INTEGER_32, 7358186, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("logSLAMinutes", PrimitiveType.INTEGER_32, 5249275, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("excludeFromSLA", PrimitiveType.BOOLEAN, 549348, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("SLAPeriod", PrimitiveType.INTEGER_32, 13024489, false, false));
             return fields;
         }
         /// <summary>
@@ -1210,7 +1210,7 @@ namespace PrireVio {
                 case 2:
                     if (fieldId == 14715322)
                     {
-                        return new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322u, false, false);
+                        return new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322, false, false);
                     }
                     return null;
                 default:
@@ -1223,7 +1223,7 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupFrequency", PrimitiveType.COMPLEX_TYPE, 14715322, false, false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -13,6 +13,8 @@ namespace PrireVio {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public partial class CvidtIamValidationException : CSMessageBase {
 
+		private const int FIELD_MOD = 10;
+
 		/// <summary>
 		/// The class id passed to Cdef identifies this message type in generic XML messaging and
 		/// must stay stable across releases.

@@ -272,7 +272,7 @@ namespace PrireVio
 
                 // lastSyncedAt
                 if (fieldId == 12893955) {
-                    return new Fdef("lastSyncedAt", PrimitiveType.Date, 12893955, false, false);
+                    return new Fdef("lastSyncedAt", PrimitiveType.Long, 12893955, false, false);
                 }
      
                 // id
@@ -319,7 +319,7 @@ namespace PrireVio
             List<Fdef> fl = new List<Fdef>();
             fl.Add(new Fdef("vendorType", PrimitiveType.Enum, 6472866, false, true));
             fl.Add(new Fdef("configured", PrimitiveType.Bool, 10418750, false, false));
-            fl.Add(new Fdef("lastSyncedAt", PrimitiveType.Date, 12893955, false, false));
+            fl.Add(new Fdef("lastSyncedAt", PrimitiveType.Long, 12893955, false, false));
             fl.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
             fl.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
             fl.Add(new Fdef("configType", PrimitiveType.Enum, 9442716, false, true));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using PrireVio;
-using XmlManagedMsgBase;
 
 namespace PrireVio
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.CSManagedMsg;
 namespace PrireVio
 {
     #pragma warning disable 649
@@ -547,7 +546,7 @@ namespace PrireVio
                 {
                     if (fieldId == 12336991)
                     {
-                        return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INTEGER, 12336991u, false, false);
+                        return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INTEGER, 12336991, false, false);
                     }
                     return null;
                 }
@@ -556,7 +555,7 @@ namespace PrireVio
                 {
                     if (fieldId == 802612)
                     {
-                        return new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.CLASS, 802612u, false, false);
+                        return new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.CLASS, 802612, false, false);
                     }
                     return null;
                 }
@@ -565,7 +564,7 @@ namespace PrireVio
                 {
                     if (fieldId == 11314723)
                     {
-                        return new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723u, false, false);
+                        return new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723, false, false);
                     }
                     return null;
                 }
@@ -574,7 +573,7 @@ namespace PrireVio
                 {
                     if (fieldId == 10966274)
                     {
-                        return new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274u, false, true);
+                        return new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274, false, true);
                     }
                     return null;
                 }
@@ -583,11 +582,11 @@ namespace PrireVio
                 {
                     if (fieldId == 4760305)
                     {
-                        return new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305u, false, true);
+                        return new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305, false, true);
                     }
                     if (fieldId == 6037895)
                     {
-                        return new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895u, false, false);
+                        return new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895, false, false);
                     }
                     return null;
                 }
@@ -596,7 +595,7 @@ namespace PrireVio
                 {
                     if (fieldId == 4023007)
                     {
-                        return new XmlManagedMsg.Fdef("fileFilters", XmlManagedMsg.PrimitiveType.CLASS, 4023007u, false, false);
+                        return new XmlManagedMsg.Fdef("fileFilters", XmlManagedMsg.PrimitiveType.CLASS, 4023007, false, false);
                     }
                     return null;
                 }
@@ -605,11 +604,11 @@ namespace PrireVio
                 {
                     if (fieldId == 11625329)
                     {
-                        return new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329u, false, false);
+                        return new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329, false, false);
                     }
                     if (fieldId == 4974679)
                     {
-                        return new XmlManagedMsg.Fdef("backupCopy", XmlManagedMsg.PrimitiveType.CLASS, 4974679u, true, false);
+                        return new XmlManagedMsg.Fdef("backupCopy", XmlManagedMsg.PrimitiveType.CLASS, 4974679, true, false);
                     }
                     return null;
                 }
@@ -623,15 +622,15 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldsList.Add(new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329u, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INTEGER, 12336991u, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274u, false, true));
-            fieldsList.Add(new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305u, false, true));
-            fieldsList.Add(new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895u, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723u, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("fileFilters", XmlManagedMsg.PrimitiveType.CLASS, 4023007u, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.CLASS, 802612u, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("backupCopy", XmlManagedMsg.PrimitiveType.CLASS, 4974679u, true, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INTEGER, 12336991, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274, false, true));
+            fieldsList.Add(new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305, false, true));
+            fieldsList.Add(new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("fileFilters", XmlManagedMsg.PrimitiveType.CLASS, 4023007, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.CLASS, 802612, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("backupCopy", XmlManagedMsg.PrimitiveType.CLASS, 4974679, true, false));
             return fieldsList;
         }
         /// <summary>

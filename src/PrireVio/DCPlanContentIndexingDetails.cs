@@ -425,49 +425,49 @@ namespace PrireVio
                 case 2:
                     if (fieldId == 802612)
                     {
-                        return new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.HOBJECT, 802612U, false, false);
+                        return new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.HOBJECT, 802612, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 11314723)
                     {
-                        return new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723U, false, false);
+                        return new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 10966274)
                     {
-                        return new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274U, false, true);
+                        return new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274, false, true);
                     }
                     if (fieldId == 1768694)
                     {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694U, false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 14205295)
                     {
-                        return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295U, false, false);
+                        return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295, false, false);
                     }
                     if (fieldId == 4760305)
                     {
-                        return new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305U, false, true);
+                        return new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305, false, true);
                     }
                     if (fieldId == 6037895)
                     {
-                        return new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895U, false, false);
+                        return new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 497677)
                     {
-                        return new XmlManagedMsg.Fdef("previewPath", XmlManagedMsg.PrimitiveType.STRING, 497677U, false, false);
+                        return new XmlManagedMsg.Fdef("previewPath", XmlManagedMsg.PrimitiveType.STRING, 497677, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 11625329)
                     {
-                        return new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329U, false, false);
+                        return new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329, false, false);
                     }
                     return null;
                 default:
@@ -483,15 +483,15 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("previewPath", XmlManagedMsg.PrimitiveType.STRING, 497677U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.HOBJECT, 802612U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("enableSemanticSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 11625329, false, false));
+            list.Add(new XmlManagedMsg.Fdef("searchType", XmlManagedMsg.PrimitiveType.ENUM, 10966274, false, true));
+            list.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295, false, false));
+            list.Add(new XmlManagedMsg.Fdef("contentLanguage", XmlManagedMsg.PrimitiveType.ENUM, 4760305, false, true));
+            list.Add(new XmlManagedMsg.Fdef("previewPath", XmlManagedMsg.PrimitiveType.STRING, 497677, false, false));
+            list.Add(new XmlManagedMsg.Fdef("exactSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 6037895, false, false));
+            list.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
+            list.Add(new XmlManagedMsg.Fdef("extractTextFromImage", XmlManagedMsg.PrimitiveType.BOOLEAN, 11314723, false, false));
+            list.Add(new XmlManagedMsg.Fdef("semanticModelDetail", XmlManagedMsg.PrimitiveType.HOBJECT, 802612, false, false));
             return list;
         }
 

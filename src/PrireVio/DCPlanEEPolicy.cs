@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.CSManagedMsg;
 namespace PrireVio
 {
     #pragma warning disable 649
@@ -347,7 +346,7 @@ namespace PrireVio
                         case 15346290:
                         {
                             // Must stay identical to the entry for classifiers in getAllFields.
-                            return new XmlManagedMsg.Fdef("classifiers", XmlManagedMsg.PrimitiveType.CLASS, 15346290u, true, false);
+                            return new XmlManagedMsg.Fdef("classifiers", XmlManagedMsg.PrimitiveType.CLASS, 15346290, true, false);
                         }
                         break;
                         default:
@@ -365,7 +364,7 @@ namespace PrireVio
                     {
                         case 13245777:
                         {
-                            return new XmlManagedMsg.Fdef("copyPrecendence", XmlManagedMsg.PrimitiveType.INTEGER, 13245777u, false, false);
+                            return new XmlManagedMsg.Fdef("copyPrecendence", XmlManagedMsg.PrimitiveType.INTEGER, 13245777, false, false);
                         }
                         break;
                         default:
@@ -383,7 +382,7 @@ namespace PrireVio
                     {
                         case 11814849:
                         {
-                            return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, 11814849u, true, false);
+                            return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, 11814849, true, false);
                         }
                         break;
                         default:
@@ -405,9 +404,9 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldsList.Add(new XmlManagedMsg.Fdef("copyPrecendence", XmlManagedMsg.PrimitiveType.INTEGER, 13245777u, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, 11814849u, true, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("classifiers", XmlManagedMsg.PrimitiveType.CLASS, 15346290u, true, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("copyPrecendence", XmlManagedMsg.PrimitiveType.INTEGER, 13245777, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, 11814849, true, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("classifiers", XmlManagedMsg.PrimitiveType.CLASS, 15346290, true, false));
             return fieldsList;
         }
         /// <summary>

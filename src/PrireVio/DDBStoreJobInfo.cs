@@ -174,7 +174,7 @@ namespace PrireVio {
                     if(fieldId == 2854331)
                         return new XmlManagedMsg.Fdef(  "jobIds",
                                                         XmlManagedMsg.PrimitiveType.Long,
-                                                        2854331u,
+                                                        2854331,
                                                         true,
                                                         false);
                     else
@@ -183,13 +183,13 @@ namespace PrireVio {
                     if(fieldId == 14061324)
                         return new XmlManagedMsg.Fdef(  "storeName",
                                                         XmlManagedMsg.PrimitiveType.STR,
-                                                        14061324u,
+                                                        14061324,
                                                         false,
                                                         false);
                     else if(fieldId == 12898824)
                         return new XmlManagedMsg.Fdef(  "error",
                                                         XmlManagedMsg.PrimitiveType.Structure,
-                                                        12898824u,
+                                                        12898824,
                                                         false,
                                                         false);
                     else
@@ -198,7 +198,7 @@ namespace PrireVio {
                     if(fieldId == 11554268)
                         return new XmlManagedMsg.Fdef(  "storeId",
                                                         XmlManagedMsg.PrimitiveType.INT,
-                                                        11554268u,
+                                                        11554268,
                                                         false,
                                                         false);
                     else
@@ -217,22 +217,22 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef(  "storeName",
                                                 XmlManagedMsg.PrimitiveType.STR,
-                                                14061324u,
+                                                14061324,
                                                 false,
                                                 false));
             fdefs.Add(new XmlManagedMsg.Fdef(  "storeId",
                                                 XmlManagedMsg.PrimitiveType.INT,
-                                                11554268u,
+                                                11554268,
                                                 false,
                                                 false));
             fdefs.Add(new XmlManagedMsg.Fdef(  "jobIds",
                                                 XmlManagedMsg.PrimitiveType.Long,
-                                                2854331u,
+                                                2854331,
                                                 true,
                                                 false));
             fdefs.Add(new XmlManagedMsg.Fdef(  "error",
                                                 XmlManagedMsg.PrimitiveType.Structure,
-                                                12898824u,
+                                                12898824,
                                                 false,
                                                 false));
             return fdefs;

@@ -12,7 +12,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DRBackupRegionEntity", Namespace="" , IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class DRBackupRegionEntity : XmlManagedMsg.CSMessageBase {
+    public class DRBackupRegionEntity : CSMessageBase {
         
         private string regionCodeField;
         
@@ -146,12 +146,12 @@ namespace PrireVio {
   switch (field_num) {
    case 1:
     if (fieldId == 2872941) {
-     return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941U, false, false);
+     return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
     }
     return null;
    case 9:
     if (fieldId == 5484289) {
-     return new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289U, false, false);
+     return new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289, false, false);
     }
     return null;
    default:
@@ -162,8 +162,8 @@ namespace PrireVio {
 
  public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
   System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-  list.Add(new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289U, false, false));
-  list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941U, false, false));
+  list.Add(new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289, false, false));
+  list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
   return list;
  }
 

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DRBackupRegionsResponse", Namespace="" , IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class DRBackupRegionsResponse : XmlManagedMsg.CSMessageBase {
+    public class DRBackupRegionsResponse : CSMessageBase {
         
         private System.Collections.Generic.List<DRBackupRegionEntity> regionsField;
         
@@ -152,12 +152,12 @@ namespace PrireVio {
    case 1:
     if (fieldId == 12367871) {
      // The fourth flag being true marks regions as a list field, unlike every other field shown.
-     return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Array, 12367871U, true, false);
+     return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Array, 12367871, true, false);
     }
     return null;
    case 5:
     if (fieldId == 8221845) {
-     return new XmlManagedMsg.Fdef("defaultRegion", XmlManagedMsg.PrimitiveType.String, 8221845U, false, false);
+     return new XmlManagedMsg.Fdef("defaultRegion", XmlManagedMsg.PrimitiveType.String, 8221845, false, false);
     }
     return null;
    default:
@@ -170,8 +170,8 @@ namespace PrireVio {
   System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
   // The order differs from declaration order, with defaultRegion listed first. Anything that
   // relies on field order follows this list.
-  list.Add(new XmlManagedMsg.Fdef("defaultRegion", XmlManagedMsg.PrimitiveType.String, 8221845U, false, false));
-  list.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Array, 12367871U, true, false));
+  list.Add(new XmlManagedMsg.Fdef("defaultRegion", XmlManagedMsg.PrimitiveType.String, 8221845, false, false));
+  list.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Array, 12367871, true, false));
   return list;
  }
 

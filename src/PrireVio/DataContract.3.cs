@@ -1,5 +1,4 @@
 using System;
-using RecordTypes;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;

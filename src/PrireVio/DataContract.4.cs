@@ -9,7 +9,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudCredAtlassianListView", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudCredAtlassianListView : XmlManagedMsg.CSMessageBase {
+    public class CloudCredAtlassianListView : CSMessageBase {
         
         private ExternalCredentialInfoListView externalCredentialInfoField;
         
@@ -425,51 +425,51 @@ namespace PrireVio {
                 case 0:
                     switch (fieldId) {
                         case 3142380:
-                            fieldDef = new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380, false, false);
                             return fieldDef;
                     }
                     break;
                 case 2:
                     switch (fieldId) {
                         case 1495662:
-                            fieldDef = new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662, false, false);
                             return fieldDef;
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 1109584:
-                            fieldDef = new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584, false, false);
                             return fieldDef;
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 3355:
-                            fieldDef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false);
                             return fieldDef;
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 6472866:
-                            fieldDef = new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.String, 6472866U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.String, 6472866, false, false);
                             return fieldDef;
                         case 3507196:
-                            fieldDef = new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                             return fieldDef;
                         case 6212866:
-                            fieldDef = new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.String, 6212866U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.String, 6212866, false, false);
                             return fieldDef;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 3373707:
-                            fieldDef = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                             return fieldDef;
                         case 10959997:
-                            fieldDef = new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997, false, false);
                             return fieldDef;
                     }
                     break;
@@ -484,15 +484,15 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.String, 6472866U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.String, 6212866U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997U, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.String, 6472866, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.String, 6212866, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997, false, false));
             return fieldDefList;
         }
 
@@ -655,7 +655,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_BigDataAppsCredsListView", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BigDataAppsCredsListView : XmlManagedMsg.CSMessageBase {
+    public class BigDataAppsCredsListView : CSMessageBase {
         
         private ExternalCredentialInfoListView externalCredentialInfoField;
         
@@ -1069,51 +1069,51 @@ namespace PrireVio {
                 case 0:
                     switch (fieldId) {
                         case 11276940:
-                            fieldDef = new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.String, 11276940U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.String, 11276940, false, false);
                             return fieldDef;
                         case 3142380:
-                            fieldDef = new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380, false, false);
                             return fieldDef;
                     }
                     break;
                 case 2:
                     switch (fieldId) {
                         case 1495662:
-                            fieldDef = new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662, false, false);
                             return fieldDef;
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 1109584:
-                            fieldDef = new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584, false, false);
                             return fieldDef;
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 3355:
-                            fieldDef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false);
                             return fieldDef;
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 3507196:
-                            fieldDef = new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                             return fieldDef;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 10530567:
-                            fieldDef = new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.String, 10530567U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.String, 10530567, false, false);
                             return fieldDef;
                         case 3373707:
-                            fieldDef = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                             return fieldDef;
                         case 10959997:
-                            fieldDef = new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997U, false, false);
+                            fieldDef = new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997, false, false);
                             return fieldDef;
                     }
                     break;
@@ -1128,15 +1128,15 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.String, 11276940U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.String, 10530567U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662U, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997U, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.String, 11276940, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("lastModifiedTime", XmlManagedMsg.PrimitiveType.Int64, 3142380, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.String, 10530567, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.Complex, 1109584, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Complex, 1495662, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Complex, 10959997, false, false));
             return fieldDefList;
         }
 

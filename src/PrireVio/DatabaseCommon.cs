@@ -109,7 +109,7 @@ namespace PrireVio
 		
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DatabaseCommon", "PrireVio", (uint)2019666790);
+			return new XmlManagedMsg.Cdef("DatabaseCommon", "PrireVio", 2019666790);
 		}
 		
 		/// <summary>

@@ -138,7 +138,7 @@ namespace PrireVio
 		
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DatabaseEncryptionKeyAccount", "PrireVio", (uint)2016337132);
+			return new XmlManagedMsg.Cdef("DatabaseEncryptionKeyAccount", "PrireVio", 2016337132);
 		}
 		
 		/// <summary>

@@ -528,7 +528,7 @@ public IdName plan
 			case 2:
 				if (fieldId == 2008392)
 				{
-				return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 2008392, false, true);
+				return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.Enum, 2008392, false, true);
 				}
 				
 				if (fieldId == 1495662)
@@ -554,7 +554,7 @@ public IdName plan
 			case 7:
 				if (fieldId == 7581597)
 				{
-				return new XmlManagedMsg.Fdef("databaseEngine", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 7581597, false, true);
+				return new XmlManagedMsg.Fdef("databaseEngine", XmlManagedMsg.PrimitiveType.Enum, 7581597, false, true);
 				}
 				
 				if (fieldId == 13222937)
@@ -608,10 +608,10 @@ public IdName plan
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{ System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			fields.Add(new XmlManagedMsg.Fdef("SLAStatus", XmlManagedMsg.PrimitiveType.STRING_VALUE, 11605786, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("databaseEngine", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 7581597, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("databaseEngine", XmlManagedMsg.PrimitiveType.Enum, 7581597, false, true));
 			fields.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.INT_VALUE, 13252325, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("lastBackupSize", XmlManagedMsg.PrimitiveType.INT_VALUE, 13222937, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 2008392, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.Enum, 2008392, false, true));
 			fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_VALUE, 3373707, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("recoveryModel", XmlManagedMsg.PrimitiveType.STRING_VALUE, 9175188, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT_VALUE, 12057227, false, false));

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using ObjectType = XmlManagedMsg.ObjectType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 using XmlManagedMsg;
 namespace PrireVio{
@@ -342,37 +341,37 @@ namespace PrireVio{
 			switch (fieldId % 10) {
 			case 0 : {
 				if (fieldId == 13072580) {
-					return new Fdef("defaultHandlerId", PrimitiveType.Int, 13072580u, false, false);
+					return new Fdef("defaultHandlerId", PrimitiveType.Int, 13072580, false, false);
 				}     
 				break;
 			}
 			case 1 : {
 				if (fieldId == 5192181 ) {
-					return new Fdef("createUTCTime", PrimitiveType.Int, 5192181u, false, false);
+					return new Fdef("createUTCTime", PrimitiveType.Int, 5192181, false, false);
 				}     
 				break;
 			}
 			case 2 : {
 				if (fieldId == 15347632) {
-					return new Fdef("dataroomName", PrimitiveType.String, 15347632u, false, false);
+					return new Fdef("dataroomName", PrimitiveType.String, 15347632, false, false);
 				}
 				break;
 			}
 			case 4 : {
 				if (fieldId == 12306304) {
-					return new Fdef("dataroomId", PrimitiveType.Int, 12306304u, false, false);
+					return new Fdef("dataroomId", PrimitiveType.Int, 12306304, false, false);
 				}
 				break;
 			}
 			case 6 : {
 				if (fieldId == 7776136) {
-					return new Fdef("modifiedUTCTime", PrimitiveType.Int, 7776136u, false, false);
+					return new Fdef("modifiedUTCTime", PrimitiveType.Int, 7776136, false, false);
 				}
 				break;
 			}
 			case 7 : {
 				if (fieldId == 1110217) {
-					return new Fdef("ownerUserName", PrimitiveType.String, 1110217u, false, false);
+					return new Fdef("ownerUserName", PrimitiveType.String, 1110217, false, false);
 				}
 				break;
 			}
@@ -387,12 +386,12 @@ namespace PrireVio{
 		public override List<Fdef> getAllFields()
         {
           List<Fdef> a = new List<Fdef> ();
-			a.Add(new Fdef("defaultHandlerId", PrimitiveType.Int, 13072580u, false, false));
-			a.Add(new Fdef("ownerUserName", PrimitiveType.String, 1110217u, false, false));
-			a.Add(new Fdef("dataroomName", PrimitiveType.String, 15347632u, false, false));
-			a.Add(new Fdef("createUTCTime", PrimitiveType.Int, 5192181u, false, false));
-			a.Add(new Fdef("dataroomId", PrimitiveType.Int, 12306304u, false, false));
-			a.Add(new Fdef("modifiedUTCTime", PrimitiveType.Int, 7776136u, false, false));
+			a.Add(new Fdef("defaultHandlerId", PrimitiveType.Int, 13072580, false, false));
+			a.Add(new Fdef("ownerUserName", PrimitiveType.String, 1110217, false, false));
+			a.Add(new Fdef("dataroomName", PrimitiveType.String, 15347632, false, false));
+			a.Add(new Fdef("createUTCTime", PrimitiveType.Int, 5192181, false, false));
+			a.Add(new Fdef("dataroomId", PrimitiveType.Int, 12306304, false, false));
+			a.Add(new Fdef("modifiedUTCTime", PrimitiveType.Int, 7776136, false, false));
           return a;
         }
         

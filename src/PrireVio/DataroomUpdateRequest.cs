@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using ObjectType = XmlManagedMsg.ObjectType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 using XmlManagedMsg;
 namespace PrireVio{
@@ -248,25 +247,25 @@ namespace PrireVio{
 			switch (fieldId % 10) {
 			case 0 : {
 				if (fieldId == 3334240) {
-					return new Fdef("dataSourceId", PrimitiveType.Int, 3334240u, false, false);
+					return new Fdef("dataSourceId", PrimitiveType.Int, 3334240, false, false);
 				}     
 				break;
 			}
 			case 5 : {
 				if (fieldId == 5443435 ) {
-					return new Fdef("isBulkOperation", PrimitiveType.Boolean, 5443435u, false, false);
+					return new Fdef("isBulkOperation", PrimitiveType.Boolean, 5443435, false, false);
 				}     
 				break;
 			}
 			case 6 : {
 				if (fieldId == 16639936) {
-					return new Fdef("items", PrimitiveType.String, 16639936u, false, false);
+					return new Fdef("items", PrimitiveType.String, 16639936, false, false);
 				}
 				break;
 			}
 			case 9 : {
 				if (fieldId == 13039559) {
-					return new Fdef("searchRequest", PrimitiveType.String, 13039559u, false, false);
+					return new Fdef("searchRequest", PrimitiveType.String, 13039559, false, false);
 				}
 				break;
 			}
@@ -280,10 +279,10 @@ namespace PrireVio{
 		public override List<Fdef> getAllFields()
         {
           List<Fdef> a = new List<Fdef> ();
-			a.Add(new Fdef("searchRequest", PrimitiveType.String, 13039559u, false, false));
-			a.Add(new Fdef("dataSourceId", PrimitiveType.Int, 3334240u, false, false));
-			a.Add(new Fdef("isBulkOperation", PrimitiveType.Boolean, 5443435u, false, false));
-			a.Add(new Fdef("items", PrimitiveType.String, 16639936u, false, false));
+			a.Add(new Fdef("searchRequest", PrimitiveType.String, 13039559, false, false));
+			a.Add(new Fdef("dataSourceId", PrimitiveType.Int, 3334240, false, false));
+			a.Add(new Fdef("isBulkOperation", PrimitiveType.Boolean, 5443435, false, false));
+			a.Add(new Fdef("items", PrimitiveType.String, 16639936, false, false));
           return a;
         }
         

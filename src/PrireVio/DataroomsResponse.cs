@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using ObjectType = XmlManagedMsg.ObjectType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 using XmlManagedMsg;
 namespace PrireVio{
@@ -186,13 +185,13 @@ namespace PrireVio{
 				if (fieldId == 6350222) {
 					// The fourth argument is true only for this list field and false for every
 					// other field shown.
-					return new Fdef("datarooms", PrimitiveType.User, 6350222u, true, false);
+					return new Fdef("datarooms", PrimitiveType.User, 6350222, true, false);
 				}
 				break;
 			}
 			case 4 : {
 				if (fieldId == 12898824) {
-					return new Fdef("error", PrimitiveType.User, 12898824u, false, false);
+					return new Fdef("error", PrimitiveType.User, 12898824, false, false);
 				}
 				break;
 			}
@@ -206,8 +205,8 @@ namespace PrireVio{
 		public override List<Fdef> getAllFields()
         {
           List<Fdef> a = new List<Fdef> ();
-			a.Add(new Fdef("error", PrimitiveType.User, 12898824u, false, false));
-			a.Add(new Fdef("datarooms", PrimitiveType.User, 6350222u, true, false));
+			a.Add(new Fdef("error", PrimitiveType.User, 12898824, false, false));
+			a.Add(new Fdef("datarooms", PrimitiveType.User, 6350222, true, false));
           return a;
         }
         

@@ -184,19 +184,19 @@ namespace PrireVio
                 case 2:
                     if (fieldId == 4960902)
                     {
-                        return new XmlManagedMsg.Fdef("disableRestore", XmlManagedMsg.PrimitiveType.MGBool, 4960902u, false, false);
+                        return new XmlManagedMsg.Fdef("disableRestore", XmlManagedMsg.PrimitiveType.MGBool, 4960902, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3042657)
                     {
-                        return new XmlManagedMsg.Fdef("disableLogin", XmlManagedMsg.PrimitiveType.MGBool, 3042657u, false, false);
+                        return new XmlManagedMsg.Fdef("disableLogin", XmlManagedMsg.PrimitiveType.MGBool, 3042657, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 13088458)
                     {
-                        return new XmlManagedMsg.Fdef("disableBackup", XmlManagedMsg.PrimitiveType.MGBool, 13088458u, false, false);
+                        return new XmlManagedMsg.Fdef("disableBackup", XmlManagedMsg.PrimitiveType.MGBool, 13088458, false, false);
                     }
                     return null;
             }
@@ -210,9 +210,9 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("disableBackup", XmlManagedMsg.PrimitiveType.MGBool, 13088458u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("disableRestore", XmlManagedMsg.PrimitiveType.MGBool, 4960902u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("disableLogin", XmlManagedMsg.PrimitiveType.MGBool, 3042657u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("disableBackup", XmlManagedMsg.PrimitiveType.MGBool, 13088458, false, false));
+            list.Add(new XmlManagedMsg.Fdef("disableRestore", XmlManagedMsg.PrimitiveType.MGBool, 4960902, false, false));
+            list.Add(new XmlManagedMsg.Fdef("disableLogin", XmlManagedMsg.PrimitiveType.MGBool, 3042657, false, false));
             return list;
         }
 

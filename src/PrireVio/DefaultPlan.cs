@@ -177,7 +177,7 @@ namespace PrireVio {
 		switch(fieldId %10) {
 		case 2: {
 			if(fieldId== 11480442)
-				return new XmlManagedMsg.Fdef("subtype", PrimitiveType.SubTypes, 11480442, false, true);
+				return new XmlManagedMsg.Fdef("subtype", PrimitiveType.Enum, 11480442, false, true);
 			else
 				return null;
 		}
@@ -201,7 +201,7 @@ namespace PrireVio {
 		List <XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
 		// Unlike the other classes, this entry passes the same five arguments as getFieldDef, so
 		// both describe subtype identically.
-		fList.Add(new XmlManagedMsg.Fdef("subtype", PrimitiveType.SubTypes, 11480442, false, true));
+		fList.Add(new XmlManagedMsg.Fdef("subtype", PrimitiveType.Enum, 11480442, false, true));
 		fList.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707));
 		fList.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.Int, 3355));
 		return fList;

@@ -8,7 +8,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DeleteMultipleUsers", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class DeleteMultipleUsers : XmlManagedMsg.CSMessageBase
+    public partial class DeleteMultipleUsers : CSMessageBase
     {
 
         private List<DeleteUsers> usersField;

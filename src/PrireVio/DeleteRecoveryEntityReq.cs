@@ -152,9 +152,9 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 3734506:
-                    return new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506, false, false);
                 case 13813366:
-                    return new XmlManagedMsg.Fdef("recoveryEntities", XmlManagedMsg.PrimitiveType.Int, 13813366u, true, false);
+                    return new XmlManagedMsg.Fdef("recoveryEntities", XmlManagedMsg.PrimitiveType.Int, 13813366, true, false);
                 default:
                     return null;
             }
@@ -162,8 +162,8 @@ namespace PrireVio
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryEntities", XmlManagedMsg.PrimitiveType.Int, 13813366u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryEntities", XmlManagedMsg.PrimitiveType.Int, 13813366, true, false));
             return fields;
         }
         

@@ -289,7 +289,7 @@ namespace PrireVio {
             case 9:
                 if (fieldId == 3873919)
                                     return new Fdef("skipOwnerTransfer",
-                                         PrimitiveType.ATTRIBUTE, 3873919,
+                                         PrimitiveType.Bool, 3873919,
                                          false, 
                                          false);
                 break;
@@ -304,7 +304,7 @@ namespace PrireVio {
         public override List<Fdef> getAllFields() {
             List<Fdef> fl = new List<Fdef>();
             fl.Add(new Fdef("skipOwnerTransfer",
-                                 PrimitiveType.ATTRIBUTE, 3873919, 
+                                 PrimitiveType.Bool, 3873919, 
                                  false,  
                                  false));
 

@@ -221,7 +221,7 @@ public class DetectIPLibraryDriveResp: CSMessageBase
         		{
 	        		// The fourth argument is true only for the two list fields here, so it marks
 	        		// repeated fields.
-	        		return new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102u, true, false);
+	        		return new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102, true, false);
         		}
         		return null;
         	}
@@ -229,7 +229,7 @@ public class DetectIPLibraryDriveResp: CSMessageBase
         	{
         		if (fieldId == 12898824)
         		{
-	        		return new Fdef("error", PrimitiveType.OBJECT, 12898824u, false, false);
+	        		return new Fdef("error", PrimitiveType.OBJECT, 12898824, false, false);
         		}
         		return null;
         	}
@@ -237,7 +237,7 @@ public class DetectIPLibraryDriveResp: CSMessageBase
         	{
         		if (fieldId == 15917699)
         		{
-	        		return new Fdef("driveIdList", PrimitiveType.STRING, 15917699u, true, false);
+	        		return new Fdef("driveIdList", PrimitiveType.STRING, 15917699, true, false);
         		}
         		return null;
         	}
@@ -252,9 +252,9 @@ public class DetectIPLibraryDriveResp: CSMessageBase
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = new List<Fdef>();
-        fields.Add(new Fdef("driveIdList", PrimitiveType.STRING, 15917699u, true, false));
-        fields.Add(new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102u, true, false));
-        fields.Add(new Fdef("error", PrimitiveType.OBJECT, 12898824u, false, false));
+        fields.Add(new Fdef("driveIdList", PrimitiveType.STRING, 15917699, true, false));
+        fields.Add(new Fdef("driveInfoList", PrimitiveType.OBJECT, 6510102, true, false));
+        fields.Add(new Fdef("error", PrimitiveType.OBJECT, 12898824, false, false));
 
         return fields;
     }

@@ -186,10 +186,10 @@ namespace PrireVio
             switch (tmpVar0) {
                 case 7: {
                     if (fieldId == 14639817/*14639817 - spareGroupsList*/) {
-                        return new Fdef("spareGroupsList", PrimitiveType.PrimitiveTypeClass, 14639817u/*14639817 - spareGroupsList*/, true, false);
+                        return new Fdef("spareGroupsList", PrimitiveType.PrimitiveTypeClass, 14639817/*14639817 - spareGroupsList*/, true, false);
                     }
                     if (fieldId == 9759027/*9759027 - mediaTypesList*/) {
-                        return new Fdef("mediaTypesList", PrimitiveType.PrimitiveTypeClass, 9759027u/*9759027 - mediaTypesList*/, true, false);
+                        return new Fdef("mediaTypesList", PrimitiveType.PrimitiveTypeClass, 9759027/*9759027 - mediaTypesList*/, true, false);
                     }
                 }
                 return null;
@@ -200,8 +200,8 @@ namespace PrireVio
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> tmpVar0 = new List<Fdef>();
-            tmpVar0.Add(new Fdef("spareGroupsList", PrimitiveType.PrimitiveTypeClass, 14639817u/*14639817 - spareGroupsList*/, true, false));
-            tmpVar0.Add(new Fdef("mediaTypesList", PrimitiveType.PrimitiveTypeClass, 9759027u/*9759027 - mediaTypesList*/, true, false));
+            tmpVar0.Add(new Fdef("spareGroupsList", PrimitiveType.PrimitiveTypeClass, 14639817/*14639817 - spareGroupsList*/, true, false));
+            tmpVar0.Add(new Fdef("mediaTypesList", PrimitiveType.PrimitiveTypeClass, 9759027/*9759027 - mediaTypesList*/, true, false));
             return tmpVar0;
         }
         

@@ -156,7 +156,7 @@ namespace PrireVio {
                 case 4: // endTime
                     if (fieldId == 3369544) { // endTime
                         // endTime is a long but is described to generic code as UINT64.
-                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UINT64, 3369544, false);
+                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Long, 3369544, false);
                     }
                     break;
             }
@@ -167,7 +167,7 @@ namespace PrireVio {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
             // Order here is the one generic code sees and differs from the property order in the
             // class.
-            allFields.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.UINT64, 3369544, false)); // endTime
+            allFields.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Long, 3369544, false)); // endTime
             allFields.Add(new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.STRING, 13987691, true)); // errors
             return allFields;
         }

@@ -244,25 +244,25 @@ namespace PrireVio {
             switch ( fieldId % 10 ) {
                 case 0:
                 if ( fieldId == (int)8326650 ) {
-                    return new Fdef( "freeSpace", PrimitiveType.kInt, (uint)8326650, false, false );
+                    return new Fdef( "freeSpace", PrimitiveType.kInt, 8326650, false, false );
                 }
                 break;
                 
                 case 1:
                 if ( fieldId == (int)11394931 ) {
-                    return new Fdef( "dedupeSavingsPercent", PrimitiveType.kInt, (uint)11394931, false, false );
+                    return new Fdef( "dedupeSavingsPercent", PrimitiveType.kInt, 11394931, false, false );
                 }
                 break;
                 
                 case 6:
                 if ( fieldId == (int)16061626 ) {
-                    return new Fdef( "capacity", PrimitiveType.kInt, (uint)16061626, false, false );
+                    return new Fdef( "capacity", PrimitiveType.kInt, 16061626, false, false );
                 }
                 break;
                 
                 case 7:
                 if ( fieldId == (int)3247997 ) {
-                    return new Fdef( "sizeOnDisk", PrimitiveType.kInt, (uint)3247997, false, false );
+                    return new Fdef( "sizeOnDisk", PrimitiveType.kInt, 3247997, false, false );
                 }
                 break;
                 
@@ -276,10 +276,10 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> all = new List<Fdef>();
-            all.Add( new Fdef( "freeSpace", PrimitiveType.kInt, (uint)8326650, false, false ) );
-            all.Add( new Fdef( "sizeOnDisk", PrimitiveType.kInt, (uint)3247997, false, false ) );
-            all.Add( new Fdef( "dedupeSavingsPercent", PrimitiveType.kInt, (uint)11394931, false, false ) );
-            all.Add( new Fdef( "capacity", PrimitiveType.kInt, (uint)16061626, false, false ) );
+            all.Add( new Fdef( "freeSpace", PrimitiveType.kInt, 8326650, false, false ) );
+            all.Add( new Fdef( "sizeOnDisk", PrimitiveType.kInt, 3247997, false, false ) );
+            all.Add( new Fdef( "dedupeSavingsPercent", PrimitiveType.kInt, 11394931, false, false ) );
+            all.Add( new Fdef( "capacity", PrimitiveType.kInt, 16061626, false, false ) );
             return all;
         }
         

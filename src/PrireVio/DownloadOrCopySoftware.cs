@@ -254,7 +254,7 @@ public class DownloadOrCopySoftware : CSMessageBase {
         switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.Class:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_DownloadOrCopySoftware") { Namespace = "", IsNullable = false };

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Dynamics365ContentReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Dynamics365ContentReq : XmlManagedMsg.CSMessageBase {
+    public class Dynamics365ContentReq : CSMessageBase {
         
         private IdName dynamics365planField;
         
@@ -146,12 +146,12 @@ namespace PrireVio {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 6734279)) {
-                        return new XmlManagedMsg.Fdef("dynamics365plan", XmlManagedMsg.PrimitiveType.Message, 6734279u, false, false);
+                        return new XmlManagedMsg.Fdef("dynamics365plan", XmlManagedMsg.PrimitiveType.Message, 6734279, false, false);
                     }
                     return null;
                 default:
@@ -165,8 +165,8 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dynamics365plan", XmlManagedMsg.PrimitiveType.Message, 6734279u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dynamics365plan", XmlManagedMsg.PrimitiveType.Message, 6734279, false, false));
             return fields;
         }
         
@@ -208,7 +208,7 @@ namespace PrireVio {
             if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            if ((attributeName == XmlManagedMsg.AttributeEnum.DataContract)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {

@@ -233,28 +233,28 @@ namespace PrireVio {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 10329150)) {
-                        return new XmlManagedMsg.Fdef("fileShareId", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 10329150u, false, false);
+                        return new XmlManagedMsg.Fdef("fileShareId", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 10329150, false, false);
                     }
                     {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 4728564)) {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 4728564u, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 4728564, false, false);
                     }
                     {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 1947476)) {
-                        return new XmlManagedMsg.Fdef("dnsName", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 1947476u, false, false);
+                        return new XmlManagedMsg.Fdef("dnsName", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 1947476, false, false);
                     }
                     {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 13060438)) {
-                        return new XmlManagedMsg.Fdef("fileShareProperties", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 13060438u, false, false);
+                        return new XmlManagedMsg.Fdef("fileShareProperties", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 13060438, false, false);
                     }
                     {
                         return null;
@@ -270,10 +270,10 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("fileShareProperties", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 13060438u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fileShareId", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 10329150u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("dnsName", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 1947476u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 4728564u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fileShareProperties", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 13060438, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fileShareId", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 10329150, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dnsName", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 1947476, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.e_mt_xsd_string, 4728564, false, false));
             return allFields;
         }
 

@@ -269,7 +269,7 @@ public bool isindexServerSet { get { return this.indexServerFieldSpecified; } se
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
             case AttributeEnum.IMWSDATACONTRACT: return new IMWSDataContract();
-            case AttributeEnum.SERIALIZATION: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("CVModels_EdgeDriveSettings") {Namespace = "", IsNullable = false};
             default: return null;
             }

@@ -172,28 +172,28 @@ namespace PrireVio
       switch(fieldId % 10) {
         case 1:
           if(fieldId == 4450391) {
-            return new Fdef("credential", PrimitiveType.OBJECT, 4450391u, false, false);
+            return new Fdef("credential", PrimitiveType.OBJECT, 4450391, false, false);
           }
           return null;
         case 4:
           if(fieldId == 4728564) {
-            return new Fdef("region", PrimitiveType.OBJECT, 4728564u, false, false);
+            return new Fdef("region", PrimitiveType.OBJECT, 4728564, false, false);
           }
           return null;
         case 5:
           if(fieldId == 12441765) {
-            return new Fdef("controlHost", PrimitiveType.STRING, 12441765u, false, false);
+            return new Fdef("controlHost", PrimitiveType.STRING, 12441765, false, false);
           }
           if(fieldId == 13627015) {
-            return new Fdef("flags", PrimitiveType.INT, 13627015u, false, false);
+            return new Fdef("flags", PrimitiveType.INT, 13627015, false, false);
           }
           return null;
         case 6:
           if(fieldId == 3507196) {
-            return new Fdef("description", PrimitiveType.STRING, 3507196u, false, false);
+            return new Fdef("description", PrimitiveType.STRING, 3507196, false, false);
           }
           if(fieldId == 8451646) {
-            return new Fdef("savedCredential", PrimitiveType.OBJECT, 8451646u, false, false);
+            return new Fdef("savedCredential", PrimitiveType.OBJECT, 8451646, false, false);
           }
           return null;
         default:
@@ -207,12 +207,12 @@ namespace PrireVio
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("controlHost", PrimitiveType.STRING, 12441765u, false, false));
-      fields.Add(new Fdef("flags", PrimitiveType.INT, 13627015u, false, false));
-      fields.Add(new Fdef("description", PrimitiveType.STRING, 3507196u, false, false));
-      fields.Add(new Fdef("credential", PrimitiveType.OBJECT, 4450391u, false, false));
-      fields.Add(new Fdef("region", PrimitiveType.OBJECT, 4728564u, false, false));
-      fields.Add(new Fdef("savedCredential", PrimitiveType.OBJECT, 8451646u, false, false));
+      fields.Add(new Fdef("controlHost", PrimitiveType.STRING, 12441765, false, false));
+      fields.Add(new Fdef("flags", PrimitiveType.INT, 13627015, false, false));
+      fields.Add(new Fdef("description", PrimitiveType.STRING, 3507196, false, false));
+      fields.Add(new Fdef("credential", PrimitiveType.OBJECT, 4450391, false, false));
+      fields.Add(new Fdef("region", PrimitiveType.OBJECT, 4728564, false, false));
+      fields.Add(new Fdef("savedCredential", PrimitiveType.OBJECT, 8451646, false, false));
       return fields;
     }
     

@@ -239,21 +239,21 @@ namespace PrireVio
             case 1:
                 switch (fieldId) {
                 case 2412601:
-                    return new XmlManagedMsg.Fdef("enableBackupAfterADelay", XmlManagedMsg.PrimitiveType.Int, 2412601u, false, false);
+                    return new XmlManagedMsg.Fdef("enableBackupAfterADelay", XmlManagedMsg.PrimitiveType.Int, 2412601, false, false);
                 case 8253971:
-                    return new XmlManagedMsg.Fdef("enableRestoreAfterADelay", XmlManagedMsg.PrimitiveType.Int, 8253971u, false, false);
+                    return new XmlManagedMsg.Fdef("enableRestoreAfterADelay", XmlManagedMsg.PrimitiveType.Int, 8253971, false, false);
                 }
                 return null;
             case 3:
                 switch (fieldId) {
                 case 5970213:
-                    return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Bool, 5970213u, false, false);
+                    return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Bool, 5970213, false, false);
                 }
                 return null;
             case 5:
                 switch (fieldId) {
                 case 2399115:
-                    return new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.Bool, 2399115u, false, false);
+                    return new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.Bool, 2399115, false, false);
                 }
                 return null;
             default:
@@ -267,10 +267,10 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("enableBackupAfterADelay", XmlManagedMsg.PrimitiveType.Int, 2412601u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Bool, 5970213u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableRestoreAfterADelay", XmlManagedMsg.PrimitiveType.Int, 8253971u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.Bool, 2399115u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableBackupAfterADelay", XmlManagedMsg.PrimitiveType.Int, 2412601, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Bool, 5970213, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableRestoreAfterADelay", XmlManagedMsg.PrimitiveType.Int, 8253971, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableRestore", XmlManagedMsg.PrimitiveType.Bool, 2399115, false, false));
             return fields;
         }
 

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.Serializable]
     [XmlRoot("CVModels_EmbeddingModelDetail", Namespace="", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EmbeddingModelDetail : XmlManagedMsg.CSMessageBase
+    public class EmbeddingModelDetail : CSMessageBase
     {
         #region public fields
         /// <summary>

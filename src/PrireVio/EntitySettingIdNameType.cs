@@ -282,32 +282,32 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 1496726)) {
-                        return new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12213304)) {
-                        return new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.InmInt, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.InmInt, 3355, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 12439878)) {
-                        return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878, false, false);
                     }
                     break;
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610, false, false);
                     }
                     break;
             }
@@ -319,12 +319,12 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.InmInt, 3355u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.InmInt, 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610, false, false));
             return allFields;
         }
         

@@ -208,14 +208,14 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 7670204) {
-                        return new Fdef("nameSuffix", PrimitiveType.STRING, (UInt32) 7670204, false, false);
+                        return new Fdef("nameSuffix", PrimitiveType.STRING, 7670204, false, false);
                     }
 
                     return null;
 
                 case 7:
                     if (fieldId == 2868477) {
-                        return new Fdef("namePrefix", PrimitiveType.STRING, (UInt32) 2868477, false, false);
+                        return new Fdef("namePrefix", PrimitiveType.STRING, 2868477, false, false);
                     }
 
                     return null;
@@ -224,7 +224,7 @@ namespace PrireVio {
                     if (fieldId == 707299) {
                         // The first true flag is set only for the list field. Every scalar field
                         // passes false in that position.
-                        return new Fdef("vellatroVMInfoList", PrimitiveType.LIST, (UInt32) 707299, true, false);
+                        return new Fdef("vellatroVMInfoList", PrimitiveType.LIST, 707299, true, false);
                     }
                     return null;
             }
@@ -236,10 +236,10 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fl = new List<Fdef>();
-            fl.Add(new Fdef("namePrefix", PrimitiveType.STRING, (UInt32) 2868477, false, false));
-            fl.Add(new Fdef("nameSuffix", PrimitiveType.STRING, (UInt32) 7670204, false, false));
+            fl.Add(new Fdef("namePrefix", PrimitiveType.STRING, 2868477, false, false));
+            fl.Add(new Fdef("nameSuffix", PrimitiveType.STRING, 7670204, false, false));
 
-            fl.Add(new Fdef("vellatroVMInfoList", PrimitiveType.LIST, (UInt32) 707299, true, false));
+            fl.Add(new Fdef("vellatroVMInfoList", PrimitiveType.LIST, 707299, true, false));
 
             return fl;
         }

@@ -205,21 +205,21 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 576376) {
-                        return new Fdef("filter", PrimitiveType.BOOL, (UInt32) 576376, false, false);
+                        return new Fdef("filter", PrimitiveType.BOOL, 576376, false, false);
                     }
 
                     return null;
 
                 case 7:
                     if (fieldId == 3373707) {
-                        return new Fdef("name", PrimitiveType.STRING, (UInt32) 3373707, false, false);
+                        return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
                     }
 
                     return null;
 
                 case 9:
                     if (fieldId == 7422839) {
-                        return new Fdef("datastore", PrimitiveType.STRING, (UInt32) 7422839, false, false);
+                        return new Fdef("datastore", PrimitiveType.STRING, 7422839, false, false);
                     }
 
                     return null;
@@ -234,10 +234,10 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fl = new List<Fdef>();
-            fl.Add(new Fdef("filter", PrimitiveType.BOOL, (UInt32) 576376, false, false));
-            fl.Add(new Fdef("datastore", PrimitiveType.STRING, (UInt32) 7422839, false, false));
+            fl.Add(new Fdef("filter", PrimitiveType.BOOL, 576376, false, false));
+            fl.Add(new Fdef("datastore", PrimitiveType.STRING, 7422839, false, false));
 
-            fl.Add(new Fdef("name", PrimitiveType.STRING, (UInt32) 3373707, false, false));
+            fl.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
 
             return fl;
         }

@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_EvteToHypervisorInstanceInfo", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class EvteToHypervisorInstanceInfo : CVModelsMsg.CSMessageBase {
+    public class EvteToHypervisorInstanceInfo : CSMessageBase {
         
         /// <summary>
         /// A list field. getFieldValue returns an empty list instead of null for it.

@@ -240,25 +240,25 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 8992270) {
-                        return new Fdef("sourceNetworkId", PrimitiveType.STRING, (UInt32) 8992270, false, false);
+                        return new Fdef("sourceNetworkId", PrimitiveType.STRING, 8992270, false, false);
                     }
 
                     return null;
 
                 case 2:
                     if (fieldId == 1454782) {
-                        return new Fdef("sourceNetworkName", PrimitiveType.STRING, (UInt32) 1454782, false, false);
+                        return new Fdef("sourceNetworkName", PrimitiveType.STRING, 1454782, false, false);
                     }
 
                     return null;
 
                 case 9:
                     if (fieldId == 7730189) {
-                        return new Fdef("destinationNetworkDisplayName", PrimitiveType.STRING, (UInt32) 7730189, false, false);
+                        return new Fdef("destinationNetworkDisplayName", PrimitiveType.STRING, 7730189, false, false);
                     }
 
                     if (fieldId == 14250219) {
-                        return new Fdef("destinationNetworkName", PrimitiveType.STRING, (UInt32) 14250219, false, false);
+                        return new Fdef("destinationNetworkName", PrimitiveType.STRING, 14250219, false, false);
                     }
 
                     return null;
@@ -272,11 +272,11 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fl = new List<Fdef>();
-            fl.Add(new Fdef("destinationNetworkName", PrimitiveType.STRING, (UInt32) 14250219, false, false));
-            fl.Add(new Fdef("sourceNetworkId", PrimitiveType.STRING, (UInt32) 8992270, false, false));
+            fl.Add(new Fdef("destinationNetworkName", PrimitiveType.STRING, 14250219, false, false));
+            fl.Add(new Fdef("sourceNetworkId", PrimitiveType.STRING, 8992270, false, false));
 
-            fl.Add(new Fdef("sourceNetworkName", PrimitiveType.STRING, (UInt32) 1454782, false, false));
-            fl.Add(new Fdef("destinationNetworkDisplayName", PrimitiveType.STRING, (UInt32) 7730189, false, false));
+            fl.Add(new Fdef("sourceNetworkName", PrimitiveType.STRING, 1454782, false, false));
+            fl.Add(new Fdef("destinationNetworkDisplayName", PrimitiveType.STRING, 7730189, false, false));
 
             return fl;
         }

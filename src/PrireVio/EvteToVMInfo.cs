@@ -13,7 +13,7 @@ namespace PrireVio
   [System.Serializable()]
   [System.Xml.Serialization.XmlRootAttribute("CVModels_EvteToVMInfo", Namespace="", IsNullable=false)]
   [DataContract]
-  public class EvteToVMInfo : XmlManagedMsg.CSMessageBase
+  public class EvteToVMInfo : CSMessageBase
   {
     // begin field esxHost
     public bool esxHostFieldSpecified= false; 

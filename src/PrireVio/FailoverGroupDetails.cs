@@ -990,7 +990,7 @@ namespace PrireVio {
                   return null;
               case 3:
                   if (fieldId == 8113473) {
-                      return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8113473, false, true);
+                      return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                   }
                   if (fieldId == 3059573) {
                       return new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.CLASS, 3059573, false, false);
@@ -1001,7 +1001,7 @@ namespace PrireVio {
                   return null;
               case 5:
                   if (fieldId == 9463835) {
-                      return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9463835, false, true);
+                      return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Enum, 9463835, false, true);
                   }
                   if (fieldId == 15061195) {
                       return new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.CLASS, 15061195, false, false);
@@ -1058,11 +1058,11 @@ namespace PrireVio {
         public override
         System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          retVal.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9463835, false, true));
+          retVal.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Enum, 9463835, false, true));
           retVal.Add(new XmlManagedMsg.Fdef("continueDROnFailure", XmlManagedMsg.PrimitiveType.BOOL, 1588918, false, false));
           retVal.Add(new XmlManagedMsg.Fdef("isApprovalRequired", XmlManagedMsg.PrimitiveType.BOOL, 1884236, false, false));
           retVal.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
-          retVal.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8113473, false, true));
+          retVal.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
           retVal.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
           retVal.Add(new XmlManagedMsg.Fdef("priorityIntervalInMinutes", XmlManagedMsg.PrimitiveType.INT, 11341681, false, false));
           retVal.Add(new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.CLASS, 2562438, false, false));

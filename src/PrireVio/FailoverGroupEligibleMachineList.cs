@@ -164,13 +164,13 @@ namespace PrireVio {
             switch (fieldId % 10) {
 				case 0: {   // arrayReplicationPairsFieldId
 					if (fieldId == 11330790) {
-                        return new XmlManagedMsg.Fdef("arrayReplicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 11330790U, true, false);
+                        return new XmlManagedMsg.Fdef("arrayReplicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 11330790, true, false);
 					}
 					break;
 				}
 				case 3: {   // replicationPairsFieldId
 					if (fieldId == 7471213) {
-                        return new XmlManagedMsg.Fdef("replicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 7471213U, true, false);
+                        return new XmlManagedMsg.Fdef("replicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 7471213, true, false);
 					}
 					break;
 				}
@@ -180,8 +180,8 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields_list.Add(new XmlManagedMsg.Fdef("arrayReplicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 11330790U, true, false));
-            fields_list.Add(new XmlManagedMsg.Fdef("replicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 7471213U, true, false));
+            fields_list.Add(new XmlManagedMsg.Fdef("arrayReplicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 11330790, true, false));
+            fields_list.Add(new XmlManagedMsg.Fdef("replicationPairs", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 7471213, true, false));
             return fields_list;
         }
         

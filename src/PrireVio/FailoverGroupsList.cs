@@ -32,7 +32,7 @@ public class FailoverGroupsList : CSMessageBase
     }
         public override Cdef getClassDef()
         {
-          return new Cdef(name: "FailoverGroupsList", _namespace: "PrireVio", typeId: 2020465476);
+          return new Cdef("FailoverGroupsList", "PrireVio", 2020465476);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -135,7 +135,7 @@ public class FailoverGroupsList : CSMessageBase
                    {
                        // The field is a list of class items, which is why this Fdef has _list set
                        // to true and the type is CLASS.
-                       return new Fdef(name: "failoverGroups", type: PrimitiveType.CLASS, id: 12524902, _list: true, _enum: false);
+                       return new Fdef("failoverGroups", PrimitiveType.CLASS, 12524902, true, false);
                   }
                   else
                   {
@@ -151,7 +151,7 @@ public class FailoverGroupsList : CSMessageBase
         {
             List<Fdef> ret = new List<Fdef>();
             // This is the only field, so this list always has exactly one entry.
-            ret.Add(new Fdef(name: "failoverGroups", type: PrimitiveType.CLASS, id: 12524902, _list: true, _enum: false));
+            ret.Add(new Fdef("failoverGroups", PrimitiveType.CLASS, 12524902, true, false));
             return ret;
         }
 
@@ -171,7 +171,7 @@ public class FailoverGroupsList : CSMessageBase
                            // This element type name uses the CVModelsMsg namespace, while the
                            // property's own List attribute names
                            // PrireVio.FailoverGroupSummary.
-                           return new XmlManagedMsg.List ("CVModelsMsg.FailoverGroupSummary");
+                           return new XmlManagedMsg.ListAttribute ("CVModelsMsg.FailoverGroupSummary");
                          case AttributeEnum.IM_WS_DATAMEMBER:
                            return new IMWSDataMember();
                        default:

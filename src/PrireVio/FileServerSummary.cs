@@ -692,56 +692,56 @@ namespace PrireVio
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 10418750)) {
-                        return new Fdef("configured", PrimitiveType.Bool, 10418750u, false, false);
+                        return new Fdef("configured", PrimitiveType.Bool, 10418750, false, false);
                     }
                     if ((fieldId == 3575610)) {
-                        return new Fdef("type", PrimitiveType.String, 3575610u, false, false);
+                        return new Fdef("type", PrimitiveType.String, 3575610, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 2872941)) {
-                        return new Fdef("displayName", PrimitiveType.String, 2872941u, false, false);
+                        return new Fdef("displayName", PrimitiveType.String, 2872941, false, false);
                     }
                     if ((fieldId == 3552281)) {
-                        return new Fdef("tags", PrimitiveType.Class, 3552281u, true, false);
+                        return new Fdef("tags", PrimitiveType.Class, 3552281, true, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 82184)) {
-                        return new Fdef("SLA", PrimitiveType.Class, 82184u, false, false);
+                        return new Fdef("SLA", PrimitiveType.Class, 82184, false, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new Fdef("status", PrimitiveType.Enum, 13488114u, false, true);
+                        return new Fdef("status", PrimitiveType.Enum, 13488114, false, true);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11022705)) {
-                        return new Fdef("applicationSize", PrimitiveType.Int, 11022705u, false, false);
+                        return new Fdef("applicationSize", PrimitiveType.Int, 11022705, false, false);
                     }
                     if ((fieldId == 3355)) {
-                        return new Fdef("id", PrimitiveType.Int, 3355u, false, false);
+                        return new Fdef("id", PrimitiveType.Int, 3355, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 2199177)) {
-                        return new Fdef("GUID", PrimitiveType.String, 2199177u, false, false);
+                        return new Fdef("GUID", PrimitiveType.String, 2199177, false, false);
                     }
                     if ((fieldId == 9493017)) {
-                        return new Fdef("commcellName", PrimitiveType.String, 9493017u, false, false);
+                        return new Fdef("commcellName", PrimitiveType.String, 9493017, false, false);
                     }
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                     }
                     if ((fieldId == 10959997)) {
-                        return new Fdef("company", PrimitiveType.Class, 10959997u, false, false);
+                        return new Fdef("company", PrimitiveType.Class, 10959997, false, false);
                     }
                     if ((fieldId == 3443497)) {
-                        return new Fdef("plan", PrimitiveType.Class, 3443497u, false, false);
+                        return new Fdef("plan", PrimitiveType.Class, 3443497, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 8989688)) {
-                        return new Fdef("lastBackup", PrimitiveType.Class, 8989688u, false, false);
+                        return new Fdef("lastBackup", PrimitiveType.Class, 8989688, false, false);
                     }
                     break;
             }
@@ -754,20 +754,20 @@ namespace PrireVio
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-            result.Add(new Fdef("configured", PrimitiveType.Bool, 10418750u, false, false));
-            result.Add(new Fdef("displayName", PrimitiveType.String, 2872941u, false, false));
-            result.Add(new Fdef("GUID", PrimitiveType.String, 2199177u, false, false));
-            result.Add(new Fdef("commcellName", PrimitiveType.String, 9493017u, false, false));
-            result.Add(new Fdef("type", PrimitiveType.String, 3575610u, false, false));
-            result.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-            result.Add(new Fdef("applicationSize", PrimitiveType.Int, 11022705u, false, false));
-            result.Add(new Fdef("id", PrimitiveType.Int, 3355u, false, false));
-            result.Add(new Fdef("status", PrimitiveType.Enum, 13488114u, false, true));
-            result.Add(new Fdef("SLA", PrimitiveType.Class, 82184u, false, false));
-            result.Add(new Fdef("tags", PrimitiveType.Class, 3552281u, true, false));
-            result.Add(new Fdef("lastBackup", PrimitiveType.Class, 8989688u, false, false));
-            result.Add(new Fdef("company", PrimitiveType.Class, 10959997u, false, false));
-            result.Add(new Fdef("plan", PrimitiveType.Class, 3443497u, false, false));
+            result.Add(new Fdef("configured", PrimitiveType.Bool, 10418750, false, false));
+            result.Add(new Fdef("displayName", PrimitiveType.String, 2872941, false, false));
+            result.Add(new Fdef("GUID", PrimitiveType.String, 2199177, false, false));
+            result.Add(new Fdef("commcellName", PrimitiveType.String, 9493017, false, false));
+            result.Add(new Fdef("type", PrimitiveType.String, 3575610, false, false));
+            result.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            result.Add(new Fdef("applicationSize", PrimitiveType.Int, 11022705, false, false));
+            result.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
+            result.Add(new Fdef("status", PrimitiveType.Enum, 13488114, false, true));
+            result.Add(new Fdef("SLA", PrimitiveType.Class, 82184, false, false));
+            result.Add(new Fdef("tags", PrimitiveType.Class, 3552281, true, false));
+            result.Add(new Fdef("lastBackup", PrimitiveType.Class, 8989688, false, false));
+            result.Add(new Fdef("company", PrimitiveType.Class, 10959997, false, false));
+            result.Add(new Fdef("plan", PrimitiveType.Class, 3443497, false, false));
             return result;
         }
 

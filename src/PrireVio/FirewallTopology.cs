@@ -12,7 +12,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_FirewallTopology", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class FirewallTopology : XmlManagedMsg.CSMessageBase
+    public class FirewallTopology : CSMessageBase
     {
         private firewallClientType clientTypeField;
 

@@ -136,7 +136,7 @@ public class Frequency : CSMessageBase {
       switch(fieldId % 10) {
         case 0:
           if (3575610 == fieldId) {
-            return new Fdef("type", PrimitiveType.SignedInt, 3575610, false, true);
+            return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
           } else 
             return null;
         case 5:
@@ -150,7 +150,7 @@ public class Frequency : CSMessageBase {
     }
     public override List<Fdef> getAllFields() {
       List<Fdef> fieldDefs = new List<Fdef>();
-      fieldDefs.Add(new Fdef("type", PrimitiveType.SignedInt, 3575610, false, true));
+      fieldDefs.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
       fieldDefs.Add(new Fdef("value", PrimitiveType.Int32, 11309425, false, false));
       return fieldDefs;
     }

@@ -488,7 +488,7 @@ namespace PrireVio {
                     if (fieldId == 2602340) {
                         // access is the only field declared as Int32 with the last Fdef argument
                         // true. getAllFields must repeat exactly these arguments.
-                        return new Fdef("access", PrimitiveType.Int32, 2602340, false, true);
+                        return new Fdef("access", PrimitiveType.Enum, 2602340, false, true);
                     }
                     if (fieldId == 12218790) {
                         return new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false);
@@ -546,7 +546,7 @@ namespace PrireVio {
             List<Fdef> fieldList = new List<Fdef>();
             fieldList.Add(new Fdef("bucket", PrimitiveType.String, 14305770, false, false));
             fieldList.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
-            fieldList.Add(new Fdef("access", PrimitiveType.Int32, 2602340, false, true));
+            fieldList.Add(new Fdef("access", PrimitiveType.Enum, 2602340, false, true));
             fieldList.Add(new Fdef("serviceHost", PrimitiveType.String, 642557, false, false));
             fieldList.Add(new Fdef("port", PrimitiveType.Int, 3446913, false, false));
             fieldList.Add(new Fdef("enable", PrimitiveType.Bool, 9774467, false, false));

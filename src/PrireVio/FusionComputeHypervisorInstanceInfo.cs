@@ -107,11 +107,11 @@ namespace PrireVio
             {
                 case 4:
                     if (fieldId == 1768694)
-                        return new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694U, false, false);
+                        return new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694, false, false);
                     break;
                 case 6:
                     if (fieldId == 13129886)
-                        return new Fdef("fusionComputeVRM", PrimitiveType.STRING_TYPE, 13129886U, false, false);
+                        return new Fdef("fusionComputeVRM", PrimitiveType.STRING_TYPE, 13129886, false, false);
                     break;
             }
             return (Fdef) null;
@@ -121,7 +121,7 @@ namespace PrireVio
         {
             // This list must stay in step with getFieldDef and getNameToFieldId whenever a field
             // is added or removed.
-            return new List<Fdef>() { new Fdef("fusionComputeVRM", PrimitiveType.STRING_TYPE, 13129886U, false, false), new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694U, false, false) };
+            return new List<Fdef>() { new Fdef("fusionComputeVRM", PrimitiveType.STRING_TYPE, 13129886, false, false), new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694, false, false) };
         }
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

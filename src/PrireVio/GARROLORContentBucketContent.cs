@@ -554,7 +554,7 @@ namespace PrireVio {
                     if (fieldId == 2602340) {
                         // access is the only field whose last flag is true here and in
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2602340, false, true);
+                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true);
                     }
                     if (fieldId == 12218790) {
                         return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, 12218790, false, false);
@@ -620,7 +620,7 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, 9026203, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2602340, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true));
             fList.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, 642557, false, false));
             fList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.TYPE_INT, 3446913, false, false));
             fList.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 9774467, false, false));

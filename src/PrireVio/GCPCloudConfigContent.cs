@@ -316,11 +316,11 @@ namespace PrireVio {
                             {
                                 // The fourth argument is true for the three list fields and false
                                 // for region.
-                                return new Fdef("excludeLabels", PrimitiveType.serializableObject, 11198073, true, isKeyOrRequired: false);
+                                return new Fdef("excludeLabels", PrimitiveType.serializableObject, 11198073, true, false);
                             }
                         case 13656063:
                             {
-                                return new Fdef("labels", PrimitiveType.serializableObject, 13656063, true, isKeyOrRequired: false);
+                                return new Fdef("labels", PrimitiveType.serializableObject, 13656063, true, false);
                             }
                     }
                     break;
@@ -329,7 +329,7 @@ namespace PrireVio {
                     {
                         case 4728564:
                             {
-                                return new Fdef("region", PrimitiveType.stringType, 4728564, false, isKeyOrRequired: false);
+                                return new Fdef("region", PrimitiveType.stringType, 4728564, false, false);
                             }
                     }
                     break;
@@ -338,7 +338,7 @@ namespace PrireVio {
                     {
                         case 9720031:
                             {
-                                return new Fdef("projectIds", PrimitiveType.stringType, 9720031, true, isKeyOrRequired: false);
+                                return new Fdef("projectIds", PrimitiveType.stringType, 9720031, true, false);
                             }
                     }
                     break;
@@ -352,10 +352,10 @@ namespace PrireVio {
             // The list order here is region, excludeLabels, projectIds, labels, which is not the
             // order the fields are declared in.
             List<Fdef> fl =  new List<Fdef>();
-            fl.Add(new Fdef ("region", PrimitiveType.stringType, 4728564, false, isKeyOrRequired: false));
-            fl.Add(new Fdef ("excludeLabels", PrimitiveType.serializableObject, 11198073, true, isKeyOrRequired: false));
-            fl.Add(new Fdef ("projectIds", PrimitiveType.stringType, 9720031, true, isKeyOrRequired: false));
-            fl.Add(new Fdef ("labels", PrimitiveType.serializableObject, 13656063, true, isKeyOrRequired: false));
+            fl.Add(new Fdef ("region", PrimitiveType.stringType, 4728564, false, false));
+            fl.Add(new Fdef ("excludeLabels", PrimitiveType.serializableObject, 11198073, true, false));
+            fl.Add(new Fdef ("projectIds", PrimitiveType.stringType, 9720031, true, false));
+            fl.Add(new Fdef ("labels", PrimitiveType.serializableObject, 13656063, true, false));
             return fl;
         }
         

@@ -369,11 +369,11 @@ namespace PrireVio
 				switch(xmlmcnt)
 				{
 				case 9712533:
-				  {return new Fdef("bucketName", (PrimitiveType)8, (UInt32)9712533, false, false);}
+				  {return new Fdef("bucketName", (PrimitiveType)8, 9712533, false, false);}
 				// For list fields the fourth argument is true and the type code is 13; enum fields
 				// use type code 17 with the fifth argument true.
 				case 13656063:
-				  {return new Fdef("labels", (PrimitiveType)13, (UInt32)13656063, true, false);}
+				  {return new Fdef("labels", (PrimitiveType)13, 13656063, true, false);}
 				}
 				break;
 			   }
@@ -382,7 +382,7 @@ namespace PrireVio
 				switch(xmlmcnt)
 				{
 				case 6789134:
-				  {return new Fdef("zoneMappingInfoList", (PrimitiveType)13, (UInt32)6789134, true, false);}
+				  {return new Fdef("zoneMappingInfoList", (PrimitiveType)13, 6789134, true, false);}
 				}
 				break;
 			   }
@@ -391,7 +391,7 @@ namespace PrireVio
 				switch(xmlmcnt)
 				{
 				case 6467695:
-				  {return new Fdef("recoveryType", (PrimitiveType)17, (UInt32)6467695, false, true);}
+				  {return new Fdef("recoveryType", (PrimitiveType)17, 6467695, false, true);}
 				}
 				break;
 			   }
@@ -400,7 +400,7 @@ namespace PrireVio
 				switch(xmlmcnt)
 				{
 				case 11137556:
-				  {return new Fdef("projectId", (PrimitiveType)8, (UInt32)11137556, false, false);}
+				  {return new Fdef("projectId", (PrimitiveType)8, 11137556, false, false);}
 				}
 				break;
 			   }
@@ -409,7 +409,7 @@ namespace PrireVio
 				switch(xmlmcnt)
 				{
 				case 16286377:
-				  {return new Fdef("recoveryVpcOption", (PrimitiveType)17, (UInt32)16286377, false, true);}
+				  {return new Fdef("recoveryVpcOption", (PrimitiveType)17, 16286377, false, true);}
 				}
 				break;
 			   }
@@ -423,12 +423,12 @@ namespace PrireVio
 			// Fields are listed with the plain attributes first and the two lists last, which is
 			// not the order they are declared in.
 			List<XmlManagedMsg.Fdef> feldlist = new List<XmlManagedMsg.Fdef>();
-			feldlist.Add(new Fdef("bucketName", (PrimitiveType)8, (UInt32)9712533, false, false));
-			feldlist.Add(new Fdef("recoveryVpcOption", (PrimitiveType)17, (UInt32)16286377, false, true));
-			feldlist.Add(new Fdef("projectId", (PrimitiveType)8, (UInt32)11137556, false, false));
-			feldlist.Add(new Fdef("recoveryType", (PrimitiveType)17, (UInt32)6467695, false, true));
-			feldlist.Add(new Fdef("zoneMappingInfoList", (PrimitiveType)13, (UInt32)6789134, true, false));
-			feldlist.Add(new Fdef("labels", (PrimitiveType)13, (UInt32)13656063, true, false));
+			feldlist.Add(new Fdef("bucketName", (PrimitiveType)8, 9712533, false, false));
+			feldlist.Add(new Fdef("recoveryVpcOption", (PrimitiveType)17, 16286377, false, true));
+			feldlist.Add(new Fdef("projectId", (PrimitiveType)8, 11137556, false, false));
+			feldlist.Add(new Fdef("recoveryType", (PrimitiveType)17, 6467695, false, true));
+			feldlist.Add(new Fdef("zoneMappingInfoList", (PrimitiveType)13, 6789134, true, false));
+			feldlist.Add(new Fdef("labels", (PrimitiveType)13, 13656063, true, false));
 			return feldlist;
 		}
 

@@ -146,20 +146,20 @@ namespace PrireVio
                 case 3:
                     // errorCode is described as BOOL, so it must stay a bool wherever its id
                     // 10268693 is used.
-                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.BOOL, 10268693u, false, false); } return null;
+                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.BOOL, 10268693, false, false); } return null;
                 case 6:
-                    if (fieldId == 2438726) { return new Fdef("clientId", PrimitiveType.STRING, 2438726u, false, false); } return null;
+                    if (fieldId == 2438726) { return new Fdef("clientId", PrimitiveType.STRING, 2438726, false, false); } return null;
                 case 7:
-                    if (fieldId == 12053727) { return new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false); } return null;
+                    if (fieldId == 12053727) { return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false); } return null;
             }return null;
         }
 
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listOfFields = new List<Fdef>();
-            listOfFields.Add(new Fdef("clientId", PrimitiveType.STRING, 2438726u, false, false));
-            listOfFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false));
-            listOfFields.Add(new Fdef("errorCode", PrimitiveType.BOOL, 10268693u, false, false));
+            listOfFields.Add(new Fdef("clientId", PrimitiveType.STRING, 2438726, false, false));
+            listOfFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+            listOfFields.Add(new Fdef("errorCode", PrimitiveType.BOOL, 10268693, false, false));
             return listOfFields;
         }
 

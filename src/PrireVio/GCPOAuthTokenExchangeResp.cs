@@ -122,17 +122,17 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.BOOL, 10268693u, false, false); } return null;
+                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.BOOL, 10268693, false, false); } return null;
                 case 7:
-                    if (fieldId == 12053727) { return new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false); } return null;
+                    if (fieldId == 12053727) { return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false); } return null;
             }return null;
         }
 
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listOfFields = new List<Fdef>();
-            listOfFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false));
-            listOfFields.Add(new Fdef("errorCode", PrimitiveType.BOOL, 10268693u, false, false));
+            listOfFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+            listOfFields.Add(new Fdef("errorCode", PrimitiveType.BOOL, 10268693, false, false));
             return listOfFields;
         }
 

@@ -140,11 +140,11 @@ namespace PrireVio
                 case 2:
                     // The fourth argument is false, so projects is treated as a single nested
                     // object and not as a repeated one.
-                    if (fieldId == 7936122) { return new Fdef("projects", PrimitiveType.POINTER, 7936122u, false, false); } return null;
+                    if (fieldId == 7936122) { return new Fdef("projects", PrimitiveType.POINTER, 7936122, false, false); } return null;
                 case 3:
-                    if (fieldId == 11878403) { return new Fdef("success", PrimitiveType.BOOL, 11878403u, false, false); } return null;
+                    if (fieldId == 11878403) { return new Fdef("success", PrimitiveType.BOOL, 11878403, false, false); } return null;
                 case 7:
-                    if (fieldId == 12053727) { return new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false); } return null;
+                    if (fieldId == 12053727) { return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false); } return null;
             }return null;
         }
 
@@ -153,9 +153,9 @@ namespace PrireVio
             List<Fdef> listOfFields = new List<Fdef>();
             // The order here differs from the order of the properties. Code that reads this list
             // should not depend on the position of a field.
-            listOfFields.Add(new Fdef("success", PrimitiveType.BOOL, 11878403u, false, false));
-            listOfFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false));
-            listOfFields.Add(new Fdef("projects", PrimitiveType.POINTER, 7936122u, false, false));
+            listOfFields.Add(new Fdef("success", PrimitiveType.BOOL, 11878403, false, false));
+            listOfFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+            listOfFields.Add(new Fdef("projects", PrimitiveType.POINTER, 7936122, false, false));
             return listOfFields;
         }
 

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_GenericRespWithAppKey", Namespace="", IsNullable=false)]
     [DataContract]
-    public class GenericRespWithAppKey: XmlManagedMsg.CSMessageBase {
+    public class GenericRespWithAppKey: CSMessageBase {
         /// <summary>
         /// Values only. The set state lives in the public FieldSpecified flags at the end of the
         /// class.

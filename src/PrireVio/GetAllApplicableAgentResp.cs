@@ -16,7 +16,7 @@ namespace PrireVio
 	[XmlRoot("CVModels_GetAllApplicableAgentResp",Namespace="",IsNullable=false)]
 	[DataContract()]
 
-	public class GetAllApplicableAgentResp: com.daldetec.rmp.cvmanager.db.mgr.common.CSMessageBase
+	public class GetAllApplicableAgentResp: CSMessageBase
 	{
 		// Fields
 

@@ -899,82 +899,82 @@ namespace PrireVio {
 		switch (fieldId % 10) {
 			case 1:
 				switch (fieldId) {
-					case 8334751: return new XmlManagedMsg.Fdef("applicationCount",XmlManagedMsg.PrimitiveType.OBJECT, 8334751u, false, false);
+					case 8334751: return new XmlManagedMsg.Fdef("applicationCount",XmlManagedMsg.PrimitiveType.OBJECT, 8334751, false, false);
 				}
 				switch (fieldId) {
-					case 12006521: return new XmlManagedMsg.Fdef("content",XmlManagedMsg.PrimitiveType.OBJECT, 12006521u, false, false);
+					case 12006521: return new XmlManagedMsg.Fdef("content",XmlManagedMsg.PrimitiveType.OBJECT, 12006521, false, false);
 				}
 				switch (fieldId) {
 					// The true flag marks tags as repeated, in step with getElementInstance
 					// handing out IdNameValue items for this id.
-					case 3552281: return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.OBJECT, 3552281u, true, false);
+					case 3552281: return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.OBJECT, 3552281, true, false);
 				}
 				break;
 			case 2:
 				switch (fieldId) {
-					case 936782: return new XmlManagedMsg.Fdef("activityControl",XmlManagedMsg.PrimitiveType.OBJECT, 936782u, false, false);
+					case 936782: return new XmlManagedMsg.Fdef("activityControl",XmlManagedMsg.PrimitiveType.OBJECT, 936782, false, false);
 				}
 				break;
 			case 3:
 				switch (fieldId) {
-					case 4147193: return new XmlManagedMsg.Fdef("timezone",XmlManagedMsg.PrimitiveType.OBJECT, 4147193u, false, false);
+					case 4147193: return new XmlManagedMsg.Fdef("timezone",XmlManagedMsg.PrimitiveType.OBJECT, 4147193, false, false);
 				}
 				break;
 			case 4:
 				switch (fieldId) {
-					case 13195104: return new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.OBJECT, 13195104u, false, false);
+					case 13195104: return new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.OBJECT, 13195104, false, false);
 				}
 				switch (fieldId) {
 					// BOOL here must agree with the bool cast in setFieldValue, or the
 					// deserializer will box a value the cast rejects.
-					case 9823974: return new XmlManagedMsg.Fdef("isDefaultApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 9823974u, false, false);
+					case 9823974: return new XmlManagedMsg.Fdef("isDefaultApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 9823974, false, false);
 				}
 				break;
 			case 5:
 				switch (fieldId) {
-					case 1090555: return new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.OBJECT, 1090555u, false, false);
+					case 1090555: return new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.OBJECT, 1090555, false, false);
 				}
 				switch (fieldId) {
 					// INT32 must agree with the int unboxing in setFieldValue for id.
-					case 3355: return new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.INT32, 3355u, false, false);
+					case 3355: return new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.INT32, 3355, false, false);
 				}
 				break;
 			case 6:
 				switch (fieldId) {
-					case 8816286: return new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.OBJECT, 8816286u, false, false);
+					case 8816286: return new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.OBJECT, 8816286, false, false);
 				}
 				break;
 			case 7:
 				switch (fieldId) {
 					// STRING matches the string cast; a null string is accepted by the cast.
-					case 3373707: return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+					case 3373707: return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
 				}
 				switch (fieldId) {
-					case 3443497: return new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.OBJECT, 3443497u, false, false);
+					case 3443497: return new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.OBJECT, 3443497, false, false);
 				}
 				break;
 			case 8:
 				switch (fieldId) {
-					case 16454138: return new XmlManagedMsg.Fdef("cluster",XmlManagedMsg.PrimitiveType.OBJECT, 16454138u, false, false);
+					case 16454138: return new XmlManagedMsg.Fdef("cluster",XmlManagedMsg.PrimitiveType.OBJECT, 16454138, false, false);
 				}
 				switch (fieldId) {
 					// INT32 must agree with the int unboxing for nextBackupTime.
-					case 663298: return new XmlManagedMsg.Fdef("nextBackupTime",XmlManagedMsg.PrimitiveType.INT32, 663298u, false, false);
+					case 663298: return new XmlManagedMsg.Fdef("nextBackupTime",XmlManagedMsg.PrimitiveType.INT32, 663298, false, false);
 				}
 				switch (fieldId) {
-					case 8989688: return new XmlManagedMsg.Fdef("lastBackup",XmlManagedMsg.PrimitiveType.OBJECT, 8989688u, false, false);
+					case 8989688: return new XmlManagedMsg.Fdef("lastBackup",XmlManagedMsg.PrimitiveType.OBJECT, 8989688, false, false);
 				}
 				break;
 			case 9:
 				switch (fieldId) {
-					case 1479829: return new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.OBJECT, 1479829u, false, false);
+					case 1479829: return new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.OBJECT, 1479829, false, false);
 				}
 				switch (fieldId) {
 					// Marked repeated, matching the IdName items supplied by getElementInstance.
-					case 8727469: return new XmlManagedMsg.Fdef("accessNodes",XmlManagedMsg.PrimitiveType.OBJECT, 8727469u, true, false);
+					case 8727469: return new XmlManagedMsg.Fdef("accessNodes",XmlManagedMsg.PrimitiveType.OBJECT, 8727469, true, false);
 				}
 				switch (fieldId) {
-					case 14740649: return new XmlManagedMsg.Fdef("isETCDApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 14740649u, false, false);
+					case 14740649: return new XmlManagedMsg.Fdef("isETCDApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 14740649, false, false);
 				}
 				break;
 		} // switch
@@ -991,24 +991,24 @@ namespace PrireVio {
 	/// </summary>
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(new XmlManagedMsg.Fdef[] {
-			new XmlManagedMsg.Fdef("nextBackupTime",XmlManagedMsg.PrimitiveType.INT32, 663298u, false, false),
-			new XmlManagedMsg.Fdef("isETCDApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 14740649u, false, false),
-			new XmlManagedMsg.Fdef("isDefaultApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 9823974u, false, false),
-			new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false),
-			new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.INT32, 3355u, false, false),
-			new XmlManagedMsg.Fdef("activityControl",XmlManagedMsg.PrimitiveType.OBJECT, 936782u, false, false),
-			new XmlManagedMsg.Fdef("applicationCount",XmlManagedMsg.PrimitiveType.OBJECT, 8334751u, false, false),
-			new XmlManagedMsg.Fdef("cluster",XmlManagedMsg.PrimitiveType.OBJECT, 16454138u, false, false),
-			new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.OBJECT, 1479829u, false, false),
-			new XmlManagedMsg.Fdef("timezone",XmlManagedMsg.PrimitiveType.OBJECT, 4147193u, false, false),
-			new XmlManagedMsg.Fdef("accessNodes",XmlManagedMsg.PrimitiveType.OBJECT, 8727469u, true, false),
-			new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.OBJECT, 13195104u, false, false),
-			new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.OBJECT, 1090555u, false, false),
-			new XmlManagedMsg.Fdef("content",XmlManagedMsg.PrimitiveType.OBJECT, 12006521u, false, false),
-			new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.OBJECT, 3552281u, true, false),
-			new XmlManagedMsg.Fdef("lastBackup",XmlManagedMsg.PrimitiveType.OBJECT, 8989688u, false, false),
-			new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.OBJECT, 8816286u, false, false),
-			new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.OBJECT, 3443497u, false, false)
+			new XmlManagedMsg.Fdef("nextBackupTime",XmlManagedMsg.PrimitiveType.INT32, 663298, false, false),
+			new XmlManagedMsg.Fdef("isETCDApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 14740649, false, false),
+			new XmlManagedMsg.Fdef("isDefaultApplicationGroup",XmlManagedMsg.PrimitiveType.BOOL, 9823974, false, false),
+			new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false),
+			new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.INT32, 3355, false, false),
+			new XmlManagedMsg.Fdef("activityControl",XmlManagedMsg.PrimitiveType.OBJECT, 936782, false, false),
+			new XmlManagedMsg.Fdef("applicationCount",XmlManagedMsg.PrimitiveType.OBJECT, 8334751, false, false),
+			new XmlManagedMsg.Fdef("cluster",XmlManagedMsg.PrimitiveType.OBJECT, 16454138, false, false),
+			new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.OBJECT, 1479829, false, false),
+			new XmlManagedMsg.Fdef("timezone",XmlManagedMsg.PrimitiveType.OBJECT, 4147193, false, false),
+			new XmlManagedMsg.Fdef("accessNodes",XmlManagedMsg.PrimitiveType.OBJECT, 8727469, true, false),
+			new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.OBJECT, 13195104, false, false),
+			new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.OBJECT, 1090555, false, false),
+			new XmlManagedMsg.Fdef("content",XmlManagedMsg.PrimitiveType.OBJECT, 12006521, false, false),
+			new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.OBJECT, 3552281, true, false),
+			new XmlManagedMsg.Fdef("lastBackup",XmlManagedMsg.PrimitiveType.OBJECT, 8989688, false, false),
+			new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.OBJECT, 8816286, false, false),
+			new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.OBJECT, 3443497, false, false)
 		});
 	}
 	

@@ -14,7 +14,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_GetCVFSS3BucketCloneDetailsResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetCVFSS3BucketCloneDetailsResp : XmlManagedMsg.CSMessageBase
+    public class GetCVFSS3BucketCloneDetailsResp : CSMessageBase
     {
         #region Constants
         #endregion

@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_GetDCPlanCIPolicy", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class GetDCPlanCIPolicy :
-            XmlManagedMsg.CSMessageBase {
+            CSMessageBase {
         
         private bool enableSemanticSearchField;
         

@@ -145,7 +145,7 @@ namespace PrireVio {
                     if(fieldId == 1090555)
                         return new XmlManagedMsg.Fdef(  "filters",
                                                         XmlManagedMsg.PrimitiveType.Structure,
-                                                        1090555u,
+                                                        1090555,
                                                         true,
                                                         false);
                     else
@@ -154,7 +154,7 @@ namespace PrireVio {
                     if(fieldId == 10097566)
                         return new XmlManagedMsg.Fdef(  "diskFilters",
                                                         XmlManagedMsg.PrimitiveType.Structure,
-                                                        10097566u,
+                                                        10097566,
                                                         true,
                                                         false);
                     else
@@ -173,12 +173,12 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef(  "diskFilters",
                                                 XmlManagedMsg.PrimitiveType.Structure,
-                                                10097566u,
+                                                10097566,
                                                 true,
                                                 false));
             fdefs.Add(new XmlManagedMsg.Fdef(  "filters",
                                                 XmlManagedMsg.PrimitiveType.Structure,
-                                                1090555u,
+                                                1090555,
                                                 true,
                                                 false));
             return fdefs;

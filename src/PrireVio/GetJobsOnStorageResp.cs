@@ -12,7 +12,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", ElementName="CVModels_GetJobsOnStorageResp", IsNullable=false)]
 	[DataContract]
-	public class GetJobsOnStorageResp : XmlManagedMsg.CSMessageBase
+	public class GetJobsOnStorageResp : CSMessageBase
 	{
 		private System.Collections.Generic.List<JobDetailForStorage> jobsField;
 		

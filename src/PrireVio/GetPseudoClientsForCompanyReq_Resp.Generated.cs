@@ -180,7 +180,7 @@ using System.Runtime.Serialization;
               {
                 // The fourth argument is true here and false on every scalar string field seen,
                 // marking clients as the list field.
-                return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512u, true, false);
+                return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512, true, false);
               }
               // No valid field found
               return null;
@@ -194,7 +194,7 @@ using System.Runtime.Serialization;
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
           List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-          list.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512u, true, false));
+          list.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512, true, false));
     return list;
     }
 

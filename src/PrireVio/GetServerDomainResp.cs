@@ -14,7 +14,7 @@ namespace PrireVio
     [SerializableAttribute()]
     [XmlRootAttribute(Namespace="", IsNullable=false, ElementName="CVModels_GetServerDomainResp")]
     [DataContractAttribute()]
-    public class GetServerDomainResp : PrireVio.CSMessageBase {
+    public class GetServerDomainResp : CSMessageBase {
 
         private System.Collections.Generic.List<PrireVio.ServerDomainDetails> serversField;
 

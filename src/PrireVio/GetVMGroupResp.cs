@@ -13,7 +13,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [XmlRoot("CVModels_GetVMGroupResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetVMGroupResp : XmlManagedMsg.CSMessageBase
+    public class GetVMGroupResp : CSMessageBase
     {
         /// <summary>
         /// Every backing field is paired with a public flag that starts false. Writing the backing

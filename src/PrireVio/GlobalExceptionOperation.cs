@@ -152,13 +152,13 @@ namespace PrireVio {
                     case 2:
                         switch( fieldId ) {
                             case 11155972:
-                                return new Fdef( "exceptions", XmlManagedMsg.PrimitiveType.KString, 11155972u, true, false );
+                                return new Fdef( "exceptions", XmlManagedMsg.PrimitiveType.KString, 11155972, true, false );
                         }
                         break;
                     case 3:
                         switch( fieldId ) {
                             case 8113473:
-                                return new Fdef( "operationType", XmlManagedMsg.PrimitiveType.KString, 8113473u, false, false );
+                                return new Fdef( "operationType", XmlManagedMsg.PrimitiveType.KString, 8113473, false, false );
                         }
                         break;
                 }
@@ -167,8 +167,8 @@ namespace PrireVio {
 
             public override List<Fdef> getAllFields() {
                 List<Fdef> allFields = new List<Fdef>();
-                allFields.Add( new Fdef( "operationType", XmlManagedMsg.PrimitiveType.KString, 8113473u, false, false ) );
-                allFields.Add( new Fdef( "exceptions", XmlManagedMsg.PrimitiveType.KString, 11155972u, true, false ) );
+                allFields.Add( new Fdef( "operationType", XmlManagedMsg.PrimitiveType.KString, 8113473, false, false ) );
+                allFields.Add( new Fdef( "exceptions", XmlManagedMsg.PrimitiveType.KString, 11155972, true, false ) );
                 return allFields;
             }
 

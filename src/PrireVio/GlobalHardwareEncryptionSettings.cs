@@ -250,14 +250,14 @@ namespace PrireVio {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 11966120)) {
-                        return new XmlManagedMsg.Fdef("preventChangesToHWEncSettings", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 11966120u, false, false);
+                        return new XmlManagedMsg.Fdef("preventChangesToHWEncSettings", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 11966120, false, false);
                     }
                     {
                         return null;
                     }
                 case 2:
                     if ((fieldId == 6989612)) {
-                        return new XmlManagedMsg.Fdef("isHardwareEncryptionEnabled", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 6989612u, false, false);
+                        return new XmlManagedMsg.Fdef("isHardwareEncryptionEnabled", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 6989612, false, false);
                     }
                     {
                         return null;
@@ -266,14 +266,14 @@ namespace PrireVio {
                     if ((fieldId == 14383704)) {
                         // The final true appears only on the enum field. Every boolean Fdef here
                         // passes false, false.
-                        return new XmlManagedMsg.Fdef("DMASetting", XmlManagedMsg.PrimitiveType.e_mt_enum, 14383704u, false, true);
+                        return new XmlManagedMsg.Fdef("DMASetting", XmlManagedMsg.PrimitiveType.e_mt_enum, 14383704, false, true);
                     }
                     {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 9575028)) {
-                        return new XmlManagedMsg.Fdef("enableEncryptionOnChunkMapTrailers", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 9575028u, false, false);
+                        return new XmlManagedMsg.Fdef("enableEncryptionOnChunkMapTrailers", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 9575028, false, false);
                     }
                     {
                         return null;
@@ -289,10 +289,10 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("DMASetting", XmlManagedMsg.PrimitiveType.e_mt_enum, 14383704u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("isHardwareEncryptionEnabled", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 6989612u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("enableEncryptionOnChunkMapTrailers", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 9575028u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("preventChangesToHWEncSettings", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 11966120u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DMASetting", XmlManagedMsg.PrimitiveType.e_mt_enum, 14383704, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("isHardwareEncryptionEnabled", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 6989612, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enableEncryptionOnChunkMapTrailers", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 9575028, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("preventChangesToHWEncSettings", XmlManagedMsg.PrimitiveType.e_mt_xsd_boolean, 11966120, false, false));
             return allFields;
         }
 

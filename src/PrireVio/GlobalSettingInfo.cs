@@ -438,48 +438,48 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 3317586)) {
-                        return new XmlManagedMsg.Fdef("displayLabel", XmlManagedMsg.PrimitiveType.InmString, 3317586u, false, false);
+                        return new XmlManagedMsg.Fdef("displayLabel", XmlManagedMsg.PrimitiveType.InmString, 3317586, false, false);
                     }
                     if ((fieldId == 1496726)) {
-                        return new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12213304)) {
-                        return new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304, false, false);
                     }
                     if ((fieldId == 179454)) {
-                        return new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.InmString, 179454u, false, false);
+                        return new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.InmString, 179454, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 10874463)) {
-                        return new XmlManagedMsg.Fdef("comment", XmlManagedMsg.PrimitiveType.InmString, 10874463u, false, false);
+                        return new XmlManagedMsg.Fdef("comment", XmlManagedMsg.PrimitiveType.InmString, 10874463, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 12439878)) {
-                        return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878, false, false);
                     }
                     break;
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11309425)) {
-                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.InmString, 11309425u, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.InmString, 11309425, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1018689)) {
-                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.InmLong, 1018689u, false, false);
+                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.InmLong, 1018689, false, false);
                     }
                     break;
             }
@@ -492,16 +492,16 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("displayLabel", XmlManagedMsg.PrimitiveType.InmString, 3317586u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("comment", XmlManagedMsg.PrimitiveType.InmString, 10874463u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.InmString, 179454u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.InmString, 11309425u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.InmLong, 1018689u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("displayLabel", XmlManagedMsg.PrimitiveType.InmString, 3317586, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceId", XmlManagedMsg.PrimitiveType.InmInt, 1496726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.InmInt, 12213304, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.InmString, 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("comment", XmlManagedMsg.PrimitiveType.InmString, 10874463, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.InmString, 12439878, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.InmString, 3575610, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.InmString, 179454, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.InmString, 11309425, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.InmLong, 1018689, false, false));
             return allFields;
         }
         

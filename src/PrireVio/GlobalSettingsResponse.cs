@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Selsatec.CsMsgFramework;
-using Selsatec.CsMsgFramework.Msg;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 

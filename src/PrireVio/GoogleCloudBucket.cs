@@ -446,7 +446,7 @@ namespace PrireVio {
           case 9026203:
             return new Fdef("password", PrimitiveType.String, 9026203, false, false);
           case 3446913:
-            return new Fdef("port", PrimitiveType.Uint32, 3446913, false, false);
+            return new Fdef("port", PrimitiveType.Int, 3446913, false, false);
               }
               break;
             case 6:
@@ -485,7 +485,7 @@ namespace PrireVio {
           fields.Add(new Fdef("bucket", PrimitiveType.String, 14305770, false, false));
           fields.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
           fields.Add(new Fdef("serviceHost", PrimitiveType.String, 642557, false, false));
-          fields.Add(new Fdef("port", PrimitiveType.Uint32, 3446913, false, false));
+          fields.Add(new Fdef("port", PrimitiveType.Int, 3446913, false, false));
           fields.Add(new Fdef("cloudType", PrimitiveType.String, 10075919, false, false));
           fields.Add(new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false));
           fields.Add(new Fdef("username", PrimitiveType.String, 2722006, false, false));

@@ -8,7 +8,7 @@ namespace PrireVio
   [global::System.Serializable]
   [global::System.Xml.Serialization.XmlRoot("TorlaTia_GoogleCloudDestinationInfo", Namespace="", IsNullable=false)]
   [global::System.Runtime.Serialization.DataContract]
-  public partial class GoogleCloudDestinationInfo : XmlManagedMsg.CSMessageBase
+  public partial class GoogleCloudDestinationInfo : CSMessageBase
   {
     private string namePrefixField;
 
@@ -263,7 +263,7 @@ namespace PrireVio
               // Repeats the element name and unqualified form from the property's XmlElement
               // attribute, so the two must stay in step.
               case XmlManagedMsg.AttributeEnum.XmlElement: { return new System.Xml.Serialization.XmlElementAttribute("googleCloudVMInfoList") { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified }; } 
-              case XmlManagedMsg.AttributeEnum.CsType: { return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.GoogleCloudVMInfo"); } 
+              case XmlManagedMsg.AttributeEnum.List: { return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.GoogleCloudVMInfo"); } 
               case XmlManagedMsg.AttributeEnum.IMWSDataMember: { return new XmlManagedMsg.IMWSDataMember(); } 
             }
           }

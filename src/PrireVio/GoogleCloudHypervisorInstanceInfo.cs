@@ -160,23 +160,23 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 2606190)
-                        return new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190U, false, false);
+                        return new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190, false, false);
                     break;
                 case 2:
                     if (fieldId == 298712)
-                        return new Fdef("useInstanceAttachedServiceAccount", PrimitiveType.BOOLEAN_TYPE, 298712U, false, false);
+                        return new Fdef("useInstanceAttachedServiceAccount", PrimitiveType.BOOLEAN_TYPE, 298712, false, false);
                     break;
                 case 4:
                     if (fieldId == 1768694)
-                        return new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694U, false, false);
+                        return new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694, false, false);
                     break;
                 case 5:
                     if (fieldId == 1298675)
-                        return new Fdef("serviceAccountId", PrimitiveType.STRING_TYPE, 1298675U, false, false);
+                        return new Fdef("serviceAccountId", PrimitiveType.STRING_TYPE, 1298675, false, false);
                     break;
                 case 6:
                     if (fieldId == 11137556)
-                        return new Fdef("projectId", PrimitiveType.STRING_TYPE, 11137556U, false, false);
+                        return new Fdef("projectId", PrimitiveType.STRING_TYPE, 11137556, false, false);
                     break;
             }
             return (Fdef) null;
@@ -186,7 +186,7 @@ namespace PrireVio
         {
             // The five entries have to stay in agreement with getFieldDef, getNameToFieldId and
             // the switch cases, using the same ids and types.
-            return new List<Fdef>() { new Fdef("serviceAccountId", PrimitiveType.STRING_TYPE, 1298675U, false, false), new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190U, false, false), new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694U, false, false), new Fdef("useInstanceAttachedServiceAccount", PrimitiveType.BOOLEAN_TYPE, 298712U, false, false), new Fdef("projectId", PrimitiveType.STRING_TYPE, 11137556U, false, false) };
+            return new List<Fdef>() { new Fdef("serviceAccountId", PrimitiveType.STRING_TYPE, 1298675, false, false), new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190, false, false), new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694, false, false), new Fdef("useInstanceAttachedServiceAccount", PrimitiveType.BOOLEAN_TYPE, 298712, false, false), new Fdef("projectId", PrimitiveType.STRING_TYPE, 11137556, false, false) };
         }
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

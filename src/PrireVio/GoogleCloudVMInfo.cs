@@ -13,7 +13,7 @@ namespace PrireVio {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_GoogleCloudVMInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class GoogleCloudVMInfo : XmlManagedMsg.CSMessageBase {
+	public class GoogleCloudVMInfo : CSMessageBase {
 		/// <summary>
 		/// Each field pairs with the public flag on the next line. The flag starts false and is set
 		/// only by the property setter or by writing it directly.

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using StringExtension;
 using XmlManagedMsg;
 
 namespace PrireVio
@@ -14,7 +13,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_GoogleCredentialContent", Namespace = "", IsNullable = false)]
     [Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]    
-    public class GoogleCredentialContent : XmlManagedMsg.CSMessageBase
+    public class GoogleCredentialContent : CSMessageBase
     {
         private string accessKeyIdField;
     

@@ -208,7 +208,7 @@ namespace PrireVio {
                 case 3:
                     if (fieldId == 9026203) //password
                     {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)9026203, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9026203, false, false);
                     }
                     else
                     {
@@ -217,7 +217,7 @@ namespace PrireVio {
                 case 4:
                     if (fieldId == 1768694) //userName
                     {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)1768694, false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1768694, false, false);
                     }
                     else
                     {
@@ -226,7 +226,7 @@ namespace PrireVio {
                 case 8:
                     if (fieldId == 1271878) //computerName
                     {
-                        return new XmlManagedMsg.Fdef("computerName", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)1271878, false, false);
+                        return new XmlManagedMsg.Fdef("computerName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1271878, false, false);
                     }
                     else
                     {
@@ -245,9 +245,9 @@ namespace PrireVio {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)9026203, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("computerName", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)1271878, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)1768694, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9026203, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("computerName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1271878, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1768694, false, false));
 
             return fieldList;
         }

@@ -460,7 +460,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId) {
 			switch (fieldId%10) {
 				case 0:
-					if (fieldId == 2602340) return new XmlManagedMsg.Fdef("access",PrimitiveType.Long,2602340,false,true);
+					if (fieldId == 2602340) return new XmlManagedMsg.Fdef("access",PrimitiveType.Enum,2602340,false,true);
 					if (fieldId == 4475850) return new XmlManagedMsg.Fdef("storeOnceHost",PrimitiveType.String,4475850,false,false);
 					break;
 				case 1:
@@ -499,7 +499,7 @@ namespace PrireVio {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> members = new List<XmlManagedMsg.Fdef>();
 			members.Add(new XmlManagedMsg.Fdef("password",PrimitiveType.String,9026203,false,false));
-			members.Add(new XmlManagedMsg.Fdef("access",PrimitiveType.Long,2602340,false,true));
+			members.Add(new XmlManagedMsg.Fdef("access",PrimitiveType.Enum,2602340,false,true));
 			members.Add(new XmlManagedMsg.Fdef("enable",PrimitiveType.Boolean,9774467,false,false));
 			members.Add(new XmlManagedMsg.Fdef("cloudType",PrimitiveType.String,10075919,false,false));
 			members.Add(new XmlManagedMsg.Fdef("name",PrimitiveType.String,3373707,false,false));
@@ -523,14 +523,14 @@ namespace PrireVio {
 				case 0:
 					if (fieldId == 2602340) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
 					}
 					if (fieldId == 4475850) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
@@ -560,7 +560,7 @@ namespace PrireVio {
 					}
 					if (fieldId == 9107681) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
@@ -569,7 +569,7 @@ namespace PrireVio {
 				case 3:
 					if (fieldId == 9026203) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
@@ -578,7 +578,7 @@ namespace PrireVio {
 				case 5:
 					if (fieldId == 3355) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
@@ -587,7 +587,7 @@ namespace PrireVio {
 				case 6:
 					if (fieldId == 2722006) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
@@ -596,14 +596,14 @@ namespace PrireVio {
 				case 7:
 					if (fieldId == 9774467) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
 					}
 					if (fieldId == 3373707) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
@@ -621,7 +621,7 @@ namespace PrireVio {
 				case 9:
 					if (fieldId == 10075919) {
 						switch (attributeName) {
-							case AttributeEnum.Member: return new XmlAttributeAttribute ();
+							case AttributeEnum.XmlAttribute: return new XmlAttributeAttribute ();
 							case AttributeEnum.Data: return new IMWSDataMember();
 							default: return null;
 						}
@@ -637,7 +637,7 @@ namespace PrireVio {
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-				case AttributeEnum.Data: return new IMWSDataContract ();
+				case AttributeEnum.DataContract: return new IMWSDataContract ();
 				case AttributeEnum.pSerializable: return new SerializableAttribute ();
 				case AttributeEnum.Root: return new XmlRootAttribute("CVModels_HPECatalystBucketContentResp") { Namespace="", IsNullable=false };
 			}

@@ -16,7 +16,7 @@ namespace PrireVio {
     [XmlRootAttribute("CVModels_HitachiContentCloudBucketContentResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class HitachiContentCloudBucketContentResp : XmlManagedMsg.CSMessageBase {
+    public class HitachiContentCloudBucketContentResp : CSMessageBase {
         
         private AccessType accessField;
         

@@ -14,7 +14,7 @@ namespace PrireVio {
     [DataContractAttribute]
     [SerializableAttribute()]
     [XmlRootAttribute("CVModels_HuaweiBucketContentResp", Namespace="", IsNullable=false)]
-    public class HuaweiBucketContentResp : XmlManagedMsg.CSMessageBase {
+    public class HuaweiBucketContentResp : CSMessageBase {
         
         private AccessType accessField;
         
@@ -237,36 +237,36 @@ namespace PrireVio {
                     // The fifth argument is true only for this enum field. The fourth is true only
                     // for cloudAccessPaths, the one list field. Both flags must agree with the
                     // identical entries in getAllFields.
-                    if(fieldId == 2602340){return new XmlManagedMsg.Fdef("access",  XmlManagedMsg.PrimitiveType.XEnum,  2602340u, false, true);}
-                    if(fieldId == 14305770){return new XmlManagedMsg.Fdef("bucket",  XmlManagedMsg.PrimitiveType.XString,  14305770u, false, false);}
-                    if(fieldId == 12218790){return new XmlManagedMsg.Fdef("proxyAddress",  XmlManagedMsg.PrimitiveType.XString,  12218790u, false, false);}
+                    if(fieldId == 2602340){return new XmlManagedMsg.Fdef("access",  XmlManagedMsg.PrimitiveType.XEnum,  2602340, false, true);}
+                    if(fieldId == 14305770){return new XmlManagedMsg.Fdef("bucket",  XmlManagedMsg.PrimitiveType.XString,  14305770, false, false);}
+                    if(fieldId == 12218790){return new XmlManagedMsg.Fdef("proxyAddress",  XmlManagedMsg.PrimitiveType.XString,  12218790, false, false);}
                     break;
                 case 1:
-                    if(fieldId == 15937921){return new XmlManagedMsg.Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.XDataContract,  15937921u, false, false);}
-                    if(fieldId == 15715261){return new XmlManagedMsg.Fdef("storageClass",  XmlManagedMsg.PrimitiveType.XString,  15715261u, false, false);}
-                    if(fieldId == 7307381){return new XmlManagedMsg.Fdef("cloudAccessPaths",  XmlManagedMsg.PrimitiveType.XDataContract,  7307381u, true, false);}
+                    if(fieldId == 15937921){return new XmlManagedMsg.Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.XDataContract,  15937921, false, false);}
+                    if(fieldId == 15715261){return new XmlManagedMsg.Fdef("storageClass",  XmlManagedMsg.PrimitiveType.XString,  15715261, false, false);}
+                    if(fieldId == 7307381){return new XmlManagedMsg.Fdef("cloudAccessPaths",  XmlManagedMsg.PrimitiveType.XDataContract,  7307381, true, false);}
                     break;
                 case 3:
-                    if(fieldId == 9026203){return new XmlManagedMsg.Fdef("password",  XmlManagedMsg.PrimitiveType.XString,  9026203u, false, false);}
-                    if(fieldId == 3446913){return new XmlManagedMsg.Fdef("port",  XmlManagedMsg.PrimitiveType.XInt32,  3446913u, false, false);}
+                    if(fieldId == 9026203){return new XmlManagedMsg.Fdef("password",  XmlManagedMsg.PrimitiveType.XString,  9026203, false, false);}
+                    if(fieldId == 3446913){return new XmlManagedMsg.Fdef("port",  XmlManagedMsg.PrimitiveType.XInt32,  3446913, false, false);}
                     break;
                 case 5:
-                    if(fieldId == 3355){return new XmlManagedMsg.Fdef("id",  XmlManagedMsg.PrimitiveType.XInt32,  3355u, false, false);}
+                    if(fieldId == 3355){return new XmlManagedMsg.Fdef("id",  XmlManagedMsg.PrimitiveType.XInt32,  3355, false, false);}
                     break;
                 case 6:
-                    if(fieldId == 2722006){return new XmlManagedMsg.Fdef("username",  XmlManagedMsg.PrimitiveType.XString,  2722006u, false, false);}
+                    if(fieldId == 2722006){return new XmlManagedMsg.Fdef("username",  XmlManagedMsg.PrimitiveType.XString,  2722006, false, false);}
                     break;
                 case 7:
-                    if(fieldId == 642557){return new XmlManagedMsg.Fdef("serviceHost",  XmlManagedMsg.PrimitiveType.XString,  642557u, false, false);}
-                    if(fieldId == 9774467){return new XmlManagedMsg.Fdef("enable",  XmlManagedMsg.PrimitiveType.XBoolean,  9774467u, false, false);}
-                    if(fieldId == 3373707){return new XmlManagedMsg.Fdef("name",  XmlManagedMsg.PrimitiveType.XString,  3373707u, false, false);}
+                    if(fieldId == 642557){return new XmlManagedMsg.Fdef("serviceHost",  XmlManagedMsg.PrimitiveType.XString,  642557, false, false);}
+                    if(fieldId == 9774467){return new XmlManagedMsg.Fdef("enable",  XmlManagedMsg.PrimitiveType.XBoolean,  9774467, false, false);}
+                    if(fieldId == 3373707){return new XmlManagedMsg.Fdef("name",  XmlManagedMsg.PrimitiveType.XString,  3373707, false, false);}
                     break;
                 case 8:
-                    if(fieldId == 3372278){return new XmlManagedMsg.Fdef("configuration",  XmlManagedMsg.PrimitiveType.XDataContract,  3372278u, false, false);}
-                    if(fieldId == 3744508){return new XmlManagedMsg.Fdef("credentials",  XmlManagedMsg.PrimitiveType.XDataContract,  3744508u, false, false);}
+                    if(fieldId == 3372278){return new XmlManagedMsg.Fdef("configuration",  XmlManagedMsg.PrimitiveType.XDataContract,  3372278, false, false);}
+                    if(fieldId == 3744508){return new XmlManagedMsg.Fdef("credentials",  XmlManagedMsg.PrimitiveType.XDataContract,  3744508, false, false);}
                     break;
                 case 9:
-                    if(fieldId == 10075919){return new XmlManagedMsg.Fdef("cloudType",  XmlManagedMsg.PrimitiveType.XString,  10075919u, false, false);}
+                    if(fieldId == 10075919){return new XmlManagedMsg.Fdef("cloudType",  XmlManagedMsg.PrimitiveType.XString,  10075919, false, false);}
                     break;
                 default: return null;
             }
@@ -282,24 +282,24 @@ namespace PrireVio {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
   
-            fdefs.Add(new XmlManagedMsg.Fdef("access",  XmlManagedMsg.PrimitiveType.XEnum,  2602340u, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("bucket",  XmlManagedMsg.PrimitiveType.XString,  14305770u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("password",  XmlManagedMsg.PrimitiveType.XString,  9026203u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("storageClass",  XmlManagedMsg.PrimitiveType.XString,  15715261u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("serviceHost",  XmlManagedMsg.PrimitiveType.XString,  642557u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("port",  XmlManagedMsg.PrimitiveType.XInt32,  3446913u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("enable",  XmlManagedMsg.PrimitiveType.XBoolean,  9774467u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudType",  XmlManagedMsg.PrimitiveType.XString,  10075919u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("name",  XmlManagedMsg.PrimitiveType.XString,  3373707u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("id",  XmlManagedMsg.PrimitiveType.XInt32,  3355u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("proxyAddress",  XmlManagedMsg.PrimitiveType.XString,  12218790u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("username",  XmlManagedMsg.PrimitiveType.XString,  2722006u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("configuration",  XmlManagedMsg.PrimitiveType.XDataContract,  3372278u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("credentials",  XmlManagedMsg.PrimitiveType.XDataContract,  3744508u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.XDataContract,  15937921u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("access",  XmlManagedMsg.PrimitiveType.XEnum,  2602340, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("bucket",  XmlManagedMsg.PrimitiveType.XString,  14305770, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("password",  XmlManagedMsg.PrimitiveType.XString,  9026203, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("storageClass",  XmlManagedMsg.PrimitiveType.XString,  15715261, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("serviceHost",  XmlManagedMsg.PrimitiveType.XString,  642557, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("port",  XmlManagedMsg.PrimitiveType.XInt32,  3446913, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("enable",  XmlManagedMsg.PrimitiveType.XBoolean,  9774467, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudType",  XmlManagedMsg.PrimitiveType.XString,  10075919, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("name",  XmlManagedMsg.PrimitiveType.XString,  3373707, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("id",  XmlManagedMsg.PrimitiveType.XInt32,  3355, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("proxyAddress",  XmlManagedMsg.PrimitiveType.XString,  12218790, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("username",  XmlManagedMsg.PrimitiveType.XString,  2722006, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("configuration",  XmlManagedMsg.PrimitiveType.XDataContract,  3372278, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("credentials",  XmlManagedMsg.PrimitiveType.XDataContract,  3744508, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.XDataContract,  15937921, false, false));
             // This is the only entry whose fourth argument is true, which matches the List-typed
             // property and the element factory in getElementInstance.
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudAccessPaths",  XmlManagedMsg.PrimitiveType.XDataContract,  7307381u, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudAccessPaths",  XmlManagedMsg.PrimitiveType.XDataContract,  7307381, true, false));
             return fdefs;
         }
         

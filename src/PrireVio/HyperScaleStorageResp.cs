@@ -12,7 +12,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_HyperScaleStorageResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class HyperScaleStorageResp : XmlManagedMsg.CSMessageBase {
+    public class HyperScaleStorageResp : CSMessageBase {
         
         /// <summary>
         /// Integer fields default to 0. Only the matching Specified flag tells a real 0 apart from
@@ -176,7 +176,7 @@ namespace PrireVio {
         
         public override XmlManagedMsg.Cdef getClassDef() {
             // This class id must stay stable for peers that resolve the message by number.
-            return new XmlManagedMsg.Cdef("HyperScaleStorageResp", "PrireVio", (uint)2028053421);
+            return new XmlManagedMsg.Cdef("HyperScaleStorageResp", "PrireVio", 2028053421);
         }
         
         /// <summary>
@@ -321,38 +321,38 @@ namespace PrireVio {
             switch ( fieldId % 10 ) {
             case 3:
                 if (fieldId == 10268693) {
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, (uint)10268693, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false);
                 }
                 else {
                     return null;
                 }
             case 5:
                 if (fieldId == 3355) {
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, (uint)3355, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, 3355, false, false);
                 }
                 else {
                     return null;
                 }
             case 6:
                 if (fieldId == 4239216) {
-                    return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT32, (uint)4239216, false, false);
+                    return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT32, 4239216, false, false);
                 }
                 else {
                     return null;
                 }
             case 7:
                 if (fieldId == 3373707) {
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                 }
                 else if (fieldId == 12053727) {
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, (uint)12053727, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
                 }
                 else {
                     return null;
                 }
             case 9:
                 if (fieldId == 4545729) {
-                    return new XmlManagedMsg.Fdef("failedStage", XmlManagedMsg.PrimitiveType.STRING, (uint)4545729, false, false);
+                    return new XmlManagedMsg.Fdef("failedStage", XmlManagedMsg.PrimitiveType.STRING, 4545729, false, false);
                 }
                 else {
                     return null;
@@ -367,12 +367,12 @@ namespace PrireVio {
         /// </summary>
         public override Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             Generic.List<XmlManagedMsg.Fdef> list = new Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT32, (uint)4239216, false, false));
-            list.Add(new XmlManagedMsg.Fdef("failedStage", XmlManagedMsg.PrimitiveType.STRING, (uint)4545729, false, false));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, (uint)12053727, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, (uint)10268693, false, false));
-            list.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, (uint)3355, false, false));
+            list.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT32, 4239216, false, false));
+            list.Add(new XmlManagedMsg.Fdef("failedStage", XmlManagedMsg.PrimitiveType.STRING, 4545729, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false));
+            list.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, 3355, false, false));
             return list;
         }
         

@@ -203,7 +203,7 @@ namespace PrireVio
                     /* process field nameSuffix */
                     if (fieldId == 7670204)
                     {
-                        return new Fdef("nameSuffix", PrimitiveType.STRING, 7670204u, false, false);
+                        return new Fdef("nameSuffix", PrimitiveType.STRING, 7670204, false, false);
                     }
                     return null;
                 case 5:
@@ -212,14 +212,14 @@ namespace PrireVio
                     {
                         // SDTYPE together with the first true flag marks this field as a list of
                         // structured entries. The string fields pass false there.
-                        return new Fdef("hyperVVmInfoList", PrimitiveType.SDTYPE, 14810445u, true, false);
+                        return new Fdef("hyperVVmInfoList", PrimitiveType.SDTYPE, 14810445, true, false);
                     }
                     return null;
                 case 7:
                     /* process field namePrefix */
                     if (fieldId == 2868477)
                     {
-                        return new Fdef("namePrefix", PrimitiveType.STRING, 2868477u, false, false);
+                        return new Fdef("namePrefix", PrimitiveType.STRING, 2868477, false, false);
                     }
                     return null;
                     default:
@@ -234,9 +234,9 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("namePrefix", PrimitiveType.STRING, 2868477u, false, false));        //TYPE SIGID = 77 68 2868477     
-            fdefs.Add(new Fdef("nameSuffix", PrimitiveType.STRING, 7670204u, false, false));        //TYPE SIGID = 04 2 7670204     
-            fdefs.Add(new Fdef("hyperVVmInfoList", PrimitiveType.SDTYPE, 14810445u, true, false));        //TYPE SIGID = 45 4 14810445     
+            fdefs.Add(new Fdef("namePrefix", PrimitiveType.STRING, 2868477, false, false));        //TYPE SIGID = 77 68 2868477     
+            fdefs.Add(new Fdef("nameSuffix", PrimitiveType.STRING, 7670204, false, false));        //TYPE SIGID = 04 2 7670204     
+            fdefs.Add(new Fdef("hyperVVmInfoList", PrimitiveType.SDTYPE, 14810445, true, false));        //TYPE SIGID = 45 4 14810445     
             return fdefs;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -139,12 +139,12 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 2916854) {
-                        return new XmlManagedMsg.Fdef("diskDestinationPath", XmlManagedMsg.PrimitiveType.STRING, 2916854u, false, false);
+                        return new XmlManagedMsg.Fdef("diskDestinationPath", XmlManagedMsg.PrimitiveType.STRING, 2916854, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 11134408) {
-                        return new XmlManagedMsg.Fdef("diskName", XmlManagedMsg.PrimitiveType.STRING, 11134408u, false, false);
+                        return new XmlManagedMsg.Fdef("diskName", XmlManagedMsg.PrimitiveType.STRING, 11134408, false, false);
                     }
                     return null;
             }
@@ -153,8 +153,8 @@ namespace PrireVio {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("diskName", XmlManagedMsg.PrimitiveType.STRING, 11134408u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("diskDestinationPath", XmlManagedMsg.PrimitiveType.STRING, 2916854u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("diskName", XmlManagedMsg.PrimitiveType.STRING, 11134408, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("diskDestinationPath", XmlManagedMsg.PrimitiveType.STRING, 2916854, false, false));
             return fields;
         }
         

@@ -106,11 +106,11 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 2606190)
-                        return new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190U, false, false);
+                        return new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190, false, false);
                     break;
                 case 4:
                     if (fieldId == 1768694)
-                        return new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694U, false, false);
+                        return new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694, false, false);
                     break;
             }
             return (Fdef) null;
@@ -119,7 +119,7 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             // Has to stay in step with getFieldDef and getNameToFieldId.
-            return new List<Fdef>() { new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190U, false, false), new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694U, false, false) };
+            return new List<Fdef>() { new Fdef("serverName", PrimitiveType.STRING_TYPE, 2606190, false, false), new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694, false, false) };
         }
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -414,37 +414,37 @@ namespace PrireVio
               {
                 case 2:
                   if(fieldId == 2008392)
-                    return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.TString, 2008392U, false, false);
+                    return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.TString, 2008392, false, false);
                   else
                     return null;
 
                 case 5:
                   if(fieldId == 3355)
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TInt, 3355U, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TInt, 3355, false, false);
                   else if(fieldId == 11551355)
-                    return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.TClass, 11551355U, false, false);
+                    return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.TClass, 11551355, false, false);
                   else if(fieldId == 12368695)
-                    return new XmlManagedMsg.Fdef("advancedOption", XmlManagedMsg.PrimitiveType.TClass, 12368695U, false, false);
+                    return new XmlManagedMsg.Fdef("advancedOption", XmlManagedMsg.PrimitiveType.TClass, 12368695, false, false);
                   else
                     return null;
 
                 case 6:
                   if(fieldId == 15116426)
-                    return new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426U, true, false);
+                    return new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426, true, false);
                   else
                     return null;
 
                 case 7:
                   if(fieldId == 113137)
-                    return new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.TClass, 113137U, false, false);
+                    return new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.TClass, 113137, false, false);
                   else if(fieldId == 3373707)
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TString, 3373707U, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TString, 3373707, false, false);
                   else
                     return null;
 
                 case 8:
                   if(fieldId == 4630438)
-                    return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438U, false, false);
+                    return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438, false, false);
                   else
                     return null;
 
@@ -461,14 +461,14 @@ namespace PrireVio
             public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
             {
               System.Collections.Generic.List<XmlManagedMsg.Fdef> fdeflist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-              fdeflist.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.TString, 2008392U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TString, 3373707U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TInt, 3355U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.TClass, 113137U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.TClass, 11551355U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("advancedOption", XmlManagedMsg.PrimitiveType.TClass, 12368695U, false, false));
-              fdeflist.Add(new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426U, true, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.TString, 2008392, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TString, 3373707, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TInt, 3355, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.TClass, 4630438, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("rpo", XmlManagedMsg.PrimitiveType.TClass, 113137, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.TClass, 11551355, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("advancedOption", XmlManagedMsg.PrimitiveType.TClass, 12368695, false, false));
+              fdeflist.Add(new XmlManagedMsg.Fdef("replicationConfiguration", XmlManagedMsg.PrimitiveType.TClass, 15116426, true, false));
               return fdeflist;
             }
 

@@ -387,50 +387,50 @@ namespace PrireVio
                     /* process field vmName */
                     if (fieldId == 8440290)
                     {
-                        return new Fdef("vmName", PrimitiveType.STRING, 8440290u, false, false);
+                        return new Fdef("vmName", PrimitiveType.STRING, 8440290, false, false);
                     }
                     return null;
                 case 1:
                     /* process field networkAdapter */
                     if (fieldId == 14725441)
                     {
-                        return new Fdef("networkAdapter", PrimitiveType.STRING, 14725441u, false, false);
+                        return new Fdef("networkAdapter", PrimitiveType.STRING, 14725441, false, false);
                     }
                     return null;
                 case 2:
                     /* process field disks */
                     if (fieldId == 11708022)
                     {
-                        return new Fdef("disks", PrimitiveType.SDTYPE, 11708022u, true, false);
+                        return new Fdef("disks", PrimitiveType.SDTYPE, 11708022, true, false);
                     }
                     return null;
                 case 8:
                     /* process field destinationFolder */
                     if (fieldId == 6064668)
                     {
-                        return new Fdef("destinationFolder", PrimitiveType.STRING, 6064668u, false, false);
+                        return new Fdef("destinationFolder", PrimitiveType.STRING, 6064668, false, false);
                     }
                     /* process field destinationHyperVHost */
                     if (fieldId == 203488)
                     {
-                        return new Fdef("destinationHyperVHost", PrimitiveType.STRING, 203488u, false, false);
+                        return new Fdef("destinationHyperVHost", PrimitiveType.STRING, 203488, false, false);
                     }
                     /* process field vmGuid */
                     if (fieldId == 8250848)
                     {
-                        return new Fdef("vmGuid", PrimitiveType.STRING, 8250848u, false, false);
+                        return new Fdef("vmGuid", PrimitiveType.STRING, 8250848, false, false);
                     }
                     return null;
                 case 9:
                     /* process field datastore */
                     if (fieldId == 7422839)
                     {
-                        return new Fdef("datastore", PrimitiveType.STRING, 7422839u, false, false);
+                        return new Fdef("datastore", PrimitiveType.STRING, 7422839, false, false);
                     }
                     /* process field nics */
                     if (fieldId == 3381099)
                     {
-                        return new Fdef("nics", PrimitiveType.SDTYPE, 3381099u, true, false);
+                        return new Fdef("nics", PrimitiveType.SDTYPE, 3381099, true, false);
                     }
                     return null;
             }   // HSP END
@@ -444,14 +444,14 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("destinationFolder", PrimitiveType.STRING, 6064668u, false, false));        //TYPE SIGID = 68 98 6064668     
-            fdefs.Add(new Fdef("networkAdapter", PrimitiveType.STRING, 14725441u, false, false));        //TYPE SIGID = 41 81 14725441     
-            fdefs.Add(new Fdef("vmName", PrimitiveType.STRING, 8440290u, false, false));        //TYPE SIGID = 90 40 8440290     
-            fdefs.Add(new Fdef("destinationHyperVHost", PrimitiveType.STRING, 203488u, false, false));        //TYPE SIGID = 88 4 203488     
-            fdefs.Add(new Fdef("datastore", PrimitiveType.STRING, 7422839u, false, false));        //TYPE SIGID = 39 3 7422839     
-            fdefs.Add(new Fdef("vmGuid", PrimitiveType.STRING, 8250848u, false, false));        //TYPE SIGID = 48 99 8250848     
-            fdefs.Add(new Fdef("disks", PrimitiveType.SDTYPE, 11708022u, true, false));        //TYPE SIGID = 22 2 11708022     
-            fdefs.Add(new Fdef("nics", PrimitiveType.SDTYPE, 3381099u, true, false));        //TYPE SIGID = 99 3 3381099     
+            fdefs.Add(new Fdef("destinationFolder", PrimitiveType.STRING, 6064668, false, false));        //TYPE SIGID = 68 98 6064668     
+            fdefs.Add(new Fdef("networkAdapter", PrimitiveType.STRING, 14725441, false, false));        //TYPE SIGID = 41 81 14725441     
+            fdefs.Add(new Fdef("vmName", PrimitiveType.STRING, 8440290, false, false));        //TYPE SIGID = 90 40 8440290     
+            fdefs.Add(new Fdef("destinationHyperVHost", PrimitiveType.STRING, 203488, false, false));        //TYPE SIGID = 88 4 203488     
+            fdefs.Add(new Fdef("datastore", PrimitiveType.STRING, 7422839, false, false));        //TYPE SIGID = 39 3 7422839     
+            fdefs.Add(new Fdef("vmGuid", PrimitiveType.STRING, 8250848, false, false));        //TYPE SIGID = 48 99 8250848     
+            fdefs.Add(new Fdef("disks", PrimitiveType.SDTYPE, 11708022, true, false));        //TYPE SIGID = 22 2 11708022     
+            fdefs.Add(new Fdef("nics", PrimitiveType.SDTYPE, 3381099, true, false));        //TYPE SIGID = 99 3 3381099     
             return fdefs;
         }
         /// <summary>

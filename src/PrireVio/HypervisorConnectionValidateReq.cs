@@ -420,38 +420,38 @@ namespace PrireVio {
             switch (fieldId % 10) {
             case 1:
                 if ((4450391 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.MESSAGE, 4450391u, false, false);
+                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.MESSAGE, 4450391, false, false);
                 }
                 if ((112511 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.MESSAGE, 112511u, false, false);
+                    return new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.MESSAGE, 112511, false, false);
                 }
                 return null;  
             case 2:
                 if ((2008392 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392u, false, true);
+                    return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392, false, true);
                 }
                 if ((4975232 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("externalEndpoint", XmlManagedMsg.PrimitiveType.MESSAGE, 4975232u, false, false);
+                    return new XmlManagedMsg.Fdef("externalEndpoint", XmlManagedMsg.PrimitiveType.MESSAGE, 4975232, false, false);
                 }
                 return null;  
             case 3:
                 if ((6144933 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("sslValidation", XmlManagedMsg.PrimitiveType.BOOL, 6144933u, false, false);
+                    return new XmlManagedMsg.Fdef("sslValidation", XmlManagedMsg.PrimitiveType.BOOL, 6144933, false, false);
                 }
                 return null;  
             case 6:
                 if ((9661876 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.MESSAGE, 9661876u, false, false);
+                    return new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.MESSAGE, 9661876, false, false);
                 }
                 return null;  
             case 9:
                 if ((8727469 == fieldId)) {
                     // The fourth argument, true, appears only on accessNodes. It is the one
                     // list-typed field.
-                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.MESSAGE, 8727469u, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.MESSAGE, 8727469, true, false);
                 }
                 if ((1242059 == fieldId)) {
-                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059u, false, false);
+                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059, false, false);
                 }
                 return null;  
             default:
@@ -466,14 +466,14 @@ namespace PrireVio {
             // The order here differs from the declaration order, with vendor and sslValidation
             // placed first. Any consumer that depends on order sees this sequence.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392u, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("sslValidation", XmlManagedMsg.PrimitiveType.BOOL, 6144933u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.MESSAGE, 4450391u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.MESSAGE, 9661876u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.MESSAGE, 8727469u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("externalEndpoint", XmlManagedMsg.PrimitiveType.MESSAGE, 4975232u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.MESSAGE, 112511u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("sslValidation", XmlManagedMsg.PrimitiveType.BOOL, 6144933, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.MESSAGE, 4450391, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.MESSAGE, 9661876, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.MESSAGE, 8727469, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("externalEndpoint", XmlManagedMsg.PrimitiveType.MESSAGE, 4975232, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.MESSAGE, 112511, false, false));
             return fieldList;
         }
         

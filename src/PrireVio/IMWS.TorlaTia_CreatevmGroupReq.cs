@@ -10,7 +10,7 @@ namespace PrireVio {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("TorlaTia_CreatevmGroupReq", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class CreatevmGroupReq: XmlManagedMsg.CSMessageBase {
+  public class CreatevmGroupReq: CSMessageBase {
       
       private meditechPropResp MeditechField;
 

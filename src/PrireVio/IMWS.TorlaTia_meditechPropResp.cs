@@ -10,7 +10,7 @@ namespace PrireVio {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("TorlaTia_meditechPropResp", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class meditechPropResp: XmlManagedMsg.CSMessageBase {
+  public class meditechPropResp: CSMessageBase {
       
       private string systemNameField;
 

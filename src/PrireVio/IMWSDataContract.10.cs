@@ -15,7 +15,7 @@ namespace PrireVio
     [XmlRootAttribute("CVModels_VMApplicationValidationResults", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable()]
-    public class VMApplicationValidationResults : PrireVio.CSMessageBase
+    public class VMApplicationValidationResults : CSMessageBase
     {
         private long lastValidationJobIdField;
         private long backupCompletionDateField;
@@ -423,7 +423,7 @@ namespace PrireVio
     [XmlRootAttribute("CVModels_VMPasskey", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable()]
-    public class VMPasskey : PrireVio.CSMessageBase
+    public class VMPasskey : CSMessageBase
     {
         private int expirationTimeField;
         private bool passKeyRequiredForRestoreField;
@@ -713,7 +713,7 @@ namespace PrireVio
     [XmlRootAttribute("CVModels_VMSecurity", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable()]
-    public class VMSecurity : PrireVio.CSMessageBase
+    public class VMSecurity : CSMessageBase
     {
         private List<VMSecurityAssoc> associationsField;
         private List<PermissionResp> permissionsField;

@@ -629,7 +629,7 @@ namespace PrireVio
                     if (fieldId == 1210230)
                     {
 
-                        return new Fdef("DRVendor", PrimitiveType.ENUM, 1210230u, false, true);
+                        return new Fdef("DRVendor", PrimitiveType.ENUM, 1210230, false, true);
                     }
                     break;
 
@@ -637,12 +637,12 @@ namespace PrireVio
                     if (fieldId == 15629241)
                     {
 
-                        return new Fdef("destinationName", PrimitiveType.STRING, 15629241u, false, false);
+                        return new Fdef("destinationName", PrimitiveType.STRING, 15629241, false, false);
                     }
                     else if (fieldId == 13192711)
                     {
 
-                        return new Fdef("replicationId", PrimitiveType.INT32, 13192711u, false, false);
+                        return new Fdef("replicationId", PrimitiveType.INT32, 13192711, false, false);
                     }
                     break;
 
@@ -650,12 +650,12 @@ namespace PrireVio
                     if (fieldId == 16449043)
                     {
 
-                        return new Fdef("replicationGroup", PrimitiveType.OBJECT, 16449043u, false, false);
+                        return new Fdef("replicationGroup", PrimitiveType.OBJECT, 16449043, false, false);
                     }
                     else if (fieldId == 613893)
                     {
 
-                        return new Fdef("lastRestoreTime", PrimitiveType.INT64, 613893u, false, false);
+                        return new Fdef("lastRestoreTime", PrimitiveType.INT64, 613893, false, false);
                     }
                     break;
 
@@ -663,12 +663,12 @@ namespace PrireVio
                     if (fieldId == 14784454)
                     {
 
-                        return new Fdef("lastSyncedBkpJob", PrimitiveType.INT64, 14784454u, false, false);
+                        return new Fdef("lastSyncedBkpJob", PrimitiveType.INT64, 14784454, false, false);
                     }
                     else if (fieldId == 8239414)
                     {
 
-                        return new Fdef("isIndexingV2", PrimitiveType.BOOLEAN, 8239414u, false, false);
+                        return new Fdef("isIndexingV2", PrimitiveType.BOOLEAN, 8239414, false, false);
                     }
                     break;
 
@@ -676,7 +676,7 @@ namespace PrireVio
                     if (fieldId == 13965765)
                     {
 
-                        return new Fdef("destinationHypervisor", PrimitiveType.OBJECT, 13965765u, false, false);
+                        return new Fdef("destinationHypervisor", PrimitiveType.OBJECT, 13965765, false, false);
                     }
                     break;
 
@@ -684,7 +684,7 @@ namespace PrireVio
                     if (fieldId == 9822116)
                     {
 
-                        return new Fdef("FailoverStatus", PrimitiveType.STRING, 9822116u, false, false);
+                        return new Fdef("FailoverStatus", PrimitiveType.STRING, 9822116, false, false);
                     }
                     break;
 
@@ -692,17 +692,17 @@ namespace PrireVio
                     if (fieldId == 3634227)
                     {
 
-                        return new Fdef("BkpJobsToSync", PrimitiveType.STRING, 3634227u, false, false);
+                        return new Fdef("BkpJobsToSync", PrimitiveType.STRING, 3634227, false, false);
                     }
                     else if (fieldId == 10837117)
                     {
 
-                        return new Fdef("replicationTarget", PrimitiveType.OBJECT, 10837117u, false, false);
+                        return new Fdef("replicationTarget", PrimitiveType.OBJECT, 10837117, false, false);
                     }
                     else if (fieldId == 3771747)
                     {
 
-                        return new Fdef("SourceVendor", PrimitiveType.ENUM, 3771747u, false, true);
+                        return new Fdef("SourceVendor", PrimitiveType.ENUM, 3771747, false, true);
                     }
                     break;
 
@@ -719,18 +719,18 @@ namespace PrireVio
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("FailoverStatus", PrimitiveType.STRING, 9822116u, false, false));
-            fields.Add(new Fdef("BkpJobsToSync", PrimitiveType.STRING, 3634227u, false, false));
-            fields.Add(new Fdef("DRVendor", PrimitiveType.ENUM, 1210230u, false, true));
-            fields.Add(new Fdef("destinationName", PrimitiveType.STRING, 15629241u, false, false));
-            fields.Add(new Fdef("lastSyncedBkpJob", PrimitiveType.INT64, 14784454u, false, false));
-            fields.Add(new Fdef("SourceVendor", PrimitiveType.ENUM, 3771747u, false, true));
-            fields.Add(new Fdef("isIndexingV2", PrimitiveType.BOOLEAN, 8239414u, false, false));
-            fields.Add(new Fdef("lastRestoreTime", PrimitiveType.INT64, 613893u, false, false));
-            fields.Add(new Fdef("replicationId", PrimitiveType.INT32, 13192711u, false, false));
-            fields.Add(new Fdef("destinationHypervisor", PrimitiveType.OBJECT, 13965765u, false, false));
-            fields.Add(new Fdef("replicationTarget", PrimitiveType.OBJECT, 10837117u, false, false));
-            fields.Add(new Fdef("replicationGroup", PrimitiveType.OBJECT, 16449043u, false, false));
+            fields.Add(new Fdef("FailoverStatus", PrimitiveType.STRING, 9822116, false, false));
+            fields.Add(new Fdef("BkpJobsToSync", PrimitiveType.STRING, 3634227, false, false));
+            fields.Add(new Fdef("DRVendor", PrimitiveType.ENUM, 1210230, false, true));
+            fields.Add(new Fdef("destinationName", PrimitiveType.STRING, 15629241, false, false));
+            fields.Add(new Fdef("lastSyncedBkpJob", PrimitiveType.INT64, 14784454, false, false));
+            fields.Add(new Fdef("SourceVendor", PrimitiveType.ENUM, 3771747, false, true));
+            fields.Add(new Fdef("isIndexingV2", PrimitiveType.BOOLEAN, 8239414, false, false));
+            fields.Add(new Fdef("lastRestoreTime", PrimitiveType.INT64, 613893, false, false));
+            fields.Add(new Fdef("replicationId", PrimitiveType.INT32, 13192711, false, false));
+            fields.Add(new Fdef("destinationHypervisor", PrimitiveType.OBJECT, 13965765, false, false));
+            fields.Add(new Fdef("replicationTarget", PrimitiveType.OBJECT, 10837117, false, false));
+            fields.Add(new Fdef("replicationGroup", PrimitiveType.OBJECT, 16449043, false, false));
             return fields;
         }
 
@@ -1219,7 +1219,7 @@ namespace PrireVio
                     if (fieldId == 15235831)
                     {
 
-                        return new Fdef("authKeyRestore", PrimitiveType.OBJECT, 15235831u, false, false);
+                        return new Fdef("authKeyRestore", PrimitiveType.OBJECT, 15235831, false, false);
                     }
                     break;
 
@@ -1227,7 +1227,7 @@ namespace PrireVio
                     if (fieldId == 9598784)
                     {
 
-                        return new Fdef("security", PrimitiveType.OBJECT, 9598784u, false, false);
+                        return new Fdef("security", PrimitiveType.OBJECT, 9598784, false, false);
                     }
                     break;
 
@@ -1235,7 +1235,7 @@ namespace PrireVio
                     if (fieldId == 3443497)
                     {
 
-                        return new Fdef("plan", PrimitiveType.OBJECT, 3443497u, false, false);
+                        return new Fdef("plan", PrimitiveType.OBJECT, 3443497, false, false);
                     }
                     break;
 
@@ -1243,7 +1243,7 @@ namespace PrireVio
                     if (fieldId == 2817518)
                     {
 
-                        return new Fdef("requirePasskeyForRestore", PrimitiveType.OBJECT, 2817518u, false, false);
+                        return new Fdef("requirePasskeyForRestore", PrimitiveType.OBJECT, 2817518, false, false);
                     }
                     break;
 
@@ -1259,10 +1259,10 @@ namespace PrireVio
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("security", PrimitiveType.OBJECT, 9598784u, false, false));
-            fields.Add(new Fdef("requirePasskeyForRestore", PrimitiveType.OBJECT, 2817518u, false, false));
-            fields.Add(new Fdef("plan", PrimitiveType.OBJECT, 3443497u, false, false));
-            fields.Add(new Fdef("authKeyRestore", PrimitiveType.OBJECT, 15235831u, false, false));
+            fields.Add(new Fdef("security", PrimitiveType.OBJECT, 9598784, false, false));
+            fields.Add(new Fdef("requirePasskeyForRestore", PrimitiveType.OBJECT, 2817518, false, false));
+            fields.Add(new Fdef("plan", PrimitiveType.OBJECT, 3443497, false, false));
+            fields.Add(new Fdef("authKeyRestore", PrimitiveType.OBJECT, 15235831, false, false));
             return fields;
         }
 

@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.SerializableAttribute()] 
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ModifyEntitySettingsItem", Namespace="", IsNullable=false)] 
     [System.Runtime.Serialization.DataContractAttribute()] 
-    public class ModifyEntitySettingsItem : XmlManagedMsg.CSMessageBase
+    public class ModifyEntitySettingsItem : CSMessageBase
     {
         private string nameField;
         private bool resetField;
@@ -449,7 +449,7 @@ namespace PrireVio {
     [System.SerializableAttribute()] 
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ModifyEntitySettings", Namespace="", IsNullable=false)] 
     [System.Runtime.Serialization.DataContractAttribute()] 
-    public class ModifyEntitySettings : XmlManagedMsg.CSMessageBase
+    public class ModifyEntitySettings : CSMessageBase
     {
         private System.Collections.Generic.List<ModifyEntitySettingsItem> entitySettingsField;
 
@@ -627,7 +627,7 @@ namespace PrireVio {
     [System.SerializableAttribute()] 
     [System.Xml.Serialization.XmlRootAttribute("CVModels_GetGlobalExceptions", Namespace="", IsNullable=false)] 
     [System.Runtime.Serialization.DataContractAttribute()] 
-    public class GetGlobalExceptions : XmlManagedMsg.CSMessageBase
+    public class GetGlobalExceptions : CSMessageBase
     {
         private bool useGlobalExceptionsOnAllSubclientsField;
         private System.Collections.Generic.List<string> windowsGlobalExceptionsField;

@@ -7,7 +7,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ReplicationMonitorDetail", Namespace="", IsNullable=false)]
-    public class ReplicationMonitorDetail : XmlManagedMsg.CSMessageBase {
+    public class ReplicationMonitorDetail : CSMessageBase {
         
         private ReplicationMonitorDetailSummary summaryField;
         
@@ -436,7 +436,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ReplicationMonitorDetailSummary", Namespace="", IsNullable=false)]
-    public class ReplicationMonitorDetailSummary : XmlManagedMsg.CSMessageBase {
+    public class ReplicationMonitorDetailSummary : CSMessageBase {
         
         private string eventMessageField;
         

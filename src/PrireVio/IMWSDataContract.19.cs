@@ -585,7 +585,7 @@ namespace PrireVio {
 				case 1:
 					if (fieldId == 16504761)
 					{
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -604,7 +604,7 @@ namespace PrireVio {
 						{
 							return null;
 						}
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -620,7 +620,7 @@ namespace PrireVio {
 				case 2:
 					if (fieldId == 13066982)
 					{
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -639,7 +639,7 @@ namespace PrireVio {
 						{
 							return null;
 						}
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -657,7 +657,7 @@ namespace PrireVio {
 					{
 						return null;
 					}
-					if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+					if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 					{
 						if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 						{
@@ -672,7 +672,7 @@ namespace PrireVio {
 				case 6:
 					if (fieldId == 11774426)
 					{
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -691,7 +691,7 @@ namespace PrireVio {
 						{
 							return null;
 						}
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -707,7 +707,7 @@ namespace PrireVio {
 				case 8:
 					if (fieldId == 14782928)
 					{
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -724,7 +724,7 @@ namespace PrireVio {
 					{
 						if (fieldId == 3645428)
 						{
-							if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+							if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 							{
 								if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 								{
@@ -743,7 +743,7 @@ namespace PrireVio {
 							{
 								return null;
 							}
-							if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+							if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 							{
 								if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 								{
@@ -762,7 +762,7 @@ namespace PrireVio {
 					{
 						return null;
 					}
-					if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+					if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 					{
 						if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 						{
@@ -784,9 +784,9 @@ namespace PrireVio {
 		/// </summary>
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
-			if (attributeName != XmlManagedMsg.AttributeEnum.att_SerializableAttribute)
+			if (attributeName != XmlManagedMsg.AttributeEnum.Serializable)
 			{
-				if (attributeName != XmlManagedMsg.AttributeEnum.att_DataContractAttribute)
+				if (attributeName != XmlManagedMsg.AttributeEnum.DataContract)
 				{
 					if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlRootAttribute)
 					{
@@ -1004,7 +1004,7 @@ namespace PrireVio {
 				case 1:
 					if (fieldId == 15582991)
 					{
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -1021,7 +1021,7 @@ namespace PrireVio {
 				case 7:
 					if (fieldId == 7937247)
 					{
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -1041,9 +1041,9 @@ namespace PrireVio {
 		
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
-			if (attributeName != XmlManagedMsg.AttributeEnum.att_SerializableAttribute)
+			if (attributeName != XmlManagedMsg.AttributeEnum.Serializable)
 			{
-				if (attributeName != XmlManagedMsg.AttributeEnum.att_DataContractAttribute)
+				if (attributeName != XmlManagedMsg.AttributeEnum.DataContract)
 				{
 					if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlRootAttribute)
 					{
@@ -1223,7 +1223,7 @@ namespace PrireVio {
 					{
 						// jobIds is the only field in these classes whose Fdef has true as the
 						// fourth argument, matching its list type.
-						return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.TLIST, 2854331, true, false);
+						return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.String, 2854331, true, false);
 					}
 					return null;
 			}
@@ -1235,7 +1235,7 @@ namespace PrireVio {
 			return new System.Collections.Generic.List<XmlManagedMsg.Fdef>
 			{
 				new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.TINT, 8319360, false, false),
-				new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.TLIST, 2854331, true, false)
+				new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.String, 2854331, true, false)
 			};
 		}
 		
@@ -1251,7 +1251,7 @@ namespace PrireVio {
 				case 0:
 					if (fieldId == 8319360)
 					{
-						if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlAttribute)
+						if (attributeName != XmlManagedMsg.AttributeEnum.XmlAttribute)
 						{
 							if (attributeName != XmlManagedMsg.AttributeEnum.att_IMWSDataMember)
 							{
@@ -1300,9 +1300,9 @@ namespace PrireVio {
 		
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
-			if (attributeName != XmlManagedMsg.AttributeEnum.att_SerializableAttribute)
+			if (attributeName != XmlManagedMsg.AttributeEnum.Serializable)
 			{
-				if (attributeName != XmlManagedMsg.AttributeEnum.att_DataContractAttribute)
+				if (attributeName != XmlManagedMsg.AttributeEnum.DataContract)
 				{
 					if (attributeName != XmlManagedMsg.AttributeEnum.att_XmlRootAttribute)
 					{

@@ -532,7 +532,7 @@ namespace PrireVio
           return new XmlManagedMsg.IMWSDataContract();
         case AttributeEnum.CLASSTYPE:
           return new System.SerializableAttribute();
-        case AttributeEnum.XMLELEM:
+        case AttributeEnum.XmlRoot:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_ContinuousPairFailoverRequest") { Namespace="", IsNullable=false };
       }
       return null;
@@ -679,7 +679,7 @@ namespace PrireVio
           return new XmlManagedMsg.IMWSDataContract();
         case AttributeEnum.CLASSTYPE:
           return new System.SerializableAttribute();
-        case AttributeEnum.XMLELEM:
+        case AttributeEnum.XmlRoot:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_ContinuousPairFailoverResponse") { Namespace="", IsNullable=false };
       }
       return null;
@@ -897,7 +897,7 @@ namespace PrireVio
           return new XmlManagedMsg.IMWSDataContract();
         case AttributeEnum.CLASSTYPE:
           return new System.SerializableAttribute();
-        case AttributeEnum.XMLELEM:
+        case AttributeEnum.XmlRoot:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_PeriodicMonitorDeleteRequest") { Namespace="", IsNullable=false };
       }
       return null;
@@ -1034,7 +1034,7 @@ namespace PrireVio
           return new XmlManagedMsg.IMWSDataContract();
         case AttributeEnum.CLASSTYPE:
           return new System.SerializableAttribute();
-        case AttributeEnum.XMLELEM:
+        case AttributeEnum.XmlRoot:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_PeriodicMonitorDeleteResponse") { Namespace="", IsNullable=false };
       }
       return null;
@@ -1193,7 +1193,7 @@ namespace PrireVio
           return new XmlManagedMsg.IMWSDataContract();
         case AttributeEnum.CLASSTYPE:
           return new System.SerializableAttribute();
-        case AttributeEnum.XMLELEM:
+        case AttributeEnum.XmlRoot:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_SnapRevertReq") { Namespace="", IsNullable=false };
       }
       return null;

@@ -10,7 +10,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CommCellNameHostName", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CommCellNameHostName : XmlManagedMsg.CSMessageBase
+    public class CommCellNameHostName : CSMessageBase
     {
         private string hostNameField;
         
@@ -261,7 +261,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_userCredentials", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class userCredentials : XmlManagedMsg.CSMessageBase
+    public class userCredentials : CSMessageBase
     {
         private string passwordField;
         
@@ -507,7 +507,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_vmLocation", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class vmLocation : XmlManagedMsg.CSMessageBase
+    public class vmLocation : CSMessageBase
     {
         private string inventoryPathField;
         

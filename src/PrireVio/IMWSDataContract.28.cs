@@ -663,7 +663,7 @@ namespace PrireVio
                         // The list field is the only one in these messages with the fourth
                         // argument true. It goes with the ARRAY type and the
                         // ListAttribute("String") on the property.
-                        return new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.ARRAY, 16636754, true, false);
+                        return new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.String, 16636754, true, false);
                     }
                     break;
                 }
@@ -683,7 +683,7 @@ namespace PrireVio
 
             rv.Add(new XmlManagedMsg.Fdef("schedules", XmlManagedMsg.PrimitiveType.BOOL, 7061692, false, false));
             rv.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.BOOL, 7185714, false, false));
-            rv.Add(new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.ARRAY, 16636754, true, false));
+            rv.Add(new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.String, 16636754, true, false));
 
             return rv;
         }

@@ -332,15 +332,15 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 // tokenType is the only field typed FIELD_TYPE_OBJECT, and the only one with true
                 // as the last argument. Every other field passes false there.
-                case 1: if (fieldId == 7280851) { return new Fdef("tokenType", XmlManagedMsg.PrimitiveType.FIELD_TYPE_OBJECT, (uint) 7280851, false, true); } break;
-                case 2: if (fieldId == 10602462) { return new Fdef("refreshToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, (uint) 10602462, false, false); } break;
-                case 3: if (fieldId == 13167973) { return new Fdef("refreshTokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 13167973, false, false); } break;
+                case 1: if (fieldId == 7280851) { return new Fdef("tokenType", XmlManagedMsg.PrimitiveType.FIELD_TYPE_OBJECT, 7280851, false, true); } break;
+                case 2: if (fieldId == 10602462) { return new Fdef("refreshToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, 10602462, false, false); } break;
+                case 3: if (fieldId == 13167973) { return new Fdef("refreshTokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 13167973, false, false); } break;
                 // error is FIELD_TYPE_COMPLEX because it holds a nested GenericResp, not a
                 // primitive value.
-                case 4: if (fieldId == 12898824) { return new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, (uint) 12898824, false, false); } if (fieldId == 2829894) { return new Fdef("userId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 2829894, false, false); } break;
-                case 7: if (fieldId == 14275317) { return new Fdef("accessToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, (uint) 14275317, false, false); } break;
-                case 8: if (fieldId == 11596528) { return new Fdef("accessTokenId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 11596528, false, false); } if (fieldId == 7078948) { return new Fdef("tokenName", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, (uint) 7078948, false, false); } if (fieldId == 7610858) { return new Fdef("tokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 7610858, false, false); } break;
-                case 9: if (fieldId == 16486559) { return new Fdef("renewableUntilTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 16486559, false, false); } break;
+                case 4: if (fieldId == 12898824) { return new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, 12898824, false, false); } if (fieldId == 2829894) { return new Fdef("userId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 2829894, false, false); } break;
+                case 7: if (fieldId == 14275317) { return new Fdef("accessToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, 14275317, false, false); } break;
+                case 8: if (fieldId == 11596528) { return new Fdef("accessTokenId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 11596528, false, false); } if (fieldId == 7078948) { return new Fdef("tokenName", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, 7078948, false, false); } if (fieldId == 7610858) { return new Fdef("tokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 7610858, false, false); } break;
+                case 9: if (fieldId == 16486559) { return new Fdef("renewableUntilTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 16486559, false, false); } break;
             }
             // Returns null for an unknown id, so callers must check the result before using it.
             return null;
@@ -353,16 +353,16 @@ namespace PrireVio {
             // and then error. This is not the order of the declarations, where error comes fourth.
             // A new list is built on every call, so callers may change it freely.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("accessTokenId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 11596528, false, false));
-            fields.Add(new Fdef("renewableUntilTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 16486559, false, false));
-            fields.Add(new Fdef("tokenName", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, (uint) 7078948, false, false));
-            fields.Add(new Fdef("tokenType", XmlManagedMsg.PrimitiveType.FIELD_TYPE_OBJECT, (uint) 7280851, false, true));
-            fields.Add(new Fdef("accessToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, (uint) 14275317, false, false));
-            fields.Add(new Fdef("userId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 2829894, false, false));
-            fields.Add(new Fdef("refreshTokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 13167973, false, false));
-            fields.Add(new Fdef("tokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, (uint) 7610858, false, false));
-            fields.Add(new Fdef("refreshToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, (uint) 10602462, false, false));
-            fields.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, (uint) 12898824, false, false));
+            fields.Add(new Fdef("accessTokenId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 11596528, false, false));
+            fields.Add(new Fdef("renewableUntilTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 16486559, false, false));
+            fields.Add(new Fdef("tokenName", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, 7078948, false, false));
+            fields.Add(new Fdef("tokenType", XmlManagedMsg.PrimitiveType.FIELD_TYPE_OBJECT, 7280851, false, true));
+            fields.Add(new Fdef("accessToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, 14275317, false, false));
+            fields.Add(new Fdef("userId", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 2829894, false, false));
+            fields.Add(new Fdef("refreshTokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 13167973, false, false));
+            fields.Add(new Fdef("tokenExpiryTimestamp", XmlManagedMsg.PrimitiveType.FIELD_TYPE_INT, 7610858, false, false));
+            fields.Add(new Fdef("refreshToken", XmlManagedMsg.PrimitiveType.FIELD_TYPE_STRING, 10602462, false, false));
+            fields.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, 12898824, false, false));
             return fields;
         }
 
@@ -539,8 +539,8 @@ namespace PrireVio {
         /* Returns the basic information about a message field with the given field id. */
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case 4: if (fieldId == 12898824) { return new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, (uint) 12898824, false, false); } break;
-                case 9: if (fieldId == 6942279) { return new Fdef("tokenInfo", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, (uint) 6942279, false, false); } break;
+                case 4: if (fieldId == 12898824) { return new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, 12898824, false, false); } break;
+                case 9: if (fieldId == 6942279) { return new Fdef("tokenInfo", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, 6942279, false, false); } break;
             }
             return null;
         }
@@ -548,8 +548,8 @@ namespace PrireVio {
         /* Returns the list of all fields of this class. */
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, (uint) 12898824, false, false));
-            fields.Add(new Fdef("tokenInfo", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, (uint) 6942279, false, false));
+            fields.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, 12898824, false, false));
+            fields.Add(new Fdef("tokenInfo", XmlManagedMsg.PrimitiveType.FIELD_TYPE_COMPLEX, 6942279, false, false));
             return fields;
         }
 

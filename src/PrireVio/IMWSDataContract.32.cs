@@ -178,12 +178,12 @@ namespace PrireVio {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 1480384)) {
-                        return new Fdef("networkAddressSpace",  PrimitiveType.pt_complexType, 1480384u, false, false);
+                        return new Fdef("networkAddressSpace",  PrimitiveType.pt_complexType, 1480384, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 14867736)) {
-                        return new Fdef("securityGroupRules",  PrimitiveType.pt_complexType, 14867736u, false, false);
+                        return new Fdef("securityGroupRules",  PrimitiveType.pt_complexType, 14867736, false, false);
                     }
                     return null;
                 default:
@@ -197,8 +197,8 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flds =  new System.Collections.Generic.List<Fdef>();
-            flds.Add(new Fdef("networkAddressSpace",  PrimitiveType.pt_complexType, 1480384u, false, false));
-            flds.Add(new Fdef("securityGroupRules",  PrimitiveType.pt_complexType, 14867736u, false, false));
+            flds.Add(new Fdef("networkAddressSpace",  PrimitiveType.pt_complexType, 1480384, false, false));
+            flds.Add(new Fdef("securityGroupRules",  PrimitiveType.pt_complexType, 14867736, false, false));
             return flds;
         }
         
@@ -434,17 +434,17 @@ namespace PrireVio {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new Fdef("type", PrimitiveType.pt_enum, 3575610u, false, true);
+                        return new Fdef("type", PrimitiveType.pt_enum, 3575610, false, true);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 11309425)) {
-                        return new Fdef("value", PrimitiveType.pt_string, 11309425u, false, false);
+                        return new Fdef("value", PrimitiveType.pt_string, 11309425, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 106079)) {
-                        return new Fdef("key", PrimitiveType.pt_string, 106079u, false, false);
+                        return new Fdef("key", PrimitiveType.pt_string, 106079, false, false);
                     }
                     return null;
                 default:
@@ -458,9 +458,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flds =  new System.Collections.Generic.List<Fdef>();
-            flds.Add(new Fdef("type", PrimitiveType.pt_enum, 3575610u, false, true));
-            flds.Add(new Fdef("value", PrimitiveType.pt_string, 11309425u, false, false));
-            flds.Add(new Fdef("key", PrimitiveType.pt_string, 106079u, false, false));
+            flds.Add(new Fdef("type", PrimitiveType.pt_enum, 3575610, false, true));
+            flds.Add(new Fdef("value", PrimitiveType.pt_string, 11309425, false, false));
+            flds.Add(new Fdef("key", PrimitiveType.pt_string, 106079, false, false));
             return flds;
         }
         
@@ -874,32 +874,32 @@ namespace PrireVio {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 3348464)) {
-                        return new Fdef("authParamName", PrimitiveType.pt_string, 3348464u, false, false);
+                        return new Fdef("authParamName", PrimitiveType.pt_string, 3348464, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 6472866)) {
-                        return new Fdef("vendorType", PrimitiveType.pt_enum, 6472866u, false, true);
+                        return new Fdef("vendorType", PrimitiveType.pt_enum, 6472866, false, true);
                     }
                     if ((fieldId == 3507196)) {
-                        return new Fdef("description", PrimitiveType.pt_string, 3507196u, false, false);
+                        return new Fdef("description", PrimitiveType.pt_string, 3507196, false, false);
                     }
                     if ((fieldId == 6212866)) {
-                        return new Fdef("authType", PrimitiveType.pt_string, 6212866u, false, false);
+                        return new Fdef("authType", PrimitiveType.pt_string, 6212866, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10530567)) {
-                        return new Fdef("accountType", PrimitiveType.pt_enum, 10530567u, false, true);
+                        return new Fdef("accountType", PrimitiveType.pt_enum, 10530567, false, true);
                     }
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", PrimitiveType.pt_string, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.pt_string, 3373707, false, false);
                     }
                     if ((fieldId == 3550367)) {
-                        return new Fdef("authParamType", PrimitiveType.pt_string, 3550367u, false, false);
+                        return new Fdef("authParamType", PrimitiveType.pt_string, 3550367, false, false);
                     }
                     if ((fieldId == 10672857)) {
-                        return new Fdef("restAPIKey", PrimitiveType.pt_string, 10672857u, false, false);
+                        return new Fdef("restAPIKey", PrimitiveType.pt_string, 10672857, false, false);
                     }
                     return null;
                 default:
@@ -913,14 +913,14 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flds =  new System.Collections.Generic.List<Fdef>();
-            flds.Add(new Fdef("vendorType", PrimitiveType.pt_enum, 6472866u, false, true));
-            flds.Add(new Fdef("authParamName", PrimitiveType.pt_string, 3348464u, false, false));
-            flds.Add(new Fdef("accountType", PrimitiveType.pt_enum, 10530567u, false, true));
-            flds.Add(new Fdef("name", PrimitiveType.pt_string, 3373707u, false, false));
-            flds.Add(new Fdef("description", PrimitiveType.pt_string, 3507196u, false, false));
-            flds.Add(new Fdef("authParamType", PrimitiveType.pt_string, 3550367u, false, false));
-            flds.Add(new Fdef("restAPIKey", PrimitiveType.pt_string, 10672857u, false, false));
-            flds.Add(new Fdef("authType", PrimitiveType.pt_string, 6212866u, false, false));
+            flds.Add(new Fdef("vendorType", PrimitiveType.pt_enum, 6472866, false, true));
+            flds.Add(new Fdef("authParamName", PrimitiveType.pt_string, 3348464, false, false));
+            flds.Add(new Fdef("accountType", PrimitiveType.pt_enum, 10530567, false, true));
+            flds.Add(new Fdef("name", PrimitiveType.pt_string, 3373707, false, false));
+            flds.Add(new Fdef("description", PrimitiveType.pt_string, 3507196, false, false));
+            flds.Add(new Fdef("authParamType", PrimitiveType.pt_string, 3550367, false, false));
+            flds.Add(new Fdef("restAPIKey", PrimitiveType.pt_string, 10672857, false, false));
+            flds.Add(new Fdef("authType", PrimitiveType.pt_string, 6212866, false, false));
             return flds;
         }
         

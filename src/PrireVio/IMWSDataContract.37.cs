@@ -360,13 +360,13 @@ namespace PrireVio {
 						// String fields serialize as XML attributes, so only XML_ATTRIBUTE is
 						// answered; asking for XML_ELEMENT on these ids returns null.
 						case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				} else if (fieldId == 1719860) {
 					switch (attributeName) {
 						case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}
@@ -377,7 +377,7 @@ namespace PrireVio {
 						// Rebuilds the same XmlElement settings that decorate the property, so
 						// edits to the property attribute must be repeated here.
 						case XmlManagedMsg.AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}
@@ -386,7 +386,7 @@ namespace PrireVio {
 				if (fieldId == 13195104){
 					switch (attributeName) {
 						case XmlManagedMsg.AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}
@@ -395,21 +395,21 @@ namespace PrireVio {
 				if (fieldId == 1479829){
 					switch (attributeName) {
 						case XmlManagedMsg.AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}
 				 else if (fieldId == 14483979){
 					switch (attributeName) {
 						case XmlManagedMsg.AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}
 				 else if (fieldId == 1242059){
 					switch (attributeName) {
 						case XmlManagedMsg.AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}
@@ -727,7 +727,7 @@ namespace PrireVio {
 						// attribute names PrireVio.Association; code resolving types
 						// from either source sees different names.
 						case XmlManagedMsg.AttributeEnum.XML_LIST: return new XmlManagedMsg.ListAttribute("CVModelsMsg.Association");
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}
@@ -736,14 +736,14 @@ namespace PrireVio {
 				if (fieldId == 7028259) {
 					switch (attributeName) {
 						case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				} else if (fieldId == 8210679) {
 					switch (attributeName) {
 						case XmlManagedMsg.AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute("rules") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 						case XmlManagedMsg.AttributeEnum.XML_LIST: return new XmlManagedMsg.ListAttribute("CVModelsMsg.FilterCriterion");
-						case XmlManagedMsg.AttributeEnum.IMWS_SERIALIZABLE: return new XmlManagedMsg.IMWSDataMember();
+						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;
 					}
 				}

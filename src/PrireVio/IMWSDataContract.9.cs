@@ -6,7 +6,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ProxyClientGroupDetails", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-    public class ProxyClientGroupDetails : XmlManagedMsg.CSMessageBase {
+    public class ProxyClientGroupDetails : CSMessageBase {
         
 		/// <summary>
 		/// The backing fields start at their type defaults (0 or null), and their "specified" flags
@@ -358,7 +358,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudConfigJobDetails", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-    public class CloudConfigJobDetails : XmlManagedMsg.CSMessageBase {
+    public class CloudConfigJobDetails : CSMessageBase {
         
 		private long jobIdField;
 		private long jobStartTimeField;
@@ -604,7 +604,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudConfigJobs", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-    public class CloudConfigJobs : XmlManagedMsg.CSMessageBase {
+    public class CloudConfigJobs : CSMessageBase {
         
 		/// <summary>
 		/// Starts as null. The list is never created implicitly, so callers must assign one before
@@ -766,7 +766,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudConfigEntity", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-    public class CloudConfigEntity : XmlManagedMsg.CSMessageBase {
+    public class CloudConfigEntity : CSMessageBase {
         
 		private string resourceIdField;
 		private string resourceNameField;
@@ -1057,7 +1057,7 @@ namespace PrireVio {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CloudConfigJobBrowse", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-    public class CloudConfigJobBrowse : XmlManagedMsg.CSMessageBase {
+    public class CloudConfigJobBrowse : CSMessageBase {
         
 		private System.Collections.Generic.List<CloudConfigEntity> browseField;
         

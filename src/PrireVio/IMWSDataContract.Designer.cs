@@ -5,7 +5,6 @@ namespace PrireVio
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Serialization;
-    using XmlManagedApp;
     using XmlManagedMsg;
 
 
@@ -161,7 +160,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 
-                case AttributeEnum.IMWSAttribute:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -325,7 +324,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 
-                case AttributeEnum.IMWSAttribute:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -489,7 +488,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 
-                case AttributeEnum.IMWSAttribute:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -850,7 +849,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 
-                case AttributeEnum.IMWSAttribute:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -1085,7 +1084,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 
-                case AttributeEnum.IMWSAttribute:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
@@ -1249,7 +1248,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 
-                case AttributeEnum.IMWSAttribute:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();

@@ -186,13 +186,13 @@ namespace PrireVio {
                     // argument is true only for defenderScanType and recoveryType.
                     if (fieldId == 4449690) {
                         ///enableThreatScan
-                        retEnableThreatScanFdef = new XmlManagedMsg.Fdef("enableThreatScan", (XmlManagedMsg.PrimitiveType)11, 4449690u, false, false);                                                                        
+                        retEnableThreatScanFdef = new XmlManagedMsg.Fdef("enableThreatScan", (XmlManagedMsg.PrimitiveType)11, 4449690, false, false);                                                                        
                         return retEnableThreatScanFdef;
                     }
                     XmlManagedMsg.Fdef retdefenderScanTypeFdef =null;
                     if (fieldId == 8394330) {
                         ///defenderScanType
-                        retdefenderScanTypeFdef = new XmlManagedMsg.Fdef("defenderScanType", (XmlManagedMsg.PrimitiveType)17, 8394330u, false, true);                                       
+                        retdefenderScanTypeFdef = new XmlManagedMsg.Fdef("defenderScanType", (XmlManagedMsg.PrimitiveType)17, 8394330, false, true);                                       
                         return retdefenderScanTypeFdef;
                     }
                     break;
@@ -200,7 +200,7 @@ namespace PrireVio {
                     XmlManagedMsg.Fdef retenableWindowsDefenderScanFdef =null;
                     if (fieldId == 594592) {
                         ///enableWindowsDefenderScan
-                        retenableWindowsDefenderScanFdef = new XmlManagedMsg.Fdef("enableWindowsDefenderScan", (XmlManagedMsg.PrimitiveType)11, 594592u, false, false);                        
+                        retenableWindowsDefenderScanFdef = new XmlManagedMsg.Fdef("enableWindowsDefenderScan", (XmlManagedMsg.PrimitiveType)11, 594592, false, false);                        
                         return retenableWindowsDefenderScanFdef;
                     }
                     break;
@@ -212,9 +212,9 @@ namespace PrireVio {
             // A new list is built on every call, so changes a caller makes to it do not affect
             // later calls.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("enableThreatScan", (XmlManagedMsg.PrimitiveType)11, 4449690u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("enableWindowsDefenderScan", (XmlManagedMsg.PrimitiveType)11, 594592u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("defenderScanType", (XmlManagedMsg.PrimitiveType)17, 8394330u, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("enableThreatScan", (XmlManagedMsg.PrimitiveType)11, 4449690, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("enableWindowsDefenderScan", (XmlManagedMsg.PrimitiveType)11, 594592, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("defenderScanType", (XmlManagedMsg.PrimitiveType)17, 8394330, false, true));
             return retVal;
         }
         
@@ -433,7 +433,7 @@ namespace PrireVio {
                     XmlManagedMsg.Fdef retrecoverWithMalwareFilesFdef =null;
                     if (fieldId == 5394700) {
                         ///recoverWithMalwareFiles
-                        retrecoverWithMalwareFilesFdef = new XmlManagedMsg.Fdef("recoverWithMalwareFiles", (XmlManagedMsg.PrimitiveType)11, 5394700u, false, false);                                                                        
+                        retrecoverWithMalwareFilesFdef = new XmlManagedMsg.Fdef("recoverWithMalwareFiles", (XmlManagedMsg.PrimitiveType)11, 5394700, false, false);                                                                        
                         return retrecoverWithMalwareFilesFdef;
                     }
                     break;
@@ -441,13 +441,13 @@ namespace PrireVio {
                     XmlManagedMsg.Fdef retrecoveryTypeFdef =null;
                     if (fieldId == 6467695) {
                         ///recoveryType
-                        retrecoveryTypeFdef = new XmlManagedMsg.Fdef("recoveryType", (XmlManagedMsg.PrimitiveType)17, 6467695u, false, true);                                       
+                        retrecoveryTypeFdef = new XmlManagedMsg.Fdef("recoveryType", (XmlManagedMsg.PrimitiveType)17, 6467695, false, true);                                       
                         return retrecoveryTypeFdef;
                     }
                     XmlManagedMsg.Fdef retrecoverWithEncryptedFilesFdef =null;
                     if (fieldId == 13864445) {
                         ///recoverWithEncryptedFiles
-                        retrecoverWithEncryptedFilesFdef = new XmlManagedMsg.Fdef("recoverWithEncryptedFiles", (XmlManagedMsg.PrimitiveType)11, 13864445u, false, false);                                       
+                        retrecoverWithEncryptedFilesFdef = new XmlManagedMsg.Fdef("recoverWithEncryptedFiles", (XmlManagedMsg.PrimitiveType)11, 13864445, false, false);                                       
                         return retrecoverWithEncryptedFilesFdef;
                     }
                     break;
@@ -457,9 +457,9 @@ namespace PrireVio {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("recoveryType", (XmlManagedMsg.PrimitiveType)17, 6467695u, false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("recoverWithMalwareFiles", (XmlManagedMsg.PrimitiveType)11, 5394700u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("recoverWithEncryptedFiles", (XmlManagedMsg.PrimitiveType)11, 13864445u, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("recoveryType", (XmlManagedMsg.PrimitiveType)17, 6467695, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("recoverWithMalwareFiles", (XmlManagedMsg.PrimitiveType)11, 5394700, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("recoverWithEncryptedFiles", (XmlManagedMsg.PrimitiveType)11, 13864445, false, false));
             return retVal;
         }
         
@@ -815,7 +815,7 @@ namespace PrireVio {
                     XmlManagedMsg.Fdef retrecoveryOptionsFdef =null;
                     if (fieldId == 15916361) {
                         ///recoveryOptions
-                        retrecoveryOptionsFdef = new XmlManagedMsg.Fdef("recoveryOptions", (XmlManagedMsg.PrimitiveType)13, 15916361u, false, false);                                                                        
+                        retrecoveryOptionsFdef = new XmlManagedMsg.Fdef("recoveryOptions", (XmlManagedMsg.PrimitiveType)13, 15916361, false, false);                                                                        
                         return retrecoveryOptionsFdef;
                     }
                     break;
@@ -823,7 +823,7 @@ namespace PrireVio {
                     XmlManagedMsg.Fdef retrecoveryPointFdef =null;
                     if (fieldId == 11950843) {
                         ///recoveryPoint
-                        retrecoveryPointFdef = new XmlManagedMsg.Fdef("recoveryPoint", (XmlManagedMsg.PrimitiveType)1, 11950843u, false, false);                        
+                        retrecoveryPointFdef = new XmlManagedMsg.Fdef("recoveryPoint", (XmlManagedMsg.PrimitiveType)1, 11950843, false, false);                        
                         return retrecoveryPointFdef;
                     }
                     break;
@@ -831,7 +831,7 @@ namespace PrireVio {
                     XmlManagedMsg.Fdef retrecoveryGroupFdef =null;
                     if (fieldId == 3734506) {
                         ///recoveryGroup
-                        retrecoveryGroupFdef = new XmlManagedMsg.Fdef("recoveryGroup", (XmlManagedMsg.PrimitiveType)13, 3734506u, false, false);                                                                        
+                        retrecoveryGroupFdef = new XmlManagedMsg.Fdef("recoveryGroup", (XmlManagedMsg.PrimitiveType)13, 3734506, false, false);                                                                        
                         return retrecoveryGroupFdef;
                     }
                     break;
@@ -839,7 +839,7 @@ namespace PrireVio {
                     XmlManagedMsg.Fdef retthreatScanFdef =null;
                     if (fieldId == 4172727) {
                         ///threatScan
-                        retthreatScanFdef = new XmlManagedMsg.Fdef("threatScan", (XmlManagedMsg.PrimitiveType)13, 4172727u, false, false);                                                                        
+                        retthreatScanFdef = new XmlManagedMsg.Fdef("threatScan", (XmlManagedMsg.PrimitiveType)13, 4172727, false, false);                                                                        
                         return retthreatScanFdef;
                     }
                     break;
@@ -849,7 +849,7 @@ namespace PrireVio {
                     // classes. It must match the getAllFields entry.
                     if (fieldId == 11814849) {
                         ///entities
-                        retentitiesFdef = new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType)13, 11814849u, true, false);                        
+                        retentitiesFdef = new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType)13, 11814849, true, false);                        
                         return retentitiesFdef;
                     }
                     break;
@@ -861,11 +861,11 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // recoveryPoint comes first here, unlike the property order. Each entry must stay
             // identical to what getFieldDef returns for the same id.
-            retVal.Add(new XmlManagedMsg.Fdef("recoveryPoint", (XmlManagedMsg.PrimitiveType)1, 11950843u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("recoveryGroup", (XmlManagedMsg.PrimitiveType)13, 3734506u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType)13, 11814849u, true, false));
-            retVal.Add(new XmlManagedMsg.Fdef("threatScan", (XmlManagedMsg.PrimitiveType)13, 4172727u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("recoveryOptions", (XmlManagedMsg.PrimitiveType)13, 15916361u, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("recoveryPoint", (XmlManagedMsg.PrimitiveType)1, 11950843, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("recoveryGroup", (XmlManagedMsg.PrimitiveType)13, 3734506, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType)13, 11814849, true, false));
+            retVal.Add(new XmlManagedMsg.Fdef("threatScan", (XmlManagedMsg.PrimitiveType)13, 4172727, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("recoveryOptions", (XmlManagedMsg.PrimitiveType)13, 15916361, false, false));
             return retVal;
         }
         

@@ -472,7 +472,7 @@ namespace PrireVio
                     {
                         // The fourth argument is false for every field of this class. It is true
                         // only for the List-typed fields in the other two classes.
-                        return new XmlManagedMsg.Fdef("backupSet", PrimitiveType.Object, 13164352u, false, false);
+                        return new XmlManagedMsg.Fdef("backupSet", PrimitiveType.Object, 13164352, false, false);
                     }
                     else
                     {
@@ -482,7 +482,7 @@ namespace PrireVio
                 case 4:
                     if ((fieldId == 10749264))
                     {
-                        return new XmlManagedMsg.Fdef("application", PrimitiveType.Object, 10749264u, false, false);
+                        return new XmlManagedMsg.Fdef("application", PrimitiveType.Object, 10749264, false, false);
                     }
                     else
                     {
@@ -492,7 +492,7 @@ namespace PrireVio
                 case 8:
                     if ((fieldId == 7231148))
                     {
-                        return new XmlManagedMsg.Fdef("snapEngine", PrimitiveType.Object, 7231148u, false, false);
+                        return new XmlManagedMsg.Fdef("snapEngine", PrimitiveType.Object, 7231148, false, false);
                     }
                     else
                     {
@@ -502,25 +502,25 @@ namespace PrireVio
                 case 9:
                     if ((fieldId == 1479829))
                     {
-                        return new XmlManagedMsg.Fdef("instance", PrimitiveType.Object, 1479829u, false, false);
+                        return new XmlManagedMsg.Fdef("instance", PrimitiveType.Object, 1479829, false, false);
                     }
                     else
                     {
                         if ((fieldId == 14483979))
                         {
-                            return new XmlManagedMsg.Fdef("subclient", PrimitiveType.Object, 14483979u, false, false);
+                            return new XmlManagedMsg.Fdef("subclient", PrimitiveType.Object, 14483979, false, false);
                         }
                         else
                         {
                             if ((fieldId == 3979099))
                             {
-                                return new XmlManagedMsg.Fdef("associationType", PrimitiveType.String, 3979099u, false, false);
+                                return new XmlManagedMsg.Fdef("associationType", PrimitiveType.String, 3979099, false, false);
                             }
                             else
                             {
                                 if ((fieldId == 1242059))
                                 {
-                                    return new XmlManagedMsg.Fdef("client", PrimitiveType.Object, 1242059u, false, false);
+                                    return new XmlManagedMsg.Fdef("client", PrimitiveType.Object, 1242059, false, false);
                                 }
                                 else
                                 {
@@ -543,13 +543,13 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("associationType", PrimitiveType.String, 3979099u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("snapEngine", PrimitiveType.Object, 7231148u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instance", PrimitiveType.Object, 1479829u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("application", PrimitiveType.Object, 10749264u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subclient", PrimitiveType.Object, 14483979u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupSet", PrimitiveType.Object, 13164352u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", PrimitiveType.Object, 1242059u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("associationType", PrimitiveType.String, 3979099, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("snapEngine", PrimitiveType.Object, 7231148, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instance", PrimitiveType.Object, 1479829, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("application", PrimitiveType.Object, 10749264, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subclient", PrimitiveType.Object, 14483979, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupSet", PrimitiveType.Object, 13164352, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", PrimitiveType.Object, 1242059, false, false));
             return fields;
         }
         
@@ -926,7 +926,7 @@ namespace PrireVio
                     {
                         // The fourth argument is true for this List field, unlike the scalar
                         // hostname and port.
-                        return new XmlManagedMsg.Fdef("backupGatewayIds", PrimitiveType.Int, 9144630u, true, false);
+                        return new XmlManagedMsg.Fdef("backupGatewayIds", PrimitiveType.Int, 9144630, true, false);
                     }
                     else
                     {
@@ -936,7 +936,7 @@ namespace PrireVio
                 case 1:
                     if ((fieldId == 2186291))
                     {
-                        return new XmlManagedMsg.Fdef("hostname", PrimitiveType.String, 2186291u, false, false);
+                        return new XmlManagedMsg.Fdef("hostname", PrimitiveType.String, 2186291, false, false);
                     }
                     else
                     {
@@ -946,7 +946,7 @@ namespace PrireVio
                 case 3:
                     if ((fieldId == 3446913))
                     {
-                        return new XmlManagedMsg.Fdef("port", PrimitiveType.Int, 3446913u, false, false);
+                        return new XmlManagedMsg.Fdef("port", PrimitiveType.Int, 3446913, false, false);
                     }
                     else
                     {
@@ -961,9 +961,9 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("hostname", PrimitiveType.String, 2186291u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("port", PrimitiveType.Int, 3446913u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupGatewayIds", PrimitiveType.Int, 9144630u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("hostname", PrimitiveType.String, 2186291, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("port", PrimitiveType.Int, 3446913, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupGatewayIds", PrimitiveType.Int, 9144630, true, false));
             return fields;
         }
         
@@ -1282,7 +1282,7 @@ namespace PrireVio
                 case 3:
                     if ((fieldId == 9257493))
                     {
-                        return new XmlManagedMsg.Fdef("configProperties", PrimitiveType.Object, 9257493u, true, false);
+                        return new XmlManagedMsg.Fdef("configProperties", PrimitiveType.Object, 9257493, true, false);
                     }
                     else
                     {
@@ -1292,7 +1292,7 @@ namespace PrireVio
                 case 7:
                     if ((fieldId == 4251317))
                     {
-                        return new XmlManagedMsg.Fdef("indexServer", PrimitiveType.Int, 4251317u, false, false);
+                        return new XmlManagedMsg.Fdef("indexServer", PrimitiveType.Int, 4251317, false, false);
                     }
                     else
                     {
@@ -1302,7 +1302,7 @@ namespace PrireVio
                 case 8:
                     if ((fieldId == 3744508))
                     {
-                        return new XmlManagedMsg.Fdef("credentials", PrimitiveType.Int, 3744508u, true, false);
+                        return new XmlManagedMsg.Fdef("credentials", PrimitiveType.Int, 3744508, true, false);
                     }
                     else
                     {
@@ -1317,11 +1317,11 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("indexServer", PrimitiveType.Int, 4251317u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("credentials", PrimitiveType.Int, 3744508u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("indexServer", PrimitiveType.Int, 4251317, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("credentials", PrimitiveType.Int, 3744508, true, false));
             // Both list fields pass true in the fourth argument. The scalar indexServer passes
             // false.
-            fields.Add(new XmlManagedMsg.Fdef("configProperties", PrimitiveType.Object, 9257493u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("configProperties", PrimitiveType.Object, 9257493, true, false));
             return fields;
         }
         

@@ -516,7 +516,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.Fdef ("globalConfigInfo", XmlManagedMsg.PrimitiveType.STRUCT, 12311315, false, false);
                     }
                     if (fieldId == 3355) {
-                        return new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.INT64, 3355, false, false);
+                        return new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     return null;
                 case 7:
@@ -542,7 +542,7 @@ namespace PrireVio {
             results.Add (new XmlManagedMsg.Fdef ("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
             results.Add (new XmlManagedMsg.Fdef ("appKey", XmlManagedMsg.PrimitiveType.STRING, 14969982, false, false));
             results.Add (new XmlManagedMsg.Fdef ("samlType", XmlManagedMsg.PrimitiveType.STRING, 8242503, false, false));
-            results.Add (new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.INT64, 3355, false, false));
+            results.Add (new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             results.Add (new XmlManagedMsg.Fdef ("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false));
             results.Add (new XmlManagedMsg.Fdef ("globalConfigInfo", XmlManagedMsg.PrimitiveType.STRUCT, 12311315, false, false));
             results.Add (new XmlManagedMsg.Fdef ("company", XmlManagedMsg.PrimitiveType.STRUCT, 10959997, false, false));
@@ -932,7 +932,7 @@ namespace PrireVio {
                     return null;
                 case 5:
                     if (fieldId == 3355) {
-                        return new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.INT64, 3355, false, false);
+                        return new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     return null;
                 case 6:
@@ -969,7 +969,7 @@ namespace PrireVio {
             results.Add (new XmlManagedMsg.Fdef ("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false));
             results.Add (new XmlManagedMsg.Fdef ("accessViaClient", XmlManagedMsg.PrimitiveType.BOOL, 7413877, false, false));
             results.Add (new XmlManagedMsg.Fdef ("doNotValidateNetBIOSName", XmlManagedMsg.PrimitiveType.BOOL, 10304469, false, false));
-            results.Add (new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.INT64, 3355, false, false));
+            results.Add (new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             results.Add (new XmlManagedMsg.Fdef ("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false));
             results.Add (new XmlManagedMsg.Fdef ("proxies", XmlManagedMsg.PrimitiveType.STRUCT, 9877388, true, false));
             return results;

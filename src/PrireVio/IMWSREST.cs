@@ -276,17 +276,17 @@ namespace PrireVio
             switch (fieldId)
             {
                 case 1929061:
-                    return new Fdef("tenantId", PrimitiveType.String, 1929061u, false, false);
+                    return new Fdef("tenantId", PrimitiveType.String, 1929061, false, false);
                 case 7654134:
-                    return new Fdef("subscriptions", PrimitiveType.Class, 7654134u, true, false);
+                    return new Fdef("subscriptions", PrimitiveType.Class, 7654134, true, false);
                 case 1857744:
-                    return new Fdef("roleType", PrimitiveType.Enum, 1857744u, false, true);
+                    return new Fdef("roleType", PrimitiveType.Enum, 1857744, false, true);
                 case 14107697:
-                    return new Fdef("roleId", PrimitiveType.String, 14107697u, false, false);
+                    return new Fdef("roleId", PrimitiveType.String, 14107697, false, false);
                 case 8483368:
-                    return new Fdef("assignReaderRole", PrimitiveType.Boolean, 8483368u, false, false);
+                    return new Fdef("assignReaderRole", PrimitiveType.Boolean, 8483368, false, false);
                 case 5049909:
-                    return new Fdef("discoverAllSubscription", PrimitiveType.Boolean, 5049909u, false, false);
+                    return new Fdef("discoverAllSubscription", PrimitiveType.Boolean, 5049909, false, false);
                 default:
                     return null;
             }
@@ -301,12 +301,12 @@ namespace PrireVio
         {
             return new List<Fdef>
             {
-                new Fdef("roleId", PrimitiveType.String, 14107697u, false, false),
-                new Fdef("tenantId", PrimitiveType.String, 1929061u, false, false),
-                new Fdef("discoverAllSubscription", PrimitiveType.Boolean, 5049909u, false, false),
-                new Fdef("assignReaderRole", PrimitiveType.Boolean, 8483368u, false, false),
-                new Fdef("roleType", PrimitiveType.Enum, 1857744u, false, true),
-                new Fdef("subscriptions", PrimitiveType.Class, 7654134u, true, false)
+                new Fdef("roleId", PrimitiveType.String, 14107697, false, false),
+                new Fdef("tenantId", PrimitiveType.String, 1929061, false, false),
+                new Fdef("discoverAllSubscription", PrimitiveType.Boolean, 5049909, false, false),
+                new Fdef("assignReaderRole", PrimitiveType.Boolean, 8483368, false, false),
+                new Fdef("roleType", PrimitiveType.Enum, 1857744, false, true),
+                new Fdef("subscriptions", PrimitiveType.Class, 7654134, true, false)
             };
         }
 
@@ -592,15 +592,15 @@ namespace PrireVio
             switch (fieldId)
             {
                 case 1929061:
-                    return new Fdef("tenantId", PrimitiveType.String, 1929061u, false, false);
+                    return new Fdef("tenantId", PrimitiveType.String, 1929061, false, false);
                 case 1085393:
-                    return new Fdef("registerResourceProviders", PrimitiveType.Boolean, 1085393u, false, false);
+                    return new Fdef("registerResourceProviders", PrimitiveType.Boolean, 1085393, false, false);
                 case 7654134:
-                    return new Fdef("subscriptions", PrimitiveType.Class, 7654134u, true, false);
+                    return new Fdef("subscriptions", PrimitiveType.Class, 7654134, true, false);
                 case 1857744:
-                    return new Fdef("roleType", PrimitiveType.Enum, 1857744u, false, true);
+                    return new Fdef("roleType", PrimitiveType.Enum, 1857744, false, true);
                 case 14231747:
-                    return new Fdef("isAppliedToAllSubscriptions", PrimitiveType.Boolean, 14231747u, false, false);
+                    return new Fdef("isAppliedToAllSubscriptions", PrimitiveType.Boolean, 14231747, false, false);
                 default:
                     return null;
             }
@@ -613,11 +613,11 @@ namespace PrireVio
         {
             return new List<Fdef>
             {
-                new Fdef("registerResourceProviders", PrimitiveType.Boolean, 1085393u, false, false),
-                new Fdef("tenantId", PrimitiveType.String, 1929061u, false, false),
-                new Fdef("isAppliedToAllSubscriptions", PrimitiveType.Boolean, 14231747u, false, false),
-                new Fdef("roleType", PrimitiveType.Enum, 1857744u, false, true),
-                new Fdef("subscriptions", PrimitiveType.Class, 7654134u, true, false)
+                new Fdef("registerResourceProviders", PrimitiveType.Boolean, 1085393, false, false),
+                new Fdef("tenantId", PrimitiveType.String, 1929061, false, false),
+                new Fdef("isAppliedToAllSubscriptions", PrimitiveType.Boolean, 14231747, false, false),
+                new Fdef("roleType", PrimitiveType.Enum, 1857744, false, true),
+                new Fdef("subscriptions", PrimitiveType.Class, 7654134, true, false)
             };
         }
 
@@ -807,9 +807,9 @@ namespace PrireVio
             switch (fieldId)
             {
                 case 12898824:
-                    return new Fdef("error", PrimitiveType.Class, 12898824u, false, false);
+                    return new Fdef("error", PrimitiveType.Class, 12898824, false, false);
                 case 3355:
-                    return new Fdef("id", PrimitiveType.String, 3355u, false, false);
+                    return new Fdef("id", PrimitiveType.String, 3355, false, false);
                 default:
                     return null;
             }
@@ -819,8 +819,8 @@ namespace PrireVio
         {
             return new List<Fdef>
             {
-                new Fdef("id", PrimitiveType.String, 3355u, false, false),
-                new Fdef("error", PrimitiveType.Class, 12898824u, false, false)
+                new Fdef("id", PrimitiveType.String, 3355, false, false),
+                new Fdef("error", PrimitiveType.Class, 12898824, false, false)
             };
         }
 

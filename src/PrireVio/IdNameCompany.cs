@@ -89,7 +89,7 @@ namespace PrireVio {
   /// <summary>
   /// The class id is distinct from the ids of the other contracts shown.
   /// </summary>
-  public override Cdef getClassDef() { return new Cdef("IdNameCompany", "PrireVio", (UInt32)0x781D9337); }
+  public override Cdef getClassDef() { return new Cdef("IdNameCompany", "PrireVio", 0x781D9337); }
   
   /// <summary>
   /// company (10959997) and name (3373707) both end in 7, so both share the inner switch under case
@@ -204,7 +204,7 @@ namespace PrireVio {
     default:
      break;
     case 3355:
-     return new Fdef("id", XmlManagedMsg.PrimitiveType.INT, (UInt32)3355, false, false);
+     return new Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
     }
     break;
    case 7:
@@ -212,9 +212,9 @@ namespace PrireVio {
     default:
      break;
     case 3373707:
-     return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (UInt32)3373707, false, false);
+     return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
     case 10959997:
-     return new Fdef("company", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)10959997, false, false);
+     return new Fdef("company", XmlManagedMsg.PrimitiveType.MESSAGE, 10959997, false, false);
     }
     break;
    }
@@ -226,9 +226,9 @@ namespace PrireVio {
   /// </summary>
   public override List<Fdef> getAllFields() {
    List<Fdef> fields = new List<Fdef>();
-   fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (UInt32)3373707, false, false));
-   fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.INT, (UInt32)3355, false, false));
-   fields.Add(new Fdef("company", XmlManagedMsg.PrimitiveType.MESSAGE, (UInt32)10959997, false, false));
+   fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+   fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
+   fields.Add(new Fdef("company", XmlManagedMsg.PrimitiveType.MESSAGE, 10959997, false, false));
    return fields;
   }
   

@@ -88,7 +88,7 @@ namespace PrireVio {
 
   // Construction
   public IdNameFullName() : base() {}
-  public override Cdef getClassDef() { return new Cdef("IdNameFullName", "PrireVio", (UInt32)0x78A7B240); }
+  public override Cdef getClassDef() { return new Cdef("IdNameFullName", "PrireVio", 0x78A7B240); }
   
   /// <summary>
   /// The return value is the Specified flag of the field, so false can also mean the id is known
@@ -213,7 +213,7 @@ namespace PrireVio {
     default:
      break;
     case 3355:
-     return new Fdef("id", XmlManagedMsg.PrimitiveType.INT, (UInt32)3355, false, false);
+     return new Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
     }
     break;
    case 7:
@@ -221,7 +221,7 @@ namespace PrireVio {
     default:
      break;
     case 3373707:
-     return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (UInt32)3373707, false, false);
+     return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
     }
     break;
    case 8:
@@ -229,7 +229,7 @@ namespace PrireVio {
     default:
      break;
     case 5452218:
-     return new Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)5452218, false, false);
+     return new Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, 5452218, false, false);
     }
     break;
    }
@@ -241,9 +241,9 @@ namespace PrireVio {
   /// </summary>
   public override List<Fdef> getAllFields() {
    List<Fdef> fields = new List<Fdef>();
-   fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (UInt32)3373707, false, false));
-   fields.Add(new Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)5452218, false, false));
-   fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.INT, (UInt32)3355, false, false));
+   fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+   fields.Add(new Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, 5452218, false, false));
+   fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
    return fields;
   }
   

@@ -85,7 +85,7 @@ namespace PrireVio {
 
   // Construction
   public IdNameGUID() : base() {}
-  public override Cdef getClassDef() { return new Cdef("IdNameGUID", "PrireVio", (UInt32)0x7835CDEF); }
+  public override Cdef getClassDef() { return new Cdef("IdNameGUID", "PrireVio", 0x7835CDEF); }
   
   /// <summary>
   /// GUID (2199177) and name (3373707) both end in 7 and share one inner switch. id (3355) falls
@@ -194,7 +194,7 @@ namespace PrireVio {
     default:
      break;
     case 3355:
-     return new Fdef("id", XmlManagedMsg.PrimitiveType.INT, (UInt32)3355, false, false);
+     return new Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
     }
     break;
    case 7:
@@ -202,9 +202,9 @@ namespace PrireVio {
     default:
      break;
     case 2199177:
-     return new Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (UInt32)2199177, false, false);
+     return new Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
     case 3373707:
-     return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (UInt32)3373707, false, false);
+     return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
     }
     break;
    }
@@ -216,9 +216,9 @@ namespace PrireVio {
   /// </summary>
   public override List<Fdef> getAllFields() {
    List<Fdef> fields = new List<Fdef>();
-   fields.Add(new Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (UInt32)2199177, false, false));
-   fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (UInt32)3373707, false, false));
-   fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.INT, (UInt32)3355, false, false));
+   fields.Add(new Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+   fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+   fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
    return fields;
   }
   

@@ -2195,121 +2195,121 @@ namespace PrireVio
             {
                 case 1:
                     if (fieldId == 143171)
-                        return new Fdef("server", PrimitiveType.T_EMBEDDED, (uint)143171, false, false);
+                        return new Fdef("server", PrimitiveType.T_EMBEDDED, 143171, false, false);
                     // The wire type is unsigned while the property is a signed long, so a negative
                     // value set here relies on whatever conversion the serializer applies.
                     if (fieldId == 4371981)
-                        return new Fdef("dataWritten", PrimitiveType.T_U64, (uint)4371981, false, false);
+                        return new Fdef("dataWritten", PrimitiveType.T_U64, 4371981, false, false);
                     if (fieldId == 10626871)
-                        return new Fdef("dataVerificationStatus", PrimitiveType.T_U32, (uint)10626871, false, false);
+                        return new Fdef("dataVerificationStatus", PrimitiveType.T_U32, 10626871, false, false);
                     if (fieldId == 4946071)
-                        return new Fdef("jobType", PrimitiveType.T_STRING, (uint)4946071, false, false);
+                        return new Fdef("jobType", PrimitiveType.T_STRING, 4946071, false, false);
                     if (fieldId == 4320811)
-                        return new Fdef("subClient", PrimitiveType.T_EMBEDDED, (uint)4320811, false, false);
+                        return new Fdef("subClient", PrimitiveType.T_EMBEDDED, 4320811, false, false);
                     break;
 
                 case 2:
                     if (fieldId == 13164352)
-                        return new Fdef("backupSet", PrimitiveType.T_EMBEDDED, (uint)13164352, false, false);
+                        return new Fdef("backupSet", PrimitiveType.T_EMBEDDED, 13164352, false, false);
                     if (fieldId == 14373172)
-                        return new Fdef("savingPercentage", PrimitiveType.T_F, (uint)14373172, false, false);
+                        return new Fdef("savingPercentage", PrimitiveType.T_F, 14373172, false, false);
                     if (fieldId == 633272)
-                        return new Fdef("jobId", PrimitiveType.T_U32, (uint)633272, false, false);
+                        return new Fdef("jobId", PrimitiveType.T_U32, 633272, false, false);
                     break;
 
                 case 3:
                     if (fieldId == 10238943)
-                        return new Fdef("agentType", PrimitiveType.T_EMBEDDED, (uint)10238943, false, false);
+                        return new Fdef("agentType", PrimitiveType.T_EMBEDDED, 10238943, false, false);
                     if (fieldId == 1411663)
-                        return new Fdef("startTime", PrimitiveType.T_U64, (uint)1411663, false, false);
+                        return new Fdef("startTime", PrimitiveType.T_U64, 1411663, false, false);
                     if (fieldId == 4362713)
-                        return new Fdef("isSoftAged", PrimitiveType.T_BOOL, (uint)4362713, false, false);
+                        return new Fdef("isSoftAged", PrimitiveType.T_BOOL, 4362713, false, false);
                     if (fieldId == 474033)
-                        return new Fdef("copiedTime", PrimitiveType.T_U64, (uint)474033, false, false);
+                        return new Fdef("copiedTime", PrimitiveType.T_U64, 474033, false, false);
                     if (fieldId == 672253)
-                        return new Fdef("lastVerifiedOn", PrimitiveType.T_STRING, (uint)672253, false, false);
+                        return new Fdef("lastVerifiedOn", PrimitiveType.T_STRING, 672253, false, false);
                     break;
 
                 case 4:
                     if (fieldId == 7896184)
-                        return new Fdef("sizeOfApplication", PrimitiveType.T_U64, (uint)7896184, false, false);
+                        return new Fdef("sizeOfApplication", PrimitiveType.T_U64, 7896184, false, false);
                     if (fieldId == 6791404)
-                        return new Fdef("strRetainedBy", PrimitiveType.T_STRING, (uint)6791404, false, false);
+                        return new Fdef("strRetainedBy", PrimitiveType.T_STRING, 6791404, false, false);
                     if (fieldId == 3145164)
-                        return new Fdef("requiredByJobs", PrimitiveType.T_STRING, (uint)3145164, false, false);
+                        return new Fdef("requiredByJobs", PrimitiveType.T_STRING, 3145164, false, false);
                     if (fieldId == 4888764)
-                        return new Fdef("hardwareEncrypted", PrimitiveType.T_BOOL, (uint)4888764, false, false);
+                        return new Fdef("hardwareEncrypted", PrimitiveType.T_BOOL, 4888764, false, false);
                     if (fieldId == 3369544)
-                        return new Fdef("endTime", PrimitiveType.T_U64, (uint)3369544, false, false);
+                        return new Fdef("endTime", PrimitiveType.T_U64, 3369544, false, false);
                     if (fieldId == 4728564)
-                        return new Fdef("region", PrimitiveType.T_EMBEDDED, (uint)4728564, false, false);
+                        return new Fdef("region", PrimitiveType.T_EMBEDDED, 4728564, false, false);
                     if (fieldId == 13488114)
-                        return new Fdef("status", PrimitiveType.T_STRING, (uint)13488114, false, false);
+                        return new Fdef("status", PrimitiveType.T_STRING, 13488114, false, false);
                     break;
 
                 case 5:
                     if (fieldId == 3228025)
-                        return new Fdef("snapToTapeStatus", PrimitiveType.T_STRING, (uint)3228025, false, false);
+                        return new Fdef("snapToTapeStatus", PrimitiveType.T_STRING, 3228025, false, false);
                     if (fieldId == 9215425)
-                        return new Fdef("snapCatalogStatus", PrimitiveType.T_STRING, (uint)9215425, false, false);
+                        return new Fdef("snapCatalogStatus", PrimitiveType.T_STRING, 9215425, false, false);
                     if (fieldId == 3726815)
-                        return new Fdef("dataRetentionLock", PrimitiveType.T_BOOL, (uint)3726815, false, false);
+                        return new Fdef("dataRetentionLock", PrimitiveType.T_BOOL, 3726815, false, false);
                     if (fieldId == 10069165)
-                        return new Fdef("statusId", PrimitiveType.T_U32, (uint)10069165, false, false);
+                        return new Fdef("statusId", PrimitiveType.T_U32, 10069165, false, false);
                     break;
 
                 case 6:
                     if (fieldId == 3507196)
-                        return new Fdef("description", PrimitiveType.T_STRING, (uint)3507196, false, false);
+                        return new Fdef("description", PrimitiveType.T_STRING, 3507196, false, false);
                     if (fieldId == 6842056)
-                        return new Fdef("strDataVerificationStatus", PrimitiveType.T_STRING, (uint)6842056, false, false);
+                        return new Fdef("strDataVerificationStatus", PrimitiveType.T_STRING, 6842056, false, false);
                     if (fieldId == 12399646)
-                        return new Fdef("indelibleComplianceLock", PrimitiveType.T_BOOL, (uint)12399646, false, false);
+                        return new Fdef("indelibleComplianceLock", PrimitiveType.T_BOOL, 12399646, false, false);
                     if (fieldId == 11060806)
-                        return new Fdef("storageLock", PrimitiveType.T_BOOL, (uint)11060806, false, false);
+                        return new Fdef("storageLock", PrimitiveType.T_BOOL, 11060806, false, false);
                     if (fieldId == 3160516)
-                        return new Fdef("encrypted", PrimitiveType.T_BOOL, (uint)3160516, false, false);
+                        return new Fdef("encrypted", PrimitiveType.T_BOOL, 3160516, false, false);
                     if (fieldId == 2722006)
-                        return new Fdef("username", PrimitiveType.T_STRING, (uint)2722006, false, false);
+                        return new Fdef("username", PrimitiveType.T_STRING, 2722006, false, false);
                     break;
 
                 case 7:
                     if (fieldId == 8405547)
-                        return new Fdef("retentionCode", PrimitiveType.T_STRING, (uint)8405547, false, false);
+                        return new Fdef("retentionCode", PrimitiveType.T_STRING, 8405547, false, false);
                     if (fieldId == 2783577)
-                        return new Fdef("retainUntil", PrimitiveType.T_U64, (uint)2783577, false, false);
+                        return new Fdef("retainUntil", PrimitiveType.T_U64, 2783577, false, false);
                     if (fieldId == 6508507)
-                        return new Fdef("retainedBy", PrimitiveType.T_U32, (uint)6508507, false, false);
+                        return new Fdef("retainedBy", PrimitiveType.T_U32, 6508507, false, false);
                     break;
 
                 case 8:
                     if (fieldId == 8589058)
-                        return new Fdef("retentionReason", PrimitiveType.T_STRING, (uint)8589058, false, false);
+                        return new Fdef("retentionReason", PrimitiveType.T_STRING, 8589058, false, false);
                     if (fieldId == 4476308)
-                        return new Fdef("duration", PrimitiveType.T_U64, (uint)4476308, false, false);
+                        return new Fdef("duration", PrimitiveType.T_U64, 4476308, false, false);
                     if (fieldId == 3564518)
-                        return new Fdef("complianceLock", PrimitiveType.T_BOOL, (uint)3564518, false, false);
+                        return new Fdef("complianceLock", PrimitiveType.T_BOOL, 3564518, false, false);
                     if (fieldId == 978588)
-                        return new Fdef("avgThroughput", PrimitiveType.T_F, (uint)978588, false, false);
+                        return new Fdef("avgThroughput", PrimitiveType.T_F, 978588, false, false);
                     if (fieldId == 553978)
-                        return new Fdef("deduplicated", PrimitiveType.T_BOOL, (uint)553978, false, false);
+                        return new Fdef("deduplicated", PrimitiveType.T_BOOL, 553978, false, false);
                     if (fieldId == 5802798)
-                        return new Fdef("parentJobId", PrimitiveType.T_U64, (uint)5802798, false, false);
+                        return new Fdef("parentJobId", PrimitiveType.T_U64, 5802798, false, false);
                     break;
 
                 case 9:
                     if (fieldId == 3797819)
-                        return new Fdef("cloudAppInstanceType", PrimitiveType.T_STRING, (uint)3797819, false, false);
+                        return new Fdef("cloudAppInstanceType", PrimitiveType.T_STRING, 3797819, false, false);
                     if (fieldId == 1479829)
-                        return new Fdef("instance", PrimitiveType.T_EMBEDDED, (uint)1479829, false, false);
+                        return new Fdef("instance", PrimitiveType.T_EMBEDDED, 1479829, false, false);
                     if (fieldId == 3376319)
-                        return new Fdef("dataRetentionLockUntil", PrimitiveType.T_U64, (uint)3376319, false, false);
+                        return new Fdef("dataRetentionLockUntil", PrimitiveType.T_U64, 3376319, false, false);
                     if (fieldId == 6354119)
-                        return new Fdef("jobAttributesEx", PrimitiveType.T_U64, (uint)6354119, false, false);
+                        return new Fdef("jobAttributesEx", PrimitiveType.T_U64, 6354119, false, false);
                     if (fieldId == 10519439)
-                        return new Fdef("isAged", PrimitiveType.T_BOOL, (uint)10519439, false, false);
+                        return new Fdef("isAged", PrimitiveType.T_BOOL, 10519439, false, false);
                     if (fieldId == 2105119)
-                        return new Fdef("estMediaSize", PrimitiveType.T_U64, (uint)2105119, false, false);
+                        return new Fdef("estMediaSize", PrimitiveType.T_U64, 2105119, false, false);
                     break;
             }
             // Any id that is not known here yields no definition.
@@ -2325,51 +2325,51 @@ namespace PrireVio
         {
             // Rebuilt on every call, with no cached instance.
             System.Collections.Generic.List<Fdef> fList = new System.Collections.Generic.List<Fdef>();
-            fList.Add(new Fdef("sizeOfApplication", PrimitiveType.T_U64, (uint)7896184, false, false));
-            fList.Add(new Fdef("retentionReason", PrimitiveType.T_STRING, (uint)8589058, false, false));
-            fList.Add(new Fdef("cloudAppInstanceType", PrimitiveType.T_STRING, (uint)3797819, false, false));
-            fList.Add(new Fdef("snapToTapeStatus", PrimitiveType.T_STRING, (uint)3228025, false, false));
-            fList.Add(new Fdef("description", PrimitiveType.T_STRING, (uint)3507196, false, false));
-            fList.Add(new Fdef("strRetainedBy", PrimitiveType.T_STRING, (uint)6791404, false, false));
-            fList.Add(new Fdef("dataRetentionLockUntil", PrimitiveType.T_U64, (uint)3376319, false, false));
-            fList.Add(new Fdef("snapCatalogStatus", PrimitiveType.T_STRING, (uint)9215425, false, false));
-            fList.Add(new Fdef("dataWritten", PrimitiveType.T_U64, (uint)4371981, false, false));
-            fList.Add(new Fdef("duration", PrimitiveType.T_U64, (uint)4476308, false, false));
-            fList.Add(new Fdef("complianceLock", PrimitiveType.T_BOOL, (uint)3564518, false, false));
-            fList.Add(new Fdef("avgThroughput", PrimitiveType.T_F, (uint)978588, false, false));
-            fList.Add(new Fdef("dataVerificationStatus", PrimitiveType.T_U32, (uint)10626871, false, false));
-            fList.Add(new Fdef("startTime", PrimitiveType.T_U64, (uint)1411663, false, false));
-            fList.Add(new Fdef("isSoftAged", PrimitiveType.T_BOOL, (uint)4362713, false, false));
-            fList.Add(new Fdef("jobType", PrimitiveType.T_STRING, (uint)4946071, false, false));
-            fList.Add(new Fdef("strDataVerificationStatus", PrimitiveType.T_STRING, (uint)6842056, false, false));
-            fList.Add(new Fdef("indelibleComplianceLock", PrimitiveType.T_BOOL, (uint)12399646, false, false));
-            fList.Add(new Fdef("requiredByJobs", PrimitiveType.T_STRING, (uint)3145164, false, false));
-            fList.Add(new Fdef("dataRetentionLock", PrimitiveType.T_BOOL, (uint)3726815, false, false));
-            fList.Add(new Fdef("jobAttributesEx", PrimitiveType.T_U64, (uint)6354119, false, false));
-            fList.Add(new Fdef("retentionCode", PrimitiveType.T_STRING, (uint)8405547, false, false));
-            fList.Add(new Fdef("storageLock", PrimitiveType.T_BOOL, (uint)11060806, false, false));
-            fList.Add(new Fdef("savingPercentage", PrimitiveType.T_F, (uint)14373172, false, false));
-            fList.Add(new Fdef("isAged", PrimitiveType.T_BOOL, (uint)10519439, false, false));
-            fList.Add(new Fdef("jobId", PrimitiveType.T_U32, (uint)633272, false, false));
-            fList.Add(new Fdef("deduplicated", PrimitiveType.T_BOOL, (uint)553978, false, false));
-            fList.Add(new Fdef("retainUntil", PrimitiveType.T_U64, (uint)2783577, false, false));
-            fList.Add(new Fdef("encrypted", PrimitiveType.T_BOOL, (uint)3160516, false, false));
-            fList.Add(new Fdef("statusId", PrimitiveType.T_U32, (uint)10069165, false, false));
-            fList.Add(new Fdef("hardwareEncrypted", PrimitiveType.T_BOOL, (uint)4888764, false, false));
-            fList.Add(new Fdef("copiedTime", PrimitiveType.T_U64, (uint)474033, false, false));
-            fList.Add(new Fdef("parentJobId", PrimitiveType.T_U64, (uint)5802798, false, false));
-            fList.Add(new Fdef("lastVerifiedOn", PrimitiveType.T_STRING, (uint)672253, false, false));
-            fList.Add(new Fdef("retainedBy", PrimitiveType.T_U32, (uint)6508507, false, false));
-            fList.Add(new Fdef("endTime", PrimitiveType.T_U64, (uint)3369544, false, false));
-            fList.Add(new Fdef("status", PrimitiveType.T_STRING, (uint)13488114, false, false));
-            fList.Add(new Fdef("username", PrimitiveType.T_STRING, (uint)2722006, false, false));
-            fList.Add(new Fdef("estMediaSize", PrimitiveType.T_U64, (uint)2105119, false, false));
-            fList.Add(new Fdef("server", PrimitiveType.T_EMBEDDED, (uint)143171, false, false));
-            fList.Add(new Fdef("agentType", PrimitiveType.T_EMBEDDED, (uint)10238943, false, false));
-            fList.Add(new Fdef("instance", PrimitiveType.T_EMBEDDED, (uint)1479829, false, false));
-            fList.Add(new Fdef("backupSet", PrimitiveType.T_EMBEDDED, (uint)13164352, false, false));
-            fList.Add(new Fdef("subClient", PrimitiveType.T_EMBEDDED, (uint)4320811, false, false));
-            fList.Add(new Fdef("region", PrimitiveType.T_EMBEDDED, (uint)4728564, false, false));
+            fList.Add(new Fdef("sizeOfApplication", PrimitiveType.T_U64, 7896184, false, false));
+            fList.Add(new Fdef("retentionReason", PrimitiveType.T_STRING, 8589058, false, false));
+            fList.Add(new Fdef("cloudAppInstanceType", PrimitiveType.T_STRING, 3797819, false, false));
+            fList.Add(new Fdef("snapToTapeStatus", PrimitiveType.T_STRING, 3228025, false, false));
+            fList.Add(new Fdef("description", PrimitiveType.T_STRING, 3507196, false, false));
+            fList.Add(new Fdef("strRetainedBy", PrimitiveType.T_STRING, 6791404, false, false));
+            fList.Add(new Fdef("dataRetentionLockUntil", PrimitiveType.T_U64, 3376319, false, false));
+            fList.Add(new Fdef("snapCatalogStatus", PrimitiveType.T_STRING, 9215425, false, false));
+            fList.Add(new Fdef("dataWritten", PrimitiveType.T_U64, 4371981, false, false));
+            fList.Add(new Fdef("duration", PrimitiveType.T_U64, 4476308, false, false));
+            fList.Add(new Fdef("complianceLock", PrimitiveType.T_BOOL, 3564518, false, false));
+            fList.Add(new Fdef("avgThroughput", PrimitiveType.T_F, 978588, false, false));
+            fList.Add(new Fdef("dataVerificationStatus", PrimitiveType.T_U32, 10626871, false, false));
+            fList.Add(new Fdef("startTime", PrimitiveType.T_U64, 1411663, false, false));
+            fList.Add(new Fdef("isSoftAged", PrimitiveType.T_BOOL, 4362713, false, false));
+            fList.Add(new Fdef("jobType", PrimitiveType.T_STRING, 4946071, false, false));
+            fList.Add(new Fdef("strDataVerificationStatus", PrimitiveType.T_STRING, 6842056, false, false));
+            fList.Add(new Fdef("indelibleComplianceLock", PrimitiveType.T_BOOL, 12399646, false, false));
+            fList.Add(new Fdef("requiredByJobs", PrimitiveType.T_STRING, 3145164, false, false));
+            fList.Add(new Fdef("dataRetentionLock", PrimitiveType.T_BOOL, 3726815, false, false));
+            fList.Add(new Fdef("jobAttributesEx", PrimitiveType.T_U64, 6354119, false, false));
+            fList.Add(new Fdef("retentionCode", PrimitiveType.T_STRING, 8405547, false, false));
+            fList.Add(new Fdef("storageLock", PrimitiveType.T_BOOL, 11060806, false, false));
+            fList.Add(new Fdef("savingPercentage", PrimitiveType.T_F, 14373172, false, false));
+            fList.Add(new Fdef("isAged", PrimitiveType.T_BOOL, 10519439, false, false));
+            fList.Add(new Fdef("jobId", PrimitiveType.T_U32, 633272, false, false));
+            fList.Add(new Fdef("deduplicated", PrimitiveType.T_BOOL, 553978, false, false));
+            fList.Add(new Fdef("retainUntil", PrimitiveType.T_U64, 2783577, false, false));
+            fList.Add(new Fdef("encrypted", PrimitiveType.T_BOOL, 3160516, false, false));
+            fList.Add(new Fdef("statusId", PrimitiveType.T_U32, 10069165, false, false));
+            fList.Add(new Fdef("hardwareEncrypted", PrimitiveType.T_BOOL, 4888764, false, false));
+            fList.Add(new Fdef("copiedTime", PrimitiveType.T_U64, 474033, false, false));
+            fList.Add(new Fdef("parentJobId", PrimitiveType.T_U64, 5802798, false, false));
+            fList.Add(new Fdef("lastVerifiedOn", PrimitiveType.T_STRING, 672253, false, false));
+            fList.Add(new Fdef("retainedBy", PrimitiveType.T_U32, 6508507, false, false));
+            fList.Add(new Fdef("endTime", PrimitiveType.T_U64, 3369544, false, false));
+            fList.Add(new Fdef("status", PrimitiveType.T_STRING, 13488114, false, false));
+            fList.Add(new Fdef("username", PrimitiveType.T_STRING, 2722006, false, false));
+            fList.Add(new Fdef("estMediaSize", PrimitiveType.T_U64, 2105119, false, false));
+            fList.Add(new Fdef("server", PrimitiveType.T_EMBEDDED, 143171, false, false));
+            fList.Add(new Fdef("agentType", PrimitiveType.T_EMBEDDED, 10238943, false, false));
+            fList.Add(new Fdef("instance", PrimitiveType.T_EMBEDDED, 1479829, false, false));
+            fList.Add(new Fdef("backupSet", PrimitiveType.T_EMBEDDED, 13164352, false, false));
+            fList.Add(new Fdef("subClient", PrimitiveType.T_EMBEDDED, 4320811, false, false));
+            fList.Add(new Fdef("region", PrimitiveType.T_EMBEDDED, 4728564, false, false));
             return fList;
         }
 

@@ -131,8 +131,8 @@ namespace PrireVio {
             switch(fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 7856310){ return new Fdef("totalRecordsWithoutPaging", PrimitiveType._int, (uint)7856310, false, false);  }
-                    if (fieldId == 3267670){ return new Fdef("jobs", PrimitiveType.ComplexType, (uint)3267670, false, false);  }
+                    if (fieldId == 7856310){ return new Fdef("totalRecordsWithoutPaging", PrimitiveType._int, 7856310, false, false);  }
+                    if (fieldId == 3267670){ return new Fdef("jobs", PrimitiveType.ComplexType, 3267670, false, false);  }
                     return null;
             }
             return null;
@@ -144,8 +144,8 @@ namespace PrireVio {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> _fdefList = new List<Fdef>();
-            _fdefList.Add(new Fdef("totalRecordsWithoutPaging", PrimitiveType._int, (uint)7856310, false, false));
-            _fdefList.Add(new Fdef("jobs", PrimitiveType.ComplexType, (uint)3267670, false, false));
+            _fdefList.Add(new Fdef("totalRecordsWithoutPaging", PrimitiveType._int, 7856310, false, false));
+            _fdefList.Add(new Fdef("jobs", PrimitiveType.ComplexType, 3267670, false, false));
             return _fdefList;
         }
 

@@ -119,12 +119,12 @@ namespace PrireVio
       switch(fieldId%10) {
            case 1: 
               if(fieldId==3560141) {
-                 return new Fdef("time", PrimitiveType.Int32, 3560141U, false, false);
+                 return new Fdef("time", PrimitiveType.Int32, 3560141, false, false);
               } 
               return null;
            case 2: 
               if(fieldId==633272) {
-                 return new Fdef("jobId", PrimitiveType.Int32, 633272U, false, false);
+                 return new Fdef("jobId", PrimitiveType.Int32, 633272, false, false);
               } 
               return null;
            default: return null;
@@ -134,8 +134,8 @@ namespace PrireVio
     // getAllFields
     public override List<Fdef> getAllFields() {
         List<Fdef> v = new List<Fdef>();
-        v.Add(new Fdef("jobId", PrimitiveType.Int32, 633272U, false, false));
-        v.Add(new Fdef("time", PrimitiveType.Int32, 3560141U, false, false));
+        v.Add(new Fdef("jobId", PrimitiveType.Int32, 633272, false, false));
+        v.Add(new Fdef("time", PrimitiveType.Int32, 3560141, false, false));
         return v;
     } // getAllFields
 

@@ -1629,7 +1629,7 @@ namespace PrireVio
                 case 0:
                     if ((((int)fieldId == (int)2668330)))
                     {
-                        return new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(2668330)), false, false);
+                        return new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType)(3)), ((2668330)), false, false);
                     }
                     else
                     {
@@ -1638,19 +1638,19 @@ namespace PrireVio
                 case 1:
                     if ((((int)fieldId == (int)15478251)))
                     {
-                        return new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(15478251)), false, false);
+                        return new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType)(8)), ((15478251)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)4946071)))
                         {
-                            return new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4946071)), false, false);
+                            return new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType)(8)), ((4946071)), false, false);
                         }
                         else
                         {
                             if ((((int)fieldId == (int)1204601)))
                             {
-                                return new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(1204601)), false, false);
+                                return new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType)(13)), ((1204601)), false, false);
                             }
                             else
                             {
@@ -1661,13 +1661,13 @@ namespace PrireVio
                 case 2:
                     if ((((int)fieldId == (int)15690212)))
                     {
-                        return new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(15690212)), false, false);
+                        return new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType)(3)), ((15690212)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)7227102)))
                         {
-                            return new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(7227102)), false, false);
+                            return new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((7227102)), false, false);
                         }
                         else
                         {
@@ -1675,25 +1675,25 @@ namespace PrireVio
                             {
                                 // Code 1 matches the int type of jobId, not the 3 used for the
                                 // other long members.
-                                return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(633272)), false, false);
+                                return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((633272)), false, false);
                             }
                             else
                             {
                                 if ((((int)fieldId == (int)8314952)))
                                 {
-                                    return new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(8314952)), false, false);
+                                    return new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType)(3)), ((8314952)), false, false);
                                 }
                                 else
                                 {
                                     if ((((int)fieldId == (int)4977462)))
                                     {
-                                        return new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4977462)), false, false);
+                                        return new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4977462)), false, false);
                                     }
                                     else
                                     {
                                         if ((((int)fieldId == (int)4685112)))
                                         {
-                                            return new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4685112)), false, false);
+                                            return new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4685112)), false, false);
                                         }
                                         else
                                         {
@@ -1707,7 +1707,7 @@ namespace PrireVio
                 case 3:
                     if ((((int)fieldId == (int)8011053)))
                     {
-                        return new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(8011053)), false, false);
+                        return new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType)(8)), ((8011053)), false, false);
                     }
                     else
                     {
@@ -1716,43 +1716,43 @@ namespace PrireVio
                 case 4:
                     if ((((int)fieldId == (int)7896184)))
                     {
-                        return new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(7896184)), false, false);
+                        return new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType)(3)), ((7896184)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)2571884)))
                         {
-                            return new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(2571884)), false, false);
+                            return new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType)(3)), ((2571884)), false, false);
                         }
                         else
                         {
                             if ((((int)fieldId == (int)4292134)))
                             {
-                                return new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4292134)), false, false);
+                                return new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType)(8)), ((4292134)), false, false);
                             }
                             else
                             {
                                 if ((((int)fieldId == (int)4405224)))
                                 {
-                                    return new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType)(11)), ((uint)(4405224)), false, false);
+                                    return new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType)(11)), ((4405224)), false, false);
                                 }
                                 else
                                 {
                                     if ((((int)fieldId == (int)1768694)))
                                     {
-                                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(1768694)), false, false);
+                                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(13)), ((1768694)), false, false);
                                     }
                                     else
                                     {
                                         if ((((int)fieldId == (int)13488114)))
                                         {
-                                            return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(13488114)), false, false);
+                                            return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(8)), ((13488114)), false, false);
                                         }
                                         else
                                         {
                                             if ((((int)fieldId == (int)13835884)))
                                             {
-                                                return new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(13835884)), false, false);
+                                                return new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType)(3)), ((13835884)), false, false);
                                             }
                                             else
                                             {
@@ -1767,25 +1767,25 @@ namespace PrireVio
                 case 5:
                     if ((((int)fieldId == (int)8207035)))
                     {
-                        return new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(8207035)), false, false);
+                        return new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType)(8)), ((8207035)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)12649565)))
                         {
-                            return new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(12649565)), false, false);
+                            return new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType)(1)), ((12649565)), false, false);
                         }
                         else
                         {
                             if ((((int)fieldId == (int)15120205)))
                             {
-                                return new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(15120205)), false, false);
+                                return new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType)(8)), ((15120205)), false, false);
                             }
                             else
                             {
                                 if ((((int)fieldId == (int)15262935)))
                                 {
-                                    return new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(15262935)), false, false);
+                                    return new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType)(8)), ((15262935)), false, false);
                                 }
                                 else
                                 {
@@ -1797,13 +1797,13 @@ namespace PrireVio
                 case 6:
                     if ((((int)fieldId == (int)4533846)))
                     {
-                        return new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(4533846)), false, false);
+                        return new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((4533846)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)6839186)))
                         {
-                            return new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(6839186)), false, false);
+                            return new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((6839186)), false, false);
                         }
                         else
                         {
@@ -1813,19 +1813,19 @@ namespace PrireVio
                 case 7:
                     if ((((int)fieldId == (int)10959997)))
                     {
-                        return new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(10959997)), false, false);
+                        return new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType)(13)), ((10959997)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)5385357)))
                         {
-                            return new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(5385357)), false, false);
+                            return new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((5385357)), false, false);
                         }
                         else
                         {
                             if ((((int)fieldId == (int)11806667)))
                             {
-                                return new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(11806667)), false, false);
+                                return new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType)(3)), ((11806667)), false, false);
                             }
                             else
                             {
@@ -1836,19 +1836,19 @@ namespace PrireVio
                 case 8:
                     if ((((int)fieldId == (int)6091538)))
                     {
-                        return new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(6091538)), false, false);
+                        return new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType)(3)), ((6091538)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)7894938)))
                         {
-                            return new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(7894938)), false, false);
+                            return new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType)(8)), ((7894938)), false, false);
                         }
                         else
                         {
                             if ((((int)fieldId == (int)9156788)))
                             {
-                                return new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType)(6)), ((uint)(9156788)), false, false);
+                                return new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType)(6)), ((9156788)), false, false);
                             }
                             else
                             {
@@ -1859,25 +1859,25 @@ namespace PrireVio
                 case 9:
                     if ((((int)fieldId == (int)5543569)))
                     {
-                        return new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(5543569)), false, false);
+                        return new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType)(8)), ((5543569)), false, false);
                     }
                     else
                     {
                         if ((((int)fieldId == (int)14483979)))
                         {
-                            return new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(14483979)), false, false);
+                            return new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((14483979)), false, false);
                         }
                         else
                         {
                             if ((((int)fieldId == (int)4451359)))
                             {
-                                return new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(4451359)), false, false);
+                                return new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType)(1)), ((4451359)), false, false);
                             }
                             else
                             {
                                 if ((((int)fieldId == (int)10519439)))
                                 {
-                                    return new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType)(11)), ((uint)(10519439)), false, false);
+                                    return new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType)(11)), ((10519439)), false, false);
                                 }
                                 else
                                 {
@@ -1902,40 +1902,40 @@ namespace PrireVio
             // A new list is built on every call, so callers may modify it without affecting later
             // calls.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl_0 = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(7896184)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(2668330)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(5543569)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(8207035)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(15478251)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(15690212)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(2571884)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(6091538)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(4533846)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(8011053)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(12649565)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4946071)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(4451359)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(5385357)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(7894938)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4292134)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType)(11)), ((uint)(4405224)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(15120205)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType)(11)), ((uint)(10519439)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(7227102)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(633272)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(8314952)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(6839186)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4977462)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(13488114)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(13835884)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType)(6)), ((uint)(9156788)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(15262935)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(4685112)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType)(3)), ((uint)(11806667)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(14483979)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(10959997)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(1204601)), false, false));
-            fl_0.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(1768694)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfApplication", ((XmlManagedMsg.PrimitiveType)(3)), ((7896184)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("vsaParentJobID", ((XmlManagedMsg.PrimitiveType)(3)), ((2668330)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("statusColor", ((XmlManagedMsg.PrimitiveType)(8)), ((5543569)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("pendingReason", ((XmlManagedMsg.PrimitiveType)(8)), ((8207035)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("backupSetName", ((XmlManagedMsg.PrimitiveType)(8)), ((15478251)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFolders", ((XmlManagedMsg.PrimitiveType)(3)), ((15690212)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobElapsedTime", ((XmlManagedMsg.PrimitiveType)(3)), ((2571884)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobStartTime", ((XmlManagedMsg.PrimitiveType)(3)), ((6091538)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("totalFailedFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((4533846)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("currentPhaseName", ((XmlManagedMsg.PrimitiveType)(8)), ((8011053)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("alertColorLevel", ((XmlManagedMsg.PrimitiveType)(1)), ((12649565)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobType", ((XmlManagedMsg.PrimitiveType)(8)), ((4946071)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("isPreemptable", ((XmlManagedMsg.PrimitiveType)(1)), ((4451359)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("backupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((5385357)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("pendingReasonErrorCode", ((XmlManagedMsg.PrimitiveType)(8)), ((7894938)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("appTypeName", ((XmlManagedMsg.PrimitiveType)(8)), ((4292134)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("isVisible", ((XmlManagedMsg.PrimitiveType)(11)), ((4405224)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("localizedStatus", ((XmlManagedMsg.PrimitiveType)(8)), ((15120205)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("isAged", ((XmlManagedMsg.PrimitiveType)(11)), ((10519439)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("totalNumOfFiles", ((XmlManagedMsg.PrimitiveType)(3)), ((7227102)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((633272)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", ((XmlManagedMsg.PrimitiveType)(3)), ((8314952)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("localizedBackupLevelName", ((XmlManagedMsg.PrimitiveType)(8)), ((6839186)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("subclientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4977462)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(8)), ((13488114)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("lastUpdateTime", ((XmlManagedMsg.PrimitiveType)(3)), ((13835884)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("percentSavings", ((XmlManagedMsg.PrimitiveType)(6)), ((9156788)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("localizedOperationName", ((XmlManagedMsg.PrimitiveType)(8)), ((15262935)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("destClientName", ((XmlManagedMsg.PrimitiveType)(8)), ((4685112)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("jobEndTime", ((XmlManagedMsg.PrimitiveType)(3)), ((11806667)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((14483979)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("company", ((XmlManagedMsg.PrimitiveType)(13)), ((10959997)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("destinationClient", ((XmlManagedMsg.PrimitiveType)(13)), ((1204601)), false, false));
+            fl_0.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(13)), ((1768694)), false, false));
             return fl_0;
         }
 

@@ -411,7 +411,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 3292052: 
-                            return new XmlManagedMsg.Fdef("kind", XmlManagedMsg.PrimitiveType.PT_STRING, 3292052U, false, false);
+                            return new XmlManagedMsg.Fdef("kind", XmlManagedMsg.PrimitiveType.PT_STRING, 3292052, false, false);
                         default: 
                             break;
                     }
@@ -420,9 +420,9 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 13155995: 
-                            return new XmlManagedMsg.Fdef("backupJob", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 13155995U, false, false);
+                            return new XmlManagedMsg.Fdef("backupJob", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 13155995, false, false);
                         case 11022705: 
-                            return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705U, false, false);
+                            return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705, false, false);
                         default: 
                             break;
                     }
@@ -431,11 +431,11 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 10447497: 
-                            return new XmlManagedMsg.Fdef("modificationTime", XmlManagedMsg.PrimitiveType.PT_INT, 10447497U, false, false);
+                            return new XmlManagedMsg.Fdef("modificationTime", XmlManagedMsg.PrimitiveType.PT_INT, 10447497, false, false);
                         case 3373707: 
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707U, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707, false, false);
                         case 2199177: 
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177U, false, false);
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177, false, false);
                         default: 
                             break;
                     }
@@ -444,7 +444,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 3433509: 
-                            return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.PT_STRING, 3433509U, false, false);
+                            return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.PT_STRING, 3433509, false, false);
                         default: 
                             break;
                     }
@@ -463,13 +463,13 @@ namespace PrireVio
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             var _flist = new List<XmlManagedMsg.Fdef>();
-            _flist.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.PT_STRING, 3433509U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("kind", XmlManagedMsg.PrimitiveType.PT_STRING, 3292052U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("modificationTime", XmlManagedMsg.PrimitiveType.PT_INT, 10447497U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("backupJob", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 13155995U, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.PT_STRING, 3433509, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("kind", XmlManagedMsg.PrimitiveType.PT_STRING, 3292052, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("modificationTime", XmlManagedMsg.PrimitiveType.PT_INT, 10447497, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("backupJob", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 13155995, false, false));
             return _flist;
         }
 

@@ -609,7 +609,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 936782: 
-                            return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 936782U, false, false);
+                            return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 936782, false, false);
                         default: 
                             break;
                     }
@@ -618,7 +618,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 14868053: 
-                            return new XmlManagedMsg.Fdef("provisionedSize", XmlManagedMsg.PrimitiveType.PT_INT, 14868053U, false, false);
+                            return new XmlManagedMsg.Fdef("provisionedSize", XmlManagedMsg.PrimitiveType.PT_INT, 14868053, false, false);
                         default: 
                             break;
                     }
@@ -627,9 +627,9 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 82184: 
-                            return new XmlManagedMsg.Fdef("SLA", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 82184U, false, false);
+                            return new XmlManagedMsg.Fdef("SLA", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 82184, false, false);
                         case 13488114: 
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PT_STRING, 13488114U, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PT_STRING, 13488114, false, false);
                         default: 
                             break;
                     }
@@ -638,9 +638,9 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 12112655: 
-                            return new XmlManagedMsg.Fdef("applicationGroup", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 12112655U, false, false);
+                            return new XmlManagedMsg.Fdef("applicationGroup", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 12112655, false, false);
                         case 11022705: 
-                            return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705U, false, false);
+                            return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705, false, false);
                         default: 
                             break;
                     }
@@ -649,13 +649,13 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 3373707: 
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707U, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707, false, false);
                         case 2199177: 
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177U, false, false);
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177, false, false);
                         case 10959997: 
-                            return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 10959997U, false, false);
+                            return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 10959997, false, false);
                         case 3443497: 
-                            return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 3443497U, false, false);
+                            return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 3443497, false, false);
                         default: 
                             break;
                     }
@@ -664,7 +664,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 16454138: 
-                            return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 16454138U, false, false);
+                            return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 16454138, false, false);
                         default: 
                             break;
                     }
@@ -683,17 +683,17 @@ namespace PrireVio
         override public List<XmlManagedMsg.Fdef> getAllFields()
         {
             var _flist = new List<XmlManagedMsg.Fdef>();
-            _flist.Add(new XmlManagedMsg.Fdef("provisionedSize", XmlManagedMsg.PrimitiveType.PT_INT, 14868053U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PT_STRING, 13488114U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 936782U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 16454138U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("applicationGroup", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 12112655U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("SLA", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 82184U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 10959997U, false, false));
-            _flist.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 3443497U, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("provisionedSize", XmlManagedMsg.PrimitiveType.PT_INT, 14868053, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2199177, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_INT, 11022705, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PT_STRING, 13488114, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 936782, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 16454138, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("applicationGroup", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 12112655, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("SLA", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 82184, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 10959997, false, false));
+            _flist.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.PT_MSGBASE, 3443497, false, false));
             return _flist;
         }
 

@@ -207,19 +207,19 @@ namespace PrireVio {
                 case 4:
                         if (fieldId == 13195104)
                         {
-                        return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.cdt_cdef, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.cdt_cdef, fieldId, false, false);
                         }
                 break;
                 case 8:
                         if (fieldId == 16454138)
                         {
-                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.cdt_cdef, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.cdt_cdef, fieldId, false, false);
                         }
                 break;
                 case 9:
                         if (fieldId == 1479829)
                         {
-                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.cdt_cdef, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.cdt_cdef, fieldId, false, false);
                         }
                 break;
             }

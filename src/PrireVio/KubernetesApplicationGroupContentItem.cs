@@ -224,13 +224,13 @@ namespace PrireVio
                         // The IDs here must match those in getNameToFieldId, getFieldValue and
                         // getAllFields. If they differ, the field is lost on one side of the round
                         // trip.
-                        return new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568U, true, false);
+                        return new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568, true, false);
                     }
                     break;
                 case 5:
                     if (fieldId == (int)(14460195U)) //applications
                     {
-                        return new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195U, true, false);
+                        return new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195, true, false);
                     }
                     break;
             }
@@ -244,8 +244,8 @@ namespace PrireVio
         {
             // The order of the list is the order of the fields as declared.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568U, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195U, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195, true, false));
             return ret;
         }
 

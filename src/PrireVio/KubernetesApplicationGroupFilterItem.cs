@@ -267,19 +267,19 @@ namespace PrireVio
                     {
                         // Field type 11 is used for the bool and type 13 for the lists. The fourth
                         // argument is true only for the lists.
-                        return new XmlManagedMsg.Fdef("skipStatelessApps", (XmlManagedMsg.PrimitiveType)11, 12287997U, false, false);
+                        return new XmlManagedMsg.Fdef("skipStatelessApps", (XmlManagedMsg.PrimitiveType)11, 12287997, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == (int)(10009568U)) //labelSelectors
                     {
-                        return new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568U, true, false);
+                        return new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568, true, false);
                     }
                     break;
                 case 5:
                     if (fieldId == (int)(14460195U)) //applications
                     {
-                        return new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195U, true, false);
+                        return new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195, true, false);
                     }
                     break;
             }
@@ -293,9 +293,9 @@ namespace PrireVio
         {
             // The entries and IDs must stay in step with getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("skipStatelessApps", (XmlManagedMsg.PrimitiveType)11, 12287997U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568U, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195U, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("skipStatelessApps", (XmlManagedMsg.PrimitiveType)11, 12287997, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("labelSelectors", (XmlManagedMsg.PrimitiveType)13, 10009568, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("applications", (XmlManagedMsg.PrimitiveType)13, 14460195, true, false));
             return ret;
         }
 

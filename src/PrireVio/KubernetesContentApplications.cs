@@ -233,17 +233,17 @@ namespace PrireVio
                     if (fieldId == (int)(2199177U)) //GUID
                     {
                         // All three fields use type 8 and are not lists.
-                        return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType)8, 2199177U, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType)8, 2199177, false, false);
                     }
                     else if (fieldId == (int)(3373707U)) //name
                     {
-                        return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707U, false, false);
+                        return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false);
                     }
                     break;
                 case 0:
                     if (fieldId == (int)(3575610U)) //type
                     {
-                        return new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType)8, 3575610U, false, false);
+                        return new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType)8, 3575610, false, false);
                     }
                     break;
             }
@@ -257,9 +257,9 @@ namespace PrireVio
         {
             // Entries are in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType)8, 2199177U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType)8, 3575610U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType)8, 2199177, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType)8, 3575610, false, false));
             return ret;
         }
 

@@ -187,13 +187,13 @@ namespace PrireVio
                     if (fieldId == (int)(10570469U)) //selectorLevel
                     {
                         // Both fields are scalar strings of type 8.
-                        return new XmlManagedMsg.Fdef("selectorLevel", (XmlManagedMsg.PrimitiveType)8, 10570469U, false, false);
+                        return new XmlManagedMsg.Fdef("selectorLevel", (XmlManagedMsg.PrimitiveType)8, 10570469, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == (int)(2900178U)) //selectorValue
                     {
-                        return new XmlManagedMsg.Fdef("selectorValue", (XmlManagedMsg.PrimitiveType)8, 2900178U, false, false);
+                        return new XmlManagedMsg.Fdef("selectorValue", (XmlManagedMsg.PrimitiveType)8, 2900178, false, false);
                     }
                     break;
             }
@@ -207,8 +207,8 @@ namespace PrireVio
         {
             // The IDs must stay the same as those used by the lookup methods.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("selectorLevel", (XmlManagedMsg.PrimitiveType)8, 10570469U, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("selectorValue", (XmlManagedMsg.PrimitiveType)8, 2900178U, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("selectorLevel", (XmlManagedMsg.PrimitiveType)8, 10570469, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("selectorValue", (XmlManagedMsg.PrimitiveType)8, 2900178, false, false));
             return ret;
         }
 

@@ -174,13 +174,13 @@ namespace PrireVio {
                 case 4:
                         if (fieldId == 13195104)
                         {
-                        return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.cdt_cdef, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.cdt_cdef, fieldId, false, false);
                         }
                 break;
                 case 5:
                         if (fieldId == 12112655)
                         {
-                        return new XmlManagedMsg.Fdef("applicationGroup", XmlManagedMsg.PrimitiveType.cdt_cdef, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("applicationGroup", XmlManagedMsg.PrimitiveType.cdt_cdef, fieldId, false, false);
                         }
                 break;
             }

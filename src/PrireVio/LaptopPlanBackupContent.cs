@@ -466,13 +466,13 @@ namespace PrireVio {
                     if ((fieldId == 7339983)) {
                         // The fourth argument is true only for the list fields, which are also
                         // typed as Class; keep it in step with the List attribute on the property.
-                        return new Fdef("windowsIncludedPaths", PrimitiveType.Class, 7339983, true, false);
+                        return new Fdef("windowsIncludedPaths", PrimitiveType.String, 7339983, true, false);
                     }
                     if ((fieldId == 7365123)) {
                         return new Fdef("backupSystemStateOnlyWithFullBackup", PrimitiveType.Boolean, 7365123, false, false);
                     }
                     if ((fieldId == 5391413)) {
-                        return new Fdef("macExcludedPaths", PrimitiveType.Class, 5391413, true, false);
+                        return new Fdef("macExcludedPaths", PrimitiveType.String, 5391413, true, false);
                     }
                     break;
                 case 4:
@@ -480,7 +480,7 @@ namespace PrireVio {
                         return new Fdef("useVSSForSystemState", PrimitiveType.Boolean, 6207304, false, false);
                     }
                     if ((fieldId == 9663644)) {
-                        return new Fdef("unixExcludedPaths", PrimitiveType.Class, 9663644, true, false);
+                        return new Fdef("unixExcludedPaths", PrimitiveType.String, 9663644, true, false);
                     }
                     break;
                 case 5:
@@ -495,17 +495,17 @@ namespace PrireVio {
                     break;
                 case 7:
                     if ((fieldId == 7202947)) {
-                        return new Fdef("macIncludedPaths", PrimitiveType.Class, 7202947, true, false);
+                        return new Fdef("macIncludedPaths", PrimitiveType.String, 7202947, true, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 11475178)) {
-                        return new Fdef("unixIncludedPaths", PrimitiveType.Class, 11475178, true, false);
+                        return new Fdef("unixIncludedPaths", PrimitiveType.String, 11475178, true, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 5528449)) {
-                        return new Fdef("windowsExcludedPaths", PrimitiveType.Class, 5528449, true, false);
+                        return new Fdef("windowsExcludedPaths", PrimitiveType.String, 5528449, true, false);
                     }
                     break;
             }
@@ -522,12 +522,12 @@ namespace PrireVio {
             values.Add(new Fdef("backupSystemStateOnlyWithFullBackup", PrimitiveType.Boolean, 7365123, false, false));
             values.Add(new Fdef("useVSSForSystemState", PrimitiveType.Boolean, 6207304, false, false));
             values.Add(new Fdef("fileSystemQuota", PrimitiveType.Int, 15044205, false, false));
-            values.Add(new Fdef("windowsIncludedPaths", PrimitiveType.Class, 7339983, true, false));
-            values.Add(new Fdef("windowsExcludedPaths", PrimitiveType.Class, 5528449, true, false));
-            values.Add(new Fdef("unixIncludedPaths", PrimitiveType.Class, 11475178, true, false));
-            values.Add(new Fdef("macExcludedPaths", PrimitiveType.Class, 5391413, true, false));
-            values.Add(new Fdef("macIncludedPaths", PrimitiveType.Class, 7202947, true, false));
-            values.Add(new Fdef("unixExcludedPaths", PrimitiveType.Class, 9663644, true, false));
+            values.Add(new Fdef("windowsIncludedPaths", PrimitiveType.String, 7339983, true, false));
+            values.Add(new Fdef("windowsExcludedPaths", PrimitiveType.String, 5528449, true, false));
+            values.Add(new Fdef("unixIncludedPaths", PrimitiveType.String, 11475178, true, false));
+            values.Add(new Fdef("macExcludedPaths", PrimitiveType.String, 5391413, true, false));
+            values.Add(new Fdef("macIncludedPaths", PrimitiveType.String, 7202947, true, false));
+            values.Add(new Fdef("unixExcludedPaths", PrimitiveType.String, 9663644, true, false));
             return values;
         }
         

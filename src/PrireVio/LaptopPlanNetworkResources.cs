@@ -6,7 +6,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_LaptopPlanNetworkResources", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class LaptopPlanNetworkResources : CVCommCS.XmlManagedMsgBase.CSMessageBase
+    public partial class LaptopPlanNetworkResources : CSMessageBase
     {
 
         /// <summary>
@@ -76,9 +76,9 @@ namespace PrireVio
         /// <summary>
         /// The class name, namespace and number identify this message type and must match the peer.
         /// </summary>
-        public override CVCommCS.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CVCommCS.XmlManagedMsg.Cdef("LaptopPlanNetworkResources", "PrireVio", 2027080186);
+            return new XmlManagedMsg.Cdef("LaptopPlanNetworkResources", "PrireVio", 2027080186);
         }
 
 
@@ -165,20 +165,20 @@ namespace PrireVio
         }
 
 
-        public override CVCommCS.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
                 case 5:
                     if (fieldId == 4095065)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("throttleReceive", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 4095065, false, false);
+                        return new XmlManagedMsg.Fdef("throttleReceive", XmlManagedMsg.PrimitiveType.Int32, 4095065, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 2435538)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("throttleSend", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 2435538, false, false);
+                        return new XmlManagedMsg.Fdef("throttleSend", XmlManagedMsg.PrimitiveType.Int32, 2435538, false, false);
                     }
                     break;
 
@@ -192,17 +192,17 @@ namespace PrireVio
         /// The list order is send then receive; keep the entries the same as those from
         /// getFieldDef.
         /// </summary>
-        public override System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef>();
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("throttleSend", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 2435538, false, false));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("throttleReceive", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 4095065, false, false));
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            allFields.Add(new XmlManagedMsg.Fdef("throttleSend", XmlManagedMsg.PrimitiveType.Int32, 2435538, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("throttleReceive", XmlManagedMsg.PrimitiveType.Int32, 4095065, false, false));
 
             return allFields;
         }
 
 
-        public override Attribute getFieldAttribute(Int32 fieldId, CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -211,10 +211,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -225,10 +225,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -241,15 +241,15 @@ namespace PrireVio
         }
 
 
-        public override Attribute getClassAttribute(CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
-                    return new CVCommCS.XmlManagedMsg.IMWSDataContract();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
                     return new SerializableAttribute();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
                     return new XmlRootAttribute("CVModels_LaptopPlanNetworkResources") { Namespace = "", IsNullable = false };
                 default:
                     break;

@@ -6,7 +6,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_LaptopPlanOverrideSettings", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class LaptopPlanOverrideSettings : CVCommCS.XmlManagedMsgBase.CSMessageBase
+    public partial class LaptopPlanOverrideSettings : CSMessageBase
     {
 
         /// <summary>
@@ -131,9 +131,9 @@ namespace PrireVio
         /// The class name, namespace and number identify this message type and must match the
         /// peer's definition.
         /// </summary>
-        public override CVCommCS.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CVCommCS.XmlManagedMsg.Cdef("LaptopPlanOverrideSettings", "PrireVio", 2022662770);
+            return new XmlManagedMsg.Cdef("LaptopPlanOverrideSettings", "PrireVio", 2022662770);
         }
 
 
@@ -255,30 +255,30 @@ namespace PrireVio
         /// Every field is described as Enum with the last flag true, unlike the Int32 fields in the
         /// other classes.
         /// </summary>
-        public override CVCommCS.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 81361)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("RPO", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 81361, false, true);
+                        return new XmlManagedMsg.Fdef("RPO", XmlManagedMsg.PrimitiveType.Enum, 81361, false, true);
                     }
                     else if (fieldId == 5617751)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("backupContent", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 5617751, false, true);
+                        return new XmlManagedMsg.Fdef("backupContent", XmlManagedMsg.PrimitiveType.Enum, 5617751, false, true);
                     }
                     break;
                 case 2:
                     if (fieldId == 4251422)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("retention", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 4251422, false, true);
+                        return new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.Enum, 4251422, false, true);
                     }
                     break;
                 case 3:
                     if (fieldId == 11180343)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("storagePool", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 11180343, false, true);
+                        return new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.Enum, 11180343, false, true);
                     }
                     break;
 
@@ -292,13 +292,13 @@ namespace PrireVio
         /// The list order here is RPO, backupContent, storagePool, retention; it is not the order
         /// of the id buckets.
         /// </summary>
-        public override System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef>();
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("RPO", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 81361, false, true));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("backupContent", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 5617751, false, true));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("storagePool", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 11180343, false, true));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("retention", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 4251422, false, true));
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            allFields.Add(new XmlManagedMsg.Fdef("RPO", XmlManagedMsg.PrimitiveType.Enum, 81361, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("backupContent", XmlManagedMsg.PrimitiveType.Enum, 5617751, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.Enum, 11180343, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.Enum, 4251422, false, true));
 
             return allFields;
         }
@@ -308,7 +308,7 @@ namespace PrireVio
         /// Each field returns an XmlAttribute and an IMWSDataMember, which mirror the attributes on
         /// its property.
         /// </summary>
-        public override Attribute getFieldAttribute(Int32 fieldId, CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -317,10 +317,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -329,10 +329,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -343,10 +343,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -357,10 +357,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -373,15 +373,15 @@ namespace PrireVio
         }
 
 
-        public override Attribute getClassAttribute(CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
-                    return new CVCommCS.XmlManagedMsg.IMWSDataContract();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
                     return new SerializableAttribute();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
                     // This must stay equal to the class's own XmlRootAttribute so that both paths
                     // produce the same root element.
                     return new XmlRootAttribute("CVModels_LaptopPlanOverrideSettings") { Namespace = "", IsNullable = false };

@@ -124,7 +124,7 @@ public bool isoptimizedForCloudBackupsSet { get { return this.optimizedForCloudB
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
             case AttributeEnum.IMWSDATACONTRACT: return new IMWSDataContract();
-            case AttributeEnum.SERIALIZATION: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("CVModels_LaptopPlanUpdateGeneralInfo") {Namespace = "", IsNullable = false};
             default: return null;
             }

@@ -184,7 +184,7 @@ public bool isbackupFrequencySet { get { return this.backupFrequencyFieldSpecifi
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
             case AttributeEnum.IMWSDATACONTRACT: return new IMWSDataContract();
-            case AttributeEnum.SERIALIZATION: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("CVModels_LaptopPlanUpdateRPO") {Namespace = "", IsNullable = false};
             default: return null;
             }

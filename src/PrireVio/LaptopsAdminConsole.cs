@@ -6,7 +6,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_LaptopsAdminConsole", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LaptopsAdminConsole : XmlManagedMsg.CSMessageBase {
+    public class LaptopsAdminConsole : CSMessageBase {
         
         /// <summary>
         /// Each *FieldSpecified flag starts false and is set to true only by the matching property

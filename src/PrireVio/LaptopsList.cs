@@ -83,7 +83,7 @@ namespace PrireVio
 		{
 			switch(attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.WMessage :
+				case XmlManagedMsg.AttributeEnum.DataContract :
 					return new XmlManagedMsg.IMWSDataContract();
 				case XmlManagedMsg.AttributeEnum.Serializable :
 					return new System.SerializableAttribute();

@@ -528,7 +528,7 @@ namespace PrireVio
 							{
 								// This field alone answers XmlEl, not Xml, because it is
 								// serialized as an element instead of an attribute.
-								case XmlManagedMsg.AttributeEnum.XmlEl :
+								case XmlManagedMsg.AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case XmlManagedMsg.AttributeEnum.WMessage :
 									return new XmlManagedMsg.IMWSDataMember();
@@ -608,7 +608,7 @@ namespace PrireVio
 		{
 			switch(attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.WMessage :
+				case XmlManagedMsg.AttributeEnum.DataContract :
 					return new XmlManagedMsg.IMWSDataContract();
 				case XmlManagedMsg.AttributeEnum.Serializable :
 					return new System.SerializableAttribute();

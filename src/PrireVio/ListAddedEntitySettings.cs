@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ListAddedEntitySettings", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ListAddedEntitySettings : XmlManagedMsg.CSMessageBase {
+    public class ListAddedEntitySettings : CSMessageBase {
         
         /// <summary>
         /// Stays null until the property setter runs, so an unset list and an empty list are told

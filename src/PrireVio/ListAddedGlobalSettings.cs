@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ListAddedGlobalSettings", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ListAddedGlobalSettings : XmlManagedMsg.CSMessageBase {
+    public class ListAddedGlobalSettings : CSMessageBase {
         
         /// <summary>
         /// Null until assigned. Presence is carried by globalSettingsFieldSpecified rather than by

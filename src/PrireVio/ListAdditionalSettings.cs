@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ListAdditionalSettings", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ListAdditionalSettings : XmlManagedMsg.CSMessageBase {
+    public class ListAdditionalSettings : CSMessageBase {
         
         /// <summary>
         /// Remains null until assigned through the property. Presence is tracked by

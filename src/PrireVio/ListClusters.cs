@@ -226,7 +226,7 @@ namespace PrireVio {
                                     // PrireVio.ClusterListResp.
                                     return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.ClusterListResp");
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -242,7 +242,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }

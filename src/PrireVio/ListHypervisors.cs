@@ -222,7 +222,7 @@ namespace PrireVio {
                                     // PrireVio.HypervisorListResp.
                                     return new XmlManagedMsg.ListAttribute("TorlaTiaMsg.HypervisorListResp");
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }
@@ -236,7 +236,7 @@ namespace PrireVio {
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                            case XmlManagedMsg.AttributeEnum.Serialize:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 {
                                     return new XmlManagedMsg.IMWSDataMember();
                                 }

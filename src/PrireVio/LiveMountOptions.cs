@@ -242,7 +242,7 @@ namespace PrireVio {
       switch(fieldId%10) { // field number
         case 1:
           if (fieldId == 15937921) {
-            return new Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.ENUM, 15937921);
+            return new Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Msg, 15937921);
           }
           return null;
         case 3:
@@ -252,7 +252,7 @@ namespace PrireVio {
           return null;
         case 4:
           if (fieldId == 2761244) {
-            return new Fdef("expirationTime", XmlManagedMsg.PrimitiveType.ENUM, 2761244);
+            return new Fdef("expirationTime", XmlManagedMsg.PrimitiveType.Msg, 2761244);
           }
           return null;
         case 6:
@@ -278,8 +278,8 @@ namespace PrireVio {
       fields.Add(new Fdef("isLiveMountEnabled", XmlManagedMsg.PrimitiveType.BOOL, 4098366));
       fields.Add(new Fdef("publicIP", XmlManagedMsg.PrimitiveType.BOOL, 1754448));
       fields.Add(new Fdef("migrateVMs", XmlManagedMsg.PrimitiveType.BOOL, 9310993));
-      fields.Add(new Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.ENUM, 15937921));
-      fields.Add(new Fdef("expirationTime", XmlManagedMsg.PrimitiveType.ENUM, 2761244));
+      fields.Add(new Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Msg, 15937921));
+      fields.Add(new Fdef("expirationTime", XmlManagedMsg.PrimitiveType.Msg, 2761244));
       return fields;
     }
     /// <summary>

@@ -351,35 +351,35 @@ namespace PrireVio
                     case 0:
                         if (fieldId == 1529750)
                         {
-                            return new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750u, false, false);
+                            return new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750, false, false);
                         }
                         return null;
 
                     case 1:
                         if (fieldId == 3053931)
                         {
-                            return new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931u, false, false);
+                            return new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931, false, false);
                         }
                         return null;
 
                     case 7:
                         if (fieldId == 3148207)
                         {
-                            return new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.DOUBLE, 3148207u, false, false);
+                            return new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.DOUBLE, 3148207, false, false);
                         }
                         return null;
 
                     case 8:
                         if (fieldId == 2862188)
                         {
-                            return new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.DOUBLE, 2862188u, false, false);
+                            return new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.DOUBLE, 2862188, false, false);
                         }
                         return null;
 
                     case 9:
                         if (fieldId == 9094289)
                         {
-                            return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289u, false, false);
+                            return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289, false, false);
                         }
                         return null;
                 }
@@ -397,11 +397,11 @@ namespace PrireVio
 
                 List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
 
-                fieldList.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750u, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931u, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.DOUBLE, 2862188u, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289u, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.DOUBLE, 3148207u, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.DOUBLE, 2862188, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.DOUBLE, 3148207, false, false));
 
                 return fieldList;
             }

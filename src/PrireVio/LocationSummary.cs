@@ -177,17 +177,17 @@ namespace PrireVio {
       switch (fieldId % 10) {
         case 0:
           if (fieldId == 1529750) {
-            return new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750U, false, false);
+            return new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750, false, false);
           }
           return null;
         case 1:
           if (fieldId == 3053931) {
-            return new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931U, false, false);
+            return new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931, false, false);
           }
           return null;
         case 9:
           if (fieldId == 9094289) {
-            return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289U, false, false);
+            return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289, false, false);
           }
           return null;
         default:
@@ -200,9 +200,9 @@ namespace PrireVio {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fdefs.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289U, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("city", XmlManagedMsg.PrimitiveType.STRING, 3053931, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.STRING, 9094289, false, false));
       return fdefs;
     }
 
@@ -250,7 +250,7 @@ namespace PrireVio {
       switch (attributeName) {
         case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
           return new XmlManagedMsg.IMWSDataContract();
-        case XmlManagedMsg.AttributeEnum.SERIALIZATION:
+        case XmlManagedMsg.AttributeEnum.Serializable:
           return new System.SerializableAttribute();
         case XmlManagedMsg.AttributeEnum.XMLROOT:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_LocationSummary") { Namespace = "", IsNullable = false };

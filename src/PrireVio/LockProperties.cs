@@ -214,21 +214,21 @@ namespace PrireVio
 						case 1411663:
 							// startTime and endTime are described as cint and isLocked as cbool;
 							// these types have to match the casts in setFieldValue.
-							return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.cint, 1411663u, false, false);
+							return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.cint, 1411663, false, false);
 					}
 					break;
 				case 4:
 					switch(fieldId)
 					{
 						case 3369544:
-							return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.cint, 3369544u, false, false);
+							return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.cint, 3369544, false, false);
 					}
 					break;
 				case 8:
 					switch(fieldId)
 					{
 						case 12788948:
-							return new XmlManagedMsg.Fdef("isLocked", XmlManagedMsg.PrimitiveType.cbool, 12788948u, false, false);
+							return new XmlManagedMsg.Fdef("isLocked", XmlManagedMsg.PrimitiveType.cbool, 12788948, false, false);
 					}
 					break;
 			}
@@ -241,9 +241,9 @@ namespace PrireVio
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("isLocked", XmlManagedMsg.PrimitiveType.cbool, 12788948u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.cint, 1411663u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.cint, 3369544u, false, false));
+			list.Add(new XmlManagedMsg.Fdef("isLocked", XmlManagedMsg.PrimitiveType.cbool, 12788948, false, false));
+			list.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.cint, 1411663, false, false));
+			list.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.cint, 3369544, false, false));
 			return list;
 		}
         /// <summary>

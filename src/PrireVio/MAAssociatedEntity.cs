@@ -282,9 +282,9 @@ namespace PrireVio
 					switch (fieldId)
 					{
 						case 10173885:
-							return new Fdef("entityType", PrimitiveType.ENUM, (uint)10173885, false, true);
+							return new Fdef("entityType", PrimitiveType.ENUM, 10173885, false, true);
 						case 3355:
-							return new Fdef("id", PrimitiveType.INT, (uint)3355, false, false);
+							return new Fdef("id", PrimitiveType.INT, 3355, false, false);
 						default:
 							return null;
 					}
@@ -292,7 +292,7 @@ namespace PrireVio
 					switch (fieldId)
 					{
 						case 3373707:
-							return new Fdef("name", PrimitiveType.STRING, (uint)3373707, false, false);
+							return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
 						default:
 							return null;
 					}
@@ -300,7 +300,7 @@ namespace PrireVio
 					switch (fieldId)
 					{
 						case 10970569:
-							return new Fdef("storageInfo", PrimitiveType.CDEF, (uint)10970569, false, false);
+							return new Fdef("storageInfo", PrimitiveType.CDEF, 10970569, false, false);
 						default:
 							return null;
 					}
@@ -313,10 +313,10 @@ namespace PrireVio
 		public override System.Collections.Generic.List<Fdef> getAllFields()
         {
 			System.Collections.Generic.List<Fdef> ret = new System.Collections.Generic.List<Fdef>();
-			ret.Add(new Fdef("entityType", PrimitiveType.ENUM, (uint)10173885, false, true));
-			ret.Add(new Fdef("name", PrimitiveType.STRING, (uint)3373707, false, false));
-			ret.Add(new Fdef("id", PrimitiveType.INT, (uint)3355, false, false));
-			ret.Add(new Fdef("storageInfo", PrimitiveType.CDEF, (uint)10970569, false, false));
+			ret.Add(new Fdef("entityType", PrimitiveType.ENUM, 10173885, false, true));
+			ret.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+			ret.Add(new Fdef("id", PrimitiveType.INT, 3355, false, false));
+			ret.Add(new Fdef("storageInfo", PrimitiveType.CDEF, 10970569, false, false));
 			return ret;
 		}
 

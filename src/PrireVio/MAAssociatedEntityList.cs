@@ -135,7 +135,7 @@ namespace PrireVio
 						case 5420050:
 							// The fourth argument, true, marks this field as a list of class-typed
 							// items, unlike the single-value fields of the other classes.
-							return new Fdef("associations", PrimitiveType.CDEF, (uint)5420050, true, false);
+							return new Fdef("associations", PrimitiveType.CDEF, 5420050, true, false);
 						default:
 							return null;
 					}
@@ -148,7 +148,7 @@ namespace PrireVio
 		public override System.Collections.Generic.List<Fdef> getAllFields()
         {
 			System.Collections.Generic.List<Fdef> ret = new System.Collections.Generic.List<Fdef>();
-			ret.Add(new Fdef("associations", PrimitiveType.CDEF, (uint)5420050, true, false));
+			ret.Add(new Fdef("associations", PrimitiveType.CDEF, 5420050, true, false));
 			return ret;
 		}
 

@@ -6,7 +6,6 @@ namespace PrireVio
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using CSMessageHandling;
     using System;
     #endregion Namespace Dependencies     
     /**

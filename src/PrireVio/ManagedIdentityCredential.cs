@@ -9,7 +9,7 @@ namespace PrireVio
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ManagedIdentityCredential", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class ManagedIdentityCredential : XmlManagedMsg.CSMessageBase
+    public class ManagedIdentityCredential : CSMessageBase
     {
         private string nameField;
 
@@ -208,7 +208,7 @@ namespace PrireVio
                         // XmlAttributeAttribute.
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -218,7 +218,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }

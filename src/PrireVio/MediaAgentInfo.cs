@@ -1215,7 +1215,7 @@ namespace PrireVio
             {
                 case AttributeEnum.DataContract: return new IMWSDataContract();
                 case AttributeEnum.xmlSerializable: return new System.SerializableAttribute();
-                case AttributeEnum.xmlType: return new System.Xml.Serialization.XmlRootAttribute("CVModels_MediaAgentInfo") { Namespace = "", IsNullable = false };
+                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_MediaAgentInfo") { Namespace = "", IsNullable = false };
                 default: break;
             }
             return null;

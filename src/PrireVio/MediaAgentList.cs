@@ -7,7 +7,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_MediaAgentList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MediaAgentList : PrireVio.CSMessageBase {
+    public class MediaAgentList : CSMessageBase {
         
         /// <summary>
         /// Although named in the plural, this field holds one IdNameDisplayName object, not a list.

@@ -797,77 +797,77 @@ namespace PrireVio {
                 if (fieldId == 9756990) {
                     // The third argument repeats the field id as an unsigned value. It must equal
                     // the id used in getFieldValue and setFieldValue.
-                    return new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.Class, 9756990u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.Class, 9756990, false, false);
                 }
                 if (fieldId == 3533310) {
-                    return new XmlManagedMsg.Fdef("slot", XmlManagedMsg.PrimitiveType.Class, 3533310u, false, false);
+                    return new XmlManagedMsg.Fdef("slot", XmlManagedMsg.PrimitiveType.Class, 3533310, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 1249311) {
-                    return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.Int, 1249311u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.Int, 1249311, false, false);
                 }
                 if (fieldId == 15379101) {
-                    return new XmlManagedMsg.Fdef("isExported", XmlManagedMsg.PrimitiveType.Bool, 15379101u, false, false);
+                    return new XmlManagedMsg.Fdef("isExported", XmlManagedMsg.PrimitiveType.Bool, 15379101, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == 10894822) {
-                    return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822, false, false);
                 }
                 if (fieldId == 7465782) {
-                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false);
                 }
                 if (fieldId == 1670782) {
-                    return new XmlManagedMsg.Fdef("storedDataBytes", XmlManagedMsg.PrimitiveType.Long, 1670782u, false, false);
+                    return new XmlManagedMsg.Fdef("storedDataBytes", XmlManagedMsg.PrimitiveType.Long, 1670782, false, false);
                 }
                 if (fieldId == 7168162) {
-                    return new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Class, 7168162u, false, false);
+                    return new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Class, 7168162, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 4080104) {
-                    return new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.Class, 4080104u, false, false);
+                    return new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.Class, 4080104, false, false);
                 }
                 if (fieldId == 1960064) {
-                    return new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.String, 1960064u, false, false);
+                    return new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.String, 1960064, false, false);
                 }
                 if (fieldId == 13488114) {
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114u, false, false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 8019535) {
-                    return new XmlManagedMsg.Fdef("retainDataUntil", XmlManagedMsg.PrimitiveType.Long, 8019535u, false, false);
+                    return new XmlManagedMsg.Fdef("retainDataUntil", XmlManagedMsg.PrimitiveType.Long, 8019535, false, false);
                 }
                 if (fieldId == 11015475) {
-                    return new XmlManagedMsg.Fdef("guiMediaAttribute", XmlManagedMsg.PrimitiveType.Long, 11015475u, false, false);
+                    return new XmlManagedMsg.Fdef("guiMediaAttribute", XmlManagedMsg.PrimitiveType.Long, 11015475, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 6802317) {
-                    return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Class, 6802317u, false, false);
+                    return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Class, 6802317, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 2298178) {
                     // This is the only definition here whose last flag is true, and it matches the
                     // Enum primitive type. getAllFields must carry the same arguments.
-                    return new XmlManagedMsg.Fdef("spareGroupType", XmlManagedMsg.PrimitiveType.Enum, 2298178u, false, true);
+                    return new XmlManagedMsg.Fdef("spareGroupType", XmlManagedMsg.PrimitiveType.Enum, 2298178, false, true);
                 }
                 if (fieldId == 3747158) {
-                    return new XmlManagedMsg.Fdef("lastWriteTime", XmlManagedMsg.PrimitiveType.Long, 3747158u, false, false);
+                    return new XmlManagedMsg.Fdef("lastWriteTime", XmlManagedMsg.PrimitiveType.Long, 3747158, false, false);
                 }
                 if (fieldId == 14636618) {
-                    return new XmlManagedMsg.Fdef("isInMediaGroup", XmlManagedMsg.PrimitiveType.Bool, 14636618u, false, false);
+                    return new XmlManagedMsg.Fdef("isInMediaGroup", XmlManagedMsg.PrimitiveType.Bool, 14636618, false, false);
                 }
                 if (fieldId == 11966858) {
-                    return new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.Class, 11966858u, false, false);
+                    return new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.Class, 11966858, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 8473729) {
-                    return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Class, 8473729u, false, false);
+                    return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Class, 8473729, false, false);
                 }
                 break;
             }
@@ -882,25 +882,25 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("spareGroupType", XmlManagedMsg.PrimitiveType.Enum, 2298178u, false, true));
-            result.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("storedDataBytes", XmlManagedMsg.PrimitiveType.Long, 1670782u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.Int, 1249311u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("lastWriteTime", XmlManagedMsg.PrimitiveType.Long, 3747158u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("retainDataUntil", XmlManagedMsg.PrimitiveType.Long, 8019535u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("isInMediaGroup", XmlManagedMsg.PrimitiveType.Bool, 14636618u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("isExported", XmlManagedMsg.PrimitiveType.Bool, 15379101u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("guiMediaAttribute", XmlManagedMsg.PrimitiveType.Long, 11015475u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.String, 1960064u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Class, 8473729u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Class, 6802317u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.Class, 9756990u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("slot", XmlManagedMsg.PrimitiveType.Class, 3533310u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Class, 7168162u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.Class, 4080104u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.Class, 11966858u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822, false, false));
+            result.Add(new XmlManagedMsg.Fdef("spareGroupType", XmlManagedMsg.PrimitiveType.Enum, 2298178, false, true));
+            result.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false));
+            result.Add(new XmlManagedMsg.Fdef("storedDataBytes", XmlManagedMsg.PrimitiveType.Long, 1670782, false, false));
+            result.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.Int, 1249311, false, false));
+            result.Add(new XmlManagedMsg.Fdef("lastWriteTime", XmlManagedMsg.PrimitiveType.Long, 3747158, false, false));
+            result.Add(new XmlManagedMsg.Fdef("retainDataUntil", XmlManagedMsg.PrimitiveType.Long, 8019535, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isInMediaGroup", XmlManagedMsg.PrimitiveType.Bool, 14636618, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isExported", XmlManagedMsg.PrimitiveType.Bool, 15379101, false, false));
+            result.Add(new XmlManagedMsg.Fdef("guiMediaAttribute", XmlManagedMsg.PrimitiveType.Long, 11015475, false, false));
+            result.Add(new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.String, 1960064, false, false));
+            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false));
+            result.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Class, 8473729, false, false));
+            result.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Class, 6802317, false, false));
+            result.Add(new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.Class, 9756990, false, false));
+            result.Add(new XmlManagedMsg.Fdef("slot", XmlManagedMsg.PrimitiveType.Class, 3533310, false, false));
+            result.Add(new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Class, 7168162, false, false));
+            result.Add(new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.Class, 4080104, false, false));
+            result.Add(new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.Class, 11966858, false, false));
             return result;
         }
 

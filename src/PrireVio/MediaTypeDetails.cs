@@ -207,16 +207,16 @@ namespace PrireVio
             switch (tmpVar0) {
                 case 5: {
                     if (fieldId == 0xD1Bu/*3355 - id*/) {
-                        return new Fdef("id", PrimitiveType.PrimitiveTypeInt, 0xD1Bu/*3355 - id*/, false, false);
+                        return new Fdef("id", PrimitiveType.PrimitiveTypeInt, 0xD1B/*3355 - id*/, false, false);
                     }
                     if (fieldId == 10736125/*10736125 - spareGroupTypeId*/) {
-                        return new Fdef("spareGroupTypeId", PrimitiveType.PrimitiveTypeInt, 10736125u/*10736125 - spareGroupTypeId*/, false, false);
+                        return new Fdef("spareGroupTypeId", PrimitiveType.PrimitiveTypeInt, 10736125/*10736125 - spareGroupTypeId*/, false, false);
                     }
                 }
                 return null;
                 case 7: {
                     if (fieldId == 3373707/*3373707 - name*/) {
-                        return new Fdef("name", PrimitiveType.PrimitiveTypeString, 3373707u/*3373707 - name*/, false, false);
+                        return new Fdef("name", PrimitiveType.PrimitiveTypeString, 3373707/*3373707 - name*/, false, false);
                     }
                 }
                 return null;
@@ -231,9 +231,9 @@ namespace PrireVio
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> tmpVar0 = new List<Fdef>();
-            tmpVar0.Add(new Fdef("name", PrimitiveType.PrimitiveTypeString, 3373707u/*3373707 - name*/, false, false));
-            tmpVar0.Add(new Fdef("id", PrimitiveType.PrimitiveTypeInt, 0xD1Bu/*3355 - id*/, false, false));
-            tmpVar0.Add(new Fdef("spareGroupTypeId", PrimitiveType.PrimitiveTypeInt, 10736125u/*10736125 - spareGroupTypeId*/, false, false));
+            tmpVar0.Add(new Fdef("name", PrimitiveType.PrimitiveTypeString, 3373707/*3373707 - name*/, false, false));
+            tmpVar0.Add(new Fdef("id", PrimitiveType.PrimitiveTypeInt, 0xD1B/*3355 - id*/, false, false));
+            tmpVar0.Add(new Fdef("spareGroupTypeId", PrimitiveType.PrimitiveTypeInt, 10736125/*10736125 - spareGroupTypeId*/, false, false));
             return tmpVar0;
         }
         

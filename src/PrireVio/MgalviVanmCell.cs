@@ -83,7 +83,7 @@ public class MgalviVanmCell : CSMessageBase
     }
         public override Cdef getClassDef()
         {
-          return new Cdef(name: "MgalviVanmCell", _namespace: "PrireVio", typeId: 2018535111);
+          return new Cdef("MgalviVanmCell", "PrireVio", 2018535111);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -228,7 +228,7 @@ public class MgalviVanmCell : CSMessageBase
                 {
                    if (fieldId == 5954811)
                    {
-                       return new Fdef(name: "aliasName", type: PrimitiveType.STRING, id: 5954811, _list: false, _enum: false);
+                       return new Fdef("aliasName", PrimitiveType.STRING, 5954811, false, false);
                   }
                   else
                   {
@@ -239,7 +239,7 @@ public class MgalviVanmCell : CSMessageBase
                 {
                    if (fieldId == 3355)
                    {
-                       return new Fdef(name: "id", type: PrimitiveType.INT, id: 3355, _list: false, _enum: false);
+                       return new Fdef("id", PrimitiveType.INT, 3355, false, false);
                   }
                   else
                   {
@@ -250,13 +250,13 @@ public class MgalviVanmCell : CSMessageBase
                 {
                    if (fieldId == 3373707)
                    {
-                       return new Fdef(name: "name", type: PrimitiveType.STRING, id: 3373707, _list: false, _enum: false);
+                       return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
                   }
                   else
                   {
                    if (fieldId == 2199177)
                    {
-                       return new Fdef(name: "GUID", type: PrimitiveType.STRING, id: 2199177, _list: false, _enum: false);
+                       return new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false);
                   }
                   else
                   {
@@ -276,10 +276,10 @@ public class MgalviVanmCell : CSMessageBase
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef(name: "aliasName", type: PrimitiveType.STRING, id: 5954811, _list: false, _enum: false));
-            ret.Add(new Fdef(name: "name", type: PrimitiveType.STRING, id: 3373707, _list: false, _enum: false));
-            ret.Add(new Fdef(name: "GUID", type: PrimitiveType.STRING, id: 2199177, _list: false, _enum: false));
-            ret.Add(new Fdef(name: "id", type: PrimitiveType.INT, id: 3355, _list: false, _enum: false));
+            ret.Add(new Fdef("aliasName", PrimitiveType.STRING, 5954811, false, false));
+            ret.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+            ret.Add(new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false));
+            ret.Add(new Fdef("id", PrimitiveType.INT, 3355, false, false));
             return ret;
         }
 

@@ -166,7 +166,7 @@ namespace PrireVio
                     case (12811205): // commcells
                     // The true flag marks this field as a list and must agree with the List
                     // attribute on the property.
-                    return new Fdef("commcells", PrimitiveType.Object, 12811205u, true, false);
+                    return new Fdef("commcells", PrimitiveType.Object, 12811205, true, false);
                     default:
                     break;
                 }
@@ -183,7 +183,7 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("commcells", PrimitiveType.Object, 12811205u, true, false));
+            flist.Add(new Fdef("commcells", PrimitiveType.Object, 12811205, true, false));
             return flist;
         }
 

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_MicrosoftAzure", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class MicrosoftAzure : global::XmlManagedMsg.CSMessageBase
+    public class MicrosoftAzure : global::CSMessageBase
     {
 
         private System.Collections.Generic.List<DedupePath> deduplicationDBLocationField;

@@ -595,40 +595,40 @@ namespace PrireVio
 			switch(fieldId % 10)
 			{ 
 				case 0: 
-					if(2602340 == fieldId) {return new Fdef("access", PrimitiveType.Enum, 2602340u, false, true); } 
-					if(12218790 == fieldId) {return new Fdef("proxyAddress", PrimitiveType.String, 12218790u, false, false); } 
+					if(2602340 == fieldId) {return new Fdef("access", PrimitiveType.Enum, 2602340, false, true); } 
+					if(12218790 == fieldId) {return new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false); } 
 					break; 
 				case 1: 
-					if(15937921 == fieldId) {return new Fdef("mediaAgent", PrimitiveType.Composite, 15937921u, false, false); } 
-					if(15715261 == fieldId) {return new Fdef("storageClass", PrimitiveType.String, 15715261u, false, false); } 
-					if(7307381 == fieldId) {return new Fdef("cloudAccessPaths", PrimitiveType.Composite, 7307381u, true, false); } 
+					if(15937921 == fieldId) {return new Fdef("mediaAgent", PrimitiveType.Composite, 15937921, false, false); } 
+					if(15715261 == fieldId) {return new Fdef("storageClass", PrimitiveType.String, 15715261, false, false); } 
+					if(7307381 == fieldId) {return new Fdef("cloudAccessPaths", PrimitiveType.Composite, 7307381, true, false); } 
 					break; 
 				case 3: 
-					if(9026203 == fieldId) {return new Fdef("password", PrimitiveType.String, 9026203u, false, false); } 
-					if(3446913 == fieldId) {return new Fdef("port", PrimitiveType.Integer, 3446913u, false, false); } 
+					if(9026203 == fieldId) {return new Fdef("password", PrimitiveType.String, 9026203, false, false); } 
+					if(3446913 == fieldId) {return new Fdef("port", PrimitiveType.Integer, 3446913, false, false); } 
 					break; 
 				case 4: 
-					if(10328664 == fieldId) {return new Fdef("accountName", PrimitiveType.String, 10328664u, false, false); } 
+					if(10328664 == fieldId) {return new Fdef("accountName", PrimitiveType.String, 10328664, false, false); } 
 					break; 
 				case 5: 
-					if(3355 == fieldId) {return new Fdef("id", PrimitiveType.Integer, 3355u, false, false); } 
+					if(3355 == fieldId) {return new Fdef("id", PrimitiveType.Integer, 3355, false, false); } 
 					break; 
 				case 6: 
-					if(2722006 == fieldId) {return new Fdef("username", PrimitiveType.String, 2722006u, false, false); } 
+					if(2722006 == fieldId) {return new Fdef("username", PrimitiveType.String, 2722006, false, false); } 
 					break; 
 				case 7: 
-					if(642557 == fieldId) {return new Fdef("serviceHost", PrimitiveType.String, 642557u, false, false); } 
-					if(9774467 == fieldId) {return new Fdef("enable", PrimitiveType.Boolean, 9774467u, false, false); } 
-					if(3373707 == fieldId) {return new Fdef("name", PrimitiveType.String, 3373707u, false, false); } 
+					if(642557 == fieldId) {return new Fdef("serviceHost", PrimitiveType.String, 642557, false, false); } 
+					if(9774467 == fieldId) {return new Fdef("enable", PrimitiveType.Boolean, 9774467, false, false); } 
+					if(3373707 == fieldId) {return new Fdef("name", PrimitiveType.String, 3373707, false, false); } 
 					break; 
 				case 8: 
-					if(3372278 == fieldId) {return new Fdef("configuration", PrimitiveType.Composite, 3372278u, false, false); } 
-					if(3744508 == fieldId) {return new Fdef("credentials", PrimitiveType.Composite, 3744508u, false, false); } 
-					if(11002488 == fieldId) {return new Fdef("authentication", PrimitiveType.String, 11002488u, false, false); } 
+					if(3372278 == fieldId) {return new Fdef("configuration", PrimitiveType.Composite, 3372278, false, false); } 
+					if(3744508 == fieldId) {return new Fdef("credentials", PrimitiveType.Composite, 3744508, false, false); } 
+					if(11002488 == fieldId) {return new Fdef("authentication", PrimitiveType.String, 11002488, false, false); } 
 					break; 
 				case 9: 
-					if(8473729 == fieldId) {return new Fdef("container", PrimitiveType.String, 8473729u, false, false); } 
-					if(10075919 == fieldId) {return new Fdef("cloudType", PrimitiveType.String, 10075919u, false, false); } 
+					if(8473729 == fieldId) {return new Fdef("container", PrimitiveType.String, 8473729, false, false); } 
+					if(10075919 == fieldId) {return new Fdef("cloudType", PrimitiveType.String, 10075919, false, false); } 
 					break; 
 			}
 			return null;
@@ -642,24 +642,24 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("container", PrimitiveType.String, 8473729u, false, false));
-            flist.Add(new Fdef("access", PrimitiveType.Enum, 2602340u, false, true));
-            flist.Add(new Fdef("accountName", PrimitiveType.String, 10328664u, false, false));
-            flist.Add(new Fdef("password", PrimitiveType.String, 9026203u, false, false));
-            flist.Add(new Fdef("storageClass", PrimitiveType.String, 15715261u, false, false));
-            flist.Add(new Fdef("serviceHost", PrimitiveType.String, 642557u, false, false));
-            flist.Add(new Fdef("port", PrimitiveType.Integer, 3446913u, false, false));
-            flist.Add(new Fdef("enable", PrimitiveType.Boolean, 9774467u, false, false));
-            flist.Add(new Fdef("cloudType", PrimitiveType.String, 10075919u, false, false));
-            flist.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-            flist.Add(new Fdef("id", PrimitiveType.Integer, 3355u, false, false));
-            flist.Add(new Fdef("proxyAddress", PrimitiveType.String, 12218790u, false, false));
-            flist.Add(new Fdef("username", PrimitiveType.String, 2722006u, false, false));
-            flist.Add(new Fdef("authentication", PrimitiveType.String, 11002488u, false, false));
-            flist.Add(new Fdef("configuration", PrimitiveType.Composite, 3372278u, false, false));
-            flist.Add(new Fdef("credentials", PrimitiveType.Composite, 3744508u, false, false));
-            flist.Add(new Fdef("mediaAgent", PrimitiveType.Composite, 15937921u, false, false));
-            flist.Add(new Fdef("cloudAccessPaths", PrimitiveType.Composite, 7307381u, true, false));
+            flist.Add(new Fdef("container", PrimitiveType.String, 8473729, false, false));
+            flist.Add(new Fdef("access", PrimitiveType.Enum, 2602340, false, true));
+            flist.Add(new Fdef("accountName", PrimitiveType.String, 10328664, false, false));
+            flist.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
+            flist.Add(new Fdef("storageClass", PrimitiveType.String, 15715261, false, false));
+            flist.Add(new Fdef("serviceHost", PrimitiveType.String, 642557, false, false));
+            flist.Add(new Fdef("port", PrimitiveType.Integer, 3446913, false, false));
+            flist.Add(new Fdef("enable", PrimitiveType.Boolean, 9774467, false, false));
+            flist.Add(new Fdef("cloudType", PrimitiveType.String, 10075919, false, false));
+            flist.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            flist.Add(new Fdef("id", PrimitiveType.Integer, 3355, false, false));
+            flist.Add(new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false));
+            flist.Add(new Fdef("username", PrimitiveType.String, 2722006, false, false));
+            flist.Add(new Fdef("authentication", PrimitiveType.String, 11002488, false, false));
+            flist.Add(new Fdef("configuration", PrimitiveType.Composite, 3372278, false, false));
+            flist.Add(new Fdef("credentials", PrimitiveType.Composite, 3744508, false, false));
+            flist.Add(new Fdef("mediaAgent", PrimitiveType.Composite, 15937921, false, false));
+            flist.Add(new Fdef("cloudAccessPaths", PrimitiveType.Composite, 7307381, true, false));
 			return flist;
 		}
 

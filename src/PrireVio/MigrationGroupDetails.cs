@@ -1203,19 +1203,19 @@ public class MigrationGroupDetails : CSMessageBase
         switch (fieldId%10) {
             case 0:
                 if (fieldId == 7514160) {
-                    return new Fdef("sourceSubclient", PrimitiveType.eString, 7514160, false, false);
+                    return new Fdef("sourceSubclient", PrimitiveType.Msg, 7514160, false, false);
                 }
                 if (fieldId == 9669910) {
                     return new Fdef("backupJobId", PrimitiveType.eInt32, 9669910, false, false);
                 }
                 if (fieldId == 2880610) {
-                    return new Fdef("destinationApplication", PrimitiveType.eString, 2880610, false, false);
+                    return new Fdef("destinationApplication", PrimitiveType.Msg, 2880610, false, false);
                 }
                 if (fieldId == 27700) {
                     // The fourth argument is true only for the three list members and the fifth
                     // only for the enum migrationStatus. These pairs must match the entries built
                     // in getAllFields.
-                    return new Fdef("destinationAccessNode", PrimitiveType.eString, 27700, true, false);
+                    return new Fdef("destinationAccessNode", PrimitiveType.Msg, 27700, true, false);
                 }
                 if (fieldId == 16006080) {
                     return new Fdef("migrationGroupState", PrimitiveType.eBool, 16006080, false, false);
@@ -1223,10 +1223,10 @@ public class MigrationGroupDetails : CSMessageBase
                 break;
             case 1:
                 if (fieldId == 9996921) {
-                    return new Fdef("backupSchedule", PrimitiveType.eString, 9996921, false, false);
+                    return new Fdef("backupSchedule", PrimitiveType.Msg, 9996921, false, false);
                 }
                 if (fieldId == 1204601) {
-                    return new Fdef("destinationClient", PrimitiveType.eString, 1204601, false, false);
+                    return new Fdef("destinationClient", PrimitiveType.Msg, 1204601, false, false);
                 }
                 break;
             case 2:
@@ -1237,15 +1237,15 @@ public class MigrationGroupDetails : CSMessageBase
                     return new Fdef("restoreJobId", PrimitiveType.eInt32, 2052042, false, false);
                 }
                 if (fieldId == 4580082) {
-                    return new Fdef("destinationBackupset", PrimitiveType.eString, 4580082, false, false);
+                    return new Fdef("destinationBackupset", PrimitiveType.Msg, 4580082, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 2989323) {
-                    return new Fdef("backupSchedulePolicy", PrimitiveType.eString, 2989323, false, false);
+                    return new Fdef("backupSchedulePolicy", PrimitiveType.Msg, 2989323, false, false);
                 }
                 if (fieldId == 11419283) {
-                    return new Fdef("updateFrequency", PrimitiveType.eString, 11419283, false, false);
+                    return new Fdef("updateFrequency", PrimitiveType.Msg, 11419283, false, false);
                 }
                 break;
             case 4:
@@ -1255,15 +1255,15 @@ public class MigrationGroupDetails : CSMessageBase
                     return new Fdef("migrationStatus", PrimitiveType.eEnum, 16407904, false, true);
                 }
                 if (fieldId == 4728564) {
-                    return new Fdef("region", PrimitiveType.eString, 4728564, false, false);
+                    return new Fdef("region", PrimitiveType.Msg, 4728564, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 697345) {
-                    return new Fdef("sourceAccessNode", PrimitiveType.eString, 697345, true, false);
+                    return new Fdef("sourceAccessNode", PrimitiveType.Msg, 697345, true, false);
                 }
                 if (fieldId == 6225285) {
-                    return new Fdef("sourceBackupset", PrimitiveType.eString, 6225285, false, false);
+                    return new Fdef("sourceBackupset", PrimitiveType.Msg, 6225285, false, false);
                 }
                 if (fieldId == 4849705) {
                     return new Fdef("failures", PrimitiveType.eCharPtr, 4849705, false, false);
@@ -1271,26 +1271,26 @@ public class MigrationGroupDetails : CSMessageBase
                 break;
             case 6:
                 if (fieldId == 6457286) {
-                    return new Fdef("sourceClient", PrimitiveType.eString, 6457286, false, false);
+                    return new Fdef("sourceClient", PrimitiveType.Msg, 6457286, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 5868957) {
-                    return new Fdef("destinationSubclient", PrimitiveType.eString, 5868957, false, false);
+                    return new Fdef("destinationSubclient", PrimitiveType.Msg, 5868957, false, false);
                 }
                 if (fieldId == 6484207) {
                     return new Fdef("migrationSize", PrimitiveType.eInt64, 6484207, false, false);
                 }
                 if (fieldId == 10868807) {
-                    return new Fdef("migrationMonitors", PrimitiveType.eString, 10868807, true, false);
+                    return new Fdef("migrationMonitors", PrimitiveType.Msg, 10868807, true, false);
                 }
                 break;
             case 8:
                 if (fieldId == 13702608) {
-                    return new Fdef("sourceInstance", PrimitiveType.eString, 13702608, false, false);
+                    return new Fdef("sourceInstance", PrimitiveType.Msg, 13702608, false, false);
                 }
                 if (fieldId == 3744508) {
-                    return new Fdef("credentials", PrimitiveType.eString, 3744508, false, false);
+                    return new Fdef("credentials", PrimitiveType.Msg, 3744508, false, false);
                 }
                 if (fieldId == 3596668) {
                     return new Fdef("migrationGroupName", PrimitiveType.eCharPtr, 3596668, false, false);
@@ -1304,10 +1304,10 @@ public class MigrationGroupDetails : CSMessageBase
                 break;
             case 9:
                 if (fieldId == 6862389) {
-                    return new Fdef("sourceApplication", PrimitiveType.eString, 6862389, false, false);
+                    return new Fdef("sourceApplication", PrimitiveType.Msg, 6862389, false, false);
                 }
                 if (fieldId == 15814339) {
-                    return new Fdef("destinationInstance", PrimitiveType.eString, 15814339, false, false);
+                    return new Fdef("destinationInstance", PrimitiveType.Msg, 15814339, false, false);
                 }
                 break;
         } 
@@ -1334,24 +1334,24 @@ public class MigrationGroupDetails : CSMessageBase
         fList.Add(new Fdef("failures", PrimitiveType.eCharPtr, 4849705, false, false));
         fList.Add(new Fdef("migrationGroupState", PrimitiveType.eBool, 16006080, false, false));
         fList.Add(new Fdef("failureReason", PrimitiveType.eCharPtr, 5890158, false, false));
-        fList.Add(new Fdef("sourceInstance", PrimitiveType.eString, 13702608, false, false));
-        fList.Add(new Fdef("sourceSubclient", PrimitiveType.eString, 7514160, false, false));
-        fList.Add(new Fdef("destinationSubclient", PrimitiveType.eString, 5868957, false, false));
-        fList.Add(new Fdef("credentials", PrimitiveType.eString, 3744508, false, false));
-        fList.Add(new Fdef("destinationApplication", PrimitiveType.eString, 2880610, false, false));
-        fList.Add(new Fdef("sourceAccessNode", PrimitiveType.eString, 697345, true, false));
-        fList.Add(new Fdef("sourceBackupset", PrimitiveType.eString, 6225285, false, false));
-        fList.Add(new Fdef("sourceApplication", PrimitiveType.eString, 6862389, false, false));
-        fList.Add(new Fdef("backupSchedule", PrimitiveType.eString, 9996921, false, false));
-        fList.Add(new Fdef("migrationMonitors", PrimitiveType.eString, 10868807, true, false));
-        fList.Add(new Fdef("sourceClient", PrimitiveType.eString, 6457286, false, false));
-        fList.Add(new Fdef("backupSchedulePolicy", PrimitiveType.eString, 2989323, false, false));
-        fList.Add(new Fdef("destinationClient", PrimitiveType.eString, 1204601, false, false));
-        fList.Add(new Fdef("destinationInstance", PrimitiveType.eString, 15814339, false, false));
-        fList.Add(new Fdef("destinationAccessNode", PrimitiveType.eString, 27700, true, false));
-        fList.Add(new Fdef("destinationBackupset", PrimitiveType.eString, 4580082, false, false));
-        fList.Add(new Fdef("region", PrimitiveType.eString, 4728564, false, false));
-        fList.Add(new Fdef("updateFrequency", PrimitiveType.eString, 11419283, false, false));
+        fList.Add(new Fdef("sourceInstance", PrimitiveType.Msg, 13702608, false, false));
+        fList.Add(new Fdef("sourceSubclient", PrimitiveType.Msg, 7514160, false, false));
+        fList.Add(new Fdef("destinationSubclient", PrimitiveType.Msg, 5868957, false, false));
+        fList.Add(new Fdef("credentials", PrimitiveType.Msg, 3744508, false, false));
+        fList.Add(new Fdef("destinationApplication", PrimitiveType.Msg, 2880610, false, false));
+        fList.Add(new Fdef("sourceAccessNode", PrimitiveType.Msg, 697345, true, false));
+        fList.Add(new Fdef("sourceBackupset", PrimitiveType.Msg, 6225285, false, false));
+        fList.Add(new Fdef("sourceApplication", PrimitiveType.Msg, 6862389, false, false));
+        fList.Add(new Fdef("backupSchedule", PrimitiveType.Msg, 9996921, false, false));
+        fList.Add(new Fdef("migrationMonitors", PrimitiveType.Msg, 10868807, true, false));
+        fList.Add(new Fdef("sourceClient", PrimitiveType.Msg, 6457286, false, false));
+        fList.Add(new Fdef("backupSchedulePolicy", PrimitiveType.Msg, 2989323, false, false));
+        fList.Add(new Fdef("destinationClient", PrimitiveType.Msg, 1204601, false, false));
+        fList.Add(new Fdef("destinationInstance", PrimitiveType.Msg, 15814339, false, false));
+        fList.Add(new Fdef("destinationAccessNode", PrimitiveType.Msg, 27700, true, false));
+        fList.Add(new Fdef("destinationBackupset", PrimitiveType.Msg, 4580082, false, false));
+        fList.Add(new Fdef("region", PrimitiveType.Msg, 4728564, false, false));
+        fList.Add(new Fdef("updateFrequency", PrimitiveType.Msg, 11419283, false, false));
         return fList;
 #pragma warning restore 0162
     }

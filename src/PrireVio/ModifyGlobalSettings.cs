@@ -100,7 +100,7 @@ namespace PrireVio {
                     if ((fieldId == 2478310)) {
                         // The first true flag marks this field as a list, unlike the scalar fields
                         // in the other messages.
-                        return new XmlManagedMsg.Fdef("globalSettings", XmlManagedMsg.PrimitiveType.InmByteString, 2478310u, true, false);
+                        return new XmlManagedMsg.Fdef("globalSettings", XmlManagedMsg.PrimitiveType.InmByteString, 2478310, true, false);
                     }
                     break;
             }
@@ -109,7 +109,7 @@ namespace PrireVio {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("globalSettings", XmlManagedMsg.PrimitiveType.InmByteString, 2478310u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("globalSettings", XmlManagedMsg.PrimitiveType.InmByteString, 2478310, true, false));
             return allFields;
         }
         

@@ -211,13 +211,13 @@ namespace PrireVio {
         case (0): {
           switch (fieldId) {
             case (3575610): return new XmlManagedMsg.Fdef("type",
-              XmlManagedMsg.PrimitiveType.FIELD_COMPLEX, 3575610, false, true);
+              XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
             default: return null;}
           }
         case (1): {
           switch (fieldId) {
             case (12335291): return new XmlManagedMsg.Fdef("opType",
-              XmlManagedMsg.PrimitiveType.FIELD_COMPLEX, 12335291, false, true);
+              XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true);
             default: return null;}
           }
         case (5): {
@@ -243,13 +243,13 @@ namespace PrireVio {
       // The order of this list sets the order in which the generic layer sees the fields. Add any
       // new field here as well as in each switch.
       retList.Add(new XmlManagedMsg.Fdef("opType",
-        XmlManagedMsg.PrimitiveType.FIELD_COMPLEX, 12335291, false, true));
+        XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true));
       retList.Add(new XmlManagedMsg.Fdef("name",
         XmlManagedMsg.PrimitiveType.FIELD_STRING, 3373707, false, false));
       retList.Add(new XmlManagedMsg.Fdef("id",
         XmlManagedMsg.PrimitiveType.FIELD_INT32, 3355, false, false));
       retList.Add(new XmlManagedMsg.Fdef("type",
-        XmlManagedMsg.PrimitiveType.FIELD_COMPLEX, 3575610, false, true));
+        XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
       return retList;
     }
 

@@ -886,7 +886,7 @@ namespace PrireVio {
         public override XmlManagedMsg.Cdef getClassDef() {
 			// The class id passed here identifies this message type to the messaging layer.
 			// Changing it, or the name or namespace strings, would break that match.
-			XmlManagedMsg.Cdef cdefObj = new XmlManagedMsg.Cdef("MountPathJobInfo", "PrireVio", (uint) 2020791405);
+			XmlManagedMsg.Cdef cdefObj = new XmlManagedMsg.Cdef("MountPathJobInfo", "PrireVio", 2020791405);
 			return cdefObj;
 		}
 		

@@ -319,7 +319,7 @@ namespace PrireVio
 		/// All ids are positive, so the cast to uint keeps the value unchanged.
 		/// </summary>
 		private static XmlManagedMsg.Fdef MakeFieldDef(string name, XmlManagedMsg.PrimitiveType type, int id) {
-			return new XmlManagedMsg.Fdef(name, type, (uint)id, false, false);
+			return new XmlManagedMsg.Fdef(name, type, id, false, false);
 		}
 
 		/// <summary>

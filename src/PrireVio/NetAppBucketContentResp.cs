@@ -778,7 +778,7 @@ namespace PrireVio
             switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 2602340) 
-                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.STRING, 2602340, false, true);
+                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true);
                     if (fieldId == 14305770) 
                         return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.CSTRING, 14305770, false, false);
                     if (fieldId == 12218790) 
@@ -834,7 +834,7 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
 
-            flist.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.STRING, 2602340, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true));
             flist.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.CSTRING, 14305770, false, false));
             flist.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.CSTRING, 9026203, false, false));
             flist.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.CSTRING, 642557, false, false));

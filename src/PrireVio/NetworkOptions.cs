@@ -171,14 +171,14 @@ public class NetworkOptions : CSMessageBase {
                 	                // The uint id here must equal the int id matched above and
                 	                // returned by getNameToFieldId, or lookup by name and by id
                 	                // disagree.
-                	                return new XmlManagedMsg.Fdef("networkCard", XmlManagedMsg.PrimitiveType.typeObject, 5014110u, false, false);
+                	                return new XmlManagedMsg.Fdef("networkCard", XmlManagedMsg.PrimitiveType.typeObject, 5014110, false, false);
                 }
                 	                return null;
                 
                  
                 	case 7:
                 if (6069817 == fieldId) {
-                	                return new XmlManagedMsg.Fdef("cloudNetwork", XmlManagedMsg.PrimitiveType.typeObject, 6069817u, false, false);
+                	                return new XmlManagedMsg.Fdef("cloudNetwork", XmlManagedMsg.PrimitiveType.typeObject, 6069817, false, false);
                 }
                 	                return null;
                 
@@ -193,8 +193,8 @@ public class NetworkOptions : CSMessageBase {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
              System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             all.Add(new XmlManagedMsg.Fdef("networkCard", XmlManagedMsg.PrimitiveType.typeObject, 5014110u, false, false));
-             all.Add(new XmlManagedMsg.Fdef("cloudNetwork", XmlManagedMsg.PrimitiveType.typeObject, 6069817u, false, false));
+             all.Add(new XmlManagedMsg.Fdef("networkCard", XmlManagedMsg.PrimitiveType.typeObject, 5014110, false, false));
+             all.Add(new XmlManagedMsg.Fdef("cloudNetwork", XmlManagedMsg.PrimitiveType.typeObject, 6069817, false, false));
              return all;
         }
         

@@ -161,7 +161,7 @@ namespace PrireVio {
                 case 2:
                     if (fieldId == 14215512) //subnetId
                     {
-                        return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)14215512, false, false);
+                        return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14215512, false, false);
                     }
                     else
                     {
@@ -170,7 +170,7 @@ namespace PrireVio {
                 case 6:
                     if (fieldId == 14768686) //network
                     {
-                        return new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)14768686, false, false);
+                        return new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14768686, false, false);
                     }
                     else
                     {
@@ -189,8 +189,8 @@ namespace PrireVio {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)14215512, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)14768686, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14215512, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14768686, false, false));
 
             return fieldList;
         }

@@ -263,7 +263,7 @@ namespace PrireVio {
                 case 2:
                     if (fieldId == 14215512) //subnetId
                     {
-                        return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)14215512, false, false);
+                        return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14215512, false, false);
                     }
                     else
                     {
@@ -272,7 +272,7 @@ namespace PrireVio {
                 case 7:
                     if (fieldId == 3373707) //name
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707, false, false);
                     }
                     else
                     {
@@ -281,7 +281,7 @@ namespace PrireVio {
                 case 8:
                     if (fieldId == 4630218) //privateIPaddress
                     {
-                        return new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)4630218, false, false);
+                        return new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4630218, false, false);
                     }
                     else
                     {
@@ -290,7 +290,7 @@ namespace PrireVio {
                 case 9:
                     if (fieldId == 116969) //vpc
                     {
-                        return new XmlManagedMsg.Fdef("vpc", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)116969, false, false);
+                        return new XmlManagedMsg.Fdef("vpc", XmlManagedMsg.PrimitiveType.STRING_TYPE, 116969, false, false);
                     }
                     else
                     {
@@ -311,10 +311,10 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fieldList.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)14215512, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("vpc", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)116969, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)3373707, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)4630218, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14215512, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vpc", XmlManagedMsg.PrimitiveType.STRING_TYPE, 116969, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4630218, false, false));
 
             return fieldList;
         }

@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_NodeDetail", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NodeDetail : XmlManagedMsg.CSMessageBase
+    public class NodeDetail : CSMessageBase
     {
 
         private NodeAssociations associationsField;

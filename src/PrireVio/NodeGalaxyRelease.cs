@@ -136,7 +136,7 @@ namespace PrireVio {
                     if ( fieldId == 13200194 )  {
                         // The framework type for this int field is Long. Values it produces must
                         // still be narrowed to int before reaching setFieldValue.
-                        XmlManagedMsg.Fdef tempFdef = new XmlManagedMsg.Fdef("ReleaseID", XmlManagedMsg.PrimitiveType.Long, 13200194, false, false);
+                        XmlManagedMsg.Fdef tempFdef = new XmlManagedMsg.Fdef("ReleaseID", XmlManagedMsg.PrimitiveType.Int, 13200194, false, false);
 
                         return tempFdef;
                     }
@@ -147,7 +147,7 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tempFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             tempFdefList.Add( new XmlManagedMsg.Fdef("ReleaseString", XmlManagedMsg.PrimitiveType.String, 11027160, false, false) );
-            tempFdefList.Add( new XmlManagedMsg.Fdef("ReleaseID", XmlManagedMsg.PrimitiveType.Long, 13200194, false, false) );
+            tempFdefList.Add( new XmlManagedMsg.Fdef("ReleaseID", XmlManagedMsg.PrimitiveType.Int, 13200194, false, false) );
             return tempFdefList;
         }
         /// <summary>

@@ -174,7 +174,7 @@ namespace PrireVio {
             switch(fieldId % 10) {
                 case 4:
                     if ( fieldId == 7347014 )  {
-                        XmlManagedMsg.Fdef tempFdef = new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.Long, 7347014, false, false);
+                        XmlManagedMsg.Fdef tempFdef = new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.Int, 7347014, false, false);
 
                         return tempFdef;
                     }
@@ -203,7 +203,7 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tempFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             tempFdefList.Add( new XmlManagedMsg.Fdef("BaselineUpdates", XmlManagedMsg.PrimitiveType.String, 10855077, false, false) );
             tempFdefList.Add( new XmlManagedMsg.Fdef("BaselineStatus", XmlManagedMsg.PrimitiveType.String, 11658935, false, false) );
-            tempFdefList.Add( new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.Long, 7347014, false, false) );
+            tempFdefList.Add( new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.Int, 7347014, false, false) );
             return tempFdefList;
         }
         /// <summary>

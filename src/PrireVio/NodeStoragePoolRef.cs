@@ -176,7 +176,7 @@ namespace PrireVio {
                 case 5:
                     if ( fieldId == 3355 )  {
                         // Reported to the framework as Long even though the member is an int.
-                        XmlManagedMsg.Fdef tempFdef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Long, 3355, false, false);
+                        XmlManagedMsg.Fdef tempFdef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
 
                         return tempFdef;
                     }
@@ -198,7 +198,7 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tempFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             tempFdefList.Add( new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.String, 12041062, false, false) );
             tempFdefList.Add( new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false) );
-            tempFdefList.Add( new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Long, 3355, false, false) );
+            tempFdefList.Add( new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false) );
             return tempFdefList;
         }
         /// <summary>

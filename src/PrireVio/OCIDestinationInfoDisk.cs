@@ -122,7 +122,7 @@ namespace PrireVio {
                 case 5:
                     {
                         if ((fieldId == 7518405)) {
-                            return new Fdef("volumeName", PrimitiveType.DmFString, 7518405U, false, false);
+                            return new Fdef("volumeName", PrimitiveType.DmFString, 7518405, false, false);
                         }
                         return null;
                     }
@@ -136,7 +136,7 @@ namespace PrireVio {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("volumeName", PrimitiveType.DmFString, 7518405U, false, false));
+            flist.Add(new Fdef("volumeName", PrimitiveType.DmFString, 7518405, false, false));
             return flist;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

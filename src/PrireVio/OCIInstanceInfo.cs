@@ -660,67 +660,67 @@ namespace PrireVio {
             switch (switchVar) {
             case 0: {
                     if ((fieldId == 340160)) {
-                        return new Fdef("instanceName", PrimitiveType.DmFString, 340160U, false, false);
+                        return new Fdef("instanceName", PrimitiveType.DmFString, 340160, false, false);
                     }
                     return null;
                 }
             case 2: {
                     if ((fieldId == 11708022)) {
-                        return new Fdef("disks", PrimitiveType.Composite, 11708022U, true, false);
+                        return new Fdef("disks", PrimitiveType.Composite, 11708022, true, false);
                     }
                     if ((fieldId == 15360012)) {
-                        return new Fdef("instanceShape", PrimitiveType.DmFString, 15360012U, false, false);
+                        return new Fdef("instanceShape", PrimitiveType.DmFString, 15360012, false, false);
                     }
                     return null;
                 }
             case 3: {
                     if ((fieldId == 8254733)) {
-                        return new Fdef("compartmentId", PrimitiveType.DmFString, 8254733U, false, false);
+                        return new Fdef("compartmentId", PrimitiveType.DmFString, 8254733, false, false);
                     }
                     if ((fieldId == 4778233)) {
-                        return new Fdef("restoreSourceVMTags", PrimitiveType.DmFBool, 4778233U, false, false);
+                        return new Fdef("restoreSourceVMTags", PrimitiveType.DmFBool, 4778233, false, false);
                     }
                     return null;
                 }
             case 4: {
                     if ((fieldId == 518734)) {
-                        return new Fdef("instanceTags", PrimitiveType.Composite, 518734U, true, false);
+                        return new Fdef("instanceTags", PrimitiveType.Composite, 518734, true, false);
                     }
                     if ((fieldId == 4728564)) {
-                        return new Fdef("region", PrimitiveType.DmFString, 4728564U, false, false);
+                        return new Fdef("region", PrimitiveType.DmFString, 4728564, false, false);
                     }
                     return null;
                 }
             case 5: {
                     if ((fieldId == 1844735)) {
-                        return new Fdef("availabilityDomain", PrimitiveType.DmFString, 1844735U, false, false);
+                        return new Fdef("availabilityDomain", PrimitiveType.DmFString, 1844735, false, false);
                     }
                     return null;
                 }
             case 6: {
                     if ((fieldId == 1576556)) {
-                        return new Fdef("createPublicIP", PrimitiveType.DmFBool, 1576556U, false, false);
+                        return new Fdef("createPublicIP", PrimitiveType.DmFBool, 1576556, false, false);
                     }
                     return null;
                 }
             case 7: {
                     if ((fieldId == 4388357)) {
-                        return new Fdef("stagingBucket", PrimitiveType.DmFString, 4388357U, false, false);
+                        return new Fdef("stagingBucket", PrimitiveType.DmFString, 4388357, false, false);
                     }
                     return null;
                 }
             case 8: {
                     if ((fieldId == 371748)) {
-                        return new Fdef("instanceOcid", PrimitiveType.DmFString, 371748U, false, false);
+                        return new Fdef("instanceOcid", PrimitiveType.DmFString, 371748, false, false);
                     }
                     if ((fieldId == 13552948)) {
-                        return new Fdef("securityGroups", PrimitiveType.Composite, 13552948U, true, false);
+                        return new Fdef("securityGroups", PrimitiveType.Composite, 13552948, true, false);
                     }
                     return null;
                 }
             case 9: {
                     if ((fieldId == 3381099)) {
-                        return new Fdef("nics", PrimitiveType.Composite, 3381099U, true, false);
+                        return new Fdef("nics", PrimitiveType.Composite, 3381099, true, false);
                     }
                     return null;
                 }
@@ -738,19 +738,19 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("instanceOcid", PrimitiveType.DmFString, 371748U, false, false));
-            flist.Add(new Fdef("availabilityDomain", PrimitiveType.DmFString, 1844735U, false, false));
-            flist.Add(new Fdef("instanceName", PrimitiveType.DmFString, 340160U, false, false));
-            flist.Add(new Fdef("instanceShape", PrimitiveType.DmFString, 15360012U, false, false));
-            flist.Add(new Fdef("stagingBucket", PrimitiveType.DmFString, 4388357U, false, false));
-            flist.Add(new Fdef("compartmentId", PrimitiveType.DmFString, 8254733U, false, false));
-            flist.Add(new Fdef("restoreSourceVMTags", PrimitiveType.DmFBool, 4778233U, false, false));
-            flist.Add(new Fdef("createPublicIP", PrimitiveType.DmFBool, 1576556U, false, false));
-            flist.Add(new Fdef("region", PrimitiveType.DmFString, 4728564U, false, false));
-            flist.Add(new Fdef("disks", PrimitiveType.Composite, 11708022U, true, false));
-            flist.Add(new Fdef("instanceTags", PrimitiveType.Composite, 518734U, true, false));
-            flist.Add(new Fdef("nics", PrimitiveType.Composite, 3381099U, true, false));
-            flist.Add(new Fdef("securityGroups", PrimitiveType.Composite, 13552948U, true, false));
+            flist.Add(new Fdef("instanceOcid", PrimitiveType.DmFString, 371748, false, false));
+            flist.Add(new Fdef("availabilityDomain", PrimitiveType.DmFString, 1844735, false, false));
+            flist.Add(new Fdef("instanceName", PrimitiveType.DmFString, 340160, false, false));
+            flist.Add(new Fdef("instanceShape", PrimitiveType.DmFString, 15360012, false, false));
+            flist.Add(new Fdef("stagingBucket", PrimitiveType.DmFString, 4388357, false, false));
+            flist.Add(new Fdef("compartmentId", PrimitiveType.DmFString, 8254733, false, false));
+            flist.Add(new Fdef("restoreSourceVMTags", PrimitiveType.DmFBool, 4778233, false, false));
+            flist.Add(new Fdef("createPublicIP", PrimitiveType.DmFBool, 1576556, false, false));
+            flist.Add(new Fdef("region", PrimitiveType.DmFString, 4728564, false, false));
+            flist.Add(new Fdef("disks", PrimitiveType.Composite, 11708022, true, false));
+            flist.Add(new Fdef("instanceTags", PrimitiveType.Composite, 518734, true, false));
+            flist.Add(new Fdef("nics", PrimitiveType.Composite, 3381099, true, false));
+            flist.Add(new Fdef("securityGroups", PrimitiveType.Composite, 13552948, true, false));
             return flist;
         }
         

@@ -241,28 +241,28 @@ namespace PrireVio
                     /* process field privateIpAddress */
                     if (fieldId == 10803850)
                     {
-                        return new Fdef("privateIpAddress", PrimitiveType.STRING, 10803850u, false, false);
+                        return new Fdef("privateIpAddress", PrimitiveType.STRING, 10803850, false, false);
                     }
                     return null;
                 case 2:
                     /* process field subnetId */
                     if (fieldId == 14215512)
                     {
-                        return new Fdef("subnetId", PrimitiveType.STRING, 14215512u, false, false);
+                        return new Fdef("subnetId", PrimitiveType.STRING, 14215512, false, false);
                     }
                     return null;
                 case 4:
                     /* process field vcnId */
                     if (fieldId == 11369564)
                     {
-                        return new Fdef("vcnId", PrimitiveType.STRING, 11369564u, false, false);
+                        return new Fdef("vcnId", PrimitiveType.STRING, 11369564, false, false);
                     }
                     return null;
                 case 7:
                     /* process field networkName */
                     if (fieldId == 5341657)
                     {
-                        return new Fdef("networkName", PrimitiveType.STRING, 5341657u, false, false);
+                        return new Fdef("networkName", PrimitiveType.STRING, 5341657, false, false);
                     }
                     return null;
             }   // HSP END
@@ -276,10 +276,10 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("subnetId", PrimitiveType.STRING, 14215512u, false, false));
-            fdefs.Add(new Fdef("vcnId", PrimitiveType.STRING, 11369564u, false, false));
-            fdefs.Add(new Fdef("networkName", PrimitiveType.STRING, 5341657u, false, false));
-            fdefs.Add(new Fdef("privateIpAddress", PrimitiveType.STRING, 10803850u, false, false));
+            fdefs.Add(new Fdef("subnetId", PrimitiveType.STRING, 14215512, false, false));
+            fdefs.Add(new Fdef("vcnId", PrimitiveType.STRING, 11369564, false, false));
+            fdefs.Add(new Fdef("networkName", PrimitiveType.STRING, 5341657, false, false));
+            fdefs.Add(new Fdef("privateIpAddress", PrimitiveType.STRING, 10803850, false, false));
             return fdefs;
         }
         /// <summary>

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_OCIReplicationGroup", Namespace = "", IsNullable = false)]
-    public class OCIReplicationGroup : XmlManagedMsg.CSMessageBase {
+    public class OCIReplicationGroup : CSMessageBase {
         
         private ReplicationGroupSummary summaryField;
         

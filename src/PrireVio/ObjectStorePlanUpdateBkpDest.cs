@@ -450,7 +450,7 @@ namespace PrireVio
                     if (fieldId == 11309141) {//  storageType
                         // storageType is an enum but is described to the messaging layer as
                         // STRING. It is the only field here whose last flag is true.
-                        return new Fdef("storageType", PrimitiveType.STRING, 11309141, false,true);
+                        return new Fdef("storageType", PrimitiveType.Enum, 11309141, false,true);
                     }
                     else if (fieldId == 1452591) {//  enableDataAging
                         return new Fdef("enableDataAging", PrimitiveType.BOOLEAN, 1452591, false,false);
@@ -495,7 +495,7 @@ namespace PrireVio
             mList.Add(new Fdef("planBackupDestinationName", PrimitiveType.WIDESTRING, 10406382, false,false));
             mList.Add(new Fdef("planBackupDestinationId", PrimitiveType.INTEGER, 11393342, false,false));
             mList.Add(new Fdef("retentionPeriodDays", PrimitiveType.INTEGER, 7733110, false,false));
-            mList.Add(new Fdef("storageType", PrimitiveType.STRING, 11309141, false,true));
+            mList.Add(new Fdef("storageType", PrimitiveType.Enum, 11309141, false,true));
             mList.Add(new Fdef("enableDataAging", PrimitiveType.BOOLEAN, 1452591, false,false));
             mList.Add(new Fdef("useExtendedRetentionRules", PrimitiveType.BOOLEAN, 9756793, false,false));
             mList.Add(new Fdef("extendedRetentionRules", PrimitiveType.CLASS, 16014866, false,false));

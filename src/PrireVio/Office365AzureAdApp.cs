@@ -136,7 +136,7 @@ namespace PrireVio
                 {
                   if (fieldId == 16177946)
                   {
-                      return new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, (uint)(16177946), false, false);                                
+                      return new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, (16177946), false, false);                                
                   }                  
                 }
                 break;
@@ -148,7 +148,7 @@ namespace PrireVio
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>(); 
 
-            fdefList.Add( new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, (uint)(16177946), false, false));
+            fdefList.Add( new XmlManagedMsg.Fdef("credentialEntity", (XmlManagedMsg.PrimitiveType)13, (16177946), false, false));
             return fdefList;
         }
 

@@ -2,7 +2,6 @@ namespace PrireVio {
     using System;
     using System.Collections.Generic;
     using System.Xml;
-    using XmlManagedMsg.Json;
     
     
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365ClientData", Namespace="", IsNullable=false)]
@@ -444,7 +443,7 @@ namespace PrireVio {
 					
 				case 0:
 					if (fieldId == 2675980) {
-						return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Int, 2675980, false, false);
+						return new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Msg, 2675980, false, false);
 						
 					}
 					else if (fieldId == 2065400) {
@@ -460,7 +459,7 @@ namespace PrireVio {
 					break;
 				case 5:
 					if (fieldId == 3355) {
-						return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Double, 3355, false, false);
+						return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
 						
 					}
 					break;
@@ -474,7 +473,7 @@ namespace PrireVio {
 						
 					}
 					else if (fieldId == 10959997) {
-						return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Int, 10959997, false, false);
+						return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Msg, 10959997, false, false);
 						
 					}
 					break;
@@ -500,9 +499,9 @@ namespace PrireVio {
 			v0.Add(new XmlManagedMsg.Fdef("itemsBackedUp", XmlManagedMsg.PrimitiveType.Long, 13054177, false, false));
 			v0.Add(new XmlManagedMsg.Fdef("backupHealthPercentage", XmlManagedMsg.PrimitiveType.Float, 2065400, false, false));
 			v0.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-			v0.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Double, 3355, false, false));
-			v0.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Int, 2675980, false, false));
-			v0.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Int, 10959997, false, false));
+			v0.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+			v0.Add(new XmlManagedMsg.Fdef("serverPlan", XmlManagedMsg.PrimitiveType.Msg, 2675980, false, false));
+			v0.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Msg, 10959997, false, false));
 			return v0;
 		}
 

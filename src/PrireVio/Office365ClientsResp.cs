@@ -2,7 +2,6 @@ namespace PrireVio {
     using System;
     using System.Collections.Generic;
     using System.Xml;
-    using XmlManagedMsg.Json;
     
     
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365ClientsResp", Namespace="", IsNullable=false)]
@@ -177,7 +176,7 @@ namespace PrireVio {
 						// The fourth argument is true only for clients, which marks the field as a
 						// list; its element type comes from ListAttribute rather than from
 						// PrimitiveType.
-						return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Int, 4949512, true, false);
+						return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Msg, 4949512, true, false);
 						
 					}
 					break;
@@ -189,7 +188,7 @@ namespace PrireVio {
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> v0 = new List<XmlManagedMsg.Fdef>();
 			v0.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Long, 10249822, false, false));
-			v0.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Int, 4949512, true, false));
+			v0.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Msg, 4949512, true, false));
 			return v0;
 		}
 

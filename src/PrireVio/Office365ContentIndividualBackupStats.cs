@@ -16,7 +16,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365ContentIndividualBackupStats", Namespace="", IsNullable=false)]
     [Serializable()]
     [DataContract()]
-    public class Office365ContentIndividualBackupStats : XmlManagedMsg.CSMessageBase {
+    public class Office365ContentIndividualBackupStats : CSMessageBase {
         
         /// <summary>
         /// Each value field below has a public ...FieldSpecified flag that its setter turns on. A
@@ -521,10 +521,10 @@ namespace PrireVio {
                     return new Fdef("lastAttemptJobId", PrimitiveType.INT, 8606881, false, false);
                 }
                 else if ((fieldId == 13630331)) {
-                    return new Fdef("activeItemsBackedUp", PrimitiveType.UINT, 13630331, false, false);
+                    return new Fdef("activeItemsBackedUp", PrimitiveType.Long, 13630331, false, false);
                 }
                 else if ((fieldId == 16603061)) {
-                    return new Fdef("lastBackupAttempt", PrimitiveType.UINT, 16603061, false, false);
+                    return new Fdef("lastBackupAttempt", PrimitiveType.Long, 16603061, false, false);
                 }
                 else {
                     return null;
@@ -532,7 +532,7 @@ namespace PrireVio {
                 break;
             case 4:
                 if ((fieldId == 7407534)) {
-                    return new Fdef("inactiveBackupSize", PrimitiveType.UINT, 7407534, false, false);
+                    return new Fdef("inactiveBackupSize", PrimitiveType.Long, 7407534, false, false);
                 }
                 else {
                     return null;
@@ -540,7 +540,7 @@ namespace PrireVio {
                 break;
             case 6:
                 if ((fieldId == 16259606)) {
-                    return new Fdef("InactiveItemsBackedUp", PrimitiveType.UINT, 16259606, false, false);
+                    return new Fdef("InactiveItemsBackedUp", PrimitiveType.Long, 16259606, false, false);
                 }
                 else {
                     return null;
@@ -548,7 +548,7 @@ namespace PrireVio {
                 break;
             case 7:
                 if ((fieldId == 10347657)) {
-                    return new Fdef("activeBackupSize", PrimitiveType.UINT, 10347657, false, false);
+                    return new Fdef("activeBackupSize", PrimitiveType.Long, 10347657, false, false);
                 }
                 else {
                     return null;
@@ -556,13 +556,13 @@ namespace PrireVio {
                 break;
             case 8:
                 if ((fieldId == 8989688)) {
-                    return new Fdef("lastBackup", PrimitiveType.UINT, 8989688, false, false);
+                    return new Fdef("lastBackup", PrimitiveType.Long, 8989688, false, false);
                 }
                 else if ((fieldId == 16322058)) {
                     return new Fdef("lastBackupStatus", PrimitiveType.STRING, 16322058, false, false);
                 }
                 else if ((fieldId == 14637388)) {
-                    return new Fdef("failedItemsCount", PrimitiveType.UINT, 14637388, false, false);
+                    return new Fdef("failedItemsCount", PrimitiveType.Long, 14637388, false, false);
                 }
                 else {
                     return null;
@@ -570,10 +570,10 @@ namespace PrireVio {
                 break;
             case 9:
                 if ((fieldId == 15043399)) {
-                    return new Fdef("totalBackupSize", PrimitiveType.UINT, 15043399, false, false);
+                    return new Fdef("totalBackupSize", PrimitiveType.Long, 15043399, false, false);
                 }
                 else if ((fieldId == 12103709)) {
-                    return new Fdef("TotalItemsBackedUp", PrimitiveType.UINT, 12103709, false, false);
+                    return new Fdef("TotalItemsBackedUp", PrimitiveType.Long, 12103709, false, false);
                 }
                 else {
                     return null;
@@ -591,27 +591,27 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("lastBackup", PrimitiveType.UINT, 8989688, false, false));
+            list.Add(new Fdef("lastBackup", PrimitiveType.Long, 8989688, false, false));
 
-            list.Add(new Fdef("totalBackupSize", PrimitiveType.UINT, 15043399, false, false));
+            list.Add(new Fdef("totalBackupSize", PrimitiveType.Long, 15043399, false, false));
 
             list.Add(new Fdef("lastAttemptJobId", PrimitiveType.INT, 8606881, false, false));
 
             list.Add(new Fdef("lastBackupStatus", PrimitiveType.STRING, 16322058, false, false));
 
-            list.Add(new Fdef("failedItemsCount", PrimitiveType.UINT, 14637388, false, false));
+            list.Add(new Fdef("failedItemsCount", PrimitiveType.Long, 14637388, false, false));
 
-            list.Add(new Fdef("activeBackupSize", PrimitiveType.UINT, 10347657, false, false));
+            list.Add(new Fdef("activeBackupSize", PrimitiveType.Long, 10347657, false, false));
 
-            list.Add(new Fdef("activeItemsBackedUp", PrimitiveType.UINT, 13630331, false, false));
+            list.Add(new Fdef("activeItemsBackedUp", PrimitiveType.Long, 13630331, false, false));
 
-            list.Add(new Fdef("TotalItemsBackedUp", PrimitiveType.UINT, 12103709, false, false));
+            list.Add(new Fdef("TotalItemsBackedUp", PrimitiveType.Long, 12103709, false, false));
 
-            list.Add(new Fdef("lastBackupAttempt", PrimitiveType.UINT, 16603061, false, false));
+            list.Add(new Fdef("lastBackupAttempt", PrimitiveType.Long, 16603061, false, false));
 
-            list.Add(new Fdef("InactiveItemsBackedUp", PrimitiveType.UINT, 16259606, false, false));
+            list.Add(new Fdef("InactiveItemsBackedUp", PrimitiveType.Long, 16259606, false, false));
 
-            list.Add(new Fdef("inactiveBackupSize", PrimitiveType.UINT, 7407534, false, false));
+            list.Add(new Fdef("inactiveBackupSize", PrimitiveType.Long, 7407534, false, false));
 
             return list;
         }

@@ -15,7 +15,7 @@ namespace PrireVio
   [DataContract]
   [XmlRoot("TorlaTia_Office365ExchangeCustomCategoryCondition", Namespace="", IsNullable=false)]
   [Serializable()]
-  public class Office365ExchangeCustomCategoryCondition : XmlManagedMsg.CSMessageBase
+  public class Office365ExchangeCustomCategoryCondition : CSMessageBase
   {
   
     /// <summary>
@@ -194,19 +194,19 @@ namespace PrireVio
         case 5:
         if(fieldId==8300455)
         {
-          return new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455U, false, false);
+          return new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455, false, false);
         }
         break;
         case 6:
         if(fieldId==10577856)
         {
-          return new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856U, false, false);
+          return new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856, false, false);
         }
         break;
         case 9:
         if(fieldId==13043669)
         {
-          return new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669U, false, false);
+          return new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669, false, false);
         }
         break;
       }
@@ -219,9 +219,9 @@ namespace PrireVio
     public override List<Fdef> getAllFields()
     {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856U, false, false));
-      fields.Add(new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669U, false, false));
-      fields.Add(new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455U, false, false));
+      fields.Add(new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856, false, false));
+      fields.Add(new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669, false, false));
+      fields.Add(new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455, false, false));
       return fields;
     }
     /// <summary>

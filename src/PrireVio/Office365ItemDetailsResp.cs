@@ -132,9 +132,9 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 3433509:
-                    return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509u, false, false);
+                    return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false);
                 case 10783119:
-                    return new XmlManagedMsg.Fdef("folderSize", XmlManagedMsg.PrimitiveType.Long, 10783119u, false, false);
+                    return new XmlManagedMsg.Fdef("folderSize", XmlManagedMsg.PrimitiveType.Long, 10783119, false, false);
                 default:
                     return null;
             }
@@ -142,8 +142,8 @@ namespace PrireVio
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("folderSize", XmlManagedMsg.PrimitiveType.Long, 10783119u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("folderSize", XmlManagedMsg.PrimitiveType.Long, 10783119, false, false));
             return fields;
         }
         

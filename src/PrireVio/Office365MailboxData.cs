@@ -13,7 +13,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Office365MailboxData", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable()]
-    public class Office365MailboxData : XmlManagedMsg.CSMessageBase
+    public class Office365MailboxData : CSMessageBase
     {
         private long totalBackupSizeField;
 
@@ -834,9 +834,9 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 3575610:
-                            return new Fdef("type", PrimitiveType.String, (uint)fieldId, false, false);
+                            return new Fdef("type", PrimitiveType.String, fieldId, false, false);
                         case 2810040:
-                            return new Fdef("emailAddress", PrimitiveType.String, (uint)fieldId, false, false);
+                            return new Fdef("emailAddress", PrimitiveType.String, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -845,15 +845,15 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 8606881:
-                            return new Fdef("lastAttemptJobId", PrimitiveType.Int32, (uint)fieldId, false, false);
+                            return new Fdef("lastAttemptJobId", PrimitiveType.Int32, fieldId, false, false);
                         case 3691071:
                             // office365Plan is the single ContractObject field. All others are
                             // String, Int32 or Int64.
-                            return new Fdef("office365Plan", PrimitiveType.ContractObject, (uint)fieldId, false, false);
+                            return new Fdef("office365Plan", PrimitiveType.ContractObject, fieldId, false, false);
                         case 16603061:
-                            return new Fdef("lastBackupAttempt", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("lastBackupAttempt", PrimitiveType.Int64, fieldId, false, false);
                         case 13630331:
-                            return new Fdef("activeItemsBackedUp", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("activeItemsBackedUp", PrimitiveType.Int64, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -862,9 +862,9 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 7407534:
-                            return new Fdef("inactiveBackupSize", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("inactiveBackupSize", PrimitiveType.Int64, fieldId, false, false);
                         case 13488114:
-                            return new Fdef("status", PrimitiveType.String, (uint)fieldId, false, false);
+                            return new Fdef("status", PrimitiveType.String, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -873,7 +873,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 16259606:
-                            return new Fdef("InactiveItemsBackedUp", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("InactiveItemsBackedUp", PrimitiveType.Int64, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -882,11 +882,11 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 2199177:
-                            return new Fdef("GUID", PrimitiveType.String, (uint)fieldId, false, false);
+                            return new Fdef("GUID", PrimitiveType.String, fieldId, false, false);
                         case 10347657:
-                            return new Fdef("activeBackupSize", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("activeBackupSize", PrimitiveType.Int64, fieldId, false, false);
                         case 3373707:
-                            return new Fdef("name", PrimitiveType.String, (uint)fieldId, false, false);
+                            return new Fdef("name", PrimitiveType.String, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -895,11 +895,11 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 8989688:
-                            return new Fdef("lastBackup", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("lastBackup", PrimitiveType.Int64, fieldId, false, false);
                         case 16322058:
-                            return new Fdef("lastBackupStatus", PrimitiveType.String, (uint)fieldId, false, false);
+                            return new Fdef("lastBackupStatus", PrimitiveType.String, fieldId, false, false);
                         case 14637388:
-                            return new Fdef("failedItemsCount", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("failedItemsCount", PrimitiveType.Int64, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -908,9 +908,9 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 15043399:
-                            return new Fdef("totalBackupSize", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("totalBackupSize", PrimitiveType.Int64, fieldId, false, false);
                         case 12103709:
-                            return new Fdef("TotalItemsBackedUp", PrimitiveType.Int64, (uint)fieldId, false, false);
+                            return new Fdef("TotalItemsBackedUp", PrimitiveType.Int64, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -928,23 +928,23 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> f = new List<Fdef>();
-            f.Add(new Fdef("totalBackupSize", PrimitiveType.Int64, (uint)15043399, false, false));
-            f.Add(new Fdef("lastAttemptJobId", PrimitiveType.Int32, (uint)8606881, false, false));
-            f.Add(new Fdef("TotalItemsBackedUp", PrimitiveType.Int64, (uint)12103709, false, false));
-            f.Add(new Fdef("lastBackupAttempt", PrimitiveType.Int64, (uint)16603061, false, false));
-            f.Add(new Fdef("GUID", PrimitiveType.String, (uint)2199177, false, false));
-            f.Add(new Fdef("type", PrimitiveType.String, (uint)3575610, false, false));
-            f.Add(new Fdef("InactiveItemsBackedUp", PrimitiveType.Int64, (uint)16259606, false, false));
-            f.Add(new Fdef("lastBackup", PrimitiveType.Int64, (uint)8989688, false, false));
-            f.Add(new Fdef("emailAddress", PrimitiveType.String, (uint)2810040, false, false));
-            f.Add(new Fdef("lastBackupStatus", PrimitiveType.String, (uint)16322058, false, false));
-            f.Add(new Fdef("failedItemsCount", PrimitiveType.Int64, (uint)14637388, false, false));
-            f.Add(new Fdef("activeBackupSize", PrimitiveType.Int64, (uint)10347657, false, false));
-            f.Add(new Fdef("activeItemsBackedUp", PrimitiveType.Int64, (uint)13630331, false, false));
-            f.Add(new Fdef("name", PrimitiveType.String, (uint)3373707, false, false));
-            f.Add(new Fdef("inactiveBackupSize", PrimitiveType.Int64, (uint)7407534, false, false));
-            f.Add(new Fdef("status", PrimitiveType.String, (uint)13488114, false, false));
-            f.Add(new Fdef("office365Plan", PrimitiveType.ContractObject, (uint)3691071, false, false));
+            f.Add(new Fdef("totalBackupSize", PrimitiveType.Int64, 15043399, false, false));
+            f.Add(new Fdef("lastAttemptJobId", PrimitiveType.Int32, 8606881, false, false));
+            f.Add(new Fdef("TotalItemsBackedUp", PrimitiveType.Int64, 12103709, false, false));
+            f.Add(new Fdef("lastBackupAttempt", PrimitiveType.Int64, 16603061, false, false));
+            f.Add(new Fdef("GUID", PrimitiveType.String, 2199177, false, false));
+            f.Add(new Fdef("type", PrimitiveType.String, 3575610, false, false));
+            f.Add(new Fdef("InactiveItemsBackedUp", PrimitiveType.Int64, 16259606, false, false));
+            f.Add(new Fdef("lastBackup", PrimitiveType.Int64, 8989688, false, false));
+            f.Add(new Fdef("emailAddress", PrimitiveType.String, 2810040, false, false));
+            f.Add(new Fdef("lastBackupStatus", PrimitiveType.String, 16322058, false, false));
+            f.Add(new Fdef("failedItemsCount", PrimitiveType.Int64, 14637388, false, false));
+            f.Add(new Fdef("activeBackupSize", PrimitiveType.Int64, 10347657, false, false));
+            f.Add(new Fdef("activeItemsBackedUp", PrimitiveType.Int64, 13630331, false, false));
+            f.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            f.Add(new Fdef("inactiveBackupSize", PrimitiveType.Int64, 7407534, false, false));
+            f.Add(new Fdef("status", PrimitiveType.String, 13488114, false, false));
+            f.Add(new Fdef("office365Plan", PrimitiveType.ContractObject, 3691071, false, false));
             return f;
         }
 

@@ -17,7 +17,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Office365MailboxesReq", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class Office365MailboxesReq
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         private PrireVio.IdName office365PlanField;
 
@@ -177,13 +177,13 @@ namespace PrireVio
                 case 1:
                     // office365Plan is an object but not repeated, which is why getElementInstance
                     // does not create it.
-                    if (fieldId == 3691071) return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.tObject, 3691071u, false /*repeated*/, false /*obj*/);
+                    if (fieldId == 3691071) return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.tObject, 3691071, false /*repeated*/, false /*obj*/);
                     goto default;
 
                 case 4:
                     // mailboxes is the only repeated field; its element type is
                     // Office365MailboxesReqEntity.
-                    if (fieldId == 13121634) return new XmlManagedMsg.Fdef("mailboxes", XmlManagedMsg.PrimitiveType.tObject, 13121634u, true, false);
+                    if (fieldId == 13121634) return new XmlManagedMsg.Fdef("mailboxes", XmlManagedMsg.PrimitiveType.tObject, 13121634, true, false);
                     goto default;
 
                 default:
@@ -195,8 +195,8 @@ namespace PrireVio
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            list.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.tObject, 3691071u, false /*repeated*/, false /*obj*/));
-            list.Add(new XmlManagedMsg.Fdef("mailboxes", XmlManagedMsg.PrimitiveType.tObject, 13121634u, true, false));
+            list.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.tObject, 3691071, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("mailboxes", XmlManagedMsg.PrimitiveType.tObject, 13121634, true, false));
             return list;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -17,7 +17,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Office365MailboxesReqEntity", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class Office365MailboxesReqEntity
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         private string emailAddressField;
 
@@ -181,12 +181,12 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 2810040) return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.tString, 2810040u, false /*repeated*/, false /*obj*/);
+                    if (fieldId == 2810040) return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.tString, 2810040, false /*repeated*/, false /*obj*/);
                     goto default;
 
                 case 7:
-                    if (fieldId == 2199177) return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177u, false /*repeated*/, false /*obj*/);
-                    else if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707u, false /*repeated*/, false /*obj*/);
+                    if (fieldId == 2199177) return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177, false /*repeated*/, false /*obj*/);
+                    else if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707, false /*repeated*/, false /*obj*/);
                     goto default;
 
                 default:
@@ -198,11 +198,11 @@ namespace PrireVio
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            list.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.tString, 2810040u, false /*repeated*/, false /*obj*/));
-            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177u, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.tString, 2810040, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177, false /*repeated*/, false /*obj*/));
             // The order here follows declaration order; callers that iterate fields receive
             // emailAddress, GUID, name.
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707u, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707, false /*repeated*/, false /*obj*/));
             return list;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -324,33 +324,33 @@ namespace PrireVio {
                 
                 case 0:
                     if (fieldId ==  2810040) {
-                        return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.String, 2810040u, false, false );
+                        return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.String, 2810040, false, false );
                     }
                     
                     if (fieldId ==  3575610) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false );
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false );
                     }
                     return null;
                 case 1:
                     if (fieldId ==  3691071) {
-                        return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Object, 3691071u, false, false );
+                        return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Object, 3691071, false, false );
                     }
                     return null;
                 
                 case 4:
                     if (fieldId ==  13488114) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114u, false, false );
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false );
                     }
                     return null;
                 
                 case 7:
                     if (fieldId <= 3373707) {
                         if (fieldId ==  2199177) {
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177u, false, false );
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false );
                         }
                         
                         if (fieldId ==  3373707) {
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false );
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false );
                         }
                         return null;
                     }
@@ -364,12 +364,12 @@ namespace PrireVio {
          /// </summary>
          public override List< XmlManagedMsg.Fdef> getAllFields() {
             List< XmlManagedMsg.Fdef> val = new List< XmlManagedMsg.Fdef>();
-            val.Add(new Fdef( "emailAddress" , PrimitiveType.String,  2810040u , false, false));
-            val.Add(new Fdef( "GUID" , PrimitiveType.String,  2199177u , false, false));
-            val.Add(new Fdef( "name" , PrimitiveType.String,  3373707u , false, false));
-            val.Add(new Fdef( "type" , PrimitiveType.String,  3575610u , false, false));
-            val.Add(new Fdef( "status" , PrimitiveType.String,  13488114u , false, false));
-            val.Add(new Fdef( "office365Plan" , PrimitiveType.Object,  3691071u , false, false));
+            val.Add(new Fdef( "emailAddress" , PrimitiveType.String,  2810040 , false, false));
+            val.Add(new Fdef( "GUID" , PrimitiveType.String,  2199177 , false, false));
+            val.Add(new Fdef( "name" , PrimitiveType.String,  3373707 , false, false));
+            val.Add(new Fdef( "type" , PrimitiveType.String,  3575610 , false, false));
+            val.Add(new Fdef( "status" , PrimitiveType.String,  13488114 , false, false));
+            val.Add(new Fdef( "office365Plan" , PrimitiveType.Object,  3691071 , false, false));
             return val;
         }
         /// <summary>

@@ -12,7 +12,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Office365OnedriveUserData", Namespace = "", IsNullable = false)]
     [System.Serializable()]
     [DataContract]
-    public class Office365OnedriveUserData : XmlManagedMsg.CSMessageBase
+    public class Office365OnedriveUserData : CSMessageBase
     {
         
         /// <summary>

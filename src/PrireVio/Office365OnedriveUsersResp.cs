@@ -17,7 +17,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Office365OnedriveUsersResp", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class Office365OnedriveUsersResp
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         private long totalRecordsField;
 
@@ -170,13 +170,13 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 2:
-                    if (fieldId == 10249822) return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.tLong, 10249822u, false /*repeated*/, false /*obj*/);
+                    if (fieldId == 10249822) return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.tLong, 10249822, false /*repeated*/, false /*obj*/);
                     goto default;
 
                 case 6:
                     // users is marked repeated, which lines up with the ListAttribute and with
                     // getElementInstance supplying its elements.
-                    if (fieldId == 10915336) return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.tObject, 10915336u, true, false);
+                    if (fieldId == 10915336) return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.tObject, 10915336, true, false);
                     goto default;
 
                 default:
@@ -188,10 +188,10 @@ namespace PrireVio
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            list.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.tLong, 10249822u, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.tLong, 10249822, false /*repeated*/, false /*obj*/));
             // This list must stay in step with getFieldDef and getNameToFieldId; a field added in
             // one place and not the others cannot be resolved by id.
-            list.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.tObject, 10915336u, true, false));
+            list.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.tObject, 10915336, true, false));
             return list;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -17,7 +17,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365SharepointContentResp", Namespace="", IsNullable=false)]
     [Serializable()]
     [DataContract()]
-    public class Office365SharepointContentResp : XmlManagedMsg.CSMessageBase {
+    public class Office365SharepointContentResp : CSMessageBase {
         
         /// <summary>
         /// Stays null until the content setter runs; nothing in this class creates the list.

@@ -762,10 +762,10 @@ namespace PrireVio {
                     if ((fieldId == 16603061)) {
                         // lastBackupAttempt is a long but is described as UInt64. A negative value
                         // set locally would not match that description.
-                        return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.UInt64, 16603061, false, false);
+                        return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.Long, 16603061, false, false);
                     }
                     if ((fieldId == 13630331)) {
-                        return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.UInt64, 13630331, false, false);
+                        return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.Long, 13630331, false, false);
                     }
                     return null;
                 case 3:
@@ -775,7 +775,7 @@ namespace PrireVio {
                     return null;
                 case 4:
                     if ((fieldId == 7407534)) {
-                        return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.UInt64, 7407534, false, false);
+                        return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.Long, 7407534, false, false);
                     }
                     if ((fieldId == 13488114)) {
                         return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false);
@@ -783,7 +783,7 @@ namespace PrireVio {
                     return null;
                 case 6:
                     if ((fieldId == 16259606)) {
-                        return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.UInt64, 16259606, false, false);
+                        return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.Long, 16259606, false, false);
                     }
                     return null;
                 case 7:
@@ -791,7 +791,7 @@ namespace PrireVio {
                         return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);
                     }
                     if ((fieldId == 10347657)) {
-                        return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.UInt64, 10347657, false, false);
+                        return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.Long, 10347657, false, false);
                     }
                     if ((fieldId == 3373707)) {
                         return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
@@ -799,21 +799,21 @@ namespace PrireVio {
                     return null;
                 case 8:
                     if ((fieldId == 8989688)) {
-                        return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.UInt64, 8989688, false, false);
+                        return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Long, 8989688, false, false);
                     }
                     if ((fieldId == 16322058)) {
                         return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.String, 16322058, false, false);
                     }
                     if ((fieldId == 14637388)) {
-                        return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.UInt64, 14637388, false, false);
+                        return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.Long, 14637388, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 15043399)) {
-                        return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.UInt64, 15043399, false, false);
+                        return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Long, 15043399, false, false);
                     }
                     if ((fieldId == 12103709)) {
-                        return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.UInt64, 12103709, false, false);
+                        return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.Long, 12103709, false, false);
                     }
                     if ((fieldId == 116079)) {
                         return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.String, 116079, false, false);
@@ -831,23 +831,23 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.UInt64, 15043399, false, false));
+            result.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Long, 15043399, false, false));
             result.Add(new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.Int32, 8606881, false, false));
-            result.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.UInt64, 12103709, false, false));
+            result.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.Long, 12103709, false, false));
             result.Add(new XmlManagedMsg.Fdef("cvSharepointGUID", XmlManagedMsg.PrimitiveType.String, 674413, false, false));
             result.Add(new XmlManagedMsg.Fdef("ItemType", XmlManagedMsg.PrimitiveType.String, 663821, false, false));
-            result.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.UInt64, 16603061, false, false));
+            result.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.Long, 16603061, false, false));
             result.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
             result.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
-            result.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.UInt64, 16259606, false, false));
+            result.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.Long, 16259606, false, false));
             result.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.String, 116079, false, false));
-            result.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.UInt64, 8989688, false, false));
+            result.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Long, 8989688, false, false));
             result.Add(new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.String, 16322058, false, false));
-            result.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.UInt64, 14637388, false, false));
-            result.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.UInt64, 10347657, false, false));
-            result.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.UInt64, 13630331, false, false));
+            result.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.Long, 14637388, false, false));
+            result.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.Long, 10347657, false, false));
+            result.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.Long, 13630331, false, false));
             result.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-            result.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.UInt64, 7407534, false, false));
+            result.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.Long, 7407534, false, false));
             result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false));
             result.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Element, 3691071, false, false));
             return result;

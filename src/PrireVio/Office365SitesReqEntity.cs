@@ -16,7 +16,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Office365SitesReqEntity", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     public class Office365SitesReqEntity
-        : XmlManagedMsg.CSMessageBase
+        : CSMessageBase
     {
         private string GUIDField;
 
@@ -217,18 +217,18 @@ namespace PrireVio
                 case 7:
                     // The GUID and name branches must stay in the same order as in getFieldValue
                     // and setFieldValue.
-                    if (fieldId == 2199177) return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177u, false /*repeated*/, false /*obj*/);
-                    else if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707u, false /*repeated*/, false /*obj*/);
+                    if (fieldId == 2199177) return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177, false /*repeated*/, false /*obj*/);
+                    else if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707, false /*repeated*/, false /*obj*/);
                     goto default;
 
                 case 0:
                     // The id here must equal the one in getNameToFieldId and getAllFields, or
                     // lookups by name and by id disagree.
-                    if (fieldId == 3575610) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.tString, 3575610u, false /*repeated*/, false /*obj*/);
+                    if (fieldId == 3575610) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.tString, 3575610, false /*repeated*/, false /*obj*/);
                     goto default;
 
                 case 9:
-                    if (fieldId == 116079) return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.tString, 116079u, false /*repeated*/, false /*obj*/);
+                    if (fieldId == 116079) return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.tString, 116079, false /*repeated*/, false /*obj*/);
                     goto default;
 
                 default:
@@ -240,11 +240,11 @@ namespace PrireVio
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177u, false /*repeated*/, false /*obj*/));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707u, false /*repeated*/, false /*obj*/));
-            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.tString, 3575610u, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.tString, 2199177, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.tString, 3373707, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.tString, 3575610, false /*repeated*/, false /*obj*/));
             // Field order follows declaration order: GUID, name, type, url.
-            list.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.tString, 116079u, false /*repeated*/, false /*obj*/));
+            list.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.tString, 116079, false /*repeated*/, false /*obj*/));
             return list;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

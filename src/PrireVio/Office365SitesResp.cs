@@ -4,7 +4,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365SitesResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class Office365SitesResp : XmlManagedMsg.CSMessageBase {
+    public class Office365SitesResp : CSMessageBase {
         
         private long totalRecordsField;
 
@@ -149,7 +149,7 @@ namespace PrireVio {
                     if ( fieldId == 10249822 ) {
                         // totalRecords is a long but is described as eDouble here and in
                         // getAllFields, so both entries must stay in step.
-                        return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.eDouble, 10249822, false, false);
+                        return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Long, 10249822, false, false);
                     }
                     return null;
                 case 6:
@@ -168,7 +168,7 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(2);
             
             // The order and values must match getFieldDef for each id.
-            fList.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.eDouble, 10249822, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Long, 10249822, false, false));
             fList.Add(new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.eObject, 8784396, true, false));
 
             return fList;

@@ -17,7 +17,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Office365TeamsContentResp", Namespace="", IsNullable=false)]
     [Serializable()]
     [DataContract()]
-    public class Office365TeamsContentResp : XmlManagedMsg.CSMessageBase {
+    public class Office365TeamsContentResp : CSMessageBase {
         
         /// <summary>
         /// Stays null until the content setter runs; nothing in this class creates the list.

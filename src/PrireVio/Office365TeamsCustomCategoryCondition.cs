@@ -14,7 +14,7 @@ namespace PrireVio
   [DataContract]
   [XmlRoot("TorlaTia_Office365TeamsCustomCategoryCondition", Namespace="", IsNullable=false)]
   [Serializable()]
-  public class Office365TeamsCustomCategoryCondition : XmlManagedMsg.CSMessageBase
+  public class Office365TeamsCustomCategoryCondition : CSMessageBase
   {
   
     /// <summary>
@@ -225,25 +225,25 @@ namespace PrireVio
         case 0:
         if(fieldId==2155840)
         {
-          return new Fdef("openExtensionName", XmlManagedMsg.PrimitiveType.String, 2155840U, false, false);
+          return new Fdef("openExtensionName", XmlManagedMsg.PrimitiveType.String, 2155840, false, false);
         }
         break;
         case 5:
         if(fieldId==8300455)
         {
-          return new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455U, false, false);
+          return new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455, false, false);
         }
         break;
         case 6:
         if(fieldId==10577856)
         {
-          return new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856U, false, false);
+          return new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856, false, false);
         }
         break;
         case 9:
         if(fieldId==13043669)
         {
-          return new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669U, false, false);
+          return new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669, false, false);
         }
         break;
       }
@@ -255,10 +255,10 @@ namespace PrireVio
     public override List<Fdef> getAllFields()
     {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("openExtensionName", XmlManagedMsg.PrimitiveType.String, 2155840U, false, false));
-      fields.Add(new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856U, false, false));
-      fields.Add(new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669U, false, false));
-      fields.Add(new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455U, false, false));
+      fields.Add(new Fdef("openExtensionName", XmlManagedMsg.PrimitiveType.String, 2155840, false, false));
+      fields.Add(new Fdef("ruleOperator", XmlManagedMsg.PrimitiveType.String, 10577856, false, false));
+      fields.Add(new Fdef("ruleValue", XmlManagedMsg.PrimitiveType.String, 13043669, false, false));
+      fields.Add(new Fdef("ruleName", XmlManagedMsg.PrimitiveType.String, 8300455, false, false));
       return fields;
     }
     /// <summary>

@@ -15,7 +15,7 @@ namespace PrireVio
   [DataContract]
   [XmlRoot("TorlaTia_Office365TeamsCustomCategoryReq", Namespace="", IsNullable=false)]
   [Serializable()]
-  public class Office365TeamsCustomCategoryReq : XmlManagedMsg.CSMessageBase
+  public class Office365TeamsCustomCategoryReq : CSMessageBase
   {
   
     /// <summary>
@@ -202,19 +202,19 @@ namespace PrireVio
         {
           // The fourth argument, true, appears only for the conditions field, matching its List
           // attribute.
-          return new Fdef("conditions", XmlManagedMsg.PrimitiveType.Complex, 8664760U, true, false);
+          return new Fdef("conditions", XmlManagedMsg.PrimitiveType.Complex, 8664760, true, false);
         }
         break;
         case 1:
         if(fieldId==3691071)
         {
-          return new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Complex, 3691071U, false, false);
+          return new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Complex, 3691071, false, false);
         }
         break;
         case 7:
         if(fieldId==3373707)
         {
-          return new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false);
+          return new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
         }
         break;
       }
@@ -223,9 +223,9 @@ namespace PrireVio
     public override List<Fdef> getAllFields()
     {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false));
-      fields.Add(new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Complex, 3691071U, false, false));
-      fields.Add(new Fdef("conditions", XmlManagedMsg.PrimitiveType.Complex, 8664760U, true, false));
+      fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+      fields.Add(new Fdef("office365Plan", XmlManagedMsg.PrimitiveType.Complex, 3691071, false, false));
+      fields.Add(new Fdef("conditions", XmlManagedMsg.PrimitiveType.Complex, 8664760, true, false));
       return fields;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

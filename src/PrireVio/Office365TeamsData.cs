@@ -757,89 +757,89 @@ namespace PrireVio {
                 case 0:
                     if (3575610 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3575610U, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3575610, false, false);
                     }
                     if (2810040 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2810040U, false, false);
+                        return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2810040, false, false);
                     }
                     break;
                 case 1:
                     if (8606881 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.Int32PrimitiveType_, 8606881U, false, false);
+                        return new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.Int32PrimitiveType_, 8606881, false, false);
                     }
                     if (3691071 == fieldId)
                     {
                         // Only the plan is described as a class type; every other field is a
                         // string or an integer primitive.
-                        return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.ClassType_, 3691071U, false, false);
+                        return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.ClassType_, 3691071, false, false);
                     }
                     if (16603061 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16603061U, false, false);
+                        return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16603061, false, false);
                     }
                     if (13630331 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 13630331U, false, false);
+                        return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 13630331, false, false);
                     }
                     if (9162551 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 9162551U, false, false);
+                        return new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 9162551, false, false);
                     }
                     break;
                 case 4:
                     if (7407534 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 7407534U, false, false);
+                        return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 7407534, false, false);
                     }
                     if (13488114 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 13488114U, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 13488114, false, false);
                     }
                     break;
                 case 6:
                     if (16259606 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16259606U, false, false);
+                        return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16259606, false, false);
                     }
                     break;
                 case 7:
                     if (2199177 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2199177U, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2199177, false, false);
                     }
                     if (10347657 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 10347657U, false, false);
+                        return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 10347657, false, false);
                     }
                     if (3373707 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3373707U, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3373707, false, false);
                     }
                     break;
                 case 8:
                     if (8989688 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 8989688U, false, false);
+                        return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 8989688, false, false);
                     }
                     if (16322058 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 16322058U, false, false);
+                        return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 16322058, false, false);
                     }
                     if (14637388 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 14637388U, false, false);
+                        return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 14637388, false, false);
                     }
                     break;
                 case 9:
                     if (15043399 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 15043399U, false, false);
+                        return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 15043399, false, false);
                     }
                     if (12103709 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 12103709U, false, false);
+                        return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 12103709, false, false);
                     }
                     break;
             }
@@ -853,24 +853,24 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 15043399U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.Int32PrimitiveType_, 8606881U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 12103709U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16603061U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2199177U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3575610U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16259606U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 8989688U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2810040U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 16322058U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 14637388U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 10347657U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 13630331U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3373707U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 9162551U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 7407534U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 13488114U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.ClassType_, 3691071U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 15043399, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.Int32PrimitiveType_, 8606881, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 12103709, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16603061, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2199177, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3575610, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 16259606, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 8989688, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 2810040, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 16322058, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 14637388, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 10347657, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 13630331, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 3373707, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 9162551, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.Int64PrimitiveType_, 7407534, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringPrimitiveType_, 13488114, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.ClassType_, 3691071, false, false));
             return fieldList;
         }
         

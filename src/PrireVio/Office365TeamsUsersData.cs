@@ -726,68 +726,68 @@ namespace PrireVio {
                 case 0:
                     switch (fieldId) {
                         case 3575610: //Office365TeamsUsersData.type;
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PSTRING, (uint)3575610, false, false);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PSTRING, 3575610, false, false);
                         case 2810040: //Office365TeamsUsersData.emailAddress;
-                            return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.PSTRING, (uint)2810040, false, false);
+                            return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.PSTRING, 2810040, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
                         case 8606881: //Office365TeamsUsersData.lastAttemptJobId;
-                            return new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.PINT, (uint)8606881, false, false);
+                            return new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.PINT, 8606881, false, false);
                         case 3691071: //Office365TeamsUsersData.office365Plan;
                             // The only class-typed field. It is described as PCLASS and is paired
                             // with XMLELEMENT in getFieldAttribute, while every other field is an
                             // XML attribute.
-                            return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.PCLASS, (uint)3691071, false, false);
+                            return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.PCLASS, 3691071, false, false);
                         case 16603061: //Office365TeamsUsersData.lastBackupAttempt;
                             // The C# property is a signed long but is described as PUINT64. The
                             // same pairing applies to every long field in this class.
-                            return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.PUINT64, (uint)16603061, false, false);
+                            return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.PUINT64, 16603061, false, false);
                         case 13630331: //Office365TeamsUsersData.activeItemsBackedUp;
-                            return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, (uint)13630331, false, false);
+                            return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, 13630331, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 7407534: //Office365TeamsUsersData.inactiveBackupSize;
-                            return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, (uint)7407534, false, false);
+                            return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, 7407534, false, false);
                         case 13488114: //Office365TeamsUsersData.status;
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PSTRING, (uint)13488114, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PSTRING, 13488114, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 16259606: //Office365TeamsUsersData.InactiveItemsBackedUp;
-                            return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, (uint)16259606, false, false);
+                            return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, 16259606, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 2199177: //Office365TeamsUsersData.GUID;
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PSTRING, (uint)2199177, false, false);
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PSTRING, 2199177, false, false);
                         case 10347657: //Office365TeamsUsersData.activeBackupSize;
-                            return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, (uint)10347657, false, false);
+                            return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, 10347657, false, false);
                         case 3373707: //Office365TeamsUsersData.name;
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PSTRING, (uint)3373707, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PSTRING, 3373707, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 8989688: //Office365TeamsUsersData.lastBackup;
-                            return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.PUINT64, (uint)8989688, false, false);
+                            return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.PUINT64, 8989688, false, false);
                         case 16322058: //Office365TeamsUsersData.lastBackupStatus;
-                            return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.PSTRING, (uint)16322058, false, false);
+                            return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.PSTRING, 16322058, false, false);
                         case 14637388: //Office365TeamsUsersData.failedItemsCount;
-                            return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.PUINT64, (uint)14637388, false, false);
+                            return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.PUINT64, 14637388, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 15043399: //Office365TeamsUsersData.totalBackupSize;
-                            return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, (uint)15043399, false, false);
+                            return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, 15043399, false, false);
                         case 12103709: //Office365TeamsUsersData.TotalItemsBackedUp;
-                            return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, (uint)12103709, false, false);
+                            return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, 12103709, false, false);
                     }
                     break;
              }
@@ -803,25 +803,25 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> x = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            x.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, (uint)15043399, false, false));
-            x.Add(new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.PINT, (uint)8606881, false, false));
-            x.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, (uint)12103709, false, false));
-            x.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.PUINT64, (uint)16603061, false, false));
-            x.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PSTRING, (uint)2199177, false, false));
-            x.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PSTRING, (uint)3575610, false, false));
-            x.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, (uint)16259606, false, false));
-            x.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.PUINT64, (uint)8989688, false, false));
-            x.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.PSTRING, (uint)2810040, false, false));
-            x.Add(new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.PSTRING, (uint)16322058, false, false));
-            x.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.PUINT64, (uint)14637388, false, false));
-            x.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, (uint)10347657, false, false));
-            x.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, (uint)13630331, false, false));
-            x.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PSTRING, (uint)3373707, false, false));
-            x.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, (uint)7407534, false, false));
-            x.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PSTRING, (uint)13488114, false, false));
+            x.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, 15043399, false, false));
+            x.Add(new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.PINT, 8606881, false, false));
+            x.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, 12103709, false, false));
+            x.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.PUINT64, 16603061, false, false));
+            x.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.PSTRING, 2199177, false, false));
+            x.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PSTRING, 3575610, false, false));
+            x.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, 16259606, false, false));
+            x.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.PUINT64, 8989688, false, false));
+            x.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.PSTRING, 2810040, false, false));
+            x.Add(new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.PSTRING, 16322058, false, false));
+            x.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.PUINT64, 14637388, false, false));
+            x.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, 10347657, false, false));
+            x.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.PUINT64, 13630331, false, false));
+            x.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PSTRING, 3373707, false, false));
+            x.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.PUINT64, 7407534, false, false));
+            x.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PSTRING, 13488114, false, false));
             // Added after the scalar fields. This keeps every XML-attribute field ahead of the
             // single element field.
-            x.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.PCLASS, (uint)3691071, false, false));
+            x.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.PCLASS, 3691071, false, false));
             return x;
         }
 

@@ -160,9 +160,9 @@ namespace PrireVio
 				case 2:
 					//PrireVio
 					if (fieldId == 10249822)
-						return new Fdef("totalRecords", PrimitiveType.LONG, (uint)10249822, false, false);
+						return new Fdef("totalRecords", PrimitiveType.LONG, 10249822, false, false);
 					else if (fieldId == 9570742)
-						return new Fdef("teams", PrimitiveType.OBJECT, (uint)9570742, true, false);
+						return new Fdef("teams", PrimitiveType.OBJECT, 9570742, true, false);
 					break;
 				default:
 					break;
@@ -175,8 +175,8 @@ namespace PrireVio
 			List<Fdef> flist =  new List<Fdef>();
 			// Keep these definitions in step with getFieldDef and getNameToFieldId; the ids must
 			// match in all of them.
-			flist.Add(new Fdef("totalRecords", PrimitiveType.LONG, (uint)10249822, false, false));
-			flist.Add(new Fdef("teams", PrimitiveType.OBJECT, (uint)9570742, true, false));
+			flist.Add(new Fdef("totalRecords", PrimitiveType.LONG, 10249822, false, false));
+			flist.Add(new Fdef("teams", PrimitiveType.OBJECT, 9570742, true, false));
 			return flist;
 		}
 		

@@ -291,25 +291,25 @@ namespace PrireVio {
             {
                 case 5: {
                     if(fieldId == 13230555){
-                        return new XmlManagedMsg.Fdef("companies",(XmlManagedMsg.PrimitiveType)13, (uint) 13230555, true, false);
+                        return new XmlManagedMsg.Fdef("companies",(XmlManagedMsg.PrimitiveType)13, 13230555, true, false);
                     }
                     return null;
                     }
                 case 6: {
                     if(fieldId == 10915336){
-                        return new XmlManagedMsg.Fdef("users",(XmlManagedMsg.PrimitiveType)13, (uint) 10915336, true, false);
+                        return new XmlManagedMsg.Fdef("users",(XmlManagedMsg.PrimitiveType)13, 10915336, true, false);
                     }
                     return null;
                     }
                 case 7: {
                     if(fieldId == 8832047){
-                        return new XmlManagedMsg.Fdef("domains",(XmlManagedMsg.PrimitiveType)13, (uint) 8832047, true, false);
+                        return new XmlManagedMsg.Fdef("domains",(XmlManagedMsg.PrimitiveType)13, 8832047, true, false);
                     }
                     return null;
                     }
                 case 9: {
                     if(fieldId == 5139839){
-                        return new XmlManagedMsg.Fdef("userGroups",(XmlManagedMsg.PrimitiveType)13, (uint) 5139839, true, false);
+                        return new XmlManagedMsg.Fdef("userGroups",(XmlManagedMsg.PrimitiveType)13, 5139839, true, false);
                     }
                     return null;
                     }
@@ -323,10 +323,10 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields(){
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("userGroups",(XmlManagedMsg.PrimitiveType)13, (uint) 5139839, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("companies",(XmlManagedMsg.PrimitiveType)13, (uint) 13230555, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("domains",(XmlManagedMsg.PrimitiveType)13, (uint) 8832047, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("users",(XmlManagedMsg.PrimitiveType)13, (uint) 10915336, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("userGroups",(XmlManagedMsg.PrimitiveType)13, 5139839, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("companies",(XmlManagedMsg.PrimitiveType)13, 13230555, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("domains",(XmlManagedMsg.PrimitiveType)13, 8832047, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("users",(XmlManagedMsg.PrimitiveType)13, 10915336, true, false));
             return fdefs;
         }
 

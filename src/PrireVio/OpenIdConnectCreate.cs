@@ -262,25 +262,25 @@ namespace PrireVio {
             {
                 case 0: {
                     if(fieldId == 5420050){
-                        return new XmlManagedMsg.Fdef("associations",(XmlManagedMsg.PrimitiveType)13, (uint) 5420050, false, false);
+                        return new XmlManagedMsg.Fdef("associations",(XmlManagedMsg.PrimitiveType)13, 5420050, false, false);
                     }
                     if(fieldId == 3575610){
-                        return new XmlManagedMsg.Fdef("type",(XmlManagedMsg.PrimitiveType)8, (uint) 3575610, false, false);
+                        return new XmlManagedMsg.Fdef("type",(XmlManagedMsg.PrimitiveType)8, 3575610, false, false);
                     }
                     return null;
                     }
                 case 6: {
                     if(fieldId == 3507196){
-                        return new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType)8, (uint) 3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType)8, 3507196, false, false);
                     }
                     if(fieldId == 9720126){
-                        return new XmlManagedMsg.Fdef("identityProviderMetaData",(XmlManagedMsg.PrimitiveType)13, (uint) 9720126, false, false);
+                        return new XmlManagedMsg.Fdef("identityProviderMetaData",(XmlManagedMsg.PrimitiveType)13, 9720126, false, false);
                     }
                     return null;
                     }
                 case 7: {
                     if(fieldId == 3373707){
-                        return new XmlManagedMsg.Fdef("name",(XmlManagedMsg.PrimitiveType)8, (uint) 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name",(XmlManagedMsg.PrimitiveType)8, 3373707, false, false);
                     }
                     return null;
                     }
@@ -295,11 +295,11 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields(){
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("name",(XmlManagedMsg.PrimitiveType)8, (uint) 3373707, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType)8, (uint) 3507196, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("type",(XmlManagedMsg.PrimitiveType)8, (uint) 3575610, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("associations",(XmlManagedMsg.PrimitiveType)13, (uint) 5420050, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("identityProviderMetaData",(XmlManagedMsg.PrimitiveType)13, (uint) 9720126, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("name",(XmlManagedMsg.PrimitiveType)8, 3373707, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType)8, 3507196, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("type",(XmlManagedMsg.PrimitiveType)8, 3575610, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("associations",(XmlManagedMsg.PrimitiveType)13, 5420050, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("identityProviderMetaData",(XmlManagedMsg.PrimitiveType)13, 9720126, false, false));
             return fdefs;
         }
 

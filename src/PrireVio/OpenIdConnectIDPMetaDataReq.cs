@@ -192,19 +192,19 @@ namespace PrireVio {
             {
                 case 3: {
                     if(fieldId == 12708443){
-                        return new XmlManagedMsg.Fdef("clientSecret",(XmlManagedMsg.PrimitiveType)8, (uint) 12708443, false, false);
+                        return new XmlManagedMsg.Fdef("clientSecret",(XmlManagedMsg.PrimitiveType)8, 12708443, false, false);
                     }
                     return null;
                     }
                 case 4: {
                     if(fieldId == 3964874){
-                        return new XmlManagedMsg.Fdef("discoveryEndpointUrl",(XmlManagedMsg.PrimitiveType)8, (uint) 3964874, false, false);
+                        return new XmlManagedMsg.Fdef("discoveryEndpointUrl",(XmlManagedMsg.PrimitiveType)8, 3964874, false, false);
                     }
                     return null;
                     }
                 case 6: {
                     if(fieldId == 2438726){
-                        return new XmlManagedMsg.Fdef("clientId",(XmlManagedMsg.PrimitiveType)8, (uint) 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId",(XmlManagedMsg.PrimitiveType)8, 2438726, false, false);
                     }
                     return null;
                     }
@@ -217,9 +217,9 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields(){
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("clientId",(XmlManagedMsg.PrimitiveType)8, (uint) 2438726, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("discoveryEndpointUrl",(XmlManagedMsg.PrimitiveType)8, (uint) 3964874, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("clientSecret",(XmlManagedMsg.PrimitiveType)8, (uint) 12708443, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("clientId",(XmlManagedMsg.PrimitiveType)8, 2438726, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("discoveryEndpointUrl",(XmlManagedMsg.PrimitiveType)8, 3964874, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("clientSecret",(XmlManagedMsg.PrimitiveType)8, 12708443, false, false));
             return fdefs;
         }
 

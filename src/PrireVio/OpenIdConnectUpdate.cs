@@ -9,7 +9,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_OpenIdConnectUpdate", Namespace="", IsNullable=false)]
     [DataContract]
-    public class OpenIdConnectUpdate: XmlManagedMsg.CSMessageBase {
+    public class OpenIdConnectUpdate: CSMessageBase {
         /// <summary>
         /// Backing fields hold only the values. Whether a field was set lives in the public
         /// FieldSpecified flags at the end of the class.

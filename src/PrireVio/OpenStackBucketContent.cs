@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_OpenStackBucketContent", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OpenStackBucketContent : XmlManagedMsg.CSMessageBase
+    public class OpenStackBucketContent : CSMessageBase
     {
         /// <summary>
         /// Each backing field below has a public Specified flag. The flag turns true the first time

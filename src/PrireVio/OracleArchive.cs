@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.Serializable]
     [XmlRoot("CVModels_OracleArchive", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class OracleArchive : PrireVio.CSMessageBase
+    public class OracleArchive : CSMessageBase
     {
         private System.Collections.Generic.List<DedupePath> deduplicationDBLocationField;
         private string bucketField;

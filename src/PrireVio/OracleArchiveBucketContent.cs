@@ -535,31 +535,31 @@ namespace PrireVio
             switch (fieldId)
             {
                 case AccessId:
-                    return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, (uint)AccessId, false, true);
+                    return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, AccessId, false, true);
                 case BucketId:
-                    return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.String, (uint)BucketId, false, false);
+                    return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.String, BucketId, false, false);
                 case ProxyAddressId:
-                    return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.String, (uint)ProxyAddressId, false, false);
+                    return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.String, ProxyAddressId, false, false);
                 case MediaAgentId:
-                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, (uint)MediaAgentId, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, MediaAgentId, false, false);
                 case CompartmentNameId:
-                    return new XmlManagedMsg.Fdef("compartmentName", XmlManagedMsg.PrimitiveType.String, (uint)CompartmentNameId, false, false);
+                    return new XmlManagedMsg.Fdef("compartmentName", XmlManagedMsg.PrimitiveType.String, CompartmentNameId, false, false);
                 case PasswordId:
-                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, (uint)PasswordId, false, false);
+                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, PasswordId, false, false);
                 case PortId:
-                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, (uint)PortId, false, false);
+                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, PortId, false, false);
                 case UsernameId:
-                    return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, (uint)UsernameId, false, false);
+                    return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, UsernameId, false, false);
                 case ServiceHostId:
-                    return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.String, (uint)ServiceHostId, false, false);
+                    return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.String, ServiceHostId, false, false);
                 case EnableId:
-                    return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Bool, (uint)EnableId, false, false);
+                    return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.Bool, EnableId, false, false);
                 case ConfigurationId:
-                    return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.Object, (uint)ConfigurationId, false, false);
+                    return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.Object, ConfigurationId, false, false);
                 case CredentialsId:
-                    return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, (uint)CredentialsId, false, false);
+                    return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, CredentialsId, false, false);
                 case CloudTypeId:
-                    return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.String, (uint)CloudTypeId, false, false);
+                    return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.String, CloudTypeId, false, false);
                 default:
                     return null;
             }

@@ -2,7 +2,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_OracleCloudDestinationInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OracleCloudDestinationInfo : XmlManagedMsg.CSMessageBase {
+    public class OracleCloudDestinationInfo : CSMessageBase {
         
         private System.Collections.Generic.List<OCIInstanceInfo> ociInstanceInfoListField;
         
@@ -176,17 +176,17 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 4472150) {
-                        return new XmlManagedMsg.Fdef("ociInstanceInfoList", XmlManagedMsg.PrimitiveType.Object, 4472150u, true, false);
+                        return new XmlManagedMsg.Fdef("ociInstanceInfoList", XmlManagedMsg.PrimitiveType.Object, 4472150, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 7670204) {
-                        return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204u, false, false);
+                        return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 2868477) {
-                        return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477u, false, false);
+                        return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477, false, false);
                     }
                     return null;
             }
@@ -198,9 +198,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ociInstanceInfoList", XmlManagedMsg.PrimitiveType.Object, 4472150u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ociInstanceInfoList", XmlManagedMsg.PrimitiveType.Object, 4472150, true, false));
             return fields;
         }
         /// <summary>

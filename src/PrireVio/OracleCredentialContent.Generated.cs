@@ -493,47 +493,47 @@ using System.Runtime.Serialization;
             case (1):
               if (  (fieldId == 16750831))
               {
-                return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.String, 16750831u, false, false);
+                return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.String, 16750831, false, false);
               }
               if (  (fieldId == 6242711))
               {
-                return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711u, false, false);
+                return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711, false, false);
               }
               break;
             case (3):
               if (  (fieldId == 9026203))
               {
-                return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203u, false, false);
+                return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false);
               }
               if (  (fieldId == 16304203))
               {
-                return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false);
+                return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
               }
               break;
             case (5):
               if (  (fieldId == 2551195))
               {
-                return new XmlManagedMsg.Fdef("connectString", XmlManagedMsg.PrimitiveType.String, 2551195u, false, false);
+                return new XmlManagedMsg.Fdef("connectString", XmlManagedMsg.PrimitiveType.String, 2551195, false, false);
               }
               break;
             case (6):
               if (  (fieldId == 1768506))
               {
-                return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.String, 1768506u, false, false);
+                return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.String, 1768506, false, false);
               }
               if (  (fieldId == 13986786))
               {
-                return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786u, false, false);
+                return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786, false, false);
               }
               if ( (fieldId == 3507196))
               {
-                return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
+                return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
               }
               break;
             case (7):
               if (  (fieldId == 3050537))
               {
-                return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537u, false, false);
+                return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false);
               }
               break;
        }
@@ -548,15 +548,15 @@ using System.Runtime.Serialization;
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
           List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-          list.Add(new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.String, 16750831u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.String, 1768506u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
-          list.Add(new XmlManagedMsg.Fdef("connectString", XmlManagedMsg.PrimitiveType.String, 2551195u, false, false));
+          list.Add(new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.String, 16750831, false, false));
+          list.Add(new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.String, 1768506, false, false));
+          list.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false));
+          list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+          list.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.String, 13986786, false, false));
+          list.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false));
+          list.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, 6242711, false, false));
+          list.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+          list.Add(new XmlManagedMsg.Fdef("connectString", XmlManagedMsg.PrimitiveType.String, 2551195, false, false));
     return list;
     }
 

@@ -665,7 +665,7 @@ namespace PrireVio
 				if (fieldId == 3355)
 				{
 					// Described as Uint64 although the property is int.
-					return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Uint64, 3355, false, false);
+					return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
 				}
 				return null;
 				
@@ -711,7 +711,7 @@ namespace PrireVio
 			allFields.Add(new XmlManagedMsg.Fdef("useSecureLDAP", XmlManagedMsg.PrimitiveType.BOOL, 4325509, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("doNotValidateNetBIOSName", XmlManagedMsg.PrimitiveType.BOOL, 10304469, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Uint64, 3355, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("NETBIOSName", XmlManagedMsg.PrimitiveType.String, 2637331, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("directoryType", XmlManagedMsg.PrimitiveType.String, 8987463, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false));

@@ -358,27 +358,27 @@ namespace PrireVio
         case 0:
           switch (fieldId)
           {
-            case 14305770: { return new Fdef("bucket", PrimitiveType.String, 14305770u, false, false); } // bucket
+            case 14305770: { return new Fdef("bucket", PrimitiveType.String, 14305770, false, false); } // bucket
           }
           break;
         case 1:
           switch (fieldId)
           {
-            case 15937921: { return new Fdef("mediaAgent", PrimitiveType.IdName, 15937921u, false, false); } // mediaAgent
-            case 15715261: { return new Fdef("storageClass", PrimitiveType.String, 15715261u, false, false); } // storageClass
-            case 2360111: { return new Fdef("useCombinedStorage", PrimitiveType.Bool, 2360111u, false, false); } // useCombinedStorage
+            case 15937921: { return new Fdef("mediaAgent", PrimitiveType.IdName, 15937921, false, false); } // mediaAgent
+            case 15715261: { return new Fdef("storageClass", PrimitiveType.String, 15715261, false, false); } // storageClass
+            case 2360111: { return new Fdef("useCombinedStorage", PrimitiveType.Bool, 2360111, false, false); } // useCombinedStorage
           }
           break;
         case 2:
           switch (fieldId)
           {
-            case 2124642: { return new Fdef("combinedStorageClass", PrimitiveType.String, 2124642u, false, false); } // combinedStorageClass
+            case 2124642: { return new Fdef("combinedStorageClass", PrimitiveType.String, 2124642, false, false); } // combinedStorageClass
           }
           break;
         case 3:
           switch (fieldId)
           {
-            case 14102013: { return new Fdef("compartmentName", PrimitiveType.String, 14102013u, false, false); } // compartmentName
+            case 14102013: { return new Fdef("compartmentName", PrimitiveType.String, 14102013, false, false); } // compartmentName
           }
           break;
         case 4:
@@ -386,27 +386,27 @@ namespace PrireVio
           {
             // The list field is described with PrimitiveType.IdName and the list flag set, so its
             // element type comes from the list attribute rather than from this type code.
-            case 56864: { return new Fdef("deduplicationDBLocation", PrimitiveType.IdName, 56864u, true, false); } // deduplicationDBLocation
+            case 56864: { return new Fdef("deduplicationDBLocation", PrimitiveType.IdName, 56864, true, false); } // deduplicationDBLocation
           }
           break;
         case 7:
           switch (fieldId)
           {
-            case 642557: { return new Fdef("serviceHost", PrimitiveType.String, 642557u, false, false); } // serviceHost
-            case 3373707: { return new Fdef("name", PrimitiveType.String, 3373707u, false, false); } // name
+            case 642557: { return new Fdef("serviceHost", PrimitiveType.String, 642557, false, false); } // serviceHost
+            case 3373707: { return new Fdef("name", PrimitiveType.String, 3373707, false, false); } // name
           }
           break;
         case 8:
           switch (fieldId)
           {
-            case 3744508: { return new Fdef("credentials", PrimitiveType.IdName, 3744508u, false, false); } // credentials
-            case 6355398: { return new Fdef("useDeduplication", PrimitiveType.Bool, 6355398u, false, false); } // useDeduplication
+            case 3744508: { return new Fdef("credentials", PrimitiveType.IdName, 3744508, false, false); } // credentials
+            case 6355398: { return new Fdef("useDeduplication", PrimitiveType.Bool, 6355398, false, false); } // useDeduplication
           }
           break;
         case 9:
           switch (fieldId)
           {
-            case 10075919: { return new Fdef("cloudType", PrimitiveType.String, 10075919u, false, false); } // cloudType
+            case 10075919: { return new Fdef("cloudType", PrimitiveType.String, 10075919, false, false); } // cloudType
           }
           break;
       }
@@ -419,18 +419,18 @@ namespace PrireVio
       // Simple XML attributes are listed first and the element-valued fields last. A new list is
       // built on every call. Entries must stay in step with getFieldDef and nameToFieldIdMap.
       return new List<Fdef>()
-             { new Fdef("bucket", PrimitiveType.String, 14305770u, false, false)
-             , new Fdef("storageClass", PrimitiveType.String, 15715261u, false, false)
-             , new Fdef("combinedStorageClass", PrimitiveType.String, 2124642u, false, false)
-             , new Fdef("serviceHost", PrimitiveType.String, 642557u, false, false)
-             , new Fdef("useDeduplication", PrimitiveType.Bool, 6355398u, false, false)
-             , new Fdef("cloudType", PrimitiveType.String, 10075919u, false, false)
-             , new Fdef("name", PrimitiveType.String, 3373707u, false, false)
-             , new Fdef("compartmentName", PrimitiveType.String, 14102013u, false, false)
-             , new Fdef("useCombinedStorage", PrimitiveType.Bool, 2360111u, false, false)
-             , new Fdef("deduplicationDBLocation", PrimitiveType.IdName, 56864u, true, false)
-             , new Fdef("mediaAgent", PrimitiveType.IdName, 15937921u, false, false)
-             , new Fdef("credentials", PrimitiveType.IdName, 3744508u, false, false)};
+             { new Fdef("bucket", PrimitiveType.String, 14305770, false, false)
+             , new Fdef("storageClass", PrimitiveType.String, 15715261, false, false)
+             , new Fdef("combinedStorageClass", PrimitiveType.String, 2124642, false, false)
+             , new Fdef("serviceHost", PrimitiveType.String, 642557, false, false)
+             , new Fdef("useDeduplication", PrimitiveType.Bool, 6355398, false, false)
+             , new Fdef("cloudType", PrimitiveType.String, 10075919, false, false)
+             , new Fdef("name", PrimitiveType.String, 3373707, false, false)
+             , new Fdef("compartmentName", PrimitiveType.String, 14102013, false, false)
+             , new Fdef("useCombinedStorage", PrimitiveType.Bool, 2360111, false, false)
+             , new Fdef("deduplicationDBLocation", PrimitiveType.IdName, 56864, true, false)
+             , new Fdef("mediaAgent", PrimitiveType.IdName, 15937921, false, false)
+             , new Fdef("credentials", PrimitiveType.IdName, 3744508, false, false)};
     } // getAllFields
 
     // Given a class field (not a method, or type) and a type of attribute, return the associated

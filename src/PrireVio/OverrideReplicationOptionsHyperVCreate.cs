@@ -235,22 +235,22 @@ namespace PrireVio
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 9372680) {
-                        return new XmlManagedMsg.Fdef("registerVMWithFailoverCluster", XmlManagedMsg.PrimitiveType.Bool, 9372680u, false, false);
+                        return new XmlManagedMsg.Fdef("registerVMWithFailoverCluster", XmlManagedMsg.PrimitiveType.Bool, 9372680, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 10348342) {
-                        return new XmlManagedMsg.Fdef("vmDisplayName", XmlManagedMsg.PrimitiveType.String, 10348342u, false, false);
+                        return new XmlManagedMsg.Fdef("vmDisplayName", XmlManagedMsg.PrimitiveType.String, 10348342, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 1497106) {
-                        return new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.Object, 1497106u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.Object, 1497106, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 5341657) {
-                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657u, false, false);
+                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657, false, false);
                     }
                     return null;
             }
@@ -261,10 +261,10 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             // A new list is built on every call, so callers may modify it freely.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("registerVMWithFailoverCluster", XmlManagedMsg.PrimitiveType.Bool, 9372680u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmDisplayName", XmlManagedMsg.PrimitiveType.String, 10348342u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.Object, 1497106u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("registerVMWithFailoverCluster", XmlManagedMsg.PrimitiveType.Bool, 9372680, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmDisplayName", XmlManagedMsg.PrimitiveType.String, 10348342, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.Object, 1497106, false, false));
             return fields;
         }
         

@@ -81,14 +81,14 @@ namespace PrireVio {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if (fieldId == 14768686) {
-                return new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.CLASS, 14768686u, false, false);
+                return new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.CLASS, 14768686, false, false);
             }
             return null;
         }
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.CLASS, 14768686u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("network", XmlManagedMsg.PrimitiveType.CLASS, 14768686, false, false));
             return fields;
         }
         

@@ -107,7 +107,7 @@ public class PSADiscoverCompanyReq : CSMessageBase
         // pairing, so it must match getAllFields.
         if (fieldId == 3575610)
          return new XmlManagedMsg.Fdef("type" //name
-                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , XmlManagedMsg.PrimitiveType.Enum //primitiveType
                      , 3575610 //fieldId
                      , false //isVector
                      , true //isCollection
@@ -123,7 +123,7 @@ public class PSADiscoverCompanyReq : CSMessageBase
         List<XmlManagedMsg.Fdef> lFields = new List<XmlManagedMsg.Fdef>();
         
           lFields.Add(new XmlManagedMsg.Fdef("type" //name
-                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , XmlManagedMsg.PrimitiveType.Enum //primitiveType
                      , 3575610 //fieldId
                      , false //isVector
                      , true //isCollection

@@ -162,7 +162,7 @@ public class PSADiscoveredCompanies : CSMessageBase
        case 0://[CASE]
         if (fieldId == 3575610)
          return new XmlManagedMsg.Fdef("type" //name
-                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , XmlManagedMsg.PrimitiveType.Enum //primitiveType
                      , 3575610 //fieldId
                      , false //isVector
                      , true //isCollection
@@ -189,7 +189,7 @@ public class PSADiscoveredCompanies : CSMessageBase
         List<XmlManagedMsg.Fdef> lFields = new List<XmlManagedMsg.Fdef>();
         
           lFields.Add(new XmlManagedMsg.Fdef("type" //name
-                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , XmlManagedMsg.PrimitiveType.Enum //primitiveType
                      , 3575610 //fieldId
                      , false //isVector
                      , true //isCollection

@@ -156,7 +156,7 @@ public class PSAImportCompaniesReq : CSMessageBase
        case 0://[CASE]
         if (fieldId == 3575610)
          return new XmlManagedMsg.Fdef("type" //name
-                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , XmlManagedMsg.PrimitiveType.Enum //primitiveType
                      , 3575610 //fieldId
                      , false //isVector
                      , true //isCollection
@@ -185,7 +185,7 @@ public class PSAImportCompaniesReq : CSMessageBase
         List<XmlManagedMsg.Fdef> lFields = new List<XmlManagedMsg.Fdef>();
         
           lFields.Add(new XmlManagedMsg.Fdef("type" //name
-                     , XmlManagedMsg.PrimitiveType.objtype //primitiveType
+                     , XmlManagedMsg.PrimitiveType.Enum //primitiveType
                      , 3575610 //fieldId
                      , false //isVector
                      , true //isCollection

@@ -11,7 +11,6 @@ using XmlMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
-using Fault = global::IMWSDataContract.Fault;
 #endregion
 /// <summary>
 /// Request message for registering a professional-services automation system. Each value has a

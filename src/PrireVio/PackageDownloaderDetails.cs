@@ -15,7 +15,7 @@ namespace PrireVio
 	[XmlRoot("CVModels_PackageDownloaderDetails",Namespace="",IsNullable=false)]
 	[DataContract()]
 
-	public class PackageDownloaderDetails: com.daldetec.rmp.cvmanager.db.mgr.common.CSMessageBase
+	public class PackageDownloaderDetails: CSMessageBase
 	{
 		// Fields
 

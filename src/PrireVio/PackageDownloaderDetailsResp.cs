@@ -15,7 +15,7 @@ namespace PrireVio
 	[XmlRoot("CVModels_PackageDownloaderDetailsResp",Namespace="",IsNullable=false)]
 	[DataContract()]
 
-	public class PackageDownloaderDetailsResp: com.daldetec.rmp.cvmanager.db.mgr.common.CSMessageBase
+	public class PackageDownloaderDetailsResp: CSMessageBase
 	{
 		// Fields
 

@@ -280,25 +280,25 @@ namespace PrireVio {
             switch ( fieldId % 10 ) {
                 case 1:
                 if ( fieldId == (int)15937921 ) {
-                    return new Fdef( "mediaAgent", PrimitiveType.kCustom, (uint)15937921, false, false );
+                    return new Fdef( "mediaAgent", PrimitiveType.kCustom, 15937921, false, false );
                 }
                 if ( fieldId == (int)8492951 ) {
-                    return new Fdef( "backupLocation", PrimitiveType.kString, (uint)8492951, false, false );
+                    return new Fdef( "backupLocation", PrimitiveType.kString, 8492951, false, false );
                 }
                 if ( fieldId == (int)10342901 ) {
-                    return new Fdef( "savedCredentials", PrimitiveType.kCustom, (uint)10342901, false, false );
+                    return new Fdef( "savedCredentials", PrimitiveType.kCustom, 10342901, false, false );
                 }
                 break;
                 
                 case 5:
                 if ( fieldId == (int)4092055 ) {
-                    return new Fdef( "sharedBackupLocations", PrimitiveType.kCustom, (uint)4092055, true, false );
+                    return new Fdef( "sharedBackupLocations", PrimitiveType.kCustom, 4092055, true, false );
                 }
                 break;
                 
                 case 8:
                 if ( fieldId == (int)3744508 ) {
-                    return new Fdef( "credentials", PrimitiveType.kCustom, (uint)3744508, false, false );
+                    return new Fdef( "credentials", PrimitiveType.kCustom, 3744508, false, false );
                 }
                 break;
                 
@@ -312,11 +312,11 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> all = new List<Fdef>();
-            all.Add( new Fdef( "backupLocation", PrimitiveType.kString, (uint)8492951, false, false ) );
-            all.Add( new Fdef( "mediaAgent", PrimitiveType.kCustom, (uint)15937921, false, false ) );
-            all.Add( new Fdef( "credentials", PrimitiveType.kCustom, (uint)3744508, false, false ) );
-            all.Add( new Fdef( "savedCredentials", PrimitiveType.kCustom, (uint)10342901, false, false ) );
-            all.Add( new Fdef( "sharedBackupLocations", PrimitiveType.kCustom, (uint)4092055, true, false ) );
+            all.Add( new Fdef( "backupLocation", PrimitiveType.kString, 8492951, false, false ) );
+            all.Add( new Fdef( "mediaAgent", PrimitiveType.kCustom, 15937921, false, false ) );
+            all.Add( new Fdef( "credentials", PrimitiveType.kCustom, 3744508, false, false ) );
+            all.Add( new Fdef( "savedCredentials", PrimitiveType.kCustom, 10342901, false, false ) );
+            all.Add( new Fdef( "sharedBackupLocations", PrimitiveType.kCustom, 4092055, true, false ) );
             return all;
         }
         

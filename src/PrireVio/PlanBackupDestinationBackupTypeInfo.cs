@@ -9,7 +9,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PlanBackupDestinationBackupTypeInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PlanBackupDestinationBackupTypeInfo : XmlManagedMsg.CSMessageBase {
+    public class PlanBackupDestinationBackupTypeInfo : CSMessageBase {
         
         /// <summary>
         /// Each value has a public Specified flag next to it. Only the property setter raises the

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using IMWSDataContract;
 using System.Runtime.Serialization;
 
 namespace PrireVio
@@ -9,7 +8,7 @@ namespace PrireVio
 	[Serializable]
 	[XmlRoot("TorlaTia_PlanBackupDestinationCopyPromotionInfo", Namespace = "", IsNullable = false)]
 	[DataContract]
-public class PlanBackupDestinationCopyPromotionInfo : IMWSDataContract.CSMessageBase
+public class PlanBackupDestinationCopyPromotionInfo : CSMessageBase
 
 {
 		/// <summary>

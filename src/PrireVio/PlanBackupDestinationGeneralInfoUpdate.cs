@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using XmlMessageBase;
 using XmlManagedMsg;
 
 namespace PrireVio {
@@ -15,7 +14,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PlanBackupDestinationGeneralInfoUpdate", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
     [Serializable()]
-    public class PlanBackupDestinationGeneralInfoUpdate : XmlMessageBase.CSMessageBase
+    public class PlanBackupDestinationGeneralInfoUpdate : CSMessageBase
     {
         /// <summary>
         /// Backing fields for the properties below. Writing one of these directly skips its

@@ -117,7 +117,7 @@ namespace PrireVio
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PlanBackupDestinationResp", "PrireVio", (uint)2023164691);
+            return new XmlManagedMsg.Cdef("PlanBackupDestinationResp", "PrireVio", 2023164691);
         }
 
         /// <summary>
@@ -269,19 +269,19 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 6206210)
-                        return new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, (uint)6206210, true, false);
+                        return new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, 6206210, true, false);
                     break;
                 case 4:
                     if (fieldId == 12898824)
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, (uint)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824, false, false);
                     break;
                 case 6:
                     if (fieldId == 10691976)
-                        return new XmlManagedMsg.Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.INT, (uint)10691976, false, false);
+                        return new XmlManagedMsg.Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.INT, 10691976, false, false);
                     break;
                 case 9:
                     if (fieldId == 14152899)
-                        return new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, (uint)14152899, true, false);
+                        return new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, 14152899, true, false);
                     break;
             }
             return null;
@@ -293,10 +293,10 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> MyFieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            MyFieldList.Add(new XmlManagedMsg.Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.INT, (uint)10691976, false, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, (uint)14152899, true, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, (uint)6206210, true, false));
-            MyFieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, (uint)12898824, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.INT, 10691976, false, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("planBackupDestination", XmlManagedMsg.PrimitiveType.OBJECT, 14152899, true, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("failedDestinations", XmlManagedMsg.PrimitiveType.STRING, 6206210, true, false));
+            MyFieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824, false, false));
             return MyFieldList;
         }
 

@@ -630,12 +630,12 @@ namespace PrireVio
                 case 2:
                     if (fieldId == 5439892)
                     {
-                        return new Fdef("retentionRuleType", PrimitiveType.CLENUM, 5439892, false, true);
+                        return new Fdef("retentionRuleType", PrimitiveType.Enum, 5439892, false, true);
                     }
 
                     if (fieldId == 7824522)
                     {
-                        return new Fdef("fullBackupTypesToBeRetained", PrimitiveType.CLENUM, 7824522, false, true);
+                        return new Fdef("fullBackupTypesToBeRetained", PrimitiveType.Enum, 7824522, false, true);
                     }
 
                     return null;
@@ -698,12 +698,12 @@ namespace PrireVio
             ret.Add(new Fdef("retentionPeriodDays", PrimitiveType.CLINT32, 7733110, false, false));
             ret.Add(new Fdef("skipAgingEnableDateTime", PrimitiveType.CLTIME, 15636315, false, false));
             ret.Add(new Fdef("inheritRetentionForExistingJobs", PrimitiveType.CLBOOL, 1241351, false, false));
-            ret.Add(new Fdef("retentionRuleType", PrimitiveType.CLENUM, 5439892, false, true));
+            ret.Add(new Fdef("retentionRuleType", PrimitiveType.Enum, 5439892, false, true));
             ret.Add(new Fdef("snapRecoveryPoints", PrimitiveType.CLINT32, 2447170, false, false));
             ret.Add(new Fdef("enableDataAging", PrimitiveType.CLBOOL, 1452591, false, false));
             ret.Add(new Fdef("skipAgingEnableTimeZone", PrimitiveType.CLTIME, 4465625, false, false));
             ret.Add(new Fdef("useExtendedRetentionRules", PrimitiveType.CLBOOL, 9756793, false, false));
-            ret.Add(new Fdef("fullBackupTypesToBeRetained", PrimitiveType.CLENUM, 7824522, false, true));
+            ret.Add(new Fdef("fullBackupTypesToBeRetained", PrimitiveType.Enum, 7824522, false, true));
             ret.Add(new Fdef("overrideRetentionSettings", PrimitiveType.CLBOOL, 8042229, false, false));
             ret.Add(new Fdef("extendedRetentionRules", PrimitiveType.CLARRAY, 16014866, false, false));
             ret.Add(new Fdef("financialCalendar", PrimitiveType.CLARRAY, 9216743, false, false));

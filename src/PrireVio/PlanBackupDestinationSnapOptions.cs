@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using XmlMessageBase;
 using XmlManagedMsg;
 
 namespace PrireVio {
@@ -12,7 +11,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PlanBackupDestinationSnapOptions", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
     [Serializable()]
-    public class PlanBackupDestinationSnapOptions : XmlMessageBase.CSMessageBase
+    public class PlanBackupDestinationSnapOptions : CSMessageBase
     {
         /// <summary>
         /// Backing fields. Writing them directly skips the FieldSpecified flags below.

@@ -211,16 +211,16 @@ namespace PrireVio
 					switch(fieldId)
 					{
 						case 81361:
-							return new XmlManagedMsg.Fdef("RPO", (XmlManagedMsg.PrimitiveType)17, 81361U, false, true);
+							return new XmlManagedMsg.Fdef("RPO", (XmlManagedMsg.PrimitiveType)17, 81361, false, true);
 						case 5617751:
-							return new XmlManagedMsg.Fdef("backupContent", (XmlManagedMsg.PrimitiveType)17, 5617751U, false, true);
+							return new XmlManagedMsg.Fdef("backupContent", (XmlManagedMsg.PrimitiveType)17, 5617751, false, true);
 					}
 					return null;
 				case 3:
 					switch(fieldId)
 					{
 						case 11180343:
-							return new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)17, 11180343U, false, true);
+							return new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)17, 11180343, false, true);
 					}
 					return null;
 			}
@@ -230,9 +230,9 @@ namespace PrireVio
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fdefList.Add(new XmlManagedMsg.Fdef("RPO", (XmlManagedMsg.PrimitiveType)17, 81361U, false, true));
-			fdefList.Add(new XmlManagedMsg.Fdef("backupContent", (XmlManagedMsg.PrimitiveType)17, 5617751U, false, true));
-			fdefList.Add(new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)17, 11180343U, false, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("RPO", (XmlManagedMsg.PrimitiveType)17, 81361, false, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("backupContent", (XmlManagedMsg.PrimitiveType)17, 5617751, false, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)17, 11180343, false, true));
 			return fdefList;
 		}
 		

@@ -4,7 +4,6 @@ namespace PrireVio
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Microsoft.Xml.Serialization.GeneratedAssembly;
     using System.Collections.Generic;
     using XmlManagedMsg;    
     

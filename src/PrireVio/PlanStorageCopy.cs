@@ -376,7 +376,7 @@ public class PlanStorageCopy : CSMessageBase {
             return null;
         case 6:
           if (14746866 == fieldId) {
-            return new Fdef("backupToCopy", PrimitiveType.SignedInt, 14746866, false, true);
+            return new Fdef("backupToCopy", PrimitiveType.Enum, 14746866, false, true);
           } else if (16014866 == fieldId) {
             return new Fdef("extendedRetentionRules", PrimitiveType.Class, 16014866, false, false);
           } else 
@@ -398,7 +398,7 @@ public class PlanStorageCopy : CSMessageBase {
     public override List<Fdef> getAllFields() {
       List<Fdef> fieldDefs = new List<Fdef>();
       fieldDefs.Add(new Fdef("retentionPeriodDays", PrimitiveType.Int32, 7733110, false, false));
-      fieldDefs.Add(new Fdef("backupToCopy", PrimitiveType.SignedInt, 14746866, false, true));
+      fieldDefs.Add(new Fdef("backupToCopy", PrimitiveType.Enum, 14746866, false, true));
       fieldDefs.Add(new Fdef("isSnapCopy", PrimitiveType.Bool, 10274217, false, false));
       fieldDefs.Add(new Fdef("snapRecoveryPoints", PrimitiveType.Int32, 2447170, false, false));
       fieldDefs.Add(new Fdef("isPrimaryCopy", PrimitiveType.Bool, 3603725, false, false));

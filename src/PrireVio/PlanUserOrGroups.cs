@@ -6,7 +6,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_PlanUserOrGroups", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class PlanUserOrGroups : CVCommCS.XmlManagedMsgBase.CSMessageBase
+    public partial class PlanUserOrGroups : CSMessageBase
     {
 
         /// <summary>
@@ -132,9 +132,9 @@ namespace PrireVio
         /// The class name, namespace and number identify this message type to the generic messaging
         /// layer and must stay in step with the other side.
         /// </summary>
-        public override CVCommCS.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CVCommCS.XmlManagedMsg.Cdef("PlanUserOrGroups", "PrireVio", 2018353259);
+            return new XmlManagedMsg.Cdef("PlanUserOrGroups", "PrireVio", 2018353259);
         }
 
 
@@ -261,7 +261,7 @@ namespace PrireVio
         }
 
 
-        public override CVCommCS.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
@@ -270,25 +270,25 @@ namespace PrireVio
                     {
                         // The last flag is true only for the enum field, and the type is Enum
                         // rather than Int32.
-                        return new CVCommCS.XmlManagedMsg.Fdef("type", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     break;
                 case 1:
                     if (fieldId == 8725681)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("sendInvite", CVCommCS.XmlManagedMsg.PrimitiveType.Bool, 8725681, false, false);
+                        return new XmlManagedMsg.Fdef("sendInvite", XmlManagedMsg.PrimitiveType.Bool, 8725681, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 3355)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("id", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new CVCommCS.XmlManagedMsg.Fdef("name", CVCommCS.XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
 
@@ -302,13 +302,13 @@ namespace PrireVio
         /// This list must carry the same names, types, ids and flags as getFieldDef, or generic
         /// code will see two different shapes.
         /// </summary>
-        public override System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<CVCommCS.XmlManagedMsg.Fdef>();
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("sendInvite", CVCommCS.XmlManagedMsg.PrimitiveType.Bool, 8725681, false, false));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("name", CVCommCS.XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("id", CVCommCS.XmlManagedMsg.PrimitiveType.Int32, 3355, false, false));
-            allFields.Add(new CVCommCS.XmlManagedMsg.Fdef("type", CVCommCS.XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            allFields.Add(new XmlManagedMsg.Fdef("sendInvite", XmlManagedMsg.PrimitiveType.Bool, 8725681, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
 
             return allFields;
         }
@@ -318,7 +318,7 @@ namespace PrireVio
         /// Every field gives the same pair of attributes, matching the XmlAttribute and DataMember
         /// attributes on the properties.
         /// </summary>
-        public override Attribute getFieldAttribute(Int32 fieldId, CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -327,10 +327,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -341,10 +341,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -355,10 +355,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -369,10 +369,10 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlAttribue:
                                 return new XmlAttributeAttribute();
-                            case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
-                                return new CVCommCS.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         };
@@ -385,15 +385,15 @@ namespace PrireVio
         }
 
 
-        public override Attribute getClassAttribute(CVCommCS.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
-                    return new CVCommCS.XmlManagedMsg.IMWSDataContract();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_Serializable:
                     return new SerializableAttribute();
-                case CVCommCS.XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlManagedMsg_XmlRoot:
                     // The root name and empty namespace must match the XmlRootAttribute on the
                     // class.
                     return new XmlRootAttribute("CVModels_PlanUserOrGroups") { Namespace = "", IsNullable = false };

@@ -264,21 +264,21 @@ namespace PrireVio
 					switch(fieldId)
 					{
 						case 11755330:
-							return new XmlManagedMsg.Fdef("workloadTypes", (XmlManagedMsg.PrimitiveType)13, 11755330U, true, false);
+							return new XmlManagedMsg.Fdef("workloadTypes", (XmlManagedMsg.PrimitiveType)13, 11755330, true, false);
 					}
 					return null;
 				case 2:
 					switch(fieldId)
 					{
 						case 12345882:
-							return new XmlManagedMsg.Fdef("solutions", (XmlManagedMsg.PrimitiveType)13, 12345882U, true, false);
+							return new XmlManagedMsg.Fdef("solutions", (XmlManagedMsg.PrimitiveType)13, 12345882, true, false);
 					}
 					return null;
 				case 7:
 					switch(fieldId)
 					{
 						case 13793297:
-							return new XmlManagedMsg.Fdef("workloadGroupTypes", (XmlManagedMsg.PrimitiveType)17, 13793297U, true, true);
+							return new XmlManagedMsg.Fdef("workloadGroupTypes", (XmlManagedMsg.PrimitiveType)17, 13793297, true, true);
 					}
 					return null;
 			}
@@ -288,9 +288,9 @@ namespace PrireVio
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fdefList.Add(new XmlManagedMsg.Fdef("workloadTypes", (XmlManagedMsg.PrimitiveType)13, 11755330U, true, false));
-			fdefList.Add(new XmlManagedMsg.Fdef("workloadGroupTypes", (XmlManagedMsg.PrimitiveType)17, 13793297U, true, true));
-			fdefList.Add(new XmlManagedMsg.Fdef("solutions", (XmlManagedMsg.PrimitiveType)13, 12345882U, true, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("workloadTypes", (XmlManagedMsg.PrimitiveType)13, 11755330, true, false));
+			fdefList.Add(new XmlManagedMsg.Fdef("workloadGroupTypes", (XmlManagedMsg.PrimitiveType)17, 13793297, true, true));
+			fdefList.Add(new XmlManagedMsg.Fdef("solutions", (XmlManagedMsg.PrimitiveType)13, 12345882, true, false));
 			return fdefList;
 		}
 		

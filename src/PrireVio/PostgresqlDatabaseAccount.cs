@@ -316,7 +316,7 @@ namespace PrireVio
 		/// The ids are all positive, so the uint cast keeps their value.
 		/// </summary>
 		private static XmlManagedMsg.Fdef MakeFieldDef(string name, XmlManagedMsg.PrimitiveType type, int id) {
-			return new XmlManagedMsg.Fdef(name, type, (uint)id, false, false);
+			return new XmlManagedMsg.Fdef(name, type, id, false, false);
 		}
 
 		/// <summary>

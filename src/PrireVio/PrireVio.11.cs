@@ -545,7 +545,7 @@ namespace PrireVio {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.Class: return new System.SerializableAttribute();
+            case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateRole") { Namespace = "", IsNullable = false };
             default:
                 break;
@@ -717,7 +717,7 @@ namespace PrireVio {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.Class: return new System.SerializableAttribute();
+            case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_PermissionListResp") { Namespace = "", IsNullable = false };
             default:
                 break;
@@ -1040,7 +1040,7 @@ namespace PrireVio {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.Class: return new System.SerializableAttribute();
+            case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_CategoryListResp") { Namespace = "", IsNullable = false };
             default:
                 break;

@@ -238,7 +238,7 @@ namespace PrireVio
         /// identify this type. Keep them unchanged when editing members.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return (new XmlManagedMsg.Cdef("PlanRuleApplicableEntity","PrireVio",2023098471U));
+            return (new XmlManagedMsg.Cdef("PlanRuleApplicableEntity","PrireVio",2023098471));
         }
 
         /// <summary>
@@ -466,41 +466,41 @@ namespace PrireVio
             switch((fieldId % 10)) {
                 case 0:
                 if ((fieldId == 2324660)) {
-                    return (new XmlManagedMsg.Fdef("evaluatedPlan",XmlManagedMsg.PrimitiveType.Id,2324660U,false,false));
+                    return (new XmlManagedMsg.Fdef("evaluatedPlan",XmlManagedMsg.PrimitiveType.Id,2324660,false,false));
                 }
                 return null;
                 case 3:
                 if ((fieldId == 12325083)) {
-                    return (new XmlManagedMsg.Fdef("apptype",XmlManagedMsg.PrimitiveType.Id,12325083U,false,false));
+                    return (new XmlManagedMsg.Fdef("apptype",XmlManagedMsg.PrimitiveType.Id,12325083,false,false));
                 }
                 return null;
                 case 4:
                 if ((fieldId == 13195104)) {
-                    return (new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.Id,13195104U,false,false));
+                    return (new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.Id,13195104,false,false));
                 }
                 return null;
                 case 6:
                 if ((fieldId == 13916226)) {
-                    return (new XmlManagedMsg.Fdef("currentPlan",XmlManagedMsg.PrimitiveType.Id,13916226U,false,false));
+                    return (new XmlManagedMsg.Fdef("currentPlan",XmlManagedMsg.PrimitiveType.Id,13916226,false,false));
                 }
                 return null;
                 case 8:
                 if ((fieldId == 3104678)) {
-                    return (new XmlManagedMsg.Fdef("ruleDetails",XmlManagedMsg.PrimitiveType.Id,3104678U,false,false));
+                    return (new XmlManagedMsg.Fdef("ruleDetails",XmlManagedMsg.PrimitiveType.Id,3104678,false,false));
                 }
                 return null;
                 case 9:
                 if ((fieldId == 1479829)) {
-                    return (new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.Id,1479829U,false,false));
+                    return (new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.Id,1479829,false,false));
                 }
                 else if ((fieldId == 14483979)) {
-                    return (new XmlManagedMsg.Fdef("subclient",XmlManagedMsg.PrimitiveType.Id,14483979U,false,false));
+                    return (new XmlManagedMsg.Fdef("subclient",XmlManagedMsg.PrimitiveType.Id,14483979,false,false));
                 }
                 else if ((fieldId == 1242059)) {
-                    return (new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Id,1242059U,false,false));
+                    return (new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Id,1242059,false,false));
                 }
                 else if ((fieldId == 2005879)) {
-                    return (new XmlManagedMsg.Fdef("workload",XmlManagedMsg.PrimitiveType.Id,2005879U,false,false));
+                    return (new XmlManagedMsg.Fdef("workload",XmlManagedMsg.PrimitiveType.Id,2005879,false,false));
                 }
                 return null;
             }
@@ -513,15 +513,15 @@ namespace PrireVio
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.Id,1479829U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("subclient",XmlManagedMsg.PrimitiveType.Id,14483979U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("currentPlan",XmlManagedMsg.PrimitiveType.Id,13916226U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("apptype",XmlManagedMsg.PrimitiveType.Id,12325083U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("evaluatedPlan",XmlManagedMsg.PrimitiveType.Id,2324660U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.Id,13195104U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Id,1242059U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("workload",XmlManagedMsg.PrimitiveType.Id,2005879U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("ruleDetails",XmlManagedMsg.PrimitiveType.Id,3104678U,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.Id,1479829,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclient",XmlManagedMsg.PrimitiveType.Id,14483979,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("currentPlan",XmlManagedMsg.PrimitiveType.Id,13916226,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("apptype",XmlManagedMsg.PrimitiveType.Id,12325083,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("evaluatedPlan",XmlManagedMsg.PrimitiveType.Id,2324660,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupset",XmlManagedMsg.PrimitiveType.Id,13195104,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Id,1242059,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("workload",XmlManagedMsg.PrimitiveType.Id,2005879,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("ruleDetails",XmlManagedMsg.PrimitiveType.Id,3104678,false,false));
             return allFields;
         }
 
@@ -706,7 +706,7 @@ namespace PrireVio
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return (new XmlManagedMsg.Cdef("PlanRuleApplicableEntitiesList","PrireVio",2013287811U));
+            return (new XmlManagedMsg.Cdef("PlanRuleApplicableEntitiesList","PrireVio",2013287811));
         }
 
         /// <summary>
@@ -775,7 +775,7 @@ namespace PrireVio
             switch((fieldId % 10)) {
                 case 9:
                 if ((fieldId == 11814849)) {
-                    return (new XmlManagedMsg.Fdef("entities",XmlManagedMsg.PrimitiveType.Id,11814849U,true,false));
+                    return (new XmlManagedMsg.Fdef("entities",XmlManagedMsg.PrimitiveType.Id,11814849,true,false));
                 }
                 return null;
             }
@@ -784,7 +784,7 @@ namespace PrireVio
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("entities",XmlManagedMsg.PrimitiveType.Id,11814849U,true,false));
+            allFields.Add(new XmlManagedMsg.Fdef("entities",XmlManagedMsg.PrimitiveType.Id,11814849,true,false));
             return allFields;
         }
 
@@ -884,7 +884,7 @@ namespace PrireVio
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return (new XmlManagedMsg.Cdef("IdType","PrireVio",2017130261U));
+            return (new XmlManagedMsg.Cdef("IdType","PrireVio",2017130261));
         }
 
         /// <summary>
@@ -964,12 +964,12 @@ namespace PrireVio
             switch((fieldId % 10)) {
                 case 0:
                 if ((fieldId == 3575610)) {
-                    return (new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.String,3575610U,false,false));
+                    return (new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.String,3575610,false,false));
                 }
                 return null;
                 case 5:
                 if ((fieldId == 3355)) {
-                    return (new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.Integer,3355U,false,false));
+                    return (new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.Integer,3355,false,false));
                 }
                 return null;
             }
@@ -978,8 +978,8 @@ namespace PrireVio
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.Integer,3355U,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.String,3575610U,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("id",XmlManagedMsg.PrimitiveType.Integer,3355,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.String,3575610,false,false));
             return allFields;
         }
 

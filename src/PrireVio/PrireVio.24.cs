@@ -11,7 +11,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AWSGuestCredential", Namespace="", IsNullable=false)]
     [DataContract()]
     [System.SerializableAttribute()]
-    public class AWSGuestCredential : XmlManagedMsg.CSMessageBase
+    public class AWSGuestCredential : CSMessageBase
     {
         private string computerNameField;
         
@@ -248,7 +248,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMSecurityGroupInfo", Namespace="", IsNullable=false)]
     [DataContract()]
     [System.SerializableAttribute()]
-    public class VMSecurityGroupInfo : XmlManagedMsg.CSMessageBase
+    public class VMSecurityGroupInfo : CSMessageBase
     {
         private string groupNameField;
         
@@ -435,7 +435,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMKeyPairInfo", Namespace="", IsNullable=false)]
     [DataContract()]
     [System.SerializableAttribute()]
-    public class VMKeyPairInfo : XmlManagedMsg.CSMessageBase
+    public class VMKeyPairInfo : CSMessageBase
     {
         private string keyNameField;
         
@@ -619,7 +619,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AWSVMLicenseInfo", Namespace="", IsNullable=false)]
     [DataContract()]
     [System.SerializableAttribute()]
-    public class AWSVMLicenseInfo : XmlManagedMsg.CSMessageBase
+    public class AWSVMLicenseInfo : CSMessageBase
     {
         private string licenseArnField;
         
@@ -802,7 +802,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AWSHostResourceGroupInfo", Namespace="", IsNullable=false)]
     [DataContract()]
     [System.SerializableAttribute()]
-    public class AWSHostResourceGroupInfo : XmlManagedMsg.CSMessageBase
+    public class AWSHostResourceGroupInfo : CSMessageBase
     {
         private string resourceGroupArnField;
         

@@ -7,7 +7,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ArrayLevel", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class ArrayLevel : XmlManagedMsg.CSMessageBase
+    public partial class ArrayLevel : CSMessageBase
     {
         /// <summary>
         /// Each xxxFieldSpecified flag is true once the matching property setter has run, even when
@@ -629,7 +629,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_GetArraysResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class GetArraysResp :XmlManagedMsg.CSMessageBase
+    public partial class GetArraysResp :CSMessageBase
     {
         /// <summary>
         /// Becomes true whenever arrays is assigned, including assignment of null or an empty list.

@@ -318,7 +318,7 @@ namespace PrireVio {
                         return new Fdef("scsiServer", PrimitiveType.Class, 7425929, false, false);
                     }
                     if ((fieldId == 12991289)) {
-                        return new Fdef("protectSnap", PrimitiveType.Long, 12991289, false, false);
+                        return new Fdef("protectSnap", PrimitiveType.Int, 12991289, false, false);
                     }
                     break;
             }
@@ -332,7 +332,7 @@ namespace PrireVio {
         public override List<Fdef> getAllFields() {
             List<Fdef> fd = new List<Fdef>();
             fd.Add(new Fdef("userName", PrimitiveType.String, 1768694, false, false));
-            fd.Add(new Fdef("protectSnap", PrimitiveType.Long, 12991289, false, false));
+            fd.Add(new Fdef("protectSnap", PrimitiveType.Int, 12991289, false, false));
             fd.Add(new Fdef("volumes", PrimitiveType.Class, 11664537, true, false));
             fd.Add(new Fdef("scsiServer", PrimitiveType.Class, 7425929, false, false));
             fd.Add(new Fdef("destinationClient", PrimitiveType.Class, 1204601, false, false));

@@ -9,7 +9,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AccessNodesInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class AccessNodesInfo : XmlManagedMsg.CSMessageBase {
+    public class AccessNodesInfo : CSMessageBase {
         
         private IdName accessNodesGroupField;
         
@@ -243,7 +243,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_CorrelationPolicyRule", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class CorrelationPolicyRule : XmlManagedMsg.CSMessageBase {
+    public class CorrelationPolicyRule : CSMessageBase {
         
         private ThreatDetectionCorrelationRule threatDetectionField;
         
@@ -476,7 +476,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ThreatScanCorrelationRule", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class ThreatScanCorrelationRule : XmlManagedMsg.CSMessageBase {
+    public class ThreatScanCorrelationRule : CSMessageBase {
         
         private int maxDaysField;
         
@@ -679,7 +679,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ThreatDetectionCorrelationRule", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class ThreatDetectionCorrelationRule : XmlManagedMsg.CSMessageBase {
+    public class ThreatDetectionCorrelationRule : CSMessageBase {
         
         private bool useLastJobStatusField;
         
@@ -838,7 +838,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ThreatNexusCorrelationRule", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class ThreatNexusCorrelationRule : XmlManagedMsg.CSMessageBase {
+    public class ThreatNexusCorrelationRule : CSMessageBase {
         
         private bool enableThreatNexusField;
         

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_RunbookRecoveryActionRequest", Namespace= "", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class RunbookRecoveryActionRequest : global::XmlManagedMsg.CSMessageBase {
+    public class RunbookRecoveryActionRequest : global::CSMessageBase {
         private CRRThreatScanAtRecovery threatScanField;
         
         private global::System.Collections.Generic.List<IdName> resourcesField;
@@ -321,28 +321,28 @@ namespace PrireVio {
             switch(fieldId % 10) {
                 case 1 : {
                     if(fieldId == 13418021) {
-                        return new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.Custom, (uint)13418021, true, false);
+                        return new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.Custom, 13418021, true, false);
                     }
                     if(fieldId == 15916361) {
-                        return new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.Custom, (uint)15916361, false, false);
+                        return new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.Custom, 15916361, false, false);
                     }
                     break;
                 }
                 case 2 : {
                     if(fieldId == 6928372) {
-                        return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Custom, (uint)6928372, false, false);
+                        return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Custom, 6928372, false, false);
                     }
                     break;
                 }
                 case 3 : {
                     if(fieldId == 11950843) {
-                        return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, (uint)11950843, false, false);
+                        return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false);
                     }
                     break;
                 }
                 case 7 : {
                     if(fieldId == 4172727) {
-                        return new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Custom, (uint)4172727, false, false);
+                        return new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Custom, 4172727, false, false);
                     }
                     break;
                 }
@@ -357,11 +357,11 @@ namespace PrireVio {
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef > list = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, (uint)11950843, false, false));
-            list.Add(new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Custom, (uint)4172727, false, false));
-            list.Add(new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.Custom, (uint)13418021, true, false));
-            list.Add(new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.Custom, (uint)15916361, false, false));
-            list.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Custom, (uint)6928372, false, false));
+            list.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false));
+            list.Add(new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Custom, 4172727, false, false));
+            list.Add(new XmlManagedMsg.Fdef("resources", XmlManagedMsg.PrimitiveType.Custom, 13418021, true, false));
+            list.Add(new XmlManagedMsg.Fdef("recoveryOptions", XmlManagedMsg.PrimitiveType.Custom, 15916361, false, false));
+            list.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Custom, 6928372, false, false));
             return list;
         }
         
@@ -486,7 +486,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMTopologyDetails", Namespace= "", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class VMTopologyDetails : global::XmlManagedMsg.CSMessageBase {
+    public class VMTopologyDetails : global::CSMessageBase {
         private global::System.Collections.Generic.List<IdName> serverGroupsField;
         
         private global::System.Collections.Generic.List<GatewayConnectionInfo> networkGatewayField;
@@ -637,13 +637,13 @@ namespace PrireVio {
             switch(fieldId % 10) {
                 case 4 : {
                     if(fieldId == 3036214) {
-                        return new XmlManagedMsg.Fdef("networkGateway", XmlManagedMsg.PrimitiveType.Custom, (uint)3036214, true, false);
+                        return new XmlManagedMsg.Fdef("networkGateway", XmlManagedMsg.PrimitiveType.Custom, 3036214, true, false);
                     }
                     break;
                 }
                 case 7 : {
                     if(fieldId == 4667127) {
-                        return new XmlManagedMsg.Fdef("serverGroups", XmlManagedMsg.PrimitiveType.Custom, (uint)4667127, true, false);
+                        return new XmlManagedMsg.Fdef("serverGroups", XmlManagedMsg.PrimitiveType.Custom, 4667127, true, false);
                     }
                     break;
                 }
@@ -658,8 +658,8 @@ namespace PrireVio {
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef > list = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("serverGroups", XmlManagedMsg.PrimitiveType.Custom, (uint)4667127, true, false));
-            list.Add(new XmlManagedMsg.Fdef("networkGateway", XmlManagedMsg.PrimitiveType.Custom, (uint)3036214, true, false));
+            list.Add(new XmlManagedMsg.Fdef("serverGroups", XmlManagedMsg.PrimitiveType.Custom, 4667127, true, false));
+            list.Add(new XmlManagedMsg.Fdef("networkGateway", XmlManagedMsg.PrimitiveType.Custom, 3036214, true, false));
             return list;
         }
         
@@ -733,7 +733,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VolumeConfiguration", Namespace= "", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class VolumeConfiguration : global::XmlManagedMsg.CSMessageBase {
+    public class VolumeConfiguration : global::CSMessageBase {
         /// <summary>
         /// totalSize is declared as long, while its Fdef in this class uses PrimitiveType.UInt64.
         /// </summary>
@@ -963,25 +963,25 @@ namespace PrireVio {
             switch(fieldId % 10) {
                 case 2 : {
                     if(fieldId == 11708022) {
-                        return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.Custom, (uint)11708022, true, false);
+                        return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.Custom, 11708022, true, false);
                     }
                     break;
                 }
                 case 3 : {
                     if(fieldId == 9891173) {
-                        return new XmlManagedMsg.Fdef("totalSize", XmlManagedMsg.PrimitiveType.UInt64, (uint)9891173, false, false);
+                        return new XmlManagedMsg.Fdef("totalSize", XmlManagedMsg.PrimitiveType.Long, 9891173, false, false);
                     }
                     break;
                 }
                 case 7 : {
                     if(fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, (uint)3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
                 }
                 case 9 : {
                     if(fieldId == 1018689) {
-                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, (uint)1018689, false, false);
+                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689, false, false);
                     }
                     break;
                 }
@@ -995,10 +995,10 @@ namespace PrireVio {
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef > list = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("totalSize", XmlManagedMsg.PrimitiveType.UInt64, (uint)9891173, false, false));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, (uint)3373707, false, false));
-            list.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, (uint)1018689, false, false));
-            list.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.Custom, (uint)11708022, true, false));
+            list.Add(new XmlManagedMsg.Fdef("totalSize", XmlManagedMsg.PrimitiveType.Long, 9891173, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689, false, false));
+            list.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.Custom, 11708022, true, false));
             return list;
         }
         

@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PSATicketingReq", Namespace = "", IsNullable = false)]
     [Serializable]
     [System.Runtime.Serialization.DataContract()]
-    public class PSATicketingReq: XmlManagedMsg.CSMessageBase {
+    public class PSATicketingReq: CSMessageBase {
         /// <summary>
         /// Null until assigned. getFieldValue reports a null list as unset, whatever the Specified
         /// flag says.
@@ -308,27 +308,27 @@ namespace PrireVio {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3575610) {
-                    return new Fdef("type", PrimitiveType.psaType, (UInt32)3575610, false, true);
+                    return new Fdef("type", PrimitiveType.psaType, 3575610, false, true);
                 }
                 return null;
             case 2:
                 if (fieldId == 84922) {
-                    return new Fdef("enableAutoResolve", PrimitiveType.booln, (UInt32)84922, false, false);
+                    return new Fdef("enableAutoResolve", PrimitiveType.booln, 84922, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 9774467) {
-                    return new Fdef("enable", PrimitiveType.booln, (UInt32)9774467, false, false);
+                    return new Fdef("enable", PrimitiveType.booln, 9774467, false, false);
                 }
                 return null;
             case 8:
                 if (fieldId == 794408) {
-                    return new Fdef("alerttypeOptions", PrimitiveType.complex, (UInt32)794408, true, false);
+                    return new Fdef("alerttypeOptions", PrimitiveType.complex, 794408, true, false);
                 }
                 return null;
             case 9:
                 if (fieldId == 11417219) {
-                    return new Fdef("serviceNowConfig", PrimitiveType.complex, (UInt32)11417219, false, false);
+                    return new Fdef("serviceNowConfig", PrimitiveType.complex, 11417219, false, false);
                 }
                 return null;
             default:
@@ -342,11 +342,11 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("enable", PrimitiveType.booln, (UInt32)9774467, false, false));
-            fieldDefs.Add(new Fdef("enableAutoResolve", PrimitiveType.booln, (UInt32)84922, false, false));
-            fieldDefs.Add(new Fdef("type", PrimitiveType.psaType, (UInt32)3575610, false, true));
-            fieldDefs.Add(new Fdef("alerttypeOptions", PrimitiveType.complex, (UInt32)794408, true, false));
-            fieldDefs.Add(new Fdef("serviceNowConfig", PrimitiveType.complex, (UInt32)11417219, false, false));
+            fieldDefs.Add(new Fdef("enable", PrimitiveType.booln, 9774467, false, false));
+            fieldDefs.Add(new Fdef("enableAutoResolve", PrimitiveType.booln, 84922, false, false));
+            fieldDefs.Add(new Fdef("type", PrimitiveType.psaType, 3575610, false, true));
+            fieldDefs.Add(new Fdef("alerttypeOptions", PrimitiveType.complex, 794408, true, false));
+            fieldDefs.Add(new Fdef("serviceNowConfig", PrimitiveType.complex, 11417219, false, false));
             return fieldDefs;
         }
         
@@ -452,7 +452,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PSADetails", Namespace = "", IsNullable = false)]
     [Serializable]
     [System.Runtime.Serialization.DataContract()]
-    public class PSADetails: XmlManagedMsg.CSMessageBase {
+    public class PSADetails: CSMessageBase {
         private string apiVersionField;
 
         public bool apiVersionFieldSpecified = false;
@@ -768,35 +768,35 @@ namespace PrireVio {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3575610) {
-                    return new Fdef("type", PrimitiveType.psaType, (UInt32)3575610, false, true);
+                    return new Fdef("type", PrimitiveType.psaType, 3575610, false, true);
                 }
                 return null;
             case 1:
                 if (fieldId == 4450391) {
-                    return new Fdef("credential", PrimitiveType.complex, (UInt32)4450391, false, false);
+                    return new Fdef("credential", PrimitiveType.complex, 4450391, false, false);
                 }
                 return null;
             case 2:
                 if (fieldId == 11510952) {
-                    return new Fdef("companyName", PrimitiveType.str, (UInt32)11510952, false, false);
+                    return new Fdef("companyName", PrimitiveType.str, 11510952, false, false);
                 }
                 if (fieldId == 14312162) {
-                    return new Fdef("credentialRecordType", PrimitiveType.str, (UInt32)14312162, false, false);
+                    return new Fdef("credentialRecordType", PrimitiveType.str, 14312162, false, false);
                 }
                 return null;
             case 5:
                 if (fieldId == 3355) {
-                    return new Fdef("id", PrimitiveType.number, (UInt32)3355, false, false);
+                    return new Fdef("id", PrimitiveType.number, 3355, false, false);
                 }
                 return null;
             case 8:
                 if (fieldId == 5081438) {
-                    return new Fdef("apiVersion", PrimitiveType.str, (UInt32)5081438, false, false);
+                    return new Fdef("apiVersion", PrimitiveType.str, 5081438, false, false);
                 }
                 return null;
             case 9:
                 if (fieldId == 116079) {
-                    return new Fdef("url", PrimitiveType.str, (UInt32)116079, false, false);
+                    return new Fdef("url", PrimitiveType.str, 116079, false, false);
                 }
                 return null;
             default:
@@ -809,13 +809,13 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("apiVersion", PrimitiveType.str, (UInt32)5081438, false, false));
-            fieldDefs.Add(new Fdef("companyName", PrimitiveType.str, (UInt32)11510952, false, false));
-            fieldDefs.Add(new Fdef("credentialRecordType", PrimitiveType.str, (UInt32)14312162, false, false));
-            fieldDefs.Add(new Fdef("id", PrimitiveType.number, (UInt32)3355, false, false));
-            fieldDefs.Add(new Fdef("type", PrimitiveType.psaType, (UInt32)3575610, false, true));
-            fieldDefs.Add(new Fdef("url", PrimitiveType.str, (UInt32)116079, false, false));
-            fieldDefs.Add(new Fdef("credential", PrimitiveType.complex, (UInt32)4450391, false, false));
+            fieldDefs.Add(new Fdef("apiVersion", PrimitiveType.str, 5081438, false, false));
+            fieldDefs.Add(new Fdef("companyName", PrimitiveType.str, 11510952, false, false));
+            fieldDefs.Add(new Fdef("credentialRecordType", PrimitiveType.str, 14312162, false, false));
+            fieldDefs.Add(new Fdef("id", PrimitiveType.number, 3355, false, false));
+            fieldDefs.Add(new Fdef("type", PrimitiveType.psaType, 3575610, false, true));
+            fieldDefs.Add(new Fdef("url", PrimitiveType.str, 116079, false, false));
+            fieldDefs.Add(new Fdef("credential", PrimitiveType.complex, 4450391, false, false));
             return fieldDefs;
         }
         
@@ -933,7 +933,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PSAAgreement", Namespace = "", IsNullable = false)]
     [Serializable]
     [System.Runtime.Serialization.DataContract()]
-    public class PSAAgreement: XmlManagedMsg.CSMessageBase {
+    public class PSAAgreement: CSMessageBase {
         private string nameField;
 
         public bool nameFieldSpecified = false;
@@ -1058,12 +1058,12 @@ namespace PrireVio {
             switch (fieldId % 10) {
             case 5:
                 if (fieldId == 3355) {
-                    return new Fdef("id", PrimitiveType.str, (UInt32)3355, false, false);
+                    return new Fdef("id", PrimitiveType.str, 3355, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 3373707) {
-                    return new Fdef("name", PrimitiveType.str, (UInt32)3373707, false, false);
+                    return new Fdef("name", PrimitiveType.str, 3373707, false, false);
                 }
                 return null;
             default:
@@ -1073,8 +1073,8 @@ namespace PrireVio {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("name", PrimitiveType.str, (UInt32)3373707, false, false));
-            fieldDefs.Add(new Fdef("id", PrimitiveType.str, (UInt32)3355, false, false));
+            fieldDefs.Add(new Fdef("name", PrimitiveType.str, 3373707, false, false));
+            fieldDefs.Add(new Fdef("id", PrimitiveType.str, 3355, false, false));
             return fieldDefs;
         }
         

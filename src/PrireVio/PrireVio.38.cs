@@ -3,7 +3,6 @@ namespace PrireVio
     using System;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using CommServiceDataContract;
     using System.Xml.Serialization;
     using System.Xml.Schema;
     

@@ -220,7 +220,7 @@ namespace PrireVio {
                 case 0:
                     if ((fieldId == 5559150))
                     {
-                        return new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150U, false, false);
+                        return new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150, false, false);
                     }
                     return null;
                 case 4:
@@ -228,13 +228,13 @@ namespace PrireVio {
                     {
                         // The fourth argument is true only for the list field, which marks it as
                         // repeated. The scalar fields pass false.
-                        return new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254U, true, false);
+                        return new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 5889887))
                     {
-                        return new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.String, 5889887U, false, false);
+                        return new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.String, 5889887, false, false);
                     }
                     return null;
             }
@@ -247,9 +247,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.String, 5889887U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254U, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.String, 5889887, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254, true, false));
             return fieldDefs;
         }
 
@@ -525,19 +525,19 @@ namespace PrireVio {
                 case 1:
                     if ((fieldId == 6811691))
                     {
-                        return new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int, 6811691U, false, false);
+                        return new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int, 6811691, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11878403))
                     {
-                        return new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403U, false, false);
+                        return new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 10337254))
                     {
-                        return new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254U, true, false);
+                        return new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254, true, false);
                     }
                     return null;
             }
@@ -550,9 +550,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int, 6811691U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254U, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int, 6811691, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("accounts", XmlManagedMsg.PrimitiveType.Message, 10337254, true, false));
             return fieldDefs;
         }
 
@@ -853,13 +853,13 @@ namespace PrireVio {
                     {
                         // jobId is declared as Int64, which matches the long property. The other
                         // numeric fields use Int.
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272U, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11878403))
                     {
-                        return new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403U, false, false);
+                        return new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403, false, false);
                     }
                     return null;
                 case 4:
@@ -867,13 +867,13 @@ namespace PrireVio {
                     {
                         // error is a nested message but is not repeated, so the repeated flag is
                         // false.
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824U, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 15400967))
                     {
-                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967U, false, false);
+                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967, false, false);
                     }
                     return null;
             }
@@ -882,10 +882,10 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("success", XmlManagedMsg.PrimitiveType.Bool, 11878403, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824, false, false));
             return fieldDefs;
         }
 
@@ -1188,25 +1188,25 @@ namespace PrireVio {
                 case 0:
                     if ((fieldId == 5559150))
                     {
-                        return new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150U, false, false);
+                        return new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 10927302))
                     {
-                        return new XmlManagedMsg.Fdef("cvCloudAccountId", XmlManagedMsg.PrimitiveType.Int, 10927302U, false, false);
+                        return new XmlManagedMsg.Fdef("cvCloudAccountId", XmlManagedMsg.PrimitiveType.Int, 10927302, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 13904243))
                     {
-                        return new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.String, 13904243U, false, false);
+                        return new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.String, 13904243, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 7463139))
                     {
-                        return new XmlManagedMsg.Fdef("cloudAccountName", XmlManagedMsg.PrimitiveType.String, 7463139U, false, false);
+                        return new XmlManagedMsg.Fdef("cloudAccountName", XmlManagedMsg.PrimitiveType.String, 7463139, false, false);
                     }
                     return null;
             }
@@ -1219,10 +1219,10 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cvCloudAccountId", XmlManagedMsg.PrimitiveType.Int, 10927302U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudAccountName", XmlManagedMsg.PrimitiveType.String, 7463139U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.String, 13904243U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cvCloudAccountId", XmlManagedMsg.PrimitiveType.Int, 10927302, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudAccountName", XmlManagedMsg.PrimitiveType.String, 7463139, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.String, 13904243, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudConnectionId", XmlManagedMsg.PrimitiveType.Int, 5559150, false, false));
             return fieldDefs;
         }
 

@@ -389,37 +389,37 @@ namespace PrireVio {
         switch (fieldId % 10) {
             case 0: {
                 if (fieldId == 11276940) {
-                    return new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940u, false, false);
+                    return new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940, false, false);
                 }
                 return null;
             }
             case 3: {
                 if (fieldId == 9026203) {
-                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203u, false, false);
+                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203, false, false);
                 }
                 return null;
             }
             case 4: {
                 if (fieldId == 1768694) {
-                    return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694u, false, false);
+                    return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694, false, false);
                 }
                 return null;
             }
             case 6: {
                 if (fieldId == 1054726) {
-                    return new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.XM_String, 1054726u, false, false);
+                    return new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.XM_String, 1054726, false, false);
                 }
                 return null;
             }
             case 7: {
                 if (fieldId == 14400367) {
-                    return new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.XM_String, 14400367u, false, false);
+                    return new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.XM_String, 14400367, false, false);
                 }
                 if (fieldId == 3253207) {
-                    return new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.XM_String, 3253207u, false, false);
+                    return new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.XM_String, 3253207, false, false);
                 }
                 if (fieldId == 10530567) {
-                    return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567u, false, false);
+                    return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567, false, false);
                 }
                 return null;
             }
@@ -435,13 +435,13 @@ namespace PrireVio {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.XM_String, 14400367u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.XM_String, 1054726u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.XM_String, 3253207u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.XM_String, 14400367, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.XM_String, 1054726, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.XM_String, 3253207, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694, false, false));
         return fields;
     }
 
@@ -1053,49 +1053,49 @@ namespace PrireVio {
         switch (fieldId % 10) {
             case 0: {
                 if (fieldId == 11276940) {
-                    return new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940u, false, false);
+                    return new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940, false, false);
                 }
                 if (fieldId == 6440330) {
-                    return new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.XM_String, 6440330u, false, false);
+                    return new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.XM_String, 6440330, false, false);
                 }
                 return null;
             }
             case 2: {
                 if (fieldId == 5711442) {
-                    return new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.XM_String, 5711442u, false, false);
+                    return new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.XM_String, 5711442, false, false);
                 }
                 return null;
             }
             case 3: {
                 if (fieldId == 9026203) {
-                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203u, false, false);
+                    return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203, false, false);
                 }
                 if (fieldId == 12708443) {
-                    return new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.XM_String, 12708443u, false, false);
+                    return new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.XM_String, 12708443, false, false);
                 }
                 return null;
             }
             case 4: {
                 if (fieldId == 1768694) {
-                    return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694u, false, false);
+                    return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694, false, false);
                 }
                 return null;
             }
             case 6: {
                 if (fieldId == 2438726) {
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.XM_String, 2438726u, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.XM_String, 2438726, false, false);
                 }
                 return null;
             }
             case 7: {
                 if (fieldId == 10530567) {
-                    return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567u, false, false);
+                    return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567, false, false);
                 }
                 return null;
             }
             case 8: {
                 if (fieldId == 16580278) {
-                    return new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.XM_String, 16580278u, false, false);
+                    return new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.XM_String, 16580278, false, false);
                 }
                 return null;
             }
@@ -1110,15 +1110,15 @@ namespace PrireVio {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.XM_String, 2438726u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.XM_String, 5711442u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.XM_String, 6440330u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.XM_String, 12708443u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.XM_String, 16580278u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.XM_String, 11276940, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XM_String, 9026203, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.XM_String, 2438726, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.XM_String, 5711442, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.XM_String, 10530567, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.XM_String, 6440330, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.XM_String, 12708443, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.XM_String, 16580278, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.XM_String, 1768694, false, false));
         return fields;
     }
 

@@ -14,7 +14,7 @@ namespace PrireVio
     [Serializable]
     [System.Xml.Serialization.XmlRoot("CVModels_RENRILIOAtmosBucketContent", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class RENRILIOAtmosBucketContent: XmlManagedMsg.CSMessageBase
+    public class RENRILIOAtmosBucketContent: CSMessageBase
     {
         /// <summary>
         /// Each value below is paired with a public "Specified" flag further down. A property

@@ -173,7 +173,7 @@ namespace PrireVio {
             {
                switch (attributeName)
                {
-                   case XmlManagedMsg.AttributeEnum.xml:
+                   case XmlManagedMsg.AttributeEnum.XmlElement:
                      return  new System.Xml.Serialization.XmlElementAttribute("consoleType") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case XmlManagedMsg.AttributeEnum.list:
                      return  new XmlManagedMsg.ListAttribute("CVModelsMsg.ConsoleTypes");
@@ -356,7 +356,7 @@ namespace PrireVio {
             {
                switch (attributeName)
                {
-                   case XmlManagedMsg.AttributeEnum.xml:
+                   case XmlManagedMsg.AttributeEnum.XmlElement:
                      return  new System.Xml.Serialization.XmlElementAttribute("diskStorage") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case XmlManagedMsg.AttributeEnum.list:
                      return  new XmlManagedMsg.ListAttribute("CVModelsMsg.StorageListSummary");
@@ -868,7 +868,7 @@ namespace PrireVio {
             {
                switch (attributeName)
                {
-                   case XmlManagedMsg.AttributeEnum.xml:
+                   case XmlManagedMsg.AttributeEnum.XmlElement:
                      // No element name is given, so the XML element takes its name from the
                      // property.
                      return  new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -884,7 +884,7 @@ namespace PrireVio {
             {
                switch (attributeName)
                {
-                   case XmlManagedMsg.AttributeEnum.xml:
+                   case XmlManagedMsg.AttributeEnum.XmlElement:
                      return  new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case XmlManagedMsg.AttributeEnum.wcfDataMember:
 		     return new XmlManagedMsg.IMWSDataMember();
@@ -898,7 +898,7 @@ namespace PrireVio {
             {
                switch (attributeName)
                {
-                   case XmlManagedMsg.AttributeEnum.xml:
+                   case XmlManagedMsg.AttributeEnum.XmlElement:
                      return  new System.Xml.Serialization.XmlElementAttribute("security") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case XmlManagedMsg.AttributeEnum.list:
                      return  new XmlManagedMsg.ListAttribute("CVModelsMsg.SecurityAssoc");
@@ -930,7 +930,7 @@ namespace PrireVio {
             {
                switch (attributeName)
                {
-                   case XmlManagedMsg.AttributeEnum.xml:
+                   case XmlManagedMsg.AttributeEnum.XmlElement:
                      return  new System.Xml.Serialization.XmlElementAttribute("backupLocations") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case XmlManagedMsg.AttributeEnum.list:
                      return  new XmlManagedMsg.ListAttribute("CVModelsMsg.IdNameStatus");
@@ -946,7 +946,7 @@ namespace PrireVio {
             {
                switch (attributeName)
                {
-                   case XmlManagedMsg.AttributeEnum.xml:
+                   case XmlManagedMsg.AttributeEnum.XmlElement:
                      return  new System.Xml.Serialization.XmlElementAttribute("associatedPlanList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case XmlManagedMsg.AttributeEnum.list:
                      return  new XmlManagedMsg.ListAttribute("CVModelsMsg.IdName");

@@ -650,49 +650,49 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 14216260)
-                        return new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.stringType, 14216260u, false, false);
+                        return new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.stringType, 14216260, false, false);
                     return null;
                 case 1:
                     // The fifth Fdef argument is true only for serviceType, the one enum-typed
                     // field. It is also the only field typed with a dedicated PrimitiveType.
                     if (fieldId == 1009551)
-                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.CVModels_KubernetesServiceTypes, 1009551u, false, true);
+                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.CVModels_KubernetesServiceTypes, 1009551, false, true);
                     else if (fieldId == 3552281)
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.objectType, 3552281u, true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.objectType, 3552281, true, false);
                     return null;
                 case 2:
                     if (fieldId == 936782)
-                        return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.objectType, 936782u, false, false);
+                        return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.objectType, 936782, false, false);
                     else if (fieldId == 8335462)
-                        return new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.boolType, 8335462u, false, false);
+                        return new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.boolType, 8335462, false, false);
                     return null;
                 case 4:
                     if (fieldId == 4728564)
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.objectType, 4728564u, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.objectType, 4728564, false, false);
                     return null;
                 case 5:
                     if (fieldId == 7090255)
-                        return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.boolType, 7090255u, false, false);
+                        return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.boolType, 7090255, false, false);
                     else if (fieldId == 5061705)
-                        return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.objectType, 5061705u, false, false);
+                        return new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.objectType, 5061705, false, false);
                     return null;
                 case 6:
                     if (fieldId == 5395896)
-                        return new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.stringType, 5395896u, false, false);
+                        return new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.stringType, 5395896, false, false);
                     else if (fieldId == 8816286)
-                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.objectType, 8816286u, false, false);
+                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.objectType, 8816286, false, false);
                     return null;
                 case 7:
                     if (fieldId == 3373707)
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.stringType, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.stringType, 3373707, false, false);
                     return null;
                 case 9:
                     if (fieldId == 8727469)
-                        return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.objectType, 8727469u, true, false);
+                        return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.objectType, 8727469, true, false);
                     else if (fieldId == 9843139)
-                        return new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.stringType, 9843139u, false, false);
+                        return new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.stringType, 9843139, false, false);
                     else if (fieldId == 4659709)
-                        return new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.stringType, 4659709u, false, false);
+                        return new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.stringType, 4659709, false, false);
                     return null;
                 default:
                     return null;
@@ -708,20 +708,20 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.CVModels_KubernetesServiceTypes, 1009551u, false, true));
-            list.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.boolType, 7090255u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.stringType, 5395896u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.stringType, 9843139u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.stringType, 3373707u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.boolType, 8335462u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.stringType, 4659709u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.stringType, 14216260u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.objectType, 936782u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.objectType, 5061705u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.objectType, 8727469u, true, false));
-            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.objectType, 3552281u, true, false));
-            list.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.objectType, 8816286u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.objectType, 4728564u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.CVModels_KubernetesServiceTypes, 1009551, false, true));
+            list.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.boolType, 7090255, false, false));
+            list.Add(new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.stringType, 5395896, false, false));
+            list.Add(new XmlManagedMsg.Fdef("sslThumbprint", XmlManagedMsg.PrimitiveType.stringType, 9843139, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.stringType, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("skipSSLValidation", XmlManagedMsg.PrimitiveType.boolType, 8335462, false, false));
+            list.Add(new XmlManagedMsg.Fdef("apiServer", XmlManagedMsg.PrimitiveType.stringType, 4659709, false, false));
+            list.Add(new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.stringType, 14216260, false, false));
+            list.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.objectType, 936782, false, false));
+            list.Add(new XmlManagedMsg.Fdef("etcdProtection", XmlManagedMsg.PrimitiveType.objectType, 5061705, false, false));
+            list.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.objectType, 8727469, true, false));
+            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.objectType, 3552281, true, false));
+            list.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.objectType, 8816286, false, false));
+            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.objectType, 4728564, false, false));
             return list;
         }
 

@@ -15,7 +15,7 @@ namespace PrireVio
     [XmlRootAttribute("CVModels_GetVMGroupProperties", Namespace = "", IsNullable = false)]
     [DataContract()]
     [Serializable]
-    public class GetVMGroupProperties : PrireVio.CSMessageBase
+    public class GetVMGroupProperties : CSMessageBase
     {
         private int filterQueryCountField;
 

@@ -14,7 +14,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_accessNodeListModel", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable]
-    public class accessNodeListModel : PrireVio.CSMessageBase
+    public class accessNodeListModel : CSMessageBase
     {
         private string accessNodeMessageField;
 

@@ -552,7 +552,7 @@ namespace PrireVio {
             case 1:
             switch (fieldId) {
             case 11336311:
-            return new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.W_STR, 11336311U, false, false);
+            return new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.W_STR, 11336311, false, false);
             default:
             break;
             }
@@ -560,9 +560,9 @@ namespace PrireVio {
             case 2:
             switch (fieldId) {
             case 1978162:
-            return new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.W_STR, 1978162U, false, false);
+            return new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.W_STR, 1978162, false, false);
             case 15529502:
-            return new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.W_REF, 15529502U, false, false);
+            return new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.W_REF, 15529502, false, false);
             default:
             break;
             }
@@ -570,7 +570,7 @@ namespace PrireVio {
             case 3:
             switch (fieldId) {
             case 1088273:
-            return new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.W_STR, 1088273U, false, false);
+            return new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.W_STR, 1088273, false, false);
             default:
             break;
             }
@@ -578,11 +578,11 @@ namespace PrireVio {
             case 4:
             switch (fieldId) {
             case 6102044:
-            return new XmlManagedMsg.Fdef("testFailoverVmSize", XmlManagedMsg.PrimitiveType.W_STR, 6102044U, false, false);
+            return new XmlManagedMsg.Fdef("testFailoverVmSize", XmlManagedMsg.PrimitiveType.W_STR, 6102044, false, false);
             case 13413174:
-            return new XmlManagedMsg.Fdef("restoreAsManagedVm", XmlManagedMsg.PrimitiveType.W_BOOL, 13413174U, false, false);
+            return new XmlManagedMsg.Fdef("restoreAsManagedVm", XmlManagedMsg.PrimitiveType.W_BOOL, 13413174, false, false);
             case 4728564:
-            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.W_STR, 4728564U, false, false);
+            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.W_STR, 4728564, false, false);
             default:
             break;
             }
@@ -590,7 +590,7 @@ namespace PrireVio {
             case 5:
             switch (fieldId) {
             case 15790945:
-            return new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.W_ENUM, 15790945U, false, true);
+            return new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.W_ENUM, 15790945, false, true);
             default:
             break;
             }
@@ -598,11 +598,11 @@ namespace PrireVio {
             case 6:
             switch (fieldId) {
             case 1497106:
-            return new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.W_STR, 1497106U, false, false);
+            return new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.W_STR, 1497106, false, false);
             case 1576556:
-            return new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.W_BOOL, 1576556U, false, false);
+            return new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.W_BOOL, 1576556, false, false);
             case 8597336:
-            return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.W_STR, 8597336U, false, false);
+            return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.W_STR, 8597336, false, false);
             default:
             break;
             }
@@ -610,9 +610,9 @@ namespace PrireVio {
             case 9:
             switch (fieldId) {
             case 4555589:
-            return new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.W_STR, 4555589U, false, false);
+            return new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.W_STR, 4555589, false, false);
             case 690619:
-            return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.W_STR, 690619U, false, false);
+            return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.W_STR, 690619, false, false);
             default:
             break;
             }
@@ -625,19 +625,19 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.W_STR, 4555589U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.W_STR, 1088273U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("testFailoverVmSize", XmlManagedMsg.PrimitiveType.W_STR, 6102044U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.W_STR, 1497106U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.W_STR, 1978162U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.W_ENUM, 15790945U, false, true));
-            retList.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.W_STR, 690619U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.W_BOOL, 1576556U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("restoreAsManagedVm", XmlManagedMsg.PrimitiveType.W_BOOL, 13413174U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.W_STR, 8597336U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.W_STR, 11336311U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.W_STR, 4728564U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.W_REF, 15529502U, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.W_STR, 4555589, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("resourceGroup", XmlManagedMsg.PrimitiveType.W_STR, 1088273, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("testFailoverVmSize", XmlManagedMsg.PrimitiveType.W_STR, 6102044, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.W_STR, 1497106, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("storageAccount", XmlManagedMsg.PrimitiveType.W_STR, 1978162, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.W_ENUM, 15790945, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.W_STR, 690619, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.W_BOOL, 1576556, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("restoreAsManagedVm", XmlManagedMsg.PrimitiveType.W_BOOL, 13413174, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.W_STR, 8597336, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.W_STR, 11336311, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.W_STR, 4728564, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.W_REF, 15529502, false, false));
             return retList;
         }
 
@@ -1059,7 +1059,7 @@ namespace PrireVio {
             case 3:
             switch (fieldId) {
             case 5038243:
-            return new XmlManagedMsg.Fdef("virtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 5038243U, false, false);
+            return new XmlManagedMsg.Fdef("virtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 5038243, false, false);
             default:
             break;
             }
@@ -1067,7 +1067,7 @@ namespace PrireVio {
             case 7:
             switch (fieldId) {
             case 14666087:
-            return new XmlManagedMsg.Fdef("testFailoverVirtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 14666087U, false, false);
+            return new XmlManagedMsg.Fdef("testFailoverVirtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 14666087, false, false);
             default:
             break;
             }
@@ -1075,9 +1075,9 @@ namespace PrireVio {
             case 9:
             switch (fieldId) {
             case 11802399:
-            return new XmlManagedMsg.Fdef("securityGroup", XmlManagedMsg.PrimitiveType.W_REF, 11802399U, false, false);
+            return new XmlManagedMsg.Fdef("securityGroup", XmlManagedMsg.PrimitiveType.W_REF, 11802399, false, false);
             case 2787239:
-            return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.W_STR, 2787239U, false, false);
+            return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.W_STR, 2787239, false, false);
             default:
             break;
             }
@@ -1090,10 +1090,10 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.W_STR, 2787239U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("testFailoverVirtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 14666087U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("securityGroup", XmlManagedMsg.PrimitiveType.W_REF, 11802399U, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("virtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 5038243U, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.W_STR, 2787239, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("testFailoverVirtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 14666087, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("securityGroup", XmlManagedMsg.PrimitiveType.W_REF, 11802399, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("virtualNetwork", XmlManagedMsg.PrimitiveType.W_REF, 5038243, false, false));
             return retList;
         }
 

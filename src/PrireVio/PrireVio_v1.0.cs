@@ -205,7 +205,7 @@ namespace PrireVio {
                 case 2:
                     switch (fieldId) {
                         case /* imageRegistry */ 4960952: {
-                            XmlManagedMsg.Fdef field = new XmlManagedMsg.Fdef(/* name = */ "imageRegistry", /* primType = */ XmlManagedMsg.PrimitiveType.EnumType, /* id = */ 4960952U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field = new XmlManagedMsg.Fdef(/* name = */ "imageRegistry", /* primType = */ XmlManagedMsg.PrimitiveType.Msg, /* id = */ 4960952, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field;
                         }
                         default:
@@ -214,11 +214,11 @@ namespace PrireVio {
                 case 7:
                     switch (fieldId) {
                         case /* configNamespace */ 8944697: {
-                            XmlManagedMsg.Fdef field_0 = new XmlManagedMsg.Fdef(/* name = */ "configNamespace", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 8944697U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field_0 = new XmlManagedMsg.Fdef(/* name = */ "configNamespace", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 8944697, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field_0;
                         }
                         case /* jobStepWaitTime */ 13283627: {
-                            XmlManagedMsg.Fdef field_1 = new XmlManagedMsg.Fdef(/* name = */ "jobStepWaitTime", /* primType = */ XmlManagedMsg.PrimitiveType.EnumType, /* id = */ 13283627U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field_1 = new XmlManagedMsg.Fdef(/* name = */ "jobStepWaitTime", /* primType = */ XmlManagedMsg.PrimitiveType.Msg, /* id = */ 13283627, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field_1;
                         }
                         default:
@@ -234,9 +234,9 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "configNamespace", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 8944697U, /* isIndexed = */ false, /* isIndirect = */ false));
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "jobStepWaitTime", /* primType = */ XmlManagedMsg.PrimitiveType.EnumType, /* id = */ 13283627U, /* isIndexed = */ false, /* isIndirect = */ false));
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "imageRegistry", /* primType = */ XmlManagedMsg.PrimitiveType.EnumType, /* id = */ 4960952U, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "configNamespace", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 8944697, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "jobStepWaitTime", /* primType = */ XmlManagedMsg.PrimitiveType.Msg, /* id = */ 13283627, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "imageRegistry", /* primType = */ XmlManagedMsg.PrimitiveType.Msg, /* id = */ 4960952, /* isIndexed = */ false, /* isIndirect = */ false));
             return fields;
         }
         /// <summary>
@@ -423,11 +423,11 @@ namespace PrireVio {
                 case 9:
                     switch (fieldId) {
                         case /* pullSecret */ 15229269: {
-                            XmlManagedMsg.Fdef field = new XmlManagedMsg.Fdef(/* name = */ "pullSecret", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 15229269U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field = new XmlManagedMsg.Fdef(/* name = */ "pullSecret", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 15229269, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field;
                         }
                         case /* url */ 116079: {
-                            XmlManagedMsg.Fdef field_0 = new XmlManagedMsg.Fdef(/* name = */ "url", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 116079U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field_0 = new XmlManagedMsg.Fdef(/* name = */ "url", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 116079, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field_0;
                         }
                         default:
@@ -439,8 +439,8 @@ namespace PrireVio {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "pullSecret", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 15229269U, /* isIndexed = */ false, /* isIndirect = */ false));
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "url", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 116079U, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "pullSecret", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 15229269, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "url", /* primType = */ XmlManagedMsg.PrimitiveType.StringType, /* id = */ 116079, /* isIndexed = */ false, /* isIndirect = */ false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -697,7 +697,7 @@ namespace PrireVio {
                 case 2:
                     switch (fieldId) {
                         case /* workerPodStartup */ 2058902: {
-                            XmlManagedMsg.Fdef field = new XmlManagedMsg.Fdef(/* name = */ "workerPodStartup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 2058902U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field = new XmlManagedMsg.Fdef(/* name = */ "workerPodStartup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 2058902, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field;
                         }
                         default:
@@ -706,7 +706,7 @@ namespace PrireVio {
                 case 3:
                     switch (fieldId) {
                         case /* snapshotReady */ 11210303: {
-                            XmlManagedMsg.Fdef field_0 = new XmlManagedMsg.Fdef(/* name = */ "snapshotReady", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 11210303U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field_0 = new XmlManagedMsg.Fdef(/* name = */ "snapshotReady", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 11210303, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field_0;
                         }
                         default:
@@ -715,7 +715,7 @@ namespace PrireVio {
                 case 4:
                     switch (fieldId) {
                         case /* snapshotCleanup */ 13358144: {
-                            XmlManagedMsg.Fdef field_1 = new XmlManagedMsg.Fdef(/* name = */ "snapshotCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 13358144U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field_1 = new XmlManagedMsg.Fdef(/* name = */ "snapshotCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 13358144, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field_1;
                         }
                         default:
@@ -724,7 +724,7 @@ namespace PrireVio {
                 case 6:
                     switch (fieldId) {
                         case /* resourceCleanup */ 15343286: {
-                            XmlManagedMsg.Fdef field_2 = new XmlManagedMsg.Fdef(/* name = */ "resourceCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 15343286U, /* isIndexed = */ false, /* isIndirect = */ false);
+                            XmlManagedMsg.Fdef field_2 = new XmlManagedMsg.Fdef(/* name = */ "resourceCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 15343286, /* isIndexed = */ false, /* isIndirect = */ false);
                             return field_2;
                         }
                         default:
@@ -740,10 +740,10 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "snapshotReady", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 11210303U, /* isIndexed = */ false, /* isIndirect = */ false));
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "workerPodStartup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 2058902U, /* isIndexed = */ false, /* isIndirect = */ false));
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "snapshotCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 13358144U, /* isIndexed = */ false, /* isIndirect = */ false));
-            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "resourceCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 15343286U, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "snapshotReady", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 11210303, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "workerPodStartup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 2058902, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "snapshotCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 13358144, /* isIndexed = */ false, /* isIndirect = */ false));
+            fields.Add(new XmlManagedMsg.Fdef(/* name = */ "resourceCleanup", /* primType = */ XmlManagedMsg.PrimitiveType.IntType, /* id = */ 15343286, /* isIndexed = */ false, /* isIndirect = */ false));
             return fields;
         }
         /// <summary>

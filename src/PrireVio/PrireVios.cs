@@ -290,25 +290,25 @@ public override Fdef getFieldDef(int fieldId)
     switch (fieldId % 10) {
         case (0) : {
             if ((fieldId==5352780)) {
-                return new Fdef("disableInboundTraffic", PrimitiveType.PTBoolean, (uint)5352780, false, false);
+                return new Fdef("disableInboundTraffic", PrimitiveType.PTBoolean, 5352780, false, false);
             }
             break;
         }
         case (1) : {
             if ((fieldId==3552281)) {
-                return new Fdef("tags", PrimitiveType.PTClass, (uint)3552281, true, false);
+                return new Fdef("tags", PrimitiveType.PTClass, 3552281, true, false);
             }
             break;
         }
         case (4) : {
             if ((fieldId==6789134)) {
-                return new Fdef("zoneMappingInfoList", PrimitiveType.PTClass, (uint)6789134, true, false);
+                return new Fdef("zoneMappingInfoList", PrimitiveType.PTClass, 6789134, true, false);
             }
             break;
         }
         case (9) : {
             if ((fieldId==7342309)) {
-                return new Fdef("disableOutboundTraffic", PrimitiveType.PTBoolean, (uint)7342309, false, false);
+                return new Fdef("disableOutboundTraffic", PrimitiveType.PTBoolean, 7342309, false, false);
             }
             break;
         }
@@ -324,10 +324,10 @@ public override Fdef getFieldDef(int fieldId)
 public override List<Fdef> getAllFields()
 {
     List<XmlManagedMsg.Fdef> rc = new List<Fdef>();
-    rc.Add(new Fdef("disableOutboundTraffic", PrimitiveType.PTBoolean, (uint)7342309, false, false));
-    rc.Add(new Fdef("disableInboundTraffic", PrimitiveType.PTBoolean, (uint)5352780, false, false));
-    rc.Add(new Fdef("zoneMappingInfoList", PrimitiveType.PTClass, (uint)6789134, true, false));
-    rc.Add(new Fdef("tags", PrimitiveType.PTClass, (uint)3552281, true, false));
+    rc.Add(new Fdef("disableOutboundTraffic", PrimitiveType.PTBoolean, 7342309, false, false));
+    rc.Add(new Fdef("disableInboundTraffic", PrimitiveType.PTBoolean, 5352780, false, false));
+    rc.Add(new Fdef("zoneMappingInfoList", PrimitiveType.PTClass, 6789134, true, false));
+    rc.Add(new Fdef("tags", PrimitiveType.PTClass, 3552281, true, false));
     return rc;
 }
 
@@ -577,7 +577,7 @@ public override Fdef getFieldDef(int fieldId)
     switch (fieldId % 10) {
         case (1) : {
             if ((fieldId==3552281)) {
-                return new Fdef("tags", PrimitiveType.PTClass, (uint)3552281, true, false);
+                return new Fdef("tags", PrimitiveType.PTClass, 3552281, true, false);
             }
             break;
         }
@@ -589,7 +589,7 @@ public override Fdef getFieldDef(int fieldId)
 public override List<Fdef> getAllFields()
 {
     List<XmlManagedMsg.Fdef> rc = new List<Fdef>();
-    rc.Add(new Fdef("tags", PrimitiveType.PTClass, (uint)3552281, true, false));
+    rc.Add(new Fdef("tags", PrimitiveType.PTClass, 3552281, true, false));
     return rc;
 }
 
@@ -805,13 +805,13 @@ public override Fdef getFieldDef(int fieldId)
     switch (fieldId % 10) {
         case (3) : {
             if ((fieldId==11180343)) {
-                return new Fdef("storagePool", PrimitiveType.PTClass, (uint)11180343, false, false);
+                return new Fdef("storagePool", PrimitiveType.PTClass, 11180343, false, false);
             }
             break;
         }
         case (4) : {
             if ((fieldId==4728564)) {
-                return new Fdef("region", PrimitiveType.PTClass, (uint)4728564, false, false);
+                return new Fdef("region", PrimitiveType.PTClass, 4728564, false, false);
             }
             break;
         }
@@ -823,8 +823,8 @@ public override Fdef getFieldDef(int fieldId)
 public override List<Fdef> getAllFields()
 {
     List<XmlManagedMsg.Fdef> rc = new List<Fdef>();
-    rc.Add(new Fdef("region", PrimitiveType.PTClass, (uint)4728564, false, false));
-    rc.Add(new Fdef("storagePool", PrimitiveType.PTClass, (uint)11180343, false, false));
+    rc.Add(new Fdef("region", PrimitiveType.PTClass, 4728564, false, false));
+    rc.Add(new Fdef("storagePool", PrimitiveType.PTClass, 11180343, false, false));
     return rc;
 }
 

@@ -222,7 +222,7 @@ break;}}
                 case 1:
                     if ((fieldId == 9992801))
                     {
-                        return new Fdef("matchRule", PrimitiveType.Int, 9992801, false, true);
+                        return new Fdef("matchRule", PrimitiveType.Enum, 9992801, false, true);
                     }
                     return null;
                 case 6:
@@ -248,7 +248,7 @@ break;}}
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("matchRule", PrimitiveType.Int, 9992801, false, true));
+            fields.Add(new Fdef("matchRule", PrimitiveType.Enum, 9992801, false, true));
             fields.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
             fields.Add(new Fdef("rules", PrimitiveType.Composite, 8210679, true, false));
             return fields;

@@ -384,7 +384,7 @@ break;}}
                 case 0:
                     if ((fieldId == 3575610))
                     {
-                        return new Fdef("type", PrimitiveType.Int, 3575610, false, true);
+                        return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                     }
                     return null;
                 case 1:
@@ -396,7 +396,7 @@ break;}}
                 case 5:
                     if ((fieldId == 11103515))
                     {
-                        return new Fdef("condition", PrimitiveType.Int, 11103515, false, true);
+                        return new Fdef("condition", PrimitiveType.Enum, 11103515, false, true);
                     }
                     else if ((fieldId == 11309425))
                     {
@@ -418,7 +418,7 @@ break;}}
                 case 8:
                     if ((fieldId == 1511528))
                     {
-                        return new Fdef("resourceType", PrimitiveType.Int, 1511528, false, true);
+                        return new Fdef("resourceType", PrimitiveType.Enum, 1511528, false, true);
                     }
                     return null;
             }
@@ -431,13 +431,13 @@ break;}}
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("condition", PrimitiveType.Int, 11103515, false, true));
+            fields.Add(new Fdef("condition", PrimitiveType.Enum, 11103515, false, true));
             fields.Add(new Fdef("displayName", PrimitiveType.String, 2872941, false, false));
             fields.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
             fields.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
-            fields.Add(new Fdef("type", PrimitiveType.Int, 3575610, false, true));
+            fields.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
             fields.Add(new Fdef("value", PrimitiveType.String, 11309425, false, false));
-            fields.Add(new Fdef("resourceType", PrimitiveType.Int, 1511528, false, true));
+            fields.Add(new Fdef("resourceType", PrimitiveType.Enum, 1511528, false, true));
             return fields;
         }
         

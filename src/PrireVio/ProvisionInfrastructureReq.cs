@@ -622,67 +622,67 @@ case 0:
 								
 								if(fieldId==10657150)
 								{
-									return new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.OBJECT, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.OBJECT, fieldId, false, false);
 								}
 								return null;
 case 1:
 								
 								if(fieldId==2872941)
 								{
-									return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
 								}
 								else
 								if(fieldId==9042691)
 								{
-									return new XmlManagedMsg.Fdef("machineMemoryGB", XmlManagedMsg.PrimitiveType.INT_32, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("machineMemoryGB", XmlManagedMsg.PrimitiveType.INT_32, fieldId, false, false);
 								}
 								else
 								if(fieldId==11044661)
 								{
 									// Enum fields pass true as the last argument, and no other
 									// kind of field in these classes does.
-									return new XmlManagedMsg.Fdef("imageType", XmlManagedMsg.PrimitiveType.ENUMERATION, (uint)fieldId, false, true);
+									return new XmlManagedMsg.Fdef("imageType", XmlManagedMsg.PrimitiveType.ENUMERATION, fieldId, false, true);
 								}
 								return null;
 case 2:
 								
 								if(fieldId==7000132)
 								{
-									return new XmlManagedMsg.Fdef("infrastructureSize", XmlManagedMsg.PrimitiveType.ENUMERATION, (uint)fieldId, false, true);
+									return new XmlManagedMsg.Fdef("infrastructureSize", XmlManagedMsg.PrimitiveType.ENUMERATION, fieldId, false, true);
 								}
 								return null;
 case 4:
 								
 								if(fieldId==2713064)
 								{
-									return new XmlManagedMsg.Fdef("dataDiskSizeInGB", XmlManagedMsg.PrimitiveType.INT_32, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("dataDiskSizeInGB", XmlManagedMsg.PrimitiveType.INT_32, fieldId, false, false);
 								}
 								else
 								if(fieldId==14424494)
 								{
-									return new XmlManagedMsg.Fdef("machineCpuCount", XmlManagedMsg.PrimitiveType.INT_32, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("machineCpuCount", XmlManagedMsg.PrimitiveType.INT_32, fieldId, false, false);
 								}
 								else
 								if(fieldId==15105854)
 								{
-									return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUMERATION, (uint)fieldId, false, true);
+									return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUMERATION, fieldId, false, true);
 								}
 								else
 								if(fieldId==4728564)
 								{
-									return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, fieldId, false, false);
 								}
 								return null;
 case 7:
 								
 								if(fieldId==9367807)
 								{
-									return new XmlManagedMsg.Fdef("scaleProfile", XmlManagedMsg.PrimitiveType.OBJECT, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("scaleProfile", XmlManagedMsg.PrimitiveType.OBJECT, fieldId, false, false);
 								}
 								else
 								if(fieldId==5696437)
 								{
-									return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
 								}
 								return null;
 }
@@ -693,17 +693,17 @@ public override List<XmlManagedMsg.Fdef> getAllFields()
 List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
 // Declaration order is not kept here: the scalar and enum fields come first, then scaleProfile,
 // region and mediaAgentGroup.
-list.Add(new XmlManagedMsg.Fdef("dataDiskSizeInGB", XmlManagedMsg.PrimitiveType.INT_32, (uint) 2713064, false, false));
-list.Add(new XmlManagedMsg.Fdef("machineCpuCount", XmlManagedMsg.PrimitiveType.INT_32, (uint) 14424494, false, false));
-list.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.STRING, (uint) 5696437, false, false));
-list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (uint) 2872941, false, false));
-list.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUMERATION, (uint) 15105854, false, true));
-list.Add(new XmlManagedMsg.Fdef("machineMemoryGB", XmlManagedMsg.PrimitiveType.INT_32, (uint) 9042691, false, false));
-list.Add(new XmlManagedMsg.Fdef("imageType", XmlManagedMsg.PrimitiveType.ENUMERATION, (uint) 11044661, false, true));
-list.Add(new XmlManagedMsg.Fdef("infrastructureSize", XmlManagedMsg.PrimitiveType.ENUMERATION, (uint) 7000132, false, true));
-list.Add(new XmlManagedMsg.Fdef("scaleProfile", XmlManagedMsg.PrimitiveType.OBJECT, (uint) 9367807, false, false));
-list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, (uint) 4728564, false, false));
-list.Add(new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.OBJECT, (uint) 10657150, false, false));
+list.Add(new XmlManagedMsg.Fdef("dataDiskSizeInGB", XmlManagedMsg.PrimitiveType.INT_32, 2713064, false, false));
+list.Add(new XmlManagedMsg.Fdef("machineCpuCount", XmlManagedMsg.PrimitiveType.INT_32, 14424494, false, false));
+list.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.STRING, 5696437, false, false));
+list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+list.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUMERATION, 15105854, false, true));
+list.Add(new XmlManagedMsg.Fdef("machineMemoryGB", XmlManagedMsg.PrimitiveType.INT_32, 9042691, false, false));
+list.Add(new XmlManagedMsg.Fdef("imageType", XmlManagedMsg.PrimitiveType.ENUMERATION, 11044661, false, true));
+list.Add(new XmlManagedMsg.Fdef("infrastructureSize", XmlManagedMsg.PrimitiveType.ENUMERATION, 7000132, false, true));
+list.Add(new XmlManagedMsg.Fdef("scaleProfile", XmlManagedMsg.PrimitiveType.OBJECT, 9367807, false, false));
+list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, 4728564, false, false));
+list.Add(new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.OBJECT, 10657150, false, false));
 return list;
 }
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

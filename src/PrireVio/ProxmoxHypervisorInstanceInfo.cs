@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ProxmoxHypervisorInstanceInfo", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class ProxmoxHypervisorInstanceInfo : CVModelsMsg.CSMessageBase {
+    public class ProxmoxHypervisorInstanceInfo : CSMessageBase {
         
         /// <summary>
         /// Holds the value only. Whether it was set is tracked in hostNameFieldSpecified, which

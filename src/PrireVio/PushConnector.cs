@@ -11,7 +11,6 @@ using XmlMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
-using Fault = global::IMWSDataContract.Fault;
 #endregion
 /// <summary>
 /// Push connector settings: a template, an enable switch and a url, each with a flag that records

@@ -482,43 +482,43 @@ namespace PrireVio
                 case 1:
                     if (fieldId == 15937921)
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, (uint)15937921, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, 15937921, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 56864)
                     {
-                        return new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.INCLASS, (uint)56864, true, false);
+                        return new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.INCLASS, 56864, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 642557)
                     {
-                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, (uint)642557, false, false);
+                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, 642557, false, false);
                     }
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3744508)
                     {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, (uint)3744508, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, 3744508, false, false);
                     }
                     if (fieldId == 6355398)
                     {
-                        return new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, (uint)6355398, false, false);
+                        return new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, 6355398, false, false);
                     }
                     if (fieldId == 1562608)
                     {
-                        return new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, (uint)1562608, false, false);
+                        return new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, 1562608, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10075919)
                     {
-                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, (uint)10075919, false, false);
+                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, 10075919, false, false);
                     }
                     break;
             }
@@ -531,14 +531,14 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, (uint)642557, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, (uint)6355398, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, (uint)10075919, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, (uint)1562608, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.INCLASS, (uint)56864, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, (uint)15937921, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, (uint)3744508, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, 642557, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("useDeduplication", XmlManagedMsg.PrimitiveType.BOOL, 6355398, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, 10075919, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, 1562608, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("deduplicationDBLocation", XmlManagedMsg.PrimitiveType.INCLASS, 56864, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, 15937921, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, 3744508, false, false));
             return fields;
         }
         /// <summary>

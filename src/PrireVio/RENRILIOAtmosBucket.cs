@@ -490,51 +490,51 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 12218790)
                     {
-                        return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING, (uint)12218790, false, false);
+                        return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING, 12218790, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 15937921)
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, (uint)15937921, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, 15937921, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 9026203)
                     {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, (uint)9026203, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false);
                     }
                     if (fieldId == 3446913)
                     {
-                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.INTEGER, (uint)3446913, false, false);
+                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.INTEGER, 3446913, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2722006)
                     {
-                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, (uint)2722006, false, false);
+                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 642557)
                     {
-                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, (uint)642557, false, false);
+                        return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, 642557, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3744508)
                     {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, (uint)3744508, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, 3744508, false, false);
                     }
                     if (fieldId == 1562608)
                     {
-                        return new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, (uint)1562608, false, false);
+                        return new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, 1562608, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10075919)
                     {
-                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, (uint)10075919, false, false);
+                        return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, 10075919, false, false);
                     }
                     break;
             }
@@ -547,15 +547,15 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, (uint)9026203, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, (uint)642557, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.INTEGER, (uint)3446913, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, (uint)10075919, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, (uint)1562608, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING, (uint)12218790, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, (uint)2722006, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, (uint)15937921, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, (uint)3744508, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, 642557, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.INTEGER, 3446913, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, 10075919, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rootFolder", XmlManagedMsg.PrimitiveType.STRING, 1562608, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING, 12218790, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INCLASS, 15937921, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.INCLASS, 3744508, false, false));
             return fields;
         }
         /// <summary>

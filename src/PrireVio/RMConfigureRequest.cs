@@ -258,7 +258,7 @@ namespace PrireVio
 						case 9720031:
 							switch(attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlEl :
+								case XmlManagedMsg.AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute("projectIds") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case XmlManagedMsg.AttributeEnum.List :
 									return new XmlManagedMsg.ListAttribute("int");
@@ -274,7 +274,7 @@ namespace PrireVio
 						case 488014:
 							switch(attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlEl :
+								case XmlManagedMsg.AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute("approvers") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case XmlManagedMsg.AttributeEnum.List :
 									// The list type name given here differs from the one in the
@@ -287,7 +287,7 @@ namespace PrireVio
 						case 6501134:
 							switch(attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlEl :
+								case XmlManagedMsg.AttributeEnum.XmlElement :
 									return new System.Xml.Serialization.XmlElementAttribute("reviewers") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case XmlManagedMsg.AttributeEnum.List :
 									return new XmlManagedMsg.ListAttribute("CVModelsMsg.IdNameDisplayName");
@@ -304,7 +304,7 @@ namespace PrireVio
 		{
 			switch(attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.WMessage :
+				case XmlManagedMsg.AttributeEnum.DataContract :
 					return new XmlManagedMsg.IMWSDataContract();
 				case XmlManagedMsg.AttributeEnum.Serializable :
 					return new System.SerializableAttribute();

@@ -477,7 +477,7 @@ namespace PrireVio {
                     return null;
                 case 1: 
                     if (fieldId == 11169511) {
-                        return new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.DateTime, 11169511, false, false);
+                        return new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.Long, 11169511, false, false);
                     }
                     return null;
                 case 2: 
@@ -531,7 +531,7 @@ namespace PrireVio {
             c.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             c.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             c.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
-            c.Add(new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.DateTime, 11169511, false, false));
+            c.Add(new XmlManagedMsg.Fdef("createdOn", XmlManagedMsg.PrimitiveType.Long, 11169511, false, false));
             c.Add(new XmlManagedMsg.Fdef("requestor", XmlManagedMsg.PrimitiveType.String, 6068402, false, false));
             c.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
             c.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.Message, 5501619, false, false));

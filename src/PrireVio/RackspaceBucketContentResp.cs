@@ -853,7 +853,7 @@ namespace PrireVio {
                     {
                          switch(attributeName)
                          {
-                              case XmlManagedMsg.AttributeEnum.Field :
+                              case XmlManagedMsg.AttributeEnum.XmlElement :
                                    return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                               case XmlManagedMsg.AttributeEnum.DataMember :
                                    return new XmlManagedMsg.IMWSDataMember();
@@ -867,7 +867,7 @@ namespace PrireVio {
                     {
                          switch(attributeName)
                          {
-                              case XmlManagedMsg.AttributeEnum.Field :
+                              case XmlManagedMsg.AttributeEnum.XmlElement :
                                    return new System.Xml.Serialization.XmlElementAttribute("cloudAccessPaths") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                               case XmlManagedMsg.AttributeEnum.PropertyGetter :
                                    // This ListAttribute names CVModelsMsg.CloudAccessPathsResp,
@@ -995,7 +995,7 @@ namespace PrireVio {
                     {
                          switch(attributeName)
                          {
-                              case XmlManagedMsg.AttributeEnum.Field :
+                              case XmlManagedMsg.AttributeEnum.XmlElement :
                                    return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                               case XmlManagedMsg.AttributeEnum.DataMember :
                                    return new XmlManagedMsg.IMWSDataMember();
@@ -1009,7 +1009,7 @@ namespace PrireVio {
                     {
                          switch(attributeName)
                          {
-                              case XmlManagedMsg.AttributeEnum.Field :
+                              case XmlManagedMsg.AttributeEnum.XmlElement :
                                    return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                               case XmlManagedMsg.AttributeEnum.DataMember :
                                    return new XmlManagedMsg.IMWSDataMember();

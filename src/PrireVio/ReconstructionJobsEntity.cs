@@ -321,39 +321,39 @@ public class ReconstructionJobsEntity : CSMessageBase
             case 0:
             	if(fieldId == 11054970)
             	{
-            		return new Fdef("failedDisk", PrimitiveType.CString, 11054970u, false, false);
+            		return new Fdef("failedDisk", PrimitiveType.CString, 11054970, false, false);
             	}
             	break;
             case 1:
             	if(fieldId == 36901)
             	{
-            		return new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901u, false, false);
+            		return new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901, false, false);
             	}
             	break;
             case 2:
             	if(fieldId == 3386882)
             	{
-            		return new Fdef("node", PrimitiveType.CString, 3386882u, false, false);
+            		return new Fdef("node", PrimitiveType.CString, 3386882, false, false);
             	}
             	else if(fieldId == 12623702)
             	{
-            		return new Fdef("inProgressReason", PrimitiveType.CString, 12623702u, false, false);
+            		return new Fdef("inProgressReason", PrimitiveType.CString, 12623702, false, false);
             	}
             	break;
             case 3:
             	if(fieldId == 8985323)
             	{
-            		return new Fdef("spmId", PrimitiveType.CString, 8985323u, false, false);
+            		return new Fdef("spmId", PrimitiveType.CString, 8985323, false, false);
             	}
             	else if(fieldId == 1411663)
             	{
-            		return new Fdef("startTime", PrimitiveType.CString, 1411663u, false, false);
+            		return new Fdef("startTime", PrimitiveType.CString, 1411663, false, false);
             	}
             	break;
             case 7:
             	if(fieldId == 13950627)
             	{
-            		return new Fdef("statusString", PrimitiveType.CString, 13950627u, false, false);
+            		return new Fdef("statusString", PrimitiveType.CString, 13950627, false, false);
             	}
             	break;
             	
@@ -369,13 +369,13 @@ public class ReconstructionJobsEntity : CSMessageBase
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         List<Fdef> ret = new List<Fdef>();
-        ret.Add(new Fdef("node", PrimitiveType.CString, 3386882u, false, false));
-        ret.Add(new Fdef("spmId", PrimitiveType.CString, 8985323u, false, false));
-        ret.Add(new Fdef("failedDisk", PrimitiveType.CString, 11054970u, false, false));
-        ret.Add(new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901u, false, false));
-        ret.Add(new Fdef("inProgressReason", PrimitiveType.CString, 12623702u, false, false));
-        ret.Add(new Fdef("statusString", PrimitiveType.CString, 13950627u, false, false));
-        ret.Add(new Fdef("startTime", PrimitiveType.CString, 1411663u, false, false));
+        ret.Add(new Fdef("node", PrimitiveType.CString, 3386882, false, false));
+        ret.Add(new Fdef("spmId", PrimitiveType.CString, 8985323, false, false));
+        ret.Add(new Fdef("failedDisk", PrimitiveType.CString, 11054970, false, false));
+        ret.Add(new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901, false, false));
+        ret.Add(new Fdef("inProgressReason", PrimitiveType.CString, 12623702, false, false));
+        ret.Add(new Fdef("statusString", PrimitiveType.CString, 13950627, false, false));
+        ret.Add(new Fdef("startTime", PrimitiveType.CString, 1411663, false, false));
         
         return ret;
     }

@@ -2518,208 +2518,208 @@ namespace PrireVio
                 if (fieldId == 9962880) {
                     // The cast to uint is lossless here, because every id in this class is
                     // positive.
-                    return new Fdef("lastRestoreJobId", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("lastRestoreJobId", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 15887080) {
-                    return new Fdef("postRecoveryActions", PrimitiveType.DDCLASS, (uint) fieldId, true, false);
+                    return new Fdef("postRecoveryActions", PrimitiveType.DDCLASS, fieldId, true, false);
                 }
                 if (fieldId == 16057300) {
-                    return new Fdef("lastFullBackupTime", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("lastFullBackupTime", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 2635140) {
-                    return new Fdef("connectionDetails", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("connectionDetails", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 4035080) {
-                    return new Fdef("vmGroup", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("vmGroup", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 15304630) {
-                    return new Fdef("cleanupStatus", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("cleanupStatus", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 13299760) {
-                    return new Fdef("restoreOptions", PrimitiveType.STRING, (uint) fieldId, false, false);
+                    return new Fdef("restoreOptions", PrimitiveType.STRING, fieldId, false, false);
                 }
                 if (fieldId == 8330370) {
-                    return new Fdef("adForestRunbookInfo", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("adForestRunbookInfo", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 16756781) {
-                    return new Fdef("lastRecoveryJobId", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("lastRecoveryJobId", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 6674871) {
-                    return new Fdef("recoveredVMState", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("recoveredVMState", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 15629241) {
-                    return new Fdef("destinationName", PrimitiveType.STRING, (uint) fieldId, false, false);
+                    return new Fdef("destinationName", PrimitiveType.STRING, fieldId, false, false);
                 }
                 if (fieldId == 10347491) {
-                    return new Fdef("entity", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("entity", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == 13164352) {
-                    return new Fdef("backupSet", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("backupSet", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 10830772) {
-                    return new Fdef("lastSuccessfulRunbookInstanceId", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("lastSuccessfulRunbookInstanceId", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 11328052) {
-                    return new Fdef("skipRecovery", PrimitiveType.BOOL, (uint) fieldId, false, false);
+                    return new Fdef("skipRecovery", PrimitiveType.BOOL, fieldId, false, false);
                 }
                 if (fieldId == 4074482) {
-                    return new Fdef("entityRecoveryType", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("entityRecoveryType", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 4506042) {
-                    return new Fdef("lastSuccessfulRestoreJobId", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("lastSuccessfulRestoreJobId", PrimitiveType.INT, fieldId, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 13630023) {
-                    return new Fdef("recoveryStatusPartialReadyCategory", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("recoveryStatusPartialReadyCategory", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 7763943) {
-                    return new Fdef("recoveryStatus", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("recoveryStatus", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 10014113) {
-                    return new Fdef("blockSysrepForRecovery", PrimitiveType.BOOL, (uint) fieldId, false, false);
+                    return new Fdef("blockSysrepForRecovery", PrimitiveType.BOOL, fieldId, false, false);
                 }
                 if (fieldId == 12823173) {
-                    return new Fdef("preRecoveryActions", PrimitiveType.DDCLASS, (uint) fieldId, true, false);
+                    return new Fdef("preRecoveryActions", PrimitiveType.DDCLASS, fieldId, true, false);
                 }
                 if (fieldId == 11950843) {
-                    return new Fdef("recoveryPoint", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("recoveryPoint", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 15366963) {
-                    return new Fdef("lastSuccessfulRecoveryJobId", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("lastSuccessfulRecoveryJobId", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 7713823) {
-                    return new Fdef("restoreEligibility", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("restoreEligibility", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 13910203) {
-                    return new Fdef("recoveryStatusNotReadyReason", PrimitiveType.STRING, (uint) fieldId, false, false);
+                    return new Fdef("recoveryStatusNotReadyReason", PrimitiveType.STRING, fieldId, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 6466154) {
-                    return new Fdef("destinationVirtualMachine", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("destinationVirtualMachine", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 15105854) {
-                    return new Fdef("osType", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("osType", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 7912214) {
-                    return new Fdef("executionOrder", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("executionOrder", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 13464354) {
-                    return new Fdef("defaultWorkloadValidations", PrimitiveType.DDCLASS, (uint) fieldId, true, false);
+                    return new Fdef("defaultWorkloadValidations", PrimitiveType.DDCLASS, fieldId, true, false);
                 }
                 break;
             case 5:
                 if (fieldId == 8066165) {
-                    return new Fdef("validationFailureReason", PrimitiveType.STRING, (uint) fieldId, false, false);
+                    return new Fdef("validationFailureReason", PrimitiveType.STRING, fieldId, false, false);
                 }
                 if (fieldId == 3355) {
-                    return new Fdef("id", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("id", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 7817945) {
-                    return new Fdef("recoveryFailureReason", PrimitiveType.STRING, (uint) fieldId, false, false);
+                    return new Fdef("recoveryFailureReason", PrimitiveType.STRING, fieldId, false, false);
                 }
                 if (fieldId == 5300065) {
-                    return new Fdef("recoveryConfiguration", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("recoveryConfiguration", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 10020425) {
-                    return new Fdef("cleanupEligibility", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("cleanupEligibility", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 13542055) {
-                    return new Fdef("recoveryReadinessStatus", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("recoveryReadinessStatus", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 10628695) {
-                    return new Fdef("resetRepaveOption", PrimitiveType.BOOL, (uint) fieldId, false, false);
+                    return new Fdef("resetRepaveOption", PrimitiveType.BOOL, fieldId, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 9073296) {
-                    return new Fdef("cvEntityType", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("cvEntityType", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 10275516) {
-                    return new Fdef("virtualMachine", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("virtualMachine", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 7138336) {
-                    return new Fdef("restoreStatus", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("restoreStatus", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 3734506) {
-                    return new Fdef("recoveryGroup", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("recoveryGroup", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 12807086) {
-                    return new Fdef("lastRunbookInstanceId", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("lastRunbookInstanceId", PrimitiveType.INT, fieldId, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 4172727) {
-                    return new Fdef("threatScan", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("threatScan", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 14026187) {
-                    return new Fdef("validationStatus", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("validationStatus", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 3373707) {
-                    return new Fdef("name", PrimitiveType.STRING, (uint) fieldId, false, false);
+                    return new Fdef("name", PrimitiveType.STRING, fieldId, false, false);
                 }
                 if (fieldId == 445377) {
-                    return new Fdef("copyAvailableTime", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("copyAvailableTime", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 2682567) {
-                    return new Fdef("recoveryPointDetails", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("recoveryPointDetails", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 6306678) {
-                    return new Fdef("appTypeId", PrimitiveType.INT, (uint) fieldId, false, false);
+                    return new Fdef("appTypeId", PrimitiveType.INT, fieldId, false, false);
                 }
                 if (fieldId == 1672578) {
-                    return new Fdef("installedWorkloads", PrimitiveType.ENUM, (uint) fieldId, true, true);
+                    return new Fdef("installedWorkloads", PrimitiveType.ENUM, fieldId, true, true);
                 }
                 if (fieldId == 7937618) {
-                    return new Fdef("hasRecoverySubEntities", PrimitiveType.BOOL, (uint) fieldId, false, false);
+                    return new Fdef("hasRecoverySubEntities", PrimitiveType.BOOL, fieldId, false, false);
                 }
                 if (fieldId == 10281168) {
-                    return new Fdef("resetStaticIPAddress", PrimitiveType.BOOL, (uint) fieldId, false, false);
+                    return new Fdef("resetStaticIPAddress", PrimitiveType.BOOL, fieldId, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 1479829) {
-                    return new Fdef("instance", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("instance", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 14320719) {
-                    return new Fdef("guestCredential", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("guestCredential", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 14448579) {
-                    return new Fdef("fileShare", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("fileShare", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 10463669) {
-                    return new Fdef("recoveryStatusNotReadyCategory", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("recoveryStatusNotReadyCategory", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 7223619) {
-                    return new Fdef("sourceVendor", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("sourceVendor", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 6930749) {
-                    return new Fdef("validationResults", PrimitiveType.DDCLASS, (uint) fieldId, true, false);
+                    return new Fdef("validationResults", PrimitiveType.DDCLASS, fieldId, true, false);
                 }
                 if (fieldId == 14483979) {
-                    return new Fdef("subclient", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("subclient", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 1242059) {
-                    return new Fdef("client", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("client", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 10487619) {
-                    return new Fdef("vmConnectionInfo", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("vmConnectionInfo", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 if (fieldId == 2005879) {
-                    return new Fdef("workload", PrimitiveType.ENUM, (uint) fieldId, false, true);
+                    return new Fdef("workload", PrimitiveType.ENUM, fieldId, false, true);
                 }
                 if (fieldId == 10718669) {
-                    return new Fdef("recoveryStatusPartialReadyReason", PrimitiveType.STRING, (uint) fieldId, false, false);
+                    return new Fdef("recoveryStatusPartialReadyReason", PrimitiveType.STRING, fieldId, false, false);
                 }
                 if (fieldId == 8286609) {
-                    return new Fdef("target", PrimitiveType.DDCLASS, (uint) fieldId, false, false);
+                    return new Fdef("target", PrimitiveType.DDCLASS, fieldId, false, false);
                 }
                 break;
             }

@@ -299,7 +299,7 @@ namespace PrireVio{
 					if(fieldId == 2822780) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -308,7 +308,7 @@ namespace PrireVio{
 					if(fieldId == 6538151) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -317,7 +317,7 @@ namespace PrireVio{
 					if(fieldId == 2761244) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -326,7 +326,7 @@ namespace PrireVio{
 					if(fieldId == 12909809) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using IMWSDataContract;
-using IMWSNativePrimitives;
 namespace PrireVio {
     /// <summary>
     /// Message class for one recovery group. Every property setter also raises a matching

@@ -208,7 +208,7 @@ namespace PrireVio{
 					if(fieldId == 11950843) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}
@@ -217,7 +217,7 @@ namespace PrireVio{
 					if(fieldId == 11686169) {
 						switch(attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
-							case XmlManagedMsg.AttributeEnum.Field: return  new XmlManagedMsg.IMWSDataMember();
+							case XmlManagedMsg.AttributeEnum.DataMember: return  new XmlManagedMsg.IMWSDataMember();
 							default: return null;
 						}
 					}

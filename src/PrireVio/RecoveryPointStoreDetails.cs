@@ -384,41 +384,41 @@ namespace PrireVio {
                     case 0:
                         switch( fieldId ) {
                             case 8326650:
-                                return new Fdef( "freeSpace", XmlManagedMsg.PrimitiveType.KString, 8326650u, false, false );
+                                return new Fdef( "freeSpace", XmlManagedMsg.PrimitiveType.KString, 8326650, false, false );
                             case 10770270:
-                                return new Fdef( "locations", XmlManagedMsg.PrimitiveType.KRefUDT, 10770270u, true, false );
+                                return new Fdef( "locations", XmlManagedMsg.PrimitiveType.KRefUDT, 10770270, true, false );
                         }
                         break;
                     case 4:
                         switch( fieldId ) {
                             case 8966174:
-                                return new Fdef( "totalCapacity", XmlManagedMsg.PrimitiveType.KString, 8966174u, false, false );
+                                return new Fdef( "totalCapacity", XmlManagedMsg.PrimitiveType.KString, 8966174, false, false );
                         }
                         break;
                     case 5:
                         switch( fieldId ) {
                             case 7807445:
-                                return new Fdef( "maxPairs", XmlManagedMsg.PrimitiveType.KString, 7807445u, false, false );
+                                return new Fdef( "maxPairs", XmlManagedMsg.PrimitiveType.KString, 7807445, false, false );
                             case 7928385:
-                                return new Fdef( "maximumSize", XmlManagedMsg.PrimitiveType.KString, 7928385u, false, false );
+                                return new Fdef( "maximumSize", XmlManagedMsg.PrimitiveType.KString, 7928385, false, false );
                         }
                         break;
                     case 6:
                         switch( fieldId ) {
                             case 3893956:
-                                return new Fdef( "peakInterval", XmlManagedMsg.PrimitiveType.KRefUDT, 3893956u, true, false );
+                                return new Fdef( "peakInterval", XmlManagedMsg.PrimitiveType.KRefUDT, 3893956, true, false );
                         }
                         break;
                     case 7:
                         switch( fieldId ) {
                             case 840487:
-                                return new Fdef( "associatedMediaAgent", XmlManagedMsg.PrimitiveType.KString, 840487u, false, false );
+                                return new Fdef( "associatedMediaAgent", XmlManagedMsg.PrimitiveType.KString, 840487, false, false );
                         }
                         break;
                     case 8:
                         switch( fieldId ) {
                             case 11107238:
-                                return new Fdef( "storageName", XmlManagedMsg.PrimitiveType.KString, 11107238u, false, false );
+                                return new Fdef( "storageName", XmlManagedMsg.PrimitiveType.KString, 11107238, false, false );
                         }
                         break;
                 }
@@ -431,14 +431,14 @@ namespace PrireVio {
             /// </summary>
             public override List<Fdef> getAllFields() {
                 List<Fdef> allFields = new List<Fdef>();
-                allFields.Add( new Fdef( "maxPairs", XmlManagedMsg.PrimitiveType.KString, 7807445u, false, false ) );
-                allFields.Add( new Fdef( "freeSpace", XmlManagedMsg.PrimitiveType.KString, 8326650u, false, false ) );
-                allFields.Add( new Fdef( "totalCapacity", XmlManagedMsg.PrimitiveType.KString, 8966174u, false, false ) );
-                allFields.Add( new Fdef( "maximumSize", XmlManagedMsg.PrimitiveType.KString, 7928385u, false, false ) );
-                allFields.Add( new Fdef( "associatedMediaAgent", XmlManagedMsg.PrimitiveType.KString, 840487u, false, false ) );
-                allFields.Add( new Fdef( "storageName", XmlManagedMsg.PrimitiveType.KString, 11107238u, false, false ) );
-                allFields.Add( new Fdef( "locations", XmlManagedMsg.PrimitiveType.KRefUDT, 10770270u, true, false ) );
-                allFields.Add( new Fdef( "peakInterval", XmlManagedMsg.PrimitiveType.KRefUDT, 3893956u, true, false ) );
+                allFields.Add( new Fdef( "maxPairs", XmlManagedMsg.PrimitiveType.KString, 7807445, false, false ) );
+                allFields.Add( new Fdef( "freeSpace", XmlManagedMsg.PrimitiveType.KString, 8326650, false, false ) );
+                allFields.Add( new Fdef( "totalCapacity", XmlManagedMsg.PrimitiveType.KString, 8966174, false, false ) );
+                allFields.Add( new Fdef( "maximumSize", XmlManagedMsg.PrimitiveType.KString, 7928385, false, false ) );
+                allFields.Add( new Fdef( "associatedMediaAgent", XmlManagedMsg.PrimitiveType.KString, 840487, false, false ) );
+                allFields.Add( new Fdef( "storageName", XmlManagedMsg.PrimitiveType.KString, 11107238, false, false ) );
+                allFields.Add( new Fdef( "locations", XmlManagedMsg.PrimitiveType.KRefUDT, 10770270, true, false ) );
+                allFields.Add( new Fdef( "peakInterval", XmlManagedMsg.PrimitiveType.KRefUDT, 3893956, true, false ) );
                 return allFields;
             }
 

@@ -12,7 +12,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_RecoveryReadinessInfo", Namespace="" , IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class RecoveryReadinessInfo : XmlManagedMsg.CSMessageBase {
+    public class RecoveryReadinessInfo : CSMessageBase {
         
         private int lastFullBackupTimeField;
         
@@ -223,24 +223,24 @@ namespace PrireVio {
   switch (field_num) {
    case 0:
     if (fieldId == 16057300) {
-     return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300U, false, false);
+     return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false);
     }
     return null;
    case 3:
     if (fieldId == 13910203) {
-     return new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203U, false, false);
+     return new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203, false, false);
     }
     return null;
    case 7:
     if (fieldId == 445377) {
-     return new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377U, false, false);
+     return new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377, false, false);
     }
     return null;
    case 9:
     if (fieldId == 10463669) {
      // The last flag is true only for the enum field. The fourth flag is false because no field
      // here is a list.
-     return new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669U, false, true);
+     return new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true);
     }
     return null;
    default:
@@ -251,10 +251,10 @@ namespace PrireVio {
 
  public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
   System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-  list.Add(new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300U, false, false));
-  list.Add(new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377U, false, false));
-  list.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669U, false, true));
-  list.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203U, false, false));
+  list.Add(new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false));
+  list.Add(new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377, false, false));
+  list.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true));
+  list.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203, false, false));
   return list;
  }
 

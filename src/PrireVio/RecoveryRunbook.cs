@@ -1199,7 +1199,7 @@ namespace PrireVio
                     else if(fieldId == 11950843)
                     {
                         // Declared as u32 even though the property type is int.
-                        return new XmlManagedMsg.Fdef(@"recoveryPoint", PrimitiveType.u32, 11950843, false, false);
+                        return new XmlManagedMsg.Fdef(@"recoveryPoint", PrimitiveType.Int, 11950843, false, false);
                     }
                     else
                     {
@@ -1221,11 +1221,11 @@ namespace PrireVio
                 case 5:
                     if(fieldId == 10615285)
                     {
-                        return new XmlManagedMsg.Fdef(@"delayBetweenPriorityMachines", PrimitiveType.u32, 10615285, false, false);
+                        return new XmlManagedMsg.Fdef(@"delayBetweenPriorityMachines", PrimitiveType.Int, 10615285, false, false);
                     }
                     else if(fieldId == 3355)
                     {
-                        return new XmlManagedMsg.Fdef(@"id", PrimitiveType.u32, 3355, false, false);
+                        return new XmlManagedMsg.Fdef(@"id", PrimitiveType.Int, 3355, false, false);
                     }
                     else
                     {
@@ -1238,7 +1238,7 @@ namespace PrireVio
                     }
                     else if(fieldId == 14185196)
                     {
-                        return new XmlManagedMsg.Fdef(@"entityCount", PrimitiveType.u32, 14185196, false, false);
+                        return new XmlManagedMsg.Fdef(@"entityCount", PrimitiveType.Int, 14185196, false, false);
                     }
                     else if(fieldId == 12467686)
                     {
@@ -1300,11 +1300,11 @@ namespace PrireVio
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"runbookType", PrimitiveType._enum, 5022030, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"recoveryStatusPartialReadyCategory", PrimitiveType._enum, 13630023, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef(@"recoveryPoint", PrimitiveType.u32, 11950843, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef(@"recoveryPoint", PrimitiveType.Int, 11950843, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"recoveryStatusPartialReadyReason", PrimitiveType.s, 10718669, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"retainAppGatewayUntilRunbookDeletion", PrimitiveType.boolean, 12522636, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef(@"entityCount", PrimitiveType.u32, 14185196, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef(@"delayBetweenPriorityMachines", PrimitiveType.u32, 10615285, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef(@"entityCount", PrimitiveType.Int, 14185196, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef(@"delayBetweenPriorityMachines", PrimitiveType.Int, 10615285, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"vendor", PrimitiveType._enum, 2008392, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"name", PrimitiveType.s, 3373707, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"powerOffDestinationVMPostRecoveryAndValidation", PrimitiveType.boolean, 14202464, false, false));
@@ -1312,7 +1312,7 @@ namespace PrireVio
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"useAutoScale", PrimitiveType.boolean, 11342612, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"action", PrimitiveType._enum, 3112502, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"storageType", PrimitiveType._enum, 11309141, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef(@"id", PrimitiveType.u32, 3355, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef(@"id", PrimitiveType.Int, 3355, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"threatScan", PrimitiveType.complex, 4172727, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"target", PrimitiveType.complex, 8286609, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef(@"recoveryPointDetails", PrimitiveType.complex, 2682567, false, false));

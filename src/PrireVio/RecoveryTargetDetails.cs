@@ -9,7 +9,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_RecoveryTargetDetails", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class RecoveryTargetDetails : XmlManagedMsg.CSMessageBase
+    public class RecoveryTargetDetails : CSMessageBase
     {
 
         /// <summary>

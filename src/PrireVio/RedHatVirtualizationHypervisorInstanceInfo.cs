@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_RedHatVirtualizationHypervisorInstanceInfo", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class RedHatVirtualizationHypervisorInstanceInfo : CVModelsMsg.CSMessageBase {
+    public class RedHatVirtualizationHypervisorInstanceInfo : CSMessageBase {
         
         /// <summary>
         /// userName keeps the same id, 1768694, as in the other hypervisor messages, so shared

@@ -277,37 +277,37 @@ public class RedistributionJobsEntity : CSMessageBase
             case 1:
             	if(fieldId == 36901)
             	{
-            		return new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901u, false, false);
+            		return new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901, false, false);
             	}
             	break;
             case 2:
             	if(fieldId == 12623702)
             	{
-            		return new Fdef("inProgressReason", PrimitiveType.CString, 12623702u, false, false);
+            		return new Fdef("inProgressReason", PrimitiveType.CString, 12623702, false, false);
             	}
             	break;
             case 3:
             	if(fieldId == 1411663)
             	{
-            		return new Fdef("startTime", PrimitiveType.CString, 1411663u, false, false);
+            		return new Fdef("startTime", PrimitiveType.CString, 1411663, false, false);
             	}
             	break;
             case 4:
             	if(fieldId == 13488114)
             	{
-            		return new Fdef("status", PrimitiveType.CString, 13488114u, false, false);
+            		return new Fdef("status", PrimitiveType.CString, 13488114, false, false);
             	}
             	break;
             case 7:
             	if(fieldId == 7643767)
             	{
-            		return new Fdef("rblId", PrimitiveType.CString, 7643767u, false, false);
+            		return new Fdef("rblId", PrimitiveType.CString, 7643767, false, false);
             	}
             	break;
             case 9:
             	if(fieldId == 16671539)
             	{
-            		return new Fdef("targetNode", PrimitiveType.CString, 16671539u, false, false);
+            		return new Fdef("targetNode", PrimitiveType.CString, 16671539, false, false);
             	}
             	break;
             	
@@ -320,12 +320,12 @@ public class RedistributionJobsEntity : CSMessageBase
     {
         // A fresh list is built on every call, in declaration order.
         List<Fdef> ret = new List<Fdef>();
-        ret.Add(new Fdef("rblId", PrimitiveType.CString, 7643767u, false, false));
-        ret.Add(new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901u, false, false));
-        ret.Add(new Fdef("inProgressReason", PrimitiveType.CString, 12623702u, false, false));
-        ret.Add(new Fdef("startTime", PrimitiveType.CString, 1411663u, false, false));
-        ret.Add(new Fdef("targetNode", PrimitiveType.CString, 16671539u, false, false));
-        ret.Add(new Fdef("status", PrimitiveType.CString, 13488114u, false, false));
+        ret.Add(new Fdef("rblId", PrimitiveType.CString, 7643767, false, false));
+        ret.Add(new Fdef("estimatedCompletionTime", PrimitiveType.CString, 36901, false, false));
+        ret.Add(new Fdef("inProgressReason", PrimitiveType.CString, 12623702, false, false));
+        ret.Add(new Fdef("startTime", PrimitiveType.CString, 1411663, false, false));
+        ret.Add(new Fdef("targetNode", PrimitiveType.CString, 16671539, false, false));
+        ret.Add(new Fdef("status", PrimitiveType.CString, 13488114, false, false));
         
         return ret;
     }

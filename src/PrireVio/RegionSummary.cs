@@ -424,39 +424,39 @@ namespace PrireVio {
       switch (fieldId % 10) {
         case 0:
           if (fieldId == 10770270) {
-            return new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.OBJECT, 10770270U, true, false);
+            return new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.OBJECT, 10770270, true, false);
           }
           return null;
         case 1:
           if (fieldId == 2872941) {
-            return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941U, false, false);
+            return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
           }
           if (fieldId == 13278641) {
-            return new XmlManagedMsg.Fdef("associatedRegionBasedPlans", XmlManagedMsg.PrimitiveType.INT, 13278641U, false, false);
+            return new XmlManagedMsg.Fdef("associatedRegionBasedPlans", XmlManagedMsg.PrimitiveType.INT, 13278641, false, false);
           }
           return null;
         case 5:
           if (fieldId == 12311315) {
-            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, 12311315U, false, false);
+            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, 12311315, false, false);
           }
           if (fieldId == 3355) {
-            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355U, false, false);
+            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
           }
           return null;
         case 7:
           if (fieldId == 3373707) {
-            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false);
+            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
           }
           if (fieldId == 10959997) {
-            return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997U, false, false);
+            return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997, false, false);
           }
           return null;
         case 8:
           if (fieldId == 6000718) {
-            return new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.ENUM, 6000718U, false, true);
+            return new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.ENUM, 6000718, false, true);
           }
           if (fieldId == 8907178) {
-            return new XmlManagedMsg.Fdef("associatedServers", XmlManagedMsg.PrimitiveType.INT, 8907178U, false, false);
+            return new XmlManagedMsg.Fdef("associatedServers", XmlManagedMsg.PrimitiveType.INT, 8907178, false, false);
           }
           return null;
         default:
@@ -470,15 +470,15 @@ namespace PrireVio {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fdefs.Add(new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.ENUM, 6000718U, false, true));
-      fdefs.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("associatedRegionBasedPlans", XmlManagedMsg.PrimitiveType.INT, 13278641U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("associatedServers", XmlManagedMsg.PrimitiveType.INT, 8907178U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, 12311315U, false, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.OBJECT, 10770270U, true, false));
-      fdefs.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997U, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.ENUM, 6000718, false, true));
+      fdefs.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("associatedRegionBasedPlans", XmlManagedMsg.PrimitiveType.INT, 13278641, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("associatedServers", XmlManagedMsg.PrimitiveType.INT, 8907178, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, 12311315, false, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.OBJECT, 10770270, true, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997, false, false));
       return fdefs;
     }
 
@@ -584,7 +584,7 @@ namespace PrireVio {
       switch (attributeName) {
         case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
           return new XmlManagedMsg.IMWSDataContract();
-        case XmlManagedMsg.AttributeEnum.SERIALIZATION:
+        case XmlManagedMsg.AttributeEnum.Serializable:
           return new System.SerializableAttribute();
         case XmlManagedMsg.AttributeEnum.XMLROOT:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_RegionSummary") { Namespace = "", IsNullable = false };

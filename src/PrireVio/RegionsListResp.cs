@@ -108,7 +108,7 @@ namespace PrireVio {
       switch (fieldId % 10) {
         case 1:
           if (fieldId == 12367871) {
-            return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.OBJECT, 12367871U, true, false);
+            return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.OBJECT, 12367871, true, false);
           }
           return null;
         default:
@@ -121,7 +121,7 @@ namespace PrireVio {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fdefs.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.OBJECT, 12367871U, true, false));
+      fdefs.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.OBJECT, 12367871, true, false));
       return fdefs;
     }
 
@@ -147,7 +147,7 @@ namespace PrireVio {
       switch (attributeName) {
         case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
           return new XmlManagedMsg.IMWSDataContract();
-        case XmlManagedMsg.AttributeEnum.SERIALIZATION:
+        case XmlManagedMsg.AttributeEnum.Serializable:
           return new System.SerializableAttribute();
         case XmlManagedMsg.AttributeEnum.XMLROOT:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_RegionsListResp") { Namespace = "", IsNullable = false };

@@ -495,7 +495,7 @@ namespace PrireVio
                     if (fieldId == 5944170) { return new XmlManagedMsg.Fdef("policyDescription", PrimitiveType.String, 5944170, false, false); }
                     break;
                 case 1:
-                    if (fieldId == 10037741) { return new XmlManagedMsg.Fdef("policyId", PrimitiveType.U32, 10037741, false, false); }
+                    if (fieldId == 10037741) { return new XmlManagedMsg.Fdef("policyId", PrimitiveType.Int, 10037741, false, false); }
                     break;
                 case 2:
                     if (fieldId == 13388832) { return new XmlManagedMsg.Fdef("systemGenerated", PrimitiveType.BoolType, 13388832, false, false); }
@@ -507,7 +507,7 @@ namespace PrireVio
                     if (fieldId == 179454) { return new XmlManagedMsg.Fdef("category", PrimitiveType.SimpleObject, 179454, false, true); }
                     break;
                 case 6:
-                    if (fieldId == 8957516) { return new XmlManagedMsg.Fdef("creationTime", PrimitiveType.U32, 8957516, false, false); }
+                    if (fieldId == 8957516) { return new XmlManagedMsg.Fdef("creationTime", PrimitiveType.Int, 8957516, false, false); }
                     if (fieldId == 13190126) { return new XmlManagedMsg.Fdef("violations", PrimitiveType.String, 13190126, false, false); }
                     break;
                 case 7:
@@ -515,7 +515,7 @@ namespace PrireVio
                     if (fieldId == 1862417) { return new XmlManagedMsg.Fdef("remedialAction", PrimitiveType.SimpleObject, 1862417, false, true); }
                     break;
                 case 8:
-                    if (fieldId == 12008758) { return new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.U32, 12008758, false, false); }
+                    if (fieldId == 12008758) { return new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.Int, 12008758, false, false); }
                     break;
                 case 9:
                     if (fieldId == 16296669) { return new XmlManagedMsg.Fdef("policyName", PrimitiveType.String, 16296669, false, false); }
@@ -531,8 +531,8 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.U32, 12008758, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("creationTime", PrimitiveType.U32, 8957516, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.Int, 12008758, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("creationTime", PrimitiveType.Int, 8957516, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("policyName", PrimitiveType.String, 16296669, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("violations", PrimitiveType.String, 13190126, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("criticality", PrimitiveType.SimpleObject, 2558127, false, true));
@@ -540,7 +540,7 @@ namespace PrireVio
             fieldList.Add(new XmlManagedMsg.Fdef("systemGenerated", PrimitiveType.BoolType, 13388832, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("remedialAction", PrimitiveType.SimpleObject, 1862417, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("policyDescription", PrimitiveType.String, 5944170, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("policyId", PrimitiveType.U32, 10037741, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("policyId", PrimitiveType.Int, 10037741, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("category", PrimitiveType.SimpleObject, 179454, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("assignees", PrimitiveType.ClassType, 9284740, true, false));
             fieldList.Add(new XmlManagedMsg.Fdef("owners", PrimitiveType.ClassType, 2778144, true, false));

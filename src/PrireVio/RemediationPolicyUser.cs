@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using XmlManagedMsg.Serialization;
 namespace PrireVio {
 	/// <summary>
 	/// Message contract for a user named in a remediation policy: a name and an id, both written as

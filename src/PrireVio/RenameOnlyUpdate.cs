@@ -2,7 +2,7 @@ namespace PrireVio {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_RenameOnlyUpdate", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RenameOnlyUpdate : XmlManagedMsg.CSMessageBase {
+    public class RenameOnlyUpdate : CSMessageBase {
         private string newNameField;
         private string nameField;
         private int idField;

@@ -369,25 +369,25 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 4896850:
-                    return new XmlManagedMsg.Fdef("compartment", XmlManagedMsg.PrimitiveType.CLASS, 4896850u, false, false);
+                    return new XmlManagedMsg.Fdef("compartment", XmlManagedMsg.PrimitiveType.CLASS, 4896850, false, false);
                 case 15529502:
-                    return new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.CLASS, 15529502u, false, false);
+                    return new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.CLASS, 15529502, false, false);
                 case 8736673:
-                    return new XmlManagedMsg.Fdef("shape", XmlManagedMsg.PrimitiveType.STRING, 8736673u, false, false);
+                    return new XmlManagedMsg.Fdef("shape", XmlManagedMsg.PrimitiveType.STRING, 8736673, false, false);
                 case 4728564:
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564u, false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564, false, false);
                 case 1844735:
-                    return new XmlManagedMsg.Fdef("availabilityDomain", XmlManagedMsg.PrimitiveType.STRING, 1844735u, false, false);
+                    return new XmlManagedMsg.Fdef("availabilityDomain", XmlManagedMsg.PrimitiveType.STRING, 1844735, false, false);
                 case 1497106:
-                    return new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.STRING, 1497106u, false, false);
+                    return new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.STRING, 1497106, false, false);
                 case 1576556:
-                    return new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOLEAN, 1576556u, false, false);
+                    return new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOLEAN, 1576556, false, false);
                 case 4388357:
-                    return new XmlManagedMsg.Fdef("stagingBucket", XmlManagedMsg.PrimitiveType.STRING, 4388357u, false, false);
+                    return new XmlManagedMsg.Fdef("stagingBucket", XmlManagedMsg.PrimitiveType.STRING, 4388357, false, false);
                 case 4555589:
-                    return new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.STRING, 4555589u, false, false);
+                    return new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.STRING, 4555589, false, false);
                 case 690619:
-                    return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619u, false, false);
+                    return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619, false, false);
                 default:
                     return null;
             }
@@ -399,16 +399,16 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.STRING, 4555589u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("availabilityDomain", XmlManagedMsg.PrimitiveType.STRING, 1844735u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.STRING, 1497106u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOLEAN, 1576556u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("shape", XmlManagedMsg.PrimitiveType.STRING, 8736673u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("stagingBucket", XmlManagedMsg.PrimitiveType.STRING, 4388357u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.CLASS, 15529502u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("compartment", XmlManagedMsg.PrimitiveType.CLASS, 4896850u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationVM", XmlManagedMsg.PrimitiveType.STRING, 4555589, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.STRING, 690619, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("availabilityDomain", XmlManagedMsg.PrimitiveType.STRING, 1844735, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVM", XmlManagedMsg.PrimitiveType.STRING, 1497106, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("createPublicIP", XmlManagedMsg.PrimitiveType.BOOLEAN, 1576556, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("shape", XmlManagedMsg.PrimitiveType.STRING, 8736673, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("stagingBucket", XmlManagedMsg.PrimitiveType.STRING, 4388357, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("overrideReplicationOptions", XmlManagedMsg.PrimitiveType.CLASS, 15529502, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("compartment", XmlManagedMsg.PrimitiveType.CLASS, 4896850, false, false));
             return fields;
         }
         

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ReplicationGroupAdvOptionsOCI", Namespace="", IsNullable=false)]
-    public class ReplicationGroupAdvOptionsOCI : XmlManagedMsg.CSMessageBase {
+    public class ReplicationGroupAdvOptionsOCI : CSMessageBase {
         
         private int delayBetweenPriorityMachinesField;
         

@@ -150,11 +150,11 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 10615285:
-                    return new XmlManagedMsg.Fdef("delayBetweenPriorityMachines", XmlManagedMsg.PrimitiveType.INTEGER, 10615285u, false, false);
+                    return new XmlManagedMsg.Fdef("delayBetweenPriorityMachines", XmlManagedMsg.PrimitiveType.INTEGER, 10615285, false, false);
                 case 15061195:
-                    return new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.CLASS, 15061195u, false, false);
+                    return new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.CLASS, 15061195, false, false);
                 case 10318276:
-                    return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.BOOLEAN, 10318276u, false, false);
+                    return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.BOOLEAN, 10318276, false, false);
                 default:
                     return null;
             }
@@ -166,9 +166,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("delayBetweenPriorityMachines", XmlManagedMsg.PrimitiveType.INTEGER, 10615285u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.BOOLEAN, 10318276u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.CLASS, 15061195u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("delayBetweenPriorityMachines", XmlManagedMsg.PrimitiveType.INTEGER, 10615285, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.BOOLEAN, 10318276, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.CLASS, 15061195, false, false));
             return fields;
         }
         

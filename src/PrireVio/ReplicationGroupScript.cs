@@ -252,25 +252,25 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0: {   
                         if (fieldId == 14541000) {
-                            return new XmlManagedMsg.Fdef("preFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14541000U, false, false);
+                            return new XmlManagedMsg.Fdef("preFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14541000, false, false);
                         }
                         break;
                     }
                 case 1: {   
                         if (fieldId == 16611781) {
-                            return new XmlManagedMsg.Fdef("postFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 16611781U, false, false);
+                            return new XmlManagedMsg.Fdef("postFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 16611781, false, false);
                         }
                         break;
                     }
                 case 3: {   
                         if (fieldId == 14948533) {
-                            return new XmlManagedMsg.Fdef("preFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14948533U, false, false);
+                            return new XmlManagedMsg.Fdef("preFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14948533, false, false);
                         }
                         break;
                     }
                 case 8: {   
                             if (fieldId == 242098) {
-                            return new XmlManagedMsg.Fdef("postFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 242098U, false, false);
+                            return new XmlManagedMsg.Fdef("postFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 242098, false, false);
                         }
                         break;
                     }
@@ -284,10 +284,10 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields_list.Add(new XmlManagedMsg.Fdef("preFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14948533U, false, false));
-            fields_list.Add(new XmlManagedMsg.Fdef("postFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 242098U, false, false));
-            fields_list.Add(new XmlManagedMsg.Fdef("preFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14541000U, false, false));
-            fields_list.Add(new XmlManagedMsg.Fdef("postFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 16611781U, false, false));
+            fields_list.Add(new XmlManagedMsg.Fdef("preFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14948533, false, false));
+            fields_list.Add(new XmlManagedMsg.Fdef("postFailover", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 242098, false, false));
+            fields_list.Add(new XmlManagedMsg.Fdef("preFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 14541000, false, false));
+            fields_list.Add(new XmlManagedMsg.Fdef("postFailback", XmlManagedMsg.PrimitiveType.PT_DEFINEDSTRUCT, 16611781, false, false));
             return fields_list;
         }
         

@@ -504,7 +504,7 @@ ReplicationMonitorDetailRecoveryOptions: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -516,7 +516,7 @@ ReplicationMonitorDetailRecoveryOptions: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -528,7 +528,7 @@ ReplicationMonitorDetailRecoveryOptions: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -542,7 +542,7 @@ ReplicationMonitorDetailRecoveryOptions: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -568,7 +568,7 @@ ReplicationMonitorDetailRecoveryOptions: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -582,7 +582,7 @@ ReplicationMonitorDetailRecoveryOptions: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -596,7 +596,7 @@ ReplicationMonitorDetailRecoveryOptions: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();

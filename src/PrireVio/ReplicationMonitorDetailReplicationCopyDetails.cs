@@ -453,7 +453,7 @@ ReplicationMonitorDetailReplicationCopyDetails: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -467,7 +467,7 @@ ReplicationMonitorDetailReplicationCopyDetails: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -481,7 +481,7 @@ ReplicationMonitorDetailReplicationCopyDetails: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -493,7 +493,7 @@ ReplicationMonitorDetailReplicationCopyDetails: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -507,7 +507,7 @@ ReplicationMonitorDetailReplicationCopyDetails: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -521,7 +521,7 @@ ReplicationMonitorDetailReplicationCopyDetails: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();
@@ -535,7 +535,7 @@ ReplicationMonitorDetailReplicationCopyDetails: CSMessageBase
 	       {
 	           switch(attributeName)
 	           {
-	 	   case AttributeEnum.XmlType:
+	 	   case AttributeEnum.XmlAttribute:
 	               return new System.Xml.Serialization.XmlAttributeAttribute();
 	 	   case AttributeEnum.DataMember:
 	 	       return new IMWSDataMember();

@@ -182,11 +182,11 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 14087585:
-                    return new XmlManagedMsg.Fdef("resourceCount", XmlManagedMsg.PrimitiveType.Long, 14087585u, false, false);
+                    return new XmlManagedMsg.Fdef("resourceCount", XmlManagedMsg.PrimitiveType.Long, 14087585, false, false);
                 case 13611509:
-                    return new XmlManagedMsg.Fdef("typeId", XmlManagedMsg.PrimitiveType.Int, 13611509u, false, false);
+                    return new XmlManagedMsg.Fdef("typeId", XmlManagedMsg.PrimitiveType.Int, 13611509, false, false);
                 case 14291733:
-                    return new XmlManagedMsg.Fdef("threatCount", XmlManagedMsg.PrimitiveType.Long, 14291733u, false, false);
+                    return new XmlManagedMsg.Fdef("threatCount", XmlManagedMsg.PrimitiveType.Long, 14291733, false, false);
                 default:
                     return null;
             }
@@ -194,9 +194,9 @@ namespace PrireVio
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("resourceCount", XmlManagedMsg.PrimitiveType.Long, 14087585u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("typeId", XmlManagedMsg.PrimitiveType.Int, 13611509u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("threatCount", XmlManagedMsg.PrimitiveType.Long, 14291733u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resourceCount", XmlManagedMsg.PrimitiveType.Long, 14087585, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("typeId", XmlManagedMsg.PrimitiveType.Int, 13611509, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("threatCount", XmlManagedMsg.PrimitiveType.Long, 14291733, false, false));
             return fields;
         }
         

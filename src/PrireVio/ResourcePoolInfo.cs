@@ -127,7 +127,7 @@ public bool isresourcePoolSet { get { return this.resourcePoolFieldSpecified; } 
             case 1:          /* field Id ending is 1 */
                 // The fifth argument is true only for the enum field appType and false for every
                 // other field here.
-                if (fieldId == 11371771) return new Fdef("appType", PrimitiveType.PModelsGenericSolutionTypes, 11371771, false, true);
+                if (fieldId == 11371771) return new Fdef("appType", PrimitiveType.Enum, 11371771, false, true);
                 return null;
             }
             return null;
@@ -135,7 +135,7 @@ public bool isresourcePoolSet { get { return this.resourcePoolFieldSpecified; } 
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("appType", PrimitiveType.PModelsGenericSolutionTypes, 11371771, false, true));
+            fieldDefs.Add(new Fdef("appType", PrimitiveType.Enum, 11371771, false, true));
             fieldDefs.Add(new Fdef("resourcePool", PrimitiveType.PModelsGenericMsg, 1382730, false, false));
             return fieldDefs;
         }    
@@ -173,7 +173,7 @@ public bool isresourcePoolSet { get { return this.resourcePoolFieldSpecified; } 
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
             case AttributeEnum.IMWSDATACONTRACT: return new IMWSDataContract();
-            case AttributeEnum.SERIALIZATION: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("CVModels_ResourcePoolInfo") {Namespace = "", IsNullable = false};
             default: return null;
             }

@@ -698,7 +698,7 @@ namespace PrireVio {
                 case 3:
                    if(fieldId == 5237843) { // solutionType (fieldtoken=5237843, hashid=3)
                     XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("solutionType", 
-                                 XmlManagedMsg.PrimitiveType.XmTypeIdConstant, 5237843, 
+                                 XmlManagedMsg.PrimitiveType.Enum, 5237843, 
                                  false, true); return(f);} if(fieldId == 7515983) { // isIndexingEnabledOnAnyPlan (fieldtoken=7515983, hashid=3)
                     XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("isIndexingEnabledOnAnyPlan", 
                                  XmlManagedMsg.PrimitiveType.XmTypeBool, 7515983, 
@@ -710,7 +710,7 @@ namespace PrireVio {
                                  XmlManagedMsg.PrimitiveType.XmTypeIdName, 4728564, 
                                  false, false); return(f);} if(fieldId == 1796004) { // resourcePoolType (fieldtoken=1796004, hashid=4)
                     XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("resourcePoolType", 
-                                 XmlManagedMsg.PrimitiveType.XmTypeIdConstant, 1796004, 
+                                 XmlManagedMsg.PrimitiveType.Enum, 1796004, 
                                  false, true); return(f);}
                     break;
                 case 5:
@@ -773,11 +773,11 @@ namespace PrireVio {
                     3373707, false, false));
              alist.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.XmTypeInt,
                     3355, false, false));
-             alist.Add(new XmlManagedMsg.Fdef("solutionType", XmlManagedMsg.PrimitiveType.XmTypeIdConstant,
+             alist.Add(new XmlManagedMsg.Fdef("solutionType", XmlManagedMsg.PrimitiveType.Enum,
                     5237843, false, true));
              alist.Add(new XmlManagedMsg.Fdef("isIndexingEnabledOnAnyPlan", XmlManagedMsg.PrimitiveType.XmTypeBool,
                     7515983, false, false));
-             alist.Add(new XmlManagedMsg.Fdef("resourcePoolType", XmlManagedMsg.PrimitiveType.XmTypeIdConstant,
+             alist.Add(new XmlManagedMsg.Fdef("resourcePoolType", XmlManagedMsg.PrimitiveType.Enum,
                     1796004, false, true));
              alist.Add(new XmlManagedMsg.Fdef("solutions", XmlManagedMsg.PrimitiveType.XmTypeIdName,
                     12345882, true, false));

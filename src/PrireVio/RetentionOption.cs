@@ -320,28 +320,28 @@ namespace PrireVio
                 case 0: 
                     if (fieldId == (int)0x75ff76)
                     {
-                        return new Fdef("retentionPeriodDays", XmlManagedMsg.PrimitiveType.T_INT, (uint)0x75ff76, false, false);
+                        return new Fdef("retentionPeriodDays", XmlManagedMsg.PrimitiveType.T_INT, 0x75ff76, false, false);
                     }
 
                     if (fieldId == (int)0x38eeb0)
                     {
                         // The second-to-last argument is true only for this list field. The last
                         // argument is true only for the two enum fields.
-                        return new Fdef("retentionStorageCopies", XmlManagedMsg.PrimitiveType.T_OBJECT, (uint)0x38eeb0, true, false);
+                        return new Fdef("retentionStorageCopies", XmlManagedMsg.PrimitiveType.T_OBJECT, 0x38eeb0, true, false);
                     }
 
                     break;
                 case 1: 
                     if (fieldId == (int)0x78ed4f)
                     {
-                        return new Fdef("applyRetentionOn", XmlManagedMsg.PrimitiveType.T_ENUM, (uint)0x78ed4f, false, true);
+                        return new Fdef("applyRetentionOn", XmlManagedMsg.PrimitiveType.T_ENUM, 0x78ed4f, false, true);
                     }
 
                     break;
                 case 6: 
                     if (fieldId == (int)0x882378)
                     {
-                        return new Fdef("retentionType", XmlManagedMsg.PrimitiveType.T_ENUM, (uint)0x882378, false, true);
+                        return new Fdef("retentionType", XmlManagedMsg.PrimitiveType.T_ENUM, 0x882378, false, true);
                     }
 
                     break;
@@ -358,10 +358,10 @@ namespace PrireVio
             // The entries here repeat the names, types and ids used in getFieldDef and in the
             // switch statements above.
             var rl = new List<Fdef>();
-            rl.Add(new Fdef("retentionType", XmlManagedMsg.PrimitiveType.T_ENUM, (uint)0x882378, false, true));
-            rl.Add(new Fdef("retentionPeriodDays", XmlManagedMsg.PrimitiveType.T_INT, (uint)0x75ff76, false, false));
-            rl.Add(new Fdef("applyRetentionOn", XmlManagedMsg.PrimitiveType.T_ENUM, (uint)0x78ed4f, false, true));
-            rl.Add(new Fdef("retentionStorageCopies", XmlManagedMsg.PrimitiveType.T_OBJECT, (uint)0x38eeb0, true, false));
+            rl.Add(new Fdef("retentionType", XmlManagedMsg.PrimitiveType.T_ENUM, 0x882378, false, true));
+            rl.Add(new Fdef("retentionPeriodDays", XmlManagedMsg.PrimitiveType.T_INT, 0x75ff76, false, false));
+            rl.Add(new Fdef("applyRetentionOn", XmlManagedMsg.PrimitiveType.T_ENUM, 0x78ed4f, false, true));
+            rl.Add(new Fdef("retentionStorageCopies", XmlManagedMsg.PrimitiveType.T_OBJECT, 0x38eeb0, true, false));
 
             return rl;
         }

@@ -194,12 +194,12 @@ namespace PrireVio
                 case 6: 
                     if (fieldId == (int)0x40af70)
                     {
-                        return new Fdef("copyId", XmlManagedMsg.PrimitiveType.T_INT, (uint)0x40af70, false, false);
+                        return new Fdef("copyId", XmlManagedMsg.PrimitiveType.T_INT, 0x40af70, false, false);
                     }
 
                     if (fieldId == (int)0xa32588)
                     {
-                        return new Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.T_INT, (uint)0xa32588, false, false);
+                        return new Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.T_INT, 0xa32588, false, false);
                     }
 
                     break;
@@ -215,8 +215,8 @@ namespace PrireVio
         {
             // The order of entries and the Fdef arguments here must match getFieldDef.
             var rl = new List<Fdef>();
-            rl.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.T_INT, (uint)0x40af70, false, false));
-            rl.Add(new Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.T_INT, (uint)0xa32588, false, false));
+            rl.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.T_INT, 0x40af70, false, false));
+            rl.Add(new Fdef("storagePolicyId", XmlManagedMsg.PrimitiveType.T_INT, 0xa32588, false, false));
 
             return rl;
         }

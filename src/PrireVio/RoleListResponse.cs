@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_RoleListResponse", Namespace="", IsNullable=false)]
     [DataContract]
-    public class RoleListResponse : XmlManagedMsg.CSMessageBase {
+    public class RoleListResponse : CSMessageBase {
         
         private System.Collections.Generic.List<PrireVio.RoleSummary> rolesField;
         
@@ -42,7 +42,7 @@ namespace PrireVio {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("RoleListResponse", "PrireVio", (uint)2017116853);
+            return new XmlManagedMsg.Cdef("RoleListResponse", "PrireVio", 2017116853);
         }
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace PrireVio {
                 if (fieldId == 8031933) {
                     // The repeated flag is true because roles is a list. getAllFields must declare
                     // it the same way.
-                    return new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)8031933, true, false);
+                    return new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.MESSAGE, 8031933, true, false);
                 }
                 else {
                     return null;
@@ -126,7 +126,7 @@ namespace PrireVio {
         
         public override Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             Generic.List<XmlManagedMsg.Fdef> list = new Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)8031933, true, false));
+            list.Add(new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.MESSAGE, 8031933, true, false));
             return list;
         }
         

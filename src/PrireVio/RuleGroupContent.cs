@@ -10,7 +10,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_RuleGroupContent", Namespace="", IsNullable=false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class RuleGroupContent : XmlManagedMsg.CSMessageBase   
+    public class RuleGroupContent : CSMessageBase   
     {
         
         private MatchRuleContent matchRuleField;
@@ -271,7 +271,7 @@ namespace PrireVio
                     {
                         // The last two arguments are taken to be the list flag and the enum flag,
                         // since they are true only for list and enum fields respectively.
-                        return new XmlManagedMsg.Fdef("matchRule", XmlManagedMsg.PrimitiveType.ENUM, 9992801U, false, true);
+                        return new XmlManagedMsg.Fdef("matchRule", XmlManagedMsg.PrimitiveType.ENUM, 9992801, false, true);
                     }
                     return null;
                 }
@@ -279,7 +279,7 @@ namespace PrireVio
                 {
                     if (fieldId == 3507196)
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196U, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                     }
                     return null;
                 }
@@ -287,7 +287,7 @@ namespace PrireVio
                 {
                     if (fieldId == 8210679)
                     {
-                        return new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679U, true, false);
+                        return new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679, true, false);
                     }
                     return null;
                 }
@@ -305,9 +305,9 @@ namespace PrireVio
         {  
              // Fields are listed in the order they are declared, not sorted by id.
              System.Collections.Generic.List<XmlManagedMsg.Fdef> t = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             t.Add(new XmlManagedMsg.Fdef("matchRule", XmlManagedMsg.PrimitiveType.ENUM, 9992801U, false, true));
-             t.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196U, false, false));
-             t.Add(new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679U, true, false));
+             t.Add(new XmlManagedMsg.Fdef("matchRule", XmlManagedMsg.PrimitiveType.ENUM, 9992801, false, true));
+             t.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
+             t.Add(new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679, true, false));
              return t;
         }
 

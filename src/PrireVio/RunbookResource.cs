@@ -2203,128 +2203,128 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 9962880:
-                    return new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 9962880u, false, false);
+                    return new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 9962880, false, false);
                 case 15887080:
-                    return new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 15887080u, true, false);
+                    return new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 15887080, true, false);
                 case 16057300:
-                    return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300u, false, false);
+                    return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false);
                 case 2635140:
-                    return new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.Object, 2635140u, false, false);
+                    return new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.Object, 2635140, false, false);
                 case 4035080:
-                    return new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.Object, 4035080u, false, false);
+                    return new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.Object, 4035080, false, false);
                 case 15304630:
-                    return new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.Object, 15304630u, false, false);
+                    return new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.Object, 15304630, false, false);
                 case 13299760:
-                    return new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, 13299760u, false, false);
+                    return new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, 13299760, false, false);
                 case 8330370:
-                    return new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.Object, 8330370u, false, false);
+                    return new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.Object, 8330370, false, false);
                 case 16756781:
-                    return new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 16756781u, false, false);
+                    return new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 16756781, false, false);
                 case 6674871:
-                    return new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, 6674871u, false, true);
+                    return new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, 6674871, false, true);
                 case 15629241:
-                    return new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, 15629241u, false, false);
+                    return new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, 15629241, false, false);
                 case 11478981:
-                    return new XmlManagedMsg.Fdef("subResources", XmlManagedMsg.PrimitiveType.Object, 11478981u, true, false);
+                    return new XmlManagedMsg.Fdef("subResources", XmlManagedMsg.PrimitiveType.Object, 11478981, true, false);
                 case 10347491:
-                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491u, false, false);
+                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491, false, false);
                 case 13164352:
-                    return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.Object, 13164352u, false, false);
+                    return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.Object, 13164352, false, false);
                 case 10830772:
-                    return new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 10830772u, false, false);
+                    return new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 10830772, false, false);
                 case 10664372:
-                    return new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, 10664372u, false, false);
+                    return new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, 10664372, false, false);
                 case 11328052:
-                    return new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, 11328052u, false, false);
+                    return new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, 11328052, false, false);
                 case 6928372:
-                    return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372u, false, false);
+                    return new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372, false, false);
                 case 4506042:
-                    return new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 4506042u, false, false);
+                    return new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 4506042, false, false);
                 case 13630023:
-                    return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 13630023u, false, true);
+                    return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 13630023, false, true);
                 case 7763943:
-                    return new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, 7763943u, false, true);
+                    return new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, 7763943, false, true);
                 case 10014113:
-                    return new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, 10014113u, false, false);
+                    return new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, 10014113, false, false);
                 case 12823173:
-                    return new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 12823173u, true, false);
+                    return new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 12823173, true, false);
                 case 11950843:
-                    return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false);
                 case 15366963:
-                    return new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 15366963u, false, false);
+                    return new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 15366963, false, false);
                 case 7713823:
-                    return new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.Object, 7713823u, false, false);
+                    return new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.Object, 7713823, false, false);
                 case 13910203:
-                    return new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203, false, false);
                 case 6466154:
-                    return new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.Object, 6466154u, false, false);
+                    return new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.Object, 6466154, false, false);
                 case 15105854:
-                    return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854u, false, true);
+                    return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true);
                 case 7912214:
-                    return new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.Object, 7912214u, false, false);
+                    return new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.Object, 7912214, false, false);
                 case 13464354:
-                    return new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.Object, 13464354u, true, false);
+                    return new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.Object, 13464354, true, false);
                 case 8066165:
-                    return new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, 8066165u, false, false);
+                    return new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, 8066165, false, false);
                 case 3355:
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355u, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false);
                 case 7817945:
-                    return new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, 7817945u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, 7817945, false, false);
                 case 5300065:
-                    return new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.Object, 5300065u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.Object, 5300065, false, false);
                 case 10020425:
-                    return new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.Object, 10020425u, false, false);
+                    return new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.Object, 10020425, false, false);
                 case 13542055:
-                    return new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, 13542055u, false, true);
+                    return new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, 13542055, false, true);
                 case 10628695:
-                    return new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, 10628695u, false, false);
+                    return new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, 10628695, false, false);
                 case 10275516:
-                    return new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.Object, 10275516u, false, false);
+                    return new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.Object, 10275516, false, false);
                 case 7138336:
-                    return new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.Object, 7138336u, false, false);
+                    return new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.Object, 7138336, false, false);
                 case 12807086:
-                    return new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 12807086u, false, false);
+                    return new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 12807086, false, false);
                 case 4172727:
-                    return new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Object, 4172727u, false, false);
+                    return new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Object, 4172727, false, false);
                 case 14026187:
-                    return new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187u, false, true);
+                    return new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true);
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                 case 445377:
-                    return new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377u, false, false);
+                    return new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377, false, false);
                 case 2682567:
-                    return new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.Object, 2682567u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.Object, 2682567, false, false);
                 case 3530567:
-                    return new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.Object, 3530567u, false, false);
+                    return new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.Object, 3530567, false, false);
                 case 6306678:
-                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678u, false, false);
+                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false);
                 case 1672578:
                     // installedWorkloads is the only field flagged as both a list and an enum.
-                    return new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, 1672578u, true, true);
+                    return new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, 1672578, true, true);
                 case 10281168:
-                    return new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, 10281168u, false, false);
+                    return new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, 10281168, false, false);
                 case 1479829:
-                    return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829u, false, false);
+                    return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829, false, false);
                 case 14320719:
-                    return new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.Object, 14320719u, false, false);
+                    return new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.Object, 14320719, false, false);
                 case 14448579:
-                    return new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.Object, 14448579u, false, false);
+                    return new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.Object, 14448579, false, false);
                 case 10463669:
-                    return new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669u, false, true);
+                    return new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true);
                 case 7223619:
-                    return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, 7223619u, false, true);
+                    return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, 7223619, false, true);
                 case 6930749:
-                    return new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.Object, 6930749u, true, false);
+                    return new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.Object, 6930749, true, false);
                 case 14483979:
-                    return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, 14483979u, false, false);
+                    return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, 14483979, false, false);
                 case 1242059:
-                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059u, false, false);
+                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, false, false);
                 case 10487619:
-                    return new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.Object, 10487619u, false, false);
+                    return new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.Object, 10487619, false, false);
                 case 2005879:
-                    return new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, 2005879u, false, true);
+                    return new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, 2005879, false, true);
                 case 10718669:
-                    return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, 10718669u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, 10718669, false, false);
             }
             return null;
         }
@@ -2337,67 +2337,67 @@ namespace PrireVio
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 13630023u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, 8066165u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, 7763943u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 10830772u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, 10664372u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 9962880u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, 11328052u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, 7223619u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, 7817945u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, 10014113u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, 10281168u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 16756781u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, 6674871u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, 15629241u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 15366963u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, 2005879u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, 13542055u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 12807086u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, 10718669u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, 10628695u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, 13299760u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 4506042u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.Object, 13164352u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.Object, 6466154u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Object, 4172727u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.Object, 14320719u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 15887080u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, 1672578u, true, true));
-            fields.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.Object, 14448579u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.Object, 10275516u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.Object, 2635140u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.Object, 5300065u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.Object, 4035080u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 12823173u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.Object, 7138336u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.Object, 10020425u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.Object, 6930749u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, 14483979u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.Object, 15304630u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.Object, 10487619u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.Object, 7713823u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subResources", XmlManagedMsg.PrimitiveType.Object, 11478981u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.Object, 7912214u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.Object, 13464354u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.Object, 2682567u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.Object, 3530567u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.Object, 8330370u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 13630023, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("validationFailureReason", XmlManagedMsg.PrimitiveType.String, 8066165, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatus", XmlManagedMsg.PrimitiveType.Enum, 7763943, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 10830772, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hasRecoverySubResources", XmlManagedMsg.PrimitiveType.Boolean, 10664372, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 9962880, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.Boolean, 11328052, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Int32, 16057300, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyCategory", XmlManagedMsg.PrimitiveType.Enum, 10463669, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.Enum, 7223619, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryFailureReason", XmlManagedMsg.PrimitiveType.String, 7817945, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("blockSysrepForRecovery", XmlManagedMsg.PrimitiveType.Boolean, 10014113, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyAvailableTime", XmlManagedMsg.PrimitiveType.Int32, 445377, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resetStaticIPAddress", XmlManagedMsg.PrimitiveType.Boolean, 10281168, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Int32, 11950843, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 16756781, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveredVMState", XmlManagedMsg.PrimitiveType.Enum, 6674871, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.String, 15629241, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRecoveryJobId", XmlManagedMsg.PrimitiveType.Int32, 15366963, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.Enum, 2005879, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryReadinessStatus", XmlManagedMsg.PrimitiveType.Enum, 13542055, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastRunbookInstanceId", XmlManagedMsg.PrimitiveType.Int32, 12807086, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusPartialReadyReason", XmlManagedMsg.PrimitiveType.String, 10718669, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryStatusNotReadyReason", XmlManagedMsg.PrimitiveType.String, 13910203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resetRepaveOption", XmlManagedMsg.PrimitiveType.Boolean, 10628695, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.String, 13299760, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastSuccessfulRestoreJobId", XmlManagedMsg.PrimitiveType.Int32, 4506042, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.Object, 13164352, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationVirtualMachine", XmlManagedMsg.PrimitiveType.Object, 6466154, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("threatScan", XmlManagedMsg.PrimitiveType.Object, 4172727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("guestCredential", XmlManagedMsg.PrimitiveType.Object, 14320719, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("postRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 15887080, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("installedWorkloads", XmlManagedMsg.PrimitiveType.Enum, 1672578, true, true));
+            fields.Add(new XmlManagedMsg.Fdef("runbook", XmlManagedMsg.PrimitiveType.Object, 6928372, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileShare", XmlManagedMsg.PrimitiveType.Object, 14448579, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.Object, 10275516, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("connectionDetails", XmlManagedMsg.PrimitiveType.Object, 2635140, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryConfiguration", XmlManagedMsg.PrimitiveType.Object, 5300065, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.Object, 4035080, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("preRecoveryActions", XmlManagedMsg.PrimitiveType.Object, 12823173, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.Object, 7138336, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cleanupEligibility", XmlManagedMsg.PrimitiveType.Object, 10020425, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.Object, 6930749, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, 14483979, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cleanupStatus", XmlManagedMsg.PrimitiveType.Object, 15304630, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmConnectionInfo", XmlManagedMsg.PrimitiveType.Object, 10487619, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreEligibility", XmlManagedMsg.PrimitiveType.Object, 7713823, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subResources", XmlManagedMsg.PrimitiveType.Object, 11478981, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("executionOrder", XmlManagedMsg.PrimitiveType.Object, 7912214, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("defaultWorkloadValidations", XmlManagedMsg.PrimitiveType.Object, 13464354, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryPointDetails", XmlManagedMsg.PrimitiveType.Object, 2682567, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.Object, 3530567, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("adForestRunbookInfo", XmlManagedMsg.PrimitiveType.Object, 8330370, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491, false, false));
             return fields;
         }
 

@@ -271,7 +271,7 @@ namespace PrireVio
                 switch (fieldId)
                 {
                     case (4820127): // runbookName
-                    return new Fdef("runbookName", PrimitiveType.String, 4820127u, false, false);
+                    return new Fdef("runbookName", PrimitiveType.String, 4820127, false, false);
                     default:
                     break;
                 }
@@ -280,9 +280,9 @@ namespace PrireVio
                 switch (fieldId)
                 {
                     case (14390319): // runbookId
-                    return new Fdef("runbookId", PrimitiveType.Int, 14390319u, false, false);
+                    return new Fdef("runbookId", PrimitiveType.Int, 14390319, false, false);
                     case (12855969): // sourceVMs
-                    return new Fdef("sourceVMs", PrimitiveType.Object, 12855969u, true, false);
+                    return new Fdef("sourceVMs", PrimitiveType.Object, 12855969, true, false);
                     default:
                     break;
                 }
@@ -301,9 +301,9 @@ namespace PrireVio
             // The list order differs from the declaration order, so this list should be read by id
             // rather than position.
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("runbookId", PrimitiveType.Int, 14390319u, false, false));
-            flist.Add(new Fdef("runbookName", PrimitiveType.String, 4820127u, false, false));
-            flist.Add(new Fdef("sourceVMs", PrimitiveType.Object, 12855969u, true, false));
+            flist.Add(new Fdef("runbookId", PrimitiveType.Int, 14390319, false, false));
+            flist.Add(new Fdef("runbookName", PrimitiveType.String, 4820127, false, false));
+            flist.Add(new Fdef("sourceVMs", PrimitiveType.Object, 12855969, true, false));
             return flist;
         }
 

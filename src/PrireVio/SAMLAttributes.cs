@@ -1,8 +1,5 @@
 namespace PrireVio
 {
-    using CVModelsDataBase;
-    using CVModelsDataEnum;
-    using CVModelsDataListInfo;
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
@@ -213,7 +210,7 @@ namespace PrireVio
             {
                 case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
                 case AttributeEnum.Serializable: return new System.SerializableAttribute();
-                case AttributeEnum.Xml: return new XmlRootAttribute("CVModels_SAMLAttributes") { Namespace = "", IsNullable = false};
+                case AttributeEnum.XmlRoot: return new XmlRootAttribute("CVModels_SAMLAttributes") { Namespace = "", IsNullable = false};
             }
             return null;
         }

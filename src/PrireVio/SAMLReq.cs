@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_SAMLReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SAMLReq: XmlManagedMsg.CSMessageBase {
+    public class SAMLReq: CSMessageBase {
         /// <summary>
         /// Values only. Whether each was set is tracked in the public flags at the end of the
         /// class.

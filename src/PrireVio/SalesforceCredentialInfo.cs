@@ -300,33 +300,33 @@ namespace PrireVio
                 case 5:
                     if (fieldId == 13997705)
                     {
-                        return new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.String, 13997705u, false, false);
+                        return new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.String, 13997705, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 6472866)
                     {
-                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866u, false, true);
+                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false, true);
                     }
                     if (fieldId == 3507196)
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 10530567)
                     {
-                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567u, false, true);
+                        return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567, false, true);
                     }
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 1535558)
                     {
-                        return new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.String, 1535558u, false, false);
+                        return new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.String, 1535558, false, false);
                     }
                     return null;
                 default:
@@ -341,12 +341,12 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.String, 1535558u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.String, 13997705u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.String, 1535558, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.Enum, 10530567, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.String, 13997705, false, false));
             return fields;
         }
 

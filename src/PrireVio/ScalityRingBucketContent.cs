@@ -4,7 +4,7 @@ namespace PrireVio {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_ScalityRingBucketContent", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ScalityRingBucketContent : PrireVio.CSMessageBase {
+    public class ScalityRingBucketContent : CSMessageBase {
         
         /// <summary>
         /// Each value has a companion Specified flag. The flag is true once the public setter runs,

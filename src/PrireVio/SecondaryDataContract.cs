@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsgBase;
 namespace PrireVio
 {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateRegion", Namespace = "", IsNullable = false)]
@@ -233,19 +232,19 @@ namespace PrireVio
         case 3:
             if (16304203 == fieldId)
             {
-               return new Fdef("newName", XmlManagedMsg.PrimitiveType.ZString, 16304203u, false, false);
+               return new Fdef("newName", XmlManagedMsg.PrimitiveType.ZString, 16304203, false, false);
             }
             return null;
         case 0:
             if (10770270 == fieldId)
             {
-               return new Fdef("locations", XmlManagedMsg.PrimitiveType.List, 10770270u, true, false);
+               return new Fdef("locations", XmlManagedMsg.PrimitiveType.List, 10770270, true, false);
             }
             return null;
         case 1:
             if (15470211 == fieldId)
             {
-               return new Fdef("locationsOperationType", XmlManagedMsg.PrimitiveType.ZString, 15470211u, false, false);
+               return new Fdef("locationsOperationType", XmlManagedMsg.PrimitiveType.ZString, 15470211, false, false);
             }
             return null;
         }
@@ -258,9 +257,9 @@ namespace PrireVio
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> flds = new System.Collections.Generic.List<Fdef>();
-       flds.Add(new Fdef("newName", XmlManagedMsg.PrimitiveType.ZString, 16304203u, false, false));
-       flds.Add(new Fdef("locationsOperationType", XmlManagedMsg.PrimitiveType.ZString, 15470211u, false, false));
-       flds.Add(new Fdef("locations", XmlManagedMsg.PrimitiveType.List, 10770270u, true, false));
+       flds.Add(new Fdef("newName", XmlManagedMsg.PrimitiveType.ZString, 16304203, false, false));
+       flds.Add(new Fdef("locationsOperationType", XmlManagedMsg.PrimitiveType.ZString, 15470211, false, false));
+       flds.Add(new Fdef("locations", XmlManagedMsg.PrimitiveType.List, 10770270, true, false));
         return flds;
     }
     /// <summary>
@@ -484,13 +483,13 @@ namespace PrireVio
         case 4:
             if (13488114 == fieldId)
             {
-               return new Fdef("status", XmlManagedMsg.PrimitiveType.ZString, 13488114u, false, false);
+               return new Fdef("status", XmlManagedMsg.PrimitiveType.ZString, 13488114, false, false);
             }
             return null;
         case 2:
             if (633272 == fieldId)
             {
-               return new Fdef("jobId", XmlManagedMsg.PrimitiveType.LongLong, 633272u, false, false);
+               return new Fdef("jobId", XmlManagedMsg.PrimitiveType.LongLong, 633272, false, false);
             }
             return null;
         }
@@ -502,8 +501,8 @@ namespace PrireVio
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> flds = new System.Collections.Generic.List<Fdef>();
-       flds.Add(new Fdef("jobId", XmlManagedMsg.PrimitiveType.LongLong, 633272u, false, false));
-       flds.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.ZString, 13488114u, false, false));
+       flds.Add(new Fdef("jobId", XmlManagedMsg.PrimitiveType.LongLong, 633272, false, false));
+       flds.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.ZString, 13488114, false, false));
         return flds;
     }
     /// <summary>
@@ -840,13 +839,13 @@ namespace PrireVio
         case 0:
             if (15383420 == fieldId)
             {
-               return new Fdef("lastSuccessfulAGPBackup", XmlManagedMsg.PrimitiveType.LongLong, 15383420u, false, false);
+               return new Fdef("lastSuccessfulAGPBackup", XmlManagedMsg.PrimitiveType.LongLong, 15383420, false, false);
             }
             return null;
         case 7:
             if (3373707 == fieldId)
             {
-               return new Fdef("name", XmlManagedMsg.PrimitiveType.ZString, 3373707u, false, false);
+               return new Fdef("name", XmlManagedMsg.PrimitiveType.ZString, 3373707, false, false);
             }
             return null;
         // Both ids ending in 5 must be tested here. Removing either test hides that field from the
@@ -854,17 +853,17 @@ namespace PrireVio
         case 5:
             if (11022705 == fieldId)
             {
-               return new Fdef("applicationSize", XmlManagedMsg.PrimitiveType.LongLong, 11022705u, false, false);
+               return new Fdef("applicationSize", XmlManagedMsg.PrimitiveType.LongLong, 11022705, false, false);
             }
             if (3355 == fieldId)
             {
-               return new Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355u, false, false);
+               return new Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
             }
             return null;
         case 8:
             if (10361778 == fieldId)
             {
-               return new Fdef("lastSuccessfulBackup", XmlManagedMsg.PrimitiveType.LongLong, 10361778u, false, false);
+               return new Fdef("lastSuccessfulBackup", XmlManagedMsg.PrimitiveType.LongLong, 10361778, false, false);
             }
             return null;
         }
@@ -877,11 +876,11 @@ namespace PrireVio
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> flds = new System.Collections.Generic.List<Fdef>();
-       flds.Add(new Fdef("lastSuccessfulAGPBackup", XmlManagedMsg.PrimitiveType.LongLong, 15383420u, false, false));
-       flds.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.ZString, 3373707u, false, false));
-       flds.Add(new Fdef("applicationSize", XmlManagedMsg.PrimitiveType.LongLong, 11022705u, false, false));
-       flds.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355u, false, false));
-       flds.Add(new Fdef("lastSuccessfulBackup", XmlManagedMsg.PrimitiveType.LongLong, 10361778u, false, false));
+       flds.Add(new Fdef("lastSuccessfulAGPBackup", XmlManagedMsg.PrimitiveType.LongLong, 15383420, false, false));
+       flds.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.ZString, 3373707, false, false));
+       flds.Add(new Fdef("applicationSize", XmlManagedMsg.PrimitiveType.LongLong, 11022705, false, false));
+       flds.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+       flds.Add(new Fdef("lastSuccessfulBackup", XmlManagedMsg.PrimitiveType.LongLong, 10361778, false, false));
         return flds;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum
@@ -1067,7 +1066,7 @@ namespace PrireVio
         case 6:
             if (6472866 == fieldId)
             {
-               return new Fdef("vendorType", XmlManagedMsg.PrimitiveType.ZString, 6472866u, false, false);
+               return new Fdef("vendorType", XmlManagedMsg.PrimitiveType.ZString, 6472866, false, false);
             }
             return null;
         }
@@ -1076,7 +1075,7 @@ namespace PrireVio
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> flds = new System.Collections.Generic.List<Fdef>();
-       flds.Add(new Fdef("vendorType", XmlManagedMsg.PrimitiveType.ZString, 6472866u, false, false));
+       flds.Add(new Fdef("vendorType", XmlManagedMsg.PrimitiveType.ZString, 6472866, false, false));
         return flds;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum
@@ -1282,13 +1281,13 @@ namespace PrireVio
         case 6:
             if (4438416 == fieldId)
             {
-               return new Fdef("servers", XmlManagedMsg.PrimitiveType.List, 4438416u, true, false);
+               return new Fdef("servers", XmlManagedMsg.PrimitiveType.List, 4438416, true, false);
             }
             return null;
         case 2:
             if (5833132 == fieldId)
             {
-               return new Fdef("totalServers", XmlManagedMsg.PrimitiveType.Int, 5833132u, false, false);
+               return new Fdef("totalServers", XmlManagedMsg.PrimitiveType.Int, 5833132, false, false);
             }
             return null;
         }
@@ -1300,8 +1299,8 @@ namespace PrireVio
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> flds = new System.Collections.Generic.List<Fdef>();
-       flds.Add(new Fdef("totalServers", XmlManagedMsg.PrimitiveType.Int, 5833132u, false, false));
-       flds.Add(new Fdef("servers", XmlManagedMsg.PrimitiveType.List, 4438416u, true, false));
+       flds.Add(new Fdef("totalServers", XmlManagedMsg.PrimitiveType.Int, 5833132, false, false));
+       flds.Add(new Fdef("servers", XmlManagedMsg.PrimitiveType.List, 4438416, true, false));
         return flds;
     }
     /// <summary>

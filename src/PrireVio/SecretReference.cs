@@ -9,7 +9,7 @@ namespace PrireVio
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_SecretReference", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class SecretReference : XmlManagedMsg.CSMessageBase
+    public class SecretReference : CSMessageBase
     {
         private string keyNameField;
 
@@ -208,7 +208,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -218,7 +218,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }

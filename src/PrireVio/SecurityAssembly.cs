@@ -430,23 +430,23 @@ namespace PrireVio
             switch (fieldId)
             {
                 case 8022552:
-                    return new XmlManagedMsg.Fdef("isRGMigrated", XmlManagedMsg.PrimitiveType.Boolean, 8022552u, false, false);
+                    return new XmlManagedMsg.Fdef("isRGMigrated", XmlManagedMsg.PrimitiveType.Boolean, 8022552, false, false);
                 case 9871696:
-                    return new XmlManagedMsg.Fdef("runbooksCount", XmlManagedMsg.PrimitiveType.Integer, 9871696u, false, false);
+                    return new XmlManagedMsg.Fdef("runbooksCount", XmlManagedMsg.PrimitiveType.Integer, 9871696, false, false);
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                 case 1495662:
-                    return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Object, 1495662u, false, false);
+                    return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Object, 1495662, false, false);
                 case 10423606:
-                    return new XmlManagedMsg.Fdef("fetSize", XmlManagedMsg.PrimitiveType.Long, 10423606u, false, false);
+                    return new XmlManagedMsg.Fdef("fetSize", XmlManagedMsg.PrimitiveType.Long, 10423606, false, false);
                 case 16240222:
-                    return new XmlManagedMsg.Fdef("estimatedRecoveryTime", XmlManagedMsg.PrimitiveType.Long, 16240222u, false, false);
+                    return new XmlManagedMsg.Fdef("estimatedRecoveryTime", XmlManagedMsg.PrimitiveType.Long, 16240222, false, false);
                 case 10959997:
-                    return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997u, false, false);
+                    return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997, false, false);
                 case 3355:
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355u, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355, false, false);
                 case 8499690:
-                    return new XmlManagedMsg.Fdef("resourcesCount", XmlManagedMsg.PrimitiveType.Integer, 8499690u, false, false);
+                    return new XmlManagedMsg.Fdef("resourcesCount", XmlManagedMsg.PrimitiveType.Integer, 8499690, false, false);
                 default:
                     return null;
             }
@@ -461,15 +461,15 @@ namespace PrireVio
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>
             {
-                new XmlManagedMsg.Fdef("isRGMigrated", XmlManagedMsg.PrimitiveType.Boolean, 8022552u, false, false),
-                new XmlManagedMsg.Fdef("runbooksCount", XmlManagedMsg.PrimitiveType.Integer, 9871696u, false, false),
-                new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false),
-                new XmlManagedMsg.Fdef("fetSize", XmlManagedMsg.PrimitiveType.Long, 10423606u, false, false),
-                new XmlManagedMsg.Fdef("estimatedRecoveryTime", XmlManagedMsg.PrimitiveType.Long, 16240222u, false, false),
-                new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355u, false, false),
-                new XmlManagedMsg.Fdef("resourcesCount", XmlManagedMsg.PrimitiveType.Integer, 8499690u, false, false),
-                new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Object, 1495662u, false, false),
-                new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997u, false, false)
+                new XmlManagedMsg.Fdef("isRGMigrated", XmlManagedMsg.PrimitiveType.Boolean, 8022552, false, false),
+                new XmlManagedMsg.Fdef("runbooksCount", XmlManagedMsg.PrimitiveType.Integer, 9871696, false, false),
+                new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false),
+                new XmlManagedMsg.Fdef("fetSize", XmlManagedMsg.PrimitiveType.Long, 10423606, false, false),
+                new XmlManagedMsg.Fdef("estimatedRecoveryTime", XmlManagedMsg.PrimitiveType.Long, 16240222, false, false),
+                new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355, false, false),
+                new XmlManagedMsg.Fdef("resourcesCount", XmlManagedMsg.PrimitiveType.Integer, 8499690, false, false),
+                new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Object, 1495662, false, false),
+                new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997, false, false)
             };
         }
 

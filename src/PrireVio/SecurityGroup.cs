@@ -160,7 +160,7 @@ namespace PrireVio {
                 case 5:
                     if (fieldId == 3355) //id
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3355, false, false);
                     }
                     else
                     {
@@ -169,7 +169,7 @@ namespace PrireVio {
                 case 7:
                     if (fieldId == 3373707) //name
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707, false, false);
                     }
                     else
                     {
@@ -188,8 +188,8 @@ namespace PrireVio {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)3373707, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING_TYPE, (uint)3355, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3355, false, false));
 
             return fieldList;
         }

@@ -13,7 +13,7 @@ namespace PrireVio
     [System.Serializable]
 	[DataContract]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SecurityOwner", Namespace="", IsNullable=false)]
-    public class SecurityOwner : XmlManagedMsg.CSMessageBase
+    public class SecurityOwner : CSMessageBase
     {
         
         private SecurityPrincipal userField;
@@ -171,13 +171,13 @@ namespace PrireVio
 						case 2:
 							if (fieldId == 15319412)
 							{
-								return new XmlManagedMsg.Fdef("userGroup", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)15319412, false, false);
+								return new XmlManagedMsg.Fdef("userGroup", XmlManagedMsg.PrimitiveType.INSTANCE, 15319412, false, false);
 							}
 							break;			
 						case 7:
 							if (fieldId == 3599307)
 							{
-								return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)3599307, false, false);
+								return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.INSTANCE, 3599307, false, false);
 							}
 							break;			
 					}
@@ -191,8 +191,8 @@ namespace PrireVio
 				public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 				{
 					System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-					allFields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)3599307, false, false));
-					allFields.Add(new XmlManagedMsg.Fdef("userGroup", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)15319412, false, false));
+					allFields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.INSTANCE, 3599307, false, false));
+					allFields.Add(new XmlManagedMsg.Fdef("userGroup", XmlManagedMsg.PrimitiveType.INSTANCE, 15319412, false, false));
 					return allFields;
 				}
 

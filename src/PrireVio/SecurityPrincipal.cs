@@ -13,7 +13,7 @@ namespace PrireVio
     [System.Serializable]
 	[DataContract]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SecurityPrincipal", Namespace="", IsNullable=false)]
-    public class SecurityPrincipal : XmlManagedMsg.CSMessageBase
+    public class SecurityPrincipal : CSMessageBase
     {
         
         private string nameField;
@@ -157,13 +157,13 @@ namespace PrireVio
 						case 5:
 							if (fieldId == 3355)
 							{
-								return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, (uint)3355, false, false);
+								return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, 3355, false, false);
 							}
 							break;			
 						case 7:
 							if (fieldId == 3373707)
 							{
-								return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, (uint)3373707, false, false);
+								return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, 3373707, false, false);
 							}
 							break;			
 					}
@@ -177,8 +177,8 @@ namespace PrireVio
 				public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 				{
 					System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-					allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, (uint)3373707, false, false));
-					allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, (uint)3355, false, false));
+					allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, 3373707, false, false));
+					allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INSTANCE_INT, 3355, false, false));
 					return allFields;
 				}
 

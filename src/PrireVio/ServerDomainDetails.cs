@@ -13,7 +13,7 @@ namespace PrireVio
     [SerializableAttribute()]
     [XmlRootAttribute(Namespace="", IsNullable=false,ElementName="CVModels_ServerDomainDetails")]
     [DataContractAttribute()]
-    public class ServerDomainDetails : PrireVio.CSMessageBase {
+    public class ServerDomainDetails : CSMessageBase {
 
         private string domainField;
 

@@ -14,7 +14,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_ServerPlan", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-	public class ServerPlan : XmlManagedMsg.CSMessageBase {
+	public class ServerPlan : CSMessageBase {
 		/// <summary>
 		/// Every member has a matching public Specified flag. It starts false and becomes true on
 		/// any assignment through the property, so unset members can be told apart from members set
@@ -732,7 +732,7 @@ namespace PrireVio
 						if(fieldId == 4701740) {
 							// The list of ints is described with the same kind as the scalar int
 							// maxRetentionDays. Only the list flag tells them apart.
-							return new XmlManagedMsg.Fdef("backupDestinationIds",XmlManagedMsg.PrimitiveType.IntEnum,4701740,true,false);
+							return new XmlManagedMsg.Fdef("backupDestinationIds",XmlManagedMsg.PrimitiveType.Int,4701740,true,false);
 						}
 					break; 
 				case 1: 
@@ -764,7 +764,7 @@ namespace PrireVio
 						if(fieldId == 2194595) {
 							return new XmlManagedMsg.Fdef("databaseOptions",XmlManagedMsg.PrimitiveType.ComplexType,2194595,false,false);
 						} else if(fieldId == 5566865) {
-							return new XmlManagedMsg.Fdef("maxRetentionDays",XmlManagedMsg.PrimitiveType.IntEnum,5566865,false,false);
+							return new XmlManagedMsg.Fdef("maxRetentionDays",XmlManagedMsg.PrimitiveType.Int,5566865,false,false);
 						} else if(fieldId == 12311315) {
 							return new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.ComplexType,12311315,false,false);
 						} else if(fieldId == 6329515) {
@@ -813,7 +813,7 @@ namespace PrireVio
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 				List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-				result.Add(new XmlManagedMsg.Fdef("maxRetentionDays",XmlManagedMsg.PrimitiveType.IntEnum,5566865,false,false));
+				result.Add(new XmlManagedMsg.Fdef("maxRetentionDays",XmlManagedMsg.PrimitiveType.Int,5566865,false,false));
 				result.Add(new XmlManagedMsg.Fdef("allowPlanOverride",XmlManagedMsg.PrimitiveType.BoolEnum,3548158,false,false));
 				result.Add(new XmlManagedMsg.Fdef("planTier",XmlManagedMsg.PrimitiveType.EnumType,6329515,false,true));
 				result.Add(new XmlManagedMsg.Fdef("regionsConfigured",XmlManagedMsg.PrimitiveType.BoolEnum,12770205,false,false));
@@ -823,7 +823,7 @@ namespace PrireVio
 				result.Add(new XmlManagedMsg.Fdef("databaseOptions",XmlManagedMsg.PrimitiveType.ComplexType,2194595,false,false));
 				result.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.ComplexType,12311315,false,false));
 				result.Add(new XmlManagedMsg.Fdef("workload",XmlManagedMsg.PrimitiveType.ComplexType,2005879,false,false));
-				result.Add(new XmlManagedMsg.Fdef("backupDestinationIds",XmlManagedMsg.PrimitiveType.IntEnum,4701740,true,false));
+				result.Add(new XmlManagedMsg.Fdef("backupDestinationIds",XmlManagedMsg.PrimitiveType.Int,4701740,true,false));
 				result.Add(new XmlManagedMsg.Fdef("inheritSettings",XmlManagedMsg.PrimitiveType.ComplexType,15894078,false,false));
 				result.Add(new XmlManagedMsg.Fdef("rpo",XmlManagedMsg.PrimitiveType.ComplexType,113137,false,false));
 				result.Add(new XmlManagedMsg.Fdef("associatedEntities",XmlManagedMsg.PrimitiveType.ComplexType,16128743,true,false));

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ServerRule", Namespace="", IsNullable=false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ServerRule : XmlManagedMsg.CSMessageBase   
+    public class ServerRule : CSMessageBase   
     {
         
         private string ruleSecValueField;
@@ -297,7 +297,7 @@ namespace PrireVio
                 {
                     if (fieldId == 8300455)
                     {
-                        return new XmlManagedMsg.Fdef("ruleName", XmlManagedMsg.PrimitiveType.STRING, 8300455U, false, false);
+                        return new XmlManagedMsg.Fdef("ruleName", XmlManagedMsg.PrimitiveType.STRING, 8300455, false, false);
                     }
                     return null;
                 }
@@ -305,7 +305,7 @@ namespace PrireVio
                 {
                     if (fieldId == 5058236)
                     {
-                        return new XmlManagedMsg.Fdef("ruleSecValue", XmlManagedMsg.PrimitiveType.STRING, 5058236U, false, false);
+                        return new XmlManagedMsg.Fdef("ruleSecValue", XmlManagedMsg.PrimitiveType.STRING, 5058236, false, false);
                     }
                     return null;
                 }
@@ -315,7 +315,7 @@ namespace PrireVio
                     {
                         // Only matchCondition is flagged as an enum. The other three fields are
                         // plain strings.
-                        return new XmlManagedMsg.Fdef("matchCondition", XmlManagedMsg.PrimitiveType.ENUM, 16113878U, false, true);
+                        return new XmlManagedMsg.Fdef("matchCondition", XmlManagedMsg.PrimitiveType.ENUM, 16113878, false, true);
                     }
                     return null;
                 }
@@ -323,7 +323,7 @@ namespace PrireVio
                 {
                     if (fieldId == 13043669)
                     {
-                        return new XmlManagedMsg.Fdef("ruleValue", XmlManagedMsg.PrimitiveType.STRING, 13043669U, false, false);
+                        return new XmlManagedMsg.Fdef("ruleValue", XmlManagedMsg.PrimitiveType.STRING, 13043669, false, false);
                     }
                     return null;
                 }
@@ -342,10 +342,10 @@ namespace PrireVio
              // Fields are listed in declaration order, which is not the order of their ids or of
              // the switch cases.
              System.Collections.Generic.List<XmlManagedMsg.Fdef> t = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             t.Add(new XmlManagedMsg.Fdef("ruleSecValue", XmlManagedMsg.PrimitiveType.STRING, 5058236U, false, false));
-             t.Add(new XmlManagedMsg.Fdef("ruleValue", XmlManagedMsg.PrimitiveType.STRING, 13043669U, false, false));
-             t.Add(new XmlManagedMsg.Fdef("matchCondition", XmlManagedMsg.PrimitiveType.ENUM, 16113878U, false, true));
-             t.Add(new XmlManagedMsg.Fdef("ruleName", XmlManagedMsg.PrimitiveType.STRING, 8300455U, false, false));
+             t.Add(new XmlManagedMsg.Fdef("ruleSecValue", XmlManagedMsg.PrimitiveType.STRING, 5058236, false, false));
+             t.Add(new XmlManagedMsg.Fdef("ruleValue", XmlManagedMsg.PrimitiveType.STRING, 13043669, false, false));
+             t.Add(new XmlManagedMsg.Fdef("matchCondition", XmlManagedMsg.PrimitiveType.ENUM, 16113878, false, true));
+             t.Add(new XmlManagedMsg.Fdef("ruleName", XmlManagedMsg.PrimitiveType.STRING, 8300455, false, false));
              return t;
         }
 

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ServerRuleGroup", Namespace="", IsNullable=false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ServerRuleGroup : XmlManagedMsg.CSMessageBase   
+    public class ServerRuleGroup : CSMessageBase   
     {
         
         private ServerRuleGroupOperation matchField;
@@ -196,11 +196,11 @@ namespace PrireVio
                 {
                     if (fieldId == 3004869)
                     {
-                        return new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869U, false, true);
+                        return new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869, false, true);
                     }
                     if (fieldId == 8210679)
                     {
-                        return new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679U, true, false);
+                        return new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679, true, false);
                     }
                     return null;
                 }
@@ -218,8 +218,8 @@ namespace PrireVio
         {  
              // Fields are listed in declaration order.
              System.Collections.Generic.List<XmlManagedMsg.Fdef> t = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             t.Add(new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869U, false, true));
-             t.Add(new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679U, true, false));
+             t.Add(new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869, false, true));
+             t.Add(new XmlManagedMsg.Fdef("rules", XmlManagedMsg.PrimitiveType.MSG, 8210679, true, false));
              return t;
         }
 

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ServerRuleGroups", Namespace="", IsNullable=false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ServerRuleGroups : XmlManagedMsg.CSMessageBase   
+    public class ServerRuleGroups : CSMessageBase   
     {
         
         private ServerRuleGroupOperation matchField;
@@ -206,7 +206,7 @@ namespace PrireVio
                 {
                     if (fieldId == 16477411)
                     {
-                        return new XmlManagedMsg.Fdef("ruleGroup", XmlManagedMsg.PrimitiveType.MSG, 16477411U, true, false);
+                        return new XmlManagedMsg.Fdef("ruleGroup", XmlManagedMsg.PrimitiveType.MSG, 16477411, true, false);
                     }
                     return null;
                 }
@@ -214,7 +214,7 @@ namespace PrireVio
                 {
                     if (fieldId == 3004869)
                     {
-                        return new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869U, false, true);
+                        return new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869, false, true);
                     }
                     return null;
                 }
@@ -233,8 +233,8 @@ namespace PrireVio
              // Fields are listed in declaration order: match first, then ruleGroup. This is not id
              // order.
              System.Collections.Generic.List<XmlManagedMsg.Fdef> t = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             t.Add(new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869U, false, true));
-             t.Add(new XmlManagedMsg.Fdef("ruleGroup", XmlManagedMsg.PrimitiveType.MSG, 16477411U, true, false));
+             t.Add(new XmlManagedMsg.Fdef("match", XmlManagedMsg.PrimitiveType.ENUM, 3004869, false, true));
+             t.Add(new XmlManagedMsg.Fdef("ruleGroup", XmlManagedMsg.PrimitiveType.MSG, 16477411, true, false));
              return t;
         }
 

@@ -16,7 +16,7 @@ namespace PrireVio
     [Serializable]
     [XmlRoot("TorlaTia_ServerSummary", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ServerSummary : XmlManagedMsg.CSMessageBase
+    public class ServerSummary : CSMessageBase
     {
         /// <summary>
         /// Each flag turns true the first time its property setter runs and is never reset by the

@@ -8,7 +8,7 @@ namespace PrireVio
   [global::System.Serializable]
   [global::System.Xml.Serialization.XmlRoot("TorlaTia_ServiceAccount", Namespace="", IsNullable=false)]
   [global::System.Runtime.Serialization.DataContract]
-  public partial class ServiceAccount : XmlManagedMsg.CSMessageBase
+  public partial class ServiceAccount : CSMessageBase
   {
     /// <summary>
     /// Backing value for name; the setter below also marks it as specified.

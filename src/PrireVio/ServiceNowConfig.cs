@@ -11,7 +11,6 @@ using XmlMsg = global::XmlManagedMsg;
 #endregion
 #region Aliases
 
-using Fault = global::IMWSDataContract.Fault;
 #endregion
 /// <summary>
 /// Settings for an IT ticketing service, made of a single nested push connector.

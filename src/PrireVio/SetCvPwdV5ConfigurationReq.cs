@@ -9,7 +9,7 @@ namespace PrireVio
     [System.Serializable]
     [XmlRoot("CVModels_SetCvPwdV5ConfigurationReq", Namespace="", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetCvPwdV5ConfigurationReq : XmlManagedMsg.CSMessageBase
+    public class SetCvPwdV5ConfigurationReq : CSMessageBase
     {
         #region public fields
         /// <summary>

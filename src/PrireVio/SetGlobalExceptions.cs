@@ -218,19 +218,19 @@ namespace PrireVio {
                     case 0:
                         switch( fieldId ) {
                             case 13649180:
-                                return new Fdef( "useGlobalExceptionsOnAllSubclients", XmlManagedMsg.PrimitiveType.KBool, 13649180u, false, false );
+                                return new Fdef( "useGlobalExceptionsOnAllSubclients", XmlManagedMsg.PrimitiveType.KBool, 13649180, false, false );
                         }
                         break;
                     case 1:
                         switch( fieldId ) {
                             case 4339631:
-                                return new Fdef( "unixGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 4339631u, false, false );
+                                return new Fdef( "unixGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 4339631, false, false );
                         }
                         break;
                     case 4:
                         switch( fieldId ) {
                             case 7842474:
-                                return new Fdef( "windowsGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 7842474u, false, false );
+                                return new Fdef( "windowsGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 7842474, false, false );
                         }
                         break;
                 }
@@ -243,9 +243,9 @@ namespace PrireVio {
             /// </summary>
             public override List<Fdef> getAllFields() {
                 List<Fdef> allFields = new List<Fdef>();
-                allFields.Add( new Fdef( "useGlobalExceptionsOnAllSubclients", XmlManagedMsg.PrimitiveType.KBool, 13649180u, false, false ) );
-                allFields.Add( new Fdef( "windowsGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 7842474u, false, false ) );
-                allFields.Add( new Fdef( "unixGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 4339631u, false, false ) );
+                allFields.Add( new Fdef( "useGlobalExceptionsOnAllSubclients", XmlManagedMsg.PrimitiveType.KBool, 13649180, false, false ) );
+                allFields.Add( new Fdef( "windowsGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 7842474, false, false ) );
+                allFields.Add( new Fdef( "unixGlobalExceptions", XmlManagedMsg.PrimitiveType.KRefUDT, 4339631, false, false ) );
                 return allFields;
             }
 

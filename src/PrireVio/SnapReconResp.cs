@@ -13,7 +13,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", ElementName="CVModels_SnapReconResp", IsNullable=false)]
 	[DataContract]
-	public class SnapReconResp : XmlManagedMsg.CSMessageBase
+	public class SnapReconResp : CSMessageBase
 	{
 		/// <summary>
 		/// The int fields default to 0 with the flag false, so 0 on its own does not show whether a

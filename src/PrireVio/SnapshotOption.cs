@@ -326,7 +326,7 @@ namespace PrireVio
                 switch (fieldId)
                 {
                     case (3373707): // name
-                    return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                    return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                     default:
                     break;
                 }
@@ -335,7 +335,7 @@ namespace PrireVio
                 switch (fieldId)
                 {
                     case (9277909): // volumeId
-                    return new Fdef("volumeId", PrimitiveType.String, 9277909u, false, false);
+                    return new Fdef("volumeId", PrimitiveType.String, 9277909, false, false);
                     default:
                     break;
                 }
@@ -344,9 +344,9 @@ namespace PrireVio
                 switch (fieldId)
                 {
                     case (3355): // id
-                    return new Fdef("id", PrimitiveType.String, 3355u, false, false);
+                    return new Fdef("id", PrimitiveType.String, 3355, false, false);
                     case (3079825): // desc
-                    return new Fdef("desc", PrimitiveType.String, 3079825u, false, false);
+                    return new Fdef("desc", PrimitiveType.String, 3079825, false, false);
                     default:
                     break;
                 }
@@ -363,10 +363,10 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-            flist.Add(new Fdef("volumeId", PrimitiveType.String, 9277909u, false, false));
-            flist.Add(new Fdef("id", PrimitiveType.String, 3355u, false, false));
-            flist.Add(new Fdef("desc", PrimitiveType.String, 3079825u, false, false));
+            flist.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            flist.Add(new Fdef("volumeId", PrimitiveType.String, 9277909, false, false));
+            flist.Add(new Fdef("id", PrimitiveType.String, 3355, false, false));
+            flist.Add(new Fdef("desc", PrimitiveType.String, 3079825, false, false));
             return flist;
         }
 

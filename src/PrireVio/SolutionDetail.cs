@@ -420,7 +420,7 @@ public class SolutionDetail : CSMessageBase {
         switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.Class:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_SolutionDetail") { Namespace = "", IsNullable = false };

@@ -142,7 +142,7 @@ namespace PrireVio
 		
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SqlServerDatabaseAccount", "PrireVio", (uint)2019179873);
+			return new XmlManagedMsg.Cdef("SqlServerDatabaseAccount", "PrireVio", 2019179873);
 		}
 		
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Xml;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CommonClientWeb;
 using XmlManagedMsg;
 using CommonDataContract;
 namespace PrireVio

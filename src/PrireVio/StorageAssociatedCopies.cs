@@ -7,7 +7,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_StorageAssociatedCopies", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class StorageAssociatedCopies : PrireVio.CSMessageBase {
+    public class StorageAssociatedCopies : CSMessageBase {
         
         /// <summary>
         /// Backing store for the copies list; stays null until a list is assigned.

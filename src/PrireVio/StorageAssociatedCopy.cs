@@ -7,7 +7,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_StorageAssociatedCopy", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class StorageAssociatedCopy : PrireVio.CSMessageBase {
+    public class StorageAssociatedCopy : CSMessageBase {
         
         /// <summary>
         /// Each backing field below has its own Specified flag, so a default value such as 0 or

@@ -193,7 +193,7 @@ namespace PrireVio
                     if (fieldId /*scope*/ == 8601172)
                     {
                         return new Fdef("scope",
-                                     XmlManagedMsg.PrimitiveType.T_STRING,
+                                     XmlManagedMsg.PrimitiveType.Enum,
                                      8601172,
                                      false,
                                      true);
@@ -221,7 +221,7 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("scope", XmlManagedMsg.PrimitiveType.T_STRING, 8601172, false, true));
+            list.Add(new Fdef("scope", XmlManagedMsg.PrimitiveType.Enum, 8601172, false, true));
             list.Add(new Fdef("storages", XmlManagedMsg.PrimitiveType.T_OBJECT, 5770584, true, false));
             return list;
         }

@@ -184,7 +184,7 @@ public bool isstorageSet { get { return this.storageFieldSpecified; } set {} }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
             case AttributeEnum.IMWSDATACONTRACT: return new IMWSDataContract();
-            case AttributeEnum.SERIALIZATION: return new System.SerializableAttribute();
+            case AttributeEnum.Serializable: return new System.SerializableAttribute();
             case AttributeEnum.XMLROOT: return new System.Xml.Serialization.XmlRootAttribute("CVModels_StorageResourcePoolMap") {Namespace = "", IsNullable = false};
             default: return null;
             }

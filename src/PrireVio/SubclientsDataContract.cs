@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using com.pelvevel.common;
 using XmlManagedMsg;
 
 namespace PrireVio

@@ -16,7 +16,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_TagValueResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TagValueResponse : PrireVio.CSMessageBase 
+    public class TagValueResponse : CSMessageBase 
     {
         /// <summary>
 /// <c>tagId</c> System.Int32

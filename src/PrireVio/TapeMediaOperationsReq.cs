@@ -480,43 +480,43 @@ namespace PrireVio
             switch (tmpVar0) {
                 case 2: {
                     if (fieldId == 3727292/*3727292 - slotList*/) {
-                        return new Fdef("slotList", PrimitiveType.PrimitiveTypeInt, 3727292u/*3727292 - slotList*/, true, false);
+                        return new Fdef("slotList", PrimitiveType.PrimitiveTypeInt, 3727292/*3727292 - slotList*/, true, false);
                     }
                 }
                 return null;
                 case 3: {
                     if (fieldId == 8113473/*8113473 - operationType*/) {
-                        return new Fdef("operationType", PrimitiveType.PrimitiveTypeEnum, 8113473u/*8113473 - operationType*/, false, true);
+                        return new Fdef("operationType", PrimitiveType.PrimitiveTypeEnum, 8113473/*8113473 - operationType*/, false, true);
                     }
                 }
                 return null;
                 case 4: {
                     if (fieldId == 9503394/*9503394 - mediaList*/) {
-                        return new Fdef("mediaList", PrimitiveType.PrimitiveTypeInt, 9503394u/*9503394 - mediaList*/, true, false);
+                        return new Fdef("mediaList", PrimitiveType.PrimitiveTypeInt, 9503394/*9503394 - mediaList*/, true, false);
                     }
                     if (fieldId == 1960064/*1960064 - barcode*/) {
-                        return new Fdef("barcode", PrimitiveType.PrimitiveTypeString, 1960064u/*1960064 - barcode*/, false, false);
+                        return new Fdef("barcode", PrimitiveType.PrimitiveTypeString, 1960064/*1960064 - barcode*/, false, false);
                     }
                 }
                 return null;
                 case 5: {
                     if (fieldId == 14783225/*14783225 - mediaTypeId*/) {
-                        return new Fdef("mediaTypeId", PrimitiveType.PrimitiveTypeInt, 14783225u/*14783225 - mediaTypeId*/, false, false);
+                        return new Fdef("mediaTypeId", PrimitiveType.PrimitiveTypeInt, 14783225/*14783225 - mediaTypeId*/, false, false);
                     }
                     if (fieldId == 844005/*844005 - destSpareGroupId*/) {
-                        return new Fdef("destSpareGroupId", PrimitiveType.PrimitiveTypeInt, 844005u/*844005 - destSpareGroupId*/, false, false);
+                        return new Fdef("destSpareGroupId", PrimitiveType.PrimitiveTypeInt, 844005/*844005 - destSpareGroupId*/, false, false);
                     }
                 }
                 return null;
                 case 6: {
                     if (fieldId == 14662386/*14662386 - UpdateBarcodeOpType*/) {
-                        return new Fdef("UpdateBarcodeOpType", PrimitiveType.PrimitiveTypeEnum, 14662386u/*14662386 - UpdateBarcodeOpType*/, false, true);
+                        return new Fdef("UpdateBarcodeOpType", PrimitiveType.PrimitiveTypeEnum, 14662386/*14662386 - UpdateBarcodeOpType*/, false, true);
                     }
                 }
                 return null;
                 case 9: {
                     if (fieldId == 11890979/*11890979 - spareGroupId*/) {
-                        return new Fdef("spareGroupId", PrimitiveType.PrimitiveTypeInt, 11890979u/*11890979 - spareGroupId*/, false, false);
+                        return new Fdef("spareGroupId", PrimitiveType.PrimitiveTypeInt, 11890979/*11890979 - spareGroupId*/, false, false);
                     }
                 }
                 return null;
@@ -531,14 +531,14 @@ namespace PrireVio
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> tmpVar0 = new List<Fdef>();
-            tmpVar0.Add(new Fdef("spareGroupId", PrimitiveType.PrimitiveTypeInt, 11890979u/*11890979 - spareGroupId*/, false, false));
-            tmpVar0.Add(new Fdef("mediaTypeId", PrimitiveType.PrimitiveTypeInt, 14783225u/*14783225 - mediaTypeId*/, false, false));
-            tmpVar0.Add(new Fdef("destSpareGroupId", PrimitiveType.PrimitiveTypeInt, 844005u/*844005 - destSpareGroupId*/, false, false));
-            tmpVar0.Add(new Fdef("operationType", PrimitiveType.PrimitiveTypeEnum, 8113473u/*8113473 - operationType*/, false, true));
-            tmpVar0.Add(new Fdef("UpdateBarcodeOpType", PrimitiveType.PrimitiveTypeEnum, 14662386u/*14662386 - UpdateBarcodeOpType*/, false, true));
-            tmpVar0.Add(new Fdef("barcode", PrimitiveType.PrimitiveTypeString, 1960064u/*1960064 - barcode*/, false, false));
-            tmpVar0.Add(new Fdef("mediaList", PrimitiveType.PrimitiveTypeInt, 9503394u/*9503394 - mediaList*/, true, false));
-            tmpVar0.Add(new Fdef("slotList", PrimitiveType.PrimitiveTypeInt, 3727292u/*3727292 - slotList*/, true, false));
+            tmpVar0.Add(new Fdef("spareGroupId", PrimitiveType.PrimitiveTypeInt, 11890979/*11890979 - spareGroupId*/, false, false));
+            tmpVar0.Add(new Fdef("mediaTypeId", PrimitiveType.PrimitiveTypeInt, 14783225/*14783225 - mediaTypeId*/, false, false));
+            tmpVar0.Add(new Fdef("destSpareGroupId", PrimitiveType.PrimitiveTypeInt, 844005/*844005 - destSpareGroupId*/, false, false));
+            tmpVar0.Add(new Fdef("operationType", PrimitiveType.PrimitiveTypeEnum, 8113473/*8113473 - operationType*/, false, true));
+            tmpVar0.Add(new Fdef("UpdateBarcodeOpType", PrimitiveType.PrimitiveTypeEnum, 14662386/*14662386 - UpdateBarcodeOpType*/, false, true));
+            tmpVar0.Add(new Fdef("barcode", PrimitiveType.PrimitiveTypeString, 1960064/*1960064 - barcode*/, false, false));
+            tmpVar0.Add(new Fdef("mediaList", PrimitiveType.PrimitiveTypeInt, 9503394/*9503394 - mediaList*/, true, false));
+            tmpVar0.Add(new Fdef("slotList", PrimitiveType.PrimitiveTypeInt, 3727292/*3727292 - slotList*/, true, false));
             return tmpVar0;
         }
         

@@ -273,25 +273,25 @@ namespace PrireVio
                 {
                 if (fieldId == 11067562) 
                 {
-                    return  new Fdef("applicationType", PrimitiveType.String, (uint)11067562, false, false);
+                    return  new Fdef("applicationType", PrimitiveType.String, 11067562, false, false);
                 }
                 if (fieldId == 2008392) 
                 {
-                    return  new Fdef("vendor", PrimitiveType.String, (uint)2008392, false, false);
+                    return  new Fdef("vendor", PrimitiveType.String, 2008392, false, false);
                 }
                 return null;
                 }
             case 5:
                 {
                     if (fieldId == 3355)  
-                        return  new Fdef("id", PrimitiveType.Int, (uint)3355, false, false);
+                        return  new Fdef("id", PrimitiveType.Int, 3355, false, false);
                 }
 
                 return null;
             case 7:
                 {
                     if (fieldId == 3373707)  
-                        return  new Fdef("name", PrimitiveType.String, (uint)3373707, false, false);
+                        return  new Fdef("name", PrimitiveType.String, 3373707, false, false);
                 }
 
                 return null;
@@ -307,10 +307,10 @@ namespace PrireVio
         {
             List<Fdef> fdefs  = new List<Fdef>();
 
-            fdefs.Add(new Fdef("applicationType", PrimitiveType.String, (uint)11067562, false, false));
-            fdefs.Add(new Fdef("vendor", PrimitiveType.String, (uint)2008392, false, false));
-            fdefs.Add(new Fdef("name", PrimitiveType.String, (uint)3373707, false, false));
-            fdefs.Add(new Fdef("id", PrimitiveType.Int, (uint)3355, false, false));
+            fdefs.Add(new Fdef("applicationType", PrimitiveType.String, 11067562, false, false));
+            fdefs.Add(new Fdef("vendor", PrimitiveType.String, 2008392, false, false));
+            fdefs.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            fdefs.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
 
             return fdefs;   
         }

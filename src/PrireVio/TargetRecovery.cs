@@ -1439,7 +1439,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1449,7 +1449,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1463,7 +1463,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1473,7 +1473,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1483,7 +1483,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1497,7 +1497,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1507,7 +1507,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1517,7 +1517,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1531,7 +1531,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1541,7 +1541,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1551,7 +1551,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1561,7 +1561,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1597,7 +1597,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1611,7 +1611,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1625,7 +1625,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1639,7 +1639,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1649,7 +1649,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1663,7 +1663,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1693,7 +1693,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1703,7 +1703,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1716,7 +1716,7 @@ namespace PrireVio
 							// The explicit element name matches the XmlElementAttribute on the
 							// securityGroups property. This makes each list item a repeated
 							// securityGroups element with no wrapper.
-							case AttributeEnum.xml: { return new XmlElementAttribute("securityGroups") { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute("securityGroups") { Form = XmlSchemaForm.Unqualified }; }
 							// The type name string passed here is returned exactly as written.
 							case AttributeEnum.list: { return new ListAttribute("CVModelsMsg.GuidNameType"); }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
@@ -1732,7 +1732,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1742,7 +1742,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1752,7 +1752,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}
@@ -1762,7 +1762,7 @@ namespace PrireVio
 					{
 						switch (attributeName)
 						{
-							case AttributeEnum.xml: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElement: { return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.wire: { return new IMWSDataMember(); }
 							default: { return null; }
 						}

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_TeamsContentReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TeamsContentReq : XmlManagedMsg.CSMessageBase {
+    public class TeamsContentReq : CSMessageBase {
         
         private IdName office365planField;
         
@@ -193,17 +193,17 @@ namespace PrireVio {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 4644383)) {
-                        return new XmlManagedMsg.Fdef("office365plan", XmlManagedMsg.PrimitiveType.Message, 4644383u, false, false);
+                        return new XmlManagedMsg.Fdef("office365plan", XmlManagedMsg.PrimitiveType.Message, 4644383, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 14743167)) {
-                        return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Message, 14743167u, false, false);
+                        return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Message, 14743167, false, false);
                     }
                     return null;
                 default:
@@ -217,9 +217,9 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("office365plan", XmlManagedMsg.PrimitiveType.Message, 4644383u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Message, 14743167u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("office365plan", XmlManagedMsg.PrimitiveType.Message, 4644383, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Message, 14743167, false, false));
             return fields;
         }
         
@@ -273,7 +273,7 @@ namespace PrireVio {
             if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            if ((attributeName == XmlManagedMsg.AttributeEnum.DataContract)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {

@@ -300,28 +300,28 @@ case 1:
 								
 								if(fieldId==2872941)
 								{
-									return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
 								}
 								return null;
 case 4:
 								
 								if(fieldId==11732214)
 								{
-									return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
 								}
 								return null;
 case 6:
 								
 								if(fieldId==2438726)
 								{
-									return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT_32, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT_32, fieldId, false, false);
 								}
 								return null;
 case 9:
 								
 								if(fieldId==1232979)
 								{
-									return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false);
+									return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
 								}
 								return null;
 }
@@ -331,10 +331,10 @@ public override List<XmlManagedMsg.Fdef> getAllFields()
 {
 List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
 // The order here follows property declaration order, while the switches are grouped by last digit.
-list.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, (uint) 1232979, false, false));
-list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT_32, (uint) 2438726, false, false));
-list.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, (uint) 11732214, false, false));
-list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, (uint) 2872941, false, false));
+list.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false));
+list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT_32, 2438726, false, false));
+list.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
+list.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
 return list;
 }
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -159,7 +159,7 @@ case 2:
 								{
 									// The fourth argument is true only for this list field; the
 									// other classes pass false for their single-value fields.
-									return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.OBJECT, (uint)fieldId, true, false);
+									return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.OBJECT, fieldId, true, false);
 								}
 								return null;
 }
@@ -168,7 +168,7 @@ return null;
 public override List<XmlManagedMsg.Fdef> getAllFields()
 {
 List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-list.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.OBJECT, (uint) 4949512, true, false));
+list.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.OBJECT, 4949512, true, false));
 return list;
 }
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

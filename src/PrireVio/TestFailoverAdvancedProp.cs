@@ -153,12 +153,12 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 			case 4:
 				if (fieldId == 9701024) {
-						return new XmlManagedMsg.Fdef ("additionalFlags", XmlManagedMsg.PrimitiveType.Integer, 9701024u, false, false);
+						return new XmlManagedMsg.Fdef ("additionalFlags", XmlManagedMsg.PrimitiveType.Integer, 9701024, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 13610127) {
-						return new XmlManagedMsg.Fdef ("connectionString", XmlManagedMsg.PrimitiveType.IString, 13610127u, false, false);
+						return new XmlManagedMsg.Fdef ("connectionString", XmlManagedMsg.PrimitiveType.IString, 13610127, false, false);
 				}
 				break;
 		}
@@ -170,8 +170,8 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		fieldlist.Add(new XmlManagedMsg.Fdef ("connectionString", XmlManagedMsg.PrimitiveType.IString, 13610127u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("additionalFlags", XmlManagedMsg.PrimitiveType.Integer, 9701024u, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("connectionString", XmlManagedMsg.PrimitiveType.IString, 13610127, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("additionalFlags", XmlManagedMsg.PrimitiveType.Integer, 9701024, false,false));
 		return fieldlist;
 		}
 

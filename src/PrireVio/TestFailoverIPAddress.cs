@@ -197,17 +197,17 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 			case 0:
 				if (fieldId == 9935860) {
-						return new XmlManagedMsg.Fdef ("address", XmlManagedMsg.PrimitiveType.IString, 9935860u, false, false);
+						return new XmlManagedMsg.Fdef ("address", XmlManagedMsg.PrimitiveType.IString, 9935860, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 14435165) {
-						return new XmlManagedMsg.Fdef ("subnet", XmlManagedMsg.PrimitiveType.Integer, 14435165u, false, false);
+						return new XmlManagedMsg.Fdef ("subnet", XmlManagedMsg.PrimitiveType.Integer, 14435165, false, false);
 				}
 				break;
 			case 8:
 				if (fieldId == 9984868) {
-						return new XmlManagedMsg.Fdef ("family", XmlManagedMsg.PrimitiveType.Integer, 9984868u, false, false);
+						return new XmlManagedMsg.Fdef ("family", XmlManagedMsg.PrimitiveType.Integer, 9984868, false, false);
 				}
 				break;
 		}
@@ -220,9 +220,9 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		fieldlist.Add(new XmlManagedMsg.Fdef ("subnet", XmlManagedMsg.PrimitiveType.Integer, 14435165u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("address", XmlManagedMsg.PrimitiveType.IString, 9935860u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("family", XmlManagedMsg.PrimitiveType.Integer, 9984868u, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("subnet", XmlManagedMsg.PrimitiveType.Integer, 14435165, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("address", XmlManagedMsg.PrimitiveType.IString, 9935860, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("family", XmlManagedMsg.PrimitiveType.Integer, 9984868, false,false));
 		return fieldlist;
 		}
 

@@ -459,31 +459,31 @@ namespace PrireVio{
                    if(fieldId==6642893)return new XmlManagedMsg.Fdef ("ipAddress", XmlManagedMsg.PrimitiveType.CSDBOBJECT,6642893,false,false);
                    return null;
                 case 4:
-                   if(fieldId==2761244)return new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.LONG,2761244,false,false);
+                   if(fieldId==2761244)return new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.Int,2761244,false,false);
                    return null;
                 case 5:
-                   if(fieldId==13627015)return new XmlManagedMsg.Fdef ("flags", XmlManagedMsg.PrimitiveType.LONG,13627015,false,false);
-                   if(fieldId==405195)return new XmlManagedMsg.Fdef ("vmAllocPolicyId", XmlManagedMsg.PrimitiveType.LONG,405195,false,false);
+                   if(fieldId==13627015)return new XmlManagedMsg.Fdef ("flags", XmlManagedMsg.PrimitiveType.Int,13627015,false,false);
+                   if(fieldId==405195)return new XmlManagedMsg.Fdef ("vmAllocPolicyId", XmlManagedMsg.PrimitiveType.Int,405195,false,false);
                    if(fieldId==4562905)return new XmlManagedMsg.Fdef ("proxyClient", XmlManagedMsg.PrimitiveType.CSDBOBJECT,4562905,false,false);
                    return null;
                 case 6:
-                   if(fieldId==8957516)return new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.LONG,8957516,false,false);
+                   if(fieldId==8957516)return new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.Int,8957516,false,false);
                    if(fieldId==14091826)return new XmlManagedMsg.Fdef ("instanceTypeEntity", XmlManagedMsg.PrimitiveType.STRING,14091826,false,false);
                    if(fieldId==2583436)return new XmlManagedMsg.Fdef ("vmLocation", XmlManagedMsg.PrimitiveType.CSDBOBJECT,2583436,false,false);
                    return null;
                 case 7:
-                   if(fieldId==3891947)return new XmlManagedMsg.Fdef ("numberOfCPUs", XmlManagedMsg.PrimitiveType.LONG,3891947,false,false);
-                   if(fieldId==3471137)return new XmlManagedMsg.Fdef ("userCapabilities", XmlManagedMsg.PrimitiveType.LONG,3471137,false,false);
+                   if(fieldId==3891947)return new XmlManagedMsg.Fdef ("numberOfCPUs", XmlManagedMsg.PrimitiveType.Int,3891947,false,false);
+                   if(fieldId==3471137)return new XmlManagedMsg.Fdef ("userCapabilities", XmlManagedMsg.PrimitiveType.Int,3471137,false,false);
                    if(fieldId==3767)return new XmlManagedMsg.Fdef ("vm", XmlManagedMsg.PrimitiveType.CSDBOBJECT,3767,false,false);
                    return null;
                 case 8:
-                   if(fieldId==12008758)return new XmlManagedMsg.Fdef ("modifiedTime", XmlManagedMsg.PrimitiveType.LONG,12008758,false,false);
-                   if(fieldId==4906838)return new XmlManagedMsg.Fdef ("numberOfDisks", XmlManagedMsg.PrimitiveType.LONG,4906838,false,false);
-                   if(fieldId==15163418)return new XmlManagedMsg.Fdef ("vmState", XmlManagedMsg.PrimitiveType.LONG,15163418,false,false);
+                   if(fieldId==12008758)return new XmlManagedMsg.Fdef ("modifiedTime", XmlManagedMsg.PrimitiveType.Int,12008758,false,false);
+                   if(fieldId==4906838)return new XmlManagedMsg.Fdef ("numberOfDisks", XmlManagedMsg.PrimitiveType.Int,4906838,false,false);
+                   if(fieldId==15163418)return new XmlManagedMsg.Fdef ("vmState", XmlManagedMsg.PrimitiveType.Int,15163418,false,false);
                    return null;
                 case 9:
-                   if(fieldId==12762369)return new XmlManagedMsg.Fdef ("memory", XmlManagedMsg.PrimitiveType.LONG,12762369,false,false);
-                   if(fieldId==7759419)return new XmlManagedMsg.Fdef ("lastPowerOnTime", XmlManagedMsg.PrimitiveType.LONG,7759419,false,false);
+                   if(fieldId==12762369)return new XmlManagedMsg.Fdef ("memory", XmlManagedMsg.PrimitiveType.Int,12762369,false,false);
+                   if(fieldId==7759419)return new XmlManagedMsg.Fdef ("lastPowerOnTime", XmlManagedMsg.PrimitiveType.Int,7759419,false,false);
                    return null;
                 default:return null;
             }
@@ -495,20 +495,20 @@ namespace PrireVio{
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> retFields=new List<Fdef>();
-             retFields.Add(new XmlManagedMsg.Fdef ("modifiedTime", XmlManagedMsg.PrimitiveType.LONG,12008758,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("memory", XmlManagedMsg.PrimitiveType.LONG,12762369,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.LONG,8957516,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("modifiedTime", XmlManagedMsg.PrimitiveType.Int,12008758,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("memory", XmlManagedMsg.PrimitiveType.Int,12762369,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.Int,8957516,false,false));
              retFields.Add(new XmlManagedMsg.Fdef ("instanceTypeEntity", XmlManagedMsg.PrimitiveType.STRING,14091826,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("flags", XmlManagedMsg.PrimitiveType.LONG,13627015,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("flags", XmlManagedMsg.PrimitiveType.Int,13627015,false,false));
              retFields.Add(new XmlManagedMsg.Fdef ("isVirtualLabGateway", XmlManagedMsg.PrimitiveType.BOOL,1223000,false,false));
              retFields.Add(new XmlManagedMsg.Fdef ("operatingSystem", XmlManagedMsg.PrimitiveType.STRING,14515920,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("vmAllocPolicyId", XmlManagedMsg.PrimitiveType.LONG,405195,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("lastPowerOnTime", XmlManagedMsg.PrimitiveType.LONG,7759419,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("numberOfCPUs", XmlManagedMsg.PrimitiveType.LONG,3891947,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("userCapabilities", XmlManagedMsg.PrimitiveType.LONG,3471137,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.LONG,2761244,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("numberOfDisks", XmlManagedMsg.PrimitiveType.LONG,4906838,false,false));
-             retFields.Add(new XmlManagedMsg.Fdef ("vmState", XmlManagedMsg.PrimitiveType.LONG,15163418,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("vmAllocPolicyId", XmlManagedMsg.PrimitiveType.Int,405195,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("lastPowerOnTime", XmlManagedMsg.PrimitiveType.Int,7759419,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("numberOfCPUs", XmlManagedMsg.PrimitiveType.Int,3891947,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("userCapabilities", XmlManagedMsg.PrimitiveType.Int,3471137,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.Int,2761244,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("numberOfDisks", XmlManagedMsg.PrimitiveType.Int,4906838,false,false));
+             retFields.Add(new XmlManagedMsg.Fdef ("vmState", XmlManagedMsg.PrimitiveType.Int,15163418,false,false));
              retFields.Add(new XmlManagedMsg.Fdef ("creator", XmlManagedMsg.PrimitiveType.CSDBOBJECT,5144620,false,false));
              retFields.Add(new XmlManagedMsg.Fdef ("ipAddress", XmlManagedMsg.PrimitiveType.CSDBOBJECT,6642893,false,false));
              retFields.Add(new XmlManagedMsg.Fdef ("vmLocation", XmlManagedMsg.PrimitiveType.CSDBOBJECT,2583436,false,false));

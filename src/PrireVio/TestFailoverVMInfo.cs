@@ -278,27 +278,27 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 			case 0:
 				if (fieldId == 8440290) {
-						return new XmlManagedMsg.Fdef ("vmName", XmlManagedMsg.PrimitiveType.IString, 8440290u, false, false);
+						return new XmlManagedMsg.Fdef ("vmName", XmlManagedMsg.PrimitiveType.IString, 8440290, false, false);
 				}
 				break;
 			case 2:
 				if (fieldId == 8219072) {
-						return new XmlManagedMsg.Fdef ("vmGUID", XmlManagedMsg.PrimitiveType.IString, 8219072u, false, false);
+						return new XmlManagedMsg.Fdef ("vmGUID", XmlManagedMsg.PrimitiveType.IString, 8219072, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 11732214) {
-						return new XmlManagedMsg.Fdef ("clientName", XmlManagedMsg.PrimitiveType.IString, 11732214u, false, false);
+						return new XmlManagedMsg.Fdef ("clientName", XmlManagedMsg.PrimitiveType.IString, 11732214, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 2438726) {
-						return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726u, false, false);
+						return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 1232979) {
-						return new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979u, false, false);
+						return new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979, false, false);
 				}
 				break;
 		}
@@ -311,11 +311,11 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		fieldlist.Add(new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("vmName", XmlManagedMsg.PrimitiveType.IString, 8440290u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("clientName", XmlManagedMsg.PrimitiveType.IString, 11732214u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("vmGUID", XmlManagedMsg.PrimitiveType.IString, 8219072u, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("vmName", XmlManagedMsg.PrimitiveType.IString, 8440290, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("clientName", XmlManagedMsg.PrimitiveType.IString, 11732214, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("vmGUID", XmlManagedMsg.PrimitiveType.IString, 8219072, false,false));
 		return fieldlist;
 		}
 

@@ -191,17 +191,17 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 			case 5:
 				if (fieldId == 3606635) {
-						return new XmlManagedMsg.Fdef ("vCenter", XmlManagedMsg.PrimitiveType.IString, 3606635u, false, false);
+						return new XmlManagedMsg.Fdef ("vCenter", XmlManagedMsg.PrimitiveType.IString, 3606635, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 8406986) {
-						return new XmlManagedMsg.Fdef ("dataCenterName", XmlManagedMsg.PrimitiveType.IString, 8406986u, false, false);
+						return new XmlManagedMsg.Fdef ("dataCenterName", XmlManagedMsg.PrimitiveType.IString, 8406986, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 1232979) {
-						return new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979u, false, false);
+						return new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979, false, false);
 				}
 				break;
 		}
@@ -213,9 +213,9 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		fieldlist.Add(new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("dataCenterName", XmlManagedMsg.PrimitiveType.IString, 8406986u, false,false));
-		fieldlist.Add(new XmlManagedMsg.Fdef ("vCenter", XmlManagedMsg.PrimitiveType.IString, 3606635u, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("hostName", XmlManagedMsg.PrimitiveType.IString, 1232979, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("dataCenterName", XmlManagedMsg.PrimitiveType.IString, 8406986, false,false));
+		fieldlist.Add(new XmlManagedMsg.Fdef ("vCenter", XmlManagedMsg.PrimitiveType.IString, 3606635, false,false));
 		return fieldlist;
 		}
 

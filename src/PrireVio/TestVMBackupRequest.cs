@@ -270,25 +270,25 @@ public bool isproxyClientSet {
 			switch (fieldId % 10) {
 				case 4:
 					if (fieldId == 9142044) {	//	appId	
-						return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ComplexType, 9142044u, false, false);
+						return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ComplexType, 9142044, false, false);
 					} else return null;
 				case 5:
 					if (fieldId == 4562905) {	//	proxyClient	
-						return new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.ComplexType, 4562905u, false, false);
+						return new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.ComplexType, 4562905, false, false);
 					} else return null;
 				case 7:
 					if (fieldId == 8388597) {	//	vmList	
 						// The fourth argument is true only for vmList, the one list field in this
 						// message, and matches getAllFields.
-						return new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.ComplexType, 8388597u, true, false);
+						return new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.ComplexType, 8388597, true, false);
 					} else return null;
 				case 8:
 					if (fieldId == 14018668) {	//	transportMode	
 						// The fifth argument is true only for the enum field transportMode.
-						return new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Enum, 14018668u, false, true);
+						return new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Enum, 14018668, false, true);
 					} 
 					if (fieldId == 6950528) {	//	quiesceFileSystem	
-						return new XmlManagedMsg.Fdef("quiesceFileSystem", XmlManagedMsg.PrimitiveType.Bool, 6950528u, false, false);
+						return new XmlManagedMsg.Fdef("quiesceFileSystem", XmlManagedMsg.PrimitiveType.Bool, 6950528, false, false);
 					} else return null;
 				default: return null;
             }
@@ -301,11 +301,11 @@ public bool isproxyClientSet {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> r = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			r.Add(new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Enum, 14018668u, false, true));
-			r.Add(new XmlManagedMsg.Fdef("quiesceFileSystem", XmlManagedMsg.PrimitiveType.Bool, 6950528u, false, false));
-			r.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ComplexType, 9142044u, false, false));
-			r.Add(new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.ComplexType, 8388597u, true, false));
-			r.Add(new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.ComplexType, 4562905u, false, false));            return r;
+			r.Add(new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Enum, 14018668, false, true));
+			r.Add(new XmlManagedMsg.Fdef("quiesceFileSystem", XmlManagedMsg.PrimitiveType.Bool, 6950528, false, false));
+			r.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ComplexType, 9142044, false, false));
+			r.Add(new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.ComplexType, 8388597, true, false));
+			r.Add(new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.ComplexType, 4562905, false, false));            return r;
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

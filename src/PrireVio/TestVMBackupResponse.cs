@@ -199,19 +199,19 @@ public bool iserrorCodeSet {
 			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 2735691) {	//	testVMBackupDetailMessage	
-						return new XmlManagedMsg.Fdef("testVMBackupDetailMessage", XmlManagedMsg.PrimitiveType.String, 2735691u, false, false);
+						return new XmlManagedMsg.Fdef("testVMBackupDetailMessage", XmlManagedMsg.PrimitiveType.String, 2735691, false, false);
 					} else return null;
 				case 2:
 					if (fieldId == 12439452) {	//	testVMBackupMessage	
-						return new XmlManagedMsg.Fdef("testVMBackupMessage", XmlManagedMsg.PrimitiveType.String, 12439452u, false, false);
+						return new XmlManagedMsg.Fdef("testVMBackupMessage", XmlManagedMsg.PrimitiveType.String, 12439452, false, false);
 					} else return null;
 				case 3:
 					if (fieldId == 10268693) {	//	errorCode	
-						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693u, false, false);
+						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false);
 					} else return null;
 				case 7:
 					if (fieldId == 12053727) {	//	errorMessage	
-						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false);
+						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
 					} else return null;
 				default: return null;
             }
@@ -223,10 +223,10 @@ public bool iserrorCodeSet {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> r = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			r.Add(new XmlManagedMsg.Fdef("testVMBackupMessage", XmlManagedMsg.PrimitiveType.String, 12439452u, false, false));
-			r.Add(new XmlManagedMsg.Fdef("testVMBackupDetailMessage", XmlManagedMsg.PrimitiveType.String, 2735691u, false, false));
-			r.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false));
-			r.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693u, false, false));            return r;
+			r.Add(new XmlManagedMsg.Fdef("testVMBackupMessage", XmlManagedMsg.PrimitiveType.String, 12439452, false, false));
+			r.Add(new XmlManagedMsg.Fdef("testVMBackupDetailMessage", XmlManagedMsg.PrimitiveType.String, 2735691, false, false));
+			r.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+			r.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));            return r;
         }
 
         /// <summary>

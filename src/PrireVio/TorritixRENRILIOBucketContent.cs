@@ -12,7 +12,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_TorritixRENRILIOBucketContent", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TorritixRENRILIOBucketContent : XmlManagedMsg.CSMessageBase
+    public class TorritixRENRILIOBucketContent : CSMessageBase
     {
         
         /// <summary>
@@ -393,7 +393,7 @@ namespace PrireVio
         {
             // The uint passed here identifies the class to the message layer; keep it unchanged,
             // or messages of this type may no longer be matched.
-            return new XmlManagedMsg.Cdef("TorritixRENRILIOBucketContent", "PrireVio", ((uint)(2027531829u)));
+            return new XmlManagedMsg.Cdef("TorritixRENRILIOBucketContent", "PrireVio", ((2027531829)));
         }
 
         /// <summary>

@@ -625,63 +625,63 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2602340)) {
-                        return new Fdef("access", PrimitiveType.Enum, 2602340u, false, true);
+                        return new Fdef("access", PrimitiveType.Enum, 2602340, false, true);
                     }
                     if ((fieldId == 14305770)) {
-                        return new Fdef("bucket", PrimitiveType.String, 14305770u, false, false);
+                        return new Fdef("bucket", PrimitiveType.String, 14305770, false, false);
                     }
                     if ((fieldId == 12218790)) {
-                        return new Fdef("proxyAddress", PrimitiveType.String, 12218790u, false, false);
+                        return new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 15937921)) {
-                        return new Fdef("mediaAgent", PrimitiveType.Object, 15937921u, false, false);
+                        return new Fdef("mediaAgent", PrimitiveType.Object, 15937921, false, false);
                     }
                     if ((fieldId == 7307381)) {
-                        return new Fdef("cloudAccessPaths", PrimitiveType.Object, 7307381u, true, false);
+                        return new Fdef("cloudAccessPaths", PrimitiveType.Object, 7307381, true, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 9026203)) {
-                        return new Fdef("password", PrimitiveType.String, 9026203u, false, false);
+                        return new Fdef("password", PrimitiveType.String, 9026203, false, false);
                     }
                     if ((fieldId == 3446913)) {
-                        return new Fdef("port", PrimitiveType.Int, 3446913u, false, false);
+                        return new Fdef("port", PrimitiveType.Int, 3446913, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new Fdef("id", PrimitiveType.Int, 3355u, false, false);
+                        return new Fdef("id", PrimitiveType.Int, 3355, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2722006)) {
-                        return new Fdef("username", PrimitiveType.String, 2722006u, false, false);
+                        return new Fdef("username", PrimitiveType.String, 2722006, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 642557)) {
-                        return new Fdef("serviceHost", PrimitiveType.String, 642557u, false, false);
+                        return new Fdef("serviceHost", PrimitiveType.String, 642557, false, false);
                     }
                     if ((fieldId == 9774467)) {
-                        return new Fdef("enable", PrimitiveType.Bool, 9774467u, false, false);
+                        return new Fdef("enable", PrimitiveType.Bool, 9774467, false, false);
                     }
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3372278)) {
-                        return new Fdef("configuration", PrimitiveType.Object, 3372278u, false, false);
+                        return new Fdef("configuration", PrimitiveType.Object, 3372278, false, false);
                     }
                     if ((fieldId == 3744508)) {
-                        return new Fdef("credentials", PrimitiveType.Object, 3744508u, false, false);
+                        return new Fdef("credentials", PrimitiveType.Object, 3744508, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 10075919)) {
-                        return new Fdef("cloudType", PrimitiveType.String, 10075919u, false, false);
+                        return new Fdef("cloudType", PrimitiveType.String, 10075919, false, false);
                     }
                     return null;
                 default:
@@ -695,21 +695,21 @@ namespace PrireVio {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefList = new List<Fdef>();
-            fieldDefList.Add(new Fdef("access", PrimitiveType.Enum, 2602340u, false, true));
-            fieldDefList.Add(new Fdef("bucket", PrimitiveType.String, 14305770u, false, false));
-            fieldDefList.Add(new Fdef("password", PrimitiveType.String, 9026203u, false, false));
-            fieldDefList.Add(new Fdef("serviceHost", PrimitiveType.String, 642557u, false, false));
-            fieldDefList.Add(new Fdef("port", PrimitiveType.Int, 3446913u, false, false));
-            fieldDefList.Add(new Fdef("enable", PrimitiveType.Bool, 9774467u, false, false));
-            fieldDefList.Add(new Fdef("cloudType", PrimitiveType.String, 10075919u, false, false));
-            fieldDefList.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-            fieldDefList.Add(new Fdef("id", PrimitiveType.Int, 3355u, false, false));
-            fieldDefList.Add(new Fdef("proxyAddress", PrimitiveType.String, 12218790u, false, false));
-            fieldDefList.Add(new Fdef("username", PrimitiveType.String, 2722006u, false, false));
-            fieldDefList.Add(new Fdef("configuration", PrimitiveType.Object, 3372278u, false, false));
-            fieldDefList.Add(new Fdef("credentials", PrimitiveType.Object, 3744508u, false, false));
-            fieldDefList.Add(new Fdef("mediaAgent", PrimitiveType.Object, 15937921u, false, false));
-            fieldDefList.Add(new Fdef("cloudAccessPaths", PrimitiveType.Object, 7307381u, true, false));
+            fieldDefList.Add(new Fdef("access", PrimitiveType.Enum, 2602340, false, true));
+            fieldDefList.Add(new Fdef("bucket", PrimitiveType.String, 14305770, false, false));
+            fieldDefList.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
+            fieldDefList.Add(new Fdef("serviceHost", PrimitiveType.String, 642557, false, false));
+            fieldDefList.Add(new Fdef("port", PrimitiveType.Int, 3446913, false, false));
+            fieldDefList.Add(new Fdef("enable", PrimitiveType.Bool, 9774467, false, false));
+            fieldDefList.Add(new Fdef("cloudType", PrimitiveType.String, 10075919, false, false));
+            fieldDefList.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            fieldDefList.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
+            fieldDefList.Add(new Fdef("proxyAddress", PrimitiveType.String, 12218790, false, false));
+            fieldDefList.Add(new Fdef("username", PrimitiveType.String, 2722006, false, false));
+            fieldDefList.Add(new Fdef("configuration", PrimitiveType.Object, 3372278, false, false));
+            fieldDefList.Add(new Fdef("credentials", PrimitiveType.Object, 3744508, false, false));
+            fieldDefList.Add(new Fdef("mediaAgent", PrimitiveType.Object, 15937921, false, false));
+            fieldDefList.Add(new Fdef("cloudAccessPaths", PrimitiveType.Object, 7307381, true, false));
             return fieldDefList;
         }
         

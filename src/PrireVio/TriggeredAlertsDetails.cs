@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRoot("TorlaTia_TriggeredAlertsDetails", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class TriggeredAlertsDetails : PrireVio.CSMessageBase {
+    public class TriggeredAlertsDetails : CSMessageBase {
 
         private AlertSeverity severityField;
         private string alertTypeField;
@@ -307,11 +307,11 @@ namespace PrireVio {
                 case 5 : {
                     switch (fieldId) {
                         case 1905405: {
-                            return new Fdef("severity", (XmlManagedMsg.PrimitiveType) 17, 1905405u, false, true);
+                            return new Fdef("severity", (XmlManagedMsg.PrimitiveType) 17, 1905405, false, true);
                             break;
                         }
                         case 3355: {
-                            return new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355u, false, false);
+                            return new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355, false, false);
                             break;
                         }
                         default: {
@@ -324,11 +324,11 @@ namespace PrireVio {
                 case 6 : {
                     switch (fieldId) {
                         case 13991606: {
-                            return new Fdef("alertType", (XmlManagedMsg.PrimitiveType) 8, 13991606u, false, false);
+                            return new Fdef("alertType", (XmlManagedMsg.PrimitiveType) 8, 13991606, false, false);
                             break;
                         }
                         case 3507196: {
-                            return new Fdef("description", (XmlManagedMsg.PrimitiveType) 8, 3507196u, false, false);
+                            return new Fdef("description", (XmlManagedMsg.PrimitiveType) 8, 3507196, false, false);
                             break;
                         }
                         default: {
@@ -341,7 +341,7 @@ namespace PrireVio {
                 case 9 : {
                     switch (fieldId) {
                         case 16365569: {
-                            return new Fdef("detectedCriteria", (XmlManagedMsg.PrimitiveType) 8, 16365569u, false, false);
+                            return new Fdef("detectedCriteria", (XmlManagedMsg.PrimitiveType) 8, 16365569, false, false);
                             break;
                         }
                         default: {
@@ -364,11 +364,11 @@ namespace PrireVio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new Fdef("severity", (XmlManagedMsg.PrimitiveType) 17, 1905405u, false, true));
-            fdefList.Add(new Fdef("alertType", (XmlManagedMsg.PrimitiveType) 8, 13991606u, false, false));
-            fdefList.Add(new Fdef("detectedCriteria", (XmlManagedMsg.PrimitiveType) 8, 16365569u, false, false));
-            fdefList.Add(new Fdef("description", (XmlManagedMsg.PrimitiveType) 8, 3507196u, false, false));
-            fdefList.Add(new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355u, false, false));
+            fdefList.Add(new Fdef("severity", (XmlManagedMsg.PrimitiveType) 17, 1905405, false, true));
+            fdefList.Add(new Fdef("alertType", (XmlManagedMsg.PrimitiveType) 8, 13991606, false, false));
+            fdefList.Add(new Fdef("detectedCriteria", (XmlManagedMsg.PrimitiveType) 8, 16365569, false, false));
+            fdefList.Add(new Fdef("description", (XmlManagedMsg.PrimitiveType) 8, 3507196, false, false));
+            fdefList.Add(new Fdef("id", (XmlManagedMsg.PrimitiveType) 1, 3355, false, false));
             return fdefList;
         }
         /// <summary>

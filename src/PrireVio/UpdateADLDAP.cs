@@ -633,7 +633,7 @@ namespace PrireVio {
                     if ((fieldId == 8987463)) {
                         // directoryType is the only field marked Class, with the fifth flag true.
                         // Every other field leaves that flag false.
-                        return new XmlManagedMsg.Fdef("directoryType", XmlManagedMsg.PrimitiveType.Class, 8987463, false, true);
+                        return new XmlManagedMsg.Fdef("directoryType", XmlManagedMsg.PrimitiveType.Enum, 8987463, false, true);
                     }
                     if ((fieldId == 14999083)) {
                         return new XmlManagedMsg.Fdef("LDAPQueryParameters", XmlManagedMsg.PrimitiveType.List, 14999083, true, false);
@@ -694,7 +694,7 @@ namespace PrireVio {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("accessViaClient", XmlManagedMsg.PrimitiveType.Boolean, 7413877, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("useSecureLDAP", XmlManagedMsg.PrimitiveType.Boolean, 4325509, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("directoryType", XmlManagedMsg.PrimitiveType.Class, 8987463, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("directoryType", XmlManagedMsg.PrimitiveType.Enum, 8987463, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("enableSSO", XmlManagedMsg.PrimitiveType.Boolean, 5867916, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("baseDNForCardUsers", XmlManagedMsg.PrimitiveType.String, 14521546, false, false));

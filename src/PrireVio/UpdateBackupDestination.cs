@@ -5,7 +5,6 @@ namespace PrireVio {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlManagedMsgBase;
     using System.Runtime.Serialization;
     
     
@@ -592,8 +591,8 @@ namespace PrireVio {
         {
             switch (fieldId % 10) {
             case 0:
-                if (fieldId == 7733110) { return new Fdef("retentionPeriodDays", PrimitiveType.Long, 7733110, false, false); }
-                if (fieldId == 2447170) { return new Fdef("snapRecoveryPoints", PrimitiveType.Long, 2447170, false, false); }
+                if (fieldId == 7733110) { return new Fdef("retentionPeriodDays", PrimitiveType.Int, 7733110, false, false); }
+                if (fieldId == 2447170) { return new Fdef("snapRecoveryPoints", PrimitiveType.Int, 2447170, false, false); }
                 break;
             case 1:
                 if (fieldId == 1452591) { return new Fdef("enableDataAging", PrimitiveType.Boolean, 1452591, false, false); }
@@ -611,7 +610,7 @@ namespace PrireVio {
                 if (fieldId == 4728564) { return new Fdef("region", PrimitiveType.Complex, 4728564, false, false); }
                 break;
             case 5:
-                if (fieldId == 3355) { return new Fdef("id", PrimitiveType.Long, 3355, false, false); }
+                if (fieldId == 3355) { return new Fdef("id", PrimitiveType.Int, 3355, false, false); }
                 break;
             case 6:
                 if (fieldId == 16014866) { return new Fdef("extendedRetentionRules", PrimitiveType.Complex, 16014866, false, false); }
@@ -620,7 +619,7 @@ namespace PrireVio {
                 if (fieldId == 3373707) { return new Fdef("name", PrimitiveType.String, 3373707, false, false); }
                 break;
             case 9:
-                if (fieldId == 2264749) { return new Fdef("backupStartTime", PrimitiveType.Long, 2264749, false, false); }
+                if (fieldId == 2264749) { return new Fdef("backupStartTime", PrimitiveType.Int, 2264749, false, false); }
                 if (fieldId == 8042229) { return new Fdef("overrideRetentionSettings", PrimitiveType.Boolean, 8042229, false, false); }
                 break;
             }
@@ -630,16 +629,16 @@ namespace PrireVio {
         public override List<Fdef> getAllFields ()
         {
             List<Fdef> list = new List<Fdef> ();
-            list.Add(new Fdef("retentionPeriodDays", PrimitiveType.Long, 7733110, false, false));
+            list.Add(new Fdef("retentionPeriodDays", PrimitiveType.Int, 7733110, false, false));
             list.Add(new Fdef("backupsToCopy", PrimitiveType.Enum, 6681313, false, true));
             list.Add(new Fdef("retentionRuleType", PrimitiveType.Enum, 5439892, false, true));
-            list.Add(new Fdef("snapRecoveryPoints", PrimitiveType.Long, 2447170, false, false));
+            list.Add(new Fdef("snapRecoveryPoints", PrimitiveType.Int, 2447170, false, false));
             list.Add(new Fdef("useExtendedRetentionRules", PrimitiveType.Boolean, 9756793, false, false));
-            list.Add(new Fdef("backupStartTime", PrimitiveType.Long, 2264749, false, false));
+            list.Add(new Fdef("backupStartTime", PrimitiveType.Int, 2264749, false, false));
             list.Add(new Fdef("overrideRetentionSettings", PrimitiveType.Boolean, 8042229, false, false));
             list.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
             list.Add(new Fdef("enableDataAging", PrimitiveType.Boolean, 1452591, false, false));
-            list.Add(new Fdef("id", PrimitiveType.Long, 3355, false, false));
+            list.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
             list.Add(new Fdef("extendedRetentionRules", PrimitiveType.Complex, 16014866, false, false));
             list.Add(new Fdef("sourceCopy", PrimitiveType.Complex, 12125744, false, false));
             list.Add(new Fdef("mappings", PrimitiveType.Complex, 9896293, true, false));

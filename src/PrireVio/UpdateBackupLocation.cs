@@ -1,5 +1,4 @@
 namespace PrireVio {
-    using TorlaTiaMsg;
     using System.Runtime.Serialization;
     using System;
     
@@ -441,7 +440,7 @@ namespace PrireVio {
                 case 0: 
                     if (fieldId == 2602340) {
                         // access
-                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.STRING, 2602340, false, true);
+                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true);
                     }
                     return null;
                 case 1: 
@@ -491,7 +490,7 @@ namespace PrireVio {
             // The order here does not follow the property order or the id order. Each entry
             // repeats the Fdef built in getFieldDef and must be updated together with it.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.STRING, 2602340, false, true));
+            list.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true));
             list.Add(new XmlManagedMsg.Fdef("backupLocation", XmlManagedMsg.PrimitiveType.PASSWORD, 8492951, false, false));
             list.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 1018689, false, false));
             list.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.COMPLEX, 15937921, false, false));

@@ -13,7 +13,7 @@ namespace PrireVio
     [System.Serializable]
 	[DataContract]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateCredentialResponse", Namespace="", IsNullable=false)]
-    public class UpdateCredentialResponse : XmlManagedMsg.CSMessageBase
+    public class UpdateCredentialResponse : CSMessageBase
     {
         
         private string errorMessageField;
@@ -158,13 +158,13 @@ namespace PrireVio
 						case 3:
 							if (fieldId == 10268693)
 							{
-								return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INSTANCE_INT, (uint)10268693, false, false);
+								return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INSTANCE_INT, 10268693, false, false);
 							}
 							break;			
 						case 7:
 							if (fieldId == 12053727)
 							{
-								return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, (uint)12053727, false, false);
+								return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, 12053727, false, false);
 							}
 							break;			
 					}
@@ -178,8 +178,8 @@ namespace PrireVio
 				public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 				{
 					System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-					allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, (uint)12053727, false, false));
-					allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INSTANCE_INT, (uint)10268693, false, false));
+					allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.INSTANCE_STRING, 12053727, false, false));
+					allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INSTANCE_INT, 10268693, false, false));
 					return allFields;
 				}
 

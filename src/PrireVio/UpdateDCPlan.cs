@@ -362,39 +362,39 @@ namespace PrireVio
                 case 4:
                     if (fieldId == 13284834)
                     {
-                        return new XmlManagedMsg.Fdef("entityDetection", XmlManagedMsg.PrimitiveType.HOBJECT, 13284834U, false, false);
+                        return new XmlManagedMsg.Fdef("entityDetection", XmlManagedMsg.PrimitiveType.HOBJECT, 13284834, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 2815337)
                     {
-                        return new XmlManagedMsg.Fdef("contentIndexing", XmlManagedMsg.PrimitiveType.HOBJECT, 2815337U, false, false);
+                        return new XmlManagedMsg.Fdef("contentIndexing", XmlManagedMsg.PrimitiveType.HOBJECT, 2815337, false, false);
                     }
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     if (fieldId == 6708287)
                     {
                         // The fourth argument is true only for this field, which marks
                         // contentAnalyzer as a list of IdName.
-                        return new XmlManagedMsg.Fdef("contentAnalyzer", XmlManagedMsg.PrimitiveType.HOBJECT, 6708287U, true, false);
+                        return new XmlManagedMsg.Fdef("contentAnalyzer", XmlManagedMsg.PrimitiveType.HOBJECT, 6708287, true, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 11594518)
                     {
-                        return new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.BOOLEAN, 11594518U, false, false);
+                        return new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.BOOLEAN, 11594518, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6722199)
                     {
-                        return new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.HOBJECT, 6722199U, false, false);
+                        return new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.HOBJECT, 6722199, false, false);
                     }
                     if (fieldId == 15076629)
                     {
-                        return new XmlManagedMsg.Fdef("threatIndicator", XmlManagedMsg.PrimitiveType.HOBJECT, 15076629U, false, false);
+                        return new XmlManagedMsg.Fdef("threatIndicator", XmlManagedMsg.PrimitiveType.HOBJECT, 15076629, false, false);
                     }
                     return null;
                 default:
@@ -409,13 +409,13 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.BOOLEAN, 11594518U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.HOBJECT, 6722199U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("contentIndexing", XmlManagedMsg.PrimitiveType.HOBJECT, 2815337U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("threatIndicator", XmlManagedMsg.PrimitiveType.HOBJECT, 15076629U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("entityDetection", XmlManagedMsg.PrimitiveType.HOBJECT, 13284834U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("contentAnalyzer", XmlManagedMsg.PrimitiveType.HOBJECT, 6708287U, true, false));
+            list.Add(new XmlManagedMsg.Fdef("threatAnalysis", XmlManagedMsg.PrimitiveType.BOOLEAN, 11594518, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.HOBJECT, 6722199, false, false));
+            list.Add(new XmlManagedMsg.Fdef("contentIndexing", XmlManagedMsg.PrimitiveType.HOBJECT, 2815337, false, false));
+            list.Add(new XmlManagedMsg.Fdef("threatIndicator", XmlManagedMsg.PrimitiveType.HOBJECT, 15076629, false, false));
+            list.Add(new XmlManagedMsg.Fdef("entityDetection", XmlManagedMsg.PrimitiveType.HOBJECT, 13284834, false, false));
+            list.Add(new XmlManagedMsg.Fdef("contentAnalyzer", XmlManagedMsg.PrimitiveType.HOBJECT, 6708287, true, false));
             return list;
         }
 

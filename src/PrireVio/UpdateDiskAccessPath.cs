@@ -1,5 +1,4 @@
 namespace PrireVio {
-    using TorlaTiaMsg;
     using System.Runtime.Serialization;
     using System;
     
@@ -158,7 +157,7 @@ namespace PrireVio {
                 case 0: 
                     if (fieldId == 2602340) {
                         // access
-                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.STRING, 2602340, false, true);
+                        return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true);
                     }
                     return null;
                 case 9: 
@@ -177,7 +176,7 @@ namespace PrireVio {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // This list must hold exactly the two Fdefs that getFieldDef returns.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.STRING, 2602340, false, true));
+            list.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.Enum, 2602340, false, true));
             list.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 1018689, false, false));
             return list;
         }

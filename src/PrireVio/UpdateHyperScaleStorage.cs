@@ -13,7 +13,7 @@ using System.Runtime.Serialization;
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_UpdateHyperScaleStorage", Namespace="", IsNullable=false)]
     [DataContract]
-    public class UpdateHyperScaleStorage : XmlManagedMsg.CSMessageBase {
+    public class UpdateHyperScaleStorage : CSMessageBase {
         
         /// <summary>
         /// This is null until assigned. getFieldValue reports a null list as not set, whatever the
@@ -104,7 +104,7 @@ using System.Runtime.Serialization;
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id passed here identifies this message type to the generic layer.
             // Changing it breaks peers that look the type up by that number.
-            return new XmlManagedMsg.Cdef("UpdateHyperScaleStorage", "PrireVio", (uint)2027578484);
+            return new XmlManagedMsg.Cdef("UpdateHyperScaleStorage", "PrireVio", 2027578484);
         }
         
         /// <summary>
@@ -223,14 +223,14 @@ using System.Runtime.Serialization;
             switch ( fieldId % 10 ) {
             case 1:
                 if (fieldId == 14094211) {
-                    return new XmlManagedMsg.Fdef("encryption", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)14094211, false, false);
+                    return new XmlManagedMsg.Fdef("encryption", XmlManagedMsg.PrimitiveType.MESSAGE, 14094211, false, false);
                 }
                 else {
                     return null;
                 }
             case 3:
                 if (fieldId == 16304203) {
-                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (uint)16304203, false, false);
+                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                 }
                 else {
                     return null;
@@ -239,7 +239,7 @@ using System.Runtime.Serialization;
                 if (fieldId == 9598784) {
                     // The fourth argument marks this as a repeated field. It is true only for the
                     // security list.
-                    return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)9598784, true, false);
+                    return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.MESSAGE, 9598784, true, false);
                 }
                 else {
                     return null;
@@ -255,9 +255,9 @@ using System.Runtime.Serialization;
         /// </summary>
         public override Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             Generic.List<XmlManagedMsg.Fdef> list = new Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (uint)16304203, false, false));
-            list.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)9598784, true, false));
-            list.Add(new XmlManagedMsg.Fdef("encryption", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)14094211, false, false));
+            list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            list.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.MESSAGE, 9598784, true, false));
+            list.Add(new XmlManagedMsg.Fdef("encryption", XmlManagedMsg.PrimitiveType.MESSAGE, 14094211, false, false));
             return list;
         }
         

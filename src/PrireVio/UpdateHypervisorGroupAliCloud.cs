@@ -682,59 +682,59 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 936782:
-                            return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.ENUM, (uint)936782, false, false);
+                            return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Msg, 936782, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
                         case 8567843:
-                            return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.ENUM, (uint)8567843, false, false);
+                            return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.Msg, 8567843, false, false);
                         case 16304203:
-                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (uint)16304203, false, false);
+                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                         case 15407503:
-                            return new XmlManagedMsg.Fdef("secretKey", XmlManagedMsg.PrimitiveType.STRING, (uint)15407503, false, false);
+                            return new XmlManagedMsg.Fdef("secretKey", XmlManagedMsg.PrimitiveType.STRING, 15407503, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
                         case 9598784:
-                            return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.ENUM, (uint)9598784, false, false);
+                            return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.Msg, 9598784, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId)
                     {
                         case 7090255:
-                            return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOL, (uint)7090255, false, false);
+                            return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOL, 7090255, false, false);
                         case 73215:
-                            return new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.ENUM, (uint)73215, false, false);
+                            return new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.Msg, 73215, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                         case 15648347:
-                            return new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, (uint)15648347, false, false);
+                            return new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, 15648347, false, false);
                         case 8164007:
-                            return new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, (uint)8164007, false, false);
+                            return new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, 8164007, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 3744508:
-                            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.ENUM, (uint)3744508, false, false);
+                            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Msg, 3744508, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 8727469:
-                            return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.ENUM, (uint)8727469, true, false);
+                            return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Msg, 8727469, true, false);
                         case 14340849:
-                            return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, (uint)14340849, false, false);
+                            return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, 14340849, false, false);
                     }
                     break;
             }
@@ -749,18 +749,18 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             var _FdefLst_ = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (uint)16304203, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOL, (uint)7090255, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("secretKey", XmlManagedMsg.PrimitiveType.STRING, (uint)15407503, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, (uint)15648347, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, (uint)14340849, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, (uint)8164007, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.ENUM, (uint)936782, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.ENUM, (uint)8567843, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.ENUM, (uint)9598784, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.ENUM, (uint)3744508, false, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.ENUM, (uint)8727469, true, false));
-            _FdefLst_.Add(new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.ENUM, (uint)73215, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.BOOL, 7090255, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("secretKey", XmlManagedMsg.PrimitiveType.STRING, 15407503, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, 15648347, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.STRING, 14340849, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, 8164007, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Msg, 936782, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.Msg, 8567843, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.Msg, 9598784, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Msg, 3744508, false, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Msg, 8727469, true, false));
+            _FdefLst_.Add(new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.Msg, 73215, false, false));
             return _FdefLst_;
         }
         

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateHypervisorGroupAmazon", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateHypervisorGroupAmazon: PrireVio.CSMessageBase {
+    public class UpdateHypervisorGroupAmazon: CSMessageBase {
         
         private PrireVio.ActivityControlOptions activityControlField;
         

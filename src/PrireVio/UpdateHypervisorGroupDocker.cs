@@ -12,7 +12,7 @@ namespace PrireVio {
     [Serializable]
     [XmlRootAttribute("TorlaTia_UpdateHypervisorGroupDocker", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class UpdateHypervisorGroupDocker : XmlManagedMsg.CSMessageBase   {
+    public class UpdateHypervisorGroupDocker : CSMessageBase   {
         /// <summary>
         /// The backing fields are read and written only through the properties, so each write also
         /// updates the matching Specified flag.

@@ -510,41 +510,41 @@ namespace PrireVio
          {
             case 2:   switch(fieldId)  
                       {
-                        case 936782: return new Fdef ("activityControl", PrimitiveType.ELEMENTARY_TYPE, (uint)936782, false, false);
-                        case 298712: return new Fdef ("useInstanceAttachedServiceAccount", PrimitiveType.BOOL_TYPE, (uint)298712, false, false);
+                        case 936782: return new Fdef ("activityControl", PrimitiveType.ELEMENTARY_TYPE, 936782, false, false);
+                        case 298712: return new Fdef ("useInstanceAttachedServiceAccount", PrimitiveType.BOOL_TYPE, 298712, false, false);
                       }
                       return null;
             case 3:   switch(fieldId)  
                       {
-                        case 8567843: return new Fdef ("settings", PrimitiveType.ELEMENTARY_TYPE, (uint)8567843, false, false);
-                        case 9026203: return new Fdef ("password", PrimitiveType.STRING_TYPE, (uint)9026203, false, false);
-                        case 16304203: return new Fdef ("newName", PrimitiveType.STRING_TYPE, (uint)16304203, false, false);
+                        case 8567843: return new Fdef ("settings", PrimitiveType.ELEMENTARY_TYPE, 8567843, false, false);
+                        case 9026203: return new Fdef ("password", PrimitiveType.STRING_TYPE, 9026203, false, false);
+                        case 16304203: return new Fdef ("newName", PrimitiveType.STRING_TYPE, 16304203, false, false);
                       }
                       return null;
             case 4:   switch(fieldId)  
                       {
-                        case 1768694: return new Fdef ("userName", PrimitiveType.STRING_TYPE, (uint)1768694, false, false);
-                        case 9598784: return new Fdef ("security", PrimitiveType.ELEMENTARY_TYPE, (uint)9598784, false, false);
+                        case 1768694: return new Fdef ("userName", PrimitiveType.STRING_TYPE, 1768694, false, false);
+                        case 9598784: return new Fdef ("security", PrimitiveType.ELEMENTARY_TYPE, 9598784, false, false);
                       }
                       return null;
             case 5:   switch(fieldId)  
                       {
-                        case 1298675: return new Fdef ("serviceAccountId", PrimitiveType.STRING_TYPE, (uint)1298675, false, false);
-                        case 7090255: return new Fdef ("skipCredentialValidation", PrimitiveType.BOOL_TYPE, (uint)7090255, false, false);
-                        case 73215: return new Fdef ("fbrUnixMediaAgent", PrimitiveType.ELEMENTARY_TYPE, (uint)73215, false, false);
+                        case 1298675: return new Fdef ("serviceAccountId", PrimitiveType.STRING_TYPE, 1298675, false, false);
+                        case 7090255: return new Fdef ("skipCredentialValidation", PrimitiveType.BOOL_TYPE, 7090255, false, false);
+                        case 73215: return new Fdef ("fbrUnixMediaAgent", PrimitiveType.ELEMENTARY_TYPE, 73215, false, false);
                       }
                       return null;
             case 8:   switch(fieldId)  
                       {
-                        case 3744508: return new Fdef ("credentials", PrimitiveType.ELEMENTARY_TYPE, (uint)3744508, false, false);
+                        case 3744508: return new Fdef ("credentials", PrimitiveType.ELEMENTARY_TYPE, 3744508, false, false);
                       }
                       return null;
             case 9:   switch(fieldId)  
                       {
                         // The fourth argument is true only for accessNodes, which marks it as the
                         // one repeated field. It must match the entry in getAllFields.
-                        case 8727469: return new Fdef ("accessNodes", PrimitiveType.ELEMENTARY_TYPE, (uint)8727469, true, false);
-                        case 14340849: return new Fdef ("hypervisorType", PrimitiveType.STRING_TYPE, (uint)14340849, false, false);
+                        case 8727469: return new Fdef ("accessNodes", PrimitiveType.ELEMENTARY_TYPE, 8727469, true, false);
+                        case 14340849: return new Fdef ("hypervisorType", PrimitiveType.STRING_TYPE, 14340849, false, false);
                       }
                       return null;
          }
@@ -560,19 +560,19 @@ namespace PrireVio
     {
          List<Fdef> FDEFS = new List<Fdef>();
 
-         FDEFS.Add(new Fdef("serviceAccountId", PrimitiveType.STRING_TYPE, (uint)1298675, false, false));
-         FDEFS.Add(new Fdef("skipCredentialValidation", PrimitiveType.BOOL_TYPE, (uint)7090255, false, false));
-         FDEFS.Add(new Fdef("hypervisorType", PrimitiveType.STRING_TYPE, (uint)14340849, false, false));
-         FDEFS.Add(new Fdef("userName", PrimitiveType.STRING_TYPE, (uint)1768694, false, false));
-         FDEFS.Add(new Fdef("password", PrimitiveType.STRING_TYPE, (uint)9026203, false, false));
-         FDEFS.Add(new Fdef("newName", PrimitiveType.STRING_TYPE, (uint)16304203, false, false));
-         FDEFS.Add(new Fdef("useInstanceAttachedServiceAccount", PrimitiveType.BOOL_TYPE, (uint)298712, false, false));
-         FDEFS.Add(new Fdef("activityControl", PrimitiveType.ELEMENTARY_TYPE, (uint)936782, false, false));
-         FDEFS.Add(new Fdef("settings", PrimitiveType.ELEMENTARY_TYPE, (uint)8567843, false, false));
-         FDEFS.Add(new Fdef("credentials", PrimitiveType.ELEMENTARY_TYPE, (uint)3744508, false, false));
-         FDEFS.Add(new Fdef("accessNodes", PrimitiveType.ELEMENTARY_TYPE, (uint)8727469, true, false));
-         FDEFS.Add(new Fdef("security", PrimitiveType.ELEMENTARY_TYPE, (uint)9598784, false, false));
-         FDEFS.Add(new Fdef("fbrUnixMediaAgent", PrimitiveType.ELEMENTARY_TYPE, (uint)73215, false, false));
+         FDEFS.Add(new Fdef("serviceAccountId", PrimitiveType.STRING_TYPE, 1298675, false, false));
+         FDEFS.Add(new Fdef("skipCredentialValidation", PrimitiveType.BOOL_TYPE, 7090255, false, false));
+         FDEFS.Add(new Fdef("hypervisorType", PrimitiveType.STRING_TYPE, 14340849, false, false));
+         FDEFS.Add(new Fdef("userName", PrimitiveType.STRING_TYPE, 1768694, false, false));
+         FDEFS.Add(new Fdef("password", PrimitiveType.STRING_TYPE, 9026203, false, false));
+         FDEFS.Add(new Fdef("newName", PrimitiveType.STRING_TYPE, 16304203, false, false));
+         FDEFS.Add(new Fdef("useInstanceAttachedServiceAccount", PrimitiveType.BOOL_TYPE, 298712, false, false));
+         FDEFS.Add(new Fdef("activityControl", PrimitiveType.ELEMENTARY_TYPE, 936782, false, false));
+         FDEFS.Add(new Fdef("settings", PrimitiveType.ELEMENTARY_TYPE, 8567843, false, false));
+         FDEFS.Add(new Fdef("credentials", PrimitiveType.ELEMENTARY_TYPE, 3744508, false, false));
+         FDEFS.Add(new Fdef("accessNodes", PrimitiveType.ELEMENTARY_TYPE, 8727469, true, false));
+         FDEFS.Add(new Fdef("security", PrimitiveType.ELEMENTARY_TYPE, 9598784, false, false));
+         FDEFS.Add(new Fdef("fbrUnixMediaAgent", PrimitiveType.ELEMENTARY_TYPE, 73215, false, false));
          return FDEFS;
     }
 

@@ -548,50 +548,50 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 936782) {
-                        return new Fdef("activityControl", PrimitiveType.MsgType, 936782u, false, false);
+                        return new Fdef("activityControl", PrimitiveType.MsgType, 936782, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 8567843) {
-                        return new Fdef("settings", PrimitiveType.MsgType, 8567843u, false, false);
+                        return new Fdef("settings", PrimitiveType.MsgType, 8567843, false, false);
                     }
                     if (fieldId == 9026203) {
-                        return new Fdef("password", PrimitiveType.String, 9026203u, false, false);
+                        return new Fdef("password", PrimitiveType.String, 9026203, false, false);
                     }
                     if (fieldId == 16304203) {
-                        return new Fdef("newName", PrimitiveType.String, 16304203u, false, false);
+                        return new Fdef("newName", PrimitiveType.String, 16304203, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 9598784) {
-                        return new Fdef("security", PrimitiveType.MsgType, 9598784u, false, false);
+                        return new Fdef("security", PrimitiveType.MsgType, 9598784, false, false);
                     }
                     if (fieldId == 1768694) {
-                        return new Fdef("userName", PrimitiveType.String, 1768694u, false, false);
+                        return new Fdef("userName", PrimitiveType.String, 1768694, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 7090255) {
-                        return new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255u, false, false);
+                        return new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255, false, false);
                     }
                     if (fieldId == 73215) {
-                        return new Fdef("fbrUnixMediaAgent", PrimitiveType.MsgType, 73215u, false, false);
+                        return new Fdef("fbrUnixMediaAgent", PrimitiveType.MsgType, 73215, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 3744508) {
-                        return new Fdef("credentials", PrimitiveType.MsgType, 3744508u, false, false);
+                        return new Fdef("credentials", PrimitiveType.MsgType, 3744508, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 1232979) {
-                        return new Fdef("hostName", PrimitiveType.String, 1232979u, false, false);
+                        return new Fdef("hostName", PrimitiveType.String, 1232979, false, false);
                     }
                     if (fieldId == 8727469) {
-                        return new Fdef("accessNodes", PrimitiveType.MsgType, 8727469u, true, false);
+                        return new Fdef("accessNodes", PrimitiveType.MsgType, 8727469, true, false);
                     }
                     if (fieldId == 14340849) {
-                        return new Fdef("hypervisorType", PrimitiveType.String, 14340849u, false, false);
+                        return new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, false);
                     }
                     return null;
                 default:
@@ -606,18 +606,18 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("hostName", PrimitiveType.String, 1232979u, false, false));
-            flist.Add(new Fdef("password", PrimitiveType.String, 9026203u, false, false));
-            flist.Add(new Fdef("newName", PrimitiveType.String, 16304203u, false, false));
-            flist.Add(new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255u, false, false));
-            flist.Add(new Fdef("hypervisorType", PrimitiveType.String, 14340849u, false, false));
-            flist.Add(new Fdef("userName", PrimitiveType.String, 1768694u, false, false));
-            flist.Add(new Fdef("activityControl", PrimitiveType.MsgType, 936782u, false, false));
-            flist.Add(new Fdef("settings", PrimitiveType.MsgType, 8567843u, false, false));
-            flist.Add(new Fdef("security", PrimitiveType.MsgType, 9598784u, false, false));
-            flist.Add(new Fdef("credentials", PrimitiveType.MsgType, 3744508u, false, false));
-            flist.Add(new Fdef("accessNodes", PrimitiveType.MsgType, 8727469u, true, false));
-            flist.Add(new Fdef("fbrUnixMediaAgent", PrimitiveType.MsgType, 73215u, false, false));
+            flist.Add(new Fdef("hostName", PrimitiveType.String, 1232979, false, false));
+            flist.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
+            flist.Add(new Fdef("newName", PrimitiveType.String, 16304203, false, false));
+            flist.Add(new Fdef("skipCredentialValidation", PrimitiveType.Boolean, 7090255, false, false));
+            flist.Add(new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, false));
+            flist.Add(new Fdef("userName", PrimitiveType.String, 1768694, false, false));
+            flist.Add(new Fdef("activityControl", PrimitiveType.MsgType, 936782, false, false));
+            flist.Add(new Fdef("settings", PrimitiveType.MsgType, 8567843, false, false));
+            flist.Add(new Fdef("security", PrimitiveType.MsgType, 9598784, false, false));
+            flist.Add(new Fdef("credentials", PrimitiveType.MsgType, 3744508, false, false));
+            flist.Add(new Fdef("accessNodes", PrimitiveType.MsgType, 8727469, true, false));
+            flist.Add(new Fdef("fbrUnixMediaAgent", PrimitiveType.MsgType, 73215, false, false));
             return flist;
         }
         

@@ -749,57 +749,57 @@ namespace PrireVio
                 case 1:
                     if(fieldId== 2232291)
                     {
-                        return new Fdef("keynoteAddress",PrimitiveType.String, 2232291u, false, false);
+                        return new Fdef("keynoteAddress",PrimitiveType.String, 2232291, false, false);
                     }
                     break;
                 case 2:
                     if(fieldId== 936782)
                     {
-                        return new Fdef("activityControl",PrimitiveType.Message, 936782u, false, false);
+                        return new Fdef("activityControl",PrimitiveType.Message, 936782, false, false);
                     }
                     break;
                 case 3:
                     if(fieldId== 8567843)
                     {
-                        return new Fdef("settings",PrimitiveType.Message, 8567843u, false, false);
+                        return new Fdef("settings",PrimitiveType.Message, 8567843, false, false);
                     }
                     if(fieldId== 9026203)
                     {
-                        return new Fdef("password",PrimitiveType.String, 9026203u, false, false);
+                        return new Fdef("password",PrimitiveType.String, 9026203, false, false);
                     }
                     if(fieldId== 16304203)
                     {
-                        return new Fdef("newName",PrimitiveType.String, 16304203u, false, false);
+                        return new Fdef("newName",PrimitiveType.String, 16304203, false, false);
                     }
                     break;
                 case 4:
                     if(fieldId== 13329634)
                     {
-                        return new Fdef("openstackDomain",PrimitiveType.String, 13329634u, false, false);
+                        return new Fdef("openstackDomain",PrimitiveType.String, 13329634, false, false);
                     }
                     if(fieldId== 1768694)
                     {
-                        return new Fdef("userName",PrimitiveType.String, 1768694u, false, false);
+                        return new Fdef("userName",PrimitiveType.String, 1768694, false, false);
                     }
                     if(fieldId== 9598784)
                     {
-                        return new Fdef("security",PrimitiveType.Message, 9598784u, false, false);
+                        return new Fdef("security",PrimitiveType.Message, 9598784, false, false);
                     }
                     break;
                 case 5:
                     if(fieldId== 7090255)
                     {
-                        return new Fdef("skipCredentialValidation",PrimitiveType.Bool, 7090255u, false, false);
+                        return new Fdef("skipCredentialValidation",PrimitiveType.Bool, 7090255, false, false);
                     }
                     if(fieldId== 73215)
                     {
-                        return new Fdef("fbrUnixMediaAgent",PrimitiveType.Message, 73215u, false, false);
+                        return new Fdef("fbrUnixMediaAgent",PrimitiveType.Message, 73215, false, false);
                     }
                     break;
                 case 8:
                     if(fieldId== 3744508)
                     {
-                        return new Fdef("credentials",PrimitiveType.Message, 3744508u, false, false);
+                        return new Fdef("credentials",PrimitiveType.Message, 3744508, false, false);
                     }
                     break;
                 case 9:
@@ -807,11 +807,11 @@ namespace PrireVio
                     {
                         // accessNodes is the only field whose fourth argument is true, matching
                         // its List type. The other fields are single values.
-                        return new Fdef("accessNodes",PrimitiveType.Message, 8727469u, true, false);
+                        return new Fdef("accessNodes",PrimitiveType.Message, 8727469, true, false);
                     }
                     if(fieldId== 14340849)
                     {
-                        return new Fdef("hypervisorType",PrimitiveType.String, 14340849u, false, false);
+                        return new Fdef("hypervisorType",PrimitiveType.String, 14340849, false, false);
                     }
                     break;
                 default:
@@ -828,19 +828,19 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("keynoteAddress",PrimitiveType.String, 2232291u, false, false));
-            allFields.Add(new Fdef("skipCredentialValidation",PrimitiveType.Bool, 7090255u, false, false));
-            allFields.Add(new Fdef("openstackDomain",PrimitiveType.String, 13329634u, false, false));
-            allFields.Add(new Fdef("hypervisorType",PrimitiveType.String, 14340849u, false, false));
-            allFields.Add(new Fdef("userName",PrimitiveType.String, 1768694u, false, false));
-            allFields.Add(new Fdef("password",PrimitiveType.String, 9026203u, false, false));
-            allFields.Add(new Fdef("newName",PrimitiveType.String, 16304203u, false, false));
-            allFields.Add(new Fdef("activityControl",PrimitiveType.Message, 936782u, false, false));
-            allFields.Add(new Fdef("settings",PrimitiveType.Message, 8567843u, false, false));
-            allFields.Add(new Fdef("credentials",PrimitiveType.Message, 3744508u, false, false));
-            allFields.Add(new Fdef("accessNodes",PrimitiveType.Message, 8727469u, true, false));
-            allFields.Add(new Fdef("security",PrimitiveType.Message, 9598784u, false, false));
-            allFields.Add(new Fdef("fbrUnixMediaAgent",PrimitiveType.Message, 73215u, false, false));
+            allFields.Add(new Fdef("keynoteAddress",PrimitiveType.String, 2232291, false, false));
+            allFields.Add(new Fdef("skipCredentialValidation",PrimitiveType.Bool, 7090255, false, false));
+            allFields.Add(new Fdef("openstackDomain",PrimitiveType.String, 13329634, false, false));
+            allFields.Add(new Fdef("hypervisorType",PrimitiveType.String, 14340849, false, false));
+            allFields.Add(new Fdef("userName",PrimitiveType.String, 1768694, false, false));
+            allFields.Add(new Fdef("password",PrimitiveType.String, 9026203, false, false));
+            allFields.Add(new Fdef("newName",PrimitiveType.String, 16304203, false, false));
+            allFields.Add(new Fdef("activityControl",PrimitiveType.Message, 936782, false, false));
+            allFields.Add(new Fdef("settings",PrimitiveType.Message, 8567843, false, false));
+            allFields.Add(new Fdef("credentials",PrimitiveType.Message, 3744508, false, false));
+            allFields.Add(new Fdef("accessNodes",PrimitiveType.Message, 8727469, true, false));
+            allFields.Add(new Fdef("security",PrimitiveType.Message, 9598784, false, false));
+            allFields.Add(new Fdef("fbrUnixMediaAgent",PrimitiveType.Message, 73215, false, false));
             return allFields;
         }
         

@@ -12,7 +12,7 @@ namespace PrireVio
     [Serializable]
     [XmlRoot ("CVModels_UpdateHypervisorGroupXen", Namespace="", IsNullable=false)]
     [DataContract]
-    public class UpdateHypervisorGroupXen : PrireVio.CSMessageBase
+    public class UpdateHypervisorGroupXen : CSMessageBase
     {
         private PrireVio.ActivityControlOptions activityControlField;
         private PrireVio.hypervisorSettings settingsField;
@@ -295,32 +295,32 @@ namespace PrireVio
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
             case 0:
-                if (fieldId==2606190) {return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, (uint) 2606190, false, false); }
+                if (fieldId==2606190) {return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false); }
                 return null;
             case 2:
-                if (fieldId==936782) {return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Objref, (uint) 936782, false, false); }
+                if (fieldId==936782) {return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Objref, 936782, false, false); }
                 return null;
             case 3:
-                if (fieldId==8567843) {return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.Objref, (uint) 8567843, false, false); }
-                if (fieldId==9026203) {return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, (uint) 9026203, false, false); }
-                if (fieldId==16304203) {return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (uint) 16304203, false, false); }
+                if (fieldId==8567843) {return new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.Objref, 8567843, false, false); }
+                if (fieldId==9026203) {return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false); }
+                if (fieldId==16304203) {return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false); }
                 return null;
             case 4:
-                if (fieldId==9598784) {return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.Objref, (uint) 9598784, false, false); }
-                if (fieldId==1768694) {return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, (uint) 1768694, false, false); }
+                if (fieldId==9598784) {return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.Objref, 9598784, false, false); }
+                if (fieldId==1768694) {return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false); }
                 return null;
             case 5:
-                if (fieldId==7090255) {return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Boolean, (uint) 7090255, false, false); }
-                if (fieldId==73215) {return new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.Objref, (uint) 73215, false, false); }
+                if (fieldId==7090255) {return new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Boolean, 7090255, false, false); }
+                if (fieldId==73215) {return new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.Objref, 73215, false, false); }
                 return null;
             case 8:
-                if (fieldId==3744508) {return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Objref, (uint) 3744508, false, false); }
+                if (fieldId==3744508) {return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Objref, 3744508, false, false); }
                 return null;
             case 9:
                 // The true argument marks accessNodes as the only repeated field; the flag must
                 // match in getAllFields.
-                if (fieldId==8727469) {return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Objref, (uint) 8727469, true, false); }
-                if (fieldId==14340849) {return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, (uint) 14340849, false, false); }
+                if (fieldId==8727469) {return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Objref, 8727469, true, false); }
+                if (fieldId==14340849) {return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849, false, false); }
                 return null;
             default:
                 return null;
@@ -330,18 +330,18 @@ namespace PrireVio
             // Primitive fields are listed first and object fields after them. Each entry must
             // repeat exactly the name, type, id and list flag given in getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> b = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            b.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, (uint) 9026203, false, false));
-            b.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (uint) 16304203, false, false));
-            b.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Boolean, (uint) 7090255, false, false));
-            b.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, (uint) 2606190, false, false));
-            b.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, (uint) 14340849, false, false));
-            b.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, (uint) 1768694, false, false));
-            b.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Objref, (uint) 936782, false, false));
-            b.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.Objref, (uint) 8567843, false, false));
-            b.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.Objref, (uint) 9598784, false, false));
-            b.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Objref, (uint) 3744508, false, false));
-            b.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Objref, (uint) 8727469, true, false));
-            b.Add(new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.Objref, (uint) 73215, false, false));
+            b.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.String, 9026203, false, false));
+            b.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+            b.Add(new XmlManagedMsg.Fdef("skipCredentialValidation", XmlManagedMsg.PrimitiveType.Boolean, 7090255, false, false));
+            b.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false));
+            b.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.String, 14340849, false, false));
+            b.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false));
+            b.Add(new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Objref, 936782, false, false));
+            b.Add(new XmlManagedMsg.Fdef("settings", XmlManagedMsg.PrimitiveType.Objref, 8567843, false, false));
+            b.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.Objref, 9598784, false, false));
+            b.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Objref, 3744508, false, false));
+            b.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Objref, 8727469, true, false));
+            b.Add(new XmlManagedMsg.Fdef("fbrUnixMediaAgent", XmlManagedMsg.PrimitiveType.Objref, 73215, false, false));
             return b;
         }
         /// <summary>

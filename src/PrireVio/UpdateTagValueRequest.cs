@@ -16,7 +16,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateTagValueRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateTagValueRequest : PrireVio.CSMessageBase 
+    public class UpdateTagValueRequest : CSMessageBase 
     {
         /// <summary>
 /// <c>newValue</c> System.String

@@ -299,7 +299,7 @@ namespace PrireVio
 		{
 			// This numeric class id is part of the message identity; changing it breaks matching
 			// with peers that use the same definitions.
-			return new Cdef("UpdateUser", "PrireVio", (uint) 2016340052);
+			return new Cdef("UpdateUser", "PrireVio", 2016340052);
 		}
 
 		/// <summary>
@@ -564,71 +564,71 @@ namespace PrireVio
 				case 0:
 					if (fieldId == 12733340)
 					{
-						return new Fdef("email", PrimitiveType.BASIC_TYPE_STRING, 12733340u, false, false);
+						return new Fdef("email", PrimitiveType.BASIC_TYPE_STRING, 12733340, false, false);
 					}
 
 					if (fieldId == 6020660)
 					{
-						return new Fdef("validationPassword", PrimitiveType.BASIC_TYPE_STRING, 6020660u, false, false);
+						return new Fdef("validationPassword", PrimitiveType.BASIC_TYPE_STRING, 6020660, false, false);
 					}
 
 					break;
 				case 1:
 					if (fieldId == 5477971)
 					{
-						return new Fdef("userGroupOperation", PrimitiveType.BASIC_TYPE_STRING, 5477971u, false, false);
+						return new Fdef("userGroupOperation", PrimitiveType.BASIC_TYPE_STRING, 5477971, false, false);
 					}
 
 					break;
 				case 3:
 					if (fieldId == 16304203)
 					{
-						return new Fdef("newName", PrimitiveType.BASIC_TYPE_STRING, 16304203u, false, false);
+						return new Fdef("newName", PrimitiveType.BASIC_TYPE_STRING, 16304203, false, false);
 					}
 
 					break;
 				case 4:
 					if (fieldId == 1088974)
 					{
-						return new Fdef("userPrincipalName", PrimitiveType.BASIC_TYPE_STRING, 1088974u, false, false);
+						return new Fdef("userPrincipalName", PrimitiveType.BASIC_TYPE_STRING, 1088974, false, false);
 					}
 
 					break;
 				case 5:
 					if (fieldId == 7481435)
 					{
-						return new Fdef("newPassword", PrimitiveType.BASIC_TYPE_STRING, 7481435u, false, false);
+						return new Fdef("newPassword", PrimitiveType.BASIC_TYPE_STRING, 7481435, false, false);
 					}
 
 					break;
 				case 7:
 					if (fieldId == 3443497)
 					{
-						return new Fdef("plan", PrimitiveType.BASIC_TYPE_MESSAGE, 3443497u, false, false);
+						return new Fdef("plan", PrimitiveType.BASIC_TYPE_MESSAGE, 3443497, false, false);
 					}
 
 					break;
 				case 8:
 					if (fieldId == 5452218)
 					{
-						return new Fdef("fullName", PrimitiveType.BASIC_TYPE_STRING, 5452218u, false, false);
+						return new Fdef("fullName", PrimitiveType.BASIC_TYPE_STRING, 5452218, false, false);
 					}
 
 					break;
 				case 9:
 					if (fieldId == 5139839)
 					{
-						return new Fdef("userGroups", PrimitiveType.BASIC_TYPE_MESSAGE, 5139839u, true, false);
+						return new Fdef("userGroups", PrimitiveType.BASIC_TYPE_MESSAGE, 5139839, true, false);
 					}
 
 					if (fieldId == 13428089)
 					{
-						return new Fdef("authenticationMethod", PrimitiveType.BASIC_TYPE_STRING, 13428089u, false, false);
+						return new Fdef("authenticationMethod", PrimitiveType.BASIC_TYPE_STRING, 13428089, false, false);
 					}
 
 					if (fieldId == 1018689)
 					{
-						return new Fdef("enabled", PrimitiveType.BASIC_TYPE_BOOLEAN, 1018689u, false, false);
+						return new Fdef("enabled", PrimitiveType.BASIC_TYPE_BOOLEAN, 1018689, false, false);
 					}
 
 					break;
@@ -643,17 +643,17 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fs = new List<Fdef>();
-			fs.Add(new Fdef("userGroupOperation", PrimitiveType.BASIC_TYPE_STRING, 5477971u, false, false));
-			fs.Add(new Fdef("newName", PrimitiveType.BASIC_TYPE_STRING, 16304203u, false, false));
-			fs.Add(new Fdef("authenticationMethod", PrimitiveType.BASIC_TYPE_STRING, 13428089u, false, false));
-			fs.Add(new Fdef("fullName", PrimitiveType.BASIC_TYPE_STRING, 5452218u, false, false));
-			fs.Add(new Fdef("newPassword", PrimitiveType.BASIC_TYPE_STRING, 7481435u, false, false));
-			fs.Add(new Fdef("email", PrimitiveType.BASIC_TYPE_STRING, 12733340u, false, false));
-			fs.Add(new Fdef("enabled", PrimitiveType.BASIC_TYPE_BOOLEAN, 1018689u, false, false));
-			fs.Add(new Fdef("userPrincipalName", PrimitiveType.BASIC_TYPE_STRING, 1088974u, false, false));
-			fs.Add(new Fdef("validationPassword", PrimitiveType.BASIC_TYPE_STRING, 6020660u, false, false));
-			fs.Add(new Fdef("userGroups", PrimitiveType.BASIC_TYPE_MESSAGE, 5139839u, true, false));
-			fs.Add(new Fdef("plan", PrimitiveType.BASIC_TYPE_MESSAGE, 3443497u, false, false));
+			fs.Add(new Fdef("userGroupOperation", PrimitiveType.BASIC_TYPE_STRING, 5477971, false, false));
+			fs.Add(new Fdef("newName", PrimitiveType.BASIC_TYPE_STRING, 16304203, false, false));
+			fs.Add(new Fdef("authenticationMethod", PrimitiveType.BASIC_TYPE_STRING, 13428089, false, false));
+			fs.Add(new Fdef("fullName", PrimitiveType.BASIC_TYPE_STRING, 5452218, false, false));
+			fs.Add(new Fdef("newPassword", PrimitiveType.BASIC_TYPE_STRING, 7481435, false, false));
+			fs.Add(new Fdef("email", PrimitiveType.BASIC_TYPE_STRING, 12733340, false, false));
+			fs.Add(new Fdef("enabled", PrimitiveType.BASIC_TYPE_BOOLEAN, 1018689, false, false));
+			fs.Add(new Fdef("userPrincipalName", PrimitiveType.BASIC_TYPE_STRING, 1088974, false, false));
+			fs.Add(new Fdef("validationPassword", PrimitiveType.BASIC_TYPE_STRING, 6020660, false, false));
+			fs.Add(new Fdef("userGroups", PrimitiveType.BASIC_TYPE_MESSAGE, 5139839, true, false));
+			fs.Add(new Fdef("plan", PrimitiveType.BASIC_TYPE_MESSAGE, 3443497, false, false));
 			return fs;
 		}
 		

@@ -6,7 +6,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateUserGroup", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class UpdateUserGroup : XmlManagedMsg.CSMessageBase
+	public class UpdateUserGroup : CSMessageBase
 	{
 		private TFAOptions enableLocalAuthenticationField;
 		private System.Collections.Generic.List<IdName> associatedLocalGroupsField;

@@ -746,71 +746,71 @@ namespace PrireVio {
             switch (fieldId%10) {
                 case 0: 
                     if (fieldId == 410140) {
-                        return new XmlManagedMsg.Fdef("authenticationMethodServer", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 410140u, false, false);
+                        return new XmlManagedMsg.Fdef("authenticationMethodServer", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 410140, false, false);
                     }
                     if (fieldId == 12733340) {
-                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340u, false, false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false);
                     }
                     break;
                 case 1: 
                     if (fieldId == 1009551) {
-                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551u, false, true);
+                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551, false, true);
                     }
                     if (fieldId == 6819621) {
                         // This is the only field flagged true in the fourth argument, and it is
                         // the only List member. serviceType, the only ENUM field, is the only one
                         // flagged true in the fifth.
-                        return new XmlManagedMsg.Fdef("associatedUserGroups", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 6819621u, true, false);
+                        return new XmlManagedMsg.Fdef("associatedUserGroups", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 6819621, true, false);
                     }
                     break;
                 case 3: 
                     if (fieldId == 13176953) {
-                        return new XmlManagedMsg.Fdef("lockInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13176953u, false, false);
+                        return new XmlManagedMsg.Fdef("lockInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13176953, false, false);
                     }
                     break;
                 case 4: 
                     if (fieldId == 1088974) {
-                        return new XmlManagedMsg.Fdef("userPrincipalName", XmlManagedMsg.PrimitiveType.STRING, 1088974u, false, false);
+                        return new XmlManagedMsg.Fdef("userPrincipalName", XmlManagedMsg.PrimitiveType.STRING, 1088974, false, false);
                     }
                     break;
                 case 5: 
                     if (fieldId == 3355) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);
                     }
                     break;
                 case 6: 
                     if (fieldId == 3507196) {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196u, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                     }
                     break;
                 case 7: 
                     if (fieldId == 2199177) {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177u, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
                     }
                     if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     if (fieldId == 14984957) {
-                        return new XmlManagedMsg.Fdef("lastLoggedIn", XmlManagedMsg.PrimitiveType.LONG, 14984957u, false, false);
+                        return new XmlManagedMsg.Fdef("lastLoggedIn", XmlManagedMsg.PrimitiveType.LONG, 14984957, false, false);
                     }
                     if (fieldId == 10959997) {
-                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 10959997u, false, false);
+                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 10959997, false, false);
                     }
                     if (fieldId == 3443497) {
-                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 3443497u, false, false);
+                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 3443497, false, false);
                     }
                     break;
                 case 8: 
                     if (fieldId == 5452218) {
-                        return new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, 5452218u, false, false);
+                        return new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, 5452218, false, false);
                     }
                     break;
                 case 9: 
                     if (fieldId == 1018689) {
-                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689u, false, false);
+                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689, false, false);
                     }
                     if (fieldId == 13428089) {
-                        return new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.STRING, 13428089u, false, false);
+                        return new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.STRING, 13428089, false, false);
                     }
                     break;
             }
@@ -824,22 +824,22 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> H = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            H.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551u, false, true));
-            H.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, 5452218u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.STRING, 13428089u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("lastLoggedIn", XmlManagedMsg.PrimitiveType.LONG, 14984957u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("userPrincipalName", XmlManagedMsg.PrimitiveType.STRING, 1088974u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("associatedUserGroups", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 6819621u, true, false));
-            H.Add(new XmlManagedMsg.Fdef("lockInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13176953u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 10959997u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("authenticationMethodServer", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 410140u, false, false));
-            H.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 3443497u, false, false));
+            H.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551, false, true));
+            H.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+            H.Add(new XmlManagedMsg.Fdef("fullName", XmlManagedMsg.PrimitiveType.STRING, 5452218, false, false));
+            H.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
+            H.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689, false, false));
+            H.Add(new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.STRING, 13428089, false, false));
+            H.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            H.Add(new XmlManagedMsg.Fdef("lastLoggedIn", XmlManagedMsg.PrimitiveType.LONG, 14984957, false, false));
+            H.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false));
+            H.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false));
+            H.Add(new XmlManagedMsg.Fdef("userPrincipalName", XmlManagedMsg.PrimitiveType.STRING, 1088974, false, false));
+            H.Add(new XmlManagedMsg.Fdef("associatedUserGroups", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 6819621, true, false));
+            H.Add(new XmlManagedMsg.Fdef("lockInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13176953, false, false));
+            H.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 10959997, false, false));
+            H.Add(new XmlManagedMsg.Fdef("authenticationMethodServer", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 410140, false, false));
+            H.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 3443497, false, false));
             return H;
         }
         /// <summary>
@@ -852,7 +852,7 @@ namespace PrireVio {
                 case 0: 
                     if (fieldId == 410140) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DCMEMBER: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -874,7 +874,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             // The element name is given explicitly here, mirroring the
                             // XmlElementAttribute on the property.
-                            case XmlManagedMsg.AttributeEnum.DCMEMBER: return new System.Xml.Serialization.XmlElementAttribute("associatedUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("associatedUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST: return new XmlManagedMsg.ListAttribute("CVModelsMsg.IdNameProvider");
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -883,7 +883,7 @@ namespace PrireVio {
                 case 3: 
                     if (fieldId == 13176953) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DCMEMBER: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -933,13 +933,13 @@ namespace PrireVio {
                     }
                     if (fieldId == 10959997) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DCMEMBER: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
                     if (fieldId == 3443497) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DCMEMBER: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                         }
                     }

@@ -176,17 +176,17 @@ namespace PrireVio {
 		        if (fieldId == 11008352) {
 		            // The fourth argument, true, marks authenticators as repeated. It is the only
 		            // field in this class with that flag set.
-		            return new XmlManagedMsg.Fdef("authenticators", XmlManagedMsg.PrimitiveType.MessageType, (uint)11008352, true, false);
+		            return new XmlManagedMsg.Fdef("authenticators", XmlManagedMsg.PrimitiveType.MessageType, 11008352, true, false);
 		        }
 		        return null;
 		    case 4:
 		        if (fieldId == 12898824) {
-		            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageType, (uint)12898824, false, false);
+		            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageType, 12898824, false, false);
 		        }
 		        return null;
 		    case 9:
 		        if (fieldId == 13428089) {
-		            return new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, (uint)13428089, false, false);
+		            return new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, 13428089, false, false);
 		        }
 		        return null;
 		    }
@@ -195,9 +195,9 @@ namespace PrireVio {
         
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fl.Add(new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, (uint)13428089, false, false));
-		    fl.Add(new XmlManagedMsg.Fdef("authenticators", XmlManagedMsg.PrimitiveType.MessageType, (uint)11008352, true, false));
-		    fl.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageType, (uint)12898824, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("authenticationMethod", XmlManagedMsg.PrimitiveType.CString, 13428089, false, false));
+		    fl.Add(new XmlManagedMsg.Fdef("authenticators", XmlManagedMsg.PrimitiveType.MessageType, 11008352, true, false));
+		    fl.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageType, 12898824, false, false));
 			return fl;
 		}
         

@@ -1030,100 +1030,100 @@ namespace PrireVio {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 12733340) {
-                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340u, false, false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 1009551) {
-                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551u, false, true);
+                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551, false, true);
                     }
                     if (fieldId == 14544221) {
-                        return new XmlManagedMsg.Fdef("restrictedConsoleTypes", XmlManagedMsg.PrimitiveType.CLASS, 14544221u, true, false);
+                        return new XmlManagedMsg.Fdef("restrictedConsoleTypes", XmlManagedMsg.PrimitiveType.CLASS, 14544221, true, false);
                     }
                     if (fieldId == 5981221) {
-                        return new XmlManagedMsg.Fdef("associatedExternalGroups", XmlManagedMsg.PrimitiveType.CLASS, 5981221u, true, false);
+                        return new XmlManagedMsg.Fdef("associatedExternalGroups", XmlManagedMsg.PrimitiveType.CLASS, 5981221, true, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 1423632) {
-                        return new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 1423632u, false, true);
+                        return new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 1423632, false, true);
                     }
                     if (fieldId == 6704642) {
-                        return new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", XmlManagedMsg.PrimitiveType.ENUM, 6704642u, false, true);
+                        return new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", XmlManagedMsg.PrimitiveType.ENUM, 6704642, false, true);
                     }
                     return null;
                 case 3:
                     if (fieldId == 228233) {
-                        return new XmlManagedMsg.Fdef("enforceFSQuota", XmlManagedMsg.PrimitiveType.BOOL, 228233u, false, false);
+                        return new XmlManagedMsg.Fdef("enforceFSQuota", XmlManagedMsg.PrimitiveType.BOOL, 228233, false, false);
                     }
                     if (fieldId == 15631523) {
-                        return new XmlManagedMsg.Fdef("eligibleToAllowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 15631523u, false, false);
+                        return new XmlManagedMsg.Fdef("eligibleToAllowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 15631523, false, false);
                     }
                     if (fieldId == 16128743) {
-                        return new XmlManagedMsg.Fdef("associatedEntities", XmlManagedMsg.PrimitiveType.CLASS, 16128743u, true, false);
+                        return new XmlManagedMsg.Fdef("associatedEntities", XmlManagedMsg.PrimitiveType.CLASS, 16128743, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 162704) {
-                        return new XmlManagedMsg.Fdef("showAzureGuidOption", XmlManagedMsg.PrimitiveType.BOOL, 162704u, false, false);
+                        return new XmlManagedMsg.Fdef("showAzureGuidOption", XmlManagedMsg.PrimitiveType.BOOL, 162704, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 16432185) {
-                        return new XmlManagedMsg.Fdef("associatedLocalGroups", XmlManagedMsg.PrimitiveType.CLASS, 16432185u, true, false);
+                        return new XmlManagedMsg.Fdef("associatedLocalGroups", XmlManagedMsg.PrimitiveType.CLASS, 16432185, true, false);
                     }
                     if (fieldId == 3355) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false);
                     }
                     if (fieldId == 12311315) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, 12311315u, false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, 12311315, false, false);
                     }
                     if (fieldId == 11105155) {
-                        return new XmlManagedMsg.Fdef("quotaLimitInGB", XmlManagedMsg.PrimitiveType.INT, 11105155u, false, false);
+                        return new XmlManagedMsg.Fdef("quotaLimitInGB", XmlManagedMsg.PrimitiveType.INT, 11105155, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 3507196) {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196u, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                     }
                     if (fieldId == 10915336) {
-                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.CLASS, 10915336u, true, false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.CLASS, 10915336, true, false);
                     }
                     if (fieldId == 11522456) {
-                        return new XmlManagedMsg.Fdef("azureGUID", XmlManagedMsg.PrimitiveType.STRING, 11522456u, false, false);
+                        return new XmlManagedMsg.Fdef("azureGUID", XmlManagedMsg.PrimitiveType.STRING, 11522456, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 10959997) {
-                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, 10959997u, false, false);
+                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, 10959997, false, false);
                     }
                     if (fieldId == 3443497) {
-                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, 3443497u, false, false);
+                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, 3443497, false, false);
                     }
                     if (fieldId == 2199177) {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177u, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
                     }
                     if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     if (fieldId == 4977777) {
-                        return new XmlManagedMsg.Fdef("doNotInheritRestrictConsoleTypes", XmlManagedMsg.PrimitiveType.BOOL, 4977777u, false, false);
+                        return new XmlManagedMsg.Fdef("doNotInheritRestrictConsoleTypes", XmlManagedMsg.PrimitiveType.BOOL, 4977777, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 12123518) {
-                        return new XmlManagedMsg.Fdef("laptopAdmins", XmlManagedMsg.PrimitiveType.BOOL, 12123518u, false, false);
+                        return new XmlManagedMsg.Fdef("laptopAdmins", XmlManagedMsg.PrimitiveType.BOOL, 12123518, false, false);
                     }
                     if (fieldId == 6483008) {
-                        return new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 6483008u, false, true);
+                        return new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 6483008, false, true);
                     }
                     return null;
                 case 9:
                     if (fieldId == 1018689) {
-                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689u, false, false);
+                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689, false, false);
                     }
                     if (fieldId == 6153909) {
-                        return new XmlManagedMsg.Fdef("allowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 6153909u, false, false);
+                        return new XmlManagedMsg.Fdef("allowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 6153909, false, false);
                     }
                     return null;
                 default:
@@ -1138,32 +1138,32 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 1423632u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("laptopAdmins", XmlManagedMsg.PrimitiveType.BOOL, 12123518u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enforceFSQuota", XmlManagedMsg.PrimitiveType.BOOL, 228233u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("eligibleToAllowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 15631523u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("showAzureGuidOption", XmlManagedMsg.PrimitiveType.BOOL, 162704u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 6483008u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", XmlManagedMsg.PrimitiveType.ENUM, 6704642u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("allowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 6153909u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("quotaLimitInGB", XmlManagedMsg.PrimitiveType.INT, 11105155u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("azureGUID", XmlManagedMsg.PrimitiveType.STRING, 11522456u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("doNotInheritRestrictConsoleTypes", XmlManagedMsg.PrimitiveType.BOOL, 4977777u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restrictedConsoleTypes", XmlManagedMsg.PrimitiveType.CLASS, 14544221u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("associatedLocalGroups", XmlManagedMsg.PrimitiveType.CLASS, 16432185u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("associatedEntities", XmlManagedMsg.PrimitiveType.CLASS, 16128743u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, 10959997u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, 3443497u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, 12311315u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.CLASS, 10915336u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("associatedExternalGroups", XmlManagedMsg.PrimitiveType.CLASS, 5981221u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.ENUM, 1009551, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 1423632, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("laptopAdmins", XmlManagedMsg.PrimitiveType.BOOL, 12123518, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enforceFSQuota", XmlManagedMsg.PrimitiveType.BOOL, 228233, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("eligibleToAllowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 15631523, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOL, 1018689, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("showAzureGuidOption", XmlManagedMsg.PrimitiveType.BOOL, 162704, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.ENUM, 6483008, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", XmlManagedMsg.PrimitiveType.ENUM, 6704642, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allowMultipleCompanyMembers", XmlManagedMsg.PrimitiveType.BOOL, 6153909, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("quotaLimitInGB", XmlManagedMsg.PrimitiveType.INT, 11105155, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("azureGUID", XmlManagedMsg.PrimitiveType.STRING, 11522456, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("doNotInheritRestrictConsoleTypes", XmlManagedMsg.PrimitiveType.BOOL, 4977777, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restrictedConsoleTypes", XmlManagedMsg.PrimitiveType.CLASS, 14544221, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("associatedLocalGroups", XmlManagedMsg.PrimitiveType.CLASS, 16432185, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("associatedEntities", XmlManagedMsg.PrimitiveType.CLASS, 16128743, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.CLASS, 10959997, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.CLASS, 3443497, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, 12311315, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.CLASS, 10915336, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("associatedExternalGroups", XmlManagedMsg.PrimitiveType.CLASS, 5981221, true, false));
             return fields;
         }
         

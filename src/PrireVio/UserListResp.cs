@@ -70,7 +70,7 @@ namespace PrireVio
 		{
 			// Message identity number for this type; must match peers that use the same
 			// definitions.
-			return new Cdef("UserListResp", "PrireVio", (uint) 2017045145);
+			return new Cdef("UserListResp", "PrireVio", 2017045145);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -166,14 +166,14 @@ namespace PrireVio
 				case 2:
 					if (fieldId == 4114152)
 					{
-						return new Fdef("numberOfUsers", PrimitiveType.BASIC_TYPE_INT, 4114152u, false, false);
+						return new Fdef("numberOfUsers", PrimitiveType.BASIC_TYPE_INT, 4114152, false, false);
 					}
 
 					break;
 				case 6:
 					if (fieldId == 10915336)
 					{
-						return new Fdef("users", PrimitiveType.BASIC_TYPE_MESSAGE, 10915336u, true, false);
+						return new Fdef("users", PrimitiveType.BASIC_TYPE_MESSAGE, 10915336, true, false);
 					}
 
 					break;
@@ -184,8 +184,8 @@ namespace PrireVio
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fs = new List<Fdef>();
-			fs.Add(new Fdef("numberOfUsers", PrimitiveType.BASIC_TYPE_INT, 4114152u, false, false));
-			fs.Add(new Fdef("users", PrimitiveType.BASIC_TYPE_MESSAGE, 10915336u, true, false));
+			fs.Add(new Fdef("numberOfUsers", PrimitiveType.BASIC_TYPE_INT, 4114152, false, false));
+			fs.Add(new Fdef("users", PrimitiveType.BASIC_TYPE_MESSAGE, 10915336, true, false));
 			return fs;
 		}
 		

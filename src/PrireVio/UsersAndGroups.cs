@@ -210,14 +210,14 @@ namespace PrireVio
             case 6:
                 {
                     if (fieldId == 10915336)  
-                        return  new Fdef("users", PrimitiveType.MsgBase, (uint)10915336, true, false);
+                        return  new Fdef("users", PrimitiveType.MsgBase, 10915336, true, false);
                 }
 
                 return null;
             case 9:
                 {
                     if (fieldId == 5139839)  
-                        return  new Fdef("userGroups", PrimitiveType.MsgBase, (uint)5139839, true, false);
+                        return  new Fdef("userGroups", PrimitiveType.MsgBase, 5139839, true, false);
                 }
 
                 return null;
@@ -232,8 +232,8 @@ namespace PrireVio
         {
             List<Fdef> fdefs  = new List<Fdef>();
 
-            fdefs.Add(new Fdef("userGroups", PrimitiveType.MsgBase, (uint)5139839, true, false));
-            fdefs.Add(new Fdef("users", PrimitiveType.MsgBase, (uint)10915336, true, false));
+            fdefs.Add(new Fdef("userGroups", PrimitiveType.MsgBase, 5139839, true, false));
+            fdefs.Add(new Fdef("users", PrimitiveType.MsgBase, 10915336, true, false));
 
             return fdefs;   
         }

@@ -337,21 +337,21 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 4040477:
-                    return new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, 4040477u, false, false);
+                    return new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, 4040477, false, false);
                 case 10481501:
-                    return new XmlManagedMsg.Fdef("betweenDates", XmlManagedMsg.PrimitiveType.OBJECT, 10481501u, false, false);
+                    return new XmlManagedMsg.Fdef("betweenDates", XmlManagedMsg.PrimitiveType.OBJECT, 10481501, false, false);
                 case 12345087:
-                    return new XmlManagedMsg.Fdef("weeks", XmlManagedMsg.PrimitiveType.ENUM, 12345087u, true, true);
+                    return new XmlManagedMsg.Fdef("weeks", XmlManagedMsg.PrimitiveType.ENUM, 12345087, true, true);
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                 case 3076183:
-                    return new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.ENUM, 3076183u, true, true);
+                    return new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.ENUM, 3076183, true, true);
                 case 10959997:
-                    return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997u, false, false);
+                    return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997, false, false);
                 case 3560141:
-                    return new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.OBJECT, 3560141u, true, false);
+                    return new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.OBJECT, 3560141, true, false);
                 case 13852494:
-                    return new XmlManagedMsg.Fdef("backupOperations", XmlManagedMsg.PrimitiveType.STRING, 13852494u, true, false);
+                    return new XmlManagedMsg.Fdef("backupOperations", XmlManagedMsg.PrimitiveType.STRING, 13852494, true, false);
                 default:
                     return null;
             }
@@ -364,14 +364,14 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, 4040477u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("betweenDates", XmlManagedMsg.PrimitiveType.OBJECT, 10481501u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("weeks", XmlManagedMsg.PrimitiveType.ENUM, 12345087u, true, true));
-            fields.Add(new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.ENUM, 3076183u, true, true));
-            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.OBJECT, 3560141u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupOperations", XmlManagedMsg.PrimitiveType.STRING, 13852494u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, 4040477, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("betweenDates", XmlManagedMsg.PrimitiveType.OBJECT, 10481501, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("weeks", XmlManagedMsg.PrimitiveType.ENUM, 12345087, true, true));
+            fields.Add(new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.ENUM, 3076183, true, true));
+            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.OBJECT, 10959997, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.OBJECT, 3560141, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupOperations", XmlManagedMsg.PrimitiveType.STRING, 13852494, true, false));
             return fields;
         }
         

@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VCloudHypervisorInstanceInfo", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class VCloudHypervisorInstanceInfo : CVModelsMsg.CSMessageBase {
+    public class VCloudHypervisorInstanceInfo : CSMessageBase {
         
         /// <summary>
         /// A list field. getFieldValue substitutes an empty list for null here, so callers of that

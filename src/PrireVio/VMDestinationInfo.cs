@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CmcDiscUtil.XmlManagedMsg;
 namespace PrireVio
 {
 	/// <summary>
@@ -801,9 +800,9 @@ namespace PrireVio
     /// Identifies this class to the shared messaging layer by name and namespace. Both strings must
     /// stay in step with the class and namespace declared here.
     /// </summary>
-    override public CmcDiscUtil.XmlManagedMsg.Cdef getClassDef()
+    override public XmlManagedMsg.Cdef getClassDef()
     {
-      return new CmcDiscUtil.XmlManagedMsg.Cdef("VMDestinationInfo","PrireVio",2020568613);
+      return new XmlManagedMsg.Cdef("VMDestinationInfo","PrireVio",2020568613);
     }
     
     /// <summary>
@@ -1223,7 +1222,7 @@ namespace PrireVio
     /// <summary>
     /// Every slot is a nested message, hence PrimitiveType.None. Returns null for an id not listed.
     /// </summary>
-    override public CmcDiscUtil.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+    override public XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
       // Same last-digit buckets as getFieldValue. An id filed under the wrong digit returns null
       // here.
@@ -1232,80 +1231,80 @@ namespace PrireVio
         case (0):
         {
         if (fieldId == 488700)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("azureStackHub",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,488700,false,false);
+          return new XmlManagedMsg.Fdef("azureStackHub",XmlManagedMsg.PrimitiveType.None,488700,false,false);
         }
         break;
 
         case (1):
         {
         if (fieldId == 118561)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("xen",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,118561,false,false);
+          return new XmlManagedMsg.Fdef("xen",XmlManagedMsg.PrimitiveType.None,118561,false,false);
         if (fieldId == 97021)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("aws",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,97021,false,false);
+          return new XmlManagedMsg.Fdef("aws",XmlManagedMsg.PrimitiveType.None,97021,false,false);
         if (fieldId == 112511)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("vcloud",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,112511,false,false);
+          return new XmlManagedMsg.Fdef("vcloud",XmlManagedMsg.PrimitiveType.None,112511,false,false);
         if (fieldId == 9446031)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("azure",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9446031,false,false);
+          return new XmlManagedMsg.Fdef("azure",XmlManagedMsg.PrimitiveType.None,9446031,false,false);
         if (fieldId == 12752061)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("welrotraPrismCentral",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,12752061,false,false);
+          return new XmlManagedMsg.Fdef("welrotraPrismCentral",XmlManagedMsg.PrimitiveType.None,12752061,false,false);
         }
         break;
 
         case (2):
         {
         if (fieldId == 14797102)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("redHatVirtulization",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,14797102,false,false);
+          return new XmlManagedMsg.Fdef("redHatVirtulization",XmlManagedMsg.PrimitiveType.None,14797102,false,false);
         }
         break;
 
         case (4):
         {
         if (fieldId == 8224604)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("alibaba",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,8224604,false,false);
+          return new XmlManagedMsg.Fdef("alibaba",XmlManagedMsg.PrimitiveType.None,8224604,false,false);
         if (fieldId == 8293244)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("googleCloud",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,8293244,false,false);
+          return new XmlManagedMsg.Fdef("googleCloud",XmlManagedMsg.PrimitiveType.None,8293244,false,false);
         if (fieldId == 4520574)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("openstack",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,4520574,false,false);
+          return new XmlManagedMsg.Fdef("openstack",XmlManagedMsg.PrimitiveType.None,4520574,false,false);
         }
         break;
 
         case (5):
         {
         if (fieldId == 5274995)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("cloudstack",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,5274995,false,false);
+          return new XmlManagedMsg.Fdef("cloudstack",XmlManagedMsg.PrimitiveType.None,5274995,false,false);
         if (fieldId == 2416425)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("welrotra",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,2416425,false,false);
+          return new XmlManagedMsg.Fdef("welrotra",XmlManagedMsg.PrimitiveType.None,2416425,false,false);
         if (fieldId == 487125)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("azureStackHCI",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,487125,false,false);
+          return new XmlManagedMsg.Fdef("azureStackHCI",XmlManagedMsg.PrimitiveType.None,487125,false,false);
         if (fieldId == 109845)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("oci",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,109845,false,false);
+          return new XmlManagedMsg.Fdef("oci",XmlManagedMsg.PrimitiveType.None,109845,false,false);
         }
         break;
 
         case (6):
         {
         if (fieldId == 9661876)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("evteto",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9661876,false,false);
+          return new XmlManagedMsg.Fdef("evteto",XmlManagedMsg.PrimitiveType.None,9661876,false,false);
         if (fieldId == 5607306)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("hyperv",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,5607306,false,false);
+          return new XmlManagedMsg.Fdef("hyperv",XmlManagedMsg.PrimitiveType.None,5607306,false,false);
         }
         break;
 
         case (7):
         {
         if (fieldId == 9332627)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("fusionCompute",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9332627,false,false);
+          return new XmlManagedMsg.Fdef("fusionCompute",XmlManagedMsg.PrimitiveType.None,9332627,false,false);
         if (fieldId == 9881547)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("proxmox",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9881547,false,false);
+          return new XmlManagedMsg.Fdef("proxmox",XmlManagedMsg.PrimitiveType.None,9881547,false,false);
         }
         break;
 
         case (9):
         {
         if (fieldId == 5547189)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("oraclevm",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,5547189,false,false);
+          return new XmlManagedMsg.Fdef("oraclevm",XmlManagedMsg.PrimitiveType.None,5547189,false,false);
         if (fieldId == 9919419)
-          return new CmcDiscUtil.XmlManagedMsg.Fdef("morpheus",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9919419,false,false);
+          return new XmlManagedMsg.Fdef("morpheus",XmlManagedMsg.PrimitiveType.None,9919419,false,false);
         }
         break;
 
@@ -1318,29 +1317,29 @@ namespace PrireVio
     /// Builds a new list on each call, in the order the properties are declared. It must list
     /// exactly the ids the other lookups accept.
     /// </summary>
-    override public List<CmcDiscUtil.XmlManagedMsg.Fdef> getAllFields()
+    override public List<XmlManagedMsg.Fdef> getAllFields()
     {
-      List<CmcDiscUtil.XmlManagedMsg.Fdef> fdefList = new List<CmcDiscUtil.XmlManagedMsg.Fdef>();
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("xen",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,118561,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("alibaba",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,8224604,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("oraclevm",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,5547189,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("googleCloud",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,8293244,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("cloudstack",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,5274995,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("evteto",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9661876,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("morpheus",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9919419,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("welrotra",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,2416425,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("redHatVirtulization",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,14797102,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("azureStackHCI",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,487125,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("oci",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,109845,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("openstack",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,4520574,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("azureStackHub",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,488700,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("aws",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,97021,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("fusionCompute",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9332627,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("proxmox",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9881547,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("vcloud",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,112511,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("azure",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,9446031,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("welrotraPrismCentral",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,12752061,false,false)); 
-      fdefList.Add(new CmcDiscUtil.XmlManagedMsg.Fdef("hyperv",CmcDiscUtil.XmlManagedMsg.PrimitiveType.None,5607306,false,false));
+      List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
+      fdefList.Add(new XmlManagedMsg.Fdef("xen",XmlManagedMsg.PrimitiveType.None,118561,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("alibaba",XmlManagedMsg.PrimitiveType.None,8224604,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("oraclevm",XmlManagedMsg.PrimitiveType.None,5547189,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("googleCloud",XmlManagedMsg.PrimitiveType.None,8293244,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("cloudstack",XmlManagedMsg.PrimitiveType.None,5274995,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("evteto",XmlManagedMsg.PrimitiveType.None,9661876,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("morpheus",XmlManagedMsg.PrimitiveType.None,9919419,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("welrotra",XmlManagedMsg.PrimitiveType.None,2416425,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("redHatVirtulization",XmlManagedMsg.PrimitiveType.None,14797102,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("azureStackHCI",XmlManagedMsg.PrimitiveType.None,487125,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("oci",XmlManagedMsg.PrimitiveType.None,109845,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("openstack",XmlManagedMsg.PrimitiveType.None,4520574,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("azureStackHub",XmlManagedMsg.PrimitiveType.None,488700,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("aws",XmlManagedMsg.PrimitiveType.None,97021,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("fusionCompute",XmlManagedMsg.PrimitiveType.None,9332627,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("proxmox",XmlManagedMsg.PrimitiveType.None,9881547,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("vcloud",XmlManagedMsg.PrimitiveType.None,112511,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("azure",XmlManagedMsg.PrimitiveType.None,9446031,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("welrotraPrismCentral",XmlManagedMsg.PrimitiveType.None,12752061,false,false)); 
+      fdefList.Add(new XmlManagedMsg.Fdef("hyperv",XmlManagedMsg.PrimitiveType.None,5607306,false,false));
       return fdefList;
     }
 
@@ -1348,7 +1347,7 @@ namespace PrireVio
     /// Only the XmlElement and DataMember kinds are answered for known ids. Any other kind or
     /// unknown id falls out of the switch to null.
     /// </summary>
-    override public System.Attribute getFieldAttribute(int fieldId, CmcDiscUtil.XmlManagedMsg.AttributeEnum attributeName)
+    override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (fieldId % 10)
       {
@@ -1359,10 +1358,10 @@ namespace PrireVio
           {
             // Mirrors the Unqualified XmlElement form on the property declarations. Changing one
             // without the other makes the two serialization paths disagree.
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1372,42 +1371,42 @@ namespace PrireVio
         if (fieldId == 118561)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 97021)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 112511)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 9446031)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 12752061)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1417,10 +1416,10 @@ namespace PrireVio
         if (fieldId == 14797102)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1430,26 +1429,26 @@ namespace PrireVio
         if (fieldId == 8224604)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 8293244)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 4520574)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1459,34 +1458,34 @@ namespace PrireVio
         if (fieldId == 5274995)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 2416425)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 487125)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 109845)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1496,18 +1495,18 @@ namespace PrireVio
         if (fieldId == 9661876)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 5607306)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1517,18 +1516,18 @@ namespace PrireVio
         if (fieldId == 9332627)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 9881547)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1538,18 +1537,18 @@ namespace PrireVio
         if (fieldId == 5547189)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         if (fieldId == 9919419)
           switch (attributeName)
           {
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlElement:
+            case XmlManagedMsg.AttributeEnum.XmlElement:
               return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-            case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataMember:
-              return new CmcDiscUtil.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.DataMember:
+              return new XmlManagedMsg.IMWSDataMember();
           }
         }
         break;
@@ -1562,15 +1561,15 @@ namespace PrireVio
     /// Reports the same class-level attributes as the declarations on the class. The root name and
     /// settings here must match the XmlRoot attribute above.
     /// </summary>
-    override public System.Attribute getClassAttribute(CmcDiscUtil.XmlManagedMsg.AttributeEnum attributeName)
+    override public System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (attributeName)
       {
-        case CmcDiscUtil.XmlManagedMsg.AttributeEnum.DataContract:
-          return new CmcDiscUtil.XmlManagedMsg.IMWSDataContract();
-        case CmcDiscUtil.XmlManagedMsg.AttributeEnum.Serializable:
+        case XmlManagedMsg.AttributeEnum.DataContract:
+          return new XmlManagedMsg.IMWSDataContract();
+        case XmlManagedMsg.AttributeEnum.Serializable:
           return new System.SerializableAttribute();
-        case CmcDiscUtil.XmlManagedMsg.AttributeEnum.XmlRoot:
+        case XmlManagedMsg.AttributeEnum.XmlRoot:
           return new System.Xml.Serialization.XmlRootAttribute("CVModels_VMDestinationInfo"){Namespace="",IsNullable=false};
       } // end switch
       // Returned for any attribute kind other than the three handled above.

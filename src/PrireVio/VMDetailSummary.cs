@@ -479,7 +479,7 @@ namespace PrireVio
 				if (fieldId == (int)12102460) {
 					// The last two Fdef arguments are false for every field except vendor; these
 					// values must stay identical to the entries in getAllFields.
-					return new XmlManagedMsg.Fdef("oldestRecoveryPoint", XmlManagedMsg.PrimitiveType.PT_ULONG, 12102460, false, false);
+					return new XmlManagedMsg.Fdef("oldestRecoveryPoint", XmlManagedMsg.PrimitiveType.Long, 12102460, false, false);
 				}
 				if (fieldId == (int)4035080) {
 					return new XmlManagedMsg.Fdef("vmGroup", XmlManagedMsg.PrimitiveType.PT_CLASS, 4035080, false, false);
@@ -492,7 +492,7 @@ namespace PrireVio
 				break;
 			case 2:
 				if (fieldId == (int)1224372) {
-					return new XmlManagedMsg.Fdef("latestRecoveryPoint", XmlManagedMsg.PrimitiveType.PT_ULONG, 1224372, false, false);
+					return new XmlManagedMsg.Fdef("latestRecoveryPoint", XmlManagedMsg.PrimitiveType.Long, 1224372, false, false);
 				}
 				if (fieldId == (int)2008392) {
 					return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.PT_ENUM, 2008392, false, true);
@@ -508,7 +508,7 @@ namespace PrireVio
 				break;
 			case 5:
 				if (fieldId == (int)11022705) {
-					return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_ULONG, 11022705, false, false);
+					return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.Long, 11022705, false, false);
 				}
 				break;
 			case 6:
@@ -519,7 +519,7 @@ namespace PrireVio
 					return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.PT_STR, 3208616, false, false);
 				}
 				if (fieldId == (int)8597336) {
-					return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.PT_ULONG, 8597336, false, false);
+					return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.Long, 8597336, false, false);
 				}
 				break;
 			case 7:
@@ -546,12 +546,12 @@ namespace PrireVio
 	  public override List<XmlManagedMsg.Fdef> getAllFields() {
 	    List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
         list.Add(new XmlManagedMsg.Fdef("os", XmlManagedMsg.PrimitiveType.PT_STR, 3556, false, false));
-        list.Add(new XmlManagedMsg.Fdef("oldestRecoveryPoint", XmlManagedMsg.PrimitiveType.PT_ULONG, 12102460, false, false));
-        list.Add(new XmlManagedMsg.Fdef("latestRecoveryPoint", XmlManagedMsg.PrimitiveType.PT_ULONG, 1224372, false, false));
+        list.Add(new XmlManagedMsg.Fdef("oldestRecoveryPoint", XmlManagedMsg.PrimitiveType.Long, 12102460, false, false));
+        list.Add(new XmlManagedMsg.Fdef("latestRecoveryPoint", XmlManagedMsg.PrimitiveType.Long, 1224372, false, false));
         list.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.PT_ENUM, 2008392, false, true));
         list.Add(new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.PT_STR, 3208616, false, false));
-        list.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.PT_ULONG, 11022705, false, false));
-        list.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.PT_ULONG, 8597336, false, false));
+        list.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.Long, 11022705, false, false));
+        list.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.Long, 8597336, false, false));
         list.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PT_STR, 13488114, false, false));
         list.Add(new XmlManagedMsg.Fdef("SLA", XmlManagedMsg.PrimitiveType.PT_CLASS, 82184, false, false));
         list.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.PT_CLASS, 8989688, false, false));

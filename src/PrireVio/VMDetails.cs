@@ -17,7 +17,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMDetails", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class VMDetails : XmlManagedMsg.CSMessageBase {
+    public class VMDetails : CSMessageBase {
         
         private long memoryField;
         

@@ -152,7 +152,7 @@ namespace PrireVio {
             {
                 case 0:
                     if(fieldId == 15415250) {
-                        return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.UINT, 15415250,false,false);
+                        return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.Int, 15415250,false,false);
                     }
                     if(fieldId == 16700290) {
                         return new XmlManagedMsg.Fdef("credentialName", XmlManagedMsg.PrimitiveType.STRING, 16700290,false,false);
@@ -169,7 +169,7 @@ namespace PrireVio {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.UINT, 15415250,false,false));
+            list.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.Int, 15415250,false,false));
             list.Add(new XmlManagedMsg.Fdef("credentialName", XmlManagedMsg.PrimitiveType.STRING, 16700290,false,false));
             return list;
         }

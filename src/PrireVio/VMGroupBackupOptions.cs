@@ -365,7 +365,7 @@ namespace PrireVio {
                 case 5:
                     switch( fieldId ) {
                         case 649265: {
-                            return new Fdef("backupCopyType", PrimitiveType.Reference, 649265, false, true); 
+                            return new Fdef("backupCopyType", PrimitiveType.Enum, 649265, false, true); 
                         }
                         default:
                             return null;
@@ -389,7 +389,7 @@ namespace PrireVio {
                 case 8:
                     switch( fieldId ) {
                         case 11239138: {
-                            return new Fdef("backupLevel", PrimitiveType.Reference, 11239138, false, true); 
+                            return new Fdef("backupLevel", PrimitiveType.Enum, 11239138, false, true); 
                         }
                         default:
                             return null;
@@ -416,8 +416,8 @@ namespace PrireVio {
           fields.Add(new Fdef("runSnapShotBackup", PrimitiveType.Boolean, 14772273, false, false)); 
           fields.Add(new Fdef("runIncrementalBackup", PrimitiveType.Boolean, 1284849, false, false)); 
           fields.Add(new Fdef("backupCopyImmediately", PrimitiveType.Boolean, 3248167, false, false)); 
-          fields.Add(new Fdef("backupCopyType", PrimitiveType.Reference, 649265, false, true)); 
-          fields.Add(new Fdef("backupLevel", PrimitiveType.Reference, 11239138, false, true)); 
+          fields.Add(new Fdef("backupCopyType", PrimitiveType.Enum, 649265, false, true)); 
+          fields.Add(new Fdef("backupLevel", PrimitiveType.Enum, 11239138, false, true)); 
           fields.Add(new Fdef("jobDescription", PrimitiveType.String, 4573183, false, false)); 
           fields.Add(new Fdef("notifyUserOnJobCompletion", PrimitiveType.Boolean, 4900486, false, false)); 
           return fields;

@@ -690,7 +690,7 @@ namespace PrireVio
               if(fieldId == 14340849){
           // hypervisorType is the only field whose last flag is true and whose type is given as
           // String, which sets it apart from the boolean attributes.
-          return new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, true);
+          return new Fdef("hypervisorType", PrimitiveType.Enum, 14340849, false, true);
               }
               break;
            }
@@ -708,7 +708,7 @@ namespace PrireVio
            flist.Add(new Fdef("isDeletedHypervisor", PrimitiveType.Boolean, 8691718, false, false));
            flist.Add(new Fdef("isProtectionGroupGenerated", PrimitiveType.Boolean, 13954131, false, false));
            flist.Add(new Fdef("isIndexingV2", PrimitiveType.Boolean, 8239414, false, false));
-           flist.Add(new Fdef("hypervisorType", PrimitiveType.String, 14340849, false, true));
+           flist.Add(new Fdef("hypervisorType", PrimitiveType.Enum, 14340849, false, true));
            flist.Add(new Fdef("isHypervisorDeconfigured", PrimitiveType.Boolean, 971776, false, false));
            flist.Add(new Fdef("isETCDSubclient", PrimitiveType.Boolean, 15147441, false, false));
            flist.Add(new Fdef("showFullBackupLevel", PrimitiveType.Boolean, 15534102, false, false));

@@ -4,7 +4,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_VMGroupRestoreRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMGroupRestoreRequest : XmlManagedMsg.CSMessageBase {
+    public class VMGroupRestoreRequest : CSMessageBase {
 
         /// <summary>
         /// Each option is a backing field plus a public flag that records whether it was set. Only

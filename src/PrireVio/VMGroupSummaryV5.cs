@@ -6,7 +6,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_VMGroupSummaryV5", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class VMGroupSummaryV5 : XmlManagedMsg.CSMessageBase
+    public class VMGroupSummaryV5 : CSMessageBase
     {
         /// <summary>
         /// Each private field below pairs with a public *FieldSpecified flag declared at the end of

@@ -213,11 +213,11 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("dnsHostName", PrimitiveType.Text, 9404572u, false, false));
-            list.Add(new Fdef("esxServerName", PrimitiveType.Text, 11290008u, false, false));
-            list.Add(new Fdef("dataCenterName", PrimitiveType.Text, 8406986u, false, false));
-            list.Add(new Fdef("vmFolderPath", PrimitiveType.Text, 12009418u, false, false));
-            list.Add(new Fdef("dataStore", PrimitiveType.ListType, 11424599u, true, false));
+            list.Add(new Fdef("dnsHostName", PrimitiveType.Text, 9404572, false, false));
+            list.Add(new Fdef("esxServerName", PrimitiveType.Text, 11290008, false, false));
+            list.Add(new Fdef("dataCenterName", PrimitiveType.Text, 8406986, false, false));
+            list.Add(new Fdef("vmFolderPath", PrimitiveType.Text, 12009418, false, false));
+            list.Add(new Fdef("dataStore", PrimitiveType.ListType, 11424599, true, false));
             return list;
         }
 
@@ -254,23 +254,23 @@ namespace PrireVio
                     {
                         return null;
                     }
-                    return new Fdef("dnsHostName", PrimitiveType.Text, 9404572u, false, false);
+                    return new Fdef("dnsHostName", PrimitiveType.Text, 9404572, false, false);
 
                 case 6:
                     if (fieldId != 8406986)
                     {
                         return null;
                     }
-                    return new Fdef("dataCenterName", PrimitiveType.Text, 8406986u, false, false);
+                    return new Fdef("dataCenterName", PrimitiveType.Text, 8406986, false, false);
 
                 case 8:
                     if (fieldId == 11290008)
                     {
-                        return new Fdef("esxServerName", PrimitiveType.Text, 11290008u, false, false);
+                        return new Fdef("esxServerName", PrimitiveType.Text, 11290008, false, false);
                     }
                     if (fieldId == 12009418)
                     {
-                        return new Fdef("vmFolderPath", PrimitiveType.Text, 12009418u, false, false);
+                        return new Fdef("vmFolderPath", PrimitiveType.Text, 12009418, false, false);
                     }
                     return null;
 
@@ -279,7 +279,7 @@ namespace PrireVio
                     {
                         return null;
                     }
-                    return new Fdef("dataStore", PrimitiveType.ListType, 11424599u, true, false);
+                    return new Fdef("dataStore", PrimitiveType.ListType, 11424599, true, false);
 
                 default:
                     return null;

@@ -10,7 +10,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMInventoryInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMInventoryInfo : XmlManagedMsg.CSMessageBase
+    public class VMInventoryInfo : CSMessageBase
     {
         
         private System.Collections.Generic.List<VMInventoryInfoItem> inventoryInfoField;
@@ -788,7 +788,7 @@ namespace PrireVio
                         // The enum field is described as PrimitiveType._string with the last flag
                         // set to true, unlike the other scalars, which use _str and false. Keep
                         // this in step with the identical entry in getAllFields.
-                        XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType._string, 3575610, false, true);
+                        XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                         return fd;
                     }
                     if (((fieldId == 13028410) /* strGUID */))
@@ -896,7 +896,7 @@ namespace PrireVio
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fd = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fd.Add(new XmlManagedMsg.Fdef("strGuestOS", XmlManagedMsg.PrimitiveType._str, 9228875, false, false));
             fd.Add(new XmlManagedMsg.Fdef("templateVM", XmlManagedMsg.PrimitiveType._bool, 12165297, false, false));
-            fd.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType._string, 3575610, false, true));
+            fd.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
             fd.Add(new XmlManagedMsg.Fdef("isDisconnected", XmlManagedMsg.PrimitiveType._bool, 4759685, false, false));
             fd.Add(new XmlManagedMsg.Fdef("toolsStatus", XmlManagedMsg.PrimitiveType._str, 12809645, false, false));
             fd.Add(new XmlManagedMsg.Fdef("isSharedTemplate", XmlManagedMsg.PrimitiveType._bool, 7942089, false, false));

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMInventoryInfoItem", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class VMInventoryInfoItem : XmlManagedMsg.CSMessageBase {
+    public class VMInventoryInfoItem : CSMessageBase {
         private string strGuestOSField;
         private bool templateVMField;
         private System.Collections.Generic.List<string> hostnamesField;

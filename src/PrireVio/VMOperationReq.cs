@@ -289,7 +289,7 @@ namespace PrireVio
                     case (12855969): // sourceVMs
                     // The fourth argument is true only for list fields in these classes, and it
                     // must agree with the List attribute on the property.
-                    return new Fdef("sourceVMs", PrimitiveType.Object, 12855969u, true, false);
+                    return new Fdef("sourceVMs", PrimitiveType.Object, 12855969, true, false);
                     default:
                     break;
                 }
@@ -298,9 +298,9 @@ namespace PrireVio
                 switch (fieldId)
                 {
                     case (15315621): // recoveryGroupId
-                    return new Fdef("recoveryGroupId", PrimitiveType.Int, 15315621u, false, false);
+                    return new Fdef("recoveryGroupId", PrimitiveType.Int, 15315621, false, false);
                     case (4842901): // recoveryGroupName
-                    return new Fdef("recoveryGroupName", PrimitiveType.String, 4842901u, false, false);
+                    return new Fdef("recoveryGroupName", PrimitiveType.String, 4842901, false, false);
                     default:
                     break;
                 }
@@ -319,9 +319,9 @@ namespace PrireVio
             // Fields are listed in a different order from the declarations. Code that reads this
             // list should not rely on its order.
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("recoveryGroupId", PrimitiveType.Int, 15315621u, false, false));
-            flist.Add(new Fdef("recoveryGroupName", PrimitiveType.String, 4842901u, false, false));
-            flist.Add(new Fdef("sourceVMs", PrimitiveType.Object, 12855969u, true, false));
+            flist.Add(new Fdef("recoveryGroupId", PrimitiveType.Int, 15315621, false, false));
+            flist.Add(new Fdef("recoveryGroupName", PrimitiveType.String, 4842901, false, false));
+            flist.Add(new Fdef("sourceVMs", PrimitiveType.Object, 12855969, true, false));
             return flist;
         }
 

@@ -243,9 +243,9 @@ namespace PrireVio
 					switch (fieldId)
 					{
 						case 2438726:
-							return new Fdef("clientId", PrimitiveType.INT, (uint)2438726, false, false);
+							return new Fdef("clientId", PrimitiveType.INT, 2438726, false, false);
 						case 16469846:
-							return new Fdef("apptypeId", PrimitiveType.INT, (uint)16469846, false, false);
+							return new Fdef("apptypeId", PrimitiveType.INT, 16469846, false, false);
 						default:
 							return null;
 					}
@@ -253,9 +253,9 @@ namespace PrireVio
 					switch (fieldId)
 					{
 						case 10794118:
-							return new Fdef("subclientId", PrimitiveType.INT, (uint)10794118, false, false);
+							return new Fdef("subclientId", PrimitiveType.INT, 10794118, false, false);
 						case 12831888:
-							return new Fdef("instanceId", PrimitiveType.INT, (uint)12831888, false, false);
+							return new Fdef("instanceId", PrimitiveType.INT, 12831888, false, false);
 						default:
 							return null;
 					}
@@ -271,10 +271,10 @@ namespace PrireVio
 		public override System.Collections.Generic.List<Fdef> getAllFields()
         {
 			System.Collections.Generic.List<Fdef> ret = new System.Collections.Generic.List<Fdef>();
-			ret.Add(new Fdef("subclientId", PrimitiveType.INT, (uint)10794118, false, false));
-			ret.Add(new Fdef("clientId", PrimitiveType.INT, (uint)2438726, false, false));
-			ret.Add(new Fdef("instanceId", PrimitiveType.INT, (uint)12831888, false, false));
-			ret.Add(new Fdef("apptypeId", PrimitiveType.INT, (uint)16469846, false, false));
+			ret.Add(new Fdef("subclientId", PrimitiveType.INT, 10794118, false, false));
+			ret.Add(new Fdef("clientId", PrimitiveType.INT, 2438726, false, false));
+			ret.Add(new Fdef("instanceId", PrimitiveType.INT, 12831888, false, false));
+			ret.Add(new Fdef("apptypeId", PrimitiveType.INT, 16469846, false, false));
 			return ret;
 		}
 

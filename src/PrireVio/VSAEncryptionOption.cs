@@ -148,7 +148,7 @@ namespace PrireVio {
         /// Assigning through the property marks the field as specified. Unknown ids are silently
         /// ignored.
         /// </summary>
-        public override void setFieldValue (System.Int32 fieldId, Object fieldValue) {
+        public override void setFieldValue (System.Int32 fieldId, System.Object fieldValue) {
             switch (fieldId%10) {
                 case 2:
                     if (fieldId == 14107612) {
@@ -218,22 +218,22 @@ namespace PrireVio {
             switch (fieldId%10) {
                 case 2:
                     if (fieldId == 14107612) {
-                        return new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.ETString, 14107612u, false, false);
+                        return new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.ETString, 14107612, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 12815357) {
-                        return new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.ETString, 12815357u, false, false);
+                        return new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.ETString, 12815357, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 7175098) {
-                        return new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.EBool, 7175098u, false, false);
+                        return new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.EBool, 7175098, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 1372119) {
-                        return new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.ETString, 1372119u, false, false);
+                        return new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.ETString, 1372119, false, false);
                     }
                     return null;
                 default:
@@ -247,10 +247,10 @@ namespace PrireVio {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add( new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.ETString, 1372119u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.EBool, 7175098u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.ETString, 14107612u, false, false) );
-            result.Add( new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.ETString, 12815357u, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.ETString, 1372119, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.EBool, 7175098, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.ETString, 14107612, false, false) );
+            result.Add( new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.ETString, 12815357, false, false) );
             return result;
         }
 

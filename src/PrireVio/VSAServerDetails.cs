@@ -167,7 +167,7 @@ namespace PrireVio
 					switch (fieldId)
 					{
 						case 2606190:
-							return new Fdef("serverName", PrimitiveType.STRING, (uint)2606190, false, false);
+							return new Fdef("serverName", PrimitiveType.STRING, 2606190, false, false);
 						default:
 							return null;
 					}
@@ -175,7 +175,7 @@ namespace PrireVio
 					switch (fieldId)
 					{
 						case 2808093:
-							return new Fdef("serverType", PrimitiveType.INT, (uint)2808093, false, false);
+							return new Fdef("serverType", PrimitiveType.INT, 2808093, false, false);
 						default:
 							return null;
 					}
@@ -188,8 +188,8 @@ namespace PrireVio
 		public override System.Collections.Generic.List<Fdef> getAllFields()
         {
 			System.Collections.Generic.List<Fdef> ret = new System.Collections.Generic.List<Fdef>();
-			ret.Add(new Fdef("serverType", PrimitiveType.INT, (uint)2808093, false, false));
-			ret.Add(new Fdef("serverName", PrimitiveType.STRING, (uint)2606190, false, false));
+			ret.Add(new Fdef("serverType", PrimitiveType.INT, 2808093, false, false));
+			ret.Add(new Fdef("serverName", PrimitiveType.STRING, 2606190, false, false));
 			return ret;
 		}
 

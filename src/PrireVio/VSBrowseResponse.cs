@@ -5,7 +5,6 @@ namespace PrireVio {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlManagedMsgBase;
     using System.Runtime.Serialization;
     
     

@@ -14,7 +14,7 @@ namespace PrireVio
     [Serializable]
     [XmlRootAttribute("CVModels_VaultTrackerOperationInfo", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class VaultTrackerOperationInfo : XmlManagedMsg.CSMessageBase
+    public class VaultTrackerOperationInfo : CSMessageBase
     {
         #region Constants
         #endregion

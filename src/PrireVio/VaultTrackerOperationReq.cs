@@ -54,15 +54,13 @@ public override XmlManagedMsg.Cdef getClassDef() { return new Cdef("VaultTracker
 public override bool getFieldValue(int fieldId, ref object fieldValue) {
 switch (fieldId % 10) {
 case 1:
-// The last digit of a field id picks the case, and the full id must still match. Here 10000000 +
-// 12352910 + 1 = 22352911, and 22352911 % 10 = 1.
-if(fieldId == (10000000 + 1235291 * 10 + 1)){
+// The last digit of a field id picks the case, and the full id must still match.
+if(fieldId == 12335291){
 fieldValue = opType;
 return this.opTypeFieldSpecified;}
 break;
 case 8:
-// 10000000 + 11709770 + 8 = 21709778, which ends in 8, so it lands in this case.
-if(fieldId == (10000000 + 1170977 * 10 + 8)){
+if(fieldId == 11709778){
 // A null list gives back a new empty list and reports unset, even when the setter was called with
 // null.
 if(vtActionList == null) { fieldValue = new List<VaultTrackerOperationInfo>(); return false; } // no data so return default list
@@ -77,13 +75,13 @@ return false;
 public override void setFieldValue(int fieldId, object fieldValue) {
 switch (fieldId % 10) {
 case 1:
-if(fieldId == (10000000 + 1235291 * 10 + 1)){
+if(fieldId == 12335291){
  // The cast throws if the value is not a VaultTrackerOperationType. Ids that match no field are
  // ignored without any error.
  opType = (VaultTrackerOperationType)fieldValue;}
 break;
 case 8:
-if(fieldId == (10000000 + 1170977 * 10 + 8)){
+if(fieldId == 11709778){
  vtActionList = (List<VaultTrackerOperationInfo>)fieldValue;}
 break;
 }
@@ -93,7 +91,7 @@ public override Object getElementInstance(int fieldId){
 switch (fieldId % 10) {
 case 8:
 	// Gives the framework a fresh element to fill for each entry while it reads the list.
-	if(fieldId == (10000000 + 1170977 * 10 + 8)) return new VaultTrackerOperationInfo();
+	if(fieldId == 11709778) return new VaultTrackerOperationInfo();
 break;
 }
 return null;
@@ -102,9 +100,9 @@ return null;
 public override int getNameToFieldId(string fieldName) {
 switch(fieldName) {
 	case "vtActionList":
-		return (10000000 + 1170977 * 10 + 8);
+		return 11709778;
 	case "opType":
-		return (10000000 + 1235291 * 10 + 1);
+		return 12335291;
 }
 // Returns 0 for a name it does not know. No field here uses that id.
 return 0;
@@ -113,12 +111,12 @@ return 0;
 public override Fdef getFieldDef(int fieldId) {
 switch (fieldId % 10) {
 case 1:
-if(fieldId == (10000000 + 1235291 * 10 + 1))
-	return new Fdef("opType",PrimitiveType.String,(uint)(fieldId),false,true);
+if(fieldId == 12335291)
+	return new Fdef("opType",PrimitiveType.Enum,(fieldId),false,true);
 break;
 case 8:
-if(fieldId == (10000000 + 1170977 * 10 + 8))
-	return new Fdef("vtActionList",PrimitiveType.List,(uint)(fieldId),true,false);
+if(fieldId == 11709778)
+	return new Fdef("vtActionList",PrimitiveType.List,(fieldId),true,false);
 break;
 }
 return null;
@@ -127,7 +125,7 @@ return null;
 
 public override List<Fdef> getAllFields() {
 List<Fdef> fields = new List<Fdef>();
-fields.Add(new Fdef("opType",PrimitiveType.String,12335291,false,true));
+fields.Add(new Fdef("opType",PrimitiveType.Enum,12335291,false,true));
 fields.Add(new Fdef("vtActionList",PrimitiveType.List,11709778,true,false));
 return fields;
 }
@@ -135,7 +133,7 @@ return fields;
 public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 switch (fieldId % 10) {
 case 1: 
-if(fieldId == (10000000 + 1235291 * 10 + 1))
+if(fieldId == 12335291)
 {
 	switch(attributeName) {
 	
@@ -147,7 +145,7 @@ if(fieldId == (10000000 + 1235291 * 10 + 1))
 } break;
 
 case 8: 
-if(fieldId == (10000000 + 1170977 * 10 + 8))
+if(fieldId == 11709778)
 {
 	switch(attributeName) {
 	

@@ -249,7 +249,7 @@ namespace PrireVio {
           return null;
         case 2:
           if (fieldId == 7149162) {
-            return new Fdef("ipSettings", XmlManagedMsg.PrimitiveType.ENUM, 7149162, true, false);
+            return new Fdef("ipSettings", XmlManagedMsg.PrimitiveType.Msg, 7149162, true, false);
           }
           return null;
         case 3:
@@ -281,7 +281,7 @@ namespace PrireVio {
       fields.Add(new Fdef("externalNetwork", XmlManagedMsg.PrimitiveType.STRING, 6931427));
       fields.Add(new Fdef("configureIsolatedNetwork", XmlManagedMsg.PrimitiveType.BOOL, 4352783));
       fields.Add(new Fdef("gatewayNetwork", XmlManagedMsg.PrimitiveType.STRING, 3462986));
-      fields.Add(new Fdef("ipSettings", XmlManagedMsg.PrimitiveType.ENUM, 7149162, true, false));
+      fields.Add(new Fdef("ipSettings", XmlManagedMsg.PrimitiveType.Msg, 7149162, true, false));
       return fields;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -1138,99 +1138,99 @@ namespace PrireVio
             switch (fieldId % 10) {
                 case 0:
                     if(fieldId == 5849100) {
-                        return new XmlManagedMsg.Fdef("isContextIndexed", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("5849100"), false, false);
+                        return new XmlManagedMsg.Fdef("isContextIndexed", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("5849100"), false, false);
                     }    
                     if(fieldId == 13603410) {
                         // The long fields vmUsedSpace, bkpStartTime, bkpEndTime and
                         // latestBackupTimeCatalogedSuccessfully are declared as StringNode rather
                         // than an integer type, while vmBackupJob, an int, uses INT32. Keep this
                         // mapping consistent with getAllFields.
-                        return new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("13603410"), false, false);
+                        return new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("13603410"), false, false);
                     }    
                     if(fieldId == 15409230) {
-                        return new XmlManagedMsg.Fdef("associatedVMSubclient", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("15409230"), false, false);
+                        return new XmlManagedMsg.Fdef("associatedVMSubclient", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("15409230"), false, false);
                     }    
                     if(fieldId == 7747590) {
-                        return new XmlManagedMsg.Fdef("isBackupActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("7747590"), false, false);
+                        return new XmlManagedMsg.Fdef("isBackupActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("7747590"), false, false);
                     }    
                     return null;
                 case 1:
                     if(fieldId == 14382991) {
-                        return new XmlManagedMsg.Fdef("isDeleted", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("14382991"), false, false);
+                        return new XmlManagedMsg.Fdef("isDeleted", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("14382991"), false, false);
                     }    
                     if(fieldId == 10584261) {
-                        return new XmlManagedMsg.Fdef("pseudoClientDisabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("10584261"), false, false);
+                        return new XmlManagedMsg.Fdef("pseudoClientDisabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("10584261"), false, false);
                     }    
                     if(fieldId == 3855701) {
-                        return new XmlManagedMsg.Fdef("retireClientPhase", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("3855701"), false, true);
+                        return new XmlManagedMsg.Fdef("retireClientPhase", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("3855701"), false, true);
                     }    
                     return null;
                 case 2:
                     if(fieldId == 15363492) {
-                        return new XmlManagedMsg.Fdef("vmBackupJob", XmlManagedMsg.PrimitiveType.INT32, UInt32.Parse("15363492"), false, false);
+                        return new XmlManagedMsg.Fdef("vmBackupJob", XmlManagedMsg.PrimitiveType.INT32, Int32.Parse("15363492"), false, false);
                     }    
                     if(fieldId == 2296652) {
-                        return new XmlManagedMsg.Fdef("isPhysicalClient", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("2296652"), false, false);
+                        return new XmlManagedMsg.Fdef("isPhysicalClient", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("2296652"), false, false);
                     }    
                     return null;
                 case 3:
                     if(fieldId == 9811953) {
-                        return new XmlManagedMsg.Fdef("retireAgentPhase", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("9811953"), false, true);
+                        return new XmlManagedMsg.Fdef("retireAgentPhase", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("9811953"), false, true);
                     }    
                     return null;
                 case 4:
                     if(fieldId == 4271304) {
-                        return new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("4271304"), false, false);
+                        return new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("4271304"), false, false);
                     }    
                     if(fieldId == 8239414) {
-                        return new XmlManagedMsg.Fdef("isIndexingV2", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("8239414"), false, false);
+                        return new XmlManagedMsg.Fdef("isIndexingV2", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("8239414"), false, false);
                     }    
                     if(fieldId == 15105854) {
-                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("15105854"), false, true);
+                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("15105854"), false, true);
                     }    
                     if(fieldId == 16254434) {
-                        return new XmlManagedMsg.Fdef("indexingStatus", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("16254434"), false, true);
+                        return new XmlManagedMsg.Fdef("indexingStatus", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("16254434"), false, true);
                     }    
                     return null;
                 case 5:
                     if(fieldId == 3468725) {
-                        return new XmlManagedMsg.Fdef("vsaNextBackupSubClientEntity", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("3468725"), false, false);
+                        return new XmlManagedMsg.Fdef("vsaNextBackupSubClientEntity", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("3468725"), false, false);
                     }    
                     if(fieldId == 8393545) {
-                        return new XmlManagedMsg.Fdef("latestBackupTimeCatalogedSuccessfully", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("8393545"), false, false);
+                        return new XmlManagedMsg.Fdef("latestBackupTimeCatalogedSuccessfully", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("8393545"), false, false);
                     }    
                     if(fieldId == 4562905) {
-                        return new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("4562905"), false, false);
+                        return new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("4562905"), false, false);
                     }    
                     if(fieldId == 10966785) {
-                        return new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("10966785"), false, false);
+                        return new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("10966785"), false, false);
                     }    
                     return null;
                 case 6:
                     if(fieldId == 7161486) {
-                        return new XmlManagedMsg.Fdef("isRestoreActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("7161486"), false, false);
+                        return new XmlManagedMsg.Fdef("isRestoreActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("7161486"), false, false);
                     }    
                     if(fieldId == 14933646) {
-                        return new XmlManagedMsg.Fdef("vmAgent", XmlManagedMsg.PrimitiveType.String, UInt32.Parse("14933646"), false, false);
+                        return new XmlManagedMsg.Fdef("vmAgent", XmlManagedMsg.PrimitiveType.String, Int32.Parse("14933646"), false, false);
                     }    
                     return null;
                 case 8:
                     if(fieldId == 490538) {
-                        return new XmlManagedMsg.Fdef("isSnapshotV2", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("490538"), false, false);
+                        return new XmlManagedMsg.Fdef("isSnapshotV2", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("490538"), false, false);
                     }    
                     if(fieldId == 9165948) {
-                        return new XmlManagedMsg.Fdef("isBackupAllowed", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("9165948"), false, false);
+                        return new XmlManagedMsg.Fdef("isBackupAllowed", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("9165948"), false, false);
                     }    
                     return null;
                 case 9:
                     if(fieldId == 10728299) {
-                        return new XmlManagedMsg.Fdef("isSnapBackupEnabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("10728299"), false, false);
+                        return new XmlManagedMsg.Fdef("isSnapBackupEnabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("10728299"), false, false);
                     }    
                     if(fieldId == 14483979) {
-                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("14483979"), false, false);
+                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("14483979"), false, false);
                     }    
                     if(fieldId == 1242059) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("1242059"), false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("1242059"), false, false);
                     }    
                     return null;
                 default:
@@ -1246,31 +1246,31 @@ namespace PrireVio
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isSnapBackupEnabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("10728299"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("4271304"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("latestBackupTimeCatalogedSuccessfully", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("8393545"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isIndexingV2", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("8239414"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("vmBackupJob", XmlManagedMsg.PrimitiveType.INT32, UInt32.Parse("15363492"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isDeleted", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("14382991"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isContextIndexed", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("5849100"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("15105854"), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("indexingStatus", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("16254434"), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("13603410"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isRestoreActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("7161486"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("pseudoClientDisabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("10584261"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("retireAgentPhase", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("9811953"), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.StringNode, UInt32.Parse("10966785"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isSnapshotV2", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("490538"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("vmAgent", XmlManagedMsg.PrimitiveType.String, UInt32.Parse("14933646"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isPhysicalClient", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("2296652"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("retireClientPhase", XmlManagedMsg.PrimitiveType.Enum, UInt32.Parse("3855701"), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isBackupActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("7747590"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("isBackupAllowed", XmlManagedMsg.PrimitiveType.BOOL, UInt32.Parse("9165948"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("vsaNextBackupSubClientEntity", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("3468725"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("14483979"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("1242059"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("4562905"), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("associatedVMSubclient", XmlManagedMsg.PrimitiveType.Object, UInt32.Parse("15409230"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isSnapBackupEnabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("10728299"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("4271304"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("latestBackupTimeCatalogedSuccessfully", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("8393545"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isIndexingV2", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("8239414"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("vmBackupJob", XmlManagedMsg.PrimitiveType.INT32, Int32.Parse("15363492"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isDeleted", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("14382991"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isContextIndexed", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("5849100"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("15105854"), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("indexingStatus", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("16254434"), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("13603410"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isRestoreActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("7161486"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("pseudoClientDisabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("10584261"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("retireAgentPhase", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("9811953"), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.StringNode, Int32.Parse("10966785"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isSnapshotV2", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("490538"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("vmAgent", XmlManagedMsg.PrimitiveType.String, Int32.Parse("14933646"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isPhysicalClient", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("2296652"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("retireClientPhase", XmlManagedMsg.PrimitiveType.Enum, Int32.Parse("3855701"), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isBackupActivityEnabled", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("7747590"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("isBackupAllowed", XmlManagedMsg.PrimitiveType.BOOL, Int32.Parse("9165948"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("vsaNextBackupSubClientEntity", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("3468725"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("14483979"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("1242059"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("4562905"), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("associatedVMSubclient", XmlManagedMsg.PrimitiveType.Object, Int32.Parse("15409230"), false, false));
             return fieldDefList;
         }
         

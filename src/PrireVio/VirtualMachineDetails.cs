@@ -15,7 +15,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VirtualMachineDetails", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class VirtualMachineDetails : XmlManagedMsg.CSMessageBase {
+    public class VirtualMachineDetails : CSMessageBase {
         
         private VMDetailSummary summaryField;
         

@@ -610,63 +610,63 @@ namespace PrireVio
 				case 0:
 					if (fieldId == 14305770)
 					{
-						return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.cStr, 14305770U, false, false);
+						return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.cStr, 14305770, false, false);
 					}
 					if (fieldId == 2602340)
 					{
-						return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.cEnumType, 2602340U, false, true);
+						return new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.cEnumType, 2602340, false, true);
 					}
 					if (fieldId == 12218790)
 					{
-						return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.cStr, 12218790U, false, false);
+						return new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.cStr, 12218790, false, false);
 					}
 					break;
 				case 1:
 					if (fieldId == 15937921)
 					{
-						return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.cClassType, 15937921U, false, false);
+						return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.cClassType, 15937921, false, false);
 					}
 					break;
 				case 3:
 					if (fieldId == 9026203)
 					{
-						return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.cStr, 9026203U, false, false);
+						return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.cStr, 9026203, false, false);
 					}
 					if (fieldId == 3446913)
 					{
-						return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.cInt, 3446913U, false, false);
+						return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.cInt, 3446913, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 2722006)
 					{
-						return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.cStr, 2722006U, false, false);
+						return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.cStr, 2722006, false, false);
 					}
 					break;
 				case 7:
 					if (fieldId == 642557)
 					{
-						return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.cStr, 642557U, false, false);
+						return new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.cStr, 642557, false, false);
 					}
 					if (fieldId == 9774467)
 					{
-						return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.cBool, 9774467U, false, false);
+						return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.cBool, 9774467, false, false);
 					}
 					break;
 				case 8:
 					if (fieldId == 3372278)
 					{
-						return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.cClassType, 3372278U, false, false);
+						return new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.cClassType, 3372278, false, false);
 					}
 					if (fieldId == 3744508)
 					{
-						return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.cClassType, 3744508U, false, false);
+						return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.cClassType, 3744508, false, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 10075919)
 					{
-						return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.cStr, 10075919U, false, false);
+						return new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.cStr, 10075919, false, false);
 					}
 					break;
 			}
@@ -680,18 +680,18 @@ namespace PrireVio
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> x = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-			x.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.cStr, 14305770U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.cStr, 9026203U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.cEnumType, 2602340U, false, true));
-			x.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.cStr, 642557U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.cInt, 3446913U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.cBool, 9774467U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.cStr, 10075919U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.cStr, 12218790U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.cStr, 2722006U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.cClassType, 15937921U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.cClassType, 3372278U, false, false));
-			x.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.cClassType, 3744508U, false, false));
+			x.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.cStr, 14305770, false, false));
+			x.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.cStr, 9026203, false, false));
+			x.Add(new XmlManagedMsg.Fdef("access", XmlManagedMsg.PrimitiveType.cEnumType, 2602340, false, true));
+			x.Add(new XmlManagedMsg.Fdef("serviceHost", XmlManagedMsg.PrimitiveType.cStr, 642557, false, false));
+			x.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.cInt, 3446913, false, false));
+			x.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.cBool, 9774467, false, false));
+			x.Add(new XmlManagedMsg.Fdef("cloudType", XmlManagedMsg.PrimitiveType.cStr, 10075919, false, false));
+			x.Add(new XmlManagedMsg.Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.cStr, 12218790, false, false));
+			x.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.cStr, 2722006, false, false));
+			x.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.cClassType, 15937921, false, false));
+			x.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.cClassType, 3372278, false, false));
+			x.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.cClassType, 3744508, false, false));
 			return x;
 		}
 		/// <summary>

@@ -459,36 +459,36 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 14305770)
-                        return new Fdef("bucket", PrimitiveType.STRING, 14305770u, false, false);
+                        return new Fdef("bucket", PrimitiveType.STRING, 14305770, false, false);
                     else
                         return null;
                 case 1:
                     if (fieldId == 15937921)
-                        return new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921u, false, false);
+                        return new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921, false, false);
                     else
                         return null;
                 case 4:
                     if (fieldId == 56864)
-                        return new Fdef("deduplicationDBLocation", PrimitiveType.STRUCT, 56864u, true, false);
+                        return new Fdef("deduplicationDBLocation", PrimitiveType.STRUCT, 56864, true, false);
                     else
                         return null;
                 case 7:
                     if (fieldId == 642557)
-                        return new Fdef("serviceHost", PrimitiveType.STRING, 642557u, false, false);
+                        return new Fdef("serviceHost", PrimitiveType.STRING, 642557, false, false);
                     else if (fieldId == 3373707)
-                        return new Fdef("name", PrimitiveType.STRING, 3373707u, false, false);
+                        return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
                     else
                         return null;
                 case 8:
                     if (fieldId == 3744508)
-                        return new Fdef("credentials", PrimitiveType.STRUCT, 3744508u, false, false);
+                        return new Fdef("credentials", PrimitiveType.STRUCT, 3744508, false, false);
                     else if (fieldId == 6355398)
-                        return new Fdef("useDeduplication", PrimitiveType.BOOL, 6355398u, false, false);
+                        return new Fdef("useDeduplication", PrimitiveType.BOOL, 6355398, false, false);
                     else
                         return null;
                 case 9:
                     if (fieldId == 10075919)
-                        return new Fdef("cloudType", PrimitiveType.STRING, 10075919u, false, false);
+                        return new Fdef("cloudType", PrimitiveType.STRING, 10075919, false, false);
                     else
                         return null;
                 default:
@@ -500,14 +500,14 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("bucket", PrimitiveType.STRING, 14305770u, false, false));
-            flist.Add(new Fdef("serviceHost", PrimitiveType.STRING, 642557u, false, false));
-            flist.Add(new Fdef("useDeduplication", PrimitiveType.BOOL, 6355398u, false, false));
-            flist.Add(new Fdef("cloudType", PrimitiveType.STRING, 10075919u, false, false));
-            flist.Add(new Fdef("name", PrimitiveType.STRING, 3373707u, false, false));
-            flist.Add(new Fdef("deduplicationDBLocation", PrimitiveType.STRUCT, 56864u, true, false));
-            flist.Add(new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921u, false, false));
-            flist.Add(new Fdef("credentials", PrimitiveType.STRUCT, 3744508u, false, false));
+            flist.Add(new Fdef("bucket", PrimitiveType.STRING, 14305770, false, false));
+            flist.Add(new Fdef("serviceHost", PrimitiveType.STRING, 642557, false, false));
+            flist.Add(new Fdef("useDeduplication", PrimitiveType.BOOL, 6355398, false, false));
+            flist.Add(new Fdef("cloudType", PrimitiveType.STRING, 10075919, false, false));
+            flist.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+            flist.Add(new Fdef("deduplicationDBLocation", PrimitiveType.STRUCT, 56864, true, false));
+            flist.Add(new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921, false, false));
+            flist.Add(new Fdef("credentials", PrimitiveType.STRUCT, 3744508, false, false));
             return flist;
         }
 

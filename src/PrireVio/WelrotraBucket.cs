@@ -481,41 +481,41 @@ namespace PrireVio
             {
                 case 0:
                     if (fieldId == 14305770)
-                        return new Fdef("bucket", PrimitiveType.STRING, 14305770u, false, false);
+                        return new Fdef("bucket", PrimitiveType.STRING, 14305770, false, false);
                     else if (fieldId == 12218790)
-                        return new Fdef("proxyAddress", PrimitiveType.STRING, 12218790u, false, false);
+                        return new Fdef("proxyAddress", PrimitiveType.STRING, 12218790, false, false);
                     else
                         return null;
                 case 1:
                     if (fieldId == 15937921)
-                        return new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921u, false, false);
+                        return new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921, false, false);
                     else
                         return null;
                 case 3:
                     if (fieldId == 9026203)
-                        return new Fdef("password", PrimitiveType.STRING, 9026203u, false, false);
+                        return new Fdef("password", PrimitiveType.STRING, 9026203, false, false);
                     else if (fieldId == 3446913)
-                        return new Fdef("port", PrimitiveType.INTEGER, 3446913u, false, false);
+                        return new Fdef("port", PrimitiveType.INTEGER, 3446913, false, false);
                     else
                         return null;
                 case 6:
                     if (fieldId == 2722006)
-                        return new Fdef("username", PrimitiveType.STRING, 2722006u, false, false);
+                        return new Fdef("username", PrimitiveType.STRING, 2722006, false, false);
                     else
                         return null;
                 case 7:
                     if (fieldId == 642557)
-                        return new Fdef("serviceHost", PrimitiveType.STRING, 642557u, false, false);
+                        return new Fdef("serviceHost", PrimitiveType.STRING, 642557, false, false);
                     else
                         return null;
                 case 8:
                     if (fieldId == 3744508)
-                        return new Fdef("credentials", PrimitiveType.STRUCT, 3744508u, false, false);
+                        return new Fdef("credentials", PrimitiveType.STRUCT, 3744508, false, false);
                     else
                         return null;
                 case 9:
                     if (fieldId == 10075919)
-                        return new Fdef("cloudType", PrimitiveType.STRING, 10075919u, false, false);
+                        return new Fdef("cloudType", PrimitiveType.STRING, 10075919, false, false);
                     else
                         return null;
                 default:
@@ -527,15 +527,15 @@ namespace PrireVio
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("bucket", PrimitiveType.STRING, 14305770u, false, false));
-            flist.Add(new Fdef("password", PrimitiveType.STRING, 9026203u, false, false));
-            flist.Add(new Fdef("serviceHost", PrimitiveType.STRING, 642557u, false, false));
-            flist.Add(new Fdef("port", PrimitiveType.INTEGER, 3446913u, false, false));
-            flist.Add(new Fdef("cloudType", PrimitiveType.STRING, 10075919u, false, false));
-            flist.Add(new Fdef("proxyAddress", PrimitiveType.STRING, 12218790u, false, false));
-            flist.Add(new Fdef("username", PrimitiveType.STRING, 2722006u, false, false));
-            flist.Add(new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921u, false, false));
-            flist.Add(new Fdef("credentials", PrimitiveType.STRUCT, 3744508u, false, false));
+            flist.Add(new Fdef("bucket", PrimitiveType.STRING, 14305770, false, false));
+            flist.Add(new Fdef("password", PrimitiveType.STRING, 9026203, false, false));
+            flist.Add(new Fdef("serviceHost", PrimitiveType.STRING, 642557, false, false));
+            flist.Add(new Fdef("port", PrimitiveType.INTEGER, 3446913, false, false));
+            flist.Add(new Fdef("cloudType", PrimitiveType.STRING, 10075919, false, false));
+            flist.Add(new Fdef("proxyAddress", PrimitiveType.STRING, 12218790, false, false));
+            flist.Add(new Fdef("username", PrimitiveType.STRING, 2722006, false, false));
+            flist.Add(new Fdef("mediaAgent", PrimitiveType.STRUCT, 15937921, false, false));
+            flist.Add(new Fdef("credentials", PrimitiveType.STRUCT, 3744508, false, false));
             return flist;
         }
 

@@ -678,7 +678,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -696,7 +696,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -714,7 +714,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -725,7 +725,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -743,7 +743,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -754,7 +754,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -772,7 +772,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -790,7 +790,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -808,7 +808,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -819,7 +819,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -830,7 +830,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -841,7 +841,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
@@ -852,7 +852,7 @@ namespace PrireVio
                             {
                                 case XmlManagedMsg.AttributeEnum.XML:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.DATACONTRACT:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;

@@ -145,7 +145,7 @@ namespace PrireVio
 						case 2267661:
 							switch(attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.Xml_Elem:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new System.Xml.Serialization.XmlElementAttribute("protectionGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.List:
 									// This list attribute names the element type under TorlaTiaMsg,

@@ -204,16 +204,16 @@ namespace PrireVio
                     case 3: 
                         switch(fieldId) {
                             case 14902103: 
-                                return new XmlManagedMsg.Fdef("Datastore", XmlManagedMsg.PrimitiveType.STRING, 14902103U, false, false);
+                                return new XmlManagedMsg.Fdef("Datastore", XmlManagedMsg.PrimitiveType.STRING, 14902103, false, false);
                             default: 
                                 return null;
                         }
                     case 7: 
                         switch(fieldId) {
                             case 782187: 
-                                return new XmlManagedMsg.Fdef("isOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, 782187U, false, false);
+                                return new XmlManagedMsg.Fdef("isOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, 782187, false, false);
                             case 3373707: 
-                                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false);
+                                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                             default: 
                                 return null;
                         }
@@ -228,9 +228,9 @@ namespace PrireVio
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, 782187U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("Datastore", XmlManagedMsg.PrimitiveType.STRING, 14902103U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, 782187, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("Datastore", XmlManagedMsg.PrimitiveType.STRING, 14902103, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
             return fieldDefs;
         }
 
@@ -488,21 +488,21 @@ namespace PrireVio
                     case 2: 
                         switch(fieldId) {
                             case 14215512: 
-                                return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512U, false, false);
+                                return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512, false, false);
                             default: 
                                 return null;
                         }
                     case 7: 
                         switch(fieldId) {
                             case 5341657: 
-                                return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657U, false, false);
+                                return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657, false, false);
                             default: 
                                 return null;
                         }
                     case 9: 
                         switch(fieldId) {
                             case 15962089: 
-                                return new XmlManagedMsg.Fdef("networkId", XmlManagedMsg.PrimitiveType.STRING, 15962089U, false, false);
+                                return new XmlManagedMsg.Fdef("networkId", XmlManagedMsg.PrimitiveType.STRING, 15962089, false, false);
                             default: 
                                 return null;
                         }
@@ -516,9 +516,9 @@ namespace PrireVio
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("networkId", XmlManagedMsg.PrimitiveType.STRING, 15962089U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("networkId", XmlManagedMsg.PrimitiveType.STRING, 15962089, false, false));
             return fieldDefs;
         }
 
@@ -789,7 +789,7 @@ namespace PrireVio
                     case 4: 
                         switch(fieldId) {
                             case 7670204: 
-                                return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204U, false, false);
+                                return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204, false, false);
                             default: 
                                 return null;
                         }
@@ -798,9 +798,9 @@ namespace PrireVio
                             case 16357567: 
                                 // Marked as class-typed with the fourth argument true, which sets
                                 // the list apart from the plain string fields.
-                                return new XmlManagedMsg.Fdef("openstackInstanceInfoList", XmlManagedMsg.PrimitiveType.CLASS, 16357567U, true, false);
+                                return new XmlManagedMsg.Fdef("openstackInstanceInfoList", XmlManagedMsg.PrimitiveType.CLASS, 16357567, true, false);
                             case 2868477: 
-                                return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477U, false, false);
+                                return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477, false, false);
                             default: 
                                 return null;
                         }
@@ -815,9 +815,9 @@ namespace PrireVio
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("openstackInstanceInfoList", XmlManagedMsg.PrimitiveType.CLASS, 16357567U, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.STRING, 2868477, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.STRING, 7670204, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("openstackInstanceInfoList", XmlManagedMsg.PrimitiveType.CLASS, 16357567, true, false));
             return fieldDefs;
         }
 

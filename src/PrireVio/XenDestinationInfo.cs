@@ -339,7 +339,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 15464150: // 0xEBF6D6                    destinationHost
 					{
-						return new Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150U, false, false);
+						return new Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150, false, false);
 					}
 				}
 				break;
@@ -349,7 +349,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 12606501: // 0xC05C25                    storageRepository
 					{
-						return new Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501U, false, false);
+						return new Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501, false, false);
 					}
 				}
 				break;
@@ -359,7 +359,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 3373707: // 0x337A8B                         name
 					{
-						return new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false);
+						return new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
 					}
 				}
 				break;
@@ -369,12 +369,12 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 690619: // 0xA89BB                        sourceVMGuid
 					{
-						return new Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619U, false, false);
+						return new Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619, false, false);
 					}				case 3381099: // 0x33976B                generic list nics
 					{
 						// The fourth argument is true only for the list field. The string fields
 						// pass false, and the list's type is Complex rather than String.
-						return new Fdef("nics", XmlManagedMsg.PrimitiveType.Complex, 3381099U, true, false);
+						return new Fdef("nics", XmlManagedMsg.PrimitiveType.Complex, 3381099, true, false);
 					}
 				}
 				break;
@@ -391,11 +391,11 @@ namespace PrireVio
 		{
 			return new System.Collections.Generic.List<Fdef>
 			{
-				new Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619U, false, false),
-				new Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501U, false, false),
-				new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false),
-				new Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150U, false, false),
-				new Fdef("nics", XmlManagedMsg.PrimitiveType.Complex, 3381099U, true, false),
+				new Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619, false, false),
+				new Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501, false, false),
+				new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false),
+				new Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150, false, false),
+				new Fdef("nics", XmlManagedMsg.PrimitiveType.Complex, 3381099, true, false),
 			};
 		}
 
@@ -749,7 +749,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 8992270: // 0x89360E                    sourceNetworkId
 					{
-						return new Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270U, false, false);
+						return new Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270, false, false);
 					}
 				}
 				break;
@@ -759,7 +759,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 8668563: // 0x844593                     sourceNetwork
 					{
-						return new Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563U, false, false);
+						return new Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563, false, false);
 					}
 				}
 				break;
@@ -769,7 +769,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 13607488: // 0xCFA240                  destinationNetwork
 					{
-						return new Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488U, false, false);
+						return new Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488, false, false);
 					}
 				}
 				break;
@@ -782,9 +782,9 @@ namespace PrireVio
 		{
 			return new System.Collections.Generic.List<Fdef>
 			{
-				new Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563U, false, false),
-				new Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270U, false, false),
-				new Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488U, false, false),
+				new Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563, false, false),
+				new Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270, false, false),
+				new Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488, false, false),
 			};
 		}
 
@@ -1103,7 +1103,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 16750102: // 0xFF9616                    fusionComputeVMInfoList
 					{
-						return new Fdef("fusionComputeVMInfoList", XmlManagedMsg.PrimitiveType.Complex, 16750102U, true, false);
+						return new Fdef("fusionComputeVMInfoList", XmlManagedMsg.PrimitiveType.Complex, 16750102, true, false);
 					}
 				}
 				break;
@@ -1113,7 +1113,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 7670204: // 0x7509BC                    nameSuffix
 					{
-						return new Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204U, false, false);
+						return new Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204, false, false);
 					}
 				}
 				break;
@@ -1123,7 +1123,7 @@ namespace PrireVio
 					switch (fieldId)
 					{				case 2868477: // 0x2BC4FD                       namePrefix
 					{
-						return new Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477U, false, false);
+						return new Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477, false, false);
 					}
 				}
 				break;
@@ -1139,9 +1139,9 @@ namespace PrireVio
 		{
 			return new System.Collections.Generic.List<Fdef>
 			{
-				new Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477U, false, false),
-				new Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204U, false, false),
-				new Fdef("fusionComputeVMInfoList", XmlManagedMsg.PrimitiveType.Complex, 16750102U, true, false),
+				new Fdef("namePrefix", XmlManagedMsg.PrimitiveType.String, 2868477, false, false),
+				new Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.String, 7670204, false, false),
+				new Fdef("fusionComputeVMInfoList", XmlManagedMsg.PrimitiveType.Complex, 16750102, true, false),
 			};
 		}
 

@@ -203,19 +203,19 @@ namespace PrireVio {
             case 0:
                 if (fieldId == 3575610)
                 {
-                    return new global::XmlManagedMsg.Fdef("type", global::XmlManagedMsg.PrimitiveType.strPrim, 3575610U, false, false);
+                    return new global::XmlManagedMsg.Fdef("type", global::XmlManagedMsg.PrimitiveType.strPrim, 3575610, false, false);
                 }
                 return null;
             case 3:
                 if (fieldId == 1653903)
                 {
-                    return new global::XmlManagedMsg.Fdef("resourcePoolPath", global::XmlManagedMsg.PrimitiveType.strPrim, 1653903U, false, false);
+                    return new global::XmlManagedMsg.Fdef("resourcePoolPath", global::XmlManagedMsg.PrimitiveType.strPrim, 1653903, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 3373707)
                 {
-                    return new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.strPrim, 3373707U, false, false);
+                    return new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.strPrim, 3373707, false, false);
                 }
                 return null;
             default:
@@ -230,9 +230,9 @@ namespace PrireVio {
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-        fdefs.Add(new global::XmlManagedMsg.Fdef("resourcePoolPath", global::XmlManagedMsg.PrimitiveType.strPrim, 1653903U, false, false));
-        fdefs.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.strPrim, 3373707U, false, false));
-        fdefs.Add(new global::XmlManagedMsg.Fdef("type", global::XmlManagedMsg.PrimitiveType.strPrim, 3575610U, false, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("resourcePoolPath", global::XmlManagedMsg.PrimitiveType.strPrim, 1653903, false, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.strPrim, 3373707, false, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("type", global::XmlManagedMsg.PrimitiveType.strPrim, 3575610, false, false));
         return fdefs;
     }
     
@@ -451,7 +451,7 @@ public class ResourcePoolInventoryResponseList :  CSMessageBase
                     // The fourth Fdef argument is true only for list-typed fields in this file,
                     // and referencePrim marks that the elements are objects rather than
                     // primitives.
-                    return new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310U, true, false);
+                    return new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310, true, false);
                 }
                 return null;
             default:
@@ -462,7 +462,7 @@ public class ResourcePoolInventoryResponseList :  CSMessageBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-        fdefs.Add(new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310U, true, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310, true, false));
         return fdefs;
     }
     
@@ -628,7 +628,7 @@ public class NetworkInventoryResponseList :  CSMessageBase
             case 0:
                 if (fieldId == 1096310)
                 {
-                    return new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310U, true, false);
+                    return new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310, true, false);
                 }
                 return null;
             default:
@@ -639,7 +639,7 @@ public class NetworkInventoryResponseList :  CSMessageBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-        fdefs.Add(new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310U, true, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("hostInfo", global::XmlManagedMsg.PrimitiveType.referencePrim, 1096310, true, false));
         return fdefs;
     }
     
@@ -927,25 +927,25 @@ public class NetworkInventoryResponse :  CSMessageBase
             case 2:
                 if (fieldId == 9404572)
                 {
-                    return new global::XmlManagedMsg.Fdef("dnsHostName", global::XmlManagedMsg.PrimitiveType.strPrim, 9404572U, false, false);
+                    return new global::XmlManagedMsg.Fdef("dnsHostName", global::XmlManagedMsg.PrimitiveType.strPrim, 9404572, false, false);
                 }
                 return null;
             case 5:
                 if (fieldId == 9464945)
                 {
-                    return new global::XmlManagedMsg.Fdef("networkSettings", global::XmlManagedMsg.PrimitiveType.referencePrim, 9464945U, true, false);
+                    return new global::XmlManagedMsg.Fdef("networkSettings", global::XmlManagedMsg.PrimitiveType.referencePrim, 9464945, true, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 8406986)
                 {
-                    return new global::XmlManagedMsg.Fdef("dataCenterName", global::XmlManagedMsg.PrimitiveType.strPrim, 8406986U, false, false);
+                    return new global::XmlManagedMsg.Fdef("dataCenterName", global::XmlManagedMsg.PrimitiveType.strPrim, 8406986, false, false);
                 }
                 return null;
             case 8:
                 if (fieldId == 11290008)
                 {
-                    return new global::XmlManagedMsg.Fdef("esxServerName", global::XmlManagedMsg.PrimitiveType.strPrim, 11290008U, false, false);
+                    return new global::XmlManagedMsg.Fdef("esxServerName", global::XmlManagedMsg.PrimitiveType.strPrim, 11290008, false, false);
                 }
                 return null;
             default:
@@ -960,10 +960,10 @@ public class NetworkInventoryResponse :  CSMessageBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-        fdefs.Add(new global::XmlManagedMsg.Fdef("dnsHostName", global::XmlManagedMsg.PrimitiveType.strPrim, 9404572U, false, false));
-        fdefs.Add(new global::XmlManagedMsg.Fdef("esxServerName", global::XmlManagedMsg.PrimitiveType.strPrim, 11290008U, false, false));
-        fdefs.Add(new global::XmlManagedMsg.Fdef("dataCenterName", global::XmlManagedMsg.PrimitiveType.strPrim, 8406986U, false, false));
-        fdefs.Add(new global::XmlManagedMsg.Fdef("networkSettings", global::XmlManagedMsg.PrimitiveType.referencePrim, 9464945U, true, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("dnsHostName", global::XmlManagedMsg.PrimitiveType.strPrim, 9404572, false, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("esxServerName", global::XmlManagedMsg.PrimitiveType.strPrim, 11290008, false, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("dataCenterName", global::XmlManagedMsg.PrimitiveType.strPrim, 8406986, false, false));
+        fdefs.Add(new global::XmlManagedMsg.Fdef("networkSettings", global::XmlManagedMsg.PrimitiveType.referencePrim, 9464945, true, false));
         return fdefs;
     }
     

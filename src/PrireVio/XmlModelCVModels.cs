@@ -4,7 +4,7 @@ namespace PrireVio {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="CVModels_ConditionDetails")]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class ConditionDetails : XmlManagedMsg.CSMessageBase {
+  public class ConditionDetails : CSMessageBase {
     private string fromValueField;
     private string toValueField;
     private System.Collections.Generic.List<int> valuesListField;
@@ -550,7 +550,7 @@ namespace PrireVio {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="CVModels_Conditions")]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class Conditions : XmlManagedMsg.CSMessageBase {
+  public class Conditions : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef() {
       return new XmlManagedMsg.Cdef("Conditions", "PrireVio", 2018906840);
@@ -640,7 +640,7 @@ namespace PrireVio {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="CVModels_AlertTypeIdName")]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class AlertTypeIdName : XmlManagedMsg.CSMessageBase {
+  public class AlertTypeIdName : CSMessageBase {
     private string nameField;
     private int idField;
 
@@ -840,7 +840,7 @@ namespace PrireVio {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="CVModels_AlertCategoryIdName")]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class AlertCategoryIdName : XmlManagedMsg.CSMessageBase {
+  public class AlertCategoryIdName : CSMessageBase {
     private string nameField;
     private int idField;
 

@@ -15,7 +15,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia__vmDiskFilter", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class _vmDiskFilter : XmlManagedMsg.CSMessageBase
+    public class _vmDiskFilter : CSMessageBase
     {
         private RuleOperationType conditionField;
 

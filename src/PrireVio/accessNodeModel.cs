@@ -296,29 +296,29 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 3575610)
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CX_INDEX, 3575610U, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CX_INDEX, 3575610, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 2872941)
                     {
-                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.CX_STRING, 2872941U, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.CX_STRING, 2872941, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 3007305)
                     {
-                        return new XmlManagedMsg.Fdef("isScaleProfile", XmlManagedMsg.PrimitiveType.CX_BOOL, 3007305U, false, false);
+                        return new XmlManagedMsg.Fdef("isScaleProfile", XmlManagedMsg.PrimitiveType.CX_BOOL, 3007305, false, false);
                     }
                     if (fieldId == 3355)
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.CX_INDEX, 3355U, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.CX_INDEX, 3355, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CX_STRING, 3373707U, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CX_STRING, 3373707, false, false);
                     }
                     return null;
             }
@@ -328,11 +328,11 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> r = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            r.Add(new XmlManagedMsg.Fdef("isScaleProfile", XmlManagedMsg.PrimitiveType.CX_BOOL, 3007305U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.CX_STRING, 2872941U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CX_STRING, 3373707U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.CX_INDEX, 3355U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CX_INDEX, 3575610U, false, false));
+            r.Add(new XmlManagedMsg.Fdef("isScaleProfile", XmlManagedMsg.PrimitiveType.CX_BOOL, 3007305, false, false));
+            r.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.CX_STRING, 2872941, false, false));
+            r.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.CX_STRING, 3373707, false, false));
+            r.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.CX_INDEX, 3355, false, false));
+            r.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CX_INDEX, 3575610, false, false));
             return r;
         }
 
@@ -417,7 +417,7 @@ namespace PrireVio
             {
                 case XmlManagedMsg.AttributeEnum.MWSClient:
                     return new XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsg.AttributeEnum.DataContract:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_accessNodeModel") { Namespace = "", IsNullable = false };

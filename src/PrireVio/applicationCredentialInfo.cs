@@ -130,7 +130,7 @@ public class applicationCredentialInfo:CSMessageBase{
                 break;
             }
             // OBJECT type marks this as a nested message rather than a primitive.
-            return new XmlManagedMsg.Fdef("savedCredentials", XmlManagedMsg.PrimitiveType.OBJECT, 10342901u, false, false);
+            return new XmlManagedMsg.Fdef("savedCredentials", XmlManagedMsg.PrimitiveType.OBJECT, 10342901, false, false);
         }
        default: {
             break;
@@ -142,7 +142,7 @@ public class applicationCredentialInfo:CSMessageBase{
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefList.Add(new XmlManagedMsg.Fdef("savedCredentials", XmlManagedMsg.PrimitiveType.OBJECT, 10342901u, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("savedCredentials", XmlManagedMsg.PrimitiveType.OBJECT, 10342901, false, false));
     return fdefList;
     }
     #pragma warning disable 162

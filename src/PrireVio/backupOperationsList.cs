@@ -250,23 +250,23 @@ namespace PrireVio
 					switch(fieldId)
 					{
 						case 1528692:
-							return new XmlManagedMsg.Fdef("syntheticFull", XmlManagedMsg.PrimitiveType.cbool, 1528692u, false, false);
+							return new XmlManagedMsg.Fdef("syntheticFull", XmlManagedMsg.PrimitiveType.cbool, 1528692, false, false);
 						case 3933062:
-							return new XmlManagedMsg.Fdef("transactionLog", XmlManagedMsg.PrimitiveType.cbool, 3933062u, false, false);
+							return new XmlManagedMsg.Fdef("transactionLog", XmlManagedMsg.PrimitiveType.cbool, 3933062, false, false);
 					}
 					break;
 				case 5:
 					switch(fieldId)
 					{
 						case 3154575:
-							return new XmlManagedMsg.Fdef("full", XmlManagedMsg.PrimitiveType.cbool, 3154575u, false, false);
+							return new XmlManagedMsg.Fdef("full", XmlManagedMsg.PrimitiveType.cbool, 3154575, false, false);
 					}
 					break;
 				case 8:
 					switch(fieldId)
 					{
 						case 3752888:
-							return new XmlManagedMsg.Fdef("incrementalAndDifferential", XmlManagedMsg.PrimitiveType.cbool, 3752888u, false, false);
+							return new XmlManagedMsg.Fdef("incrementalAndDifferential", XmlManagedMsg.PrimitiveType.cbool, 3752888, false, false);
 					}
 					break;
 			}
@@ -281,10 +281,10 @@ namespace PrireVio
 			// A new list is built on each call, so callers can change it without affecting later
 			// results.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("incrementalAndDifferential", XmlManagedMsg.PrimitiveType.cbool, 3752888u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("syntheticFull", XmlManagedMsg.PrimitiveType.cbool, 1528692u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("transactionLog", XmlManagedMsg.PrimitiveType.cbool, 3933062u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("full", XmlManagedMsg.PrimitiveType.cbool, 3154575u, false, false));
+			list.Add(new XmlManagedMsg.Fdef("incrementalAndDifferential", XmlManagedMsg.PrimitiveType.cbool, 3752888, false, false));
+			list.Add(new XmlManagedMsg.Fdef("syntheticFull", XmlManagedMsg.PrimitiveType.cbool, 1528692, false, false));
+			list.Add(new XmlManagedMsg.Fdef("transactionLog", XmlManagedMsg.PrimitiveType.cbool, 3933062, false, false));
+			list.Add(new XmlManagedMsg.Fdef("full", XmlManagedMsg.PrimitiveType.cbool, 3154575, false, false));
 			return list;
 		}
         /// <summary>

@@ -166,9 +166,9 @@ public class diskAccessObjectsMap:CSMessageBase{
                 if (fieldId != 11827804) {
                     break;
                 }
-                return new XmlManagedMsg.Fdef("diskAccessId", XmlManagedMsg.PrimitiveType.STRING, 11827804u, false, false);
+                return new XmlManagedMsg.Fdef("diskAccessId", XmlManagedMsg.PrimitiveType.STRING, 11827804, false, false);
             }
-            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564u, false, false);
+            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564, false, false);
         }
        default: {
             break;
@@ -183,8 +183,8 @@ public class diskAccessObjectsMap:CSMessageBase{
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefList.Add(new XmlManagedMsg.Fdef("diskAccessId", XmlManagedMsg.PrimitiveType.STRING, 11827804u, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564u, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("diskAccessId", XmlManagedMsg.PrimitiveType.STRING, 11827804, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.STRING, 4728564, false, false));
     return fdefList;
     }
     #pragma warning disable 162

@@ -1,14 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using ManagedMsgBase = XmlManagedMsg.XmlManagedMsgBase;
 using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
 using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
 using DataContract = System.Runtime.Serialization.DataContractAttribute;
 using DataMember = System.Runtime.Serialization.DataMemberAttribute;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
-using FieldType = XmlManagedMsg.FieldType;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 
@@ -124,7 +122,7 @@ namespace PrireVio
 						case 1232979: {
 							// The id passed here has to match getNameToFieldId, getAllFields and
 							// the switch cases, or lookups by name and by id disagree.
-							return new Fdef("hostName", PrimitiveType.String, 1232979U, false, false);
+							return new Fdef("hostName", PrimitiveType.String, 1232979, false, false);
 						}
 					}
 					break; 
@@ -135,7 +133,7 @@ namespace PrireVio
 		
 		public override List<Fdef> getAllFields() { 
 			List<Fdef> l_ = new List<Fdef>();
-			l_.Add(new Fdef("hostName", PrimitiveType.String, 1232979U, false, false));
+			l_.Add(new Fdef("hostName", PrimitiveType.String, 1232979, false, false));
 			return l_;
 		} 
 		

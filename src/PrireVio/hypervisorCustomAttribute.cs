@@ -1,14 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using ManagedMsgBase = XmlManagedMsg.XmlManagedMsgBase;
 using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
 using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
 using DataContract = System.Runtime.Serialization.DataContractAttribute;
 using DataMember = System.Runtime.Serialization.DataMemberAttribute;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
-using FieldType = XmlManagedMsg.FieldType;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 
@@ -177,7 +175,7 @@ namespace PrireVio
 				case 0: {
 					switch (fieldId){ 
 						case 3575610: {
-							return new Fdef("type", PrimitiveType.Int, 3575610U, false, false);
+							return new Fdef("type", PrimitiveType.Int, 3575610, false, false);
 						}
 					}
 					break; 
@@ -185,7 +183,7 @@ namespace PrireVio
 				case 5: {
 					switch (fieldId){ 
 						case 11309425: {
-							return new Fdef("value", PrimitiveType.String, 11309425U, false, false);
+							return new Fdef("value", PrimitiveType.String, 11309425, false, false);
 						}
 					}
 					break; 
@@ -199,8 +197,8 @@ namespace PrireVio
 		/// </summary>
 		public override List<Fdef> getAllFields() { 
 			List<Fdef> l_ = new List<Fdef>();
-			l_.Add(new Fdef("type", PrimitiveType.Int, 3575610U, false, false));
-			l_.Add(new Fdef("value", PrimitiveType.String, 11309425U, false, false));
+			l_.Add(new Fdef("type", PrimitiveType.Int, 3575610, false, false));
+			l_.Add(new Fdef("value", PrimitiveType.String, 11309425, false, false));
 			return l_;
 		} 
 		

@@ -1,14 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using ManagedMsgBase = XmlManagedMsg.XmlManagedMsgBase;
 using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
 using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
 using DataContract = System.Runtime.Serialization.DataContractAttribute;
 using DataMember = System.Runtime.Serialization.DataMemberAttribute;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
-using FieldType = XmlManagedMsg.FieldType;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 
@@ -225,7 +223,7 @@ namespace PrireVio
 				case 1: {
 					switch (fieldId){ 
 						case 8442551: {
-							return new Fdef("isEnabled", PrimitiveType.Bool, 8442551U, false, false);
+							return new Fdef("isEnabled", PrimitiveType.Bool, 8442551, false, false);
 						}
 					}
 					break; 
@@ -233,7 +231,7 @@ namespace PrireVio
 				case 5: {
 					switch (fieldId){ 
 						case 3355: {
-							return new Fdef("id", PrimitiveType.Int, 3355U, false, false);
+							return new Fdef("id", PrimitiveType.Int, 3355, false, false);
 						}
 					}
 					break; 
@@ -241,7 +239,7 @@ namespace PrireVio
 				case 7: {
 					switch (fieldId){ 
 						case 3373707: {
-							return new Fdef("name", PrimitiveType.String, 3373707U, false, false);
+							return new Fdef("name", PrimitiveType.String, 3373707, false, false);
 						}
 					}
 					break; 
@@ -256,9 +254,9 @@ namespace PrireVio
 		/// </summary>
 		public override List<Fdef> getAllFields() { 
 			List<Fdef> l_ = new List<Fdef>();
-			l_.Add(new Fdef("isEnabled", PrimitiveType.Bool, 8442551U, false, false));
-			l_.Add(new Fdef("name", PrimitiveType.String, 3373707U, false, false));
-			l_.Add(new Fdef("id", PrimitiveType.Int, 3355U, false, false));
+			l_.Add(new Fdef("isEnabled", PrimitiveType.Bool, 8442551, false, false));
+			l_.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+			l_.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
 			return l_;
 		} 
 		

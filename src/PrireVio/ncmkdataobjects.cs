@@ -14,7 +14,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_ConfigureSMTPServerReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ConfigureSMTPServerReq : PrireVio.CSMessageBase
+	public class ConfigureSMTPServerReq : CSMessageBase
 	{
 		private System.Int32 SMTPPortField;
 		private System.String senderNameField;
@@ -563,7 +563,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateEmailServerReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class UpdateEmailServerReq : PrireVio.CSMessageBase
+	public class UpdateEmailServerReq : CSMessageBase
 	{
 		private System.Int32 SMTPPortField;
 		private System.String senderNameField;

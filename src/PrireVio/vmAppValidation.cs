@@ -522,47 +522,47 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 4171340)
                     {
-                        return new XmlManagedMsg.Fdef("keepValidatedVMsRunning", XmlManagedMsg.PrimitiveType.CX_BOOL, 4171340U, false, false);
+                        return new XmlManagedMsg.Fdef("keepValidatedVMsRunning", XmlManagedMsg.PrimitiveType.CX_BOOL, 4171340, false, false);
                     }
                     if (fieldId == 7431140)
                     {
-                        return new XmlManagedMsg.Fdef("validateVMBackups", XmlManagedMsg.PrimitiveType.CX_BOOL, 7431140U, false, false);
+                        return new XmlManagedMsg.Fdef("validateVMBackups", XmlManagedMsg.PrimitiveType.CX_BOOL, 7431140, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 3059573)
                     {
-                        return new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.CX_MSG, 3059573U, false, false);
+                        return new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.CX_MSG, 3059573, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 10692305)
                     {
-                        return new XmlManagedMsg.Fdef("maximumNoOfThreads", XmlManagedMsg.PrimitiveType.CX_INDEX, 10692305U, false, false);
+                        return new XmlManagedMsg.Fdef("maximumNoOfThreads", XmlManagedMsg.PrimitiveType.CX_INDEX, 10692305, false, false);
                     }
                     if (fieldId == 7676205)
                     {
-                        return new XmlManagedMsg.Fdef("useSourceVmESXToMount", XmlManagedMsg.PrimitiveType.CX_BOOL, 7676205U, false, false);
+                        return new XmlManagedMsg.Fdef("useSourceVmESXToMount", XmlManagedMsg.PrimitiveType.CX_BOOL, 7676205, false, false);
                     }
                     if (fieldId == 13489205)
                     {
-                        return new XmlManagedMsg.Fdef("customValidationScript", XmlManagedMsg.PrimitiveType.CX_MSG, 13489205U, false, false);
+                        return new XmlManagedMsg.Fdef("customValidationScript", XmlManagedMsg.PrimitiveType.CX_MSG, 13489205, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 2562438)
                     {
-                        return new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.CX_MSG, 2562438U, false, false);
+                        return new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.CX_MSG, 2562438, false, false);
                     }
                     if (fieldId == 7734788)
                     {
-                        return new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CX_MSG, 7734788U, false, false);
+                        return new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CX_MSG, 7734788, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6722199)
                     {
-                        return new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CX_MSG, 6722199U, false, false);
+                        return new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CX_MSG, 6722199, false, false);
                     }
                     return null;
                 case 4:
@@ -582,15 +582,15 @@ namespace PrireVio
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> r = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            r.Add(new XmlManagedMsg.Fdef("maximumNoOfThreads", XmlManagedMsg.PrimitiveType.CX_INDEX, 10692305U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("keepValidatedVMsRunning", XmlManagedMsg.PrimitiveType.CX_BOOL, 4171340U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("validateVMBackups", XmlManagedMsg.PrimitiveType.CX_BOOL, 7431140U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("useSourceVmESXToMount", XmlManagedMsg.PrimitiveType.CX_BOOL, 7676205U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.CX_MSG, 2562438U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CX_MSG, 6722199U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CX_MSG, 7734788U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("customValidationScript", XmlManagedMsg.PrimitiveType.CX_MSG, 13489205U, false, false));
-            r.Add(new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.CX_MSG, 3059573U, false, false));
+            r.Add(new XmlManagedMsg.Fdef("maximumNoOfThreads", XmlManagedMsg.PrimitiveType.CX_INDEX, 10692305, false, false));
+            r.Add(new XmlManagedMsg.Fdef("keepValidatedVMsRunning", XmlManagedMsg.PrimitiveType.CX_BOOL, 4171340, false, false));
+            r.Add(new XmlManagedMsg.Fdef("validateVMBackups", XmlManagedMsg.PrimitiveType.CX_BOOL, 7431140, false, false));
+            r.Add(new XmlManagedMsg.Fdef("useSourceVmESXToMount", XmlManagedMsg.PrimitiveType.CX_BOOL, 7676205, false, false));
+            r.Add(new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.CX_MSG, 2562438, false, false));
+            r.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CX_MSG, 6722199, false, false));
+            r.Add(new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.CX_MSG, 7734788, false, false));
+            r.Add(new XmlManagedMsg.Fdef("customValidationScript", XmlManagedMsg.PrimitiveType.CX_MSG, 13489205, false, false));
+            r.Add(new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.CX_MSG, 3059573, false, false));
             return r;
         }
 
@@ -733,7 +733,7 @@ namespace PrireVio
             {
                 case XmlManagedMsg.AttributeEnum.MWSClient:
                     return new XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsg.AttributeEnum.DataContract:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_vmAppValidation") { Namespace = "", IsNullable = false };

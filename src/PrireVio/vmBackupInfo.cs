@@ -363,35 +363,35 @@ public class vmBackupInfo:CSMessageBase{
             if (fieldId != 13590680) {
                 break;
             }
-            return new XmlManagedMsg.Fdef("vmProtectedCount", XmlManagedMsg.PrimitiveType.INT, 13590680u, false, false);
+            return new XmlManagedMsg.Fdef("vmProtectedCount", XmlManagedMsg.PrimitiveType.INT, 13590680, false, false);
         }
         case 1: {
             if (fieldId != 3813821) {
                 if (fieldId == 12076101) {
-                    return new XmlManagedMsg.Fdef("vmBackedUpWithErrorCount", XmlManagedMsg.PrimitiveType.INT, 12076101u, false, false);
+                    return new XmlManagedMsg.Fdef("vmBackedUpWithErrorCount", XmlManagedMsg.PrimitiveType.INT, 12076101, false, false);
                 }
                 else
                     break;
             }
-            return new XmlManagedMsg.Fdef("vmNotProtectedCount", XmlManagedMsg.PrimitiveType.INT, 3813821u, false, false);
+            return new XmlManagedMsg.Fdef("vmNotProtectedCount", XmlManagedMsg.PrimitiveType.INT, 3813821, false, false);
         }
         case 3: {
             if (fieldId != 16598543) {
                 break;
             }
-            return new XmlManagedMsg.Fdef("vmPendingCount", XmlManagedMsg.PrimitiveType.INT, 16598543u, false, false);
+            return new XmlManagedMsg.Fdef("vmPendingCount", XmlManagedMsg.PrimitiveType.INT, 16598543, false, false);
         }
         case 4: {
             if (fieldId != 8135234) {
                 break;
             }
-            return new XmlManagedMsg.Fdef("vmTotalCount", XmlManagedMsg.PrimitiveType.INT, 8135234u, false, false);
+            return new XmlManagedMsg.Fdef("vmTotalCount", XmlManagedMsg.PrimitiveType.INT, 8135234, false, false);
         }
         case 5: {
             if (fieldId != 13748345) {
                 break;
             }
-            return new XmlManagedMsg.Fdef("vmNeverBackedUpCount", XmlManagedMsg.PrimitiveType.INT, 13748345u, false, false);
+            return new XmlManagedMsg.Fdef("vmNeverBackedUpCount", XmlManagedMsg.PrimitiveType.INT, 13748345, false, false);
         }
        default: {
             break;
@@ -406,12 +406,12 @@ public class vmBackupInfo:CSMessageBase{
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefList.Add(new XmlManagedMsg.Fdef("vmPendingCount", XmlManagedMsg.PrimitiveType.INT, 16598543u, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("vmProtectedCount", XmlManagedMsg.PrimitiveType.INT, 13590680u, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("vmNotProtectedCount", XmlManagedMsg.PrimitiveType.INT, 3813821u, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("vmNeverBackedUpCount", XmlManagedMsg.PrimitiveType.INT, 13748345u, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("vmBackedUpWithErrorCount", XmlManagedMsg.PrimitiveType.INT, 12076101u, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("vmTotalCount", XmlManagedMsg.PrimitiveType.INT, 8135234u, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("vmPendingCount", XmlManagedMsg.PrimitiveType.INT, 16598543, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("vmProtectedCount", XmlManagedMsg.PrimitiveType.INT, 13590680, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("vmNotProtectedCount", XmlManagedMsg.PrimitiveType.INT, 3813821, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("vmNeverBackedUpCount", XmlManagedMsg.PrimitiveType.INT, 13748345, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("vmBackedUpWithErrorCount", XmlManagedMsg.PrimitiveType.INT, 12076101, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("vmTotalCount", XmlManagedMsg.PrimitiveType.INT, 8135234, false, false));
     return fdefList;
     }
     #pragma warning disable 162

@@ -198,21 +198,21 @@ namespace PrireVio
                     if (fieldId == 4035080)
                     {
                         // vmGroup
-                        return new Fdef("vmGroup",PrimitiveType._X_MODEL, (uint)4035080, false, false);
+                        return new Fdef("vmGroup",PrimitiveType._X_MODEL, 4035080, false, false);
                     }
                     return null; 
                 case 4:
                     if (fieldId == 13195104)
                     {
                         // backupset
-                        return new Fdef("backupset",PrimitiveType._X_MODEL, (uint)13195104, false, false);
+                        return new Fdef("backupset",PrimitiveType._X_MODEL, 13195104, false, false);
                     }
                     return null; 
                 case 9:
                     if (fieldId == 1479829)
                     {
                         // instance
-                        return new Fdef("instance",PrimitiveType._X_MODEL, (uint)1479829, false, false);
+                        return new Fdef("instance",PrimitiveType._X_MODEL, 1479829, false, false);
                     }
                     return null; 
             }
@@ -225,9 +225,9 @@ namespace PrireVio
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             var result = new System.Collections.Generic.List<Fdef>();
-            result.Add( new Fdef("instance",PrimitiveType._X_MODEL, (uint)1479829, false, false));
-            result.Add( new Fdef("vmGroup",PrimitiveType._X_MODEL, (uint)4035080, false, false));
-            result.Add( new Fdef("backupset",PrimitiveType._X_MODEL, (uint)13195104, false, false));
+            result.Add( new Fdef("instance",PrimitiveType._X_MODEL, 1479829, false, false));
+            result.Add( new Fdef("vmGroup",PrimitiveType._X_MODEL, 4035080, false, false));
+            result.Add( new Fdef("backupset",PrimitiveType._X_MODEL, 13195104, false, false));
             return result;
         }
         /// <summary>

@@ -1391,7 +1391,7 @@ namespace PrireVio {
                                 // The element name is given explicitly, matching the
                                 // XmlElementAttribute on the customSnapshotTags property.
                                 return new System.Xml.Serialization.XmlElementAttribute("customSnapshotTags") { Form= System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.resourceTag");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1463,7 +1463,7 @@ namespace PrireVio {
                                 // The element name is given explicitly, matching the
                                 // XmlElementAttribute on the diskAccesses property.
                                 return new System.Xml.Serialization.XmlElementAttribute("diskAccesses") { Form= System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.diskAccessObjectsMap");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

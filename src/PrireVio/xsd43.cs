@@ -12,7 +12,7 @@ namespace PrireVio
 	[XmlRootAttribute("CVModels_RecoveryConfiguration", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[DataContract()]
-	public class RecoveryConfiguration : XmlManagedMsg.CSMessageBase
+	public class RecoveryConfiguration : CSMessageBase
 	{
 	    private IdName mediaAgentField;
 	    private System.Int32 copyPrecedenceField;
@@ -732,7 +732,7 @@ namespace PrireVio
 	[XmlRootAttribute("CVModels_RecoveryEntityRPDetails", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[DataContract()]
-	public class RecoveryEntityRPDetails : XmlManagedMsg.CSMessageBase
+	public class RecoveryEntityRPDetails : CSMessageBase
 	{
 	    private System.String entityRecoveryPointCategoryField;
 	    private System.Int32 recoveryPointForLastRecoveryJobField;

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PrireVio
+{
+    [XmlType]
+    [DataContract]
+    public enum SlotTypes
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace PrireVio
+{
+    [XmlType]
+    [DataContract]
+    public enum SupportedSolution
+    {
+        [EnumMember]
+        FILE_SERVER
+    }
+}
