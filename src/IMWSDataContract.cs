@@ -245,23 +245,23 @@ public class RunbookManageResp : CSMessageBase {
       switch(fieldId % 10) {
         case 3:
           if (fieldId == 5022633) {
-            return new Fdef("warningCode", PrimitiveType.INT, (uint)fieldId, false, false);
+            return new Fdef("warningCode", PrimitiveType.INT, fieldId, false, false);
           }
           if (fieldId == 10268693) {
-            return new Fdef("errorCode", PrimitiveType.INT, (uint)fieldId, false, false);
+            return new Fdef("errorCode", PrimitiveType.INT, fieldId, false, false);
           }
           break;
         case 7:
           if (fieldId == 12053727) {
-            return new Fdef("errorMessage", PrimitiveType.STRING, (uint)fieldId, false, false);
+            return new Fdef("errorMessage", PrimitiveType.STRING, fieldId, false, false);
           }
           if (fieldId == 6447307) {
-            return new Fdef("warningMessage", PrimitiveType.DATETIME, (uint)fieldId, false, false);
+            return new Fdef("warningMessage", PrimitiveType.DATETIME, fieldId, false, false);
           }
           break;
         case 8:
           if (fieldId == 4683458) {
-            return new Fdef("runbookInfo", PrimitiveType.OBJECT, (uint)fieldId, false, false);
+            return new Fdef("runbookInfo", PrimitiveType.OBJECT, fieldId, false, false);
           }
           break;
       }
@@ -273,11 +273,11 @@ public class RunbookManageResp : CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> flist = new List<Fdef>();
-      flist.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633u, false, false));
-      flist.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false));
-      flist.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false));
-      flist.Add(new Fdef("warningMessage", PrimitiveType.DATETIME, 6447307u, false, false));
-      flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458u, false, false));
+      flist.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
+      flist.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+      flist.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
+      flist.Add(new Fdef("warningMessage", PrimitiveType.DATETIME, 6447307, false, false));
+      flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458, false, false));
       return flist;
     }
     /// <summary>
@@ -486,12 +486,12 @@ public class RunbookGetReq : CSMessageBase {
       switch(fieldId % 10) {
         case 0:
           if (fieldId == 13449180) {
-            return new Fdef("includeRecoveredSize", PrimitiveType.BOOL, (uint)fieldId, false, false);
+            return new Fdef("includeRecoveredSize", PrimitiveType.BOOL, fieldId, false, false);
           }
           break;
         case 8:
           if (fieldId == 4683458) {
-            return new Fdef("runbookInfo", PrimitiveType.OBJECT, (uint)fieldId, false, false);
+            return new Fdef("runbookInfo", PrimitiveType.OBJECT, fieldId, false, false);
           }
           break;
       }
@@ -499,8 +499,8 @@ public class RunbookGetReq : CSMessageBase {
     }
     public override List<Fdef> getAllFields() {
       List<Fdef> flist = new List<Fdef>();
-      flist.Add(new Fdef("includeRecoveredSize", PrimitiveType.BOOL, 13449180u, false, false));
-      flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458u, false, false));
+      flist.Add(new Fdef("includeRecoveredSize", PrimitiveType.BOOL, 13449180, false, false));
+      flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458, false, false));
       return flist;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -818,26 +818,26 @@ public class RunbookGetResp : CSMessageBase {
       switch(fieldId % 10) {
         case 3:
           if (fieldId == 5022633) {
-            return new Fdef("warningCode", PrimitiveType.INT, (uint)fieldId, false, false);
+            return new Fdef("warningCode", PrimitiveType.INT, fieldId, false, false);
           }
           if (fieldId == 3660513) {
-            return new Fdef("runbookStepsInfo", PrimitiveType.OBJECT, (uint)fieldId, true, false);
+            return new Fdef("runbookStepsInfo", PrimitiveType.OBJECT, fieldId, true, false);
           }
           if (fieldId == 10268693) {
-            return new Fdef("errorCode", PrimitiveType.INT, (uint)fieldId, false, false);
+            return new Fdef("errorCode", PrimitiveType.INT, fieldId, false, false);
           }
           break;
         case 7:
           if (fieldId == 12053727) {
-            return new Fdef("errorMessage", PrimitiveType.STRING, (uint)fieldId, false, false);
+            return new Fdef("errorMessage", PrimitiveType.STRING, fieldId, false, false);
           }
           if (fieldId == 6447307) {
-            return new Fdef("warningMessage", PrimitiveType.DATETIME, (uint)fieldId, false, false);
+            return new Fdef("warningMessage", PrimitiveType.DATETIME, fieldId, false, false);
           }
           break;
         case 8:
           if (fieldId == 4683458) {
-            return new Fdef("runbookInfo", PrimitiveType.OBJECT, (uint)fieldId, false, false);
+            return new Fdef("runbookInfo", PrimitiveType.OBJECT, fieldId, false, false);
           }
           break;
       }
@@ -849,12 +849,12 @@ public class RunbookGetResp : CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> flist = new List<Fdef>();
-      flist.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633u, false, false));
-      flist.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false));
-      flist.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false));
-      flist.Add(new Fdef("warningMessage", PrimitiveType.DATETIME, 6447307u, false, false));
-      flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458u, false, false));
-      flist.Add(new Fdef("runbookStepsInfo", PrimitiveType.OBJECT, 3660513u, true, false));
+      flist.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
+      flist.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+      flist.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
+      flist.Add(new Fdef("warningMessage", PrimitiveType.DATETIME, 6447307, false, false));
+      flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458, false, false));
+      flist.Add(new Fdef("runbookStepsInfo", PrimitiveType.OBJECT, 3660513, true, false));
       return flist;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -1029,7 +1029,7 @@ public class RunbookStepGetReq : CSMessageBase {
       switch(fieldId % 10) {
         case 0:
           if (fieldId == 16220590) {
-            return new Fdef("runbookStepInfo", PrimitiveType.OBJECT, (uint)fieldId, false, false);
+            return new Fdef("runbookStepInfo", PrimitiveType.OBJECT, fieldId, false, false);
           }
           break;
       }
@@ -1037,7 +1037,7 @@ public class RunbookStepGetReq : CSMessageBase {
     }
     public override List<Fdef> getAllFields() {
       List<Fdef> flist = new List<Fdef>();
-      flist.Add(new Fdef("runbookStepInfo", PrimitiveType.OBJECT, 16220590u, false, false));
+      flist.Add(new Fdef("runbookStepInfo", PrimitiveType.OBJECT, 16220590, false, false));
       return flist;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -350,7 +350,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -373,7 +373,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -392,7 +392,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute("dataAccessNodes") {Form = XmlSchemaForm.Unqualified};
                         }
@@ -421,7 +421,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -451,7 +451,7 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.Data :
+                case AttributeEnum.DataContract :
                 {
                     return new IMWSDataContract();
                 }
@@ -622,7 +622,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -648,7 +648,7 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.Data :
+                case AttributeEnum.DataContract :
                 {
                     return new IMWSDataContract();
                 }
@@ -770,7 +770,7 @@ namespace AppDataContract
 
         /// <summary>
         /// Written as an XML attribute of the root element rather than as a child element.
-        /// getFieldAttribute therefore answers XmlAttribute for this field and not Xml.
+        /// getFieldAttribute therefore answers XmlAttribute for this field and not XmlElement.
         /// </summary>
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMember()]
@@ -1066,7 +1066,7 @@ namespace AppDataContract
                 {
                     // The fifth argument is true only for this enum-typed attribute field. All
                     // other fields in the file pass false.
-                    return new Fdef("aiAppInstanceType", (XmlManagedMsg.PrimitiveType.TypeDistributedClusterType), 1425640, false, true);
+                    return new Fdef("aiAppInstanceType", XmlManagedMsg.PrimitiveType.Enum, 1425640, false, true);
                 }
                 break;
                 }
@@ -1129,7 +1129,7 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefVector = new List<Fdef>();
-            fieldDefVector.Add(new Fdef("aiAppInstanceType", (XmlManagedMsg.PrimitiveType.TypeDistributedClusterType), 1425640, false, true));
+            fieldDefVector.Add(new Fdef("aiAppInstanceType", XmlManagedMsg.PrimitiveType.Enum, 1425640, false, true));
             fieldDefVector.Add(new Fdef("regionInfo", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 5662146, false, false));
             fieldDefVector.Add(new Fdef("clientName", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 11732214, false, false));
             fieldDefVector.Add(new Fdef("plan", (XmlManagedMsg.PrimitiveType.TypeGenericEntity), 3443497, false, false));
@@ -1149,7 +1149,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        // Only the XmlAttribute kind is answered for this field. Asking for Xml
+                        // Only the XmlAttribute kind is answered for this field. Asking for XmlElement
                         // returns null, unlike every other field.
                         case AttributeEnum.XmlAttribute :
                         {
@@ -1174,7 +1174,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -1197,7 +1197,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -1220,7 +1220,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -1243,7 +1243,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -1266,7 +1266,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -1289,7 +1289,7 @@ namespace AppDataContract
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.Xml :
+                        case AttributeEnum.XmlElement :
                         {
                             return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
                         }
@@ -1319,7 +1319,7 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.Data :
+                case AttributeEnum.DataContract :
                 {
                     return new IMWSDataContract();
                 }

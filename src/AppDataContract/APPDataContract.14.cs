@@ -362,27 +362,27 @@ public class CreateStoragePolicyCopyReq : CSMessageBase {
            switch(fieldId % 10) {
 	     case 0:
 	         if(fieldId == 542350) 
-	                return new Fdef("commCell", PrimitiveType.Complex, 542350u, false, false); ;
+	                return new Fdef("commCell", PrimitiveType.Complex, 542350, false, false); ;
 	             break;
 	     case 1:
 	         if(fieldId == 2535361) 
-	                return new Fdef("filePath", PrimitiveType.String, 2535361u, false, false); ;
+	                return new Fdef("filePath", PrimitiveType.String, 2535361, false, false); ;
 	             break;
 	     case 2:
 	         if(fieldId == 11212252) 
-	                return new Fdef("useGlobalPolicy", PrimitiveType.Complex, 11212252u, false, false); ;
+	                return new Fdef("useGlobalPolicy", PrimitiveType.Complex, 11212252, false, false); ;
 	             break;
 	     case 4:
 	         if(fieldId == 14306914) 
-	                return new Fdef("generateXML", PrimitiveType.Bool, 14306914u, false, false); ;
+	                return new Fdef("generateXML", PrimitiveType.Bool, 14306914, false, false); ;
 	         if(fieldId == 13310064) 
-	                return new Fdef("storagePolicyCopyInfo", PrimitiveType.Complex, 13310064u, false, false); ;
+	                return new Fdef("storagePolicyCopyInfo", PrimitiveType.Complex, 13310064, false, false); ;
 	             break;
 	     case 6:
 	         if(fieldId == 13949856) 
-	                return new Fdef("copyName", PrimitiveType.String, 13949856u, false, false); ;
+	                return new Fdef("copyName", PrimitiveType.String, 13949856, false, false); ;
 	         if(fieldId == 3507196) 
-	                return new Fdef("description", PrimitiveType.String, 3507196u, false, false); ;
+	                return new Fdef("description", PrimitiveType.String, 3507196, false, false); ;
 	             break;
 	       }
 	        return null;
@@ -395,13 +395,13 @@ public class CreateStoragePolicyCopyReq : CSMessageBase {
         // The list is built fresh on each call, so callers may change it freely. The order is
         // scalars first, then complex members.
         List<Fdef> fList = new List<Fdef>();
-        fList.Add(new Fdef("copyName", PrimitiveType.String, 13949856u, false, false));
-        fList.Add(new Fdef("filePath", PrimitiveType.String, 2535361u, false, false));
-        fList.Add(new Fdef("generateXML", PrimitiveType.Bool, 14306914u, false, false));
-        fList.Add(new Fdef("description", PrimitiveType.String, 3507196u, false, false));
-        fList.Add(new Fdef("commCell", PrimitiveType.Complex, 542350u, false, false));
-        fList.Add(new Fdef("useGlobalPolicy", PrimitiveType.Complex, 11212252u, false, false));
-        fList.Add(new Fdef("storagePolicyCopyInfo", PrimitiveType.Complex, 13310064u, false, false));
+        fList.Add(new Fdef("copyName", PrimitiveType.String, 13949856, false, false));
+        fList.Add(new Fdef("filePath", PrimitiveType.String, 2535361, false, false));
+        fList.Add(new Fdef("generateXML", PrimitiveType.Bool, 14306914, false, false));
+        fList.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
+        fList.Add(new Fdef("commCell", PrimitiveType.Complex, 542350, false, false));
+        fList.Add(new Fdef("useGlobalPolicy", PrimitiveType.Complex, 11212252, false, false));
+        fList.Add(new Fdef("storagePolicyCopyInfo", PrimitiveType.Complex, 13310064, false, false));
         return fList;
     }
 
@@ -753,19 +753,19 @@ public class CreateStoragePolicyCopyResp : CSMessageBase {
            switch(fieldId % 10) {
 	     case 1:
 	         if(fieldId == 15705571) 
-	                return new Fdef("isAuxCopyScheduleAvailable", PrimitiveType.Bool, 15705571u, false, false); ;
+	                return new Fdef("isAuxCopyScheduleAvailable", PrimitiveType.Bool, 15705571, false, false); ;
 	             break;
 	     case 4:
 	         if(fieldId == 12898824) 
-	                return new Fdef("error", PrimitiveType.Complex, 12898824u, false, false); ;
+	                return new Fdef("error", PrimitiveType.Complex, 12898824, false, false); ;
 	             break;
 	     case 6:
 	         if(fieldId == 372636) 
-	                return new Fdef("warning", PrimitiveType.Complex, 372636u, false, false); ;
+	                return new Fdef("warning", PrimitiveType.Complex, 372636, false, false); ;
 	             break;
 	     case 8:
 	         if(fieldId == 4242418) 
-	                return new Fdef("archiveGroupCopy", PrimitiveType.Complex, 4242418u, false, false); ;
+	                return new Fdef("archiveGroupCopy", PrimitiveType.Complex, 4242418, false, false); ;
 	             break;
 	     case 5:
 	             break;
@@ -781,10 +781,10 @@ public class CreateStoragePolicyCopyResp : CSMessageBase {
     public override List<Fdef> getAllFields() {
         List<Fdef> fList = new List<Fdef>();
         // Same order as the request: the scalar first, then the complex members.
-        fList.Add(new Fdef("isAuxCopyScheduleAvailable", PrimitiveType.Bool, 15705571u, false, false));
-        fList.Add(new Fdef("archiveGroupCopy", PrimitiveType.Complex, 4242418u, false, false));
-        fList.Add(new Fdef("warning", PrimitiveType.Complex, 372636u, false, false));
-        fList.Add(new Fdef("error", PrimitiveType.Complex, 12898824u, false, false));
+        fList.Add(new Fdef("isAuxCopyScheduleAvailable", PrimitiveType.Bool, 15705571, false, false));
+        fList.Add(new Fdef("archiveGroupCopy", PrimitiveType.Complex, 4242418, false, false));
+        fList.Add(new Fdef("warning", PrimitiveType.Complex, 372636, false, false));
+        fList.Add(new Fdef("error", PrimitiveType.Complex, 12898824, false, false));
         return fList;
     }
 

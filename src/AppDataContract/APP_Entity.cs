@@ -548,7 +548,7 @@ namespace AppDataContract {
         
         private GCPLocation gcpLocationEntityField;
         
-        private AppDataContract.CommonDataContract.UserPassword credentialsField;
+        private CommonDataContract.UserPassword credentialsField;
         
         private string cloudStagingPathField;
         
@@ -581,7 +581,7 @@ namespace AppDataContract {
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public AppDataContract.CommonDataContract.UserPassword credentials {
+        public CommonDataContract.UserPassword credentials {
             get {
                 return this.credentialsField;
             }
@@ -758,7 +758,7 @@ namespace AppDataContract {
                     // Same pattern for credentials: a null value produces a new empty UserPassword
                     // and false.
                     if (credentials == null) {
-                        fieldValue = new AppDataContract.CommonDataContract.UserPassword();
+                        fieldValue = new CommonDataContract.UserPassword();
                         return false;
                     }
                     fieldValue = credentials;
@@ -805,7 +805,7 @@ namespace AppDataContract {
                 break;
             case 8:
                 switch (fieldId) {
-                case 3744508: this.credentials = (AppDataContract.CommonDataContract.UserPassword) fieldValue; break;
+                case 3744508: this.credentials = (CommonDataContract.UserPassword) fieldValue; break;
                 }
                 break;
             }

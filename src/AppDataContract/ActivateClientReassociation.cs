@@ -14,7 +14,7 @@ namespace AppDataContract {
     /// and whether the user's default plan association is updated too.
     /// </summary>
     [System.Serializable(), System.Xml.Serialization.XmlRoot("App_ActivateClientReassociation", Namespace="", IsNullable=false), DataContract]
-    public class ActivateClientReassociation: XmlManagedMsg.CSMessageBase {
+    public class ActivateClientReassociation: CSMessageBase {
         
         private CvEntitiesDataContract.PlanEntity newPlanField;
         

@@ -4,7 +4,6 @@ using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using IMWSDataClassTypes;
 namespace AppDataContract
 {
 	[Serializable]
@@ -295,10 +294,10 @@ namespace AppDataContract
                 case 4:
                     switch (fieldId) {
                     case 15174374: {
-                        return new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 15174374U, false, false);
+                        return new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 15174374, false, false);
                     }
                     case 10402194: {
-                        return new XmlManagedMsg.Fdef("rootDomianController", XmlManagedMsg.PrimitiveType.USERCLASS, 10402194U, false, false);
+                        return new XmlManagedMsg.Fdef("rootDomianController", XmlManagedMsg.PrimitiveType.USERCLASS, 10402194, false, false);
                     }
 
                 }
@@ -307,7 +306,7 @@ namespace AppDataContract
                 case 5:
                     switch (fieldId) {
                     case 9457605: {
-                        return new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.USERCLASS, 9457605U, false, false);
+                        return new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.USERCLASS, 9457605, false, false);
                     }
 
                 }
@@ -316,10 +315,10 @@ namespace AppDataContract
                 case 8:
                     switch (fieldId) {
                     case 7783998: {
-                        return new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOLEAN, 7783998U, false, false);
+                        return new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOLEAN, 7783998, false, false);
                     }
                     case 12915608: {
-                        return new XmlManagedMsg.Fdef("domainCredentials", XmlManagedMsg.PrimitiveType.USERCLASS, 12915608U, false, false);
+                        return new XmlManagedMsg.Fdef("domainCredentials", XmlManagedMsg.PrimitiveType.USERCLASS, 12915608, false, false);
                     }
 
                 }
@@ -337,11 +336,11 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-            fields.Add(new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 15174374U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOLEAN, 7783998U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.USERCLASS, 9457605U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("rootDomianController", XmlManagedMsg.PrimitiveType.USERCLASS, 10402194U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("domainCredentials", XmlManagedMsg.PrimitiveType.USERCLASS, 12915608U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("auditEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 15174374, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("auditAllowGPOConfiguration", XmlManagedMsg.PrimitiveType.BOOLEAN, 7783998, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("auditScaleClientGroup", XmlManagedMsg.PrimitiveType.USERCLASS, 9457605, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rootDomianController", XmlManagedMsg.PrimitiveType.USERCLASS, 10402194, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("domainCredentials", XmlManagedMsg.PrimitiveType.USERCLASS, 12915608, false, false));
             return fields;
 
         }

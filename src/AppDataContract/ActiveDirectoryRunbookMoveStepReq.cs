@@ -112,13 +112,13 @@ namespace AppDataContract {
 			int alt = fieldId % 10;
 			if (alt == 0) {
 				if (fieldId == 16220590) {
-					return new XmlManagedMsg.Fdef("runbookStepInfo", (XmlManagedMsg.PrimitiveType)13, 16220590U, false, false);
+					return new XmlManagedMsg.Fdef("runbookStepInfo", (XmlManagedMsg.PrimitiveType)13, 16220590, false, false);
 				}
 				return null;
 			}
 			if (alt == 2) {
 				if (fieldId == 9359782) {
-					return new XmlManagedMsg.Fdef("targetStepNumber", (XmlManagedMsg.PrimitiveType)1, 9359782U, false, false);
+					return new XmlManagedMsg.Fdef("targetStepNumber", (XmlManagedMsg.PrimitiveType)1, 9359782, false, false);
 				}
 				return null;
 			}
@@ -130,8 +130,8 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> rv = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			rv.Add(new XmlManagedMsg.Fdef("targetStepNumber", (XmlManagedMsg.PrimitiveType)1, 9359782U, false, false));
-			rv.Add(new XmlManagedMsg.Fdef("runbookStepInfo", (XmlManagedMsg.PrimitiveType)13, 16220590U, false, false));
+			rv.Add(new XmlManagedMsg.Fdef("targetStepNumber", (XmlManagedMsg.PrimitiveType)1, 9359782, false, false));
+			rv.Add(new XmlManagedMsg.Fdef("runbookStepInfo", (XmlManagedMsg.PrimitiveType)13, 16220590, false, false));
 			return rv;
 		}
 

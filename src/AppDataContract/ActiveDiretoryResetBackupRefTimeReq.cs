@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using AppDataContract;
-using XmlRpc;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 

@@ -1,4 +1,3 @@
-using YesNoType = XmlManagedMsg.YesNoType;
 
 #pragma warning disable 1591
 namespace AppDataContract {
@@ -155,7 +154,7 @@ namespace AppDataContract {
         public bool enabledFieldSpecified = false;
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ActivityObject", "AppDataContract", (uint)0x1e73874e);
+            return new XmlManagedMsg.Cdef("ActivityObject", "AppDataContract", 0x1e73874e);
         }
 
         /// <summary>
@@ -276,29 +275,29 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == (uint)0x6d3699)) {
-                        return new XmlManagedMsg.Fdef("noSchedEnable", XmlManagedMsg.PrimitiveType.msgptBool, (uint)0x6d3699, false, false);
+                        return new XmlManagedMsg.Fdef("noSchedEnable", XmlManagedMsg.PrimitiveType.msgptBool, 0x6d3699, false, false);
                     } else {
                         if ((fieldId == (uint)0x35cbaf)) {
-                            return new XmlManagedMsg.Fdef("reenableTimeZone", XmlManagedMsg.PrimitiveType.msgptUInt32, (uint)0x35cbaf, false, false);
+                            return new XmlManagedMsg.Fdef("reenableTimeZone", XmlManagedMsg.PrimitiveType.msgptUInt32, 0x35cbaf, false, false);
                         } else {
                             return null;
                         }
                     }
                 case 3:
                     if ((fieldId == (uint)0x15d6e9)) {
-                        return new XmlManagedMsg.Fdef("activityType", XmlManagedMsg.PrimitiveType.msgptInt, (uint)0x15d6e9, false, false);
+                        return new XmlManagedMsg.Fdef("activityType", XmlManagedMsg.PrimitiveType.msgptInt, 0x15d6e9, false, false);
                     } else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == (uint)0x7983)) {
-                        return new XmlManagedMsg.Fdef("reEnableTime", XmlManagedMsg.PrimitiveType.msgptUInt32, (uint)0x7983, false, false);
+                        return new XmlManagedMsg.Fdef("reEnableTime", XmlManagedMsg.PrimitiveType.msgptUInt32, 0x7983, false, false);
                     } else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == (uint)0xf8b41)) {
-                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.msgptBool, (uint)0xf8b41, false, false);
+                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.msgptBool, 0xf8b41, false, false);
                     } else {
                         return null;
                     }
@@ -313,11 +312,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("reEnableTime", XmlManagedMsg.PrimitiveType.msgptUInt32, (uint)0x7983, false, false));
-            result.Add(new XmlManagedMsg.Fdef("noSchedEnable", XmlManagedMsg.PrimitiveType.msgptBool, (uint)0x6d3699, false, false));
-            result.Add(new XmlManagedMsg.Fdef("reenableTimeZone", XmlManagedMsg.PrimitiveType.msgptUInt32, (uint)0x35cbaf, false, false));
-            result.Add(new XmlManagedMsg.Fdef("activityType", XmlManagedMsg.PrimitiveType.msgptInt, (uint)0x15d6e9, false, false));
-            result.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.msgptBool, (uint)0xf8b41, false, false));
+            result.Add(new XmlManagedMsg.Fdef("reEnableTime", XmlManagedMsg.PrimitiveType.msgptUInt32, 0x7983, false, false));
+            result.Add(new XmlManagedMsg.Fdef("noSchedEnable", XmlManagedMsg.PrimitiveType.msgptBool, 0x6d3699, false, false));
+            result.Add(new XmlManagedMsg.Fdef("reenableTimeZone", XmlManagedMsg.PrimitiveType.msgptUInt32, 0x35cbaf, false, false));
+            result.Add(new XmlManagedMsg.Fdef("activityType", XmlManagedMsg.PrimitiveType.msgptInt, 0x15d6e9, false, false));
+            result.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.msgptBool, 0xf8b41, false, false));
             return result;
         }
         

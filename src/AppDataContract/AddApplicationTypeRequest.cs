@@ -115,13 +115,13 @@ namespace AppDataContract {
             switch(fIndex){
             case 1: {
                     if(fieldId==11371771){
-                        return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.kUint64,11371771,false,false);
+                        return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.ULong,11371771,false,false);
                     }
                     break;
                 }
             case 6: {
                     if(fieldId==2438726){
-                        return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.kUint64,2438726,false,false);
+                        return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.ULong,2438726,false,false);
                     }
                     break;
                 }
@@ -133,8 +133,8 @@ namespace AppDataContract {
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This list is in declaration order, clientId then appType, and does not follow the
             // order of the switch cases.
-            fl.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.kUint64,2438726,false,false));
-            fl.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.kUint64,11371771,false,false));
+            fl.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.ULong,2438726,false,false));
+            fl.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.ULong,11371771,false,false));
             return fl;
         }
         public bool clientIdFieldSpecified=false;

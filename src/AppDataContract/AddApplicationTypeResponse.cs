@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMessage;
 
 namespace AppDataContract
 {
@@ -14,7 +13,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRootAttribute("App_AddApplicationTypeResponse", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class AddApplicationTypeResponse : XmlManagedMsg.CSMessageBase
+    public class AddApplicationTypeResponse : CSMessageBase
     {
         private GenericResp errorField;
         /// <summary>

@@ -243,11 +243,11 @@ public class AddCopyCrossAccountConfigReq : CSMessageBase
     public override Fdef getFieldDef(int fieldId)
     {
        switch (fieldId) {
-            case 3357091: return new Fdef("mode", PrimitiveType.UInt32, 3357091U, false, false);             
-            case 13367630: return new Fdef("kmsKey", PrimitiveType.String, 13367630U, false, false);             
-            case 10409736: return new Fdef("destClientId", PrimitiveType.UInt32, 10409736U, false, false);             
-            case 3318116: return new Fdef("isAGPSnapshot", PrimitiveType.Bool, 3318116U, false, false);             
-            case 8442551: return new Fdef("isEnabled", PrimitiveType.UInt32, 8442551U, false, false);             
+            case 3357091: return new Fdef("mode", PrimitiveType.Int, 3357091, false, false);             
+            case 13367630: return new Fdef("kmsKey", PrimitiveType.String, 13367630, false, false);             
+            case 10409736: return new Fdef("destClientId", PrimitiveType.Int, 10409736, false, false);             
+            case 3318116: return new Fdef("isAGPSnapshot", PrimitiveType.Bool, 3318116, false, false);             
+            case 8442551: return new Fdef("isEnabled", PrimitiveType.Int, 8442551, false, false);             
       }
       return null;
     } // end getFieldDef
@@ -261,11 +261,11 @@ public class AddCopyCrossAccountConfigReq : CSMessageBase
     public override List<Fdef> getAllFields()
     {
        List<Fdef> l = new List<Fdef>();
-       l.Add(new Fdef("mode", PrimitiveType.UInt32, 3357091U, false, false));
-       l.Add(new Fdef("kmsKey", PrimitiveType.String, 13367630U, false, false));
-       l.Add(new Fdef("destClientId", PrimitiveType.UInt32, 10409736U, false, false));
-       l.Add(new Fdef("isAGPSnapshot", PrimitiveType.Bool, 3318116U, false, false));
-       l.Add(new Fdef("isEnabled", PrimitiveType.UInt32, 8442551U, false, false));
+       l.Add(new Fdef("mode", PrimitiveType.Int, 3357091, false, false));
+       l.Add(new Fdef("kmsKey", PrimitiveType.String, 13367630, false, false));
+       l.Add(new Fdef("destClientId", PrimitiveType.Int, 10409736, false, false));
+       l.Add(new Fdef("isAGPSnapshot", PrimitiveType.Bool, 3318116, false, false));
+       l.Add(new Fdef("isEnabled", PrimitiveType.Int, 8442551, false, false));
        return l;
     } // end getAllFields
 

@@ -156,8 +156,8 @@ public class AddCopyCrossAccountConfigResp : CSMessageBase
     public override Fdef getFieldDef(int fieldId)
     {
        switch (fieldId) {
-            case 12053727: return new Fdef("errorMessage", PrimitiveType.String, 12053727U, false, false);             
-            case 10268693: return new Fdef("errorCode", PrimitiveType.UInt32, 10268693U, false, false);             
+            case 12053727: return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);             
+            case 10268693: return new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);             
       }
       return null;
     } // end getFieldDef
@@ -171,8 +171,8 @@ public class AddCopyCrossAccountConfigResp : CSMessageBase
     public override List<Fdef> getAllFields()
     {
        List<Fdef> l = new List<Fdef>();
-       l.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727U, false, false));
-       l.Add(new Fdef("errorCode", PrimitiveType.UInt32, 10268693U, false, false));
+       l.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
+       l.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
        return l;
     } // end getAllFields
 

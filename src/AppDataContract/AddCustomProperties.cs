@@ -156,12 +156,12 @@ namespace AppDataContract {
             switch (subId) {
                 case 7:
                     if (fieldId == 13471027) {
-                        return new Fdef("properties", PrimitiveType.Message, 13471027u, true, false);
+                        return new Fdef("properties", PrimitiveType.Message, 13471027, true, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 1242059) {
-                        return new Fdef("client", PrimitiveType.Message, 1242059u, false, false);
+                        return new Fdef("client", PrimitiveType.Message, 1242059, false, false);
                     }
                     break;
             }
@@ -169,8 +169,8 @@ namespace AppDataContract {
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("client", PrimitiveType.Message, 1242059u, false, false));
-            fdefList.Add(new Fdef("properties", PrimitiveType.Message, 13471027u, true, false));
+            fdefList.Add(new Fdef("client", PrimitiveType.Message, 1242059, false, false));
+            fdefList.Add(new Fdef("properties", PrimitiveType.Message, 13471027, true, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

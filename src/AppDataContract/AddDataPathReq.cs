@@ -143,12 +143,12 @@ default: return 0;
     switch(fieldId % 10) {
     case 0: 
     if(fieldId == 542350){ 
-    return new XmlManagedMsg.Fdef("commCell", PrimitiveType.CLASS, 542350u, false, false);
+    return new XmlManagedMsg.Fdef("commCell", PrimitiveType.CLASS, 542350, false, false);
 }
  return null;
     case 4: 
     if(fieldId == 13310064){ 
-    return new XmlManagedMsg.Fdef("storagePolicyCopyInfo", PrimitiveType.CLASS, 13310064u, false, false);
+    return new XmlManagedMsg.Fdef("storagePolicyCopyInfo", PrimitiveType.CLASS, 13310064, false, false);
 }
  return null;
 default: return null;
@@ -157,8 +157,8 @@ default: return null;
 
     public override List<XmlManagedMsg.Fdef> getAllFields() { 
         List < XmlManagedMsg.Fdef > list = new List < XmlManagedMsg.Fdef >();
-        list.Add(new XmlManagedMsg.Fdef("commCell", PrimitiveType.CLASS, 542350u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("storagePolicyCopyInfo", PrimitiveType.CLASS, 13310064u, false, false));
+        list.Add(new XmlManagedMsg.Fdef("commCell", PrimitiveType.CLASS, 542350, false, false));
+        list.Add(new XmlManagedMsg.Fdef("storagePolicyCopyInfo", PrimitiveType.CLASS, 13310064, false, false));
         return list;
     }
 

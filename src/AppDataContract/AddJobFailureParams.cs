@@ -408,38 +408,38 @@ public class AddJobFailureParams : CSMessageBase
             switch( fieldId % 10 ) {
                 case 2: 
                     if(fieldId == 633272) {
-                        return new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, 633272u, false, false); 
+                        return new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, 633272, false, false); 
                     } 
                     return null;
                 case 5: 
                     if(fieldId == 11270185) {
-                        return new XmlManagedMsg.Fdef("commcellId", PrimitiveType.Int, 11270185u, false, false); 
+                        return new XmlManagedMsg.Fdef("commcellId", PrimitiveType.Int, 11270185, false, false); 
                     } else 
                     if(fieldId == 11573985) {
-                        return new XmlManagedMsg.Fdef("jobParamsList", PrimitiveType.Class, 11573985u, true, false); 
+                        return new XmlManagedMsg.Fdef("jobParamsList", PrimitiveType.Class, 11573985, true, false); 
                     } 
                     return null;
                 case 4: 
                     if(fieldId == 3527804) {
-                        return new XmlManagedMsg.Fdef("msgId", PrimitiveType.Int, 3527804u, false, false); 
+                        return new XmlManagedMsg.Fdef("msgId", PrimitiveType.Int, 3527804, false, false); 
                     } 
                     return null;
                 case 3: 
                     if(fieldId == 11507673) {
-                        return new XmlManagedMsg.Fdef("altMessageId", PrimitiveType.Int, 11507673u, false, false); 
+                        return new XmlManagedMsg.Fdef("altMessageId", PrimitiveType.Int, 11507673, false, false); 
                     } 
                     return null;
                 case 7: 
                     if(fieldId == 12584497) {
-                        return new XmlManagedMsg.Fdef("duplicateMsgId", PrimitiveType.Int, 12584497u, false, false); 
+                        return new XmlManagedMsg.Fdef("duplicateMsgId", PrimitiveType.Int, 12584497, false, false); 
                     } 
                     return null;
                 case 8: 
                     if(fieldId == 2827138) {
-                        return new XmlManagedMsg.Fdef("messageId", PrimitiveType.Int, 2827138u, false, false); 
+                        return new XmlManagedMsg.Fdef("messageId", PrimitiveType.Int, 2827138, false, false); 
                     } else 
                     if(fieldId == 13245048) {
-                        return new XmlManagedMsg.Fdef("companyId", PrimitiveType.Int, 13245048u, false, false); 
+                        return new XmlManagedMsg.Fdef("companyId", PrimitiveType.Int, 13245048, false, false); 
                     } 
                     return null;
                 default: 
@@ -454,14 +454,14 @@ public class AddJobFailureParams : CSMessageBase
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, 633272u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("duplicateMsgId", PrimitiveType.Int, 12584497u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commcellId", PrimitiveType.Int, 11270185u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("companyId", PrimitiveType.Int, 13245048u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("altMessageId", PrimitiveType.Int, 11507673u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("msgId", PrimitiveType.Int, 3527804u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("messageId", PrimitiveType.Int, 2827138u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("jobParamsList", PrimitiveType.Class, 11573985u, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, 633272, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("duplicateMsgId", PrimitiveType.Int, 12584497, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commcellId", PrimitiveType.Int, 11270185, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("companyId", PrimitiveType.Int, 13245048, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("altMessageId", PrimitiveType.Int, 11507673, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("msgId", PrimitiveType.Int, 3527804, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("messageId", PrimitiveType.Int, 2827138, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("jobParamsList", PrimitiveType.Class, 11573985, true, false));
             return fieldList;
         }
 

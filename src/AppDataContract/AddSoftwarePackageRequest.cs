@@ -1157,7 +1157,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("useSSHKeyPassphrase", XmlManagedMsg.PrimitiveType.PT_BOOL, 5201992, false, false);
                     }
                     if (8907602 == fieldId) {
-                        return new XmlManagedMsg.Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.PT_INT, 8907602, false, false);
+                        return new XmlManagedMsg.Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.UInt, 8907602, false, false);
                     }
                     if (9226192 == fieldId) {
                         return new XmlManagedMsg.Fdef("rebootClient", XmlManagedMsg.PrimitiveType.PT_BOOL, 9226192, false, false);
@@ -1239,7 +1239,7 @@ namespace AppDataContract {
             fields.Add(new XmlManagedMsg.Fdef("webServer", XmlManagedMsg.PrimitiveType.PT_CHAR, 3151799, false, false));
             fields.Add(new XmlManagedMsg.Fdef("notifyUserOnJobCompletion", XmlManagedMsg.PrimitiveType.PT_BOOL, 4900486, false, false));
             fields.Add(new XmlManagedMsg.Fdef("sshKeyFileContent", XmlManagedMsg.PrimitiveType.PT_BINARY, 15267750, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.PT_INT, 8907602, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.UInt, 8907602, false, false));
             fields.Add(new XmlManagedMsg.Fdef("indexCacheDirectory", XmlManagedMsg.PrimitiveType.PT_CHAR, 11206269, false, false));
             fields.Add(new XmlManagedMsg.Fdef("rebootClient", XmlManagedMsg.PrimitiveType.PT_BOOL, 9226192, false, false));
             fields.Add(new XmlManagedMsg.Fdef("sshKeyFileLocation", XmlManagedMsg.PrimitiveType.PT_STRING, 5653032, false, false));

@@ -10,7 +10,7 @@ using CvEntitiesDataContract;
 [Serializable()]
 [System.Xml.Serialization.XmlRoot("App_AddSoftwarePackageResponse", Namespace="", IsNullable=false)]
 [DataContractAttribute]
-public class AddSoftwarePackageResponse : XmlManagedMsg.CSMessageBase
+public class AddSoftwarePackageResponse : CSMessageBase
 {
 	#region Fields definitions
 	/// <summary>
@@ -223,13 +223,13 @@ public class AddSoftwarePackageResponse : XmlManagedMsg.CSMessageBase
 			case 633272:
 				return new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, 633272);
 			case 4949512:
-				return new XmlManagedMsg.Fdef("clients", PrimitiveType.RefObject, 4949512, IsList : true);
+				return new XmlManagedMsg.Fdef("clients", PrimitiveType.RefObject, 4949512, true);
 			case 11998273:
 				return new XmlManagedMsg.Fdef("response", PrimitiveType.RefObject, 11998273);
 			case 1602917:
 				return new XmlManagedMsg.Fdef("agentCreationResponse", PrimitiveType.RefObject, 1602917);
 			case 8319360:
-				return new XmlManagedMsg.Fdef("taskId", PrimitiveType.Integer, 8319360);
+				return new XmlManagedMsg.Fdef("taskId", PrimitiveType.Long, 8319360);
 			default:
 				return null;
 		}
@@ -242,8 +242,8 @@ public class AddSoftwarePackageResponse : XmlManagedMsg.CSMessageBase
 	public override List<XmlManagedMsg.Fdef> getAllFields() {
 		List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
 		flist.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, 633272));
-		flist.Add(new XmlManagedMsg.Fdef("taskId", PrimitiveType.Integer, 8319360));
-		flist.Add(new XmlManagedMsg.Fdef("clients", PrimitiveType.RefObject, 4949512, IsList : true));
+		flist.Add(new XmlManagedMsg.Fdef("taskId", PrimitiveType.Long, 8319360));
+		flist.Add(new XmlManagedMsg.Fdef("clients", PrimitiveType.RefObject, 4949512, true));
 		flist.Add(new XmlManagedMsg.Fdef("response", PrimitiveType.RefObject, 11998273));
 		flist.Add(new XmlManagedMsg.Fdef("agentCreationResponse", PrimitiveType.RefObject, 1602917));
 		return flist;

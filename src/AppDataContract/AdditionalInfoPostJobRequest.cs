@@ -120,7 +120,7 @@ namespace AppDataContract
 				case 8:
 					if (fieldId == 15668848) // additionalXML
 					{
-						return new XmlManagedMsg.Fdef("additionalXML", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("additionalXML", XmlManagedMsg.PrimitiveType.String, fieldId, false, false); 
 					}
 					else {
 						return null;

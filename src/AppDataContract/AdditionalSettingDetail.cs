@@ -469,115 +469,115 @@ namespace AppDataContract
 			case 0:
 				if (fieldId == 15047970)
 				{
-					return new Fdef("values", PrimitiveType.ENTITY, 15047970U, true, false);
+					return new Fdef("values", PrimitiveType.ENTITY, 15047970, true, false);
 				}
 				if (fieldId != 3575610)
 				{
 					return null;
 				}
-				return new Fdef("type", PrimitiveType.TEXT, 3575610U, false, false);
+				return new Fdef("type", PrimitiveType.TEXT, 3575610, false, false);
 			case 1:
 				if (fieldId != 13548481)
 				{
 					return null;
 				}
-				return new Fdef("workloadIds", PrimitiveType.TEXT, 13548481U, true, false);
+				return new Fdef("workloadIds", PrimitiveType.TEXT, 13548481, true, false);
 			case 2:
 				if (fieldId == 2105412)
 				{
-					return new Fdef("isRestartRequired", PrimitiveType.BOOLEAN, 2105412U, false, false);
+					return new Fdef("isRestartRequired", PrimitiveType.BOOLEAN, 2105412, false, false);
 				}
 				if (fieldId == 11963312)
 				{
-					return new Fdef("defaultValue", PrimitiveType.TEXT, 11963312U, false, false);
+					return new Fdef("defaultValue", PrimitiveType.TEXT, 11963312, false, false);
 				}
 				if (fieldId != 6069682)
 				{
 					return null;
 				}
-				return new Fdef("isGlobalKey", PrimitiveType.BOOLEAN, 6069682U, false, false);
+				return new Fdef("isGlobalKey", PrimitiveType.BOOLEAN, 6069682, false, false);
 			case 3:
 				if (fieldId == 9873363)
 				{
-					return new Fdef("customization", PrimitiveType.TEXT, 9873363U, false, false);
+					return new Fdef("customization", PrimitiveType.TEXT, 9873363, false, false);
 				}
 				if (fieldId == 13351533)
 				{
-					return new Fdef("maxValue", PrimitiveType.TEXT, 13351533U, false, false);
+					return new Fdef("maxValue", PrimitiveType.TEXT, 13351533, false, false);
 				}
 				if (fieldId == 10874463)
 				{
-					return new Fdef("comment", PrimitiveType.TEXT, 10874463U, false, false);
+					return new Fdef("comment", PrimitiveType.TEXT, 10874463, false, false);
 				}
 				if (fieldId != 11760493)
 				{
 					return null;
 				}
-				return new Fdef("showByDefault", PrimitiveType.INTEGER, 11760493U, false, false);
+				return new Fdef("showByDefault", PrimitiveType.INTEGER, 11760493, false, false);
 			case 4:
 				if (fieldId == 12898824)
 				{
-					return new Fdef("error", PrimitiveType.ENTITY, 12898824U, false, false);
+					return new Fdef("error", PrimitiveType.ENTITY, 12898824, false, false);
 				}
 				if (fieldId == 3001634)
 				{
-					return new Fdef("showToTenant", PrimitiveType.INTEGER, 3001634U, false, false);
+					return new Fdef("showToTenant", PrimitiveType.INTEGER, 3001634, false, false);
 				}
 				if (fieldId != 179454)
 				{
 					return null;
 				}
-				return new Fdef("category", PrimitiveType.TEXT, 179454U, false, false);
+				return new Fdef("category", PrimitiveType.TEXT, 179454, false, false);
 			case 5:
 				if (fieldId != 15539775)
 				{
 					return null;
 				}
-				return new Fdef("minValue", PrimitiveType.TEXT, 15539775U, false, false);
+				return new Fdef("minValue", PrimitiveType.TEXT, 15539775, false, false);
 			case 6:
 				if (fieldId == 3317586)
 				{
-					return new Fdef("displayLabel", PrimitiveType.TEXT, 3317586U, false, false);
+					return new Fdef("displayLabel", PrimitiveType.TEXT, 3317586, false, false);
 				}
 				if (fieldId == 3507196)
 				{
-					return new Fdef("description", PrimitiveType.TEXT, 3507196U, false, false);
+					return new Fdef("description", PrimitiveType.TEXT, 3507196, false, false);
 				}
 				if (fieldId == 1280986)
 				{
-					return new Fdef("keyId", PrimitiveType.INTEGER, 1280986U, false, false);
+					return new Fdef("keyId", PrimitiveType.INTEGER, 1280986, false, false);
 				}
 				if (fieldId != 8816286)
 				{
 					return null;
 				}
-				return new Fdef("options", PrimitiveType.ENTITY, 8816286U, true, false);
+				return new Fdef("options", PrimitiveType.ENTITY, 8816286, true, false);
 			case 7:
 				if (fieldId != 3373707)
 				{
 					return null;
 				}
-				return new Fdef("name", PrimitiveType.TEXT, 3373707U, false, false);
+				return new Fdef("name", PrimitiveType.TEXT, 3373707, false, false);
 			case 8:
 				if (fieldId == 1326628)
 				{
-					return new Fdef("acceptableValues", PrimitiveType.TEXT, 1326628U, false, false);
+					return new Fdef("acceptableValues", PrimitiveType.TEXT, 1326628, false, false);
 				}
 				if (fieldId != 15562718)
 				{
 					return null;
 				}
-				return new Fdef("sourceEntity", PrimitiveType.ENTITY, 15562718U, false, false);
+				return new Fdef("sourceEntity", PrimitiveType.ENTITY, 15562718, false, false);
 			case 9:
 				if (fieldId == 1018689)
 				{
-					return new Fdef("enabled", PrimitiveType.INTEGER, 1018689U, false, false);
+					return new Fdef("enabled", PrimitiveType.INTEGER, 1018689, false, false);
 				}
 				if (fieldId != 6959129)
 				{
 					return null;
 				}
-				return new Fdef("deleted", PrimitiveType.INTEGER, 6959129U, false, false);
+				return new Fdef("deleted", PrimitiveType.INTEGER, 6959129, false, false);
 			}
 			return null;
 		}
@@ -591,29 +591,29 @@ namespace AppDataContract
 		{
 			return new List<Fdef>
 			{
-				new Fdef("displayLabel", PrimitiveType.TEXT, 3317586U, false, false),
-				new Fdef("isRestartRequired", PrimitiveType.BOOLEAN, 2105412U, false, false),
-				new Fdef("customization", PrimitiveType.TEXT, 9873363U, false, false),
-				new Fdef("defaultValue", PrimitiveType.TEXT, 11963312U, false, false),
-				new Fdef("maxValue", PrimitiveType.TEXT, 13351533U, false, false),
-				new Fdef("description", PrimitiveType.TEXT, 3507196U, false, false),
-				new Fdef("keyId", PrimitiveType.INTEGER, 1280986U, false, false),
-				new Fdef("type", PrimitiveType.TEXT, 3575610U, false, false),
-				new Fdef("enabled", PrimitiveType.INTEGER, 1018689U, false, false),
-				new Fdef("isGlobalKey", PrimitiveType.BOOLEAN, 6069682U, false, false),
-				new Fdef("showToTenant", PrimitiveType.INTEGER, 3001634U, false, false),
-				new Fdef("acceptableValues", PrimitiveType.TEXT, 1326628U, false, false),
-				new Fdef("minValue", PrimitiveType.TEXT, 15539775U, false, false),
-				new Fdef("deleted", PrimitiveType.INTEGER, 6959129U, false, false),
-				new Fdef("name", PrimitiveType.TEXT, 3373707U, false, false),
-				new Fdef("comment", PrimitiveType.TEXT, 10874463U, false, false),
-				new Fdef("category", PrimitiveType.TEXT, 179454U, false, false),
-				new Fdef("showByDefault", PrimitiveType.INTEGER, 11760493U, false, false),
-				new Fdef("values", PrimitiveType.ENTITY, 15047970U, true, false),
-				new Fdef("error", PrimitiveType.ENTITY, 12898824U, false, false),
-				new Fdef("workloadIds", PrimitiveType.TEXT, 13548481U, true, false),
-				new Fdef("sourceEntity", PrimitiveType.ENTITY, 15562718U, false, false),
-				new Fdef("options", PrimitiveType.ENTITY, 8816286U, true, false)
+				new Fdef("displayLabel", PrimitiveType.TEXT, 3317586, false, false),
+				new Fdef("isRestartRequired", PrimitiveType.BOOLEAN, 2105412, false, false),
+				new Fdef("customization", PrimitiveType.TEXT, 9873363, false, false),
+				new Fdef("defaultValue", PrimitiveType.TEXT, 11963312, false, false),
+				new Fdef("maxValue", PrimitiveType.TEXT, 13351533, false, false),
+				new Fdef("description", PrimitiveType.TEXT, 3507196, false, false),
+				new Fdef("keyId", PrimitiveType.INTEGER, 1280986, false, false),
+				new Fdef("type", PrimitiveType.TEXT, 3575610, false, false),
+				new Fdef("enabled", PrimitiveType.INTEGER, 1018689, false, false),
+				new Fdef("isGlobalKey", PrimitiveType.BOOLEAN, 6069682, false, false),
+				new Fdef("showToTenant", PrimitiveType.INTEGER, 3001634, false, false),
+				new Fdef("acceptableValues", PrimitiveType.TEXT, 1326628, false, false),
+				new Fdef("minValue", PrimitiveType.TEXT, 15539775, false, false),
+				new Fdef("deleted", PrimitiveType.INTEGER, 6959129, false, false),
+				new Fdef("name", PrimitiveType.TEXT, 3373707, false, false),
+				new Fdef("comment", PrimitiveType.TEXT, 10874463, false, false),
+				new Fdef("category", PrimitiveType.TEXT, 179454, false, false),
+				new Fdef("showByDefault", PrimitiveType.INTEGER, 11760493, false, false),
+				new Fdef("values", PrimitiveType.ENTITY, 15047970, true, false),
+				new Fdef("error", PrimitiveType.ENTITY, 12898824, false, false),
+				new Fdef("workloadIds", PrimitiveType.TEXT, 13548481, true, false),
+				new Fdef("sourceEntity", PrimitiveType.ENTITY, 15562718, false, false),
+				new Fdef("options", PrimitiveType.ENTITY, 8816286, true, false)
 			};
 		}
 

@@ -1,11 +1,4 @@
-using MC = MFModelConstantsNS;
-using Rc = MFResponseCodesNS;
-using CvInstallSchema = cvInstallSchema;
 using CvEntitiesDataContract;
-using core.common;
-using core.utilities.common;
-using Nsv = NativeSqlDataProcessLib.SqlVersionInfo;
-using NativeSqlDataProcessLib;
 
 namespace AppDataContract
 {

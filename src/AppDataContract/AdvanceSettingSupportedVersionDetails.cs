@@ -24,7 +24,7 @@ namespace AppDataContract {
         /// the list.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("supportedVersions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMessages.XmlManagedMsg.ListAttribute("AppDataContract.VersionDetails")]
+        [XmlManagedMsg.ListAttribute("AppDataContract.VersionDetails")]
         [System.Runtime.Serialization.DataMember()]
         public System.Collections.Generic.List<VersionDetails> supportedVersions {
             get {
@@ -40,9 +40,9 @@ namespace AppDataContract {
           get { return this.supportedVersionsFieldSpecified; }
           set { }
         }
-        public override XmlManagedMessages.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMessages.XmlManagedMsg.Cdef cdef = new XmlManagedMessages.XmlManagedMsg.Cdef("AdvanceSettingSupportedVersionDetails", "AppDataContract", 512935722);
+            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("AdvanceSettingSupportedVersionDetails", "AppDataContract", 512935722);
             return cdef;
         }
         public override bool getFieldValue(Int32 fieldId, ref object fieldValue)
@@ -119,7 +119,7 @@ namespace AppDataContract {
             }
             return 0;
         }
-        public override XmlManagedMessages.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
@@ -129,7 +129,7 @@ namespace AppDataContract {
                         {
                             // The true argument here is set only on this list field, while the
                             // scalar fields in these files pass false.
-                            XmlManagedMessages.XmlManagedMsg.Fdef f13248873 = new XmlManagedMessages.XmlManagedMsg.Fdef ("supportedVersions", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_MSGVECTOR,13248873,true,false);
+                            XmlManagedMsg.Fdef f13248873 = new XmlManagedMsg.Fdef ("supportedVersions", XmlManagedMsg.PrimitiveType.PE_MSGVECTOR,13248873,true,false);
                             return f13248873;
                         }
                         return null;
@@ -137,14 +137,14 @@ namespace AppDataContract {
             }
             return null;
         }
-        public override System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef>();
-            XmlManagedMessages.XmlManagedMsg.Fdef f13248873 = new XmlManagedMessages.XmlManagedMsg.Fdef ("supportedVersions", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_MSGVECTOR,13248873,true,false);
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            XmlManagedMsg.Fdef f13248873 = new XmlManagedMsg.Fdef ("supportedVersions", XmlManagedMsg.PrimitiveType.PE_MSGVECTOR,13248873,true,false);
             fdefs.Add(f13248873);
             return fdefs;
         }
-        public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMessages.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -154,24 +154,24 @@ namespace AppDataContract {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.ATT_XMLELEMENT:
                             {
                                         XmlElementAttribute xea13248873 = new System.Xml.Serialization.XmlElementAttribute ("supportedVersions");
                                         xea13248873.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                         return xea13248873;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_LIST:
+                                case XmlManagedMsg.AttributeEnum.ATT_LIST:
                             {
                                         // The type name given here differs from the namespace
                                         // declared in the ListAttribute on the property. Changing
                                         // either one may change the element type the serializer
                                         // resolves.
-                                        XmlManagedMessages.XmlManagedMsg.ListAttribute latt13248873 = new XmlManagedMessages.XmlManagedMsg.ListAttribute ("AppMsg.VersionDetails");
+                                        XmlManagedMsg.ListAttribute latt13248873 = new XmlManagedMsg.ListAttribute ("AppMsg.VersionDetails");
                                         return latt13248873;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                             {
-                                        XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm13248873 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                        XmlManagedMsg.IMWSDataMember imwsdm13248873 = new XmlManagedMsg.IMWSDataMember();
                                         return imwsdm13248873;
                                     }
                             }
@@ -183,21 +183,21 @@ namespace AppDataContract {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute(XmlManagedMessages.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATACONTRACT:
             {
-                        XmlManagedMessages.XmlManagedMsg.IMWSDataContract imwsdc1 = new XmlManagedMessages.XmlManagedMsg.IMWSDataContract();
+                        XmlManagedMsg.IMWSDataContract imwsdc1 = new XmlManagedMsg.IMWSDataContract();
                         return imwsdc1;
                     }
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.ATT_SERIALIZABLE:
             {
                         System.SerializableAttribute sa1 = new System.SerializableAttribute();
                         return sa1;
                     }
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLROOT:
+                case XmlManagedMsg.AttributeEnum.ATT_XMLROOT:
             {
                         System.Xml.Serialization.XmlRootAttribute ra1 = new System.Xml.Serialization.XmlRootAttribute ("App_AdvanceSettingSupportedVersionDetails");
                         ra1.Namespace = "";

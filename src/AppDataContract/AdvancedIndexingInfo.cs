@@ -339,7 +339,7 @@ namespace AppDataContract
 				case 3:
 					if (fieldId == 13995973) // indexingStatusMessage
 					{
-						return new XmlManagedMsg.Fdef("indexingStatusMessage", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("indexingStatusMessage", XmlManagedMsg.PrimitiveType.String, fieldId, false, false); 
 					}
 					else {
 						return null;
@@ -349,11 +349,11 @@ namespace AppDataContract
 					{
 						// This is the only field whose last Fdef argument is true, and it is the
 						// only enum field in this class.
-						return new XmlManagedMsg.Fdef("indexingStatus", XmlManagedMsg.PrimitiveType.Enum, (uint)fieldId, false, true); 
+						return new XmlManagedMsg.Fdef("indexingStatus", XmlManagedMsg.PrimitiveType.Enum, fieldId, false, true); 
 					}
 					if (fieldId == 8330004)  // configPolicy
 					{
-						return new XmlManagedMsg.Fdef("configPolicy", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("configPolicy", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false); 
 					}
 					else {
 						return null;
@@ -361,11 +361,11 @@ namespace AppDataContract
 				case 7:
 					if (fieldId == 4251317)  // indexServer
 					{
-						return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false); 
 					}
 					if (fieldId == 3423347)  // enableIndexing
 					{
-						return new XmlManagedMsg.Fdef("enableIndexing", XmlManagedMsg.PrimitiveType.Bool, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("enableIndexing", XmlManagedMsg.PrimitiveType.Bool, fieldId, false, false); 
 					}
 					else {
 						return null;
@@ -373,7 +373,7 @@ namespace AppDataContract
 				case 9:
 					if (fieldId == 3797459) // enableSynchronously
 					{
-						return new XmlManagedMsg.Fdef("enableSynchronously", XmlManagedMsg.PrimitiveType.Bool, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("enableSynchronously", XmlManagedMsg.PrimitiveType.Bool, fieldId, false, false); 
 					}
 					else {
 						return null;

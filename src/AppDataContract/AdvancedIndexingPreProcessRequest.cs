@@ -233,7 +233,7 @@ namespace AppDataContract
 					if (fieldId == 7536402) // mediaAgents
 					{
 						// The fourth argument is true only for this list field.
-						return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, true, false); 
+						return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.Message, fieldId, true, false); 
 					}
 					else {
 						return null;
@@ -241,7 +241,7 @@ namespace AppDataContract
 				case 3:
 					if (fieldId == 10238943)  // agentType
 					{
-						return new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false); 
 					}
 					else {
 						return null;
@@ -249,7 +249,7 @@ namespace AppDataContract
 				case 7:
 					if (fieldId == 6802317)  // storagePolicy
 					{
-						return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, (uint)fieldId, false, false); 
+						return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, fieldId, false, false); 
 					}
 					else {
 						return null;

@@ -193,7 +193,7 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 1655841)
                     {
-                        return new Fdef("roleName", PrimitiveType.String, 1655841u, false, false);
+                        return new Fdef("roleName", PrimitiveType.String, 1655841, false, false);
                     }
                     else
                     {
@@ -202,7 +202,7 @@ namespace AppDataContract
                 case 7:
                     if (fieldId == 6802317)
                     {
-                        return new Fdef("storagePolicy", PrimitiveType.SubClass, 6802317u, false, false);
+                        return new Fdef("storagePolicy", PrimitiveType.SubClass, 6802317, false, false);
                     }
                     else
                     {
@@ -217,8 +217,8 @@ namespace AppDataContract
             List<Fdef> fieldDefs = new List<Fdef>();
             // The ids in this list must stay the same as those in getNameToFieldId and
             // getFieldDef, or lookups by id and by name will disagree.
-            fieldDefs.Add(new Fdef("roleName", PrimitiveType.String, 1655841u, false, false));
-            fieldDefs.Add(new Fdef("storagePolicy", PrimitiveType.SubClass, 6802317u, false, false));
+            fieldDefs.Add(new Fdef("roleName", PrimitiveType.String, 1655841, false, false));
+            fieldDefs.Add(new Fdef("storagePolicy", PrimitiveType.SubClass, 6802317, false, false));
             return fieldDefs;
         }
 

@@ -400,11 +400,11 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 3105231)
                     {
-                        return new Fdef("mediaAgentInfo", PrimitiveType.SubClass, 3105231u, false, false);
+                        return new Fdef("mediaAgentInfo", PrimitiveType.SubClass, 3105231, false, false);
                     }
                     else if (fieldId == 12444091)
                     {
-                        return new Fdef("indexServerCloudId", PrimitiveType.Int, 12444091u, false, false);
+                        return new Fdef("indexServerCloudId", PrimitiveType.Int, 12444091, false, false);
                     }
                     else
                     {
@@ -413,7 +413,7 @@ namespace AppDataContract
                 case 2:
                     if (fieldId == 14435102)
                     {
-                        return new Fdef("isRoleConfigured", PrimitiveType.Bool, 14435102u, false, false);
+                        return new Fdef("isRoleConfigured", PrimitiveType.Bool, 14435102, false, false);
                     }
                     else
                     {
@@ -422,7 +422,7 @@ namespace AppDataContract
                 case 3:
                     if (fieldId == 7363673)
                     {
-                        return new Fdef("isReqPackagesInstalled", PrimitiveType.Bool, 7363673u, false, false);
+                        return new Fdef("isReqPackagesInstalled", PrimitiveType.Bool, 7363673, false, false);
                     }
                     else
                     {
@@ -431,7 +431,7 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 14820064)
                     {
-                        return new Fdef("indexServerClient", PrimitiveType.SubClass, 14820064u, false, false);
+                        return new Fdef("indexServerClient", PrimitiveType.SubClass, 14820064, false, false);
                     }
                     else
                     {
@@ -440,7 +440,7 @@ namespace AppDataContract
                 case 7:
                     if (fieldId == 15230577)
                     {
-                        return new Fdef("genericError", PrimitiveType.SubClass, 15230577u, false, false);
+                        return new Fdef("genericError", PrimitiveType.SubClass, 15230577, false, false);
                     }
                     else
                     {
@@ -456,12 +456,12 @@ namespace AppDataContract
             // Here the scalar fields come before the sub-entities, unlike the order of the
             // properties. Any reader that depends on this sequence will see this order.
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("isRoleConfigured", PrimitiveType.Bool, 14435102u, false, false));
-            fieldDefs.Add(new Fdef("indexServerCloudId", PrimitiveType.Int, 12444091u, false, false));
-            fieldDefs.Add(new Fdef("isReqPackagesInstalled", PrimitiveType.Bool, 7363673u, false, false));
-            fieldDefs.Add(new Fdef("mediaAgentInfo", PrimitiveType.SubClass, 3105231u, false, false));
-            fieldDefs.Add(new Fdef("indexServerClient", PrimitiveType.SubClass, 14820064u, false, false));
-            fieldDefs.Add(new Fdef("genericError", PrimitiveType.SubClass, 15230577u, false, false));
+            fieldDefs.Add(new Fdef("isRoleConfigured", PrimitiveType.Bool, 14435102, false, false));
+            fieldDefs.Add(new Fdef("indexServerCloudId", PrimitiveType.Int, 12444091, false, false));
+            fieldDefs.Add(new Fdef("isReqPackagesInstalled", PrimitiveType.Bool, 7363673, false, false));
+            fieldDefs.Add(new Fdef("mediaAgentInfo", PrimitiveType.SubClass, 3105231, false, false));
+            fieldDefs.Add(new Fdef("indexServerClient", PrimitiveType.SubClass, 14820064, false, false));
+            fieldDefs.Add(new Fdef("genericError", PrimitiveType.SubClass, 15230577, false, false));
             return fieldDefs;
         }
 

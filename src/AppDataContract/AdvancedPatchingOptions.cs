@@ -113,7 +113,7 @@ public class AdvancedPatchingOptions: CSMessageBase
 
   public override Cdef getClassDef()
   {
-    return new Cdef ("AdvancedPatchingOptions", "AppDataContract", (System.UInt32)515656194);
+    return new Cdef ("AdvancedPatchingOptions", "AppDataContract", 515656194);
   }
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg = Com.Reveal.Services.Common.Messages;
 namespace AppDataContract
 {
     /// <summary>
@@ -267,23 +266,23 @@ namespace AppDataContract
                     {
                         // The two trailing flags are false here and true only for authType, the
                         // MW_ENUM field. The meaning of these flags lies in Fdef.
-                        return new XmlManagedMsg.Fdef("isPasskeyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, (uint)5111983, false, false);
+                        return new XmlManagedMsg.Fdef("isPasskeyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, 5111983, false, false);
                     }
                     if (fieldId == 5548553)
                     {
-                        return new XmlManagedMsg.Fdef("isPrivacyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, (uint)5548553, false, false);
+                        return new XmlManagedMsg.Fdef("isPrivacyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, 5548553, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 6212866)
                     {
-                        return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.MW_ENUM, (uint)6212866, false, true);
+                        return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.MW_ENUM, 6212866, false, true);
                     }
                     return null;
                 case 9:
                     if (fieldId == 16189169)
                     {
-                        return new XmlManagedMsg.Fdef("passkeySettings", XmlManagedMsg.PrimitiveType.MW_OBJECT, (uint)16189169, false, false);
+                        return new XmlManagedMsg.Fdef("passkeySettings", XmlManagedMsg.PrimitiveType.MW_OBJECT, 16189169, false, false);
                     }
                     return null;
                 default:
@@ -295,10 +294,10 @@ namespace AppDataContract
             // This list holds the same four definitions that getFieldDef returns one at a time.
             // Keep the names, types, ids and flags of the two in step.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("isPasskeyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, (uint)5111983, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.MW_ENUM, (uint)6212866, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("isPrivacyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, (uint)5548553, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("passkeySettings", XmlManagedMsg.PrimitiveType.MW_OBJECT, (uint)16189169, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("isPasskeyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, 5111983, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.MW_ENUM, 6212866, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("isPrivacyFeatureEnabled", XmlManagedMsg.PrimitiveType.MW_BOOL, 5548553, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("passkeySettings", XmlManagedMsg.PrimitiveType.MW_OBJECT, 16189169, false, false));
             return fList;
         }
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)

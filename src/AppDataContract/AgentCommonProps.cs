@@ -404,12 +404,12 @@ namespace AppDataContract {
           case 0:
               if (fieldId == 8599110)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("slaCategory", (XmlManagedMsg.PrimitiveType)1, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("slaCategory", (XmlManagedMsg.PrimitiveType)1, fieldId, false, false);
                 return obj;
               }
               if (fieldId == 11627990)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("slaCategoryDescription", (XmlManagedMsg.PrimitiveType)8, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("slaCategoryDescription", (XmlManagedMsg.PrimitiveType)8, fieldId, false, false);
                 return obj;
               }
               return null;
@@ -417,50 +417,50 @@ namespace AppDataContract {
               if (fieldId == 2882362)
               {
                     // The fifth argument is true only for slaStatus.
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("slaStatus", (XmlManagedMsg.PrimitiveType)17, (uint)fieldId, false, true);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("slaStatus", (XmlManagedMsg.PrimitiveType)17, fieldId, false, true);
                 return obj;
               }
               return null;
           case 3:
               if (fieldId == 8573683)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("lastBackupJobInfo", (XmlManagedMsg.PrimitiveType)13, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("lastBackupJobInfo", (XmlManagedMsg.PrimitiveType)13, fieldId, false, false);
                 return obj;
               }
               return null;
           case 5:
               if (fieldId == 11022705)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("applicationSize", (XmlManagedMsg.PrimitiveType)5, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("applicationSize", (XmlManagedMsg.PrimitiveType)5, fieldId, false, false);
                 return obj;
               }
               if (fieldId == 13252325)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("lastBackupTime", (XmlManagedMsg.PrimitiveType)4, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("lastBackupTime", (XmlManagedMsg.PrimitiveType)4, fieldId, false, false);
                 return obj;
               }
               if (fieldId == 5283455)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("firstBackupTime", (XmlManagedMsg.PrimitiveType)4, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("firstBackupTime", (XmlManagedMsg.PrimitiveType)4, fieldId, false, false);
                 return obj;
               }
               return null;
           case 6:
               if (fieldId == 8202756)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("sizeOnMedia", (XmlManagedMsg.PrimitiveType)5, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("sizeOnMedia", (XmlManagedMsg.PrimitiveType)5, fieldId, false, false);
                 return obj;
               }
               if (fieldId == 12129796)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("dedupeRatio", (XmlManagedMsg.PrimitiveType)6, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("dedupeRatio", (XmlManagedMsg.PrimitiveType)6, fieldId, false, false);
                 return obj;
               }
               return null;
           case 9:
               if (fieldId == 15043399)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("totalBackupSize", (XmlManagedMsg.PrimitiveType)5, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("totalBackupSize", (XmlManagedMsg.PrimitiveType)5, fieldId, false, false);
                 return obj;
               }
               return null;

@@ -10,7 +10,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_AmazonCredentialInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContractAttribute()]
-    public class AmazonCredentialInfo : CSMessageBase {
+    public partial class AmazonCredentialInfo : CSMessageBase {
         
         /// <summary>
         /// Each private field is paired with a public "Specified" flag below. The flag, not the
@@ -262,6 +262,16 @@ namespace AppDataContract {
                         fieldSet = overrideCredentialsFieldSpecified;
                         break;
                     }
+                    if (fieldId == 3772362) {
+                        if (this.keyVaultCredential == null) {
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
+                            fieldSet = false;
+                        } else {
+                            fieldValue = this.keyVaultCredential;
+                            fieldSet = keyVaultCredentialFieldSpecified;
+                        }
+                        break;
+                    }
                     return false;
                 // Two ids share the last digit 3 (1122823 and 9341353), so the bucket checks each
                 // full id in turn before giving up.
@@ -302,6 +312,16 @@ namespace AppDataContract {
                         fieldSet = iamRoleFieldSpecified;
                         break;
                     }
+                    if (fieldId == 3772527) {
+                        if (this.keyStoreCredential == null) {
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
+                            fieldSet = false;
+                        } else {
+                            fieldValue = this.keyStoreCredential;
+                            fieldSet = keyStoreCredentialFieldSpecified;
+                        }
+                        break;
+                    }
                     return false;
                 default:
                     return false;
@@ -331,6 +351,9 @@ namespace AppDataContract {
                     if (fieldId == 11310992) {
                         this.overrideCredentials = ((bool)(fieldValue));
                     }
+                    if (fieldId == 3772362) {
+                        this.keyVaultCredential = ((CvEntitiesDataContract.CredentialEntity)(fieldValue));
+                    }
                     break;
                 case 3:
                     if (fieldId == 1122823) {
@@ -357,6 +380,9 @@ namespace AppDataContract {
                 case 7:
                     if (fieldId == 1792107) {
                         this.iamRole = ((string)(fieldValue));
+                    }
+                    if (fieldId == 3772527) {
+                        this.keyStoreCredential = ((CvEntitiesDataContract.CredentialEntity)(fieldValue));
                     }
                     break;
                 case 8:
@@ -399,6 +425,12 @@ namespace AppDataContract {
             if (fieldName == "overrideCredentials") {
                 return 11310992;
             }
+            if (fieldName == "keyStoreCredential") {
+                return 3772527;
+            }
+            if (fieldName == "keyVaultCredential") {
+                return 3772362;
+            }
             return 0;
         }
         
@@ -422,6 +454,9 @@ namespace AppDataContract {
                 case 2:
                     if (fieldId == 11310992) {
                         return new XmlManagedMsg.Fdef("overrideCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 11310992, false, false);
+                    }
+                    if (fieldId == 3772362) {
+                        return new XmlManagedMsg.Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.ELEMENT, 3772362, false, false);
                     }
                     return null;
                 case 3:
@@ -448,6 +483,9 @@ namespace AppDataContract {
                     if (fieldId == 1792107) {
                         return new XmlManagedMsg.Fdef("iamRole", XmlManagedMsg.PrimitiveType.STRING, 1792107, false, false);
                     }
+                    if (fieldId == 3772527) {
+                        return new XmlManagedMsg.Fdef("keyStoreCredential", XmlManagedMsg.PrimitiveType.ELEMENT, 3772527, false, false);
+                    }
                     return null;
                 case 8:
                     break;
@@ -472,6 +510,8 @@ namespace AppDataContract {
             fList.Add(new XmlManagedMsg.Fdef("overrideCredentials", XmlManagedMsg.PrimitiveType.BOOLEAN, 11310992, false, false));
             fList.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ELEMENT, 13986786, false, false));
             fList.Add(new XmlManagedMsg.Fdef("environmentInfo", XmlManagedMsg.PrimitiveType.ELEMENT, 2541921, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("keyStoreCredential", XmlManagedMsg.PrimitiveType.ELEMENT, 3772527, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.ELEMENT, 3772362, false, false));
             return fList;
         }
         
@@ -515,6 +555,15 @@ namespace AppDataContract {
                         }
                         return null;
                     }
+                    if (fieldId == 3772362) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+                            case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
+                        }
+                        return null;
+                    }
                     return null;
                 case 3:
                     if (fieldId == 1122823) {
@@ -561,6 +610,15 @@ namespace AppDataContract {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 3772527) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }

@@ -392,36 +392,36 @@ namespace AppDataContract {
             switch (descr) {
                 case 1:
                     if ((fieldId == 12541101)) {
-                        return new XmlManagedMsg.Fdef("efsId", XmlManagedMsg.PrimitiveType.String, 12541101U, false, false);
+                        return new XmlManagedMsg.Fdef("efsId", XmlManagedMsg.PrimitiveType.String, 12541101, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 13182544)) {
-                        return new XmlManagedMsg.Fdef("efsEntireFs", XmlManagedMsg.PrimitiveType.Boolean, 13182544U, false, false);
+                        return new XmlManagedMsg.Fdef("efsEntireFs", XmlManagedMsg.PrimitiveType.Boolean, 13182544, false, false);
                     }
                     if ((fieldId == 14191234)) {
-                        return new XmlManagedMsg.Fdef("efsIntegration", XmlManagedMsg.PrimitiveType.Boolean, 14191234U, false, false);
+                        return new XmlManagedMsg.Fdef("efsIntegration", XmlManagedMsg.PrimitiveType.Boolean, 14191234, false, false);
                     }
                     if ((fieldId == 4467754)) {
-                        return new XmlManagedMsg.Fdef("s3Bucket", XmlManagedMsg.PrimitiveType.String, 4467754U, false, false);
+                        return new XmlManagedMsg.Fdef("s3Bucket", XmlManagedMsg.PrimitiveType.String, 4467754, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 4254535)) {
-                        return new XmlManagedMsg.Fdef("efsMount", XmlManagedMsg.PrimitiveType.String, 4254535U, false, false);
+                        return new XmlManagedMsg.Fdef("efsMount", XmlManagedMsg.PrimitiveType.String, 4254535, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 16122286)) {
-                        return new XmlManagedMsg.Fdef("cleanupBucket", XmlManagedMsg.PrimitiveType.Boolean, 16122286U, false, false);
+                        return new XmlManagedMsg.Fdef("cleanupBucket", XmlManagedMsg.PrimitiveType.Boolean, 16122286, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4349777)) {
-                        return new XmlManagedMsg.Fdef("dbTLSConnectOptions", XmlManagedMsg.PrimitiveType.Class, 4349777U, false, false);
+                        return new XmlManagedMsg.Fdef("dbTLSConnectOptions", XmlManagedMsg.PrimitiveType.Class, 4349777, false, false);
                     }
                     if ((fieldId == 6166327)) {
-                        return new XmlManagedMsg.Fdef("efsPath", XmlManagedMsg.PrimitiveType.String, 6166327U, false, false);
+                        return new XmlManagedMsg.Fdef("efsPath", XmlManagedMsg.PrimitiveType.String, 6166327, false, false);
                     }
                     break;
             }
@@ -434,14 +434,14 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("efsId", XmlManagedMsg.PrimitiveType.String, 12541101U, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("efsMount", XmlManagedMsg.PrimitiveType.String, 4254535U, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("cleanupBucket", XmlManagedMsg.PrimitiveType.Boolean, 16122286U, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("efsEntireFs", XmlManagedMsg.PrimitiveType.Boolean, 13182544U, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("efsPath", XmlManagedMsg.PrimitiveType.String, 6166327U, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("efsIntegration", XmlManagedMsg.PrimitiveType.Boolean, 14191234U, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("s3Bucket", XmlManagedMsg.PrimitiveType.String, 4467754U, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("dbTLSConnectOptions", XmlManagedMsg.PrimitiveType.Class, 4349777U, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("efsId", XmlManagedMsg.PrimitiveType.String, 12541101, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("efsMount", XmlManagedMsg.PrimitiveType.String, 4254535, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cleanupBucket", XmlManagedMsg.PrimitiveType.Boolean, 16122286, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("efsEntireFs", XmlManagedMsg.PrimitiveType.Boolean, 13182544, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("efsPath", XmlManagedMsg.PrimitiveType.String, 6166327, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("efsIntegration", XmlManagedMsg.PrimitiveType.Boolean, 14191234, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("s3Bucket", XmlManagedMsg.PrimitiveType.String, 4467754, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("dbTLSConnectOptions", XmlManagedMsg.PrimitiveType.Class, 4349777, false, false));
             return flist;
         }
         

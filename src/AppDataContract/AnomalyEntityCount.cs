@@ -9,7 +9,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_AnomalyEntityCount", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AnomalyEntityCount : XmlManagedMsg.CSMessageBase 
+    public class AnomalyEntityCount : CSMessageBase 
     {
         
         /// <summary>
@@ -287,11 +287,11 @@ namespace AppDataContract {
                   {
                       if(fieldId == 4081532)
                       {
-                             return new XmlManagedMsg.Fdef("Warning", XmlManagedMsg.PrimitiveType.eXs_float,(uint)4081532, false,false);
+                             return new XmlManagedMsg.Fdef("Warning", XmlManagedMsg.PrimitiveType.eXs_float,4081532, false,false);
                       }
                       if(fieldId == 13888292)
                       {
-                             return new XmlManagedMsg.Fdef("Total", XmlManagedMsg.PrimitiveType.eXs_float,(uint)13888292, false,false);
+                             return new XmlManagedMsg.Fdef("Total", XmlManagedMsg.PrimitiveType.eXs_float,13888292, false,false);
                       }
                       break;
                   }
@@ -299,7 +299,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 11403718)
                       {
-                             return new XmlManagedMsg.Fdef("TotalDetected", XmlManagedMsg.PrimitiveType.eXs_float,(uint)11403718, false,false);
+                             return new XmlManagedMsg.Fdef("TotalDetected", XmlManagedMsg.PrimitiveType.eXs_float,11403718, false,false);
                       }
                       break;
                   }
@@ -307,7 +307,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 3529663)
                       {
-                             return new XmlManagedMsg.Fdef("Critical", XmlManagedMsg.PrimitiveType.eXs_float,(uint)3529663, false,false);
+                             return new XmlManagedMsg.Fdef("Critical", XmlManagedMsg.PrimitiveType.eXs_float,3529663, false,false);
                       }
                       break;
                   }
@@ -321,10 +321,10 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("Warning", XmlManagedMsg.PrimitiveType.eXs_float,(uint)4081532, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("Total", XmlManagedMsg.PrimitiveType.eXs_float,(uint)13888292, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("TotalDetected", XmlManagedMsg.PrimitiveType.eXs_float,(uint)11403718, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("Critical", XmlManagedMsg.PrimitiveType.eXs_float,(uint)3529663, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("Warning", XmlManagedMsg.PrimitiveType.eXs_float,4081532, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("Total", XmlManagedMsg.PrimitiveType.eXs_float,13888292, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("TotalDetected", XmlManagedMsg.PrimitiveType.eXs_float,11403718, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("Critical", XmlManagedMsg.PrimitiveType.eXs_float,3529663, false,false));
             return retVal;
         }
  

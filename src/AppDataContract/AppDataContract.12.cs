@@ -160,11 +160,11 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 4: // 4
                     if ((fieldId==9895704)) {
-                        return new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.Object, 9895704u, false, false); }
+                        return new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.Object, 9895704, false, false); }
                     return null;
                 case 7: // 7
                     if ((fieldId==3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false); }
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false); }
                     return null;
             }
             return null;
@@ -172,8 +172,8 @@ namespace AppDataContract {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.Object, 9895704u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.Object, 9895704, false, false));
             return fdefs; }
 
         /// <summary>
@@ -395,15 +395,15 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 1: // 1
                     if ((fieldId==13214581)) {
-                        return new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.Boolean, 13214581u, false, false); }
+                        return new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.Boolean, 13214581, false, false); }
                     return null;
                 case 8: // 8
                     if ((fieldId==4643658)) {
-                        return new XmlManagedMsg.Fdef("repository", XmlManagedMsg.PrimitiveType.Object, 4643658u, false, false); }
+                        return new XmlManagedMsg.Fdef("repository", XmlManagedMsg.PrimitiveType.Object, 4643658, false, false); }
                     return null;
                 case 9: // 9
                     if ((fieldId==3433509)) {
-                        return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509u, false, false); }
+                        return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false); }
                     return null;
             }
             return null;
@@ -415,9 +415,9 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.Boolean, 13214581u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("repository", XmlManagedMsg.PrimitiveType.Object, 4643658u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.Boolean, 13214581, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("repository", XmlManagedMsg.PrimitiveType.Object, 4643658, false, false));
             return fdefs; }
 
         /// <summary>
@@ -716,21 +716,19 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
-                        return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122u, true, false); }
+                        return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, true, false); }
                     return null;
                 case 3: // 3
                     if ((fieldId==5110293)) {
-                        return new XmlManagedMsg.Fdef("gitlabProjects", XmlManagedMsg.PrimitiveType.Object, 5110293u, true, false); }
+                        return new XmlManagedMsg.Fdef("gitlabProjects", XmlManagedMsg.PrimitiveType.Object, 5110293, true, false); }
                     return null;
                 case 5: // 5
                     if ((fieldId==12787125)) {
-                        // The counts are described as Number, unlike the object lists, which are
-                        // described as Object.
-                        return new XmlManagedMsg.Fdef("ContentfilterCounts", XmlManagedMsg.PrimitiveType.Number, 12787125u, true, false); }
+                        return new XmlManagedMsg.Fdef("ContentfilterCounts", XmlManagedMsg.PrimitiveType.Number, 12787125, true, false); }
                     return null;
                 case 8: // 8
                     if ((fieldId==16580968)) {
-                        return new XmlManagedMsg.Fdef("repositories", XmlManagedMsg.PrimitiveType.Object, 16580968u, true, false); }
+                        return new XmlManagedMsg.Fdef("repositories", XmlManagedMsg.PrimitiveType.Object, 16580968, true, false); }
                     return null;
             }
             return null;
@@ -738,10 +736,10 @@ namespace AppDataContract {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122u, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("repositories", XmlManagedMsg.PrimitiveType.Object, 16580968u, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("ContentfilterCounts", XmlManagedMsg.PrimitiveType.Number, 12787125u, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("gitlabProjects", XmlManagedMsg.PrimitiveType.Object, 5110293u, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("repositories", XmlManagedMsg.PrimitiveType.Object, 16580968, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("ContentfilterCounts", XmlManagedMsg.PrimitiveType.Number, 12787125, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("gitlabProjects", XmlManagedMsg.PrimitiveType.Object, 5110293, true, false));
             return fdefs; }
 
         /// <summary>
@@ -907,7 +905,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 2: // 2
                     if ((fieldId==7936122)) {
-                        return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122u, true, false); }
+                        return new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, true, false); }
                     return null;
             }
             return null;
@@ -915,7 +913,7 @@ namespace AppDataContract {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122u, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("projects", XmlManagedMsg.PrimitiveType.Object, 7936122, true, false));
             return fdefs; }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

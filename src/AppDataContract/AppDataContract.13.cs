@@ -8,7 +8,7 @@ namespace AppDataContract {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("App_SharedPath", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class SharedPath : XmlManagedMsg.CSMessageBase {
+  public class SharedPath : CSMessageBase {
     private OSType osTypeField;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -316,7 +316,7 @@ namespace AppDataContract {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("App_Storage", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class Storage : XmlManagedMsg.CSMessageBase {
+  public class Storage : CSMessageBase {
     private int deviceTypeField;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]

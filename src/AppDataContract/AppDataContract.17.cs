@@ -244,10 +244,8 @@ namespace AppDataContract {
                 case 5:
                     // Id: 6074275
                     if (fieldId == 6074275) {
-                        // This is the only field here that is typed PT_Object and carries true as
-                        // the final flag, unlike the primitive fields.
                         return new XmlManagedMsg.Fdef("updateType", 
-                                                      XmlManagedMsg.PrimitiveType.PT_Object, 
+                                                      XmlManagedMsg.PrimitiveType.Enum, 
                                                       6074275, 
                                                       false,  
                                                       true);
@@ -289,7 +287,7 @@ namespace AppDataContract {
                                                     false,  
                                                     false));
             tmpFieldList.Add(new XmlManagedMsg.Fdef("updateType", 
-                                                    XmlManagedMsg.PrimitiveType.PT_Object, 
+                                                    XmlManagedMsg.PrimitiveType.Enum, 
                                                     6074275, 
                                                     false,  
                                                     true));

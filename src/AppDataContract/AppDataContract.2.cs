@@ -121,7 +121,7 @@ namespace AppDataContract {
         public bool jiraAppPropsFieldSpecified = false;
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CloudAppsBrowseProperties", "AppDataContract", (long)511318948);
+            return new XmlManagedMsg.Cdef("CloudAppsBrowseProperties", "AppDataContract", 511318948);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -266,11 +266,11 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == (int)13077953)) {
-                        return new XmlManagedMsg.Fdef("gitAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)13077953, false, false);
+                        return new XmlManagedMsg.Fdef("gitAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, 13077953, false, false);
                     }
                     else {
                         if ((fieldId == (int)10496413)) {
-                            return new XmlManagedMsg.Fdef("jiraAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)10496413, false, false);
+                            return new XmlManagedMsg.Fdef("jiraAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, 10496413, false, false);
                         }
                         else {
                             return null;
@@ -278,14 +278,14 @@ namespace AppDataContract {
                     }
                 case 7:
                     if ((fieldId == (int)13165967)) {
-                        return new XmlManagedMsg.Fdef("cloudAppInstanceProps", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)13165967, false, false);
+                        return new XmlManagedMsg.Fdef("cloudAppInstanceProps", XmlManagedMsg.PrimitiveType.INSTANCE, 13165967, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == (int)1479829)) {
-                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)1479829, false, false);
+                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.INSTANCE, 1479829, false, false);
                     }
                     else {
                         return null;
@@ -302,10 +302,10 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List < XmlManagedMsg.Fdef> str = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            str.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)1479829, false, false));
-            str.Add(new XmlManagedMsg.Fdef("gitAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)13077953, false, false));
-            str.Add(new XmlManagedMsg.Fdef("cloudAppInstanceProps", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)13165967, false, false));
-            str.Add(new XmlManagedMsg.Fdef("jiraAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)10496413, false, false));
+            str.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.INSTANCE, 1479829, false, false));
+            str.Add(new XmlManagedMsg.Fdef("gitAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, 13077953, false, false));
+            str.Add(new XmlManagedMsg.Fdef("cloudAppInstanceProps", XmlManagedMsg.PrimitiveType.INSTANCE, 13165967, false, false));
+            str.Add(new XmlManagedMsg.Fdef("jiraAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, 10496413, false, false));
             return str;
         }
         
@@ -467,7 +467,7 @@ namespace AppDataContract {
         public bool opTypeFieldSpecified = false;
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("NameValueMaps", "AppDataContract", (long)509635901);
+            return new XmlManagedMsg.Cdef("NameValueMaps", "AppDataContract", 509635901);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -559,14 +559,14 @@ namespace AppDataContract {
                         // The two trailing flags differ from nameValues: opType is false/true
                         // while nameValues is true/false. The true on nameValues goes with the
                         // list field. These pairs must match those in getAllFields.
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, (uint)12335291, false, true);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291, false, true);
                     }
                     else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == (int)8171405)) {
-                        return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)8171405, true, false);
+                        return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.INSTANCE, 8171405, true, false);
                     }
                     else {
                         return null;
@@ -582,8 +582,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List < XmlManagedMsg.Fdef> str = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            str.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, (uint)12335291, false, true));
-            str.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.INSTANCE, (uint)8171405, true, false));
+            str.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291, false, true));
+            str.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.INSTANCE, 8171405, true, false));
             return str;
         }
         

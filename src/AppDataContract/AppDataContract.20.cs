@@ -581,7 +581,7 @@ namespace AppDataContract
             {
             case XmlManagedMsg.AttributeEnum.imwsDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.Type:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("App_SalesforceValidateConnectionRequest") { Namespace = "", IsNullable = false };
@@ -1082,7 +1082,7 @@ namespace AppDataContract
             {
             case XmlManagedMsg.AttributeEnum.imwsDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.Type:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("App_SalesforceSyncDbTestConnectionRequest") { Namespace = "", IsNullable = false };

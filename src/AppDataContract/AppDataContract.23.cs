@@ -199,10 +199,7 @@ public class GetExchangeMemberClientsReq : CSMessageBase{
                 return null;
             case 2:       
                 if (fieldId == 633272) {
-                    // jobId is a long in C# but is described here as UInt32. Code that serializes
-                    // from this definition instead of from the property type works with that
-                    // declared width.
-                    return new Fdef("jobId", PrimitiveType.UInt32, 633272, false, false);
+                    return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                 } 
                 return null;
             case 6:       
@@ -224,7 +221,7 @@ public class GetExchangeMemberClientsReq : CSMessageBase{
         {
             List<Fdef> flist = new List<Fdef>();
 
-            flist.Add(new Fdef("jobId", PrimitiveType.UInt32, 633272, false, false));
+            flist.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
 
             flist.Add(new Fdef("clientId", PrimitiveType.Int32, 2438726, false, false));
 

@@ -2,7 +2,6 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using CvEntitiesDataContract;
-    using CsMsgs;
     using CommonDataContract;
 
 
@@ -10,7 +9,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public partial class GetVSAVirtualClientsReq : CsMsgs.CSMessageBase
+    public partial class GetVSAVirtualClientsReq : CSMessageBase
     {
         
         /// <summary>
@@ -470,7 +469,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public partial class VSAVirtualClientInfo : CsMsgs.CSMessageBase
+    public partial class VSAVirtualClientInfo : CSMessageBase
     {
         
         private CvEntitiesDataContract.InstanceEntity instanceField;
@@ -970,7 +969,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public partial class GetVSAVirtualClientsResponse : CsMsgs.CSMessageBase
+    public partial class GetVSAVirtualClientsResponse : CSMessageBase
     {
         
         /// <summary>
@@ -1163,7 +1162,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public partial class VSAReplicationProperties : CsMsgs.CSMessageBase
+    public partial class VSAReplicationProperties : CSMessageBase
     {
         
         private string propertyValueField;

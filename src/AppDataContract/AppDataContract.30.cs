@@ -134,7 +134,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.Wcf: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
@@ -146,7 +146,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.Wcf: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
@@ -261,7 +261,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAgentsListReq", Namespace = "", IsNullable = false)]
     [CSharper.DataContractAttribute()]
-    public class GetAgentsListReq : XmlManagedMsg.CSMessageBase {
+    public class GetAgentsListReq : CSMessageBase {
         private System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> clientsField;
         public bool clientsFieldSpecified = false;
 
@@ -322,7 +322,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute("clients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("clients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             // The type name given here differs from the one on the clients
                             // property attribute. Callers asking by id get this string, not the
                             // declared one.
@@ -418,7 +418,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAgentsListRes", Namespace = "", IsNullable = false)]
     [CSharper.DataContractAttribute()]
-    public class GetAgentsListRes : XmlManagedMsg.CSMessageBase {
+    public class GetAgentsListRes : CSMessageBase {
         private System.Collections.Generic.List<CvEntitiesDataContract.ComponentEntity> commonAgentsField;
         public bool commonAgentsFieldSpecified = false;
 
@@ -503,7 +503,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute("commonAgents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("commonAgents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             // This element type name differs from the one declared on the
                             // property, the same way as in GetAgentsListReq.
                             case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ComponentEntity");
@@ -518,7 +518,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute("allAgents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("allAgents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ComponentEntity");
                             case XmlManagedMsg.AttributeEnum.Wcf: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;

@@ -407,43 +407,43 @@ namespace AppDataContract {
                     if ( (fieldId == 4345311)) {
                         // The fourth argument is false for every field of this class: none is a
                         // list. Compare commservEvents in the response, which passes true.
-                        fieldDef = new Fdef("lastEventId", PrimitiveType.Int, 4345311u, false, false);
+                        fieldDef = new Fdef("lastEventId", PrimitiveType.Int, 4345311, false, false);
                     }
                     break;
                 case 2:
                     // Primitive - Non IList Int Attribute
                     if ( (fieldId == 633272)) {
-                        fieldDef = new Fdef("jobId", PrimitiveType.Int, 633272u, false, false);
+                        fieldDef = new Fdef("jobId", PrimitiveType.Int, 633272, false, false);
                     }
                     break;
                 case 4:
                     // Class - Non IList Class Element
                     if ( (fieldId == 9834074)) {
-                        fieldDef = new Fdef("locale", PrimitiveType.Class, 9834074u, false, false);
+                        fieldDef = new Fdef("locale", PrimitiveType.Class, 9834074, false, false);
                 
                     }
                     break;
                 case 6:
                     // Primitive - Non IList String Attribute
                     if ( (fieldId == 576376)) {
-                        fieldDef = new Fdef("filter", PrimitiveType.String, 576376u, false, false);
+                        fieldDef = new Fdef("filter", PrimitiveType.String, 576376, false, false);
                     }
                     break;
                 case 7:
                     // Class - Non IList Class Element
                     if ( (fieldId == 3599307)) {
-                        fieldDef = new Fdef("user", PrimitiveType.Class, 3599307u, false, false);
+                        fieldDef = new Fdef("user", PrimitiveType.Class, 3599307, false, false);
                 
                     }
                     break;
                 case 9:
                     // Primitive - Non IList Int Attribute
                     if ( (fieldId == 4100889)) {
-                        fieldDef = new Fdef("maxEventCount", PrimitiveType.Int, 4100889u, false, false);
+                        fieldDef = new Fdef("maxEventCount", PrimitiveType.Int, 4100889, false, false);
                     }
                     // Primitive - Non IList Int Attribute
                     else if ( (fieldId == 3972229)) {
-                        fieldDef = new Fdef("firstEventId", PrimitiveType.Int, 3972229u, false, false);
+                        fieldDef = new Fdef("firstEventId", PrimitiveType.Int, 3972229, false, false);
                     }
                     break;
             }
@@ -460,19 +460,19 @@ namespace AppDataContract {
             List<Fdef>		fieldsList = new List<Fdef>();
 
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("filter", PrimitiveType.String, 576376u, false, false));
+            fieldsList.Add(new Fdef("filter", PrimitiveType.String, 576376, false, false));
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("jobId", PrimitiveType.Int, 633272u, false, false));
+            fieldsList.Add(new Fdef("jobId", PrimitiveType.Int, 633272, false, false));
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("maxEventCount", PrimitiveType.Int, 4100889u, false, false));
+            fieldsList.Add(new Fdef("maxEventCount", PrimitiveType.Int, 4100889, false, false));
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("firstEventId", PrimitiveType.Int, 3972229u, false, false));
+            fieldsList.Add(new Fdef("firstEventId", PrimitiveType.Int, 3972229, false, false));
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("lastEventId", PrimitiveType.Int, 4345311u, false, false));
+            fieldsList.Add(new Fdef("lastEventId", PrimitiveType.Int, 4345311, false, false));
             // Non IList element; is a class AND not Enum
-            fieldsList.Add(new Fdef("locale", PrimitiveType.Class, 9834074u, false, false));
+            fieldsList.Add(new Fdef("locale", PrimitiveType.Class, 9834074, false, false));
             // Non IList element; is a class AND not Enum
-            fieldsList.Add(new Fdef("user", PrimitiveType.Class, 3599307u, false, false));
+            fieldsList.Add(new Fdef("user", PrimitiveType.Class, 3599307, false, false));
             return fieldsList;
         }
 
@@ -864,7 +864,7 @@ namespace AppDataContract {
                 case 3:
                     // Primitive - Non IList Int Attribute
                     if ( (fieldId == 10268693)) {
-                        fieldDef = new Fdef("errorCode", PrimitiveType.Int, 10268693u, false, false);
+                        fieldDef = new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);
                     }
                     break;
                 case 7:
@@ -872,12 +872,12 @@ namespace AppDataContract {
                     if ( (fieldId == 6816987)) {
                         // The fourth argument true marks this as a list field. Its element type
                         // comes from getElementInstance.
-                        fieldDef = new Fdef("commservEvents", PrimitiveType.Class, 6816987u, true, false);
+                        fieldDef = new Fdef("commservEvents", PrimitiveType.Class, 6816987, true, false);
                 
                     }
                     // Primitive - Non IList String Attribute
                     else if ( (fieldId == 12053727)) {
-                        fieldDef = new Fdef("errorMessage", PrimitiveType.String, 12053727u, false, false);
+                        fieldDef = new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
                     }
                     break;
             }
@@ -891,11 +891,11 @@ namespace AppDataContract {
             List<Fdef>		fieldsList = new List<Fdef>();
 
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727u, false, false));
+            fieldsList.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693u, false, false));
+            fieldsList.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
             // IList element; is a class AND not Enum
-            fieldsList.Add(new Fdef("commservEvents", PrimitiveType.Class, 6816987u, true, false));
+            fieldsList.Add(new Fdef("commservEvents", PrimitiveType.Class, 6816987, true, false));
             return fieldsList;
         }
 
@@ -1205,20 +1205,20 @@ namespace AppDataContract {
                 case 2:
                     // Class - Non IList Class Element
                     if ( (fieldId == 15319412)) {
-                        fieldDef = new Fdef("userGroup", PrimitiveType.Class, 15319412u, false, false);
+                        fieldDef = new Fdef("userGroup", PrimitiveType.Class, 15319412, false, false);
                 
                     }
                     break;
                 case 3:
                     // Primitive - Non IList Bool Attribute
                     if ( (fieldId == 3973033)) {
-                        fieldDef = new Fdef("isOwner", PrimitiveType.Boolean, 3973033u, false, false);
+                        fieldDef = new Fdef("isOwner", PrimitiveType.Boolean, 3973033, false, false);
                     }
                     break;
                 case 7:
                     // Class - Non IList Class Element
                     if ( (fieldId == 3599307)) {
-                        fieldDef = new Fdef("user", PrimitiveType.Class, 3599307u, false, false);
+                        fieldDef = new Fdef("user", PrimitiveType.Class, 3599307, false, false);
                 
                     }
                     break;
@@ -1235,11 +1235,11 @@ namespace AppDataContract {
             List<Fdef>		fieldsList = new List<Fdef>();
 
             // Non IList attribute; not a class AND not Enum
-            fieldsList.Add(new Fdef("isOwner", PrimitiveType.Boolean, 3973033u, false, false));
+            fieldsList.Add(new Fdef("isOwner", PrimitiveType.Boolean, 3973033, false, false));
             // Non IList element; is a class AND not Enum
-            fieldsList.Add(new Fdef("user", PrimitiveType.Class, 3599307u, false, false));
+            fieldsList.Add(new Fdef("user", PrimitiveType.Class, 3599307, false, false));
             // Non IList element; is a class AND not Enum
-            fieldsList.Add(new Fdef("userGroup", PrimitiveType.Class, 15319412u, false, false));
+            fieldsList.Add(new Fdef("userGroup", PrimitiveType.Class, 15319412, false, false));
             return fieldsList;
         }
 

@@ -8,7 +8,7 @@ namespace AppDataContract
 [Serializable]
 [XmlRoot("App_UpdateEventsReq", Namespace="", IsNullable=false)]
 [DataContract]
-public class UpdateEventsReq : XmlManagedMsg.CSMessageBase
+public class UpdateEventsReq : CSMessageBase
 {
 private List<CvEntitiesDataContract.GenericEntity> entitiesField;
 private List<AppDataContract.DeletedEvent> DeletedEventsField;
@@ -235,7 +235,7 @@ return null;
 [Serializable]
 [XmlRoot("App_GetClientListForMigrationAssistantReq", Namespace="", IsNullable=false)]
 [DataContract]
-public class GetClientListForMigrationAssistantReq : XmlManagedMsg.CSMessageBase
+public class GetClientListForMigrationAssistantReq : CSMessageBase
 {
 private CvEntitiesDataContract.UserEntity userEntityField;
 [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -354,7 +354,7 @@ return null;
 [Serializable]
 [XmlRoot("App_GetClientListForMigrationAssistantResp", Namespace="", IsNullable=false)]
 [DataContract]
-public class GetClientListForMigrationAssistantResp : XmlManagedMsg.CSMessageBase
+public class GetClientListForMigrationAssistantResp : CSMessageBase
 {
 private List<CvEntitiesDataContract.ClientEntity> clientEntityField;
 private GenericResp errorField;

@@ -144,12 +144,11 @@ namespace AppDataContract {
 				{
 					if(fieldId == 13636868)
 					{
-						return new Fdef("userfromToken",PrimitiveType.PtString,(uint)fieldId,false,false);
+						return new Fdef("userfromToken",PrimitiveType.PtString,fieldId,false,false);
 					}
 					else if(fieldId == 3743158)
 					{
-						// PtSelfMessageBase marks localuser as a nested message, not a primitive.
-						return new Fdef("localuser",PrimitiveType.PtSelfMessageBase,(uint)fieldId,false,false);
+						return new Fdef("localuser",PrimitiveType.PtSelfMessageBase,fieldId,false,false);
 					}
 					return null;
 				}
@@ -163,8 +162,8 @@ namespace AppDataContract {
 			List<Fdef> fList = new List<Fdef>();
 			// The ids and types here must match getFieldDef and getNameToFieldId, or lookups by
 			// name and by id will disagree.
-			fList.Add(new Fdef("userfromToken",PrimitiveType.PtString,13636868u,false,false));
-			fList.Add(new Fdef("localuser",PrimitiveType.PtSelfMessageBase,3743158u,false,false));
+			fList.Add(new Fdef("userfromToken",PrimitiveType.PtString,13636868,false,false));
+			fList.Add(new Fdef("localuser",PrimitiveType.PtSelfMessageBase,3743158,false,false));
 			return fList;
 		}
 
@@ -338,7 +337,7 @@ namespace AppDataContract {
 				{
 					if(fieldId == 7530080)
 					{
-						return new Fdef("senderName",PrimitiveType.PtString,(uint)fieldId,false,false);
+						return new Fdef("senderName",PrimitiveType.PtString,fieldId,false,false);
 					}
 					return null;
 				}
@@ -346,7 +345,7 @@ namespace AppDataContract {
 				{
 					if(fieldId == 16589823)
 					{
-						return new Fdef("senderAddress",PrimitiveType.PtString,(uint)fieldId,false,false);
+						return new Fdef("senderAddress",PrimitiveType.PtString,fieldId,false,false);
 					}
 					return null;
 				}
@@ -359,8 +358,8 @@ namespace AppDataContract {
 		{
 			List<Fdef> fList = new List<Fdef>();
 			// This list must stay in step with getFieldDef and getNameToFieldId.
-			fList.Add(new Fdef("senderName",PrimitiveType.PtString,7530080u,false,false));
-			fList.Add(new Fdef("senderAddress",PrimitiveType.PtString,16589823u,false,false));
+			fList.Add(new Fdef("senderName",PrimitiveType.PtString,7530080,false,false));
+			fList.Add(new Fdef("senderAddress",PrimitiveType.PtString,16589823,false,false));
 			return fList;
 		}
 

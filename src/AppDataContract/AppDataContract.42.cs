@@ -339,31 +339,31 @@ namespace AppDataContract {
                     {
                         // In these descriptors the fourth argument is true only for list fields
                         // and the fifth only for enum fields.
-                        return new Fdef("roleMetaInfos", PrimitiveType.STRUCT, 5368490u, true, false);
+                        return new Fdef("roleMetaInfos", PrimitiveType.STRUCT, 5368490, true, false);
                     }
                     break;
                 case 1: 
                     if (fieldId == 1655841)
                     {
-                        return new Fdef("roleName", PrimitiveType.STRING, 1655841u, false, false);
+                        return new Fdef("roleName", PrimitiveType.STRING, 1655841, false, false);
                     }
                     break;
                 case 3: 
                     if (fieldId == 8113473)
                     {
-                        return new Fdef("operationType", PrimitiveType.ENUM, 8113473u, false, true);
+                        return new Fdef("operationType", PrimitiveType.ENUM, 8113473, false, true);
                     }
                     break;
                 case 4: 
                     if (fieldId == 13488114)
                     {
-                        return new Fdef("status", PrimitiveType.ENUM, 13488114u, false, true);
+                        return new Fdef("status", PrimitiveType.ENUM, 13488114, false, true);
                     }
                     break;
                 case 7: 
                     if (fieldId == 14107697)
                     {
-                        return new Fdef("roleId", PrimitiveType.I4, 14107697u, false, false);
+                        return new Fdef("roleId", PrimitiveType.I4, 14107697, false, false);
                     }
                     break;
             }
@@ -377,11 +377,11 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("roleId", PrimitiveType.I4, 14107697u, false, false));
-            fields.Add(new Fdef("roleName", PrimitiveType.STRING, 1655841u, false, false));
-            fields.Add(new Fdef("operationType", PrimitiveType.ENUM, 8113473u, false, true));
-            fields.Add(new Fdef("status", PrimitiveType.ENUM, 13488114u, false, true));
-            fields.Add(new Fdef("roleMetaInfos", PrimitiveType.STRUCT, 5368490u, true, false));
+            fields.Add(new Fdef("roleId", PrimitiveType.I4, 14107697, false, false));
+            fields.Add(new Fdef("roleName", PrimitiveType.STRING, 1655841, false, false));
+            fields.Add(new Fdef("operationType", PrimitiveType.ENUM, 8113473, false, true));
+            fields.Add(new Fdef("status", PrimitiveType.ENUM, 13488114, false, true));
+            fields.Add(new Fdef("roleMetaInfos", PrimitiveType.STRUCT, 5368490, true, false));
             return fields;
         }
 
@@ -748,20 +748,20 @@ namespace AppDataContract {
                 case 1: 
                     if (fieldId == 15468031)
                     {
-                        return new Fdef("zookerEntityList", PrimitiveType.STRUCT, 15468031u, true, false);
+                        return new Fdef("zookerEntityList", PrimitiveType.STRUCT, 15468031, true, false);
                     }
                     break;
                 case 3: 
                     if (fieldId == 8031933)
                     {
-                        return new Fdef("roles", PrimitiveType.STRUCT, 8031933u, true, false);
+                        return new Fdef("roles", PrimitiveType.STRUCT, 8031933, true, false);
                     }
                     break;
                 case 7: 
                     if (fieldId == 12795967)
                     {
                         // Single nested object, so the list flag is false.
-                        return new Fdef("cloudPoolInfo", PrimitiveType.STRUCT, 12795967u, false, false);
+                        return new Fdef("cloudPoolInfo", PrimitiveType.STRUCT, 12795967, false, false);
                     }
                     break;
             }
@@ -771,9 +771,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("zookerEntityList", PrimitiveType.STRUCT, 15468031u, true, false));
-            fields.Add(new Fdef("roles", PrimitiveType.STRUCT, 8031933u, true, false));
-            fields.Add(new Fdef("cloudPoolInfo", PrimitiveType.STRUCT, 12795967u, false, false));
+            fields.Add(new Fdef("zookerEntityList", PrimitiveType.STRUCT, 15468031, true, false));
+            fields.Add(new Fdef("roles", PrimitiveType.STRUCT, 8031933, true, false));
+            fields.Add(new Fdef("cloudPoolInfo", PrimitiveType.STRUCT, 12795967, false, false));
             return fields;
         }
 
@@ -1052,13 +1052,13 @@ namespace AppDataContract {
                 case 5: 
                     if (fieldId == 15805395)
                     {
-                        return new Fdef("messageQClientList", PrimitiveType.STRUCT, 15805395u, true, false);
+                        return new Fdef("messageQClientList", PrimitiveType.STRUCT, 15805395, true, false);
                     }
                     break;
                 case 7: 
                     if (fieldId == 10550157)
                     {
-                        return new Fdef("analyticsCloudList", PrimitiveType.STRUCT, 10550157u, true, false);
+                        return new Fdef("analyticsCloudList", PrimitiveType.STRUCT, 10550157, true, false);
                     }
                     break;
             }
@@ -1068,8 +1068,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("messageQClientList", PrimitiveType.STRUCT, 15805395u, true, false));
-            fields.Add(new Fdef("analyticsCloudList", PrimitiveType.STRUCT, 10550157u, true, false));
+            fields.Add(new Fdef("messageQClientList", PrimitiveType.STRUCT, 15805395, true, false));
+            fields.Add(new Fdef("analyticsCloudList", PrimitiveType.STRUCT, 10550157, true, false));
             return fields;
         }
 
@@ -1263,7 +1263,7 @@ namespace AppDataContract {
                     if (fieldId == 10791361)
                     {
                         // Single nested object: neither the list nor the enum flag is set.
-                        return new Fdef("zookerEntity", PrimitiveType.STRUCT, 10791361u, false, false);
+                        return new Fdef("zookerEntity", PrimitiveType.STRUCT, 10791361, false, false);
                     }
                     break;
             }
@@ -1273,7 +1273,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("zookerEntity", PrimitiveType.STRUCT, 10791361u, false, false));
+            fields.Add(new Fdef("zookerEntity", PrimitiveType.STRUCT, 10791361, false, false));
             return fields;
         }
 

@@ -447,11 +447,11 @@ namespace AppDataContract
             case 0: 
                 //singleton element
                 if(fieldId == 10740370) {
-                    return new XmlManagedMsg.Fdef("customCalendarEntity", XmlManagedMsg.PrimitiveType.ClassType, (uint)10740370, false, false );
+                    return new XmlManagedMsg.Fdef("customCalendarEntity", XmlManagedMsg.PrimitiveType.ClassType, 10740370, false, false );
                 }
                 //[XmlAttribute]
                 else if(fieldId == 16461720) {
-                    return new XmlManagedMsg.Fdef("calendarType", XmlManagedMsg.PrimitiveType.EnumType, (uint)16461720, false, true );
+                    return new XmlManagedMsg.Fdef("calendarType", XmlManagedMsg.PrimitiveType.EnumType, 16461720, false, true );
                 }
                 else {
                     break;;
@@ -459,11 +459,11 @@ namespace AppDataContract
             case 2: 
                 //singleton element
                 if(fieldId == 5647522) {
-                    return new XmlManagedMsg.Fdef("customCalendarMonths", XmlManagedMsg.PrimitiveType.ClassType, (uint)5647522, true, false );
+                    return new XmlManagedMsg.Fdef("customCalendarMonths", XmlManagedMsg.PrimitiveType.ClassType, 5647522, true, false );
                 }
                 //[XmlAttribute]
                 else if(fieldId == 1046662) {
-                    return new XmlManagedMsg.Fdef("beginYear", XmlManagedMsg.PrimitiveType.Uint32Type, (uint)1046662, false, false );
+                    return new XmlManagedMsg.Fdef("beginYear", XmlManagedMsg.PrimitiveType.Uint32Type, 1046662, false, false );
                 }
                 else {
                     break;;
@@ -471,10 +471,10 @@ namespace AppDataContract
             case 3: 
                 //[XmlAttribute]
                 if(fieldId == 417783) {
-                    return new XmlManagedMsg.Fdef("beginDate", XmlManagedMsg.PrimitiveType.Uint32Type, (uint)417783, false, false );
+                    return new XmlManagedMsg.Fdef("beginDate", XmlManagedMsg.PrimitiveType.Uint32Type, 417783, false, false );
                 }
                 else if(fieldId == 4897623) {
-                    return new XmlManagedMsg.Fdef("beginMonth", XmlManagedMsg.PrimitiveType.EnumType, (uint)4897623, false, true );
+                    return new XmlManagedMsg.Fdef("beginMonth", XmlManagedMsg.PrimitiveType.EnumType, 4897623, false, true );
                 }
                 else {
                     break;;
@@ -482,7 +482,7 @@ namespace AppDataContract
             case 5: 
                 //[XmlAttribute]
                 if(fieldId == 8723895) {
-                    return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BooleanType, (uint)8723895, false, false );
+                    return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BooleanType, 8723895, false, false );
                 }
                 else {
                     break;;
@@ -490,10 +490,10 @@ namespace AppDataContract
             case 7: 
                 //[XmlAttribute]
                 if(fieldId == 8321567) {
-                    return new XmlManagedMsg.Fdef("defineCustomMonths", XmlManagedMsg.PrimitiveType.BooleanType, (uint)8321567, false, false );
+                    return new XmlManagedMsg.Fdef("defineCustomMonths", XmlManagedMsg.PrimitiveType.BooleanType, 8321567, false, false );
                 }
                 else if(fieldId == 10959997) {
-                    return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.ClassType, (uint)10959997, false, false );
+                    return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.ClassType, 10959997, false, false );
                 }
                 else {
                     break;;
@@ -501,7 +501,7 @@ namespace AppDataContract
             case 8: 
                 //[XmlAttribute]
                 if(fieldId == 7387318) {
-                    return new XmlManagedMsg.Fdef("numberOfYears", XmlManagedMsg.PrimitiveType.Uint32Type, (uint)7387318, false, false );
+                    return new XmlManagedMsg.Fdef("numberOfYears", XmlManagedMsg.PrimitiveType.Uint32Type, 7387318, false, false );
                 }
                 else {
                     break;;
@@ -518,16 +518,16 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {    
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("beginDate", XmlManagedMsg.PrimitiveType.Uint32Type, (uint)417783, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("defineCustomMonths", XmlManagedMsg.PrimitiveType.BooleanType, (uint)8321567, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BooleanType, (uint)8723895, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("calendarType", XmlManagedMsg.PrimitiveType.EnumType, (uint)16461720, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("numberOfYears", XmlManagedMsg.PrimitiveType.Uint32Type, (uint)7387318, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("beginYear", XmlManagedMsg.PrimitiveType.Uint32Type, (uint)1046662, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("beginMonth", XmlManagedMsg.PrimitiveType.EnumType, (uint)4897623, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("customCalendarEntity", XmlManagedMsg.PrimitiveType.ClassType, (uint)10740370, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("customCalendarMonths", XmlManagedMsg.PrimitiveType.ClassType, (uint)5647522, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.ClassType, (uint)10959997, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("beginDate", XmlManagedMsg.PrimitiveType.Uint32Type, 417783, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("defineCustomMonths", XmlManagedMsg.PrimitiveType.BooleanType, 8321567, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BooleanType, 8723895, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("calendarType", XmlManagedMsg.PrimitiveType.EnumType, 16461720, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("numberOfYears", XmlManagedMsg.PrimitiveType.Uint32Type, 7387318, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("beginYear", XmlManagedMsg.PrimitiveType.Uint32Type, 1046662, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("beginMonth", XmlManagedMsg.PrimitiveType.EnumType, 4897623, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("customCalendarEntity", XmlManagedMsg.PrimitiveType.ClassType, 10740370, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("customCalendarMonths", XmlManagedMsg.PrimitiveType.ClassType, 5647522, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.ClassType, 10959997, false, false));
             return fields;
         }
     
@@ -870,7 +870,7 @@ namespace AppDataContract
             case 0: 
                 //[XmlAttribute]
                 if(fieldId == 9850500) {
-                    return new XmlManagedMsg.Fdef("parentSnapJobId", XmlManagedMsg.PrimitiveType.UInt64Type, (uint)9850500, false, false );
+                    return new XmlManagedMsg.Fdef("parentSnapJobId", XmlManagedMsg.PrimitiveType.UInt64Type, 9850500, false, false );
                 }
                 else {
                     break;;
@@ -878,7 +878,7 @@ namespace AppDataContract
             case 3: 
                 //[XmlAttribute]
                 if(fieldId == 10137663) {
-                    return new XmlManagedMsg.Fdef("forThreatAnalysis", XmlManagedMsg.PrimitiveType.BooleanType, (uint)10137663, false, false );
+                    return new XmlManagedMsg.Fdef("forThreatAnalysis", XmlManagedMsg.PrimitiveType.BooleanType, 10137663, false, false );
                 }
                 else {
                     break;;
@@ -886,7 +886,7 @@ namespace AppDataContract
             case 7: 
                 //[XmlAttribute]
                 if(fieldId == 1107017) {
-                    return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt64Type, (uint)1107017, false, false );
+                    return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt64Type, 1107017, false, false );
                 }
                 else {
                     break;;
@@ -894,7 +894,7 @@ namespace AppDataContract
             case 9: 
                 //singleton element
                 if(fieldId == 15688529) {
-                    return new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.ClassType, (uint)15688529, true, false );
+                    return new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.ClassType, 15688529, true, false );
                 }
                 else {
                     break;;
@@ -907,10 +907,10 @@ namespace AppDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {    
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("parentSnapJobId", XmlManagedMsg.PrimitiveType.UInt64Type, (uint)9850500, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("forThreatAnalysis", XmlManagedMsg.PrimitiveType.BooleanType, (uint)10137663, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt64Type, (uint)1107017, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.ClassType, (uint)15688529, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("parentSnapJobId", XmlManagedMsg.PrimitiveType.UInt64Type, 9850500, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("forThreatAnalysis", XmlManagedMsg.PrimitiveType.BooleanType, 10137663, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt64Type, 1107017, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.ClassType, 15688529, true, false));
             return fields;
         }
     

@@ -10,7 +10,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_DataMaskingPolicyOpReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DataMaskingPolicyOpReq : XmlManagedMsg.CSMessageBase
+    public class DataMaskingPolicyOpReq : CSMessageBase
     {
         
         private ListOperationType opTypeField;
@@ -304,7 +304,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_PurgeEntityInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PurgeEntityInfo : XmlManagedMsg.CSMessageBase
+    public class PurgeEntityInfo : CSMessageBase
     {
         private System.Collections.Generic.List<CvEntitiesDataContract.CustomEntity> entitiesField;
 
@@ -507,7 +507,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_VolumeInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VolumeInfo : XmlManagedMsg.CSMessageBase
+    public class VolumeInfo : CSMessageBase
     {
         
         private string driveLetterField;
@@ -863,7 +863,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_VSAVolumeInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VSAVolumeInfo : XmlManagedMsg.CSMessageBase
+    public class VSAVolumeInfo : CSMessageBase
     {
         private System.Collections.Generic.List<VolumeInfo> volumeInfoListField;
 
@@ -1056,7 +1056,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_UpdateSystemMonitoringInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateSystemMonitoringInfo : XmlManagedMsg.CSMessageBase
+    public class UpdateSystemMonitoringInfo : CSMessageBase
     {
         
         private VSAVolumeInfo vsaVolumeInfoField;

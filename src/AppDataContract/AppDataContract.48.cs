@@ -277,7 +277,7 @@ namespace AppDataContract {
             case (2) : 
                 switch (fieldId) {
                 case (1495662) : 
-                    return new Fdef ("commcell", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 1495662, false, false);
+                    return new Fdef ("commcell", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 1495662, false, false);
     
                 default : return null;
                 }
@@ -285,7 +285,7 @@ namespace AppDataContract {
             case (3) : 
                 switch (fieldId) {
                 case (3973233) : 
-                    return new Fdef ("includeAutoCreated", XmlManagedMsg.PrimitiveType.TYPEBOOL, (uint) 3973233, false, false);
+                    return new Fdef ("includeAutoCreated", XmlManagedMsg.PrimitiveType.TYPEBOOL, 3973233, false, false);
     
                 default : return null;
                 }
@@ -293,7 +293,7 @@ namespace AppDataContract {
             case (4) : 
                 switch (fieldId) {
                 case (14220294) : 
-                    return new Fdef ("filterOptions", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 14220294, false, false);
+                    return new Fdef ("filterOptions", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 14220294, false, false);
     
                 default : return null;
                 }
@@ -301,7 +301,7 @@ namespace AppDataContract {
             case (9) : 
                 switch (fieldId) {
                 case (8473729) : 
-                    return new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 8473729, false, false);
+                    return new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 8473729, false, false);
     
                 default : return null;
                 }
@@ -316,10 +316,10 @@ namespace AppDataContract {
         /// </summary>
         public override List <Fdef> getAllFields () {
             List <Fdef> obFdefList = new List <Fdef> ();
-            obFdefList.Add (new Fdef ("includeAutoCreated", XmlManagedMsg.PrimitiveType.TYPEBOOL, (uint) 3973233, false, false));
-            obFdefList.Add (new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 8473729, false, false));
-            obFdefList.Add (new Fdef ("commcell", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 1495662, false, false));
-            obFdefList.Add (new Fdef ("filterOptions", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 14220294, false, false));
+            obFdefList.Add (new Fdef ("includeAutoCreated", XmlManagedMsg.PrimitiveType.TYPEBOOL, 3973233, false, false));
+            obFdefList.Add (new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 8473729, false, false));
+            obFdefList.Add (new Fdef ("commcell", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 1495662, false, false));
+            obFdefList.Add (new Fdef ("filterOptions", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 14220294, false, false));
             return obFdefList;
         }
         /// <summary>
@@ -528,7 +528,7 @@ namespace AppDataContract {
                 case (11027474) : 
                     // The true argument is what sets this field apart from the scalar members,
                     // matching its list type.
-                    return new Fdef ("containers", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 11027474, true, false);
+                    return new Fdef ("containers", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 11027474, true, false);
     
                 default : return null;
                 }
@@ -539,7 +539,7 @@ namespace AppDataContract {
         }
         public override List <Fdef> getAllFields () {
             List <Fdef> obFdefList = new List <Fdef> ();
-            obFdefList.Add (new Fdef ("containers", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 11027474, true, false));
+            obFdefList.Add (new Fdef ("containers", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 11027474, true, false));
             return obFdefList;
         }
         public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName) {

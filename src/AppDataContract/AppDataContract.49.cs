@@ -354,45 +354,45 @@ namespace AppDataContract
             switch (fieldId % 10) {
                 case 0: // keyName
                     if (fieldId == 6440330) {
-                        return new Fdef("keyName", PrimitiveType.STRING, (uint)6440330, false, false);
+                        return new Fdef("keyName", PrimitiveType.STRING, 6440330, false, false);
                     } 
                     break;
                 case 1: // storageClass
                     if (fieldId == 15715261) {
-                        return new Fdef("storageClass", PrimitiveType.INT32, (uint)15715261, false, false);
+                        return new Fdef("storageClass", PrimitiveType.INT32, 15715261, false, false);
                     } 
                     break;
                 case 2: // storageEndpoint
                     if (fieldId == 13703472) {
-                        return new Fdef("storageEndpoint", PrimitiveType.STRING, (uint)13703472, false, false);
+                        return new Fdef("storageEndpoint", PrimitiveType.STRING, 13703472, false, false);
                     } 
                     break;
                 case 3: // cloudDeviceType
                     if (fieldId == 2310853) {
                         // The two StorageDeviceType fields are described as UINT8 and are the only
                         // ones whose last Fdef argument is true. Other fields pass false there.
-                        return new Fdef("cloudDeviceType", PrimitiveType.UINT8, (uint)2310853, false, true);
+                        return new Fdef("cloudDeviceType", PrimitiveType.Enum, 2310853, false, true);
                     } else if (fieldId == 12939423) {
-                        return new Fdef("serviceScope", PrimitiveType.STRING, (uint)12939423, false, false);
+                        return new Fdef("serviceScope", PrimitiveType.STRING, 12939423, false, false);
                     } else if (fieldId == 14836573) {
-                        return new Fdef("cloudDisplayDeviceType", PrimitiveType.UINT8, (uint)14836573, false, true);
+                        return new Fdef("cloudDisplayDeviceType", PrimitiveType.Enum, 14836573, false, true);
                     } 
                     break;
                 case 4: // serviceEndpoint
                     if (fieldId == 2212714) {
-                        return new Fdef("serviceEndpoint", PrimitiveType.STRING, (uint)2212714, false, false);
+                        return new Fdef("serviceEndpoint", PrimitiveType.STRING, 2212714, false, false);
                     } 
                     break;
                 case 8: // metallicToken
                     if (fieldId == 6586138) {
-                        return new Fdef("metallicToken", PrimitiveType.STRING, (uint)6586138, false, false);
+                        return new Fdef("metallicToken", PrimitiveType.STRING, 6586138, false, false);
                     } 
                     break;
                 case 9: // container
                     if (fieldId == 8473729) {
-                        return new Fdef("container", PrimitiveType.STRING, (uint)8473729, false, false);
+                        return new Fdef("container", PrimitiveType.STRING, 8473729, false, false);
                     } else if (fieldId == 375649) {
-                        return new Fdef("isSecondaryCredential", PrimitiveType.BOOLEAN, (uint)375649, false, false);
+                        return new Fdef("isSecondaryCredential", PrimitiveType.BOOLEAN, 375649, false, false);
                     } 
                     break;
             }
@@ -407,16 +407,16 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("container", PrimitiveType.STRING, (uint)8473729, false, false));
-            fdefList.Add(new Fdef("storageEndpoint", PrimitiveType.STRING, (uint)13703472, false, false));
-            fdefList.Add(new Fdef("storageClass", PrimitiveType.INT32, (uint)15715261, false, false));
-            fdefList.Add(new Fdef("isSecondaryCredential", PrimitiveType.BOOLEAN, (uint)375649, false, false));
-            fdefList.Add(new Fdef("cloudDeviceType", PrimitiveType.UINT8, (uint)2310853, false, true));
-            fdefList.Add(new Fdef("keyName", PrimitiveType.STRING, (uint)6440330, false, false));
-            fdefList.Add(new Fdef("serviceScope", PrimitiveType.STRING, (uint)12939423, false, false));
-            fdefList.Add(new Fdef("serviceEndpoint", PrimitiveType.STRING, (uint)2212714, false, false));
-            fdefList.Add(new Fdef("metallicToken", PrimitiveType.STRING, (uint)6586138, false, false));
-            fdefList.Add(new Fdef("cloudDisplayDeviceType", PrimitiveType.UINT8, (uint)14836573, false, true));
+            fdefList.Add(new Fdef("container", PrimitiveType.STRING, 8473729, false, false));
+            fdefList.Add(new Fdef("storageEndpoint", PrimitiveType.STRING, 13703472, false, false));
+            fdefList.Add(new Fdef("storageClass", PrimitiveType.INT32, 15715261, false, false));
+            fdefList.Add(new Fdef("isSecondaryCredential", PrimitiveType.BOOLEAN, 375649, false, false));
+            fdefList.Add(new Fdef("cloudDeviceType", PrimitiveType.Enum, 2310853, false, true));
+            fdefList.Add(new Fdef("keyName", PrimitiveType.STRING, 6440330, false, false));
+            fdefList.Add(new Fdef("serviceScope", PrimitiveType.STRING, 12939423, false, false));
+            fdefList.Add(new Fdef("serviceEndpoint", PrimitiveType.STRING, 2212714, false, false));
+            fdefList.Add(new Fdef("metallicToken", PrimitiveType.STRING, 6586138, false, false));
+            fdefList.Add(new Fdef("cloudDisplayDeviceType", PrimitiveType.Enum, 14836573, false, true));
             return fdefList;
         }
   
@@ -682,14 +682,14 @@ namespace AppDataContract
             switch (fieldId % 10) {
                 case 6: // sslCAFile
                     if (fieldId == 1054726) {
-                        return new Fdef("sslCAFile", PrimitiveType.STRING, (uint)1054726, false, false);
+                        return new Fdef("sslCAFile", PrimitiveType.STRING, 1054726, false, false);
                     } 
                     break;
                 case 7: // sslPEMKeyFile
                     if (fieldId == 14400367) {
-                        return new Fdef("sslPEMKeyFile", PrimitiveType.STRING, (uint)14400367, false, false);
+                        return new Fdef("sslPEMKeyFile", PrimitiveType.STRING, 14400367, false, false);
                     } else if (fieldId == 3253207) {
-                        return new Fdef("sslClientCertFile", PrimitiveType.STRING, (uint)3253207, false, false);
+                        return new Fdef("sslClientCertFile", PrimitiveType.STRING, 3253207, false, false);
                     } 
                     break;
             }
@@ -703,9 +703,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("sslPEMKeyFile", PrimitiveType.STRING, (uint)14400367, false, false));
-            fdefList.Add(new Fdef("sslCAFile", PrimitiveType.STRING, (uint)1054726, false, false));
-            fdefList.Add(new Fdef("sslClientCertFile", PrimitiveType.STRING, (uint)3253207, false, false));
+            fdefList.Add(new Fdef("sslPEMKeyFile", PrimitiveType.STRING, 14400367, false, false));
+            fdefList.Add(new Fdef("sslCAFile", PrimitiveType.STRING, 1054726, false, false));
+            fdefList.Add(new Fdef("sslClientCertFile", PrimitiveType.STRING, 3253207, false, false));
             return fdefList;
         }
   
@@ -844,7 +844,7 @@ namespace AppDataContract
             switch (fieldId % 10) {
                 case 6: // organizationId
                     if (fieldId == 12481966) {
-                        return new Fdef("organizationId", PrimitiveType.STRING, (uint)12481966, false, false);
+                        return new Fdef("organizationId", PrimitiveType.STRING, 12481966, false, false);
                     } 
                     break;
             }
@@ -858,7 +858,7 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("organizationId", PrimitiveType.STRING, (uint)12481966, false, false));
+            fdefList.Add(new Fdef("organizationId", PrimitiveType.STRING, 12481966, false, false));
             return fdefList;
         }
   

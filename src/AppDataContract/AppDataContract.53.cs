@@ -492,7 +492,7 @@ namespace AppDataContract
                     {
                         // The true flag marks jobIds as a list field. In the descriptor for error,
                         // the same position is false.
-                        return new global::XmlManagedMsg.Fdef("jobIds", global::XmlManagedMsg.PrimitiveType.list,
+                        return new global::XmlManagedMsg.Fdef("jobIds", global::XmlManagedMsg.PrimitiveType.Long,
                             2854331, true, false);
                     }
 
@@ -517,7 +517,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("jobIds", global::XmlManagedMsg.PrimitiveType.list, 2854331,
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("jobIds", global::XmlManagedMsg.PrimitiveType.Long, 2854331,
                 true, false));
             fieldDefs.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.Object, 12898824,
                 false, false));

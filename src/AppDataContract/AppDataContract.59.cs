@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_AttachmentInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AttachmentInfo : XmlManagedMsg.CSMessageBase {
+    public class AttachmentInfo : CSMessageBase {
  
         /// <summary>
         /// The value stays 0 until assigned; check attachmentSizeFieldSpecified to tell an unset
@@ -267,7 +267,7 @@ namespace AppDataContract {
                 case 1:
                     if ((fieldId == 16210211)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -281,7 +281,7 @@ namespace AppDataContract {
                 case 2:
                     if ((fieldId == 11861582)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -293,7 +293,7 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 12018628)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -329,7 +329,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_MailMessageParams", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MailMessageParams : XmlManagedMsg.CSMessageBase {
+    public class MailMessageParams : CSMessageBase {
  
         /// <summary>
         /// This stays false until assigned. Use isHighPriorityFieldSpecified to tell "not sent"
@@ -502,15 +502,15 @@ namespace AppDataContract {
         }
         
         /// <summary>
-        /// DataMemberAttribute is answered with XmlAttributeAttribute, matching how the properties
-        /// are serialized as XML attributes.
+        /// XmlAttribute is answered with XmlAttributeAttribute, matching how the properties are
+        /// serialized as XML attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 5995380)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -522,7 +522,7 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 5499824)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

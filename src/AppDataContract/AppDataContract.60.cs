@@ -255,7 +255,7 @@ namespace AppDataContract
                     return null;
                 case 7:
                     if (fieldId == 1107017)
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt32, 1107017, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false);
                     return null;
                 case 9:
                     if (fieldId == 8879319)
@@ -276,7 +276,7 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef("attributeId", XmlManagedMsg.PrimitiveType.Int32, 8879319, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt32, 1107017, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("attributeIdList", XmlManagedMsg.PrimitiveType.Int32, 6512149, true, false));
             return fieldDefs;
         }

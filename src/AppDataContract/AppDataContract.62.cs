@@ -763,7 +763,7 @@ public class GetDataAccessNodesRequest : CSMessageBase
                 {
                     case 16091220:
                         // clusterType is the only field here whose descriptor has both flags true.
-                        return new Fdef("clusterType", PrimitiveType.LIST, 16091220, true, true);
+                        return new Fdef("clusterType", PrimitiveType.Enum, 16091220, true, true);
                 };
                 break;
             
@@ -787,7 +787,7 @@ public class GetDataAccessNodesRequest : CSMessageBase
                 switch(fieldId)
                 {
                     case 1052567:
-                        return new Fdef("workLoad", PrimitiveType.LIST, 1052567, false, true);
+                        return new Fdef("workLoad", PrimitiveType.Enum, 1052567, false, true);
                 };
                 break;
             
@@ -811,9 +811,9 @@ public class GetDataAccessNodesRequest : CSMessageBase
     {
         List<Fdef> fieldDefs = new List<Fdef>();
         fieldDefs.Add(new Fdef("appType", PrimitiveType.INT, 11371771, false, false));
-        fieldDefs.Add(new Fdef("workLoad", PrimitiveType.LIST, 1052567, false, true));
+        fieldDefs.Add(new Fdef("workLoad", PrimitiveType.Enum, 1052567, false, true));
         fieldDefs.Add(new Fdef("flags", PrimitiveType.INT, 13627015, false, false));
-        fieldDefs.Add(new Fdef("clusterType", PrimitiveType.LIST, 16091220, true, true));
+        fieldDefs.Add(new Fdef("clusterType", PrimitiveType.Enum, 16091220, true, true));
         fieldDefs.Add(new Fdef("client", PrimitiveType.CHILD, 1242059, false, false));
         return fieldDefs;
     }
@@ -1139,9 +1139,7 @@ public class ClientEntityWithShareType : CSMessageBase
                 switch(fieldId)
                 {
                     case 11815865:
-                        // shareType is described as LIST, though the property holds a single
-                        // ShareTypeInfo.
-                        return new Fdef("shareType", PrimitiveType.LIST, 11815865, false, true);
+                        return new Fdef("shareType", PrimitiveType.Enum, 11815865, false, true);
                 };
                 break;
             
@@ -1163,7 +1161,7 @@ public class ClientEntityWithShareType : CSMessageBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> fieldDefs = new List<Fdef>();
-        fieldDefs.Add(new Fdef("shareType", PrimitiveType.LIST, 11815865, false, true));
+        fieldDefs.Add(new Fdef("shareType", PrimitiveType.Enum, 11815865, false, true));
         fieldDefs.Add(new Fdef("client", PrimitiveType.CHILD, 1242059, false, false));
         return fieldDefs;
     }
@@ -1413,7 +1411,7 @@ public class ClientGroupEntityWithShareType : CSMessageBase
                 switch(fieldId)
                 {
                     case 11815865:
-                        return new Fdef("shareType", PrimitiveType.LIST, 11815865, false, true);
+                        return new Fdef("shareType", PrimitiveType.Enum, 11815865, false, true);
                 };
                 break;
             
@@ -1433,7 +1431,7 @@ public class ClientGroupEntityWithShareType : CSMessageBase
     {
         List<Fdef> fieldDefs = new List<Fdef>();
         // shareType comes first here too, matching ClientEntityWithShareType.
-        fieldDefs.Add(new Fdef("shareType", PrimitiveType.LIST, 11815865, false, true));
+        fieldDefs.Add(new Fdef("shareType", PrimitiveType.Enum, 11815865, false, true));
         fieldDefs.Add(new Fdef("clientGroup", PrimitiveType.CHILD, 5421428, false, false));
         return fieldDefs;
     }

@@ -339,7 +339,7 @@ namespace AppDataContract
 					// number of fields in this class: 1 
 					if (fieldId == 10347491)
 					{
-						return new Fdef("entity", PrimitiveType.CSSRep, (uint)10347491, false, false);
+						return new Fdef("entity", PrimitiveType.CSSRep, 10347491, false, false);
 					}
 
 					return null;
@@ -348,18 +348,18 @@ namespace AppDataContract
 					// number of fields in this class: 3 
 					if (fieldId == 6277742)
 					{
-						return new Fdef("proxy", PrimitiveType.CSSRep, (uint)6277742, false, false);
+						return new Fdef("proxy", PrimitiveType.CSSRep, 6277742, false, false);
 					}
 
 					if (fieldId == 26852)
 					{
-						return new Fdef("instanceTypes", PrimitiveType.CSSRep, (uint)26852, true, false);
+						return new Fdef("instanceTypes", PrimitiveType.CSSRep, 26852, true, false);
 					}
 					// this is an enumeration: 
 					// "vendor" is of type "CommonMsg.VSVendor" 
 					if (fieldId == 2008392)
 					{
-						return new Fdef("vendor", PrimitiveType.Enum, (uint)2008392, false, true);
+						return new Fdef("vendor", PrimitiveType.Enum, 2008392, false, true);
 					}
 
 					return null;
@@ -368,7 +368,7 @@ namespace AppDataContract
 					// number of fields in this class: 1 
 					if (fieldId == 3744508)
 					{
-						return new Fdef("credentials", PrimitiveType.CSSRep, (uint)3744508, false, false);
+						return new Fdef("credentials", PrimitiveType.CSSRep, 3744508, false, false);
 					}
 
 					return null;
@@ -387,15 +387,15 @@ namespace AppDataContract
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
 			// "vendor" is of type "CommonMsg.VSVendor"(↓) 
-			retVal.Add(new Fdef("vendor", PrimitiveType.Enum, (uint)2008392, false, true));
+			retVal.Add(new Fdef("vendor", PrimitiveType.Enum, 2008392, false, true));
 
-			retVal.Add(new Fdef("proxy", PrimitiveType.CSSRep, (uint)6277742, false, false));
+			retVal.Add(new Fdef("proxy", PrimitiveType.CSSRep, 6277742, false, false));
 
-			retVal.Add(new Fdef("instanceTypes", PrimitiveType.CSSRep, (uint)26852, true, false));
+			retVal.Add(new Fdef("instanceTypes", PrimitiveType.CSSRep, 26852, true, false));
 
-			retVal.Add(new Fdef("credentials", PrimitiveType.CSSRep, (uint)3744508, false, false));
+			retVal.Add(new Fdef("credentials", PrimitiveType.CSSRep, 3744508, false, false));
 
-			retVal.Add(new Fdef("entity", PrimitiveType.CSSRep, (uint)10347491, false, false));
+			retVal.Add(new Fdef("entity", PrimitiveType.CSSRep, 10347491, false, false));
 
 			return retVal;
 		}
@@ -758,7 +758,7 @@ namespace AppDataContract
 					if (fieldId == 2986571)
 					{
 						// "lastSuccessfulDRTime" is of type "Long" 
-						return new Fdef("lastSuccessfulDRTime", PrimitiveType.Int64, (uint)2986571, false, false);
+						return new Fdef("lastSuccessfulDRTime", PrimitiveType.Int64, 2986571, false, false);
 					}
 
 					return null;
@@ -768,7 +768,7 @@ namespace AppDataContract
 					if (fieldId == 16639487)
 					{
 						// "drClientIds" is of type "Integer" 
-						return new Fdef("drClientIds", PrimitiveType.Int32, (uint)16639487, true, false);
+						return new Fdef("drClientIds", PrimitiveType.Int32, 16639487, true, false);
 					}
 
 					return null;
@@ -778,7 +778,7 @@ namespace AppDataContract
 					if (fieldId == 9417869)
 					{
 						// "drIndexServerclientId" is of type "Integer" 
-						return new Fdef("drIndexServerclientId", PrimitiveType.Int32, (uint)9417869, false, false);
+						return new Fdef("drIndexServerclientId", PrimitiveType.Int32, 9417869, false, false);
 					}
 
 					return null;
@@ -793,13 +793,13 @@ namespace AppDataContract
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
 			// "drIndexServerclientId" is of type "Integer"(↓) 
-			retVal.Add(new Fdef("drIndexServerclientId", PrimitiveType.Int32, (uint)9417869, false, false));
+			retVal.Add(new Fdef("drIndexServerclientId", PrimitiveType.Int32, 9417869, false, false));
 
 			// "lastSuccessfulDRTime" is of type "Long"(↓) 
-			retVal.Add(new Fdef("lastSuccessfulDRTime", PrimitiveType.Int64, (uint)2986571, false, false));
+			retVal.Add(new Fdef("lastSuccessfulDRTime", PrimitiveType.Int64, 2986571, false, false));
 
 			// "drClientIds" is of type "Integer"(↓) 
-			retVal.Add(new Fdef("drClientIds", PrimitiveType.Int32, (uint)16639487, true, false));
+			retVal.Add(new Fdef("drClientIds", PrimitiveType.Int32, 16639487, true, false));
 
 			return retVal;
 		}
@@ -1010,7 +1010,7 @@ namespace AppDataContract
 					if (fieldId == 687235)
 					{
 						// "vendorId" is of type "Integer" 
-						return new Fdef("vendorId", PrimitiveType.Int32, (uint)687235, false, false);
+						return new Fdef("vendorId", PrimitiveType.Int32, 687235, false, false);
 					}
 
 					return null;
@@ -1025,7 +1025,7 @@ namespace AppDataContract
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
 			// "vendorId" is of type "Integer"(↓) 
-			retVal.Add(new Fdef("vendorId", PrimitiveType.Int32, (uint)687235, false, false));
+			retVal.Add(new Fdef("vendorId", PrimitiveType.Int32, 687235, false, false));
 
 			return retVal;
 		}
@@ -1330,7 +1330,7 @@ namespace AppDataContract
 					if (fieldId == 4949512)
 					{
 						// "CvEntities.ClientEntity" 
-						return new Fdef("clients", PrimitiveType.CSSRep, (uint)4949512, true, false);
+						return new Fdef("clients", PrimitiveType.CSSRep, 4949512, true, false);
 					}
 
 					return null;
@@ -1340,7 +1340,7 @@ namespace AppDataContract
 					if (fieldId == 6085925)
 					{
 						// Office365Client 
-						return new Fdef("o365Clients", PrimitiveType.CSSRep, (uint)6085925, true, false);
+						return new Fdef("o365Clients", PrimitiveType.CSSRep, 6085925, true, false);
 					}
 
 					return null;
@@ -1350,7 +1350,7 @@ namespace AppDataContract
 					if (fieldId == 6085226)
 					{
 						// "CvEntities.PlanEntity" 
-						return new Fdef("plans", PrimitiveType.CSSRep, (uint)6085226, true, false);
+						return new Fdef("plans", PrimitiveType.CSSRep, 6085226, true, false);
 					}
 
 					return null;
@@ -1365,13 +1365,13 @@ namespace AppDataContract
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
 			// "CvEntities.ClientEntity"(↓) 
-			retVal.Add(new Fdef("clients", PrimitiveType.CSSRep, (uint)4949512, true, false));
+			retVal.Add(new Fdef("clients", PrimitiveType.CSSRep, 4949512, true, false));
 
 			// "CvEntities.PlanEntity"(↓) 
-			retVal.Add(new Fdef("plans", PrimitiveType.CSSRep, (uint)6085226, true, false));
+			retVal.Add(new Fdef("plans", PrimitiveType.CSSRep, 6085226, true, false));
 
 			// Office365Client(↓) 
-			retVal.Add(new Fdef("o365Clients", PrimitiveType.CSSRep, (uint)6085925, true, false));
+			retVal.Add(new Fdef("o365Clients", PrimitiveType.CSSRep, 6085925, true, false));
 
 			return retVal;
 		}

@@ -179,7 +179,7 @@ namespace AppDataContract {
             case 5:
                 switch (fieldId) {
                 case 3355:
-                    return new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Long, (uint) 3355, false, false);
+                    return new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Long, 3355, false, false);
                 default:
                     break;
                 }
@@ -187,7 +187,7 @@ namespace AppDataContract {
             case 9:
                 switch (fieldId) {
                 case 3649:
-                    return new XmlManagedMsg.Fdef ("rs", XmlManagedMsg.PrimitiveType.String, (uint) 3649, false, false);
+                    return new XmlManagedMsg.Fdef ("rs", XmlManagedMsg.PrimitiveType.String, 3649, false, false);
                 default:
                     break;
                 }
@@ -204,8 +204,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("rs", XmlManagedMsg.PrimitiveType.String, (uint) 3649, false, false));
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Long, (uint) 3355, false, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("rs", XmlManagedMsg.PrimitiveType.String, 3649, false, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("id", XmlManagedMsg.PrimitiveType.Long, 3355, false, false));
             return fieldDefs;
         }
         
@@ -377,7 +377,7 @@ namespace AppDataContract {
                 case 13515525:
                     // The final true appears only on this enum field among these classes. The
                     // fourth argument is true only for list fields.
-                    return new XmlManagedMsg.Fdef ("lockType", XmlManagedMsg.PrimitiveType.Enum, (uint) 13515525, false, true);
+                    return new XmlManagedMsg.Fdef ("lockType", XmlManagedMsg.PrimitiveType.Enum, 13515525, false, true);
                 default:
                     break;
                 }
@@ -390,7 +390,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("lockType", XmlManagedMsg.PrimitiveType.Enum, (uint) 13515525, false, true));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("lockType", XmlManagedMsg.PrimitiveType.Enum, 13515525, false, true));
             return fieldDefs;
         }
         
@@ -597,7 +597,7 @@ namespace AppDataContract {
                 case 3229750:
                     // VectorPrim with a fourth argument of true marks this as a list of primitive
                     // values.
-                    return new XmlManagedMsg.Fdef ("cloudVendors", XmlManagedMsg.PrimitiveType.VectorPrim, (uint) 3229750, true, false);
+                    return new XmlManagedMsg.Fdef ("cloudVendors", XmlManagedMsg.PrimitiveType.VectorPrim, 3229750, true, false);
                 default:
                     break;
                 }
@@ -605,7 +605,7 @@ namespace AppDataContract {
             case 4:
                 switch (fieldId) {
                 case 12898824:
-                    return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ClassInstance, (uint) 12898824, false, false);
+                    return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ClassInstance, 12898824, false, false);
                 default:
                     break;
                 }
@@ -618,8 +618,8 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("cloudVendors", XmlManagedMsg.PrimitiveType.VectorPrim, (uint) 3229750, true, false));
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ClassInstance, (uint) 12898824, false, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("cloudVendors", XmlManagedMsg.PrimitiveType.VectorPrim, 3229750, true, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ClassInstance, 12898824, false, false));
             return fieldDefs;
         }
         
@@ -887,7 +887,7 @@ namespace AppDataContract {
             case 0:
                 switch (fieldId) {
                 case 110:
-                    return new XmlManagedMsg.Fdef ("n", XmlManagedMsg.PrimitiveType.String, (uint) 110, false, false);
+                    return new XmlManagedMsg.Fdef ("n", XmlManagedMsg.PrimitiveType.String, 110, false, false);
                 default:
                     break;
                 }
@@ -897,7 +897,7 @@ namespace AppDataContract {
                 case 8601172:
                     // A ClassInstance type with a fourth argument of true marks this as a list of
                     // RC objects.
-                    return new XmlManagedMsg.Fdef ("scope", XmlManagedMsg.PrimitiveType.ClassInstance, (uint) 8601172, true, false);
+                    return new XmlManagedMsg.Fdef ("scope", XmlManagedMsg.PrimitiveType.ClassInstance, 8601172, true, false);
                 default:
                     break;
                 }
@@ -905,7 +905,7 @@ namespace AppDataContract {
             case 8:
                 switch (fieldId) {
                 case 118:
-                    return new XmlManagedMsg.Fdef ("v", XmlManagedMsg.PrimitiveType.String, (uint) 118, false, false);
+                    return new XmlManagedMsg.Fdef ("v", XmlManagedMsg.PrimitiveType.String, 118, false, false);
                 default:
                     break;
                 }
@@ -920,9 +920,9 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
             // The order in this list is v, n, scope, which is not the order the members are
             // declared in. Anything that walks this list sees fields in the order listed.
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("v", XmlManagedMsg.PrimitiveType.String, (uint) 118, false, false));
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("n", XmlManagedMsg.PrimitiveType.String, (uint) 110, false, false));
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("scope", XmlManagedMsg.PrimitiveType.ClassInstance, (uint) 8601172, true, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("v", XmlManagedMsg.PrimitiveType.String, 118, false, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("n", XmlManagedMsg.PrimitiveType.String, 110, false, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("scope", XmlManagedMsg.PrimitiveType.ClassInstance, 8601172, true, false));
             return fieldDefs;
         }
         
@@ -1115,7 +1115,7 @@ namespace AppDataContract {
             case 4:
                 switch (fieldId) {
                 case 6229584:
-                    return new XmlManagedMsg.Fdef ("setting", XmlManagedMsg.PrimitiveType.ClassInstance, (uint) 6229584, true, false);
+                    return new XmlManagedMsg.Fdef ("setting", XmlManagedMsg.PrimitiveType.ClassInstance, 6229584, true, false);
                 default:
                     break;
                 }
@@ -1128,7 +1128,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            fieldDefs.Add (new XmlManagedMsg.Fdef ("setting", XmlManagedMsg.PrimitiveType.ClassInstance, (uint) 6229584, true, false));
+            fieldDefs.Add (new XmlManagedMsg.Fdef ("setting", XmlManagedMsg.PrimitiveType.ClassInstance, 6229584, true, false));
             return fieldDefs;
         }
         

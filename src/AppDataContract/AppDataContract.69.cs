@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using XmlDeepCopy;
 using CommonDataContract;
 using CvEntitiesDataContract;
 
@@ -59,8 +58,8 @@ namespace AppDataContract {
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef() {
 
-							return new Cdef(strClassName: "TenantAccountSearchResults", 
-								strNS: "AppDataContract", hashcode: 513431531);
+							return new Cdef("TenantAccountSearchResults", 
+								"AppDataContract", 513431531);
 			
 		}
 		/// <summary>
@@ -152,7 +151,7 @@ namespace AppDataContract {
 								case 0 :
 									switch (fieldId) {
 											case 3076010:
-												return new Fdef(strFieldName : "data",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 3076010, repeatable: true, nullable: false);
+												return new Fdef("data",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 3076010, true, false);
 										default:
 										return null;
 									}
@@ -168,7 +167,7 @@ namespace AppDataContract {
 			List<XmlManagedMsg.Fdef> lstFields = new List<XmlManagedMsg.Fdef>();
 		
 		//Add the Fdef for Field name::data, id::3076010 
-		lstFields.Add(new Fdef(strFieldName : "data",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 3076010, repeatable: true, nullable: false));
+		lstFields.Add(new Fdef("data",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 3076010, true, false));
 			return lstFields;
 }
 		
@@ -270,8 +269,8 @@ namespace AppDataContract {
 
 		public override XmlManagedMsg.Cdef getClassDef() {
 
-							return new Cdef(strClassName: "ClientListUsingForPowerMgmt", 
-								strNS: "AppDataContract", hashcode: 517635864);
+							return new Cdef("ClientListUsingForPowerMgmt", 
+								"AppDataContract", 517635864);
 			
 		}
 		/// <summary>
@@ -355,7 +354,7 @@ namespace AppDataContract {
 								case 2 :
 									switch (fieldId) {
 											case 4949512:
-												return new Fdef(strFieldName : "clients",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 4949512, repeatable: true, nullable: false);
+												return new Fdef("clients",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 4949512, true, false);
 										default:
 										return null;
 									}
@@ -368,7 +367,7 @@ namespace AppDataContract {
 			List<XmlManagedMsg.Fdef> lstFields = new List<XmlManagedMsg.Fdef>();
 		
 		//Add the Fdef for Field name::clients, id::4949512 
-		lstFields.Add(new Fdef(strFieldName : "clients",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 4949512, repeatable: true, nullable: false));
+		lstFields.Add(new Fdef("clients",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 4949512, true, false));
 			return lstFields;
 }
 		
@@ -653,8 +652,8 @@ namespace AppDataContract {
 
 		public override XmlManagedMsg.Cdef getClassDef() {
 
-							return new Cdef(strClassName: "CVAS_ScaleProfileConfig", 
-								strNS: "AppDataContract", hashcode: 516492251);
+							return new Cdef("CVAS_ScaleProfileConfig", 
+								"AppDataContract", 516492251);
 			
 		}
 		/// <summary>
@@ -870,46 +869,46 @@ namespace AppDataContract {
 								case 0 :
 									switch (fieldId) {
 											case 14100590:
-												return new Fdef(strFieldName : "scaleMgr",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 14100590, repeatable: false, nullable: false);
+												return new Fdef("scaleMgr",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 14100590, false, false);
 										default:
 										return null;
 									}
 								case 1 :
 									switch (fieldId) {
 											case 10347491:
-												return new Fdef(strFieldName : "entity",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 10347491, repeatable: false, nullable: false);
+												return new Fdef("entity",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 10347491, false, false);
 										default:
 										return null;
 									}
 								case 3 :
 									switch (fieldId) {
 											case 1122823:
-												return new Fdef(strFieldName : "roleARN",  PrimitiveType: XmlManagedMsg.PrimitiveType.BYTE_ARRAY, FieldId: 1122823, repeatable: false, nullable: false);
+												return new Fdef("roleARN",  XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 1122823, false, false);
 											case 16214043:
-												return new Fdef(strFieldName : "additionalDetails",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 16214043, repeatable: false, nullable: false);
+												return new Fdef("additionalDetails",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 16214043, false, false);
 										default:
 										return null;
 									}
 								case 5 :
 									switch (fieldId) {
 											case 12659595:
-												return new Fdef(strFieldName : "autoCreate",  PrimitiveType: XmlManagedMsg.PrimitiveType.INT, FieldId: 12659595, repeatable: false, nullable: false);
+												return new Fdef("autoCreate",  XmlManagedMsg.PrimitiveType.INT, 12659595, false, false);
 										default:
 										return null;
 									}
 								case 6 :
 									switch (fieldId) {
 											case 15361956:
-												return new Fdef(strFieldName : "identityDetails",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 15361956, repeatable: false, nullable: false);
+												return new Fdef("identityDetails",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 15361956, false, false);
 										default:
 										return null;
 									}
 								case 7 :
 									switch (fieldId) {
 											case 13158267:
-												return new Fdef(strFieldName : "scaleTarget",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 13158267, repeatable: false, nullable: false);
+												return new Fdef("scaleTarget",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 13158267, false, false);
 											case 3373707:
-												return new Fdef(strFieldName : "name",  PrimitiveType: XmlManagedMsg.PrimitiveType.STRING, FieldId: 3373707, repeatable: false, nullable: false);
+												return new Fdef("name",  XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
 										default:
 										return null;
 									}
@@ -926,28 +925,28 @@ namespace AppDataContract {
 			List<XmlManagedMsg.Fdef> lstFields = new List<XmlManagedMsg.Fdef>();
 		
 		//Add the Fdef for Field name::roleARN, id::1122823 
-		lstFields.Add(new Fdef(strFieldName : "roleARN",  PrimitiveType: XmlManagedMsg.PrimitiveType.BYTE_ARRAY, FieldId: 1122823, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("roleARN",  XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 1122823, false, false));
 
 		//Add the Fdef for Field name::name, id::3373707 
-		lstFields.Add(new Fdef(strFieldName : "name",  PrimitiveType: XmlManagedMsg.PrimitiveType.STRING, FieldId: 3373707, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("name",  XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
 
 		//Add the Fdef for Field name::autoCreate, id::12659595 
-		lstFields.Add(new Fdef(strFieldName : "autoCreate",  PrimitiveType: XmlManagedMsg.PrimitiveType.INT, FieldId: 12659595, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("autoCreate",  XmlManagedMsg.PrimitiveType.INT, 12659595, false, false));
 
 		//Add the Fdef for Field name::scaleTarget, id::13158267 
-		lstFields.Add(new Fdef(strFieldName : "scaleTarget",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 13158267, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("scaleTarget",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 13158267, false, false));
 
 		//Add the Fdef for Field name::scaleMgr, id::14100590 
-		lstFields.Add(new Fdef(strFieldName : "scaleMgr",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 14100590, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("scaleMgr",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 14100590, false, false));
 
 		//Add the Fdef for Field name::additionalDetails, id::16214043 
-		lstFields.Add(new Fdef(strFieldName : "additionalDetails",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 16214043, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("additionalDetails",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 16214043, false, false));
 
 		//Add the Fdef for Field name::entity, id::10347491 
-		lstFields.Add(new Fdef(strFieldName : "entity",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 10347491, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("entity",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 10347491, false, false));
 
 		//Add the Fdef for Field name::identityDetails, id::15361956 
-		lstFields.Add(new Fdef(strFieldName : "identityDetails",  PrimitiveType: XmlManagedMsg.PrimitiveType.DATA_DEFINITION, FieldId: 15361956, repeatable: false, nullable: false));
+		lstFields.Add(new Fdef("identityDetails",  XmlManagedMsg.PrimitiveType.DATA_DEFINITION, 15361956, false, false));
 			return lstFields;
 }
 		
@@ -1184,8 +1183,8 @@ namespace AppDataContract {
 
 		public override XmlManagedMsg.Cdef getClassDef() {
 
-							return new Cdef(strClassName: "GetCloudAccountDetailsReq", 
-								strNS: "AppDataContract", hashcode: 512502314);
+							return new Cdef("GetCloudAccountDetailsReq", 
+								"AppDataContract", 512502314);
 			
 		}
 		/// <summary>
@@ -1253,7 +1252,7 @@ namespace AppDataContract {
 								case 6 :
 									switch (fieldId) {
 											case 6472866:
-												return new Fdef(strFieldName : "vendorType",  PrimitiveType: XmlManagedMsg.PrimitiveType.ENUM, FieldId: 6472866, repeatable: false, nullable: true);
+												return new Fdef("vendorType",  XmlManagedMsg.PrimitiveType.ENUM, 6472866, false, true);
 										default:
 										return null;
 									}
@@ -1266,7 +1265,7 @@ namespace AppDataContract {
 			List<XmlManagedMsg.Fdef> lstFields = new List<XmlManagedMsg.Fdef>();
 		
 		//Add the Fdef for Field name::vendorType, id::6472866 
-		lstFields.Add(new Fdef(strFieldName : "vendorType",  PrimitiveType: XmlManagedMsg.PrimitiveType.ENUM, FieldId: 6472866, repeatable: false, nullable: true));
+		lstFields.Add(new Fdef("vendorType",  XmlManagedMsg.PrimitiveType.ENUM, 6472866, false, true));
 			return lstFields;
 }
 		

@@ -360,7 +360,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 3510234:
-                            return new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3510234, false, false);
+                            return new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.Long, 3510234, false, false);
                         default: break;
                     }
                     break;
@@ -368,7 +368,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 3630227:
-                            return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3630227, false, false);
+                            return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.Long, 3630227, false, false);
                         case 9543567:
                             return new XmlManagedMsg.Fdef("isLastRequest", XmlManagedMsg.PrimitiveType.BOOLEAN/*11*/, 9543567, false, false);
                         default: break;
@@ -403,10 +403,10 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64/*5*/, 633272, false, false));
             fields.Add(new XmlManagedMsg.Fdef("jobResultsItemType", XmlManagedMsg.PrimitiveType.ENUMERATED/*17*/, 4559238, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3630227, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.Long, 3630227, false, false));
             fields.Add(new XmlManagedMsg.Fdef("jobResultsType", XmlManagedMsg.PrimitiveType.ENUMERATED/*17*/, 1611859, false, true));
             fields.Add(new XmlManagedMsg.Fdef("isLastRequest", XmlManagedMsg.PrimitiveType.BOOLEAN/*11*/, 9543567, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3510234, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.Long, 3510234, false, false));
             return fields;
         }
 
@@ -957,7 +957,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32/*3*/, 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Long, 10268693, false, false);
                         case 2857543:
                             return new XmlManagedMsg.Fdef("jobLog", XmlManagedMsg.PrimitiveType.STRING/*8*/, 2857543, false, false);
                         default: break;
@@ -967,7 +967,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 3510234:
-                            return new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3510234, false, false);
+                            return new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.Long, 3510234, false, false);
                         default: break;
                     }
                     break;
@@ -983,7 +983,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 3630227:
-                            return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3630227, false, false);
+                            return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.Long, 3630227, false, false);
                         default: break;
                     }
                     break;
@@ -1009,11 +1009,11 @@ namespace AppDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.STRING/*8*/, 13334585, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3630227, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.Long, 3630227, false, false));
             fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT/*1*/, 6306678, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32/*3*/, 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Long, 10268693, false, false));
             fields.Add(new XmlManagedMsg.Fdef("jobLog", XmlManagedMsg.PrimitiveType.STRING/*8*/, 2857543, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.INT32/*3*/, 3510234, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numItems", XmlManagedMsg.PrimitiveType.Long, 3510234, false, false));
             fields.Add(new XmlManagedMsg.Fdef("hasMoreRestoredItemEntries", XmlManagedMsg.PrimitiveType.BOOLEAN/*11*/, 6756088, false, false));
             fields.Add(new XmlManagedMsg.Fdef("resultItems", XmlManagedMsg.PrimitiveType.LIST/*13*/, 13023651, true, false));
             return fields;

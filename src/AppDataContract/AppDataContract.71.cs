@@ -134,10 +134,10 @@ namespace AppDataContract {
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 0x6: 
-					if (fieldId == 13888246) {  return new Fdef("RepaveEntity", PrimitiveType.Class, 13888246u, false, false); }
+					if (fieldId == 13888246) {  return new Fdef("RepaveEntity", PrimitiveType.Class, 13888246, false, false); }
 					break;
 				case 0x9: 
-					if (fieldId == 14985519) {  return new Fdef("RepaveController", PrimitiveType.Class, 14985519u, false, false); }
+					if (fieldId == 14985519) {  return new Fdef("RepaveController", PrimitiveType.Class, 14985519, false, false); }
 					break;
 				default: 
 					break;
@@ -146,8 +146,8 @@ namespace AppDataContract {
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = new List<Fdef>();
-			list.Add(new Fdef("RepaveEntity", PrimitiveType.Class, 13888246u, false, false));
-			list.Add(new Fdef("RepaveController", PrimitiveType.Class, 14985519u, false, false));
+			list.Add(new Fdef("RepaveEntity", PrimitiveType.Class, 13888246, false, false));
+			list.Add(new Fdef("RepaveController", PrimitiveType.Class, 14985519, false, false));
 			return list;
 		}
 		/// <summary>
@@ -347,18 +347,18 @@ namespace AppDataContract {
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 0x1: 
-					if (fieldId == 4754951) {  return new Fdef("targetVersion", PrimitiveType.String, 4754951u, false, false); }
+					if (fieldId == 4754951) {  return new Fdef("targetVersion", PrimitiveType.String, 4754951, false, false); }
 					break;
 				case 0x2: 
-					if (fieldId == 4835682) {  return new Fdef("vmClient", PrimitiveType.Class, 4835682u, false, false); }
+					if (fieldId == 4835682) {  return new Fdef("vmClient", PrimitiveType.Class, 4835682, false, false); }
 					break;
 				case 0x3: 
-					if (fieldId == 15872253) {  return new Fdef("InstallJobId", PrimitiveType.Integer, 15872253u, false, false); }
+					if (fieldId == 15872253) {  return new Fdef("InstallJobId", PrimitiveType.Integer, 15872253, false, false); }
 					break;
 				case 0x6: 
 					// This is the only field whose last Fdef argument is true, and it is also the
 					// only enum field.
-					if (fieldId == 8654166) {  return new Fdef("repaveMode", PrimitiveType.Enum, 8654166u, false, true); }
+					if (fieldId == 8654166) {  return new Fdef("repaveMode", PrimitiveType.Enum, 8654166, false, true); }
 					break;
 				default: 
 					break;
@@ -371,10 +371,10 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = new List<Fdef>();
-			list.Add(new Fdef("repaveMode", PrimitiveType.Enum, 8654166u, false, true));
-			list.Add(new Fdef("InstallJobId", PrimitiveType.Integer, 15872253u, false, false));
-			list.Add(new Fdef("targetVersion", PrimitiveType.String, 4754951u, false, false));
-			list.Add(new Fdef("vmClient", PrimitiveType.Class, 4835682u, false, false));
+			list.Add(new Fdef("repaveMode", PrimitiveType.Enum, 8654166, false, true));
+			list.Add(new Fdef("InstallJobId", PrimitiveType.Integer, 15872253, false, false));
+			list.Add(new Fdef("targetVersion", PrimitiveType.String, 4754951, false, false));
+			list.Add(new Fdef("vmClient", PrimitiveType.Class, 4835682, false, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -527,7 +527,7 @@ namespace AppDataContract {
 				case 0x6: 
 					// The fourth argument is true only for this list field. The other fields in
 					// this file pass false.
-					if (fieldId == 8705556) {  return new Fdef("RepaveEntities", PrimitiveType.Class, 8705556u, true, false); }
+					if (fieldId == 8705556) {  return new Fdef("RepaveEntities", PrimitiveType.Class, 8705556, true, false); }
 					break;
 				default: 
 					break;
@@ -536,7 +536,7 @@ namespace AppDataContract {
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = new List<Fdef>();
-			list.Add(new Fdef("RepaveEntities", PrimitiveType.Class, 8705556u, true, false));
+			list.Add(new Fdef("RepaveEntities", PrimitiveType.Class, 8705556, true, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -669,10 +669,10 @@ namespace AppDataContract {
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 0x0: 
-					if (fieldId == 13269200) {  return new Fdef("isCloudStorage", PrimitiveType.Boolean, 13269200u, false, false); }
+					if (fieldId == 13269200) {  return new Fdef("isCloudStorage", PrimitiveType.Boolean, 13269200, false, false); }
 					break;
 				case 0x2: 
-					if (fieldId == 877562) {  return new Fdef("storagePoolEntity", PrimitiveType.Class, 877562u, false, false); }
+					if (fieldId == 877562) {  return new Fdef("storagePoolEntity", PrimitiveType.Class, 877562, false, false); }
 					break;
 				default: 
 					break;
@@ -681,8 +681,8 @@ namespace AppDataContract {
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = new List<Fdef>();
-			list.Add(new Fdef("isCloudStorage", PrimitiveType.Boolean, 13269200u, false, false));
-			list.Add(new Fdef("storagePoolEntity", PrimitiveType.Class, 877562u, false, false));
+			list.Add(new Fdef("isCloudStorage", PrimitiveType.Boolean, 13269200, false, false));
+			list.Add(new Fdef("storagePoolEntity", PrimitiveType.Class, 877562, false, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -140,7 +140,7 @@ namespace AppDataContract {
                     case 1:
                         switch (fieldId) {
                             case 12367871:
-                                return new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.CHAR,12367871,true,false);
+                                return new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.Msg,12367871,true,false);
 
                             default:
                                 return null;
@@ -156,7 +156,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.CHAR,12367871,true,false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.Msg,12367871,true,false));
             return fieldDefList;
         }
 
@@ -1182,17 +1182,13 @@ namespace AppDataContract {
             }
         }
 
-        /// <summary>
-        /// The true argument is set for regions and not for error. That argument is what separates
-        /// the list from the single nested object, even though both use CHAR.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int fieldType = fieldId % 10;
             switch (fieldType) {
                     case 1:
                         switch (fieldId) {
                             case 12367871:
-                                return new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.CHAR,12367871,true,false);
+                                return new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.Msg,12367871,true,false);
 
                             default:
                                 return null;
@@ -1200,7 +1196,7 @@ namespace AppDataContract {
                     case 4:
                         switch (fieldId) {
                             case 12898824:
-                                return new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.CHAR,12898824,false,false);
+                                return new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Msg,12898824,false,false);
 
                             default:
                                 return null;
@@ -1212,8 +1208,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.CHAR,12367871,true,false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.CHAR,12898824,false,false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("regions",XmlManagedMsg.PrimitiveType.Msg,12367871,true,false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Msg,12898824,false,false));
             return fieldDefList;
         }
 

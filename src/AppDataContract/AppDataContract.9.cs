@@ -11,7 +11,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetSQLMemberServersReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class GetSQLMemberServersReq : global::XmlManagedMsg.CSMessageBase {
+    public partial class GetSQLMemberServersReq : CSMessageBase {
         
         private long jobIdField;
         
@@ -333,25 +333,25 @@ namespace AppDataContract {
                 case 0:
                 {
                     if ((fieldId == 4124590)) {
-                        return new Fdef("getD2CAccessNodes",PrimitiveType.Boolean,4124590u,false,false);
+                        return new Fdef("getD2CAccessNodes",PrimitiveType.Boolean,4124590,false,false);
                     }
                     break;
                 }
                 case 1:
                 {
                     if ((fieldId == 16189571)) {
-                        return new Fdef("sqlInstance",PrimitiveType.Object,16189571u,false,false);
+                        return new Fdef("sqlInstance",PrimitiveType.Object,16189571,false,false);
                     }
                     break;
                 }
                 case 2:
                 {
                     if ((fieldId == 633272)) {
-                        return new Fdef("jobId",PrimitiveType.Int64,633272u,false,false);
+                        return new Fdef("jobId",PrimitiveType.Int64,633272,false,false);
                     }
                     else {
                         if ((fieldId == 13079352)) {
-                            return new Fdef("getClientsFromClientGroup",PrimitiveType.Boolean,13079352u,false,false);
+                            return new Fdef("getClientsFromClientGroup",PrimitiveType.Boolean,13079352,false,false);
                         }
                     }
                     break;
@@ -359,7 +359,7 @@ namespace AppDataContract {
                 case 9:
                 {
                     if ((fieldId == 1242059)) {
-                        return new Fdef("client",PrimitiveType.Object,1242059u,false,false);
+                        return new Fdef("client",PrimitiveType.Object,1242059,false,false);
                     }
                     break;
                 }
@@ -374,11 +374,11 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef> ();
-            l.Add(new Fdef("getD2CAccessNodes",PrimitiveType.Boolean,4124590u,false,false));
-            l.Add(new Fdef("jobId",PrimitiveType.Int64,633272u,false,false));
-            l.Add(new Fdef("getClientsFromClientGroup",PrimitiveType.Boolean,13079352u,false,false));
-            l.Add(new Fdef("sqlInstance",PrimitiveType.Object,16189571u,false,false));
-            l.Add(new Fdef("client",PrimitiveType.Object,1242059u,false,false));
+            l.Add(new Fdef("getD2CAccessNodes",PrimitiveType.Boolean,4124590,false,false));
+            l.Add(new Fdef("jobId",PrimitiveType.Int64,633272,false,false));
+            l.Add(new Fdef("getClientsFromClientGroup",PrimitiveType.Boolean,13079352,false,false));
+            l.Add(new Fdef("sqlInstance",PrimitiveType.Object,16189571,false,false));
+            l.Add(new Fdef("client",PrimitiveType.Object,1242059,false,false));
             return l;
         }
         
@@ -525,7 +525,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetSQLMemberServersResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class GetSQLMemberServersResp : global::XmlManagedMsg.CSMessageBase {
+    public partial class GetSQLMemberServersResp : CSMessageBase {
         
         /// <summary>
         /// Holds the reply payload. Null means no servers were returned, and getFieldValue then
@@ -620,7 +620,7 @@ namespace AppDataContract {
                 case 4:
                 {
                     if ((fieldId == 5119624)) {
-                        return new Fdef("SQLMemberServers",PrimitiveType.Object,5119624u,false,false);
+                        return new Fdef("SQLMemberServers",PrimitiveType.Object,5119624,false,false);
                     }
                     break;
                 }
@@ -630,7 +630,7 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef> ();
-            l.Add(new Fdef("SQLMemberServers",PrimitiveType.Object,5119624u,false,false));
+            l.Add(new Fdef("SQLMemberServers",PrimitiveType.Object,5119624,false,false));
             return l;
         }
         
@@ -684,7 +684,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Azure", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class Azure : global::XmlManagedMsg.CSMessageBase {
+    public partial class Azure : CSMessageBase {
         
         /// <summary>
         /// Login for the host, written as a child element. getFieldValue never hands back null for
@@ -822,14 +822,14 @@ namespace AppDataContract {
                 case 0:
                 {
                     if ((fieldId == 2606190)) {
-                        return new Fdef("serverName",PrimitiveType.String,2606190u,false,false);
+                        return new Fdef("serverName",PrimitiveType.String,2606190,false,false);
                     }
                     break;
                 }
                 case 8:
                 {
                     if ((fieldId == 3744508)) {
-                        return new Fdef("credentials",PrimitiveType.Object,3744508u,false,false);
+                        return new Fdef("credentials",PrimitiveType.Object,3744508,false,false);
                     }
                     break;
                 }
@@ -843,8 +843,8 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef> ();
-            l.Add(new Fdef("serverName",PrimitiveType.String,2606190u,false,false));
-            l.Add(new Fdef("credentials",PrimitiveType.Object,3744508u,false,false));
+            l.Add(new Fdef("serverName",PrimitiveType.String,2606190,false,false));
+            l.Add(new Fdef("credentials",PrimitiveType.Object,3744508,false,false));
             return l;
         }
         
@@ -918,7 +918,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Docker", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class Docker : global::XmlManagedMsg.CSMessageBase {
+    public partial class Docker : CSMessageBase {
         
         private UserPassword credentialsField;
         
@@ -1042,14 +1042,14 @@ namespace AppDataContract {
                 case 0:
                 {
                     if ((fieldId == 2606190)) {
-                        return new Fdef("serverName",PrimitiveType.String,2606190u,false,false);
+                        return new Fdef("serverName",PrimitiveType.String,2606190,false,false);
                     }
                     break;
                 }
                 case 8:
                 {
                     if ((fieldId == 3744508)) {
-                        return new Fdef("credentials",PrimitiveType.Object,3744508u,false,false);
+                        return new Fdef("credentials",PrimitiveType.Object,3744508,false,false);
                     }
                     break;
                 }
@@ -1059,8 +1059,8 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef> ();
-            l.Add(new Fdef("serverName",PrimitiveType.String,2606190u,false,false));
-            l.Add(new Fdef("credentials",PrimitiveType.Object,3744508u,false,false));
+            l.Add(new Fdef("serverName",PrimitiveType.String,2606190,false,false));
+            l.Add(new Fdef("credentials",PrimitiveType.Object,3744508,false,false));
             return l;
         }
         
@@ -1134,7 +1134,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_OpenStack", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class OpenStack : global::XmlManagedMsg.CSMessageBase {
+    public partial class OpenStack : CSMessageBase {
         
         private UserPassword credentialsField;
         
@@ -1260,14 +1260,14 @@ namespace AppDataContract {
                 case 0:
                 {
                     if ((fieldId == 2606190)) {
-                        return new Fdef("serverName",PrimitiveType.String,2606190u,false,false);
+                        return new Fdef("serverName",PrimitiveType.String,2606190,false,false);
                     }
                     break;
                 }
                 case 8:
                 {
                     if ((fieldId == 3744508)) {
-                        return new Fdef("credentials",PrimitiveType.Object,3744508u,false,false);
+                        return new Fdef("credentials",PrimitiveType.Object,3744508,false,false);
                     }
                     break;
                 }
@@ -1277,8 +1277,8 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef> ();
-            l.Add(new Fdef("serverName",PrimitiveType.String,2606190u,false,false));
-            l.Add(new Fdef("credentials",PrimitiveType.Object,3744508u,false,false));
+            l.Add(new Fdef("serverName",PrimitiveType.String,2606190,false,false));
+            l.Add(new Fdef("credentials",PrimitiveType.Object,3744508,false,false));
             return l;
         }
         

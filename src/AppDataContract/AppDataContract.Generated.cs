@@ -281,7 +281,7 @@ namespace AppDataContract {
                     {
                         // A missing response yields a new empty GenericResp and false, so readers
                         // never receive null but still see the field as unset.
-                        if ((object)this.response == null) { fieldValue = new CommonDataContract.GenericResp(); return false; }
+                        if ((object)this.response == null) { fieldValue = new GenericResp(); return false; }
                         fieldValue = (object)this.response;
                         return this.responseFieldSpecified;
                     }
@@ -308,7 +308,7 @@ namespace AppDataContract {
                     {
                         // The cast throws if the serializer passes anything other than a
                         // GenericResp for this id.
-                        this.response = ((CommonDataContract.GenericResp)fieldValue);
+                        this.response = ((GenericResp)fieldValue);
                     }
                     return;
                 case 9:
@@ -961,7 +961,7 @@ namespace AppDataContract {
                     {
                         // A missing clientProperties becomes an empty ClientInfo, and the field is
                         // reported as unset.
-                        if ((object)this.clientProperties == null) { fieldValue = new CommonDataContract.ClientInfo(); return false; }
+                        if ((object)this.clientProperties == null) { fieldValue = new ClientInfo(); return false; }
                         fieldValue = (object)this.clientProperties;
                         return this.clientPropertiesFieldSpecified;
                     }
@@ -978,7 +978,7 @@ namespace AppDataContract {
                 case 6:
                     if (  fieldId == 3693406)
                     {
-                        this.clientProperties = ((CommonDataContract.ClientInfo)fieldValue);
+                        this.clientProperties = ((ClientInfo)fieldValue);
                     }
                     return;
             }
@@ -1102,7 +1102,7 @@ namespace AppDataContract {
                     {
                         // A missing group becomes an empty ServerGroup, and the field is reported
                         // as unset.
-                        if ((object)this.groups == null) { fieldValue = new CommonDataContract.ServerGroup(); return false; }
+                        if ((object)this.groups == null) { fieldValue = new ServerGroup(); return false; }
                         fieldValue = (object)this.groups;
                         return this.groupsFieldSpecified;
                     }
@@ -1119,7 +1119,7 @@ namespace AppDataContract {
                 case 0:
                     if (  fieldId == 4053460)
                     {
-                        this.groups = ((CommonDataContract.ServerGroup)fieldValue);
+                        this.groups = ((ServerGroup)fieldValue);
                     }
                     return;
             }

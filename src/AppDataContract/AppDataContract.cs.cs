@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using XMLObjectBuilder;
 using System.Collections.Generic;
 using CommonDataContract;
 using System.Runtime.Serialization;
@@ -191,7 +190,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
     { // AppDataContract.CloudAccountDetails.clientId
       // The UInt64 primitive type must match the cast in setFieldValue and the ulong property. If
       // one changes, all three have to change together.
-      return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726U, false, false);
+      return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false);
     }
       }
       break;
@@ -199,11 +198,11 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
       switch (fieldId) {
   case 1686568:
     { // AppDataContract.CloudAccountDetails.accountId
-      return new XmlManagedMsg.Fdef("accountId", XmlManagedMsg.PrimitiveType.AsciiString, 1686568U, false, false);
+      return new XmlManagedMsg.Fdef("accountId", XmlManagedMsg.PrimitiveType.AsciiString, 1686568, false, false);
     }
   case 12831888:
     { // AppDataContract.CloudAccountDetails.instanceId
-      return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInt64, 12831888U, false, false);
+      return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInt64, 12831888, false, false);
     }
       }
       break;
@@ -217,9 +216,9 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override List<XmlManagedMsg.Fdef> getAllFields() {
   List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-  list.Add(new XmlManagedMsg.Fdef("accountId", XmlManagedMsg.PrimitiveType.AsciiString, 1686568U, false, false));
-  list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726U, false, false));
-  list.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInt64, 12831888U, false, false));
+  list.Add(new XmlManagedMsg.Fdef("accountId", XmlManagedMsg.PrimitiveType.AsciiString, 1686568, false, false));
+  list.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false));
+  list.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInt64, 12831888, false, false));
   return list;
 }
 
@@ -405,7 +404,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
     { // AppDataContract.GetCloudAccountDetailsResp.cloudAccountDetails
       // The fourth argument is true only for this list-valued field, which sets it apart from the
       // scalar fields elsewhere.
-      return new XmlManagedMsg.Fdef("cloudAccountDetails", XmlManagedMsg.PrimitiveType.CustomClass, 6343914U, true, false);
+      return new XmlManagedMsg.Fdef("cloudAccountDetails", XmlManagedMsg.PrimitiveType.CustomClass, 6343914, true, false);
     }
       }
       break;
@@ -415,7 +414,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
 public override List<XmlManagedMsg.Fdef> getAllFields() {
   List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-  list.Add(new XmlManagedMsg.Fdef("cloudAccountDetails", XmlManagedMsg.PrimitiveType.CustomClass, 6343914U, true, false));
+  list.Add(new XmlManagedMsg.Fdef("cloudAccountDetails", XmlManagedMsg.PrimitiveType.CustomClass, 6343914, true, false));
   return list;
 }
 
@@ -675,7 +674,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
       switch (fieldId) {
   case 2829894:
     { // AppDataContract.GetCloudConnectionDetailsRequest.userId
-      return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894U, false, false);
+      return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false);
     }
       }
       break;
@@ -684,7 +683,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
   case 2828975:
     { // AppDataContract.GetCloudConnectionDetailsRequest.propertyLevel
       // The two enum fields are the only ones here whose fifth argument is true.
-      return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.CustomEnum, 2828975U, false, true);
+      return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.CustomEnum, 2828975, false, true);
     }
       }
       break;
@@ -692,11 +691,11 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
       switch (fieldId) {
   case 15905369:
     { // AppDataContract.GetCloudConnectionDetailsRequest.cloudConnectionClientId
-      return new XmlManagedMsg.Fdef("cloudConnectionClientId", XmlManagedMsg.PrimitiveType.Int32, 15905369U, false, false);
+      return new XmlManagedMsg.Fdef("cloudConnectionClientId", XmlManagedMsg.PrimitiveType.Int32, 15905369, false, false);
     }
   case 14340849:
     { // AppDataContract.GetCloudConnectionDetailsRequest.hypervisorType
-      return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.CustomEnum, 14340849U, false, true);
+      return new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.CustomEnum, 14340849, false, true);
     }
       }
       break;
@@ -706,10 +705,10 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
 public override List<XmlManagedMsg.Fdef> getAllFields() {
   List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-  list.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.CustomEnum, 2828975U, false, true));
-  list.Add(new XmlManagedMsg.Fdef("cloudConnectionClientId", XmlManagedMsg.PrimitiveType.Int32, 15905369U, false, false));
-  list.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.CustomEnum, 14340849U, false, true));
-  list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894U, false, false));
+  list.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.CustomEnum, 2828975, false, true));
+  list.Add(new XmlManagedMsg.Fdef("cloudConnectionClientId", XmlManagedMsg.PrimitiveType.Int32, 15905369, false, false));
+  list.Add(new XmlManagedMsg.Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.CustomEnum, 14340849, false, true));
+  list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false));
   return list;
 }
 

@@ -773,7 +773,7 @@ public class AuthorizedUser : CSMessageBase {
         switch (fieldId % 10) {
         case 4:
             if (fieldId == 2761244) {
-                return new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.Int64,  2761244, false, false);
+                return new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.ULong,  2761244, false, false);
             }
             break;
         case 7:
@@ -789,7 +789,7 @@ public class AuthorizedUser : CSMessageBase {
 
         var fieldDefs = new List<XmlManagedMsg.Fdef>(2);
         {
-            fieldDefs.Add(new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.Int64,  2761244, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.ULong,  2761244, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Object,  3599307, false, false));
         }
 

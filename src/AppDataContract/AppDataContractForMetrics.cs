@@ -128,7 +128,7 @@ namespace AppDataContract
 						
 						case 9:
 						  if(fieldId == 16581149)  
-							  return new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.Number, 16581149, false, false);
+							  return new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.ULong, 16581149, false, false);
 						   break;
               default:
                 return null;
@@ -140,7 +140,7 @@ namespace AppDataContract
 				 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.Number, 16581149, false, false));
+            list.Add(new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.ULong, 16581149, false, false));
             return list;
         }
 
@@ -415,7 +415,7 @@ namespace AppDataContract
 
 						case 9:
 						  if(fieldId == 10316609)  
-							  return new XmlManagedMsg.Fdef("vmReferenceTime", XmlManagedMsg.PrimitiveType.Number, 10316609, false, false);
+							  return new XmlManagedMsg.Fdef("vmReferenceTime", XmlManagedMsg.PrimitiveType.ULong, 10316609, false, false);
 						   break;
 						
              default:
@@ -430,7 +430,7 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             // The list order (vmReferenceTime, cjInfo, error) follows neither the property order
             // nor the id order. Anything that walks this list sees this order.
-            list.Add(new XmlManagedMsg.Fdef("vmReferenceTime", XmlManagedMsg.PrimitiveType.Number, 10316609, false, false));
+            list.Add(new XmlManagedMsg.Fdef("vmReferenceTime", XmlManagedMsg.PrimitiveType.ULong, 10316609, false, false));
             list.Add(new XmlManagedMsg.Fdef("cjInfo", XmlManagedMsg.PrimitiveType.LongVarChar, 15227317, false, false));
             list.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.SdtName, 12898824, false, false));
             return list;
@@ -609,7 +609,7 @@ namespace AppDataContract
 						
 						case 9:
 						  if(fieldId == 16581149)  
-							  return new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.Number, 16581149, false, false);
+							  return new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.ULong, 16581149, false, false);
 						   break;
               default:
                 return null;
@@ -621,7 +621,7 @@ namespace AppDataContract
 				 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.Number, 16581149, false, false));
+            list.Add(new XmlManagedMsg.Fdef("vmClientId", XmlManagedMsg.PrimitiveType.ULong, 16581149, false, false));
             return list;
         }
 
@@ -1103,7 +1103,7 @@ namespace AppDataContract
 
 						case 0:
 						  if(fieldId == 3575610)  
-							  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.DBDMType, 3575610, false, true);
+							  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
 						   break;
 
 						case 4:
@@ -1129,7 +1129,7 @@ namespace AppDataContract
             list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.LongVarChar, 3373707, false, false));
             // The list order is name, type, arguments. This differs from the property order (name,
             // arguments, type).
-            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.DBDMType, 3575610, false, true));
+            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
             list.Add(new XmlManagedMsg.Fdef("arguments", XmlManagedMsg.PrimitiveType.LongVarChar, 11303254, true, false));
             return list;
         }

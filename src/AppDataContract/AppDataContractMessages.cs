@@ -561,7 +561,7 @@ namespace AppDataContract {
                         case 12053727: 
                             return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                         case 6447307: 
-                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ByteArray, 6447307, false, false);
+                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false);
                     }
                     break;
             }
@@ -577,7 +577,7 @@ namespace AppDataContract {
             flist.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false));
             flist.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
             flist.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ByteArray, 6447307, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false));
             flist.Add(new XmlManagedMsg.Fdef("mediaAgentsList", XmlManagedMsg.PrimitiveType.Message, 16599760, true, false));
             return flist;
         }
@@ -971,7 +971,7 @@ namespace AppDataContract {
                 case 2:
                     switch(fieldId) {
                         case 5087572: 
-                            return new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.ByteArray, 5087572, false, false);
+                            return new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.String, 5087572, false, false);
                     }
                     break;
                 case 6:
@@ -992,7 +992,7 @@ namespace AppDataContract {
             var flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             flist.Add(new XmlManagedMsg.Fdef("startRow", XmlManagedMsg.PrimitiveType.Int, 8161816, false, false));
             flist.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.ByteArray, 5087572, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.String, 5087572, false, false));
             flist.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, 10347491, false, false));
             flist.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Message, 12006521, false, false));
             return flist;

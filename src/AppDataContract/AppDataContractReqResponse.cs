@@ -180,7 +180,7 @@ namespace AppDataContract {
                     return null;
                 case 6:
                     if (fieldId == 1547476) {
-                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false);
+                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false);
                     }
                     return null;
                 default:
@@ -193,7 +193,7 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false));
             return fieldList;
@@ -470,7 +470,7 @@ namespace AppDataContract {
                     return null;
                 case 6:
                     if (fieldId == 1547476) {
-                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false);
+                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false);
                     }
                     return null;
                 default:
@@ -482,7 +482,7 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("loginAttempts", XmlManagedMsg.PrimitiveType.INT, 811471, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("lastModified", XmlManagedMsg.PrimitiveType.INT, 12845951, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
@@ -701,7 +701,7 @@ namespace AppDataContract {
                     return null;
                 case 6:
                     if (fieldId == 1547476) {
-                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false);
+                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false);
                     }
                     return null;
                 default:
@@ -710,7 +710,7 @@ namespace AppDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false));
             return fieldList;
@@ -942,7 +942,7 @@ namespace AppDataContract {
                     return null;
                 case 6:
                     if (fieldId == 1547476) {
-                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false);
+                        return new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false);
                     }
                     return null;
                 default:
@@ -954,7 +954,7 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.BOOL, 1547476, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userGUID", XmlManagedMsg.PrimitiveType.String, 1547476, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("loginAttempts", XmlManagedMsg.PrimitiveType.INT, 811471, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false));

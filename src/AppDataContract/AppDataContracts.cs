@@ -163,7 +163,7 @@ namespace AppDataContract {
         /// identify the message type by it and not by the name.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DocumentumRepository", "AppDataContract", (uint)518757565);
+            return new XmlManagedMsg.Cdef("DocumentumRepository", "AppDataContract", 518757565);
         }
         /// <summary>
         /// Each field id is routed first by its last decimal digit and then by its full value. For
@@ -334,16 +334,12 @@ namespace AppDataContract {
                     return 0;
             }
         }
-        /// <summary>
-        /// Strings are described as PR_String and the nested account as PR_ObjRef. Both flags are
-        /// false for every field. Unknown ids give null.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 1:
                     switch (fieldId) {
                         case 16518071:
-                            return new XmlManagedMsg.Fdef("documentumHomePath", XmlManagedMsg.PrimitiveType.PR_String, (uint)16518071, false, false);
+                            return new XmlManagedMsg.Fdef("documentumHomePath", XmlManagedMsg.PrimitiveType.PR_String, 16518071, false, false);
                         default:
                             break;
                     }
@@ -351,7 +347,7 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 8607613:
-                            return new XmlManagedMsg.Fdef("documentumSharedPath", XmlManagedMsg.PrimitiveType.PR_String, (uint)8607613, false, false);
+                            return new XmlManagedMsg.Fdef("documentumSharedPath", XmlManagedMsg.PrimitiveType.PR_String, 8607613, false, false);
                         default:
                             break;
                     }
@@ -359,7 +355,7 @@ namespace AppDataContract {
                 case 4:
                     switch (fieldId) {
                         case 14702164:
-                            return new XmlManagedMsg.Fdef("docBaseName", XmlManagedMsg.PrimitiveType.PR_String, (uint)14702164, false, false);
+                            return new XmlManagedMsg.Fdef("docBaseName", XmlManagedMsg.PrimitiveType.PR_String, 14702164, false, false);
                         default:
                             break;
                     }
@@ -367,11 +363,11 @@ namespace AppDataContract {
                 case 6:
                     switch (fieldId) {
                         case 13986786:
-                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.PR_ObjRef, (uint)13986786, false, false);
+                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.PR_ObjRef, 13986786, false, false);
                         case 3037956:
-                            return new XmlManagedMsg.Fdef("docbaseId", XmlManagedMsg.PrimitiveType.PR_String, (uint)3037956, false, false);
+                            return new XmlManagedMsg.Fdef("docbaseId", XmlManagedMsg.PrimitiveType.PR_String, 3037956, false, false);
                         case 13043976:
-                            return new XmlManagedMsg.Fdef("dmHome", XmlManagedMsg.PrimitiveType.PR_String, (uint)13043976, false, false);
+                            return new XmlManagedMsg.Fdef("dmHome", XmlManagedMsg.PrimitiveType.PR_String, 13043976, false, false);
                         default:
                             break;
                     }
@@ -379,7 +375,7 @@ namespace AppDataContract {
                 case 9:
                     switch (fieldId) {
                         case 4724879:
-                            return new XmlManagedMsg.Fdef("docbaseVersion", XmlManagedMsg.PrimitiveType.PR_String, (uint)4724879, false, false);
+                            return new XmlManagedMsg.Fdef("docbaseVersion", XmlManagedMsg.PrimitiveType.PR_String, 4724879, false, false);
                         default:
                             break;
                     }
@@ -393,13 +389,13 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
-            allFields.Add(new XmlManagedMsg.Fdef("docBaseName", XmlManagedMsg.PrimitiveType.PR_String, (uint)14702164, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("docbaseVersion", XmlManagedMsg.PrimitiveType.PR_String, (uint)4724879, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("docbaseId", XmlManagedMsg.PrimitiveType.PR_String, (uint)3037956, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("documentumHomePath", XmlManagedMsg.PrimitiveType.PR_String, (uint)16518071, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("documentumSharedPath", XmlManagedMsg.PrimitiveType.PR_String, (uint)8607613, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("dmHome", XmlManagedMsg.PrimitiveType.PR_String, (uint)13043976, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.PR_ObjRef, (uint)13986786, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("docBaseName", XmlManagedMsg.PrimitiveType.PR_String, 14702164, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("docbaseVersion", XmlManagedMsg.PrimitiveType.PR_String, 4724879, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("docbaseId", XmlManagedMsg.PrimitiveType.PR_String, 3037956, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("documentumHomePath", XmlManagedMsg.PrimitiveType.PR_String, 16518071, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("documentumSharedPath", XmlManagedMsg.PrimitiveType.PR_String, 8607613, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("dmHome", XmlManagedMsg.PrimitiveType.PR_String, 13043976, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.PR_ObjRef, 13986786, false, false));
             return allFields;
         }
         /// <summary>
@@ -601,7 +597,7 @@ namespace AppDataContract {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("RBSStoreOption", "AppDataContract", (uint)516884627);
+            return new XmlManagedMsg.Cdef("RBSStoreOption", "AppDataContract", 516884627);
         }
         /// <summary>
         /// The same last-digit routing applies here. For example, 9932745 % 10 = 5, which leads to
@@ -719,7 +715,7 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 4379272:
-                            return new XmlManagedMsg.Fdef("enbleArchiveONFileBlob", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, (uint)4379272, false, false);
+                            return new XmlManagedMsg.Fdef("enbleArchiveONFileBlob", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, 4379272, false, false);
                         default:
                             break;
                     }
@@ -727,7 +723,7 @@ namespace AppDataContract {
                 case 5:
                     switch (fieldId) {
                         case 9932745:
-                            return new XmlManagedMsg.Fdef("rbsstoreclient", XmlManagedMsg.PrimitiveType.PR_ObjRef, (uint)9932745, false, false);
+                            return new XmlManagedMsg.Fdef("rbsstoreclient", XmlManagedMsg.PrimitiveType.PR_ObjRef, 9932745, false, false);
                         default:
                             break;
                     }
@@ -735,7 +731,7 @@ namespace AppDataContract {
                 case 6:
                     switch (fieldId) {
                         case 2052796:
-                            return new XmlManagedMsg.Fdef("enableArchiving", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, (uint)2052796, false, false);
+                            return new XmlManagedMsg.Fdef("enableArchiving", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, 2052796, false, false);
                         default:
                             break;
                     }
@@ -749,9 +745,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
-            allFields.Add(new XmlManagedMsg.Fdef("enableArchiving", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, (uint)2052796, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("enbleArchiveONFileBlob", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, (uint)4379272, false, false)); 
-            allFields.Add(new XmlManagedMsg.Fdef("rbsstoreclient", XmlManagedMsg.PrimitiveType.PR_ObjRef, (uint)9932745, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enableArchiving", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, 2052796, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("enbleArchiveONFileBlob", XmlManagedMsg.PrimitiveType.PR_CXX_Bool, 4379272, false, false)); 
+            allFields.Add(new XmlManagedMsg.Fdef("rbsstoreclient", XmlManagedMsg.PrimitiveType.PR_ObjRef, 9932745, false, false));
             return allFields;
         }
         /// <summary>

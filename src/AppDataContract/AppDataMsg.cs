@@ -149,7 +149,7 @@ namespace AppDataContract
 				switch (fieldId) {
 				
 				case 9958023: 
-					return new XmlManagedMsg.Fdef ("nfsCache", XmlManagedMsg.PrimitiveType.ComplexType, 9958023u, false, false);
+					return new XmlManagedMsg.Fdef ("nfsCache", XmlManagedMsg.PrimitiveType.ComplexType, 9958023, false, false);
 				
 				default: 
 					return null;
@@ -169,7 +169,7 @@ namespace AppDataContract
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
 			
-			fields.Add (new XmlManagedMsg.Fdef ("nfsCache", XmlManagedMsg.PrimitiveType.ComplexType, 9958023u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("nfsCache", XmlManagedMsg.PrimitiveType.ComplexType, 9958023, false, false));
 			return fields;
 		}
 		
@@ -423,7 +423,7 @@ namespace AppDataContract
 				switch (fieldId) {
 				
 				case 12898824: 
-					return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824u, false, false);
+					return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824, false, false);
 				
 				default: 
 					return null;
@@ -443,7 +443,7 @@ namespace AppDataContract
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
 			
-			fields.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824, false, false));
 			return fields;
 		}
 		
@@ -907,7 +907,7 @@ namespace AppDataContract
 				case 15319412: 
 					// The fourth argument is true only for userGroup, the one List-typed field in
 					// this file. Every scalar and single-object field passes false.
-					return new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ComplexType, 15319412u, true, false);
+					return new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ComplexType, 15319412, true, false);
 				
 				default: 
 					return null;
@@ -918,7 +918,7 @@ namespace AppDataContract
 				switch (fieldId) {
 				
 				case 12898824: 
-					return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824u, false, false);
+					return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824, false, false);
 				
 				default: 
 					return null;
@@ -940,9 +940,9 @@ namespace AppDataContract
 			// Callers should not assume any ordering between them.
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
 			
-			fields.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824, false, false));
 			
-			fields.Add (new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ComplexType, 15319412u, true, false));
+			fields.Add (new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ComplexType, 15319412, true, false));
 			return fields;
 		}
 		
@@ -1252,7 +1252,7 @@ namespace AppDataContract
 				switch (fieldId) {
 				
 				case 4251317: 
-					return new XmlManagedMsg.Fdef ("indexServer", XmlManagedMsg.PrimitiveType.ComplexType, 4251317u, false, false);
+					return new XmlManagedMsg.Fdef ("indexServer", XmlManagedMsg.PrimitiveType.ComplexType, 4251317, false, false);
 				
 				default: 
 					return null;
@@ -1272,7 +1272,7 @@ namespace AppDataContract
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
 			
-			fields.Add (new XmlManagedMsg.Fdef ("indexServer", XmlManagedMsg.PrimitiveType.ComplexType, 4251317u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("indexServer", XmlManagedMsg.PrimitiveType.ComplexType, 4251317, false, false));
 			return fields;
 		}
 		
@@ -1605,7 +1605,7 @@ namespace AppDataContract
 				switch (fieldId) {
 				
 				case 10027576: 
-					return new XmlManagedMsg.Fdef ("webServerURL", XmlManagedMsg.PrimitiveType.String, 10027576u, false, false);
+					return new XmlManagedMsg.Fdef ("webServerURL", XmlManagedMsg.PrimitiveType.String, 10027576, false, false);
 				
 				default: 
 					return null;
@@ -1616,11 +1616,11 @@ namespace AppDataContract
 				switch (fieldId) {
 				
 				case 14387177: 
-					return new XmlManagedMsg.Fdef ("dataAgingDays", XmlManagedMsg.PrimitiveType.Int, 14387177u, false, false);
+					return new XmlManagedMsg.Fdef ("dataAgingDays", XmlManagedMsg.PrimitiveType.Int, 14387177, false, false);
 				
 
 				case 4259117: 
-					return new XmlManagedMsg.Fdef ("dataAgingVersions", XmlManagedMsg.PrimitiveType.Int, 4259117u, false, false);
+					return new XmlManagedMsg.Fdef ("dataAgingVersions", XmlManagedMsg.PrimitiveType.Int, 4259117, false, false);
 				
 				default: 
 					return null;
@@ -1631,11 +1631,11 @@ namespace AppDataContract
 				switch (fieldId) {
 				
 				case 14483979: 
-					return new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.ComplexType, 14483979u, false, false);
+					return new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.ComplexType, 14483979, false, false);
 				
 
 				case 15436099: 
-					return new XmlManagedMsg.Fdef ("deletedItemDays", XmlManagedMsg.PrimitiveType.Int, 15436099u, false, false);
+					return new XmlManagedMsg.Fdef ("deletedItemDays", XmlManagedMsg.PrimitiveType.Int, 15436099, false, false);
 				
 				default: 
 					return null;
@@ -1661,15 +1661,15 @@ namespace AppDataContract
 			// the private field declarations.
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
 			
-			fields.Add (new XmlManagedMsg.Fdef ("webServerURL", XmlManagedMsg.PrimitiveType.String, 10027576u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("webServerURL", XmlManagedMsg.PrimitiveType.String, 10027576, false, false));
 			
-			fields.Add (new XmlManagedMsg.Fdef ("dataAgingDays", XmlManagedMsg.PrimitiveType.Int, 14387177u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("dataAgingDays", XmlManagedMsg.PrimitiveType.Int, 14387177, false, false));
 			
-			fields.Add (new XmlManagedMsg.Fdef ("deletedItemDays", XmlManagedMsg.PrimitiveType.Int, 15436099u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("deletedItemDays", XmlManagedMsg.PrimitiveType.Int, 15436099, false, false));
 			
-			fields.Add (new XmlManagedMsg.Fdef ("dataAgingVersions", XmlManagedMsg.PrimitiveType.Int, 4259117u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("dataAgingVersions", XmlManagedMsg.PrimitiveType.Int, 4259117, false, false));
 			
-			fields.Add (new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.ComplexType, 14483979u, false, false));
+			fields.Add (new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.ComplexType, 14483979, false, false));
 			return fields;
 		}
 		

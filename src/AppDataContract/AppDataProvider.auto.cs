@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365ClientInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Office365ClientInfo : XmlManagedMsg.CSMessageBase
+    public class Office365ClientInfo : CSMessageBase
     {
         private Office365ConnectionProperties connectionPropField;
         private CvEntitiesDataContract.SubClientEntity subclientEntityField;
@@ -637,7 +637,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365ClientInfoResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Office365ClientInfoResp : XmlManagedMsg.CSMessageBase
+    public class Office365ClientInfoResp : CSMessageBase
     {
         private Office365ClientInfo office365ClientInfoField;
         private int warningCodeField;

@@ -87,9 +87,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 9:
                     if (fieldId == 3433509) {
-                        // Declared as StringType, while the string fields of LotuesNotesCommonProp
-                        // use WStringType; the type here must match getAllFields for the same id.
-                        return new Fdef("path", PrimitiveType.StringType, 3433509u, false, false);
+                        return new Fdef("path", PrimitiveType.StringType, 3433509, false, false);
                     }
                     break;
                 default: return null;
@@ -98,7 +96,7 @@ namespace AppDataContract {
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("path", PrimitiveType.StringType, 3433509u, false, false));
+            fields.Add(new Fdef("path", PrimitiveType.StringType, 3433509, false, false));
             return fields;
         }
         /// <summary>
@@ -226,7 +224,7 @@ namespace AppDataContract {
                     if (fieldId == 12575805) {
                         // The fourth Fdef argument is true only for this list field and false for
                         // every scalar field in this file.
-                        return new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805u, true, false);
+                        return new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805, true, false);
                     }
                     break;
                 default: return null;
@@ -235,7 +233,7 @@ namespace AppDataContract {
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805u, true, false));
+            fields.Add(new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805, true, false));
             return fields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -343,7 +341,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 12575805) {
-                        return new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805u, true, false);
+                        return new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805, true, false);
                     }
                     break;
                 default: return null;
@@ -352,7 +350,7 @@ namespace AppDataContract {
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805u, true, false));
+            fields.Add(new Fdef("lotuesNotesCommonProp", PrimitiveType.VectorType, 12575805, true, false));
             return fields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -579,22 +577,22 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 9246590) {
-                        return new Fdef("restoreViewName", PrimitiveType.WStringType, 9246590u, false, false);
+                        return new Fdef("restoreViewName", PrimitiveType.WStringType, 9246590, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 11458022) {
-                        return new Fdef("dbIID", PrimitiveType.UInt64Type, 11458022u, false, false);
+                        return new Fdef("dbIID", PrimitiveType.UInt64Type, 11458022, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13077777) {
-                        return new Fdef("relativePath", PrimitiveType.WStringType, 13077777u, false, false);
+                        return new Fdef("relativePath", PrimitiveType.WStringType, 13077777, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 972189) {
-                        return new Fdef("databaseTitle", PrimitiveType.WStringType, 972189u, false, false);
+                        return new Fdef("databaseTitle", PrimitiveType.WStringType, 972189, false, false);
                     }
                     break;
                 default: return null;
@@ -607,10 +605,10 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("databaseTitle", PrimitiveType.WStringType, 972189u, false, false));
-            fields.Add(new Fdef("restoreViewName", PrimitiveType.WStringType, 9246590u, false, false));
-            fields.Add(new Fdef("relativePath", PrimitiveType.WStringType, 13077777u, false, false));
-            fields.Add(new Fdef("dbIID", PrimitiveType.UInt64Type, 11458022u, false, false));
+            fields.Add(new Fdef("databaseTitle", PrimitiveType.WStringType, 972189, false, false));
+            fields.Add(new Fdef("restoreViewName", PrimitiveType.WStringType, 9246590, false, false));
+            fields.Add(new Fdef("relativePath", PrimitiveType.WStringType, 13077777, false, false));
+            fields.Add(new Fdef("dbIID", PrimitiveType.UInt64Type, 11458022, false, false));
             return fields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -847,22 +845,22 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 15105173) {
-                        return new Fdef("partitionName", PrimitiveType.StringType, 15105173u, false, false);
+                        return new Fdef("partitionName", PrimitiveType.StringType, 15105173, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 6898689) {
-                        return new Fdef("packageId", PrimitiveType.Int32Type, 6898689u, false, false);
+                        return new Fdef("packageId", PrimitiveType.Int32Type, 6898689, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 1272958) {
-                        return new Fdef("dominoUserName", PrimitiveType.StringType, 1272958u, false, false);
+                        return new Fdef("dominoUserName", PrimitiveType.StringType, 1272958, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 873307) {
-                        return new Fdef("dominoDataDirectory", PrimitiveType.StringType, 873307u, false, false);
+                        return new Fdef("dominoDataDirectory", PrimitiveType.StringType, 873307, false, false);
                     }
                     break;
                 default: return null;
@@ -875,10 +873,10 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("partitionName", PrimitiveType.StringType, 15105173u, false, false));
-            fields.Add(new Fdef("dominoDataDirectory", PrimitiveType.StringType, 873307u, false, false));
-            fields.Add(new Fdef("packageId", PrimitiveType.Int32Type, 6898689u, false, false));
-            fields.Add(new Fdef("dominoUserName", PrimitiveType.StringType, 1272958u, false, false));
+            fields.Add(new Fdef("partitionName", PrimitiveType.StringType, 15105173, false, false));
+            fields.Add(new Fdef("dominoDataDirectory", PrimitiveType.StringType, 873307, false, false));
+            fields.Add(new Fdef("packageId", PrimitiveType.Int32Type, 6898689, false, false));
+            fields.Add(new Fdef("dominoUserName", PrimitiveType.StringType, 1272958, false, false));
             return fields;
         }
         /// <summary>

@@ -251,7 +251,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
     {
-        return new XmlManagedMsg.Cdef("ServiceAccountCreationReq", "AppDataContract", (uint)514580551);
+        return new XmlManagedMsg.Cdef("ServiceAccountCreationReq", "AppDataContract", 514580551);
     }
     /// <summary>
     /// Puts the field's current value in fieldValue. Returns true only if the field was set through
@@ -486,59 +486,59 @@ public class ServiceAccountCreationReq : CSMessageBase {
             case (0):
                 if (fieldId == (uint)14828190)
                 {
-                    return new XmlManagedMsg.Fdef("countOfServiceAccount", PrimitiveType.INT32, (uint)14828190, false, false);
+                    return new XmlManagedMsg.Fdef("countOfServiceAccount", PrimitiveType.INT32, 14828190, false, false);
                 }
                 break;
             case (1):
                 if (fieldId == (uint)12335291)
                 {
-                    return new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, (uint)12335291, false, true);
+                    return new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, 12335291, false, true);
                 }
                 if (fieldId == (uint)10401161)
                 {
-                    return new XmlManagedMsg.Fdef("cloudRegion", PrimitiveType.ENUM, (uint)10401161, false, true);
+                    return new XmlManagedMsg.Fdef("cloudRegion", PrimitiveType.ENUM, 10401161, false, true);
                 }
                 if (fieldId == (uint)5513331)
                 {
-                    return new XmlManagedMsg.Fdef("serviceaccountpassword", PrimitiveType.BYTEARRAY, (uint)5513331, false, false);
+                    return new XmlManagedMsg.Fdef("serviceaccountpassword", PrimitiveType.BYTEARRAY, 5513331, false, false);
                 }
                 break;
             case (2):
                 if (fieldId == (uint)8329382)
                 {
-                    return new XmlManagedMsg.Fdef("subClientId", PrimitiveType.INT32, (uint)8329382, false, false);
+                    return new XmlManagedMsg.Fdef("subClientId", PrimitiveType.INT32, 8329382, false, false);
                 }
                 break;
             case (3):
                 if (fieldId == (uint)2880493)
                 {
-                    return new XmlManagedMsg.Fdef("environmentType", PrimitiveType.ENUM, (uint)2880493, false, true);
+                    return new XmlManagedMsg.Fdef("environmentType", PrimitiveType.ENUM, 2880493, false, true);
                 }
                 break;
             case (4):
                 if (fieldId == (uint)13054214)
                 {
-                    return new XmlManagedMsg.Fdef("adminCredential", PrimitiveType.MESSAGE, (uint)13054214, false, false);
+                    return new XmlManagedMsg.Fdef("adminCredential", PrimitiveType.MESSAGE, 13054214, false, false);
                 }
                 break;
             case (7):
                 if (fieldId == (uint)13699227)
                 {
-                    return new XmlManagedMsg.Fdef("backupsetId", PrimitiveType.INT32, (uint)13699227, false, false);
+                    return new XmlManagedMsg.Fdef("backupsetId", PrimitiveType.INT32, 13699227, false, false);
                 }
                 if (fieldId == (uint)8208067)
                 {
-                    return new XmlManagedMsg.Fdef("saveToClient", PrimitiveType.BOOL, (uint)8208067, false, false);
+                    return new XmlManagedMsg.Fdef("saveToClient", PrimitiveType.BOOL, 8208067, false, false);
                 }
                 break;
             case (8):
                 if (fieldId == (uint)4233348)
                 {
-                    return new XmlManagedMsg.Fdef("multiTenantAppDetails", PrimitiveType.MESSAGE, (uint)4233348, false, false);
+                    return new XmlManagedMsg.Fdef("multiTenantAppDetails", PrimitiveType.MESSAGE, 4233348, false, false);
                 }
                 if (fieldId == (uint)6591368)
                 {
-                    return new XmlManagedMsg.Fdef("isBasicAuthDisabled", PrimitiveType.BOOL, (uint)6591368, false, false);
+                    return new XmlManagedMsg.Fdef("isBasicAuthDisabled", PrimitiveType.BOOL, 6591368, false, false);
                 }
                 break;
         }
@@ -552,17 +552,17 @@ public class ServiceAccountCreationReq : CSMessageBase {
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
         List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-        fieldList.Add(new XmlManagedMsg.Fdef("environmentType", PrimitiveType.ENUM, (uint)2880493, false, true));
-        fieldList.Add(new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, (uint)12335291, false, true));
-        fieldList.Add(new XmlManagedMsg.Fdef("cloudRegion", PrimitiveType.ENUM, (uint)10401161, false, true));
-        fieldList.Add(new XmlManagedMsg.Fdef("serviceaccountpassword", PrimitiveType.BYTEARRAY, (uint)5513331, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("subClientId", PrimitiveType.INT32, (uint)8329382, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("backupsetId", PrimitiveType.INT32, (uint)13699227, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("countOfServiceAccount", PrimitiveType.INT32, (uint)14828190, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("isBasicAuthDisabled", PrimitiveType.BOOL, (uint)6591368, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("saveToClient", PrimitiveType.BOOL, (uint)8208067, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("adminCredential", PrimitiveType.MESSAGE, (uint)13054214, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("multiTenantAppDetails", PrimitiveType.MESSAGE, (uint)4233348, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("environmentType", PrimitiveType.ENUM, 2880493, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, 12335291, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("cloudRegion", PrimitiveType.ENUM, 10401161, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("serviceaccountpassword", PrimitiveType.BYTEARRAY, 5513331, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("subClientId", PrimitiveType.INT32, 8329382, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("backupsetId", PrimitiveType.INT32, 13699227, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("countOfServiceAccount", PrimitiveType.INT32, 14828190, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("isBasicAuthDisabled", PrimitiveType.BOOL, 6591368, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("saveToClient", PrimitiveType.BOOL, 8208067, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("adminCredential", PrimitiveType.MESSAGE, 13054214, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("multiTenantAppDetails", PrimitiveType.MESSAGE, 4233348, false, false));
         return fieldList;
     }
     /// <summary>
@@ -835,7 +835,7 @@ public class ServiceAccountCreationResp : CSMessageBase {
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
     {
-        return new XmlManagedMsg.Cdef("ServiceAccountCreationResp", "AppDataContract", (uint)516958535);
+        return new XmlManagedMsg.Cdef("ServiceAccountCreationResp", "AppDataContract", 516958535);
     }
     /// <summary>
     /// Same last-digit dispatch as the request: 16277947 and 12053727 both end in 7 and share case
@@ -961,13 +961,13 @@ public class ServiceAccountCreationResp : CSMessageBase {
             case (1):
                 if (fieldId == (uint)12335291)
                 {
-                    return new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, (uint)12335291, false, true);
+                    return new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, 12335291, false, true);
                 }
                 break;
             case (3):
                 if (fieldId == (uint)10268693)
                 {
-                    return new XmlManagedMsg.Fdef("errorCode", PrimitiveType.INT32, (uint)10268693, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false);
                 }
                 break;
             case (7):
@@ -975,11 +975,11 @@ public class ServiceAccountCreationResp : CSMessageBase {
                 {
                     // The fourth argument is true only for this list field, and false for every
                     // single-valued field.
-                    return new XmlManagedMsg.Fdef("serviceAccounts", PrimitiveType.MESSAGE, (uint)16277947, true, false);
+                    return new XmlManagedMsg.Fdef("serviceAccounts", PrimitiveType.MESSAGE, 16277947, true, false);
                 }
                 if (fieldId == (uint)12053727)
                 {
-                    return new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.STRING, (uint)12053727, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                 }
                 break;
         }
@@ -989,10 +989,10 @@ public class ServiceAccountCreationResp : CSMessageBase {
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
         List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-        fieldList.Add(new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, (uint)12335291, false, true));
-        fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.STRING, (uint)12053727, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("errorCode", PrimitiveType.INT32, (uint)10268693, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("serviceAccounts", PrimitiveType.MESSAGE, (uint)16277947, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, 12335291, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("serviceAccounts", PrimitiveType.MESSAGE, 16277947, true, false));
         return fieldList;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

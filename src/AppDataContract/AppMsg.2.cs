@@ -326,34 +326,34 @@ namespace AppDataContract
 			switch(fieldId%10) {
 				case 8: {
 					if (fieldId == 6794518) {
-						return new Fdef("visibilityCheck", PrimitiveType.Bool, 6794518u, false, false);
+						return new Fdef("visibilityCheck", PrimitiveType.Bool, 6794518, false, false);
 					}
 					if (fieldId == 7333308) {
-						return new Fdef("commCellSecurityInfo", PrimitiveType.Obj, 7333308u, false, false);
+						return new Fdef("commCellSecurityInfo", PrimitiveType.Obj, 7333308, false, false);
 					}
 					break;
 				}
 				case 4: {
 					if (fieldId == 16346944) {
-						return new Fdef("securityAssociationsInfo", PrimitiveType.Obj, 16346944u, false, false);
+						return new Fdef("securityAssociationsInfo", PrimitiveType.Obj, 16346944, false, false);
 					}
 					break;
 				}
 				case 6: {
 					if (fieldId == 4268936) {
-						return new Fdef("privacy", PrimitiveType.Obj, 4268936u, false, false);
+						return new Fdef("privacy", PrimitiveType.Obj, 4268936, false, false);
 					}
 					break;
 				}
 				case 2: {
 					if (fieldId == 10943082) {
-						return new Fdef("enablePasswordCheck", PrimitiveType.Bool, 10943082u, false, false);
+						return new Fdef("enablePasswordCheck", PrimitiveType.Bool, 10943082, false, false);
 					}
 					break;
 				}
 				case 0: {
 					if (fieldId == 12189140) {
-						return new Fdef("useSecureAgentInstall", PrimitiveType.Bool, 12189140u, false, false);
+						return new Fdef("useSecureAgentInstall", PrimitiveType.Bool, 12189140, false, false);
 					}
 					break;
 				}
@@ -368,12 +368,12 @@ namespace AppDataContract
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> lf = new List<Fdef> {
-				new Fdef("visibilityCheck", PrimitiveType.Bool, 6794518u, false, false),
-				new Fdef("enablePasswordCheck", PrimitiveType.Bool, 10943082u, false, false),
-				new Fdef("useSecureAgentInstall", PrimitiveType.Bool, 12189140u, false, false),
-				new Fdef("commCellSecurityInfo", PrimitiveType.Obj, 7333308u, false, false),
-				new Fdef("securityAssociationsInfo", PrimitiveType.Obj, 16346944u, false, false),
-				new Fdef("privacy", PrimitiveType.Obj, 4268936u, false, false)
+				new Fdef("visibilityCheck", PrimitiveType.Bool, 6794518, false, false),
+				new Fdef("enablePasswordCheck", PrimitiveType.Bool, 10943082, false, false),
+				new Fdef("useSecureAgentInstall", PrimitiveType.Bool, 12189140, false, false),
+				new Fdef("commCellSecurityInfo", PrimitiveType.Obj, 7333308, false, false),
+				new Fdef("securityAssociationsInfo", PrimitiveType.Obj, 16346944, false, false),
+				new Fdef("privacy", PrimitiveType.Obj, 4268936, false, false)
 			};
 			return lf;
 		}
@@ -629,13 +629,13 @@ namespace AppDataContract
 			switch(fieldId%10) {
 				case 0: {
 					if (fieldId == 3981990) {
-						return new Fdef("inheritingFromGlobalPolicy", PrimitiveType.Bool, 3981990u, false, false);
+						return new Fdef("inheritingFromGlobalPolicy", PrimitiveType.Bool, 3981990, false, false);
 					}
 					break;
 				}
 				case 2: {
 					if (fieldId == 6891612) {
-						return new Fdef("commCellInfo", PrimitiveType.Obj, 6891612u, false, false);
+						return new Fdef("commCellInfo", PrimitiveType.Obj, 6891612, false, false);
 					}
 					break;
 				}
@@ -649,8 +649,8 @@ namespace AppDataContract
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> lf = new List<Fdef> {
-				new Fdef("inheritingFromGlobalPolicy", PrimitiveType.Bool, 3981990u, false, false),
-				new Fdef("commCellInfo", PrimitiveType.Obj, 6891612u, false, false)
+				new Fdef("inheritingFromGlobalPolicy", PrimitiveType.Bool, 3981990, false, false),
+				new Fdef("commCellInfo", PrimitiveType.Obj, 6891612, false, false)
 			};
 			return lf;
 		}
@@ -797,7 +797,7 @@ namespace AppDataContract
 			switch(fieldId%10) {
 				case 2: {
 					if (fieldId == 6891612) {
-						return new Fdef("commCellInfo", PrimitiveType.Obj, 6891612u, false, false);
+						return new Fdef("commCellInfo", PrimitiveType.Obj, 6891612, false, false);
 					}
 					break;
 				}
@@ -807,7 +807,7 @@ namespace AppDataContract
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> lf = new List<Fdef> {
-				new Fdef("commCellInfo", PrimitiveType.Obj, 6891612u, false, false)
+				new Fdef("commCellInfo", PrimitiveType.Obj, 6891612, false, false)
 			};
 			return lf;
 		}
@@ -959,7 +959,7 @@ namespace AppDataContract
 					if (fieldId == 11998273) {
 						// The fourth argument is true only here, marking response as a list field.
 						// The list fields in the other types pass false.
-						return new Fdef("response", PrimitiveType.Obj, 11998273u, true, false);
+						return new Fdef("response", PrimitiveType.Obj, 11998273, true, false);
 					}
 					break;
 				}
@@ -969,7 +969,7 @@ namespace AppDataContract
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> lf = new List<Fdef> {
-				new Fdef("response", PrimitiveType.Obj, 11998273u, true, false)
+				new Fdef("response", PrimitiveType.Obj, 11998273, true, false)
 			};
 			return lf;
 		}
@@ -1106,7 +1106,7 @@ namespace AppDataContract
 			switch(fieldId%10) {
 				case 5: {
 					if (fieldId == 9162285) {
-						return new Fdef("enableDataSecurity", PrimitiveType.Bool, 9162285u, false, false);
+						return new Fdef("enableDataSecurity", PrimitiveType.Bool, 9162285, false, false);
 					}
 					break;
 				}
@@ -1116,7 +1116,7 @@ namespace AppDataContract
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> lf = new List<Fdef> {
-				new Fdef("enableDataSecurity", PrimitiveType.Bool, 9162285u, false, false)
+				new Fdef("enableDataSecurity", PrimitiveType.Bool, 9162285, false, false)
 			};
 			return lf;
 		}

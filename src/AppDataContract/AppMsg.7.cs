@@ -240,19 +240,19 @@ public override Cdef getClassDef()
              case 4:
                 if (fieldId == (int)10273364)
                 {
-                    return new Fdef("deletable", PrimitiveType.Boolean, (uint)10273364);
+                    return new Fdef("deletable", PrimitiveType.Boolean, 10273364);
                 }
                 break;
              case 6:
                 if (fieldId == (int)8796406)
                 {
-                    return new Fdef("timeStamp", PrimitiveType.Long, (uint)8796406);
+                    return new Fdef("timeStamp", PrimitiveType.Long, 8796406);
                 }
                 break;
              case 7:
                 if (fieldId == (int)2199177)
                 {
-                    return new Fdef("GUID", PrimitiveType.String, (uint)2199177);
+                    return new Fdef("GUID", PrimitiveType.String, 2199177);
                 }
                 break;
              }
@@ -265,9 +265,9 @@ public override Cdef getClassDef()
          public override List<Fdef> getAllFields()
          {
              List<Fdef> allFields = new List<Fdef>();
-             allFields.Add(new Fdef("timeStamp", PrimitiveType.Long, (uint)8796406));
-             allFields.Add(new Fdef("GUID", PrimitiveType.String, (uint)2199177));
-             allFields.Add(new Fdef("deletable", PrimitiveType.Boolean, (uint)10273364));
+             allFields.Add(new Fdef("timeStamp", PrimitiveType.Long, 8796406));
+             allFields.Add(new Fdef("GUID", PrimitiveType.String, 2199177));
+             allFields.Add(new Fdef("deletable", PrimitiveType.Boolean, 10273364));
              return allFields;
          }
          /// <summary>
@@ -506,13 +506,13 @@ public override Cdef getClassDef()
              case 4:
                 if (fieldId == (int)12898824)
                 {
-                    return new Fdef("error", PrimitiveType.CsClass, (uint)12898824);
+                    return new Fdef("error", PrimitiveType.CsClass, 12898824);
                 }
                 else if (fieldId == (int)16275094)
                 {
                     // The trailing true marks the field as a list, which is why getElementInstance
                     // answers for this id.
-                    return new Fdef("appDumpEntities", PrimitiveType.CsClass, (uint)16275094, true);
+                    return new Fdef("appDumpEntities", PrimitiveType.CsClass, 16275094, true);
                 }
                 break;
              }
@@ -521,8 +521,8 @@ public override Cdef getClassDef()
          public override List<Fdef> getAllFields()
          {
              List<Fdef> allFields = new List<Fdef>();
-             allFields.Add(new Fdef("error", PrimitiveType.CsClass, (uint)12898824));
-             allFields.Add(new Fdef("appDumpEntities", PrimitiveType.CsClass, (uint)16275094, true));
+             allFields.Add(new Fdef("error", PrimitiveType.CsClass, 12898824));
+             allFields.Add(new Fdef("appDumpEntities", PrimitiveType.CsClass, 16275094, true));
              return allFields;
          }
          public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -688,7 +688,7 @@ public override Cdef getClassDef()
                 case 9:
                     if (fieldId == (int)11459259)
                     {
-                        return new Fdef("companyList", PrimitiveType.CsClass, (uint)11459259, true);
+                        return new Fdef("companyList", PrimitiveType.CsClass, 11459259, true);
                     }
                     break;
             }
@@ -697,7 +697,7 @@ public override Cdef getClassDef()
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("companyList", PrimitiveType.CsClass, (uint)11459259, true));
+            allFields.Add(new Fdef("companyList", PrimitiveType.CsClass, 11459259, true));
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -970,23 +970,23 @@ public override Cdef getClassDef()
              case 3:
                 if (fieldId == (int)10268693)
                 {
-                    return new Fdef("errorCode", PrimitiveType.Int, (uint)10268693);
+                    return new Fdef("errorCode", PrimitiveType.Int, 10268693);
                 }
                 break;
              case 5:
                 if (fieldId == (int)13334585)
                 {
-                    return new Fdef("errorString", PrimitiveType.String, (uint)13334585);
+                    return new Fdef("errorString", PrimitiveType.String, 13334585);
                 }
                 break;
              case 7:
                 if (fieldId == (int)7403507)
                 {
-                    return new Fdef("redirectUrl", PrimitiveType.String, (uint)7403507);
+                    return new Fdef("redirectUrl", PrimitiveType.String, 7403507);
                 }
                 else if (fieldId == (int)11996847)
                 {
-                    return new Fdef("shouldRedirect", PrimitiveType.Boolean, (uint)11996847);
+                    return new Fdef("shouldRedirect", PrimitiveType.Boolean, 11996847);
                 }
                 break;
              }
@@ -998,10 +998,10 @@ public override Cdef getClassDef()
          public override List<Fdef> getAllFields()
          {
              List<Fdef> allFields = new List<Fdef>();
-             allFields.Add(new Fdef("errorString", PrimitiveType.String, (uint)13334585));
-             allFields.Add(new Fdef("redirectUrl", PrimitiveType.String, (uint)7403507));
-             allFields.Add(new Fdef("shouldRedirect", PrimitiveType.Boolean, (uint)11996847));
-             allFields.Add(new Fdef("errorCode", PrimitiveType.Int, (uint)10268693));
+             allFields.Add(new Fdef("errorString", PrimitiveType.String, 13334585));
+             allFields.Add(new Fdef("redirectUrl", PrimitiveType.String, 7403507));
+             allFields.Add(new Fdef("shouldRedirect", PrimitiveType.Boolean, 11996847));
+             allFields.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693));
              return allFields;
          }
          public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -1272,19 +1272,19 @@ public override Cdef getClassDef()
              case 3:
                 if (fieldId == (int)11230663)
                 {
-                    return new Fdef("sendMailRequestXml", PrimitiveType.String, (uint)11230663);
+                    return new Fdef("sendMailRequestXml", PrimitiveType.String, 11230663);
                 }
                 break;
              case 4:
                 if (fieldId == (int)2829894)
                 {
-                    return new Fdef("userId", PrimitiveType.Int, (uint)2829894);
+                    return new Fdef("userId", PrimitiveType.Int, 2829894);
                 }
                 break;
              case 9:
                 if (fieldId == (int)4974869)
                 {
-                    return new Fdef("localeId", PrimitiveType.Int, (uint)4974869);
+                    return new Fdef("localeId", PrimitiveType.Int, 4974869);
                 }
                 break;
              }
@@ -1293,9 +1293,9 @@ public override Cdef getClassDef()
          public override List<Fdef> getAllFields()
          {
              List<Fdef> allFields = new List<Fdef>();
-             allFields.Add(new Fdef("sendMailRequestXml", PrimitiveType.String, (uint)11230663));
-             allFields.Add(new Fdef("userId", PrimitiveType.Int, (uint)2829894));
-             allFields.Add(new Fdef("localeId", PrimitiveType.Int, (uint)4974869));
+             allFields.Add(new Fdef("sendMailRequestXml", PrimitiveType.String, 11230663));
+             allFields.Add(new Fdef("userId", PrimitiveType.Int, 2829894));
+             allFields.Add(new Fdef("localeId", PrimitiveType.Int, 4974869));
              return allFields;
          }
          public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -138,12 +138,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 11584171)) {
-                    return new XmlManagedMsg.Fdef("miniBrandId", XmlManagedMsg.PrimitiveType.Enum, 11584171u, false, true);
+                    return new XmlManagedMsg.Fdef("miniBrandId", XmlManagedMsg.PrimitiveType.Enum, 11584171, false, true);
                 }
                 return null;
             case 3:
                 if ((fieldId == 8113473)) {
-                    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473u, false, true);
+                    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                 }
                 return null;
             }
@@ -153,8 +153,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields;
             fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("miniBrandId", XmlManagedMsg.PrimitiveType.Enum, 11584171u, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("miniBrandId", XmlManagedMsg.PrimitiveType.Enum, 11584171, false, true));
             return fields;
         }
 

@@ -168,25 +168,21 @@ namespace AppDataContract {
             return 0;
         }
 
-        /// <summary>
-        /// optionId is declared UInt although the property is int, so negative values may not
-        /// round-trip.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 5:
                 if ((fieldId == 13273205)) {
-                    return new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.String, 13273205u, false, false);
+                    return new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.String, 13273205, false, false);
                 }
                 return null;
             case 6:
                 if ((fieldId == 5209866)) {
-                    return new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866u, false, true);
+                    return new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866, false, true);
                 }
                 return null;
             case 8:
                 if ((fieldId == 4868208)) {
-                    return new XmlManagedMsg.Fdef("optionId", XmlManagedMsg.PrimitiveType.UInt, 4868208u, false, false);
+                    return new XmlManagedMsg.Fdef("optionId", XmlManagedMsg.PrimitiveType.Int, 4868208, false, false);
                 }
                 return null;
             }
@@ -196,9 +192,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields;
             fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("optionId", XmlManagedMsg.PrimitiveType.UInt, 4868208u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.String, 13273205u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("optionId", XmlManagedMsg.PrimitiveType.Int, 4868208, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.String, 13273205, false, false));
             return fields;
         }
 

@@ -242,35 +242,31 @@ namespace AppDataContract {
             return 0;
         }
 
-        /// <summary>
-        /// The ids and types here must match getAllFields and getFieldAttribute; vendorId and
-        /// regionId are declared UInt although the properties are int.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 542063)) {
-                    return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063u, false, true);
+                    return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063, false, true);
                 }
                 return null;
             case 5:
                 if ((fieldId == 687235)) {
-                    return new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.UInt, 687235u, false, false);
+                    return new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.Int, 687235, false, false);
                 }
                 return null;
             case 6:
                 if ((fieldId == 5209866)) {
-                    return new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866u, false, true);
+                    return new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866, false, true);
                 }
                 return null;
             case 7:
                 if ((fieldId == 14304047)) {
-                    return new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.UInt, 14304047u, false, false);
+                    return new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int, 14304047, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 5484289)) {
-                    return new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289u, false, false);
+                    return new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289, false, false);
                 }
                 return null;
             }
@@ -283,11 +279,11 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields;
             fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.UInt, 14304047u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.UInt, 687235u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("regionCode", XmlManagedMsg.PrimitiveType.String, 5484289, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("optionGroup", XmlManagedMsg.PrimitiveType.Enum, 5209866, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int, 14304047, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.Int, 687235, false, false));
             return fields;
         }
 

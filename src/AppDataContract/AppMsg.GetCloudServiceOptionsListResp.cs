@@ -150,12 +150,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 3:
                 if ((fieldId == 11998273)) {
-                    return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Class, 11998273u, false, false);
+                    return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Class, 11998273, false, false);
                 }
                 return null;
             case 6:
                 if ((fieldId == 11152476)) {
-                    return new XmlManagedMsg.Fdef("optionsList", XmlManagedMsg.PrimitiveType.Class, 11152476u, true, false);
+                    return new XmlManagedMsg.Fdef("optionsList", XmlManagedMsg.PrimitiveType.Class, 11152476, true, false);
                 }
                 return null;
             }
@@ -165,8 +165,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields;
             fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("optionsList", XmlManagedMsg.PrimitiveType.Class, 11152476u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Class, 11998273u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("optionsList", XmlManagedMsg.PrimitiveType.Class, 11152476, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Class, 11998273, false, false));
             return fields;
         }
 

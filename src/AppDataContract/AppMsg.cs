@@ -1,14 +1,10 @@
 using System.Xml.Serialization;
 
-using CDEFW;
-using CDEFW.MessageSystem;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Security.Cryptography;
 using System.Runtime.Serialization;
-using CDE.XmlTools;
-using CDE.XmlTools.Serialization;
 
 namespace AppDataContract
 {
@@ -224,26 +220,26 @@ public class GetCommCellIdNum:CSMessageBase
     /// The type tags must agree with the property types the setFieldValue casts expect: STRING for
     /// string, INT32 for int and INT64 for long.
     /// </summary>
-    public override CDEFW.MessageSystem.XmlManagedMsg.Fdef getFieldDef (int fieldId)
+    public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
         switch (fieldId % 10)
             {
             case 1:
                 if (fieldId == 7028281)
                     {
-                    return new CDEFW.MessageSystem.XmlManagedMsg.Fdef ("commCellName", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.STRING, 7028281, false, false);
+                    return new XmlManagedMsg.Fdef ("commCellName", XmlManagedMsg.PrimitiveType.STRING, 7028281, false, false);
                     }
                 return null;
             case 5:
                 if (fieldId == 14454615)
                     {
-                    return new CDEFW.MessageSystem.XmlManagedMsg.Fdef ("commcellNumber", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.INT64, 14454615, false, false);
+                    return new XmlManagedMsg.Fdef ("commcellNumber", XmlManagedMsg.PrimitiveType.INT64, 14454615, false, false);
                     }
                 return null;
             case 7:
                 if (fieldId == 1107017)
                     {
-                    return new CDEFW.MessageSystem.XmlManagedMsg.Fdef ("commCellId", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.INT32, 1107017, false, false);
+                    return new XmlManagedMsg.Fdef ("commCellId", XmlManagedMsg.PrimitiveType.INT32, 1107017, false, false);
                     }
                 return null;
             default:
@@ -255,12 +251,12 @@ public class GetCommCellIdNum:CSMessageBase
     /// Lists every field with the same definitions that getFieldDef returns one at a time. Both
     /// must change together when a field is added.
     /// </summary>
-    public override List<CDEFW.MessageSystem.XmlManagedMsg.Fdef> getAllFields ()
+    public override List<XmlManagedMsg.Fdef> getAllFields ()
         {
-        List<CDEFW.MessageSystem.XmlManagedMsg.Fdef> fieldList = new List<CDEFW.MessageSystem.XmlManagedMsg.Fdef> ();
-        fieldList.Add (new XmlManagedMsg.Fdef ("commCellName", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.STRING, 7028281, false, false));
-        fieldList.Add (new XmlManagedMsg.Fdef ("commCellId", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.INT32, 1107017, false, false));
-        fieldList.Add (new XmlManagedMsg.Fdef ("commcellNumber", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.INT64, 14454615, false, false));
+        List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef> ();
+        fieldList.Add (new XmlManagedMsg.Fdef ("commCellName", XmlManagedMsg.PrimitiveType.STRING, 7028281, false, false));
+        fieldList.Add (new XmlManagedMsg.Fdef ("commCellId", XmlManagedMsg.PrimitiveType.INT32, 1107017, false, false));
+        fieldList.Add (new XmlManagedMsg.Fdef ("commcellNumber", XmlManagedMsg.PrimitiveType.INT64, 14454615, false, false));
         return fieldList;
         }
 
@@ -277,10 +273,10 @@ public class GetCommCellIdNum:CSMessageBase
                     {
                     switch (attributeName)
                         {
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute ();
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.DataMember:
-                            return new CDEFW.MessageSystem.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
                         default:
                             return null;
                         }
@@ -291,10 +287,10 @@ public class GetCommCellIdNum:CSMessageBase
                     {
                     switch (attributeName)
                         {
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute ();
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.DataMember:
-                            return new CDEFW.MessageSystem.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
                         default:
                             return null;
                         }
@@ -305,10 +301,10 @@ public class GetCommCellIdNum:CSMessageBase
                     {
                     switch (attributeName)
                         {
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new XmlAttributeAttribute ();
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.DataMember:
-                            return new CDEFW.MessageSystem.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
                         default:
                             return null;
                         }
@@ -322,11 +318,11 @@ public class GetCommCellIdNum:CSMessageBase
         {
         switch (attributeName)
             {
-            case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.DataContract:
-                return new CDEFW.MessageSystem.XmlManagedMsg.IMWSDataContract();
-            case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.Serializable:
+            case XmlManagedMsg.AttributeEnum.DataContract:
+                return new XmlManagedMsg.IMWSDataContract();
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new SerializableAttribute ();
-            case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.XmlRoot:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new XmlRootAttribute ("App_GetCommCellIdNum") { Namespace = "", IsNullable = false };
             default:
                 return null;
@@ -353,7 +349,7 @@ public class GetCommCellIdNumList:CSMessageBase
     private List<GetCommCellIdNum> commcellInfoField;
 
     [System.Xml.Serialization.XmlElementAttribute("commcellInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [CDEFW.MessageSystem.XmlManagedMsg.ListAttribute("AppDataContract.GetCommCellIdNum")]
+    [XmlManagedMsg.ListAttribute("AppDataContract.GetCommCellIdNum")]
     [DataMember(Name = "commcellInfo")]
     public List<GetCommCellIdNum> commcellInfo
         {
@@ -464,7 +460,7 @@ public class GetCommCellIdNumList:CSMessageBase
             }
         }
 
-    public override CDEFW.MessageSystem.XmlManagedMsg.Fdef getFieldDef (int fieldId)
+    public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
         {
         switch (fieldId % 10)
             {
@@ -473,7 +469,7 @@ public class GetCommCellIdNumList:CSMessageBase
                     {
                     // The true flag marks this field as a list, unlike the scalar fields of
                     // GetCommCellIdNum.
-                    return new CDEFW.MessageSystem.XmlManagedMsg.Fdef ("commcellInfo", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.CLASS, 9356348, true, false);
+                    return new XmlManagedMsg.Fdef ("commcellInfo", XmlManagedMsg.PrimitiveType.CLASS, 9356348, true, false);
                     }
                 return null;
             default:
@@ -481,10 +477,10 @@ public class GetCommCellIdNumList:CSMessageBase
             }
         }
 
-    public override List<CDEFW.MessageSystem.XmlManagedMsg.Fdef> getAllFields ()
+    public override List<XmlManagedMsg.Fdef> getAllFields ()
         {
-        List<CDEFW.MessageSystem.XmlManagedMsg.Fdef> fieldList = new List<CDEFW.MessageSystem.XmlManagedMsg.Fdef> ();
-        fieldList.Add (new XmlManagedMsg.Fdef ("commcellInfo", CDEFW.MessageSystem.XmlManagedMsg.PrimitiveType.CLASS, 9356348, true, false));
+        List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef> ();
+        fieldList.Add (new XmlManagedMsg.Fdef ("commcellInfo", XmlManagedMsg.PrimitiveType.CLASS, 9356348, true, false));
         return fieldList;
         }
 
@@ -501,12 +497,12 @@ public class GetCommCellIdNumList:CSMessageBase
                     {
                     switch (attributeName)
                         {
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new XmlElementAttribute ("commcellInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.List:
-                            return new CDEFW.MessageSystem.XmlManagedMsg.ListAttribute ("AppMsg.GetCommCellIdNum");
-                        case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.DataMember:
-                            return new CDEFW.MessageSystem.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.List:
+                            return new XmlManagedMsg.ListAttribute ("AppMsg.GetCommCellIdNum");
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
                         default:
                             return null;
                         }
@@ -521,11 +517,11 @@ public class GetCommCellIdNumList:CSMessageBase
         {
         switch (attributeName)
             {
-            case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.DataContract:
-                return new CDEFW.MessageSystem.XmlManagedMsg.IMWSDataContract();
-            case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.Serializable:
+            case XmlManagedMsg.AttributeEnum.DataContract:
+                return new XmlManagedMsg.IMWSDataContract();
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new SerializableAttribute ();
-            case CDEFW.MessageSystem.XmlManagedMsg.AttributeEnum.XmlRoot:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new XmlRootAttribute ("App_GetCommCellIdNumList") { Namespace = "", IsNullable = false };
             default:
                 return null;

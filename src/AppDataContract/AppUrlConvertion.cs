@@ -12,7 +12,7 @@ namespace AppDataContract
     /// </summary>
     [Serializable, XmlRoot("App_AppUrlConvertion", Namespace="", IsNullable = false)]
     [DataContract]
-    public class AppUrlConvertion : XmlManagedMsg.CSMessageBase
+    public class AppUrlConvertion : CSMessageBase
     {
         /// <summary>
         /// The meaning of flag's values is not defined here. Any int is accepted and stored without

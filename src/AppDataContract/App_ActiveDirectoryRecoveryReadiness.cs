@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_ActiveDirectoryRecoveryReadinessResp", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class ActiveDirectoryRecoveryReadinessResp : XmlManagedMsg.CSMessageBase
+    public class ActiveDirectoryRecoveryReadinessResp : CSMessageBase
     {
         /// <summary>
         /// Constructor

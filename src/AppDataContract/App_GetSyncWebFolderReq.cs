@@ -32,11 +32,11 @@ namespace AppDataContract {
         
         public bool scopeFieldSpecified;
         
-        private NorroFenDataContract.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
         
-        private NorroFenDataContract.SyncWebFolderEntity syncWebFolderField;
+        private CvEntitiesDataContract.SyncWebFolderEntity syncWebFolderField;
         
-        private NorroFenDataContract.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
         
         public bool clientFieldSpecified;
         
@@ -111,7 +111,7 @@ namespace AppDataContract {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public NorroFenDataContract.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -133,7 +133,7 @@ namespace AppDataContract {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public NorroFenDataContract.SyncWebFolderEntity syncWebFolder {
+        public CvEntitiesDataContract.SyncWebFolderEntity syncWebFolder {
             get {
                 return this.syncWebFolderField;
             }
@@ -153,7 +153,7 @@ namespace AppDataContract {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public NorroFenDataContract.UserEntity user {
+        public CvEntitiesDataContract.UserEntity user {
             get {
                 return this.userField;
             }
@@ -198,7 +198,7 @@ namespace AppDataContract {
                         // A null entity yields a fresh empty instance in fieldValue but returns
                         // false. Callers get a non-null object to inspect and must rely on the
                         // return value, not on fieldValue, to know the field was absent.
-                        if (this.syncWebFolder == null) {fieldValue = new NorroFenDataContract.SyncWebFolderEntity();
+                        if (this.syncWebFolder == null) {fieldValue = new CvEntitiesDataContract.SyncWebFolderEntity();
  return false;}
                         fieldValue = this.syncWebFolder;
                         return this.syncWebFolderFieldSpecified;
@@ -212,7 +212,7 @@ namespace AppDataContract {
                     return false;
                 case 7:
                     if (fieldId == 3599307) {
-                        if (this.user == null) {fieldValue = new NorroFenDataContract.UserEntity();
+                        if (this.user == null) {fieldValue = new CvEntitiesDataContract.UserEntity();
  return false;}
                         fieldValue = this.user;
                         return this.userFieldSpecified;
@@ -224,7 +224,7 @@ namespace AppDataContract {
                         return this.excludeUnlinkedSyncTypeFieldSpecified;
                     }
                     if (fieldId == 1242059) {
-                        if (this.client == null) {fieldValue = new NorroFenDataContract.ClientEntity();
+                        if (this.client == null) {fieldValue = new CvEntitiesDataContract.ClientEntity();
  return false;}
                         fieldValue = this.client;
                         return this.clientFieldSpecified;
@@ -251,7 +251,7 @@ namespace AppDataContract {
                 break;
             case 3:
             if (fieldId == 8112263) {
-                this.syncWebFolder = (NorroFenDataContract.SyncWebFolderEntity)fieldValue;
+                this.syncWebFolder = (CvEntitiesDataContract.SyncWebFolderEntity)fieldValue;
             } else {}
                 break;
             case 5:
@@ -261,14 +261,14 @@ namespace AppDataContract {
                 break;
             case 7:
             if (fieldId == 3599307) {
-                this.user = (NorroFenDataContract.UserEntity)fieldValue;
+                this.user = (CvEntitiesDataContract.UserEntity)fieldValue;
             } else {}
                 break;
             case 9:
             if (fieldId == 5731969) {
                 this.excludeUnlinkedSyncType = (bool)fieldValue;
             } else if (fieldId == 1242059) {
-                this.client = (NorroFenDataContract.ClientEntity)fieldValue;
+                this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
             } else {}
                 break;
             }
@@ -338,7 +338,7 @@ namespace AppDataContract {
                     return null;
                 case 9:
                     if (fieldId == 5731969) {
-                        return new XmlManagedMsg.Fdef("excludeUnlinkedSyncType",XmlManagedMsg.PrimitiveType.Primitive,5731969,false,false);
+                        return new XmlManagedMsg.Fdef("excludeUnlinkedSyncType",XmlManagedMsg.PrimitiveType.Bool,5731969,false,false);
                     }
                     if (fieldId == 1242059) {
                         return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.ClassType,1242059,false,false);
@@ -355,7 +355,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             retList.Add(new XmlManagedMsg.Fdef("propertyLevel",XmlManagedMsg.PrimitiveType.Enumeration,2828975,false,true));
-            retList.Add(new XmlManagedMsg.Fdef("excludeUnlinkedSyncType",XmlManagedMsg.PrimitiveType.Primitive,5731969,false,false));
+            retList.Add(new XmlManagedMsg.Fdef("excludeUnlinkedSyncType",XmlManagedMsg.PrimitiveType.Bool,5731969,false,false));
             retList.Add(new XmlManagedMsg.Fdef("scope",XmlManagedMsg.PrimitiveType.Enumeration,8601172,false,true));
             retList.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.ClassType,1242059,false,false));
             retList.Add(new XmlManagedMsg.Fdef("syncWebFolder",XmlManagedMsg.PrimitiveType.ClassType,8112263,false,false));

@@ -373,45 +373,45 @@ namespace AppDataContract
                     if (fieldId == 4670802)
                     {
                         /* coordinatorNode */
-                        return new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.Class, 4670802u, false, false);
+                        return new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.Class, 4670802, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 13622503)
                     {
                         /* hadoopSites */
-                        return new XmlManagedMsg.Fdef("hadoopSites", XmlManagedMsg.PrimitiveType.Class, 13622503u, true, false);
+                        return new XmlManagedMsg.Fdef("hadoopSites", XmlManagedMsg.PrimitiveType.Class, 13622503, true, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 4239415)
                     {
                         /* hadoopApps */
-                        return new XmlManagedMsg.Fdef("hadoopApps", XmlManagedMsg.PrimitiveType.Class, 4239415u, false, false);
+                        return new XmlManagedMsg.Fdef("hadoopApps", XmlManagedMsg.PrimitiveType.Class, 4239415, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 2882258)
                     {
                         /* hiveConfig */
-                        return new XmlManagedMsg.Fdef("hiveConfig", XmlManagedMsg.PrimitiveType.Class, 2882258u, false, false);
+                        return new XmlManagedMsg.Fdef("hiveConfig", XmlManagedMsg.PrimitiveType.Class, 2882258, false, false);
                     }
                     else if (fieldId == 16248648)
                     {
                         /* Reserved */
-                        return new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.Int, 16248648u, false, false);
+                        return new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.Int, 16248648, false, false);
                     }
                     else if (fieldId == 391658)
                     {
                         /* Reserved2 */
-                        return new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.Int, 391658u, false, false);
+                        return new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.Int, 391658, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 391659)
                     {
                         /* Reserved3 */
-                        return new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.String, 391659u, false, false);
+                        return new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.String, 391659, false, false);
                     }
                     return null;
                 default: return null;
@@ -425,13 +425,13 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.String, 391659u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.Int, 16248648u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.Int, 391658u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.Class, 4670802u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hadoopApps", XmlManagedMsg.PrimitiveType.Class, 4239415u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hadoopSites", XmlManagedMsg.PrimitiveType.Class, 13622503u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("hiveConfig", XmlManagedMsg.PrimitiveType.Class, 2882258u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.String, 391659, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.Int, 16248648, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.Int, 391658, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.Class, 4670802, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hadoopApps", XmlManagedMsg.PrimitiveType.Class, 4239415, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hadoopSites", XmlManagedMsg.PrimitiveType.Class, 13622503, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("hiveConfig", XmlManagedMsg.PrimitiveType.Class, 2882258, false, false));
             return fields;
         }
         /// <summary>
@@ -779,28 +779,28 @@ namespace AppDataContract
                     if (fieldId == 8411220)
                     {
                         /* backupStatus */
-                        return new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.Enum, 8411220u, false, true);
+                        return new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.Enum, 8411220, false, true);
                     }
                     return null;
                 case 4:
                     if (fieldId == 9452494)
                     {
                         /* table */
-                        return new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, 9452494u, false, false);
+                        return new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, 9452494, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 2134818)
                     {
                         /* Incrtimestamp */
-                        return new XmlManagedMsg.Fdef("Incrtimestamp", XmlManagedMsg.PrimitiveType.String, 2134818u, false, false);
+                        return new XmlManagedMsg.Fdef("Incrtimestamp", XmlManagedMsg.PrimitiveType.String, 2134818, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 11080059)
                     {
                         /* database */
-                        return new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.String, 11080059u, false, false);
+                        return new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.String, 11080059, false, false);
                     }
                     return null;
                 default: return null;
@@ -812,10 +812,10 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.String, 11080059u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("Incrtimestamp", XmlManagedMsg.PrimitiveType.String, 2134818u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.Enum, 8411220u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, 9452494u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.String, 11080059, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Incrtimestamp", XmlManagedMsg.PrimitiveType.String, 2134818, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.Enum, 8411220, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, 9452494, false, false));
             return fields;
         }
         /// <summary>
@@ -1017,7 +1017,7 @@ namespace AppDataContract
                     if (fieldId == 6347294)
                     {
                         /* tableStatusList */
-                        return new XmlManagedMsg.Fdef("tableStatusList", XmlManagedMsg.PrimitiveType.Class, 6347294u, true, false);
+                        return new XmlManagedMsg.Fdef("tableStatusList", XmlManagedMsg.PrimitiveType.Class, 6347294, true, false);
                     }
                     return null;
                 default: return null;
@@ -1026,7 +1026,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("tableStatusList", XmlManagedMsg.PrimitiveType.Class, 6347294u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("tableStatusList", XmlManagedMsg.PrimitiveType.Class, 6347294, true, false));
             return fields;
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_ResourceReadinessInfo", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class ResourceReadinessInfo : XmlManagedMsg.CSMessageBase
+    public class ResourceReadinessInfo : CSMessageBase
     {
         /// <summary>
         /// Constructor

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace AppDataContract {
-    using AppMsg;
     using System;
     using System.Collections.Generic;
     using System.Xml;

@@ -126,8 +126,8 @@ namespace AppDataContract {
 			switch (fieldId)
 			{
 			// The fourth argument is true only for snapList, which marks it as a repeated field.
-			case 15277960: return new Fdef("snapList", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 15277960u, true, false);
-			case 11998273: return new Fdef("response", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 11998273u, false, false);
+			case 15277960: return new Fdef("snapList", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 15277960, true, false);
+			case 11998273: return new Fdef("response", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 11998273, false, false);
 			default: return null;
 			}
 		}
@@ -135,8 +135,8 @@ namespace AppDataContract {
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fieldList = new List<Fdef>();
-			fieldList.Add(new Fdef("snapList", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 15277960u, true, false));
-			fieldList.Add(new Fdef("response", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 11998273u, false, false));
+			fieldList.Add(new Fdef("snapList", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 15277960, true, false));
+			fieldList.Add(new Fdef("response", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 11998273, false, false));
 			return fieldList;
 		} 
 		

@@ -360,20 +360,20 @@ namespace AppDataContract {
 		{
 			switch (fieldId)
 			{
-			case 4239216: return new Fdef("copyId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 4239216u, false, false);
-			case 7648164: return new Fdef("externalSnapshots", XmlManagedMsg.PrimitiveType.PRIMITIVEBOOLEAN, 7648164u, false, false);
-			case 7950520: return new Fdef("rdsAttributes", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 7950520u, false, false);
-			case 11270185: return new Fdef("commcellId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 11270185u, false, false);
+			case 4239216: return new Fdef("copyId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 4239216, false, false);
+			case 7648164: return new Fdef("externalSnapshots", XmlManagedMsg.PrimitiveType.PRIMITIVEBOOLEAN, 7648164, false, false);
+			case 7950520: return new Fdef("rdsAttributes", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 7950520, false, false);
+			case 11270185: return new Fdef("commcellId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 11270185, false, false);
 			// size is the only 64-bit field here, so it is described as PRIMITIVELONG and
 			// setFieldValue expects a boxed Int64.
-			case 3530753: return new Fdef("size", XmlManagedMsg.PrimitiveType.PRIMITIVELONG, 3530753u, false, false);
-			case 10258921: return new Fdef("createTime", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 10258921u, false, false);
-			case 3050537: return new Fdef("dbName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3050537u, false, false);
-			case 3252440: return new Fdef("dbType", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3252440u, false, false);
-			case 5714861: return new Fdef("archFileId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 5714861u, false, false);
-			case 9198679: return new Fdef("zoneName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 9198679u, false, false);
-			case 5351055: return new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 5351055u, false, false);
-			case 13488114: return new Fdef("status", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 13488114u, false, false);
+			case 3530753: return new Fdef("size", XmlManagedMsg.PrimitiveType.PRIMITIVELONG, 3530753, false, false);
+			case 10258921: return new Fdef("createTime", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 10258921, false, false);
+			case 3050537: return new Fdef("dbName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3050537, false, false);
+			case 3252440: return new Fdef("dbType", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3252440, false, false);
+			case 5714861: return new Fdef("archFileId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 5714861, false, false);
+			case 9198679: return new Fdef("zoneName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 9198679, false, false);
+			case 5351055: return new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 5351055, false, false);
+			case 13488114: return new Fdef("status", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 13488114, false, false);
 			default: return null;
 			}
 		}
@@ -385,18 +385,18 @@ namespace AppDataContract {
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fieldList = new List<Fdef>();
-			fieldList.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 4239216u, false, false));
-			fieldList.Add(new Fdef("externalSnapshots", XmlManagedMsg.PrimitiveType.PRIMITIVEBOOLEAN, 7648164u, false, false));
-			fieldList.Add(new Fdef("commcellId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 11270185u, false, false));
-			fieldList.Add(new Fdef("size", XmlManagedMsg.PrimitiveType.PRIMITIVELONG, 3530753u, false, false));
-			fieldList.Add(new Fdef("createTime", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 10258921u, false, false));
-			fieldList.Add(new Fdef("dbName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3050537u, false, false));
-			fieldList.Add(new Fdef("dbType", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3252440u, false, false));
-			fieldList.Add(new Fdef("archFileId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 5714861u, false, false));
-			fieldList.Add(new Fdef("zoneName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 9198679u, false, false));
-			fieldList.Add(new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 5351055u, false, false));
-			fieldList.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 13488114u, false, false));
-			fieldList.Add(new Fdef("rdsAttributes", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 7950520u, false, false));
+			fieldList.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 4239216, false, false));
+			fieldList.Add(new Fdef("externalSnapshots", XmlManagedMsg.PrimitiveType.PRIMITIVEBOOLEAN, 7648164, false, false));
+			fieldList.Add(new Fdef("commcellId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 11270185, false, false));
+			fieldList.Add(new Fdef("size", XmlManagedMsg.PrimitiveType.PRIMITIVELONG, 3530753, false, false));
+			fieldList.Add(new Fdef("createTime", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 10258921, false, false));
+			fieldList.Add(new Fdef("dbName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3050537, false, false));
+			fieldList.Add(new Fdef("dbType", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 3252440, false, false));
+			fieldList.Add(new Fdef("archFileId", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 5714861, false, false));
+			fieldList.Add(new Fdef("zoneName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 9198679, false, false));
+			fieldList.Add(new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.PRIMITIVESTRING, 5351055, false, false));
+			fieldList.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.PRIMITIVEINT, 13488114, false, false));
+			fieldList.Add(new Fdef("rdsAttributes", XmlManagedMsg.PrimitiveType.PRIMITIVECLASS, 7950520, false, false));
 			return fieldList;
 		} 
 		

@@ -495,15 +495,15 @@ public override Fdef getFieldDef(int fieldId)
 		case 0:
 			if (fieldId == 9641380)			// if (field name == "lastEvent")
 			{
-				return new Fdef("lastEvent", PrimitiveType.Int64, 9641380, false, false);
+				return new Fdef("lastEvent", PrimitiveType.ULong, 9641380, false, false);
 			}
 			if (fieldId == 3112710)			// if (field name == "active")
 			{
-				return new Fdef("active", PrimitiveType.Int64, 3112710, false, false);
+				return new Fdef("active", PrimitiveType.ULong, 3112710, false, false);
 			}
 			if (fieldId == 3575610)			// if (field name == "type")
 			{
-				return new Fdef("type", PrimitiveType.Int64, 3575610, false, false);
+				return new Fdef("type", PrimitiveType.ULong, 3575610, false, false);
 			}
 			break;
 		case 2:
@@ -515,33 +515,33 @@ public override Fdef getFieldDef(int fieldId)
 		case 3:
 			if (fieldId == 15249563)			// if (field name == "periodType")
 			{
-				return new Fdef("periodType", PrimitiveType.Int64, 15249563, false, false);
+				return new Fdef("periodType", PrimitiveType.ULong, 15249563, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 13627015)			// if (field name == "flags")
 			{
-				return new Fdef("flags", PrimitiveType.Int64, 13627015, false, false);
+				return new Fdef("flags", PrimitiveType.ULong, 13627015, false, false);
 			}
 			if (fieldId == 10298885)			// if (field name == "dayNumber")
 			{
-				return new Fdef("dayNumber", PrimitiveType.Int64, 10298885, false, false);
+				return new Fdef("dayNumber", PrimitiveType.ULong, 10298885, false, false);
 			}
 			break;
 		case 7:
 			if (fieldId == 3059347)			// if (field name == "percentCorruptLimit")
 			{
-				return new Fdef("percentCorruptLimit", PrimitiveType.Int64, 3059347, false, false);
+				return new Fdef("percentCorruptLimit", PrimitiveType.ULong, 3059347, false, false);
 			}
 			break;
 		case 9:
 			if (fieldId == 10539239)			// if (field name == "numPeriod")
 			{
-				return new Fdef("numPeriod", PrimitiveType.Int64, 10539239, false, false);
+				return new Fdef("numPeriod", PrimitiveType.ULong, 10539239, false, false);
 			}
 			if (fieldId == 2086759)			// if (field name == "nextEvent")
 			{
-				return new Fdef("nextEvent", PrimitiveType.Int64, 2086759, false, false);
+				return new Fdef("nextEvent", PrimitiveType.ULong, 2086759, false, false);
 			}
 			break;
 		default:
@@ -557,16 +557,16 @@ public override Fdef getFieldDef(int fieldId)
 public override System.Collections.Generic.List<Fdef> getAllFields()
 {
 	System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-	fdefs.Add(new Fdef("periodType", PrimitiveType.Int64, 15249563, false, false));
+	fdefs.Add(new Fdef("periodType", PrimitiveType.ULong, 15249563, false, false));
 	fdefs.Add(new Fdef("dataSizeGB", PrimitiveType.Long, 8773862, false, false));
-	fdefs.Add(new Fdef("numPeriod", PrimitiveType.Int64, 10539239, false, false));
-	fdefs.Add(new Fdef("lastEvent", PrimitiveType.Int64, 9641380, false, false));
-	fdefs.Add(new Fdef("flags", PrimitiveType.Int64, 13627015, false, false));
-	fdefs.Add(new Fdef("dayNumber", PrimitiveType.Int64, 10298885, false, false));
-	fdefs.Add(new Fdef("nextEvent", PrimitiveType.Int64, 2086759, false, false));
-	fdefs.Add(new Fdef("active", PrimitiveType.Int64, 3112710, false, false));
-	fdefs.Add(new Fdef("type", PrimitiveType.Int64, 3575610, false, false));
-	fdefs.Add(new Fdef("percentCorruptLimit", PrimitiveType.Int64, 3059347, false, false));
+	fdefs.Add(new Fdef("numPeriod", PrimitiveType.ULong, 10539239, false, false));
+	fdefs.Add(new Fdef("lastEvent", PrimitiveType.ULong, 9641380, false, false));
+	fdefs.Add(new Fdef("flags", PrimitiveType.ULong, 13627015, false, false));
+	fdefs.Add(new Fdef("dayNumber", PrimitiveType.ULong, 10298885, false, false));
+	fdefs.Add(new Fdef("nextEvent", PrimitiveType.ULong, 2086759, false, false));
+	fdefs.Add(new Fdef("active", PrimitiveType.ULong, 3112710, false, false));
+	fdefs.Add(new Fdef("type", PrimitiveType.ULong, 3575610, false, false));
+	fdefs.Add(new Fdef("percentCorruptLimit", PrimitiveType.ULong, 3059347, false, false));
 
 	return fdefs;
 }

@@ -56,7 +56,7 @@ namespace AppDataContract
 		{
 			// The class id must match what peers expect for this message; changing it breaks
 			// id-based lookup of the type.
-			return new Cdef("AssociateDBToPlanRequest", "AppDataContract", (uint)511424271);
+			return new Cdef("AssociateDBToPlanRequest", "AppDataContract", 511424271);
 		}
 
 		/// <summary>
@@ -170,7 +170,7 @@ namespace AppDataContract
 				{
 					// The last two flags are the same as in getAllFields and must be kept in step
 					// with it.
-					return new Fdef("databaseInfo", PrimitiveType.AppMsgClass, (uint)10532041, true, false);
+					return new Fdef("databaseInfo", PrimitiveType.AppMsgClass, 10532041, true, false);
 				}
 				else
 				{
@@ -187,7 +187,7 @@ namespace AppDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("databaseInfo", PrimitiveType.AppMsgClass, (uint)10532041, true, false));
+			fields.Add(new Fdef("databaseInfo", PrimitiveType.AppMsgClass, 10532041, true, false));
 			return fields;
 		}
 

@@ -54,7 +54,7 @@ namespace AppDataContract
 		public override Cdef getClassDef()
 		{
 			// This class id identifies the reply type to id-based lookup and must stay stable.
-			return new Cdef("AssociateDBToPlanResponse", "AppDataContract", (uint)505601985);
+			return new Cdef("AssociateDBToPlanResponse", "AppDataContract", 505601985);
 		}
 
 		/// <summary>
@@ -165,7 +165,7 @@ namespace AppDataContract
 				if(fieldId==11998273)
 				{
 					// Must match the entry in getAllFields, because both describe the same field.
-					return new Fdef("response", PrimitiveType.AppMsgClass, (uint)11998273, true, false);
+					return new Fdef("response", PrimitiveType.AppMsgClass, 11998273, true, false);
 				}
 				else
 				{
@@ -182,7 +182,7 @@ namespace AppDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("response", PrimitiveType.AppMsgClass, (uint)11998273, true, false));
+			fields.Add(new Fdef("response", PrimitiveType.AppMsgClass, 11998273, true, false));
 			return fields;
 		}
 

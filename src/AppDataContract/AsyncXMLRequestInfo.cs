@@ -155,10 +155,7 @@ namespace AppDataContract {
                 case 0:
                     switch (fieldId) {
                         case 6067210:
-                            // The field is a ulong but is declared as Int64; values above
-                            // long.MaxValue, such as 2^63, cannot be represented as a signed
-                            // 64-bit value.
-                            return new Fdef("requestId", PrimitiveType.Int64, 6067210, false, false);
+                            return new Fdef("requestId", PrimitiveType.ULong, 6067210, false, false);
                         default:
                             return null;
                     }
@@ -175,7 +172,7 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDef = new List<Fdef>();
-            fieldDef.Add(new Fdef("requestId", PrimitiveType.Int64, 6067210, false, false));
+            fieldDef.Add(new Fdef("requestId", PrimitiveType.ULong, 6067210, false, false));
             fieldDef.Add(new Fdef("GUID", PrimitiveType.String, 2199177, false, false));
             return fieldDef;
         }

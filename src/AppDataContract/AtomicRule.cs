@@ -361,7 +361,7 @@ namespace AppDataContract
             {
                if (fieldId == 13085340)
                {
-                  return new Fdef("attribute", PrimitiveType.String, 13085340u, false, false);
+                  return new Fdef("attribute", PrimitiveType.String, 13085340, false, false);
                }
                break;
             }
@@ -369,15 +369,15 @@ namespace AppDataContract
             {
                if (fieldId == 11103515)
                {
-                  return new Fdef("condition", PrimitiveType.String, 11103515u, false, false);
+                  return new Fdef("condition", PrimitiveType.String, 11103515, false, false);
                }
                if (fieldId == 3355)
                {
-                  return new Fdef("id", PrimitiveType.String, 3355u, false, false);
+                  return new Fdef("id", PrimitiveType.String, 3355, false, false);
                }
                if (fieldId == 11309425)
                {
-                  return new Fdef("value", PrimitiveType.String, 11309425u, false, false);
+                  return new Fdef("value", PrimitiveType.String, 11309425, false, false);
                }
                break;
             }
@@ -385,7 +385,7 @@ namespace AppDataContract
             {
                if (fieldId == 3151786)
                {
-                  return new Fdef("from", PrimitiveType.String, 3151786u, false, false);
+                  return new Fdef("from", PrimitiveType.String, 3151786, false, false);
                }
                break;
             }
@@ -393,7 +393,7 @@ namespace AppDataContract
             {
                if (fieldId == 3707)
                {
-                  return new Fdef("to", PrimitiveType.String, 3707u, false, false);
+                  return new Fdef("to", PrimitiveType.String, 3707, false, false);
                }
                break;
             }
@@ -407,12 +407,12 @@ namespace AppDataContract
       public override List<Fdef> getAllFields()
       {
          List<Fdef> fieldList = new List<Fdef>();
-         fieldList.Add(new Fdef("condition", PrimitiveType.String, 11103515u, false, false));
-         fieldList.Add(new Fdef("from", PrimitiveType.String, 3151786u, false, false));
-         fieldList.Add(new Fdef("id", PrimitiveType.String, 3355u, false, false));
-         fieldList.Add(new Fdef("attribute", PrimitiveType.String, 13085340u, false, false));
-         fieldList.Add(new Fdef("to", PrimitiveType.String, 3707u, false, false));
-         fieldList.Add(new Fdef("value", PrimitiveType.String, 11309425u, false, false));
+         fieldList.Add(new Fdef("condition", PrimitiveType.String, 11103515, false, false));
+         fieldList.Add(new Fdef("from", PrimitiveType.String, 3151786, false, false));
+         fieldList.Add(new Fdef("id", PrimitiveType.String, 3355, false, false));
+         fieldList.Add(new Fdef("attribute", PrimitiveType.String, 13085340, false, false));
+         fieldList.Add(new Fdef("to", PrimitiveType.String, 3707, false, false));
+         fieldList.Add(new Fdef("value", PrimitiveType.String, 11309425, false, false));
          return fieldList;
       }
       /// <summary>

@@ -373,12 +373,12 @@ namespace AppDataContract {
                     if (fieldId == 6059083) {
                         // The type tag given here is the one the messaging layer sees for this
                         // field. It is independent of the int property type.
-                        return new Fdef("valueType", PrimitiveType.T_BOOLEAN, 6059083, false, false);
+                        return new Fdef("valueType", PrimitiveType.Int, 6059083, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 3355) {
-                        return new Fdef("id", PrimitiveType.T_BOOLEAN, 3355, false, false);
+                        return new Fdef("id", PrimitiveType.Int, 3355, false, false);
                     }
                     if (fieldId == 11309425) {
                         return new Fdef("value", PrimitiveType.T_STRING, 11309425, false, false);
@@ -401,9 +401,9 @@ namespace AppDataContract {
             List<Fdef> fdefs = new List<Fdef>();
             fdefs.Add(new Fdef("modifyTime", PrimitiveType.T_UINT64, 3429031, false, false));
             fdefs.Add(new Fdef("createTime", PrimitiveType.T_UINT64, 10258921, false, false));
-            fdefs.Add(new Fdef("valueType", PrimitiveType.T_BOOLEAN, 6059083, false, false));
+            fdefs.Add(new Fdef("valueType", PrimitiveType.Int, 6059083, false, false));
             fdefs.Add(new Fdef("name", PrimitiveType.T_STRING, 3373707, false, false));
-            fdefs.Add(new Fdef("id", PrimitiveType.T_BOOLEAN, 3355, false, false));
+            fdefs.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
             fdefs.Add(new Fdef("value", PrimitiveType.T_STRING, 11309425, false, false));
             return fdefs;
         }

@@ -415,12 +415,12 @@ namespace AppDataContract {
                     return null;
                 case 3:
                     if (fieldId == 6059083) {
-                        return new Fdef("valueType", PrimitiveType.T_BOOLEAN, 6059083, false, false);
+                        return new Fdef("valueType", PrimitiveType.Int, 6059083, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 3355) {
-                        return new Fdef("id", PrimitiveType.T_BOOLEAN, 3355, false, false);
+                        return new Fdef("id", PrimitiveType.Int, 3355, false, false);
                     }
                     if (fieldId == 11309425) {
                         return new Fdef("value", PrimitiveType.T_STRING, 11309425, false, false);
@@ -435,7 +435,7 @@ namespace AppDataContract {
                     if (fieldId == 14060299) {
                         // The tag given here is the one the messaging layer uses for cs_attrName.
                         // It does not follow from the C# int type.
-                        return new Fdef("cs_attrName", PrimitiveType.T_BOOLEAN, 14060299, false, false);
+                        return new Fdef("cs_attrName", PrimitiveType.Int, 14060299, false, false);
                     }
                     return null;
                 default:
@@ -450,11 +450,11 @@ namespace AppDataContract {
             List<Fdef> fdefs = new List<Fdef>();
             fdefs.Add(new Fdef("modifyTime", PrimitiveType.T_UINT64, 3429031, false, false));
             fdefs.Add(new Fdef("createTime", PrimitiveType.T_UINT64, 10258921, false, false));
-            fdefs.Add(new Fdef("valueType", PrimitiveType.T_BOOLEAN, 6059083, false, false));
+            fdefs.Add(new Fdef("valueType", PrimitiveType.Int, 6059083, false, false));
             fdefs.Add(new Fdef("name", PrimitiveType.T_STRING, 3373707, false, false));
-            fdefs.Add(new Fdef("id", PrimitiveType.T_BOOLEAN, 3355, false, false));
+            fdefs.Add(new Fdef("id", PrimitiveType.Int, 3355, false, false));
             fdefs.Add(new Fdef("value", PrimitiveType.T_STRING, 11309425, false, false));
-            fdefs.Add(new Fdef("cs_attrName", PrimitiveType.T_BOOLEAN, 14060299, false, false));
+            fdefs.Add(new Fdef("cs_attrName", PrimitiveType.Int, 14060299, false, false));
             return fdefs;
         }
         // method: getFieldAttribute

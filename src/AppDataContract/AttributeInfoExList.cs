@@ -139,7 +139,7 @@ namespace AppDataContract {
                     if (fieldId == 2992471) {
                         // The true flag is what marks this field as a list, unlike the scalar
                         // fields in the record types.
-                        return new Fdef("attributes", PrimitiveType.T_LIST, 2992471, true, false);
+                        return new Fdef("attributes", PrimitiveType.Msg, 2992471, true, false);
                     }
                     return null;
                 default:
@@ -151,7 +151,7 @@ namespace AppDataContract {
         {
             // Rebuilt on each call.
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("attributes", PrimitiveType.T_LIST, 2992471, true, false));
+            fdefs.Add(new Fdef("attributes", PrimitiveType.Msg, 2992471, true, false));
             return fdefs;
         }
         // method: getFieldAttribute

@@ -177,18 +177,18 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 0:
 					if (fieldId != 3575610) return null;
-					return new Fdef("type",PrimitiveType.NUMBER32,3575610U,false,false);
+					return new Fdef("type",PrimitiveType.NUMBER32,3575610,false,false);
 
 				case 2:
 					if (fieldId != 1904702) return null;
-					return new Fdef("longlongArg",PrimitiveType.NUMBER64,1904702U,false,false);
+					return new Fdef("longlongArg",PrimitiveType.NUMBER64,1904702,false,false);
 
 				case 3:
-					if (fieldId == 12016773) return new Fdef("stringArg",PrimitiveType.STRING,12016773U,false,false);
+					if (fieldId == 12016773) return new Fdef("stringArg",PrimitiveType.STRING,12016773,false,false);
 					if (fieldId != 3530753) return null;
 					// This type code must match the one in getAllFields so both lookups describe
 					// size the same way.
-					return new Fdef("size",PrimitiveType.NUMBER32UNSIGNED,3530753U,false,false);
+					return new Fdef("size",PrimitiveType.NUMBER32UNSIGNED,3530753,false,false);
 
 			}
 			return null;
@@ -200,10 +200,10 @@ namespace AppDataContract {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
 
-			fields.Add(new Fdef("stringArg",PrimitiveType.STRING,12016773U,false,false));
-			fields.Add(new Fdef("longlongArg",PrimitiveType.NUMBER64,1904702U,false,false));
-			fields.Add(new Fdef("size",PrimitiveType.NUMBER32UNSIGNED,3530753U,false,false));
-			fields.Add(new Fdef("type",PrimitiveType.NUMBER32,3575610U,false,false));
+			fields.Add(new Fdef("stringArg",PrimitiveType.STRING,12016773,false,false));
+			fields.Add(new Fdef("longlongArg",PrimitiveType.NUMBER64,1904702,false,false));
+			fields.Add(new Fdef("size",PrimitiveType.NUMBER32UNSIGNED,3530753,false,false));
+			fields.Add(new Fdef("type",PrimitiveType.NUMBER32,3575610,false,false));
 			return fields;
 		}
 

@@ -3,7 +3,6 @@ namespace AppDataContract {
     using System;
     using XmlManagedMsg;
     using CvEntitiesDataContract;
-    using AppMsg;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     

@@ -301,30 +301,30 @@ default: return 0;
     switch(fieldId % 10) {
     case 3: 
     if(fieldId == 13177043){ 
-    return new XmlManagedMsg.Fdef("configureNewStoragePolicy", PrimitiveType.BOOL, 13177043u, false, false);
+    return new XmlManagedMsg.Fdef("configureNewStoragePolicy", PrimitiveType.BOOL, 13177043, false, false);
 }
  return null;
     case 4: 
     if(fieldId == 4728564){ 
-    return new XmlManagedMsg.Fdef("region", PrimitiveType.CLASS, 4728564u, false, false);
+    return new XmlManagedMsg.Fdef("region", PrimitiveType.CLASS, 4728564, false, false);
 }
  return null;
     case 6: 
     if(fieldId == 11474636){ 
-    return new XmlManagedMsg.Fdef("defaultStoragePolicy", PrimitiveType.CLASS, 11474636u, false, false);
+    return new XmlManagedMsg.Fdef("defaultStoragePolicy", PrimitiveType.CLASS, 11474636, false, false);
 }
  return null;
     case 7: 
     if(fieldId == 10959997){ 
-    return new XmlManagedMsg.Fdef("company", PrimitiveType.CLASS, 10959997u, false, false);
+    return new XmlManagedMsg.Fdef("company", PrimitiveType.CLASS, 10959997, false, false);
 }
 else if(fieldId == 3443497){ 
-    return new XmlManagedMsg.Fdef("plan", PrimitiveType.CLASS, 3443497u, false, false);
+    return new XmlManagedMsg.Fdef("plan", PrimitiveType.CLASS, 3443497, false, false);
 }
  return null;
     case 9: 
     if(fieldId == 2005879){ 
-    return new XmlManagedMsg.Fdef("workload", PrimitiveType.CLASS, 2005879u, false, false);
+    return new XmlManagedMsg.Fdef("workload", PrimitiveType.CLASS, 2005879, false, false);
 }
  return null;
 default: return null;
@@ -337,12 +337,12 @@ default: return null;
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() { 
         List < XmlManagedMsg.Fdef > list = new List < XmlManagedMsg.Fdef >();
-        list.Add(new XmlManagedMsg.Fdef("configureNewStoragePolicy", PrimitiveType.BOOL, 13177043u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("defaultStoragePolicy", PrimitiveType.CLASS, 11474636u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("workload", PrimitiveType.CLASS, 2005879u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("company", PrimitiveType.CLASS, 10959997u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("region", PrimitiveType.CLASS, 4728564u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("plan", PrimitiveType.CLASS, 3443497u, false, false));
+        list.Add(new XmlManagedMsg.Fdef("configureNewStoragePolicy", PrimitiveType.BOOL, 13177043, false, false));
+        list.Add(new XmlManagedMsg.Fdef("defaultStoragePolicy", PrimitiveType.CLASS, 11474636, false, false));
+        list.Add(new XmlManagedMsg.Fdef("workload", PrimitiveType.CLASS, 2005879, false, false));
+        list.Add(new XmlManagedMsg.Fdef("company", PrimitiveType.CLASS, 10959997, false, false));
+        list.Add(new XmlManagedMsg.Fdef("region", PrimitiveType.CLASS, 4728564, false, false));
+        list.Add(new XmlManagedMsg.Fdef("plan", PrimitiveType.CLASS, 3443497, false, false));
         return list;
     }
 

@@ -8,7 +8,6 @@ namespace AppDataContract
 	using System.Collections.Generic;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
-	using IMWS;
 	using XmlManagedMsg;
 
 

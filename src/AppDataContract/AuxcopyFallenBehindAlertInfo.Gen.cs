@@ -205,16 +205,16 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 5073023)) {
-                        return new XmlManagedMsg.Fdef("hoursToCopy", XmlManagedMsg.PrimitiveType.Integer, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("hoursToCopy", XmlManagedMsg.PrimitiveType.Integer, fieldId, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3724968)) {
-                        return new XmlManagedMsg.Fdef("numberofSubClients", XmlManagedMsg.PrimitiveType.Integer, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("numberofSubClients", XmlManagedMsg.PrimitiveType.Integer, fieldId, false, false);
                     }
                     else {
                         if ((fieldId == 15110848)) {
-                            return new XmlManagedMsg.Fdef("alertReason", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("alertReason", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                         }
                     }
                     return null;
@@ -228,9 +228,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("numberofSubClients", XmlManagedMsg.PrimitiveType.Integer, (uint)3724968, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("hoursToCopy", XmlManagedMsg.PrimitiveType.Integer, (uint)5073023, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("alertReason", XmlManagedMsg.PrimitiveType.String, (uint)15110848, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("numberofSubClients", XmlManagedMsg.PrimitiveType.Integer, 3724968, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("hoursToCopy", XmlManagedMsg.PrimitiveType.Integer, 5073023, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("alertReason", XmlManagedMsg.PrimitiveType.String, 15110848, false, false));
             return retVal;
         }
         

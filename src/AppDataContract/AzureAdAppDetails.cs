@@ -130,18 +130,18 @@ namespace AppDataContract
                 case 1:
                     if(fieldId == 10401161)
                     {
-                        return new Fdef("cloudRegion", PrimitiveType.Enumeration, 10401161u, false, true);
+                        return new Fdef("cloudRegion", PrimitiveType.Enumeration, 10401161, false, true);
                     }
                     if(fieldId == 5871841)
                     {
-                        return new Fdef("appDetails", PrimitiveType.Object, 5871841u, false, false);
+                        return new Fdef("appDetails", PrimitiveType.Object, 5871841, false, false);
                     }
                     break;
                 
                 case 4:
                     if(fieldId == 7403504)
                     {
-                        return new Fdef("redirectUri", PrimitiveType.String, 7403504u, false, false);
+                        return new Fdef("redirectUri", PrimitiveType.String, 7403504, false, false);
                     }
                     break;
             }
@@ -154,9 +154,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("redirectUri", PrimitiveType.String, 7403504u, false, false));
-            fieldList.Add(new Fdef("cloudRegion", PrimitiveType.Enumeration, 10401161u, false, true));
-            fieldList.Add(new Fdef("appDetails", PrimitiveType.Object, 5871841u, false, false));
+            fieldList.Add(new Fdef("redirectUri", PrimitiveType.String, 7403504, false, false));
+            fieldList.Add(new Fdef("cloudRegion", PrimitiveType.Enumeration, 10401161, false, true));
+            fieldList.Add(new Fdef("appDetails", PrimitiveType.Object, 5871841, false, false));
             return fieldList;
         }
         /// <summary>

@@ -249,7 +249,7 @@ namespace AppDataContract
                 case 2:
                     if (fieldId == 932582)
                     {
-                        return new XmlManagedMsg.Fdef("length", XmlManagedMsg.PrimitiveType.String, 932582, false, false);
+                        return new XmlManagedMsg.Fdef("length", XmlManagedMsg.PrimitiveType.Int, 932582, false, false);
                     }
                     return null;
                 case 5:
@@ -261,7 +261,7 @@ namespace AppDataContract
                 case 6:
                     if (fieldId == 16459986)
                     {
-                        return new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.String, 16459986, false, false);
+                        return new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.Int, 16459986, false, false);
                     }
                     return null;
                 default:
@@ -275,8 +275,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("length", XmlManagedMsg.PrimitiveType.String, 932582, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.String, 16459986, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("length", XmlManagedMsg.PrimitiveType.Int, 932582, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.Int, 16459986, false, false));
             fields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.None, 11309425, false, false));
             return fields;
         }

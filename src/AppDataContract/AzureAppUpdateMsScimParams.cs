@@ -265,21 +265,21 @@ namespace AppDataContract {
       {
         case 1:
           if (fieldId == 1929061)
-            return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061u, false, false);
+            return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061, false, false);
           return null;
         case 4:
           if (fieldId == 9142044)
-            return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044u, false, false);
+            return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044, false, false);
           return null;
         case 7:
           if (fieldId == 14275317)
-            return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.Binary, 14275317u, false, false);
+            return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.Binary, 14275317, false, false);
           if (fieldId == 2266767)
-            return new XmlManagedMsg.Fdef("adminBaseUrl", XmlManagedMsg.PrimitiveType.String, 2266767u, false, false);
+            return new XmlManagedMsg.Fdef("adminBaseUrl", XmlManagedMsg.PrimitiveType.String, 2266767, false, false);
           return null;
         case 9:
           if (fieldId == 9164849)
-            return new XmlManagedMsg.Fdef("appSecret", XmlManagedMsg.PrimitiveType.Binary, 9164849u, false, false);
+            return new XmlManagedMsg.Fdef("appSecret", XmlManagedMsg.PrimitiveType.Binary, 9164849, false, false);
           return null;
         default:
           return null;
@@ -291,11 +291,11 @@ namespace AppDataContract {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> tmp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      tmp.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("appSecret", XmlManagedMsg.PrimitiveType.Binary, 9164849u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.Binary, 14275317u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("adminBaseUrl", XmlManagedMsg.PrimitiveType.String, 2266767u, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.String, 1929061, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("appSecret", XmlManagedMsg.PrimitiveType.Binary, 9164849, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.Binary, 14275317, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("adminBaseUrl", XmlManagedMsg.PrimitiveType.String, 2266767, false, false));
       return tmp;
     }
     /// <summary>

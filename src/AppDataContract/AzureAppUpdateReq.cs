@@ -19,12 +19,12 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_AzureAppUpdateReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class AzureAppUpdateReq : XmlManagedMsg.CSMessageBase
+    public class AzureAppUpdateReq : CSMessageBase
     {
         
         private int secretKeyExpiryInDaysField;
         
-        private AppDataContract.CommonDataContract.UserPassword adminCredentialField;
+        private CommonDataContract.UserPassword adminCredentialField;
         
         private AppDataContract.Office365AzureAdApp multiTenantAppDetailsField;
         
@@ -86,7 +86,7 @@ namespace AppDataContract
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AppDataContract.CommonDataContract.UserPassword adminCredential
+        public CommonDataContract.UserPassword adminCredential
         {
             get
             {
@@ -525,7 +525,7 @@ if (fieldId == 542063){fieldValue = this.instanceType;
                 case 4:
                 if (fieldId == 6217054){fieldValue = this.secretKeyExpiryInDays;
             return this.secretKeyExpiryInDaysFieldSpecified;}
-if (fieldId == 13054214){if(this.adminCredential == null){fieldValue = new AppDataContract.CommonDataContract.UserPassword();
+if (fieldId == 13054214){if(this.adminCredential == null){fieldValue = new CommonDataContract.UserPassword();
             return false;}fieldValue = this.adminCredential;
             return this.adminCredentialFieldSpecified;}
  return false;
@@ -585,7 +585,7 @@ else if (fieldId == 542063){this.instanceType = (AppDataContract.CloudAppsInstan
  break;
                 case 4:
                 if (fieldId == 6217054){this.secretKeyExpiryInDays = (System.Int32)fieldValue;}
-else if (fieldId == 13054214){this.adminCredential = (AppDataContract.CommonDataContract.UserPassword)fieldValue;}
+else if (fieldId == 13054214){this.adminCredential = (CommonDataContract.UserPassword)fieldValue;}
  break;
                 case 5:
                 if (fieldId == 10553965){this.isSecretKeyUpdateRequired = (System.Boolean)fieldValue;}

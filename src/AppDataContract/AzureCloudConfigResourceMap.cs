@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CSMsg;
 using System.Xml.Serialization;
 using CommonDataContract;
 using CvEntitiesDataContract;
-using CvEntitiesMsg;
 
 
 

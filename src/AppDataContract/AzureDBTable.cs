@@ -12,7 +12,7 @@ using System.Collections.Generic;
 [Serializable()]
 [System.Xml.Serialization.XmlRoot("App_AzureDBTable", Namespace="", IsNullable=false)]
 [DataContractAttribute]
-public class AzureDBTable : XmlManagedMsg.CSMessageBase
+public class AzureDBTable : CSMessageBase
 {
 	#region Fields definitions
 	/// <summary>
@@ -156,7 +156,7 @@ public class AzureDBTable : XmlManagedMsg.CSMessageBase
 			case 1978162:
 				return new XmlManagedMsg.Fdef("storageAccount", PrimitiveType.String, 1978162);
 			case 8816286:
-				return new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, IsList : true);
+				return new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, true);
 			case 3373707:
 				return new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707);
 			default:
@@ -171,7 +171,7 @@ public class AzureDBTable : XmlManagedMsg.CSMessageBase
 		List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
 		flist.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707));
 		flist.Add(new XmlManagedMsg.Fdef("storageAccount", PrimitiveType.String, 1978162));
-		flist.Add(new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, IsList : true));
+		flist.Add(new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, true));
 		return flist;
 	}
 

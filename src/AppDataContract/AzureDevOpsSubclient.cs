@@ -261,25 +261,25 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 10328664) {
-                        return new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.StringPrim, (uint)10328664, false, false);
+                        return new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.StringPrim, 10328664, false, false);
                     }
                     if (fieldId == 9895704) {
-                        return new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.InstancePrim, (uint)9895704, false, false);
+                        return new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.InstancePrim, 9895704, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 16117607) {
-                        return new XmlManagedMsg.Fdef("projectInfo", XmlManagedMsg.PrimitiveType.InstancePrim, (uint)16117607, false, false);
+                        return new XmlManagedMsg.Fdef("projectInfo", XmlManagedMsg.PrimitiveType.InstancePrim, 16117607, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3477598) {
-                        return new XmlManagedMsg.Fdef("services", XmlManagedMsg.PrimitiveType.StringPrim, (uint)3477598, false, false);
+                        return new XmlManagedMsg.Fdef("services", XmlManagedMsg.PrimitiveType.StringPrim, 3477598, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 12578129) {
-                        return new XmlManagedMsg.Fdef("contentFilter", XmlManagedMsg.PrimitiveType.InstancePrim, (uint)12578129, false, false);
+                        return new XmlManagedMsg.Fdef("contentFilter", XmlManagedMsg.PrimitiveType.InstancePrim, 12578129, false, false);
                     }
                     break;
             }
@@ -291,11 +291,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.StringPrim, (uint)10328664, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("services", XmlManagedMsg.PrimitiveType.StringPrim, (uint)3477598, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("projectInfo", XmlManagedMsg.PrimitiveType.InstancePrim, (uint)16117607, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.InstancePrim, (uint)9895704, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("contentFilter", XmlManagedMsg.PrimitiveType.InstancePrim, (uint)12578129, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.StringPrim, 10328664, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("services", XmlManagedMsg.PrimitiveType.StringPrim, 3477598, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("projectInfo", XmlManagedMsg.PrimitiveType.InstancePrim, 16117607, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("repositoryInfo", XmlManagedMsg.PrimitiveType.InstancePrim, 9895704, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contentFilter", XmlManagedMsg.PrimitiveType.InstancePrim, 12578129, false, false));
             return fields;
         }
         /// <summary>

@@ -493,50 +493,50 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId) {
                         case 2708960:
-                            return new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.ENUM, 2708960u, false, true);
+                            return new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.ENUM, 2708960, false, true);
                         case 3211720:
-                            return new XmlManagedMsg.Fdef("isExpressConfig", XmlManagedMsg.PrimitiveType.BOOL, 3211720u, false, false);
+                            return new XmlManagedMsg.Fdef("isExpressConfig", XmlManagedMsg.PrimitiveType.BOOL, 3211720, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch(fieldId) {
                         case 4289843:
-                            return new XmlManagedMsg.Fdef("accessTokenList", XmlManagedMsg.PrimitiveType.OBJECT, 4289843u, false, false);
+                            return new XmlManagedMsg.Fdef("accessTokenList", XmlManagedMsg.PrimitiveType.OBJECT, 4289843, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch(fieldId) {
                         case 8386324:
-                            return new XmlManagedMsg.Fdef("azureTenantId", XmlManagedMsg.PrimitiveType.STRING, 8386324u, false, false);
+                            return new XmlManagedMsg.Fdef("azureTenantId", XmlManagedMsg.PrimitiveType.STRING, 8386324, false, false);
                         case 2679014:
-                            return new XmlManagedMsg.Fdef("gitAppConnections", XmlManagedMsg.PrimitiveType.OBJECT, 2679014u, false, false);
+                            return new XmlManagedMsg.Fdef("gitAppConnections", XmlManagedMsg.PrimitiveType.OBJECT, 2679014, false, false);
                         case 1043664:
-                            return new XmlManagedMsg.Fdef("azureAppList", XmlManagedMsg.PrimitiveType.OBJECT, 1043664u, false, false);
+                            return new XmlManagedMsg.Fdef("azureAppList", XmlManagedMsg.PrimitiveType.OBJECT, 1043664, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch(fieldId) {
                         case 10866466:
-                            return new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.OBJECT, 10866466u, false, false);
+                            return new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.OBJECT, 10866466, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch(fieldId) {
                         case 12686337:
-                            return new XmlManagedMsg.Fdef("expressConfigOrgs", XmlManagedMsg.PrimitiveType.OBJECT, 12686337u, false, false);
+                            return new XmlManagedMsg.Fdef("expressConfigOrgs", XmlManagedMsg.PrimitiveType.OBJECT, 12686337, false, false);
                         case 8164007:
-                            return new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, 8164007u, false, false);
+                            return new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, 8164007, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch(fieldId) {
                         case 3744508:
-                            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508u, false, false);
+                            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508, false, false);
                         default:
                             return null;
                     }
@@ -552,16 +552,16 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.ENUM, 2708960u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("isExpressConfig", XmlManagedMsg.PrimitiveType.BOOL, 3211720u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, 8164007u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("azureTenantId", XmlManagedMsg.PrimitiveType.STRING, 8386324u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("expressConfigOrgs", XmlManagedMsg.PrimitiveType.OBJECT, 12686337u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accessTokenList", XmlManagedMsg.PrimitiveType.OBJECT, 4289843u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.OBJECT, 10866466u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("gitAppConnections", XmlManagedMsg.PrimitiveType.OBJECT, 2679014u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("azureAppList", XmlManagedMsg.PrimitiveType.OBJECT, 1043664u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.ENUM, 2708960, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("isExpressConfig", XmlManagedMsg.PrimitiveType.BOOL, 3211720, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.STRING, 8164007, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("azureTenantId", XmlManagedMsg.PrimitiveType.STRING, 8386324, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("expressConfigOrgs", XmlManagedMsg.PrimitiveType.OBJECT, 12686337, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessTokenList", XmlManagedMsg.PrimitiveType.OBJECT, 4289843, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.OBJECT, 3744508, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.OBJECT, 10866466, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("gitAppConnections", XmlManagedMsg.PrimitiveType.OBJECT, 2679014, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("azureAppList", XmlManagedMsg.PrimitiveType.OBJECT, 1043664, false, false));
             return fields;
         }
         

@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_AzureEnvironmentEndpoints", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [System.SerializableAttribute()]
-    public class AzureEnvironmentEndpoints : XmlManagedMsg.CSMessageBase
+    public class AzureEnvironmentEndpoints : CSMessageBase
     {
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace AppDataContract
                 case 1:
                     switch (fieldId) {
                         case 10046911: // o365OutlookEndpoint
-                            return new XmlManagedMsg.Fdef("o365OutlookEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 10046911u, false, false);
+                            return new XmlManagedMsg.Fdef("o365OutlookEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 10046911, false, false);
                         default:
                             return null;
                     }
@@ -474,11 +474,11 @@ namespace AppDataContract
                 case 2:
                     switch (fieldId) {
                         case 13703472: // storageEndpoint
-                            return new XmlManagedMsg.Fdef("storageEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 13703472u, false, false);
+                            return new XmlManagedMsg.Fdef("storageEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 13703472, false, false);
                         case 7655612: // activeDirectoryEndpoint
-                            return new XmlManagedMsg.Fdef("activeDirectoryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7655612u, false, false);
+                            return new XmlManagedMsg.Fdef("activeDirectoryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7655612, false, false);
                         case 9120372: // resourceManagerEndpoint
-                            return new XmlManagedMsg.Fdef("resourceManagerEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 9120372u, false, false);
+                            return new XmlManagedMsg.Fdef("resourceManagerEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 9120372, false, false);
                         default:
                             return null;
                     }
@@ -486,9 +486,9 @@ namespace AppDataContract
                 case 3:
                     switch (fieldId) {
                         case 15627723: // rdbmsEndpoint
-                            return new XmlManagedMsg.Fdef("rdbmsEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 15627723u, false, false);
+                            return new XmlManagedMsg.Fdef("rdbmsEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 15627723, false, false);
                         case 2762993: // tokenExchangeEndpoint
-                            return new XmlManagedMsg.Fdef("tokenExchangeEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2762993u, false, false);
+                            return new XmlManagedMsg.Fdef("tokenExchangeEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2762993, false, false);
                         default:
                             return null;
                     }
@@ -496,7 +496,7 @@ namespace AppDataContract
                 case 4:
                     switch (fieldId) {
                         case 14026184: // keyVaultEndpoint
-                            return new XmlManagedMsg.Fdef("keyVaultEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 14026184u, false, false);
+                            return new XmlManagedMsg.Fdef("keyVaultEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 14026184, false, false);
                         default:
                             return null;
                     }
@@ -504,7 +504,7 @@ namespace AppDataContract
                 case 5:
                     switch (fieldId) {
                         case 726275: // graphEndpoint
-                            return new XmlManagedMsg.Fdef("graphEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 726275u, false, false);
+                            return new XmlManagedMsg.Fdef("graphEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 726275, false, false);
                         default:
                             return null;
                     }
@@ -512,7 +512,7 @@ namespace AppDataContract
                 case 6:
                     switch (fieldId) {
                         case 7053906: // diskEndpoint
-                            return new XmlManagedMsg.Fdef("diskEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7053906u, false, false);
+                            return new XmlManagedMsg.Fdef("diskEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7053906, false, false);
                         default:
                             return null;
                     }
@@ -520,7 +520,7 @@ namespace AppDataContract
                 case 9:
                     switch (fieldId) {
                         case 2053989: // discoveryEndpoint
-                            return new XmlManagedMsg.Fdef("discoveryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2053989u, false, false);
+                            return new XmlManagedMsg.Fdef("discoveryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2053989, false, false);
                         default:
                             return null;
                     }
@@ -536,16 +536,16 @@ namespace AppDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("storageEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 13703472u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("rdbmsEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 15627723u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("o365OutlookEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 10046911u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("activeDirectoryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7655612u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("graphEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 726275u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("diskEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7053906u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("discoveryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2053989u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("tokenExchangeEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2762993u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("keyVaultEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 14026184u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("resourceManagerEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 9120372u, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("storageEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 13703472, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("rdbmsEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 15627723, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("o365OutlookEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 10046911, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("activeDirectoryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7655612, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("graphEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 726275, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("diskEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 7053906, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("discoveryEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2053989, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("tokenExchangeEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 2762993, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("keyVaultEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 14026184, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("resourceManagerEndpoint", XmlManagedMsg.PrimitiveType.Type_String, 9120372, false, false)); // To maintain order of declaration in schema.
             return fields;
         } // End of method getAllFields.
 

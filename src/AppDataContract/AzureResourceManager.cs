@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using CommonDataContract;
-using APIhelper;
 
 
 namespace AppDataContract

@@ -140,14 +140,14 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 3772362)) {
-                        return new XmlManagedMsg.Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.KEXML, 3772362u, false, false);
+                        return new XmlManagedMsg.Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.KEXML, 3772362, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 2545838)) {
-                        return new XmlManagedMsg.Fdef("useKeyVaultToManageKeys", XmlManagedMsg.PrimitiveType.KEBool, 2545838u, false, false);
+                        return new XmlManagedMsg.Fdef("useKeyVaultToManageKeys", XmlManagedMsg.PrimitiveType.KEBool, 2545838, false, false);
                     }
                     else {
                         return null;
@@ -160,8 +160,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This list puts useKeyVaultToManageKeys first, not in declaration order.
-            fieldlist.Add(new XmlManagedMsg.Fdef("useKeyVaultToManageKeys", XmlManagedMsg.PrimitiveType.KEBool, 2545838u, false, false));
-            fieldlist.Add(new XmlManagedMsg.Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.KEXML, 3772362u, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("useKeyVaultToManageKeys", XmlManagedMsg.PrimitiveType.KEBool, 2545838, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("keyVaultCredential", XmlManagedMsg.PrimitiveType.KEXML, 3772362, false, false));
             return fieldlist;
         }
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using ZalviMex;
 namespace AppDataContract
 {
     /// <summary>
@@ -19,7 +18,7 @@ namespace AppDataContract
     {
         private AzureWorkloadRoleSetupStatus roleDefinitionStatusField;
         private AzureWorkloadRoleSetupStatus roleAssignmentStatusField;
-        private ZalviMex.CredentialEntity credentialField;
+        private CvEntitiesDataContract.CredentialEntity credentialField;
         private string subscriptionIdField;
         private int workloadAppSequenceField;
         private AzureWorkloadValidationState validationStateField;
@@ -43,7 +42,7 @@ namespace AppDataContract
 
         [XmlElement(Form=XmlSchemaForm.Unqualified)]
         [DataMemberAttribute()]
-        public ZalviMex.CredentialEntity credential{ get { return credentialField; } set { credentialField = value; credentialFieldSpecified = true; }}
+        public CvEntitiesDataContract.CredentialEntity credential{ get { return credentialField; } set { credentialField = value; credentialFieldSpecified = true; }}
         public bool iscredentialSet { get { return credentialFieldSpecified; } set {}}
         public bool credentialFieldSpecified = false;
 
@@ -131,7 +130,7 @@ namespace AppDataContract
                             // CredentialEntity rather than null, together with false for "not
                             // present".
                             if ((this.credential == null)) {
-                                fieldValue = new ZalviMex.CredentialEntity();
+                                fieldValue = new CvEntitiesDataContract.CredentialEntity();
                                 return false;
                             }
                             fieldValue = this.credential;
@@ -197,7 +196,7 @@ namespace AppDataContract
                 case 1: 
                     switch (fieldId) {
                         case 4450391:
-                            this.credential = ((ZalviMex.CredentialEntity)(fieldValue));
+                            this.credential = ((CvEntitiesDataContract.CredentialEntity)(fieldValue));
                             break;
                         case 4501771:
                             this.workloadAppSequence = ((int)(fieldValue));
@@ -260,44 +259,44 @@ namespace AppDataContract
                 case 4: 
                     switch (fieldId) {
                         case 10870554: 
-                            return new Fdef("errorDetails", PrimitiveType.String, 10870554u, false, false);
+                            return new Fdef("errorDetails", PrimitiveType.String, 10870554, false, false);
                         default: 
                             return null;
                     }
                 case 0: 
                     switch (fieldId) {
                         case 2617240: 
-                            return new Fdef("validationState", PrimitiveType.EnumIdx, 2617240u, false, true);
+                            return new Fdef("validationState", PrimitiveType.EnumIdx, 2617240, false, true);
                         default: 
                             return null;
                     }
                 case 7: 
                     switch (fieldId) {
                         case 2850747: 
-                            return new Fdef("roleDefinitionStatus", PrimitiveType.EnumIdx, 2850747u, false, true);
+                            return new Fdef("roleDefinitionStatus", PrimitiveType.EnumIdx, 2850747, false, true);
                         default: 
                             return null;
                     }
                 case 5: 
                     switch (fieldId) {
                         case 12930485: 
-                            return new Fdef("roleAssignmentStatus", PrimitiveType.EnumIdx, 12930485u, false, true);
+                            return new Fdef("roleAssignmentStatus", PrimitiveType.EnumIdx, 12930485, false, true);
                         default: 
                             return null;
                     }
                 case 1: 
                     switch (fieldId) {
                         case 4450391: 
-                            return new Fdef("credential", PrimitiveType.Class, 4450391u, false, false);
+                            return new Fdef("credential", PrimitiveType.Class, 4450391, false, false);
                         case 4501771: 
-                            return new Fdef("workloadAppSequence", PrimitiveType.Integer, 4501771u, false, false);
+                            return new Fdef("workloadAppSequence", PrimitiveType.Integer, 4501771, false, false);
                         default: 
                             return null;
                     }
                 case 8: 
                     switch (fieldId) {
                         case 2395928: 
-                            return new Fdef("subscriptionId", PrimitiveType.String, 2395928u, false, false);
+                            return new Fdef("subscriptionId", PrimitiveType.String, 2395928, false, false);
                         default: 
                             return null;
                     }
@@ -313,13 +312,13 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allfields = new List<XmlManagedMsg.Fdef>(7);
-            allfields.Add(new Fdef("roleDefinitionStatus", PrimitiveType.EnumIdx, 2850747u, false, true));
-            allfields.Add(new Fdef("roleAssignmentStatus", PrimitiveType.EnumIdx, 12930485u, false, true));
-            allfields.Add(new Fdef("subscriptionId", PrimitiveType.String, 2395928u, false, false));
-            allfields.Add(new Fdef("workloadAppSequence", PrimitiveType.Integer, 4501771u, false, false));
-            allfields.Add(new Fdef("validationState", PrimitiveType.EnumIdx, 2617240u, false, true));
-            allfields.Add(new Fdef("errorDetails", PrimitiveType.String, 10870554u, false, false));
-            allfields.Add(new Fdef("credential", PrimitiveType.Class, 4450391u, false, false));
+            allfields.Add(new Fdef("roleDefinitionStatus", PrimitiveType.EnumIdx, 2850747, false, true));
+            allfields.Add(new Fdef("roleAssignmentStatus", PrimitiveType.EnumIdx, 12930485, false, true));
+            allfields.Add(new Fdef("subscriptionId", PrimitiveType.String, 2395928, false, false));
+            allfields.Add(new Fdef("workloadAppSequence", PrimitiveType.Integer, 4501771, false, false));
+            allfields.Add(new Fdef("validationState", PrimitiveType.EnumIdx, 2617240, false, true));
+            allfields.Add(new Fdef("errorDetails", PrimitiveType.String, 10870554, false, false));
+            allfields.Add(new Fdef("credential", PrimitiveType.Class, 4450391, false, false));
             return allfields;
         }
         

@@ -106,7 +106,7 @@ namespace AppDataContract
                         case 7654134: 
                             // The fourth argument is true here, unlike the scalar fields of the
                             // status message.
-                            return new Fdef("subscriptions", PrimitiveType.Class, 7654134u, true, false);
+                            return new Fdef("subscriptions", PrimitiveType.Class, 7654134, true, false);
                         default: 
                             return null;
                     }
@@ -118,7 +118,7 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allfields = new List<XmlManagedMsg.Fdef>(1);
-            allfields.Add(new Fdef("subscriptions", PrimitiveType.Class, 7654134u, true, false));
+            allfields.Add(new Fdef("subscriptions", PrimitiveType.Class, 7654134, true, false));
             return allfields;
         }
         

@@ -415,41 +415,41 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 2406090)
                     {
-                        return new Fdef("coreName", PrimitiveType.String, (uint) 2406090, false, false);
+                        return new Fdef("coreName", PrimitiveType.String, 2406090, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 14673862)
                     {
-                        return new Fdef("clientMangledHostName", PrimitiveType.String, (uint) 14673862, false, false);
+                        return new Fdef("clientMangledHostName", PrimitiveType.String, 14673862, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 15584173)
                     {
-                        return new Fdef("nodeName", PrimitiveType.String, (uint) 15584173, false, false);
+                        return new Fdef("nodeName", PrimitiveType.String, 15584173, false, false);
                     }
                     if (fieldId == 14283853)
                     {
                         // restoreRequired is the only Bool field, so its type here must stay Bool
                         // to match the property.
-                        return new Fdef("restoreRequired", PrimitiveType.Bool, (uint) 14283853, false, false);
+                        return new Fdef("restoreRequired", PrimitiveType.Bool, 14283853, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 509965)
                     {
-                        return new Fdef("nodeUrl", PrimitiveType.String, (uint) 509965, false, false);
+                        return new Fdef("nodeUrl", PrimitiveType.String, 509965, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 6355057)
                     {
-                        return new Fdef("coreStatus", PrimitiveType.Int, (uint) 6355057, false, false);
+                        return new Fdef("coreStatus", PrimitiveType.Int, 6355057, false, false);
                     }
                     if (fieldId == 8789577)
                     {
-                        return new Fdef("collectionName", PrimitiveType.String, (uint) 8789577, false, false);
+                        return new Fdef("collectionName", PrimitiveType.String, 8789577, false, false);
                     }
                     return null;
                 default:
@@ -462,13 +462,13 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new Fdef("nodeName", PrimitiveType.String, (uint) 15584173, false, false));
-            fdefs.Add(new Fdef("coreStatus", PrimitiveType.Int, (uint) 6355057, false, false));
-            fdefs.Add(new Fdef("restoreRequired", PrimitiveType.Bool, (uint) 14283853, false, false));
-            fdefs.Add(new Fdef("clientMangledHostName", PrimitiveType.String, (uint) 14673862, false, false));
-            fdefs.Add(new Fdef("nodeUrl", PrimitiveType.String, (uint) 509965, false, false));
-            fdefs.Add(new Fdef("coreName", PrimitiveType.String, (uint) 2406090, false, false));
-            fdefs.Add(new Fdef("collectionName", PrimitiveType.String, (uint) 8789577, false, false));
+            fdefs.Add(new Fdef("nodeName", PrimitiveType.String, 15584173, false, false));
+            fdefs.Add(new Fdef("coreStatus", PrimitiveType.Int, 6355057, false, false));
+            fdefs.Add(new Fdef("restoreRequired", PrimitiveType.Bool, 14283853, false, false));
+            fdefs.Add(new Fdef("clientMangledHostName", PrimitiveType.String, 14673862, false, false));
+            fdefs.Add(new Fdef("nodeUrl", PrimitiveType.String, 509965, false, false));
+            fdefs.Add(new Fdef("coreName", PrimitiveType.String, 2406090, false, false));
+            fdefs.Add(new Fdef("collectionName", PrimitiveType.String, 8789577, false, false));
             return fdefs;
         }
         /// <summary>

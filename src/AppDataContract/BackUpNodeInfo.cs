@@ -373,33 +373,33 @@ namespace AppDataContract
                 case 2:
                     if (fieldId == 2918622)
                     {
-                        return new Fdef("baseUrl", PrimitiveType.String, (uint) 2918622, false, false);
+                        return new Fdef("baseUrl", PrimitiveType.String, 2918622, false, false);
                     }
                     if (fieldId == 14673862)
                     {
-                        return new Fdef("clientMangledHostName", PrimitiveType.String, (uint) 14673862, false, false);
+                        return new Fdef("clientMangledHostName", PrimitiveType.String, 14673862, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 15584173)
                     {
-                        return new Fdef("nodeName", PrimitiveType.String, (uint) 15584173, false, false);
+                        return new Fdef("nodeName", PrimitiveType.String, 15584173, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 11732214)
                     {
-                        return new Fdef("clientName", PrimitiveType.String, (uint) 11732214, false, false);
+                        return new Fdef("clientName", PrimitiveType.String, 11732214, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 6439666)
                     {
-                        return new Fdef("basePort", PrimitiveType.Int, (uint) 6439666, false, false);
+                        return new Fdef("basePort", PrimitiveType.Int, 6439666, false, false);
                     }
                     if (fieldId == 2438726)
                     {
-                        return new Fdef("clientId", PrimitiveType.Int, (uint) 2438726, false, false);
+                        return new Fdef("clientId", PrimitiveType.Int, 2438726, false, false);
                     }
                     return null;
                 default:
@@ -413,12 +413,12 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new Fdef("nodeName", PrimitiveType.String, (uint) 15584173, false, false));
-            fdefs.Add(new Fdef("basePort", PrimitiveType.Int, (uint) 6439666, false, false));
-            fdefs.Add(new Fdef("baseUrl", PrimitiveType.String, (uint) 2918622, false, false));
-            fdefs.Add(new Fdef("clientId", PrimitiveType.Int, (uint) 2438726, false, false));
-            fdefs.Add(new Fdef("clientName", PrimitiveType.String, (uint) 11732214, false, false));
-            fdefs.Add(new Fdef("clientMangledHostName", PrimitiveType.String, (uint) 14673862, false, false));
+            fdefs.Add(new Fdef("nodeName", PrimitiveType.String, 15584173, false, false));
+            fdefs.Add(new Fdef("basePort", PrimitiveType.Int, 6439666, false, false));
+            fdefs.Add(new Fdef("baseUrl", PrimitiveType.String, 2918622, false, false));
+            fdefs.Add(new Fdef("clientId", PrimitiveType.Int, 2438726, false, false));
+            fdefs.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
+            fdefs.Add(new Fdef("clientMangledHostName", PrimitiveType.String, 14673862, false, false));
             return fdefs;
         }
         /// <summary>

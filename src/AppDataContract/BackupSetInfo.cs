@@ -1234,7 +1234,7 @@ namespace AppDataContract
                             fieldValue = this.applicationSize;
                             return this.applicationSizeFieldSpecified;
                         }
-                        if (fieldId == 0x008211d9)
+                        if (fieldId == 0x00821cd9)
                         {
                             if (this.cloudAppsBackupset == null)
                             {
@@ -1568,7 +1568,7 @@ namespace AppDataContract
                             // would fit.
                             this.applicationSize = (long)fieldValue;
                         }
-                        else if (fieldId == 0x008211d9)
+                        else if (fieldId == 0x00821cd9)
                         {
                             this.cloudAppsBackupset = (CloudAppsBackupsetProps)fieldValue;
                         }
@@ -1785,7 +1785,7 @@ namespace AppDataContract
                 case "applicationSize":
                     return (0x00a83171);
                 case "cloudAppsBackupset":
-                    return (0x008211d9);
+                    return (0x00821cd9);
                 case "useContentFromPlan":
                     return (0x005e9505);
                 case "dataStoragePolicy":
@@ -1939,9 +1939,9 @@ namespace AppDataContract
                         {
                             return new Fdef("applicationSize", PrimitiveType.int64, 0x00a83171, false, false);
                         }
-                        if (fieldId == 0x008211d9)
+                        if (fieldId == 0x00821cd9)
                         {
-                            return new Fdef("cloudAppsBackupset", PrimitiveType.Msg, 0x008211d9, false, false);
+                            return new Fdef("cloudAppsBackupset", PrimitiveType.Msg, 0x00821cd9, false, false);
                         }
                         if (fieldId == 0x00ca36e5)
                         {
@@ -2102,7 +2102,7 @@ namespace AppDataContract
             l.Add(new Fdef("cloudconnectorBackupSet", PrimitiveType.Msg, 0x003b2c68, false, false));
             l.Add(new Fdef("exchangeBackupSet", PrimitiveType.Msg, 0x008ba85d, false, false));
             l.Add(new Fdef("backupsetSecurity", PrimitiveType.Msg, 0x0098d2c0, false, false));
-            l.Add(new Fdef("cloudAppsBackupset", PrimitiveType.Msg, 0x008211d9, false, false));
+            l.Add(new Fdef("cloudAppsBackupset", PrimitiveType.Msg, 0x00821cd9, false, false));
             l.Add(new Fdef("dataStoragePolicy", PrimitiveType.Msg, 0x001c5003, false, false));
             l.Add(new Fdef("databricksMetastoreBackupSetProps", PrimitiveType.Msg, 0x00736710, false, false));
             l.Add(new Fdef("propertyList", PrimitiveType.Msg, 0x00751013, true, false));
@@ -2362,7 +2362,7 @@ namespace AppDataContract
                                     return null;
                             }
                         }
-                        if (fieldId == 0x008211d9)
+                        if (fieldId == 0x00821cd9)
                         {
                             switch (attributeName)
                             {

@@ -410,7 +410,7 @@ return new Cdef("WorkloadTrendSummary", "AppDataContract", 515067008);}
 			switch( fieldId ) {
 			case 300194:
 				switch(attributeName){
-				case AttributeEnum.xmlElementName:
+				case AttributeEnum.XmlElement:
 					return new XmlElementAttribute("dailyViolationTrends"){Form = XmlSchemaForm.Unqualified};
 				case AttributeEnum.listName :
 					// The list type name here uses the AppMsg namespace, while the property's List
@@ -994,7 +994,7 @@ return new Cdef("WorkloadConfig", "AppDataContract", 510599609);}
 			switch( fieldId ) {
 			case 794490:
 				switch(attributeName){
-				case AttributeEnum.xmlElementName:
+				case AttributeEnum.XmlElement:
 					return new XmlElementAttribute(){Form = XmlSchemaForm.Unqualified};
 				case AttributeEnum.imwsDataMemberName :
 					return new IMWSDataMember();
@@ -1009,7 +1009,7 @@ return new Cdef("WorkloadConfig", "AppDataContract", 510599609);}
 			switch( fieldId ) {
 			case 9976604:
 				switch(attributeName){
-				case AttributeEnum.xmlElementName:
+				case AttributeEnum.XmlElement:
 					return new XmlElementAttribute(){Form = XmlSchemaForm.Unqualified};
 				case AttributeEnum.imwsDataMemberName :
 					return new IMWSDataMember();

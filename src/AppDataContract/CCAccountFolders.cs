@@ -285,7 +285,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Serialization:
+                            case AttributeEnum.XmlElement:
                             {
                                 // Element form, rather than attribute form, because a list cannot
                                 // be written as a single XML attribute.

@@ -12,7 +12,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CCContentDiscoveryPaging", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CCContentDiscoveryPaging : XmlManagedMsg.CSMessageBase {
+    public class CCContentDiscoveryPaging : CSMessageBase {
         
         private long totalRecordsField;
         

@@ -11,7 +11,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CCContentDiscoverySorting", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CCContentDiscoverySorting : XmlManagedMsg.CSMessageBase {
+    public class CCContentDiscoverySorting : CSMessageBase {
         
         /// <summary>
         /// This is an enum-typed value, but the framework describes it as a STRING field, as the
@@ -185,7 +185,7 @@ namespace AppDataContract {
                             // The last flag is true only for this field, which sets it apart from
                             // the plain int sortOrder. It is the only flag that differs between
                             // the two fields, so it must be kept identical in getAllFields.
-                            return new XmlManagedMsg.Fdef("sortColumnName", XmlManagedMsg.PrimitiveType.STRING, 8260415, false, true);
+                            return new XmlManagedMsg.Fdef("sortColumnName", XmlManagedMsg.PrimitiveType.Enum, 8260415, false, true);
                         default:
                             return null;
 					}
@@ -198,7 +198,7 @@ namespace AppDataContract {
         /// </summary>
         public  override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(2);
-            fields.Add(new XmlManagedMsg.Fdef("sortColumnName", XmlManagedMsg.PrimitiveType.STRING, 8260415, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("sortColumnName", XmlManagedMsg.PrimitiveType.Enum, 8260415, false, true));
             fields.Add(new XmlManagedMsg.Fdef("sortOrder", XmlManagedMsg.PrimitiveType.INT32, 6779984, false, false));
             return fields;
         }

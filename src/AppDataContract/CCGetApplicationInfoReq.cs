@@ -398,7 +398,7 @@ namespace AppDataContract
                     //  providerId
                     if (fieldId == 3823340)
                     {
-                        return new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.StringEnum, 3823340, false, true);
+                        return new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.Enum, 3823340, false, true);
                     }
                     return null;
                 }
@@ -408,7 +408,7 @@ namespace AppDataContract
                     //  appType
                     if (fieldId == 11371771)
                     {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.StringEnum, 11371771, false, true);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true);
                     }
                     return null;
                 }
@@ -423,7 +423,7 @@ namespace AppDataContract
                     //  propLevel
                     if (fieldId == 8891873)
                     {
-                        return new XmlManagedMsg.Fdef("propLevel", XmlManagedMsg.PrimitiveType.StringEnum, 8891873, false, true);
+                        return new XmlManagedMsg.Fdef("propLevel", XmlManagedMsg.PrimitiveType.Enum, 8891873, false, true);
                     }
                     return null;
                 }
@@ -450,9 +450,9 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef("sourceWebconsoleUrl", XmlManagedMsg.PrimitiveType.String, 11702929, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("propLevel", XmlManagedMsg.PrimitiveType.StringEnum, 8891873, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.StringEnum, 11371771, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.StringEnum, 3823340, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("propLevel", XmlManagedMsg.PrimitiveType.Enum, 8891873, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.Enum, 3823340, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef("appIds", XmlManagedMsg.PrimitiveType.String, 14968023, true, false));
             return fieldDefs;
         }

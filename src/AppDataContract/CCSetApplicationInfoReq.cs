@@ -220,7 +220,7 @@ namespace AppDataContract
                     //  opType
                     if (fieldId == 12335291)
                     {
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.StringEnum, 12335291, false, true);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true);
                     }
                     return null;
                 }
@@ -236,7 +236,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.StringEnum, 12335291, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef("oauthApplications", XmlManagedMsg.PrimitiveType.Message, 9821530, true, false));
             return fieldDefs;
         }

@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_CCUserAccountInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CCUserAccountInfo : XmlManagedMsg.CSMessageBase {
+    public class CCUserAccountInfo : CSMessageBase {
         
         private string lastBackupField;
         

@@ -302,7 +302,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArrayItem: return new System.Xml.Serialization.XmlElementAttribute("ciJobsList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("ciJobsList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             // This type name uses the AppMsg prefix, while the ListAttribute on
                             // the property uses AppDataContract. Keep both in mind when the names
                             // are compared.

@@ -9,7 +9,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CIServerInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CIServerInfo : XmlManagedMsg.CSMessageBase {
+    public class CIServerInfo : CSMessageBase {
         /// <summary>
         /// Both values are ulong, so they cannot be negative. The default 0 is distinct from an
         /// unset value only through the Specified flag.

@@ -1,6 +1,5 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
-    using IDataMemberType;
     
     
     /// <summary>

@@ -405,7 +405,7 @@ namespace AppDataContract
             // The class name and namespace must match this type's real name and namespace, and the
             // number identifies the class to the message serializer; changing any of them alters
             // the message contract.
-            return new Cdef("CSDRFailoverNode","AppDataContract",519186994u);
+            return new Cdef("CSDRFailoverNode","AppDataContract",519186994);
         }
 
         /// <summary>
@@ -771,11 +771,11 @@ namespace AppDataContract
                     {
                         // The two enum fields, recoveryMode and configStatus, are the only ones
                         // built with true as the last Fdef argument; all others pass false.
-                        return new Fdef("recoveryMode",PrimitiveType.Enum,6249176u,false,true);
+                        return new Fdef("recoveryMode",PrimitiveType.Enum,6249176,false,true);
                     }
                     else if(fieldId == 2763986) 
                     {
-                        return new Fdef("isFirewallConfiguredOnClient",PrimitiveType.Bool,2763986u,false,false);
+                        return new Fdef("isFirewallConfiguredOnClient",PrimitiveType.Bool,2763986,false,false);
                     }
                     else
                     {
@@ -784,19 +784,19 @@ namespace AppDataContract
                 case 4:
                     if(fieldId == 14632404) 
                     {
-                        return new Fdef("configStatus",PrimitiveType.Enum,14632404u,false,true);
+                        return new Fdef("configStatus",PrimitiveType.Enum,14632404,false,true);
                     }
                     else if(fieldId == 15066854) 
                     {
-                        return new Fdef("destinationJobResultsDir",PrimitiveType.String,15066854u,false,false);
+                        return new Fdef("destinationJobResultsDir",PrimitiveType.String,15066854,false,false);
                     }
                     else if(fieldId == 13175194) 
                     {
-                        return new Fdef("destinationClientPort",PrimitiveType.Int32,13175194u,false,false);
+                        return new Fdef("destinationClientPort",PrimitiveType.Int32,13175194,false,false);
                     }
                     else if(fieldId == 7494604) 
                     {
-                        return new Fdef("sourceHyperVisorType",PrimitiveType.Int32,7494604u,false,false);
+                        return new Fdef("sourceHyperVisorType",PrimitiveType.Int32,7494604,false,false);
                     }
                     else
                     {
@@ -805,7 +805,7 @@ namespace AppDataContract
                 case 3:
                     if(fieldId == 10310033) 
                     {
-                        return new Fdef("destinationEntity",PrimitiveType.Class,10310033u,false,false);
+                        return new Fdef("destinationEntity",PrimitiveType.Class,10310033,false,false);
                     }
                     else
                     {
@@ -814,11 +814,11 @@ namespace AppDataContract
                 case 0:
                     if(fieldId == 13836100) 
                     {
-                        return new Fdef("inheritedFirewallOptions",PrimitiveType.Class,13836100u,false,false);
+                        return new Fdef("inheritedFirewallOptions",PrimitiveType.Class,13836100,false,false);
                     }
                     else if(fieldId == 15747030) 
                     {
-                        return new Fdef("firewallConfiguration",PrimitiveType.Class,15747030u,false,false);
+                        return new Fdef("firewallConfiguration",PrimitiveType.Class,15747030,false,false);
                     }
                     else
                     {
@@ -827,7 +827,7 @@ namespace AppDataContract
                 case 1:
                     if(fieldId == 3552161) 
                     {
-                        return new Fdef("isFirewallConfigurationNeeded",PrimitiveType.Bool,3552161u,false,false);
+                        return new Fdef("isFirewallConfigurationNeeded",PrimitiveType.Bool,3552161,false,false);
                     }
                     else
                     {
@@ -836,11 +836,11 @@ namespace AppDataContract
                 case 2:
                     if(fieldId == 10096072) 
                     {
-                        return new Fdef("taskEntity",PrimitiveType.Class,10096072u,false,false);
+                        return new Fdef("taskEntity",PrimitiveType.Class,10096072,false,false);
                     }
                     else if(fieldId == 12393662) 
                     {
-                        return new Fdef("lastSyncTime",PrimitiveType.Int32,12393662u,false,false);
+                        return new Fdef("lastSyncTime",PrimitiveType.Int32,12393662,false,false);
                     }
                     else
                     {
@@ -849,11 +849,11 @@ namespace AppDataContract
                 case 8:
                     if(fieldId == 15562718) 
                     {
-                        return new Fdef("sourceEntity",PrimitiveType.Class,15562718u,false,false);
+                        return new Fdef("sourceEntity",PrimitiveType.Class,15562718,false,false);
                     }
                     else if(fieldId == 6023168) 
                     {
-                        return new Fdef("isDRDBInstanceNeeded",PrimitiveType.Bool,6023168u,false,false);
+                        return new Fdef("isDRDBInstanceNeeded",PrimitiveType.Bool,6023168,false,false);
                     }
                     else
                     {
@@ -862,7 +862,7 @@ namespace AppDataContract
                 case 9:
                     if(fieldId == 13844839) 
                     {
-                        return new Fdef("sourceClientPort",PrimitiveType.Int32,13844839u,false,false);
+                        return new Fdef("sourceClientPort",PrimitiveType.Int32,13844839,false,false);
                     }
                     else
                     {
@@ -871,11 +871,11 @@ namespace AppDataContract
                 case 5:
                     if(fieldId == 1233535) 
                     {
-                        return new Fdef("destinationHyperVisorType",PrimitiveType.Int32,1233535u,false,false);
+                        return new Fdef("destinationHyperVisorType",PrimitiveType.Int32,1233535,false,false);
                     }
                     else if(fieldId == 16351225) 
                     {
-                        return new Fdef("sourceJobResultsDir",PrimitiveType.String,16351225u,false,false);
+                        return new Fdef("sourceJobResultsDir",PrimitiveType.String,16351225,false,false);
                     }
                     else
                     {
@@ -893,23 +893,23 @@ namespace AppDataContract
         {
             return new List<Fdef>()
             { 
-                new Fdef("sourceJobResultsDir",PrimitiveType.String,16351225u,false,false)
-                ,new Fdef("lastSyncTime",PrimitiveType.Int32,12393662u,false,false)
-                ,new Fdef("destinationJobResultsDir",PrimitiveType.String,15066854u,false,false)
-                ,new Fdef("recoveryMode",PrimitiveType.Enum,6249176u,false,true)
-                ,new Fdef("configStatus",PrimitiveType.Enum,14632404u,false,true)
-                ,new Fdef("destinationHyperVisorType",PrimitiveType.Int32,1233535u,false,false)
-                ,new Fdef("destinationClientPort",PrimitiveType.Int32,13175194u,false,false)
-                ,new Fdef("sourceClientPort",PrimitiveType.Int32,13844839u,false,false)
-                ,new Fdef("isFirewallConfigurationNeeded",PrimitiveType.Bool,3552161u,false,false)
-                ,new Fdef("isFirewallConfiguredOnClient",PrimitiveType.Bool,2763986u,false,false)
-                ,new Fdef("isDRDBInstanceNeeded",PrimitiveType.Bool,6023168u,false,false)
-                ,new Fdef("sourceHyperVisorType",PrimitiveType.Int32,7494604u,false,false)
-                ,new Fdef("firewallConfiguration",PrimitiveType.Class,15747030u,false,false)
-                ,new Fdef("destinationEntity",PrimitiveType.Class,10310033u,false,false)
-                ,new Fdef("taskEntity",PrimitiveType.Class,10096072u,false,false)
-                ,new Fdef("sourceEntity",PrimitiveType.Class,15562718u,false,false)
-                ,new Fdef("inheritedFirewallOptions",PrimitiveType.Class,13836100u,false,false) 
+                new Fdef("sourceJobResultsDir",PrimitiveType.String,16351225,false,false)
+                ,new Fdef("lastSyncTime",PrimitiveType.Int32,12393662,false,false)
+                ,new Fdef("destinationJobResultsDir",PrimitiveType.String,15066854,false,false)
+                ,new Fdef("recoveryMode",PrimitiveType.Enum,6249176,false,true)
+                ,new Fdef("configStatus",PrimitiveType.Enum,14632404,false,true)
+                ,new Fdef("destinationHyperVisorType",PrimitiveType.Int32,1233535,false,false)
+                ,new Fdef("destinationClientPort",PrimitiveType.Int32,13175194,false,false)
+                ,new Fdef("sourceClientPort",PrimitiveType.Int32,13844839,false,false)
+                ,new Fdef("isFirewallConfigurationNeeded",PrimitiveType.Bool,3552161,false,false)
+                ,new Fdef("isFirewallConfiguredOnClient",PrimitiveType.Bool,2763986,false,false)
+                ,new Fdef("isDRDBInstanceNeeded",PrimitiveType.Bool,6023168,false,false)
+                ,new Fdef("sourceHyperVisorType",PrimitiveType.Int32,7494604,false,false)
+                ,new Fdef("firewallConfiguration",PrimitiveType.Class,15747030,false,false)
+                ,new Fdef("destinationEntity",PrimitiveType.Class,10310033,false,false)
+                ,new Fdef("taskEntity",PrimitiveType.Class,10096072,false,false)
+                ,new Fdef("sourceEntity",PrimitiveType.Class,15562718,false,false)
+                ,new Fdef("inheritedFirewallOptions",PrimitiveType.Class,13836100,false,false) 
             };       
         }
         /// <summary>

@@ -225,7 +225,7 @@ namespace AppDataContract {
             switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 923771) {
-                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt, 923771, false, false);
+                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.ULong, 923771, false, false);
                     }
                     return null;
                 case 6:
@@ -235,7 +235,7 @@ namespace AppDataContract {
                     return null;
                 case 7:
                     if(fieldId == 1758567) {
-                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UInt, 1758567, false, false);
+                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ULong, 1758567, false, false);
                     }
                     return null;
                 case 3:
@@ -254,8 +254,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt, 923771, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UInt, 1758567, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.ULong, 923771, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ULong, 1758567, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("backupType", XmlManagedMsg.PrimitiveType.Int, 5490716, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Class, 11998273, false, false));
             return fieldList;
@@ -494,12 +494,12 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("lastLsn", XmlManagedMsg.PrimitiveType.String, 3246417, false, false);
                     }
                     if(fieldId == 5475247) {
-                        return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.UInt, 5475247, false, false);
+                        return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.ULong, 5475247, false, false);
                     }
                     return null;
                 case 9:
                     if(fieldId == 8001149) {
-                        return new XmlManagedMsg.Fdef("backupId", XmlManagedMsg.PrimitiveType.UInt, 8001149, false, false);
+                        return new XmlManagedMsg.Fdef("backupId", XmlManagedMsg.PrimitiveType.ULong, 8001149, false, false);
                     }
                     return null;
                 default:
@@ -510,8 +510,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("lastLsn", XmlManagedMsg.PrimitiveType.String, 3246417, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupId", XmlManagedMsg.PrimitiveType.UInt, 8001149, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.UInt, 5475247, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupId", XmlManagedMsg.PrimitiveType.ULong, 8001149, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.ULong, 5475247, false, false));
             return fieldList;
         }
 
@@ -814,7 +814,7 @@ namespace AppDataContract {
             switch(fieldId % 10) {
                 case 8:
                     if(fieldId == 11136888) {
-                        return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.UInt, 11136888, false, false);
+                        return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.ULong, 11136888, false, false);
                     }
                     return null;
                 case 6:
@@ -827,15 +827,15 @@ namespace AppDataContract {
                     return null;
                 case 5:
                     if(fieldId == 11270185) {
-                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt, 11270185, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.ULong, 11270185, false, false);
                     }
                     if(fieldId == 521305) {
-                        return new XmlManagedMsg.Fdef("aGroupId", XmlManagedMsg.PrimitiveType.UInt, 521305, false, false);
+                        return new XmlManagedMsg.Fdef("aGroupId", XmlManagedMsg.PrimitiveType.ULong, 521305, false, false);
                     }
                     return null;
                 case 4:
                     if(fieldId == 9142044) {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false);
                     }
                     return null;
                 default:
@@ -845,12 +845,12 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.UInt, 11136888, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.ULong, 11136888, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("dbFile", XmlManagedMsg.PrimitiveType.String, 2819866, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt, 11270185, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.ULong, 11270185, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("aOffset", XmlManagedMsg.PrimitiveType.Long, 14206036, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("aGroupId", XmlManagedMsg.PrimitiveType.UInt, 521305, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("aGroupId", XmlManagedMsg.PrimitiveType.ULong, 521305, false, false));
             return fieldList;
         }
 

@@ -1972,19 +1972,19 @@ namespace AppDataContract {
                     {
                         case 13836100:
                         {
-                            return new Fdef("inheritedFirewallOptions", PrimitiveType.M_GENERIC, (uint)13836100u, false, false);
+                            return new Fdef("inheritedFirewallOptions", PrimitiveType.M_GENERIC, 13836100, false, false);
                         }
                         case 3911240:
                         {
-                            return new Fdef("isFailoverPackageConfigured", PrimitiveType.M_BOOL, (uint)3911240u, false, false);
+                            return new Fdef("isFailoverPackageConfigured", PrimitiveType.M_BOOL, 3911240, false, false);
                         }
                         case 1448160:
                         {
-                            return new Fdef("csLiveSyncPackageUrl", PrimitiveType.M_STRING, (uint)1448160u, false, false);
+                            return new Fdef("csLiveSyncPackageUrl", PrimitiveType.M_STRING, 1448160, false, false);
                         }
                         case 10101990:
                         {
-                            return new Fdef("isActiveInstanceConfigurationPending", PrimitiveType.M_BOOL, (uint)10101990u, false, false);
+                            return new Fdef("isActiveInstanceConfigurationPending", PrimitiveType.M_BOOL, 10101990, false, false);
                         }
                     }
                     break;
@@ -1995,19 +1995,19 @@ namespace AppDataContract {
                     {
                         case 10382941:
                         {
-                            return new Fdef("selectedHyperVisorClient", PrimitiveType.M_GENERIC, (uint)10382941u, false, false);
+                            return new Fdef("selectedHyperVisorClient", PrimitiveType.M_GENERIC, 10382941, false, false);
                         }
                         case 16178351:
                         {
-                            return new Fdef("testFireWallTopologyInfo", PrimitiveType.M_GENERIC, (uint)16178351u, false, false);
+                            return new Fdef("testFireWallTopologyInfo", PrimitiveType.M_GENERIC, 16178351, false, false);
                         }
                         case 4364591:
                         {
-                            return new Fdef("miscSettings", PrimitiveType.M_GENERIC, (uint)4364591u, false, false);
+                            return new Fdef("miscSettings", PrimitiveType.M_GENERIC, 4364591, false, false);
                         }
                         case 9003261:
                         {
-                            return new Fdef("fireWallTopologyInfo", PrimitiveType.M_GENERIC, (uint)9003261u, false, false);
+                            return new Fdef("fireWallTopologyInfo", PrimitiveType.M_GENERIC, 9003261, false, false);
                         }
                     }
                     break;
@@ -2018,13 +2018,13 @@ namespace AppDataContract {
                     {
                         case 13280582:
                         {
-                            return new Fdef("isFirewallConfigurationNeededOnSourceClient", PrimitiveType.M_BOOL, (uint)13280582u, false, false);
+                            return new Fdef("isFirewallConfigurationNeededOnSourceClient", PrimitiveType.M_BOOL, 13280582, false, false);
                         }
                         case 16732512:
                         {
                             // The fourth argument is true here, as it is for the other list fields
                             // failoverNodeVersion and failoverNodes.
-                            return new Fdef("hyperVisorClientList", PrimitiveType.M_GENERIC, (uint)16732512u, true, false);
+                            return new Fdef("hyperVisorClientList", PrimitiveType.M_GENERIC, 16732512, true, false);
                         }
                     }
                     break;
@@ -2035,11 +2035,11 @@ namespace AppDataContract {
                     {
                         case 6753583:
                         {
-                            return new Fdef("tlSchedule", PrimitiveType.M_GENERIC, (uint)6753583u, false, false);
+                            return new Fdef("tlSchedule", PrimitiveType.M_GENERIC, 6753583, false, false);
                         }
                         case 8433263:
                         {
-                            return new Fdef("readOnlyProductionFailoverNode", PrimitiveType.M_GENERIC, (uint)8433263u, false, false);
+                            return new Fdef("readOnlyProductionFailoverNode", PrimitiveType.M_GENERIC, 8433263, false, false);
                         }
                     }
                     break;
@@ -2052,15 +2052,15 @@ namespace AppDataContract {
                         {
                             // configStatus is the only M_ENUM field and the only one passing true
                             // as the last argument.
-                            return new Fdef("configStatus", PrimitiveType.M_ENUM, (uint)14632404u, false, true);
+                            return new Fdef("configStatus", PrimitiveType.M_ENUM, 14632404, false, true);
                         }
                         case 6945734:
                         {
-                            return new Fdef("testFailoverNode", PrimitiveType.M_GENERIC, (uint)6945734u, false, false);
+                            return new Fdef("testFailoverNode", PrimitiveType.M_GENERIC, 6945734, false, false);
                         }
                         case 13682724:
                         {
-                            return new Fdef("failoverNodeVersion", PrimitiveType.M_GENERIC, (uint)13682724u, true, false);
+                            return new Fdef("failoverNodeVersion", PrimitiveType.M_GENERIC, 13682724, true, false);
                         }
                     }
                     break;
@@ -2071,7 +2071,7 @@ namespace AppDataContract {
                     {
                         case 4121695:
                         {
-                            return new Fdef("alertEntity", PrimitiveType.M_GENERIC, (uint)4121695u, false, false);
+                            return new Fdef("alertEntity", PrimitiveType.M_GENERIC, 4121695, false, false);
                         }
                     }
                     break;
@@ -2082,23 +2082,23 @@ namespace AppDataContract {
                     {
                         case 11770016:
                         {
-                            return new Fdef("monitoringClients", PrimitiveType.M_GENERIC, (uint)11770016u, false, false);
+                            return new Fdef("monitoringClients", PrimitiveType.M_GENERIC, 11770016, false, false);
                         }
                         case 5992966:
                         {
-                            return new Fdef("isDRCSConfigured", PrimitiveType.M_BOOL, (uint)5992966u, false, false);
+                            return new Fdef("isDRCSConfigured", PrimitiveType.M_BOOL, 5992966, false, false);
                         }
                         case 5576586:
                         {
-                            return new Fdef("preserveDisks", PrimitiveType.M_BOOL, (uint)5576586u, false, false);
+                            return new Fdef("preserveDisks", PrimitiveType.M_BOOL, 5576586, false, false);
                         }
                         case 4794646:
                         {
-                            return new Fdef("timestamp", PrimitiveType.M_STRING, (uint)4794646u, false, false);
+                            return new Fdef("timestamp", PrimitiveType.M_STRING, 4794646, false, false);
                         }
                         case 14097276:
                         {
-                            return new Fdef("resumeAllJobsPostFailover", PrimitiveType.M_BOOL, (uint)14097276u, false, false);
+                            return new Fdef("resumeAllJobsPostFailover", PrimitiveType.M_BOOL, 14097276, false, false);
                         }
                     }
                     break;
@@ -2109,27 +2109,27 @@ namespace AppDataContract {
                     {
                         case 12298297:
                         {
-                            return new Fdef("operationStatus", PrimitiveType.M_GENERIC, (uint)12298297u, false, false);
+                            return new Fdef("operationStatus", PrimitiveType.M_GENERIC, 12298297, false, false);
                         }
                         case 10411147:
                         {
-                            return new Fdef("proxyFireWallTopologyInfo", PrimitiveType.M_GENERIC, (uint)10411147u, false, false);
+                            return new Fdef("proxyFireWallTopologyInfo", PrimitiveType.M_GENERIC, 10411147, false, false);
                         }
                         case 4746067:
                         {
-                            return new Fdef("testFailoverFirewallTopology", PrimitiveType.M_GENERIC, (uint)4746067u, false, false);
+                            return new Fdef("testFailoverFirewallTopology", PrimitiveType.M_GENERIC, 4746067, false, false);
                         }
                         case 3443497:
                         {
-                            return new Fdef("plan", PrimitiveType.M_GENERIC, (uint)3443497u, false, false);
+                            return new Fdef("plan", PrimitiveType.M_GENERIC, 3443497, false, false);
                         }
                         case 2065537:
                         {
-                            return new Fdef("currentActiveNode", PrimitiveType.M_GENERIC, (uint)2065537u, false, false);
+                            return new Fdef("currentActiveNode", PrimitiveType.M_GENERIC, 2065537, false, false);
                         }
                         case 11968397:
                         {
-                            return new Fdef("isFirewallConfiguredOnSourceClient", PrimitiveType.M_BOOL, (uint)11968397u, false, false);
+                            return new Fdef("isFirewallConfiguredOnSourceClient", PrimitiveType.M_BOOL, 11968397, false, false);
                         }
                     }
                     break;
@@ -2140,31 +2140,31 @@ namespace AppDataContract {
                     {
                         case 12008758:
                         {
-                            return new Fdef("modifiedTime", PrimitiveType.M_STRING, (uint)12008758u, false, false);
+                            return new Fdef("modifiedTime", PrimitiveType.M_STRING, 12008758, false, false);
                         }
                         case 12654478:
                         {
-                            return new Fdef("isAutomaticFailoverEnabled", PrimitiveType.M_BOOL, (uint)12654478u, false, false);
+                            return new Fdef("isAutomaticFailoverEnabled", PrimitiveType.M_BOOL, 12654478, false, false);
                         }
                         case 12317428:
                         {
-                            return new Fdef("enableTestFailoverGUI", PrimitiveType.M_BOOL, (uint)12317428u, false, false);
+                            return new Fdef("enableTestFailoverGUI", PrimitiveType.M_BOOL, 12317428, false, false);
                         }
                         case 2947918:
                         {
-                            return new Fdef("isDRInstanceConfigurationPending", PrimitiveType.M_BOOL, (uint)2947918u, false, false);
+                            return new Fdef("isDRInstanceConfigurationPending", PrimitiveType.M_BOOL, 2947918, false, false);
                         }
                         case 10474288:
                         {
-                            return new Fdef("isAutoScaleEnabled", PrimitiveType.M_BOOL, (uint)10474288u, false, false);
+                            return new Fdef("isAutoScaleEnabled", PrimitiveType.M_BOOL, 10474288, false, false);
                         }
                         case 5204988:
                         {
-                            return new Fdef("networkInfo", PrimitiveType.M_GENERIC, (uint)5204988u, false, false);
+                            return new Fdef("networkInfo", PrimitiveType.M_GENERIC, 5204988, false, false);
                         }
                         case 9604588:
                         {
-                            return new Fdef("monitorStatus", PrimitiveType.M_GENERIC, (uint)9604588u, false, false);
+                            return new Fdef("monitorStatus", PrimitiveType.M_GENERIC, 9604588, false, false);
                         }
                     }
                     break;
@@ -2175,31 +2175,31 @@ namespace AppDataContract {
                     {
                         case 13957209:
                         {
-                            return new Fdef("backupSchedulePolicyInfo", PrimitiveType.M_GENERIC, (uint)13957209u, false, false);
+                            return new Fdef("backupSchedulePolicyInfo", PrimitiveType.M_GENERIC, 13957209, false, false);
                         }
                         case 8351979:
                         {
-                            return new Fdef("backupStoragePolicy", PrimitiveType.M_GENERIC, (uint)8351979u, false, false);
+                            return new Fdef("backupStoragePolicy", PrimitiveType.M_GENERIC, 8351979, false, false);
                         }
                         case 2940539:
                         {
-                            return new Fdef("sourceFirewallConfiguration", PrimitiveType.M_GENERIC, (uint)2940539u, false, false);
+                            return new Fdef("sourceFirewallConfiguration", PrimitiveType.M_GENERIC, 2940539, false, false);
                         }
                         case 7393369:
                         {
-                            return new Fdef("failoverScheduleDetails", PrimitiveType.M_GENERIC, (uint)7393369u, false, false);
+                            return new Fdef("failoverScheduleDetails", PrimitiveType.M_GENERIC, 7393369, false, false);
                         }
                         case 4057929:
                         {
-                            return new Fdef("monitoringNodes", PrimitiveType.M_GENERIC, (uint)4057929u, false, false);
+                            return new Fdef("monitoringNodes", PrimitiveType.M_GENERIC, 4057929, false, false);
                         }
                         case 5963559:
                         {
-                            return new Fdef("activeNodeSysConfig", PrimitiveType.M_GENERIC, (uint)5963559u, false, false);
+                            return new Fdef("activeNodeSysConfig", PrimitiveType.M_GENERIC, 5963559, false, false);
                         }
                         case 10556639:
                         {
-                            return new Fdef("failoverNodes", PrimitiveType.M_GENERIC, (uint)10556639u, true, false);
+                            return new Fdef("failoverNodes", PrimitiveType.M_GENERIC, 10556639, true, false);
                         }
                     }
                     break;
@@ -2216,47 +2216,47 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> ret = new System.Collections.Generic.List<Fdef>();
-            ret.Add( new Fdef("modifiedTime", PrimitiveType.M_STRING, (uint)12008758u, false, false));
-            ret.Add( new Fdef("configStatus", PrimitiveType.M_ENUM, (uint)14632404u, false, true));
-            ret.Add( new Fdef("isFirewallConfigurationNeededOnSourceClient", PrimitiveType.M_BOOL, (uint)13280582u, false, false));
-            ret.Add( new Fdef("isAutomaticFailoverEnabled", PrimitiveType.M_BOOL, (uint)12654478u, false, false));
-            ret.Add( new Fdef("enableTestFailoverGUI", PrimitiveType.M_BOOL, (uint)12317428u, false, false));
-            ret.Add( new Fdef("isDRCSConfigured", PrimitiveType.M_BOOL, (uint)5992966u, false, false));
-            ret.Add( new Fdef("preserveDisks", PrimitiveType.M_BOOL, (uint)5576586u, false, false));
-            ret.Add( new Fdef("timestamp", PrimitiveType.M_STRING, (uint)4794646u, false, false));
-            ret.Add( new Fdef("isDRInstanceConfigurationPending", PrimitiveType.M_BOOL, (uint)2947918u, false, false));
-            ret.Add( new Fdef("resumeAllJobsPostFailover", PrimitiveType.M_BOOL, (uint)14097276u, false, false));
-            ret.Add( new Fdef("isAutoScaleEnabled", PrimitiveType.M_BOOL, (uint)10474288u, false, false));
-            ret.Add( new Fdef("isFailoverPackageConfigured", PrimitiveType.M_BOOL, (uint)3911240u, false, false));
-            ret.Add( new Fdef("csLiveSyncPackageUrl", PrimitiveType.M_STRING, (uint)1448160u, false, false));
-            ret.Add( new Fdef("isFirewallConfiguredOnSourceClient", PrimitiveType.M_BOOL, (uint)11968397u, false, false));
-            ret.Add( new Fdef("isActiveInstanceConfigurationPending", PrimitiveType.M_BOOL, (uint)10101990u, false, false));
-            ret.Add( new Fdef("operationStatus", PrimitiveType.M_GENERIC, (uint)12298297u, false, false));
-            ret.Add( new Fdef("selectedHyperVisorClient", PrimitiveType.M_GENERIC, (uint)10382941u, false, false));
-            ret.Add( new Fdef("tlSchedule", PrimitiveType.M_GENERIC, (uint)6753583u, false, false));
-            ret.Add( new Fdef("backupSchedulePolicyInfo", PrimitiveType.M_GENERIC, (uint)13957209u, false, false));
-            ret.Add( new Fdef("monitoringClients", PrimitiveType.M_GENERIC, (uint)11770016u, false, false));
-            ret.Add( new Fdef("backupStoragePolicy", PrimitiveType.M_GENERIC, (uint)8351979u, false, false));
-            ret.Add( new Fdef("proxyFireWallTopologyInfo", PrimitiveType.M_GENERIC, (uint)10411147u, false, false));
-            ret.Add( new Fdef("sourceFirewallConfiguration", PrimitiveType.M_GENERIC, (uint)2940539u, false, false));
-            ret.Add( new Fdef("inheritedFirewallOptions", PrimitiveType.M_GENERIC, (uint)13836100u, false, false));
-            ret.Add( new Fdef("testFireWallTopologyInfo", PrimitiveType.M_GENERIC, (uint)16178351u, false, false));
-            ret.Add( new Fdef("testFailoverFirewallTopology", PrimitiveType.M_GENERIC, (uint)4746067u, false, false));
-            ret.Add( new Fdef("plan", PrimitiveType.M_GENERIC, (uint)3443497u, false, false));
-            ret.Add( new Fdef("currentActiveNode", PrimitiveType.M_GENERIC, (uint)2065537u, false, false));
-            ret.Add( new Fdef("hyperVisorClientList", PrimitiveType.M_GENERIC, (uint)16732512u, true, false));
-            ret.Add( new Fdef("alertEntity", PrimitiveType.M_GENERIC, (uint)4121695u, false, false));
-            ret.Add( new Fdef("failoverScheduleDetails", PrimitiveType.M_GENERIC, (uint)7393369u, false, false));
-            ret.Add( new Fdef("miscSettings", PrimitiveType.M_GENERIC, (uint)4364591u, false, false));
-            ret.Add( new Fdef("testFailoverNode", PrimitiveType.M_GENERIC, (uint)6945734u, false, false));
-            ret.Add( new Fdef("readOnlyProductionFailoverNode", PrimitiveType.M_GENERIC, (uint)8433263u, false, false));
-            ret.Add( new Fdef("networkInfo", PrimitiveType.M_GENERIC, (uint)5204988u, false, false));
-            ret.Add( new Fdef("fireWallTopologyInfo", PrimitiveType.M_GENERIC, (uint)9003261u, false, false));
-            ret.Add( new Fdef("failoverNodeVersion", PrimitiveType.M_GENERIC, (uint)13682724u, true, false));
-            ret.Add( new Fdef("monitoringNodes", PrimitiveType.M_GENERIC, (uint)4057929u, false, false));
-            ret.Add( new Fdef("activeNodeSysConfig", PrimitiveType.M_GENERIC, (uint)5963559u, false, false));
-            ret.Add( new Fdef("failoverNodes", PrimitiveType.M_GENERIC, (uint)10556639u, true, false));
-            ret.Add( new Fdef("monitorStatus", PrimitiveType.M_GENERIC, (uint)9604588u, false, false));
+            ret.Add( new Fdef("modifiedTime", PrimitiveType.M_STRING, 12008758, false, false));
+            ret.Add( new Fdef("configStatus", PrimitiveType.M_ENUM, 14632404, false, true));
+            ret.Add( new Fdef("isFirewallConfigurationNeededOnSourceClient", PrimitiveType.M_BOOL, 13280582, false, false));
+            ret.Add( new Fdef("isAutomaticFailoverEnabled", PrimitiveType.M_BOOL, 12654478, false, false));
+            ret.Add( new Fdef("enableTestFailoverGUI", PrimitiveType.M_BOOL, 12317428, false, false));
+            ret.Add( new Fdef("isDRCSConfigured", PrimitiveType.M_BOOL, 5992966, false, false));
+            ret.Add( new Fdef("preserveDisks", PrimitiveType.M_BOOL, 5576586, false, false));
+            ret.Add( new Fdef("timestamp", PrimitiveType.M_STRING, 4794646, false, false));
+            ret.Add( new Fdef("isDRInstanceConfigurationPending", PrimitiveType.M_BOOL, 2947918, false, false));
+            ret.Add( new Fdef("resumeAllJobsPostFailover", PrimitiveType.M_BOOL, 14097276, false, false));
+            ret.Add( new Fdef("isAutoScaleEnabled", PrimitiveType.M_BOOL, 10474288, false, false));
+            ret.Add( new Fdef("isFailoverPackageConfigured", PrimitiveType.M_BOOL, 3911240, false, false));
+            ret.Add( new Fdef("csLiveSyncPackageUrl", PrimitiveType.M_STRING, 1448160, false, false));
+            ret.Add( new Fdef("isFirewallConfiguredOnSourceClient", PrimitiveType.M_BOOL, 11968397, false, false));
+            ret.Add( new Fdef("isActiveInstanceConfigurationPending", PrimitiveType.M_BOOL, 10101990, false, false));
+            ret.Add( new Fdef("operationStatus", PrimitiveType.M_GENERIC, 12298297, false, false));
+            ret.Add( new Fdef("selectedHyperVisorClient", PrimitiveType.M_GENERIC, 10382941, false, false));
+            ret.Add( new Fdef("tlSchedule", PrimitiveType.M_GENERIC, 6753583, false, false));
+            ret.Add( new Fdef("backupSchedulePolicyInfo", PrimitiveType.M_GENERIC, 13957209, false, false));
+            ret.Add( new Fdef("monitoringClients", PrimitiveType.M_GENERIC, 11770016, false, false));
+            ret.Add( new Fdef("backupStoragePolicy", PrimitiveType.M_GENERIC, 8351979, false, false));
+            ret.Add( new Fdef("proxyFireWallTopologyInfo", PrimitiveType.M_GENERIC, 10411147, false, false));
+            ret.Add( new Fdef("sourceFirewallConfiguration", PrimitiveType.M_GENERIC, 2940539, false, false));
+            ret.Add( new Fdef("inheritedFirewallOptions", PrimitiveType.M_GENERIC, 13836100, false, false));
+            ret.Add( new Fdef("testFireWallTopologyInfo", PrimitiveType.M_GENERIC, 16178351, false, false));
+            ret.Add( new Fdef("testFailoverFirewallTopology", PrimitiveType.M_GENERIC, 4746067, false, false));
+            ret.Add( new Fdef("plan", PrimitiveType.M_GENERIC, 3443497, false, false));
+            ret.Add( new Fdef("currentActiveNode", PrimitiveType.M_GENERIC, 2065537, false, false));
+            ret.Add( new Fdef("hyperVisorClientList", PrimitiveType.M_GENERIC, 16732512, true, false));
+            ret.Add( new Fdef("alertEntity", PrimitiveType.M_GENERIC, 4121695, false, false));
+            ret.Add( new Fdef("failoverScheduleDetails", PrimitiveType.M_GENERIC, 7393369, false, false));
+            ret.Add( new Fdef("miscSettings", PrimitiveType.M_GENERIC, 4364591, false, false));
+            ret.Add( new Fdef("testFailoverNode", PrimitiveType.M_GENERIC, 6945734, false, false));
+            ret.Add( new Fdef("readOnlyProductionFailoverNode", PrimitiveType.M_GENERIC, 8433263, false, false));
+            ret.Add( new Fdef("networkInfo", PrimitiveType.M_GENERIC, 5204988, false, false));
+            ret.Add( new Fdef("fireWallTopologyInfo", PrimitiveType.M_GENERIC, 9003261, false, false));
+            ret.Add( new Fdef("failoverNodeVersion", PrimitiveType.M_GENERIC, 13682724, true, false));
+            ret.Add( new Fdef("monitoringNodes", PrimitiveType.M_GENERIC, 4057929, false, false));
+            ret.Add( new Fdef("activeNodeSysConfig", PrimitiveType.M_GENERIC, 5963559, false, false));
+            ret.Add( new Fdef("failoverNodes", PrimitiveType.M_GENERIC, 10556639, true, false));
+            ret.Add( new Fdef("monitorStatus", PrimitiveType.M_GENERIC, 9604588, false, false));
             return ret;
         }
 

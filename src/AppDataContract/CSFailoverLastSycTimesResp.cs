@@ -122,7 +122,7 @@ namespace AppDataContract
 				case 6:
 					if (fieldId == 6861436)
 					{
-						return new XmlManagedMsg.Fdef("lastSyncTimeList", XmlManagedMsg.PrimitiveType.Object, 6861436U, true, false);
+						return new XmlManagedMsg.Fdef("lastSyncTimeList", XmlManagedMsg.PrimitiveType.Object, 6861436, true, false);
 					}
 					return null;
 				default:
@@ -133,7 +133,7 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("lastSyncTimeList", XmlManagedMsg.PrimitiveType.Object, 6861436U, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("lastSyncTimeList", XmlManagedMsg.PrimitiveType.Object, 6861436, true, false));
 			return fields;
 		}
 		

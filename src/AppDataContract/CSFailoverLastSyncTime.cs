@@ -209,17 +209,17 @@ namespace AppDataContract
 				case 2:
 					if (fieldId == 12393662)
 					{
-						return new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Int, 12393662U, false, false);
+						return new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Int, 12393662, false, false);
 					}
 					if (fieldId == 2683582)
 					{
-						return new XmlManagedMsg.Fdef("scheduleCreatedTime", XmlManagedMsg.PrimitiveType.Int, 2683582U, false, false);
+						return new XmlManagedMsg.Fdef("scheduleCreatedTime", XmlManagedMsg.PrimitiveType.Int, 2683582, false, false);
 					}
 					return null;
 				case 9:
 					if (fieldId == 1242059)
 					{
-						return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059U, false, false);
+						return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, false, false);
 					}
 					return null;
 				default:
@@ -230,9 +230,9 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Int, 12393662U, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("scheduleCreatedTime", XmlManagedMsg.PrimitiveType.Int, 2683582U, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059U, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Int, 12393662, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("scheduleCreatedTime", XmlManagedMsg.PrimitiveType.Int, 2683582, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, false, false));
 			return fields;
 		}
 		

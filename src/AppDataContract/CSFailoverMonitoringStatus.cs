@@ -161,13 +161,13 @@ namespace AppDataContract
 					{
 						// The two booleans differ between the scalar string here and the list
 						// field below, which passes true as its first flag.
-						return new XmlManagedMsg.Fdef("lastMonitoredTime", XmlManagedMsg.PrimitiveType.String, 16112u, false, false);
+						return new XmlManagedMsg.Fdef("lastMonitoredTime", XmlManagedMsg.PrimitiveType.String, 16112, false, false);
 					}
 					break;
 				case 8:
 					if (fieldId == 10773258)
 					{
-						return new XmlManagedMsg.Fdef("nodeMonitorStatus", XmlManagedMsg.PrimitiveType.Class, 10773258u, true, false);
+						return new XmlManagedMsg.Fdef("nodeMonitorStatus", XmlManagedMsg.PrimitiveType.Class, 10773258, true, false);
 					}
 					break;
 			}
@@ -176,8 +176,8 @@ namespace AppDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("lastMonitoredTime", XmlManagedMsg.PrimitiveType.String, 16112u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("nodeMonitorStatus", XmlManagedMsg.PrimitiveType.Class, 10773258u, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("lastMonitoredTime", XmlManagedMsg.PrimitiveType.String, 16112, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("nodeMonitorStatus", XmlManagedMsg.PrimitiveType.Class, 10773258, true, false));
 			return fields;
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -238,13 +238,13 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 6265115:
-                    return new XmlManagedMsg.Fdef("monitoredNode", XmlManagedMsg.PrimitiveType.Object, 6265115u, false, false);
+                    return new XmlManagedMsg.Fdef("monitoredNode", XmlManagedMsg.PrimitiveType.Object, 6265115, false, false);
                 case 14090224:
-                    return new XmlManagedMsg.Fdef("passivetoActiveMonitoring", XmlManagedMsg.PrimitiveType.Boolean, 14090224u, false, false);
+                    return new XmlManagedMsg.Fdef("passivetoActiveMonitoring", XmlManagedMsg.PrimitiveType.Boolean, 14090224, false, false);
                 case 6438324:
-                    return new XmlManagedMsg.Fdef("nodeCheckDoneFromNode", XmlManagedMsg.PrimitiveType.Object, 6438324u, false, false);
+                    return new XmlManagedMsg.Fdef("nodeCheckDoneFromNode", XmlManagedMsg.PrimitiveType.Object, 6438324, false, false);
                 case 13488114:
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Boolean, 13488114u, false, false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Boolean, 13488114, false, false);
                 default:
                     return null;
             }
@@ -257,10 +257,10 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("passivetoActiveMonitoring", XmlManagedMsg.PrimitiveType.Boolean, 14090224u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Boolean, 13488114u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("monitoredNode", XmlManagedMsg.PrimitiveType.Object, 6265115u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nodeCheckDoneFromNode", XmlManagedMsg.PrimitiveType.Object, 6438324u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("passivetoActiveMonitoring", XmlManagedMsg.PrimitiveType.Boolean, 14090224, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Boolean, 13488114, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("monitoredNode", XmlManagedMsg.PrimitiveType.Object, 6265115, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nodeCheckDoneFromNode", XmlManagedMsg.PrimitiveType.Object, 6438324, false, false));
             return fields;
         }
 

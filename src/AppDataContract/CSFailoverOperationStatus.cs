@@ -429,21 +429,21 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 5830824:
-                    return new XmlManagedMsg.Fdef("operationStartTime", XmlManagedMsg.PrimitiveType.String, 5830824u, false, false);
+                    return new XmlManagedMsg.Fdef("operationStartTime", XmlManagedMsg.PrimitiveType.String, 5830824, false, false);
                 case 39649:
-                    return new XmlManagedMsg.Fdef("operationEndTime", XmlManagedMsg.PrimitiveType.String, 39649u, false, false);
+                    return new XmlManagedMsg.Fdef("operationEndTime", XmlManagedMsg.PrimitiveType.String, 39649, false, false);
                 case 2670586:
-                    return new XmlManagedMsg.Fdef("operationTargetNode", XmlManagedMsg.PrimitiveType.Object, 2670586u, false, false);
+                    return new XmlManagedMsg.Fdef("operationTargetNode", XmlManagedMsg.PrimitiveType.Object, 2670586, false, false);
                 case 10489702:
-                    return new XmlManagedMsg.Fdef("operationInitiatedNode", XmlManagedMsg.PrimitiveType.Object, 10489702u, false, false);
+                    return new XmlManagedMsg.Fdef("operationInitiatedNode", XmlManagedMsg.PrimitiveType.Object, 10489702, false, false);
                 case 12071072:
-                    return new XmlManagedMsg.Fdef("operationMessage", XmlManagedMsg.PrimitiveType.String, 12071072u, true, false);
+                    return new XmlManagedMsg.Fdef("operationMessage", XmlManagedMsg.PrimitiveType.String, 12071072, true, false);
                 case 311663:
-                    return new XmlManagedMsg.Fdef("failoverOperationType", XmlManagedMsg.PrimitiveType.Enum, 311663u, false, true);
+                    return new XmlManagedMsg.Fdef("failoverOperationType", XmlManagedMsg.PrimitiveType.Enum, 311663, false, true);
                 case 12610412:
-                    return new XmlManagedMsg.Fdef("granularOperations", XmlManagedMsg.PrimitiveType.Object, 12610412u, true, false);
+                    return new XmlManagedMsg.Fdef("granularOperations", XmlManagedMsg.PrimitiveType.Object, 12610412, true, false);
                 case 1758567:
-                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Integer, 1758567u, false, false);
+                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Integer, 1758567, false, false);
                 default:
                     return null;
             }
@@ -457,14 +457,14 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("operationStartTime", XmlManagedMsg.PrimitiveType.String, 5830824u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("operationEndTime", XmlManagedMsg.PrimitiveType.String, 39649u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("failoverOperationType", XmlManagedMsg.PrimitiveType.Enum, 311663u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Integer, 1758567u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("operationTargetNode", XmlManagedMsg.PrimitiveType.Object, 2670586u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("operationInitiatedNode", XmlManagedMsg.PrimitiveType.Object, 10489702u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("operationMessage", XmlManagedMsg.PrimitiveType.String, 12071072u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("granularOperations", XmlManagedMsg.PrimitiveType.Object, 12610412u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("operationStartTime", XmlManagedMsg.PrimitiveType.String, 5830824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("operationEndTime", XmlManagedMsg.PrimitiveType.String, 39649, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("failoverOperationType", XmlManagedMsg.PrimitiveType.Enum, 311663, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Integer, 1758567, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("operationTargetNode", XmlManagedMsg.PrimitiveType.Object, 2670586, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("operationInitiatedNode", XmlManagedMsg.PrimitiveType.Object, 10489702, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("operationMessage", XmlManagedMsg.PrimitiveType.String, 12071072, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("granularOperations", XmlManagedMsg.PrimitiveType.Object, 12610412, true, false));
             return fields;
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CommonDataContract;
-using XmlManagedMsg = XmlMsgBase.ManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
@@ -256,11 +255,11 @@ namespace  AppDataContract
             case 4:
                 if (fieldId == 3788314) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("destinationClients") { Form= System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.ListAttribute:
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -269,9 +268,9 @@ namespace  AppDataContract
             case 6:
                 if (fieldId == 6457286) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form= System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -280,9 +279,9 @@ namespace  AppDataContract
             case 7:
                 if (fieldId == 12298297) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form= System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -294,11 +293,11 @@ namespace  AppDataContract
 
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataContract:
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.Serializable:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.XmlRootAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("App_CSFailoverUpdateConfigOnNodes") { Namespace = "", IsNullable = false };
             }
             return null;

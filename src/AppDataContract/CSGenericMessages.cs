@@ -755,7 +755,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-		    return new Cdef("EvAlertExMessage", "AppDataContract", 509762825u);
+		    return new Cdef("EvAlertExMessage", "AppDataContract", 509762825);
         }
 
         // get field value
@@ -1085,9 +1085,7 @@ namespace AppDataContract
                     }
                     else if (fieldId == 633272) // jobId
                     {
-                        // jobId is described as ULONG here and in getAllFields, while the property
-                        // is long.
-                        return new Fdef("jobId", PrimitiveType.ULONG, 633272);
+                        return new Fdef("jobId", PrimitiveType.Long, 633272);
                     }
                     else if (fieldId == 8329382) // subClientId
                     {
@@ -1179,7 +1177,7 @@ namespace AppDataContract
 			arr.Add(new Fdef("clientGroupName", PrimitiveType.STRING, 14011935));
 			arr.Add(new Fdef("userId", PrimitiveType.SINT, 2829894));
 			arr.Add(new Fdef("mediaAgentId", PrimitiveType.SLONG, 15523452));
-			arr.Add(new Fdef("jobId", PrimitiveType.ULONG, 633272));
+			arr.Add(new Fdef("jobId", PrimitiveType.Long, 633272));
 			arr.Add(new Fdef("condition", PrimitiveType.SINT, 11103515));
 			arr.Add(new Fdef("instanceId", PrimitiveType.SLONG, 12831888));
 			arr.Add(new Fdef("appTypeId", PrimitiveType.SLONG, 6306678));
@@ -1457,7 +1455,7 @@ namespace AppDataContract
         public override Cdef getClassDef()
         {
 		    // Type name, namespace and numeric class id reported to the reflection layer.
-		    return new Cdef("UpdateFolderEntity", "AppDataContract", 518243706u);
+		    return new Cdef("UpdateFolderEntity", "AppDataContract", 518243706);
         }
 
         // get field value

@@ -5,6 +5,6 @@ namespace AppDataContract {
     /// Base class of the AppDataContract messages
     /// </summary>
     [System.SerializableAttribute()]
-    public class CSMessageBase : XmlManagedMsg.XmlManagedMsg {
+    public abstract partial class CSMessageBase : XmlManagedMsg.XmlMsg {
     }
 }

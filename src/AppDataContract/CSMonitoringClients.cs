@@ -175,13 +175,13 @@ namespace AppDataContract
 				case 3:
 					if (fieldId == 2068223)
 					{
-						return new XmlManagedMsg.Fdef("availableClients", XmlManagedMsg.PrimitiveType.Class, 2068223u, true, false);
+						return new XmlManagedMsg.Fdef("availableClients", XmlManagedMsg.PrimitiveType.Class, 2068223, true, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 10491629)
 					{
-						return new XmlManagedMsg.Fdef("selectedClients", XmlManagedMsg.PrimitiveType.Class, 10491629u, true, false);
+						return new XmlManagedMsg.Fdef("selectedClients", XmlManagedMsg.PrimitiveType.Class, 10491629, true, false);
 					}
 					break;
 			}
@@ -192,8 +192,8 @@ namespace AppDataContract
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 			// Order here is declaration order. If the layer iterates in this order, reordering
 			// changes the output element order.
-			fields.Add(new XmlManagedMsg.Fdef("availableClients", XmlManagedMsg.PrimitiveType.Class, 2068223u, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("selectedClients", XmlManagedMsg.PrimitiveType.Class, 10491629u, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("availableClients", XmlManagedMsg.PrimitiveType.Class, 2068223, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("selectedClients", XmlManagedMsg.PrimitiveType.Class, 10491629, true, false));
 			return fields;
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -193,18 +193,18 @@ namespace AppDataContract
 				case 2:
 					if (fieldId == 3386882)
 					{
-						return new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.Class, 3386882u, false, false);
+						return new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.Class, 3386882, false, false);
 					}
 					if (fieldId == 12393662)
 					{
-						return new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Long, 12393662u, false, false);
+						return new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Long, 12393662, false, false);
 					}
 					break;
 				case 4:
 					if (fieldId == 13488114)
 					{
 						// Only status passes true in the last flag, and it is the only enum field.
-						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114u, false, true);
+						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
 					}
 					break;
 			}
@@ -215,9 +215,9 @@ namespace AppDataContract
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 			// This list does not follow declaration order: node is last. Keep it in step with
 			// getFieldDef if ids change.
-			fields.Add(new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Long, 12393662u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114u, false, true));
-			fields.Add(new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.Class, 3386882u, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.Long, 12393662, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.Class, 3386882, false, false));
 			return fields;
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -93,14 +93,14 @@ namespace AppDataContract
 		{
 			if (fieldId == 4330161)
 			{
-				return new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Class, 4330161u, true, false);
+				return new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Class, 4330161, true, false);
 			}
 			return null;
 		}
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Class, 4330161u, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Class, 4330161, true, false));
 			return fields;
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

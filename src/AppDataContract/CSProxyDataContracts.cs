@@ -6,7 +6,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAsyncXMLRequestStatusReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAsyncXMLRequestStatusReq : XmlManagedMsg.CSMessageBase
+    public class GetAsyncXMLRequestStatusReq : CSMessageBase
     {
         
         /// <summary>
@@ -195,7 +195,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAsyncXMLRequestStatusResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAsyncXMLRequestStatusResp : XmlManagedMsg.CSMessageBase
+    public class GetAsyncXMLRequestStatusResp : CSMessageBase
     {
         
         private System.Collections.Generic.List<AsyncXMLRequestStatusResp> xmlResponseField;
@@ -347,7 +347,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CancelAsyncXMLRequestReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CancelAsyncXMLRequestReq : XmlManagedMsg.CSMessageBase
+    public class CancelAsyncXMLRequestReq : CSMessageBase
     {
         
         private System.Collections.Generic.List<AsyncXMLRequestInfo> requestInfoListField;
@@ -494,7 +494,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CompleteAsyncXMLRequestReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CompleteAsyncXMLRequestReq : XmlManagedMsg.CSMessageBase
+    public class CompleteAsyncXMLRequestReq : CSMessageBase
     {
         
         private System.Collections.Generic.List<AsyncXMLRequestInfo> requestInfoListField;
@@ -634,7 +634,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetXMLRequestStatusWithWait", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetXMLRequestStatusWithWait : XmlManagedMsg.CSMessageBase
+    public class GetXMLRequestStatusWithWait : CSMessageBase
     {
         
         /// <summary>
@@ -852,7 +852,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetStoragePolicyCopyPrecedenceResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetStoragePolicyCopyPrecedenceResp : XmlManagedMsg.CSMessageBase
+    public class GetStoragePolicyCopyPrecedenceResp : CSMessageBase
     {
         
         private System.Collections.Generic.List<StoragePolicyCopyPrecedence> copyInfoField;

@@ -34,13 +34,13 @@ namespace AppDataContract
           public bool keyPairFieldSpecified = false;
           public bool regionDetailsFieldSpecified = false;
          CVAS_Amazon_SubnetDetails subnetDetailsField;
-         CVAS_Amazon_StorageDetails storageDetailsField;
+         JALROZO_Amazon_StorageDetails storageDetailsField;
          bool autoDetectUsingTagField;
-         CVAS_Amazon_VirtualPrivateCloudDetails vpcDetailsField;
+         JALROZO_Amazon_VirtualPrivateCloudDetails vpcDetailsField;
          CVAS_Amazon_SecurityGroupDetails securityGroupDetailsField;
          List<CVAS_Amazon_SecurityGroupDetails> securityGroupsField;
          string keyPairField;
-         CVAS_Amazon_RegionDetails regionDetailsField;
+         JALROZO_Amazon_RegionDetails regionDetailsField;
     	[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
          [DataMemberAttribute()]
         public  CVAS_Amazon_SubnetDetails subnetDetails
@@ -58,7 +58,7 @@ namespace AppDataContract
         }
     	[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
          [DataMemberAttribute()]
-        public  CVAS_Amazon_StorageDetails storageDetails
+        public  JALROZO_Amazon_StorageDetails storageDetails
         {
             get{return this.storageDetailsField; }
             set
@@ -86,7 +86,7 @@ namespace AppDataContract
         }
     	[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
          [DataMemberAttribute()]
-        public  CVAS_Amazon_VirtualPrivateCloudDetails vpcDetails
+        public  JALROZO_Amazon_VirtualPrivateCloudDetails vpcDetails
         {
             get{return this.vpcDetailsField; }
             set
@@ -148,7 +148,7 @@ namespace AppDataContract
         }
     	[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
          [DataMemberAttribute()]
-        public  CVAS_Amazon_RegionDetails regionDetails
+        public  JALROZO_Amazon_RegionDetails regionDetails
         {
             get{return this.regionDetailsField; }
             set
@@ -179,7 +179,7 @@ namespace AppDataContract
 				// When a nested message or the list is null, the caller gets a new empty one and
 				// the method returns false. The stored field remains null.
 				if (regionDetails == null) {
-					fieldValue = new CVAS_Amazon_RegionDetails();
+					fieldValue = new JALROZO_Amazon_RegionDetails();
 					return false; 
 				} 
 				fieldValue = regionDetails;
@@ -201,7 +201,7 @@ namespace AppDataContract
 			#region case3
 			if (fieldId == 15767833) {
 				if (vpcDetails == null) {
-					fieldValue = new CVAS_Amazon_VirtualPrivateCloudDetails();
+					fieldValue = new JALROZO_Amazon_VirtualPrivateCloudDetails();
 					return false; 
 				} 
 				fieldValue = vpcDetails;
@@ -225,7 +225,7 @@ namespace AppDataContract
 			#region case7
 			if (fieldId == 2332487) {
 				if (storageDetails == null) {
-					fieldValue = new CVAS_Amazon_StorageDetails();
+					fieldValue = new JALROZO_Amazon_StorageDetails();
 					return false; 
 				} 
 				fieldValue = storageDetails;
@@ -285,7 +285,7 @@ namespace AppDataContract
 		case 0: {
 			#region case0
 			if (fieldId == 1140910) {
-				regionDetails = (CVAS_Amazon_RegionDetails)fieldValue;
+				regionDetails = (JALROZO_Amazon_RegionDetails)fieldValue;
 			} 
 			break;
 			#endregion
@@ -301,7 +301,7 @@ namespace AppDataContract
 		case 3: {
 			#region case3
 			if (fieldId == 15767833) {
-				vpcDetails = (CVAS_Amazon_VirtualPrivateCloudDetails)fieldValue;
+				vpcDetails = (JALROZO_Amazon_VirtualPrivateCloudDetails)fieldValue;
 			} 
 			break;
 			#endregion
@@ -317,7 +317,7 @@ namespace AppDataContract
 		case 7: {
 			#region case7
 			if (fieldId == 2332487) {
-				storageDetails = (CVAS_Amazon_StorageDetails)fieldValue;
+				storageDetails = (JALROZO_Amazon_StorageDetails)fieldValue;
 			} 
 			break;
 			#endregion

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CvEnums;
 namespace  AppDataContract  
 {  ///<summary>
   /// Please do not attempt to alter its declaration or modify the generated code.
@@ -157,14 +156,12 @@ public class CVAS_AzureKedaProperties : CSMessageBase {
             switch (fieldId % 10) {
               case (8601478 % 10):
                 if (fieldId == 8601478) {
-                  // The credential is described with CsNullType rather than a string type. Code
-                  // that reads field definitions must not treat it as a primitive value.
-                  return new Fdef("azureFunctionAuthCredential", PrimitiveType.CsNullType, (UInt32)8601478, false, false);
+                  return new Fdef("azureFunctionAuthCredential", PrimitiveType.CsNullType, 8601478, false, false);
                 }
                 return null; 
               case (6461229 % 10):
                 if (fieldId == 6461229) {
-                  return new Fdef("azureFunctionDefaultHostName", PrimitiveType.VsString, (UInt32)6461229, false, false);
+                  return new Fdef("azureFunctionDefaultHostName", PrimitiveType.VsString, 6461229, false, false);
                 }
                 return null; 
               default: return null;
@@ -176,8 +173,8 @@ public class CVAS_AzureKedaProperties : CSMessageBase {
         /// </summary>
         public override List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("azureFunctionDefaultHostName", PrimitiveType.VsString, (UInt32)6461229, false, false));
-            ret.Add(new Fdef("azureFunctionAuthCredential", PrimitiveType.CsNullType, (UInt32)8601478, false, false));
+            ret.Add(new Fdef("azureFunctionDefaultHostName", PrimitiveType.VsString, 6461229, false, false));
+            ret.Add(new Fdef("azureFunctionAuthCredential", PrimitiveType.CsNullType, 8601478, false, false));
             return ret;
         }
         /// <summary>

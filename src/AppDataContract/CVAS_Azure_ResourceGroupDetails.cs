@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CvEnums;
 namespace  AppDataContract  
 {  ///<summary>
   /// Please do not attempt to alter its declaration or modify the generated code.
@@ -157,12 +156,12 @@ public class CVAS_Azure_ResourceGroupDetails : CSMessageBase {
             switch (fieldId % 10) {
               case (3355 % 10):
                 if (fieldId == 3355) {
-                  return new Fdef("id", PrimitiveType.VsString, (UInt32)3355, false, false);
+                  return new Fdef("id", PrimitiveType.VsString, 3355, false, false);
                 }
                 return null; 
               case (3373707 % 10):
                 if (fieldId == 3373707) {
-                  return new Fdef("name", PrimitiveType.VsString, (UInt32)3373707, false, false);
+                  return new Fdef("name", PrimitiveType.VsString, 3373707, false, false);
                 }
                 return null; 
               default: return null;
@@ -174,8 +173,8 @@ public class CVAS_Azure_ResourceGroupDetails : CSMessageBase {
         /// </summary>
         public override List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("name", PrimitiveType.VsString, (UInt32)3373707, false, false));
-            ret.Add(new Fdef("id", PrimitiveType.VsString, (UInt32)3355, false, false));
+            ret.Add(new Fdef("name", PrimitiveType.VsString, 3373707, false, false));
+            ret.Add(new Fdef("id", PrimitiveType.VsString, 3355, false, false));
             return ret;
         }
         /// <summary>

@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CvEnums;
 namespace  AppDataContract  
 {  ///<summary>
   /// Please do not attempt to alter its declaration or modify the generated code.
@@ -265,25 +264,25 @@ public class CVAS_Azure_UserIdentityDetails : CSMessageBase {
               // principalId and id both end in 5, so both are resolved here.
               case (2303465 % 10):
                 if (fieldId == 2303465) {
-                  return new Fdef("principalId", PrimitiveType.VsString, (UInt32)2303465, false, false);
+                  return new Fdef("principalId", PrimitiveType.VsString, 2303465, false, false);
                 }
                 if (fieldId == 3355) {
-                  return new Fdef("id", PrimitiveType.VsString, (UInt32)3355, false, false);
+                  return new Fdef("id", PrimitiveType.VsString, 3355, false, false);
                 }
                 return null; 
               case (2438726 % 10):
                 if (fieldId == 2438726) {
-                  return new Fdef("clientId", PrimitiveType.VsString, (UInt32)2438726, false, false);
+                  return new Fdef("clientId", PrimitiveType.VsString, 2438726, false, false);
                 }
                 return null; 
               case (3373707 % 10):
                 if (fieldId == 3373707) {
-                  return new Fdef("name", PrimitiveType.VsString, (UInt32)3373707, false, false);
+                  return new Fdef("name", PrimitiveType.VsString, 3373707, false, false);
                 }
                 return null; 
               case (5218229 % 10):
                 if (fieldId == 5218229) {
-                  return new Fdef("location", PrimitiveType.VsString, (UInt32)5218229, false, false);
+                  return new Fdef("location", PrimitiveType.VsString, 5218229, false, false);
                 }
                 return null; 
               default: return null;
@@ -294,11 +293,11 @@ public class CVAS_Azure_UserIdentityDetails : CSMessageBase {
         /// </summary>
         public override List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("clientId", PrimitiveType.VsString, (UInt32)2438726, false, false));
-            ret.Add(new Fdef("name", PrimitiveType.VsString, (UInt32)3373707, false, false));
-            ret.Add(new Fdef("principalId", PrimitiveType.VsString, (UInt32)2303465, false, false));
-            ret.Add(new Fdef("location", PrimitiveType.VsString, (UInt32)5218229, false, false));
-            ret.Add(new Fdef("id", PrimitiveType.VsString, (UInt32)3355, false, false));
+            ret.Add(new Fdef("clientId", PrimitiveType.VsString, 2438726, false, false));
+            ret.Add(new Fdef("name", PrimitiveType.VsString, 3373707, false, false));
+            ret.Add(new Fdef("principalId", PrimitiveType.VsString, 2303465, false, false));
+            ret.Add(new Fdef("location", PrimitiveType.VsString, 5218229, false, false));
+            ret.Add(new Fdef("id", PrimitiveType.VsString, 3355, false, false));
             return ret;
         }
         /// <summary>

@@ -682,7 +682,7 @@ namespace AppDataContract
                 case 4 :
                     switch (fieldId) {
                         case 634264:
-                            return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.PrimitiveLong, 634264, false, false);
+                            return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.Long, 634264, false, false);
                         case 117714:
                             return new XmlManagedMsg.Fdef("wid", XmlManagedMsg.PrimitiveType.PrimitiveString, 117714, false, false);
                         case 4728564:
@@ -702,7 +702,7 @@ namespace AppDataContract
                 case 7 :
                     switch (fieldId) {
                         case 11889617:
-                            return new XmlManagedMsg.Fdef("time_stamp", XmlManagedMsg.PrimitiveType.PrimitiveLong, 11889617, false, false);
+                            return new XmlManagedMsg.Fdef("time_stamp", XmlManagedMsg.PrimitiveType.Long, 11889617, false, false);
                         default:
                             return null;
                     }
@@ -737,14 +737,14 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             retList.Add(new XmlManagedMsg.Fdef("memory", XmlManagedMsg.PrimitiveType.PrimitiveString, 12762369, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("time_stamp", XmlManagedMsg.PrimitiveType.PrimitiveLong, 11889617, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("time_stamp", XmlManagedMsg.PrimitiveType.Long, 11889617, false, false));
             retList.Add(new XmlManagedMsg.Fdef("vmsize", XmlManagedMsg.PrimitiveType.PrimitiveString, 9550648, false, false));
             retList.Add(new XmlManagedMsg.Fdef("cpu", XmlManagedMsg.PrimitiveType.PrimitiveString, 98728, false, false));
             retList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PrimitiveInteger, 3575610, false, false));
             retList.Add(new XmlManagedMsg.Fdef("argv", XmlManagedMsg.PrimitiveType.PrimitiveString, 3002592, false, false));
             retList.Add(new XmlManagedMsg.Fdef("scm_cname", XmlManagedMsg.PrimitiveType.PrimitiveString, 10249932, false, false));
             retList.Add(new XmlManagedMsg.Fdef("duration", XmlManagedMsg.PrimitiveType.PrimitiveString, 4476308, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.PrimitiveLong, 634264, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.Long, 634264, false, false));
             retList.Add(new XmlManagedMsg.Fdef("wid", XmlManagedMsg.PrimitiveType.PrimitiveString, 117714, false, false));
             retList.Add(new XmlManagedMsg.Fdef("compid", XmlManagedMsg.PrimitiveType.PrimitiveString, 4142186, false, false));
             retList.Add(new XmlManagedMsg.Fdef("profileId", XmlManagedMsg.PrimitiveType.PrimitiveInteger, 1232036, false, false));

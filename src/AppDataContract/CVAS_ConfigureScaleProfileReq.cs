@@ -171,13 +171,13 @@ namespace AppDataContract
                     if (fieldId == 12335291)
                     {
                         // Only opType, the enum field, passes true as the last Fdef argument.
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.I_ENUM, 12335291u, false, true);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.I_ENUM, 12335291, false, true);
                     }
                     return null;
                 case 7:
                     if (fieldId == 6641227)
                     {
-                        return new XmlManagedMsg.Fdef("profileConfig", XmlManagedMsg.PrimitiveType.I_MSG, 6641227u, false, false);
+                        return new XmlManagedMsg.Fdef("profileConfig", XmlManagedMsg.PrimitiveType.I_MSG, 6641227, false, false);
                     }
                     return null;
                 default:
@@ -188,8 +188,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.I_ENUM, 12335291u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("profileConfig", XmlManagedMsg.PrimitiveType.I_MSG, 6641227u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.I_ENUM, 12335291, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("profileConfig", XmlManagedMsg.PrimitiveType.I_MSG, 6641227, false, false));
             return allFields;
         }
 

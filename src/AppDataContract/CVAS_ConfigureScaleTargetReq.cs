@@ -134,7 +134,7 @@ namespace AppDataContract {
                    else if (fieldId == 12335291) {
 						// The enum is described as INT; the last flag is true only for enum-typed
 						// fields in these classes.
-						return new Fdef("opType", PrimitiveType.INT, 12335291, false, true);
+						return new Fdef("opType", PrimitiveType.Enum, 12335291, false, true);
                     }
                    break;
 	        }
@@ -145,7 +145,7 @@ namespace AppDataContract {
             List<Fdef> result = new List<Fdef>();
 			// The order here differs from the property order; keep each id and type the same as in
 			// getFieldDef.
-			result.Add(new Fdef("opType", PrimitiveType.INT, 12335291, false, true));
+			result.Add(new Fdef("opType", PrimitiveType.Enum, 12335291, false, true));
 			result.Add(new Fdef("targetConfig", PrimitiveType.CUSTOM, 3256371, false, false));
             return result;
         }

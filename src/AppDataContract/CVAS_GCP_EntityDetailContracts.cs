@@ -5,10 +5,7 @@ namespace AppDataContract
     using System.Runtime.Serialization;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using AppMsg;
     using XmlManagedMsg;
-    using ValidationLogicEngine;
-    using XmlParserUtil;
 
 
     /// <summary>

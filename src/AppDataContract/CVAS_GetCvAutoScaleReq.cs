@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_GetCvAutoScaleReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVAS_GetCvAutoScaleReq : XmlManagedMsg.CSMessageBase {
+    public class CVAS_GetCvAutoScaleReq : CSMessageBase {
         
         private CvEntitiesDataContract.GenericEntity sourceEntityField;
         

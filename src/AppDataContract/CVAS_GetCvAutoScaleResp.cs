@@ -9,7 +9,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_GetCvAutoScaleResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVAS_GetCvAutoScaleResp : XmlManagedMsg.CSMessageBase {
+    public class CVAS_GetCvAutoScaleResp : CSMessageBase {
         
         private CVAS_Configuration configField;
         

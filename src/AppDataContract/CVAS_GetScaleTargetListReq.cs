@@ -182,12 +182,12 @@ namespace AppDataContract {
                    else if (fieldId == 3575610) {
 						// The same id 3575610 names "type" in CVAS_ScaleTargetBasicInfo, so field
 						// ids are tied to names, not to one class.
-						return new Fdef("type", PrimitiveType.INT, 3575610, false, true);
+						return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                     }
                    break;
 				case 1:
                    if (fieldId == 12328371) {
-						return new Fdef("detailLevel", PrimitiveType.INT, 12328371, false, true);
+						return new Fdef("detailLevel", PrimitiveType.Enum, 12328371, false, true);
                     }
                    break;
 				case 6:
@@ -205,8 +205,8 @@ namespace AppDataContract {
 			// getFieldDef.
 			result.Add(new Fdef("filterCompanyId", PrimitiveType.U_LONG, 5559776, false, false));
 			result.Add(new Fdef("credentialId", PrimitiveType.U_LONG, 15415250, false, false));
-			result.Add(new Fdef("type", PrimitiveType.INT, 3575610, false, true));
-			result.Add(new Fdef("detailLevel", PrimitiveType.INT, 12328371, false, true));
+			result.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
+			result.Add(new Fdef("detailLevel", PrimitiveType.Enum, 12328371, false, true));
             return result;
         }
 		/// <summary>

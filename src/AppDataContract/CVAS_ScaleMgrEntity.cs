@@ -9,7 +9,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_ScaleMgrEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVAS_ScaleMgrEntity : XmlManagedMsg.CSMessageBase {
+    public class CVAS_ScaleMgrEntity : CSMessageBase {
         
         private string mangledHostnameField;
         

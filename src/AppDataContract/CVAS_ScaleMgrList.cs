@@ -126,7 +126,7 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 2009588)
                     {
-                        return new XmlManagedMsg.Fdef("scaleMgrDetails", XmlManagedMsg.PrimitiveType.I_MSG, 2009588u, true, false);
+                        return new XmlManagedMsg.Fdef("scaleMgrDetails", XmlManagedMsg.PrimitiveType.I_MSG, 2009588, true, false);
                     }
                     return null;
                 default:
@@ -137,7 +137,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("scaleMgrDetails", XmlManagedMsg.PrimitiveType.I_MSG, 2009588u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("scaleMgrDetails", XmlManagedMsg.PrimitiveType.I_MSG, 2009588, true, false));
             return allFields;
         }
 

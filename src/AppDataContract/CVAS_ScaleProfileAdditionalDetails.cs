@@ -166,13 +166,13 @@ namespace AppDataContract
                     if (fieldId == 12659595)
                     {
                         // The false, false flags hold for both scalar fields in this class.
-                        return new XmlManagedMsg.Fdef("autoCreate", XmlManagedMsg.PrimitiveType.I_INT, 12659595u, false, false);
+                        return new XmlManagedMsg.Fdef("autoCreate", XmlManagedMsg.PrimitiveType.I_INT, 12659595, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 3507196)
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.I_STRING, 3507196u, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.I_STRING, 3507196, false, false);
                     }
                     return null;
                 default:
@@ -183,8 +183,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.I_STRING, 3507196u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("autoCreate", XmlManagedMsg.PrimitiveType.I_INT, 12659595u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.I_STRING, 3507196, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("autoCreate", XmlManagedMsg.PrimitiveType.I_INT, 12659595, false, false));
             return allFields;
         }
 

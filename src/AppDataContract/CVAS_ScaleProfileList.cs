@@ -127,7 +127,7 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 5189460)
                     {
-                        return new XmlManagedMsg.Fdef("scaleProfiles", XmlManagedMsg.PrimitiveType.I_MSG, 5189460u, true, false);
+                        return new XmlManagedMsg.Fdef("scaleProfiles", XmlManagedMsg.PrimitiveType.I_MSG, 5189460, true, false);
                     }
                     return null;
                 default:
@@ -138,7 +138,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("scaleProfiles", XmlManagedMsg.PrimitiveType.I_MSG, 5189460u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("scaleProfiles", XmlManagedMsg.PrimitiveType.I_MSG, 5189460, true, false));
             return allFields;
         }
 

@@ -155,7 +155,7 @@ namespace AppDataContract {
 			switch (fieldNo) {
 				case 0:
                    if (fieldId == 3575610) {
-						return new Fdef("type", PrimitiveType.INT, 3575610, false, true);
+						return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                     }
                    break;
 				case 1:
@@ -178,7 +178,7 @@ namespace AppDataContract {
         {
             List<Fdef> result = new List<Fdef>();
 			result.Add(new Fdef("description", PrimitiveType.STRING, 3507196, false, false));
-			result.Add(new Fdef("type", PrimitiveType.INT, 3575610, false, true));
+			result.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
 			result.Add(new Fdef("entity", PrimitiveType.CUSTOM, 10347491, false, false));
             return result;
         }

@@ -208,13 +208,13 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 14566964)
                     {
-                        return new XmlManagedMsg.Fdef("basicDetails", XmlManagedMsg.PrimitiveType.I_MSG, 14566964u, true, false);
+                        return new XmlManagedMsg.Fdef("basicDetails", XmlManagedMsg.PrimitiveType.I_MSG, 14566964, true, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 15087305)
                     {
-                        return new XmlManagedMsg.Fdef("completeDetails", XmlManagedMsg.PrimitiveType.I_MSG, 15087305u, true, false);
+                        return new XmlManagedMsg.Fdef("completeDetails", XmlManagedMsg.PrimitiveType.I_MSG, 15087305, true, false);
                     }
                     return null;
                 default:
@@ -229,8 +229,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("basicDetails", XmlManagedMsg.PrimitiveType.I_MSG, 14566964u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("completeDetails", XmlManagedMsg.PrimitiveType.I_MSG, 15087305u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("basicDetails", XmlManagedMsg.PrimitiveType.I_MSG, 14566964, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("completeDetails", XmlManagedMsg.PrimitiveType.I_MSG, 15087305, true, false));
             return allFields;
         }
 

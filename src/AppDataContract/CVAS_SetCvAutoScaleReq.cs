@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_SetCvAutoScaleReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVAS_SetCvAutoScaleReq : XmlManagedMsg.CSMessageBase {
+    public class CVAS_SetCvAutoScaleReq : CSMessageBase {
         
         private CvEntitiesDataContract.GenericEntity sourceEntityField;
         

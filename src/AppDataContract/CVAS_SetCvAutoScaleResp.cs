@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_SetCvAutoScaleResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVAS_SetCvAutoScaleResp : XmlManagedMsg.CSMessageBase {
+    public class CVAS_SetCvAutoScaleResp : CSMessageBase {
         
         private GenericResp errorRespField;
         

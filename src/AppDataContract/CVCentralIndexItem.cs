@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_CVCentralIndexItem", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class CVCentralIndexItem : XmlManagedMsg.CSMessageBase
+    public class CVCentralIndexItem : CSMessageBase
     {
 
 
@@ -196,10 +196,10 @@ namespace AppDataContract
         /// Written as a child element, not an attribute, because a map cannot be held in an XML
         /// attribute. Unlike the simple fields, this one and customProperties use XmlElement.
         /// </summary>
-        private XmlManagedMsg.NameValueMaps oldPropertiesField;
+        private NameValueMaps oldPropertiesField;
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public XmlManagedMsg.NameValueMaps oldProperties
+        public NameValueMaps oldProperties
         {
             get { return this.oldPropertiesField; }
             set { this.oldPropertiesField = value; oldPropertiesFieldSpecified = true; }
@@ -264,10 +264,10 @@ namespace AppDataContract
             set
             {  }
         }
-        private XmlManagedMsg.NameValueMaps customPropertiesField;
+        private NameValueMaps customPropertiesField;
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public XmlManagedMsg.NameValueMaps customProperties
+        public NameValueMaps customProperties
         {
             get { return this.customPropertiesField; }
             set { this.customPropertiesField = value; customPropertiesFieldSpecified = true; }
@@ -421,7 +421,7 @@ namespace AppDataContract
                             // NameValueMaps and false, so it can use the value without a null
                             // check. That new instance is not stored on this object.
                             if (this.customProperties == null)
-                            { fieldValue = new XmlManagedMsg.NameValueMaps(); return false; }
+                            { fieldValue = new NameValueMaps(); return false; }
                             else
                             { fieldValue = this.customProperties; return this.customPropertiesFieldSpecified; }
                         default:
@@ -494,7 +494,7 @@ namespace AppDataContract
                             // Same rule as customProperties: a null oldProperties yields a new
                             // empty map and false, and the field itself stays null.
                             if (this.oldProperties == null)
-                            { fieldValue = new XmlManagedMsg.NameValueMaps(); return false; }
+                            { fieldValue = new NameValueMaps(); return false; }
                             else
                             { fieldValue = this.oldProperties; return this.oldPropertiesFieldSpecified; }
                         case 11639268:
@@ -547,7 +547,7 @@ namespace AppDataContract
                         case 12000132:
                             // The map is stored by reference, not copied, so later changes the
                             // caller makes to it show up in this message.
-                            this.customProperties = (XmlManagedMsg.NameValueMaps)fieldValue;
+                            this.customProperties = (NameValueMaps)fieldValue;
                             break;
                     }
                     break;
@@ -616,7 +616,7 @@ namespace AppDataContract
                             this.cvflags = (string)fieldValue;
                             break;
                         case 11981498:
-                            this.oldProperties = (XmlManagedMsg.NameValueMaps)fieldValue;
+                            this.oldProperties = (NameValueMaps)fieldValue;
                             break;
                         case 11639268:
                             this.datatype = (int)fieldValue;

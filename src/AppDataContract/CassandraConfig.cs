@@ -787,8 +787,7 @@ namespace AppDataContract
         }
 
         /// <summary>
-        /// Class-level attributes by kind. Asking for DataContract returns a SerializableAttribute,
-        /// not a DataContractAttribute.
+        /// Class-level attributes by kind.
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
@@ -798,7 +797,7 @@ namespace AppDataContract
                 {
                     return new IMWSDataContract();
                 }
-            case AttributeEnum.DataContract:
+            case AttributeEnum.Serializable:
                 {
                     return new System.SerializableAttribute();
                 }

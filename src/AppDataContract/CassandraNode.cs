@@ -14,7 +14,7 @@ namespace AppDataContract
   [Serializable]
   [XmlRootAttribute("App_CassandraNode", Namespace = "", IsNullable = false)]
   [DataContract]
-  public class CassandraNode : XmlManagedMsg.CSMessageBase
+  public class CassandraNode : CSMessageBase
   {
     private string nodeNameField;
     private CommonDataContract.UserPassword userPasswordField;
@@ -770,41 +770,41 @@ namespace AppDataContract
       case 0:
         {
           if (fieldId == 12849030)
-            return new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.PrimClass, (uint)12849030, false, false);
+            return new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.PrimClass, 12849030, false, false);
           else if (fieldId == 5205770)
-            return new XmlManagedMsg.Fdef("authConfig", XmlManagedMsg.PrimitiveType.PrimClass, (uint)5205770, false, false);
+            return new XmlManagedMsg.Fdef("authConfig", XmlManagedMsg.PrimitiveType.PrimClass, 5205770, false, false);
           break;
         }
       case 1:
         {
           if (fieldId == 16433311)
-            return new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.PrimString, (uint)16433311, false, false);
+            return new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.PrimString, 16433311, false, false);
           else if (fieldId == 13251811)
-            return new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PrimString, (uint)13251811, false, false);
+            return new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PrimString, 13251811, false, false);
           else if (fieldId == 5124641)
-            return new XmlManagedMsg.Fdef("javaHome", XmlManagedMsg.PrimitiveType.PrimString, (uint)5124641, false, false);
+            return new XmlManagedMsg.Fdef("javaHome", XmlManagedMsg.PrimitiveType.PrimString, 5124641, false, false);
           else if (fieldId == 11419731)
-            return new XmlManagedMsg.Fdef("jmxConnection", XmlManagedMsg.PrimitiveType.PrimClass, (uint)11419731, false, false);
+            return new XmlManagedMsg.Fdef("jmxConnection", XmlManagedMsg.PrimitiveType.PrimClass, 11419731, false, false);
           else if (fieldId == 1730661)
-            return new XmlManagedMsg.Fdef("agentInstanceName", XmlManagedMsg.PrimitiveType.PrimString, (uint)1730661, false, false);
+            return new XmlManagedMsg.Fdef("agentInstanceName", XmlManagedMsg.PrimitiveType.PrimString, 1730661, false, false);
           break;
         }
       case 2:
         {
           if (fieldId == 3513862)
-            return new XmlManagedMsg.Fdef("binDir", XmlManagedMsg.PrimitiveType.PrimString, (uint)3513862, false, false);
+            return new XmlManagedMsg.Fdef("binDir", XmlManagedMsg.PrimitiveType.PrimString, 3513862, false, false);
           else if (fieldId == 9010142)
-            return new XmlManagedMsg.Fdef("configFile", XmlManagedMsg.PrimitiveType.PrimString, (uint)9010142, false, false);
+            return new XmlManagedMsg.Fdef("configFile", XmlManagedMsg.PrimitiveType.PrimString, 9010142, false, false);
           break;
         }
       case 3:
         {
           if (fieldId == 15584173)
-            return new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.PrimString, (uint)15584173, false, false);
+            return new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.PrimString, 15584173, false, false);
           else if (fieldId == 6018493)
-            return new XmlManagedMsg.Fdef("racValue", XmlManagedMsg.PrimitiveType.PrimString, (uint)6018493, false, false);
+            return new XmlManagedMsg.Fdef("racValue", XmlManagedMsg.PrimitiveType.PrimString, 6018493, false, false);
           else if (fieldId == 6642893)
-            return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.PrimString, (uint)6642893, false, false);
+            return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.PrimString, 6642893, false, false);
           break;
         }
       case 4:
@@ -812,35 +812,35 @@ namespace AppDataContract
           // Only status passes true as the last argument, matching its PrimEnum type. Every other
           // field passes false.
           if (fieldId == 13488114)
-            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimEnum, (uint)13488114, false, true);
+            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimEnum, 13488114, false, true);
           break;
         }
       case 5:
         {
           if (fieldId == 328835)
-            return new XmlManagedMsg.Fdef("dataDir", XmlManagedMsg.PrimitiveType.PrimString, (uint)328835, false, false);
+            return new XmlManagedMsg.Fdef("dataDir", XmlManagedMsg.PrimitiveType.PrimString, 328835, false, false);
           else if (fieldId == 134665)
-            return new XmlManagedMsg.Fdef("isPlaceHolder", XmlManagedMsg.PrimitiveType.PrimBool, (uint)134665, false, false);
+            return new XmlManagedMsg.Fdef("isPlaceHolder", XmlManagedMsg.PrimitiveType.PrimBool, 134665, false, false);
           else if (fieldId == 7027255)
-            return new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.PrimString, (uint)7027255, false, false);
+            return new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.PrimString, 7027255, false, false);
           break;
         }
       case 6:
         {
           if (fieldId == 10606766)
-            return new XmlManagedMsg.Fdef("isDead", XmlManagedMsg.PrimitiveType.PrimBool, (uint)10606766, false, false);
+            return new XmlManagedMsg.Fdef("isDead", XmlManagedMsg.PrimitiveType.PrimBool, 10606766, false, false);
           break;
         }
       case 7:
         {
           if (fieldId == 13011797)
-            return new XmlManagedMsg.Fdef("isSupportIncremental", XmlManagedMsg.PrimitiveType.PrimBool, (uint)13011797, false, false);
+            return new XmlManagedMsg.Fdef("isSupportIncremental", XmlManagedMsg.PrimitiveType.PrimBool, 13011797, false, false);
           break;
         }
       case 9:
         {
           if (fieldId == 11745389)
-            return new XmlManagedMsg.Fdef("clientNode", XmlManagedMsg.PrimitiveType.PrimClass, (uint)11745389, false, false);
+            return new XmlManagedMsg.Fdef("clientNode", XmlManagedMsg.PrimitiveType.PrimClass, 11745389, false, false);
           break;
         }
       }
@@ -852,25 +852,25 @@ namespace AppDataContract
       // Lists all nineteen fields, with the four class-typed fields last. The order differs from
       // declaration order, and the list is rebuilt on each call.
       List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-      flist.Add(new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.PrimString, (uint)15584173, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.PrimString, (uint)16433311, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("racValue", XmlManagedMsg.PrimitiveType.PrimString, (uint)6018493, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("dataDir", XmlManagedMsg.PrimitiveType.PrimString, (uint)328835, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.PrimString, (uint)6642893, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PrimString, (uint)13251811, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("isPlaceHolder", XmlManagedMsg.PrimitiveType.PrimBool, (uint)134665, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("isDead", XmlManagedMsg.PrimitiveType.PrimBool, (uint)10606766, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("javaHome", XmlManagedMsg.PrimitiveType.PrimString, (uint)5124641, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("binDir", XmlManagedMsg.PrimitiveType.PrimString, (uint)3513862, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("isSupportIncremental", XmlManagedMsg.PrimitiveType.PrimBool, (uint)13011797, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("configFile", XmlManagedMsg.PrimitiveType.PrimString, (uint)9010142, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.PrimString, (uint)7027255, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimEnum, (uint)13488114, false, true));
-      flist.Add(new XmlManagedMsg.Fdef("agentInstanceName", XmlManagedMsg.PrimitiveType.PrimString, (uint)1730661, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.PrimClass, (uint)12849030, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("authConfig", XmlManagedMsg.PrimitiveType.PrimClass, (uint)5205770, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("jmxConnection", XmlManagedMsg.PrimitiveType.PrimClass, (uint)11419731, false, false));
-      flist.Add(new XmlManagedMsg.Fdef("clientNode", XmlManagedMsg.PrimitiveType.PrimClass, (uint)11745389, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.PrimString, 15584173, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.PrimString, 16433311, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("racValue", XmlManagedMsg.PrimitiveType.PrimString, 6018493, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("dataDir", XmlManagedMsg.PrimitiveType.PrimString, 328835, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.PrimString, 6642893, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PrimString, 13251811, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("isPlaceHolder", XmlManagedMsg.PrimitiveType.PrimBool, 134665, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("isDead", XmlManagedMsg.PrimitiveType.PrimBool, 10606766, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("javaHome", XmlManagedMsg.PrimitiveType.PrimString, 5124641, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("binDir", XmlManagedMsg.PrimitiveType.PrimString, 3513862, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("isSupportIncremental", XmlManagedMsg.PrimitiveType.PrimBool, 13011797, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("configFile", XmlManagedMsg.PrimitiveType.PrimString, 9010142, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.PrimString, 7027255, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimEnum, 13488114, false, true));
+      flist.Add(new XmlManagedMsg.Fdef("agentInstanceName", XmlManagedMsg.PrimitiveType.PrimString, 1730661, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.PrimClass, 12849030, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("authConfig", XmlManagedMsg.PrimitiveType.PrimClass, 5205770, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("jmxConnection", XmlManagedMsg.PrimitiveType.PrimClass, 11419731, false, false));
+      flist.Add(new XmlManagedMsg.Fdef("clientNode", XmlManagedMsg.PrimitiveType.PrimClass, 11745389, false, false));
       return flist;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -719,41 +719,41 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 8858980)
                     {
-                        return new Fdef("recover", PrimitiveType.BOOL_TYPE, 8858980U, false, false);
+                        return new Fdef("recover", PrimitiveType.BOOL_TYPE, 8858980, false, false);
                     }
                     else if (fieldId == 14579760)
                     {
-                        return new Fdef("DBRestore", PrimitiveType.BOOL_TYPE, 14579760U, false, false);
+                        return new Fdef("DBRestore", PrimitiveType.BOOL_TYPE, 14579760, false, false);
                     }
                     else if (fieldId == 13864770)
                     {
-                        return new Fdef("pointInTime", PrimitiveType.BOOL_TYPE, 13864770U, false, false);
+                        return new Fdef("pointInTime", PrimitiveType.BOOL_TYPE, 13864770, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 14733772)
                     {
-                        return new Fdef("outofPlaceRestore", PrimitiveType.BOOL_TYPE, 14733772U, false, false);
+                        return new Fdef("outofPlaceRestore", PrimitiveType.BOOL_TYPE, 14733772, false, false);
                     }
                     else if (fieldId == 9851342)
                     {
-                        return new Fdef("runDRecovery", PrimitiveType.BOOL_TYPE, 9851342U, false, false);
+                        return new Fdef("runDRecovery", PrimitiveType.BOOL_TYPE, 9851342, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 4043024)
                     {
-                        return new Fdef("stagingLocation", PrimitiveType.STRING_TYPE, 4043024U, false, false);
+                        return new Fdef("stagingLocation", PrimitiveType.STRING_TYPE, 4043024, false, false);
                     }
                     else if (fieldId == 11457754)
                     {
-                        return new Fdef("useSSTableLoader", PrimitiveType.BOOL_TYPE, 11457754U, false, false);
+                        return new Fdef("useSSTableLoader", PrimitiveType.BOOL_TYPE, 11457754, false, false);
                     }
                     else if (fieldId == 501754)
                     {
                         // COMPLEX_TYPE together with the list flag means elements are created
                         // through getElementInstance with this same id.
-                        return new Fdef("nodeMap", PrimitiveType.COMPLEX_TYPE, 501754U, true, false);
+                        return new Fdef("nodeMap", PrimitiveType.COMPLEX_TYPE, 501754, true, false);
                     }
                     return null;
                 case 5:
@@ -761,31 +761,31 @@ namespace AppDataContract
                     {
                         // restoreTime is complex but not a list, so getElementInstance has no case
                         // for it.
-                        return new Fdef("restoreTime", PrimitiveType.COMPLEX_TYPE, 11182715U, false, false);
+                        return new Fdef("restoreTime", PrimitiveType.COMPLEX_TYPE, 11182715, false, false);
                     }
                     else if (fieldId == 8681365)
                     {
-                        return new Fdef("runLogRestore", PrimitiveType.BOOL_TYPE, 8681365U, false, false);
+                        return new Fdef("runLogRestore", PrimitiveType.BOOL_TYPE, 8681365, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 5926746)
                     {
-                        return new Fdef("replaceDeadNode", PrimitiveType.BOOL_TYPE, 5926746U, false, false);
+                        return new Fdef("replaceDeadNode", PrimitiveType.BOOL_TYPE, 5926746, false, false);
                     }
                     else if (fieldId == 14593466)
                     {
-                        return new Fdef("dockerNodeMap", PrimitiveType.COMPLEX_TYPE, 14593466U, true, false);
+                        return new Fdef("dockerNodeMap", PrimitiveType.COMPLEX_TYPE, 14593466, true, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 13550927)
                     {
-                        return new Fdef("runStageFreeRestore", PrimitiveType.BOOL_TYPE, 13550927U, false, false);
+                        return new Fdef("runStageFreeRestore", PrimitiveType.BOOL_TYPE, 13550927, false, false);
                     }
                     else if (fieldId == 6050667)
                     {
-                        return new Fdef("truncateTables", PrimitiveType.BOOL_TYPE, 6050667U, false, false);
+                        return new Fdef("truncateTables", PrimitiveType.BOOL_TYPE, 6050667, false, false);
                     }
                     return null;
                 default:
@@ -801,20 +801,20 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("replaceDeadNode", PrimitiveType.BOOL_TYPE, 5926746U, false, false));
-            fields.Add(new Fdef("runStageFreeRestore", PrimitiveType.BOOL_TYPE, 13550927U, false, false));
-            fields.Add(new Fdef("recover", PrimitiveType.BOOL_TYPE, 8858980U, false, false));
-            fields.Add(new Fdef("outofPlaceRestore", PrimitiveType.BOOL_TYPE, 14733772U, false, false));
-            fields.Add(new Fdef("stagingLocation", PrimitiveType.STRING_TYPE, 4043024U, false, false));
-            fields.Add(new Fdef("DBRestore", PrimitiveType.BOOL_TYPE, 14579760U, false, false));
-            fields.Add(new Fdef("pointInTime", PrimitiveType.BOOL_TYPE, 13864770U, false, false));
-            fields.Add(new Fdef("runLogRestore", PrimitiveType.BOOL_TYPE, 8681365U, false, false));
-            fields.Add(new Fdef("useSSTableLoader", PrimitiveType.BOOL_TYPE, 11457754U, false, false));
-            fields.Add(new Fdef("truncateTables", PrimitiveType.BOOL_TYPE, 6050667U, false, false));
-            fields.Add(new Fdef("runDRecovery", PrimitiveType.BOOL_TYPE, 9851342U, false, false));
-            fields.Add(new Fdef("dockerNodeMap", PrimitiveType.COMPLEX_TYPE, 14593466U, true, false));
-            fields.Add(new Fdef("restoreTime", PrimitiveType.COMPLEX_TYPE, 11182715U, false, false));
-            fields.Add(new Fdef("nodeMap", PrimitiveType.COMPLEX_TYPE, 501754U, true, false));
+            fields.Add(new Fdef("replaceDeadNode", PrimitiveType.BOOL_TYPE, 5926746, false, false));
+            fields.Add(new Fdef("runStageFreeRestore", PrimitiveType.BOOL_TYPE, 13550927, false, false));
+            fields.Add(new Fdef("recover", PrimitiveType.BOOL_TYPE, 8858980, false, false));
+            fields.Add(new Fdef("outofPlaceRestore", PrimitiveType.BOOL_TYPE, 14733772, false, false));
+            fields.Add(new Fdef("stagingLocation", PrimitiveType.STRING_TYPE, 4043024, false, false));
+            fields.Add(new Fdef("DBRestore", PrimitiveType.BOOL_TYPE, 14579760, false, false));
+            fields.Add(new Fdef("pointInTime", PrimitiveType.BOOL_TYPE, 13864770, false, false));
+            fields.Add(new Fdef("runLogRestore", PrimitiveType.BOOL_TYPE, 8681365, false, false));
+            fields.Add(new Fdef("useSSTableLoader", PrimitiveType.BOOL_TYPE, 11457754, false, false));
+            fields.Add(new Fdef("truncateTables", PrimitiveType.BOOL_TYPE, 6050667, false, false));
+            fields.Add(new Fdef("runDRecovery", PrimitiveType.BOOL_TYPE, 9851342, false, false));
+            fields.Add(new Fdef("dockerNodeMap", PrimitiveType.COMPLEX_TYPE, 14593466, true, false));
+            fields.Add(new Fdef("restoreTime", PrimitiveType.COMPLEX_TYPE, 11182715, false, false));
+            fields.Add(new Fdef("nodeMap", PrimitiveType.COMPLEX_TYPE, 501754, true, false));
             return fields;
         }
 

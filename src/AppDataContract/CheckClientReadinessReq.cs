@@ -239,19 +239,19 @@ namespace AppDataContract
 				case 1:
 					if (fieldId == 11123261)
 					{
-						return new XmlManagedMsg.Fdef("CCRclient", XmlManagedMsg.PrimitiveType.Object, 11123261U, true, false);
+						return new XmlManagedMsg.Fdef("CCRclient", XmlManagedMsg.PrimitiveType.Object, 11123261, true, false);
 					}
 					return null;
 				case 2:
 					if (fieldId == 9448002)
 					{
-						return new XmlManagedMsg.Fdef("CCRclientGroup", XmlManagedMsg.PrimitiveType.Object, 9448002U, true, false);
+						return new XmlManagedMsg.Fdef("CCRclientGroup", XmlManagedMsg.PrimitiveType.Object, 9448002, true, false);
 					}
 					return null;
 				case 4:
 					if (fieldId == 10446084)
 					{
-						return new XmlManagedMsg.Fdef("includeAllClient", XmlManagedMsg.PrimitiveType.Bool, 10446084U, false, false);
+						return new XmlManagedMsg.Fdef("includeAllClient", XmlManagedMsg.PrimitiveType.Bool, 10446084, false, false);
 					}
 					return null;
 				default:
@@ -266,9 +266,9 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("includeAllClient", XmlManagedMsg.PrimitiveType.Bool, 10446084U, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("CCRclientGroup", XmlManagedMsg.PrimitiveType.Object, 9448002U, true, false));
-			fields.Add(new XmlManagedMsg.Fdef("CCRclient", XmlManagedMsg.PrimitiveType.Object, 11123261U, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("includeAllClient", XmlManagedMsg.PrimitiveType.Bool, 10446084, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("CCRclientGroup", XmlManagedMsg.PrimitiveType.Object, 9448002, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("CCRclient", XmlManagedMsg.PrimitiveType.Object, 11123261, true, false));
 			return fields;
 		}
 		

@@ -122,7 +122,7 @@ namespace AppDataContract
 				case 7:
 					if (fieldId == 108417)
 					{
-						return new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.Object, 108417U, false, false);
+						return new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.Object, 108417, false, false);
 					}
 					return null;
 				default:
@@ -133,7 +133,7 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.Object, 108417U, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.Object, 108417, false, false));
 			return fields;
 		}
 		

@@ -213,17 +213,17 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, fieldId, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 2050334)) {
-                        return new XmlManagedMsg.Fdef("isAllowed", XmlManagedMsg.PrimitiveType.Integer, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("isAllowed", XmlManagedMsg.PrimitiveType.Integer, fieldId, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 12053727)) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                     }
                     return null;
                 default:
@@ -237,9 +237,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("isAllowed", XmlManagedMsg.PrimitiveType.Integer, (uint)2050334, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, (uint)12053727, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, (uint)10268693, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("isAllowed", XmlManagedMsg.PrimitiveType.Integer, 2050334, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false, false));
             return retVal;
         }
         

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using CvEntitiesDataContract;
-using IMWSDataClassTypes;
 namespace AppDataContract
 {
 	[Serializable]
@@ -245,7 +244,7 @@ namespace AppDataContract
                 case 1:
                     switch (fieldId) {
                     case 10532141: {
-                        return new XmlManagedMsg.Fdef("isMergedExchangePackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 10532141U, false, false);
+                        return new XmlManagedMsg.Fdef("isMergedExchangePackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 10532141, false, false);
                     }
 
                 }
@@ -254,7 +253,7 @@ namespace AppDataContract
                 case 2:
                     switch (fieldId) {
                     case 5538582: {
-                        return new XmlManagedMsg.Fdef("components", XmlManagedMsg.PrimitiveType.USERCLASS, 5538582U, true, false);
+                        return new XmlManagedMsg.Fdef("components", XmlManagedMsg.PrimitiveType.USERCLASS, 5538582, true, false);
                     }
 
                 }
@@ -263,7 +262,7 @@ namespace AppDataContract
                 case 6:
                     switch (fieldId) {
                     case 6364686: {
-                        return new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.USERCLASS, 6364686U, true, false);
+                        return new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.USERCLASS, 6364686, true, false);
                     }
 
                 }
@@ -280,9 +279,9 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-            fields.Add(new XmlManagedMsg.Fdef("isMergedExchangePackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 10532141U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("components", XmlManagedMsg.PrimitiveType.USERCLASS, 5538582U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.USERCLASS, 6364686U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("isMergedExchangePackageInstalled", XmlManagedMsg.PrimitiveType.BOOLEAN, 10532141, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("components", XmlManagedMsg.PrimitiveType.USERCLASS, 5538582, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.USERCLASS, 6364686, true, false));
             return fields;
 
         }

@@ -168,13 +168,13 @@ namespace AppDataContract
                 case 3:
                     if(fieldId == 9451573)
                     {
-                        return new XmlManagedMsg.Fdef("attributeValue",XmlManagedMsg.PrimitiveType.PT_StringType,9451573U,false,false);
+                        return new XmlManagedMsg.Fdef("attributeValue",XmlManagedMsg.PrimitiveType.PT_StringType,9451573,false,false);
                     }
                     break;
                 case 8:
                     if(fieldId == 16545338)
                     {
-                        return new XmlManagedMsg.Fdef("clientCustomAttributeType",XmlManagedMsg.PrimitiveType.PT_S32Type,16545338U,false,false);
+                        return new XmlManagedMsg.Fdef("clientCustomAttributeType",XmlManagedMsg.PrimitiveType.PT_S32Type,16545338,false,false);
                     }
                     break;
                 default:; break;
@@ -188,8 +188,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("attributeValue",XmlManagedMsg.PrimitiveType.PT_StringType,9451573U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("clientCustomAttributeType",XmlManagedMsg.PrimitiveType.PT_S32Type,16545338U,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("attributeValue",XmlManagedMsg.PrimitiveType.PT_StringType,9451573,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("clientCustomAttributeType",XmlManagedMsg.PrimitiveType.PT_S32Type,16545338,false,false));
             return fields;
         }
 

@@ -62,7 +62,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ClientEntitiesForDeletion", "AppDataContract", 508623691u);
+            return new XmlManagedMsg.Cdef("ClientEntitiesForDeletion", "AppDataContract", 508623691);
         }
 
         /// <summary>
@@ -155,12 +155,12 @@ namespace AppDataContract {
             switch(firstDigit){
                 case 4:
                     if (fieldId == 12898824u)
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false); /* generated return error */
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false); /* generated return error */
                     else
                         return null;
                 case 9:
                     if (fieldId == 1242059u)
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059u, true, false); /* generated return client */
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, true, false); /* generated return client */
                     else
                         return null;
                 default: return null;
@@ -173,8 +173,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            all.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059u, true, false)); /* generated return client */
-            all.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false)); /* generated return error */
+            all.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, true, false)); /* generated return client */
+            all.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false)); /* generated return error */
             return all;
         }
 

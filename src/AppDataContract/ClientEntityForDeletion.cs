@@ -181,7 +181,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ClientEntityForDeletion", "AppDataContract", 504190761u);
+            return new XmlManagedMsg.Cdef("ClientEntityForDeletion", "AppDataContract", 504190761);
         }
 
         /// <summary>
@@ -320,25 +320,25 @@ namespace AppDataContract {
             switch(firstDigit){
                 case 2:
                     if (fieldId == 4095142u)
-                        return new XmlManagedMsg.Fdef("isCompanyDeleted", XmlManagedMsg.PrimitiveType.Boolean, 4095142u, false, false); /* generated return isCompanyDeleted */
+                        return new XmlManagedMsg.Fdef("isCompanyDeleted", XmlManagedMsg.PrimitiveType.Boolean, 4095142, false, false); /* generated return isCompanyDeleted */
                     else if (fieldId == 3241022u)
-                        return new XmlManagedMsg.Fdef("isMA", XmlManagedMsg.PrimitiveType.Boolean, 3241022u, false, false); /* generated return isMA */
+                        return new XmlManagedMsg.Fdef("isMA", XmlManagedMsg.PrimitiveType.Boolean, 3241022, false, false); /* generated return isMA */
                     else
                         return null;
                 case 4:
                     if (fieldId == 1183364u)
-                        return new XmlManagedMsg.Fdef("isOfflineClient", XmlManagedMsg.PrimitiveType.Boolean, 1183364u, false, false); /* generated return isOfflineClient */
+                        return new XmlManagedMsg.Fdef("isOfflineClient", XmlManagedMsg.PrimitiveType.Boolean, 1183364, false, false); /* generated return isOfflineClient */
                     else if (fieldId == 6586254u)
-                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254u, false, false); /* generated return clientEntity */
+                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254, false, false); /* generated return clientEntity */
                     else if (fieldId == 12898824u)
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false); /* generated return error */
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false); /* generated return error */
                     else if (fieldId == 10192004u)
-                        return new XmlManagedMsg.Fdef("isMAInUse", XmlManagedMsg.PrimitiveType.Boolean, 10192004u, false, false); /* generated return isMAInUse */
+                        return new XmlManagedMsg.Fdef("isMAInUse", XmlManagedMsg.PrimitiveType.Boolean, 10192004, false, false); /* generated return isMAInUse */
                     else
                         return null;
                 case 7:
                     if (fieldId == 9768307u)
-                        return new XmlManagedMsg.Fdef("isPseudoClient", XmlManagedMsg.PrimitiveType.Boolean, 9768307u, false, false); /* generated return isPseudoClient */
+                        return new XmlManagedMsg.Fdef("isPseudoClient", XmlManagedMsg.PrimitiveType.Boolean, 9768307, false, false); /* generated return isPseudoClient */
                     else
                         return null;
                 default: return null;
@@ -352,13 +352,13 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            all.Add(new XmlManagedMsg.Fdef("isPseudoClient", XmlManagedMsg.PrimitiveType.Boolean, 9768307u, false, false)); /* generated return isPseudoClient */
-            all.Add(new XmlManagedMsg.Fdef("isOfflineClient", XmlManagedMsg.PrimitiveType.Boolean, 1183364u, false, false)); /* generated return isOfflineClient */
-            all.Add(new XmlManagedMsg.Fdef("isCompanyDeleted", XmlManagedMsg.PrimitiveType.Boolean, 4095142u, false, false)); /* generated return isCompanyDeleted */
-            all.Add(new XmlManagedMsg.Fdef("isMA", XmlManagedMsg.PrimitiveType.Boolean, 3241022u, false, false)); /* generated return isMA */
-            all.Add(new XmlManagedMsg.Fdef("isMAInUse", XmlManagedMsg.PrimitiveType.Boolean, 10192004u, false, false)); /* generated return isMAInUse */
-            all.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254u, false, false)); /* generated return clientEntity */
-            all.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false)); /* generated return error */
+            all.Add(new XmlManagedMsg.Fdef("isPseudoClient", XmlManagedMsg.PrimitiveType.Boolean, 9768307, false, false)); /* generated return isPseudoClient */
+            all.Add(new XmlManagedMsg.Fdef("isOfflineClient", XmlManagedMsg.PrimitiveType.Boolean, 1183364, false, false)); /* generated return isOfflineClient */
+            all.Add(new XmlManagedMsg.Fdef("isCompanyDeleted", XmlManagedMsg.PrimitiveType.Boolean, 4095142, false, false)); /* generated return isCompanyDeleted */
+            all.Add(new XmlManagedMsg.Fdef("isMA", XmlManagedMsg.PrimitiveType.Boolean, 3241022, false, false)); /* generated return isMA */
+            all.Add(new XmlManagedMsg.Fdef("isMAInUse", XmlManagedMsg.PrimitiveType.Boolean, 10192004, false, false)); /* generated return isMAInUse */
+            all.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254, false, false)); /* generated return clientEntity */
+            all.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false)); /* generated return error */
             return all;
         }
 

@@ -205,7 +205,7 @@ namespace AppDataContract {
             switch(fieldId)
             {
               case 655946: { // ownerCompany: field name has 12 characters.
-                                return new XmlManagedMsg.Fdef("ownerCompany",(XmlManagedMsg.PrimitiveType)13, (uint) 655946, false, false);
+                                return new XmlManagedMsg.Fdef("ownerCompany",(XmlManagedMsg.PrimitiveType)13, 655946, false, false);
                                 }
               }
           break;
@@ -217,7 +217,7 @@ namespace AppDataContract {
                                 // The arguments match those of the list field of the same name in
                                 // the request class, except the fourth, which is false here
                                 // because this client is a single entity.
-                                return new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, (uint) 1242059, false, false);
+                                return new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, 1242059, false, false);
                                 }
               }
           break;
@@ -231,8 +231,8 @@ namespace AppDataContract {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
       List<XmlManagedMsg.Fdef> allList = new List<XmlManagedMsg.Fdef>();
-      allList.Add( new XmlManagedMsg.Fdef("ownerCompany",(XmlManagedMsg.PrimitiveType)13, (uint) 655946, false, false));
-      allList.Add( new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, (uint) 1242059, false, false));
+      allList.Add( new XmlManagedMsg.Fdef("ownerCompany",(XmlManagedMsg.PrimitiveType)13, 655946, false, false));
+      allList.Add( new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, 1242059, false, false));
       return allList;
     }
 

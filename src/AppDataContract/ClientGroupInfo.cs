@@ -3439,7 +3439,7 @@ public partial class ClientGroupInfo : CSMessageBase {
             {
                // claQuota is the one 64-bit value and is described as Numeric. The other
                // whole-number fields use Integer.
-               return new XmlManagedMsg.Fdef( "claQuota", XmlManagedMsg.PrimitiveType.Numeric,6798400,false,false);
+               return new XmlManagedMsg.Fdef( "claQuota", XmlManagedMsg.PrimitiveType.Long,6798400,false,false);
             }
             if ( fieldId == 14722890 )    // jobThrottleSettings
             {
@@ -3791,7 +3791,7 @@ public partial class ClientGroupInfo : CSMessageBase {
         fieldDefs.Add( new XmlManagedMsg.Fdef( "isRegionBased", XmlManagedMsg.PrimitiveType.Boolean,168341,false,false ));
         fieldDefs.Add( new XmlManagedMsg.Fdef( "showDLP", XmlManagedMsg.PrimitiveType.Boolean,3666091,false,false ));
         fieldDefs.Add( new XmlManagedMsg.Fdef( "isSOLRAZOInstanceDeleted", XmlManagedMsg.PrimitiveType.Boolean,15227978,false,false ));
-        fieldDefs.Add( new XmlManagedMsg.Fdef( "claQuota", XmlManagedMsg.PrimitiveType.Numeric,6798400,false,false ));
+        fieldDefs.Add( new XmlManagedMsg.Fdef( "claQuota", XmlManagedMsg.PrimitiveType.Long,6798400,false,false ));
         fieldDefs.Add( new XmlManagedMsg.Fdef( "enableAutoDiscovery", XmlManagedMsg.PrimitiveType.Boolean,5510142,false,false ));
         fieldDefs.Add( new XmlManagedMsg.Fdef( "forceClientSideDownload", XmlManagedMsg.PrimitiveType.Enum,10368181,false,true ));
         fieldDefs.Add( new XmlManagedMsg.Fdef( "logSLAMinutes", XmlManagedMsg.PrimitiveType.Integer,5249275,false,false ));

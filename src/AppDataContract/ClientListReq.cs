@@ -1,4 +1,3 @@
-using YesNoType = XmlManagedMsg.YesNoType;
 
 #pragma warning disable 1591
 namespace AppDataContract {
@@ -100,7 +99,7 @@ namespace AppDataContract {
         public bool allclientsFieldSpecified = false;
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ClientListReq", "AppDataContract", (uint)0x1e846cb5);
+            return new XmlManagedMsg.Cdef("ClientListReq", "AppDataContract", 0x1e846cb5);
         }
 
         /// <summary>
@@ -221,17 +220,17 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == (uint)0x9f895f)) {
-                        return new XmlManagedMsg.Fdef("clientgroups", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x9f895f, true, false);
+                        return new XmlManagedMsg.Fdef("clientgroups", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x9f895f, true, false);
                     } else {
                         if ((fieldId == (uint)0xfd2547)) {
-                            return new XmlManagedMsg.Fdef("allclients", XmlManagedMsg.PrimitiveType.msgptBool, (uint)0xfd2547, false, false);
+                            return new XmlManagedMsg.Fdef("allclients", XmlManagedMsg.PrimitiveType.msgptBool, 0xfd2547, false, false);
                         } else {
                             return null;
                         }
                     }
                 case 2:
                     if ((fieldId == (uint)0x4b8608)) {
-                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x4b8608, true, false);
+                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x4b8608, true, false);
                     } else {
                         return null;
                     }
@@ -246,9 +245,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("allclients", XmlManagedMsg.PrimitiveType.msgptBool, (uint)0xfd2547, false, false));
-            result.Add(new XmlManagedMsg.Fdef("clientgroups", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x9f895f, true, false));
-            result.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x4b8608, true, false));
+            result.Add(new XmlManagedMsg.Fdef("allclients", XmlManagedMsg.PrimitiveType.msgptBool, 0xfd2547, false, false));
+            result.Add(new XmlManagedMsg.Fdef("clientgroups", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x9f895f, true, false));
+            result.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x4b8608, true, false));
             return result;
         }
         

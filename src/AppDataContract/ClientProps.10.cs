@@ -102,7 +102,7 @@ public partial class ClientProps: CSMessageBase
         clientProps.Add(new Fdef("isUserCentricClient", PrimitiveType.Bool, 15689018, false, false));
         clientProps.Add(new Fdef("EnableRetryOnNetworkError", PrimitiveType.Bool, 12779038, false, false));
         // Long, where the other VM time fields are Int.
-        clientProps.Add(new Fdef("vmReferenceTime", PrimitiveType.Long, 10316609, false, false));
+        clientProps.Add(new Fdef("vmReferenceTime", PrimitiveType.ULong, 10316609, false, false));
         clientProps.Add(new Fdef("isCleanroomSupported", PrimitiveType.Bool, 13718836, false, false));
         clientProps.Add(new Fdef("virtualServerIPAddress", PrimitiveType.String, 12152415, false, false));
         clientProps.Add(new Fdef("queueJobsIfOtherConflictingJobsAreActive", PrimitiveType.Bool, 417504, false, false));
@@ -114,7 +114,7 @@ public partial class ClientProps: CSMessageBase
         clientProps.Add(new Fdef("CDRLogFileLocation", PrimitiveType.String, 9559652, false, false));
         clientProps.Add(new Fdef("appDataLocation", PrimitiveType.String, 11882048, false, false));
         // ULong, so values above the Long maximum of 9223372036854775807 are representable here.
-        clientProps.Add(new Fdef("installJobId", PrimitiveType.ULong, 2546909, false, false));
+        clientProps.Add(new Fdef("installJobId", PrimitiveType.Long, 2546909, false, false));
         clientProps.Add(new Fdef("isThreatDetectionSupported", PrimitiveType.Bool, 5651117, false, false));
         clientProps.Add(new Fdef("RoamingClient", PrimitiveType.Bool, 14169380, false, false));
         clientProps.Add(new Fdef("IsPreConfigured", PrimitiveType.Bool, 15460375, false, false));
@@ -149,7 +149,7 @@ public partial class ClientProps: CSMessageBase
         clientProps.Add(new Fdef("isCCPChild", PrimitiveType.Bool, 7486006, false, false));
         // ULong, so all 64 bits can be set. Bit 63 alone is 9223372036854775808, one past the Long
         // range.
-        clientProps.Add(new Fdef("indexingV2EnabledMask", PrimitiveType.ULong, 8760769, false, false));
+        clientProps.Add(new Fdef("indexingV2EnabledMask", PrimitiveType.Long, 8760769, false, false));
         // String, while the related encryption entries have other types: EnableEncryption is Bool,
         // and encryptionSettings and overrideGlobalEncryptionSettings are UnquotedEnum.
         clientProps.Add(new Fdef("encryptionStatus", PrimitiveType.String, 1236309, false, false));
@@ -176,7 +176,7 @@ public partial class ClientProps: CSMessageBase
         clientProps.Add(new Fdef("CVS3BucketName", PrimitiveType.String, 10370536, false, false));
         // Int, unlike accessFlags and NDMPAccessCapability, which are UInt.
         clientProps.Add(new Fdef("specialClientFlags", PrimitiveType.Int, 8035075, false, false));
-        clientProps.Add(new Fdef("pRDMVCenterClientId", PrimitiveType.Long, 2074214, false, false));
+        clientProps.Add(new Fdef("pRDMVCenterClientId", PrimitiveType.ULong, 2074214, false, false));
         clientProps.Add(new Fdef("isCCP", PrimitiveType.Bool, 16576134, false, false));
         clientProps.Add(new Fdef("dm2CacheRetentionDays", PrimitiveType.Int, 10930396, false, false));
         clientProps.Add(new Fdef("overrideGlobalEncryptionSettings", PrimitiveType.UnquotedEnum, 13227445, false, true));
@@ -235,82 +235,75 @@ public partial class ClientProps: CSMessageBase
         clientProps.Add(new Fdef("byteOrder", PrimitiveType.String, 14392102, false, false));
         // Bool, although RestoreAccessFlag nearby is an UnquotedEnum.
         clientProps.Add(new Fdef("RestoreAccessPubKey", PrimitiveType.Bool, 13223476, false, false));
-        // From here most entries are ComplexType. These name a nested structure rather than a
-        // scalar, and this table gives only the field name and identifier, not the inner shape. A
-        // few String and enum entries are mixed in below.
-        clientProps.Add(new Fdef("dataBackupStoragePolicy", PrimitiveType.ComplexType, 14697697, false, false));
-        clientProps.Add(new Fdef("passkeySettings", PrimitiveType.ComplexType, 16189169, false, false));
-        clientProps.Add(new Fdef("networkReadiness", PrimitiveType.ComplexType, 13941724, false, false));
-        clientProps.Add(new Fdef("dlpPropertise", PrimitiveType.ComplexType, 13495775, false, false));
-        clientProps.Add(new Fdef("globalZoneHost", PrimitiveType.ComplexType, 2944055, false, false));
-        clientProps.Add(new Fdef("firewallConfiguration", PrimitiveType.ComplexType, 15747030, false, false));
-        clientProps.Add(new Fdef("clientRegionInfo", PrimitiveType.ComplexType, 12661741, false, false));
-        clientProps.Add(new Fdef("deDuplicationProperties", PrimitiveType.ComplexType, 3205376, false, false));
-        clientProps.Add(new Fdef("lastActivationUser", PrimitiveType.ComplexType, 165431, false, false));
-        clientProps.Add(new Fdef("spWebServerProperties", PrimitiveType.ComplexType, 9593517, false, false));
-        clientProps.Add(new Fdef("subClientMetrics", PrimitiveType.ComplexType, 5911576, false, false));
-        clientProps.Add(new Fdef("cvs3EndpointProp", PrimitiveType.ComplexType, 6118411, false, false));
-        clientProps.Add(new Fdef("subclientPolicy", PrimitiveType.ComplexType, 4890397, false, false));
-        clientProps.Add(new Fdef("passkeyInfo", PrimitiveType.ComplexType, 2573948, false, false));
-        // ComplexType, while the other dm2Cache entries (dm2CacheDiskCapThreshold,
-        // dm2CacheRetentionDays, dm2CacheThresholdMB) are Int.
-        clientProps.Add(new Fdef("dm2CacheDir", PrimitiveType.ComplexType, 16524692, false, false));
-        clientProps.Add(new Fdef("webClient", PrimitiveType.ComplexType, 4250687, false, false));
-        clientProps.Add(new Fdef("rightManagementServiceProperties", PrimitiveType.ComplexType, 9092105, false, false));
+        clientProps.Add(new Fdef("dataBackupStoragePolicy", PrimitiveType.Msg, 14697697, false, false));
+        clientProps.Add(new Fdef("passkeySettings", PrimitiveType.Msg, 16189169, false, false));
+        clientProps.Add(new Fdef("networkReadiness", PrimitiveType.Msg, 13941724, false, false));
+        clientProps.Add(new Fdef("dlpPropertise", PrimitiveType.Msg, 13495775, false, false));
+        clientProps.Add(new Fdef("globalZoneHost", PrimitiveType.Msg, 2944055, false, false));
+        clientProps.Add(new Fdef("firewallConfiguration", PrimitiveType.Msg, 15747030, false, false));
+        clientProps.Add(new Fdef("clientRegionInfo", PrimitiveType.Msg, 12661741, false, false));
+        clientProps.Add(new Fdef("deDuplicationProperties", PrimitiveType.Msg, 3205376, false, false));
+        clientProps.Add(new Fdef("lastActivationUser", PrimitiveType.Msg, 165431, false, false));
+        clientProps.Add(new Fdef("spWebServerProperties", PrimitiveType.Msg, 9593517, false, false));
+        clientProps.Add(new Fdef("subClientMetrics", PrimitiveType.Msg, 5911576, false, false));
+        clientProps.Add(new Fdef("cvs3EndpointProp", PrimitiveType.Msg, 6118411, false, false));
+        clientProps.Add(new Fdef("subclientPolicy", PrimitiveType.Msg, 4890397, false, false));
+        clientProps.Add(new Fdef("passkeyInfo", PrimitiveType.Msg, 2573948, false, false));
+        clientProps.Add(new Fdef("dm2CacheDir", PrimitiveType.Msg, 16524692, false, false));
+        clientProps.Add(new Fdef("webClient", PrimitiveType.Msg, 4250687, false, false));
+        clientProps.Add(new Fdef("rightManagementServiceProperties", PrimitiveType.Msg, 9092105, false, false));
         // The only entry with both flags true: an UnquotedEnum that also has the fourth flag set,
         // unlike every other enum in this list.
         clientProps.Add(new Fdef("supportedInstallType", PrimitiveType.UnquotedEnum, 7183847, true, true));
         // The first ComplexType entry with the fourth flag set. Others are registryKeys,
         // customTagsForCvCreatedEntities, dataInterfacePair, clientRoles, attributes,
         // UpdateCacheAgentList and infrastructureMachineDetails.
-        clientProps.Add(new Fdef("backupsetSCPolicyAssociations", PrimitiveType.ComplexType, 12266548, true, false));
-        clientProps.Add(new Fdef("fsxStorageVirtualMachineProps", PrimitiveType.ComplexType, 14187332, false, false));
-        clientProps.Add(new Fdef("region", PrimitiveType.ComplexType, 4728564, false, false));
-        clientProps.Add(new Fdef("slaMissReasonList", PrimitiveType.ComplexType, 14241382, false, false));
-        clientProps.Add(new Fdef("deskTopGuiProperties", PrimitiveType.ComplexType, 16047666, false, false));
+        clientProps.Add(new Fdef("backupsetSCPolicyAssociations", PrimitiveType.Msg, 12266548, true, false));
+        clientProps.Add(new Fdef("fsxStorageVirtualMachineProps", PrimitiveType.Msg, 14187332, false, false));
+        clientProps.Add(new Fdef("region", PrimitiveType.Msg, 4728564, false, false));
+        clientProps.Add(new Fdef("slaMissReasonList", PrimitiveType.Msg, 14241382, false, false));
+        clientProps.Add(new Fdef("deskTopGuiProperties", PrimitiveType.Msg, 16047666, false, false));
         // One of three separate proxy-host fields, alongside ProxyHostForContentSearch and
         // ProxyHostForExchange. Each has its own identifier, and a value set on one is not read
         // through the others.
-        clientProps.Add(new Fdef("ProxyHostForFileSystem", PrimitiveType.ComplexType, 2703102, false, false));
-        clientProps.Add(new Fdef("archiveClientInfo", PrimitiveType.ComplexType, 10690939, false, false));
-        clientProps.Add(new Fdef("company", PrimitiveType.ComplexType, 10959997, false, false));
-        clientProps.Add(new Fdef("ciServerinfo", PrimitiveType.ComplexType, 8805239, false, false));
-        clientProps.Add(new Fdef("networkThrottle", PrimitiveType.ComplexType, 7945080, false, false));
-        // Separate from webSearchServer further down, with a different identifier, although both
-        // are ComplexType.
-        clientProps.Add(new Fdef("webSearchServerForSuperSearch", PrimitiveType.ComplexType, 14308057, false, false));
-        clientProps.Add(new Fdef("securityAssociations", PrimitiveType.ComplexType, 7839602, false, false));
-        clientProps.Add(new Fdef("clientSecurity", PrimitiveType.ComplexType, 2151467, false, false));
-        clientProps.Add(new Fdef("registryKeys", PrimitiveType.ComplexType, 12807121, true, false));
-        clientProps.Add(new Fdef("plan", PrimitiveType.ComplexType, 3443497, false, false));
-        clientProps.Add(new Fdef("UpdateCacheAgent", PrimitiveType.ComplexType, 5224044, false, false));
-        clientProps.Add(new Fdef("httpProxy", PrimitiveType.ComplexType, 14935750, false, false));
-        clientProps.Add(new Fdef("ProxyHostForContentSearch", PrimitiveType.ComplexType, 4636270, false, false));
-        clientProps.Add(new Fdef("WebServer", PrimitiveType.ComplexType, 10631063, false, false));
-        clientProps.Add(new Fdef("customTagsForCvCreatedEntities", PrimitiveType.ComplexType, 6907479, true, false));
-        clientProps.Add(new Fdef("activityControl", PrimitiveType.ComplexType, 936782, false, false));
-        clientProps.Add(new Fdef("advancedClientProperties", PrimitiveType.ComplexType, 14910368, false, false));
-        clientProps.Add(new Fdef("devsnapInitiatorUser", PrimitiveType.ComplexType, 2863995, false, false));
+        clientProps.Add(new Fdef("ProxyHostForFileSystem", PrimitiveType.Msg, 2703102, false, false));
+        clientProps.Add(new Fdef("archiveClientInfo", PrimitiveType.Msg, 10690939, false, false));
+        clientProps.Add(new Fdef("company", PrimitiveType.Msg, 10959997, false, false));
+        clientProps.Add(new Fdef("ciServerinfo", PrimitiveType.Msg, 8805239, false, false));
+        clientProps.Add(new Fdef("networkThrottle", PrimitiveType.Msg, 7945080, false, false));
+        clientProps.Add(new Fdef("webSearchServerForSuperSearch", PrimitiveType.Msg, 14308057, false, false));
+        clientProps.Add(new Fdef("securityAssociations", PrimitiveType.Msg, 7839602, false, false));
+        clientProps.Add(new Fdef("clientSecurity", PrimitiveType.Msg, 2151467, false, false));
+        clientProps.Add(new Fdef("registryKeys", PrimitiveType.Msg, 12807121, true, false));
+        clientProps.Add(new Fdef("plan", PrimitiveType.Msg, 3443497, false, false));
+        clientProps.Add(new Fdef("UpdateCacheAgent", PrimitiveType.Msg, 5224044, false, false));
+        clientProps.Add(new Fdef("httpProxy", PrimitiveType.Msg, 14935750, false, false));
+        clientProps.Add(new Fdef("ProxyHostForContentSearch", PrimitiveType.Msg, 4636270, false, false));
+        clientProps.Add(new Fdef("WebServer", PrimitiveType.Msg, 10631063, false, false));
+        clientProps.Add(new Fdef("customTagsForCvCreatedEntities", PrimitiveType.Msg, 6907479, true, false));
+        clientProps.Add(new Fdef("activityControl", PrimitiveType.Msg, 936782, false, false));
+        clientProps.Add(new Fdef("advancedClientProperties", PrimitiveType.Msg, 14910368, false, false));
+        clientProps.Add(new Fdef("devsnapInitiatorUser", PrimitiveType.Msg, 2863995, false, false));
         // String with the fourth flag set. clientIpAddress is the only other String entry
         // configured that way; every other String here is a single value.
         clientProps.Add(new Fdef("clientMacAddress", PrimitiveType.String, 8558032, true, false));
-        clientProps.Add(new Fdef("dataInterfacePair", PrimitiveType.ComplexType, 7636009, true, false));
-        clientProps.Add(new Fdef("clientRoles", PrimitiveType.ComplexType, 15487410, true, false));
-        clientProps.Add(new Fdef("vpnSettings", PrimitiveType.ComplexType, 5289271, false, false));
-        clientProps.Add(new Fdef("DAGpseudoClient", PrimitiveType.ComplexType, 15029139, false, false));
-        clientProps.Add(new Fdef("attributes", PrimitiveType.ComplexType, 2992471, true, false));
-        clientProps.Add(new Fdef("protectionGroup", PrimitiveType.ComplexType, 11979558, false, false));
-        clientProps.Add(new Fdef("clientActivityControl", PrimitiveType.ComplexType, 9740291, false, false));
-        clientProps.Add(new Fdef("jobThrottleSettings", PrimitiveType.ComplexType, 14722890, false, false));
-        clientProps.Add(new Fdef("UpdateCacheAgentList", PrimitiveType.ComplexType, 10143018, true, false));
-        clientProps.Add(new Fdef("webSearchServer", PrimitiveType.ComplexType, 13329535, false, false));
-        clientProps.Add(new Fdef("clientReadiness", PrimitiveType.ComplexType, 6922975, false, false));
-        clientProps.Add(new Fdef("infrastructureMachineDetails", PrimitiveType.ComplexType, 12775550, true, false));
-        clientProps.Add(new Fdef("ProxyHostForExchange", PrimitiveType.ComplexType, 13563670, false, false));
+        clientProps.Add(new Fdef("dataInterfacePair", PrimitiveType.Msg, 7636009, true, false));
+        clientProps.Add(new Fdef("clientRoles", PrimitiveType.Msg, 15487410, true, false));
+        clientProps.Add(new Fdef("vpnSettings", PrimitiveType.Msg, 5289271, false, false));
+        clientProps.Add(new Fdef("DAGpseudoClient", PrimitiveType.Msg, 15029139, false, false));
+        clientProps.Add(new Fdef("attributes", PrimitiveType.Msg, 2992471, true, false));
+        clientProps.Add(new Fdef("protectionGroup", PrimitiveType.Msg, 11979558, false, false));
+        clientProps.Add(new Fdef("clientActivityControl", PrimitiveType.Msg, 9740291, false, false));
+        clientProps.Add(new Fdef("jobThrottleSettings", PrimitiveType.Msg, 14722890, false, false));
+        clientProps.Add(new Fdef("UpdateCacheAgentList", PrimitiveType.Msg, 10143018, true, false));
+        clientProps.Add(new Fdef("webSearchServer", PrimitiveType.Msg, 13329535, false, false));
+        clientProps.Add(new Fdef("clientReadiness", PrimitiveType.Msg, 6922975, false, false));
+        clientProps.Add(new Fdef("infrastructureMachineDetails", PrimitiveType.Msg, 12775550, true, false));
+        clientProps.Add(new Fdef("ProxyHostForExchange", PrimitiveType.Msg, 13563670, false, false));
         // Pairs with clientMacAddress as the two String entries with the fourth flag set.
         clientProps.Add(new Fdef("clientIpAddress", PrimitiveType.String, 10657090, true, false));
-        clientProps.Add(new Fdef("physicalClient", PrimitiveType.ComplexType, 7832450, false, false));
-        clientProps.Add(new Fdef("emailWebAppProperties", PrimitiveType.ComplexType, 307964, false, false));
+        clientProps.Add(new Fdef("physicalClient", PrimitiveType.Msg, 7832450, false, false));
+        clientProps.Add(new Fdef("emailWebAppProperties", PrimitiveType.Msg, 307964, false, false));
         return clientProps;
     }
 }

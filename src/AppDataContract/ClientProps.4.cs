@@ -3,7 +3,7 @@ namespace AppDataContract
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
 
-    public partial class ClientProps : XmlManagedMsg.CSMessageBase
+    public partial class ClientProps : CSMessageBase
     {
         
         /// <summary>

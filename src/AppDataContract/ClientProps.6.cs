@@ -1,8 +1,5 @@
 namespace AppDataContract
 {
-    [System.Xml.Serialization.XmlRootAttribute("App_ClientProps", Namespace = "", IsNullable = false)]
-    [System.Runtime.Serialization.DataContractAttribute]
-    [System.SerializableAttribute()]
     public partial class ClientProps : CSMessageBase
     {
         /// <summary>

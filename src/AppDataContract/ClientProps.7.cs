@@ -91,7 +91,7 @@ namespace AppDataContract
 	      case 15487410:
 	        	// Code 15487410 is a list whose elements come from getElementInstance as
 	        	// CommonDataContract.IdName.
-	        	clientRoles = (System.Collections.Generic.List<CommonDataContract.IdName>)fieldValue;
+	        	clientRoles = (System.Collections.Generic.List<IdName>)fieldValue;
         	break;
 	      case 934500:
 	        	recallService = (string)fieldValue;
@@ -279,7 +279,7 @@ namespace AppDataContract
 	      switch(fieldId)
 	      {
 	      case 16524692:
-	        	dm2CacheDir = (CommonDataContract.FilePath)fieldValue;
+	        	dm2CacheDir = (FilePath)fieldValue;
         	break;
 	      case 3241022:
 	        	isMA = (bool)fieldValue;
@@ -734,7 +734,7 @@ namespace AppDataContract
 	        	clientStatus = (int)fieldValue;
         	break;
 	      case 2151467:
-	        	clientSecurity = (CommonDataContract.EntitySecurity)fieldValue;
+	        	clientSecurity = (EntitySecurity)fieldValue;
         	break;
 	      case 12048047:
 	        	JobResultsDiskCapThreshold = (int)fieldValue;
@@ -937,7 +937,7 @@ namespace AppDataContract
 	    case 0:
 	      // Code 15487410 matches the clientRoles list in setFieldValue.
 	      if (fieldId == 15487410)
-	      	return new CommonDataContract.IdName();
+	      	return new IdName();
 	      // Code 12775550 matches the infrastructureMachineDetails list in setFieldValue.
 	      if (fieldId == 12775550)
 	      	return new AppDataContract.InfrastructureMachineDetails();

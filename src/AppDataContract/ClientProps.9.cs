@@ -40,7 +40,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 15747030)
                     {
-                        return new Fdef("firewallConfiguration", PrimitiveType.UIntArray, 15747030, false, false);
+                        return new Fdef("firewallConfiguration", PrimitiveType.Msg, 15747030, false, false);
                     }
                     if (fieldId == 1433130)
                     {
@@ -102,15 +102,15 @@ namespace AppDataContract
                     }
                     if (fieldId == 7945080)
                     {
-                        return new Fdef("networkThrottle", PrimitiveType.UIntArray, 7945080, false, false);
+                        return new Fdef("networkThrottle", PrimitiveType.Msg, 7945080, false, false);
                     }
                     if (fieldId == 14935750)
                     {
-                        return new Fdef("httpProxy", PrimitiveType.UIntArray, 14935750, false, false);
+                        return new Fdef("httpProxy", PrimitiveType.Msg, 14935750, false, false);
                     }
                     if (fieldId == 4636270)
                     {
-                        return new Fdef("ProxyHostForContentSearch", PrimitiveType.UIntArray, 4636270, false, false);
+                        return new Fdef("ProxyHostForContentSearch", PrimitiveType.Msg, 4636270, false, false);
                     }
                     if (fieldId == 16453070)
                     {
@@ -138,7 +138,7 @@ namespace AppDataContract
                         // set on this UIntArray field, on the String fields clientIpAddress and
                         // clientMacAddress, and on the Enum field supportedInstallType. Most
                         // UIntArray fields leave it false.
-                        return new Fdef("clientRoles", PrimitiveType.UIntArray, 15487410, true, false);
+                        return new Fdef("clientRoles", PrimitiveType.Msg, 15487410, true, false);
                     }
                     if (fieldId == 934500)
                     {
@@ -166,7 +166,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 14722890)
                     {
-                        return new Fdef("jobThrottleSettings", PrimitiveType.UIntArray, 14722890, false, false);
+                        return new Fdef("jobThrottleSettings", PrimitiveType.Msg, 14722890, false, false);
                     }
                     if (fieldId == 13729660)
                     {
@@ -174,7 +174,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 12775550)
                     {
-                        return new Fdef("infrastructureMachineDetails", PrimitiveType.UIntArray, 12775550, true, false);
+                        return new Fdef("infrastructureMachineDetails", PrimitiveType.Msg, 12775550, true, false);
                     }
                     if (fieldId == 16747580)
                     {
@@ -182,7 +182,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 13563670)
                     {
-                        return new Fdef("ProxyHostForExchange", PrimitiveType.UIntArray, 13563670, false, false);
+                        return new Fdef("ProxyHostForExchange", PrimitiveType.Msg, 13563670, false, false);
                     }
                     if (fieldId == 10657090)
                     {
@@ -196,7 +196,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 7832450)
                     {
-                        return new Fdef("physicalClient", PrimitiveType.UIntArray, 7832450, false, false);
+                        return new Fdef("physicalClient", PrimitiveType.Msg, 7832450, false, false);
                     }
                     // Leaving the switch sends any id that ended in the right digit but matched no
                     // test to the final return null. For example, 1433120 ends in 0 but is not a
@@ -221,7 +221,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 12661741)
                     {
-                        return new Fdef("clientRegionInfo", PrimitiveType.UIntArray, 12661741, false, false);
+                        return new Fdef("clientRegionInfo", PrimitiveType.Msg, 12661741, false, false);
                     }
                     if (fieldId == 11811461)
                     {
@@ -231,7 +231,7 @@ namespace AppDataContract
                     // short ids need no padding or separate handling.
                     if (fieldId == 165431)
                     {
-                        return new Fdef("lastActivationUser", PrimitiveType.UIntArray, 165431, false, false);
+                        return new Fdef("lastActivationUser", PrimitiveType.Msg, 165431, false, false);
                     }
                     if (fieldId == 10232741)
                     {
@@ -239,7 +239,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 6118411)
                     {
-                        return new Fdef("cvs3EndpointProp", PrimitiveType.UIntArray, 6118411, false, false);
+                        return new Fdef("cvs3EndpointProp", PrimitiveType.Msg, 6118411, false, false);
                     }
                     if (fieldId == 10533061)
                     {
@@ -267,7 +267,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 12807121)
                     {
-                        return new Fdef("registryKeys", PrimitiveType.UIntArray, 12807121, true, false);
+                        return new Fdef("registryKeys", PrimitiveType.Msg, 12807121, true, false);
                     }
                     if (fieldId == 13466351)
                     {
@@ -279,7 +279,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 5289271)
                     {
-                        return new Fdef("vpnSettings", PrimitiveType.UIntArray, 5289271, false, false);
+                        return new Fdef("vpnSettings", PrimitiveType.Msg, 5289271, false, false);
                     }
                     if (fieldId == 14155431)
                     {
@@ -287,7 +287,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 2992471)
                     {
-                        return new Fdef("attributes", PrimitiveType.UIntArray, 2992471, true, false);
+                        return new Fdef("attributes", PrimitiveType.Msg, 2992471, true, false);
                     }
                     if (fieldId == 3504061)
                     {
@@ -303,7 +303,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 9740291)
                     {
-                        return new Fdef("clientActivityControl", PrimitiveType.UIntArray, 9740291, false, false);
+                        return new Fdef("clientActivityControl", PrimitiveType.Msg, 9740291, false, false);
                     }
                     if (fieldId == 8345551)
                     {
@@ -335,7 +335,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 16524692)
                     {
-                        return new Fdef("dm2CacheDir", PrimitiveType.UIntArray, 16524692, false, false);
+                        return new Fdef("dm2CacheDir", PrimitiveType.Msg, 16524692, false, false);
                     }
                     if (fieldId == 2091632)
                     {
@@ -359,7 +359,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 14187332)
                     {
-                        return new Fdef("fsxStorageVirtualMachineProps", PrimitiveType.UIntArray, 14187332, false, false);
+                        return new Fdef("fsxStorageVirtualMachineProps", PrimitiveType.Msg, 14187332, false, false);
                     }
                     if (fieldId == 16142952)
                     {
@@ -371,7 +371,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 14241382)
                     {
-                        return new Fdef("slaMissReasonList", PrimitiveType.UIntArray, 14241382, false, false);
+                        return new Fdef("slaMissReasonList", PrimitiveType.Msg, 14241382, false, false);
                     }
                     if (fieldId == 6882732)
                     {
@@ -379,7 +379,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 2703102)
                     {
-                        return new Fdef("ProxyHostForFileSystem", PrimitiveType.UIntArray, 2703102, false, false);
+                        return new Fdef("ProxyHostForFileSystem", PrimitiveType.Msg, 2703102, false, false);
                     }
                     if (fieldId == 5387192)
                     {
@@ -391,7 +391,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 7839602)
                     {
-                        return new Fdef("securityAssociations", PrimitiveType.UIntArray, 7839602, false, false);
+                        return new Fdef("securityAssociations", PrimitiveType.Msg, 7839602, false, false);
                     }
                     if (fieldId == 10896822)
                     {
@@ -399,7 +399,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 936782)
                     {
-                        return new Fdef("activityControl", PrimitiveType.UIntArray, 936782, false, false);
+                        return new Fdef("activityControl", PrimitiveType.Msg, 936782, false, false);
                     }
                     if (fieldId == 7865392)
                     {
@@ -474,7 +474,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 10631063)
                     {
-                        return new Fdef("WebServer", PrimitiveType.UIntArray, 10631063, false, false);
+                        return new Fdef("WebServer", PrimitiveType.Msg, 10631063, false, false);
                     }
                     if (fieldId == 5673313)
                     {
@@ -526,7 +526,7 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 13941724)
                     {
-                        return new Fdef("networkReadiness", PrimitiveType.UIntArray, 13941724, false, false);
+                        return new Fdef("networkReadiness", PrimitiveType.Msg, 13941724, false, false);
                     }
                     if (fieldId == 15964154)
                     {
@@ -538,7 +538,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 4728564)
                     {
-                        return new Fdef("region", PrimitiveType.UIntArray, 4728564, false, false);
+                        return new Fdef("region", PrimitiveType.Msg, 4728564, false, false);
                     }
                     if (fieldId == 417504)
                     {
@@ -554,7 +554,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 5224044)
                     {
-                        return new Fdef("UpdateCacheAgent", PrimitiveType.UIntArray, 5224044, false, false);
+                        return new Fdef("UpdateCacheAgent", PrimitiveType.Msg, 5224044, false, false);
                     }
                     if (fieldId == 16543174)
                     {
@@ -576,7 +576,7 @@ namespace AppDataContract
                     {
                         // One of the two GUID-typed fields, with vmReferenceTime in case 9. The
                         // type given here is what readers and writers use for this id.
-                        return new Fdef("pRDMVCenterClientId", PrimitiveType.GUID, 2074214, false, false);
+                        return new Fdef("pRDMVCenterClientId", PrimitiveType.ULong, 2074214, false, false);
                     }
                     if (fieldId == 16576134)
                     {
@@ -612,7 +612,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 307964)
                     {
-                        return new Fdef("emailWebAppProperties", PrimitiveType.UIntArray, 307964, false, false);
+                        return new Fdef("emailWebAppProperties", PrimitiveType.Msg, 307964, false, false);
                     }
                     if (fieldId == 4116164)
                     {
@@ -623,11 +623,11 @@ namespace AppDataContract
                 case 5:
                     if (fieldId == 13495775)
                     {
-                        return new Fdef("dlpPropertise", PrimitiveType.UIntArray, 13495775, false, false);
+                        return new Fdef("dlpPropertise", PrimitiveType.Msg, 13495775, false, false);
                     }
                     if (fieldId == 2944055)
                     {
-                        return new Fdef("globalZoneHost", PrimitiveType.UIntArray, 2944055, false, false);
+                        return new Fdef("globalZoneHost", PrimitiveType.Msg, 2944055, false, false);
                     }
                     if (fieldId == 3539565)
                     {
@@ -635,7 +635,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 9092105)
                     {
-                        return new Fdef("rightManagementServiceProperties", PrimitiveType.UIntArray, 9092105, false, false);
+                        return new Fdef("rightManagementServiceProperties", PrimitiveType.Msg, 9092105, false, false);
                     }
                     if (fieldId == 12152415)
                     {
@@ -659,7 +659,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 2863995)
                     {
-                        return new Fdef("devsnapInitiatorUser", PrimitiveType.UIntArray, 2863995, false, false);
+                        return new Fdef("devsnapInitiatorUser", PrimitiveType.Msg, 2863995, false, false);
                     }
                     if (fieldId == 15288195)
                     {
@@ -681,11 +681,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 13329535)
                     {
-                        return new Fdef("webSearchServer", PrimitiveType.UIntArray, 13329535, false, false);
+                        return new Fdef("webSearchServer", PrimitiveType.Msg, 13329535, false, false);
                     }
                     if (fieldId == 6922975)
                     {
-                        return new Fdef("clientReadiness", PrimitiveType.UIntArray, 6922975, false, false);
+                        return new Fdef("clientReadiness", PrimitiveType.Msg, 6922975, false, false);
                     }
                     if (fieldId == 16509465)
                     {
@@ -712,11 +712,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 3205376)
                     {
-                        return new Fdef("deDuplicationProperties", PrimitiveType.UIntArray, 3205376, false, false);
+                        return new Fdef("deDuplicationProperties", PrimitiveType.Msg, 3205376, false, false);
                     }
                     if (fieldId == 5911576)
                     {
-                        return new Fdef("subClientMetrics", PrimitiveType.UIntArray, 5911576, false, false);
+                        return new Fdef("subClientMetrics", PrimitiveType.Msg, 5911576, false, false);
                     }
                     if (fieldId == 8783586)
                     {
@@ -736,7 +736,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 16047666)
                     {
-                        return new Fdef("deskTopGuiProperties", PrimitiveType.UIntArray, 16047666, false, false);
+                        return new Fdef("deskTopGuiProperties", PrimitiveType.Msg, 16047666, false, false);
                     }
                     if (fieldId == 13363226)
                     {
@@ -803,7 +803,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 14697697)
                     {
-                        return new Fdef("dataBackupStoragePolicy", PrimitiveType.UIntArray, 14697697, false, false);
+                        return new Fdef("dataBackupStoragePolicy", PrimitiveType.Msg, 14697697, false, false);
                     }
                     if (fieldId == 11124657)
                     {
@@ -819,7 +819,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 9593517)
                     {
-                        return new Fdef("spWebServerProperties", PrimitiveType.UIntArray, 9593517, false, false);
+                        return new Fdef("spWebServerProperties", PrimitiveType.Msg, 9593517, false, false);
                     }
                     if (fieldId == 3115897)
                     {
@@ -827,7 +827,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 4890397)
                     {
-                        return new Fdef("subclientPolicy", PrimitiveType.UIntArray, 4890397, false, false);
+                        return new Fdef("subclientPolicy", PrimitiveType.Msg, 4890397, false, false);
                     }
                     if (fieldId == 7123487)
                     {
@@ -835,7 +835,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 4250687)
                     {
-                        return new Fdef("webClient", PrimitiveType.UIntArray, 4250687, false, false);
+                        return new Fdef("webClient", PrimitiveType.Msg, 4250687, false, false);
                     }
                     if (fieldId == 7183847)
                     {
@@ -857,7 +857,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 10959997)
                     {
-                        return new Fdef("company", PrimitiveType.UIntArray, 10959997, false, false);
+                        return new Fdef("company", PrimitiveType.Msg, 10959997, false, false);
                     }
                     if (fieldId == 5651117)
                     {
@@ -869,7 +869,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 14308057)
                     {
-                        return new Fdef("webSearchServerForSuperSearch", PrimitiveType.UIntArray, 14308057, false, false);
+                        return new Fdef("webSearchServerForSuperSearch", PrimitiveType.Msg, 14308057, false, false);
                     }
                     if (fieldId == 9726877)
                     {
@@ -877,7 +877,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 2151467)
                     {
-                        return new Fdef("clientSecurity", PrimitiveType.UIntArray, 2151467, false, false);
+                        return new Fdef("clientSecurity", PrimitiveType.Msg, 2151467, false, false);
                     }
                     if (fieldId == 12048047)
                     {
@@ -885,7 +885,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 3443497)
                     {
-                        return new Fdef("plan", PrimitiveType.UIntArray, 3443497, false, false);
+                        return new Fdef("plan", PrimitiveType.Msg, 3443497, false, false);
                     }
                     if (fieldId == 16534727)
                     {
@@ -932,11 +932,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 2573948)
                     {
-                        return new Fdef("passkeyInfo", PrimitiveType.UIntArray, 2573948, false, false);
+                        return new Fdef("passkeyInfo", PrimitiveType.Msg, 2573948, false, false);
                     }
                     if (fieldId == 12266548)
                     {
-                        return new Fdef("backupsetSCPolicyAssociations", PrimitiveType.UIntArray, 12266548, true, false);
+                        return new Fdef("backupsetSCPolicyAssociations", PrimitiveType.Msg, 12266548, true, false);
                     }
                     if (fieldId == 9797678)
                     {
@@ -960,11 +960,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 14910368)
                     {
-                        return new Fdef("advancedClientProperties", PrimitiveType.UIntArray, 14910368, false, false);
+                        return new Fdef("advancedClientProperties", PrimitiveType.Msg, 14910368, false, false);
                     }
                     if (fieldId == 11979558)
                     {
-                        return new Fdef("protectionGroup", PrimitiveType.UIntArray, 11979558, false, false);
+                        return new Fdef("protectionGroup", PrimitiveType.Msg, 11979558, false, false);
                     }
                     if (fieldId == 11079218)
                     {
@@ -972,7 +972,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 10143018)
                     {
-                        return new Fdef("UpdateCacheAgentList", PrimitiveType.UIntArray, 10143018, true, false);
+                        return new Fdef("UpdateCacheAgentList", PrimitiveType.Msg, 10143018, true, false);
                     }
                     if (fieldId == 13784068)
                     {
@@ -996,7 +996,7 @@ namespace AppDataContract
                 case 9:
                     if (fieldId == 16189169)
                     {
-                        return new Fdef("passkeySettings", PrimitiveType.UIntArray, 16189169, false, false);
+                        return new Fdef("passkeySettings", PrimitiveType.Msg, 16189169, false, false);
                     }
                     if (fieldId == 1951749)
                     {
@@ -1016,11 +1016,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 10690939)
                     {
-                        return new Fdef("archiveClientInfo", PrimitiveType.UIntArray, 10690939, false, false);
+                        return new Fdef("archiveClientInfo", PrimitiveType.Msg, 10690939, false, false);
                     }
                     if (fieldId == 10316609)
                     {
-                        return new Fdef("vmReferenceTime", PrimitiveType.GUID, 10316609, false, false);
+                        return new Fdef("vmReferenceTime", PrimitiveType.ULong, 10316609, false, false);
                     }
                     if (fieldId == 8983649)
                     {
@@ -1028,11 +1028,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 8805239)
                     {
-                        return new Fdef("ciServerinfo", PrimitiveType.UIntArray, 8805239, false, false);
+                        return new Fdef("ciServerinfo", PrimitiveType.Msg, 8805239, false, false);
                     }
                     if (fieldId == 2546909)
                     {
-                        return new Fdef("installJobId", PrimitiveType.Real32, 2546909, false, false);
+                        return new Fdef("installJobId", PrimitiveType.Long, 2546909, false, false);
                     }
                     if (fieldId == 1179939)
                     {
@@ -1046,11 +1046,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 6907479)
                     {
-                        return new Fdef("customTagsForCvCreatedEntities", PrimitiveType.UIntArray, 6907479, true, false);
+                        return new Fdef("customTagsForCvCreatedEntities", PrimitiveType.Msg, 6907479, true, false);
                     }
                     if (fieldId == 8760769)
                     {
-                        return new Fdef("indexingV2EnabledMask", PrimitiveType.Real32, 8760769, false, false);
+                        return new Fdef("indexingV2EnabledMask", PrimitiveType.Long, 8760769, false, false);
                     }
                     if (fieldId == 1236309)
                     {
@@ -1062,11 +1062,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 7636009)
                     {
-                        return new Fdef("dataInterfacePair", PrimitiveType.UIntArray, 7636009, true, false);
+                        return new Fdef("dataInterfacePair", PrimitiveType.Msg, 7636009, true, false);
                     }
                     if (fieldId == 15029139)
                     {
-                        return new Fdef("DAGpseudoClient", PrimitiveType.UIntArray, 15029139, false, false);
+                        return new Fdef("DAGpseudoClient", PrimitiveType.Msg, 15029139, false, false);
                     }
                     if (fieldId == 5214769)
                     {

@@ -1878,8 +1878,8 @@ namespace AppDataContract {
 
         /// <summary>
         /// Returns the attribute object the serializer should apply to a field. Simple values
-        /// answer XmlAttr and DataMember, lists answer XmlArray, XmlDef and DataMember, and single
-        /// nested objects answer XmlArray and DataMember. Any other pairing of id and attribute
+        /// answer XmlAttr and DataMember, lists answer XmlElement, XmlDef and DataMember, and single
+        /// nested objects answer XmlElement and DataMember. Any other pairing of id and attribute
         /// kind returns null. The type names in the ListAttribute entries here are passed as
         /// written and are not the same strings as those on the property declarations.
         /// </summary>
@@ -1892,7 +1892,7 @@ namespace AppDataContract {
                     if (fieldId == 5420050) { /*associations*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The element name must equal the XmlElementAttribute name on the
                                 // associations property, or the dynamic path and the static
                                 // XmlSerializer path would disagree.
@@ -1952,7 +1952,7 @@ namespace AppDataContract {
                     if (fieldId == 10445831) { /*samlTestSummary*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.DataMember:
@@ -1982,7 +1982,7 @@ namespace AppDataContract {
                     if (fieldId == 3967121) { /*webAppURLS*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.DataMember:
@@ -2074,7 +2074,7 @@ namespace AppDataContract {
                     if (fieldId == 13565224) { /*jksFileContents*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("jksFileContents") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.XmlDef:
@@ -2091,7 +2091,7 @@ namespace AppDataContract {
                     if (fieldId == 10662945) { /*attributeMappings*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("attributeMappings") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.XmlDef:
@@ -2114,7 +2114,7 @@ namespace AppDataContract {
                     if (fieldId == 8831315) { /*assocTree*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("assocTree") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.XmlDef:
@@ -2171,7 +2171,7 @@ namespace AppDataContract {
                     if (fieldId == 10405746) { /*companyWithUserGroupAssocForSaml*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.DataMember:
@@ -2249,7 +2249,7 @@ namespace AppDataContract {
                     if (fieldId == 10267248) { /*UserMappings*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.DataMember:
@@ -2259,7 +2259,7 @@ namespace AppDataContract {
                     if (fieldId == 6277488) { /*props*/
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.DataMember:

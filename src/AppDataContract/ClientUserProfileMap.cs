@@ -180,7 +180,7 @@ public class ClientUserProfileMap : CSMessageBase {
         switch(fieldId % 10) {
             case 1:
                 if (fieldId == 1863021) {
-                    return new Fdef("registeredUser", PrimitiveType.COMPLEX, 1863021u, false, false);
+                    return new Fdef("registeredUser", PrimitiveType.COMPLEX, 1863021, false, false);
                 } else {
                     return null;
                 }
@@ -189,14 +189,14 @@ public class ClientUserProfileMap : CSMessageBase {
                 if (fieldId == 9026203) {
                     // STRING_ENCRYPTED tells the message layer to treat this field differently
                     // from a plain string; keep it in getAllFields as well.
-                    return new Fdef("password", PrimitiveType.STRING_ENCRYPTED, 9026203u, false, false);
+                    return new Fdef("password", PrimitiveType.STRING_ENCRYPTED, 9026203, false, false);
                 } else {
                     return null;
                 }
                 break;
             case 7:
                 if (fieldId == 193267) {
-                    return new Fdef("localUserProfile", PrimitiveType.STRING, 193267u, false, false);
+                    return new Fdef("localUserProfile", PrimitiveType.STRING, 193267, false, false);
                 } else {
                     return null;
                 }
@@ -213,9 +213,9 @@ public class ClientUserProfileMap : CSMessageBase {
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields =  new List<Fdef>();
-        allFields.Add(new Fdef("localUserProfile", PrimitiveType.STRING, 193267u, false, false));
-        allFields.Add(new Fdef("password", PrimitiveType.STRING_ENCRYPTED, 9026203u, false, false));
-        allFields.Add(new Fdef("registeredUser", PrimitiveType.COMPLEX, 1863021u, false, false));
+        allFields.Add(new Fdef("localUserProfile", PrimitiveType.STRING, 193267, false, false));
+        allFields.Add(new Fdef("password", PrimitiveType.STRING_ENCRYPTED, 9026203, false, false));
+        allFields.Add(new Fdef("registeredUser", PrimitiveType.COMPLEX, 1863021, false, false));
         return allFields;
     }
 

@@ -253,9 +253,7 @@ namespace AppDataContract {
             switch(fieldId % 10) {
             case 2 :
                 if(fieldId.Equals(14125132)) {
-                    // The flag value is described with PrimitiveType.BIG_INTEGER here, although
-                    // the property is a bool.
-                    return new Fdef("supportsACLUploads", PrimitiveType.BIG_INTEGER, 14125132, false, false);
+                    return new Fdef("supportsACLUploads", PrimitiveType.Bool, 14125132, false, false);
                 }
                 return null;
             case 3 :
@@ -280,7 +278,7 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> fieldDefList = new List<Fdef>();
-            fieldDefList.Add(new Fdef("supportsACLUploads", PrimitiveType.BIG_INTEGER, 14125132, false, false));
+            fieldDefList.Add(new Fdef("supportsACLUploads", PrimitiveType.Bool, 14125132, false, false));
             fieldDefList.Add(new Fdef("userProfilesMap", PrimitiveType.COMPLEX, 12910663, true, false));
             fieldDefList.Add(new Fdef("client", PrimitiveType.COMPLEX, 1242059, false, false));
             return fieldDefList;

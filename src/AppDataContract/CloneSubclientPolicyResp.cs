@@ -68,7 +68,7 @@ namespace AppDataContract {
         
                 public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CloneSubclientPolicyResp", "AppDataContract", (uint)507144208);
+            return new XmlManagedMsg.Cdef("CloneSubclientPolicyResp", "AppDataContract", 507144208);
         }
         
         /// <summary>
@@ -162,12 +162,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (7):
                     if ((fieldId == 4890397)) {
-                        return new XmlManagedMsg.Fdef("subclientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)4890397, false, false);
+                        return new XmlManagedMsg.Fdef("subclientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, 4890397, false, false);
                     }
                     return null;
                 case (4):
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, 12898824, false, false);
                     }
                     return null;
             }
@@ -177,8 +177,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> mbrs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            mbrs.Add(new XmlManagedMsg.Fdef("subclientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)4890397, false, false));
-            mbrs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)12898824, false, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("subclientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, 4890397, false, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, 12898824, false, false));
             return mbrs;
         }
         

@@ -219,23 +219,23 @@ namespace AppDataContract
 			switch (fieldId % 10) {
 			case 6:
 				if (fieldId == 8697006) {
-					return new Fdef("isAccessNodeConfigured", PrimitiveType.XType_Bool, 8697006u, false, false);
+					return new Fdef("isAccessNodeConfigured", PrimitiveType.XType_Bool, 8697006, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 124977) {
 					// The last argument is true only for the two enum fields.
-					return new Fdef("credentialType", PrimitiveType.XType_Enum, 124977u, false, true);
+					return new Fdef("credentialType", PrimitiveType.Enum, 124977, false, true);
 				}
 				break;
 			case 8:
 				if (fieldId == 1335638) {
-					return new Fdef("cloudAppsInstanceType", PrimitiveType.XType_Enum, 1335638u, false, true);
+					return new Fdef("cloudAppsInstanceType", PrimitiveType.Enum, 1335638, false, true);
 				}
 				break;
 			case 9:
 				if (fieldId == 1242059) {
-					return new Fdef("client", PrimitiveType.XType_Object, 1242059u, false, false);
+					return new Fdef("client", PrimitiveType.XType_Object, 1242059, false, false);
 				}
 				break;
 			}
@@ -247,10 +247,10 @@ namespace AppDataContract
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> lfdef = new System.Collections.Generic.List<Fdef>();
-			lfdef.Add(new Fdef("credentialType", PrimitiveType.XType_Enum, 124977u, false, true));
-			lfdef.Add(new Fdef("cloudAppsInstanceType", PrimitiveType.XType_Enum, 1335638u, false, true));
-			lfdef.Add(new Fdef("isAccessNodeConfigured", PrimitiveType.XType_Bool, 8697006u, false, false));
-			lfdef.Add(new Fdef("client", PrimitiveType.XType_Object, 1242059u, false, false));
+			lfdef.Add(new Fdef("credentialType", PrimitiveType.Enum, 124977, false, true));
+			lfdef.Add(new Fdef("cloudAppsInstanceType", PrimitiveType.Enum, 1335638, false, true));
+			lfdef.Add(new Fdef("isAccessNodeConfigured", PrimitiveType.XType_Bool, 8697006, false, false));
+			lfdef.Add(new Fdef("client", PrimitiveType.XType_Object, 1242059, false, false));
 			return lfdef;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

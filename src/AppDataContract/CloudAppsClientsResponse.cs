@@ -92,14 +92,14 @@ namespace AppDataContract
 		public override Fdef getFieldDef(int fieldId) {
 			if ((fieldId % 10) == 1) {
 				if (fieldId == 1041951) {
-					return new Fdef("CloudAppsClientsList", PrimitiveType.XType_Object, 1041951u, true, false);
+					return new Fdef("CloudAppsClientsList", PrimitiveType.XType_Object, 1041951, true, false);
 				}
 			}
 			return null;
 		}
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> lfdef = new System.Collections.Generic.List<Fdef>();
-			lfdef.Add(new Fdef("CloudAppsClientsList", PrimitiveType.XType_Object, 1041951u, true, false));
+			lfdef.Add(new Fdef("CloudAppsClientsList", PrimitiveType.XType_Object, 1041951, true, false));
 			return lfdef;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

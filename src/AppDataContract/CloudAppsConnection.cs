@@ -254,24 +254,24 @@ namespace AppDataContract {
                     if ((fieldId == 542063)) {
                         // instanceType is the only field whose last Fdef flag is true;
                         // getAllFields repeats that flag, and the two must stay identical.
-                        return new Fdef("instanceType", PrimitiveType.ENUM, 542063u, false, true);
+                        return new Fdef("instanceType", PrimitiveType.ENUM, 542063, false, true);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 3893705)) {
                         // Nested connections are described as ELEMENTCOLLECTION, which matches
                         // their XmlElement mapping rather than an attribute.
-                        return new Fdef("googleDetails", PrimitiveType.ELEMENTCOLLECTION, 3893705u, false, false);
+                        return new Fdef("googleDetails", PrimitiveType.ELEMENTCOLLECTION, 3893705, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 6816247)) {
-                        return new Fdef("boxDetails", PrimitiveType.ELEMENTCOLLECTION, 6816247u, false, false);
+                        return new Fdef("boxDetails", PrimitiveType.ELEMENTCOLLECTION, 6816247, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 12294878)) {
-                        return new Fdef("oneDriveDetails", PrimitiveType.ELEMENTCOLLECTION, 12294878u, false, false);
+                        return new Fdef("oneDriveDetails", PrimitiveType.ELEMENTCOLLECTION, 12294878, false, false);
                     }
                     return null;
                 default:
@@ -282,10 +282,10 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("instanceType", PrimitiveType.ENUM, 542063u, false, true));
-            retVal.Add(new Fdef("googleDetails", PrimitiveType.ELEMENTCOLLECTION, 3893705u, false, false));
-            retVal.Add(new Fdef("oneDriveDetails", PrimitiveType.ELEMENTCOLLECTION, 12294878u, false, false));
-            retVal.Add(new Fdef("boxDetails", PrimitiveType.ELEMENTCOLLECTION, 6816247u, false, false));
+            retVal.Add(new Fdef("instanceType", PrimitiveType.ENUM, 542063, false, true));
+            retVal.Add(new Fdef("googleDetails", PrimitiveType.ELEMENTCOLLECTION, 3893705, false, false));
+            retVal.Add(new Fdef("oneDriveDetails", PrimitiveType.ELEMENTCOLLECTION, 12294878, false, false));
+            retVal.Add(new Fdef("boxDetails", PrimitiveType.ELEMENTCOLLECTION, 6816247, false, false));
             return retVal;
         }
         

@@ -245,7 +245,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 8329382 :
-                            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Int, 8329382u, false, false);
+                            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Int, 8329382, false, false);
                         default: 
                             break;
                     }
@@ -254,7 +254,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 13374233 :
-                            return new XmlManagedMsg.Fdef("divider", XmlManagedMsg.PrimitiveType.Int, 13374233u, false, false);
+                            return new XmlManagedMsg.Fdef("divider", XmlManagedMsg.PrimitiveType.Int, 13374233, false, false);
                         default: 
                             break;
                     }
@@ -263,7 +263,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 1491058 :
-                            return new XmlManagedMsg.Fdef("reminder", XmlManagedMsg.PrimitiveType.Int, 1491058u, false, false);
+                            return new XmlManagedMsg.Fdef("reminder", XmlManagedMsg.PrimitiveType.Int, 1491058, false, false);
                         default: 
                             break;
                     }
@@ -280,9 +280,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("reminder", XmlManagedMsg.PrimitiveType.Int, 1491058u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("divider", XmlManagedMsg.PrimitiveType.Int, 13374233u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Int, 8329382u, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("reminder", XmlManagedMsg.PrimitiveType.Int, 1491058, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("divider", XmlManagedMsg.PrimitiveType.Int, 13374233, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Int, 8329382, false, false));
             return fdefList;
         }
 

@@ -684,7 +684,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, 3575610, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     else {
                         return null;
@@ -784,7 +784,7 @@ namespace AppDataContract {
             l.Add(new XmlManagedMsg.Fdef("tagValue", XmlManagedMsg.PrimitiveType.String, 15831543, false, false));
             l.Add(new XmlManagedMsg.Fdef("allOrAnyChildren", XmlManagedMsg.PrimitiveType.Boolean, 11457031, false, false));
             l.Add(new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.String, 11096389, false, false));
-            l.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, 3575610, false, true));
+            l.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
             l.Add(new XmlManagedMsg.Fdef("isInstance", XmlManagedMsg.PrimitiveType.Boolean, 13515743, false, false));
             l.Add(new XmlManagedMsg.Fdef("view", XmlManagedMsg.PrimitiveType.String, 3619493, false, false));
             l.Add(new XmlManagedMsg.Fdef("datasetId", XmlManagedMsg.PrimitiveType.String, 6979507, false, false));

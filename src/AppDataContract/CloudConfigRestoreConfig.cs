@@ -391,25 +391,25 @@ namespace AppDataContract
             {
                 case 3:// fieldIndex = 3;
                     if ( ( fieldId == 9712533 ) ) //String :bucketName
-                        return new Fdef("bucketName",PrimitiveType.STRING, 9712533u,false,false);
+                        return new Fdef("bucketName",PrimitiveType.STRING, 9712533,false,false);
                     if ( ( fieldId == 13656063 ) ) //NameValue : labels
-                        return new Fdef("labels",PrimitiveType.ARRAY, 13656063u,true,false);
+                        return new Fdef("labels",PrimitiveType.ARRAY, 13656063,true,false);
                     break;
                 case 4:// fieldIndex = 4;
                     if ( ( fieldId == 6789134 ) ) //CommonCloudConfigZoneMappingInfo : zoneMappingInfoList
-                        return new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134u,true,false);
+                        return new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134,true,false);
                     break;
                 case 5:// fieldIndex = 5;
                     if ( ( fieldId == 6467695 ) ) //GCPCloudConfigRecoveryType : recoveryType
-                        return new Fdef("recoveryType",PrimitiveType.ENUM, 6467695u,false,true);
+                        return new Fdef("recoveryType",PrimitiveType.ENUM, 6467695,false,true);
                     break;
                  case 6:// fieldIndex = 6;
                     if ( ( fieldId == 11137556 ) ) //String :projectId
-                        return new Fdef("projectId",PrimitiveType.STRING, 11137556u,false,false);
+                        return new Fdef("projectId",PrimitiveType.STRING, 11137556,false,false);
                     break;
                  case 7:// fieldIndex = 7;
                     if ( ( fieldId == 16286377 ) ) //GCPCloudConfigRecoveryVpcOption : recoveryVpcOption
-                        return new Fdef("recoveryVpcOption",PrimitiveType.ENUM, 16286377u,false,true);
+                        return new Fdef("recoveryVpcOption",PrimitiveType.ENUM, 16286377,false,true);
                     break;
             }
              return null;
@@ -426,12 +426,12 @@ namespace AppDataContract
          {
              List<XmlManagedMsg.Fdef> allFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
              
-             allFdefs.Add(new Fdef("bucketName",PrimitiveType.STRING, 9712533u,false,false));
-             allFdefs.Add(new Fdef("recoveryVpcOption",PrimitiveType.ENUM, 16286377u,false,true));
-             allFdefs.Add(new Fdef("projectId",PrimitiveType.STRING, 11137556u,false,false));
-             allFdefs.Add(new Fdef("recoveryType",PrimitiveType.ENUM, 6467695u,false,true));
-             allFdefs.Add(new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134u,true,false));
-             allFdefs.Add(new Fdef("labels",PrimitiveType.ARRAY, 13656063u,true,false));
+             allFdefs.Add(new Fdef("bucketName",PrimitiveType.STRING, 9712533,false,false));
+             allFdefs.Add(new Fdef("recoveryVpcOption",PrimitiveType.ENUM, 16286377,false,true));
+             allFdefs.Add(new Fdef("projectId",PrimitiveType.STRING, 11137556,false,false));
+             allFdefs.Add(new Fdef("recoveryType",PrimitiveType.ENUM, 6467695,false,true));
+             allFdefs.Add(new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134,true,false));
+             allFdefs.Add(new Fdef("labels",PrimitiveType.ARRAY, 13656063,true,false));
              return allFdefs;
          }
          
@@ -840,19 +840,19 @@ namespace AppDataContract
             {
                 case 0:// fieldIndex = 0;
                     if ( ( fieldId == 5352780 ) ) //Bool :disableInboundTraffic
-                        return new Fdef("disableInboundTraffic",PrimitiveType.BOOL, 5352780u,false,false);
+                        return new Fdef("disableInboundTraffic",PrimitiveType.BOOL, 5352780,false,false);
                     break;
                 case 1:// fieldIndex = 1;
                     if ( ( fieldId == 3552281 ) ) //NameValue : tags
-                        return new Fdef("tags",PrimitiveType.ARRAY, 3552281u,true,false);
+                        return new Fdef("tags",PrimitiveType.ARRAY, 3552281,true,false);
                     break;
                 case 4:// fieldIndex = 4;
                     if ( ( fieldId == 6789134 ) ) //CommonCloudConfigZoneMappingInfo : zoneMappingInfoList
-                        return new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134u,true,false);
+                        return new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134,true,false);
                     break;
                 case 9:// fieldIndex = 9;
                     if ( ( fieldId == 7342309 ) ) //Bool :disableOutboundTraffic
-                        return new Fdef("disableOutboundTraffic",PrimitiveType.BOOL, 7342309u,false,false);
+                        return new Fdef("disableOutboundTraffic",PrimitiveType.BOOL, 7342309,false,false);
                     break;
             }
              return null;
@@ -868,10 +868,10 @@ namespace AppDataContract
          {
              List<XmlManagedMsg.Fdef> allFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
              
-             allFdefs.Add(new Fdef("disableOutboundTraffic",PrimitiveType.BOOL, 7342309u,false,false));
-             allFdefs.Add(new Fdef("disableInboundTraffic",PrimitiveType.BOOL, 5352780u,false,false));
-             allFdefs.Add(new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134u,true,false));
-             allFdefs.Add(new Fdef("tags",PrimitiveType.ARRAY, 3552281u,true,false));
+             allFdefs.Add(new Fdef("disableOutboundTraffic",PrimitiveType.BOOL, 7342309,false,false));
+             allFdefs.Add(new Fdef("disableInboundTraffic",PrimitiveType.BOOL, 5352780,false,false));
+             allFdefs.Add(new Fdef("zoneMappingInfoList",PrimitiveType.ARRAY, 6789134,true,false));
+             allFdefs.Add(new Fdef("tags",PrimitiveType.ARRAY, 3552281,true,false));
              return allFdefs;
          }
          
@@ -1106,7 +1106,7 @@ namespace AppDataContract
             {
                 case 1:// fieldIndex = 1;
                     if ( ( fieldId == 3552281 ) ) //OCITags : tags
-                        return new Fdef("tags",PrimitiveType.ARRAY, 3552281u,true,false);
+                        return new Fdef("tags",PrimitiveType.ARRAY, 3552281,true,false);
                     break;
             }
              return null;
@@ -1122,7 +1122,7 @@ namespace AppDataContract
          {
              List<XmlManagedMsg.Fdef> allFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
              
-             allFdefs.Add(new Fdef("tags",PrimitiveType.ARRAY, 3552281u,true,false));
+             allFdefs.Add(new Fdef("tags",PrimitiveType.ARRAY, 3552281,true,false));
              return allFdefs;
          }
          

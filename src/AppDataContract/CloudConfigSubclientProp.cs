@@ -220,7 +220,7 @@ namespace AppDataContract
                     {
                         case 66:
                             if (fieldId == 6472866) {
-                                return new XmlManagedMsg.Fdef ("vendorType", XmlManagedMsg.PrimitiveType.KEnum, 6472866, false,  true);
+                                return new XmlManagedMsg.Fdef ("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false,  true);
                             }
                             break;
                     }
@@ -235,7 +235,7 @@ namespace AppDataContract
         public override  List<XmlManagedMsg.Fdef> getAllFields ()
         {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef> ();
-            ret.Add ( new XmlManagedMsg.Fdef ("vendorType", XmlManagedMsg.PrimitiveType.KEnum, 6472866, false,  true));
+            ret.Add ( new XmlManagedMsg.Fdef ("vendorType", XmlManagedMsg.PrimitiveType.Enum, 6472866, false,  true));
             ret.Add ( new XmlManagedMsg.Fdef ("backupInfo", XmlManagedMsg.PrimitiveType.KStruct, 5152144, false,  false));
             return ret;
         }

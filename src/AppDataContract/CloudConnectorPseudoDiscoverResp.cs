@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConnectorPseudoDiscoverResp", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudConnectorPseudoDiscoverResp : XmlManagedMsg.CSMessageBase {
+    public class CloudConnectorPseudoDiscoverResp : CSMessageBase {
         
         private System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> pseudoClientsField;
         

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using App;
 using CvEntitiesDataContract;
 
 namespace AppDataContract
@@ -96,7 +95,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            Cdef cd = new Cdef("CloudConnectorSubclientProp", "AppDataContract", (uint)506145078);
+            Cdef cd = new Cdef("CloudConnectorSubclientProp", "AppDataContract", 506145078);
             return cd;
 
         }

@@ -138,14 +138,14 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 9927720)) {
-                        return new XmlManagedMsg.Fdef("azureStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 9927720u, false, false);
+                        return new XmlManagedMsg.Fdef("azureStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 9927720, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 8101907)) {
-                        return new XmlManagedMsg.Fdef("amazonStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 8101907u, false, false);
+                        return new XmlManagedMsg.Fdef("amazonStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 8101907, false, false);
                     }
                     else {
                         return null;
@@ -158,8 +158,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Amazon is listed before Azure, though getFieldValue checks Azure's digit case first.
-            fieldlist.Add(new XmlManagedMsg.Fdef("amazonStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 8101907u, false, false));
-            fieldlist.Add(new XmlManagedMsg.Fdef("azureStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 9927720u, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("amazonStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 8101907, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("azureStorageCredInfo", XmlManagedMsg.PrimitiveType.KEXML, 9927720, false, false));
             return fieldlist;
         }
 

@@ -404,7 +404,7 @@ namespace AppDataContract
                         // handed out and the result is false.
                         if( this.contentRules == null )
                         {
-                            fieldValue = new CommonDataContract.AzureResourceDiscovery();
+                            fieldValue = new AzureResourceDiscovery();
                             return false;
                         }
                         fieldValue = this.contentRules;
@@ -507,7 +507,7 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 14551038)
                     {
-                        this.contentRules = ((CommonDataContract.AzureResourceDiscovery) fieldValue);
+                        this.contentRules = ((AzureResourceDiscovery) fieldValue);
                         break;
                     }
                     if (fieldId == 9485808)

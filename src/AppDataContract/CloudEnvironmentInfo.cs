@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_CloudEnvironmentInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [System.SerializableAttribute()]
-    public class CloudEnvironmentInfo : XmlManagedMsg.CSMessageBase
+    public class CloudEnvironmentInfo : CSMessageBase
     {
 
         private IdName environmentField;
@@ -240,7 +240,7 @@ namespace AppDataContract
                 case 5:
                     switch (fieldId) {
                         case 2836225: // awsEndpoints
-                            return new XmlManagedMsg.Fdef("awsEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 2836225u, false, false);
+                            return new XmlManagedMsg.Fdef("awsEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 2836225, false, false);
                         default:
                             return null;
                     }
@@ -248,11 +248,11 @@ namespace AppDataContract
                 case 9:
                     switch (fieldId) {
                         case 14758419: // environment
-                            return new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 14758419u, false, false);
+                            return new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 14758419, false, false);
                         case 6856379: // awsPartitionInfo
-                            return new XmlManagedMsg.Fdef("awsPartitionInfo", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 6856379u, false, false);
+                            return new XmlManagedMsg.Fdef("awsPartitionInfo", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 6856379, false, false);
                         case 721839: // azureEndpoints
-                            return new XmlManagedMsg.Fdef("azureEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 721839u, false, false);
+                            return new XmlManagedMsg.Fdef("azureEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 721839, false, false);
                         default:
                             return null;
                     }
@@ -268,10 +268,10 @@ namespace AppDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 14758419u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("awsPartitionInfo", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 6856379u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("azureEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 721839u, false, false)); // To maintain order of declaration in schema.
-            fields.Add(new XmlManagedMsg.Fdef("awsEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 2836225u, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 14758419, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("awsPartitionInfo", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 6856379, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("azureEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 721839, false, false)); // To maintain order of declaration in schema.
+            fields.Add(new XmlManagedMsg.Fdef("awsEndpoints", XmlManagedMsg.PrimitiveType.Type_CompositeEntity, 2836225, false, false)); // To maintain order of declaration in schema.
             return fields;
         } // End of method getAllFields.
 

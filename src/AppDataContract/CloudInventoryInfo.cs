@@ -14,7 +14,6 @@ using System.Collections.Generic;
 
 using String = System.String;
 
-using CloudInventoryType = AppEnumDataContract.CloudInventoryType;
 
 
 

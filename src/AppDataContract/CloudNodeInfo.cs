@@ -303,7 +303,7 @@ namespace AppDataContract {
                 case 7:
                     switch (fieldId) {
                         case 13406677:
-                            return new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.UInt64, 13406677,false,false);
+                            return new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.Long, 13406677,false,false);
                     }
                     break;
                 case 8:
@@ -321,7 +321,7 @@ namespace AppDataContract {
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> list = new List<global::XmlManagedMsg.Fdef>();
             list.Add(new global::XmlManagedMsg.Fdef("opType", global::XmlManagedMsg.PrimitiveType.EnumType,12335291,false,true));
-            list.Add(new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.UInt64,13406677,false,false));
+            list.Add(new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.Long,13406677,false,false));
             list.Add(new global::XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.EnumType,13488114,false,true));
             list.Add(new global::XmlManagedMsg.Fdef("nodeClientEntity", global::XmlManagedMsg.PrimitiveType.ClassType,5541552,false,false));
             list.Add(new global::XmlManagedMsg.Fdef("nodeMetaInfos", global::XmlManagedMsg.PrimitiveType.ClassType,2112158,true,false));

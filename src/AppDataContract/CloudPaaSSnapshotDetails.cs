@@ -254,20 +254,20 @@ namespace AppDataContract
             {
                 case 2:
                     if (fieldId == 5140072){
-                        return new XmlManagedMsg.Fdef("RDSSubclientContentMapId", XmlManagedMsg.PrimitiveType.IntType, (uint)5140072, false, false);
+                        return new XmlManagedMsg.Fdef("RDSSubclientContentMapId", XmlManagedMsg.PrimitiveType.IntType, 5140072, false, false);
                     }
                     if (fieldId == 3004512){
-                        return new XmlManagedMsg.Fdef("createdByCloudVendorBackup", XmlManagedMsg.PrimitiveType.BoolType, (uint)3004512, false, false);
+                        return new XmlManagedMsg.Fdef("createdByCloudVendorBackup", XmlManagedMsg.PrimitiveType.BoolType, 3004512, false, false);
                     }
                 break;
                 case 3:
                     if (fieldId == 6840313){
-                        return new XmlManagedMsg.Fdef("isExternalSnapshot", XmlManagedMsg.PrimitiveType.BoolType, (uint)6840313, false, false);
+                        return new XmlManagedMsg.Fdef("isExternalSnapshot", XmlManagedMsg.PrimitiveType.BoolType, 6840313, false, false);
                     }
                 break;
                 case 6:
                     if (fieldId == 14859156){
-                        return new XmlManagedMsg.Fdef("automatedSnapshot", XmlManagedMsg.PrimitiveType.BoolType, (uint)14859156, false, false);
+                        return new XmlManagedMsg.Fdef("automatedSnapshot", XmlManagedMsg.PrimitiveType.BoolType, 14859156, false, false);
                     }
                 break;
             }
@@ -280,10 +280,10 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> lOut = new List<XmlManagedMsg.Fdef>();
-            lOut.Add(new XmlManagedMsg.Fdef("isExternalSnapshot", XmlManagedMsg.PrimitiveType.BoolType, (uint)6840313, false, false));
-            lOut.Add(new XmlManagedMsg.Fdef("automatedSnapshot", XmlManagedMsg.PrimitiveType.BoolType, (uint)14859156, false, false));
-            lOut.Add(new XmlManagedMsg.Fdef("RDSSubclientContentMapId", XmlManagedMsg.PrimitiveType.IntType, (uint)5140072, false, false));
-            lOut.Add(new XmlManagedMsg.Fdef("createdByCloudVendorBackup", XmlManagedMsg.PrimitiveType.BoolType, (uint)3004512, false, false));
+            lOut.Add(new XmlManagedMsg.Fdef("isExternalSnapshot", XmlManagedMsg.PrimitiveType.BoolType, 6840313, false, false));
+            lOut.Add(new XmlManagedMsg.Fdef("automatedSnapshot", XmlManagedMsg.PrimitiveType.BoolType, 14859156, false, false));
+            lOut.Add(new XmlManagedMsg.Fdef("RDSSubclientContentMapId", XmlManagedMsg.PrimitiveType.IntType, 5140072, false, false));
+            lOut.Add(new XmlManagedMsg.Fdef("createdByCloudVendorBackup", XmlManagedMsg.PrimitiveType.BoolType, 3004512, false, false));
             return lOut;
         }
         /// <summary>

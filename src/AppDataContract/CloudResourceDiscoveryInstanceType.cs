@@ -120,7 +120,7 @@ namespace AppDataContract {
       {
         case 3:
           if (fieldId == 3858273)
-            return new XmlManagedMsg.Fdef("discoveryTarget", XmlManagedMsg.PrimitiveType.Object, 3858273u, false, false);
+            return new XmlManagedMsg.Fdef("discoveryTarget", XmlManagedMsg.PrimitiveType.Object, 3858273, false, false);
           return null;
         default:
           return null;
@@ -129,7 +129,7 @@ namespace AppDataContract {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> tmp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      tmp.Add(new XmlManagedMsg.Fdef("discoveryTarget", XmlManagedMsg.PrimitiveType.Object, 3858273u, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("discoveryTarget", XmlManagedMsg.PrimitiveType.Object, 3858273, false, false));
       return tmp;
     }
     /// <summary>

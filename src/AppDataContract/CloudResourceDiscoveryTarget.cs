@@ -179,23 +179,21 @@ namespace AppDataContract {
                             // The id is passed again as an unsigned value, and it must match the
                             // int id used by the switch statements. The two booleans are true for
                             // the enum fields and false for targetAppType.
-                            return new XmlManagedMsg.Fdef("targetInstanceType",XmlManagedMsg.PrimitiveType.ENUM,6764960U,false,true);
+                            return new XmlManagedMsg.Fdef("targetInstanceType",XmlManagedMsg.PrimitiveType.ENUM,6764960,false,true);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 11936367:
-                            return new XmlManagedMsg.Fdef("cloudDBEngineType",XmlManagedMsg.PrimitiveType.ENUM,11936367U,false,true);
+                            return new XmlManagedMsg.Fdef("cloudDBEngineType",XmlManagedMsg.PrimitiveType.ENUM,11936367,false,true);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 63018:
-                            // Declared as STRING although the property is int. Any change here
-                            // must be matched in getAllFields, which repeats the same definitions.
-                            return new XmlManagedMsg.Fdef("targetAppType",XmlManagedMsg.PrimitiveType.STRING,63018U,false,false);
+                            return new XmlManagedMsg.Fdef("targetAppType",XmlManagedMsg.PrimitiveType.Int,63018,false,false);
                         default:
                             return null;
                     }
@@ -208,9 +206,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> L = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            L.Add(new XmlManagedMsg.Fdef("targetInstanceType",XmlManagedMsg.PrimitiveType.ENUM,6764960U,false,true));
-            L.Add(new XmlManagedMsg.Fdef("cloudDBEngineType",XmlManagedMsg.PrimitiveType.ENUM,11936367U,false,true));
-            L.Add(new XmlManagedMsg.Fdef("targetAppType",XmlManagedMsg.PrimitiveType.STRING,63018U,false,false));
+            L.Add(new XmlManagedMsg.Fdef("targetInstanceType",XmlManagedMsg.PrimitiveType.ENUM,6764960,false,true));
+            L.Add(new XmlManagedMsg.Fdef("cloudDBEngineType",XmlManagedMsg.PrimitiveType.ENUM,11936367,false,true));
+            L.Add(new XmlManagedMsg.Fdef("targetAppType",XmlManagedMsg.PrimitiveType.Int,63018,false,false));
             return L;
         }
         /// <summary>

@@ -152,14 +152,14 @@ namespace AppDataContract {
         case 0:
             switch(fieldId) {
             case 1529750: // AppDataContract.CloudServiceCommcell.country (System.String)
-                return new XmlManagedMsg.Fdef("country", (XmlManagedMsg.PrimitiveType) 8, (uint) 1529750, false, false);
+                return new XmlManagedMsg.Fdef("country", (XmlManagedMsg.PrimitiveType) 8, 1529750, false, false);
             default:
                 return null;
             }
         case 9:
             switch(fieldId) {
             case 116079: // AppDataContract.CloudServiceCommcell.url (System.String)
-                return new XmlManagedMsg.Fdef("url", (XmlManagedMsg.PrimitiveType) 8, (uint) 116079, false, false);
+                return new XmlManagedMsg.Fdef("url", (XmlManagedMsg.PrimitiveType) 8, 116079, false, false);
             default:
                 return null;
             }
@@ -170,8 +170,8 @@ namespace AppDataContract {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("country", (XmlManagedMsg.PrimitiveType) 8, (uint) 1529750, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("url", (XmlManagedMsg.PrimitiveType) 8, (uint) 116079, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("country", (XmlManagedMsg.PrimitiveType) 8, 1529750, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("url", (XmlManagedMsg.PrimitiveType) 8, 116079, false, false));
         return fields;
     }
 

@@ -158,7 +158,7 @@ public class CloudServiceDetailsList :  CSMessageBase
                 return new IMWSDataContract();
             case AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlTypeAttribute:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("App_CloudServiceDetailsList") { Namespace = "", IsNullable = false }; ;
             default:
                 return null;

@@ -174,14 +174,14 @@ namespace AppDataContract {
         case 1:
             switch(fieldId) {
             case 14067941: // AppDataContract.CloudServiceRoutingResponse.cloudServiceCommcells (list of AppDataContract.CloudServiceCommcell|Object)
-                return new XmlManagedMsg.Fdef("cloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, (uint) 14067941, true, false);
+                return new XmlManagedMsg.Fdef("cloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, 14067941, true, false);
             default:
                 return null;
             }
         case 4:
             switch(fieldId) {
             case 12898824: // AppDataContract.CloudServiceRoutingResponse.error (AppDataContract.GenericEntityResponse)
-                return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, (uint) 12898824, false, false);
+                return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false);
             default:
                 return null;
             }
@@ -192,13 +192,13 @@ namespace AppDataContract {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("cloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, (uint) 14067941, true, false));
-        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, (uint) 12898824, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("cloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, 14067941, true, false));
+        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false));
         return fields;
     }
 
     /// <summary>
-    /// Besides the element attribute, the list field also returns a ListAttribute for ELEMENT,
+    /// Besides the element attribute, the list field also returns a ListAttribute for List,
     /// naming the item type.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -209,7 +209,7 @@ namespace AppDataContract {
                 switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.XMT_DEFAULT_OBJ_ARG: // XmlManagedMsg.XMLElement
                     return new System.Xml.Serialization.XmlElementAttribute("cloudServiceCommcells") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case XmlManagedMsg.AttributeEnum.ELEMENT: // XmlManagedMsg.List
+                case XmlManagedMsg.AttributeEnum.List: // XmlManagedMsg.List
                     return new XmlManagedMsg.ListAttribute("AppMsg.CloudServiceCommcell");
                 case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER: // XmlManagedMsg.IMWSDataMember
                     return new XmlManagedMsg.IMWSDataMember();

@@ -222,16 +222,16 @@ namespace AppDataContract {
         case 4:
             switch(fieldId) {
             case 1369954: // AppDataContract.CloudServiceSubscriptionResponse.cloudServiceDetails (AppDataContract.CloudServiceDetails)
-                return new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, (uint) 1369954, false, false);
+                return new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, 1369954, false, false);
             case 12898824: // AppDataContract.CloudServiceSubscriptionResponse.error (AppDataContract.GenericEntityResponse)
-                return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, (uint) 12898824, false, false);
+                return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false);
             default:
                 return null;
             }
         case 6:
             switch(fieldId) {
             case 8519086: // AppDataContract.CloudServiceSubscriptionResponse.workloadCloudServiceCommcells (list of AppDataContract.CloudServiceDetails|Object)
-                return new XmlManagedMsg.Fdef("workloadCloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, (uint) 8519086, true, false);
+                return new XmlManagedMsg.Fdef("workloadCloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, 8519086, true, false);
             default:
                 return null;
             }
@@ -246,9 +246,9 @@ namespace AppDataContract {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, (uint) 1369954, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, (uint) 12898824, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("workloadCloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, (uint) 8519086, true, false));
+        fields.Add(new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, 1369954, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("workloadCloudServiceCommcells", (XmlManagedMsg.PrimitiveType) 13, 8519086, true, false));
         return fields;
     }
 
@@ -288,7 +288,7 @@ namespace AppDataContract {
                 switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.XMT_DEFAULT_OBJ_ARG: // XmlManagedMsg.XMLElement
                     return new System.Xml.Serialization.XmlElementAttribute("workloadCloudServiceCommcells") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case XmlManagedMsg.AttributeEnum.ELEMENT: // XmlManagedMsg.List
+                case XmlManagedMsg.AttributeEnum.List: // XmlManagedMsg.List
                     return new XmlManagedMsg.ListAttribute("AppMsg.CloudServiceDetails");
                 case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER: // XmlManagedMsg.IMWSDataMember
                     return new XmlManagedMsg.IMWSDataMember();

@@ -162,14 +162,14 @@ namespace AppDataContract {
         case 1:
             switch(fieldId) {
             case 7389941: // AppDataContract.CloudServiceUnsubscriptionReq.subscriberCompany (CvEntitiesDataContract.ProviderEntity)
-                return new XmlManagedMsg.Fdef("subscriberCompany", (XmlManagedMsg.PrimitiveType) 13, (uint) 7389941, false, false);
+                return new XmlManagedMsg.Fdef("subscriberCompany", (XmlManagedMsg.PrimitiveType) 13, 7389941, false, false);
             default:
                 return null;
             }
         case 4:
             switch(fieldId) {
             case 1369954: // AppDataContract.CloudServiceUnsubscriptionReq.cloudServiceDetails (AppDataContract.CloudServiceDetails)
-                return new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, (uint) 1369954, false, false);
+                return new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, 1369954, false, false);
             default:
                 return null;
             }
@@ -183,8 +183,8 @@ namespace AppDataContract {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("subscriberCompany", (XmlManagedMsg.PrimitiveType) 13, (uint) 7389941, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, (uint) 1369954, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("subscriberCompany", (XmlManagedMsg.PrimitiveType) 13, 7389941, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, 1369954, false, false));
         return fields;
     }
 

@@ -148,9 +148,9 @@ namespace AppDataContract {
         case 4:
             switch(fieldId) {
             case 1369954: // AppDataContract.CloudServiceUnsubscriptionResponse.cloudServiceDetails (AppDataContract.CloudServiceDetails)
-                return new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, (uint) 1369954, false, false);
+                return new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, 1369954, false, false);
             case 12898824: // AppDataContract.CloudServiceUnsubscriptionResponse.error (AppDataContract.GenericEntityResponse)
-                return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, (uint) 12898824, false, false);
+                return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false);
             default:
                 return null;
             }
@@ -161,8 +161,8 @@ namespace AppDataContract {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, (uint) 1369954, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, (uint) 12898824, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("cloudServiceDetails", (XmlManagedMsg.PrimitiveType) 13, 1369954, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false));
         return fields;
     }
 

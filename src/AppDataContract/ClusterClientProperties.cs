@@ -456,41 +456,41 @@ namespace AppDataContract
                 case 2:
                     if (fieldId == 3794052)
                     {
-                        return new Fdef("forceSyncConfigOnRemoteNodes", PrimitiveType.BOOL, 3794052u, false, false);
+                        return new Fdef("forceSyncConfigOnRemoteNodes", PrimitiveType.BOOL, 3794052, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 16522933)
                     {
-                        return new Fdef("configuredAgentsOperationType", PrimitiveType.ENUM32, 16522933u, false, true);
+                        return new Fdef("configuredAgentsOperationType", PrimitiveType.ENUM32, 16522933, false, true);
                     }
                     break;
                 case 4:
                     if (fieldId == 12384924)
                     {
-                        return new Fdef("clusterGroupAssociation", PrimitiveType.LIST, 12384924u, true, false);
+                        return new Fdef("clusterGroupAssociation", PrimitiveType.LIST, 12384924, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15409157)
                     {
-                        return new Fdef("clusterGroupAssociationOperationType", PrimitiveType.ENUM32, 15409157u, false, true);
+                        return new Fdef("clusterGroupAssociationOperationType", PrimitiveType.ENUM32, 15409157, false, true);
                     }
                     break;
                 case 8:
                     if (fieldId == 10115218)
                     {
-                        return new Fdef("showAllAgents", PrimitiveType.BOOL, 10115218u, false, false);
+                        return new Fdef("showAllAgents", PrimitiveType.BOOL, 10115218, false, false);
                     }
                     if (fieldId == 8642028)
                     {
-                        return new Fdef("configuredAgents", PrimitiveType.LIST, 8642028u, true, false);
+                        return new Fdef("configuredAgents", PrimitiveType.LIST, 8642028, true, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 1851679)
                     {
-                        return new Fdef("configureClusterClient", PrimitiveType.BOOL, 1851679u, false, false);
+                        return new Fdef("configureClusterClient", PrimitiveType.BOOL, 1851679, false, false);
                     }
                     break;
             }

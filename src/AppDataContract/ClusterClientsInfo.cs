@@ -62,11 +62,11 @@ namespace AppDataContract
             {
                 if (fieldId == 9993592)
                 {
-                    return new Fdef("clusterClientProperties", PrimitiveType.manuallySerialized, 9993592u, false, false);
+                    return new Fdef("clusterClientProperties", PrimitiveType.manuallySerialized, 9993592, false, false);
                 }
                 if (fieldId == 10318932)
                 {
-                    return new Fdef("jobResultsDir", PrimitiveType.manuallySerialized, 10318932u, false, false);
+                    return new Fdef("jobResultsDir", PrimitiveType.manuallySerialized, 10318932, false, false);
                 }
             }
             return null;
@@ -101,8 +101,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("clusterClientProperties", PrimitiveType.manuallySerialized, 9993592u, false, false));
-            list.Add(new Fdef("jobResultsDir", PrimitiveType.manuallySerialized, 10318932u, false, false));
+            list.Add(new Fdef("clusterClientProperties", PrimitiveType.manuallySerialized, 9993592, false, false));
+            list.Add(new Fdef("jobResultsDir", PrimitiveType.manuallySerialized, 10318932, false, false));
             return list;
         }
 

@@ -697,7 +697,7 @@ public class CommCellGeneralProps : CSMessageBase {
 	 
 		// The type is given as an arithmetic offset from PrimitiveType.String. It must stay
 		// identical to the entry in getAllFields so both descriptions of this field agree.
-		return new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue", PrimitiveType.String - 1, 3996907, false, false);
+		return new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue", XmlManagedMsg.PrimitiveType.String, 3996907, false, false);
 		}
 		if((fieldId==16076937)){ 
 	 
@@ -775,7 +775,7 @@ return null;
             retval.Add(new XmlManagedMsg.Fdef("autoClientOwnerAssignmentType", XmlManagedMsg.PrimitiveType.Enum, 9292928, false, true));
             retval.Add(new XmlManagedMsg.Fdef("networkErrorRetryFlag", XmlManagedMsg.PrimitiveType.Bool, 7001818, false, false));
             retval.Add(new XmlManagedMsg.Fdef("allowUsersToEnablePasskey", XmlManagedMsg.PrimitiveType.Bool, 4501681, false, false));
-            retval.Add(new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue", XmlManagedMsg.PrimitiveType.String - 1, 3996907, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue", XmlManagedMsg.PrimitiveType.String, 3996907, false, false));
             retval.Add(new XmlManagedMsg.Fdef("enablePrivacy", XmlManagedMsg.PrimitiveType.Bool, 16444549, false, false));
             retval.Add(new XmlManagedMsg.Fdef("twoFactorAuthenticationInfo", XmlManagedMsg.PrimitiveType.Complex, 6627681, false, false));
             retval.Add(new XmlManagedMsg.Fdef("passkeySettings", XmlManagedMsg.PrimitiveType.Complex, 16189169, false, false));

@@ -642,67 +642,67 @@ namespace AppDataContract {
 
             case 2:
                 if(fieldId == 7816762 /*IncrClearFullStrike*/) {
-                    return new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 7816762U , false, false);
+                    return new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 7816762 , false, false);
                 }
                 if(fieldId == 543352 /*slaExcludeNoSPSubclients*/) {
-                    return new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 543352U , false, false);
+                    return new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 543352 , false, false);
                 }
                 if(fieldId == 5991752 /*slaGracePeriodDays*/) {
-                    return new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 5991752U , false, false);
+                    return new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 5991752 , false, false);
                 }
                 break;
 
             case 3:
                 if(fieldId == 4953383 /*slaCountSnapJobs*/) {
-                    return new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 4953383U , false, false);
+                    return new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 4953383 , false, false);
                 }
                 if(fieldId == 12351303 /*slaCountVSAAndIDAs*/) {
-                    return new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12351303U , false, false);
+                    return new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12351303 , false, false);
                 }
                 break;
 
             case 4:
                 if(fieldId == 6742034 /*slaCopyFallenBehindDays*/) {
-                    return new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6742034U , false, false);
+                    return new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6742034 , false, false);
                 }
                 if(fieldId == 8955934 /*slaMaxOfflineDays*/) {
-                    return new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8955934U , false, false);
+                    return new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8955934 , false, false);
                 }
                 if(fieldId == 12626874 /*slaCopyRedundancy*/) {
-                    return new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12626874U , false, false);
+                    return new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12626874 , false, false);
                 }
                 break;
 
             case 5:
                 if(fieldId == 8412685 /*slaInterval*/) {
-                    return new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8412685U , false, false);
+                    return new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8412685 , false, false);
                 }
                 break;
 
             case 6:
                 if(fieldId == 11374406 /*SnapMetSLAIfBackupCopyDisabled*/) {
-                    return new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 11374406U , false, false);
+                    return new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 11374406 , false, false);
                 }
                 if(fieldId == 710066 /*rtoMinutes*/) {
-                    return new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 710066U , false, false);
+                    return new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 710066 , false, false);
                 }
                 if(fieldId == 16673696 /*slaSkipWeekend*/) {
-                    return new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16673696U , false, false);
+                    return new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16673696 , false, false);
                 }
                 break;
 
             case 8:
                 if(fieldId == 16325038 /*rpoMinutes*/) {
-                    return new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16325038U , false, false);
+                    return new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16325038 , false, false);
                 }
                 if(fieldId == 6696028 /*slaExcludeCmdLine*/) {
-                    return new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6696028U , false, false);
+                    return new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6696028 , false, false);
                 }
                 break;
 
             case 9:
                 if(fieldId == 1450249 /*strikeIgnoreInterval*/) {
-                    return new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 1450249U , false, false);
+                    return new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 1450249 , false, false);
                 }
                 break;
 
@@ -719,21 +719,21 @@ namespace AppDataContract {
             // getFieldDef for the same id.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields =
                         new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add( new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 11374406U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 4953383U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8412685U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 7816762U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 543352U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 5991752U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6742034U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8955934U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16325038U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 710066U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12626874U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6696028U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12351303U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16673696U , false, false));
-            allFields.Add( new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 1450249U , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 11374406 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 4953383 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8412685 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 7816762 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 543352 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 5991752 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6742034 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 8955934 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16325038 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 710066 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12626874 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 6696028 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 12351303 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 16673696 , false, false));
+            allFields.Add( new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 1450249 , false, false));
             return allFields;
         }
 

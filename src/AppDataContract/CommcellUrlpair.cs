@@ -18,7 +18,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CommcellUrlpair", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class CommcellUrlpair : XmlManagedMsg.CSMessageBase
+    public class CommcellUrlpair : CSMessageBase
     {
         
         private string webServiceUrlField;
@@ -769,16 +769,13 @@ namespace AppDataContract
                     {
                         // companyGeoInfo is the only object-typed field. It is also the only one
                         // written as an XML element rather than an attribute.
-                        return new XmlManagedMsg.Fdef("companyGeoInfo", XmlManagedMsg.PrimitiveType.DTPT_Object, (uint)6495330, false, false);
+                        return new XmlManagedMsg.Fdef("companyGeoInfo", XmlManagedMsg.PrimitiveType.DTPT_Object, 6495330, false, false);
                     }
                     break;
                 case 1:
                     if (2872941 == fieldId)
                     {
-                        // displayName is tagged DTPT_String, while the other string fields use
-                        // DTPT_SString. This kind decides how the serialization layer treats the
-                        // value.
-                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DTPT_String, (uint)2872941, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DTPT_String, 2872941, false, false);
                     }
                     else
                     {
@@ -786,26 +783,26 @@ namespace AppDataContract
                         {
                             // appType is described as an unsigned 32-bit value, but the property
                             // is a signed int. A negative appType would not fit this description.
-                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.DTPT_uint32, (uint)11371771, false, false);
+                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.DTPT_uint32, 11371771, false, false);
                         }
                     }
                     break;
                 case 2:
                     if (14969982 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)14969982, false, false);
+                        return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DTPT_SString, 14969982, false, false);
                     }
                     break;
                 case 3:
                     if (12975793 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("oneWayRedirectFlag", XmlManagedMsg.PrimitiveType.DTPT_Bool, (uint)12975793, false, false);
+                        return new XmlManagedMsg.Fdef("oneWayRedirectFlag", XmlManagedMsg.PrimitiveType.DTPT_Bool, 12975793, false, false);
                     }
                     break;
                 case 4:
                     if (7230184 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("commCellType", XmlManagedMsg.PrimitiveType.DTPT_uint32, (uint)7230184, false, false);
+                        return new XmlManagedMsg.Fdef("commCellType", XmlManagedMsg.PrimitiveType.DTPT_uint32, 7230184, false, false);
                     }
                     else
                     {
@@ -813,46 +810,46 @@ namespace AppDataContract
                         {
                             // The last flag is true only for this enum field, in both getFieldDef
                             // and getAllFields.
-                            return new XmlManagedMsg.Fdef("commcellTypeForCompany", XmlManagedMsg.PrimitiveType.DTPT_Enum, (uint)9761884, false, true);
+                            return new XmlManagedMsg.Fdef("commcellTypeForCompany", XmlManagedMsg.PrimitiveType.DTPT_Enum, 9761884, false, true);
                         }
                     }
                     break;
                 case 6:
                     if (9346286 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("webServiceUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)9346286, false, false);
+                        return new XmlManagedMsg.Fdef("webServiceUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, 9346286, false, false);
                     }
                     else
                     {
                         if (2722006 == fieldId)
                         {
-                            return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)2722006, false, false);
+                            return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.DTPT_SString, 2722006, false, false);
                         }
                     }
                     break;
                 case 7:
                     if (7403507 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("redirectUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)7403507, false, false);
+                        return new XmlManagedMsg.Fdef("redirectUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, 7403507, false, false);
                     }
                     else
                     {
                         if (9493017 == fieldId)
                         {
-                            return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)9493017, false, false);
+                            return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.DTPT_SString, 9493017, false, false);
                         }
                     }
                     break;
                 case 8:
                     if (11169868 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)11169868, false, false);
+                        return new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.DTPT_SString, 11169868, false, false);
                     }
                     break;
                 case 9:
                     if (10605039 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("isLocalCommcell", XmlManagedMsg.PrimitiveType.DTPT_Bool, (uint)10605039, false, false);
+                        return new XmlManagedMsg.Fdef("isLocalCommcell", XmlManagedMsg.PrimitiveType.DTPT_Bool, 10605039, false, false);
                     }
                     break;
             }
@@ -869,19 +866,19 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
 
-            fieldList.Add(new XmlManagedMsg.Fdef("webServiceUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)9346286, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("redirectUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)7403507, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commCellType", XmlManagedMsg.PrimitiveType.DTPT_uint32, (uint)7230184, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)11169868, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DTPT_String, (uint)2872941, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commcellTypeForCompany", XmlManagedMsg.PrimitiveType.DTPT_Enum, (uint)9761884, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)9493017, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isLocalCommcell", XmlManagedMsg.PrimitiveType.DTPT_Bool, (uint)10605039, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("oneWayRedirectFlag", XmlManagedMsg.PrimitiveType.DTPT_Bool, (uint)12975793, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.DTPT_uint32, (uint)11371771, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)14969982, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.DTPT_SString, (uint)2722006, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("companyGeoInfo", XmlManagedMsg.PrimitiveType.DTPT_Object, (uint)6495330, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("webServiceUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, 9346286, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("redirectUrl", XmlManagedMsg.PrimitiveType.DTPT_SString, 7403507, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commCellType", XmlManagedMsg.PrimitiveType.DTPT_uint32, 7230184, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("appName", XmlManagedMsg.PrimitiveType.DTPT_SString, 11169868, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DTPT_String, 2872941, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commcellTypeForCompany", XmlManagedMsg.PrimitiveType.DTPT_Enum, 9761884, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.DTPT_SString, 9493017, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isLocalCommcell", XmlManagedMsg.PrimitiveType.DTPT_Bool, 10605039, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("oneWayRedirectFlag", XmlManagedMsg.PrimitiveType.DTPT_Bool, 12975793, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.DTPT_uint32, 11371771, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DTPT_SString, 14969982, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.DTPT_SString, 2722006, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("companyGeoInfo", XmlManagedMsg.PrimitiveType.DTPT_Object, 6495330, false, false));
             return fieldList;
         }
         #endregion

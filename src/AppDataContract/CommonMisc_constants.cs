@@ -1218,7 +1218,7 @@ namespace AppDataContract
   
   /// <summary>
   /// Values are explicit, not contiguous and not listed in numeric order, so the member order here
-  /// carries no meaning. None of them is 0, so a default value of this type has no name.
+  /// carries no meaning. ALL is 0, the default value of this type.
   /// </summary>
   [XmlType] [DataContract] public enum ConsoleTypes : int
   {
@@ -1230,7 +1230,8 @@ namespace AppDataContract
     [EnumMember] COMMANDLINE = 13,
     [EnumMember] iOS = 3,
     [EnumMember] Android = 10,
-    [EnumMember] WindowsPhone = 11
+    [EnumMember] WindowsPhone = 11,
+    [EnumMember] ALL = 0
   }
   }
 #pragma warning restore 1591

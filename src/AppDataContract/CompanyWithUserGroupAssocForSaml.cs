@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using NorroFenDataContract;
 using System.Runtime.Serialization;
 
 namespace AppDataContract

@@ -199,9 +199,7 @@ return null;
 case 7:
 if(fieldId == 2872257) //completedSetups
 {
-// The type given here is INT while the property is a string; the message layer reads this
-// definition, not the CLR type.
-return new Fdef("completedSetups",XmlManagedMsg.PrimitiveType.INT,2872257,false ,false);
+return new Fdef("completedSetups",XmlManagedMsg.PrimitiveType.String,2872257,false ,false);
 }
 return null;
 default:
@@ -213,7 +211,7 @@ return null;
         {
 List<Fdef> fieldList = new List<Fdef>();
 // Every entry here must carry the same name, id and type as the matching getFieldDef result.
-fieldList.Add(new Fdef("completedSetups",XmlManagedMsg.PrimitiveType.INT,2872257,false ,false));
+fieldList.Add(new Fdef("completedSetups",XmlManagedMsg.PrimitiveType.String,2872257,false ,false));
 fieldList.Add(new Fdef("cloudServiceDetails",XmlManagedMsg.PrimitiveType.IMWSDATACONTRACT,1369954,false,false));
 fieldList.Add(new Fdef("error",XmlManagedMsg.PrimitiveType.IMWSDATACONTRACT,12898824,false,false));
 return fieldList;

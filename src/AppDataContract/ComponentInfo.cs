@@ -17,7 +17,7 @@ namespace AppDataContract {
         /// <summary>
         /// Holds the value of entityType; entityTypeFieldSpecified records whether it was assigned.
         /// </summary>
-        private NorroFenDataContract.EntityLevel entityTypeField;
+        private CvEntitiesDataContract.EntityLevel entityTypeField;
         
         private string installDirField;
         
@@ -35,7 +35,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.EntityLevel entityType {
+        public CvEntitiesDataContract.EntityLevel entityType {
             get {
                 return this.entityTypeField;
             }
@@ -101,7 +101,7 @@ namespace AppDataContract {
                     if((fieldId == 10173885)) {
                         // A null entityType gives a new empty EntityLevel and false.
                         if (this.entityType == null) {
-                            fieldValue = new NorroFenDataContract.EntityLevel();
+                            fieldValue = new CvEntitiesDataContract.EntityLevel();
                             return false;
                         }
                         fieldValue = this.entityType;
@@ -126,7 +126,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 5: 
                     if((fieldId == 10173885)) {
-                        this.entityType = ((NorroFenDataContract.EntityLevel)(fieldValue));
+                        this.entityType = ((CvEntitiesDataContract.EntityLevel)(fieldValue));
                     }
                     break;
                 case 8: 

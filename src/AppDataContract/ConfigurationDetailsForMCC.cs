@@ -743,9 +743,7 @@ namespace AppDataContract {
                     }
                     if(fieldId == 14921242)
                     {
-                        // Declared as Int64 on the wire while the property is an int. Values read
-                        // back through setFieldValue must still arrive as a boxed Int32.
-                        return new Fdef("cloudServiceType", PrimitiveType.Int64, 14921242, false, false);
+                        return new Fdef("cloudServiceType", PrimitiveType.Int, 14921242, false, false);
                     }
                     return null;
                 }
@@ -761,7 +759,7 @@ namespace AppDataContract {
                     }
                     if(fieldId == 15085624)
                     {
-                        return new Fdef("proxyPortNumber", PrimitiveType.Int64, 15085624, false, false);
+                        return new Fdef("proxyPortNumber", PrimitiveType.Int, 15085624, false, false);
                     }
                     return null;
                 }
@@ -821,8 +819,8 @@ namespace AppDataContract {
             fieldDescriptions.Add(new Fdef("displayName", PrimitiveType.String, 2872941, false, false));
             fieldDescriptions.Add(new Fdef("csAllNicIpAddress", PrimitiveType.String, 15809878, false, false));
             fieldDescriptions.Add(new Fdef("mqConfiguration", PrimitiveType.String, 2417074, false, false));
-            fieldDescriptions.Add(new Fdef("cloudServiceType", PrimitiveType.Int64, 14921242, false, false));
-            fieldDescriptions.Add(new Fdef("proxyPortNumber", PrimitiveType.Int64, 15085624, false, false));
+            fieldDescriptions.Add(new Fdef("cloudServiceType", PrimitiveType.Int, 14921242, false, false));
+            fieldDescriptions.Add(new Fdef("proxyPortNumber", PrimitiveType.Int, 15085624, false, false));
             fieldDescriptions.Add(new Fdef("csClient", PrimitiveType.ClassType, 16308315, false, false));
             fieldDescriptions.Add(new Fdef("webServerClient", PrimitiveType.ClassType, 9376354, false, false));
             fieldDescriptions.Add(new Fdef("commcellInfo", PrimitiveType.ClassType, 9356348, false, false));

@@ -159,11 +159,11 @@ namespace AppDataContract {
       {
         case 4:
           if (fieldId == 11077544)
-            return new XmlManagedMsg.Fdef("instanceProperties", XmlManagedMsg.PrimitiveType.Object, 11077544u, false, false);
+            return new XmlManagedMsg.Fdef("instanceProperties", XmlManagedMsg.PrimitiveType.Object, 11077544, false, false);
           return null;
         case 9:
           if (fieldId == 13163649)
-            return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649u, false, false);
+            return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649, false, false);
           return null;
         default:
           return null;
@@ -172,8 +172,8 @@ namespace AppDataContract {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> tmp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      tmp.Add(new XmlManagedMsg.Fdef("instanceProperties", XmlManagedMsg.PrimitiveType.Object, 11077544u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649u, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("instanceProperties", XmlManagedMsg.PrimitiveType.Object, 11077544, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649, false, false));
       return tmp;
     }
     /// <summary>

@@ -9,7 +9,7 @@ namespace AppDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_ConfigureDDBMapForSubclients", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ConfigureDDBMapForSubclients : XmlManagedMsg.CSMessageBase {
+public class ConfigureDDBMapForSubclients : CSMessageBase {
     
     private System.Collections.Generic.List<SubclientCopyMap> subclientToCopyMapsField;
 
@@ -108,7 +108,7 @@ public class ConfigureDDBMapForSubclients : XmlManagedMsg.CSMessageBase {
             case 6:
                 // The fourth argument is true here, while every non-list field in these files
                 // passes false.
-                if (fieldId == 4864946) { return new XmlManagedMsg.Fdef("subclientToCopyMaps", (XmlManagedMsg.PrimitiveType)13, 4864946u, true, false); }
+                if (fieldId == 4864946) { return new XmlManagedMsg.Fdef("subclientToCopyMaps", (XmlManagedMsg.PrimitiveType)13, 4864946, true, false); }
                 break;
             default:
                 break;
@@ -118,7 +118,7 @@ public class ConfigureDDBMapForSubclients : XmlManagedMsg.CSMessageBase {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
         var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("subclientToCopyMaps", (XmlManagedMsg.PrimitiveType)13, 4864946u, true, false));
+        fields.Add(new XmlManagedMsg.Fdef("subclientToCopyMaps", (XmlManagedMsg.PrimitiveType)13, 4864946, true, false));
         return fields; 
     }
 

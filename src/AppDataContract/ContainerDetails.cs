@@ -386,7 +386,7 @@ namespace AppDataContract {
             case (0) : 
                 switch (fieldId) {
                 case (1571020) : 
-                    return new Fdef ("isOffSite", XmlManagedMsg.PrimitiveType.TYPEBOOL, (uint) 1571020, false, false);
+                    return new Fdef ("isOffSite", XmlManagedMsg.PrimitiveType.TYPEBOOL, 1571020, false, false);
     
                 default : return null;
                 }
@@ -394,7 +394,7 @@ namespace AppDataContract {
             case (1) : 
                 switch (fieldId) {
                 case (9107681) : 
-                    return new Fdef ("store", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 9107681, false, false);
+                    return new Fdef ("store", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 9107681, false, false);
     
                 default : return null;
                 }
@@ -402,7 +402,7 @@ namespace AppDataContract {
             case (4) : 
                 switch (fieldId) {
                 case (11359794) : 
-                    return new Fdef ("trackingId", XmlManagedMsg.PrimitiveType.TYPESTRING, (uint) 11359794, false, false);
+                    return new Fdef ("trackingId", XmlManagedMsg.PrimitiveType.TYPESTRING, 11359794, false, false);
     
                 default : return null;
                 }
@@ -410,10 +410,10 @@ namespace AppDataContract {
             case (6) : 
                 switch (fieldId) {
                 case (3507196) : 
-                    return new Fdef ("description", XmlManagedMsg.PrimitiveType.TYPESTRING, (uint) 3507196, false, false);
+                    return new Fdef ("description", XmlManagedMsg.PrimitiveType.TYPESTRING, 3507196, false, false);
     
                 case (16061626) : 
-                    return new Fdef ("capacity", XmlManagedMsg.PrimitiveType.TYPEINT, (uint) 16061626, false, false);
+                    return new Fdef ("capacity", XmlManagedMsg.PrimitiveType.TYPEINT, 16061626, false, false);
     
                 default : return null;
                 }
@@ -421,7 +421,7 @@ namespace AppDataContract {
             case (8) : 
                 switch (fieldId) {
                 case (13084868) : 
-                    return new Fdef ("numberOfMedia", XmlManagedMsg.PrimitiveType.TYPEINT, (uint) 13084868, false, false);
+                    return new Fdef ("numberOfMedia", XmlManagedMsg.PrimitiveType.TYPEINT, 13084868, false, false);
     
                 default : return null;
                 }
@@ -429,10 +429,10 @@ namespace AppDataContract {
             case (9) : 
                 switch (fieldId) {
                 case (8473729) : 
-                    return new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 8473729, false, false);
+                    return new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 8473729, false, false);
     
                 case (7856929) : 
-                    return new Fdef ("totalMediaSize", XmlManagedMsg.PrimitiveType.TYPEINT, (uint) 7856929, false, false);
+                    return new Fdef ("totalMediaSize", XmlManagedMsg.PrimitiveType.TYPEINT, 7856929, false, false);
     
                 default : return null;
                 }
@@ -447,14 +447,14 @@ namespace AppDataContract {
         /// </summary>
         public override List <Fdef> getAllFields () {
             List <Fdef> obFdefList = new List <Fdef> ();
-            obFdefList.Add (new Fdef ("numberOfMedia", XmlManagedMsg.PrimitiveType.TYPEINT, (uint) 13084868, false, false));
-            obFdefList.Add (new Fdef ("totalMediaSize", XmlManagedMsg.PrimitiveType.TYPEINT, (uint) 7856929, false, false));
-            obFdefList.Add (new Fdef ("description", XmlManagedMsg.PrimitiveType.TYPESTRING, (uint) 3507196, false, false));
-            obFdefList.Add (new Fdef ("isOffSite", XmlManagedMsg.PrimitiveType.TYPEBOOL, (uint) 1571020, false, false));
-            obFdefList.Add (new Fdef ("capacity", XmlManagedMsg.PrimitiveType.TYPEINT, (uint) 16061626, false, false));
-            obFdefList.Add (new Fdef ("trackingId", XmlManagedMsg.PrimitiveType.TYPESTRING, (uint) 11359794, false, false));
-            obFdefList.Add (new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 8473729, false, false));
-            obFdefList.Add (new Fdef ("store", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, (uint) 9107681, false, false));
+            obFdefList.Add (new Fdef ("numberOfMedia", XmlManagedMsg.PrimitiveType.TYPEINT, 13084868, false, false));
+            obFdefList.Add (new Fdef ("totalMediaSize", XmlManagedMsg.PrimitiveType.TYPEINT, 7856929, false, false));
+            obFdefList.Add (new Fdef ("description", XmlManagedMsg.PrimitiveType.TYPESTRING, 3507196, false, false));
+            obFdefList.Add (new Fdef ("isOffSite", XmlManagedMsg.PrimitiveType.TYPEBOOL, 1571020, false, false));
+            obFdefList.Add (new Fdef ("capacity", XmlManagedMsg.PrimitiveType.TYPEINT, 16061626, false, false));
+            obFdefList.Add (new Fdef ("trackingId", XmlManagedMsg.PrimitiveType.TYPESTRING, 11359794, false, false));
+            obFdefList.Add (new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 8473729, false, false));
+            obFdefList.Add (new Fdef ("store", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 9107681, false, false));
             return obFdefList;
         }
         /// <summary>

@@ -1,4 +1,3 @@
-using YesNoType = XmlManagedMsg.YesNoType;
 
 #pragma warning disable 1591
 namespace AppDataContract {
@@ -45,7 +44,7 @@ namespace AppDataContract {
         public bool ceListFieldSpecified = false;
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ContentEntityList", "AppDataContract", (uint)0x1e8c2c5a);
+            return new XmlManagedMsg.Cdef("ContentEntityList", "AppDataContract", 0x1e8c2c5a);
         }
 
         /// <summary>
@@ -115,7 +114,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 8:
                     if ((fieldId == (uint)0xa33020)) {
-                        return new XmlManagedMsg.Fdef("ceList", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0xa33020, true, false);
+                        return new XmlManagedMsg.Fdef("ceList", XmlManagedMsg.PrimitiveType.msgptGeneric, 0xa33020, true, false);
                     } else {
                         return null;
                     }
@@ -129,7 +128,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("ceList", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0xa33020, true, false));
+            result.Add(new XmlManagedMsg.Fdef("ceList", XmlManagedMsg.PrimitiveType.msgptGeneric, 0xa33020, true, false));
             return result;
         }
         

@@ -284,21 +284,21 @@
                 {
                     case 3:
                         if(fieldId == 13075533)
-                            return new Fdef("cycles", PrimitiveType.UINT, 13075533, false, false);
+                            return new Fdef("cycles", PrimitiveType.Int, 13075533, false, false);
                         else
                             return null;
                     case 6:
                         if(fieldId == 4239216)
-                            return new Fdef("copyId", PrimitiveType.UINT, 4239216, false, false);
+                            return new Fdef("copyId", PrimitiveType.Int, 4239216, false, false);
                         else if(fieldId == 13949856)
                             return new Fdef("copyName", PrimitiveType.TIMESTAMP, 13949856, false, false);
                         else if(fieldId == 10691976)
-                            return new Fdef("storagePolicyId", PrimitiveType.UINT, 10691976, false, false);
+                            return new Fdef("storagePolicyId", PrimitiveType.Int, 10691976, false, false);
                         else
                             return null;
                     case 9:
                         if(fieldId == 8422549)
-                            return new Fdef("retentionDays", PrimitiveType.UINT, 8422549, false, false);
+                            return new Fdef("retentionDays", PrimitiveType.Int, 8422549, false, false);
                         else
                             return null;
                     default:
@@ -313,11 +313,11 @@
             public override List<Fdef> getAllFields()
             {
                 List<Fdef> allFdefs = new List<Fdef>();
-                allFdefs.Add(new Fdef("copyId", PrimitiveType.UINT, 4239216, false, false));
+                allFdefs.Add(new Fdef("copyId", PrimitiveType.Int, 4239216, false, false));
                 allFdefs.Add(new Fdef("copyName", PrimitiveType.TIMESTAMP, 13949856, false, false));
-                allFdefs.Add(new Fdef("retentionDays", PrimitiveType.UINT, 8422549, false, false));
-                allFdefs.Add(new Fdef("cycles", PrimitiveType.UINT, 13075533, false, false));
-                allFdefs.Add(new Fdef("storagePolicyId", PrimitiveType.UINT, 10691976, false, false));
+                allFdefs.Add(new Fdef("retentionDays", PrimitiveType.Int, 8422549, false, false));
+                allFdefs.Add(new Fdef("cycles", PrimitiveType.Int, 13075533, false, false));
+                allFdefs.Add(new Fdef("storagePolicyId", PrimitiveType.Int, 10691976, false, false));
                 return allFdefs;                
             }
 

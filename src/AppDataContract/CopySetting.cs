@@ -10,7 +10,6 @@ namespace AppDataContract
     using XmlManagedMsg;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
-    using Microsoft.Web.WindowsPhoneImc.XmlProtectionMessages;
     //----- <Class CopySetting herits from AppMsg.CopySetting> ----
     [Serializable]
     [XmlRootAttribute("App_CopySetting", Namespace = "",
@@ -280,7 +279,7 @@ namespace AppDataContract
 
         //---- <leaf-().149-copy__plus-Value> ----
 
-        private ZalviMex.StoragePolicyCopyEntity copyField;
+        private CvEntitiesDataContract.StoragePolicyCopyEntity copyField;
         /// <summary>
         /// copy starts as null with this flag false. Assigning null through the setter still raises
         /// the flag.
@@ -290,7 +289,7 @@ namespace AppDataContract
         // GUID.33b7fcd3-1caf-4e2d-b790-dfa36294d484 -- start
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [DataMember] // Added to support WCF 
-        public ZalviMex.StoragePolicyCopyEntity copy
+        public CvEntitiesDataContract.StoragePolicyCopyEntity copy
         {
             get
             {
@@ -529,7 +528,7 @@ namespace AppDataContract
                         // than null, along with false. That entity is not stored back into copy.
                         if (this.copy == null)
                         {
-                            fieldValue = new ZalviMex.StoragePolicyCopyEntity();
+                            fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                             return false;
                         }
                         fieldValue = this.copy;
@@ -637,7 +636,7 @@ namespace AppDataContract
                     {
                         // A null fieldValue passes this cast, and the copy setter then marks the
                         // field as set while its value is null.
-                        this.copy = (ZalviMex.StoragePolicyCopyEntity)fieldValue;
+                        this.copy = (CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
                         break;
                     }
                     if (fieldId == 14983993) // r_Flag

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 [Serializable()]
 [System.Xml.Serialization.XmlRoot("App_CosmosCassandraTable", Namespace="", IsNullable=false)]
 [DataContractAttribute]
-public class CosmosCassandraTable : XmlManagedMsg.CSMessageBase
+public class CosmosCassandraTable : CSMessageBase
 {
 	#region Fields definitions
 	/// <summary>
@@ -178,7 +178,7 @@ public class CosmosCassandraTable : XmlManagedMsg.CSMessageBase
 			case 1978162:
 				return new XmlManagedMsg.Fdef("storageAccount", PrimitiveType.String, 1978162);
 			case 8816286:
-				return new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, IsList : true);
+				return new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, true);
 			case 3373707:
 				return new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707);
 			default:
@@ -194,7 +194,7 @@ public class CosmosCassandraTable : XmlManagedMsg.CSMessageBase
 		flist.Add(new XmlManagedMsg.Fdef("keyspace", PrimitiveType.String, 16152071));
 		flist.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707));
 		flist.Add(new XmlManagedMsg.Fdef("storageAccount", PrimitiveType.String, 1978162));
-		flist.Add(new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, IsList : true));
+		flist.Add(new XmlManagedMsg.Fdef("options", PrimitiveType.RefObject, 8816286, true));
 		return flist;
 	}
 

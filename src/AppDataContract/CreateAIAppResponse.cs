@@ -113,11 +113,7 @@ public override Fdef getFieldDef(int fieldId) {
     switch (fieldId % 10) {
         case 3:
             if (fieldId==11998273) {
-                Fdef fdef = new Fdef("response");
-                fdef.fieldType = (int)PrimitiveType.CustomType;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("response", PrimitiveType.CustomType, fieldId, false, false);
                 return fdef;
             }
         break;
@@ -126,11 +122,7 @@ public override Fdef getFieldDef(int fieldId) {
 }
 public override List<Fdef> getAllFields() {
     List<Fdef> allFields = new List<Fdef>();
-    Fdef fdef_1 = new Fdef("response");
-    fdef_1.fieldType = (int)PrimitiveType.CustomType;
-    fdef_1.fieldId = (uint)11998273;
-    fdef_1.isList = false;
-    fdef_1.isKVList = false;
+    Fdef fdef_1 = new Fdef("response", PrimitiveType.CustomType, 11998273, false, false);
     allFields.Add(fdef_1);
     return allFields;
 }

@@ -238,16 +238,16 @@ namespace AppDataContract
             switch(fieldId)
             {
                 case  14305770:
-                    return  new Fdef("bucket", PrimitiveType.T_COMPLEX, (uint)14305770, false, false);
+                    return  new Fdef("bucket", PrimitiveType.T_COMPLEX, 14305770, false, false);
 
                 case  11998273:
-                    return  new Fdef("response", PrimitiveType.T_COMPLEX, (uint)11998273, false, false);
+                    return  new Fdef("response", PrimitiveType.T_COMPLEX, 11998273, false, false);
 
                 case  2475471:
-                    return  new Fdef("permission", PrimitiveType.T_STRING, (uint)2475471, false, false);
+                    return  new Fdef("permission", PrimitiveType.T_STRING, 2475471, false, false);
 
                 case  2567098:
-                    return  new Fdef("endPointURL", PrimitiveType.T_STRING, (uint)2567098, false, false);
+                    return  new Fdef("endPointURL", PrimitiveType.T_STRING, 2567098, false, false);
 
                 default :
                     return null;
@@ -263,10 +263,10 @@ namespace AppDataContract
             // Same four fields as getFieldDef, in a different order; every id here must match
             // getNameToFieldId and getFieldValue.
             List<Fdef> fdefList= new List<Fdef>();
-            fdefList.Add(new Fdef("permission", PrimitiveType.T_STRING, (uint)2475471, false, false));
-            fdefList.Add(new Fdef("endPointURL", PrimitiveType.T_STRING, (uint)2567098, false, false));
-            fdefList.Add(new Fdef("bucket", PrimitiveType.T_COMPLEX, (uint)14305770, false, false));
-            fdefList.Add(new Fdef("response", PrimitiveType.T_COMPLEX, (uint)11998273, false, false));
+            fdefList.Add(new Fdef("permission", PrimitiveType.T_STRING, 2475471, false, false));
+            fdefList.Add(new Fdef("endPointURL", PrimitiveType.T_STRING, 2567098, false, false));
+            fdefList.Add(new Fdef("bucket", PrimitiveType.T_COMPLEX, 14305770, false, false));
+            fdefList.Add(new Fdef("response", PrimitiveType.T_COMPLEX, 11998273, false, false));
             return fdefList;
         }
 

@@ -201,7 +201,7 @@ namespace AppDataContract
                 case 5:
                     if (fieldId == 13411215)
                     {
-                        return new Fdef("firewallTopology", PrimitiveType.TYPE_STRING, 13411215, false, false);
+                        return new Fdef("firewallTopology", PrimitiveType.Msg, 13411215, false, false);
                     }
                     else if (fieldId == 6951635)
                     {
@@ -220,7 +220,7 @@ namespace AppDataContract
 
             // Lists the bool attribute before the element, in the reverse of the property order.
             fList.Add(new Fdef("pushNWConfigOnTopology", PrimitiveType.TYPE_BOOL, 6951635, false, false));
-            fList.Add(new Fdef("firewallTopology", PrimitiveType.TYPE_STRING, 13411215, false, false));
+            fList.Add(new Fdef("firewallTopology", PrimitiveType.Msg, 13411215, false, false));
             return fList;
         }
 

@@ -194,21 +194,21 @@ namespace AppDataContract {
 					case 10347491:
 						// All three fields are complex types. The two false arguments are the same
 						// for every field in this class.
-						return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, (uint) 10347491, false, false );
+						return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, 10347491, false, false );
 
 					default : return null;
 					}
 		case 2:
 					switch (fieldId) {
 					case 16226962:
-						return new XmlManagedMsg.Fdef("oracleProps", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, (uint) 16226962, false, false );
+						return new XmlManagedMsg.Fdef("oracleProps", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, 16226962, false, false );
 
 					default : return null;
 					}
 		case 7:
 					switch (fieldId) {
 					case 3443497:
-						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, (uint) 3443497, false, false );
+						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, 3443497, false, false );
 
 					default : return null;
 					}

@@ -11,7 +11,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_CreatePseudoClientRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class CreatePseudoClientRequest : XmlManagedMsg.CSMessageBase {
+    public class CreatePseudoClientRequest : CSMessageBase {
         
         private bool overWriteClientHostNameField;
         
@@ -432,42 +432,42 @@ namespace AppDataContract {
             switch(fieldId % 10) {
                 case 0:   // 'registerClient, clusterClientsInfo'
                     if(fieldId == 9521230) {
-                        return new XmlManagedMsg.Fdef(name:"registerClient", type:XmlManagedMsg.PrimitiveType.xBool, fieldId:9521230, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("registerClient", XmlManagedMsg.PrimitiveType.xBool, 9521230, false, false);
                     }
                     if(fieldId == 11636860) {
-                        return new XmlManagedMsg.Fdef(name:"clusterClientsInfo", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:11636860, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("clusterClientsInfo", XmlManagedMsg.PrimitiveType.xClass, 11636860, false, false);
                     }
                     break;
                 case 1:   // 'entity'
                     if(fieldId == 10347491) {
-                        return new XmlManagedMsg.Fdef(name:"entity", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:10347491, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.xClass, 10347491, false, false);
                     }
                     break;
                 case 5:   // 'overWriteClientNameOnDuplicate, clientInfo'
                     if(fieldId == 5060715) {
-                        return new XmlManagedMsg.Fdef(name:"overWriteClientNameOnDuplicate", type:XmlManagedMsg.PrimitiveType.xBool, fieldId:5060715, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("overWriteClientNameOnDuplicate", XmlManagedMsg.PrimitiveType.xBool, 5060715, false, false);
                     }
                     if(fieldId == 11595545) {
-                        return new XmlManagedMsg.Fdef(name:"clientInfo", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:11595545, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.xClass, 11595545, false, false);
                     }
                     break;
                 case 6:   // 'nasClientProperties, description, registrationProperties'
                     if(fieldId == 3507196) {
-                        return new XmlManagedMsg.Fdef(name:"description", type:XmlManagedMsg.PrimitiveType.xString, fieldId:3507196, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.xString, 3507196, false, false);
                     }
                     if(fieldId == 10911436) {
-                        return new XmlManagedMsg.Fdef(name:"registrationProperties", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:10911436, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("registrationProperties", XmlManagedMsg.PrimitiveType.xClass, 10911436, false, false);
                     }
                     if(fieldId == 13109406) {
-                        return new XmlManagedMsg.Fdef(name:"nasClientProperties", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:13109406, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("nasClientProperties", XmlManagedMsg.PrimitiveType.xClass, 13109406, false, false);
                     }
                     break;
                 case 7:   // 'overWriteClientHostName, clientType'
                     if(fieldId == 11219337) {
-                        return new XmlManagedMsg.Fdef(name:"overWriteClientHostName", type:XmlManagedMsg.PrimitiveType.xBool, fieldId:11219337, isArray:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("overWriteClientHostName", XmlManagedMsg.PrimitiveType.xBool, 11219337, false, false);
                     }
                     if(fieldId == 11934117) {
-                        return new XmlManagedMsg.Fdef(name:"clientType", type:XmlManagedMsg.PrimitiveType.xEnum, fieldId:11934117, isArray:false, isEnum:true);
+                        return new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.xEnum, 11934117, false, true);
                     }
                     break;
             }
@@ -479,16 +479,16 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(new XmlManagedMsg.Fdef[] {
-                new XmlManagedMsg.Fdef(name:"overWriteClientHostName", type:XmlManagedMsg.PrimitiveType.xBool, fieldId:11219337, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"clientType", type:XmlManagedMsg.PrimitiveType.xEnum, fieldId:11934117, isArray:false, isEnum:true),
-                new XmlManagedMsg.Fdef(name:"overWriteClientNameOnDuplicate", type:XmlManagedMsg.PrimitiveType.xBool, fieldId:5060715, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"description", type:XmlManagedMsg.PrimitiveType.xString, fieldId:3507196, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"registerClient", type:XmlManagedMsg.PrimitiveType.xBool, fieldId:9521230, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"nasClientProperties", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:13109406, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"clientInfo", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:11595545, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"registrationProperties", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:10911436, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"clusterClientsInfo", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:11636860, isArray:false, isEnum:false),
-                new XmlManagedMsg.Fdef(name:"entity", type:XmlManagedMsg.PrimitiveType.xClass, fieldId:10347491, isArray:false, isEnum:false)});
+                new XmlManagedMsg.Fdef("overWriteClientHostName", XmlManagedMsg.PrimitiveType.xBool, 11219337, false, false),
+                new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.xEnum, 11934117, false, true),
+                new XmlManagedMsg.Fdef("overWriteClientNameOnDuplicate", XmlManagedMsg.PrimitiveType.xBool, 5060715, false, false),
+                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.xString, 3507196, false, false),
+                new XmlManagedMsg.Fdef("registerClient", XmlManagedMsg.PrimitiveType.xBool, 9521230, false, false),
+                new XmlManagedMsg.Fdef("nasClientProperties", XmlManagedMsg.PrimitiveType.xClass, 13109406, false, false),
+                new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.xClass, 11595545, false, false),
+                new XmlManagedMsg.Fdef("registrationProperties", XmlManagedMsg.PrimitiveType.xClass, 10911436, false, false),
+                new XmlManagedMsg.Fdef("clusterClientsInfo", XmlManagedMsg.PrimitiveType.xClass, 11636860, false, false),
+                new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.xClass, 10347491, false, false)});
         }
         /// <summary>
         /// The attributes returned here mirror the ones declared on the properties. Attribute-form

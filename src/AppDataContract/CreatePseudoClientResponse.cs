@@ -57,7 +57,7 @@ namespace AppDataContract
             // is kept so this method follows the same dispatch pattern as the other messages.
             if (((fieldId % 10) == 3) && (fieldId == 11998273))
             {
-                return new Fdef("response", PrimitiveType.manuallySerialized, 11998273u, false, false);
+                return new Fdef("response", PrimitiveType.manuallySerialized, 11998273, false, false);
             }
             return null;
         }
@@ -85,7 +85,7 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("response", PrimitiveType.manuallySerialized, 11998273u, false, false));
+            list.Add(new Fdef("response", PrimitiveType.manuallySerialized, 11998273, false, false));
             return list;
         }
 

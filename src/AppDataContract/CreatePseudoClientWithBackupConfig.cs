@@ -79,7 +79,7 @@ public class CreatePseudoClientWithBackupConfig: CSMessageBase
 
   public override Cdef getClassDef()
   {
-    return new Cdef ("CreatePseudoClientWithBackupConfig", "AppDataContract", (System.UInt32)517874703);
+    return new Cdef ("CreatePseudoClientWithBackupConfig", "AppDataContract", 517874703);
   }
 
 

@@ -124,7 +124,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 1311302)
                     {
-                        return new Fdef("workqueueParams", PrimitiveType.MESSAGE, 1311302u, false, false);
+                        return new Fdef("workqueueParams", PrimitiveType.MESSAGE, 1311302, false, false);
                     }
                     return null; 
                 }
@@ -136,7 +136,7 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() // build field vector for all fields
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("workqueueParams", PrimitiveType.MESSAGE, 1311302u, false, false)); 
+            allFields.Add(new Fdef("workqueueParams", PrimitiveType.MESSAGE, 1311302, false, false)); 
             return allFields; 
         }
 

@@ -170,7 +170,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 3599307)
                     {
-                        return new Fdef("user", PrimitiveType.MESSAGE, 3599307u, false, false);
+                        return new Fdef("user", PrimitiveType.MESSAGE, 3599307, false, false);
                     }
                     return null; 
                 }
@@ -178,7 +178,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 1242059)
                     {
-                        return new Fdef("client", PrimitiveType.MESSAGE, 1242059u, false, false);
+                        return new Fdef("client", PrimitiveType.MESSAGE, 1242059, false, false);
                     }
                     return null; 
                 }
@@ -194,8 +194,8 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() // build field vector for all fields
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("client", PrimitiveType.MESSAGE, 1242059u, false, false)); 
-            allFields.Add(new Fdef("user", PrimitiveType.MESSAGE, 3599307u, false, false)); 
+            allFields.Add(new Fdef("client", PrimitiveType.MESSAGE, 1242059, false, false)); 
+            allFields.Add(new Fdef("user", PrimitiveType.MESSAGE, 3599307, false, false)); 
             return allFields; 
         }
 

@@ -233,12 +233,9 @@ namespace AppDataContract
 								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;
@@ -255,15 +252,12 @@ namespace AppDataContract
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
-								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;

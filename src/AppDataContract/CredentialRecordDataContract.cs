@@ -75,6 +75,139 @@ namespace AppDataContract
         /// </summary>
         public bool iserrorSet { get { return errorFieldSpecified; } set { } }
         private GenericResp errorField;
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            return new XmlManagedMsg.Cdef("AddCredentialRecordResp", "AppDataContract", 506665369);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 8855106:
+                    if (this.records == null)
+                    {
+                        fieldValue = new List<CredentialRecordInfo>();
+                        return false;
+                    }
+                    fieldValue = this.records;
+                    return this.recordsFieldSpecified;
+                case 12898824:
+                    if (this.error == null)
+                    {
+                        fieldValue = new GenericResp();
+                        return false;
+                    }
+                    fieldValue = this.error;
+                    return this.errorFieldSpecified;
+                default:
+                    return false;
+            }
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 8855106:
+                    this.records = (List<CredentialRecordInfo>)fieldValue;
+                    break;
+                case 12898824:
+                    this.error = (GenericResp)fieldValue;
+                    break;
+            }
+        }
+
+        public override object getElementInstance(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 8855106:
+                    return new CredentialRecordInfo();
+                case 12898824:
+                    return new GenericResp();
+                default:
+                    return null;
+            }
+        }
+
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "records":
+                    return 8855106;
+                case "error":
+                    return 12898824;
+                default:
+                    return 0;
+            }
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 8855106:
+                    return new XmlManagedMsg.Fdef("records", XmlManagedMsg.PrimitiveType.Msg, 8855106, true, false);
+                case 12898824:
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false);
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("records", XmlManagedMsg.PrimitiveType.Msg, 8855106, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false));
+            return fields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (fieldId)
+            {
+                case 8855106:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute("records") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.List:
+                            return new XmlManagedMsg.ListAttribute("AppDataContract.CredentialRecordInfo");
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                case 12898824:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.DataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    return new System.Xml.Serialization.XmlRootAttribute("App_AddCredentialRecordResp") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
     }
     #endregion
 
@@ -113,6 +246,112 @@ namespace AppDataContract
         /// </summary>
         public bool iscredentialRecordInfoSet { get { return credentialRecordInfoFieldSpecified; } set { } }
         private List<CredentialRecordInfo> credentialRecordInfoField;
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            return new XmlManagedMsg.Cdef("UpdateCredentialRecordReq", "AppDataContract", 518066253);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    if (this.credentialRecordInfo == null)
+                    {
+                        fieldValue = new List<CredentialRecordInfo>();
+                        return false;
+                    }
+                    fieldValue = this.credentialRecordInfo;
+                    return this.credentialRecordInfoFieldSpecified;
+                default:
+                    return false;
+            }
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    this.credentialRecordInfo = (List<CredentialRecordInfo>)fieldValue;
+                    break;
+            }
+        }
+
+        public override object getElementInstance(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    return new CredentialRecordInfo();
+                default:
+                    return null;
+            }
+        }
+
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "credentialRecordInfo":
+                    return 13973590;
+                default:
+                    return 0;
+            }
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    return new XmlManagedMsg.Fdef("credentialRecordInfo", XmlManagedMsg.PrimitiveType.Msg, 13973590, true, false);
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("credentialRecordInfo", XmlManagedMsg.PrimitiveType.Msg, 13973590, true, false));
+            return fields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute("credentialRecordInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.List:
+                            return new XmlManagedMsg.ListAttribute("AppDataContract.CredentialRecordInfo");
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.DataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    return new System.Xml.Serialization.XmlRootAttribute("App_UpdateCredentialRecordReq") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
     }
     #endregion
 
@@ -146,6 +385,112 @@ namespace AppDataContract
         public bool credentialRecordInfoFieldSpecified = false;
         public bool iscredentialRecordInfoSet { get { return credentialRecordInfoFieldSpecified; } set { } }
         private List<CredentialRecordInfo> credentialRecordInfoField;
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            return new XmlManagedMsg.Cdef("UpdateCredentialRecordReqWrapper", "AppDataContract", 517573510);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    if (this.credentialRecordInfo == null)
+                    {
+                        fieldValue = new List<CredentialRecordInfo>();
+                        return false;
+                    }
+                    fieldValue = this.credentialRecordInfo;
+                    return this.credentialRecordInfoFieldSpecified;
+                default:
+                    return false;
+            }
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    this.credentialRecordInfo = (List<CredentialRecordInfo>)fieldValue;
+                    break;
+            }
+        }
+
+        public override object getElementInstance(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    return new CredentialRecordInfo();
+                default:
+                    return null;
+            }
+        }
+
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "credentialRecordInfo":
+                    return 13973590;
+                default:
+                    return 0;
+            }
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    return new XmlManagedMsg.Fdef("credentialRecordInfo", XmlManagedMsg.PrimitiveType.Msg, 13973590, true, false);
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("credentialRecordInfo", XmlManagedMsg.PrimitiveType.Msg, 13973590, true, false));
+            return fields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute("credentialRecordInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.List:
+                            return new XmlManagedMsg.ListAttribute("AppDataContract.CredentialRecordInfo");
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.DataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    return new System.Xml.Serialization.XmlRootAttribute("App_UpdateCredentialRecordReqWrapper") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
     }
     #endregion
 
@@ -174,6 +519,110 @@ namespace AppDataContract
         public bool errorFieldSpecified = false;
         public bool iserrorSet { get { return errorFieldSpecified; } set { } }
         private GenericResp errorField;
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            return new XmlManagedMsg.Cdef("UpdateCredentialRecordResp", "AppDataContract", 507574785);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 12898824:
+                    if (this.error == null)
+                    {
+                        fieldValue = new GenericResp();
+                        return false;
+                    }
+                    fieldValue = this.error;
+                    return this.errorFieldSpecified;
+                default:
+                    return false;
+            }
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 12898824:
+                    this.error = (GenericResp)fieldValue;
+                    break;
+            }
+        }
+
+        public override object getElementInstance(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 12898824:
+                    return new GenericResp();
+                default:
+                    return null;
+            }
+        }
+
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "error":
+                    return 12898824;
+                default:
+                    return 0;
+            }
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 12898824:
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false);
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false));
+            return fields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (fieldId)
+            {
+                case 12898824:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.DataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    return new System.Xml.Serialization.XmlRootAttribute("App_UpdateCredentialRecordResp") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
     }
 
     // Parameter list: Deletes one or multiple records from Credential Record Database of the Appliance
@@ -202,6 +651,112 @@ namespace AppDataContract
         public bool credentialRecordInfoFieldSpecified = false;
         public bool iscredentialRecordInfoSet { get { return credentialRecordInfoFieldSpecified; } set { } }
         private List<CredentialRecordInfo> credentialRecordInfoField;
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            return new XmlManagedMsg.Cdef("DeleteCredentialRecordReq", "AppDataContract", 507413547);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    if (this.credentialRecordInfo == null)
+                    {
+                        fieldValue = new List<CredentialRecordInfo>();
+                        return false;
+                    }
+                    fieldValue = this.credentialRecordInfo;
+                    return this.credentialRecordInfoFieldSpecified;
+                default:
+                    return false;
+            }
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    this.credentialRecordInfo = (List<CredentialRecordInfo>)fieldValue;
+                    break;
+            }
+        }
+
+        public override object getElementInstance(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    return new CredentialRecordInfo();
+                default:
+                    return null;
+            }
+        }
+
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "credentialRecordInfo":
+                    return 13973590;
+                default:
+                    return 0;
+            }
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    return new XmlManagedMsg.Fdef("credentialRecordInfo", XmlManagedMsg.PrimitiveType.Msg, 13973590, true, false);
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("credentialRecordInfo", XmlManagedMsg.PrimitiveType.Msg, 13973590, true, false));
+            return fields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (fieldId)
+            {
+                case 13973590:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute("credentialRecordInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.List:
+                            return new XmlManagedMsg.ListAttribute("AppDataContract.CredentialRecordInfo");
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.DataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    return new System.Xml.Serialization.XmlRootAttribute("App_DeleteCredentialRecordReq") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
     }
 
     // Parameter list: Deletes one or multiple Credential Records from Appliance
@@ -252,5 +807,138 @@ namespace AppDataContract
         public bool errorFieldSpecified = false;
         public bool iserrorSet { get { return errorFieldSpecified; } set { } }
         private GenericResp errorField;
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            return new XmlManagedMsg.Cdef("DeleteCredentialRecordResp", "AppDataContract", 512885219);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 8185833:
+                    if (this.deletedRecords == null)
+                    {
+                        fieldValue = new List<CredentialRecordInfo>();
+                        return false;
+                    }
+                    fieldValue = this.deletedRecords;
+                    return this.deletedRecordsFieldSpecified;
+                case 12898824:
+                    if (this.error == null)
+                    {
+                        fieldValue = new GenericResp();
+                        return false;
+                    }
+                    fieldValue = this.error;
+                    return this.errorFieldSpecified;
+                default:
+                    return false;
+            }
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 8185833:
+                    this.deletedRecords = (List<CredentialRecordInfo>)fieldValue;
+                    break;
+                case 12898824:
+                    this.error = (GenericResp)fieldValue;
+                    break;
+            }
+        }
+
+        public override object getElementInstance(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 8185833:
+                    return new CredentialRecordInfo();
+                case 12898824:
+                    return new GenericResp();
+                default:
+                    return null;
+            }
+        }
+
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "deletedRecords":
+                    return 8185833;
+                case "error":
+                    return 12898824;
+                default:
+                    return 0;
+            }
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 8185833:
+                    return new XmlManagedMsg.Fdef("deletedRecords", XmlManagedMsg.PrimitiveType.Msg, 8185833, true, false);
+                case 12898824:
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false);
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("deletedRecords", XmlManagedMsg.PrimitiveType.Msg, 8185833, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Msg, 12898824, false, false));
+            return fields;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (fieldId)
+            {
+                case 8185833:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute("deletedRecords") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.List:
+                            return new XmlManagedMsg.ListAttribute("AppDataContract.CredentialRecordInfo");
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                case 12898824:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.DataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    return null;
+                default:
+                    return null;
+            }
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.DataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    return new System.Xml.Serialization.XmlRootAttribute("App_DeleteCredentialRecordResp") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
     }
 }

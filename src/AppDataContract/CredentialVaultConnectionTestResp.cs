@@ -123,7 +123,7 @@ namespace AppDataContract
                     if (fieldId == 12898824)
                     {
                         return new Fdef("error", PrimitiveType.Packet,
-                            12898824u, false, false);
+                            12898824, false, false);
                     }
                     return null;
                 default:
@@ -138,7 +138,7 @@ namespace AppDataContract
         {
             List<Fdef> lst = new List<Fdef>();
             lst.Add(new Fdef("error", PrimitiveType.Packet, 
-                12898824u, false, false));
+                12898824, false, false));
             return lst;
         }
 

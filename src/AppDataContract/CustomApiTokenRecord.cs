@@ -13,7 +13,7 @@ namespace AppDataContract
     [Serializable]
 	[XmlRoot("App_CustomApiTokenRecord", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class CustomApiTokenRecord : XmlManagedMsg.CSMessageBase
+    public class CustomApiTokenRecord : CSMessageBase
     {
 		/// <summary>
 		/// Defaults to 0 until set. Check idFieldSpecified to tell an unset id from one set to 0.

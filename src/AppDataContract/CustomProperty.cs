@@ -547,51 +547,51 @@ namespace AppDataContract {
             switch (subId) {
                 case 0:
                     if (fieldId == 11935900) {
-                        return new Fdef("propertyValue", PrimitiveType.String, 11935900u, false, false);
+                        return new Fdef("propertyValue", PrimitiveType.String, 11935900, false, false);
                     }
                     if (fieldId == 3575610) {
-                        return new Fdef("type", PrimitiveType.Enum, 3575610u, false, true);
+                        return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                     }
                     if (fieldId == 7723520) {
-                        return new Fdef("propertyName", PrimitiveType.String, 7723520u, false, false);
+                        return new Fdef("propertyName", PrimitiveType.String, 7723520, false, false);
                     }
                     if (fieldId == 2505340) {
-                        return new Fdef("disabled", PrimitiveType.Bool, 2505340u, false, false);
+                        return new Fdef("disabled", PrimitiveType.Bool, 2505340, false, false);
                     }
                     if (fieldId == 13485520) {
-                        return new Fdef("propertyId", PrimitiveType.Int, 13485520u, false, false);
+                        return new Fdef("propertyId", PrimitiveType.Int, 13485520, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 7839602) {
-                        return new Fdef("securityAssociations", PrimitiveType.Message, 7839602u, false, false);
+                        return new Fdef("securityAssociations", PrimitiveType.Message, 7839602, false, false);
                     }
                     if (fieldId == 11963312) {
-                        return new Fdef("defaultValue", PrimitiveType.String, 11963312u, false, false);
+                        return new Fdef("defaultValue", PrimitiveType.String, 11963312, false, false);
                     }
                     if (fieldId == 10849512) {
-                        return new Fdef("isList", PrimitiveType.Bool, 10849512u, false, false);
+                        return new Fdef("isList", PrimitiveType.Bool, 10849512, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 8472245) {
-                        return new Fdef("indexingFieldName", PrimitiveType.String, 8472245u, false, false);
+                        return new Fdef("indexingFieldName", PrimitiveType.String, 8472245, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 10685956) {
-                        return new Fdef("dataType", PrimitiveType.Enum, 10685956u, false, true);
+                        return new Fdef("dataType", PrimitiveType.Enum, 10685956, false, true);
                     }
                     if (fieldId == 3507196) {
-                        return new Fdef("description", PrimitiveType.String, 3507196u, false, false);
+                        return new Fdef("description", PrimitiveType.String, 3507196, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 5501619) {
-                        return new Fdef("owner", PrimitiveType.Message, 5501619u, false, false);
+                        return new Fdef("owner", PrimitiveType.Message, 5501619, false, false);
                     }
                     if (fieldId == 15270819) {
-                        return new Fdef("global", PrimitiveType.Bool, 15270819u, false, false);
+                        return new Fdef("global", PrimitiveType.Bool, 15270819, false, false);
                     }
                     break;
             }
@@ -604,19 +604,19 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("defaultValue", PrimitiveType.String, 11963312u, false, false));
-            fdefList.Add(new Fdef("dataType", PrimitiveType.Enum, 10685956u, false, true));
-            fdefList.Add(new Fdef("description", PrimitiveType.String, 3507196u, false, false));
-            fdefList.Add(new Fdef("propertyValue", PrimitiveType.String, 11935900u, false, false));
-            fdefList.Add(new Fdef("global", PrimitiveType.Bool, 15270819u, false, false));
-            fdefList.Add(new Fdef("type", PrimitiveType.Enum, 3575610u, false, true));
-            fdefList.Add(new Fdef("isList", PrimitiveType.Bool, 10849512u, false, false));
-            fdefList.Add(new Fdef("indexingFieldName", PrimitiveType.String, 8472245u, false, false));
-            fdefList.Add(new Fdef("propertyName", PrimitiveType.String, 7723520u, false, false));
-            fdefList.Add(new Fdef("disabled", PrimitiveType.Bool, 2505340u, false, false));
-            fdefList.Add(new Fdef("propertyId", PrimitiveType.Int, 13485520u, false, false));
-            fdefList.Add(new Fdef("owner", PrimitiveType.Message, 5501619u, false, false));
-            fdefList.Add(new Fdef("securityAssociations", PrimitiveType.Message, 7839602u, false, false));
+            fdefList.Add(new Fdef("defaultValue", PrimitiveType.String, 11963312, false, false));
+            fdefList.Add(new Fdef("dataType", PrimitiveType.Enum, 10685956, false, true));
+            fdefList.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
+            fdefList.Add(new Fdef("propertyValue", PrimitiveType.String, 11935900, false, false));
+            fdefList.Add(new Fdef("global", PrimitiveType.Bool, 15270819, false, false));
+            fdefList.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
+            fdefList.Add(new Fdef("isList", PrimitiveType.Bool, 10849512, false, false));
+            fdefList.Add(new Fdef("indexingFieldName", PrimitiveType.String, 8472245, false, false));
+            fdefList.Add(new Fdef("propertyName", PrimitiveType.String, 7723520, false, false));
+            fdefList.Add(new Fdef("disabled", PrimitiveType.Bool, 2505340, false, false));
+            fdefList.Add(new Fdef("propertyId", PrimitiveType.Int, 13485520, false, false));
+            fdefList.Add(new Fdef("owner", PrimitiveType.Message, 5501619, false, false));
+            fdefList.Add(new Fdef("securityAssociations", PrimitiveType.Message, 7839602, false, false));
             return fdefList;
         }
         /// <summary>

@@ -473,48 +473,47 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0:
                        if (fieldId == (int)3417970) {
-                            return new Fdef("descriptionForLogging", XmlManagedMsg.PrimitiveType.PT_String, (uint)3417970, false, false);
+                            return new Fdef("descriptionForLogging", XmlManagedMsg.PrimitiveType.PT_String, 3417970, false, false);
                         }
                         if (fieldId == (int)2329690) {
-                            return new Fdef("topicName", XmlManagedMsg.PrimitiveType.PT_String, (uint)2329690, false, false);
+                            return new Fdef("topicName", XmlManagedMsg.PrimitiveType.PT_String, 2329690, false, false);
                         }
                         if (fieldId == (int)115180) {
-                            return new Fdef("ttl", XmlManagedMsg.PrimitiveType.PT_Double, (uint)115180, false, false);
+                            return new Fdef("ttl", XmlManagedMsg.PrimitiveType.PT_Double, 115180, false, false);
                         }
                     return null;
                 case 2:
                        if (fieldId == (int)9113642) {
-                            return new Fdef("isFailSilently", XmlManagedMsg.PrimitiveType.PT_Bool, (uint)9113642, false, false);
+                            return new Fdef("isFailSilently", XmlManagedMsg.PrimitiveType.PT_Bool, 9113642, false, false);
                         }
                     return null;
                 case 3:
                        if (fieldId == (int)2531593) {
-                            return new Fdef("topicType", XmlManagedMsg.PrimitiveType.PT_Int, (uint)2531593, false, false);
+                            return new Fdef("topicType", XmlManagedMsg.PrimitiveType.PT_Int, 2531593, false, false);
                         }
                     return null;
                 case 4:
                        if (fieldId == (int)6339904) {
-                            return new Fdef("traceId", XmlManagedMsg.PrimitiveType.PT_Int, (uint)6339904, false, false);
+                            return new Fdef("traceId", XmlManagedMsg.PrimitiveType.PT_Int, 6339904, false, false);
                         }
                        if (fieldId == (int)1827214) {
-                            return new Fdef("payload", XmlManagedMsg.PrimitiveType.PT_String, (uint)1827214, false, false);
+                            return new Fdef("payload", XmlManagedMsg.PrimitiveType.PT_String, 1827214, false, false);
                         }
                     return null;
                 case 7:
                        if (fieldId == (int)16157537) {
-                            return new Fdef("isPersistent", XmlManagedMsg.PrimitiveType.PT_Bool, (uint)16157537, false, false);
+                            return new Fdef("isPersistent", XmlManagedMsg.PrimitiveType.PT_Bool, 16157537, false, false);
                         }
                        if (fieldId == (int)15400967) {
-                            return new Fdef("message", XmlManagedMsg.PrimitiveType.PT_String, (uint)15400967, false, false);
+                            return new Fdef("message", XmlManagedMsg.PrimitiveType.PT_String, 15400967, false, false);
                         }
                     return null;
                 case 9:
                        if (fieldId == (int)10951379) {
-                            return new Fdef("brokerUri", XmlManagedMsg.PrimitiveType.PT_String, (uint)10951379, false, false);
+                            return new Fdef("brokerUri", XmlManagedMsg.PrimitiveType.PT_String, 10951379, false, false);
                         }
                        if (fieldId == (int)1242059) {
-                            // PT_Element marks client as a nested message, not a primitive.
-                            return new Fdef("client", XmlManagedMsg.PrimitiveType.PT_Element, (uint)1242059, false, false);
+                            return new Fdef("client", XmlManagedMsg.PrimitiveType.PT_Element, 1242059, false, false);
                         }
                     return null;
                 
@@ -527,17 +526,17 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retval = new List<XmlManagedMsg.Fdef>();
-            retval.Add(new Fdef("traceId", XmlManagedMsg.PrimitiveType.PT_Int, (uint)6339904, false, false));
-            retval.Add(new Fdef("isFailSilently", XmlManagedMsg.PrimitiveType.PT_Bool, (uint)9113642, false, false));
-            retval.Add(new Fdef("brokerUri", XmlManagedMsg.PrimitiveType.PT_String, (uint)10951379, false, false));
-            retval.Add(new Fdef("payload", XmlManagedMsg.PrimitiveType.PT_String, (uint)1827214, false, false));
-            retval.Add(new Fdef("descriptionForLogging", XmlManagedMsg.PrimitiveType.PT_String, (uint)3417970, false, false));
-            retval.Add(new Fdef("isPersistent", XmlManagedMsg.PrimitiveType.PT_Bool, (uint)16157537, false, false));
-            retval.Add(new Fdef("topicName", XmlManagedMsg.PrimitiveType.PT_String, (uint)2329690, false, false));
-            retval.Add(new Fdef("message", XmlManagedMsg.PrimitiveType.PT_String, (uint)15400967, false, false));
-            retval.Add(new Fdef("ttl", XmlManagedMsg.PrimitiveType.PT_Double, (uint)115180, false, false));
-            retval.Add(new Fdef("topicType", XmlManagedMsg.PrimitiveType.PT_Int, (uint)2531593, false, false));
-            retval.Add(new Fdef("client", XmlManagedMsg.PrimitiveType.PT_Element, (uint)1242059, false, false));
+            retval.Add(new Fdef("traceId", XmlManagedMsg.PrimitiveType.PT_Int, 6339904, false, false));
+            retval.Add(new Fdef("isFailSilently", XmlManagedMsg.PrimitiveType.PT_Bool, 9113642, false, false));
+            retval.Add(new Fdef("brokerUri", XmlManagedMsg.PrimitiveType.PT_String, 10951379, false, false));
+            retval.Add(new Fdef("payload", XmlManagedMsg.PrimitiveType.PT_String, 1827214, false, false));
+            retval.Add(new Fdef("descriptionForLogging", XmlManagedMsg.PrimitiveType.PT_String, 3417970, false, false));
+            retval.Add(new Fdef("isPersistent", XmlManagedMsg.PrimitiveType.PT_Bool, 16157537, false, false));
+            retval.Add(new Fdef("topicName", XmlManagedMsg.PrimitiveType.PT_String, 2329690, false, false));
+            retval.Add(new Fdef("message", XmlManagedMsg.PrimitiveType.PT_String, 15400967, false, false));
+            retval.Add(new Fdef("ttl", XmlManagedMsg.PrimitiveType.PT_Double, 115180, false, false));
+            retval.Add(new Fdef("topicType", XmlManagedMsg.PrimitiveType.PT_Int, 2531593, false, false));
+            retval.Add(new Fdef("client", XmlManagedMsg.PrimitiveType.PT_Element, 1242059, false, false));
             return retval;
         }
         /// <summary>

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using ServiceDataContract;
-using AppCVEntitiesDataContract;
 using CvEntitiesDataContract;
 
 

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helper;
 using CvEntitiesDataContract;
 namespace AppDataContract
 {
@@ -16,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_DBClusterProperties", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DBClusterProperties : XmlManagedMsg.CSMessageBase
+    public class DBClusterProperties : CSMessageBase
     {
     /// <summary>
     /// The backing field is read only through appType. The appTypeFieldSpecified flag records

@@ -359,7 +359,7 @@ namespace AppDataContract
                     {
                         // policyType is the only field whose last flag is true; all the other
                         // fields here pass false.
-                        return new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.T_ENUMERATION, 16498572, false, true);
+                        return new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.Enum, 16498572, false, true);
                     }
                     break;
                 case 4:
@@ -399,7 +399,7 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.T_BOOLEAN, 8723895, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.T_ENUMERATION, 16498572, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.Enum, 16498572, false, true));
             fields.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.T_TIME, 13406677, false, false));
             fields.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.T_STRUCTURE, 13163649, false, false));
             fields.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.T_STRUCTURE, 4162370, false, false));

@@ -220,22 +220,22 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 4:
                     if (fieldId == 13195104) {
-                        return new Fdef("backupset", PrimitiveType.prCompound, 13195104u, false, false);
+                        return new Fdef("backupset", PrimitiveType.prCompound, 13195104, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 12213936) {
-                        return new Fdef("clientAppType", PrimitiveType.prInt32, 12213936u, false, false);
+                        return new Fdef("clientAppType", PrimitiveType.prInt32, 12213936, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 11934117) {
-                        return new Fdef("clientType", PrimitiveType.prInt32, 11934117u, false, false);
+                        return new Fdef("clientType", PrimitiveType.prInt32, 11934117, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 1479829) {
-                        return new Fdef("instance", PrimitiveType.prCompound, 1479829u, false, false);
+                        return new Fdef("instance", PrimitiveType.prCompound, 1479829, false, false);
                     }
                     break;
             }
@@ -247,10 +247,10 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("clientType", PrimitiveType.prInt32, 11934117u, false, false));
-            fields.Add(new Fdef("clientAppType", PrimitiveType.prInt32, 12213936u, false, false));
-            fields.Add(new Fdef("instance", PrimitiveType.prCompound, 1479829u, false, false));
-            fields.Add(new Fdef("backupset", PrimitiveType.prCompound, 13195104u, false, false));
+            fields.Add(new Fdef("clientType", PrimitiveType.prInt32, 11934117, false, false));
+            fields.Add(new Fdef("clientAppType", PrimitiveType.prInt32, 12213936, false, false));
+            fields.Add(new Fdef("instance", PrimitiveType.prCompound, 1479829, false, false));
+            fields.Add(new Fdef("backupset", PrimitiveType.prCompound, 13195104, false, false));
             return fields;
         }
         /// <summary>

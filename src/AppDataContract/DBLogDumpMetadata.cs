@@ -5,7 +5,6 @@ using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using APIhelper;
 
 namespace AppDataContract
 {

@@ -171,12 +171,12 @@ namespace AppDataContract
                 case (int)5: // dbSoftwareConfigList
                     if(fieldId == (int)6403365) {
                         // The argument true marks the list field, and false is passed for client.
-                        return new XmlManagedMsg.Fdef("dbSoftwareConfigList", (XmlManagedMsg.PrimitiveType)13, (uint)6403365, true, false);
+                        return new XmlManagedMsg.Fdef("dbSoftwareConfigList", (XmlManagedMsg.PrimitiveType)13, 6403365, true, false);
                     }
                     break;
                 case (int)9: // client
                     if(fieldId == (int)1242059) {
-                        return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, (uint)1242059, false, false);
+                        return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false);
                     }
                     break;
                 default:
@@ -188,8 +188,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> members=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            members.Add(new XmlManagedMsg.Fdef("dbSoftwareConfigList", (XmlManagedMsg.PrimitiveType)13, (uint)6403365, true, false));
-            members.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, (uint)1242059, false, false));
+            members.Add(new XmlManagedMsg.Fdef("dbSoftwareConfigList", (XmlManagedMsg.PrimitiveType)13, 6403365, true, false));
+            members.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false));
             return members;
         }
 

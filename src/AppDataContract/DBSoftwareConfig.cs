@@ -153,12 +153,12 @@ namespace AppDataContract
             {
                 case (int)4: // version
                     if(fieldId == (int)16063704) {
-                        return new XmlManagedMsg.Fdef("version", (XmlManagedMsg.PrimitiveType)8, (uint)16063704, false, false);
+                        return new XmlManagedMsg.Fdef("version", (XmlManagedMsg.PrimitiveType)8, 16063704, false, false);
                     }
                     break;
                 case (int)8: // installDir
                     if(fieldId == (int)11222258) {
-                        return new XmlManagedMsg.Fdef("installDir", (XmlManagedMsg.PrimitiveType)8, (uint)11222258, false, false);
+                        return new XmlManagedMsg.Fdef("installDir", (XmlManagedMsg.PrimitiveType)8, 11222258, false, false);
                     }
                     break;
                 default:
@@ -172,8 +172,8 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> members=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order here is installDir then version, which differs from the order of the
             // switch cases in the other methods.
-            members.Add(new XmlManagedMsg.Fdef("installDir", (XmlManagedMsg.PrimitiveType)8, (uint)11222258, false, false));
-            members.Add(new XmlManagedMsg.Fdef("version", (XmlManagedMsg.PrimitiveType)8, (uint)16063704, false, false));
+            members.Add(new XmlManagedMsg.Fdef("installDir", (XmlManagedMsg.PrimitiveType)8, 11222258, false, false));
+            members.Add(new XmlManagedMsg.Fdef("version", (XmlManagedMsg.PrimitiveType)8, 16063704, false, false));
             return members;
         }
 

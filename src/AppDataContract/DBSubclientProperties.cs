@@ -4,9 +4,7 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using CommonDataContract;
-    using ArchObjDataContract;
     using CvEntitiesDataContract;
-    using VssProviderDataContract;
     using XmlManagedMsg;
     
     

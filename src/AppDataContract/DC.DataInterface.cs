@@ -8,7 +8,6 @@ namespace AppDataContract{
     using XmlManagedMsg;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
-    using AppEntity;
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_DataInterface", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]

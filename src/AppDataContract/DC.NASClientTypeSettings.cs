@@ -8,7 +8,6 @@ namespace AppDataContract{
     using XmlManagedMsg;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
-    using AppEntity;
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_NASClientTypeSettings", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
@@ -191,7 +190,7 @@ namespace AppDataContract{
                     switch (fieldId)
                     {
                         case 1918710:
-                            return new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, repeated: false, hasHas: true);
+                            return new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, false, true);
                     }
                     return null;
                 case 9:
@@ -211,7 +210,7 @@ namespace AppDataContract{
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, repeated: false, hasHas: true));
+            allFields.Add(new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, false, true));
             allFields.Add(new Fdef("selectedCluster", PrimitiveType.kElement, 5219039));
             return allFields;
         }

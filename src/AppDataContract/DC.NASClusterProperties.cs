@@ -8,7 +8,6 @@ namespace AppDataContract{
     using XmlManagedMsg;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
-    using AppEntity;
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_NASClusterProperties", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
@@ -380,7 +379,7 @@ namespace AppDataContract{
                         case 1918710:
                             // hasHas is passed only for the enumeration field. Being a value type,
                             // it cannot be null, so only the flag marks it as present.
-                            return new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, repeated: false, hasHas: true);
+                            return new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, false, true);
                     }
                     return null;
                 case 2:
@@ -394,7 +393,7 @@ namespace AppDataContract{
                     switch (fieldId)
                     {
                         case 15837624:
-                            return new Fdef("clusterList", PrimitiveType.kElement, 15837624, repeated: true);
+                            return new Fdef("clusterList", PrimitiveType.kElement, 15837624, true);
                     }
                     return null;
                 case 9:
@@ -403,7 +402,7 @@ namespace AppDataContract{
                         case 5219039:
                             return new Fdef("selectedCluster", PrimitiveType.kElement, 5219039);
                         case 6503319:
-                            return new Fdef("vServerList", PrimitiveType.kElement, 6503319, repeated: true);
+                            return new Fdef("vServerList", PrimitiveType.kElement, 6503319, true);
                     }
                     return null;
             }
@@ -418,10 +417,10 @@ namespace AppDataContract{
         {
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add(new Fdef("vServerName", PrimitiveType.kString, 6555012));
-            allFields.Add(new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, repeated: false, hasHas: true));
+            allFields.Add(new Fdef("clusterSetting", PrimitiveType.kEnumeration, 1918710, false, true));
             allFields.Add(new Fdef("selectedCluster", PrimitiveType.kElement, 5219039));
-            allFields.Add(new Fdef("vServerList", PrimitiveType.kElement, 6503319, repeated: true));
-            allFields.Add(new Fdef("clusterList", PrimitiveType.kElement, 15837624, repeated: true));
+            allFields.Add(new Fdef("vServerList", PrimitiveType.kElement, 6503319, true));
+            allFields.Add(new Fdef("clusterList", PrimitiveType.kElement, 15837624, true));
             return allFields;
         }
 

@@ -229,19 +229,19 @@ namespace AppDataContract {
                     {
                         // Only the errors list is marked as a list. The two ints are single
                         // values.
-                        return new Fdef("errors", PrimitiveType.COMPLEX, 13987691U, true, false);
+                        return new Fdef("errors", PrimitiveType.COMPLEX, 13987691, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 13488114)
                     {
-                        return new Fdef("status", PrimitiveType.INT32, 13488114U, false, false);
+                        return new Fdef("status", PrimitiveType.INT32, 13488114, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 11401166)
                     {
-                        return new Fdef("analyticsEngineClientId", PrimitiveType.INT32, 11401166U, false, false);
+                        return new Fdef("analyticsEngineClientId", PrimitiveType.INT32, 11401166, false, false);
                     }
                     break;
             }
@@ -256,9 +256,9 @@ namespace AppDataContract {
             List<Fdef> allFields = new List<Fdef>();
             // Here the order differs from the property order: status comes before errors. Code
             // that relies on list positions must follow this order.
-            allFields.Add(new Fdef("analyticsEngineClientId", PrimitiveType.INT32, 11401166U, false, false));
-            allFields.Add(new Fdef("status", PrimitiveType.INT32, 13488114U, false, false));
-            allFields.Add(new Fdef("errors", PrimitiveType.COMPLEX, 13987691U, true, false));
+            allFields.Add(new Fdef("analyticsEngineClientId", PrimitiveType.INT32, 11401166, false, false));
+            allFields.Add(new Fdef("status", PrimitiveType.INT32, 13488114, false, false));
+            allFields.Add(new Fdef("errors", PrimitiveType.COMPLEX, 13987691, true, false));
             return allFields;
         }
         /// <summary>

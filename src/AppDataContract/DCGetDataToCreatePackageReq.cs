@@ -2,7 +2,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_DCGetDataToCreatePackageReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class DCGetDataToCreatePackageReq : XmlManagedMsg.CSMessageBase {
+    public class DCGetDataToCreatePackageReq : CSMessageBase {
         /// <summary>
         /// Defaults differ per switch: most lists are requested unless turned off, while server
         /// types and downloaded package users are off unless set.
@@ -566,65 +566,65 @@ namespace AppDataContract {
 						case 1:
 			if((fieldId == 9240511))
 			{
-				return (new XmlManagedMsg.Fdef("getListOfGroups", XmlManagedMsg.PrimitiveType.BOOL, 9240511u, false, false));
+				return (new XmlManagedMsg.Fdef("getListOfGroups", XmlManagedMsg.PrimitiveType.BOOL, 9240511, false, false));
 			}
 			break;
 					case 2:
 			if((fieldId == 8912402))
 			{
-				return (new XmlManagedMsg.Fdef("getCategories", XmlManagedMsg.PrimitiveType.BOOL, 8912402u, false, false));
+				return (new XmlManagedMsg.Fdef("getCategories", XmlManagedMsg.PrimitiveType.BOOL, 8912402, false, false));
 			}
 			break;
 					case 3:
 			if((fieldId == 11366683))
 			{
-				return (new XmlManagedMsg.Fdef("getDownloadTypes", XmlManagedMsg.PrimitiveType.BOOL, 11366683u, false, false));
+				return (new XmlManagedMsg.Fdef("getDownloadTypes", XmlManagedMsg.PrimitiveType.BOOL, 11366683, false, false));
 			}
 			if((fieldId == 3505853))
 			{
-				return (new XmlManagedMsg.Fdef("getListOfUsers", XmlManagedMsg.PrimitiveType.BOOL, 3505853u, false, false));
+				return (new XmlManagedMsg.Fdef("getListOfUsers", XmlManagedMsg.PrimitiveType.BOOL, 3505853, false, false));
 			}
 			break;
 					case 4:
 			if((fieldId == 1166534))
 			{
-				return (new XmlManagedMsg.Fdef("getSubCategories", XmlManagedMsg.PrimitiveType.BOOL, 1166534u, false, false));
+				return (new XmlManagedMsg.Fdef("getSubCategories", XmlManagedMsg.PrimitiveType.BOOL, 1166534, false, false));
 			}
 			break;
 					case 6:
 			if((fieldId == 6100906))
 			{
-				return (new XmlManagedMsg.Fdef("getPlatforms", XmlManagedMsg.PrimitiveType.BOOL, 6100906u, false, false));
+				return (new XmlManagedMsg.Fdef("getPlatforms", XmlManagedMsg.PrimitiveType.BOOL, 6100906, false, false));
 			}
 			break;
 					case 7:
 			if((fieldId == 16364177))
 			{
-				return (new XmlManagedMsg.Fdef("getRecutNumbers", XmlManagedMsg.PrimitiveType.BOOL, 16364177u, false, false));
+				return (new XmlManagedMsg.Fdef("getRecutNumbers", XmlManagedMsg.PrimitiveType.BOOL, 16364177, false, false));
 			}
 			break;
 					case 8:
 			if((fieldId == 13640308))
 			{
-				return (new XmlManagedMsg.Fdef("getProductVersions", XmlManagedMsg.PrimitiveType.BOOL, 13640308u, false, false));
+				return (new XmlManagedMsg.Fdef("getProductVersions", XmlManagedMsg.PrimitiveType.BOOL, 13640308, false, false));
 			}
 			if((fieldId == 430528))
 			{
-				return (new XmlManagedMsg.Fdef("getServerTypes", XmlManagedMsg.PrimitiveType.BOOL, 430528u, false, false));
+				return (new XmlManagedMsg.Fdef("getServerTypes", XmlManagedMsg.PrimitiveType.BOOL, 430528, false, false));
 			}
 			break;
 					case 9:
 			if((fieldId == 8601589))
 			{
-				return (new XmlManagedMsg.Fdef("getVendors", XmlManagedMsg.PrimitiveType.BOOL, 8601589u, false, false));
+				return (new XmlManagedMsg.Fdef("getVendors", XmlManagedMsg.PrimitiveType.BOOL, 8601589, false, false));
 			}
 			if((fieldId == 540959))
 			{
-				return (new XmlManagedMsg.Fdef("getDownloadedPackageUsers", XmlManagedMsg.PrimitiveType.BOOL, 540959u, false, false));
+				return (new XmlManagedMsg.Fdef("getDownloadedPackageUsers", XmlManagedMsg.PrimitiveType.BOOL, 540959, false, false));
 			}
 			if((fieldId == 6898689))
 			{
-				return (new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689u, false, false));
+				return (new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689, false, false));
 			}
 			break;
 			}
@@ -639,18 +639,18 @@ namespace AppDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> tempResult = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			tempResult.Add(new XmlManagedMsg.Fdef("getListOfGroups", XmlManagedMsg.PrimitiveType.BOOL, 9240511u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getProductVersions", XmlManagedMsg.PrimitiveType.BOOL, 13640308u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getCategories", XmlManagedMsg.PrimitiveType.BOOL, 8912402u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getDownloadTypes", XmlManagedMsg.PrimitiveType.BOOL, 11366683u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getVendors", XmlManagedMsg.PrimitiveType.BOOL, 8601589u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getServerTypes", XmlManagedMsg.PrimitiveType.BOOL, 430528u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getSubCategories", XmlManagedMsg.PrimitiveType.BOOL, 1166534u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getPlatforms", XmlManagedMsg.PrimitiveType.BOOL, 6100906u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getDownloadedPackageUsers", XmlManagedMsg.PrimitiveType.BOOL, 540959u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getListOfUsers", XmlManagedMsg.PrimitiveType.BOOL, 3505853u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("getRecutNumbers", XmlManagedMsg.PrimitiveType.BOOL, 16364177u, false, false));
-			tempResult.Add(new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689u, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getListOfGroups", XmlManagedMsg.PrimitiveType.BOOL, 9240511, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getProductVersions", XmlManagedMsg.PrimitiveType.BOOL, 13640308, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getCategories", XmlManagedMsg.PrimitiveType.BOOL, 8912402, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getDownloadTypes", XmlManagedMsg.PrimitiveType.BOOL, 11366683, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getVendors", XmlManagedMsg.PrimitiveType.BOOL, 8601589, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getServerTypes", XmlManagedMsg.PrimitiveType.BOOL, 430528, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getSubCategories", XmlManagedMsg.PrimitiveType.BOOL, 1166534, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getPlatforms", XmlManagedMsg.PrimitiveType.BOOL, 6100906, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getDownloadedPackageUsers", XmlManagedMsg.PrimitiveType.BOOL, 540959, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getListOfUsers", XmlManagedMsg.PrimitiveType.BOOL, 3505853, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("getRecutNumbers", XmlManagedMsg.PrimitiveType.BOOL, 16364177, false, false));
+			tempResult.Add(new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689, false, false));
 			return tempResult;
 		}
 		

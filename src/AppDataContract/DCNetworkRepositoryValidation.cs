@@ -178,7 +178,7 @@ namespace AppDataContract {
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.COMPLEX, 12898824U, false, false);
+                        return new Fdef("error", PrimitiveType.COMPLEX, 12898824, false, false);
                     }
                     break;
                 case 7:
@@ -186,7 +186,7 @@ namespace AppDataContract {
                     {
                         // INT32 matches the int property. The list flag stays false because this
                         // is a single value.
-                        return new Fdef("accessRights", PrimitiveType.INT32, 10520667U, false, false);
+                        return new Fdef("accessRights", PrimitiveType.INT32, 10520667, false, false);
                     }
                     break;
             }
@@ -200,8 +200,8 @@ namespace AppDataContract {
         {
             List<Fdef> allFields = new List<Fdef>();
             // The list order follows the property order, not the id order.
-            allFields.Add(new Fdef("accessRights", PrimitiveType.INT32, 10520667U, false, false));
-            allFields.Add(new Fdef("error", PrimitiveType.COMPLEX, 12898824U, false, false));
+            allFields.Add(new Fdef("accessRights", PrimitiveType.INT32, 10520667, false, false));
+            allFields.Add(new Fdef("error", PrimitiveType.COMPLEX, 12898824, false, false));
             return allFields;
         }
         /// <summary>

@@ -350,33 +350,33 @@ namespace AppDataContract
             switch(fieldId % 10) {
             case 0:
                 if( fieldId == 10902560) {
-                    return new XmlManagedMsg.Fdef("imagePath", XmlManagedMsg.PrimitiveType.StringType, 10902560U, false, false) ;
+                    return new XmlManagedMsg.Fdef("imagePath", XmlManagedMsg.PrimitiveType.StringType, 10902560, false, false) ;
                 }
                 if( fieldId == 9708120) {
-                    return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.StringType, 9708120U, false, false) ;
+                    return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.StringType, 9708120, false, false) ;
                 }
                 break;
             case 4:
                 if( fieldId == 13488114) {
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringType, 13488114U, false, false) ;
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringType, 13488114, false, false) ;
                 }
                 break;
             case 5:
                 if( fieldId == 3355) {
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355U, false, false) ;
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355, false, false) ;
                 }
                 break;
             case 6:
                 if( fieldId == 3507196) {
-                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196U, false, false) ;
+                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false) ;
                 }
                 if( fieldId == 927536) {
-                    return new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.Long, 927536U, false, false) ;
+                    return new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.Long, 927536, false, false) ;
                 }
                 break;
             case 7:
                 if( fieldId == 2885417) {
-                    return new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.Long, 2885417U, false, false) ;
+                    return new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.Long, 2885417, false, false) ;
                 }
                 break;
             }
@@ -388,13 +388,13 @@ namespace AppDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.Long, 2885417U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("imagePath", XmlManagedMsg.PrimitiveType.StringType, 10902560U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.StringType, 9708120U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.Long, 927536U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringType, 13488114U, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.Long, 2885417, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("imagePath", XmlManagedMsg.PrimitiveType.StringType, 10902560, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Integer, 3355, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.StringType, 9708120, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.Long, 927536, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.StringType, 13488114, false, false));
             return fList;
         }
 

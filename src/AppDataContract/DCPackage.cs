@@ -4,7 +4,6 @@ using System.Collections.Generic;
 namespace AppDataContract
 {
 	using System.Xml.Serialization;
-	using AppMsg;
 
 	/// <summary>
 	/// Message contract for one software package. Every field has a public "...FieldSpecified" flag

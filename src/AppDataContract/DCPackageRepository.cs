@@ -693,19 +693,19 @@ namespace AppDataContract {
            switch (fieldId % 10)  {
                case 0:
                    if ( fieldId == 14842320 ) { //AppDataContracts.DCPackageRepository.virtualPath
-                      return new XmlManagedMsg.Fdef("virtualPath", XmlManagedMsg.PrimitiveType.STRING, 14842320U, false, false);
+                      return new XmlManagedMsg.Fdef("virtualPath", XmlManagedMsg.PrimitiveType.STRING, 14842320, false, false);
                    }
                    else
                    if ( fieldId == 3507170 ) { //AppDataContracts.DCPackageRepository.respositoryName
-                      return new XmlManagedMsg.Fdef("respositoryName", XmlManagedMsg.PrimitiveType.STRING, 3507170U, false, false);
+                      return new XmlManagedMsg.Fdef("respositoryName", XmlManagedMsg.PrimitiveType.STRING, 3507170, false, false);
                    }
                    else
                    if ( fieldId == 15415250 ) { //AppDataContracts.DCPackageRepository.credentialId
-                      return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, 15415250U, false, false);
+                      return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, 15415250, false, false);
                    }
                    else
                    if ( fieldId == 13085340 ) { //AppDataContracts.DCPackageRepository.attribute
-                      return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340U, false, false);
+                      return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340, false, false);
                    }
                    else
                    return null;
@@ -713,25 +713,25 @@ namespace AppDataContract {
                    if ( fieldId == 10258921 ) { //AppDataContracts.DCPackageRepository.createTime
                       // LONG must agree with the long property. setFieldValue unboxes this field
                       // as long.
-                      return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.LONG, 10258921U, false, false);
+                      return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.LONG, 10258921, false, false);
                    }
                    else
                    if ( fieldId == 16692681 ) { //AppDataContracts.DCPackageRepository.encodedPassword
-                      return new XmlManagedMsg.Fdef("encodedPassword", XmlManagedMsg.PrimitiveType.STRING, 16692681U, false, false);
+                      return new XmlManagedMsg.Fdef("encodedPassword", XmlManagedMsg.PrimitiveType.STRING, 16692681, false, false);
                    }
                    else
                    if ( fieldId == 16595461 ) { //AppDataContracts.DCPackageRepository.repositoryId
-                      return new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.INT, 16595461U, false, false);
+                      return new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.INT, 16595461, false, false);
                    }
                    else
                    if ( fieldId == 7537801 ) { //AppDataContracts.DCPackageRepository.domainAndUserName
-                      return new XmlManagedMsg.Fdef("domainAndUserName", XmlManagedMsg.PrimitiveType.STRING, 7537801U, false, false);
+                      return new XmlManagedMsg.Fdef("domainAndUserName", XmlManagedMsg.PrimitiveType.STRING, 7537801, false, false);
                    }
                    else
                    return null;
                case 3:
                    if ( fieldId == 2808093 ) { //AppDataContracts.DCPackageRepository.serverType
-                      return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.INT, 2808093U, false, false);
+                      return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.INT, 2808093, false, false);
                    }
                    else
                    return null;
@@ -739,39 +739,39 @@ namespace AppDataContract {
                    if ( fieldId == 6303865 ) { //AppDataContracts.DCPackageRepository.errorDetail
                       // COMPLEX marks the two fields that are serialized as elements and that have
                       // the null-to-empty rule in getFieldValue.
-                      return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.COMPLEX, 6303865U, false, false);
+                      return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.COMPLEX, 6303865, false, false);
                    }
                    else
                    return null;
                case 6:
                    if ( fieldId == 2438726 ) { //AppDataContracts.DCPackageRepository.clientId
-                      return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726U, false, false);
+                      return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false);
                    }
                    else
                    if ( fieldId == 148496 ) { //AppDataContracts.DCPackageRepository.assocId
-                      return new XmlManagedMsg.Fdef("assocId", XmlManagedMsg.PrimitiveType.INT, 148496U, false, false);
+                      return new XmlManagedMsg.Fdef("assocId", XmlManagedMsg.PrimitiveType.INT, 148496, false, false);
                    }
                    else
                    return null;
                case 7:
                    if ( fieldId == 13471027 ) { //AppDataContracts.DCPackageRepository.properties
-                      return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.COMPLEX, 13471027U, false, false);
+                      return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.COMPLEX, 13471027, false, false);
                    }
                    else
                    return null;
                case 8:
                    if ( fieldId == 12008758 ) { //AppDataContracts.DCPackageRepository.modifiedTime
-                      return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.LONG, 12008758U, false, false);
+                      return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.LONG, 12008758, false, false);
                    }
                    else
                    return null;
                case 9:
                    if ( fieldId == 5401459 ) { //AppDataContracts.DCPackageRepository.networkPath
-                      return new XmlManagedMsg.Fdef("networkPath", XmlManagedMsg.PrimitiveType.STRING, 5401459U, false, false);
+                      return new XmlManagedMsg.Fdef("networkPath", XmlManagedMsg.PrimitiveType.STRING, 5401459, false, false);
                    }
                    else
                    if ( fieldId == 11169119 ) { //AppDataContracts.DCPackageRepository.createdBy
-                      return new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.INT, 11169119U, false, false);
+                      return new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.INT, 11169119, false, false);
                    }
                    else
                    return null;
@@ -789,22 +789,22 @@ namespace AppDataContract {
            System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(15);
              // Sixteen entries are added. The List grows past its starting capacity of 15 on its
              // own.
-             flist.Add(new XmlManagedMsg.Fdef("networkPath", XmlManagedMsg.PrimitiveType.STRING, 5401459U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.LONG, 12008758U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("virtualPath", XmlManagedMsg.PrimitiveType.STRING, 14842320U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("assocId", XmlManagedMsg.PrimitiveType.INT, 148496U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.INT, 11169119U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.LONG, 10258921U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("encodedPassword", XmlManagedMsg.PrimitiveType.STRING, 16692681U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("respositoryName", XmlManagedMsg.PrimitiveType.STRING, 3507170U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.INT, 2808093U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.INT, 16595461U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, 15415250U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("domainAndUserName", XmlManagedMsg.PrimitiveType.STRING, 7537801U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.COMPLEX, 6303865U, false, false));
-             flist.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.COMPLEX, 13471027U, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("networkPath", XmlManagedMsg.PrimitiveType.STRING, 5401459, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.LONG, 12008758, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("virtualPath", XmlManagedMsg.PrimitiveType.STRING, 14842320, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("assocId", XmlManagedMsg.PrimitiveType.INT, 148496, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.INT, 11169119, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.LONG, 10258921, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("encodedPassword", XmlManagedMsg.PrimitiveType.STRING, 16692681, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("respositoryName", XmlManagedMsg.PrimitiveType.STRING, 3507170, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.INT, 2808093, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.INT, 16595461, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, 15415250, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("domainAndUserName", XmlManagedMsg.PrimitiveType.STRING, 7537801, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.COMPLEX, 6303865, false, false));
+             flist.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.COMPLEX, 13471027, false, false));
 
            return flist;
         }

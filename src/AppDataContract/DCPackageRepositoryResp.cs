@@ -202,7 +202,7 @@ namespace AppDataContract {
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.COMPLEX, 12898824U, false, false);
+                        return new Fdef("error", PrimitiveType.COMPLEX, 12898824, false, false);
                     }
                     break;
                 case 8:
@@ -210,7 +210,7 @@ namespace AppDataContract {
                     {
                         // The fourth argument is true only for this list field, the same field
                         // that getElementInstance can build elements for.
-                        return new Fdef("repositories", PrimitiveType.COMPLEX, 16580968U, true, false);
+                        return new Fdef("repositories", PrimitiveType.COMPLEX, 16580968, true, false);
                     }
                     break;
             }
@@ -225,8 +225,8 @@ namespace AppDataContract {
             List<Fdef> allFields = new List<Fdef>();
             // The list order, repositories before error, follows the property order in the class
             // rather than the id order used by the switches.
-            allFields.Add(new Fdef("repositories", PrimitiveType.COMPLEX, 16580968U, true, false));
-            allFields.Add(new Fdef("error", PrimitiveType.COMPLEX, 12898824U, false, false));
+            allFields.Add(new Fdef("repositories", PrimitiveType.COMPLEX, 16580968, true, false));
+            allFields.Add(new Fdef("error", PrimitiveType.COMPLEX, 12898824, false, false));
             return allFields;
         }
         /// <summary>

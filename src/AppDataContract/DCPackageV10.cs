@@ -1191,7 +1191,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef( "DCPackageV10" , "AppDataContract" , (uint)513538254);
+            return new Cdef( "DCPackageV10" , "AppDataContract" , 513538254);
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_DCPackageVisibility", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class DCPackageVisibility : XmlManagedMsg.CSMessageBase
+    public class DCPackageVisibility : CSMessageBase
     {
         
         private int visibilityFlagsField;

@@ -206,18 +206,18 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 6: {
                     if (fieldId == 9780466) {
-                        return new Fdef("isValid", PrimitiveType.BOOL, 9780466u, false, false);
+                        return new Fdef("isValid", PrimitiveType.BOOL, 9780466, false, false);
                     } else if (fieldId == 6143316) {
-                        return new Fdef("planName", PrimitiveType.STRING, 6143316u, false, false);
+                        return new Fdef("planName", PrimitiveType.STRING, 6143316, false, false);
                     } else
                         return null;
                 } break;
 
                 case 8: {
                     if (fieldId == 4559428) {
-                        return new Fdef("reason", PrimitiveType.STRING, 4559428u, false, false);
+                        return new Fdef("reason", PrimitiveType.STRING, 4559428, false, false);
                     } else if (fieldId == 4091428) {
-                        return new Fdef("planId", PrimitiveType.INT, 4091428u, false, false);
+                        return new Fdef("planId", PrimitiveType.INT, 4091428, false, false);
                     } else
                         return null;
                 } break;
@@ -235,10 +235,10 @@ namespace AppDataContract {
 
             List<Fdef> result = new List<Fdef>();
 
-            result.Add(new Fdef("reason", PrimitiveType.STRING, 4559428u, false, false));
-            result.Add(new Fdef("isValid", PrimitiveType.BOOL, 9780466u, false, false));
-            result.Add(new Fdef("planName", PrimitiveType.STRING, 6143316u, false, false));
-            result.Add(new Fdef("planId", PrimitiveType.INT, 4091428u, false, false));
+            result.Add(new Fdef("reason", PrimitiveType.STRING, 4559428, false, false));
+            result.Add(new Fdef("isValid", PrimitiveType.BOOL, 9780466, false, false));
+            result.Add(new Fdef("planName", PrimitiveType.STRING, 6143316, false, false));
+            result.Add(new Fdef("planId", PrimitiveType.INT, 4091428, false, false));
 
             return result;
         }

@@ -214,17 +214,17 @@ namespace AppDataContract
             switch(fieldId % 10) {
             case 1:
                 if( fieldId == 5097501) {
-                    return new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501U, false, true) ;
+                    return new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501, false, true) ;
                 }
                 break;
             case 5:
                 if( fieldId == 6303865) {
-                    return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865U, false, false) ;
+                    return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865, false, false) ;
                 }
                 break;
             case 6:
                 if( fieldId == 15705696) {
-                    return new XmlManagedMsg.Fdef("platforms", XmlManagedMsg.PrimitiveType.Other, 15705696U, true, false) ;
+                    return new XmlManagedMsg.Fdef("platforms", XmlManagedMsg.PrimitiveType.Other, 15705696, true, false) ;
                 }
                 break;
             }
@@ -236,9 +236,9 @@ namespace AppDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501U, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("platforms", XmlManagedMsg.PrimitiveType.Other, 15705696U, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("platforms", XmlManagedMsg.PrimitiveType.Other, 15705696, true, false));
             return fList;
         }
 

@@ -311,7 +311,7 @@ namespace AppDataContract {
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
       switch (fieldId % 10) {
         case 5:
-          if (fieldId == 10173885) { return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.IW_ENUM, 10173885, false, true); }
+          if (fieldId == 10173885) { return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true); }
           if (fieldId == 6303865) { return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.IW_MESSAGE, 6303865, false, false); }
           if (fieldId == 3355) { return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.IW_INT, 3355, false, false); }
           if (fieldId == 813395) { return new XmlManagedMsg.Fdef("architecture", XmlManagedMsg.PrimitiveType.IW_INT, 813395, false, false); }
@@ -343,7 +343,7 @@ namespace AppDataContract {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
       retList.Add(new XmlManagedMsg.Fdef("internalName", XmlManagedMsg.PrimitiveType.IW_STRING, 3739368, false, false));
-      retList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.IW_ENUM, 10173885, false, true));
+      retList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
       retList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IW_STRING, 3373707, false, false));
       retList.Add(new XmlManagedMsg.Fdef("architectureName", XmlManagedMsg.PrimitiveType.IW_STRING, 6715006, false, false));
       retList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.IW_STRING, 3507196, false, false));

@@ -219,15 +219,15 @@ namespace AppDataContract
             switch(fieldId % 10) {
             case 1:
                 if( fieldId == 5097501) {
-                    return new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501U, false, true) ;
+                    return new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501, false, true) ;
                 }
                 break;
             case 5:
                 if( fieldId == 5254585) {
-                    return new XmlManagedMsg.Fdef("entitiesToSave", XmlManagedMsg.PrimitiveType.Other, 5254585U, true, false) ;
+                    return new XmlManagedMsg.Fdef("entitiesToSave", XmlManagedMsg.PrimitiveType.Other, 5254585, true, false) ;
                 }
                 if( fieldId == 6303865) {
-                    return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865U, false, false) ;
+                    return new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865, false, false) ;
                 }
                 break;
             }
@@ -240,9 +240,9 @@ namespace AppDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501U, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("entitiesToSave", XmlManagedMsg.PrimitiveType.Other, 5254585U, true, false));
-            fList.Add(new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865U, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.Enum, 5097501, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("entitiesToSave", XmlManagedMsg.PrimitiveType.Other, 5254585, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("errorDetail", XmlManagedMsg.PrimitiveType.Other, 6303865, false, false));
             return fList;
         }
 

@@ -6,7 +6,7 @@ namespace AppDataContract {
     [Serializable]
     [XmlRootAttribute("App_DCSubCategory", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DCSubCategory:XmlManagedMsg.CSMessageBase {
+    public class DCSubCategory:CSMessageBase {
         private string internalNameField;
 
         private DCEntityType entityTypeField;

@@ -14,7 +14,7 @@ namespace AppDataContract {
     /// XML attribute and records whether it was ever assigned.
     /// </summary>
     [System.Serializable(), System.Xml.Serialization.XmlRoot("App_DDBOfflineAlertAdditionalInfo", Namespace="", IsNullable=false), DataContract]
-    public class DDBOfflineAlertAdditionalInfo: XmlManagedMsg.CSMessageBase {
+    public class DDBOfflineAlertAdditionalInfo: CSMessageBase {
         
         private string storePathField;
         

@@ -425,41 +425,25 @@ public override Fdef getFieldDef(int fieldId) {
     switch (fieldId % 10) {
         case 0:
             if (fieldId==4301150) {
-                Fdef fdef = new Fdef("moveStatusMsg");
-                fdef.fieldType = (int)PrimitiveType.String;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("moveStatusMsg", PrimitiveType.String, fieldId, false, false);
                 return fdef;
             }
         break;
         case 2:
             if (fieldId==178322) {
-                Fdef fdef = new Fdef("isResiliencyEnabled");
-                fdef.fieldType = (int)PrimitiveType.Boolean;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("isResiliencyEnabled", PrimitiveType.Boolean, fieldId, false, false);
                 return fdef;
             }
             else {
                 if (fieldId==2572582) {
-                    Fdef fdef = new Fdef("isSealed");
-                    fdef.fieldType = (int)PrimitiveType.Boolean;
-                    fdef.fieldId = (uint)fieldId;
-                    fdef.isList = false;
-                    fdef.isKVList = false;
+                    Fdef fdef = new Fdef("isSealed", PrimitiveType.Boolean, fieldId, false, false);
                     return fdef;
                 }
                 else {
                     if (fieldId==15593392) {
-                        Fdef fdef = new Fdef("moveStatusCode");
+                        Fdef fdef = new Fdef("moveStatusCode", PrimitiveType.Int64, fieldId, false, false);
                         // moveStatusCode and lastFailedMoveJobId are Int64, which matches their
                         // long properties. estSubstoreSizeMB is also Int64.
-                        fdef.fieldType = (int)PrimitiveType.Int64;
-                        fdef.fieldId = (uint)fieldId;
-                        fdef.isList = false;
-                        fdef.isKVList = false;
                         return fdef;
                     }
                 }
@@ -467,31 +451,19 @@ public override Fdef getFieldDef(int fieldId) {
         break;
         case 4:
             if (fieldId==14061324) {
-                Fdef fdef = new Fdef("storeName");
+                Fdef fdef = new Fdef("storeName", PrimitiveType.CUString, fieldId, false, false);
                 // storeName is declared CUString, while moveStatusMsg is declared String. The two
                 // kinds must be kept as they are for the layer that encodes them.
-                fdef.fieldType = (int)PrimitiveType.CUString;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
                 return fdef;
             }
             else {
                 if (fieldId==6332284) {
-                    Fdef fdef = new Fdef("subStoreId");
-                    fdef.fieldType = (int)PrimitiveType.Int;
-                    fdef.fieldId = (uint)fieldId;
-                    fdef.isList = false;
-                    fdef.isKVList = false;
+                    Fdef fdef = new Fdef("subStoreId", PrimitiveType.Int, fieldId, false, false);
                     return fdef;
                 }
                 else {
                     if (fieldId==2694964) {
-                        Fdef fdef = new Fdef("lastFailedMoveJobId");
-                        fdef.fieldType = (int)PrimitiveType.Int64;
-                        fdef.fieldId = (uint)fieldId;
-                        fdef.isList = false;
-                        fdef.isKVList = false;
+                        Fdef fdef = new Fdef("lastFailedMoveJobId", PrimitiveType.Int64, fieldId, false, false);
                         return fdef;
                     }
                 }
@@ -499,21 +471,13 @@ public override Fdef getFieldDef(int fieldId) {
         break;
         case 5:
             if (fieldId==3207805) {
-                Fdef fdef = new Fdef("estSubstoreSizeMB");
-                fdef.fieldType = (int)PrimitiveType.Int64;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("estSubstoreSizeMB", PrimitiveType.Int64, fieldId, false, false);
                 return fdef;
             }
         break;
         case 8:
             if (fieldId==11554268) {
-                Fdef fdef = new Fdef("storeId");
-                fdef.fieldType = (int)PrimitiveType.Int;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("storeId", PrimitiveType.Int, fieldId, false, false);
                 return fdef;
             }
         break;
@@ -526,59 +490,23 @@ public override Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override List<Fdef> getAllFields() {
     List<Fdef> allFields = new List<Fdef>();
-    Fdef fdef_1 = new Fdef("isResiliencyEnabled");
-    fdef_1.fieldType = (int)PrimitiveType.Boolean;
-    fdef_1.fieldId = (uint)178322;
-    fdef_1.isList = false;
-    fdef_1.isKVList = false;
+    Fdef fdef_1 = new Fdef("isResiliencyEnabled", PrimitiveType.Boolean, 178322, false, false);
     allFields.Add(fdef_1);
-    Fdef fdef_2 = new Fdef("isSealed");
-    fdef_2.fieldType = (int)PrimitiveType.Boolean;
-    fdef_2.fieldId = (uint)2572582;
-    fdef_2.isList = false;
-    fdef_2.isKVList = false;
+    Fdef fdef_2 = new Fdef("isSealed", PrimitiveType.Boolean, 2572582, false, false);
     allFields.Add(fdef_2);
-    Fdef fdef_3 = new Fdef("storeName");
-    fdef_3.fieldType = (int)PrimitiveType.CUString;
-    fdef_3.fieldId = (uint)14061324;
-    fdef_3.isList = false;
-    fdef_3.isKVList = false;
+    Fdef fdef_3 = new Fdef("storeName", PrimitiveType.CUString, 14061324, false, false);
     allFields.Add(fdef_3);
-    Fdef fdef_4 = new Fdef("subStoreId");
-    fdef_4.fieldType = (int)PrimitiveType.Int;
-    fdef_4.fieldId = (uint)6332284;
-    fdef_4.isList = false;
-    fdef_4.isKVList = false;
+    Fdef fdef_4 = new Fdef("subStoreId", PrimitiveType.Int, 6332284, false, false);
     allFields.Add(fdef_4);
-    Fdef fdef_5 = new Fdef("storeId");
-    fdef_5.fieldType = (int)PrimitiveType.Int;
-    fdef_5.fieldId = (uint)11554268;
-    fdef_5.isList = false;
-    fdef_5.isKVList = false;
+    Fdef fdef_5 = new Fdef("storeId", PrimitiveType.Int, 11554268, false, false);
     allFields.Add(fdef_5);
-    Fdef fdef_6 = new Fdef("estSubstoreSizeMB");
-    fdef_6.fieldType = (int)PrimitiveType.Int64;
-    fdef_6.fieldId = (uint)3207805;
-    fdef_6.isList = false;
-    fdef_6.isKVList = false;
+    Fdef fdef_6 = new Fdef("estSubstoreSizeMB", PrimitiveType.Int64, 3207805, false, false);
     allFields.Add(fdef_6);
-    Fdef fdef_7 = new Fdef("moveStatusCode");
-    fdef_7.fieldType = (int)PrimitiveType.Int64;
-    fdef_7.fieldId = (uint)15593392;
-    fdef_7.isList = false;
-    fdef_7.isKVList = false;
+    Fdef fdef_7 = new Fdef("moveStatusCode", PrimitiveType.Int64, 15593392, false, false);
     allFields.Add(fdef_7);
-    Fdef fdef_8 = new Fdef("lastFailedMoveJobId");
-    fdef_8.fieldType = (int)PrimitiveType.Int64;
-    fdef_8.fieldId = (uint)2694964;
-    fdef_8.isList = false;
-    fdef_8.isKVList = false;
+    Fdef fdef_8 = new Fdef("lastFailedMoveJobId", PrimitiveType.Int64, 2694964, false, false);
     allFields.Add(fdef_8);
-    Fdef fdef_9 = new Fdef("moveStatusMsg");
-    fdef_9.fieldType = (int)PrimitiveType.String;
-    fdef_9.fieldId = (uint)4301150;
-    fdef_9.isList = false;
-    fdef_9.isKVList = false;
+    Fdef fdef_9 = new Fdef("moveStatusMsg", PrimitiveType.String, 4301150, false, false);
     allFields.Add(fdef_9);
     return allFields;
 }

@@ -12,7 +12,7 @@ namespace AppDataContract {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_DLPProperties", Namespace="", IsNullable=false)]
-	public class DLPProperties : Serialization.CSMessageBase {
+	public class DLPProperties : CSMessageBase {
 		
 		/// <summary>
 		/// Plain backing fields. Writing them directly skips the property setters, so the matching

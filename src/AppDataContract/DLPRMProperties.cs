@@ -12,7 +12,7 @@ namespace AppDataContract {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_DLPRMProperties", Namespace="", IsNullable=false)]
-	public class DLPRMProperties : Serialization.CSMessageBase {
+	public class DLPRMProperties : CSMessageBase {
 		
 		private bool enableRmDLPField;
 		

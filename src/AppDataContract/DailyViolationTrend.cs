@@ -206,7 +206,7 @@ namespace AppDataContract {
                 case 0:
                 if( fieldId == 14357840 )
                 {
-                    return new Fdef("uniqueResourceCount", PrimitiveType.UINT, 14357840, false, false);
+                    return new Fdef("uniqueResourceCount", PrimitiveType.Int, 14357840, false, false);
                 }
                 break;
 
@@ -220,7 +220,7 @@ namespace AppDataContract {
                 case 6:
                 if( fieldId == 13190126 )
                 {
-                    return new Fdef("violations", PrimitiveType.UINT, 13190126, false, false);
+                    return new Fdef("violations", PrimitiveType.Int, 13190126, false, false);
                 }
                 break;
 
@@ -232,8 +232,8 @@ namespace AppDataContract {
         {
             List<Fdef> fields = new List<Fdef>();
             fields.Add(new Fdef("date", PrimitiveType.INT64, 3076014, false, false));
-            fields.Add(new Fdef("violations", PrimitiveType.UINT, 13190126, false, false));
-            fields.Add(new Fdef("uniqueResourceCount", PrimitiveType.UINT, 14357840, false, false));
+            fields.Add(new Fdef("violations", PrimitiveType.Int, 13190126, false, false));
+            fields.Add(new Fdef("uniqueResourceCount", PrimitiveType.Int, 14357840, false, false));
             return fields;
         }
 

@@ -324,34 +324,34 @@ public class CloudAuthorization : CSMessageBase {
         switch (fieldId % 10) {
             case 0: {
                 if ( fieldId == 3145580 /* flag */) {
-                    return new XmlManagedMsg.Fdef("flag",XmlManagedMsg.PrimitiveType.INT,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("flag",XmlManagedMsg.PrimitiveType.INT,fieldId,false,false);
                 }
                 if ( fieldId == 12241200 /* cvReferral */) {
-                    return new XmlManagedMsg.Fdef("cvReferral",XmlManagedMsg.PrimitiveType.STRING,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("cvReferral",XmlManagedMsg.PrimitiveType.STRING,fieldId,false,false);
                 }
                 break;
             }
             case 2: {
                 if ( fieldId == 11510952 /* companyName */) {
-                    return new XmlManagedMsg.Fdef("companyName",XmlManagedMsg.PrimitiveType.STRING,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("companyName",XmlManagedMsg.PrimitiveType.STRING,fieldId,false,false);
                 }
                 break;
             }
             case 6: {
                 if ( fieldId == 3507196 /* description */) {
-                    return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.STRING,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.STRING,fieldId,false,false);
                 }
                 break;
             }
             case 7: {
                 if ( fieldId == 5696437 /* authCode */) {
-                    return new XmlManagedMsg.Fdef("authCode",XmlManagedMsg.PrimitiveType.STRING,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("authCode",XmlManagedMsg.PrimitiveType.STRING,fieldId,false,false);
                 }
                 break;
             }
             case 9: {
                 if ( fieldId == 1018689 /* enabled */) {
-                    return new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.INT,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.INT,fieldId,false,false);
                 }
                 break;
             }
@@ -667,7 +667,7 @@ public class UserDetails : CSMessageBase {
         switch (fieldId % 10) {
             case 9: {
                 if ( fieldId == 6151639 /* emailId */) {
-                    return new XmlManagedMsg.Fdef("emailId",XmlManagedMsg.PrimitiveType.STRING,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("emailId",XmlManagedMsg.PrimitiveType.STRING,fieldId,false,false);
                 }
                 break;
             }        }
@@ -803,7 +803,7 @@ public class ServerDetails : CSMessageBase {
         switch (fieldId % 10) {
             case 1: {
                 if ( fieldId == 5325311 /* emailServer */) {
-                    return new XmlManagedMsg.Fdef("emailServer",XmlManagedMsg.PrimitiveType.STRING,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("emailServer",XmlManagedMsg.PrimitiveType.STRING,fieldId,false,false);
                 }
                 break;
             }        }
@@ -996,15 +996,13 @@ public class TFACheckConfigResp : CSMessageBase {
         switch (fieldId % 10) {
             case 1: {
                 if ( fieldId == 14341111 /* userDetails */) {
-                    // CSCLASS marks this field as a nested message rather than a primitive. The
-                    // messaging layer then handles it through that message's own field methods.
-                    return new XmlManagedMsg.Fdef("userDetails",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("userDetails",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                 }
                 break;
             }
             case 5: {
                 if ( fieldId == 16464255 /* serverDetails */) {
-                    return new XmlManagedMsg.Fdef("serverDetails",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                    return new XmlManagedMsg.Fdef("serverDetails",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                 }
                 break;
             }        }
@@ -1181,7 +1179,7 @@ public class StickyAlertsToBeProcessed : CSMessageBase {
                     // this file. alertEntities is also the only List-typed field, so the flag
                     // appears to mark list-valued fields. If the field stops being a List, change
                     // it in getAllFields too.
-                    return new XmlManagedMsg.Fdef("alertEntities",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,true,false);
+                    return new XmlManagedMsg.Fdef("alertEntities",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,true,false);
                 }
                 break;
             }        }

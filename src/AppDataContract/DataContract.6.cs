@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CTRSharedServices.XmlManagedMessaging;
 namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_ExportFile", Namespace="", IsNullable=false)]
@@ -140,8 +139,8 @@ namespace AppDataContract {
         /// The numeric id identifies this message class to the messaging layer; it must stay unique
         /// among the classes sharing that layer.
         /// </summary>
-        public override CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef getClassDef() {
-            return new CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef("ExportFile","AppDataContract",507731824);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("ExportFile","AppDataContract",507731824);
                     }
 
         /// <summary>
@@ -237,21 +236,21 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
-                        case 3630227: return new XmlManagedMsg.Fdef("offset",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTint64,3630227,false,false); }
+                        case 3630227: return new XmlManagedMsg.Fdef("offset",XmlManagedMsg.PrimitiveType.PTint64,3630227,false,false); }
                     break;
                 case 8:
                     switch (fieldId) {
-                        case 10317508: return new XmlManagedMsg.Fdef("checkSumSize",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTint64,10317508,false,false); }
+                        case 10317508: return new XmlManagedMsg.Fdef("checkSumSize",XmlManagedMsg.PrimitiveType.PTint64,10317508,false,false); }
                     break;
                 case 1:
                     switch (fieldId) {
-                        case 3428871: return new XmlManagedMsg.Fdef("filename",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTstring,3428871,false,false);
-                        case 8292171: return new XmlManagedMsg.Fdef("binaryData",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTbytes,8292171,false,false); }
+                        case 3428871: return new XmlManagedMsg.Fdef("filename",XmlManagedMsg.PrimitiveType.PTstring,3428871,false,false);
+                        case 8292171: return new XmlManagedMsg.Fdef("binaryData",XmlManagedMsg.PrimitiveType.PTbytes,8292171,false,false); }
                     break;
                 case 2:
                     switch (fieldId) {
                         // The last flag is true only for the enum-typed field in this file.
-                        case 2677462: return new XmlManagedMsg.Fdef("fileType",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTenum,2677462,false,true); }
+                        case 2677462: return new XmlManagedMsg.Fdef("fileType",XmlManagedMsg.PrimitiveType.PTenum,2677462,false,true); }
                     break;
                 }
             return null;
@@ -514,7 +513,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute("exportFiles", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.ListAttribute("AppDataContract.ExportFile")]
+        [XmlManagedMsg.ListAttribute("AppDataContract.ExportFile")]
         public System.Collections.Generic.List<ExportFile> exportFiles {
             get {
                 return this.exportFilesField;
@@ -533,8 +532,8 @@ namespace AppDataContract {
             }
         }
 
-        public override CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef getClassDef() {
-            return new CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef("ConvertHtmlToPDFReq","AppDataContract",513466021);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("ConvertHtmlToPDFReq","AppDataContract",513466021);
                     }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -648,32 +647,32 @@ namespace AppDataContract {
                     switch (fieldId) {
                         // The fourth flag is true only for the exportFiles entry, the one
                         // List-typed field in this file.
-                        case 12511011: return new XmlManagedMsg.Fdef("exportFiles",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTobject,12511011,true,false); }
+                        case 12511011: return new XmlManagedMsg.Fdef("exportFiles",XmlManagedMsg.PrimitiveType.PTobject,12511011,true,false); }
                     break;
                 case 2:
                     switch (fieldId) {
-                        case 4075242: return new XmlManagedMsg.Fdef("rightMargin",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTint,4075242,false,false); }
+                        case 4075242: return new XmlManagedMsg.Fdef("rightMargin",XmlManagedMsg.PrimitiveType.PTint,4075242,false,false); }
                     break;
                 case 3:
                     switch (fieldId) {
-                        case 3818033: return new XmlManagedMsg.Fdef("sessionid",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTint,3818033,false,false); }
+                        case 3818033: return new XmlManagedMsg.Fdef("sessionid",XmlManagedMsg.PrimitiveType.PTint,3818033,false,false); }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case 9834074: return new XmlManagedMsg.Fdef("locale",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTobject,9834074,false,false); }
+                        case 9834074: return new XmlManagedMsg.Fdef("locale",XmlManagedMsg.PrimitiveType.PTobject,9834074,false,false); }
                     break;
                 case 5:
                     switch (fieldId) {
-                        case 5250915: return new XmlManagedMsg.Fdef("topMargin",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTint,5250915,false,false); }
+                        case 5250915: return new XmlManagedMsg.Fdef("topMargin",XmlManagedMsg.PrimitiveType.PTint,5250915,false,false); }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case 16232597: return new XmlManagedMsg.Fdef("leftMargin",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTint,16232597,false,false);
-                        case 1015737: return new XmlManagedMsg.Fdef("bottomMargin",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTint,1015737,false,false); }
+                        case 16232597: return new XmlManagedMsg.Fdef("leftMargin",XmlManagedMsg.PrimitiveType.PTint,16232597,false,false);
+                        case 1015737: return new XmlManagedMsg.Fdef("bottomMargin",XmlManagedMsg.PrimitiveType.PTint,1015737,false,false); }
                     break;
                 case 8:
                     switch (fieldId) {
-                        case 3339728: return new XmlManagedMsg.Fdef("orientation",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTstring,3339728,false,false); }
+                        case 3339728: return new XmlManagedMsg.Fdef("orientation",XmlManagedMsg.PrimitiveType.PTstring,3339728,false,false); }
                     break;
                 }
             return null;
@@ -803,8 +802,8 @@ namespace AppDataContract {
             }
         }
 
-        public override CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef getClassDef() {
-            return new CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef("ConvertHtmlToPDFResp","AppDataContract",515962537);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("ConvertHtmlToPDFResp","AppDataContract",515962537);
                     }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -846,7 +845,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
-                        case 6674990: return new XmlManagedMsg.Fdef("convertedFile",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTobject,6674990,false,false); }
+                        case 6674990: return new XmlManagedMsg.Fdef("convertedFile",XmlManagedMsg.PrimitiveType.PTobject,6674990,false,false); }
                     break;
                 }
             return null;
@@ -914,8 +913,8 @@ namespace AppDataContract {
             }
         }
 
-        public override CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef getClassDef() {
-            return new CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.Cdef("Notification","AppDataContract",507895051);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("Notification","AppDataContract",507895051);
                     }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -955,7 +954,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
-                        case 4249087: return new XmlManagedMsg.Fdef("jsonMessage",CTRSharedServices.XmlManagedMessaging.XmlManagedMsg.PrimitiveType.PTstring,4249087,false,false); }
+                        case 4249087: return new XmlManagedMsg.Fdef("jsonMessage",XmlManagedMsg.PrimitiveType.PTstring,4249087,false,false); }
                     break;
                 }
             return null;

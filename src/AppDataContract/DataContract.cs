@@ -1,6 +1,5 @@
 namespace AppDataContract
 {
-    using Microsoft.XmlManagedMsg;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
@@ -445,7 +444,7 @@ namespace AppDataContract
                             // The last flag is true only for the two enum-typed fields, and false
                             // for the int and bool ones.
                             return new XmlManagedMsg.Fdef("mailServerRole",
-                                XmlManagedMsg.PrimitiveType.enumcls,
+                                XmlManagedMsg.PrimitiveType.Enum,
                                 6828912,
                                 false,
                                 true);
@@ -479,7 +478,7 @@ namespace AppDataContract
                     {
                         {
                             return new XmlManagedMsg.Fdef("updateAllDataInterfacePairStatus",
-                                XmlManagedMsg.PrimitiveType.enumcls,
+                                XmlManagedMsg.PrimitiveType.Enum,
                                 6804035,
                                 false,
                                 true);
@@ -534,7 +533,7 @@ namespace AppDataContract
         {
             List <XmlManagedMsg.Fdef> list  = new List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("updateAllDataInterfacePairStatus",
-                                XmlManagedMsg.PrimitiveType.enumcls,
+                                XmlManagedMsg.PrimitiveType.Enum,
                                 6804035,false, true));
             list.Add(new XmlManagedMsg.Fdef("slaCopyFallenBehindDays",
                                 XmlManagedMsg.PrimitiveType.I32,
@@ -543,7 +542,7 @@ namespace AppDataContract
                                 XmlManagedMsg.PrimitiveType.I32,
                                 16325038,false, false));
             list.Add(new XmlManagedMsg.Fdef("mailServerRole",
-                                XmlManagedMsg.PrimitiveType.enumcls,
+                                XmlManagedMsg.PrimitiveType.Enum,
                                 6828912,false, true));
             list.Add(new XmlManagedMsg.Fdef("rtoMinutes",
                                 XmlManagedMsg.PrimitiveType.I32,

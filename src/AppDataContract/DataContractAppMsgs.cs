@@ -4,7 +4,6 @@ namespace AppDataContract {
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using NSM.Universal.DataContract;
     using CvEntitiesDataContract;
 
 

@@ -7,7 +7,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Export3dfsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Export3dfsReq : XmlManagedMsg.CSMessageBase
+    public class Export3dfsReq : CSMessageBase
     {
         private CvEntitiesDataContract.ClientEntity maClientInfoField;
         private bool showDeletedField;
@@ -612,7 +612,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Export3dfsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Export3dfsResp : XmlManagedMsg.CSMessageBase
+    public class Export3dfsResp : CSMessageBase
     {
         private string sShareField;
         private uint shareIdField;
@@ -886,7 +886,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Unexport3dfsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Unexport3dfsReq : XmlManagedMsg.CSMessageBase
+    public class Unexport3dfsReq : CSMessageBase
     {
         private CvEntitiesDataContract.ClientEntity maClientInfoField;
         private uint shareIdField;

@@ -479,59 +479,53 @@ public class DataMigratorSubclientProp: CSMessageBase {
         }
         return 0;
     }
-    /// <summary>
-    /// The fourth Fdef argument is true only for the two List fields, dataMigratorSubclientInfo and
-    /// archivingFolderList. archivingFolderList is described by its element type, String, instead
-    /// of List. subclientFilter and pstImpersonateUser are typed as List even though each holds a
-    /// single object.
-    /// </summary>
     public override Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10) {
             case 0 : {
                 if (fieldId == 8721090) {
-                    return new XmlManagedMsg.Fdef ("pstFileLocation", XmlManagedMsg.PrimitiveType.String, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("pstFileLocation", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                 }
                 if (fieldId == 7053500) {
-                    return new XmlManagedMsg.Fdef ("contentIndexingWordCount", XmlManagedMsg.PrimitiveType.Uint64, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("contentIndexingWordCount", XmlManagedMsg.PrimitiveType.Uint64, fieldId, false, false);
                 }
                 return null;
             }
             case 1 : {
                 if (fieldId == 330951) {
-                    return new XmlManagedMsg.Fdef ("owaServerName", XmlManagedMsg.PrimitiveType.String, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("owaServerName", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                 }
                 return null;
             }
             case 2 : {
                 if (fieldId == 13023602) {
-                    return new XmlManagedMsg.Fdef ("dataMigratorSubclientInfo", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+                    return new XmlManagedMsg.Fdef ("dataMigratorSubclientInfo", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
                 }
                 return null;
             }
             case 3 : {
                 if (fieldId == 12338153) {
-                    return new XmlManagedMsg.Fdef ("installDate", XmlManagedMsg.PrimitiveType.Uint64, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("installDate", XmlManagedMsg.PrimitiveType.Uint64, fieldId, false, false);
                 }
                 if (fieldId == 3938443) {
-                    return new XmlManagedMsg.Fdef ("archivingFolderList", XmlManagedMsg.PrimitiveType.String, (uint) fieldId, true, false);
+                    return new XmlManagedMsg.Fdef ("archivingFolderList", XmlManagedMsg.PrimitiveType.String, fieldId, true, false);
                 }
                 return null;
             }
             case 5 : {
                 if (fieldId == 15058275) {
-                    return new XmlManagedMsg.Fdef ("subclientFilter", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("subclientFilter", XmlManagedMsg.PrimitiveType.List, fieldId, false, false);
                 }
                 if (fieldId == 13402835) {
-                    return new XmlManagedMsg.Fdef ("pstImpersonateUser", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("pstImpersonateUser", XmlManagedMsg.PrimitiveType.List, fieldId, false, false);
                 }
                 return null;
             }
             case 9 : {
                 if (fieldId == 13939669) {
-                    return new XmlManagedMsg.Fdef ("createPSTSpecificFolder", XmlManagedMsg.PrimitiveType.Bool, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("createPSTSpecificFolder", XmlManagedMsg.PrimitiveType.Bool, fieldId, false, false);
                 }
                 if (fieldId == 164579) {
-                    return new XmlManagedMsg.Fdef ("isLastExchangeEventCheckTimeEnabled", XmlManagedMsg.PrimitiveType.Bool, (uint) fieldId, false, false);
+                    return new XmlManagedMsg.Fdef ("isLastExchangeEventCheckTimeEnabled", XmlManagedMsg.PrimitiveType.Bool, fieldId, false, false);
                 }
                 return null;
             }
@@ -544,16 +538,16 @@ public class DataMigratorSubclientProp: CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fieldDefList = new List<Fdef>();
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("createPSTSpecificFolder", XmlManagedMsg.PrimitiveType.Bool, (uint) 13939669, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("isLastExchangeEventCheckTimeEnabled", XmlManagedMsg.PrimitiveType.Bool, (uint) 164579, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("owaServerName", XmlManagedMsg.PrimitiveType.String, (uint) 330951, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("installDate", XmlManagedMsg.PrimitiveType.Uint64, (uint) 12338153, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("pstFileLocation", XmlManagedMsg.PrimitiveType.String, (uint) 8721090, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("contentIndexingWordCount", XmlManagedMsg.PrimitiveType.Uint64, (uint) 7053500, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("dataMigratorSubclientInfo", XmlManagedMsg.PrimitiveType.List, (uint) 13023602, true, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("subclientFilter", XmlManagedMsg.PrimitiveType.List, (uint) 15058275, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("archivingFolderList", XmlManagedMsg.PrimitiveType.String, (uint) 3938443, true, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef ("pstImpersonateUser", XmlManagedMsg.PrimitiveType.List, (uint) 13402835, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("createPSTSpecificFolder", XmlManagedMsg.PrimitiveType.Bool, 13939669, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("isLastExchangeEventCheckTimeEnabled", XmlManagedMsg.PrimitiveType.Bool, 164579, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("owaServerName", XmlManagedMsg.PrimitiveType.String, 330951, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("installDate", XmlManagedMsg.PrimitiveType.Uint64, 12338153, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("pstFileLocation", XmlManagedMsg.PrimitiveType.String, 8721090, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("contentIndexingWordCount", XmlManagedMsg.PrimitiveType.Uint64, 7053500, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("dataMigratorSubclientInfo", XmlManagedMsg.PrimitiveType.List, 13023602, true, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("subclientFilter", XmlManagedMsg.PrimitiveType.List, 15058275, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("archivingFolderList", XmlManagedMsg.PrimitiveType.String, 3938443, true, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef ("pstImpersonateUser", XmlManagedMsg.PrimitiveType.List, 13402835, false, false));
         return fieldDefList;
     }
     /// <summary>

@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using AppMsg = IMWebServices.Msg.AppMsg;
 using System;
 using System.Xml;
 using XmlManagedMsg;
 
-using CSProvMsg = CvEntitiesMsg;
+using CSProvMsg = CvEntitiesDataContract;
 //@generatedCode
 
 namespace AppDataContract
@@ -266,7 +265,7 @@ public class DatabasePlanInfo: CSMessageBase
 	{
 		switch(attributeName) {
 			case AttributeEnum.GoDataContract: return new IMWSDataContract();
-			case AttributeEnum.Xml: return new SerializableAttribute();
+			case AttributeEnum.Serializable: return new SerializableAttribute();
 			// Root name must stay in step with the XmlRoot attribute on the class.
 			case AttributeEnum.XmlRootType: return new global::System.Xml.Serialization.XmlRootAttribute("App_DatabasePlanInfo") { Namespace = "", IsNullable = false};
 			default: return null;

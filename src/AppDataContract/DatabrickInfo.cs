@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CommonDataContract;
-using XmlManagedMsg = XmlMsgBase.ManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
@@ -207,9 +206,9 @@ namespace  AppDataContract
             case 6:
                 if (fieldId == 6102126) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -218,18 +217,18 @@ namespace  AppDataContract
             case 9:
                 if (fieldId == 116079) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if (fieldId == 9878009) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -241,11 +240,11 @@ namespace  AppDataContract
 
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataContract:
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.Serializable:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.XmlRootAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("App_DatabrickInfo") { Namespace = "", IsNullable = false };
             }
             return null;

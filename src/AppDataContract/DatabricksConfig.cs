@@ -5,7 +5,6 @@ namespace AppDataContract {
     using System.Collections.Generic;
     using System;
     using System.Runtime.Serialization;
-    using IMWSDataContractUtility;
     using XmlManagedMsg;
     
     

@@ -4,7 +4,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using System;
     using System.Runtime.Serialization;
-    using IMWSDataContractUtility;
     using XmlManagedMsg;
     
     

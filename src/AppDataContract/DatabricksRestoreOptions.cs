@@ -453,7 +453,7 @@ namespace AppDataContract
                     new SerializableAttribute();
                // Must stay in step with the XmlRoot attribute on the class: an empty namespace and
                // IsNullable false.
-               case AttributeEnum.XmlTypeAttribute: return
+               case AttributeEnum.XmlRoot: return
                         new System.Xml.Serialization.XmlRootAttribute("App_DatabricksRestoreOptions") {
                         Namespace="",IsNullable=false};
             }

@@ -921,7 +921,7 @@ namespace AppDataContract
                 {
                     if ((fieldId == 4617510))
                     {
-                        return new Fdef("skipLogsInBackupImage", PrimitiveType.int1, 4617510U, false, false);
+                        return new Fdef("skipLogsInBackupImage", PrimitiveType.int1, 4617510, false, false);
                     }
                     break;
                 }
@@ -930,7 +930,7 @@ namespace AppDataContract
                 {
                     if ((fieldId == 11319891))
                     {
-                        return new Fdef("db2DisableSwitchCurrentLog", PrimitiveType.bool11, 11319891U, false, false);
+                        return new Fdef("db2DisableSwitchCurrentLog", PrimitiveType.bool11, 11319891, false, false);
                     }
                     break;
                 }
@@ -939,15 +939,15 @@ namespace AppDataContract
                 {
                     if ((fieldId == 7813623))
                     {
-                        return new Fdef("db2DeleteLogFilesAfterTime", PrimitiveType.int1, 7813623U, false, false);
+                        return new Fdef("db2DeleteLogFilesAfterTime", PrimitiveType.int1, 7813623, false, false);
                     }
                     if ((fieldId == 6718963))
                     {
-                        return new Fdef("db2UseCompression", PrimitiveType.bool11, 6718963U, false, false);
+                        return new Fdef("db2UseCompression", PrimitiveType.bool11, 6718963, false, false);
                     }
                     if ((fieldId == 1210573))
                     {
-                        return new Fdef("db2DpfStreams", PrimitiveType.str8, 1210573U, false, false);
+                        return new Fdef("db2DpfStreams", PrimitiveType.str8, 1210573, false, false);
                     }
                     break;
                 }
@@ -956,11 +956,11 @@ namespace AppDataContract
                 {
                     if ((fieldId == 3701904))
                     {
-                        return new Fdef("db2UseDedupeDevice", PrimitiveType.bool11, 3701904U, false, false);
+                        return new Fdef("db2UseDedupeDevice", PrimitiveType.bool11, 3701904, false, false);
                     }
                     if ((fieldId == 16303904))
                     {
-                        return new Fdef("db2BackupData", PrimitiveType.bool11, 16303904U, false, false);
+                        return new Fdef("db2BackupData", PrimitiveType.bool11, 16303904, false, false);
                     }
                     break;
                 }
@@ -972,7 +972,7 @@ namespace AppDataContract
                         // The two enum fields, db2BackupMode and db2BackupType, are the only ones
                         // declared with arlong17 and a true final argument. Any new enum field
                         // should follow the same pattern.
-                        return new Fdef("db2BackupMode", PrimitiveType.arlong17, 16584985U, false, true);
+                        return new Fdef("db2BackupMode", PrimitiveType.Enum, 16584985, false, true);
                     }
                     break;
                 }
@@ -981,11 +981,11 @@ namespace AppDataContract
                 {
                     if ((fieldId == 12782856))
                     {
-                        return new Fdef("db2Parallelism", PrimitiveType.int1, 12782856U, false, false);
+                        return new Fdef("db2Parallelism", PrimitiveType.int1, 12782856, false, false);
                     }
                     if ((fieldId == 4622346))
                     {
-                        return new Fdef("db2DeleteLogFilesAfter", PrimitiveType.bool11, 4622346U, false, false);
+                        return new Fdef("db2DeleteLogFilesAfter", PrimitiveType.bool11, 4622346, false, false);
                     }
                     break;
                 }
@@ -994,11 +994,11 @@ namespace AppDataContract
                 {
                     if ((fieldId == 2539017))
                     {
-                        return new Fdef("db2BackupLogFiles", PrimitiveType.bool11, 2539017U, false, false);
+                        return new Fdef("db2BackupLogFiles", PrimitiveType.bool11, 2539017, false, false);
                     }
                     if ((fieldId == 4941557))
                     {
-                        return new Fdef("db2BufferSize", PrimitiveType.ulong4, 4941557U, false, false);
+                        return new Fdef("db2BufferSize", PrimitiveType.ulong4, 4941557, false, false);
                     }
                     break;
                 }
@@ -1007,11 +1007,11 @@ namespace AppDataContract
                 {
                     if ((fieldId == 26288))
                     {
-                        return new Fdef("db2BackupType", PrimitiveType.arlong17, 26288U, false, true);
+                        return new Fdef("db2BackupType", PrimitiveType.Enum, 26288, false, true);
                     }
                     if ((fieldId == 12797908))
                     {
-                        return new Fdef("db2NumberofBuffer", PrimitiveType.int1, 12797908U, false, false);
+                        return new Fdef("db2NumberofBuffer", PrimitiveType.int1, 12797908, false, false);
                     }
                     break;
                 }
@@ -1020,11 +1020,11 @@ namespace AppDataContract
                 {
                     if ((fieldId == 3440049))
                     {
-                        return new Fdef("numberOfBackupStreams", PrimitiveType.int1, 3440049U, false, false);
+                        return new Fdef("numberOfBackupStreams", PrimitiveType.int1, 3440049, false, false);
                     }
                     if ((fieldId == 1654389))
                     {
-                        return new Fdef("enableTableBrowse", PrimitiveType.bool11, 1654389U, false, false);
+                        return new Fdef("enableTableBrowse", PrimitiveType.bool11, 1654389, false, false);
                     }
                     break;
                 }
@@ -1039,22 +1039,22 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retList = new List<Fdef>();
-            retList.Add(new Fdef("db2DeleteLogFilesAfterTime", PrimitiveType.int1, 7813623U, false, false));
-            retList.Add(new Fdef("skipLogsInBackupImage", PrimitiveType.int1, 4617510U, false, false));
-            retList.Add(new Fdef("db2BackupMode", PrimitiveType.arlong17, 16584985U, false, true));
-            retList.Add(new Fdef("numberOfBackupStreams", PrimitiveType.int1, 3440049U, false, false));
-            retList.Add(new Fdef("db2UseDedupeDevice", PrimitiveType.bool11, 3701904U, false, false));
-            retList.Add(new Fdef("db2Parallelism", PrimitiveType.int1, 12782856U, false, false));
-            retList.Add(new Fdef("db2DeleteLogFilesAfter", PrimitiveType.bool11, 4622346U, false, false));
-            retList.Add(new Fdef("enableTableBrowse", PrimitiveType.bool11, 1654389U, false, false));
-            retList.Add(new Fdef("db2BackupLogFiles", PrimitiveType.bool11, 2539017U, false, false));
-            retList.Add(new Fdef("db2BackupType", PrimitiveType.arlong17, 26288U, false, true));
-            retList.Add(new Fdef("db2UseCompression", PrimitiveType.bool11, 6718963U, false, false));
-            retList.Add(new Fdef("db2NumberofBuffer", PrimitiveType.int1, 12797908U, false, false));
-            retList.Add(new Fdef("db2BackupData", PrimitiveType.bool11, 16303904U, false, false));
-            retList.Add(new Fdef("db2BufferSize", PrimitiveType.ulong4, 4941557U, false, false));
-            retList.Add(new Fdef("db2DisableSwitchCurrentLog", PrimitiveType.bool11, 11319891U, false, false));
-            retList.Add(new Fdef("db2DpfStreams", PrimitiveType.str8, 1210573U, false, false));
+            retList.Add(new Fdef("db2DeleteLogFilesAfterTime", PrimitiveType.int1, 7813623, false, false));
+            retList.Add(new Fdef("skipLogsInBackupImage", PrimitiveType.int1, 4617510, false, false));
+            retList.Add(new Fdef("db2BackupMode", PrimitiveType.Enum, 16584985, false, true));
+            retList.Add(new Fdef("numberOfBackupStreams", PrimitiveType.int1, 3440049, false, false));
+            retList.Add(new Fdef("db2UseDedupeDevice", PrimitiveType.bool11, 3701904, false, false));
+            retList.Add(new Fdef("db2Parallelism", PrimitiveType.int1, 12782856, false, false));
+            retList.Add(new Fdef("db2DeleteLogFilesAfter", PrimitiveType.bool11, 4622346, false, false));
+            retList.Add(new Fdef("enableTableBrowse", PrimitiveType.bool11, 1654389, false, false));
+            retList.Add(new Fdef("db2BackupLogFiles", PrimitiveType.bool11, 2539017, false, false));
+            retList.Add(new Fdef("db2BackupType", PrimitiveType.Enum, 26288, false, true));
+            retList.Add(new Fdef("db2UseCompression", PrimitiveType.bool11, 6718963, false, false));
+            retList.Add(new Fdef("db2NumberofBuffer", PrimitiveType.int1, 12797908, false, false));
+            retList.Add(new Fdef("db2BackupData", PrimitiveType.bool11, 16303904, false, false));
+            retList.Add(new Fdef("db2BufferSize", PrimitiveType.ulong4, 4941557, false, false));
+            retList.Add(new Fdef("db2DisableSwitchCurrentLog", PrimitiveType.bool11, 11319891, false, false));
+            retList.Add(new Fdef("db2DpfStreams", PrimitiveType.str8, 1210573, false, false));
             return retList;
         }
 

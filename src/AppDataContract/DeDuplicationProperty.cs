@@ -427,7 +427,7 @@ namespace AppDataContract
                     return null;
                 case 4:
                     if (fieldId == 2865564) {
-                        return new Fdef("maxCacheDb", PrimitiveType.Long, 2865564, false, false);
+                        return new Fdef("maxCacheDb", PrimitiveType.ULong, 2865564, false, false);
                     }
                     return null;
                 case 8:
@@ -453,7 +453,7 @@ namespace AppDataContract
             allFields.Add(new Fdef("performClientSideDeduplication", PrimitiveType.Boolean, 15221450, false, false));
             allFields.Add(new Fdef("enableHighLatencyOptimization", PrimitiveType.Boolean, 15943558, false, false));
             allFields.Add(new Fdef("cacheBufferSize", PrimitiveType.Integer, 6642051, false, false));
-            allFields.Add(new Fdef("maxCacheDb", PrimitiveType.Long, 2865564, false, false));
+            allFields.Add(new Fdef("maxCacheDb", PrimitiveType.ULong, 2865564, false, false));
             allFields.Add(new Fdef("clientSideDeduplication", PrimitiveType.Enum, 4329323, false, true));
             allFields.Add(new Fdef("enableVariableContentAlignment", PrimitiveType.Boolean, 9688233, false, false));
             allFields.Add(new Fdef("enableClientSideDiskCache", PrimitiveType.Boolean, 4928448, false, false));

@@ -933,7 +933,7 @@ namespace AppDataContract
                             // This is the only descriptor with String as its type and false as its
                             // last argument. The enum fields all pass Enum and true, and
                             // getAllFields repeats the same arguments, so change both together.
-                            return new XmlManagedMsg.Fdef("reservedInt",XmlManagedMsg.PrimitiveType.String, 385959, false, false);
+                            return new XmlManagedMsg.Fdef("reservedInt",XmlManagedMsg.PrimitiveType.Int, 385959, false, false);
                         }
                         break;
                 }
@@ -952,7 +952,7 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
             allFields.Add(new XmlManagedMsg.Fdef("enableDASHFull", XmlManagedMsg.PrimitiveType.Enum, 10770372, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("reservedInt", XmlManagedMsg.PrimitiveType.String, 385959, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reservedInt", XmlManagedMsg.PrimitiveType.Int, 385959, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("pauseAndRecoverCurrentDDB", XmlManagedMsg.PrimitiveType.Enum, 5200428, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("backupSiloEnabled", XmlManagedMsg.PrimitiveType.Enum, 8553350, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("enableSIDBArchive", XmlManagedMsg.PrimitiveType.Enum, 857963, false, true));

@@ -113,7 +113,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 3: 
                     switch (fieldId) {
-                        case 3237363: return new XmlManagedMsg.Fdef("externalEndpoints", XmlManagedMsg.PrimitiveType.List, 3237363U, true, false); 
+                        case 3237363: return new XmlManagedMsg.Fdef("externalEndpoints", XmlManagedMsg.PrimitiveType.List, 3237363, true, false); 
                     }
                     break;
                 }
@@ -125,7 +125,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("externalEndpoints", XmlManagedMsg.PrimitiveType.List, 3237363U, true, false));
+            result.Add(new XmlManagedMsg.Fdef("externalEndpoints", XmlManagedMsg.PrimitiveType.List, 3237363, true, false));
             return result;
         }
 

@@ -252,7 +252,7 @@ namespace AppDataContract
                         break;
                     case 1:
                         if (fieldId == 10347491)
-                               return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.eClass /*13*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.eClass /*13*/ , fieldId,false,false);
                         return null;
                     case 2:
                         break;
@@ -260,7 +260,7 @@ namespace AppDataContract
                         break;
                     case 4:
                         if (fieldId == 12203224)
-                               return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.eClass /*13*/ , (uint) fieldId,true,false);
+                               return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.eClass /*13*/ , fieldId,true,false);
                         return null;
                     case 5:
                         break;

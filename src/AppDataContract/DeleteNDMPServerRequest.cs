@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsgBase;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
 namespace AppDataContract {

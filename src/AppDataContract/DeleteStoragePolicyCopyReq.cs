@@ -193,14 +193,14 @@ namespace AppDataContract {
                 case 0:
                     switch (fieldId) {
                         case 542350: {
-                            return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Ref, 542350u, false, false);
+                            return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Ref, 542350, false, false);
                         }
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 4242418: {
-                            return new XmlManagedMsg.Fdef("archiveGroupCopy", XmlManagedMsg.PrimitiveType.Ref, 4242418u, false, false);
+                            return new XmlManagedMsg.Fdef("archiveGroupCopy", XmlManagedMsg.PrimitiveType.Ref, 4242418, false, false);
                         }
                     }
                     break;
@@ -214,8 +214,8 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("archiveGroupCopy", XmlManagedMsg.PrimitiveType.Ref, 4242418u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Ref, 542350u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("archiveGroupCopy", XmlManagedMsg.PrimitiveType.Ref, 4242418, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Ref, 542350, false, false));
         
             return fdefs;
         }

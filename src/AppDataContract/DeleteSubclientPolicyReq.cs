@@ -38,7 +38,7 @@ namespace AppDataContract {
         
                 public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("DeleteSubclientPolicyReq", "AppDataContract", (uint)517726572);
+            return new XmlManagedMsg.Cdef("DeleteSubclientPolicyReq", "AppDataContract", 517726572);
         }
         
         /// <summary>
@@ -107,7 +107,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (4):
                     if ((fieldId == 11461984)) {
-                        return new XmlManagedMsg.Fdef("subclientPolicyEntity", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)11461984, false, false);
+                        return new XmlManagedMsg.Fdef("subclientPolicyEntity", XmlManagedMsg.PrimitiveType.DATATYPE, 11461984, false, false);
                     }
                     return null;
             }
@@ -117,7 +117,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> mbrs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            mbrs.Add(new XmlManagedMsg.Fdef("subclientPolicyEntity", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)11461984, false, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("subclientPolicyEntity", XmlManagedMsg.PrimitiveType.DATATYPE, 11461984, false, false));
             return mbrs;
         }
         

@@ -37,7 +37,7 @@ namespace AppDataContract {
         
                 public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("DeleteSubclientPolicyResp", "AppDataContract", (uint)513821890);
+            return new XmlManagedMsg.Cdef("DeleteSubclientPolicyResp", "AppDataContract", 513821890);
         }
         
         /// <summary>
@@ -103,7 +103,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (4):
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, 12898824, false, false);
                     }
                     return null;
             }
@@ -113,7 +113,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> mbrs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            mbrs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)12898824, false, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, 12898824, false, false));
             return mbrs;
         }
         

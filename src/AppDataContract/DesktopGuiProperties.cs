@@ -454,18 +454,14 @@ namespace AppDataContract
             }
         }
 
-        /// <summary>
-        /// A new Fdef is built on every call. The three uint fields are described as SInt32.
-        /// Unknown ids return null, so callers must check the result before using it.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef ( int fieldId ) {
             switch ( fieldId ) {
                 case 16466260: 
                     return new XmlManagedMsg.Fdef ( "isSchedulingPageDisplayed", XmlManagedMsg.PrimitiveType.BOOL, 16466260, false, false );
                 case 3057370: 
-                    return new XmlManagedMsg.Fdef ( "bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.SInt32, 3057370, false, false );
+                    return new XmlManagedMsg.Fdef ( "bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.UInt, 3057370, false, false );
                 case 9705111: 
-                    return new XmlManagedMsg.Fdef ( "journalChunkSize", XmlManagedMsg.PrimitiveType.SInt32, 9705111, false, false );
+                    return new XmlManagedMsg.Fdef ( "journalChunkSize", XmlManagedMsg.PrimitiveType.UInt, 9705111, false, false );
                 case 13991251: 
                     return new XmlManagedMsg.Fdef ( "allowContentManagement", XmlManagedMsg.PrimitiveType.BOOL, 13991251, false, false );
                 case 4036211: 
@@ -475,7 +471,7 @@ namespace AppDataContract
                 case 13630402: 
                     return new XmlManagedMsg.Fdef ( "allowToRunDataVerificationJobs", XmlManagedMsg.PrimitiveType.BOOL, 13630402, false, false );
                 case 13974442: 
-                    return new XmlManagedMsg.Fdef ( "successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.SInt32, 13974442, false, false );
+                    return new XmlManagedMsg.Fdef ( "successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.UInt, 13974442, false, false );
                 case 13706194: 
                     return new XmlManagedMsg.Fdef ( "overrideGlobalSettings", XmlManagedMsg.PrimitiveType.BOOL, 13706194, false, false );
                 case 15258614: 
@@ -500,7 +496,7 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
             fdefList.Add ( new XmlManagedMsg.Fdef ( "allowToChangeSmartSchedulingParameters", XmlManagedMsg.PrimitiveType.BOOL, 7470067, false, false ) );
-            fdefList.Add ( new XmlManagedMsg.Fdef ( "journalChunkSize", XmlManagedMsg.PrimitiveType.SInt32, 9705111, false, false ) );
+            fdefList.Add ( new XmlManagedMsg.Fdef ( "journalChunkSize", XmlManagedMsg.PrimitiveType.UInt, 9705111, false, false ) );
             fdefList.Add ( new XmlManagedMsg.Fdef ( "overrideGlobalSettings", XmlManagedMsg.PrimitiveType.BOOL, 13706194, false, false ) );
             fdefList.Add ( new XmlManagedMsg.Fdef ( "allowContentManagement", XmlManagedMsg.PrimitiveType.BOOL, 13991251, false, false ) );
             fdefList.Add ( new XmlManagedMsg.Fdef ( "allowCompareDataBeforeBackup", XmlManagedMsg.PrimitiveType.BOOL, 7242855, false, false ) );
@@ -508,10 +504,10 @@ namespace AppDataContract
             fdefList.Add ( new XmlManagedMsg.Fdef ( "allowToRunDataVerificationJobs", XmlManagedMsg.PrimitiveType.BOOL, 13630402, false, false ) );
             fdefList.Add ( new XmlManagedMsg.Fdef ( "isRecoveryPageDisplayed", XmlManagedMsg.PrimitiveType.BOOL, 4036211, false, false ) );
             fdefList.Add ( new XmlManagedMsg.Fdef ( "isSchedulingPageDisplayed", XmlManagedMsg.PrimitiveType.BOOL, 16466260, false, false ) );
-            fdefList.Add ( new XmlManagedMsg.Fdef ( "bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.SInt32, 3057370, false, false ) );
+            fdefList.Add ( new XmlManagedMsg.Fdef ( "bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.UInt, 3057370, false, false ) );
             fdefList.Add ( new XmlManagedMsg.Fdef ( "allowBackupControl", XmlManagedMsg.PrimitiveType.BOOL, 11195506, false, false ) );
             fdefList.Add ( new XmlManagedMsg.Fdef ( "isChainingEnabled", XmlManagedMsg.PrimitiveType.BOOL, 15258614, false, false ) );
-            fdefList.Add ( new XmlManagedMsg.Fdef ( "successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.SInt32, 13974442, false, false ) );
+            fdefList.Add ( new XmlManagedMsg.Fdef ( "successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.UInt, 13974442, false, false ) );
             return fdefList;
         }
 

@@ -458,7 +458,7 @@ namespace AppDataContract
                         // clientId is declared ulong but described to the messaging layer as
                         // INT64, so values above long.MaxValue depend on how that layer converts
                         // them.
-                        return new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.INT64, 2438726, false, false);
+                        return new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                     }
                     break;
                 case 8:
@@ -479,7 +479,7 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
             result.Add(new XmlManagedMsg.Fdef(@"vendorType", XmlManagedMsg.PrimitiveType.ENUM, 6472866, false, true));
-            result.Add(new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.INT64, 2438726, false, false));
+            result.Add(new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
             result.Add(new XmlManagedMsg.Fdef(@"planId", XmlManagedMsg.PrimitiveType.INT32, 4091428, false, false));
             result.Add(new XmlManagedMsg.Fdef(@"listenPort", XmlManagedMsg.PrimitiveType.UINT32, 1367784, false, false));
             result.Add(new XmlManagedMsg.Fdef(@"ndmpServerDetails", XmlManagedMsg.PrimitiveType.MSG, 453670, false, false));

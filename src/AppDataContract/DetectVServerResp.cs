@@ -1,4 +1,3 @@
-using AppMsg;
 
 namespace AppDataContract
 {

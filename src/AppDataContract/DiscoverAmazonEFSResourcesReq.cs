@@ -398,7 +398,7 @@ namespace AppDataContract
 		}
 		
 		/// <summary>
-		/// Returns Xml_Attr for the scalar fields and Xml_Elem for the object fields, matching
+		/// Returns Xml_Attr for the scalar fields and XmlElement for the object fields, matching
 		/// their property attributes. Any other combination gives null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -421,7 +421,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute
 									{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -448,7 +448,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute
 									{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -475,7 +475,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute
 									{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified

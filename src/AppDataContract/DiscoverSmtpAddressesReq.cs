@@ -4,7 +4,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using XmlManagedMsg;
 	using System.Runtime.Serialization;
-	using CVEDiscovery;
 
 
     /// <summary>

@@ -380,7 +380,7 @@ namespace AppDataContract
 		
 		/// <summary>
 		/// Returns the serialization attribute that matches the one declared on the property:
-		/// Xml_Attr for the attribute fields and Xml_Elem for the element fields. Any other
+		/// Xml_Attr for the attribute fields and XmlElement for the element fields. Any other
 		/// combination of id and attribute falls through to null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -392,7 +392,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute
 									{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -430,7 +430,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute
 									{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -445,7 +445,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute
 									{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -684,7 +684,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("fsxStorageVirtualMachines")
 								{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -700,7 +700,7 @@ namespace AppDataContract
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.Xml_Elem:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute
 									{
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -14,7 +14,7 @@ using XmlManagedMsg;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_DistributedAppsRestoreOptions", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class DistributedAppsRestoreOptions : XmlManagedMsg.CSMessageBase
+public class DistributedAppsRestoreOptions : CSMessageBase
 {
     
     private YugabyteDBRestoreOptions yugabyteDBRestoreOptionsField;

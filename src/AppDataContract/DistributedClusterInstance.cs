@@ -506,55 +506,55 @@ namespace AppDataContract
                 case 0:
                     if(fieldId == 16091220)
                     {
-                        return new XmlManagedMsg.Fdef("clusterType",XmlManagedMsg.PrimitiveType.PT_EnumType,16091220U,false,true);
+                        return new XmlManagedMsg.Fdef("clusterType",XmlManagedMsg.PrimitiveType.PT_EnumType,16091220,false,true);
                     }
                     break;
                 case 1:
                     if(fieldId == 6636721)
                     {
-                        return new XmlManagedMsg.Fdef("storageDevice",XmlManagedMsg.PrimitiveType.PT_StructType,6636721U,false,false);
+                        return new XmlManagedMsg.Fdef("storageDevice",XmlManagedMsg.PrimitiveType.PT_StructType,6636721,false,false);
                     }
                     if(fieldId == 12335291)
                     {
-                        return new XmlManagedMsg.Fdef("opType",XmlManagedMsg.PrimitiveType.PT_EnumType,12335291U,false,true);
+                        return new XmlManagedMsg.Fdef("opType",XmlManagedMsg.PrimitiveType.PT_EnumType,12335291,false,true);
                     }
                     break;
                 case 5:
                     if(fieldId == 6051235)
                     {
-                        return new XmlManagedMsg.Fdef("dataAccessNodes",XmlManagedMsg.PrimitiveType.PT_StructType,6051235U,false,false);
+                        return new XmlManagedMsg.Fdef("dataAccessNodes",XmlManagedMsg.PrimitiveType.PT_StructType,6051235,false,false);
                     }
                     break;
                 case 6:
                     if(fieldId == 5662146)
                     {
-                        return new XmlManagedMsg.Fdef("regionInfo",XmlManagedMsg.PrimitiveType.PT_StructType,5662146U,false,false);
+                        return new XmlManagedMsg.Fdef("regionInfo",XmlManagedMsg.PrimitiveType.PT_StructType,5662146,false,false);
                     }
                     break;
                 case 7:
                     if(fieldId == 4025927)
                     {
-                        return new XmlManagedMsg.Fdef("customerManagedAccessNode",XmlManagedMsg.PrimitiveType.PT_BooleanType,4025927U,false,false);
+                        return new XmlManagedMsg.Fdef("customerManagedAccessNode",XmlManagedMsg.PrimitiveType.PT_BooleanType,4025927,false,false);
                     }
                     break;
                 case 8:
                     if(fieldId == 2399708)
                     {
-                        return new XmlManagedMsg.Fdef("clusterConfig",XmlManagedMsg.PrimitiveType.PT_StructType,2399708U,false,false);
+                        return new XmlManagedMsg.Fdef("clusterConfig",XmlManagedMsg.PrimitiveType.PT_StructType,2399708,false,false);
                     }
                     break;
                 case 9:
                     if(fieldId == 1479829)
                     {
-                        return new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.PT_StructType,1479829U,false,false);
+                        return new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.PT_StructType,1479829,false,false);
                     }
                     if(fieldId == 3440049)
                     {
-                        return new XmlManagedMsg.Fdef("numberOfBackupStreams",XmlManagedMsg.PrimitiveType.PT_U64Type,3440049U,false,false);
+                        return new XmlManagedMsg.Fdef("numberOfBackupStreams",XmlManagedMsg.PrimitiveType.PT_U64Type,3440049,false,false);
                     }
                     if(fieldId == 4610239)
                     {
-                        return new XmlManagedMsg.Fdef("useResourcePoolInfo",XmlManagedMsg.PrimitiveType.PT_BooleanType,4610239U,false,false);
+                        return new XmlManagedMsg.Fdef("useResourcePoolInfo",XmlManagedMsg.PrimitiveType.PT_BooleanType,4610239,false,false);
                     }
                     break;
                 default:; break;
@@ -569,16 +569,16 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clusterType",XmlManagedMsg.PrimitiveType.PT_EnumType,16091220U,false,true));
-            fields.Add(new XmlManagedMsg.Fdef("numberOfBackupStreams",XmlManagedMsg.PrimitiveType.PT_U64Type,3440049U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("opType",XmlManagedMsg.PrimitiveType.PT_EnumType,12335291U,false,true));
-            fields.Add(new XmlManagedMsg.Fdef("useResourcePoolInfo",XmlManagedMsg.PrimitiveType.PT_BooleanType,4610239U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("customerManagedAccessNode",XmlManagedMsg.PrimitiveType.PT_BooleanType,4025927U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.PT_StructType,1479829U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("storageDevice",XmlManagedMsg.PrimitiveType.PT_StructType,6636721U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("regionInfo",XmlManagedMsg.PrimitiveType.PT_StructType,5662146U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("clusterConfig",XmlManagedMsg.PrimitiveType.PT_StructType,2399708U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("dataAccessNodes",XmlManagedMsg.PrimitiveType.PT_StructType,6051235U,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("clusterType",XmlManagedMsg.PrimitiveType.PT_EnumType,16091220,false,true));
+            fields.Add(new XmlManagedMsg.Fdef("numberOfBackupStreams",XmlManagedMsg.PrimitiveType.PT_U64Type,3440049,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("opType",XmlManagedMsg.PrimitiveType.PT_EnumType,12335291,false,true));
+            fields.Add(new XmlManagedMsg.Fdef("useResourcePoolInfo",XmlManagedMsg.PrimitiveType.PT_BooleanType,4610239,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("customerManagedAccessNode",XmlManagedMsg.PrimitiveType.PT_BooleanType,4025927,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("instance",XmlManagedMsg.PrimitiveType.PT_StructType,1479829,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("storageDevice",XmlManagedMsg.PrimitiveType.PT_StructType,6636721,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("regionInfo",XmlManagedMsg.PrimitiveType.PT_StructType,5662146,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("clusterConfig",XmlManagedMsg.PrimitiveType.PT_StructType,2399708,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("dataAccessNodes",XmlManagedMsg.PrimitiveType.PT_StructType,6051235,false,false));
             return fields;
         }
 

@@ -620,7 +620,7 @@ namespace AppDataContract
                         case 3575610:
                             // This is the only descriptor here with the last flag true.
                             // getAllFields repeats the same flags, so change both together.
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610u, false, true);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                         default:
                             return null;
                     }
@@ -629,9 +629,9 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 4450391:
-                            return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.MESSAGE, 4450391u, false, false);
+                            return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.MESSAGE, 4450391, false, false);
                         case 14832341:
-                            return new XmlManagedMsg.Fdef("s3HAProxy", XmlManagedMsg.PrimitiveType.BYTESTRING, 14832341u, false, false);
+                            return new XmlManagedMsg.Fdef("s3HAProxy", XmlManagedMsg.PrimitiveType.BYTESTRING, 14832341, false, false);
                         default:
                             return null;
                     }
@@ -640,7 +640,7 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 7839602:
-                            return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.MESSAGE, 7839602u, false, false);
+                            return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.MESSAGE, 7839602, false, false);
                         default:
                             return null;
                     }
@@ -649,9 +649,9 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 6438103:
-                            return new XmlManagedMsg.Fdef("clusterNodes", XmlManagedMsg.PrimitiveType.BYTESTRING, 6438103u, false, false);
+                            return new XmlManagedMsg.Fdef("clusterNodes", XmlManagedMsg.PrimitiveType.BYTESTRING, 6438103, false, false);
                         case 13298243:
-                            return new XmlManagedMsg.Fdef("clusterIdentifier", XmlManagedMsg.PrimitiveType.BYTESTRING, 13298243u, false, false);
+                            return new XmlManagedMsg.Fdef("clusterIdentifier", XmlManagedMsg.PrimitiveType.BYTESTRING, 13298243, false, false);
                         default:
                             return null;
                     }
@@ -660,9 +660,9 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 9598784:
-                            return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.MESSAGE, 9598784u, false, false);
+                            return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.MESSAGE, 9598784, false, false);
                         case 5226754:
-                            return new XmlManagedMsg.Fdef("targets", XmlManagedMsg.PrimitiveType.BYTESTRING, 5226754u, false, false);
+                            return new XmlManagedMsg.Fdef("targets", XmlManagedMsg.PrimitiveType.BYTESTRING, 5226754, false, false);
                         default:
                             return null;
                     }          
@@ -671,7 +671,7 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 13178456:
-                            return new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.MESSAGE, 13178456u, false, false);
+                            return new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.MESSAGE, 13178456, false, false);
                         default:
                             return null;
                     }
@@ -680,9 +680,9 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 10874197:
-                            return new XmlManagedMsg.Fdef("canManage", XmlManagedMsg.PrimitiveType.BOOL, 10874197u, false, false);
+                            return new XmlManagedMsg.Fdef("canManage", XmlManagedMsg.PrimitiveType.BOOL, 10874197, false, false);
                         case 15889317:
-                            return new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.BYTESTRING, 15889317u, false, false);
+                            return new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.BYTESTRING, 15889317, false, false);
                         default:
                             return null;
                     }
@@ -691,7 +691,7 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 116079:
-                            return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.BYTESTRING, 116079u, false, false);
+                            return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.BYTESTRING, 116079, false, false);
                         default:
                             return null;
                     }
@@ -715,7 +715,7 @@ namespace AppDataContract
             fields.Add(new XmlManagedMsg.Fdef("s3HAProxy", XmlManagedMsg.PrimitiveType.BYTESTRING, 14832341, false, false));
             fields.Add(new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.BYTESTRING, 15889317, false, false));
             fields.Add(new XmlManagedMsg.Fdef("clusterIdentifier", XmlManagedMsg.PrimitiveType.BYTESTRING, 13298243, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
             fields.Add(new XmlManagedMsg.Fdef("targets", XmlManagedMsg.PrimitiveType.BYTESTRING, 5226754, false, false));
             fields.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.BYTESTRING, 116079, false, false));
             fields.Add(new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.MESSAGE, 13178456, false, false));

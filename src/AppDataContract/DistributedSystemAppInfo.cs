@@ -517,17 +517,17 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 11371771)
                     {
-                        return new Fdef("appType", XmlManagedMsg.PrimitiveType.Object, 11371771u, false, false);
+                        return new Fdef("appType", XmlManagedMsg.PrimitiveType.Object, 11371771, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 4600302)
                     {
-                        return new Fdef("subClientEntity", XmlManagedMsg.PrimitiveType.Object, 4600302u, false, false);
+                        return new Fdef("subClientEntity", XmlManagedMsg.PrimitiveType.Object, 4600302, false, false);
                     }
                     if (fieldId == 15435142)
                     {
-                        return new Fdef("accessNode", XmlManagedMsg.PrimitiveType.Object, 15435142u, false, false);
+                        return new Fdef("accessNode", XmlManagedMsg.PrimitiveType.Object, 15435142, false, false);
                     }
                     return null;
                 case 3:
@@ -535,38 +535,38 @@ namespace AppDataContract
                     {
                         // operationType is the only field whose last argument is true, and the
                         // only field described as Enum.
-                        return new Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473u, false, true);
+                        return new Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                     }
                     return null;
                 case 5:
                     if (fieldId == 13252325)
                     {
-                        return new Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.Uint64, 13252325u, false, false);
+                        return new Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.Uint64, 13252325, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 4364396)
                     {
-                        return new Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396u, false, false);
+                        return new Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 13222937)
                     {
-                        return new Fdef("lastBackupSize", XmlManagedMsg.PrimitiveType.Int64, 13222937u, false, false);
+                        return new Fdef("lastBackupSize", XmlManagedMsg.PrimitiveType.Int64, 13222937, false, false);
                     }
                     if (fieldId == 13471027)
                     {
                         // The fourth argument is true only for the two list fields, properties and
                         // credentials. This matches the pair that getElementInstance can
                         // instantiate.
-                        return new Fdef("properties", XmlManagedMsg.PrimitiveType.Object, 13471027u, true, false);
+                        return new Fdef("properties", XmlManagedMsg.PrimitiveType.Object, 13471027, true, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 3744508)
                     {
-                        return new Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, 3744508u, true, false);
+                        return new Fdef("credentials", XmlManagedMsg.PrimitiveType.Object, 3744508, true, false);
                     }
                     return null;
                 default:

@@ -14,7 +14,7 @@ namespace AppDataContract
     // Note this is an auto-generated code and intentionally doesn't implement the 
     // constructors and destructors.
     [System.Runtime.Serialization.DataContract()]
-    public class DockClient : XmlManagedMsg.CSMessageBase
+    public class DockClient : CSMessageBase
     {
         private CvEntitiesDataContract.ClientEntity clientField;
 

@@ -9,7 +9,7 @@ namespace AppDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_DocumentumSA", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class DocumentumSA : XmlManagedMsg.CSMessageBase {
+	public class DocumentumSA : CSMessageBase {
 		
 		private string saNameField;
 

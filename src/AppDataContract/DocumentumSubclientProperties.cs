@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using App;
 
 namespace AppDataContract
 {
@@ -101,7 +100,7 @@ namespace AppDataContract
 
         public override Cdef getClassDef()
         {
-            Cdef cd = new Cdef("DocumentumSubclientProperties", "AppDataContract", (uint)513264011);
+            Cdef cd = new Cdef("DocumentumSubclientProperties", "AppDataContract", 513264011);
             return cd;
 
         }

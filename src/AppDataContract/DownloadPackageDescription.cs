@@ -1067,41 +1067,41 @@ namespace AppDataContract
 			switch(fieldId % 10)
 			{
 			case 1:
-								if (fieldId == 2872941)  return new Fdef("displayName", PrimitiveType.String, 2872941U, false, false);
-				if (fieldId == 14320471)  return new Fdef("buildNumber", PrimitiveType.String, 14320471U, false, false);
-				if (fieldId == 2477591)  return new Fdef("packagedCreatedTime", PrimitiveType.Uinteger64, 2477591U, false, false);
+								if (fieldId == 2872941)  return new Fdef("displayName", PrimitiveType.String, 2872941, false, false);
+				if (fieldId == 14320471)  return new Fdef("buildNumber", PrimitiveType.String, 14320471, false, false);
+				if (fieldId == 2477591)  return new Fdef("packagedCreatedTime", PrimitiveType.Uinteger64, 2477591, false, false);
 				break;
 			case 2:
-								if (fieldId == 731242)  return new Fdef("readMeFile", PrimitiveType.String, 731242U, false, false);
-				if (fieldId == 708322)  return new Fdef("remoteFile", PrimitiveType.Bool, 708322U, false, false);
-				if (fieldId == 2008392)  return new Fdef("vendor", PrimitiveType.String, 2008392U, false, false);
+								if (fieldId == 731242)  return new Fdef("readMeFile", PrimitiveType.String, 731242, false, false);
+				if (fieldId == 708322)  return new Fdef("remoteFile", PrimitiveType.Bool, 708322, false, false);
+				if (fieldId == 2008392)  return new Fdef("vendor", PrimitiveType.String, 2008392, false, false);
 				break;
 			case 3:
-								if (fieldId == 14214393)  return new Fdef("remoteFileSecure", PrimitiveType.Bool, 14214393U, false, false);
-				if (fieldId == 4130683)  return new Fdef("visibleToUsers", PrimitiveType.List, 4130683U, true, false);
-				if (fieldId == 9167363)  return new Fdef("remoteFileSize", PrimitiveType.Uinteger32, 9167363U, false, false);
-				if (fieldId == 12413043)  return new Fdef("platform", PrimitiveType.String, 12413043U, false, false);
+								if (fieldId == 14214393)  return new Fdef("remoteFileSecure", PrimitiveType.Bool, 14214393, false, false);
+				if (fieldId == 4130683)  return new Fdef("visibleToUsers", PrimitiveType.List, 4130683, true, false);
+				if (fieldId == 9167363)  return new Fdef("remoteFileSize", PrimitiveType.Long, 9167363, false, false);
+				if (fieldId == 12413043)  return new Fdef("platform", PrimitiveType.String, 12413043, false, false);
 				break;
 			case 4:
-								if (fieldId == 4174804)  return new Fdef("visibleToAll", PrimitiveType.Bool, 4174804U, false, false);
-				if (fieldId == 16063704)  return new Fdef("version", PrimitiveType.List, 16063704U, false, false);
-				if (fieldId == 2991264)  return new Fdef("packageType", PrimitiveType.String, 2991264U, false, false);
-				if (fieldId == 15688384)  return new Fdef("customScriptDescription", PrimitiveType.List, 15688384U, false, false);
-				if (fieldId == 4344664)  return new Fdef("recutNumber", PrimitiveType.Integer32, 4344664U, false, false);
-				if (fieldId == 179454)  return new Fdef("category", PrimitiveType.String, 179454U, false, false);
+								if (fieldId == 4174804)  return new Fdef("visibleToAll", PrimitiveType.Bool, 4174804, false, false);
+				if (fieldId == 16063704)  return new Fdef("version", PrimitiveType.List, 16063704, false, false);
+				if (fieldId == 2991264)  return new Fdef("packageType", PrimitiveType.String, 2991264, false, false);
+				if (fieldId == 15688384)  return new Fdef("customScriptDescription", PrimitiveType.List, 15688384, false, false);
+				if (fieldId == 4344664)  return new Fdef("recutNumber", PrimitiveType.UInt, 4344664, false, false);
+				if (fieldId == 179454)  return new Fdef("category", PrimitiveType.String, 179454, false, false);
 				break;
 			case 5:
-								if (fieldId == 11833025)  return new Fdef("visibleToGroups", PrimitiveType.List, 11833025U, true, false);
+								if (fieldId == 11833025)  return new Fdef("visibleToGroups", PrimitiveType.List, 11833025, true, false);
 				break;
 			case 6:
-								if (fieldId == 3507196)  return new Fdef("description", PrimitiveType.String, 3507196U, false, false);
-				if (fieldId == 11820396)  return new Fdef("visibleToExternalGroups", PrimitiveType.List, 11820396U, true, false);
+								if (fieldId == 3507196)  return new Fdef("description", PrimitiveType.String, 3507196, false, false);
+				if (fieldId == 11820396)  return new Fdef("visibleToExternalGroups", PrimitiveType.List, 11820396, true, false);
 				break;
 			case 7:
-								if (fieldId == 6489787)  return new Fdef("remoteSecureAccessLink", PrimitiveType.String, 6489787U, false, false);
+								if (fieldId == 6489787)  return new Fdef("remoteSecureAccessLink", PrimitiveType.String, 6489787, false, false);
 				break;
 			case 9:
-								if (fieldId == 9070119)  return new Fdef("remoteFilePath", PrimitiveType.String, 9070119U, false, false);
+								if (fieldId == 9070119)  return new Fdef("remoteFilePath", PrimitiveType.String, 9070119, false, false);
 				break;
 			}
 			return null;
@@ -1114,27 +1114,27 @@ namespace AppDataContract
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("readMeFile", PrimitiveType.String, 731242U, false, false));
-			fields.Add(new Fdef("remoteFileSecure", PrimitiveType.Bool, 14214393U, false, false));
-			fields.Add(new Fdef("displayName", PrimitiveType.String, 2872941U, false, false));
-			fields.Add(new Fdef("remoteFile", PrimitiveType.Bool, 708322U, false, false));
-			fields.Add(new Fdef("remoteFileSize", PrimitiveType.Uinteger32, 9167363U, false, false));
-			fields.Add(new Fdef("description", PrimitiveType.String, 3507196U, false, false));
-			fields.Add(new Fdef("visibleToAll", PrimitiveType.Bool, 4174804U, false, false));
-			fields.Add(new Fdef("buildNumber", PrimitiveType.String, 14320471U, false, false));
-			fields.Add(new Fdef("remoteFilePath", PrimitiveType.String, 9070119U, false, false));
-			fields.Add(new Fdef("packageType", PrimitiveType.String, 2991264U, false, false));
-			fields.Add(new Fdef("platform", PrimitiveType.String, 12413043U, false, false));
-			fields.Add(new Fdef("packagedCreatedTime", PrimitiveType.Uinteger64, 2477591U, false, false));
-			fields.Add(new Fdef("vendor", PrimitiveType.String, 2008392U, false, false));
-			fields.Add(new Fdef("remoteSecureAccessLink", PrimitiveType.String, 6489787U, false, false));
-			fields.Add(new Fdef("recutNumber", PrimitiveType.Integer32, 4344664U, false, false));
-			fields.Add(new Fdef("category", PrimitiveType.String, 179454U, false, false));
-			fields.Add(new Fdef("visibleToUsers", PrimitiveType.List, 4130683U, true, false));
-			fields.Add(new Fdef("version", PrimitiveType.List, 16063704U, false, false));
-			fields.Add(new Fdef("customScriptDescription", PrimitiveType.List, 15688384U, false, false));
-			fields.Add(new Fdef("visibleToGroups", PrimitiveType.List, 11833025U, true, false));
-			fields.Add(new Fdef("visibleToExternalGroups", PrimitiveType.List, 11820396U, true, false));
+			fields.Add(new Fdef("readMeFile", PrimitiveType.String, 731242, false, false));
+			fields.Add(new Fdef("remoteFileSecure", PrimitiveType.Bool, 14214393, false, false));
+			fields.Add(new Fdef("displayName", PrimitiveType.String, 2872941, false, false));
+			fields.Add(new Fdef("remoteFile", PrimitiveType.Bool, 708322, false, false));
+			fields.Add(new Fdef("remoteFileSize", PrimitiveType.Long, 9167363, false, false));
+			fields.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
+			fields.Add(new Fdef("visibleToAll", PrimitiveType.Bool, 4174804, false, false));
+			fields.Add(new Fdef("buildNumber", PrimitiveType.String, 14320471, false, false));
+			fields.Add(new Fdef("remoteFilePath", PrimitiveType.String, 9070119, false, false));
+			fields.Add(new Fdef("packageType", PrimitiveType.String, 2991264, false, false));
+			fields.Add(new Fdef("platform", PrimitiveType.String, 12413043, false, false));
+			fields.Add(new Fdef("packagedCreatedTime", PrimitiveType.Uinteger64, 2477591, false, false));
+			fields.Add(new Fdef("vendor", PrimitiveType.String, 2008392, false, false));
+			fields.Add(new Fdef("remoteSecureAccessLink", PrimitiveType.String, 6489787, false, false));
+			fields.Add(new Fdef("recutNumber", PrimitiveType.UInt, 4344664, false, false));
+			fields.Add(new Fdef("category", PrimitiveType.String, 179454, false, false));
+			fields.Add(new Fdef("visibleToUsers", PrimitiveType.List, 4130683, true, false));
+			fields.Add(new Fdef("version", PrimitiveType.List, 16063704, false, false));
+			fields.Add(new Fdef("customScriptDescription", PrimitiveType.List, 15688384, false, false));
+			fields.Add(new Fdef("visibleToGroups", PrimitiveType.List, 11833025, true, false));
+			fields.Add(new Fdef("visibleToExternalGroups", PrimitiveType.List, 11820396, true, false));
 			return fields; 
 		}
 		

@@ -336,7 +336,7 @@ namespace AppDataContract {
                 break;
             case 2:
                 if (fieldId == 5917912) {
-                    return new XmlManagedMsg.Fdef("temporaryWriteThroughput", XmlManagedMsg.PrimitiveType.INTEGER, 5917912, false, false);
+                    return new XmlManagedMsg.Fdef("temporaryWriteThroughput", XmlManagedMsg.PrimitiveType.Long, 5917912, false, false);
                 }
                 break;
             case 4:
@@ -363,7 +363,7 @@ namespace AppDataContract {
                 break;
             case 9:
                 if (fieldId == 15569169) {
-                    return new XmlManagedMsg.Fdef("temporaryReadThroughput", XmlManagedMsg.PrimitiveType.INTEGER, 15569169, false, false);
+                    return new XmlManagedMsg.Fdef("temporaryReadThroughput", XmlManagedMsg.PrimitiveType.Long, 15569169, false, false);
                 }
                 break;
             }
@@ -374,10 +374,10 @@ namespace AppDataContract {
             // state. The order follows the property declarations, not the ids.
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("convertJobToFull", XmlManagedMsg.PrimitiveType.IDATA, 9744724, false, false));
-            list.Add(new XmlManagedMsg.Fdef("temporaryWriteThroughput", XmlManagedMsg.PrimitiveType.INTEGER, 5917912, false, false));
+            list.Add(new XmlManagedMsg.Fdef("temporaryWriteThroughput", XmlManagedMsg.PrimitiveType.Long, 5917912, false, false));
             list.Add(new XmlManagedMsg.Fdef("streamsIncremental", XmlManagedMsg.PrimitiveType.IDATA, 12744935, false, false));
             list.Add(new XmlManagedMsg.Fdef("incrementalSupported", XmlManagedMsg.PrimitiveType.IDATA, 13808116, false, false));
-            list.Add(new XmlManagedMsg.Fdef("temporaryReadThroughput", XmlManagedMsg.PrimitiveType.INTEGER, 15569169, false, false));
+            list.Add(new XmlManagedMsg.Fdef("temporaryReadThroughput", XmlManagedMsg.PrimitiveType.Long, 15569169, false, false));
             list.Add(new XmlManagedMsg.Fdef("other1", XmlManagedMsg.PrimitiveType.TOKEN, 16605985, false, false));
             list.Add(new XmlManagedMsg.Fdef("numStreams", XmlManagedMsg.PrimitiveType.BIG_INTEGER, 12757645, false, false));
             list.Add(new XmlManagedMsg.Fdef("chunkSizeMB", XmlManagedMsg.PrimitiveType.BIG_INTEGER, 2930211, false, false));

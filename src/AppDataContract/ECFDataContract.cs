@@ -1250,13 +1250,13 @@ namespace AppDataContract
 						}
 						return null;
 					}
-					// For rules the attribute kinds differ from the scalars. It answers XmlArray,
+					// For rules the attribute kinds differ from the scalars. It answers XmlElement,
 					// List and IMWSDataMember, and Xml returns null.
 					if (fieldId == 8210679)
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlArray:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								// The element name and unqualified form match the XmlElement
 								// attribute on the rules property.
 								return new System.Xml.Serialization.XmlElementAttribute("rules") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

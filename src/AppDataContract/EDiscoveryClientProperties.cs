@@ -216,21 +216,21 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 4: {
                     if (fieldId == 7295044) {
-                        return new Fdef("eDiscoveryClientInfo", PrimitiveType.COMPLEXTYPE, 7295044u, false, false);
+                        return new Fdef("eDiscoveryClientInfo", PrimitiveType.COMPLEXTYPE, 7295044, false, false);
                     } else
                         return null;
                 } break;
 
                 case 5: {
                     if (fieldId == 12216315) {
-                        return new Fdef("metricsBackupSetList", PrimitiveType.COMPLEXTYPE, 12216315u, true, false);
+                        return new Fdef("metricsBackupSetList", PrimitiveType.COMPLEXTYPE, 12216315, true, false);
                     } else
                         return null;
                 } break;
 
                 case 8: {
                     if (fieldId == 15639158) {
-                        return new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158u, false, false);
+                        return new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158, false, false);
                     } else
                         return null;
                 } break;
@@ -247,9 +247,9 @@ namespace AppDataContract {
 
             List<Fdef> result = new List<Fdef>();
 
-            result.Add(new Fdef("metricsBackupSetList", PrimitiveType.COMPLEXTYPE, 12216315u, true, false));
-            result.Add(new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158u, false, false));
-            result.Add(new Fdef("eDiscoveryClientInfo", PrimitiveType.COMPLEXTYPE, 7295044u, false, false));
+            result.Add(new Fdef("metricsBackupSetList", PrimitiveType.COMPLEXTYPE, 12216315, true, false));
+            result.Add(new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158, false, false));
+            result.Add(new Fdef("eDiscoveryClientInfo", PrimitiveType.COMPLEXTYPE, 7295044, false, false));
 
             return result;
         }

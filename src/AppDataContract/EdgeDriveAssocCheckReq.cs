@@ -279,11 +279,8 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 2459458)
                     {
-                        // Described to the framework as ENUM even though the property is a string,
-                        // so the framework handles the value as an enum name.
                         return new Fdef(
-                            "calbeTiaType",  // fieldName
-                            PrimitiveType.ENUM,  // PrimitiveType
+                            "calbeTiaType",  XmlManagedMsg.PrimitiveType.String,  // PrimitiveType
                             2459458, // Fid
                             false,  // IsPrimitiveArray
                             false ); // IsMessageArray
@@ -302,8 +299,7 @@ namespace AppDataContract
             List<Fdef> result = new List<Fdef>();
             // A fresh list is returned on every call, in declaration order.
             result.Add( new Fdef(
-                "calbeTiaType", // fieldName
-                PrimitiveType.ENUM,  // PrimitiveType
+                "calbeTiaType", XmlManagedMsg.PrimitiveType.String,  // PrimitiveType
                 2459458, // Fid
                 false,  // IsPrimitiveArray
                 false ));  // IsMessageArray

@@ -12,7 +12,7 @@ namespace AppDataContract {
     [SerializableAttribute()]
     [XmlRootAttribute(ElementName="App_EdgeUserAndBackupSetID",Namespace="",IsNullable=false)]
     [DataContractAttribute()]
-    public partial class EdgeUserAndBackupSetID : XmlManagedMsg.CSMessageBase
+    public partial class EdgeUserAndBackupSetID : CSMessageBase
     {
         /// <summary>
         /// The class is a serializable message with three integer-or-string fields. Each field
@@ -179,15 +179,15 @@ namespace AppDataContract {
                             switch((fieldId % 10)) {
                                 case 4:
                                     if(fieldId == 1768694) {
-                                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.@string, 1768694u, false, false);
+                                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.@string, 1768694, false, false);
                                     }
                                     if(fieldId == 2829894) {
-                                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.@int, 2829894u, false, false);
+                                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.@int, 2829894, false, false);
                                     }
                                     return null;
                                 case 7:
                                     if(fieldId == 13699227) {
-                                        return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.@int, 13699227u, false, false);
+                                        return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.@int, 13699227, false, false);
                                     }
                                     return null;
                             }
@@ -202,9 +202,9 @@ namespace AppDataContract {
                     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
                     {
                             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                            list.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.@int, 13699227u, false, false));
-                            list.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.@string, 1768694u, false, false));
-                            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.@int, 2829894u, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.@int, 13699227, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.@string, 1768694, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.@int, 2829894, false, false));
                             return list;
                     }
                 

@@ -9,7 +9,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_EmailWebAppProperties", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EmailWebAppProperties : XmlManagedMsg.CSMessageBase {
+    public class EmailWebAppProperties : CSMessageBase {
         
         /// <summary>
         /// This holds a CommonDataContract.UserPassword object serialized as a child element. The

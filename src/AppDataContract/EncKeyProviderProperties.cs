@@ -859,7 +859,7 @@ namespace AppDataContract {
          case 1: 
            switch(fieldId) {
              case 4450391:
-               return new XmlManagedMsg.Fdef("credential",(XmlManagedMsg.PrimitiveType)13, (uint)4450391, false, false);
+               return new XmlManagedMsg.Fdef("credential",(XmlManagedMsg.PrimitiveType)13, 4450391, false, false);
              default: return null;
            }          
          case 2: 
@@ -867,78 +867,78 @@ namespace AppDataContract {
              case 811582:
                // This uses the same type code as usePassphrase, and both are the only fields with
                // the last flag set. Any new FlagEnum field should copy both.
-               return new XmlManagedMsg.Fdef("bringYourOwnKey",(XmlManagedMsg.PrimitiveType)17, (uint)811582, false, true);
+               return new XmlManagedMsg.Fdef("bringYourOwnKey",(XmlManagedMsg.PrimitiveType)17, 811582, false, true);
              case 3772362:
-               return new XmlManagedMsg.Fdef("keyVaultCredential",(XmlManagedMsg.PrimitiveType)13, (uint)3772362, false, false);
+               return new XmlManagedMsg.Fdef("keyVaultCredential",(XmlManagedMsg.PrimitiveType)13, 3772362, false, false);
              case 809302:
                // Both byte[] fields, sslPassPhrase here and passphrase, share the same type code.
-               return new XmlManagedMsg.Fdef("sslPassPhrase",(XmlManagedMsg.PrimitiveType)12, (uint)809302, false, false);
+               return new XmlManagedMsg.Fdef("sslPassPhrase",(XmlManagedMsg.PrimitiveType)12, 809302, false, false);
              default: return null;
            }          
          case 3: 
            switch(fieldId) {
              case 10828293:
-               return new XmlManagedMsg.Fdef("certFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)10828293, false, false);
+               return new XmlManagedMsg.Fdef("certFilePath",(XmlManagedMsg.PrimitiveType)9, 10828293, false, false);
              case 3446913:
-               return new XmlManagedMsg.Fdef("port",(XmlManagedMsg.PrimitiveType)1, (uint)3446913, false, false);
+               return new XmlManagedMsg.Fdef("port",(XmlManagedMsg.PrimitiveType)1, 3446913, false, false);
              default: return null;
            }          
          case 4: 
            switch(fieldId) {
              case 3288564:
-               return new XmlManagedMsg.Fdef("keys",(XmlManagedMsg.PrimitiveType)13, (uint)3288564, true, false);
+               return new XmlManagedMsg.Fdef("keys",(XmlManagedMsg.PrimitiveType)13, 3288564, true, false);
              case 15328064:
-               return new XmlManagedMsg.Fdef("keyFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)15328064, false, false);
+               return new XmlManagedMsg.Fdef("keyFilePath",(XmlManagedMsg.PrimitiveType)9, 15328064, false, false);
              case 4728564:
-               return new XmlManagedMsg.Fdef("region",(XmlManagedMsg.PrimitiveType)13, (uint)4728564, false, false);
+               return new XmlManagedMsg.Fdef("region",(XmlManagedMsg.PrimitiveType)13, 4728564, false, false);
              default: return null;
            }          
          case 5: 
            switch(fieldId) {
              case 5798815:
-               return new XmlManagedMsg.Fdef("regionName",(XmlManagedMsg.PrimitiveType)9, (uint)5798815, false, false);
+               return new XmlManagedMsg.Fdef("regionName",(XmlManagedMsg.PrimitiveType)9, 5798815, false, false);
              case 4944465:
                // passphraseFileName and regionCode use a different type code from the other string
                // fields. Keep each code exactly as it is in getAllFields.
-               return new XmlManagedMsg.Fdef("passphraseFileName",(XmlManagedMsg.PrimitiveType)8, (uint)4944465, false, false);
+               return new XmlManagedMsg.Fdef("passphraseFileName",(XmlManagedMsg.PrimitiveType)8, 4944465, false, false);
              case 2728565:
-               return new XmlManagedMsg.Fdef("passphraseClient",(XmlManagedMsg.PrimitiveType)13, (uint)2728565, true, false);
+               return new XmlManagedMsg.Fdef("passphraseClient",(XmlManagedMsg.PrimitiveType)13, 2728565, true, false);
              default: return null;
            }          
          case 6: 
            switch(fieldId) {
              case 13986786:
-               return new XmlManagedMsg.Fdef("userAccount",(XmlManagedMsg.PrimitiveType)13, (uint)13986786, false, false);
+               return new XmlManagedMsg.Fdef("userAccount",(XmlManagedMsg.PrimitiveType)13, 13986786, false, false);
              case 3208616:
-               return new XmlManagedMsg.Fdef("host",(XmlManagedMsg.PrimitiveType)9, (uint)3208616, false, false);
+               return new XmlManagedMsg.Fdef("host",(XmlManagedMsg.PrimitiveType)9, 3208616, false, false);
              case 747316:
-               return new XmlManagedMsg.Fdef("awsCredential",(XmlManagedMsg.PrimitiveType)13, (uint)747316, false, false);
+               return new XmlManagedMsg.Fdef("awsCredential",(XmlManagedMsg.PrimitiveType)13, 747316, false, false);
              default: return null;
            }          
          case 7: 
            switch(fieldId) {
              case 4403927:
-               return new XmlManagedMsg.Fdef("configurationFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)4403927, false, false);
+               return new XmlManagedMsg.Fdef("configurationFilePath",(XmlManagedMsg.PrimitiveType)9, 4403927, false, false);
              case 14351747:
-               return new XmlManagedMsg.Fdef("caCertFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)14351747, false, false);
+               return new XmlManagedMsg.Fdef("caCertFilePath",(XmlManagedMsg.PrimitiveType)9, 14351747, false, false);
              default: return null;
            }          
          case 8: 
            switch(fieldId) {
              case 11596298:
-               return new XmlManagedMsg.Fdef("passphrase",(XmlManagedMsg.PrimitiveType)12, (uint)11596298, false, false);
+               return new XmlManagedMsg.Fdef("passphrase",(XmlManagedMsg.PrimitiveType)12, 11596298, false, false);
              default: return null;
            }          
          case 9: 
            switch(fieldId) {
              case 9341579:
-               return new XmlManagedMsg.Fdef("gcpCredential",(XmlManagedMsg.PrimitiveType)13, (uint)9341579, false, false);
+               return new XmlManagedMsg.Fdef("gcpCredential",(XmlManagedMsg.PrimitiveType)13, 9341579, false, false);
              case 8727469:
-               return new XmlManagedMsg.Fdef("accessNodes",(XmlManagedMsg.PrimitiveType)13, (uint)8727469, true, false);
+               return new XmlManagedMsg.Fdef("accessNodes",(XmlManagedMsg.PrimitiveType)13, 8727469, true, false);
              case 5484289:
-               return new XmlManagedMsg.Fdef("regionCode",(XmlManagedMsg.PrimitiveType)8, (uint)5484289, false, false);
+               return new XmlManagedMsg.Fdef("regionCode",(XmlManagedMsg.PrimitiveType)8, 5484289, false, false);
              case 7116529:
-               return new XmlManagedMsg.Fdef("usePassphrase",(XmlManagedMsg.PrimitiveType)17, (uint)7116529, false, true);
+               return new XmlManagedMsg.Fdef("usePassphrase",(XmlManagedMsg.PrimitiveType)17, 7116529, false, true);
              default: return null;
            }          
          default: return null; 
@@ -952,28 +952,28 @@ namespace AppDataContract {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
        List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();    
-       fdefList.Add(new XmlManagedMsg.Fdef("certFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)10828293, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("regionName",(XmlManagedMsg.PrimitiveType)9, (uint)5798815, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("keyFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)15328064, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("regionCode",(XmlManagedMsg.PrimitiveType)8, (uint)5484289, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("bringYourOwnKey",(XmlManagedMsg.PrimitiveType)17, (uint)811582, false, true));
-       fdefList.Add(new XmlManagedMsg.Fdef("configurationFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)4403927, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("port",(XmlManagedMsg.PrimitiveType)1, (uint)3446913, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("host",(XmlManagedMsg.PrimitiveType)9, (uint)3208616, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("caCertFilePath",(XmlManagedMsg.PrimitiveType)9, (uint)14351747, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("sslPassPhrase",(XmlManagedMsg.PrimitiveType)12, (uint)809302, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("passphrase",(XmlManagedMsg.PrimitiveType)12, (uint)11596298, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("passphraseFileName",(XmlManagedMsg.PrimitiveType)8, (uint)4944465, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("usePassphrase",(XmlManagedMsg.PrimitiveType)17, (uint)7116529, false, true));
-       fdefList.Add(new XmlManagedMsg.Fdef("gcpCredential",(XmlManagedMsg.PrimitiveType)13, (uint)9341579, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("keys",(XmlManagedMsg.PrimitiveType)13, (uint)3288564, true, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("accessNodes",(XmlManagedMsg.PrimitiveType)13, (uint)8727469, true, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("keyVaultCredential",(XmlManagedMsg.PrimitiveType)13, (uint)3772362, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("credential",(XmlManagedMsg.PrimitiveType)13, (uint)4450391, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("userAccount",(XmlManagedMsg.PrimitiveType)13, (uint)13986786, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("passphraseClient",(XmlManagedMsg.PrimitiveType)13, (uint)2728565, true, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("region",(XmlManagedMsg.PrimitiveType)13, (uint)4728564, false, false));
-       fdefList.Add(new XmlManagedMsg.Fdef("awsCredential",(XmlManagedMsg.PrimitiveType)13, (uint)747316, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("certFilePath",(XmlManagedMsg.PrimitiveType)9, 10828293, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("regionName",(XmlManagedMsg.PrimitiveType)9, 5798815, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("keyFilePath",(XmlManagedMsg.PrimitiveType)9, 15328064, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("regionCode",(XmlManagedMsg.PrimitiveType)8, 5484289, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("bringYourOwnKey",(XmlManagedMsg.PrimitiveType)17, 811582, false, true));
+       fdefList.Add(new XmlManagedMsg.Fdef("configurationFilePath",(XmlManagedMsg.PrimitiveType)9, 4403927, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("port",(XmlManagedMsg.PrimitiveType)1, 3446913, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("host",(XmlManagedMsg.PrimitiveType)9, 3208616, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("caCertFilePath",(XmlManagedMsg.PrimitiveType)9, 14351747, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("sslPassPhrase",(XmlManagedMsg.PrimitiveType)12, 809302, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("passphrase",(XmlManagedMsg.PrimitiveType)12, 11596298, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("passphraseFileName",(XmlManagedMsg.PrimitiveType)8, 4944465, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("usePassphrase",(XmlManagedMsg.PrimitiveType)17, 7116529, false, true));
+       fdefList.Add(new XmlManagedMsg.Fdef("gcpCredential",(XmlManagedMsg.PrimitiveType)13, 9341579, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("keys",(XmlManagedMsg.PrimitiveType)13, 3288564, true, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("accessNodes",(XmlManagedMsg.PrimitiveType)13, 8727469, true, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("keyVaultCredential",(XmlManagedMsg.PrimitiveType)13, 3772362, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("credential",(XmlManagedMsg.PrimitiveType)13, 4450391, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("userAccount",(XmlManagedMsg.PrimitiveType)13, 13986786, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("passphraseClient",(XmlManagedMsg.PrimitiveType)13, 2728565, true, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("region",(XmlManagedMsg.PrimitiveType)13, 4728564, false, false));
+       fdefList.Add(new XmlManagedMsg.Fdef("awsCredential",(XmlManagedMsg.PrimitiveType)13, 747316, false, false));
 
       return fdefList;
     }

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using globalDef;
 
         [Serializable]
         [XmlRoot("App_EncryptionInfo", Namespace="", IsNullable=false)]
@@ -195,17 +194,17 @@ using globalDef;
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 12188870) {
-                        return new XmlManagedMsg.Fdef("encryptionSettings", XmlManagedMsg.PrimitiveType.STRING, 12188870, false, true);
+                        return new XmlManagedMsg.Fdef("encryptionSettings", XmlManagedMsg.PrimitiveType.Enum, 12188870, false, true);
                     }
                     break;
                 case 1:
                     if (fieldId == 3294911) {
-                        return new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.STRING, 3294911, false, true);
+                        return new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.Enum, 3294911, false, true);
                     }
                     break;
                 case 4:
                     if (fieldId == 13706194) {
-                        return new XmlManagedMsg.Fdef("overrideGlobalSettings", XmlManagedMsg.PrimitiveType.STRING, 13706194, false, true);
+                        return new XmlManagedMsg.Fdef("overrideGlobalSettings", XmlManagedMsg.PrimitiveType.Enum, 13706194, false, true);
                     }
                     // This is the second id in the digit-4 bucket. It is tested after the first
                     // test fails to match.
@@ -217,7 +216,7 @@ using globalDef;
                     break;
                 case 9:
                     if (fieldId == 4975589) {
-                        return new XmlManagedMsg.Fdef("cipherType", XmlManagedMsg.PrimitiveType.STRING, 4975589, false, true);
+                        return new XmlManagedMsg.Fdef("cipherType", XmlManagedMsg.PrimitiveType.Enum, 4975589, false, true);
                     }
                     break;
             }
@@ -229,11 +228,11 @@ using globalDef;
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
             // The order here is the order the properties are declared in. Any field added must
             // also be added to every switch and to getNameToFieldId.
-            fdefs.Add(new XmlManagedMsg.Fdef("overrideGlobalSettings", XmlManagedMsg.PrimitiveType.STRING, 13706194, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("overrideGlobalSettings", XmlManagedMsg.PrimitiveType.Enum, 13706194, false, true));
             fdefs.Add(new XmlManagedMsg.Fdef("encryptKeyLength", XmlManagedMsg.PrimitiveType.INT32, 6754624, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.STRING, 3294911, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("cipherType", XmlManagedMsg.PrimitiveType.STRING, 4975589, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("encryptionSettings", XmlManagedMsg.PrimitiveType.STRING, 12188870, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("directMediaAccess", XmlManagedMsg.PrimitiveType.Enum, 3294911, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("cipherType", XmlManagedMsg.PrimitiveType.Enum, 4975589, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("encryptionSettings", XmlManagedMsg.PrimitiveType.Enum, 12188870, false, true));
             return fdefs;
         }
 

@@ -284,7 +284,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("EventBasedScanProperties", "AppDataContract", (uint)(514183497));
+            return new Cdef("EventBasedScanProperties", "AppDataContract", (514183497));
         }
         
         /// <summary>
@@ -495,9 +495,9 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 15398222: //lastReadTimeFromQueue
-                            return new Fdef("lastReadTimeFromQueue", PrimitiveType.String, 15398222U, false, false);
+                            return new Fdef("lastReadTimeFromQueue", PrimitiveType.String, 15398222, false, false);
                         case 9864562: //completedJob
-                            return new Fdef("completedJob", PrimitiveType.String, 9864562U, false, false);
+                            return new Fdef("completedJob", PrimitiveType.String, 9864562, false, false);
                         default:
                             return null;
                     }
@@ -505,7 +505,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 5480843: //cloudStagingPath
-                            return new Fdef("cloudStagingPath", PrimitiveType.String, 5480843U, false, false);
+                            return new Fdef("cloudStagingPath", PrimitiveType.String, 5480843, false, false);
                         default:
                             return null;
                     }
@@ -513,7 +513,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 264974: //scanAttemptedJob
-                            return new Fdef("scanAttemptedJob", PrimitiveType.String, 264974U, false, false);
+                            return new Fdef("scanAttemptedJob", PrimitiveType.String, 264974, false, false);
                         default:
                             return null;
                     }
@@ -521,7 +521,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 3271995: //rulesDeletedJob
-                            return new Fdef("rulesDeletedJob", PrimitiveType.String, 3271995U, false, false);
+                            return new Fdef("rulesDeletedJob", PrimitiveType.String, 3271995, false, false);
                         default:
                             return null;
                     }
@@ -529,7 +529,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 11075008: //scanRulesProcesedJob
-                            return new Fdef("scanRulesProcesedJob", PrimitiveType.String, 11075008U, false, false);
+                            return new Fdef("scanRulesProcesedJob", PrimitiveType.String, 11075008, false, false);
                         default:
                             return null;
                     }
@@ -537,9 +537,9 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 3178529: //rulesMeddledJob
-                            return new Fdef("rulesMeddledJob", PrimitiveType.String, 3178529U, false, false);
+                            return new Fdef("rulesMeddledJob", PrimitiveType.String, 3178529, false, false);
                         case 11798859: //configChangedJob
-                            return new Fdef("configChangedJob", PrimitiveType.String, 11798859U, false, false);
+                            return new Fdef("configChangedJob", PrimitiveType.String, 11798859, false, false);
                         default:
                             return null;
                     }
@@ -555,14 +555,14 @@ namespace AppDataContract
         public override List<Fdef> getAllFields() 
         {
            List<Fdef> L = new List<Fdef>();
-           L.Add(new Fdef("rulesMeddledJob", PrimitiveType.String, 3178529U, false, false));
-           L.Add(new Fdef("lastReadTimeFromQueue", PrimitiveType.String, 15398222U, false, false));
-           L.Add(new Fdef("completedJob", PrimitiveType.String, 9864562U, false, false));
-           L.Add(new Fdef("cloudStagingPath", PrimitiveType.String, 5480843U, false, false));
-           L.Add(new Fdef("scanRulesProcesedJob", PrimitiveType.String, 11075008U, false, false));
-           L.Add(new Fdef("scanAttemptedJob", PrimitiveType.String, 264974U, false, false));
-           L.Add(new Fdef("rulesDeletedJob", PrimitiveType.String, 3271995U, false, false));
-           L.Add(new Fdef("configChangedJob", PrimitiveType.String, 11798859U, false, false));
+           L.Add(new Fdef("rulesMeddledJob", PrimitiveType.String, 3178529, false, false));
+           L.Add(new Fdef("lastReadTimeFromQueue", PrimitiveType.String, 15398222, false, false));
+           L.Add(new Fdef("completedJob", PrimitiveType.String, 9864562, false, false));
+           L.Add(new Fdef("cloudStagingPath", PrimitiveType.String, 5480843, false, false));
+           L.Add(new Fdef("scanRulesProcesedJob", PrimitiveType.String, 11075008, false, false));
+           L.Add(new Fdef("scanAttemptedJob", PrimitiveType.String, 264974, false, false));
+           L.Add(new Fdef("rulesDeletedJob", PrimitiveType.String, 3271995, false, false));
+           L.Add(new Fdef("configChangedJob", PrimitiveType.String, 11798859, false, false));
            return L;
         }
 

@@ -244,7 +244,7 @@ namespace AppDataContract {
         /// id would no longer find it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ExchSubclientInfo", "AppDataContract", (uint)503702465);
+            return new XmlManagedMsg.Cdef("ExchSubclientInfo", "AppDataContract", 503702465);
         }
 
         /// <summary>
@@ -423,45 +423,45 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 3334240)) {
-                    return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.eINT, (uint)3334240, false, false);
+                    return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.eINT, 3334240, false, false);
                 }
                 return null;
             case 1:
                 if ((fieldId == 923771)) {
-                    return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.eINT, (uint)923771, false, false);
+                    return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.eINT, 923771, false, false);
                 }
                 return null;
             case 3:
                 if ((fieldId == 15257033)) {
-                    return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.eSTRING, (uint)15257033, false, false);
+                    return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.eSTRING, 15257033, false, false);
                 }
                 if ((fieldId == 2948083)) {
-                    return new XmlManagedMsg.Fdef("customValues", XmlManagedMsg.PrimitiveType.eSTRING, (uint)2948083, false, false);
+                    return new XmlManagedMsg.Fdef("customValues", XmlManagedMsg.PrimitiveType.eSTRING, 2948083, false, false);
                 }
                 return null;
             case 4:
                 if ((fieldId == 15680154)) {
                     // backupSetType is the only member whose last flag is true, and the only eENUM
                     // member.
-                    return new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.eENUM, (uint)15680154, false, true);
+                    return new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.eENUM, 15680154, false, true);
                 }
                 return null;
             case 6:
                 if ((fieldId == 10915336)) {
-                    return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)10915336, true, false);
+                    return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.eMESSAGE, 10915336, true, false);
                 }
                 return null;
             case 8:
                 if ((fieldId == 10794118)) {
-                    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eINT, (uint)10794118, false, false);
+                    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eINT, 10794118, false, false);
                 }
                 if ((fieldId == 11541508)) {
-                    return new XmlManagedMsg.Fdef("userCount", XmlManagedMsg.PrimitiveType.eINT64, (uint)11541508, false, false);
+                    return new XmlManagedMsg.Fdef("userCount", XmlManagedMsg.PrimitiveType.eINT64, 11541508, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 15004699)) {
-                    return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.eINT, (uint)15004699, false, false);
+                    return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.eINT, 15004699, false, false);
                 }
                 return null;
             default:
@@ -475,15 +475,15 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.eSTRING, (uint)15257033, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eINT, (uint)10794118, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.eINT, (uint)3334240, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userCount", XmlManagedMsg.PrimitiveType.eINT64, (uint)11541508, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.eINT, (uint)923771, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.eENUM, (uint)15680154, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.eINT, (uint)15004699, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("customValues", XmlManagedMsg.PrimitiveType.eSTRING, (uint)2948083, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)10915336, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.eSTRING, 15257033, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eINT, 10794118, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.eINT, 3334240, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userCount", XmlManagedMsg.PrimitiveType.eINT64, 11541508, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.eINT, 923771, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.eENUM, 15680154, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.eINT, 15004699, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("customValues", XmlManagedMsg.PrimitiveType.eSTRING, 2948083, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.eMESSAGE, 10915336, true, false));
             return fieldList;
         }
 

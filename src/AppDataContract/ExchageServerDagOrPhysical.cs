@@ -205,10 +205,7 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 2606190)
                     {
-                        // This definition tags the string serverName as EnumType while serverType
-                        // is SelectType with two extra flags; getAllFields repeats the same
-                        // pairing, so the two must be changed together.
-                        return new Fdef("serverName", PrimitiveType.EnumType, 2606190);
+                        return new Fdef("serverName", PrimitiveType.String, 2606190);
                     }
                     return null;
                 case 1:
@@ -219,7 +216,7 @@ namespace AppDataContract
                 {
                     if (fieldId == 2808093)
                     {
-                        return new Fdef("serverType", PrimitiveType.SelectType, 2808093, false, true);
+                        return new Fdef("serverType", PrimitiveType.Enum, 2808093, false, true);
                     }
                     return null;
                 }
@@ -249,8 +246,8 @@ namespace AppDataContract
         {
             List<Fdef> lstAllFields = new List<Fdef>();
 
-            lstAllFields.Add(new Fdef("serverType", PrimitiveType.SelectType, 2808093, false, true));
-            lstAllFields.Add(new Fdef("serverName", PrimitiveType.EnumType, 2606190));
+            lstAllFields.Add(new Fdef("serverType", PrimitiveType.Enum, 2808093, false, true));
+            lstAllFields.Add(new Fdef("serverName", PrimitiveType.String, 2606190));
 
             return lstAllFields;
         }

@@ -949,7 +949,7 @@ namespace AppDataContract {
 						  {
 			//serverName
 			if (fieldId == 2606190) { //App.ExchangeArchiverProp.serverName
-				return new Fdef("serverName", PrimitiveType.String, 2606190U, false, false);
+				return new Fdef("serverName", PrimitiveType.String, 2606190, false, false);
 			}
 
 			//adServerList
@@ -957,7 +957,7 @@ namespace AppDataContract {
 				// The fourth argument is true only for the three List<string> fields,
 				// ciOWAUrlList, onlineCILocShare and adServerList. Each of those also carries
 				// ListAttribute("String").
-				return new Fdef("adServerList", PrimitiveType.String, 10375940U, true, false);
+				return new Fdef("adServerList", PrimitiveType.String, 10375940, true, false);
 			}
 
 									return null;
@@ -965,7 +965,7 @@ namespace AppDataContract {
 						  {
 			//offlineMedia
 			if (fieldId == 5679041) { //App.ExchangeArchiverProp.offlineMedia
-				return new Fdef("offlineMedia", PrimitiveType.String, 5679041U, false, false);
+				return new Fdef("offlineMedia", PrimitiveType.String, 5679041, false, false);
 			}
 
 									return null;
@@ -977,12 +977,12 @@ namespace AppDataContract {
 						  {
 			//isOptimizeDataForSearchEnabled
 			if (fieldId == 79553) { //App.ExchangeArchiverProp.isOptimizeDataForSearchEnabled
-				return new Fdef("isOptimizeDataForSearchEnabled", PrimitiveType.Bool, 79553U, false, false);
+				return new Fdef("isOptimizeDataForSearchEnabled", PrimitiveType.Bool, 79553, false, false);
 			}
 
 			//mailBoxName
 			if (fieldId == 13210943) { //App.ExchangeArchiverProp.mailBoxName
-				return new Fdef("mailBoxName", PrimitiveType.String, 13210943U, false, false);
+				return new Fdef("mailBoxName", PrimitiveType.String, 13210943, false, false);
 			}
 
 									return null;
@@ -990,7 +990,7 @@ namespace AppDataContract {
 						  {
 			//onlineCILocShare
 			if (fieldId == 8426904) { //App.ExchangeArchiverProp.onlineCILocShare
-				return new Fdef("onlineCILocShare", PrimitiveType.String, 8426904U, true, false);
+				return new Fdef("onlineCILocShare", PrimitiveType.String, 8426904, true, false);
 			}
 
 									return null;
@@ -1000,7 +1000,7 @@ namespace AppDataContract {
 			if (fieldId == 15397395) { //App.ExchangeArchiverProp.agentVersion
 				// agentVersion and journalThreshold are ulong properties but are described with
 				// PrimitiveType.Int, here and in getAllFields.
-				return new Fdef("agentVersion", PrimitiveType.Int, 15397395U, false, false);
+				return new Fdef("agentVersion", PrimitiveType.ULong, 15397395, false, false);
 			}
 
 									return null;
@@ -1008,19 +1008,17 @@ namespace AppDataContract {
 						  {
 			//useCSVDEDiscovery
 			if (fieldId == 11672016) { //App.ExchangeArchiverProp.useCSVDEDiscovery
-				return new Fdef("useCSVDEDiscovery", PrimitiveType.String, 11672016U, false, false);
+				return new Fdef("useCSVDEDiscovery", PrimitiveType.String, 11672016, false, false);
 			}
 
 			//userAccount
 			if (fieldId == 13986786) { //App.ExchangeArchiverProp.userAccount
-				// userAccount and instance are nested contract objects rather than primitives, so
-				// they use PrimitiveType.IMWSDataContract.
-				return new Fdef("userAccount", PrimitiveType.IMWSDataContract, 13986786U, false, false);
+				return new Fdef("userAccount", PrimitiveType.IMWSDataContract, 13986786, false, false);
 			}
 
 			//isHostedExchange
 			if (fieldId == 2915156) { //App.ExchangeArchiverProp.isHostedExchange
-				return new Fdef("isHostedExchange", PrimitiveType.Bool, 2915156U, false, false);
+				return new Fdef("isHostedExchange", PrimitiveType.Bool, 2915156, false, false);
 			}
 
 									return null;
@@ -1028,7 +1026,7 @@ namespace AppDataContract {
 						  {
 			//tapeLib
 			if (fieldId == 3295747) { //App.ExchangeArchiverProp.tapeLib
-				return new Fdef("tapeLib", PrimitiveType.String, 3295747U, false, false);
+				return new Fdef("tapeLib", PrimitiveType.String, 3295747, false, false);
 			}
 
 									return null;
@@ -1036,22 +1034,22 @@ namespace AppDataContract {
 						  {
 			//profileName
 			if (fieldId == 9731028) { //App.ExchangeArchiverProp.profileName
-				return new Fdef("profileName", PrimitiveType.String, 9731028U, false, false);
+				return new Fdef("profileName", PrimitiveType.String, 9731028, false, false);
 			}
 
 			//ciOWAUrlList
 			if (fieldId == 11042298) { //App.ExchangeArchiverProp.ciOWAUrlList
-				return new Fdef("ciOWAUrlList", PrimitiveType.String, 11042298U, true, false);
+				return new Fdef("ciOWAUrlList", PrimitiveType.String, 11042298, true, false);
 			}
 
 			//backupHiddenMailBox
 			if (fieldId == 11918568) { //App.ExchangeArchiverProp.backupHiddenMailBox
-				return new Fdef("backupHiddenMailBox", PrimitiveType.Bool, 11918568U, false, false);
+				return new Fdef("backupHiddenMailBox", PrimitiveType.Bool, 11918568, false, false);
 			}
 
 			//journalThreshold
 			if (fieldId == 9143028) { //App.ExchangeArchiverProp.journalThreshold
-				return new Fdef("journalThreshold", PrimitiveType.Int, 9143028U, false, false);
+				return new Fdef("journalThreshold", PrimitiveType.ULong, 9143028, false, false);
 			}
 
 									return null;
@@ -1059,22 +1057,22 @@ namespace AppDataContract {
 						  {
 			//instance
 			if (fieldId == 1479829) { //App.ExchangeArchiverProp.instance
-				return new Fdef("instance", PrimitiveType.IMWSDataContract, 1479829U, false, false);
+				return new Fdef("instance", PrimitiveType.IMWSDataContract, 1479829, false, false);
 			}
 
 			//canManageContentAutomatically
 			if (fieldId == 15846559) { //App.ExchangeArchiverProp.canManageContentAutomatically
-				return new Fdef("canManageContentAutomatically", PrimitiveType.Bool, 15846559U, false, false);
+				return new Fdef("canManageContentAutomatically", PrimitiveType.Bool, 15846559, false, false);
 			}
 
 			//magneticLib
 			if (fieldId == 3883489) { //App.ExchangeArchiverProp.magneticLib
-				return new Fdef("magneticLib", PrimitiveType.String, 3883489U, false, false);
+				return new Fdef("magneticLib", PrimitiveType.String, 3883489, false, false);
 			}
 
 			//backupDeleted
 			if (fieldId == 570359) { //App.ExchangeArchiverProp.backupDeleted
-				return new Fdef("backupDeleted", PrimitiveType.Bool, 570359U, false, false);
+				return new Fdef("backupDeleted", PrimitiveType.Bool, 570359, false, false);
 			}
 
 									return null;
@@ -1089,25 +1087,25 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			var allFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
-			new Fdef("profileName", PrimitiveType.String, 9731028U, false, false),
-			new Fdef("isOptimizeDataForSearchEnabled", PrimitiveType.Bool, 79553U, false, false),
-			new Fdef("useCSVDEDiscovery", PrimitiveType.String, 11672016U, false, false),
-			new Fdef("serverName", PrimitiveType.String, 2606190U, false, false),
-			new Fdef("canManageContentAutomatically", PrimitiveType.Bool, 15846559U, false, false),
-			new Fdef("tapeLib", PrimitiveType.String, 3295747U, false, false),
-			new Fdef("mailBoxName", PrimitiveType.String, 13210943U, false, false),
-			new Fdef("offlineMedia", PrimitiveType.String, 5679041U, false, false),
-			new Fdef("isHostedExchange", PrimitiveType.Bool, 2915156U, false, false),
-			new Fdef("agentVersion", PrimitiveType.Int, 15397395U, false, false),
-			new Fdef("magneticLib", PrimitiveType.String, 3883489U, false, false),
-			new Fdef("backupHiddenMailBox", PrimitiveType.Bool, 11918568U, false, false),
-			new Fdef("backupDeleted", PrimitiveType.Bool, 570359U, false, false),
-			new Fdef("journalThreshold", PrimitiveType.Int, 9143028U, false, false),
-			new Fdef("instance", PrimitiveType.IMWSDataContract, 1479829U, false, false),
-			new Fdef("ciOWAUrlList", PrimitiveType.String, 11042298U, true, false),
-			new Fdef("userAccount", PrimitiveType.IMWSDataContract, 13986786U, false, false),
-			new Fdef("onlineCILocShare", PrimitiveType.String, 8426904U, true, false),
-			new Fdef("adServerList", PrimitiveType.String, 10375940U, true, false)
+			new Fdef("profileName", PrimitiveType.String, 9731028, false, false),
+			new Fdef("isOptimizeDataForSearchEnabled", PrimitiveType.Bool, 79553, false, false),
+			new Fdef("useCSVDEDiscovery", PrimitiveType.String, 11672016, false, false),
+			new Fdef("serverName", PrimitiveType.String, 2606190, false, false),
+			new Fdef("canManageContentAutomatically", PrimitiveType.Bool, 15846559, false, false),
+			new Fdef("tapeLib", PrimitiveType.String, 3295747, false, false),
+			new Fdef("mailBoxName", PrimitiveType.String, 13210943, false, false),
+			new Fdef("offlineMedia", PrimitiveType.String, 5679041, false, false),
+			new Fdef("isHostedExchange", PrimitiveType.Bool, 2915156, false, false),
+			new Fdef("agentVersion", PrimitiveType.ULong, 15397395, false, false),
+			new Fdef("magneticLib", PrimitiveType.String, 3883489, false, false),
+			new Fdef("backupHiddenMailBox", PrimitiveType.Bool, 11918568, false, false),
+			new Fdef("backupDeleted", PrimitiveType.Bool, 570359, false, false),
+			new Fdef("journalThreshold", PrimitiveType.ULong, 9143028, false, false),
+			new Fdef("instance", PrimitiveType.IMWSDataContract, 1479829, false, false),
+			new Fdef("ciOWAUrlList", PrimitiveType.String, 11042298, true, false),
+			new Fdef("userAccount", PrimitiveType.IMWSDataContract, 13986786, false, false),
+			new Fdef("onlineCILocShare", PrimitiveType.String, 8426904, true, false),
+			new Fdef("adServerList", PrimitiveType.String, 10375940, true, false)
 			};
 			// Every id in this list must also be handled by getFieldDef, getFieldValue,
 			// setFieldValue and getFieldAttribute.

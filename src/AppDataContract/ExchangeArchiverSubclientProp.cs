@@ -387,7 +387,7 @@ namespace AppDataContract
                     {
                         case 7053500:
                             {
-                                Fdef fdef = new Fdef("contentIndexingWordCount", PrimitiveType.kUint64, 7053500, false, false);
+                                Fdef fdef = new Fdef("contentIndexingWordCount", PrimitiveType.ULong, 7053500, false, false);
                                 return fdef;
                             }
                         default:
@@ -409,7 +409,7 @@ namespace AppDataContract
                     {
                         case 12338153:
                             {
-                                Fdef fdef = new Fdef("installDate", PrimitiveType.kUint64, 12338153, false, false);
+                                Fdef fdef = new Fdef("installDate", PrimitiveType.ULong, 12338153, false, false);
                                 return fdef;
                             }
                         default:
@@ -431,7 +431,7 @@ namespace AppDataContract
                     {
                         case 13108:
                             {
-                                Fdef fdef = new Fdef("indexCycle", PrimitiveType.kUint64, 13108, false, false);
+                                Fdef fdef = new Fdef("indexCycle", PrimitiveType.ULong, 13108, false, false);
                                 return fdef;
                             }
                         default:
@@ -468,11 +468,11 @@ namespace AppDataContract
                     fieldDefs.Add(fdef);
                 }
                 {
-                    Fdef fdef = new Fdef("indexCycle", PrimitiveType.kUint64, 13108, false, false);
+                    Fdef fdef = new Fdef("indexCycle", PrimitiveType.ULong, 13108, false, false);
                     fieldDefs.Add(fdef);
                 }
                 {
-                    Fdef fdef = new Fdef("installDate", PrimitiveType.kUint64, 12338153, false, false);
+                    Fdef fdef = new Fdef("installDate", PrimitiveType.ULong, 12338153, false, false);
                     fieldDefs.Add(fdef);
                 }
                 {
@@ -480,7 +480,7 @@ namespace AppDataContract
                     fieldDefs.Add(fdef);
                 }
                 {
-                    Fdef fdef = new Fdef("contentIndexingWordCount", PrimitiveType.kUint64, 7053500, false, false);
+                    Fdef fdef = new Fdef("contentIndexingWordCount", PrimitiveType.ULong, 7053500, false, false);
                     fieldDefs.Add(fdef);
                 }
                 {
@@ -672,7 +672,7 @@ namespace AppDataContract
                     
                         return attrib;
                     }                    
-                case AttributeEnum.kXml:
+                case AttributeEnum.XmlRoot:
                     {       
                         System.Xml.Serialization.XmlRootAttribute attrib = new System.Xml.Serialization.XmlRootAttribute("App_ExchangeArchiverSubclientProp");
                         attrib.Namespace = "";

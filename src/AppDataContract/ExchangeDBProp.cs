@@ -846,7 +846,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 1267933:
-                            return new XmlManagedMsg.Fdef("exchDBThrottling", XmlManagedMsg.PrimitiveType.UintType, 1267933, false, false);
+                            return new XmlManagedMsg.Fdef("exchDBThrottling", XmlManagedMsg.PrimitiveType.ULong, 1267933, false, false);
                         case 9849473:
                             return new XmlManagedMsg.Fdef("isRemoteSQLServer", XmlManagedMsg.PrimitiveType.BoolType, 9849473, false, false);
                         case 79553:
@@ -889,7 +889,7 @@ namespace AppDataContract {
                         case 3003567:
                             return new XmlManagedMsg.Fdef("manageContentAutomatically", XmlManagedMsg.PrimitiveType.BoolType, 3003567, false, false);
                         case 4064007:
-                            return new XmlManagedMsg.Fdef("appTypeFlag", XmlManagedMsg.PrimitiveType.UintType, 4064007, false, false);
+                            return new XmlManagedMsg.Fdef("appTypeFlag", XmlManagedMsg.PrimitiveType.ULong, 4064007, false, false);
                         case 13187557:
                             return new XmlManagedMsg.Fdef("remoteIndexBackupRestorePath", XmlManagedMsg.PrimitiveType.StringType, 13187557, false, false);
                         default:
@@ -902,7 +902,7 @@ namespace AppDataContract {
                         case 10705928:
                             return new XmlManagedMsg.Fdef("generateExchActivityLog", XmlManagedMsg.PrimitiveType.BoolType, 10705928, false, false);
                         case 11239138:
-                            return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UintType, 11239138, false, false);
+                            return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.ULong, 11239138, false, false);
                         case 5715758:
                             return new XmlManagedMsg.Fdef("userCredentialAssocId", XmlManagedMsg.PrimitiveType.IntType, 5715758, false, false);
                         default:
@@ -937,16 +937,16 @@ namespace AppDataContract {
             list.Add(new XmlManagedMsg.Fdef("manageContentAutomatically", XmlManagedMsg.PrimitiveType.BoolType, 3003567, false, false));
             list.Add(new XmlManagedMsg.Fdef("idaVersion", XmlManagedMsg.PrimitiveType.EnumType, 5928786, false, true));
             list.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.StringType, 2606190, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UintType, 11239138, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.ULong, 11239138, false, false));
             list.Add(new XmlManagedMsg.Fdef("generateExchActivityLog", XmlManagedMsg.PrimitiveType.BoolType, 10705928, false, false));
             list.Add(new XmlManagedMsg.Fdef("remoteIndexBackupRestorePath", XmlManagedMsg.PrimitiveType.StringType, 13187557, false, false));
-            list.Add(new XmlManagedMsg.Fdef("exchDBThrottling", XmlManagedMsg.PrimitiveType.UintType, 1267933, false, false));
+            list.Add(new XmlManagedMsg.Fdef("exchDBThrottling", XmlManagedMsg.PrimitiveType.ULong, 1267933, false, false));
             list.Add(new XmlManagedMsg.Fdef("backupType", XmlManagedMsg.PrimitiveType.EnumType, 5490716, false, true));
             list.Add(new XmlManagedMsg.Fdef("dagName", XmlManagedMsg.PrimitiveType.StringType, 4562229, false, false));
             list.Add(new XmlManagedMsg.Fdef("exchMBLogLocation", XmlManagedMsg.PrimitiveType.StringType, 16644332, false, false));
             list.Add(new XmlManagedMsg.Fdef("isRemoteSQLServer", XmlManagedMsg.PrimitiveType.BoolType, 9849473, false, false));
             list.Add(new XmlManagedMsg.Fdef("userCredentialAssocId", XmlManagedMsg.PrimitiveType.IntType, 5715758, false, false));
-            list.Add(new XmlManagedMsg.Fdef("appTypeFlag", XmlManagedMsg.PrimitiveType.UintType, 4064007, false, false));
+            list.Add(new XmlManagedMsg.Fdef("appTypeFlag", XmlManagedMsg.PrimitiveType.ULong, 4064007, false, false));
             list.Add(new XmlManagedMsg.Fdef("releaseTopologyLock", XmlManagedMsg.PrimitiveType.BoolType, 12506593, false, false));
             list.Add(new XmlManagedMsg.Fdef("remoteSQLServerAccount", XmlManagedMsg.PrimitiveType.ClassType, 15865506, false, false));
             list.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786, false, false));

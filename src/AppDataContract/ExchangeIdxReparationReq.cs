@@ -303,15 +303,15 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 633272:
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272u, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                 case 9341441:
-                    return new XmlManagedMsg.Fdef("reparationType", XmlManagedMsg.PrimitiveType.Int, 9341441u, false, false);
+                    return new XmlManagedMsg.Fdef("reparationType", XmlManagedMsg.PrimitiveType.Int, 9341441, false, false);
                 case 11950843:
-                    return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Object, 11950843u, false, false);
+                    return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Object, 11950843, false, false);
                 case 13844254:
-                    return new XmlManagedMsg.Fdef("scInfo", XmlManagedMsg.PrimitiveType.Object, 13844254u, true, false);
+                    return new XmlManagedMsg.Fdef("scInfo", XmlManagedMsg.PrimitiveType.Object, 13844254, true, false);
                 case 10915336:
-                    return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Object, 10915336u, true, false);
+                    return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Object, 10915336, true, false);
                 default:
                     return null;
             }
@@ -324,11 +324,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reparationType", XmlManagedMsg.PrimitiveType.Int, 9341441u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("scInfo", XmlManagedMsg.PrimitiveType.Object, 13844254u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Object, 11950843u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Object, 10915336u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reparationType", XmlManagedMsg.PrimitiveType.Int, 9341441, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("scInfo", XmlManagedMsg.PrimitiveType.Object, 13844254, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Object, 11950843, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Object, 10915336, true, false));
             return fields;
         }
 

@@ -873,59 +873,59 @@ namespace AppDataContract
             switch (fieldId % 10) {
                 case 0:
                     if ( fieldId == 2606190)
-                        return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190u, false, false);
+                        return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false);
                     if ( fieldId == 10375940)
-                        return new XmlManagedMsg.Fdef("adServerList", XmlManagedMsg.PrimitiveType.String, 10375940u, true, false);
+                        return new XmlManagedMsg.Fdef("adServerList", XmlManagedMsg.PrimitiveType.String, 10375940, true, false);
                     return null;
                 case 1:
                     if ( fieldId == 5679041)
-                        return new XmlManagedMsg.Fdef("offlineMedia", XmlManagedMsg.PrimitiveType.String, 5679041u, false, false);
+                        return new XmlManagedMsg.Fdef("offlineMedia", XmlManagedMsg.PrimitiveType.String, 5679041, false, false);
                     return null;
                 case 3:
                     if ( fieldId == 79553)
-                        return new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", XmlManagedMsg.PrimitiveType.Bool, 79553u, false, false);
+                        return new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", XmlManagedMsg.PrimitiveType.Bool, 79553, false, false);
                     if ( fieldId == 13210943)
-                        return new XmlManagedMsg.Fdef("mailBoxName", XmlManagedMsg.PrimitiveType.String, 13210943u, false, false);
+                        return new XmlManagedMsg.Fdef("mailBoxName", XmlManagedMsg.PrimitiveType.String, 13210943, false, false);
                     return null;
                 case 4:
                     if ( fieldId == 8426904)
-                        return new XmlManagedMsg.Fdef("onlineCILocShare", XmlManagedMsg.PrimitiveType.String, 8426904u, true, false);
+                        return new XmlManagedMsg.Fdef("onlineCILocShare", XmlManagedMsg.PrimitiveType.String, 8426904, true, false);
                     return null;
                 case 5:
                     if ( fieldId == 15397395)
-                        return new XmlManagedMsg.Fdef("agentVersion", XmlManagedMsg.PrimitiveType.ULong, 15397395u, false, false);
+                        return new XmlManagedMsg.Fdef("agentVersion", XmlManagedMsg.PrimitiveType.ULong, 15397395, false, false);
                     return null;
                 case 6:
                     if ( fieldId == 11672016)
-                        return new XmlManagedMsg.Fdef("useCSVDEDiscovery", XmlManagedMsg.PrimitiveType.String, 11672016u, false, false);
+                        return new XmlManagedMsg.Fdef("useCSVDEDiscovery", XmlManagedMsg.PrimitiveType.String, 11672016, false, false);
                     if ( fieldId == 13986786)
-                        return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, 13986786u, false, false);
+                        return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, 13986786, false, false);
                     if ( fieldId == 2915156)
-                        return new XmlManagedMsg.Fdef("isHostedExchange", XmlManagedMsg.PrimitiveType.Bool, 2915156u, false, false);
+                        return new XmlManagedMsg.Fdef("isHostedExchange", XmlManagedMsg.PrimitiveType.Bool, 2915156, false, false);
                     return null;
                 case 7:
                     if ( fieldId == 3295747)
-                        return new XmlManagedMsg.Fdef("tapeLib", XmlManagedMsg.PrimitiveType.String, 3295747u, false, false);
+                        return new XmlManagedMsg.Fdef("tapeLib", XmlManagedMsg.PrimitiveType.String, 3295747, false, false);
                     return null;
                 case 8:
                     if ( fieldId == 9731028)
-                        return new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.String, 9731028u, false, false);
+                        return new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.String, 9731028, false, false);
                     if ( fieldId == 11042298)
-                        return new XmlManagedMsg.Fdef("ciOWAUrlList", XmlManagedMsg.PrimitiveType.String, 11042298u, true, false);
+                        return new XmlManagedMsg.Fdef("ciOWAUrlList", XmlManagedMsg.PrimitiveType.String, 11042298, true, false);
                     if ( fieldId == 11918568)
-                        return new XmlManagedMsg.Fdef("backupHiddenMailBox", XmlManagedMsg.PrimitiveType.Bool, 11918568u, false, false);
+                        return new XmlManagedMsg.Fdef("backupHiddenMailBox", XmlManagedMsg.PrimitiveType.Bool, 11918568, false, false);
                     if ( fieldId == 9143028)
-                        return new XmlManagedMsg.Fdef("journalThreshold", XmlManagedMsg.PrimitiveType.ULong, 9143028u, false, false);
+                        return new XmlManagedMsg.Fdef("journalThreshold", XmlManagedMsg.PrimitiveType.ULong, 9143028, false, false);
                     return null;
                 case 9:
                     if ( fieldId == 1479829)
-                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829u, false, false);
+                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829, false, false);
                     if ( fieldId == 15846559)
-                        return new XmlManagedMsg.Fdef("canManageContentAutomatically", XmlManagedMsg.PrimitiveType.Bool, 15846559u, false, false);
+                        return new XmlManagedMsg.Fdef("canManageContentAutomatically", XmlManagedMsg.PrimitiveType.Bool, 15846559, false, false);
                     if ( fieldId == 3883489)
-                        return new XmlManagedMsg.Fdef("magneticLib", XmlManagedMsg.PrimitiveType.String, 3883489u, false, false);
+                        return new XmlManagedMsg.Fdef("magneticLib", XmlManagedMsg.PrimitiveType.String, 3883489, false, false);
                     if ( fieldId == 570359)
-                        return new XmlManagedMsg.Fdef("backupDeleted", XmlManagedMsg.PrimitiveType.Bool, 570359u, false, false);
+                        return new XmlManagedMsg.Fdef("backupDeleted", XmlManagedMsg.PrimitiveType.Bool, 570359, false, false);
                     return null;
             }
             return null;
@@ -937,25 +937,25 @@ namespace AppDataContract
             // declaration order or id order, so code relying on this list must not assume either.
             // The entries must stay identical to what getFieldDef returns for each id.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.String, 9731028u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", XmlManagedMsg.PrimitiveType.Bool, 79553u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("useCSVDEDiscovery", XmlManagedMsg.PrimitiveType.String, 11672016u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("canManageContentAutomatically", XmlManagedMsg.PrimitiveType.Bool, 15846559u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tapeLib", XmlManagedMsg.PrimitiveType.String, 3295747u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mailBoxName", XmlManagedMsg.PrimitiveType.String, 13210943u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("offlineMedia", XmlManagedMsg.PrimitiveType.String, 5679041u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isHostedExchange", XmlManagedMsg.PrimitiveType.Bool, 2915156u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("agentVersion", XmlManagedMsg.PrimitiveType.ULong, 15397395u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("magneticLib", XmlManagedMsg.PrimitiveType.String, 3883489u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupHiddenMailBox", XmlManagedMsg.PrimitiveType.Bool, 11918568u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupDeleted", XmlManagedMsg.PrimitiveType.Bool, 570359u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("journalThreshold", XmlManagedMsg.PrimitiveType.ULong, 9143028u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ciOWAUrlList", XmlManagedMsg.PrimitiveType.String, 11042298u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, 13986786u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("onlineCILocShare", XmlManagedMsg.PrimitiveType.String, 8426904u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("adServerList", XmlManagedMsg.PrimitiveType.String, 10375940u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.String, 9731028, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", XmlManagedMsg.PrimitiveType.Bool, 79553, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("useCSVDEDiscovery", XmlManagedMsg.PrimitiveType.String, 11672016, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("canManageContentAutomatically", XmlManagedMsg.PrimitiveType.Bool, 15846559, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tapeLib", XmlManagedMsg.PrimitiveType.String, 3295747, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mailBoxName", XmlManagedMsg.PrimitiveType.String, 13210943, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("offlineMedia", XmlManagedMsg.PrimitiveType.String, 5679041, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isHostedExchange", XmlManagedMsg.PrimitiveType.Bool, 2915156, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("agentVersion", XmlManagedMsg.PrimitiveType.ULong, 15397395, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("magneticLib", XmlManagedMsg.PrimitiveType.String, 3883489, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupHiddenMailBox", XmlManagedMsg.PrimitiveType.Bool, 11918568, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupDeleted", XmlManagedMsg.PrimitiveType.Bool, 570359, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("journalThreshold", XmlManagedMsg.PrimitiveType.ULong, 9143028, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ciOWAUrlList", XmlManagedMsg.PrimitiveType.String, 11042298, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, 13986786, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("onlineCILocShare", XmlManagedMsg.PrimitiveType.String, 8426904, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("adServerList", XmlManagedMsg.PrimitiveType.String, 10375940, true, false));
             return fields;
         }
 

@@ -1503,169 +1503,169 @@ namespace AppDataContract {
                 case 0:
                     if ((fieldId == 2606190)) {
                         // The uint literal repeats the switch id. The two must stay equal.
-                        return new XmlManagedMsg.Fdef("serverName", global::XmlManagedMsg.PrimitiveType.eString, 2606190u, false, false);
+                        return new XmlManagedMsg.Fdef("serverName", global::XmlManagedMsg.PrimitiveType.eString, 2606190, false, false);
 
                     }
                     if ((fieldId == 4797060)) {
-                        return new XmlManagedMsg.Fdef("serversPhysicalVirtual", global::XmlManagedMsg.PrimitiveType.eComplex, 4797060u, false, false);
+                        return new XmlManagedMsg.Fdef("serversPhysicalVirtual", global::XmlManagedMsg.PrimitiveType.eComplex, 4797060, false, false);
 
                     }
                     if ((fieldId == 10375940)) {
                         // List fields are described by their element kind, eString, with the
                         // fourth argument marking them as repeated.
-                        return new XmlManagedMsg.Fdef("adServerList", global::XmlManagedMsg.PrimitiveType.eString, 10375940u, true, false);
+                        return new XmlManagedMsg.Fdef("adServerList", global::XmlManagedMsg.PrimitiveType.eString, 10375940, true, false);
 
                     }
                     break;
                 case 1:
                     if ((fieldId == 12097021)) {
-                        return new XmlManagedMsg.Fdef("userDiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eString, 12097021u, false, false);
+                        return new XmlManagedMsg.Fdef("userDiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eString, 12097021, false, false);
 
                     }
                     if ((fieldId == 13461511)) {
-                        return new XmlManagedMsg.Fdef("useGraph", global::XmlManagedMsg.PrimitiveType.eBool, 13461511u, false, false);
+                        return new XmlManagedMsg.Fdef("useGraph", global::XmlManagedMsg.PrimitiveType.eBool, 13461511, false, false);
 
                     }
                     if ((fieldId == 5679041)) {
-                        return new XmlManagedMsg.Fdef("offlineMedia", global::XmlManagedMsg.PrimitiveType.eString, 5679041u, false, false);
+                        return new XmlManagedMsg.Fdef("offlineMedia", global::XmlManagedMsg.PrimitiveType.eString, 5679041, false, false);
 
                     }
                     if ((fieldId == 10401161)) {
                         // eEnum with the last argument true. environmentType at id 2880493 follows
                         // the same pattern.
-                        return new XmlManagedMsg.Fdef("cloudRegion", global::XmlManagedMsg.PrimitiveType.eEnum, 10401161u, false, true);
+                        return new XmlManagedMsg.Fdef("cloudRegion", global::XmlManagedMsg.PrimitiveType.eEnum, 10401161, false, true);
 
                     }
                     if ((fieldId == 5251941)) {
-                        return new XmlManagedMsg.Fdef("o365DiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eComplex, 5251941u, false, false);
+                        return new XmlManagedMsg.Fdef("o365DiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eComplex, 5251941, false, false);
 
                     }
                     break;
                 case 2:
                     if ((fieldId == 13297192)) {
-                        return new XmlManagedMsg.Fdef("discoverState", global::XmlManagedMsg.PrimitiveType.eComplex, 13297192u, false, false);
+                        return new XmlManagedMsg.Fdef("discoverState", global::XmlManagedMsg.PrimitiveType.eComplex, 13297192, false, false);
 
                     }
                     break;
                 case 3:
                     if ((fieldId == 79553)) {
-                        return new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 79553u, false, false);
+                        return new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 79553, false, false);
 
                     }
                     if ((fieldId == 2880493)) {
-                        return new XmlManagedMsg.Fdef("environmentType", global::XmlManagedMsg.PrimitiveType.eEnum, 2880493u, false, true);
+                        return new XmlManagedMsg.Fdef("environmentType", global::XmlManagedMsg.PrimitiveType.eEnum, 2880493, false, true);
 
                     }
                     if ((fieldId == 4143283)) {
-                        return new XmlManagedMsg.Fdef("azureDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 4143283u, false, false);
+                        return new XmlManagedMsg.Fdef("azureDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 4143283, false, false);
 
                     }
                     if ((fieldId == 13210943)) {
-                        return new XmlManagedMsg.Fdef("mailBoxName", global::XmlManagedMsg.PrimitiveType.eString, 13210943u, false, false);
+                        return new XmlManagedMsg.Fdef("mailBoxName", global::XmlManagedMsg.PrimitiveType.eString, 13210943, false, false);
 
                     }
                     break;
                 case 4:
                     if ((fieldId == 8346744)) {
-                        return new XmlManagedMsg.Fdef("tenantInfo", global::XmlManagedMsg.PrimitiveType.eComplex, 8346744u, false, false);
+                        return new XmlManagedMsg.Fdef("tenantInfo", global::XmlManagedMsg.PrimitiveType.eComplex, 8346744, false, false);
 
                     }
                     if ((fieldId == 8426904)) {
-                        return new XmlManagedMsg.Fdef("onlineCILocShare", global::XmlManagedMsg.PrimitiveType.eString, 8426904u, true, false);
+                        return new XmlManagedMsg.Fdef("onlineCILocShare", global::XmlManagedMsg.PrimitiveType.eString, 8426904, true, false);
 
                     }
                     if ((fieldId == 1043664)) {
-                        return new XmlManagedMsg.Fdef("azureAppList", global::XmlManagedMsg.PrimitiveType.eComplex, 1043664u, false, false);
+                        return new XmlManagedMsg.Fdef("azureAppList", global::XmlManagedMsg.PrimitiveType.eComplex, 1043664, false, false);
 
                     }
                     if ((fieldId == 10337254)) {
-                        return new XmlManagedMsg.Fdef("accounts", global::XmlManagedMsg.PrimitiveType.eComplex, 10337254u, false, false);
+                        return new XmlManagedMsg.Fdef("accounts", global::XmlManagedMsg.PrimitiveType.eComplex, 10337254, false, false);
 
                     }
                     break;
                 case 5:
                     if ((fieldId == 15397395)) {
-                        return new XmlManagedMsg.Fdef("agentVersion", global::XmlManagedMsg.PrimitiveType.eNumber, 15397395u, false, false);
+                        return new XmlManagedMsg.Fdef("agentVersion", global::XmlManagedMsg.PrimitiveType.eNumber, 15397395, false, false);
 
                     }
                     break;
                 case 6:
                     if ((fieldId == 4438416)) {
-                        return new XmlManagedMsg.Fdef("servers", global::XmlManagedMsg.PrimitiveType.eString, 4438416u, true, false);
+                        return new XmlManagedMsg.Fdef("servers", global::XmlManagedMsg.PrimitiveType.eString, 4438416, true, false);
 
                     }
                     if ((fieldId == 11672016)) {
-                        return new XmlManagedMsg.Fdef("useCSVDEDiscovery", global::XmlManagedMsg.PrimitiveType.eString, 11672016u, false, false);
+                        return new XmlManagedMsg.Fdef("useCSVDEDiscovery", global::XmlManagedMsg.PrimitiveType.eString, 11672016, false, false);
 
                     }
                     if ((fieldId == 13986786)) {
-                        return new XmlManagedMsg.Fdef("userAccount", global::XmlManagedMsg.PrimitiveType.eComplex, 13986786u, false, false);
+                        return new XmlManagedMsg.Fdef("userAccount", global::XmlManagedMsg.PrimitiveType.eComplex, 13986786, false, false);
 
                     }
                     if ((fieldId == 2915156)) {
-                        return new XmlManagedMsg.Fdef("isHostedExchange", global::XmlManagedMsg.PrimitiveType.eBool, 2915156u, false, false);
+                        return new XmlManagedMsg.Fdef("isHostedExchange", global::XmlManagedMsg.PrimitiveType.eBool, 2915156, false, false);
 
                     }
                     break;
                 case 7:
                     if ((fieldId == 3295747)) {
-                        return new XmlManagedMsg.Fdef("tapeLib", global::XmlManagedMsg.PrimitiveType.eString, 3295747u, false, false);
+                        return new XmlManagedMsg.Fdef("tapeLib", global::XmlManagedMsg.PrimitiveType.eString, 3295747, false, false);
 
                     }
                     break;
                 case 8:
                     if ((fieldId == 9731028)) {
-                        return new XmlManagedMsg.Fdef("profileName", global::XmlManagedMsg.PrimitiveType.eString, 9731028u, false, false);
+                        return new XmlManagedMsg.Fdef("profileName", global::XmlManagedMsg.PrimitiveType.eString, 9731028, false, false);
 
                     }
                     if ((fieldId == 11042298)) {
-                        return new XmlManagedMsg.Fdef("ciOWAUrlList", global::XmlManagedMsg.PrimitiveType.eString, 11042298u, true, false);
+                        return new XmlManagedMsg.Fdef("ciOWAUrlList", global::XmlManagedMsg.PrimitiveType.eString, 11042298, true, false);
 
                     }
                     if ((fieldId == 11600808)) {
-                        return new XmlManagedMsg.Fdef("isMultiTenantApp", global::XmlManagedMsg.PrimitiveType.eBool, 11600808u, false, false);
+                        return new XmlManagedMsg.Fdef("isMultiTenantApp", global::XmlManagedMsg.PrimitiveType.eBool, 11600808, false, false);
 
                     }
                     if ((fieldId == 813008)) {
-                        return new XmlManagedMsg.Fdef("isModernAuthEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 813008u, false, false);
+                        return new XmlManagedMsg.Fdef("isModernAuthEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 813008, false, false);
 
                     }
                     if ((fieldId == 11918568)) {
-                        return new XmlManagedMsg.Fdef("backupHiddenMailBox", global::XmlManagedMsg.PrimitiveType.eBool, 11918568u, false, false);
+                        return new XmlManagedMsg.Fdef("backupHiddenMailBox", global::XmlManagedMsg.PrimitiveType.eBool, 11918568, false, false);
 
                     }
                     if ((fieldId == 2185098)) {
-                        return new XmlManagedMsg.Fdef("enableAllUsers", global::XmlManagedMsg.PrimitiveType.eBool, 2185098u, false, false);
+                        return new XmlManagedMsg.Fdef("enableAllUsers", global::XmlManagedMsg.PrimitiveType.eBool, 2185098, false, false);
 
                     }
                     if ((fieldId == 9143028)) {
-                        return new XmlManagedMsg.Fdef("journalThreshold", global::XmlManagedMsg.PrimitiveType.eNumber, 9143028u, false, false);
+                        return new XmlManagedMsg.Fdef("journalThreshold", global::XmlManagedMsg.PrimitiveType.eNumber, 9143028, false, false);
 
                     }
                     break;
                 case 9:
                     if ((fieldId == 126209)) {
-                        return new XmlManagedMsg.Fdef("ewsDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 126209u, false, false);
+                        return new XmlManagedMsg.Fdef("ewsDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 126209, false, false);
 
                     }
                     if ((fieldId == 1479829)) {
-                        return new XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.eComplex, 1479829u, false, false);
+                        return new XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.eComplex, 1479829, false, false);
 
                     }
                     if ((fieldId == 3883489)) {
-                        return new XmlManagedMsg.Fdef("magneticLib", global::XmlManagedMsg.PrimitiveType.eString, 3883489u, false, false);
+                        return new XmlManagedMsg.Fdef("magneticLib", global::XmlManagedMsg.PrimitiveType.eString, 3883489, false, false);
 
                     }
                     if ((fieldId == 9114519)) {
-                        return new XmlManagedMsg.Fdef("autoDiscoverURL", global::XmlManagedMsg.PrimitiveType.eString, 9114519u, false, false);
+                        return new XmlManagedMsg.Fdef("autoDiscoverURL", global::XmlManagedMsg.PrimitiveType.eString, 9114519, false, false);
 
                     }
                     if ((fieldId == 15846559)) {
-                        return new XmlManagedMsg.Fdef("canManageContentAutomatically", global::XmlManagedMsg.PrimitiveType.eBool, 15846559u, false, false);
+                        return new XmlManagedMsg.Fdef("canManageContentAutomatically", global::XmlManagedMsg.PrimitiveType.eBool, 15846559, false, false);
 
                     }
                     if ((fieldId == 570359)) {
-                        return new XmlManagedMsg.Fdef("backupDeleted", global::XmlManagedMsg.PrimitiveType.eBool, 570359u, false, false);
+                        return new XmlManagedMsg.Fdef("backupDeleted", global::XmlManagedMsg.PrimitiveType.eBool, 570359, false, false);
 
                     }
                     break;
@@ -1681,42 +1681,42 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("profileName", global::XmlManagedMsg.PrimitiveType.eString, 9731028u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 79553u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("userDiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eString, 12097021u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("environmentType", global::XmlManagedMsg.PrimitiveType.eEnum, 2880493u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("serverName", global::XmlManagedMsg.PrimitiveType.eString, 2606190u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("useGraph", global::XmlManagedMsg.PrimitiveType.eBool, 13461511u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("offlineMedia", global::XmlManagedMsg.PrimitiveType.eString, 5679041u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cloudRegion", global::XmlManagedMsg.PrimitiveType.eEnum, 10401161u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("isMultiTenantApp", global::XmlManagedMsg.PrimitiveType.eBool, 11600808u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("magneticLib", global::XmlManagedMsg.PrimitiveType.eString, 3883489u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("autoDiscoverURL", global::XmlManagedMsg.PrimitiveType.eString, 9114519u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("isModernAuthEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 813008u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("backupHiddenMailBox", global::XmlManagedMsg.PrimitiveType.eBool, 11918568u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("useCSVDEDiscovery", global::XmlManagedMsg.PrimitiveType.eString, 11672016u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("enableAllUsers", global::XmlManagedMsg.PrimitiveType.eBool, 2185098u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("canManageContentAutomatically", global::XmlManagedMsg.PrimitiveType.eBool, 15846559u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("tapeLib", global::XmlManagedMsg.PrimitiveType.eString, 3295747u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mailBoxName", global::XmlManagedMsg.PrimitiveType.eString, 13210943u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("isHostedExchange", global::XmlManagedMsg.PrimitiveType.eBool, 2915156u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("agentVersion", global::XmlManagedMsg.PrimitiveType.eNumber, 15397395u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("backupDeleted", global::XmlManagedMsg.PrimitiveType.eBool, 570359u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("journalThreshold", global::XmlManagedMsg.PrimitiveType.eNumber, 9143028u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("ewsDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 126209u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.eComplex, 1479829u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("tenantInfo", global::XmlManagedMsg.PrimitiveType.eComplex, 8346744u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("azureDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 4143283u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("serversPhysicalVirtual", global::XmlManagedMsg.PrimitiveType.eComplex, 4797060u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("ciOWAUrlList", global::XmlManagedMsg.PrimitiveType.eString, 11042298u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("servers", global::XmlManagedMsg.PrimitiveType.eString, 4438416u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("onlineCILocShare", global::XmlManagedMsg.PrimitiveType.eString, 8426904u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("adServerList", global::XmlManagedMsg.PrimitiveType.eString, 10375940u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("azureAppList", global::XmlManagedMsg.PrimitiveType.eComplex, 1043664u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("discoverState", global::XmlManagedMsg.PrimitiveType.eComplex, 13297192u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("o365DiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eComplex, 5251941u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("userAccount", global::XmlManagedMsg.PrimitiveType.eComplex, 13986786u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("accounts", global::XmlManagedMsg.PrimitiveType.eComplex, 10337254u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("profileName", global::XmlManagedMsg.PrimitiveType.eString, 9731028, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isOptimizeDataForSearchEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 79553, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userDiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eString, 12097021, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("environmentType", global::XmlManagedMsg.PrimitiveType.eEnum, 2880493, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("serverName", global::XmlManagedMsg.PrimitiveType.eString, 2606190, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("useGraph", global::XmlManagedMsg.PrimitiveType.eBool, 13461511, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("offlineMedia", global::XmlManagedMsg.PrimitiveType.eString, 5679041, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cloudRegion", global::XmlManagedMsg.PrimitiveType.eEnum, 10401161, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("isMultiTenantApp", global::XmlManagedMsg.PrimitiveType.eBool, 11600808, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("magneticLib", global::XmlManagedMsg.PrimitiveType.eString, 3883489, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("autoDiscoverURL", global::XmlManagedMsg.PrimitiveType.eString, 9114519, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isModernAuthEnabled", global::XmlManagedMsg.PrimitiveType.eBool, 813008, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupHiddenMailBox", global::XmlManagedMsg.PrimitiveType.eBool, 11918568, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("useCSVDEDiscovery", global::XmlManagedMsg.PrimitiveType.eString, 11672016, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enableAllUsers", global::XmlManagedMsg.PrimitiveType.eBool, 2185098, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("canManageContentAutomatically", global::XmlManagedMsg.PrimitiveType.eBool, 15846559, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tapeLib", global::XmlManagedMsg.PrimitiveType.eString, 3295747, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mailBoxName", global::XmlManagedMsg.PrimitiveType.eString, 13210943, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isHostedExchange", global::XmlManagedMsg.PrimitiveType.eBool, 2915156, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("agentVersion", global::XmlManagedMsg.PrimitiveType.eNumber, 15397395, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupDeleted", global::XmlManagedMsg.PrimitiveType.eBool, 570359, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("journalThreshold", global::XmlManagedMsg.PrimitiveType.eNumber, 9143028, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("ewsDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 126209, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.eComplex, 1479829, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tenantInfo", global::XmlManagedMsg.PrimitiveType.eComplex, 8346744, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("azureDetails", global::XmlManagedMsg.PrimitiveType.eComplex, 4143283, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("serversPhysicalVirtual", global::XmlManagedMsg.PrimitiveType.eComplex, 4797060, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("ciOWAUrlList", global::XmlManagedMsg.PrimitiveType.eString, 11042298, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("servers", global::XmlManagedMsg.PrimitiveType.eString, 4438416, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("onlineCILocShare", global::XmlManagedMsg.PrimitiveType.eString, 8426904, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("adServerList", global::XmlManagedMsg.PrimitiveType.eString, 10375940, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("azureAppList", global::XmlManagedMsg.PrimitiveType.eComplex, 1043664, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("discoverState", global::XmlManagedMsg.PrimitiveType.eComplex, 13297192, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("o365DiscoveryFilter", global::XmlManagedMsg.PrimitiveType.eComplex, 5251941, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userAccount", global::XmlManagedMsg.PrimitiveType.eComplex, 13986786, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("accounts", global::XmlManagedMsg.PrimitiveType.eComplex, 10337254, false, false));
             return allFields;
         }
         

@@ -16,7 +16,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_ExchangeProp", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class ExchangeProp : XmlManagedMsg.CSMessageBase {
+    public class ExchangeProp : CSMessageBase {
         private string profileNameField;
         private bool isOptimizeDataForSearchEnabledField;
         private string useCSVDEDiscoveryField;

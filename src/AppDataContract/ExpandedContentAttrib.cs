@@ -1055,7 +1055,7 @@ namespace AppDataContract
         
         /// <summary>
         /// Returns the serialization attribute for one field. For every field, the request for
-        /// kXmlElementAttribute yields an XmlAttributeAttribute, in line with the XmlAttribute
+        /// XmlAttribute yields an XmlAttributeAttribute, in line with the XmlAttribute
         /// markings on the properties, so each value travels as an XML attribute rather than a
         /// child element. Other attribute kinds, unknown ids and negative ids give null.
         /// </summary>
@@ -1071,7 +1071,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         // A new attribute instance is created per call, so callers
@@ -1103,7 +1103,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1128,7 +1128,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1153,7 +1153,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1176,7 +1176,7 @@ namespace AppDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case AttributeEnum.kXmlElementAttribute :
+                                    case AttributeEnum.XmlAttribute :
 
                                         {
                                             return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1202,7 +1202,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1225,7 +1225,7 @@ namespace AppDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case AttributeEnum.kXmlElementAttribute :
+                                    case AttributeEnum.XmlAttribute :
 
                                         {
                                             return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1248,7 +1248,7 @@ namespace AppDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case AttributeEnum.kXmlElementAttribute :
+                                        case AttributeEnum.XmlAttribute :
 
                                             {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1275,7 +1275,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1298,7 +1298,7 @@ namespace AppDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case AttributeEnum.kXmlElementAttribute :
+                                    case AttributeEnum.XmlAttribute :
 
                                         {
                                             return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1324,7 +1324,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1347,7 +1347,7 @@ namespace AppDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case AttributeEnum.kXmlElementAttribute :
+                                    case AttributeEnum.XmlAttribute :
 
                                         {
                                             return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1373,7 +1373,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1396,7 +1396,7 @@ namespace AppDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case AttributeEnum.kXmlElementAttribute :
+                                    case AttributeEnum.XmlAttribute :
 
                                         {
                                             return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1422,7 +1422,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -1447,7 +1447,7 @@ namespace AppDataContract
                         {
                             switch (attributeName)
                             {
-                                case AttributeEnum.kXmlElementAttribute :
+                                case AttributeEnum.XmlAttribute :
 
                                     {
                                         return new System.Xml.Serialization.XmlAttributeAttribute(); 

@@ -661,7 +661,7 @@ namespace AppDataContract
                     else
                         if (fieldId == 7345743)    // numberOfMetadata
                         {
-                            return new Fdef("numberOfMetadata", PrimitiveType.u64, 7345743, false, false);
+                            return new Fdef("numberOfMetadata", PrimitiveType.Long, 7345743, false, false);
                         }
                     break;
                 case 6:
@@ -708,7 +708,7 @@ namespace AppDataContract
             fields.Add(new Fdef("uploadBackupMetadataToCloud", PrimitiveType.@bool, 13447336, false, false));
             fields.Add(new Fdef("backupMetadataFolder", PrimitiveType.str, 13183711, false, false));
             fields.Add(new Fdef("isUseVSS", PrimitiveType.@bool, 5748761, false, false));
-            fields.Add(new Fdef("numberOfMetadata", PrimitiveType.u64, 7345743, false, false));
+            fields.Add(new Fdef("numberOfMetadata", PrimitiveType.Long, 7345743, false, false));
             fields.Add(new Fdef("uploadBackupMetadataToCloudLib", PrimitiveType.@bool, 3299517, false, false));
             fields.Add(new Fdef("cloudLibrary", PrimitiveType.dclass, 6514886, false, false));
             fields.Add(new Fdef("networkUserAccount", PrimitiveType.dclass, 13447380, false, false));

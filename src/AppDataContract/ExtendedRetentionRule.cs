@@ -306,7 +306,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 8503410)) {
-                        return new Fdef("everyXHours", PrimitiveType.PRIM_ULONG, 8503410, false, false);
+                        return new Fdef("everyXHours", PrimitiveType.Long, 8503410, false, false);
                     }
                     else {
                         if ((fieldId == 3512060)) {
@@ -325,14 +325,14 @@ namespace AppDataContract {
                     }
                 case 3:
                     if ((fieldId == 11175983)) {
-                        return new Fdef("graceDays", PrimitiveType.PRIM_ULONG, 11175983, false, false);
+                        return new Fdef("graceDays", PrimitiveType.Long, 11175983, false, false);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 2885586)) {
-                        return new Fdef("endDays", PrimitiveType.PRIM_ULONG, 2885586, false, false);
+                        return new Fdef("endDays", PrimitiveType.Long, 2885586, false, false);
                     }
                     else {
                         return null;
@@ -355,12 +355,12 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("everyXHours", PrimitiveType.PRIM_ULONG, 8503410, false, false));
-            list.Add(new Fdef("graceDays", PrimitiveType.PRIM_ULONG, 11175983, false, false));
+            list.Add(new Fdef("everyXHours", PrimitiveType.Long, 8503410, false, false));
+            list.Add(new Fdef("graceDays", PrimitiveType.Long, 11175983, false, false));
             list.Add(new Fdef("isEnabled", PrimitiveType.PRIM_ENUM, 8442551, false, true));
             list.Add(new Fdef("rule", PrimitiveType.PRIM_ENUM, 3512060, false, true));
             list.Add(new Fdef("rulename", PrimitiveType.PRIM_STRING, 9253767, false, false));
-            list.Add(new Fdef("endDays", PrimitiveType.PRIM_ULONG, 2885586, false, false));
+            list.Add(new Fdef("endDays", PrimitiveType.Long, 2885586, false, false));
             return list;
         }
         

@@ -110,7 +110,7 @@ namespace AppDataContract{
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 8267521) {
-                        return new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.STRING, 8267521u, true, false);
+                        return new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.STRING, 8267521, true, false);
                     }
                     return null;
             }
@@ -119,7 +119,7 @@ namespace AppDataContract{
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> defList = new List<XmlManagedMsg.Fdef>();
-            defList.Add(new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.STRING, 8267521u, true, false));
+            defList.Add(new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.STRING, 8267521, true, false));
             return defList;
         }
         
@@ -143,7 +143,7 @@ namespace AppDataContract{
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlType: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("App_ExternalQueryColumnList") {Namespace = "", IsNullable = false};
                 default: return null;

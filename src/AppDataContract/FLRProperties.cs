@@ -502,7 +502,7 @@ namespace AppDataContract
             case 0:
                 {
                 if (fieldId == 1605310) {
-                      return new XmlManagedMsg.Fdef("flrReplicationOptions", XmlManagedMsg.PrimitiveType.STRING,1605310u,false,false);
+                      return new XmlManagedMsg.Fdef("flrReplicationOptions", XmlManagedMsg.PrimitiveType.STRING,1605310,false,false);
                 }   
                 
                 break;
@@ -510,7 +510,7 @@ namespace AppDataContract
             case 1:
                 {
                 if (fieldId == 6105591) {
-                      return new XmlManagedMsg.Fdef("flrTransferRate", XmlManagedMsg.PrimitiveType.UINT64,6105591u,false,false);
+                      return new XmlManagedMsg.Fdef("flrTransferRate", XmlManagedMsg.PrimitiveType.UINT64,6105591,false,false);
                 }   
                 
                 break;
@@ -518,7 +518,7 @@ namespace AppDataContract
             case 2:
                 {
                 if (fieldId == 3885192) {
-                      return new XmlManagedMsg.Fdef("srcLogVolAbortPercent", XmlManagedMsg.PrimitiveType.UINT64,3885192u,false,false);
+                      return new XmlManagedMsg.Fdef("srcLogVolAbortPercent", XmlManagedMsg.PrimitiveType.UINT64,3885192,false,false);
                 }   
                 
                 break;
@@ -526,7 +526,7 @@ namespace AppDataContract
             case 3:
                 {
                 if (fieldId == 8976493) {
-                      return new XmlManagedMsg.Fdef("fileLogPath", XmlManagedMsg.PrimitiveType.STRING,8976493u,false,false);
+                      return new XmlManagedMsg.Fdef("fileLogPath", XmlManagedMsg.PrimitiveType.STRING,8976493,false,false);
                 }   
                 
                 break;
@@ -534,7 +534,7 @@ namespace AppDataContract
             case 4:
                 {
                 if (fieldId == 5268654) {
-                      return new XmlManagedMsg.Fdef("flrLogFlushWaitTime", XmlManagedMsg.PrimitiveType.UINT64,5268654u,false,false);
+                      return new XmlManagedMsg.Fdef("flrLogFlushWaitTime", XmlManagedMsg.PrimitiveType.UINT64,5268654,false,false);
                 }   
                 
                 break;
@@ -542,7 +542,7 @@ namespace AppDataContract
             case 5:
                 {
                 if (fieldId == 13407045) {
-                      return new XmlManagedMsg.Fdef("logVolStopLogsPercent", XmlManagedMsg.PrimitiveType.UINT64,13407045u,false,false);
+                      return new XmlManagedMsg.Fdef("logVolStopLogsPercent", XmlManagedMsg.PrimitiveType.UINT64,13407045,false,false);
                 }   
                 
                 break;
@@ -550,7 +550,7 @@ namespace AppDataContract
             case 6:
                 {
                 if (fieldId == 13986786) {
-                      return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,13986786u,false,false);
+                      return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,13986786,false,false);
                 }   
                 
                 break;
@@ -558,7 +558,7 @@ namespace AppDataContract
             case 8:
                 {
                 if (fieldId == 4903628) {
-                      return new XmlManagedMsg.Fdef("logVolThrottlePercent", XmlManagedMsg.PrimitiveType.UINT64,4903628u,false,false);
+                      return new XmlManagedMsg.Fdef("logVolThrottlePercent", XmlManagedMsg.PrimitiveType.UINT64,4903628,false,false);
                 }   
                 
                 break;
@@ -568,11 +568,11 @@ namespace AppDataContract
             case 9:
                 {
                 if (fieldId == 4019189) {
-                      return new XmlManagedMsg.Fdef("flrDefualtOSPriority", XmlManagedMsg.PrimitiveType.UINT64,4019189u,false,false);
+                      return new XmlManagedMsg.Fdef("flrDefualtOSPriority", XmlManagedMsg.PrimitiveType.UINT64,4019189,false,false);
                 }   
                 
                 if (fieldId == 12205749) {
-                      return new XmlManagedMsg.Fdef("flrONTAPAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,12205749u,false,false);
+                      return new XmlManagedMsg.Fdef("flrONTAPAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,12205749,false,false);
                 }   
                 
                 break;
@@ -588,16 +588,16 @@ namespace AppDataContract
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 		    List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("srcLogVolAbortPercent", XmlManagedMsg.PrimitiveType.UINT64,3885192u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("fileLogPath", XmlManagedMsg.PrimitiveType.STRING,8976493u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("logVolThrottlePercent", XmlManagedMsg.PrimitiveType.UINT64,4903628u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("flrReplicationOptions", XmlManagedMsg.PrimitiveType.STRING,1605310u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("flrDefualtOSPriority", XmlManagedMsg.PrimitiveType.UINT64,4019189u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("logVolStopLogsPercent", XmlManagedMsg.PrimitiveType.UINT64,13407045u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("flrTransferRate", XmlManagedMsg.PrimitiveType.UINT64,6105591u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("flrLogFlushWaitTime", XmlManagedMsg.PrimitiveType.UINT64,5268654u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,13986786u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("flrONTAPAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,12205749u,false,false));
+            list.Add(new XmlManagedMsg.Fdef("srcLogVolAbortPercent", XmlManagedMsg.PrimitiveType.UINT64,3885192,false,false));
+            list.Add(new XmlManagedMsg.Fdef("fileLogPath", XmlManagedMsg.PrimitiveType.STRING,8976493,false,false));
+            list.Add(new XmlManagedMsg.Fdef("logVolThrottlePercent", XmlManagedMsg.PrimitiveType.UINT64,4903628,false,false));
+            list.Add(new XmlManagedMsg.Fdef("flrReplicationOptions", XmlManagedMsg.PrimitiveType.STRING,1605310,false,false));
+            list.Add(new XmlManagedMsg.Fdef("flrDefualtOSPriority", XmlManagedMsg.PrimitiveType.UINT64,4019189,false,false));
+            list.Add(new XmlManagedMsg.Fdef("logVolStopLogsPercent", XmlManagedMsg.PrimitiveType.UINT64,13407045,false,false));
+            list.Add(new XmlManagedMsg.Fdef("flrTransferRate", XmlManagedMsg.PrimitiveType.UINT64,6105591,false,false));
+            list.Add(new XmlManagedMsg.Fdef("flrLogFlushWaitTime", XmlManagedMsg.PrimitiveType.UINT64,5268654,false,false));
+            list.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,13986786,false,false));
+            list.Add(new XmlManagedMsg.Fdef("flrONTAPAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,12205749,false,false));
             return list;
 		}
 

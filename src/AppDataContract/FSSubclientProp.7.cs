@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;
-using AppMsg;
-using IMCSDataContract;
 
 namespace AppDataContract
 {

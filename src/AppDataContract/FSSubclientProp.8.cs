@@ -5,9 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
 namespace AppDataContract{
-[System.Serializable()]
-[System.Xml.Serialization.XmlRootAttribute("App_FSSubclientProp", Namespace="", IsNullable=false)]
-[System.Runtime.Serialization.DataContractAttribute]
 public partial class FSSubclientProp: CSMessageBase
 {
 /// <summary>

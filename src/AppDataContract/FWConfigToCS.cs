@@ -143,7 +143,7 @@ namespace AppDataContract
 			    case 9:
 				    if ( fieldId ==  10487679)
                     return new XmlManagedMsg.Fdef("direction",
-                                XmlManagedMsg.PrimitiveType.PT_IMENUM,10487679, false, true); return null;
+                                XmlManagedMsg.PrimitiveType.Enum,10487679, false, true); return null;
   			    default: 
                     return null;
 		    }
@@ -153,7 +153,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retArr = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
-            retArr.Add(new XmlManagedMsg.Fdef("direction", XmlManagedMsg.PrimitiveType.PT_IMENUM ,10487679, false, true));
+            retArr.Add(new XmlManagedMsg.Fdef("direction", XmlManagedMsg.PrimitiveType.Enum ,10487679, false, true));
             retArr.Add(new XmlManagedMsg.Fdef("httpProxy", XmlManagedMsg.PrimitiveType.PT_OBJECT ,14935750, false, false));
             retArr.Add(new XmlManagedMsg.Fdef("connectionInfoList", XmlManagedMsg.PrimitiveType.PT_OBJECT ,3188586, true, false));
             return retArr;

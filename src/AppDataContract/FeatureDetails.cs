@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using AppMsg;
 
         [Serializable]
         [XmlRoot("App_FeatureDetails", Namespace="", IsNullable=false)]
@@ -113,7 +112,7 @@ using AppMsg;
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 8917840) {
-                        return new XmlManagedMsg.Fdef("featureType", XmlManagedMsg.PrimitiveType.STRING, 8917840, false, true);
+                        return new XmlManagedMsg.Fdef("featureType", XmlManagedMsg.PrimitiveType.Enum, 8917840, false, true);
                     }
                     break;
                 case 7:
@@ -131,7 +130,7 @@ using AppMsg;
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.BOOL, 9774467, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("featureType", XmlManagedMsg.PrimitiveType.STRING, 8917840, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("featureType", XmlManagedMsg.PrimitiveType.Enum, 8917840, false, true));
             return fdefs;
         }
 

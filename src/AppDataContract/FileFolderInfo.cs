@@ -371,11 +371,11 @@ namespace AppDataContract
                         break;
                     case 1:
                         if (fieldId == 2535361)
-                               return new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.eString /*8*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.eString /*8*/ , fieldId,false,false);
                         if (fieldId == 2254341)
-                               return new XmlManagedMsg.Fdef("fileGUID", XmlManagedMsg.PrimitiveType.eString /*8*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("fileGUID", XmlManagedMsg.PrimitiveType.eString /*8*/ , fieldId,false,false);
                         if (fieldId == 5348911)
-                               return new XmlManagedMsg.Fdef("isShared", XmlManagedMsg.PrimitiveType.eBool /*11*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("isShared", XmlManagedMsg.PrimitiveType.eBool /*11*/ , fieldId,false,false);
                         return null;
                     case 2:
                         break;
@@ -387,7 +387,7 @@ namespace AppDataContract
                         break;
                     case 6:
                         if (fieldId == 3143036)
-                               return new XmlManagedMsg.Fdef("file", XmlManagedMsg.PrimitiveType.eBool /*11*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("file", XmlManagedMsg.PrimitiveType.eBool /*11*/ , fieldId,false,false);
                         return null;
                     case 7:
                         break;
@@ -395,7 +395,7 @@ namespace AppDataContract
                         break;
                     case 9:
                         if (fieldId == 10493549)
-                               return new XmlManagedMsg.Fdef("directory", XmlManagedMsg.PrimitiveType.eBool /*11*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("directory", XmlManagedMsg.PrimitiveType.eBool /*11*/ , fieldId,false,false);
                         return null;
                 } //switch
                 return null;

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_FileTypesAndExtensionsReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class FileTypesAndExtensionsReq : XmlManagedMsg.CSMessageBase 
+    public class FileTypesAndExtensionsReq : CSMessageBase 
     {  
         /// <summary>
         /// Only the filetypeList setter turns this on, so it separates a list that was never set

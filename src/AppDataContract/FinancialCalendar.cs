@@ -329,7 +329,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
     if(fieldId == 9252089)
     {
-        return new XmlManagedMsg.Fdef("calendarId",XmlManagedMsg.PrimitiveType.INT_64,9252089,false,false);
+        return new XmlManagedMsg.Fdef("calendarId",XmlManagedMsg.PrimitiveType.ULong,9252089,false,false);
     }
     break;
     }
@@ -345,7 +345,7 @@ public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields
     List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
     allFields.Add( new XmlManagedMsg.Fdef("monthStartsOn",XmlManagedMsg.PrimitiveType.P_INT_64,8456368,false,false));
     allFields.Add( new XmlManagedMsg.Fdef("minutesSinceDayStarts",XmlManagedMsg.PrimitiveType.P_INT_64,6535090,false,false));
-    allFields.Add( new XmlManagedMsg.Fdef("calendarId",XmlManagedMsg.PrimitiveType.INT_64,9252089,false,false));
+    allFields.Add( new XmlManagedMsg.Fdef("calendarId",XmlManagedMsg.PrimitiveType.ULong,9252089,false,false));
     allFields.Add( new XmlManagedMsg.Fdef("startingMonthOfYear",XmlManagedMsg.PrimitiveType.P_INT_64,5281012,false,false));
     allFields.Add( new XmlManagedMsg.Fdef("weekDayStarts",XmlManagedMsg.PrimitiveType.P_INT_64,7292281,false,false));
     return allFields;

@@ -6,7 +6,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_FireWallConfiguration", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
     [System.Serializable()]
-    public class FireWallConfiguration :   XmlManagedMsg.CSMessageBase 
+    public class FireWallConfiguration :   CSMessageBase 
         {
         
         private System.Collections.Generic.List<PortRange> portRangeField;

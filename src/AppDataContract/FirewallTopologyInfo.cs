@@ -2,8 +2,6 @@ using XmlManagedMsg;
 using System.Collections.Generic;
 using System;
 using AppDataContract;
-using AppInterface;
-using AppInterfaceFields;
 using System.Xml;
 using System.Xml.Serialization;
 

@@ -9,7 +9,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_CreateFolderByPathRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [Serializable]
-	public class CreateFolderByPathRequest : XmlManagedMsg.CSMessageBase {
+	public class CreateFolderByPathRequest : CSMessageBase {
 		
 		private string parentFolderPathField;
 		
@@ -250,7 +250,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_CreateFolderResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [Serializable]
-	public class CreateFolderResponse : XmlManagedMsg.CSMessageBase {
+	public class CreateFolderResponse : CSMessageBase {
 		
 		private string folderGUIDField;
 		

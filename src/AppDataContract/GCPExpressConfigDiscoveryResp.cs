@@ -191,15 +191,15 @@ namespace AppDataContract
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 3: {
-                    if(fieldId == 11878403) { return new XmlManagedMsg.Fdef("success", PrimitiveType.Bool,(System.UInt32) 11878403, false, false); } else { return null; }
+                    if(fieldId == 11878403) { return new XmlManagedMsg.Fdef("success", PrimitiveType.Bool,11878403, false, false); } else { return null; }
                 }
                 case 7: {
-                    if(fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.String, (System.UInt32) 12053727, false, false); } else { return null; }
+                    if(fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.String, 12053727, false, false); } else { return null; }
                 }
                 case 8: {
                     // The fourth argument is true only for the list field, which marks it as
                     // repeated.
-                    if(fieldId == 5814688) { return new XmlManagedMsg.Fdef("organizations", PrimitiveType.Instance, (System.UInt32) 5814688, true, false); } else { return null; }
+                    if(fieldId == 5814688) { return new XmlManagedMsg.Fdef("organizations", PrimitiveType.Instance, 5814688, true, false); } else { return null; }
                 }
                 default: {
                     return null;
@@ -212,9 +212,9 @@ namespace AppDataContract
             // The order here differs from the declaration order of the fields. Each entry must
             // match getFieldDef for the same id.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("success", PrimitiveType.Bool,(System.UInt32) 11878403, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.String, (System.UInt32) 12053727, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("organizations", PrimitiveType.Instance, (System.UInt32) 5814688, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("success", PrimitiveType.Bool,11878403, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("organizations", PrimitiveType.Instance, 5814688, true, false));
             return fields;
         }
 

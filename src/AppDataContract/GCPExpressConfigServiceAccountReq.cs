@@ -239,19 +239,19 @@ namespace AppDataContract
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 0: {
-                    if(fieldId == 14014660) { return new XmlManagedMsg.Fdef("serviceAccountEmail", PrimitiveType.String, (System.UInt32) 14014660, false, false); } else { return null; }
+                    if(fieldId == 14014660) { return new XmlManagedMsg.Fdef("serviceAccountEmail", PrimitiveType.String, 14014660, false, false); } else { return null; }
                 }
                 case 1: {
-                    if(fieldId == 16068161) { return new XmlManagedMsg.Fdef("serviceAccountProject", PrimitiveType.String, (System.UInt32) 16068161, false, false); } else { return null; }
+                    if(fieldId == 16068161) { return new XmlManagedMsg.Fdef("serviceAccountProject", PrimitiveType.String, 16068161, false, false); } else { return null; }
                 }
                 case 2: {
                     // projects is described as a String field with the repeated flag set to true,
                     // which marks it as a list of strings.
-                    if(fieldId == 7936122) { return new XmlManagedMsg.Fdef("projects", PrimitiveType.String, (System.UInt32) 7936122, true, false); } else { return null; }
+                    if(fieldId == 7936122) { return new XmlManagedMsg.Fdef("projects", PrimitiveType.String, 7936122, true, false); } else { return null; }
                 }
                 case 6: {
-                    if(fieldId == 12481966) { return new XmlManagedMsg.Fdef("organizationId", PrimitiveType.String, (System.UInt32) 12481966, false, false); } else 
-                    if(fieldId == 10316156) { return new XmlManagedMsg.Fdef("authorizingUserName", PrimitiveType.String, (System.UInt32) 10316156, false, false); } else { return null; }
+                    if(fieldId == 12481966) { return new XmlManagedMsg.Fdef("organizationId", PrimitiveType.String, 12481966, false, false); } else 
+                    if(fieldId == 10316156) { return new XmlManagedMsg.Fdef("authorizingUserName", PrimitiveType.String, 10316156, false, false); } else { return null; }
                 }
                 default: {
                     return null;
@@ -264,11 +264,11 @@ namespace AppDataContract
             // The order here differs from the property order. Each entry must stay in step with
             // the id and arguments used in getFieldDef.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("organizationId", PrimitiveType.String, (System.UInt32) 12481966, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("authorizingUserName", PrimitiveType.String, (System.UInt32) 10316156, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serviceAccountEmail", PrimitiveType.String, (System.UInt32) 14014660, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serviceAccountProject", PrimitiveType.String, (System.UInt32) 16068161, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("projects", PrimitiveType.String, (System.UInt32) 7936122, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("organizationId", PrimitiveType.String, 12481966, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("authorizingUserName", PrimitiveType.String, 10316156, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceAccountEmail", PrimitiveType.String, 14014660, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceAccountProject", PrimitiveType.String, 16068161, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("projects", PrimitiveType.String, 7936122, true, false));
             return fields;
         }
 

@@ -289,9 +289,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.String, 8601172, false, false);
                     }
                     if ((fieldId == 5049872)) {
-                        // The type is declared as Int64 although the property is int, so values
-                        // built from this definition must be narrowed before setFieldValue.
-                        return new XmlManagedMsg.Fdef("expires_in", XmlManagedMsg.PrimitiveType.Int64, 5049872, false, false);
+                        return new XmlManagedMsg.Fdef("expires_in", XmlManagedMsg.PrimitiveType.Int, 5049872, false, false);
                     }
                     return null;
                 case 4:
@@ -322,7 +320,7 @@ namespace AppDataContract {
             temp.Add(new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.String, 8601172, false, false));
             temp.Add(new XmlManagedMsg.Fdef("id_token", XmlManagedMsg.PrimitiveType.String, 16624085, false, false));
             temp.Add(new XmlManagedMsg.Fdef("token_type", XmlManagedMsg.PrimitiveType.String, 844224, false, false));
-            temp.Add(new XmlManagedMsg.Fdef("expires_in", XmlManagedMsg.PrimitiveType.Int64, 5049872, false, false));
+            temp.Add(new XmlManagedMsg.Fdef("expires_in", XmlManagedMsg.PrimitiveType.Int, 5049872, false, false));
             return temp;
         }
 

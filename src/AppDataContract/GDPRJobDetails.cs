@@ -189,11 +189,11 @@ namespace AppDataContract {
                         {
                                 // The last two arguments are false for every field here. In
                                 // GDPRRequest only the enum fields pass true as the last argument.
-                                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false);
+                                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                         }
                         if (fieldId == 11398112)
                         {
-                                return new XmlManagedMsg.Fdef("subTaskId", XmlManagedMsg.PrimitiveType.Int, 11398112, false, false);
+                                return new XmlManagedMsg.Fdef("subTaskId", XmlManagedMsg.PrimitiveType.Long, 11398112, false, false);
                         }
                         return null;
                 case 6:
@@ -213,9 +213,9 @@ namespace AppDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             flist.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("subTaskId", XmlManagedMsg.PrimitiveType.Int, 11398112, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("subTaskId", XmlManagedMsg.PrimitiveType.Long, 11398112, false, false));
             return flist;
         }
         

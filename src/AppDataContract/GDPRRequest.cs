@@ -524,7 +524,7 @@ namespace AppDataContract {
                 case 5:
                         if (fieldId == 3355)
                         {
-                                return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
+                                return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Long, 3355, false, false);
                         }
                         return null;
                 case 7:
@@ -565,7 +565,7 @@ namespace AppDataContract {
             flist.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             flist.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.ULong, 13406677, false, false));
             flist.Add(new XmlManagedMsg.Fdef("runImmediately", XmlManagedMsg.PrimitiveType.Bool, 1709427, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Long, 3355, false, false));
             flist.Add(new XmlManagedMsg.Fdef("processedTime", XmlManagedMsg.PrimitiveType.ULong, 9747259, false, false));
             flist.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
             flist.Add(new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.CSDTObject, 5877701, false, false));

@@ -14,7 +14,7 @@ namespace AppDataContract
 [System.Serializable]
 [System.Xml.Serialization.XmlRootAttribute("App_GInstance", Namespace="", IsNullable=false)]
 [DataContract]
-public class GInstance : XmlManagedMsg.CSMessageBase {
+public class GInstance : CSMessageBase {
     
     private CommonDataContract.UserPassword userPasswordField;
     

@@ -2,7 +2,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using Cd = XmlManagedMsg.Cdef;
     using Fd = XmlManagedMsg.Fdef;
-    using Fv = XmlManagedMsg.FdefVector;
     using L = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
@@ -245,15 +244,15 @@ namespace AppDataContract {
             case 4:
                 switch (fieldId) {
                     case 1534114:
-                        return new Fd("downloadLink",  Fd.String, 1534114u, false, false);
+                        return new Fd("downloadLink",  XmlManagedMsg.PrimitiveType.String, 1534114, false, false);
                     default: return null;
                 }
             case 6:
                 switch (fieldId) {
                     case 932286:
-                        return new Fd("PlatformName",  Fd.String, 932286u, false, false);
+                        return new Fd("PlatformName",  XmlManagedMsg.PrimitiveType.String, 932286, false, false);
                     case 14089486:
-                        return new Fd("PlatformId",  Fd.Int, 14089486u, false, false);
+                        return new Fd("PlatformId",  XmlManagedMsg.PrimitiveType.Int, 14089486, false, false);
                     default: return null;
                 }
             case 7:
@@ -261,7 +260,7 @@ namespace AppDataContract {
                     case 1646437:
                         // The gsPackageName field is a single object tagged ObjectVector, and its
                         // fourth argument is false, so it is not a list.
-                        return new Fd("gsPackageName",  Fd.ObjectVector, 1646437u, false, false);
+                        return new Fd("gsPackageName",  XmlManagedMsg.PrimitiveType.Msg, 1646437, false, false);
                     default: return null;
                 }
             default: return null;
@@ -273,10 +272,10 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fd> getAllFields() {
             System.Collections.Generic.List<Fd> list0 = new System.Collections.Generic.List<Fd>();
-            list0.Add(new Fd("PlatformName",  Fd.String, 932286u, false, false));
-            list0.Add(new Fd("downloadLink",  Fd.String, 1534114u, false, false));
-            list0.Add(new Fd("PlatformId",  Fd.Int, 14089486u, false, false));
-            list0.Add(new Fd("gsPackageName",  Fd.ObjectVector, 1646437u, false, false));
+            list0.Add(new Fd("PlatformName",  XmlManagedMsg.PrimitiveType.String, 932286, false, false));
+            list0.Add(new Fd("downloadLink",  XmlManagedMsg.PrimitiveType.String, 1534114, false, false));
+            list0.Add(new Fd("PlatformId",  XmlManagedMsg.PrimitiveType.Int, 14089486, false, false));
+            list0.Add(new Fd("gsPackageName",  XmlManagedMsg.PrimitiveType.Msg, 1646437, false, false));
             return list0;
         }
         

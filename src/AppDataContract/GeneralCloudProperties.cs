@@ -8,7 +8,7 @@ namespace AppDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_GeneralCloudProperties", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public partial class GeneralCloudProperties : XmlManagedMsg.CSMessageBase
+	public partial class GeneralCloudProperties : CSMessageBase
 	{
 		
 		private MemberServers ciMemberServersField;
@@ -1443,7 +1443,7 @@ namespace AppDataContract
 							}
 							case XmlManagedMsg.AttributeEnum.List:
 							{
-								return new XmlManagedMsg.List("AppMsg.SubClientContents");
+								return new XmlManagedMsg.ListAttribute("AppMsg.SubClientContents");
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 							{
@@ -1592,7 +1592,7 @@ namespace AppDataContract
 							}
 							case XmlManagedMsg.AttributeEnum.List:
 							{
-								return new XmlManagedMsg.List("AppMsg.MemberServer");
+								return new XmlManagedMsg.ListAttribute("AppMsg.MemberServer");
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 							{
@@ -1712,7 +1712,7 @@ namespace AppDataContract
 							}
 							case XmlManagedMsg.AttributeEnum.List:
 							{
-								return new XmlManagedMsg.List("CvEntitiesMsg.ClientEntity");
+								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 							{

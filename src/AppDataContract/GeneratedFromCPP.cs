@@ -214,18 +214,18 @@ public class EdgeDriveContent : CSMessageBase
       case 6:
       if (fieldId == 2986456)
       {
-        return new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.CPT_STRING, 2986456u, false, false);
+        return new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.CPT_STRING, 2986456, false, false);
       }
       else if (fieldId == 2705436)
       {
-        return new XmlManagedMsg.Fdef("itemGUID", XmlManagedMsg.PrimitiveType.CPT_STRING, 2705436u, false, false);
+        return new XmlManagedMsg.Fdef("itemGUID", XmlManagedMsg.PrimitiveType.CPT_STRING, 2705436, false, false);
       }
       break;
       
       case 7:
       if (fieldId == 13521747)
       {
-        return new XmlManagedMsg.Fdef("contentType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 13521747u, false, true);
+        return new XmlManagedMsg.Fdef("contentType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 13521747, false, true);
       }
       break;
       default:
@@ -240,9 +240,9 @@ public class EdgeDriveContent : CSMessageBase
   public override  List<XmlManagedMsg.Fdef> getAllFields()
   {
     List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-    fields.Add(new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.CPT_STRING, 2986456u, false, false));
-    fields.Add(new XmlManagedMsg.Fdef("itemGUID", XmlManagedMsg.PrimitiveType.CPT_STRING, 2705436u, false, false));
-    fields.Add(new XmlManagedMsg.Fdef("contentType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 13521747u, false, true));
+    fields.Add(new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.CPT_STRING, 2986456, false, false));
+    fields.Add(new XmlManagedMsg.Fdef("itemGUID", XmlManagedMsg.PrimitiveType.CPT_STRING, 2705436, false, false));
+    fields.Add(new XmlManagedMsg.Fdef("contentType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 13521747, false, true));
     return fields;
   }
   
@@ -478,7 +478,7 @@ public class SyncSourceOptions : CSMessageBase
       case 5:
       if (fieldId == 10937965)
       {
-        return new XmlManagedMsg.Fdef("excludePathsOperationType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 10937965u, false, true);
+        return new XmlManagedMsg.Fdef("excludePathsOperationType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 10937965, false, true);
       }
       break;
       
@@ -486,7 +486,7 @@ public class SyncSourceOptions : CSMessageBase
       if (fieldId == 5696308)
       {
         // The fourth flag is true only for this list field.
-        return new XmlManagedMsg.Fdef("excludePaths", XmlManagedMsg.PrimitiveType.CPT_STRING, 5696308u, true, false);
+        return new XmlManagedMsg.Fdef("excludePaths", XmlManagedMsg.PrimitiveType.CPT_STRING, 5696308, true, false);
       }
       break;
       default:
@@ -498,9 +498,9 @@ public class SyncSourceOptions : CSMessageBase
   public override  List<XmlManagedMsg.Fdef> getAllFields()
   {
     List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-    fields.Add(new XmlManagedMsg.Fdef("excludePathsOperationType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 10937965u, false, true));
+    fields.Add(new XmlManagedMsg.Fdef("excludePathsOperationType", XmlManagedMsg.PrimitiveType.CPT_ENUM, 10937965, false, true));
     // The order here differs from the order in which the properties are declared.
-    fields.Add(new XmlManagedMsg.Fdef("excludePaths", XmlManagedMsg.PrimitiveType.CPT_STRING, 5696308u, true, false));
+    fields.Add(new XmlManagedMsg.Fdef("excludePaths", XmlManagedMsg.PrimitiveType.CPT_STRING, 5696308, true, false));
     return fields;
   }
   
@@ -768,21 +768,21 @@ public class SyncConfigOptions : CSMessageBase
       case 3:
       if (fieldId == 2716163)
       {
-        return new XmlManagedMsg.Fdef("sourceOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2716163u, false, false);
+        return new XmlManagedMsg.Fdef("sourceOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2716163, false, false);
       }
       break;
       
       case 6:
       if (fieldId == 2789846)
       {
-        return new XmlManagedMsg.Fdef("localUser", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2789846u, false, false);
+        return new XmlManagedMsg.Fdef("localUser", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2789846, false, false);
       }
       break;
       
       case 8:
       if (fieldId == 7655088)
       {
-        return new XmlManagedMsg.Fdef("destinationOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 7655088u, false, false);
+        return new XmlManagedMsg.Fdef("destinationOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 7655088, false, false);
       }
       break;
       default:
@@ -795,9 +795,9 @@ public class SyncConfigOptions : CSMessageBase
   {
     List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
     // Nested messages use CPT_STRUCT; their own fields are reached through the returned instances.
-    fields.Add(new XmlManagedMsg.Fdef("destinationOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 7655088u, false, false));
-    fields.Add(new XmlManagedMsg.Fdef("sourceOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2716163u, false, false));
-    fields.Add(new XmlManagedMsg.Fdef("localUser", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2789846u, false, false));
+    fields.Add(new XmlManagedMsg.Fdef("destinationOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 7655088, false, false));
+    fields.Add(new XmlManagedMsg.Fdef("sourceOptions", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2716163, false, false));
+    fields.Add(new XmlManagedMsg.Fdef("localUser", XmlManagedMsg.PrimitiveType.CPT_STRUCT, 2789846, false, false));
     return fields;
   }
   

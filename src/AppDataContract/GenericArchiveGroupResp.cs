@@ -179,14 +179,14 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 13176603: {
-                            return new XmlManagedMsg.Fdef("responseType", XmlManagedMsg.PrimitiveType.Enum, 13176603u, false, true);
+                            return new XmlManagedMsg.Fdef("responseType", XmlManagedMsg.PrimitiveType.Enum, 13176603, false, true);
                         }
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 12898824: {
-                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824u, false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824, false, false);
                         }
                     }
                     break;
@@ -200,8 +200,8 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("responseType", XmlManagedMsg.PrimitiveType.Enum, 13176603u, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("responseType", XmlManagedMsg.PrimitiveType.Enum, 13176603, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824, false, false));
         
             return fdefs;
         }

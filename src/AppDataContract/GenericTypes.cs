@@ -11,18 +11,6 @@ namespace AppDataContract
     /// stored or sent, and a value not declared in the enum cannot be serialized by the data
     /// contract serializer.
     /// </summary>
-    [XmlType()]
-    [DataContract]
-    public enum HealthCareAppType : int
-    {
-        [EnumMember]
-        NONE = 0,
-        [EnumMember]
-        MEDITECH = 1,
-        [EnumMember]
-        EPIC = 2,
-    }
-
     /// <summary>
     /// There is no member for 0 here, so a default(HybridFileStorageProtocolType) field holds a
     /// value with no name, and the data contract serializer will fail when it tries to write one
@@ -542,6 +530,8 @@ namespace AppDataContract
         ARCHIVE_INDEX_NOT_SUCCESS = 5,
         [EnumMember]
         PRUNE_SUCCESS = 6,
+        [EnumMember]
+        IMWSIDLE = 0,
     }
 
     [XmlType()]

@@ -478,7 +478,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0: {
                     if (fieldId == 1529750) {
-                        return new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750U, false, false);
+                        return new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750, false, false);
                     }
                     else {
                         return null;
@@ -486,7 +486,7 @@ namespace AppDataContract {
                 }
                 case 5: {
                     if (fieldId == 9262895) {
-                        return new XmlManagedMsg.Fdef("status_description", XmlManagedMsg.PrimitiveType.STRING, 9262895U, false, false);
+                        return new XmlManagedMsg.Fdef("status_description", XmlManagedMsg.PrimitiveType.STRING, 9262895, false, false);
                     }
                     else {
                         return null;
@@ -494,7 +494,7 @@ namespace AppDataContract {
                 }
                 case 6: {
                     if (fieldId == 3619036) {
-                        return new XmlManagedMsg.Fdef("ip_address", XmlManagedMsg.PrimitiveType.STRING, 3619036U, false, false);
+                        return new XmlManagedMsg.Fdef("ip_address", XmlManagedMsg.PrimitiveType.STRING, 3619036, false, false);
                     }
                     else {
                         return null;
@@ -502,11 +502,11 @@ namespace AppDataContract {
                 }
                 case 7: {
                     if (fieldId == 8217267) {
-                        return new XmlManagedMsg.Fdef("detailedlocationInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 8217267U, false, false);
+                        return new XmlManagedMsg.Fdef("detailedlocationInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 8217267, false, false);
                     }
                     else {
                         if (fieldId == 3148207) {
-                            return new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.STRING, 3148207U, false, false);
+                            return new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.STRING, 3148207, false, false);
                         }
                         else {
                             return null;
@@ -515,11 +515,11 @@ namespace AppDataContract {
                 }
                 case 8: {
                     if (fieldId == 14269978) {
-                        return new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.STRING, 14269978U, false, false);
+                        return new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.STRING, 14269978, false, false);
                     }
                     else {
                         if (fieldId == 2862188) {
-                            return new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.STRING, 2862188U, false, false);
+                            return new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.STRING, 2862188, false, false);
                         }
                         else {
                             return null;
@@ -528,14 +528,14 @@ namespace AppDataContract {
                 }
                 case 9: {
                     if (fieldId == 281219) {
-                        return new XmlManagedMsg.Fdef("countrycode", XmlManagedMsg.PrimitiveType.STRING, 281219U, false, false);
+                        return new XmlManagedMsg.Fdef("countrycode", XmlManagedMsg.PrimitiveType.STRING, 281219, false, false);
                     }
                     else {
                         if (fieldId == 8831119) {
                             // locationType is the only field in this class typed as ENUM, and the
                             // only one whose final Fdef argument is true. That argument must match
                             // between this method and getAllFields.
-                            return new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.ENUM, 8831119U, false, true);
+                            return new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.ENUM, 8831119, false, true);
                         }
                         else {
                             return null;
@@ -558,15 +558,15 @@ namespace AppDataContract {
             // still equal what getFieldDef returns for the same id.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-                FieldList.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("status_description", XmlManagedMsg.PrimitiveType.STRING, 9262895U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.STRING, 14269978U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.STRING, 2862188U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("countrycode", XmlManagedMsg.PrimitiveType.STRING, 281219U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.ENUM, 8831119U, false, true));
-                FieldList.Add(new XmlManagedMsg.Fdef("ip_address", XmlManagedMsg.PrimitiveType.STRING, 3619036U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.STRING, 3148207U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("detailedlocationInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 8217267U, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("country", XmlManagedMsg.PrimitiveType.STRING, 1529750, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("status_description", XmlManagedMsg.PrimitiveType.STRING, 9262895, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("status_code", XmlManagedMsg.PrimitiveType.STRING, 14269978, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("latitude", XmlManagedMsg.PrimitiveType.STRING, 2862188, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("countrycode", XmlManagedMsg.PrimitiveType.STRING, 281219, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.ENUM, 8831119, false, true));
+                FieldList.Add(new XmlManagedMsg.Fdef("ip_address", XmlManagedMsg.PrimitiveType.STRING, 3619036, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("longitude", XmlManagedMsg.PrimitiveType.STRING, 3148207, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("detailedlocationInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 8217267, false, false));
                 return FieldList;
         }
 
@@ -579,7 +579,7 @@ namespace AppDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             // Must match the attributes on the class declaration, including the empty namespace.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER_MARSHALL: {
+                case XmlManagedMsg.AttributeEnum.DataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case XmlManagedMsg.AttributeEnum.SERIALIZE_MARSHALL: {

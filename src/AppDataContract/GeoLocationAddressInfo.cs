@@ -196,7 +196,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 4: {
                     if (fieldId == 12898824) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.STRING, 12898824U, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.STRING, 12898824, false, false);
                     }
                     else {
                         return null;
@@ -204,7 +204,7 @@ namespace AppDataContract {
                 }
                 case 6: {
                     if (fieldId == 14899906) {
-                        return new XmlManagedMsg.Fdef("addressInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 14899906U, false, false);
+                        return new XmlManagedMsg.Fdef("addressInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 14899906, false, false);
                     }
                     else {
                         return null;
@@ -226,8 +226,8 @@ namespace AppDataContract {
 
                 // This list is the full set of fields this class describes. Each entry must match
                 // the property's id, its primitive type and the attributes on the property.
-                FieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.STRING, 12898824U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("addressInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 14899906U, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.STRING, 12898824, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("addressInfo", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 14899906, false, false));
                 return FieldList;
         }
 
@@ -241,7 +241,7 @@ namespace AppDataContract {
             // Mirrors the attributes declared on the class. The root name and empty namespace must
             // stay equal to the XmlRoot attribute above.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER_MARSHALL: {
+                case XmlManagedMsg.AttributeEnum.DataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case XmlManagedMsg.AttributeEnum.SERIALIZE_MARSHALL: {

@@ -301,36 +301,32 @@
                 }                
             }
 
-            /// <summary>
-            /// Every field is described as UINT even though the property type is int, so negative
-            /// coordinates depend on how the message layer handles UINT.
-            /// </summary>
             public override Fdef getFieldDef(int fieldId)
             {
                 switch(fieldId % 10)
                 {
                     case 5:
                         if(fieldId == 16452505)
-                            return new Fdef("minLon", PrimitiveType.UINT, 16452505, false, false);
+                            return new Fdef("minLon", PrimitiveType.Int, 16452505, false, false);
                         else
                             return null;
                     case 6:
                         if(fieldId == 16459986)
-                            return new Fdef("index", PrimitiveType.UINT, 16459986, false, false);
+                            return new Fdef("index", PrimitiveType.Int, 16459986, false, false);
                         else
                             return null;
                     case 7:
                         if(fieldId == 16452077)
-                            return new Fdef("minLat", PrimitiveType.UINT, 16452077, false, false);
+                            return new Fdef("minLat", PrimitiveType.Int, 16452077, false, false);
                         else if(fieldId == 9362247)
-                            return new Fdef("maxLon", PrimitiveType.UINT, 9362247, false, false);
+                            return new Fdef("maxLon", PrimitiveType.Int, 9362247, false, false);
                         else
                             return null;
                     case 9:
                         if(fieldId == 9361819)
-                            return new Fdef("maxLat", PrimitiveType.UINT, 9361819, false, false);
+                            return new Fdef("maxLat", PrimitiveType.Int, 9361819, false, false);
                         else if(fieldId == 3506649)
-                            return new Fdef("rows", PrimitiveType.UINT, 3506649, false, false);
+                            return new Fdef("rows", PrimitiveType.Int, 3506649, false, false);
                         else
                             return null;
                     default:
@@ -345,12 +341,12 @@
             public override List<Fdef> getAllFields()
             {
                 List<Fdef> allFdefs = new List<Fdef>();
-                allFdefs.Add(new Fdef("minLon", PrimitiveType.UINT, 16452505, false, false));
-                allFdefs.Add(new Fdef("maxLat", PrimitiveType.UINT, 9361819, false, false));
-                allFdefs.Add(new Fdef("minLat", PrimitiveType.UINT, 16452077, false, false));
-                allFdefs.Add(new Fdef("maxLon", PrimitiveType.UINT, 9362247, false, false));
-                allFdefs.Add(new Fdef("index", PrimitiveType.UINT, 16459986, false, false));
-                allFdefs.Add(new Fdef("rows", PrimitiveType.UINT, 3506649, false, false));
+                allFdefs.Add(new Fdef("minLon", PrimitiveType.Int, 16452505, false, false));
+                allFdefs.Add(new Fdef("maxLat", PrimitiveType.Int, 9361819, false, false));
+                allFdefs.Add(new Fdef("minLat", PrimitiveType.Int, 16452077, false, false));
+                allFdefs.Add(new Fdef("maxLon", PrimitiveType.Int, 9362247, false, false));
+                allFdefs.Add(new Fdef("index", PrimitiveType.Int, 16459986, false, false));
+                allFdefs.Add(new Fdef("rows", PrimitiveType.Int, 3506649, false, false));
                 return allFdefs;                
             }
 

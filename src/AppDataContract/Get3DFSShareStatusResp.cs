@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Get3DFSShareStatusResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class Get3DFSShareStatusResp : XmlManagedMsg.CSMessageBase
+    public class Get3DFSShareStatusResp : CSMessageBase
     {
 
         private string detailedStatusField;

@@ -218,12 +218,12 @@ namespace AppDataContract
                 case 2:
                     if(1495662==fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)1495662, false, false);
+                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, 1495662, false, false);
                     }
 
                     if(3112502==fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)3112502, false, false);
+                        return new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.referenceType, 3112502, false, false);
                     }
 
                     return null;
@@ -241,8 +241,8 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            result.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)1495662, false, false));
-            result.Add(new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)3112502, false, false));
+            result.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, 1495662, false, false));
+            result.Add(new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.referenceType, 3112502, false, false));
             return result;
         }
 

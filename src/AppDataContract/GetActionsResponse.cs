@@ -139,7 +139,7 @@ namespace AppDataContract
                     {
                         // The fourth argument is true here and false for the single-valued fields
                         // in the request types.
-                        return new XmlManagedMsg.Fdef("actions", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)12601597, true, false);
+                        return new XmlManagedMsg.Fdef("actions", XmlManagedMsg.PrimitiveType.referenceType, 12601597, true, false);
                     }
 
                     return null;
@@ -153,7 +153,7 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            result.Add(new XmlManagedMsg.Fdef("actions", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)12601597, true, false));
+            result.Add(new XmlManagedMsg.Fdef("actions", XmlManagedMsg.PrimitiveType.referenceType, 12601597, true, false));
             return result;
         }
 

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetAdvanceKeyInfoReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class GetAdvanceKeyInfoReq : XmlManagedMsg.CSMessageBase 
+    public class GetAdvanceKeyInfoReq : CSMessageBase 
     {  
         private bool adminConsoleField;
         private string relativePathField;
@@ -216,7 +216,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetAdvanceKeyInfoResp", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class GetAdvanceKeyInfoResp : XmlManagedMsg.CSMessageBase 
+    public class GetAdvanceKeyInfoResp : CSMessageBase 
     {  
         /// <summary>
         /// Set only through the KeyInfoList setter, and an assignment of null counts as set.

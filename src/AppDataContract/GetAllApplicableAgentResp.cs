@@ -158,7 +158,7 @@ namespace AppDataContract
                     {
                         case 13551485 :
                             // true marks this field as a list.
-                            return new XmlManagedMsg.Fdef("agentDetails", XmlManagedMsg.PrimitiveType.MsgType, 13551485u, true, false);
+                            return new XmlManagedMsg.Fdef("agentDetails", XmlManagedMsg.PrimitiveType.MsgType, 13551485, true, false);
                         default: 
                             break;
                     }
@@ -172,7 +172,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("agentDetails", XmlManagedMsg.PrimitiveType.MsgType, 13551485u, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("agentDetails", XmlManagedMsg.PrimitiveType.MsgType, 13551485, true, false));
             return fdefList;
         }
 

@@ -211,13 +211,13 @@ namespace AppDataContract
                     if (fieldId == 292223)
                     {
                         // The fourth argument is true only for the list field and false for error.
-                        return new Fdef("clientGroups", PrimitiveType.TYPE_STRING, 292223, true, false);
+                        return new Fdef("clientGroups", PrimitiveType.Msg, 292223, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.TYPE_STRING, 12898824, false, false);
+                        return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
                     }
                     break;
             }
@@ -228,8 +228,8 @@ namespace AppDataContract
         {
             List<Fdef> fList = new List<Fdef>();
 
-            fList.Add(new Fdef("clientGroups", PrimitiveType.TYPE_STRING, 292223, true, false));
-            fList.Add(new Fdef("error", PrimitiveType.TYPE_STRING, 12898824, false, false));
+            fList.Add(new Fdef("clientGroups", PrimitiveType.Msg, 292223, true, false));
+            fList.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
             return fList;
         }
 

@@ -219,13 +219,13 @@ namespace AppDataContract
                     if (fieldId == 3263597)
                     {
                         // The fourth argument is true only for the list field and false for error.
-                        return new Fdef("firewallTopologies", PrimitiveType.TYPE_STRING, 3263597, true, false);
+                        return new Fdef("firewallTopologies", PrimitiveType.Msg, 3263597, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.TYPE_STRING, 12898824, false, false);
+                        return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
                     }
                     break;
             }
@@ -237,8 +237,8 @@ namespace AppDataContract
             List<Fdef> fList = new List<Fdef>();
 
             // Both field definitions here must stay in line with those in getFieldDef.
-            fList.Add(new Fdef("firewallTopologies", PrimitiveType.TYPE_STRING, 3263597, true, false));
-            fList.Add(new Fdef("error", PrimitiveType.TYPE_STRING, 12898824, false, false));
+            fList.Add(new Fdef("firewallTopologies", PrimitiveType.Msg, 3263597, true, false));
+            fList.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
             return fList;
         }
 

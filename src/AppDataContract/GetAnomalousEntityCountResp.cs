@@ -10,7 +10,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAnomalousEntityCountResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAnomalousEntityCountResp : XmlManagedMsg.CSMessageBase 
+    public class GetAnomalousEntityCountResp : CSMessageBase 
     {
         
         private int CountOfAnomalousAuditsField;
@@ -404,7 +404,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 11272010)
                       {
-                             return new XmlManagedMsg.Fdef("CountOfAnomalousEvents", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)11272010, false,false);
+                             return new XmlManagedMsg.Fdef("CountOfAnomalousEvents", XmlManagedMsg.PrimitiveType.eXs_integer,11272010, false,false);
                       }
                       break;
                   }
@@ -412,7 +412,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 13237801)
                       {
-                             return new XmlManagedMsg.Fdef("CountOfAnomalousAudits", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)13237801, false,false);
+                             return new XmlManagedMsg.Fdef("CountOfAnomalousAudits", XmlManagedMsg.PrimitiveType.eXs_integer,13237801, false,false);
                       }
                       break;
                   }
@@ -421,7 +421,7 @@ namespace AppDataContract {
                       if(fieldId == 1495662)
                       {
 
-                             return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.eType, (uint)1495662, false,false);
+                             return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.eType, 1495662, false,false);
                       }
                       break;
                   }
@@ -429,7 +429,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 9361436)
                       {
-                             return new XmlManagedMsg.Fdef("CountOfAnomalousInfrastructureServers", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)9361436, false,false);
+                             return new XmlManagedMsg.Fdef("CountOfAnomalousInfrastructureServers", XmlManagedMsg.PrimitiveType.eXs_integer,9361436, false,false);
                       }
                       break;
                   }
@@ -437,7 +437,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 2318719)
                       {
-                             return new XmlManagedMsg.Fdef("CountOfAnomalousServers", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)2318719, false,false);
+                             return new XmlManagedMsg.Fdef("CountOfAnomalousServers", XmlManagedMsg.PrimitiveType.eXs_integer,2318719, false,false);
                       }
                       break;
                   }
@@ -445,7 +445,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 16372423)
                       {
-                             return new XmlManagedMsg.Fdef("CountOfAnomalousJobs", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)16372423, false,false);
+                             return new XmlManagedMsg.Fdef("CountOfAnomalousJobs", XmlManagedMsg.PrimitiveType.eXs_integer,16372423, false,false);
                       }
                       break;
                   }
@@ -460,12 +460,12 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousAudits", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)13237801, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousEvents", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)11272010, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousInfrastructureServers", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)9361436, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousServers", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)2318719, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousJobs", XmlManagedMsg.PrimitiveType.eXs_integer,(uint)16372423, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.eType, (uint)1495662, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousAudits", XmlManagedMsg.PrimitiveType.eXs_integer,13237801, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousEvents", XmlManagedMsg.PrimitiveType.eXs_integer,11272010, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousInfrastructureServers", XmlManagedMsg.PrimitiveType.eXs_integer,9361436, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousServers", XmlManagedMsg.PrimitiveType.eXs_integer,2318719, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("CountOfAnomalousJobs", XmlManagedMsg.PrimitiveType.eXs_integer,16372423, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.eType, 1495662, false,false));
             return retVal;
         }
  

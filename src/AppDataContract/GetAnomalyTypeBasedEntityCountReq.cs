@@ -11,7 +11,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAnomalyTypeBasedEntityCountReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAnomalyTypeBasedEntityCountReq : XmlManagedMsg.CSMessageBase 
+    public class GetAnomalyTypeBasedEntityCountReq : CSMessageBase 
     {
         
         private bool isApplianceNodeField = false;
@@ -316,7 +316,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 6505961)
                       {
-                             return new XmlManagedMsg.Fdef("anomalyTypeFlag", XmlManagedMsg.PrimitiveType.eXs_long,(uint)6505961, false,false);
+                             return new XmlManagedMsg.Fdef("anomalyTypeFlag", XmlManagedMsg.PrimitiveType.eXs_long,6505961, false,false);
                       }
                       break;
                   }
@@ -325,7 +325,7 @@ namespace AppDataContract {
                       if(fieldId == 7319152)
                       {
 
-                             return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.eType, (uint)7319152, false,false);
+                             return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.eType, 7319152, false,false);
                       }
                       break;
                   }
@@ -333,7 +333,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 36205)
                       {
-                             return new XmlManagedMsg.Fdef("isInfrastructure", XmlManagedMsg.PrimitiveType.eXs_boolean,(uint)36205, false,false);
+                             return new XmlManagedMsg.Fdef("isInfrastructure", XmlManagedMsg.PrimitiveType.eXs_boolean,36205, false,false);
                       }
                       break;
                   }
@@ -341,7 +341,7 @@ namespace AppDataContract {
                   {
                       if(fieldId == 10240069)
                       {
-                             return new XmlManagedMsg.Fdef("isApplianceNode", XmlManagedMsg.PrimitiveType.eXs_boolean,(uint)10240069, false,false);
+                             return new XmlManagedMsg.Fdef("isApplianceNode", XmlManagedMsg.PrimitiveType.eXs_boolean,10240069, false,false);
                       }
                       break;
                   }
@@ -356,10 +356,10 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("isApplianceNode", XmlManagedMsg.PrimitiveType.eXs_boolean,(uint)10240069, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("anomalyTypeFlag", XmlManagedMsg.PrimitiveType.eXs_long,(uint)6505961, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("isInfrastructure", XmlManagedMsg.PrimitiveType.eXs_boolean,(uint)36205, false,false));
-            retVal.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.eType, (uint)7319152, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("isApplianceNode", XmlManagedMsg.PrimitiveType.eXs_boolean,10240069, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("anomalyTypeFlag", XmlManagedMsg.PrimitiveType.eXs_long,6505961, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("isInfrastructure", XmlManagedMsg.PrimitiveType.eXs_boolean,36205, false,false));
+            retVal.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.eType, 7319152, false,false));
             return retVal;
         }
  

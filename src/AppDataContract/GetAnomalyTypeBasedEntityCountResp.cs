@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using AppMsg = IMWebServices.Msg.AppMsg;
 using System;
 using System.Xml;
 using XmlManagedMsg;
 
-using CSProvMsg = CvEntitiesMsg;
+using CSProvMsg = CvEntitiesDataContract;
 //@generatedCode
 
 namespace AppDataContract
@@ -430,7 +429,7 @@ public class GetAnomalyTypeBasedEntityCountResp: CSMessageBase
 	{
 		switch(attributeName) {
 			case AttributeEnum.GoDataContract: return new IMWSDataContract();
-			case AttributeEnum.Xml: return new SerializableAttribute();
+			case AttributeEnum.Serializable: return new SerializableAttribute();
 			// Must match the XmlRoot attribute on the class, or reflective and attribute-driven
 			// serialization will disagree on the root name.
 			case AttributeEnum.XmlRootType: return new global::System.Xml.Serialization.XmlRootAttribute("App_GetAnomalyTypeBasedEntityCountResp") { Namespace = "", IsNullable = false};

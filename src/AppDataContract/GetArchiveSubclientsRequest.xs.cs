@@ -5,7 +5,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("App_GetArchiveSubclientsRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetArchiveSubclientsRequest : XmlManagedMsg.CSMessageBase {
+    public class GetArchiveSubclientsRequest : CSMessageBase {
 
         /// Fields
         private int planTypeFilterField;

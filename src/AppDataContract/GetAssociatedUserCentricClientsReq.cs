@@ -202,17 +202,17 @@ namespace AppDataContract {
             switch (fieldId % 10){
                 case (0): 
                     if(fieldId == 3575610){
-                        return new Fdef("type", PrimitiveType.Enum, 3575610U, false, true);
+                        return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                     }
                     break;
                 case (4): 
                     if(fieldId == 6763004){
-                        return new Fdef("getAssociationFlags", PrimitiveType.Enum, 6763004U, false, true);
+                        return new Fdef("getAssociationFlags", PrimitiveType.Enum, 6763004, false, true);
                     }
                     break;
                 case (7): 
                     if(fieldId == 3599307){
-                        return new Fdef("user", PrimitiveType.Object, 3599307U, false, false);
+                        return new Fdef("user", PrimitiveType.Object, 3599307, false, false);
                     }
                     break;
             }
@@ -221,9 +221,9 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("getAssociationFlags", PrimitiveType.Enum, 6763004U, false, true));
-            fields.Add(new Fdef("type", PrimitiveType.Enum, 3575610U, false, true));
-            fields.Add(new Fdef("user", PrimitiveType.Object, 3599307U, false, false));
+            fields.Add(new Fdef("getAssociationFlags", PrimitiveType.Enum, 6763004, false, true));
+            fields.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
+            fields.Add(new Fdef("user", PrimitiveType.Object, 3599307, false, false));
             return fields;
         }
 

@@ -156,13 +156,13 @@ namespace AppDataContract {
                 case (4): 
                     
                     if(fieldId == 12898824){
-                        return new Fdef("error", PrimitiveType.Object, 12898824U, false, false);
+                        return new Fdef("error", PrimitiveType.Object, 12898824, false, false);
                     }
                     
                     if(fieldId == 9418274){
                         // The fourth argument is true only for associatedClients, which marks it
                         // as the repeated (list) field.
-                        return new Fdef("associatedClients", PrimitiveType.Object, 9418274U, true, false);
+                        return new Fdef("associatedClients", PrimitiveType.Object, 9418274, true, false);
                     }
                     break;
             }
@@ -171,8 +171,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("error", PrimitiveType.Object, 12898824U, false, false));
-            fields.Add(new Fdef("associatedClients", PrimitiveType.Object, 9418274U, true, false));
+            fields.Add(new Fdef("error", PrimitiveType.Object, 12898824, false, false));
+            fields.Add(new Fdef("associatedClients", PrimitiveType.Object, 9418274, true, false));
             return fields;
         }
 

@@ -121,7 +121,7 @@ namespace AppDataContract {
                     if ((fieldId == 10289721)) {
                         // The fourth argument false marks a single value rather than a list,
                         // unlike the list field in SetAuditTrailInfoResponse.
-                        return new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721u, false, false);
+                        return new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721, false, false);
                     }
                     else {
                         return null;
@@ -133,7 +133,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721, false, false));
             return fields;
         }
         

@@ -276,21 +276,21 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 12230361)
                     {
-                        return new XmlManagedMsg.Fdef("sqlClientForDiscover", (XmlManagedMsg.PrimitiveType)13, (uint)12230361, false, false);
+                        return new XmlManagedMsg.Fdef("sqlClientForDiscover", (XmlManagedMsg.PrimitiveType)13, 12230361, false, false);
                     }
                     else
                         return (null);
                 case 5:
                     if (fieldId == 12111695)
                     {
-                        return new XmlManagedMsg.Fdef("sqlInstanceForDiscover", (XmlManagedMsg.PrimitiveType)13, (uint)12111695, false, false);
+                        return new XmlManagedMsg.Fdef("sqlInstanceForDiscover", (XmlManagedMsg.PrimitiveType)13, 12111695, false, false);
                     }
                     else
                         return (null);
                 case 7:
                     if (fieldId == 10471397)
                     {
-                        return new XmlManagedMsg.Fdef("pseudoSQLInstance", (XmlManagedMsg.PrimitiveType)13, (uint)10471397, false, false);
+                        return new XmlManagedMsg.Fdef("pseudoSQLInstance", (XmlManagedMsg.PrimitiveType)13, 10471397, false, false);
                     }
                     else
                         return (null);
@@ -298,7 +298,7 @@ namespace AppDataContract
                     if (fieldId == 1839588)
                     {
                         // The string field uses type code 8; the entity fields above use 13.
-                        return new XmlManagedMsg.Fdef("availabilityGroup", (XmlManagedMsg.PrimitiveType)8, (uint)1839588, false, false);
+                        return new XmlManagedMsg.Fdef("availabilityGroup", (XmlManagedMsg.PrimitiveType)8, 1839588, false, false);
                     }
                     else
                         return (null);
@@ -314,10 +314,10 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> retVal = new List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("availabilityGroup", (XmlManagedMsg.PrimitiveType)8, (uint)1839588, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("sqlClientForDiscover", (XmlManagedMsg.PrimitiveType)13, (uint)12230361, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("sqlInstanceForDiscover", (XmlManagedMsg.PrimitiveType)13, (uint)12111695, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("pseudoSQLInstance", (XmlManagedMsg.PrimitiveType)13, (uint)10471397, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("availabilityGroup", (XmlManagedMsg.PrimitiveType)8, 1839588, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("sqlClientForDiscover", (XmlManagedMsg.PrimitiveType)13, 12230361, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("sqlInstanceForDiscover", (XmlManagedMsg.PrimitiveType)13, 12111695, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("pseudoSQLInstance", (XmlManagedMsg.PrimitiveType)13, 10471397, false, false));
             return retVal;
         }
 

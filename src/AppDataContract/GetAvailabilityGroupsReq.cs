@@ -189,14 +189,14 @@ namespace AppDataContract
                     {
                         // Type code 13 is used for both entity fields, while boolean, string and
                         // ulong fields use other codes; keep the code in step with getAllFields.
-                        return new XmlManagedMsg.Fdef("sqlClient", (XmlManagedMsg.PrimitiveType)13, (uint)12290873, false, false);
+                        return new XmlManagedMsg.Fdef("sqlClient", (XmlManagedMsg.PrimitiveType)13, 12290873, false, false);
                     }
                     else
                         return (null);
                 case 8:
                     if (fieldId == 14344408)
                     {
-                        return new XmlManagedMsg.Fdef("instanceEntity", (XmlManagedMsg.PrimitiveType)13, (uint)14344408, false, false);
+                        return new XmlManagedMsg.Fdef("instanceEntity", (XmlManagedMsg.PrimitiveType)13, 14344408, false, false);
                     }
                     else
                         return (null);
@@ -208,8 +208,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> retVal = new List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("sqlClient", (XmlManagedMsg.PrimitiveType)13, (uint)12290873, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("instanceEntity", (XmlManagedMsg.PrimitiveType)13, (uint)14344408, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("sqlClient", (XmlManagedMsg.PrimitiveType)13, 12290873, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("instanceEntity", (XmlManagedMsg.PrimitiveType)13, 14344408, false, false));
             return retVal;
         }
 

@@ -91,7 +91,7 @@ namespace AppDataContract {
                     case 2:
                         // The fourth argument marks this field as a list; the element type is an
                         // object, so the fifth is false.
-                        if (fieldId == 4949512) return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.UInt, 4949512, true, false);
+                        if (fieldId == 4949512) return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Msg, 4949512, true, false);
                         break;
                     
                 }
@@ -99,7 +99,7 @@ namespace AppDataContract {
             }
             public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 List<XmlManagedMsg.Fdef> fdl = new List<XmlManagedMsg.Fdef>();
-                fdl.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.UInt, 4949512, true, false));
+                fdl.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Msg, 4949512, true, false));
                 return fdl;
             }
             public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

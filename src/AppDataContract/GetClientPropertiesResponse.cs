@@ -2,7 +2,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using Cd = XmlManagedMsg.Cdef;
     using Fd = XmlManagedMsg.Fdef;
-    using Fv = XmlManagedMsg.FdefVector;
     using L = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
@@ -337,19 +336,19 @@ namespace AppDataContract {
             case 1:
                 switch (fieldId) {
                     case 13987691:
-                        return new Fd("errors",  Fd.ObjectVector, 13987691u, true, false);
+                        return new Fd("errors",  XmlManagedMsg.PrimitiveType.Msg, 13987691, true, false);
                     default: return null;
                 }
             case 2:
                 switch (fieldId) {
                     case 5922942:
-                        return new Fd("clientsSummary",  Fd.String, 5922942u, false, false);
+                        return new Fd("clientsSummary",  XmlManagedMsg.PrimitiveType.String, 5922942, false, false);
                     default: return null;
                 }
             case 3:
                 switch (fieldId) {
                     case 3815103:
-                        return new Fd("filterQueryCount",  Fd.Int, 3815103u, false, false);
+                        return new Fd("filterQueryCount",  XmlManagedMsg.PrimitiveType.Int, 3815103, false, false);
                     default: return null;
                 }
             case 5:
@@ -358,13 +357,13 @@ namespace AppDataContract {
                         // The overview field is a single object, not a list, yet it is still
                         // tagged ObjectVector. The fourth argument is false, which separates it
                         // from the list fields.
-                        return new Fd("overview",  Fd.ObjectVector, 10022265u, false, false);
+                        return new Fd("overview",  XmlManagedMsg.PrimitiveType.Msg, 10022265, false, false);
                     default: return null;
                 }
             case 6:
                 switch (fieldId) {
                     case 3693406:
-                        return new Fd("clientProperties",  Fd.ObjectVector, 3693406u, true, false);
+                        return new Fd("clientProperties",  XmlManagedMsg.PrimitiveType.Msg, 3693406, true, false);
                     default: return null;
                 }
             default: return null;
@@ -377,11 +376,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fd> getAllFields() {
             System.Collections.Generic.List<Fd> list0 = new System.Collections.Generic.List<Fd>();
-            list0.Add(new Fd("clientsSummary",  Fd.String, 5922942u, false, false));
-            list0.Add(new Fd("filterQueryCount",  Fd.Int, 3815103u, false, false));
-            list0.Add(new Fd("overview",  Fd.ObjectVector, 10022265u, false, false));
-            list0.Add(new Fd("clientProperties",  Fd.ObjectVector, 3693406u, true, false));
-            list0.Add(new Fd("errors",  Fd.ObjectVector, 13987691u, true, false));
+            list0.Add(new Fd("clientsSummary",  XmlManagedMsg.PrimitiveType.String, 5922942, false, false));
+            list0.Add(new Fd("filterQueryCount",  XmlManagedMsg.PrimitiveType.Int, 3815103, false, false));
+            list0.Add(new Fd("overview",  XmlManagedMsg.PrimitiveType.Msg, 10022265, false, false));
+            list0.Add(new Fd("clientProperties",  XmlManagedMsg.PrimitiveType.Msg, 3693406, true, false));
+            list0.Add(new Fd("errors",  XmlManagedMsg.PrimitiveType.Msg, 13987691, true, false));
             return list0;
         }
         

@@ -195,7 +195,7 @@ namespace AppDataContract
 		/// </summary>
 		public override Cdef getClassDef()
         {
-            uint classSignature = (uint)516889658;
+            int classSignature = 516889658;
             Cdef Response = new Cdef("GetClientThirdPartyAppPropReq", "AppDataContract", classSignature);
             
             return Response;

@@ -77,7 +77,7 @@ namespace AppDataContract
 		/// </summary>
 		public override Cdef getClassDef()
         {
-            uint classSignature = (uint)504654772;
+            int classSignature = 504654772;
             Cdef Response = new Cdef("GetClientThirdPartyAppPropResp", "AppDataContract", classSignature);
             
             return Response;

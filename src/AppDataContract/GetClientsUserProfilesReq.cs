@@ -106,7 +106,7 @@ public class GetClientsUserProfilesReq : CSMessageBase {
                 if (fieldId == 4949512) {
                     // COMPLEX together with true marks this field as a repeated, structured
                     // element.
-                    return new Fdef("clients", PrimitiveType.COMPLEX, 4949512u, true, false);
+                    return new Fdef("clients", PrimitiveType.COMPLEX, 4949512, true, false);
                 } else {
                     return null;
                 }
@@ -119,7 +119,7 @@ public class GetClientsUserProfilesReq : CSMessageBase {
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields =  new List<Fdef>();
-        allFields.Add(new Fdef("clients", PrimitiveType.COMPLEX, 4949512u, true, false));
+        allFields.Add(new Fdef("clients", PrimitiveType.COMPLEX, 4949512, true, false));
         return allFields;
     }
 

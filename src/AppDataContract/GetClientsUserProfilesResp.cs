@@ -103,7 +103,7 @@ public class GetClientsUserProfilesResp : CSMessageBase {
             case 2:
                 if (fieldId == 7139392) {
                     // The fourth argument, true, marks clientUserProfiles as a repeated field.
-                    return new Fdef("clientUserProfiles", PrimitiveType.COMPLEX, 7139392u, true, false);
+                    return new Fdef("clientUserProfiles", PrimitiveType.COMPLEX, 7139392, true, false);
                 } else {
                     return null;
                 }
@@ -116,7 +116,7 @@ public class GetClientsUserProfilesResp : CSMessageBase {
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields =  new List<Fdef>();
-        allFields.Add(new Fdef("clientUserProfiles", PrimitiveType.COMPLEX, 7139392u, true, false));
+        allFields.Add(new Fdef("clientUserProfiles", PrimitiveType.COMPLEX, 7139392, true, false));
         return allFields;
     }
 

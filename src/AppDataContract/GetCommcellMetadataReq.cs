@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetCommcellMetadataReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetCommcellMetadataReq : XmlManagedMsg.CSMessageBase
+    public class GetCommcellMetadataReq : CSMessageBase
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {

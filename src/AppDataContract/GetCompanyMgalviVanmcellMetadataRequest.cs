@@ -12,7 +12,7 @@ namespace AppDataContract {
     [SerializableAttribute()]
     [XmlRootAttribute(ElementName="App_GetCompanyMgalviVanmcellMetadataRequest",Namespace="",IsNullable=false)]
     [DataContractAttribute()]
-    public partial class GetCompanyMgalviVanmcellMetadataRequest : XmlManagedMsg.CSMessageBase
+    public partial class GetCompanyMgalviVanmcellMetadataRequest : CSMessageBase
     {
         /// <summary>
         /// This request carries a single provider entity from CvEntitiesDataContract.
@@ -114,7 +114,7 @@ namespace AppDataContract {
                                         // The provider field is typed as complexType, and both
                                         // flags are false because it is neither a list nor the
                                         // second flag's case.
-                                        return new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.complexType, 2360817u, false, false);
+                                        return new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.complexType, 2360817, false, false);
                                     }
                                     return null;
                             }
@@ -125,7 +125,7 @@ namespace AppDataContract {
                     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
                     {
                             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                            list.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.complexType, 2360817u, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.complexType, 2360817, false, false));
                             return list;
                     }
                 

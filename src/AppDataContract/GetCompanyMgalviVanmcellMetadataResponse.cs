@@ -12,7 +12,7 @@ namespace AppDataContract {
     [SerializableAttribute()]
     [XmlRootAttribute(ElementName="App_GetCompanyMgalviVanmcellMetadataResponse",Namespace="",IsNullable=false)]
     [DataContractAttribute()]
-    public partial class GetCompanyMgalviVanmcellMetadataResponse : XmlManagedMsg.CSMessageBase
+    public partial class GetCompanyMgalviVanmcellMetadataResponse : CSMessageBase
     {
         /// <summary>
         /// The response carries either the identity provider metadata or an errorResponse. Each has
@@ -147,12 +147,12 @@ namespace AppDataContract {
                                         // The id 14653668 is the same one used for IdpMetadata in
                                         // RegisterCompanyAsIdPRequest. Field ids are unique only
                                         // within a class.
-                                        return new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668u, false, false);
+                                        return new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668, false, false);
                                     }
                                     return null;
                                 case 9:
                                     if(fieldId == 8897129) {
-                                        return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.complexType, 8897129u, false, false);
+                                        return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.complexType, 8897129, false, false);
                                     }
                                     return null;
                             }
@@ -165,8 +165,8 @@ namespace AppDataContract {
                             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                             // The order of this list follows the declaration order: IdpMetadata
                             // first, then errorResponse.
-                            list.Add(new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668u, false, false));
-                            list.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.complexType, 8897129u, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.complexType, 8897129, false, false));
                             return list;
                     }
                 

@@ -135,13 +135,13 @@ namespace AppDataContract {
             
             case 4: {
                 if (fieldId == 9142044) {
-                    return new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044u, false, false);
+                    return new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044, false, false);
                 }
                 break;
             }
             case 6: {
                 if (fieldId == 4239216) {
-                    return new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216u, false, false);
+                    return new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216, false, false);
                 }
                 break;
             }}
@@ -151,9 +151,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
         	List<Fdef> l = new List<Fdef>();
             
-            l.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216u, false, false));
+            l.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216, false, false));
             
-            l.Add(new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044u, false, false));
+            l.Add(new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044, false, false));
             
             // copyId is listed first here, even though appId's case comes first in the switches.
             return l;

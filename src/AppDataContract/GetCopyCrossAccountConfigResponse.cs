@@ -318,34 +318,34 @@ namespace AppDataContract {
             
             case 0: {
                 if (fieldId == 13367630) {
-                    return new Fdef("kmsKey", XmlManagedMsg.PrimitiveType.WSTRING, 13367630u, false, false);
+                    return new Fdef("kmsKey", XmlManagedMsg.PrimitiveType.WSTRING, 13367630, false, false);
                 }
                 break;
             }
             case 1: {
                 if (fieldId == 3357091) {
-                    return new Fdef("mode", XmlManagedMsg.PrimitiveType.INTEGER, 3357091u, false, false);
+                    return new Fdef("mode", XmlManagedMsg.PrimitiveType.INTEGER, 3357091, false, false);
                 }
                 if (fieldId == 8442551) {
-                    return new Fdef("isEnabled", XmlManagedMsg.PrimitiveType.INTEGER, 8442551u, false, false);
+                    return new Fdef("isEnabled", XmlManagedMsg.PrimitiveType.INTEGER, 8442551, false, false);
                 }
                 break;
             }
             case 4: {
                 if (fieldId == 9142044) {
-                    return new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044u, false, false);
+                    return new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044, false, false);
                 }
                 break;
             }
             case 6: {
                 if (fieldId == 4239216) {
-                    return new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216u, false, false);
+                    return new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216, false, false);
                 }
                 if (fieldId == 10409736) {
-                    return new Fdef("destClientId", XmlManagedMsg.PrimitiveType.INTEGER, 10409736u, false, false);
+                    return new Fdef("destClientId", XmlManagedMsg.PrimitiveType.INTEGER, 10409736, false, false);
                 }
                 if (fieldId == 3318116) {
-                    return new Fdef("isAGPSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, 3318116u, false, false);
+                    return new Fdef("isAGPSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, 3318116, false, false);
                 }
                 break;
             }}
@@ -355,19 +355,19 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
         	List<Fdef> l = new List<Fdef>();
             
-            l.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216u, false, false));
+            l.Add(new Fdef("copyId", XmlManagedMsg.PrimitiveType.INTEGER, 4239216, false, false));
             
-            l.Add(new Fdef("mode", XmlManagedMsg.PrimitiveType.INTEGER, 3357091u, false, false));
+            l.Add(new Fdef("mode", XmlManagedMsg.PrimitiveType.INTEGER, 3357091, false, false));
             
-            l.Add(new Fdef("kmsKey", XmlManagedMsg.PrimitiveType.WSTRING, 13367630u, false, false));
+            l.Add(new Fdef("kmsKey", XmlManagedMsg.PrimitiveType.WSTRING, 13367630, false, false));
             
-            l.Add(new Fdef("destClientId", XmlManagedMsg.PrimitiveType.INTEGER, 10409736u, false, false));
+            l.Add(new Fdef("destClientId", XmlManagedMsg.PrimitiveType.INTEGER, 10409736, false, false));
             
-            l.Add(new Fdef("isAGPSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, 3318116u, false, false));
+            l.Add(new Fdef("isAGPSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, 3318116, false, false));
             
-            l.Add(new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044u, false, false));
+            l.Add(new Fdef("appId", XmlManagedMsg.PrimitiveType.INTEGER, 9142044, false, false));
             
-            l.Add(new Fdef("isEnabled", XmlManagedMsg.PrimitiveType.INTEGER, 8442551u, false, false));
+            l.Add(new Fdef("isEnabled", XmlManagedMsg.PrimitiveType.INTEGER, 8442551, false, false));
             
             // There are seven fields, matching the seven name entries in getNameToFieldId. Keep
             // the two lists in step when adding a field.

@@ -503,12 +503,9 @@ namespace AppDataContract
 								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;
@@ -525,15 +522,12 @@ namespace AppDataContract
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
-								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;
@@ -545,15 +539,12 @@ namespace AppDataContract
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
-								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;
@@ -570,15 +561,12 @@ namespace AppDataContract
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
-								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;
@@ -590,15 +578,12 @@ namespace AppDataContract
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
-								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;
@@ -615,15 +600,12 @@ namespace AppDataContract
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
-								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;

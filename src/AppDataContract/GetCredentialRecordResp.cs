@@ -263,11 +263,8 @@ namespace AppDataContract
 								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;
@@ -292,12 +289,9 @@ namespace AppDataContract
 								case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 								case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
 								case XmlManagedMsg.AttributeEnum.ListAttribute:
 								case XmlManagedMsg.AttributeEnum.DictionaryAttribute:
 								case XmlManagedMsg.AttributeEnum.XmlEnumAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-								case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
 								case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 								default:
 									return null;

@@ -2,7 +2,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using Cd = XmlManagedMsg.Cdef;
     using Fd = XmlManagedMsg.Fdef;
-    using Fv = XmlManagedMsg.FdefVector;
     using XmlManagedMsg;
     using L = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;

@@ -139,10 +139,10 @@ namespace AppDataContract{
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 6973241) {
-                        return new XmlManagedMsg.Fdef("queryDetail", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 6973241u, false, false);
+                        return new XmlManagedMsg.Fdef("queryDetail", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 6973241, false, false);
                     }
                     if (fieldId == 10367691) {
-                        return new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10367691u, false, false);
+                        return new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10367691, false, false);
                     }
                     return null;
             }
@@ -155,8 +155,8 @@ namespace AppDataContract{
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> defList = new List<XmlManagedMsg.Fdef>();
-            defList.Add(new XmlManagedMsg.Fdef("queryDetail", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 6973241u, false, false));
-            defList.Add(new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10367691u, false, false));
+            defList.Add(new XmlManagedMsg.Fdef("queryDetail", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 6973241, false, false));
+            defList.Add(new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10367691, false, false));
             return defList;
         }
         
@@ -184,7 +184,7 @@ namespace AppDataContract{
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlType: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 // Kept equal to the class XmlRoot attribute.
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("App_GetDefaultAlertTemplateForCustomQuery") {Namespace = "", IsNullable = false};

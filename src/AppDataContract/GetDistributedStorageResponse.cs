@@ -18,7 +18,7 @@ namespace AppDataContract {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetDistributedStorageResponse", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute]
-public class GetDistributedStorageResponse : XmlManagedMsg.CSMessageBase 
+public class GetDistributedStorageResponse : CSMessageBase 
 {
 	
 	public override Cdef getClassDef() {

@@ -193,30 +193,26 @@ namespace AppDataContract {
             return 0;
         }
 
-        /// <summary>
-        /// The subtype is described as PRIMITIVEBASE with true as the last argument, unlike the
-        /// complex fields. The same flags appear in getAllFields.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId) {
 
             switch (fieldId%10) {
                 case 4: {
                     if (fieldId == 14220294) {
-                        return new Fdef("filterOptions", PrimitiveType.COMPLEXTYPE, 14220294u, false, false);
+                        return new Fdef("filterOptions", PrimitiveType.COMPLEXTYPE, 14220294, false, false);
                     } else
                         return null;
                 } break;
 
                 case 7: {
                     if (fieldId == 3852367) {
-                        return new Fdef("eDiscoverySubType", PrimitiveType.PRIMITIVEBASE, 3852367u, false, true);
+                        return new Fdef("eDiscoverySubType", PrimitiveType.PRIMITIVEBASE, 3852367, false, true);
                     } else
                         return null;
                 } break;
 
                 case 8: {
                     if (fieldId == 15639158) {
-                        return new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158u, false, false);
+                        return new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158, false, false);
                     } else
                         return null;
                 } break;
@@ -233,9 +229,9 @@ namespace AppDataContract {
 
             List<Fdef> result = new List<Fdef>();
 
-            result.Add(new Fdef("eDiscoverySubType", PrimitiveType.PRIMITIVEBASE, 3852367u, false, true));
-            result.Add(new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158u, false, false));
-            result.Add(new Fdef("filterOptions", PrimitiveType.COMPLEXTYPE, 14220294u, false, false));
+            result.Add(new Fdef("eDiscoverySubType", PrimitiveType.PRIMITIVEBASE, 3852367, false, true));
+            result.Add(new Fdef("eDiscoveryClient", PrimitiveType.COMPLEXTYPE, 15639158, false, false));
+            result.Add(new Fdef("filterOptions", PrimitiveType.COMPLEXTYPE, 14220294, false, false));
 
             return result;
         }

@@ -12,7 +12,7 @@ namespace AppDataContract {
     [SerializableAttribute()]
     [XmlRootAttribute(ElementName="App_GetEdgeUserAndBackupSetIDListResp",Namespace="",IsNullable=false)]
     [DataContractAttribute()]
-    public partial class GetEdgeUserAndBackupSetIDListResp : XmlManagedMsg.CSMessageBase
+    public partial class GetEdgeUserAndBackupSetIDListResp : CSMessageBase
     {
         /// <summary>
         /// The list holds EdgeUserAndBackupSetID entries, one per user and backup set. It is
@@ -117,7 +117,7 @@ namespace AppDataContract {
                                     if(fieldId == 16639936) {
                                         // The first true flag marks this field as a list, unlike
                                         // the scalar fields elsewhere.
-                                        return new XmlManagedMsg.Fdef("items", XmlManagedMsg.PrimitiveType.complexType, 16639936u, true, false);
+                                        return new XmlManagedMsg.Fdef("items", XmlManagedMsg.PrimitiveType.complexType, 16639936, true, false);
                                     }
                                     return null;
                             }
@@ -128,7 +128,7 @@ namespace AppDataContract {
                     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
                     {
                             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                            list.Add(new XmlManagedMsg.Fdef("items", XmlManagedMsg.PrimitiveType.complexType, 16639936u, true, false));
+                            list.Add(new XmlManagedMsg.Fdef("items", XmlManagedMsg.PrimitiveType.complexType, 16639936, true, false));
                             return list;
                     }
                 

@@ -296,25 +296,25 @@ namespace AppDataContract
 				case 3 : 
 					if(fieldId == 16687863) 
 					{
-						return new Fdef("unwrapKeys", PrimitiveType.Bool, 16687863u, false, false);
+						return new Fdef("unwrapKeys", PrimitiveType.Bool, 16687863, false, false);
 					}
 					break;
 				
 				case 6 : 
 					if(fieldId == 4239216) 
 					{
-						return new Fdef("copyId", PrimitiveType.Int32, 4239216u, false, false);
+						return new Fdef("copyId", PrimitiveType.Int32, 4239216, false, false);
 					}
 					if(fieldId == 9388646) 
 					{
-						return new Fdef("archFileIds", PrimitiveType.Int32, 9388646u, true, false);
+						return new Fdef("archFileIds", PrimitiveType.Int32, 9388646, true, false);
 					}
 					break;
 				
 				case 7 : 
 					if(fieldId == 1107017) 
 					{
-						return new Fdef("commCellId", PrimitiveType.Int32, 1107017u, false, false);
+						return new Fdef("commCellId", PrimitiveType.Int32, 1107017, false, false);
 					}
 					break;
 				
@@ -334,10 +334,10 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {	
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("copyId", PrimitiveType.Int32, 4239216u, false, false));
-			allFields.Add(new Fdef("commCellId", PrimitiveType.Int32, 1107017u, false, false));
-			allFields.Add(new Fdef("unwrapKeys", PrimitiveType.Bool, 16687863u, false, false));
-			allFields.Add(new Fdef("archFileIds", PrimitiveType.Int32, 9388646u, true, false));
+			allFields.Add(new Fdef("copyId", PrimitiveType.Int32, 4239216, false, false));
+			allFields.Add(new Fdef("commCellId", PrimitiveType.Int32, 1107017, false, false));
+			allFields.Add(new Fdef("unwrapKeys", PrimitiveType.Bool, 16687863, false, false));
+			allFields.Add(new Fdef("archFileIds", PrimitiveType.Int32, 9388646, true, false));
 
 			return allFields;
 

@@ -414,10 +414,6 @@ namespace AppDataContract
 			}
         }
         
-        /// <summary>
-        /// warningMessage is described as PrimitiveType.LastErrorMessage rather than String;
-        /// getAllFields uses the same type, so both must change together.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
 			switch (fieldId%10) 
@@ -426,37 +422,37 @@ namespace AppDataContract
 				case 3 : 
 					if(fieldId == 5022633) 
 					{
-						return new Fdef("warningCode", PrimitiveType.Int32, 5022633u, false, false);
+						return new Fdef("warningCode", PrimitiveType.Int32, 5022633, false, false);
 					}
 					if(fieldId == 10268693) 
 					{
-						return new Fdef("errorCode", PrimitiveType.Int32, 10268693u, false, false);
+						return new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false);
 					}
 					break;
 				
 				case 6 : 
 					if(fieldId == 4239216) 
 					{
-						return new Fdef("copyId", PrimitiveType.Int32, 4239216u, false, false);
+						return new Fdef("copyId", PrimitiveType.Int32, 4239216, false, false);
 					}
 					if(fieldId == 2174446) 
 					{
-						return new Fdef("encKeys", PrimitiveType.ComplexType, 2174446u, true, false);
+						return new Fdef("encKeys", PrimitiveType.ComplexType, 2174446, true, false);
 					}
 					break;
 				
 				case 7 : 
 					if(fieldId == 12053727) 
 					{
-						return new Fdef("errorMessage", PrimitiveType.String, 12053727u, false, false);
+						return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
 					}
 					if(fieldId == 6447307) 
 					{
-						return new Fdef("warningMessage", PrimitiveType.LastErrorMessage, 6447307u, false, false);
+						return new Fdef("warningMessage", PrimitiveType.LastErrorMessage, 6447307, false, false);
 					}
 					if(fieldId == 1107017) 
 					{
-						return new Fdef("commCellId", PrimitiveType.Int32, 1107017u, false, false);
+						return new Fdef("commCellId", PrimitiveType.Int32, 1107017, false, false);
 					}
 					break;
 				
@@ -476,13 +472,13 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {	
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("copyId", PrimitiveType.Int32, 4239216u, false, false));
-			allFields.Add(new Fdef("warningCode", PrimitiveType.Int32, 5022633u, false, false));
-			allFields.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727u, false, false));
-			allFields.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693u, false, false));
-			allFields.Add(new Fdef("warningMessage", PrimitiveType.LastErrorMessage, 6447307u, false, false));
-			allFields.Add(new Fdef("commCellId", PrimitiveType.Int32, 1107017u, false, false));
-			allFields.Add(new Fdef("encKeys", PrimitiveType.ComplexType, 2174446u, true, false));
+			allFields.Add(new Fdef("copyId", PrimitiveType.Int32, 4239216, false, false));
+			allFields.Add(new Fdef("warningCode", PrimitiveType.Int32, 5022633, false, false));
+			allFields.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
+			allFields.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false));
+			allFields.Add(new Fdef("warningMessage", PrimitiveType.LastErrorMessage, 6447307, false, false));
+			allFields.Add(new Fdef("commCellId", PrimitiveType.Int32, 1107017, false, false));
+			allFields.Add(new Fdef("encKeys", PrimitiveType.ComplexType, 2174446, true, false));
 
 
 			return allFields;

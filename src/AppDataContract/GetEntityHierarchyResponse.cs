@@ -1,6 +1,5 @@
 namespace AppDataContract {
     using System.Collections.Generic;
-    using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsgBase;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetEntityOwnerCapabilitiesReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class GetEntityOwnerCapabilitiesReq : XmlManagedMsg.CSMessageBase 
+    public class GetEntityOwnerCapabilitiesReq : CSMessageBase 
     {  
         /// <summary>
         /// Turned on only by the entity setter, so a request read without the entity element keeps

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetEntityOwnerCapabilitiesResp", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class GetEntityOwnerCapabilitiesResp : XmlManagedMsg.CSMessageBase 
+    public class GetEntityOwnerCapabilitiesResp : CSMessageBase 
     {  
         /// <summary>
         /// Turned on only by the capabilities setter, which tells an absent result apart from one

@@ -331,22 +331,19 @@ namespace AppDataContract
                         case 5022633:
                             // The trailing false marks each of these fields as scalar rather than
                             // list.
-                            return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 5022633, false);
+                            return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PT_Int32, 5022633, false);
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 10268693, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_Int32, 10268693, false);
 						case 5046343:
-							return new XmlManagedMsg.Fdef("onPremClientPresent", XmlManagedMsg.PrimitiveType.Type.PT_Boolean, 5046343, false);
+							return new XmlManagedMsg.Fdef("onPremClientPresent", XmlManagedMsg.PrimitiveType.PT_Boolean, 5046343, false);
 					}
 					return null;
                 case 7:
                     switch (fieldId) {
 						case 12053727:
-							return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Type.PT_String, 12053727, false);
+							return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PT_String, 12053727, false);
                         case 6447307:
-                            // warningMessage is declared as a different primitive type from
-                            // errorMessage, although both properties are strings. Callers that
-                            // branch on the type will treat them differently.
-                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Type.PT_MultiString, 6447307, false);
+                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PT_String, 6447307, false);
 					}
 					return null;
             }
@@ -361,11 +358,11 @@ namespace AppDataContract
         {
             // The field order follows the property order. A new list is built on each call.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 5022633, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Type.PT_String, 12053727, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 10268693, false));
-            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Type.PT_MultiString, 6447307, false));
-            fields.Add(new XmlManagedMsg.Fdef("onPremClientPresent", XmlManagedMsg.PrimitiveType.Type.PT_Boolean, 5046343, false));
+            fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PT_Int32, 5022633, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PT_String, 12053727, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_Int32, 10268693, false));
+            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PT_String, 6447307, false));
+            fields.Add(new XmlManagedMsg.Fdef("onPremClientPresent", XmlManagedMsg.PrimitiveType.PT_Boolean, 5046343, false));
             return fields;
         }
 

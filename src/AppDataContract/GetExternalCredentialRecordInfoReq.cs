@@ -264,7 +264,7 @@ namespace AppDataContract
                     if (fieldId == 2469521)
                     {
                         return new Fdef("serverInfo", PrimitiveType.Packet,
-                            2469521u, false, false);
+                            2469521, false, false);
                     }
                     return null;
                 case 3:
@@ -274,19 +274,19 @@ namespace AppDataContract
                         // final flag; the nested messages are Packet. Keep this definition the
                         // same in getAllFields.
                         return new Fdef("operationType", PrimitiveType.PackedByte,
-                            8113473u, false, true);
+                            8113473, false, true);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12505819)
                     {
                         return new Fdef("getListRequest", PrimitiveType.Packet,
-                            12505819u, false, false);
+                            12505819, false, false);
                     }
                     if (fieldId == 13153439)
                     {
                         return new Fdef("recordInfo", PrimitiveType.Packet,
-                            13153439u, false, false);
+                            13153439, false, false);
                     }
                     return null;
                 default:
@@ -302,13 +302,13 @@ namespace AppDataContract
         {
             List<Fdef> lst = new List<Fdef>();
             lst.Add(new Fdef("operationType", PrimitiveType.PackedByte, 
-                8113473u, false, true));
+                8113473, false, true));
             lst.Add(new Fdef("serverInfo", PrimitiveType.Packet, 
-                2469521u, false, false));
+                2469521, false, false));
             lst.Add(new Fdef("getListRequest", PrimitiveType.Packet, 
-                12505819u, false, false));
+                12505819, false, false));
             lst.Add(new Fdef("recordInfo", PrimitiveType.Packet, 
-                13153439u, false, false));
+                13153439, false, false));
             return lst;
         }
 

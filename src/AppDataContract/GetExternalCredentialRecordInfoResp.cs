@@ -382,31 +382,31 @@ namespace AppDataContract
                     if (fieldId == 13354251)
                     {
                         return new Fdef("passwordResp", PrimitiveType.Packet,
-                            13354251u, false, false);
+                            13354251, false, false);
                     }
                     if (fieldId == 2885381)
                     {
                         return new Fdef("credentialListResp", PrimitiveType.Packet,
-                            2885381u, false, false);
+                            2885381, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 5022633)
                     {
                         return new Fdef("warningCode", PrimitiveType.Int,
-                            5022633u, false, false);
+                            5022633, false, false);
                     }
                     if (fieldId == 10268693)
                     {
                         return new Fdef("errorCode", PrimitiveType.Int,
-                            10268693u, false, false);
+                            10268693, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 4038784)
                     {
                         return new Fdef("connectionTestResp", PrimitiveType.Packet,
-                            4038784u, false, false);
+                            4038784, false, false);
                     }
                     return null;
                 case 7:
@@ -415,12 +415,12 @@ namespace AppDataContract
                         // errorMessage is described as Unicode but warningMessage as Ascii, so the
                         // two message fields may be encoded differently on the wire.
                         return new Fdef("errorMessage", PrimitiveType.Unicode,
-                            12053727u, false, false);
+                            12053727, false, false);
                     }
                     if (fieldId == 6447307)
                     {
                         return new Fdef("warningMessage", PrimitiveType.Ascii,
-                            6447307u, false, false);
+                            6447307, false, false);
                     }
                     return null;
                 default:
@@ -436,19 +436,19 @@ namespace AppDataContract
         {
             List<Fdef> lst = new List<Fdef>();
             lst.Add(new Fdef("warningCode", PrimitiveType.Int, 
-                5022633u, false, false));
+                5022633, false, false));
             lst.Add(new Fdef("errorMessage", PrimitiveType.Unicode, 
-                12053727u, false, false));
+                12053727, false, false));
             lst.Add(new Fdef("errorCode", PrimitiveType.Int, 
-                10268693u, false, false));
+                10268693, false, false));
             lst.Add(new Fdef("warningMessage", PrimitiveType.Ascii, 
-                6447307u, false, false));
+                6447307, false, false));
             lst.Add(new Fdef("passwordResp", PrimitiveType.Packet, 
-                13354251u, false, false));
+                13354251, false, false));
             lst.Add(new Fdef("credentialListResp", PrimitiveType.Packet, 
-                2885381u, false, false));
+                2885381, false, false));
             lst.Add(new Fdef("connectionTestResp", PrimitiveType.Packet, 
-                4038784u, false, false));
+                4038784, false, false));
             return lst;
         }
 

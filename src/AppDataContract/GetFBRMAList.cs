@@ -156,12 +156,12 @@ namespace AppDataContract {
                         // The last two flags differ between fields: osType is false,true and
                         // mediaAgentList below is true,false, in the same order as the Fdef
                         // constructor.
-                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Int, (uint)15105854, false, true);
+                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3190207) {
-                        return new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.C_Object, (uint)3190207, true, false);
+                        return new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.C_Object, 3190207, true, false);
                     }
                     return null;
                 default:
@@ -171,8 +171,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> responseFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            responseFdefList.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Int, (uint)15105854, false, true));
-            responseFdefList.Add(new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.C_Object, (uint)3190207, true, false));
+            responseFdefList.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true));
+            responseFdefList.Add(new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.C_Object, 3190207, true, false));
             return responseFdefList;
         }
 

@@ -197,10 +197,9 @@ namespace AppDataContract
                     switch(fieldId)
                     {
                     case 13192711:
-                        // Declared UINT on the wire even though the property is a signed int.
                         return new XmlManagedMsg.Fdef("replicationId",
-                                                      XmlManagedMsg.PrimitiveType.UINT,
-                                                      13192711u,
+                                                      XmlManagedMsg.PrimitiveType.Int,
+                                                      13192711,
                                                       false,
                                                       false);
                     }
@@ -210,8 +209,8 @@ namespace AppDataContract
                     {
                     case 8113473:
                         return new XmlManagedMsg.Fdef("operationType",
-                                                      XmlManagedMsg.PrimitiveType.UINT,
-                                                      8113473u,
+                                                      XmlManagedMsg.PrimitiveType.Int,
+                                                      8113473,
                                                       false,
                                                       false);
                     }
@@ -229,13 +228,13 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("operationType",
-                                                 XmlManagedMsg.PrimitiveType.UINT,
-                                                 8113473u,
+                                                 XmlManagedMsg.PrimitiveType.Int,
+                                                 8113473,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("replicationId",
-                                                 XmlManagedMsg.PrimitiveType.UINT,
-                                                 13192711u,
+                                                 XmlManagedMsg.PrimitiveType.Int,
+                                                 13192711,
                                                  false,
                                                  false));
             return allFields;

@@ -460,7 +460,7 @@ namespace AppDataContract
                     case 2606190:
                         return new XmlManagedMsg.Fdef("serverName",
                                                       XmlManagedMsg.PrimitiveType.STRING,
-                                                      2606190u,
+                                                      2606190,
                                                       false,
                                                       false);
                     }
@@ -469,11 +469,9 @@ namespace AppDataContract
                     switch(fieldId)
                     {
                     case 13120441:
-                        // The signed int fields credentialAssocId, instanceType and errorCode are
-                        // all described as UINT.
                         return new XmlManagedMsg.Fdef("credentialAssocId",
-                                                      XmlManagedMsg.PrimitiveType.UINT,
-                                                      13120441u,
+                                                      XmlManagedMsg.PrimitiveType.Int,
+                                                      13120441,
                                                       false,
                                                       false);
                     }
@@ -484,19 +482,19 @@ namespace AppDataContract
                     case 9026203:
                         return new XmlManagedMsg.Fdef("password",
                                                       XmlManagedMsg.PrimitiveType.STRING,
-                                                      9026203u,
+                                                      9026203,
                                                       false,
                                                       false);
                     case 542063:
                         return new XmlManagedMsg.Fdef("instanceType",
-                                                      XmlManagedMsg.PrimitiveType.UINT,
-                                                      542063u,
+                                                      XmlManagedMsg.PrimitiveType.Int,
+                                                      542063,
                                                       false,
                                                       false);
                     case 10268693:
                         return new XmlManagedMsg.Fdef("errorCode",
-                                                      XmlManagedMsg.PrimitiveType.UINT,
-                                                      10268693u,
+                                                      XmlManagedMsg.PrimitiveType.Int,
+                                                      10268693,
                                                       false,
                                                       false);
                     }
@@ -507,7 +505,7 @@ namespace AppDataContract
                     case 1768694:
                         return new XmlManagedMsg.Fdef("userName",
                                                       XmlManagedMsg.PrimitiveType.STRING,
-                                                      1768694u,
+                                                      1768694,
                                                       false,
                                                       false);
                     }
@@ -518,7 +516,7 @@ namespace AppDataContract
                     case 11430826:
                         return new XmlManagedMsg.Fdef("datacenterName",
                                                       XmlManagedMsg.PrimitiveType.STRING,
-                                                      11430826u,
+                                                      11430826,
                                                       false,
                                                       false);
                     }
@@ -529,7 +527,7 @@ namespace AppDataContract
                     case 12831888:
                         return new XmlManagedMsg.Fdef("instanceId",
                                                       XmlManagedMsg.PrimitiveType.ULONG,
-                                                      12831888u,
+                                                      12831888,
                                                       false,
                                                       false);
                     }
@@ -547,43 +545,43 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("credentialAssocId",
-                                                 XmlManagedMsg.PrimitiveType.UINT,
-                                                 13120441u,
+                                                 XmlManagedMsg.PrimitiveType.Int,
+                                                 13120441,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("password",
                                                  XmlManagedMsg.PrimitiveType.STRING,
-                                                 9026203u,
+                                                 9026203,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("instanceId",
                                                  XmlManagedMsg.PrimitiveType.ULONG,
-                                                 12831888u,
+                                                 12831888,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("datacenterName",
                                                  XmlManagedMsg.PrimitiveType.STRING,
-                                                 11430826u,
+                                                 11430826,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("instanceType",
-                                                 XmlManagedMsg.PrimitiveType.UINT,
-                                                 542063u,
+                                                 XmlManagedMsg.PrimitiveType.Int,
+                                                 542063,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode",
-                                                 XmlManagedMsg.PrimitiveType.UINT,
-                                                 10268693u,
+                                                 XmlManagedMsg.PrimitiveType.Int,
+                                                 10268693,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("serverName",
                                                  XmlManagedMsg.PrimitiveType.STRING,
-                                                 2606190u,
+                                                 2606190,
                                                  false,
                                                  false));
             allFields.Add(new XmlManagedMsg.Fdef("userName",
                                                  XmlManagedMsg.PrimitiveType.STRING,
-                                                 1768694u,
+                                                 1768694,
                                                  false,
                                                  false));
             return allFields;

@@ -153,14 +153,14 @@ public class GetFailedItemRequest : CSMessageBase {
         switch(fieldId % 10) {
             case 0:
                 if (fieldId == 542350) {
-                    return new Fdef("commCell", PrimitiveType.COMPLEX, 542350u, false, false);
+                    return new Fdef("commCell", PrimitiveType.COMPLEX, 542350, false, false);
                 } else {
                     return null;
                 }
                 break;
             case 2:
                 if (fieldId == 633272) {
-                    return new Fdef("jobId", PrimitiveType.INT64, 633272u, false, false);
+                    return new Fdef("jobId", PrimitiveType.INT64, 633272, false, false);
                 } else {
                     return null;
                 }
@@ -176,8 +176,8 @@ public class GetFailedItemRequest : CSMessageBase {
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields =  new List<Fdef>();
-        allFields.Add(new Fdef("jobId", PrimitiveType.INT64, 633272u, false, false));
-        allFields.Add(new Fdef("commCell", PrimitiveType.COMPLEX, 542350u, false, false));
+        allFields.Add(new Fdef("jobId", PrimitiveType.INT64, 633272, false, false));
+        allFields.Add(new Fdef("commCell", PrimitiveType.COMPLEX, 542350, false, false));
         return allFields;
     }
 

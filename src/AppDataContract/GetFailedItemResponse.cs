@@ -183,7 +183,7 @@ public class GetFailedItemResponse : CSMessageBase {
         switch(fieldId % 10) {
             case 3:
                 if (fieldId == 10268693) {
-                    return new Fdef("errorCode", PrimitiveType.INT32, 10268693u, false, false);
+                    return new Fdef("errorCode", PrimitiveType.Long, 10268693, false, false);
                 } else {
                     return null;
                 }
@@ -192,14 +192,14 @@ public class GetFailedItemResponse : CSMessageBase {
                 if (fieldId == 11214064) {
                     // The fourth argument is true only for the list field, which marks it as
                     // repeated.
-                    return new Fdef("failedItem", PrimitiveType.STRING, 11214064u, true, false);
+                    return new Fdef("failedItem", PrimitiveType.STRING, 11214064, true, false);
                 } else {
                     return null;
                 }
                 break;
             case 5:
                 if (fieldId == 13334585) {
-                    return new Fdef("errorString", PrimitiveType.STRING, 13334585u, false, false);
+                    return new Fdef("errorString", PrimitiveType.STRING, 13334585, false, false);
                 } else {
                     return null;
                 }
@@ -216,9 +216,9 @@ public class GetFailedItemResponse : CSMessageBase {
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields =  new List<Fdef>();
-        allFields.Add(new Fdef("errorString", PrimitiveType.STRING, 13334585u, false, false));
-        allFields.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693u, false, false));
-        allFields.Add(new Fdef("failedItem", PrimitiveType.STRING, 11214064u, true, false));
+        allFields.Add(new Fdef("errorString", PrimitiveType.STRING, 13334585, false, false));
+        allFields.Add(new Fdef("errorCode", PrimitiveType.Long, 10268693, false, false));
+        allFields.Add(new Fdef("failedItem", PrimitiveType.STRING, 11214064, true, false));
         return allFields;
     }
 

@@ -283,15 +283,15 @@ namespace AppDataContract
                         break;
                     case 1:
                         if (fieldId == 10347491)
-                               return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.eClass /*13*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.eClass /*13*/ , fieldId,false,false);
                         if (fieldId == 2573081)
-                               return new XmlManagedMsg.Fdef("archiveFileId", XmlManagedMsg.PrimitiveType.eUInt /*2*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("archiveFileId", XmlManagedMsg.PrimitiveType.eUInt /*2*/ , fieldId,false,false);
                         return null;
                     case 2:
                         break;
                     case 3:
                         if (fieldId == 3059573)
-                               return new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.eClass /*13*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("copy", XmlManagedMsg.PrimitiveType.eClass /*13*/ , fieldId,false,false);
                         return null;
                     case 4:
                         break;

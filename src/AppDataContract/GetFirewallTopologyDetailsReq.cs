@@ -143,7 +143,7 @@ namespace AppDataContract
                     {
                         // The fourth argument is false because topology is a single entity, not a
                         // list.
-                        return new Fdef("topology", PrimitiveType.TYPE_STRING, 4833903, false, false);
+                        return new Fdef("topology", PrimitiveType.Msg, 4833903, false, false);
                     }
                     break;
             }
@@ -154,7 +154,7 @@ namespace AppDataContract
         {
             List<Fdef> fList = new List<Fdef>();
 
-            fList.Add(new Fdef("topology", PrimitiveType.TYPE_STRING, 4833903, false, false));
+            fList.Add(new Fdef("topology", PrimitiveType.Msg, 4833903, false, false));
             return fList;
         }
 

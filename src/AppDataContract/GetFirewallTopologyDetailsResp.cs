@@ -203,13 +203,13 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.TYPE_STRING, 12898824, false, false);
+                        return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 14142397)
                     {
-                        return new Fdef("topologyInfo", PrimitiveType.TYPE_STRING, 14142397, false, false);
+                        return new Fdef("topologyInfo", PrimitiveType.Msg, 14142397, false, false);
                     }
                     break;
             }
@@ -221,8 +221,8 @@ namespace AppDataContract
             List<Fdef> fList = new List<Fdef>();
 
             // Both field definitions here must stay in line with those in getFieldDef.
-            fList.Add(new Fdef("topologyInfo", PrimitiveType.TYPE_STRING, 14142397, false, false));
-            fList.Add(new Fdef("error", PrimitiveType.TYPE_STRING, 12898824, false, false));
+            fList.Add(new Fdef("topologyInfo", PrimitiveType.Msg, 14142397, false, false));
+            fList.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
             return fList;
         }
 

@@ -369,7 +369,7 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArrayItem: return new System.Xml.Serialization.XmlElementAttribute("grcCommcellPropList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("grcCommcellPropList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             // This type name uses the AppMsg prefix, while the ListAttribute on
                             // the property uses AppDataContract.
                             case XmlManagedMsg.AttributeEnum.XmlManagedArray: return new XmlManagedMsg.ListAttribute("AppMsg.GRCCommCellProp");

@@ -188,15 +188,15 @@ namespace AppDataContract
             case 0:
                 switch(fieldId) {
                 case 14120860:
-                    return new XmlManagedMsg.Fdef("OAuthClientType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 14120860, false, true);
+                    return new XmlManagedMsg.Fdef("OAuthClientType", XmlManagedMsg.PrimitiveType.ENUMT, 14120860, false, true);
                 case 2914610:
-                    return new XmlManagedMsg.Fdef("ServiceAccountType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 2914610, false, true);
+                    return new XmlManagedMsg.Fdef("ServiceAccountType", XmlManagedMsg.PrimitiveType.ENUMT, 2914610, false, true);
                 }
                 break;                
             case 8:
                 switch(fieldId) {
                 case 13629448:
-                    return new XmlManagedMsg.Fdef("AppURLType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 13629448, false, true);
+                    return new XmlManagedMsg.Fdef("AppURLType", XmlManagedMsg.PrimitiveType.ENUMT, 13629448, false, true);
                 }
                 break;
 
@@ -213,9 +213,9 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("AppURLType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 13629448, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("OAuthClientType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 14120860, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("ServiceAccountType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 2914610, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("AppURLType", XmlManagedMsg.PrimitiveType.ENUMT, 13629448, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("OAuthClientType", XmlManagedMsg.PrimitiveType.ENUMT, 14120860, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("ServiceAccountType", XmlManagedMsg.PrimitiveType.ENUMT, 2914610, false, true));
             return fdefList;
         }
 

@@ -284,31 +284,27 @@ namespace AppDataContract
             case 2:
                 switch(fieldId) {
                 case 2041162:
-                    return new XmlManagedMsg.Fdef("ServiceAccountDetails", XmlManagedMsg.PrimitiveType.COMPT, (uint) 2041162, false, false);
+                    return new XmlManagedMsg.Fdef("ServiceAccountDetails", XmlManagedMsg.PrimitiveType.COMPT, 2041162, false, false);
                 }
                 break;                
             case 3:
                 switch(fieldId) {
                 case 10268693:
-                    // The def declares INT64T while the property is an int, so setFieldValue
-                    // expects a boxed int.
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT64T, (uint) 10268693, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT64T, 10268693, false, false);
                 }
                 break;                
             case 4:
                 switch(fieldId) {
                 case 4468404:
-                    return new XmlManagedMsg.Fdef("AppURLDetails", XmlManagedMsg.PrimitiveType.COMPT, (uint) 4468404, false, false);
+                    return new XmlManagedMsg.Fdef("AppURLDetails", XmlManagedMsg.PrimitiveType.COMPT, 4468404, false, false);
                 case 14390944:
-                    return new XmlManagedMsg.Fdef("OAuthClientDetails", XmlManagedMsg.PrimitiveType.COMPT, (uint) 14390944, false, false);
+                    return new XmlManagedMsg.Fdef("OAuthClientDetails", XmlManagedMsg.PrimitiveType.COMPT, 14390944, false, false);
                 }
                 break;                
             case 7:
                 switch(fieldId) {
                 case 12053727:
-                    // errorMessage is declared as BUF here, unlike the STRINGT string fields in
-                    // GoogleMultiTenantDetails, although its property type is string.
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BUF, (uint) 12053727, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BUF, 12053727, false, false);
                 }
                 break;
 
@@ -325,11 +321,11 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BUF, (uint) 12053727, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT64T, (uint) 10268693, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("AppURLDetails", XmlManagedMsg.PrimitiveType.COMPT, (uint) 4468404, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("ServiceAccountDetails", XmlManagedMsg.PrimitiveType.COMPT, (uint) 2041162, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("OAuthClientDetails", XmlManagedMsg.PrimitiveType.COMPT, (uint) 14390944, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BUF, 12053727, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT64T, 10268693, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("AppURLDetails", XmlManagedMsg.PrimitiveType.COMPT, 4468404, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("ServiceAccountDetails", XmlManagedMsg.PrimitiveType.COMPT, 2041162, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("OAuthClientDetails", XmlManagedMsg.PrimitiveType.COMPT, 14390944, false, false));
             return fdefList;
         }
 

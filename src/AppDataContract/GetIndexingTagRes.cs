@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using AppMsg;
 
 using System.Xml.Schema;
 namespace AppDataContract
@@ -210,7 +209,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 12898824: // .error
-                        return new Fdef("error", PrimitiveType.Object, 12898824u, false, false); // .error
+                        return new Fdef("error", PrimitiveType.Object, 12898824, false, false); // .error
                     default:
                         return null;
                 }
@@ -222,7 +221,7 @@ namespace AppDataContract
                     case 114586: // .tag
                         // Differs from the single-object entries only in the fourth argument, set
                         // true for this List-backed field. It must match getAllFields.
-                        return new Fdef("tag", PrimitiveType.Object, 114586u, true, false); // .tag
+                        return new Fdef("tag", PrimitiveType.Object, 114586, true, false); // .tag
                     default:
                         return null;
                 }
@@ -235,8 +234,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             var list = new List<Fdef>();
-            list.Add(new Fdef("tag", PrimitiveType.Object, 114586u, true, false)); // .tag
-            list.Add(new Fdef("error", PrimitiveType.Object, 12898824u, false, false)); // .error
+            list.Add(new Fdef("tag", PrimitiveType.Object, 114586, true, false)); // .tag
+            list.Add(new Fdef("error", PrimitiveType.Object, 12898824, false, false)); // .error
             return list;
         }
 

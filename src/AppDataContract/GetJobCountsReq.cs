@@ -185,19 +185,19 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
 switch(fieldId%10){
 case 2: 
 if(fieldId == 5473262){//dashboardType
-return new XmlManagedMsg.Fdef("dashboardType",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)5473262,false,false);
+return new XmlManagedMsg.Fdef("dashboardType",XmlManagedMsg.PrimitiveType.PT_STRING,5473262,false,false);
 }else {
 return null;
 }
 case 5: 
 if(fieldId == 3046885){//nDays
-return new XmlManagedMsg.Fdef("nDays",XmlManagedMsg.PrimitiveType.PT_INT,(uint)3046885,false,false);
+return new XmlManagedMsg.Fdef("nDays",XmlManagedMsg.PrimitiveType.PT_INT,3046885,false,false);
 }else {
 return null;
 }
 case 6: 
 if(fieldId == 16250436){//timeZoneName
-return new XmlManagedMsg.Fdef("timeZoneName",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)16250436,false,false);
+return new XmlManagedMsg.Fdef("timeZoneName",XmlManagedMsg.PrimitiveType.PT_STRING,16250436,false,false);
 }else {
 return null;
 }
@@ -210,9 +210,9 @@ return null;
 /// </summary>
 public override List<XmlManagedMsg.Fdef> getAllFields(){
 List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-fdefs.Add(new XmlManagedMsg.Fdef("timeZoneName",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)16250436,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("nDays",XmlManagedMsg.PrimitiveType.PT_INT,(uint)3046885,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("dashboardType",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)5473262,false,false));
+fdefs.Add(new XmlManagedMsg.Fdef("timeZoneName",XmlManagedMsg.PrimitiveType.PT_STRING,16250436,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("nDays",XmlManagedMsg.PrimitiveType.PT_INT,3046885,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("dashboardType",XmlManagedMsg.PrimitiveType.PT_STRING,5473262,false,false));
 return fdefs;
  }
 /// <summary>

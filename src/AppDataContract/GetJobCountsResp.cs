@@ -337,37 +337,37 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
 switch(fieldId%10){
 case 1: 
 if(fieldId == 67171){//CWW
-return new XmlManagedMsg.Fdef("CWW",XmlManagedMsg.PrimitiveType.PT_INT,(uint)67171,false,false);
+return new XmlManagedMsg.Fdef("CWW",XmlManagedMsg.PrimitiveType.PT_INT,67171,false,false);
 }else if(fieldId == 13833771){//Completed
-return new XmlManagedMsg.Fdef("Completed",XmlManagedMsg.PrimitiveType.PT_INT,(uint)13833771,false,false);
+return new XmlManagedMsg.Fdef("Completed",XmlManagedMsg.PrimitiveType.PT_INT,13833771,false,false);
 }else {
 return null;
 }
 case 3: 
 if(fieldId == 67153){//CWE
-return new XmlManagedMsg.Fdef("CWE",XmlManagedMsg.PrimitiveType.PT_INT,(uint)67153,false,false);
+return new XmlManagedMsg.Fdef("CWE",XmlManagedMsg.PrimitiveType.PT_INT,67153,false,false);
 }else {
 return null;
 }
 case 5: 
 if(fieldId == 263375){//UnixTimeUTC
-return new XmlManagedMsg.Fdef("UnixTimeUTC",XmlManagedMsg.PrimitiveType.PT_INT,(uint)263375,false,false);
+return new XmlManagedMsg.Fdef("UnixTimeUTC",XmlManagedMsg.PrimitiveType.PT_INT,263375,false,false);
 }else {
 return null;
 }
 case 7: 
 if(fieldId == 16482397){//Failed
-return new XmlManagedMsg.Fdef("Failed",XmlManagedMsg.PrimitiveType.PT_INT,(uint)16482397,false,false);
+return new XmlManagedMsg.Fdef("Failed",XmlManagedMsg.PrimitiveType.PT_INT,16482397,false,false);
 }else {
 return null;
 }
 case 9: 
 if(fieldId == 7332829){//DayBeginDT
-return new XmlManagedMsg.Fdef("DayBeginDT",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)7332829,false,false);
+return new XmlManagedMsg.Fdef("DayBeginDT",XmlManagedMsg.PrimitiveType.PT_STRING,7332829,false,false);
 }else if(fieldId == 16110749){//Killed
-return new XmlManagedMsg.Fdef("Killed",XmlManagedMsg.PrimitiveType.PT_INT,(uint)16110749,false,false);
+return new XmlManagedMsg.Fdef("Killed",XmlManagedMsg.PrimitiveType.PT_INT,16110749,false,false);
 }else if(fieldId == 10988959){//Running
-return new XmlManagedMsg.Fdef("Running",XmlManagedMsg.PrimitiveType.PT_INT,(uint)10988959,false,false);
+return new XmlManagedMsg.Fdef("Running",XmlManagedMsg.PrimitiveType.PT_INT,10988959,false,false);
 }else {
 return null;
 }
@@ -380,14 +380,14 @@ return null;
 /// </summary>
 public override List<XmlManagedMsg.Fdef> getAllFields(){
 List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-fdefs.Add(new XmlManagedMsg.Fdef("CWE",XmlManagedMsg.PrimitiveType.PT_INT,(uint)67153,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("DayBeginDT",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)7332829,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("CWW",XmlManagedMsg.PrimitiveType.PT_INT,(uint)67171,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("Failed",XmlManagedMsg.PrimitiveType.PT_INT,(uint)16482397,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("Completed",XmlManagedMsg.PrimitiveType.PT_INT,(uint)13833771,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("Killed",XmlManagedMsg.PrimitiveType.PT_INT,(uint)16110749,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("Running",XmlManagedMsg.PrimitiveType.PT_INT,(uint)10988959,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("UnixTimeUTC",XmlManagedMsg.PrimitiveType.PT_INT,(uint)263375,false,false));
+fdefs.Add(new XmlManagedMsg.Fdef("CWE",XmlManagedMsg.PrimitiveType.PT_INT,67153,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("DayBeginDT",XmlManagedMsg.PrimitiveType.PT_STRING,7332829,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("CWW",XmlManagedMsg.PrimitiveType.PT_INT,67171,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("Failed",XmlManagedMsg.PrimitiveType.PT_INT,16482397,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("Completed",XmlManagedMsg.PrimitiveType.PT_INT,13833771,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("Killed",XmlManagedMsg.PrimitiveType.PT_INT,16110749,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("Running",XmlManagedMsg.PrimitiveType.PT_INT,10988959,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("UnixTimeUTC",XmlManagedMsg.PrimitiveType.PT_INT,263375,false,false));
 return fdefs;
  }
 /// <summary>
@@ -656,13 +656,13 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
 switch(fieldId%10){
 case 1: 
 if(fieldId == 10690441){//shardName
-return new XmlManagedMsg.Fdef("shardName",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)10690441,false,false);
+return new XmlManagedMsg.Fdef("shardName",XmlManagedMsg.PrimitiveType.PT_STRING,10690441,false,false);
 }else {
 return null;
 }
 case 7: 
 if(fieldId == 7395737){//shardId
-return new XmlManagedMsg.Fdef("shardId",XmlManagedMsg.PrimitiveType.PT_INT,(uint)7395737,false,false);
+return new XmlManagedMsg.Fdef("shardId",XmlManagedMsg.PrimitiveType.PT_INT,7395737,false,false);
 }else {
 return null;
 }
@@ -672,8 +672,8 @@ return null;
  }
 public override List<XmlManagedMsg.Fdef> getAllFields(){
 List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-fdefs.Add(new XmlManagedMsg.Fdef("shardId",XmlManagedMsg.PrimitiveType.PT_INT,(uint)7395737,false,false));
- fdefs.Add(new XmlManagedMsg.Fdef("shardName",XmlManagedMsg.PrimitiveType.PT_STRING,(uint)10690441,false,false));
+fdefs.Add(new XmlManagedMsg.Fdef("shardId",XmlManagedMsg.PrimitiveType.PT_INT,7395737,false,false));
+ fdefs.Add(new XmlManagedMsg.Fdef("shardName",XmlManagedMsg.PrimitiveType.PT_STRING,10690441,false,false));
 return fdefs;
  }
 public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
@@ -832,7 +832,7 @@ case 2:
 if(fieldId == 1207472){//JobProperties
 // The fourth argument is true only for this list field and false for every scalar field shown.
 // PT_OBJECT marks non-primitive elements.
-return new XmlManagedMsg.Fdef("JobProperties",XmlManagedMsg.PrimitiveType.PT_OBJECT,(uint)1207472,true,false);
+return new XmlManagedMsg.Fdef("JobProperties",XmlManagedMsg.PrimitiveType.PT_OBJECT,1207472,true,false);
 }else {
 return null;
 }
@@ -842,7 +842,7 @@ return null;
  }
 public override List<XmlManagedMsg.Fdef> getAllFields(){
 List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-fdefs.Add(new XmlManagedMsg.Fdef("JobProperties",XmlManagedMsg.PrimitiveType.PT_OBJECT,(uint)1207472,true,false));
+fdefs.Add(new XmlManagedMsg.Fdef("JobProperties",XmlManagedMsg.PrimitiveType.PT_OBJECT,1207472,true,false));
 return fdefs;
  }
 public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
@@ -854,8 +854,6 @@ switch(attributeName){
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                 return new System.Xml.Serialization.XmlElementAttribute("JobProperties"){Form= System.Xml.Schema.XmlSchemaForm.Unqualified};
                 // The list is not wrapped, so there is no array item attribute to report.
-                case XmlManagedMsg.AttributeEnum.XMLARRAYITEM:
-                return null;
                 case XmlManagedMsg.AttributeEnum.LIST:
                 return new ListAttribute("AppMsg.JobProperty");
                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:

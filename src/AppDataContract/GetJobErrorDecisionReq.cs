@@ -126,7 +126,7 @@ namespace AppDataContract {
                         if( (int)fieldId == 10347491) {
                             return new XmlManagedMsg.Fdef("entity",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                                          10347491u,        // field id
+                                                          10347491,        // field id
                                                           false,         // is key field 
                                                           false);       // write only field 
                         }
@@ -141,7 +141,7 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fl.Add(new XmlManagedMsg.Fdef("entity",  // field name
                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                          10347491u,        // field id
+                                          10347491,        // field id
                                           false,         // is key field 
                                           false));       // write only field 
             return fl;

@@ -125,7 +125,7 @@ namespace AppDataContract {
                         if( (int)fieldId == 6150949) {
                             return new XmlManagedMsg.Fdef("jobErrorRuleList",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                                          6150949u,        // field id
+                                                          6150949,        // field id
                                                           false,         // is key field 
                                                           false);       // write only field 
                         }
@@ -140,7 +140,7 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fl.Add(new XmlManagedMsg.Fdef("jobErrorRuleList",  // field name
                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                          6150949u,        // field id
+                                          6150949,        // field id
                                           false,         // is key field 
                                           false));       // write only field 
             return fl;

@@ -101,7 +101,7 @@ namespace AppDataContract {
         /// id would no longer find it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetLaptopsForMigrationResp", "AppDataContract", (uint)511449688);
+            return new XmlManagedMsg.Cdef("GetLaptopsForMigrationResp", "AppDataContract", 511449688);
         }
 
         /// <summary>
@@ -210,17 +210,17 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9144310)) {
-                    return new XmlManagedMsg.Fdef("deassociatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)9144310, false, false);
+                    return new XmlManagedMsg.Fdef("deassociatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, 9144310, false, false);
                 }
                 return null;
             case 4:
                 if ((fieldId == 12898824)) {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)12898824, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, 12898824, false, false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 5626805)) {
-                    return new XmlManagedMsg.Fdef("associatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)5626805, false, false);
+                    return new XmlManagedMsg.Fdef("associatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, 5626805, false, false);
                 }
                 return null;
             default:
@@ -234,9 +234,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("associatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)5626805, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)12898824, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("deassociatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)9144310, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("associatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, 5626805, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, 12898824, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("deassociatedUsersOrUserGroupsLaptops", XmlManagedMsg.PrimitiveType.eMESSAGE, 9144310, false, false));
             return fieldList;
         }
 

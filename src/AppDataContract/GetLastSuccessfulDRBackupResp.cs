@@ -260,14 +260,14 @@ namespace AppDataContract {
 					if (fieldId == 633272) { 
 				
 				
-					 return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT64, 633272, false, false); 
+					 return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false); 
 				}
 					return null;
 				case 7:
 					if (fieldId == 11806667) { 
 				
 				
-					 return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.UINT32, 11806667, false, false); 
+					 return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.ULong, 11806667, false, false); 
 				}
 					return null;
 				case 8:
@@ -279,7 +279,7 @@ namespace AppDataContract {
 					if (fieldId == 6091538) { 
 				
 				
-					 return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.UINT32, 6091538, false, false); 
+					 return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.ULong, 6091538, false, false); 
 				}
 					return null;
 
@@ -294,9 +294,9 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List <XmlManagedMsg.Fdef> getAllFields() {	
 			System.Collections.Generic.List <XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List <XmlManagedMsg.Fdef>(); 				
-			fdefs.Add( new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT64, 633272, false, false)); 
-			fdefs.Add( new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.UINT32, 6091538, false, false)); 
-			fdefs.Add( new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.UINT32, 11806667, false, false)); 
+			fdefs.Add( new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false)); 
+			fdefs.Add( new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.ULong, 6091538, false, false)); 
+			fdefs.Add( new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.ULong, 11806667, false, false)); 
 			fdefs.Add( new XmlManagedMsg.Fdef("delayedStubInfo", XmlManagedMsg.PrimitiveType.CUSTOM, 1912318, false, false)); 
 			return fdefs;		
 	}

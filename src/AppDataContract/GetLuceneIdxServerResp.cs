@@ -183,7 +183,7 @@ namespace AppDataContract
                         case 5170462:
                             // The trailing true marks the field as a list. The ID here must match
                             // the one used by getFieldValue and setFieldValue.
-                            return new XmlManagedMsg.Fdef("idxServerList", XmlManagedMsg.PrimitiveType.Type.PT_List, 5170462, true);
+                            return new XmlManagedMsg.Fdef("idxServerList", XmlManagedMsg.PrimitiveType.PT_List, 5170462, true);
 					}
 					break;
             }
@@ -199,7 +199,7 @@ namespace AppDataContract
             // A new list is built on each call, so callers may change it without affecting later
             // calls.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("idxServerList", XmlManagedMsg.PrimitiveType.Type.PT_List, 5170462, true));
+            fields.Add(new XmlManagedMsg.Fdef("idxServerList", XmlManagedMsg.PrimitiveType.PT_List, 5170462, true));
             return fields;
         }
 

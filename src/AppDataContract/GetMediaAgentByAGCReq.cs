@@ -290,29 +290,29 @@ namespace AppDataContract {
                     {
                         // UINT64 matches the ulong property. All five fields are single values
                         // with the list flag false.
-                        return new Fdef("jobId", PrimitiveType.UINT64, 633272U, false, false);
+                        return new Fdef("jobId", PrimitiveType.UINT64, 633272, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 9142044)
                     {
-                        return new Fdef("appId", PrimitiveType.UINT64, 9142044U, false, false);
+                        return new Fdef("appId", PrimitiveType.UINT64, 9142044, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 4239216)
                     {
-                        return new Fdef("copyId", PrimitiveType.UINT64, 4239216U, false, false);
+                        return new Fdef("copyId", PrimitiveType.UINT64, 4239216, false, false);
                     }
                     if (fieldId == 2438726)
                     {
-                        return new Fdef("clientId", PrimitiveType.UINT64, 2438726U, false, false);
+                        return new Fdef("clientId", PrimitiveType.UINT64, 2438726, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 8319879)
                     {
-                        return new Fdef("aGroupNumber", PrimitiveType.UINT64, 8319879U, false, false);
+                        return new Fdef("aGroupNumber", PrimitiveType.UINT64, 8319879, false, false);
                     }
                     break;
             }
@@ -327,11 +327,11 @@ namespace AppDataContract {
             List<Fdef> allFields = new List<Fdef>();
             // The list order follows the property order: copyId, jobId, clientId, appId,
             // aGroupNumber.
-            allFields.Add(new Fdef("copyId", PrimitiveType.UINT64, 4239216U, false, false));
-            allFields.Add(new Fdef("jobId", PrimitiveType.UINT64, 633272U, false, false));
-            allFields.Add(new Fdef("clientId", PrimitiveType.UINT64, 2438726U, false, false));
-            allFields.Add(new Fdef("appId", PrimitiveType.UINT64, 9142044U, false, false));
-            allFields.Add(new Fdef("aGroupNumber", PrimitiveType.UINT64, 8319879U, false, false));
+            allFields.Add(new Fdef("copyId", PrimitiveType.UINT64, 4239216, false, false));
+            allFields.Add(new Fdef("jobId", PrimitiveType.UINT64, 633272, false, false));
+            allFields.Add(new Fdef("clientId", PrimitiveType.UINT64, 2438726, false, false));
+            allFields.Add(new Fdef("appId", PrimitiveType.UINT64, 9142044, false, false));
+            allFields.Add(new Fdef("aGroupNumber", PrimitiveType.UINT64, 8319879, false, false));
             return allFields;
         }
         /// <summary>

@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using AppMsg = IMWebServices.Msg.AppMsg;
 using System;
 using System.Xml;
 using XmlManagedMsg;
 
-using CSProvMsg = CvEntitiesMsg;
+using CSProvMsg = CvEntitiesDataContract;
 //@generatedCode
 
 namespace AppDataContract
@@ -160,7 +159,7 @@ public class GetMediaAgentsForSubclientsReq: CSMessageBase
 	{
 		switch(attributeName) {
 			case AttributeEnum.GoDataContract: return new IMWSDataContract();
-			case AttributeEnum.Xml: return new SerializableAttribute();
+			case AttributeEnum.Serializable: return new SerializableAttribute();
 			case AttributeEnum.XmlRootType: return new global::System.Xml.Serialization.XmlRootAttribute("App_GetMediaAgentsForSubclientsReq") { Namespace = "", IsNullable = false};
 			default: return null;
 		}

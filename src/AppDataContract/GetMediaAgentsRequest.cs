@@ -263,17 +263,17 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 14093349:
-                    return new XmlManagedMsg.Fdef("includeDDBDiskInfo", XmlManagedMsg.PrimitiveType.Bool, 14093349u, false, false);
+                    return new XmlManagedMsg.Fdef("includeDDBDiskInfo", XmlManagedMsg.PrimitiveType.Bool, 14093349, false, false);
                 case 11592547:
-                    return new XmlManagedMsg.Fdef("fetchOnlyDDBMAs", XmlManagedMsg.PrimitiveType.Bool, 11592547u, false, false);
+                    return new XmlManagedMsg.Fdef("fetchOnlyDDBMAs", XmlManagedMsg.PrimitiveType.Bool, 11592547, false, false);
                 case 7230162:
-                    return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162u, false, true);
+                    return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162, false, true);
                 case 542350:
-                    return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Object, 542350u, false, false);
+                    return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Object, 542350, false, false);
                 case 13163649:
-                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649u, false, false);
+                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649, false, false);
                 case 14220294:
-                    return new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Object, 14220294u, false, false);
+                    return new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Object, 14220294, false, false);
                 default:
                     return null;
             }
@@ -286,12 +286,12 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("includeDDBDiskInfo", XmlManagedMsg.PrimitiveType.Bool, 14093349u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fetchOnlyDDBMAs", XmlManagedMsg.PrimitiveType.Bool, 11592547u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Object, 542350u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Object, 14220294u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeDDBDiskInfo", XmlManagedMsg.PrimitiveType.Bool, 14093349, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fetchOnlyDDBMAs", XmlManagedMsg.PrimitiveType.Bool, 11592547, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Object, 542350, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.Object, 13163649, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Object, 14220294, false, false));
             return fields;
         }
 

@@ -209,12 +209,12 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 3815103:
-                    return new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.Int, 3815103u, false, false);
+                    return new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.Int, 3815103, false, false);
                 case 12898824:
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                 case 3190207:
                     // The true flag marks mediaAgentList as the only repeated field in this reply.
-                    return new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.Object, 3190207u, true, false);
+                    return new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.Object, 3190207, true, false);
                 default:
                     return null;
             }
@@ -223,9 +223,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.Int, 3815103u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.Object, 3190207u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.Int, 3815103, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgentList", XmlManagedMsg.PrimitiveType.Object, 3190207, true, false));
             return fields;
         }
 

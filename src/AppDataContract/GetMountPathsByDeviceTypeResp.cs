@@ -380,9 +380,7 @@ public class GetMountPathsByDeviceTypeResp: CSMessageBase
                 {
                     case 12053727:
                     {
-                        // errorMessage is declared as OBJECT here while warningMessage is declared
-                        // as STRING, even though both properties are strings.
-                        return new Fdef("errorMessage", PrimitiveType.OBJECT, 12053727, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
                     }
                     case 6447307:
                     {
@@ -404,7 +402,7 @@ public class GetMountPathsByDeviceTypeResp: CSMessageBase
         List<Fdef> fieldList = new List<Fdef>();
 
         fieldList.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
-        fieldList.Add(new Fdef("errorMessage", PrimitiveType.OBJECT, 12053727, false, false));
+        fieldList.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
         fieldList.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
         fieldList.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false));
         fieldList.Add(new Fdef("mountPaths", PrimitiveType.STRING, 5217365, true, false));

@@ -309,7 +309,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                           case 12335291:
-                               return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.t_enum, 12335291u, false, true);                         
+                               return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.t_enum, 12335291, false, true);                         
                          default:
                               return null;
                     }
@@ -319,9 +319,9 @@ namespace AppDataContract
                           case 2828975:
                                // The final true appears only on the enum fields here, and it
                                // matches their entries in getAllFields.
-                               return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.t_enum, 2828975u, false, true);                          
+                               return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.t_enum, 2828975, false, true);                          
                          case 1763525:
-                               return new XmlManagedMsg.Fdef("nfsStoreSubclient", XmlManagedMsg.PrimitiveType.t_object, 1763525u, false, false);                         
+                               return new XmlManagedMsg.Fdef("nfsStoreSubclient", XmlManagedMsg.PrimitiveType.t_object, 1763525, false, false);                         
                          default:
                               return null;
                     }
@@ -329,7 +329,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                           case 8061487:
-                               return new XmlManagedMsg.Fdef("nfsStorePseudoClient", XmlManagedMsg.PrimitiveType.t_object, 8061487u, false, false);                         
+                               return new XmlManagedMsg.Fdef("nfsStorePseudoClient", XmlManagedMsg.PrimitiveType.t_object, 8061487, false, false);                         
                          default:
                               return null;
                     }
@@ -346,10 +346,10 @@ namespace AppDataContract
         {
            List<XmlManagedMsg.Fdef> myPublicList = new List<XmlManagedMsg.Fdef>();
            /*public fields*/
-           myPublicList.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.t_enum, 2828975u, false, true));
-           myPublicList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.t_enum, 12335291u, false, true));
-           myPublicList.Add(new XmlManagedMsg.Fdef("nfsStorePseudoClient", XmlManagedMsg.PrimitiveType.t_object, 8061487u, false, false));
-           myPublicList.Add(new XmlManagedMsg.Fdef("nfsStoreSubclient", XmlManagedMsg.PrimitiveType.t_object, 1763525u, false, false));
+           myPublicList.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.t_enum, 2828975, false, true));
+           myPublicList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.t_enum, 12335291, false, true));
+           myPublicList.Add(new XmlManagedMsg.Fdef("nfsStorePseudoClient", XmlManagedMsg.PrimitiveType.t_object, 8061487, false, false));
+           myPublicList.Add(new XmlManagedMsg.Fdef("nfsStoreSubclient", XmlManagedMsg.PrimitiveType.t_object, 1763525, false, false));
           return myPublicList;
         }
 

@@ -209,7 +209,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                           case 10706424:
-                               return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.t_object, 10706424u, false, false);                         
+                               return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.t_object, 10706424, false, false);                         
                          default:
                               return null;
                     }
@@ -219,7 +219,7 @@ namespace AppDataContract
                           case 12927309:
                                // The list field uses true as the first flag. The scalar errorResp
                                // uses false.
-                               return new XmlManagedMsg.Fdef("nfsStores", XmlManagedMsg.PrimitiveType.t_object, 12927309u, true, false);                          
+                               return new XmlManagedMsg.Fdef("nfsStores", XmlManagedMsg.PrimitiveType.t_object, 12927309, true, false);                          
                          default:
                               return null;
                     }
@@ -235,8 +235,8 @@ namespace AppDataContract
         {
            List<XmlManagedMsg.Fdef> myPublicList = new List<XmlManagedMsg.Fdef>();
            /*public fields*/
-           myPublicList.Add(new XmlManagedMsg.Fdef("nfsStores", XmlManagedMsg.PrimitiveType.t_object, 12927309u, true, false));
-           myPublicList.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.t_object, 10706424u, false, false));
+           myPublicList.Add(new XmlManagedMsg.Fdef("nfsStores", XmlManagedMsg.PrimitiveType.t_object, 12927309, true, false));
+           myPublicList.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.t_object, 10706424, false, false));
           return myPublicList;
         }
 

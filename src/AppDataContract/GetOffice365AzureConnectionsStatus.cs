@@ -183,13 +183,13 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 11371771)
                     {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.String, 11371771, false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int, 11371771, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 10794118)
                     {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.String, 10794118, false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int, 10794118, false, false);
                     }
                     return null;
                 default:
@@ -204,8 +204,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.String, 10794118, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.String, 11371771, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int, 10794118, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int, 11371771, false, false));
             return fields;
         }
 

@@ -1,6 +1,5 @@
 namespace AppDataContract
 {
-	using USCGUtility;
 	using System;
 	using System.Xml;
 	using System.Xml.Serialization;
@@ -297,7 +296,7 @@ namespace AppDataContract
 				if (2438726==fieldId) { return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.int64,2438726,false,false); }
 				if (1547476==fieldId) { return new XmlManagedMsg.Fdef("userGUID",XmlManagedMsg.PrimitiveType.sstring,1547476,false,false); }
 				// The last flag is true only for options, the one field of class type.
-				if (8816286==fieldId) { return new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.classtype,8816286,false,true); }
+				if (8816286==fieldId) { return new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.Enum,8816286,false,true); }
 				break;
 
 			case 8:
@@ -317,7 +316,7 @@ namespace AppDataContract
 			result.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.int64,2438726,false,false));
 			result.Add(new XmlManagedMsg.Fdef("userGUID",XmlManagedMsg.PrimitiveType.sstring,1547476,false,false));
 			result.Add(new XmlManagedMsg.Fdef("appTypeId",XmlManagedMsg.PrimitiveType.int32,6306678,false,false));
-			result.Add(new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.classtype,8816286,false,true));
+			result.Add(new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.Enum,8816286,false,true));
 			result.Add(new XmlManagedMsg.Fdef("subClientId",XmlManagedMsg.PrimitiveType.int64,8329382,false,false));
 		return result;
 	}

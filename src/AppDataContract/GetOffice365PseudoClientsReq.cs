@@ -395,14 +395,14 @@ namespace AppDataContract {
                 switch (fieldId % 10) {
                     case 0:
                         if (fieldId == 7266520) return new XmlManagedMsg.Fdef("isDefaultRequest", XmlManagedMsg.PrimitiveType.Bool, 7266520, false, false);
-                        if (fieldId == 6891590) return new XmlManagedMsg.Fdef("filterInfo", XmlManagedMsg.PrimitiveType.UInt, 6891590, false, false);
+                        if (fieldId == 6891590) return new XmlManagedMsg.Fdef("filterInfo", XmlManagedMsg.PrimitiveType.Msg, 6891590, false, false);
                         break;
                     case 1:
                         if (fieldId == 12864591) return new XmlManagedMsg.Fdef("includeSelfServiceInfo", XmlManagedMsg.PrimitiveType.Bool, 12864591, false, false);
                         break;
                     case 2:
-                        if (fieldId == 10627702) return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.UInt, 10627702, false, false);
-                        if (fieldId == 9681412) return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.UInt, 9681412, true, false);
+                        if (fieldId == 10627702) return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.Msg, 10627702, false, false);
+                        if (fieldId == 9681412) return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.Msg, 9681412, true, false);
                         break;
                     case 3:
                         if (fieldId == 10238943) return new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Enum, 10238943, true, true);
@@ -411,8 +411,8 @@ namespace AppDataContract {
                         if (fieldId == 8078486) return new XmlManagedMsg.Fdef("countO365Clients", XmlManagedMsg.PrimitiveType.Int, 8078486, false, false);
                         break;
                     case 8:
-                        if (fieldId == 10111578) return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.UInt, 10111578, false, false);
-                        if (fieldId == 577388) return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.UInt, 577388, false, false);
+                        if (fieldId == 10111578) return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.Msg, 10111578, false, false);
+                        if (fieldId == 577388) return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.Msg, 577388, false, false);
                         break;
                     
                 }
@@ -427,12 +427,12 @@ namespace AppDataContract {
                 fdl.Add(new XmlManagedMsg.Fdef("isDefaultRequest", XmlManagedMsg.PrimitiveType.Bool, 7266520, false, false));
                 fdl.Add(new XmlManagedMsg.Fdef("includeSelfServiceInfo", XmlManagedMsg.PrimitiveType.Bool, 12864591, false, false));
                 fdl.Add(new XmlManagedMsg.Fdef("countO365Clients", XmlManagedMsg.PrimitiveType.Int, 8078486, false, false));
-                fdl.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.UInt, 10111578, false, false));
+                fdl.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.Msg, 10111578, false, false));
                 fdl.Add(new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Enum, 10238943, true, true));
-                fdl.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.UInt, 10627702, false, false));
-                fdl.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.UInt, 577388, false, false));
-                fdl.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.UInt, 9681412, true, false));
-                fdl.Add(new XmlManagedMsg.Fdef("filterInfo", XmlManagedMsg.PrimitiveType.UInt, 6891590, false, false));
+                fdl.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.Msg, 10627702, false, false));
+                fdl.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.Msg, 577388, false, false));
+                fdl.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.Msg, 9681412, true, false));
+                fdl.Add(new XmlManagedMsg.Fdef("filterInfo", XmlManagedMsg.PrimitiveType.Msg, 6891590, false, false));
                 return fdl;
             }
             /// <summary>

@@ -14,7 +14,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_GetPoolNodeListReq", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class GetPoolNodeListReq : global::XmlManagedMsg.CSMessageBase
+    public class GetPoolNodeListReq : CSMessageBase
     {
         private CvEntitiesDataContract.SearchCloudEntity cloudPoolField;
 

@@ -14,7 +14,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_GetPoolNodeListResp", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class GetPoolNodeListResp : global::XmlManagedMsg.CSMessageBase
+    public class GetPoolNodeListResp : CSMessageBase
     {
         /// <summary>
         /// Null until assigned. A null value is reported as unset by getFieldValue.

@@ -16,7 +16,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_GetPseudoClientListReq", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class GetPseudoClientListReq : global::XmlManagedMsg.CSMessageBase
+    public class GetPseudoClientListReq : CSMessageBase
     {
         private CvEntitiesDataContract.ClientEntity clientField;
 

@@ -17,7 +17,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_GetPseudoClientListResp", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class GetPseudoClientListResp : global::XmlManagedMsg.CSMessageBase
+    public class GetPseudoClientListResp : CSMessageBase
     {
         /// <summary>
         /// All three fields start as null and unset. A reply that carries only some of them leaves

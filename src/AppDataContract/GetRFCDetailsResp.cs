@@ -866,13 +866,13 @@ namespace AppDataContract {
                         case 15041317:
                             return new Fdef("cvdPort_RFCServer", PrimitiveType.Int, 15041317, false, false);
                         case 1107017:
-                            return new Fdef("commCellId", PrimitiveType.UInt, 1107017, false, false);
+                            return new Fdef("commCellId", PrimitiveType.ULong, 1107017, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 11136888:
-                            return new Fdef("aFileId", PrimitiveType.UInt, 11136888, false, false);
+                            return new Fdef("aFileId", PrimitiveType.ULong, 11136888, false, false);
                         case 15336208:
                             return new Fdef("evmgrcPort_RFCServer", PrimitiveType.Int, 15336208, false, false);
                     }
@@ -884,7 +884,7 @@ namespace AppDataContract {
                         case 5723639:
                             return new Fdef("filesUploaded", PrimitiveType.Obj, 5723639, true, false);
                         case 8319879:
-                            return new Fdef("aGroupNumber", PrimitiveType.UInt, 8319879, false, false);
+                            return new Fdef("aGroupNumber", PrimitiveType.ULong, 8319879, false, false);
                         case 11353079:
                             return new Fdef("uploadingJobId", PrimitiveType.Long, 11353079, false, false);
                     }
@@ -906,10 +906,10 @@ namespace AppDataContract {
             fieldList.Add(new Fdef("isRFCClientStorageAcc", PrimitiveType.Bool, 1357686, false, false));
             fieldList.Add(new Fdef("appGUID", PrimitiveType.String, 10948650, false, false));
             fieldList.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
-            fieldList.Add(new Fdef("aFileId", PrimitiveType.UInt, 11136888, false, false));
+            fieldList.Add(new Fdef("aFileId", PrimitiveType.ULong, 11136888, false, false));
             fieldList.Add(new Fdef("appId", PrimitiveType.Int, 9142044, false, false));
-            fieldList.Add(new Fdef("aGroupNumber", PrimitiveType.UInt, 8319879, false, false));
-            fieldList.Add(new Fdef("commCellId", PrimitiveType.UInt, 1107017, false, false));
+            fieldList.Add(new Fdef("aGroupNumber", PrimitiveType.ULong, 8319879, false, false));
+            fieldList.Add(new Fdef("commCellId", PrimitiveType.ULong, 1107017, false, false));
             fieldList.Add(new Fdef("isRFCServerSelectedFirstTime", PrimitiveType.Bool, 4408154, false, false));
             fieldList.Add(new Fdef("hostName_RFCServer", PrimitiveType.String, 6041542, false, false));
             fieldList.Add(new Fdef("evmgrcPort_RFCServer", PrimitiveType.Int, 15336208, false, false));

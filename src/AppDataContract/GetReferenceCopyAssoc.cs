@@ -8,7 +8,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetReferenceCopyAssoc", Namespace = "", IsNullable = false)]
-    public class GetReferenceCopyAssoc : XmlManagedMsg.CSMessageBase
+    public class GetReferenceCopyAssoc : CSMessageBase
     {
         /// <summary>
         /// Unset by default. expandLevelFieldSpecified stays false until the property setter runs.

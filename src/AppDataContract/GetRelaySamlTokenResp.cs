@@ -227,7 +227,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 7190011)
                     {
-                        return new Fdef("relaySamlToken", PrimitiveType.STRING, 7190011u, false, false);
+                        return new Fdef("relaySamlToken", PrimitiveType.STRING, 7190011, false, false);
                     }
                     return null; 
                 }
@@ -235,7 +235,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 3063582)
                     {
-                        return new Fdef("acsUrl", PrimitiveType.STRING, 3063582u, false, false);
+                        return new Fdef("acsUrl", PrimitiveType.STRING, 3063582, false, false);
                     }
                     return null; 
                 }
@@ -243,7 +243,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.MESSAGE, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false);
                     }
                     return null; 
                 }
@@ -258,9 +258,9 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() // build field vector for all fields
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("acsUrl", PrimitiveType.STRING, 3063582u, false, false)); 
-            allFields.Add(new Fdef("relaySamlToken", PrimitiveType.STRING, 7190011u, false, false)); 
-            allFields.Add(new Fdef("error", PrimitiveType.MESSAGE, 12898824u, false, false)); 
+            allFields.Add(new Fdef("acsUrl", PrimitiveType.STRING, 3063582, false, false)); 
+            allFields.Add(new Fdef("relaySamlToken", PrimitiveType.STRING, 7190011, false, false)); 
+            allFields.Add(new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false)); 
             return allFields; 
         }
 

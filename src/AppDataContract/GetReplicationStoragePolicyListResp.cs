@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using CvEntitiesDataContract;
-using GenericMsg;
 using XmlManagedMsg;
 
 namespace AppDataContract{

@@ -9,7 +9,7 @@ namespace AppDataContract
 [Serializable]
 [XmlRootAttribute("App_GetReportDetailsResp",Namespace="",IsNullable=false)]
 [DataContractAttribute]
-public class GetReportDetailsResp :  XmlManagedMsg.CSMessageBase
+public class GetReportDetailsResp :  CSMessageBase
 {
 //DATA Members
 private System.Int32 engineVersionField;

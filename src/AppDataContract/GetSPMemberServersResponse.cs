@@ -1,4 +1,3 @@
-using YesNoType = XmlManagedMsg.YesNoType;
 
 #pragma warning disable 1591, 1587
 namespace AppDataContract {
@@ -87,7 +86,7 @@ namespace AppDataContract {
         /// must match the other side of the exchange.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetSPMemberServersResponse", "AppDataContract", (uint)0x1e3e85a4);
+            return new XmlManagedMsg.Cdef("GetSPMemberServersResponse", "AppDataContract", 0x1e3e85a4);
         }
 
         /// <summary>
@@ -186,13 +185,13 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == (uint)0x9de3e3)) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x9de3e3, false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x9de3e3, false, false);
                     } else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == (uint)0x57a639)) {
-                        return new XmlManagedMsg.Fdef("spMemberServers", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x57a639, false, false);
+                        return new XmlManagedMsg.Fdef("spMemberServers", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x57a639, false, false);
                     } else {
                         return null;
                     }
@@ -203,8 +202,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x9de3e3, false, false));
-            result.Add(new XmlManagedMsg.Fdef("spMemberServers", XmlManagedMsg.PrimitiveType.msgptGeneric, (uint)0x57a639, false, false));
+            result.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x9de3e3, false, false));
+            result.Add(new XmlManagedMsg.Fdef("spMemberServers", XmlManagedMsg.PrimitiveType.msgptGeneric, 0x57a639, false, false));
             return result;
         }
         

@@ -357,41 +357,41 @@ public class GetSQLBrowseData : CSMessageBase {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == (10 + 10668700)) {
-                    Fdef fdef = new Fdef("databaseName", PrimitiveType.kString, (uint)(10 + 10668700), false, false);
+                    Fdef fdef = new Fdef("databaseName", PrimitiveType.kString, (10 + 10668700), false, false);
                     return fdef;
                 }
                 return null;
             case 1:
                 if (fieldId == (11 + 10347480)) {
-                    Fdef fdef = new Fdef("entity", PrimitiveType.kObject, (uint)(11 + 10347480), false, false);
+                    Fdef fdef = new Fdef("entity", PrimitiveType.kObject, (11 + 10347480), false, false);
                     return fdef;
                 }
                 return null;
             case 2:
                 if (fieldId == (2 + 633270)) {
-                    Fdef fdef = new Fdef("jobId", PrimitiveType.kString, (uint)(2 + 633270), false, false);
+                    Fdef fdef = new Fdef("jobId", PrimitiveType.kString, (2 + 633270), false, false);
                     return fdef;
                 }
                 return null;
             case 3:
                 if (fieldId == (3 + 1411660)) {
-                    Fdef fdef = new Fdef("startTime", PrimitiveType.kString, (uint)(3 + 1411660), false, false);
+                    Fdef fdef = new Fdef("startTime", PrimitiveType.kString, (3 + 1411660), false, false);
                     return fdef;
                 }
                 return null;
             case 4:
                 if (fieldId == (4 + 14217790)) {
-                    Fdef fdef = new Fdef("details", PrimitiveType.kString, (uint)(4 + 14217790), false, false);
+                    Fdef fdef = new Fdef("details", PrimitiveType.kString, (4 + 14217790), false, false);
                     return fdef;
                 }
                 if (fieldId == (4 + 3369540)) {
-                    Fdef fdef = new Fdef("endTime", PrimitiveType.kString, (uint)(4 + 3369540), false, false);
+                    Fdef fdef = new Fdef("endTime", PrimitiveType.kString, (4 + 3369540), false, false);
                     return fdef;
                 }
                 return null;
             case 9:
                 if (fieldId == (9 + 13700210)) {
-                    Fdef fdef = new Fdef("backupsetid", PrimitiveType.kString, (uint)(9 + 13700210), false, false);
+                    Fdef fdef = new Fdef("backupsetid", PrimitiveType.kString, (9 + 13700210), false, false);
                     return fdef;
                 }
                 return null;
@@ -406,13 +406,13 @@ public class GetSQLBrowseData : CSMessageBase {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
             Fdef fdef;
-            fdef = new Fdef("jobId", PrimitiveType.kString, (uint)(2 + 633270), false, false); allFields.Add(fdef);
-            fdef = new Fdef("databaseName", PrimitiveType.kString, (uint)(10 + 10668700), false, false); allFields.Add(fdef);
-            fdef = new Fdef("startTime", PrimitiveType.kString, (uint)(3 + 1411660), false, false); allFields.Add(fdef);
-            fdef = new Fdef("backupsetid", PrimitiveType.kString, (uint)(9 + 13700210), false, false); allFields.Add(fdef);
-            fdef = new Fdef("details", PrimitiveType.kString, (uint)(4 + 14217790), false, false); allFields.Add(fdef);
-            fdef = new Fdef("endTime", PrimitiveType.kString, (uint)(4 + 3369540), false, false); allFields.Add(fdef);
-            fdef = new Fdef("entity", PrimitiveType.kObject, (uint)(11 + 10347480), false, false); allFields.Add(fdef);
+            fdef = new Fdef("jobId", PrimitiveType.kString, (2 + 633270), false, false); allFields.Add(fdef);
+            fdef = new Fdef("databaseName", PrimitiveType.kString, (10 + 10668700), false, false); allFields.Add(fdef);
+            fdef = new Fdef("startTime", PrimitiveType.kString, (3 + 1411660), false, false); allFields.Add(fdef);
+            fdef = new Fdef("backupsetid", PrimitiveType.kString, (9 + 13700210), false, false); allFields.Add(fdef);
+            fdef = new Fdef("details", PrimitiveType.kString, (4 + 14217790), false, false); allFields.Add(fdef);
+            fdef = new Fdef("endTime", PrimitiveType.kString, (4 + 3369540), false, false); allFields.Add(fdef);
+            fdef = new Fdef("entity", PrimitiveType.kObject, (11 + 10347480), false, false); allFields.Add(fdef);
             return allFields;
         }
         

@@ -620,31 +620,31 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 3574679:
-                    return new XmlManagedMsg.Fdef("browseSystemDB", XmlManagedMsg.PrimitiveType.Int, 3574679u, false, false);
+                    return new XmlManagedMsg.Fdef("browseSystemDB", XmlManagedMsg.PrimitiveType.Int, 3574679, false, false);
                 case 9621392:
-                    return new XmlManagedMsg.Fdef("backupMethods", XmlManagedMsg.PrimitiveType.String, 9621392u, false, false);
+                    return new XmlManagedMsg.Fdef("backupMethods", XmlManagedMsg.PrimitiveType.String, 9621392, false, false);
                 case 12336991:
-                    return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.Int, 12336991u, false, false);
+                    return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.Int, 12336991, false, false);
                 case 10685956:
-                    return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.Int, 10685956u, false, false);
+                    return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.Int, 10685956, false, false);
                 case 712806:
-                    return new XmlManagedMsg.Fdef("excludeBeforeTime", XmlManagedMsg.PrimitiveType.Int, 712806u, false, false);
+                    return new XmlManagedMsg.Fdef("excludeBeforeTime", XmlManagedMsg.PrimitiveType.Int, 712806, false, false);
                 case 12287031:
-                    return new XmlManagedMsg.Fdef("cloneable", XmlManagedMsg.PrimitiveType.Int, 12287031u, false, false);
+                    return new XmlManagedMsg.Fdef("cloneable", XmlManagedMsg.PrimitiveType.Int, 12287031, false, false);
                 case 3371966:
-                    return new XmlManagedMsg.Fdef("serverId", XmlManagedMsg.PrimitiveType.Int, 3371966u, false, false);
+                    return new XmlManagedMsg.Fdef("serverId", XmlManagedMsg.PrimitiveType.Int, 3371966, false, false);
                 case 15167831:
-                    return new XmlManagedMsg.Fdef("includeAgedData", XmlManagedMsg.PrimitiveType.Int, 15167831u, false, false);
+                    return new XmlManagedMsg.Fdef("includeAgedData", XmlManagedMsg.PrimitiveType.Int, 15167831, false, false);
                 case 634264:
-                    return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.Int, 634264u, false, false);
+                    return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.Int, 634264, false, false);
                 case 13016181:
-                    return new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.Int, 13016181u, false, false);
+                    return new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.Int, 13016181, false, false);
                 case 3364068:
-                    return new XmlManagedMsg.Fdef("browseType", XmlManagedMsg.PrimitiveType.Int, 3364068u, false, false);
+                    return new XmlManagedMsg.Fdef("browseType", XmlManagedMsg.PrimitiveType.Int, 3364068, false, false);
                 case 9706093:
-                    return new XmlManagedMsg.Fdef("ccid_1", XmlManagedMsg.PrimitiveType.Int, 9706093u, false, false);
+                    return new XmlManagedMsg.Fdef("ccid_1", XmlManagedMsg.PrimitiveType.Int, 9706093, false, false);
                 case 9706094:
-                    return new XmlManagedMsg.Fdef("ccid_2", XmlManagedMsg.PrimitiveType.Int, 9706094u, false, false);
+                    return new XmlManagedMsg.Fdef("ccid_2", XmlManagedMsg.PrimitiveType.Int, 9706094, false, false);
                 default:
                     return null;
             }

@@ -379,47 +379,47 @@ public class GetSQLBrowseResponse : CSMessageBase {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == (10 + 3575600)) {
-                    Fdef fdef = new Fdef("type", PrimitiveType.kString, (uint)(10 + 3575600), false, false);
+                    Fdef fdef = new Fdef("type", PrimitiveType.kString, (10 + 3575600), false, false);
                     return fdef;
                 }
                 return null;
             case 2:
                 if (fieldId == (2 + 633270)) {
-                    Fdef fdef = new Fdef("jobId", PrimitiveType.kInteger, (uint)(2 + 633270), false, false);
+                    Fdef fdef = new Fdef("jobId", PrimitiveType.kInteger, (2 + 633270), false, false);
                     return fdef;
                 }
                 if (fieldId == (2 + 8807430)) {
-                    Fdef fdef = new Fdef("backup_start_date", PrimitiveType.kInteger, (uint)(2 + 8807430), false, false);
+                    Fdef fdef = new Fdef("backup_start_date", PrimitiveType.kInteger, (2 + 8807430), false, false);
                     return fdef;
                 }
                 return null;
             case 3:
                 if (fieldId == (3 + 1273120)) {
-                    Fdef fdef = new Fdef("backupmethod", PrimitiveType.kString, (uint)(3 + 1273120), false, false);
+                    Fdef fdef = new Fdef("backupmethod", PrimitiveType.kString, (3 + 1273120), false, false);
                     return fdef;
                 }
                 return null;
             case 4:
                 if (fieldId == (4 + 8203970)) {
-                    Fdef fdef = new Fdef("dataBaseName", PrimitiveType.kString, (uint)(4 + 8203970), false, false);
+                    Fdef fdef = new Fdef("dataBaseName", PrimitiveType.kString, (4 + 8203970), false, false);
                     return fdef;
                 }
                 return null;
             case 5:
                 if (fieldId == (5 + 14199600)) {
-                    Fdef fdef = new Fdef("backup_set_id", PrimitiveType.kInteger, (uint)(5 + 14199600), false, false);
+                    Fdef fdef = new Fdef("backup_set_id", PrimitiveType.kInteger, (5 + 14199600), false, false);
                     return fdef;
                 }
                 return null;
             case 6:
                 if (fieldId == (6 + 12414040)) {
-                    Fdef fdef = new Fdef("backup_size", PrimitiveType.kInteger, (uint)(6 + 12414040), false, false);
+                    Fdef fdef = new Fdef("backup_size", PrimitiveType.kInteger, (6 + 12414040), false, false);
                     return fdef;
                 }
                 return null;
             case 9:
                 if (fieldId == (9 + 4210900)) {
-                    Fdef fdef = new Fdef("backup_finish_date", PrimitiveType.kInteger, (uint)(9 + 4210900), false, false);
+                    Fdef fdef = new Fdef("backup_finish_date", PrimitiveType.kInteger, (9 + 4210900), false, false);
                     return fdef;
                 }
                 return null;
@@ -434,14 +434,14 @@ public class GetSQLBrowseResponse : CSMessageBase {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
             Fdef fdef;
-            fdef = new Fdef("backupmethod", PrimitiveType.kString, (uint)(3 + 1273120), false, false); allFields.Add(fdef);
-            fdef = new Fdef("jobId", PrimitiveType.kInteger, (uint)(2 + 633270), false, false); allFields.Add(fdef);
-            fdef = new Fdef("backup_size", PrimitiveType.kInteger, (uint)(6 + 12414040), false, false); allFields.Add(fdef);
-            fdef = new Fdef("dataBaseName", PrimitiveType.kString, (uint)(4 + 8203970), false, false); allFields.Add(fdef);
-            fdef = new Fdef("type", PrimitiveType.kString, (uint)(10 + 3575600), false, false); allFields.Add(fdef);
-            fdef = new Fdef("backup_set_id", PrimitiveType.kInteger, (uint)(5 + 14199600), false, false); allFields.Add(fdef);
-            fdef = new Fdef("backup_finish_date", PrimitiveType.kInteger, (uint)(9 + 4210900), false, false); allFields.Add(fdef);
-            fdef = new Fdef("backup_start_date", PrimitiveType.kInteger, (uint)(2 + 8807430), false, false); allFields.Add(fdef);
+            fdef = new Fdef("backupmethod", PrimitiveType.kString, (3 + 1273120), false, false); allFields.Add(fdef);
+            fdef = new Fdef("jobId", PrimitiveType.kInteger, (2 + 633270), false, false); allFields.Add(fdef);
+            fdef = new Fdef("backup_size", PrimitiveType.kInteger, (6 + 12414040), false, false); allFields.Add(fdef);
+            fdef = new Fdef("dataBaseName", PrimitiveType.kString, (4 + 8203970), false, false); allFields.Add(fdef);
+            fdef = new Fdef("type", PrimitiveType.kString, (10 + 3575600), false, false); allFields.Add(fdef);
+            fdef = new Fdef("backup_set_id", PrimitiveType.kInteger, (5 + 14199600), false, false); allFields.Add(fdef);
+            fdef = new Fdef("backup_finish_date", PrimitiveType.kInteger, (9 + 4210900), false, false); allFields.Add(fdef);
+            fdef = new Fdef("backup_start_date", PrimitiveType.kInteger, (2 + 8807430), false, false); allFields.Add(fdef);
             return allFields;
         }
         

@@ -5,7 +5,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_GetSQLClientInstanceRsp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class GetSQLClientInstanceRsp : XmlManagedMsg.CSMessageBase {
+    public class GetSQLClientInstanceRsp : CSMessageBase {
 
         /// <summary>
         /// Each field again has a public flag that only the property setter raises, so a field that

@@ -211,17 +211,17 @@ namespace AppDataContract
                 case 0:
                     if ((fieldId == 3267670)) {
                         // true here marks a list field; response is the only non-list.
-                        return new Fdef("jobs", PrimitiveType.Object, 3267670u, true, false);
+                        return new Fdef("jobs", PrimitiveType.Object, 3267670, true, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11998273)) {
-                        return new Fdef("response", PrimitiveType.Object, 11998273u, false, false);
+                        return new Fdef("response", PrimitiveType.Object, 11998273, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 7693459)) {
-                        return new Fdef("dbBackups", PrimitiveType.Object, 7693459u, true, false);
+                        return new Fdef("dbBackups", PrimitiveType.Object, 7693459, true, false);
                     }
                     return null;
                 default:
@@ -231,9 +231,9 @@ namespace AppDataContract
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("response", PrimitiveType.Object, 11998273u, false, false));
-            fields.Add(new Fdef("dbBackups", PrimitiveType.Object, 7693459u, true, false));
-            fields.Add(new Fdef("jobs", PrimitiveType.Object, 3267670u, true, false));
+            fields.Add(new Fdef("response", PrimitiveType.Object, 11998273, false, false));
+            fields.Add(new Fdef("dbBackups", PrimitiveType.Object, 7693459, true, false));
+            fields.Add(new Fdef("jobs", PrimitiveType.Object, 3267670, true, false));
             return fields;
         }
         

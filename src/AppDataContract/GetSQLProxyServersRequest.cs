@@ -137,9 +137,9 @@ namespace AppDataContract {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 10347491:
-                    return new Fdef("entity", PrimitiveType.cContainer, 10347491u, false, false);
+                    return new Fdef("entity", PrimitiveType.cContainer, 10347491, false, false);
                 case 14302842:
-                    return new Fdef("expandClientGroup", PrimitiveType.cBool, 14302842u, false, false);
+                    return new Fdef("expandClientGroup", PrimitiveType.cBool, 14302842, false, false);
                 default:
                     return null;
             }
@@ -150,8 +150,8 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("expandClientGroup", PrimitiveType.cBool, 14302842u, false, false));
-            fields.Add(new Fdef("entity", PrimitiveType.cContainer, 10347491u, false, false));
+            fields.Add(new Fdef("expandClientGroup", PrimitiveType.cBool, 14302842, false, false));
+            fields.Add(new Fdef("entity", PrimitiveType.cContainer, 10347491, false, false));
             return fields;
         }
 

@@ -168,11 +168,11 @@ namespace AppDataContract {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 9418274:
-                    return new Fdef("associatedClients", PrimitiveType.cContainer, 9418274u, false, false);
+                    return new Fdef("associatedClients", PrimitiveType.cContainer, 9418274, false, false);
                 case 12072068:
-                    return new Fdef("associatedClientsSetLevel", PrimitiveType.cEnum, 12072068u, false, true);
+                    return new Fdef("associatedClientsSetLevel", PrimitiveType.cEnum, 12072068, false, true);
                 case 10347491:
-                    return new Fdef("entity", PrimitiveType.cContainer, 10347491u, false, false);
+                    return new Fdef("entity", PrimitiveType.cContainer, 10347491, false, false);
                 default:
                     return null;
             }
@@ -184,9 +184,9 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("associatedClientsSetLevel", PrimitiveType.cEnum, 12072068u, false, true));
-            fields.Add(new Fdef("associatedClients", PrimitiveType.cContainer, 9418274u, false, false));
-            fields.Add(new Fdef("entity", PrimitiveType.cContainer, 10347491u, false, false));
+            fields.Add(new Fdef("associatedClientsSetLevel", PrimitiveType.cEnum, 12072068, false, true));
+            fields.Add(new Fdef("associatedClients", PrimitiveType.cContainer, 9418274, false, false));
+            fields.Add(new Fdef("entity", PrimitiveType.cContainer, 10347491, false, false));
             return fields;
         }
 

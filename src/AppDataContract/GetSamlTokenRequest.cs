@@ -12,7 +12,7 @@ namespace AppDataContract
     /// </summary>
     [Serializable, XmlRoot("App_GetSamlTokenRequest", Namespace="", IsNullable = false)]
     [DataContract]
-    public class GetSamlTokenRequest : XmlManagedMsg.CSMessageBase
+    public class GetSamlTokenRequest : CSMessageBase
     {
         private int commcellIdField;
 

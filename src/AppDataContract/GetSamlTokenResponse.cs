@@ -11,7 +11,7 @@ namespace AppDataContract
     /// </summary>
     [Serializable, XmlRoot("App_GetSamlTokenResponse", Namespace="", IsNullable = false)]
     [DataContract]
-    public class GetSamlTokenResponse : XmlManagedMsg.CSMessageBase
+    public class GetSamlTokenResponse : CSMessageBase
     {
         private string samlTokenField;
 

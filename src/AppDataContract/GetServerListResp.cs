@@ -153,7 +153,7 @@ namespace AppDataContract {
                 }
                 case 3:{
                     if (fieldId == 3815103) {
-                        return new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.I8, 3815103, false, false);
+                        return new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.Int, 3815103, false, false);
 
                     }
                     else {
@@ -175,7 +175,7 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.I8, 3815103, false, false));
+            list.Add(new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.Int, 3815103, false, false));
             list.Add(new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.M, 4053460, true, false));
             return list;
         }

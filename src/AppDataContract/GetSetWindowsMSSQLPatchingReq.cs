@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using AppXmlManagedObjects;
 using System.Runtime.Serialization;
 
 namespace AppDataContract

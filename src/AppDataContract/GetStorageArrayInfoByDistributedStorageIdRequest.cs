@@ -16,7 +16,7 @@ namespace AppDataContract {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetStorageArrayInfoByDistributedStorageIdRequest", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute]
-public class GetStorageArrayInfoByDistributedStorageIdRequest : XmlManagedMsg.CSMessageBase 
+public class GetStorageArrayInfoByDistributedStorageIdRequest : CSMessageBase 
 {
 	
 	public override Cdef getClassDef() {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Schema;
-using AppMsg;
 
 
 
@@ -19,7 +18,7 @@ namespace AppDataContract
     [DataContract]
     public class GetStoragePoliciesForMediaAgentReq : CSMessageBase
     {
-        private AppDataContract.CvEntitiesDataContract.MediaAgentEntity mediaAgentField;
+        private CvEntitiesDataContract.MediaAgentEntity mediaAgentField;
 
         /// <summary>
         /// Becomes true once mediaAgent is assigned, even when the value assigned is null.
@@ -28,7 +27,7 @@ namespace AppDataContract
 
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public AppDataContract.CvEntitiesDataContract.MediaAgentEntity mediaAgent
+        public CvEntitiesDataContract.MediaAgentEntity mediaAgent
         { 
             get
             {
@@ -78,7 +77,7 @@ namespace AppDataContract
                                 // false, meaning no value was obtained.
                                 if (this.mediaAgent == null)
                                 {
-                                    fieldValue = new AppDataContract.CvEntitiesDataContract.MediaAgentEntity();
+                                    fieldValue = new CvEntitiesDataContract.MediaAgentEntity();
                                     return false;
                                 }
                                 fieldValue = this.mediaAgent;
@@ -106,7 +105,7 @@ namespace AppDataContract
                             case 15937921:
                                 // Going through the property setter marks the field as specified.
                                 // A cast failure throws before the flag is changed.
-                                this.mediaAgent = (AppDataContract.CvEntitiesDataContract.MediaAgentEntity) fieldValue;
+                                this.mediaAgent = (CvEntitiesDataContract.MediaAgentEntity) fieldValue;
                                 break;
                         }
                         break;

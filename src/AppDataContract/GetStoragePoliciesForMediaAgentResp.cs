@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Schema;
-using AppMsg;
 
 
 

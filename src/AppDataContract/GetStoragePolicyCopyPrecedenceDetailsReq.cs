@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Schema;
-using AppMsg;
 
 
 
@@ -22,7 +21,7 @@ namespace AppDataContract
     public class GetStoragePolicyCopyPrecedenceDetailsReq : CSMessageBase
     {
         private Int64 jobIDField;
-        private AppDataContract.CvEntitiesDataContract.SubClientEntity subClientField;
+        private CvEntitiesDataContract.SubClientEntity subClientField;
 
         /// <summary>
         /// Set to true by the jobID setter, even when the value assigned is zero, and never cleared
@@ -66,7 +65,7 @@ namespace AppDataContract
         }
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public AppDataContract.CvEntitiesDataContract.SubClientEntity subClient
+        public CvEntitiesDataContract.SubClientEntity subClient
         { 
             get
             {
@@ -127,7 +126,7 @@ namespace AppDataContract
                                 // with, but the false return tells it that no value was obtained.
                                 if (this.subClient == null)
                                 {
-                                    fieldValue = new AppDataContract.CvEntitiesDataContract.SubClientEntity();
+                                    fieldValue = new CvEntitiesDataContract.SubClientEntity();
                                     return false;
                                 }
                                 fieldValue = this.subClient;
@@ -167,7 +166,7 @@ namespace AppDataContract
                         switch(fieldId) 
                         {
                             case 4320811:
-                                this.subClient = (AppDataContract.CvEntitiesDataContract.SubClientEntity) fieldValue;
+                                this.subClient = (CvEntitiesDataContract.SubClientEntity) fieldValue;
                                 break;
                         }
                         break;

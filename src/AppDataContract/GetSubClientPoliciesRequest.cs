@@ -12,7 +12,7 @@ namespace AppDataContract {
     public class GetSubClientPoliciesRequest : CSMessageBase {
                 public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetSubClientPoliciesRequest", "AppDataContract", (uint)510478026);
+            return new XmlManagedMsg.Cdef("GetSubClientPoliciesRequest", "AppDataContract", 510478026);
         }
         
         /// <summary>

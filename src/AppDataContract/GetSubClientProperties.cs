@@ -117,7 +117,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("GetSubClientPropertiesRequest", "AppDataContract", Convert.ToUInt32(507238087));
+            return new Cdef("GetSubClientPropertiesRequest", "AppDataContract", Convert.ToInt32(507238087));
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -249,19 +249,19 @@ namespace AppDataContract
             {
                 case 1:
                     if (fieldId == Convert.ToInt32(2266641))
-                        return new Fdef("extendedFilter", PrimitiveType.kObject, Convert.ToUInt32(2266641), false, false);
+                        return new Fdef("extendedFilter", PrimitiveType.kObject, Convert.ToInt32(2266641), false, false);
                     break;
                 case 6:
                     if (fieldId == Convert.ToInt32(9061536))
-                        return new Fdef("adminConsoleFilter", PrimitiveType.kObject, Convert.ToUInt32(9061536), false, false);
+                        return new Fdef("adminConsoleFilter", PrimitiveType.kObject, Convert.ToInt32(9061536), false, false);
                     break;
                 case 4:
                     if (fieldId == Convert.ToInt32(14220294))
-                        return new Fdef("filterOptions", PrimitiveType.kObject, Convert.ToUInt32(14220294), false, false);
+                        return new Fdef("filterOptions", PrimitiveType.kObject, Convert.ToInt32(14220294), false, false);
                     break;
                 case 9:
                     if (fieldId == Convert.ToInt32(13163649))
-                        return new Fdef("association", PrimitiveType.kObject, Convert.ToUInt32(13163649), false, false);
+                        return new Fdef("association", PrimitiveType.kObject, Convert.ToInt32(13163649), false, false);
                     break;
             }
             return null;
@@ -274,10 +274,10 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("extendedFilter", PrimitiveType.kObject, Convert.ToUInt32(2266641), false, false));
-            list.Add(new Fdef("association", PrimitiveType.kObject, Convert.ToUInt32(13163649), false, false));
-            list.Add(new Fdef("adminConsoleFilter", PrimitiveType.kObject, Convert.ToUInt32(9061536), false, false));
-            list.Add(new Fdef("filterOptions", PrimitiveType.kObject, Convert.ToUInt32(14220294), false, false));
+            list.Add(new Fdef("extendedFilter", PrimitiveType.kObject, Convert.ToInt32(2266641), false, false));
+            list.Add(new Fdef("association", PrimitiveType.kObject, Convert.ToInt32(13163649), false, false));
+            list.Add(new Fdef("adminConsoleFilter", PrimitiveType.kObject, Convert.ToInt32(9061536), false, false));
+            list.Add(new Fdef("filterOptions", PrimitiveType.kObject, Convert.ToInt32(14220294), false, false));
             return list;
         }
 
@@ -516,7 +516,7 @@ namespace AppDataContract
 
         public override Cdef getClassDef()
         {
-                return new Cdef("ExtendedSubClientFilter", "AppDataContract", Convert.ToUInt32(514589418));
+                return new Cdef("ExtendedSubClientFilter", "AppDataContract", Convert.ToInt32(514589418));
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -646,27 +646,27 @@ namespace AppDataContract
             {
                 case 3:
                     if (fieldId == Convert.ToInt32(3277733))
-                        return new Fdef("includeVMPseudoSubclients", PrimitiveType.kBool, Convert.ToUInt32(3277733), false, false);
+                        return new Fdef("includeVMPseudoSubclients", PrimitiveType.kBool, Convert.ToInt32(3277733), false, false);
                     break;
                 case 4:
                     if (fieldId == Convert.ToInt32(15394344))
-                        return new Fdef("withBackup", PrimitiveType.kBool, Convert.ToUInt32(15394344), false, false);
+                        return new Fdef("withBackup", PrimitiveType.kBool, Convert.ToInt32(15394344), false, false);
                     else if (fieldId == Convert.ToInt32(8746524))
-                        return new Fdef("excludeVendorType", PrimitiveType.kEnum, Convert.ToUInt32(8746524), false, true);
+                        return new Fdef("excludeVendorType", PrimitiveType.kEnum, Convert.ToInt32(8746524), false, true);
                     break;
                 case 6:
                     if (fieldId == Convert.ToInt32(11058216))
-                        return new Fdef("includeDetailsFSResponse", PrimitiveType.kBool, Convert.ToUInt32(11058216), false, false);
+                        return new Fdef("includeDetailsFSResponse", PrimitiveType.kBool, Convert.ToInt32(11058216), false, false);
                     break;
                 case 7:
                     if (fieldId == Convert.ToInt32(3368167))
-                        return new Fdef("snapEngineId", PrimitiveType.kInt, Convert.ToUInt32(3368167), false, false);
+                        return new Fdef("snapEngineId", PrimitiveType.kInt, Convert.ToInt32(3368167), false, false);
                     break;
                 case 8:
                     if (fieldId == Convert.ToInt32(3110458))
-                        return new Fdef("filterVendorType", PrimitiveType.kEnum, Convert.ToUInt32(3110458), false, true);
+                        return new Fdef("filterVendorType", PrimitiveType.kEnum, Convert.ToInt32(3110458), false, true);
                     else if (fieldId == Convert.ToInt32(6691928))
-                        return new Fdef("includeBackupInfo", PrimitiveType.kBool, Convert.ToUInt32(6691928), false, false);
+                        return new Fdef("includeBackupInfo", PrimitiveType.kBool, Convert.ToInt32(6691928), false, false);
                     break;
             }
             return null;
@@ -679,13 +679,13 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("includeDetailsFSResponse", PrimitiveType.kBool, Convert.ToUInt32(11058216), false, false));
-            list.Add(new Fdef("withBackup", PrimitiveType.kBool, Convert.ToUInt32(15394344), false, false));
-            list.Add(new Fdef("snapEngineId", PrimitiveType.kInt, Convert.ToUInt32(3368167), false, false));
-            list.Add(new Fdef("filterVendorType", PrimitiveType.kEnum, Convert.ToUInt32(3110458), false, true));
-            list.Add(new Fdef("includeVMPseudoSubclients", PrimitiveType.kBool, Convert.ToUInt32(3277733), false, false));
-            list.Add(new Fdef("excludeVendorType", PrimitiveType.kEnum, Convert.ToUInt32(8746524), false, true));
-            list.Add(new Fdef("includeBackupInfo", PrimitiveType.kBool, Convert.ToUInt32(6691928), false, false));
+            list.Add(new Fdef("includeDetailsFSResponse", PrimitiveType.kBool, Convert.ToInt32(11058216), false, false));
+            list.Add(new Fdef("withBackup", PrimitiveType.kBool, Convert.ToInt32(15394344), false, false));
+            list.Add(new Fdef("snapEngineId", PrimitiveType.kInt, Convert.ToInt32(3368167), false, false));
+            list.Add(new Fdef("filterVendorType", PrimitiveType.kEnum, Convert.ToInt32(3110458), false, true));
+            list.Add(new Fdef("includeVMPseudoSubclients", PrimitiveType.kBool, Convert.ToInt32(3277733), false, false));
+            list.Add(new Fdef("excludeVendorType", PrimitiveType.kEnum, Convert.ToInt32(8746524), false, true));
+            list.Add(new Fdef("includeBackupInfo", PrimitiveType.kBool, Convert.ToInt32(6691928), false, false));
             return list;
         }
 
@@ -830,7 +830,7 @@ namespace AppDataContract
 
         public override Cdef getClassDef()
         {
-            return new Cdef("Associations", "AppDataContract", Convert.ToUInt32(505284658));
+            return new Cdef("Associations", "AppDataContract", Convert.ToInt32(505284658));
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -907,7 +907,7 @@ namespace AppDataContract
             {
                 case 1:
                     if (fieldId == Convert.ToInt32(10347491))
-                        return new Fdef("entity", PrimitiveType.kObject, Convert.ToUInt32(10347491), true, false);
+                        return new Fdef("entity", PrimitiveType.kObject, Convert.ToInt32(10347491), true, false);
                     break;
             }
             return null;
@@ -916,7 +916,7 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("entity", PrimitiveType.kObject, Convert.ToUInt32(10347491), true, false));
+            list.Add(new Fdef("entity", PrimitiveType.kObject, Convert.ToInt32(10347491), true, false));
             return list;
         }
 

@@ -347,7 +347,7 @@ namespace AppDataContract
         {
           if(fieldId == 6091538)
               return new  XmlManagedMsg.Fdef("jobStartTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   6091538, false, false);
           return null;
         }
@@ -375,7 +375,7 @@ namespace AppDataContract
                   XmlManagedMsg.PrimitiveType.kString,
                   10948650,  false, false));
      list.Add(new  XmlManagedMsg.Fdef("jobStartTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   6091538,  false, false));
      
      return list;

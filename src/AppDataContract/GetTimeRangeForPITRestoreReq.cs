@@ -183,14 +183,14 @@ namespace AppDataContract
 				case 0 : 
 					if(fieldId == 13864770) 
 					{
-						return new Fdef("pointInTime", PrimitiveType.TimeT, 13864770u, false, false);
+						return new Fdef("pointInTime", PrimitiveType.TimeT, 13864770, false, false);
 					}
 					break;
 				
 				case 4 : 
 					if(fieldId == 9142044) 
 					{
-						return new Fdef("appId", PrimitiveType.Int32, 9142044u, false, false);
+						return new Fdef("appId", PrimitiveType.Int32, 9142044, false, false);
 					}
 					break;
 				
@@ -209,8 +209,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {	
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("pointInTime", PrimitiveType.TimeT, 13864770u, false, false));
-			allFields.Add(new Fdef("appId", PrimitiveType.Int32, 9142044u, false, false));
+			allFields.Add(new Fdef("pointInTime", PrimitiveType.TimeT, 13864770, false, false));
+			allFields.Add(new Fdef("appId", PrimitiveType.Int32, 9142044, false, false));
 
 
 			return allFields;

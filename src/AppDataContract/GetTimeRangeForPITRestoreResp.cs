@@ -183,14 +183,14 @@ namespace AppDataContract
 				case 2 : 
 					if(fieldId == 3547112) 
 					{
-						return new Fdef("toTime", PrimitiveType.TimeT, 3547112u, false, false);
+						return new Fdef("toTime", PrimitiveType.TimeT, 3547112, false, false);
 					}
 					break;
 				
 				case 7 : 
 					if(fieldId == 13629847) 
 					{
-						return new Fdef("fromTime", PrimitiveType.TimeT, 13629847u, false, false);
+						return new Fdef("fromTime", PrimitiveType.TimeT, 13629847, false, false);
 					}
 					break;
 				
@@ -209,8 +209,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {	
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("fromTime", PrimitiveType.TimeT, 13629847u, false, false));
-			allFields.Add(new Fdef("toTime", PrimitiveType.TimeT, 3547112u, false, false));
+			allFields.Add(new Fdef("fromTime", PrimitiveType.TimeT, 13629847, false, false));
+			allFields.Add(new Fdef("toTime", PrimitiveType.TimeT, 3547112, false, false));
 
 
 			return allFields;

@@ -262,19 +262,19 @@ namespace AppDataContract
                         case 10445211:
                             // The type tag must agree with the property type and with the cast in
                             // setFieldValue.
-                            return new XmlManagedMsg.Fdef("idxServerId", XmlManagedMsg.PrimitiveType.Type.PT_UInt64, 10445211, false);
+                            return new XmlManagedMsg.Fdef("idxServerId", XmlManagedMsg.PrimitiveType.PT_UInt64, 10445211, false);
 					}
 					return null;
                 case 3:
                     switch (fieldId) {
                         case 10965263:
-                            return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 10965263, false);
+                            return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.PT_Int32, 10965263, false);
 					}
 					return null;
                 case 7:
                     switch (fieldId) {
                         case 5268057:
-                            return new XmlManagedMsg.Fdef("pendingJobsCountLimit", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 5268057, false);
+                            return new XmlManagedMsg.Fdef("pendingJobsCountLimit", XmlManagedMsg.PrimitiveType.PT_Int32, 5268057, false);
 					}
 					return null;
             }
@@ -289,9 +289,9 @@ namespace AppDataContract
         {
             // A new list is built on each call, in property order.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("idxServerId", XmlManagedMsg.PrimitiveType.Type.PT_UInt64, 10445211, false));
-            fields.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 10965263, false));
-            fields.Add(new XmlManagedMsg.Fdef("pendingJobsCountLimit", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 5268057, false));
+            fields.Add(new XmlManagedMsg.Fdef("idxServerId", XmlManagedMsg.PrimitiveType.PT_UInt64, 10445211, false));
+            fields.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.PT_Int32, 10965263, false));
+            fields.Add(new XmlManagedMsg.Fdef("pendingJobsCountLimit", XmlManagedMsg.PrimitiveType.PT_Int32, 5268057, false));
             return fields;
         }
 

@@ -320,20 +320,20 @@ namespace AppDataContract
                 case 3:
                     switch (fieldId) {
                         case 5022633:
-                            return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 5022633, false);
+                            return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PT_Int32, 5022633, false);
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 10268693, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_Int32, 10268693, false);
 						case 11579913:
 							// The trailing true marks backupsetGuid as a list of strings.
-							return new XmlManagedMsg.Fdef("backupsetGuid", XmlManagedMsg.PrimitiveType.Type.PT_MultiString, 11579913, true);
+							return new XmlManagedMsg.Fdef("backupsetGuid", XmlManagedMsg.PrimitiveType.PT_String, 11579913, true);
 					}
 					return null;
                 case 7:
                     switch (fieldId) {
 						case 12053727:
-							return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Type.PT_String, 12053727, false);
+							return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PT_String, 12053727, false);
                         case 6447307:
-                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Type.PT_MultiString, 6447307, false);
+                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PT_String, 6447307, false);
 					}
 					return null;
             }
@@ -348,11 +348,11 @@ namespace AppDataContract
         {
             // A new list is built on each call, in property order.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 5022633, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Type.PT_String, 12053727, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Type.PT_Int32, 10268693, false));
-            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Type.PT_MultiString, 6447307, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupsetGuid", XmlManagedMsg.PrimitiveType.Type.PT_MultiString, 11579913, true));
+            fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PT_Int32, 5022633, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PT_String, 12053727, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_Int32, 10268693, false));
+            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PT_String, 6447307, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupsetGuid", XmlManagedMsg.PrimitiveType.PT_String, 11579913, true));
             return fields;
         }
 

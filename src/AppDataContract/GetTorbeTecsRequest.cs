@@ -197,7 +197,7 @@ namespace AppDataContract
                 case 2:
                     if(1495662==fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)1495662, false, false);
+                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, 1495662, false, false);
                     }
 
                     return null;
@@ -205,7 +205,7 @@ namespace AppDataContract
                 case 7:
                     if(7187317==fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)7187317, false, false);
+                        return new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, 7187317, false, false);
                     }
 
                     return null;
@@ -222,8 +222,8 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            result.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)1495662, false, false));
-            result.Add(new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)7187317, false, false));
+            result.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.referenceType, 1495662, false, false));
+            result.Add(new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, 7187317, false, false));
             return result;
         }
 

@@ -137,7 +137,7 @@ namespace AppDataContract
                     {
                         // The fourth argument is true for this list field, unlike the single-value
                         // fields.
-                        return new XmlManagedMsg.Fdef("torbeTecs", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)4703134, true, false);
+                        return new XmlManagedMsg.Fdef("torbeTecs", XmlManagedMsg.PrimitiveType.referenceType, 4703134, true, false);
                     }
 
                     return null;
@@ -151,7 +151,7 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            result.Add(new XmlManagedMsg.Fdef("torbeTecs", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)4703134, true, false));
+            result.Add(new XmlManagedMsg.Fdef("torbeTecs", XmlManagedMsg.PrimitiveType.referenceType, 4703134, true, false));
             return result;
         }
 

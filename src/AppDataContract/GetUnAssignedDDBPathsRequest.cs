@@ -101,7 +101,7 @@ namespace AppDataContract {
      		switch((fieldId%10)) {
 		case 9:
 		if (fieldId == 1242059)
-			return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.OBJECT , 1242059U , false, false);
+			return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.OBJECT , 1242059 , false, false);
            break;
 	       }//End of switch
 		return null;
@@ -109,7 +109,7 @@ namespace AppDataContract {
 
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
- 		flist.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.OBJECT , 1242059U , false, false));
+ 		flist.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.OBJECT , 1242059 , false, false));
 		return flist;
 		}
 	/// <summary>

@@ -4,7 +4,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using XmlManagedMsg;
 	using System.Runtime.Serialization;
-	using CVEDiscovery;
 
 
     /// <summary>
@@ -132,9 +131,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 0	:
                 if (fieldId == 0x2FFF6C) {	// flag (Id= 3145580) 
-                    // Declared as TYPE_UINT64 although the property is Int64. This type and the
-                    // cast in setFieldValue must both be kept in mind when the field is changed.
-                    return new Fdef("flag", PrimitiveType.TYPE_UINT64, 
+                    return new Fdef("flag", PrimitiveType.Long, 
                                     0x2FFF6C, false, false);
                 } break;
             } // switch
@@ -148,7 +145,7 @@ namespace AppDataContract {
         public override List<Fdef>  getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("flag", PrimitiveType.TYPE_UINT64, 0x2FFF6C, 
+            allFields.Add(new Fdef("flag", PrimitiveType.Long, 0x2FFF6C, 
                                    false, false));    // flag (Id= 3145580)  			
             return allFields;
         }

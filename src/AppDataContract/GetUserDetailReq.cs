@@ -184,14 +184,14 @@ namespace AppDataContract {
                 case 7:
                     switch (fieldId) {
                         case 3599307: {
-                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307u, false, false);
+                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307, false, false);
                         }
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 1242059: {
-                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Ref, 1242059u, false, false);
+                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Ref, 1242059, false, false);
                         }
                     }
                     break;
@@ -204,8 +204,8 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Ref, 1242059u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Ref, 1242059, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307, false, false));
         
             return fdefs;
         }

@@ -225,23 +225,21 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 5574582: {
-                            // Capabilities is described as a Long primitive, while the other two
-                            // fields are references.
-                            return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Long, 5574582u, false, false);
+                            return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Long, 5574582, false, false);
                         }
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 12898824: {
-                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824u, false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824, false, false);
                         }
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 3599307: {
-                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307u, false, false);
+                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307, false, false);
                         }
                     }
                     break;
@@ -255,9 +253,9 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Long, 5574582u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Long, 5574582, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Ref, 12898824, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Ref, 3599307, false, false));
         
             return fdefs;
         }

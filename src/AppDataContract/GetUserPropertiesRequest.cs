@@ -509,17 +509,17 @@ public class GetUserPropertiesRequest : CSMessageBase
             case 0:
                 if(fieldId == 3145580)
                 {
-                    return new Fdef("flag", PrimitiveType.EnumPrimitiveType, 3145580u, false, true);
+                    return new Fdef("flag", PrimitiveType.EnumPrimitiveType, 3145580, false, true);
 
                 }
                 else if(fieldId == 14899760)
                 {
-                    return new Fdef("groupContext", PrimitiveType.CSMessageBase, 14899760u, false, false);
+                    return new Fdef("groupContext", PrimitiveType.CSMessageBase, 14899760, false, false);
 
                 }
                 else if(fieldId == 2202500)
                 {
-                    return new Fdef("level", PrimitiveType.EnumPrimitiveType, 2202500u, false, true);
+                    return new Fdef("level", PrimitiveType.EnumPrimitiveType, 2202500, false, true);
 
                 }
                 else
@@ -529,7 +529,7 @@ public class GetUserPropertiesRequest : CSMessageBase
             case 1:
                 if(fieldId == 15518981)
                 {
-                    return new Fdef("forModification", PrimitiveType.BooleanPrimitiveType, 15518981u, false, false);
+                    return new Fdef("forModification", PrimitiveType.BooleanPrimitiveType, 15518981, false, false);
 
                 }
                 else
@@ -539,7 +539,7 @@ public class GetUserPropertiesRequest : CSMessageBase
             case 4:
                 if(fieldId == 11208874)
                 {
-                    return new Fdef("parent", PrimitiveType.CSMessageBase, 11208874u, false, false);
+                    return new Fdef("parent", PrimitiveType.CSMessageBase, 11208874, false, false);
 
                 }
                 else
@@ -549,12 +549,12 @@ public class GetUserPropertiesRequest : CSMessageBase
             case 6:
                 if(fieldId == 576376)
                 {
-                    return new Fdef("filter", PrimitiveType.StringPrimitiveType, 576376u, false, false);
+                    return new Fdef("filter", PrimitiveType.StringPrimitiveType, 576376, false, false);
 
                 }
                 else if(fieldId == 10915336)
                 {
-                    return new Fdef("users", PrimitiveType.CSMessageBase, 10915336u, true, false);
+                    return new Fdef("users", PrimitiveType.CSMessageBase, 10915336, true, false);
 
                 }
                 else
@@ -564,17 +564,17 @@ public class GetUserPropertiesRequest : CSMessageBase
             case 7:
                 if(fieldId == 2255537)
                 {
-                    return new Fdef("pageConfig", PrimitiveType.CSMessageBase, 2255537u, false, false);
+                    return new Fdef("pageConfig", PrimitiveType.CSMessageBase, 2255537, false, false);
 
                 }
                 else if(fieldId == 3599307)
                 {
-                    return new Fdef("user", PrimitiveType.CSMessageBase, 3599307u, false, false);
+                    return new Fdef("user", PrimitiveType.CSMessageBase, 3599307, false, false);
 
                 }
                 else if(fieldId == 3443497)
                 {
-                    return new Fdef("plan", PrimitiveType.CSMessageBase, 3443497u, false, false);
+                    return new Fdef("plan", PrimitiveType.CSMessageBase, 3443497, false, false);
 
                 }
                 else
@@ -595,16 +595,16 @@ public class GetUserPropertiesRequest : CSMessageBase
     override public System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-        result.Add(new Fdef("filter", PrimitiveType.StringPrimitiveType, 576376u, false, false));
-        result.Add(new Fdef("flag", PrimitiveType.EnumPrimitiveType, 3145580u, false, true));
-        result.Add(new Fdef("level", PrimitiveType.EnumPrimitiveType, 2202500u, false, true));
-        result.Add(new Fdef("forModification", PrimitiveType.BooleanPrimitiveType, 15518981u, false, false));
-        result.Add(new Fdef("parent", PrimitiveType.CSMessageBase, 11208874u, false, false));
-        result.Add(new Fdef("pageConfig", PrimitiveType.CSMessageBase, 2255537u, false, false));
-        result.Add(new Fdef("groupContext", PrimitiveType.CSMessageBase, 14899760u, false, false));
-        result.Add(new Fdef("user", PrimitiveType.CSMessageBase, 3599307u, false, false));
-        result.Add(new Fdef("plan", PrimitiveType.CSMessageBase, 3443497u, false, false));
-        result.Add(new Fdef("users", PrimitiveType.CSMessageBase, 10915336u, true, false));
+        result.Add(new Fdef("filter", PrimitiveType.StringPrimitiveType, 576376, false, false));
+        result.Add(new Fdef("flag", PrimitiveType.EnumPrimitiveType, 3145580, false, true));
+        result.Add(new Fdef("level", PrimitiveType.EnumPrimitiveType, 2202500, false, true));
+        result.Add(new Fdef("forModification", PrimitiveType.BooleanPrimitiveType, 15518981, false, false));
+        result.Add(new Fdef("parent", PrimitiveType.CSMessageBase, 11208874, false, false));
+        result.Add(new Fdef("pageConfig", PrimitiveType.CSMessageBase, 2255537, false, false));
+        result.Add(new Fdef("groupContext", PrimitiveType.CSMessageBase, 14899760, false, false));
+        result.Add(new Fdef("user", PrimitiveType.CSMessageBase, 3599307, false, false));
+        result.Add(new Fdef("plan", PrimitiveType.CSMessageBase, 3443497, false, false));
+        result.Add(new Fdef("users", PrimitiveType.CSMessageBase, 10915336, true, false));
         return result;
     }
 

@@ -222,7 +222,7 @@ public class GetUserPropertiesResponse : CSMessageBase
             case 0:
                 if(fieldId == 7856310)
                 {
-                    return new Fdef("totalRecordsWithoutPaging", PrimitiveType.IntPrimitiveType, 7856310u, false, false);
+                    return new Fdef("totalRecordsWithoutPaging", PrimitiveType.IntPrimitiveType, 7856310, false, false);
 
                 }
                 else
@@ -232,7 +232,7 @@ public class GetUserPropertiesResponse : CSMessageBase
             case 3:
                 if(fieldId == 3815103)
                 {
-                    return new Fdef("filterQueryCount", PrimitiveType.IntPrimitiveType, 3815103u, false, false);
+                    return new Fdef("filterQueryCount", PrimitiveType.IntPrimitiveType, 3815103, false, false);
 
                 }
                 else
@@ -242,7 +242,7 @@ public class GetUserPropertiesResponse : CSMessageBase
             case 6:
                 if(fieldId == 10915336)
                 {
-                    return new Fdef("users", PrimitiveType.CSMessageBase, 10915336u, true, false);
+                    return new Fdef("users", PrimitiveType.CSMessageBase, 10915336, true, false);
 
                 }
                 else
@@ -258,9 +258,9 @@ public class GetUserPropertiesResponse : CSMessageBase
     override public System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-        result.Add(new Fdef("totalRecordsWithoutPaging", PrimitiveType.IntPrimitiveType, 7856310u, false, false));
-        result.Add(new Fdef("filterQueryCount", PrimitiveType.IntPrimitiveType, 3815103u, false, false));
-        result.Add(new Fdef("users", PrimitiveType.CSMessageBase, 10915336u, true, false));
+        result.Add(new Fdef("totalRecordsWithoutPaging", PrimitiveType.IntPrimitiveType, 7856310, false, false));
+        result.Add(new Fdef("filterQueryCount", PrimitiveType.IntPrimitiveType, 3815103, false, false));
+        result.Add(new Fdef("users", PrimitiveType.CSMessageBase, 10915336, true, false));
         return result;
     }
 

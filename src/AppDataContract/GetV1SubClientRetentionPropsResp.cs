@@ -308,31 +308,31 @@ namespace AppDataContract {
                     // The id in the Fdef must equal the fieldId it is returned for. getAllFields
                     // and getNameToFieldId repeat the same ids, so a change to one id has to be
                     // made everywhere it appears.
-                    return new XmlManagedMsg.Fdef("retentionPolicyEnabled", XmlManagedMsg.PrimitiveType.booln, 2093873u, false, false);
+                    return new XmlManagedMsg.Fdef("retentionPolicyEnabled", XmlManagedMsg.PrimitiveType.booln, 2093873, false, false);
                 }
                 return null;
             }
             if ((num == 4)) {
                 if ((fieldId == 11916254)) {
-                    return new XmlManagedMsg.Fdef("sysDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 11916254u, false, false);
+                    return new XmlManagedMsg.Fdef("sysDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 11916254, false, false);
                 }
                 return null;
             }
             if ((num == 7)) {
                 if ((fieldId == 8497217)) {
-                    return new XmlManagedMsg.Fdef("numVersions", XmlManagedMsg.PrimitiveType.int32, 8497217u, false, false);
+                    return new XmlManagedMsg.Fdef("numVersions", XmlManagedMsg.PrimitiveType.int32, 8497217, false, false);
                 }
                 return null;
             }
             if ((num == 9)) {
                 if ((fieldId == 13470319)) {
-                    return new XmlManagedMsg.Fdef("numDaysOfVersions", XmlManagedMsg.PrimitiveType.int32, 13470319u, false, false);
+                    return new XmlManagedMsg.Fdef("numDaysOfVersions", XmlManagedMsg.PrimitiveType.int32, 13470319, false, false);
                 }
                 if ((fieldId == 7493349)) {
-                    return new XmlManagedMsg.Fdef("usrDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 7493349u, false, false);
+                    return new XmlManagedMsg.Fdef("usrDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 7493349, false, false);
                 }
                 if ((fieldId == 7527529)) {
-                    return new XmlManagedMsg.Fdef("usrDeletedDataRetDays", XmlManagedMsg.PrimitiveType.int32, 7527529u, false, false);
+                    return new XmlManagedMsg.Fdef("usrDeletedDataRetDays", XmlManagedMsg.PrimitiveType.int32, 7527529, false, false);
                 }
                 return null;
             }
@@ -345,12 +345,12 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("numVersions", XmlManagedMsg.PrimitiveType.int32, 8497217u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("numDaysOfVersions", XmlManagedMsg.PrimitiveType.int32, 13470319u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("usrDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 7493349u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("usrDeletedDataRetDays", XmlManagedMsg.PrimitiveType.int32, 7527529u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sysDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 11916254u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("retentionPolicyEnabled", XmlManagedMsg.PrimitiveType.booln, 2093873u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("numVersions", XmlManagedMsg.PrimitiveType.int32, 8497217, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("numDaysOfVersions", XmlManagedMsg.PrimitiveType.int32, 13470319, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("usrDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 7493349, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("usrDeletedDataRetDays", XmlManagedMsg.PrimitiveType.int32, 7527529, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sysDeletedStubRetDays", XmlManagedMsg.PrimitiveType.int32, 11916254, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("retentionPolicyEnabled", XmlManagedMsg.PrimitiveType.booln, 2093873, false, false));
             return allFields;
         }
         

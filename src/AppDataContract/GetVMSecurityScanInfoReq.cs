@@ -10,7 +10,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_GetVMSecurityScanInfoReq", Namespace="", IsNullable=false)]
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class GetVMSecurityScanInfoReq : XmlManagedMsg.CSMessageBase {
+	public class GetVMSecurityScanInfoReq : CSMessageBase {
 		private int commcellIdField;
 		
 		private List<VMSecurityScanInfo> vmClientsField;

@@ -9,7 +9,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_GetVMSecurityScanInfoResp", Namespace="", IsNullable=false)]
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class GetVMSecurityScanInfoResp : XmlManagedMsg.CSMessageBase {
+	public class GetVMSecurityScanInfoResp : CSMessageBase {
 		private GenericResp errorField;
 		
 		private List<VMSecurityScanInfo> vmClientsField;

@@ -135,7 +135,7 @@ namespace AppDataContract
                         // The last two flags are false here. Only list-typed fields in these
                         // contracts pass true as the first flag.
                         return new XmlManagedMsg.Fdef("clientGroupId",
-                            XmlManagedMsg.PrimitiveType.PT_I4,
+                            XmlManagedMsg.PrimitiveType.Int,
                             9057711, false, false);
                     }
                     break;
@@ -147,7 +147,7 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> myDefs = new List<XmlManagedMsg.Fdef>();
             myDefs.Add(new XmlManagedMsg.Fdef("clientGroupId",
-                XmlManagedMsg.PrimitiveType.PT_I4, 9057711, false, false));
+                XmlManagedMsg.PrimitiveType.Int, 9057711, false, false));
             return myDefs;
         }
         override public Attribute getFieldAttribute(int fieldId,

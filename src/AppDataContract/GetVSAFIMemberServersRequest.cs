@@ -1,5 +1,4 @@
 namespace AppDataContract {
-    using AppMsg;
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;

@@ -11,7 +11,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_GetVSAVMsToBeIndexedResp", Namespace="", IsNullable=false)]
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class GetVSAVMsToBeIndexedResp : XmlManagedMsg.CSMessageBase {
+	public class GetVSAVMsToBeIndexedResp : CSMessageBase {
 		private GenericResp errorField;
 		
 		private List<VMCollect> VMsField;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMessage;
 
 namespace AppDataContract
 {
@@ -13,7 +12,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRootAttribute("App_GetWebServerConfigReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class GetWebServerConfigReq : XmlManagedMsg.CSMessageBase
+    public class GetWebServerConfigReq : CSMessageBase
     {
         /// <summary>
         /// The number given with the class name here differs from the one each other message class

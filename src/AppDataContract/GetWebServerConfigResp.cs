@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMessage;
 
 namespace AppDataContract
 {
@@ -14,7 +13,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRootAttribute("App_GetWebServerConfigResp", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class GetWebServerConfigResp : XmlManagedMsg.CSMessageBase
+    public class GetWebServerConfigResp : CSMessageBase
     {
         private CommonDataContract.UserPassword userPasswordField;
         /// <summary>

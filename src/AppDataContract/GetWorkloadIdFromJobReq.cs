@@ -99,8 +99,7 @@ namespace AppDataContract {
         switch (field_id) {
             case 0: {
                 if ((fieldId == 9669910)) {
-                    // Described as UInt32 even though the property is a signed int.
-                    return new Fdef("backupJobId", PrimitiveType.UInt32, ((System.UInt32)(9669910)), false, false);
+                    return new Fdef("backupJobId", PrimitiveType.Int, ((9669910)), false, false);
                 }
                 return null;
             }
@@ -112,7 +111,7 @@ namespace AppDataContract {
 
     public override List<Fdef> getAllFields() {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("backupJobId", PrimitiveType.UInt32, ((System.UInt32)(9669910)), false, false));
+        allFields.Add(new Fdef("backupJobId", PrimitiveType.Int, ((9669910)), false, false));
         return allFields;
     }
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using XmlManagedMsg;
-using CvTypedMsg;
 
 #pragma warning disable CS0168, CS0169, CS0414, CS0108, CS1572, CS1591
 

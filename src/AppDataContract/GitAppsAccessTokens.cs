@@ -16,7 +16,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRoot("App_GitAppsAccessTokens" , Namespace="" , IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class GitAppsAccessTokens :XmlManagedMsg.CSMessageBase
+    public class GitAppsAccessTokens :CSMessageBase
     {
         private List<AssociatedCredential> accessTokenCredentialsField;
 

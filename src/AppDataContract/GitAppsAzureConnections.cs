@@ -16,7 +16,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRoot("App_GitAppsAzureConnections" , Namespace="" , IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class GitAppsAzureConnections :XmlManagedMsg.CSMessageBase
+    public class GitAppsAzureConnections :CSMessageBase
     {
         private List<AssociatedCredential> azureAppsField;
 

@@ -16,7 +16,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRoot("App_GitAppsConnections" , Namespace="" , IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class GitAppsConnections :XmlManagedMsg.CSMessageBase
+    public class GitAppsConnections :CSMessageBase
     {
         private List<AssociatedCredential> associatedCredentialListField;
 

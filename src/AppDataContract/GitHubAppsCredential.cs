@@ -16,7 +16,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRoot("App_GitHubAppsCredential" , Namespace="" , IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class GitHubAppsCredential :XmlManagedMsg.CSMessageBase
+    public class GitHubAppsCredential :CSMessageBase
     {
         /// <summary>
         /// Backing fields are read and written only through the properties below, so the Specified

@@ -13,7 +13,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_GitHubInstance", Namespace="", IsNullable=false)]
     [DataContract]
     [System.Serializable()]
-    public class GitHubInstance : XmlManagedMsg.CSMessageBase {
+    public class GitHubInstance : CSMessageBase {
 
         private GitAppBrowseItem expressConfigOrgsField;
 
@@ -470,7 +470,7 @@ namespace AppDataContract {
                             // accessNodeType is the only field whose definition passes true as the
                             // last argument, and its OSType enum is carried as I32. Keep both in
                             // step with getAllFields.
-                            return new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.I32, 2708960, false, true);
+                            return new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.Enum, 2708960, false, true);
                         case 3211720: 
                             return new XmlManagedMsg.Fdef("isExpressConfig", XmlManagedMsg.PrimitiveType.Bool, 3211720, false, false);
                     }
@@ -523,7 +523,7 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The arguments must match the getFieldDef entry for this id exactly, or the two views
             // of the message disagree.
-            fdefs.Add(new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.I32, 2708960, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("accessNodeType", XmlManagedMsg.PrimitiveType.Enum, 2708960, false, true));
             fdefs.Add(new XmlManagedMsg.Fdef("isExpressConfig", XmlManagedMsg.PrimitiveType.Bool, 3211720, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("hostURL", XmlManagedMsg.PrimitiveType.String, 8164007, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("azureTenantId", XmlManagedMsg.PrimitiveType.String, 8386324, false, false));

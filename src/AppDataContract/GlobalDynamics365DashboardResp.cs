@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using XmlManagedMsgBase;
 namespace AppDataContract
 {
     /// <summary>

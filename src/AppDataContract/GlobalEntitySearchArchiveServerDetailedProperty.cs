@@ -103,7 +103,7 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 6: {
 					if ((3693406) == fieldId) {
-						return new Fdef("clientProperties", XmlManagedMsg.PrimitiveType.CDATA, 3693406, false, false);
+						return new Fdef("clientProperties", XmlManagedMsg.PrimitiveType.Msg, 3693406, false, false);
 					}
 					return null;
 				}
@@ -112,7 +112,7 @@ namespace AppDataContract {
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fieldSchemas = new List<Fdef>();
-			fieldSchemas.Add(new Fdef("clientProperties", XmlManagedMsg.PrimitiveType.CDATA, 3693406, false, false));
+			fieldSchemas.Add(new Fdef("clientProperties", XmlManagedMsg.PrimitiveType.Msg, 3693406, false, false));
 			return fieldSchemas;
 		}
 

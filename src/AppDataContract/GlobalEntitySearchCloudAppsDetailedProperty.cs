@@ -102,7 +102,7 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 9: {
 					if ((13863469) == fieldId) {
-						return new Fdef("account", XmlManagedMsg.PrimitiveType.CDATA, 13863469, false, false);
+						return new Fdef("account", XmlManagedMsg.PrimitiveType.Msg, 13863469, false, false);
 					}
 					return null;
 				}
@@ -111,7 +111,7 @@ namespace AppDataContract {
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fieldSchemas = new List<Fdef>();
-			fieldSchemas.Add(new Fdef("account", XmlManagedMsg.PrimitiveType.CDATA, 13863469, false, false));
+			fieldSchemas.Add(new Fdef("account", XmlManagedMsg.PrimitiveType.Msg, 13863469, false, false));
 			return fieldSchemas;
 		}
 

@@ -96,7 +96,7 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 7:
                     if (fieldId == 12435187) {
-                        return new Fdef("clientsFileSystem", PrimitiveType.prCompound, 12435187u, false, false);
+                        return new Fdef("clientsFileSystem", PrimitiveType.prCompound, 12435187, false, false);
                     }
                     break;
             }
@@ -104,7 +104,7 @@ namespace AppDataContract
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("clientsFileSystem", PrimitiveType.prCompound, 12435187u, false, false));
+            fields.Add(new Fdef("clientsFileSystem", PrimitiveType.prCompound, 12435187, false, false));
             return fields;
         }
         /// <summary>

@@ -103,7 +103,7 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 4: {
 					if ((4784934) == fieldId) {
-						return new Fdef("distributedStorageInfo", XmlManagedMsg.PrimitiveType.CDATA, 4784934, false, false);
+						return new Fdef("distributedStorageInfo", XmlManagedMsg.PrimitiveType.Msg, 4784934, false, false);
 					}
 					return null;
 				}
@@ -112,7 +112,7 @@ namespace AppDataContract {
 		}
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fieldSchemas = new List<Fdef>();
-			fieldSchemas.Add(new Fdef("distributedStorageInfo", XmlManagedMsg.PrimitiveType.CDATA, 4784934, false, false));
+			fieldSchemas.Add(new Fdef("distributedStorageInfo", XmlManagedMsg.PrimitiveType.Msg, 4784934, false, false));
 			return fieldSchemas;
 		}
 

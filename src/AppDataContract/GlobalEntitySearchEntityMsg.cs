@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using AppClassLib;
 
 namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchEntityInfo", Namespace="", IsNullable=false)]

@@ -45,7 +45,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef(className:"GlobalEntitySearchGetMgalviVanmCellUserDetails", nameSpace:"AppDataContract", cid:(int)514338904));
+    return (new XmlManagedMsg.Cdef("GlobalEntitySearchGetMgalviVanmCellUserDetails", "AppDataContract", (int)514338904));
     }
     
     /// <summary>
@@ -130,7 +130,7 @@ namespace AppDataContract
         case 2:
             if ((fieldId == 6891612))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"commCellInfo", primType:XmlManagedMsg.PrimitiveType.Element, fieldId:(uint)6891612, isOptional:true, isEnum:false);
+    return new XmlManagedMsg.Fdef("commCellInfo", XmlManagedMsg.PrimitiveType.Element, 6891612, true, false);
             }
     return null;
     }
@@ -141,7 +141,7 @@ namespace AppDataContract
 {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs =
          new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"commCellInfo", primType:XmlManagedMsg.PrimitiveType.Element, fieldId:(uint)6891612, isOptional:true, isEnum:false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("commCellInfo", XmlManagedMsg.PrimitiveType.Element, 6891612, true, false));
     return fdefs;
     }
     

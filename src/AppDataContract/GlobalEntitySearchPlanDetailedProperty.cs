@@ -96,7 +96,7 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 7:
                     if (fieldId == 3443497) {
-                        return new Fdef("plan", PrimitiveType.prCompound, 3443497u, false, false);
+                        return new Fdef("plan", PrimitiveType.prCompound, 3443497, false, false);
                     }
                     break;
             }
@@ -104,7 +104,7 @@ namespace AppDataContract
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("plan", PrimitiveType.prCompound, 3443497u, false, false));
+            fields.Add(new Fdef("plan", PrimitiveType.prCompound, 3443497, false, false));
             return fields;
         }
         /// <summary>

@@ -96,7 +96,7 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 4:
                     if (fieldId == 3506294) {
-                        return new Fdef("role", PrimitiveType.prCompound, 3506294u, false, false);
+                        return new Fdef("role", PrimitiveType.prCompound, 3506294, false, false);
                     }
                     break;
             }
@@ -104,7 +104,7 @@ namespace AppDataContract
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("role", PrimitiveType.prCompound, 3506294u, false, false));
+            fields.Add(new Fdef("role", PrimitiveType.prCompound, 3506294, false, false));
             return fields;
         }
         /// <summary>

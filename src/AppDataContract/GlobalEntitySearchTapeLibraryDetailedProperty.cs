@@ -255,11 +255,6 @@ namespace AppDataContract
             }
         }
            
-        /// <summary>
-        /// Descriptor per id, kept consistent with getAllFields and the buckets in getFieldValue.
-        /// The string fields are described as ASTRING here, while the other class uses BYTESTRING
-        /// for its strings.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch ((fieldId % 10)) 
@@ -268,7 +263,7 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 6691422:
-                            return new XmlManagedMsg.Fdef("libraryVendorId", XmlManagedMsg.PrimitiveType.INT32, 6691422u, false, false);
+                            return new XmlManagedMsg.Fdef("libraryVendorId", XmlManagedMsg.PrimitiveType.INT32, 6691422, false, false);
                         default:
                             return null;
                     }
@@ -277,7 +272,7 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 3406633:
-                            return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.ASTRING, 3406633u, false, false);
+                            return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.ASTRING, 3406633, false, false);
                         default:
                             return null;
                     }
@@ -286,7 +281,7 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 10363857:
-                            return new XmlManagedMsg.Fdef("manufacturer", XmlManagedMsg.PrimitiveType.ASTRING, 10363857u, false, false);
+                            return new XmlManagedMsg.Fdef("manufacturer", XmlManagedMsg.PrimitiveType.ASTRING, 10363857, false, false);
                         default:
                             return null;
                     }
@@ -295,7 +290,7 @@ namespace AppDataContract
                     switch (fieldId) 
                     {
                         case 10422928:
-                            return new XmlManagedMsg.Fdef("libraryTypeId", XmlManagedMsg.PrimitiveType.INT32, 10422928u, false, false);
+                            return new XmlManagedMsg.Fdef("libraryTypeId", XmlManagedMsg.PrimitiveType.INT32, 10422928, false, false);
                         default:
                             return null;
                     }

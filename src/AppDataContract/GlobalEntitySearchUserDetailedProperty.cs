@@ -95,7 +95,7 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 6:
                     if (fieldId == 10915336) {
-                        return new Fdef("users", PrimitiveType.prCompound, 10915336u, false, false);
+                        return new Fdef("users", PrimitiveType.prCompound, 10915336, false, false);
                     }
                     break;
             }
@@ -103,7 +103,7 @@ namespace AppDataContract
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("users", PrimitiveType.prCompound, 10915336u, false, false));
+            fields.Add(new Fdef("users", PrimitiveType.prCompound, 10915336, false, false));
             return fields;
         }
         /// <summary>

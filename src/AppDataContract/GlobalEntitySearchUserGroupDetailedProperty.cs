@@ -96,7 +96,7 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 9:
                     if (fieldId == 5139839) {
-                        return new Fdef("userGroups", PrimitiveType.prCompound, 5139839u, false, false);
+                        return new Fdef("userGroups", PrimitiveType.prCompound, 5139839, false, false);
                     }
                     break;
             }
@@ -104,7 +104,7 @@ namespace AppDataContract
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("userGroups", PrimitiveType.prCompound, 5139839u, false, false));
+            fields.Add(new Fdef("userGroups", PrimitiveType.prCompound, 5139839, false, false));
             return fields;
         }
         /// <summary>

@@ -354,7 +354,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef(){ return new XmlManagedMsg.Cdef("GlobalFilerListItem",
-                       "AppDataContract", (ulong)514367076);}
+                       "AppDataContract", 514367076);}
         /// <summary>
         /// Looks up a field by id. The result goes into fieldValue, and the method returns whether
         /// that field counts as set. It first narrows on the last decimal digit and then matches
@@ -633,9 +633,9 @@ namespace AppDataContract {
             case 0: {
                 switch (fieldId) {
                 case 8950480: {  // filerType fieldID: 8950480
-                    return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.UINT32, (uint)8950480, false, false); }
+                    return new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.ULong, 8950480, false, false); }
                 case 8031750: {  // http_cifs_addr fieldID: 8031750
-                    return new XmlManagedMsg.Fdef("http_cifs_addr", XmlManagedMsg.PrimitiveType.STRING, (uint)8031750, false, false); }
+                    return new XmlManagedMsg.Fdef("http_cifs_addr", XmlManagedMsg.PrimitiveType.STRING, 8031750, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -643,13 +643,13 @@ namespace AppDataContract {
             case 1: {
                 switch (fieldId) {
                 case 8853551: {  // uncPath fieldID: 8853551
-                    return new XmlManagedMsg.Fdef("uncPath", XmlManagedMsg.PrimitiveType.STRING, (uint)8853551, false, false); }
+                    return new XmlManagedMsg.Fdef("uncPath", XmlManagedMsg.PrimitiveType.STRING, 8853551, false, false); }
                 case 5249401: {  // nas_http_port fieldID: 5249401
-                    return new XmlManagedMsg.Fdef("nas_http_port", XmlManagedMsg.PrimitiveType.UINT32, (uint)5249401, false, false); }
+                    return new XmlManagedMsg.Fdef("nas_http_port", XmlManagedMsg.PrimitiveType.ULong, 5249401, false, false); }
                 case 16704621: {  // primaryClient fieldID: 16704621
                     // CSMSG marks a nested message. Such fields are the ones that getFieldValue
                     // substitutes with an empty instance when they are null.
-                    return new XmlManagedMsg.Fdef("primaryClient", XmlManagedMsg.PrimitiveType.CSMSG, (uint)16704621, false, false); }
+                    return new XmlManagedMsg.Fdef("primaryClient", XmlManagedMsg.PrimitiveType.CSMSG, 16704621, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -657,9 +657,9 @@ namespace AppDataContract {
             case 5: {
                 switch (fieldId) {
                 case 3566175: {  // secondaryClient fieldID: 3566175
-                    return new XmlManagedMsg.Fdef("secondaryClient", XmlManagedMsg.PrimitiveType.CSMSG, (uint)3566175, false, false); }
+                    return new XmlManagedMsg.Fdef("secondaryClient", XmlManagedMsg.PrimitiveType.CSMSG, 3566175, false, false); }
                 case 3355: {  // id fieldID: 3355
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, (uint)3355, false, false); }
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULong, 3355, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -667,9 +667,9 @@ namespace AppDataContract {
             case 6: {
                 switch (fieldId) {
                 case 16133906: {  // filerUserPass fieldID: 16133906
-                    return new XmlManagedMsg.Fdef("filerUserPass", XmlManagedMsg.PrimitiveType.CSMSG, (uint)16133906, false, false); }
+                    return new XmlManagedMsg.Fdef("filerUserPass", XmlManagedMsg.PrimitiveType.CSMSG, 16133906, false, false); }
                 case 3507196: {  // description fieldID: 3507196
-                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, (uint)3507196, false, false); }
+                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -677,9 +677,9 @@ namespace AppDataContract {
             case 7: {
                 switch (fieldId) {
                 case 8748577: {  // filerName fieldID: 8748577
-                    return new XmlManagedMsg.Fdef("filerName", XmlManagedMsg.PrimitiveType.STRING, (uint)8748577, false, false); }
+                    return new XmlManagedMsg.Fdef("filerName", XmlManagedMsg.PrimitiveType.STRING, 8748577, false, false); }
                 case 6086287: {  // pruneInterval fieldID: 6086287
-                    return new XmlManagedMsg.Fdef("pruneInterval", XmlManagedMsg.PrimitiveType.UINT32, (uint)6086287, false, false); }
+                    return new XmlManagedMsg.Fdef("pruneInterval", XmlManagedMsg.PrimitiveType.ULong, 6086287, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -687,9 +687,9 @@ namespace AppDataContract {
             case 9: {
                 switch (fieldId) {
                 case 7915209: {  // proxyFileExpire fieldID: 7915209
-                    return new XmlManagedMsg.Fdef("proxyFileExpire", XmlManagedMsg.PrimitiveType.UINT32, (uint)7915209, false, false); }
+                    return new XmlManagedMsg.Fdef("proxyFileExpire", XmlManagedMsg.PrimitiveType.ULong, 7915209, false, false); }
                 case 1242059: {  // client fieldID: 1242059
-                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMSG, (uint)1242059, false, false); }
+                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMSG, 1242059, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -706,19 +706,19 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("filerName", XmlManagedMsg.PrimitiveType.STRING, (uint)8748577, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("uncPath", XmlManagedMsg.PrimitiveType.STRING, (uint)8853551, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("nas_http_port", XmlManagedMsg.PrimitiveType.UINT32, (uint)5249401, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, (uint)3507196, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("proxyFileExpire", XmlManagedMsg.PrimitiveType.UINT32, (uint)7915209, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("pruneInterval", XmlManagedMsg.PrimitiveType.UINT32, (uint)6086287, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.UINT32, (uint)8950480, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, (uint)3355, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("http_cifs_addr", XmlManagedMsg.PrimitiveType.STRING, (uint)8031750, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("filerUserPass", XmlManagedMsg.PrimitiveType.CSMSG, (uint)16133906, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("secondaryClient", XmlManagedMsg.PrimitiveType.CSMSG, (uint)3566175, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("primaryClient", XmlManagedMsg.PrimitiveType.CSMSG, (uint)16704621, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMSG, (uint)1242059, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("filerName", XmlManagedMsg.PrimitiveType.STRING, 8748577, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("uncPath", XmlManagedMsg.PrimitiveType.STRING, 8853551, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("nas_http_port", XmlManagedMsg.PrimitiveType.ULong, 5249401, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("proxyFileExpire", XmlManagedMsg.PrimitiveType.ULong, 7915209, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("pruneInterval", XmlManagedMsg.PrimitiveType.ULong, 6086287, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("filerType", XmlManagedMsg.PrimitiveType.ULong, 8950480, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULong, 3355, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("http_cifs_addr", XmlManagedMsg.PrimitiveType.STRING, 8031750, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("filerUserPass", XmlManagedMsg.PrimitiveType.CSMSG, 16133906, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("secondaryClient", XmlManagedMsg.PrimitiveType.CSMSG, 3566175, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("primaryClient", XmlManagedMsg.PrimitiveType.CSMSG, 16704621, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CSMSG, 1242059, false, false));
             return fdefs;
         }//getAllFields
         

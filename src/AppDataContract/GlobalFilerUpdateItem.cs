@@ -71,7 +71,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef(){ return new XmlManagedMsg.Cdef("GlobalFilerUpdateItem",
-                       "AppDataContract", (ulong)514261071);}
+                       "AppDataContract", 514261071);}
         /// <summary>
         /// Groups by the last digit, as in the list item: 13548150 % 10 = 0 and 1758567 % 10 = 7.
         /// Any other remainder, including a negative one, returns false.
@@ -164,15 +164,12 @@ namespace AppDataContract {
                 return 0; }
         }//switch fieldName
         }//getNameToFieldId
-        /// <summary>
-        /// Operation is described as UINT32, while its property holds a ulong.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
         switch (fieldId % 10){
             case 0: {
                 switch (fieldId) {
                 case 13548150: {  // filer fieldID: 13548150
-                    return new XmlManagedMsg.Fdef("filer", XmlManagedMsg.PrimitiveType.CSMSG, (uint)13548150, false, false); }
+                    return new XmlManagedMsg.Fdef("filer", XmlManagedMsg.PrimitiveType.CSMSG, 13548150, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -180,7 +177,7 @@ namespace AppDataContract {
             case 7: {
                 switch (fieldId) {
                 case 1758567: {  // operation fieldID: 1758567
-                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UINT32, (uint)1758567, false, false); }
+                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ULong, 1758567, false, false); }
                 default:
                     return null;
                 }//inner switch
@@ -195,8 +192,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UINT32, (uint)1758567, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("filer", XmlManagedMsg.PrimitiveType.CSMSG, (uint)13548150, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ULong, 1758567, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("filer", XmlManagedMsg.PrimitiveType.CSMSG, 13548150, false, false));
             return fdefs;
         }//getAllFields
         

@@ -82,7 +82,7 @@ namespace AppDataContract {
 			int alt = fieldId % 10;
 			if (alt == 8) {
 				if (fieldId == 6306678) {
-					return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)1, 6306678U, false, false);
+					return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)1, 6306678, false, false);
 				}
 				return null;
 			}
@@ -91,7 +91,7 @@ namespace AppDataContract {
 
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> rv = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			rv.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)1, 6306678U, false, false));
+			rv.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)1, 6306678, false, false));
 			return rv;
 		}
 

@@ -115,7 +115,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef(className:"GlobalSearchDetailedPropsReq", nameSpace:"AppDataContract", cid:(int)518732617));
+    return (new XmlManagedMsg.Cdef("GlobalSearchDetailedPropsReq", "AppDataContract", (int)518732617));
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -232,23 +232,23 @@ namespace AppDataContract
         case 0:
             if ((fieldId == 3575610))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"type", primType:XmlManagedMsg.PrimitiveType.UserEnum, fieldId:(uint)3575610, isOptional:false, isEnum:true);
+    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UserEnum, 3575610, false, true);
             }
             break;
         case 5:
             if ((fieldId == 3184265))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"guid", primType:XmlManagedMsg.PrimitiveType.StringUtf8, fieldId:(uint)3184265, isOptional:false, isEnum:false);
+    return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringUtf8, 3184265, false, false);
             }
             if ((fieldId == 3355))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"id", primType:XmlManagedMsg.PrimitiveType.StringUtf8, fieldId:(uint)3355, isOptional:false, isEnum:false);
+    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.StringUtf8, 3355, false, false);
             }
             break;
         case 7:
             if ((fieldId == 3373707))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"name", primType:XmlManagedMsg.PrimitiveType.StringUtf8, fieldId:(uint)3373707, isOptional:false, isEnum:false);
+    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringUtf8, 3373707, false, false);
             }
             break;
     }
@@ -259,11 +259,11 @@ namespace AppDataContract
 {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs =
          new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"name", primType:XmlManagedMsg.PrimitiveType.StringUtf8, fieldId:(uint)3373707, isOptional:false, isEnum:false));
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"guid", primType:XmlManagedMsg.PrimitiveType.StringUtf8, fieldId:(uint)3184265, isOptional:false, isEnum:false));
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"id", primType:XmlManagedMsg.PrimitiveType.StringUtf8, fieldId:(uint)3355, isOptional:false, isEnum:false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringUtf8, 3373707, false, false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.StringUtf8, 3184265, false, false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.StringUtf8, 3355, false, false));
       // Order matches the property declarations: name, guid, id, type.
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"type", primType:XmlManagedMsg.PrimitiveType.UserEnum, fieldId:(uint)3575610, isOptional:false, isEnum:true));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UserEnum, 3575610, false, true));
     return fdefs;
     }
     

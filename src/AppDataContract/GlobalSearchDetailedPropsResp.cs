@@ -61,7 +61,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef(className:"GlobalSearchDetailedPropsResp", nameSpace:"AppDataContract", cid:(int)511454853));
+    return (new XmlManagedMsg.Cdef("GlobalSearchDetailedPropsResp", "AppDataContract", (int)511454853));
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -155,13 +155,13 @@ namespace AppDataContract
         case 3:
             if ((fieldId == 9835313))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"entityInfo", primType:XmlManagedMsg.PrimitiveType.Element, fieldId:(uint)9835313, isOptional:false, isEnum:false);
+    return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.Element, 9835313, false, false);
             }
     return null;
         case 9:
             if ((fieldId == 100709))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"err", primType:XmlManagedMsg.PrimitiveType.Element, fieldId:(uint)100709, isOptional:false, isEnum:false);
+    return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Element, 100709, false, false);
             }
     return null;
     }
@@ -173,8 +173,8 @@ namespace AppDataContract
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs =
          new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
       // err comes before entityInfo, matching declaration order and the XML element order.
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"err", primType:XmlManagedMsg.PrimitiveType.Element, fieldId:(uint)100709, isOptional:false, isEnum:false));
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"entityInfo", primType:XmlManagedMsg.PrimitiveType.Element, fieldId:(uint)9835313, isOptional:false, isEnum:false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Element, 100709, false, false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.Element, 9835313, false, false));
     return fdefs;
     }
     

@@ -236,22 +236,20 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 6582434)) {
-                        // appPrivateKeyPath alone is typed NCSTRING while the other strings are
-                        // RWSTRING; getAllFields must use the same type.
-                        return new Fdef("appPrivateKeyPath", PrimitiveType.NCSTRING, 6582434u, false, false);
+                        return new Fdef("appPrivateKeyPath", PrimitiveType.NCSTRING, 6582434, false, false);
                     }
                     if ((fieldId == 5499784)) {
-                        return new Fdef("adminEmailId", PrimitiveType.RWSTRING, 5499784u, false, false);
+                        return new Fdef("adminEmailId", PrimitiveType.RWSTRING, 5499784, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 7636345)) {
-                        return new Fdef("appEmailAddress", PrimitiveType.RWSTRING, 7636345u, false, false);
+                        return new Fdef("appEmailAddress", PrimitiveType.RWSTRING, 7636345, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 12149639)) {
-                        return new Fdef("appClientId", PrimitiveType.RWSTRING, 12149639u, false, false);
+                        return new Fdef("appClientId", PrimitiveType.RWSTRING, 12149639, false, false);
                     }
                     return null;
                 default:
@@ -265,10 +263,10 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("appPrivateKeyPath", PrimitiveType.NCSTRING, 6582434u, false, false));
-            retVal.Add(new Fdef("adminEmailId", PrimitiveType.RWSTRING, 5499784u, false, false));
-            retVal.Add(new Fdef("appEmailAddress", PrimitiveType.RWSTRING, 7636345u, false, false));
-            retVal.Add(new Fdef("appClientId", PrimitiveType.RWSTRING, 12149639u, false, false));
+            retVal.Add(new Fdef("appPrivateKeyPath", PrimitiveType.NCSTRING, 6582434, false, false));
+            retVal.Add(new Fdef("adminEmailId", PrimitiveType.RWSTRING, 5499784, false, false));
+            retVal.Add(new Fdef("appEmailAddress", PrimitiveType.RWSTRING, 7636345, false, false));
+            retVal.Add(new Fdef("appClientId", PrimitiveType.RWSTRING, 12149639, false, false));
             return retVal;
         }
         

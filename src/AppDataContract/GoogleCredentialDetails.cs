@@ -424,21 +424,21 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 15415250L)
                     { //credentialId
-                        return new Fdef("credentialId", PrimitiveType.tInt, 15415250u, false, false);
+                        return new Fdef("credentialId", PrimitiveType.tInt, 15415250, false, false);
                     }
                     else if (fieldId == 16469680L)
                     { //secret
-                        return new Fdef("secret", PrimitiveType.tString, 16469680u, false, false);
+                        return new Fdef("secret", PrimitiveType.tString, 16469680, false, false);
                     }
                     else if (fieldId == 16700290L)
                     { //credentialName
-                        return new Fdef("credentialName", PrimitiveType.tString, 16700290u, false, false);
+                        return new Fdef("credentialName", PrimitiveType.tString, 16700290, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 3507196L)
                     { //description
-                        return new Fdef("description", PrimitiveType.tString, 3507196u, false, false);
+                        return new Fdef("description", PrimitiveType.tString, 3507196, false, false);
                     }
                     return null;
                 case 7:
@@ -446,19 +446,19 @@ namespace AppDataContract
                     { //credentialType
                         // credentialType is the only field whose last flag is true. Each entry
                         // here must match the same field in getAllFields.
-                        return new Fdef("credentialType", PrimitiveType.tType, 124977u, false, true);
+                        return new Fdef("credentialType", PrimitiveType.Enum, 124977, false, true);
                     }
                     return null;
                 case 8:
                     if (fieldId == 12439878L)
                     { //sourceName
-                        return new Fdef("sourceName", PrimitiveType.tString, 12439878u, false, false);
+                        return new Fdef("sourceName", PrimitiveType.tString, 12439878, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 4751459L)
                     { //additionalCredInfo
-                        return new Fdef("additionalCredInfo", PrimitiveType.tComp, 4751459u, false, false);
+                        return new Fdef("additionalCredInfo", PrimitiveType.tComp, 4751459, false, false);
                     }
                     return null;
                 default:
@@ -475,13 +475,13 @@ namespace AppDataContract
             // secret, credentialName, additionalCredInfo. The definitions are repeated from
             // getFieldDef, so the two must be edited together.
             List<Fdef> alist = new List<Fdef>();
-            alist.Add(new Fdef("credentialType", PrimitiveType.tType, 124977u, false, true));
-            alist.Add(new Fdef("credentialId", PrimitiveType.tInt, 15415250u, false, false));
-            alist.Add(new Fdef("description", PrimitiveType.tString, 3507196u, false, false));
-            alist.Add(new Fdef("sourceName", PrimitiveType.tString, 12439878u, false, false));
-            alist.Add(new Fdef("secret", PrimitiveType.tString, 16469680u, false, false));
-            alist.Add(new Fdef("credentialName", PrimitiveType.tString, 16700290u, false, false));
-            alist.Add(new Fdef("additionalCredInfo", PrimitiveType.tComp, 4751459u, false, false));
+            alist.Add(new Fdef("credentialType", PrimitiveType.Enum, 124977, false, true));
+            alist.Add(new Fdef("credentialId", PrimitiveType.tInt, 15415250, false, false));
+            alist.Add(new Fdef("description", PrimitiveType.tString, 3507196, false, false));
+            alist.Add(new Fdef("sourceName", PrimitiveType.tString, 12439878, false, false));
+            alist.Add(new Fdef("secret", PrimitiveType.tString, 16469680, false, false));
+            alist.Add(new Fdef("credentialName", PrimitiveType.tString, 16700290, false, false));
+            alist.Add(new Fdef("additionalCredInfo", PrimitiveType.tComp, 4751459, false, false));
             return alist;
         }
 

@@ -184,8 +184,6 @@ namespace AppDataContract {
                 case 2:
                     if ((fieldId == 13001282)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -193,8 +191,6 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -214,8 +210,6 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 12650905)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -223,8 +217,6 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -257,14 +249,10 @@ namespace AppDataContract {
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                     return null;
-                case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlElement:
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_GoogleCustomerInfo") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.List:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                     return null;
                 case XmlManagedMsg.AttributeEnum.SoapIgnore:

@@ -284,15 +284,15 @@ namespace AppDataContract
                 case 15415250:
                     // The field def reports INT64T, but the property is a 32-bit int and
                     // setFieldValue unboxes as int.
-                    return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT64T, (uint) 15415250, false, false);
+                    return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT64T, 15415250, false, false);
                 case 16700290:
-                    return new XmlManagedMsg.Fdef("credentialName", XmlManagedMsg.PrimitiveType.STRINGT, (uint) 16700290, false, false);
+                    return new XmlManagedMsg.Fdef("credentialName", XmlManagedMsg.PrimitiveType.STRINGT, 16700290, false, false);
                 }
                 break;                
             case 6:
                 switch(fieldId) {
                 case 3507196:
-                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRINGT, (uint) 3507196, false, false);
+                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRINGT, 3507196, false, false);
                 }
                 break;                
             case 7:
@@ -300,13 +300,13 @@ namespace AppDataContract
                 case 124977:
                     // Only credentialType passes true as the last argument, matching the fact that
                     // it is the only enum-typed field here.
-                    return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 124977, false, true);
+                    return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUMT, 124977, false, true);
                 }
                 break;                
             case 8:
                 switch(fieldId) {
                 case 12439878:
-                    return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRINGT, (uint) 12439878, false, false);
+                    return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRINGT, 12439878, false, false);
                 }
                 break;
 
@@ -323,11 +323,11 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUMT, (uint) 124977, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT64T, (uint) 15415250, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRINGT, (uint) 3507196, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRINGT, (uint) 12439878, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("credentialName", XmlManagedMsg.PrimitiveType.STRINGT, (uint) 16700290, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUMT, 124977, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT64T, 15415250, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRINGT, 3507196, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRINGT, 12439878, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("credentialName", XmlManagedMsg.PrimitiveType.STRINGT, 16700290, false, false));
             return fdefList;
         }
 

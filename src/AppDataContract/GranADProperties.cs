@@ -23,7 +23,7 @@ namespace AppDataContract
 		/// </summary>
 		private int credentialAssocIdField;
 
-		private ZalviMex.CredentialEntity granularADCredentialField;
+		private CvEntitiesDataContract.CredentialEntity granularADCredentialField;
 
 		private UserPassword granularADAccountField;
 
@@ -72,7 +72,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		public ZalviMex.CredentialEntity granularADCredential {
+		public CvEntitiesDataContract.CredentialEntity granularADCredential {
 			get {
 				return granularADCredentialField;
 			}
@@ -111,7 +111,7 @@ namespace AppDataContract
                         // CredentialEntity instead of null, but the false return says no value was
                         // set.
                         if (granularADCredential == null) {
-                            fieldValue = new ZalviMex.CredentialEntity();
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
                             return false;
                         } else {
                             fieldValue = granularADCredential;
@@ -164,7 +164,7 @@ namespace AppDataContract
             case 0:
                 {
                 if (fieldId == 13540410) {
-                    granularADCredential = (ZalviMex.CredentialEntity)fieldValue;
+                    granularADCredential = (CvEntitiesDataContract.CredentialEntity)fieldValue;
                 }   
                 
                 break;
@@ -226,7 +226,7 @@ namespace AppDataContract
             case 0:
                 {
                 if (fieldId == 13540410) {
-                      return new XmlManagedMsg.Fdef("granularADCredential", XmlManagedMsg.PrimitiveType.DATACONTRACT,13540410u,false,false);
+                      return new XmlManagedMsg.Fdef("granularADCredential", XmlManagedMsg.PrimitiveType.DATACONTRACT,13540410,false,false);
                 }   
                 
                 break;
@@ -234,7 +234,7 @@ namespace AppDataContract
             case 1:
                 {
                 if (fieldId == 13120441) {
-                      return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.INT,13120441u,false,false);
+                      return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.INT,13120441,false,false);
                 }   
                 
                 break;
@@ -242,7 +242,7 @@ namespace AppDataContract
             case 8:
                 {
                 if (fieldId == 2693418) {
-                      return new XmlManagedMsg.Fdef("granularADAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,2693418u,false,false);
+                      return new XmlManagedMsg.Fdef("granularADAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,2693418,false,false);
                 }   
                 
                 break;
@@ -258,9 +258,9 @@ namespace AppDataContract
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 		    List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.INT,13120441u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("granularADAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,2693418u,false,false));
-            list.Add(new XmlManagedMsg.Fdef("granularADCredential", XmlManagedMsg.PrimitiveType.DATACONTRACT,13540410u,false,false));
+            list.Add(new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.INT,13120441,false,false));
+            list.Add(new XmlManagedMsg.Fdef("granularADAccount", XmlManagedMsg.PrimitiveType.DATACONTRACT,2693418,false,false));
+            list.Add(new XmlManagedMsg.Fdef("granularADCredential", XmlManagedMsg.PrimitiveType.DATACONTRACT,13540410,false,false));
             return list;
 		}
 

@@ -25,7 +25,7 @@ namespace AppDataContract
     [XmlRootAttribute("App_GreenPlumSegment", Namespace="", IsNullable=false)]
     [DataContract]
     [Serializable]
-    public class GreenPlumSegment :  XmlManagedMsg.CSMessageBase
+    public class GreenPlumSegment :  CSMessageBase
     {
         #region Class & Field Constants
         // No Constants
@@ -612,41 +612,39 @@ namespace AppDataContract
                 case 0:
                     // 15296880 
                     
-                     if (fieldId == 9935860)  return new Fdef("address",  XmlManagedMsg.PrimitiveType.StringType, (uint)9935860, false, false);
-                    if (fieldId == 15296880)  return new Fdef("segmentDataDirectory",  XmlManagedMsg.PrimitiveType.StringType, (uint)15296880, false, false);
+                     if (fieldId == 9935860)  return new Fdef("address",  XmlManagedMsg.PrimitiveType.StringType, 9935860, false, false);
+                    if (fieldId == 15296880)  return new Fdef("segmentDataDirectory",  XmlManagedMsg.PrimitiveType.StringType, 15296880, false, false);
                     break;
                 case 1:
                     // 3075641 
                     
-                     if (fieldId == 3075641)  return new Fdef("dbId",  XmlManagedMsg.PrimitiveType.UInt32Type, (uint)3075641, false, false);
+                     if (fieldId == 3075641)  return new Fdef("dbId",  XmlManagedMsg.PrimitiveType.UInt32Type, 3075641, false, false);
                     break;
                 case 2:
                     // 8243312 3386882 
                     
-                     if (fieldId == 8243312)  return new Fdef("Resreved2",  XmlManagedMsg.PrimitiveType.StringType, (uint)8243312, false, false);
-                    // node is described as ObjectType rather than a primitive. It is the only
-                    // field written as an XML element instead of an attribute.
-                    if (fieldId == 3386882)  return new Fdef("node",  XmlManagedMsg.PrimitiveType.ObjectType, (uint)3386882, false, false);
+                     if (fieldId == 8243312)  return new Fdef("Resreved2",  XmlManagedMsg.PrimitiveType.StringType, 8243312, false, false);
+                    if (fieldId == 3386882)  return new Fdef("node",  XmlManagedMsg.PrimitiveType.ObjectType, 3386882, false, false);
                     break;
                 case 3:
                     // 16391313 13979023 3446913
                     
-                     if (fieldId == 16391313)  return new Fdef("mirrorStatus",  XmlManagedMsg.PrimitiveType.EnumType, (uint)16391313, false, true);
-                    if (fieldId == 3446913)  return new Fdef("port",  XmlManagedMsg.PrimitiveType.UInt32Type, (uint)3446913, false, false);
-                    if (fieldId == 13979023)  return new Fdef("currentRole",  XmlManagedMsg.PrimitiveType.EnumType, (uint)13979023, false, true);
+                     if (fieldId == 16391313)  return new Fdef("mirrorStatus",  XmlManagedMsg.PrimitiveType.EnumType, 16391313, false, true);
+                    if (fieldId == 3446913)  return new Fdef("port",  XmlManagedMsg.PrimitiveType.UInt32Type, 3446913, false, false);
+                    if (fieldId == 13979023)  return new Fdef("currentRole",  XmlManagedMsg.PrimitiveType.EnumType, 13979023, false, true);
                     break;
                 case 7:
                     // 15563917 391657 12179607 
                     
-                     if (fieldId == 15563917)  return new Fdef("presentStatus",  XmlManagedMsg.PrimitiveType.EnumType, (uint)15563917, false, true);
-                    if (fieldId == 391657)  return new Fdef("Reserved1",  XmlManagedMsg.PrimitiveType.StringType, (uint)391657, false, false);
-                    if (fieldId == 12179607)  return new Fdef("preferredRole",  XmlManagedMsg.PrimitiveType.EnumType, (uint)12179607, false, true);
+                     if (fieldId == 15563917)  return new Fdef("presentStatus",  XmlManagedMsg.PrimitiveType.EnumType, 15563917, false, true);
+                    if (fieldId == 391657)  return new Fdef("Reserved1",  XmlManagedMsg.PrimitiveType.StringType, 391657, false, false);
+                    if (fieldId == 12179607)  return new Fdef("preferredRole",  XmlManagedMsg.PrimitiveType.EnumType, 12179607, false, true);
                     break;
                 case 8:
                     // 8797638 391658 
                     
-                     if (fieldId == 8797638)  return new Fdef("segmentContent",  XmlManagedMsg.PrimitiveType.UInt32Type, (uint)8797638, false, false);
-                    if (fieldId == 391658)  return new Fdef("Reserved2",  XmlManagedMsg.PrimitiveType.Int32Type, (uint)391658, false, false);
+                     if (fieldId == 8797638)  return new Fdef("segmentContent",  XmlManagedMsg.PrimitiveType.UInt32Type, 8797638, false, false);
+                    if (fieldId == 391658)  return new Fdef("Reserved2",  XmlManagedMsg.PrimitiveType.Int32Type, 391658, false, false);
                     break;
                 default:
                     break;
@@ -667,19 +665,19 @@ namespace AppDataContract
             
             // This list keeps the declaration order of the properties, except that node is moved
             // to the end. Its Fdef values must match getFieldDef field for field.
-            rv.Add(new Fdef("presentStatus",  XmlManagedMsg.PrimitiveType.EnumType, (uint)15563917, false, true));
-            rv.Add(new Fdef("segmentContent",  XmlManagedMsg.PrimitiveType.UInt32Type, (uint)8797638, false, false));
-            rv.Add(new Fdef("address",  XmlManagedMsg.PrimitiveType.StringType, (uint)9935860, false, false));
-            rv.Add(new Fdef("mirrorStatus",  XmlManagedMsg.PrimitiveType.EnumType, (uint)16391313, false, true));
-            rv.Add(new Fdef("Reserved1",  XmlManagedMsg.PrimitiveType.StringType, (uint)391657, false, false));
-            rv.Add(new Fdef("Resreved2",  XmlManagedMsg.PrimitiveType.StringType, (uint)8243312, false, false));
-            rv.Add(new Fdef("preferredRole",  XmlManagedMsg.PrimitiveType.EnumType, (uint)12179607, false, true));
-            rv.Add(new Fdef("Reserved2",  XmlManagedMsg.PrimitiveType.Int32Type, (uint)391658, false, false));
-            rv.Add(new Fdef("port",  XmlManagedMsg.PrimitiveType.UInt32Type, (uint)3446913, false, false));
-            rv.Add(new Fdef("dbId",  XmlManagedMsg.PrimitiveType.UInt32Type, (uint)3075641, false, false));
-            rv.Add(new Fdef("segmentDataDirectory",  XmlManagedMsg.PrimitiveType.StringType, (uint)15296880, false, false));
-            rv.Add(new Fdef("currentRole",  XmlManagedMsg.PrimitiveType.EnumType, (uint)13979023, false, true));
-            rv.Add(new Fdef("node",  XmlManagedMsg.PrimitiveType.ObjectType, (uint)3386882, false, false));
+            rv.Add(new Fdef("presentStatus",  XmlManagedMsg.PrimitiveType.EnumType, 15563917, false, true));
+            rv.Add(new Fdef("segmentContent",  XmlManagedMsg.PrimitiveType.UInt32Type, 8797638, false, false));
+            rv.Add(new Fdef("address",  XmlManagedMsg.PrimitiveType.StringType, 9935860, false, false));
+            rv.Add(new Fdef("mirrorStatus",  XmlManagedMsg.PrimitiveType.EnumType, 16391313, false, true));
+            rv.Add(new Fdef("Reserved1",  XmlManagedMsg.PrimitiveType.StringType, 391657, false, false));
+            rv.Add(new Fdef("Resreved2",  XmlManagedMsg.PrimitiveType.StringType, 8243312, false, false));
+            rv.Add(new Fdef("preferredRole",  XmlManagedMsg.PrimitiveType.EnumType, 12179607, false, true));
+            rv.Add(new Fdef("Reserved2",  XmlManagedMsg.PrimitiveType.Int32Type, 391658, false, false));
+            rv.Add(new Fdef("port",  XmlManagedMsg.PrimitiveType.UInt32Type, 3446913, false, false));
+            rv.Add(new Fdef("dbId",  XmlManagedMsg.PrimitiveType.UInt32Type, 3075641, false, false));
+            rv.Add(new Fdef("segmentDataDirectory",  XmlManagedMsg.PrimitiveType.StringType, 15296880, false, false));
+            rv.Add(new Fdef("currentRole",  XmlManagedMsg.PrimitiveType.EnumType, 13979023, false, true));
+            rv.Add(new Fdef("node",  XmlManagedMsg.PrimitiveType.ObjectType, 3386882, false, false));
             
             return rv;
         }

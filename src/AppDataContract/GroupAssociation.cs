@@ -253,7 +253,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GroupAssociation", "AppDataContract", (uint)505486498);
+            return new XmlManagedMsg.Cdef("GroupAssociation", "AppDataContract", 505486498);
         }
 
         /// <summary>
@@ -460,53 +460,53 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 3575610)
             {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.prtString, (uint)3575610, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.prtString, 3575610, false, false);
             }
                     return null;
                 case 3:
                     if (fieldId == 10180663)
             {
-                        return new XmlManagedMsg.Fdef("type1", XmlManagedMsg.PrimitiveType.prtString, (uint)10180663, false, false);
+                        return new XmlManagedMsg.Fdef("type1", XmlManagedMsg.PrimitiveType.prtString, 10180663, false, false);
             }
                     return null;
                 case 4:
                     if (fieldId == 10180664)
             {
-                        return new XmlManagedMsg.Fdef("type2", XmlManagedMsg.PrimitiveType.prtString, (uint)10180664, false, false);
+                        return new XmlManagedMsg.Fdef("type2", XmlManagedMsg.PrimitiveType.prtString, 10180664, false, false);
             }
                     if (fieldId == 104054)
             {
-                        return new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.prtString, (uint)104054, false, false);
+                        return new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.prtString, 104054, false, false);
             }
                     return null;
                 case 5:
                     if (fieldId == 10180665)
             {
-                        return new XmlManagedMsg.Fdef("type3", XmlManagedMsg.PrimitiveType.prtString, (uint)10180665, false, false);
+                        return new XmlManagedMsg.Fdef("type3", XmlManagedMsg.PrimitiveType.prtString, 10180665, false, false);
             }
                     if (fieldId == 104055)
             {
-                        return new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.prtString, (uint)104055, false, false);
+                        return new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.prtString, 104055, false, false);
             }
                     if (fieldId == 3355)
             {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prtString, (uint)3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prtString, 3355, false, false);
             }
                     return null;
                 case 6:
                     if (fieldId == 10180666)
             {
-                        return new XmlManagedMsg.Fdef("type4", XmlManagedMsg.PrimitiveType.prtString, (uint)10180666, false, false);
+                        return new XmlManagedMsg.Fdef("type4", XmlManagedMsg.PrimitiveType.prtString, 10180666, false, false);
             }
                     if (fieldId == 104056)
             {
-                        return new XmlManagedMsg.Fdef("id3", XmlManagedMsg.PrimitiveType.prtString, (uint)104056, false, false);
+                        return new XmlManagedMsg.Fdef("id3", XmlManagedMsg.PrimitiveType.prtString, 104056, false, false);
             }
                     return null;
                 case 7:
                     if (fieldId == 104057)
             {
-                        return new XmlManagedMsg.Fdef("id4", XmlManagedMsg.PrimitiveType.prtString, (uint)104057, false, false);
+                        return new XmlManagedMsg.Fdef("id4", XmlManagedMsg.PrimitiveType.prtString, 104057, false, false);
             }
                     return null;
                 default:
@@ -522,16 +522,16 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fList.Add(new XmlManagedMsg.Fdef("type4", XmlManagedMsg.PrimitiveType.prtString, (uint) 10180666, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("type3", XmlManagedMsg.PrimitiveType.prtString, (uint) 10180665, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("type2", XmlManagedMsg.PrimitiveType.prtString, (uint) 10180664, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.prtString, (uint) 104055, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.prtString, (uint) 104054, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("id4", XmlManagedMsg.PrimitiveType.prtString, (uint) 104057, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("id3", XmlManagedMsg.PrimitiveType.prtString, (uint) 104056, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prtString, (uint) 3355, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.prtString, (uint) 3575610, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("type1", XmlManagedMsg.PrimitiveType.prtString, (uint) 10180663, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("type4", XmlManagedMsg.PrimitiveType.prtString, 10180666, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("type3", XmlManagedMsg.PrimitiveType.prtString, 10180665, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("type2", XmlManagedMsg.PrimitiveType.prtString, 10180664, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.prtString, 104055, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.prtString, 104054, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("id4", XmlManagedMsg.PrimitiveType.prtString, 104057, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("id3", XmlManagedMsg.PrimitiveType.prtString, 104056, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prtString, 3355, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.prtString, 3575610, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("type1", XmlManagedMsg.PrimitiveType.prtString, 10180663, false, false));
             return fList;
         }
 

@@ -2191,141 +2191,141 @@ namespace AppDataContract {
             {
                 case 0:
                     if (fieldId==15012990)
-                        return new XmlManagedMsg.Fdef("apiQuota", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 15012990, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("apiQuota", XmlManagedMsg.PrimitiveType.Class, 15012990, false, false);
                     else if (fieldId==6609860)
-                        return new XmlManagedMsg.Fdef("planSpecificGroup", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 6609860, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("planSpecificGroup", XmlManagedMsg.PrimitiveType.Bool, 6609860, false, false);
                     else if (fieldId==5420050)
-                        return new XmlManagedMsg.Fdef("associations", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 5420050, list: true, enumerator: false);
+                        return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.Class, 5420050, true, false);
                     else if (fieldId==12733340)
-                        return new XmlManagedMsg.Fdef("email", type: XmlManagedMsg.PrimitiveType.String, fieldId: 12733340, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.String, 12733340, false, false);
                     else if (fieldId==13950640)
-                        return new XmlManagedMsg.Fdef("edgeDriveQuotaLimitInGB", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 13950640, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("edgeDriveQuotaLimitInGB", XmlManagedMsg.PrimitiveType.Int, 13950640, false, false);
                     break;
                 case 1:
                     if (fieldId==1009551)
-                        return new XmlManagedMsg.Fdef("serviceType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1009551, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.Enum, 1009551, false, true);
                     else if (fieldId==2796151)
-                        return new XmlManagedMsg.Fdef("userGroupEntity", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 2796151, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("userGroupEntity", XmlManagedMsg.PrimitiveType.Class, 2796151, false, false);
                     else if (fieldId==320751)
-                        return new XmlManagedMsg.Fdef("myApplications", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 320751, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("myApplications", XmlManagedMsg.PrimitiveType.Class, 320751, false, false);
                     else if (fieldId==394611)
-                        return new XmlManagedMsg.Fdef("userGroupFlags", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 394611, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("userGroupFlags", XmlManagedMsg.PrimitiveType.Int, 394611, false, false);
                     else if (fieldId==2198231)
-                        return new XmlManagedMsg.Fdef("inheritGroupQuotaSettings", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 2198231, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("inheritGroupQuotaSettings", XmlManagedMsg.PrimitiveType.Bool, 2198231, false, false);
                     break;
                 case 2:
                     if (fieldId==7839602)
-                        return new XmlManagedMsg.Fdef("securityAssociations", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 7839602, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.Class, 7839602, false, false);
                     else if (fieldId==1423632)
-                        return new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1423632, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", XmlManagedMsg.PrimitiveType.Enum, 1423632, false, true);
                     else if (fieldId==5381962)
-                        return new XmlManagedMsg.Fdef("localUserGroups", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 5381962, list: true, enumerator: false);
+                        return new XmlManagedMsg.Fdef("localUserGroups", XmlManagedMsg.PrimitiveType.Class, 5381962, true, false);
                     else if (fieldId==10055042)
-                        return new XmlManagedMsg.Fdef("complianceDelegationUserGroups", type: XmlManagedMsg.PrimitiveType.String, fieldId: 10055042, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("complianceDelegationUserGroups", XmlManagedMsg.PrimitiveType.String, 10055042, false, false);
                     else if (fieldId==5574582)
-                        return new XmlManagedMsg.Fdef("capabilities", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 5574582, list: true, enumerator: false);
+                        return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Class, 5574582, true, false);
                     else if (fieldId==6704642)
-                        return new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6704642, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", XmlManagedMsg.PrimitiveType.Enum, 6704642, false, true);
                     else if (fieldId==13872042)
-                        return new XmlManagedMsg.Fdef("externalUserGroups", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 13872042, list: true, enumerator: false);
+                        return new XmlManagedMsg.Fdef("externalUserGroups", XmlManagedMsg.PrimitiveType.Class, 13872042, true, false);
                     break;
                 case 3:
                     if (fieldId==2512933)
-                        return new XmlManagedMsg.Fdef("complianceDelegationUsers", type: XmlManagedMsg.PrimitiveType.String, fieldId: 2512933, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("complianceDelegationUsers", XmlManagedMsg.PrimitiveType.String, 2512933, false, false);
                     else if (fieldId==228233)
-                        return new XmlManagedMsg.Fdef("enforceFSQuota", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 228233, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("enforceFSQuota", XmlManagedMsg.PrimitiveType.Bool, 228233, false, false);
                     else if (fieldId==1906103)
-                        return new XmlManagedMsg.Fdef("externalUserGroupsOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1906103, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("externalUserGroupsOperationType", XmlManagedMsg.PrimitiveType.Enum, 1906103, false, true);
                     else if (fieldId==7806403)
-                        return new XmlManagedMsg.Fdef("vcloudGroupProp", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 7806403, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("vcloudGroupProp", XmlManagedMsg.PrimitiveType.Class, 7806403, false, false);
                     else if (fieldId==15393503)
-                        return new XmlManagedMsg.Fdef("groupSecurity", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 15393503, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("groupSecurity", XmlManagedMsg.PrimitiveType.Class, 15393503, false, false);
                     else if (fieldId==16350233)
-                        return new XmlManagedMsg.Fdef("usersOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 16350233, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("usersOperationType", XmlManagedMsg.PrimitiveType.Enum, 16350233, false, true);
                     break;
                 case 4:
                     if (fieldId==162704)
-                        return new XmlManagedMsg.Fdef("showAzureGuidOption", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 162704, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("showAzureGuidOption", XmlManagedMsg.PrimitiveType.Bool, 162704, false, false);
                     else if (fieldId==1853264)
-                        return new XmlManagedMsg.Fdef("associatedExternalUserGroups", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 1853264, list: true, enumerator: false);
+                        return new XmlManagedMsg.Fdef("associatedExternalUserGroups", XmlManagedMsg.PrimitiveType.Class, 1853264, true, false);
                     else if (fieldId==1857744)
-                        return new XmlManagedMsg.Fdef("roleType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1857744, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("roleType", XmlManagedMsg.PrimitiveType.Enum, 1857744, false, true);
                     else if (fieldId==6659224)
-                        return new XmlManagedMsg.Fdef("planOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6659224, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("planOperationType", XmlManagedMsg.PrimitiveType.Enum, 6659224, false, true);
                     break;
                 case 5:
                     if (fieldId==3646265)
-                        return new XmlManagedMsg.Fdef("transferInfo", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 3646265, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("transferInfo", XmlManagedMsg.PrimitiveType.Class, 3646265, false, false);
                     else if (fieldId==10592305)
-                        return new XmlManagedMsg.Fdef("agePasswordDays", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 10592305, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("agePasswordDays", XmlManagedMsg.PrimitiveType.Int, 10592305, false, false);
                     else if (fieldId==9405975)
-                        return new XmlManagedMsg.Fdef("localUserGroupsOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 9405975, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("localUserGroupsOperationType", XmlManagedMsg.PrimitiveType.Enum, 9405975, false, true);
                     else if (fieldId==11105155)
-                        return new XmlManagedMsg.Fdef("quotaLimitInGB", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 11105155, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("quotaLimitInGB", XmlManagedMsg.PrimitiveType.Int, 11105155, false, false);
                     else if (fieldId==6616655)
-                        return new XmlManagedMsg.Fdef("associationsOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6616655, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("associationsOperationType", XmlManagedMsg.PrimitiveType.Enum, 6616655, false, true);
                     else if (fieldId==13333805)
-                        return new XmlManagedMsg.Fdef("enforceEdgeDriveQuota", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 13333805, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("enforceEdgeDriveQuota", XmlManagedMsg.PrimitiveType.Bool, 13333805, false, false);
                     break;
                 case 6:
                     if (fieldId==6900086)
-                        return new XmlManagedMsg.Fdef("inviteTime", type: XmlManagedMsg.PrimitiveType.DateTime, fieldId: 6900086, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("inviteTime", XmlManagedMsg.PrimitiveType.Long, 6900086, false, false);
                     else if (fieldId==10915336)
-                        return new XmlManagedMsg.Fdef("users", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 10915336, list: true, enumerator: false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Class, 10915336, true, false);
                     else if (fieldId==11522456)
-                        return new XmlManagedMsg.Fdef("azureGUID", type: XmlManagedMsg.PrimitiveType.String, fieldId: 11522456, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("azureGUID", XmlManagedMsg.PrimitiveType.String, 11522456, false, false);
                     else if (fieldId==13412726)
-                        return new XmlManagedMsg.Fdef("rateLimiterInfo", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 13412726, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("rateLimiterInfo", XmlManagedMsg.PrimitiveType.Class, 13412726, false, false);
                     else if (fieldId==3507196)
-                        return new XmlManagedMsg.Fdef("description", type: XmlManagedMsg.PrimitiveType.String, fieldId: 3507196, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                     else if (fieldId==2522476)
-                        return new XmlManagedMsg.Fdef("allowMgalviVanpanyMembers", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 2522476, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("allowMgalviVanpanyMembers", XmlManagedMsg.PrimitiveType.Bool, 2522476, false, false);
                     else if (fieldId==13128706)
-                        return new XmlManagedMsg.Fdef("syncWithServiceCommcell", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 13128706, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("syncWithServiceCommcell", XmlManagedMsg.PrimitiveType.Bool, 13128706, false, false);
                     else if (fieldId==2839526)
-                        return new XmlManagedMsg.Fdef("legalHoldInfo", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 2839526, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("legalHoldInfo", XmlManagedMsg.PrimitiveType.Class, 2839526, false, false);
                     else if (fieldId==3016316)
-                        return new XmlManagedMsg.Fdef("isCommCellUserGroup", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 3016316, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("isCommCellUserGroup", XmlManagedMsg.PrimitiveType.Bool, 3016316, false, false);
                     else if (fieldId==6810386)
-                        return new XmlManagedMsg.Fdef("isBlackListed", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 6810386, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("isBlackListed", XmlManagedMsg.PrimitiveType.Bool, 6810386, false, false);
                     break;
                 case 7:
                     if (fieldId==3443497)
-                        return new XmlManagedMsg.Fdef("plan", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 3443497, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Class, 3443497, false, false);
                     else if (fieldId==2199177)
-                        return new XmlManagedMsg.Fdef("GUID", type: XmlManagedMsg.PrimitiveType.Guid, fieldId: 2199177, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.Guid, 2199177, false, false);
                     else if (fieldId==6866497)
-                        return new XmlManagedMsg.Fdef("inviteSent", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 6866497, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("inviteSent", XmlManagedMsg.PrimitiveType.Bool, 6866497, false, false);
                     else if (fieldId==6530347)
-                        return new XmlManagedMsg.Fdef("capabilitiesOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6530347, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("capabilitiesOperationType", XmlManagedMsg.PrimitiveType.Enum, 6530347, false, true);
                     else if (fieldId==1644627)
-                        return new XmlManagedMsg.Fdef("allAssociations", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 1644627, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("allAssociations", XmlManagedMsg.PrimitiveType.Bool, 1644627, false, false);
                     else if (fieldId==2360817)
-                        return new XmlManagedMsg.Fdef("provider", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 2360817, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Class, 2360817, false, false);
                     else if (fieldId==15378357)
-                        return new XmlManagedMsg.Fdef("globalSecurityAssociations", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 15378357, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("globalSecurityAssociations", XmlManagedMsg.PrimitiveType.Class, 15378357, false, false);
                     else if (fieldId==16030987)
-                        return new XmlManagedMsg.Fdef("pswdHistoryCount", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 16030987, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("pswdHistoryCount", XmlManagedMsg.PrimitiveType.Int, 16030987, false, false);
                     break;
                 case 8:
                     if (fieldId==6483008)
-                        return new XmlManagedMsg.Fdef("enableLocalAuthentication", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6483008, list: false, enumerator: true);
+                        return new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.Enum, 6483008, false, true);
                     else if (fieldId==5231518)
-                        return new XmlManagedMsg.Fdef("restrictGroupNameChange", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 5231518, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("restrictGroupNameChange", XmlManagedMsg.PrimitiveType.Bool, 5231518, false, false);
                     else if (fieldId==3342698)
-                        return new XmlManagedMsg.Fdef("additionalSettings", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 3342698, list: true, enumerator: false);
+                        return new XmlManagedMsg.Fdef("additionalSettings", XmlManagedMsg.PrimitiveType.Class, 3342698, true, false);
                     else if (fieldId==13375038)
-                        return new XmlManagedMsg.Fdef("restrictConsoleTypes", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 13375038, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("restrictConsoleTypes", XmlManagedMsg.PrimitiveType.Class, 13375038, false, false);
                     break;
                 case 9:
                     if (fieldId==8414259)
-                        return new XmlManagedMsg.Fdef("isPeerGroup", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 8414259, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("isPeerGroup", XmlManagedMsg.PrimitiveType.Bool, 8414259, false, false);
                     else if (fieldId==1018689)
-                        return new XmlManagedMsg.Fdef("enabled", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 1018689, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689, false, false);
                     else if (fieldId==11059139)
-                        return new XmlManagedMsg.Fdef("preferenceMachineCentricClient", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 11059139, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("preferenceMachineCentricClient", XmlManagedMsg.PrimitiveType.Bool, 11059139, false, false);
                     else if (fieldId==1799159)
-                        return new XmlManagedMsg.Fdef("allCapabilities", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 1799159, list: false, enumerator: false);
+                        return new XmlManagedMsg.Fdef("allCapabilities", XmlManagedMsg.PrimitiveType.Bool, 1799159, false, false);
                     break;
                 default:
                     break;
@@ -2341,65 +2341,65 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("serviceType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1009551, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("complianceDelegationUsers", type: XmlManagedMsg.PrimitiveType.String, fieldId: 2512933, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1423632, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("enforceFSQuota", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 228233, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("agePasswordDays", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 10592305, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("showAzureGuidOption", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 162704, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("localUserGroupsOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 9405975, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("complianceDelegationUserGroups", type: XmlManagedMsg.PrimitiveType.String, fieldId: 10055042, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("inviteTime", type: XmlManagedMsg.PrimitiveType.DateTime, fieldId: 6900086, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("planSpecificGroup", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 6609860, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("enableLocalAuthentication", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6483008, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("GUID", type: XmlManagedMsg.PrimitiveType.Guid, fieldId: 2199177, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("inviteSent", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 6866497, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("externalUserGroupsOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1906103, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("quotaLimitInGB", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 11105155, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("associationsOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6616655, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("isPeerGroup", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 8414259, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("azureGUID", type: XmlManagedMsg.PrimitiveType.String, fieldId: 11522456, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("capabilitiesOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6530347, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("description", type: XmlManagedMsg.PrimitiveType.String, fieldId: 3507196, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("allAssociations", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 1644627, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("allowMgalviVanpanyMembers", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 2522476, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("syncWithServiceCommcell", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 13128706, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("roleType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 1857744, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("enabled", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 1018689, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("restrictGroupNameChange", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 5231518, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("isCommCellUserGroup", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 3016316, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("email", type: XmlManagedMsg.PrimitiveType.String, fieldId: 12733340, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("usersOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 16350233, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("edgeDriveQuotaLimitInGB", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 13950640, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6704642, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("enforceEdgeDriveQuota", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 13333805, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("preferenceMachineCentricClient", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 11059139, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("allCapabilities", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 1799159, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("isBlackListed", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 6810386, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("userGroupFlags", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 394611, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("inheritGroupQuotaSettings", type: XmlManagedMsg.PrimitiveType.Bool, fieldId: 2198231, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("planOperationType", type: XmlManagedMsg.PrimitiveType.Enum, fieldId: 6659224, list: false, enumerator: true));
-            fields.Add(new XmlManagedMsg.Fdef("pswdHistoryCount", type: XmlManagedMsg.PrimitiveType.Int, fieldId: 16030987, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("securityAssociations", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 7839602, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("transferInfo", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 3646265, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("localUserGroups", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 5381962, list: true, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("apiQuota", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 15012990, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("plan", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 3443497, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("users", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 10915336, list: true, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("vcloudGroupProp", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 7806403, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("groupSecurity", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 15393503, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("rateLimiterInfo", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 13412726, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("associations", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 5420050, list: true, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("associatedExternalUserGroups", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 1853264, list: true, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("legalHoldInfo", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 2839526, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("provider", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 2360817, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("additionalSettings", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 3342698, list: true, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("userGroupEntity", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 2796151, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("globalSecurityAssociations", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 15378357, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("capabilities", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 5574582, list: true, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("myApplications", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 320751, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("restrictConsoleTypes", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 13375038, list: false, enumerator: false));
-            fields.Add(new XmlManagedMsg.Fdef("externalUserGroups", type: XmlManagedMsg.PrimitiveType.Class, fieldId: 13872042, list: true, enumerator: false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.Enum, 1009551, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("complianceDelegationUsers", XmlManagedMsg.PrimitiveType.String, 2512933, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableTwoFactorAuthentication", XmlManagedMsg.PrimitiveType.Enum, 1423632, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enforceFSQuota", XmlManagedMsg.PrimitiveType.Bool, 228233, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("agePasswordDays", XmlManagedMsg.PrimitiveType.Int, 10592305, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("showAzureGuidOption", XmlManagedMsg.PrimitiveType.Bool, 162704, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("localUserGroupsOperationType", XmlManagedMsg.PrimitiveType.Enum, 9405975, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("complianceDelegationUserGroups", XmlManagedMsg.PrimitiveType.String, 10055042, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("inviteTime", XmlManagedMsg.PrimitiveType.Long, 6900086, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("planSpecificGroup", XmlManagedMsg.PrimitiveType.Bool, 6609860, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.Enum, 6483008, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.Guid, 2199177, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("inviteSent", XmlManagedMsg.PrimitiveType.Bool, 6866497, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("externalUserGroupsOperationType", XmlManagedMsg.PrimitiveType.Enum, 1906103, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("quotaLimitInGB", XmlManagedMsg.PrimitiveType.Int, 11105155, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("associationsOperationType", XmlManagedMsg.PrimitiveType.Enum, 6616655, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("isPeerGroup", XmlManagedMsg.PrimitiveType.Bool, 8414259, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("azureGUID", XmlManagedMsg.PrimitiveType.String, 11522456, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("capabilitiesOperationType", XmlManagedMsg.PrimitiveType.Enum, 6530347, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allAssociations", XmlManagedMsg.PrimitiveType.Bool, 1644627, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allowMgalviVanpanyMembers", XmlManagedMsg.PrimitiveType.Bool, 2522476, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("syncWithServiceCommcell", XmlManagedMsg.PrimitiveType.Bool, 13128706, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("roleType", XmlManagedMsg.PrimitiveType.Enum, 1857744, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restrictGroupNameChange", XmlManagedMsg.PrimitiveType.Bool, 5231518, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isCommCellUserGroup", XmlManagedMsg.PrimitiveType.Bool, 3016316, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.String, 12733340, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("usersOperationType", XmlManagedMsg.PrimitiveType.Enum, 16350233, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("edgeDriveQuotaLimitInGB", XmlManagedMsg.PrimitiveType.Int, 13950640, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mgalviVanmcellUserGroupSyncType", XmlManagedMsg.PrimitiveType.Enum, 6704642, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enforceEdgeDriveQuota", XmlManagedMsg.PrimitiveType.Bool, 13333805, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("preferenceMachineCentricClient", XmlManagedMsg.PrimitiveType.Bool, 11059139, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allCapabilities", XmlManagedMsg.PrimitiveType.Bool, 1799159, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isBlackListed", XmlManagedMsg.PrimitiveType.Bool, 6810386, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("userGroupFlags", XmlManagedMsg.PrimitiveType.Int, 394611, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("inheritGroupQuotaSettings", XmlManagedMsg.PrimitiveType.Bool, 2198231, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("planOperationType", XmlManagedMsg.PrimitiveType.Enum, 6659224, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("pswdHistoryCount", XmlManagedMsg.PrimitiveType.Int, 16030987, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.Class, 7839602, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("transferInfo", XmlManagedMsg.PrimitiveType.Class, 3646265, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("localUserGroups", XmlManagedMsg.PrimitiveType.Class, 5381962, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("apiQuota", XmlManagedMsg.PrimitiveType.Class, 15012990, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Class, 3443497, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.Class, 10915336, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("vcloudGroupProp", XmlManagedMsg.PrimitiveType.Class, 7806403, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("groupSecurity", XmlManagedMsg.PrimitiveType.Class, 15393503, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rateLimiterInfo", XmlManagedMsg.PrimitiveType.Class, 13412726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.Class, 5420050, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("associatedExternalUserGroups", XmlManagedMsg.PrimitiveType.Class, 1853264, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("legalHoldInfo", XmlManagedMsg.PrimitiveType.Class, 2839526, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Class, 2360817, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("additionalSettings", XmlManagedMsg.PrimitiveType.Class, 3342698, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("userGroupEntity", XmlManagedMsg.PrimitiveType.Class, 2796151, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("globalSecurityAssociations", XmlManagedMsg.PrimitiveType.Class, 15378357, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.Class, 5574582, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("myApplications", XmlManagedMsg.PrimitiveType.Class, 320751, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restrictConsoleTypes", XmlManagedMsg.PrimitiveType.Class, 13375038, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("externalUserGroups", XmlManagedMsg.PrimitiveType.Class, 13872042, true, false));
             return fields;
         }
 

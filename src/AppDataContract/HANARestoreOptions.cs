@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_HANARestoreOptions", Namespace="", IsNullable=false)]
-    public class HANARestoreOptions : XmlManagedMsg.CSMessageBase {
+    public class HANARestoreOptions : CSMessageBase {
         
         /// <summary>
         /// Becomes true only through the outofPlaceRestore setter. Nothing in this class ever

@@ -137,7 +137,7 @@ namespace AppDataContract
                 case 0:
 				    if ( fieldId ==  10544840)
                     return new XmlManagedMsg.Fdef("proxyType",
-                                XmlManagedMsg.PrimitiveType.PT_IMENUM,10544840, false, true); return null;
+                                XmlManagedMsg.PrimitiveType.Enum,10544840, false, true); return null;
 			    case 1:
 				    if ( fieldId ==  2186291)
                     return new XmlManagedMsg.Fdef("hostname",
@@ -163,7 +163,7 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retArr = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
             retArr.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.PT_STRING ,2186291, false, false));
             retArr.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.PT_INT ,3446913, false, false));
-            retArr.Add(new XmlManagedMsg.Fdef("proxyType", XmlManagedMsg.PrimitiveType.PT_IMENUM ,10544840, false, true));
+            retArr.Add(new XmlManagedMsg.Fdef("proxyType", XmlManagedMsg.PrimitiveType.Enum ,10544840, false, true));
             retArr.Add(new XmlManagedMsg.Fdef("bypassList", XmlManagedMsg.PrimitiveType.PT_STRING ,15457702, false, false));
             return retArr;
         }

@@ -351,7 +351,7 @@ namespace  AppDataContract
 				{
 					if(fieldId == 15513174) 
 					{
-						return new Fdef("passwordSecretName",PrimitiveType.kImwsStruct, 15513174u, false, false);
+						return new Fdef("passwordSecretName",PrimitiveType.kImwsStruct, 15513174, false, false);
 					}
 					return null;	// unknown field
 				}		
@@ -359,11 +359,11 @@ namespace  AppDataContract
 				{
 					if(fieldId == 7482246) 
 					{
-						return new Fdef("userSecretName",PrimitiveType.kImwsStruct, 7482246u, false, false);
+						return new Fdef("userSecretName",PrimitiveType.kImwsStruct, 7482246, false, false);
 					}
 					else if(fieldId == 14972576) 
 					{
-						return new Fdef("tenantIdSecretName",PrimitiveType.kImwsStruct, 14972576u, false, false);
+						return new Fdef("tenantIdSecretName",PrimitiveType.kImwsStruct, 14972576, false, false);
 					}
 					return null;	// unknown field
 				}		
@@ -371,7 +371,7 @@ namespace  AppDataContract
 				{
 					if(fieldId == 1754818) 
 					{
-						return new Fdef("roleARNSecretName",PrimitiveType.kImwsStruct, 1754818u, false, false);
+						return new Fdef("roleARNSecretName",PrimitiveType.kImwsStruct, 1754818, false, false);
 					}
 					return null;	// unknown field
 				}		
@@ -379,7 +379,7 @@ namespace  AppDataContract
 				{
 					if(fieldId == 11290689) 
 					{
-						return new Fdef("externalIdSecretName",PrimitiveType.kImwsStruct, 11290689u, false, false);
+						return new Fdef("externalIdSecretName",PrimitiveType.kImwsStruct, 11290689, false, false);
 					}
 					return null;	// unknown field
 				}		
@@ -395,11 +395,11 @@ namespace  AppDataContract
 		public override List<Fdef> getAllFields()      
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("userSecretName",PrimitiveType.kImwsStruct, 7482246u, false, false));	
-			allFields.Add(new Fdef("tenantIdSecretName",PrimitiveType.kImwsStruct, 14972576u, false, false));	
-			allFields.Add(new Fdef("roleARNSecretName",PrimitiveType.kImwsStruct, 1754818u, false, false));	
-			allFields.Add(new Fdef("passwordSecretName",PrimitiveType.kImwsStruct, 15513174u, false, false));	
-			allFields.Add(new Fdef("externalIdSecretName",PrimitiveType.kImwsStruct, 11290689u, false, false));	
+			allFields.Add(new Fdef("userSecretName",PrimitiveType.kImwsStruct, 7482246, false, false));	
+			allFields.Add(new Fdef("tenantIdSecretName",PrimitiveType.kImwsStruct, 14972576, false, false));	
+			allFields.Add(new Fdef("roleARNSecretName",PrimitiveType.kImwsStruct, 1754818, false, false));	
+			allFields.Add(new Fdef("passwordSecretName",PrimitiveType.kImwsStruct, 15513174, false, false));	
+			allFields.Add(new Fdef("externalIdSecretName",PrimitiveType.kImwsStruct, 11290689, false, false));	
 			return allFields;
 		}					
 		

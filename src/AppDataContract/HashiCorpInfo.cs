@@ -182,7 +182,7 @@ namespace  AppDataContract
 				{
 					if(fieldId == 708566) 
 					{
-						return new Fdef("hashiCorpServerInfo",PrimitiveType.kImwsStruct, 708566u, false, false);
+						return new Fdef("hashiCorpServerInfo",PrimitiveType.kImwsStruct, 708566, false, false);
 					}
 					return null;	// unknown field
 				}		
@@ -190,7 +190,7 @@ namespace  AppDataContract
 				{
 					if(fieldId == 7268769) 
 					{
-						return new Fdef("hashiCorpCredInfo",PrimitiveType.kImwsStruct, 7268769u, false, false);
+						return new Fdef("hashiCorpCredInfo",PrimitiveType.kImwsStruct, 7268769, false, false);
 					}
 					return null;	// unknown field
 				}		
@@ -205,8 +205,8 @@ namespace  AppDataContract
 		public override List<Fdef> getAllFields()      
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("hashiCorpServerInfo",PrimitiveType.kImwsStruct, 708566u, false, false));	
-			allFields.Add(new Fdef("hashiCorpCredInfo",PrimitiveType.kImwsStruct, 7268769u, false, false));	
+			allFields.Add(new Fdef("hashiCorpServerInfo",PrimitiveType.kImwsStruct, 708566, false, false));	
+			allFields.Add(new Fdef("hashiCorpCredInfo",PrimitiveType.kImwsStruct, 7268769, false, false));	
 			return allFields;
 		}					
 		

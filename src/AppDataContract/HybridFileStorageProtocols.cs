@@ -162,7 +162,7 @@ namespace AppDataContract
                                // The two trailing booleans differ between list and scalar fields
                                // in these classes. protocolTypes uses true, true, and its entry in
                                // getAllFields must stay identical.
-                               return new XmlManagedMsg.Fdef("protocolTypes", XmlManagedMsg.PrimitiveType.t_enum, 9910465u, true, true);                         
+                               return new XmlManagedMsg.Fdef("protocolTypes", XmlManagedMsg.PrimitiveType.t_enum, 9910465, true, true);                         
                          default:
                               return null;
                     }
@@ -179,7 +179,7 @@ namespace AppDataContract
         {
            List<XmlManagedMsg.Fdef> myPublicList = new List<XmlManagedMsg.Fdef>();
            /*public fields*/
-           myPublicList.Add(new XmlManagedMsg.Fdef("protocolTypes", XmlManagedMsg.PrimitiveType.t_enum, 9910465u, true, true));
+           myPublicList.Add(new XmlManagedMsg.Fdef("protocolTypes", XmlManagedMsg.PrimitiveType.t_enum, 9910465, true, true));
           return myPublicList;
         }
 

@@ -209,7 +209,7 @@ public class IBMiClientInstallerOptions : CSMessageBase {
 /// breaks the match with peers that use the same tag.
 /// </summary>
 public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(@"IBMiClientInstallerOptions", @"AppDataContract", 0x1EB12ED6U);
+            return new XmlManagedMsg.Cdef(@"IBMiClientInstallerOptions", @"AppDataContract", 0x1EB12ED6);
 }
 /// <summary>
 /// Returns the value through fieldValue and reports whether it was specified. The switch on fieldId
@@ -360,37 +360,37 @@ return 0;
         switch (lastFieldId) {
             case 0: {
                 if (fieldId == 16032880U) {
-                    return new XmlManagedMsg.Fdef("createJobQueue", XmlManagedMsg.PrimitiveType.BOOL, 16032880U, false, false);
+                    return new XmlManagedMsg.Fdef("createJobQueue", XmlManagedMsg.PrimitiveType.BOOL, 16032880, false, false);
                 }
                 if (fieldId == 10817720U) {
-                    return new XmlManagedMsg.Fdef("dataFolder", XmlManagedMsg.PrimitiveType.STRING, 10817720U, false, false);
+                    return new XmlManagedMsg.Fdef("dataFolder", XmlManagedMsg.PrimitiveType.STRING, 10817720, false, false);
                 }
                 if (fieldId == 9464670U) {
-                    return new XmlManagedMsg.Fdef("userProfile", XmlManagedMsg.PrimitiveType.CLASS, 9464670U, false, false);
+                    return new XmlManagedMsg.Fdef("userProfile", XmlManagedMsg.PrimitiveType.CLASS, 9464670, false, false);
                 }
                 break;
             }
             
             case 2: {
                 if (fieldId == 16210772U) {
-                    return new XmlManagedMsg.Fdef("jobQueue", XmlManagedMsg.PrimitiveType.STRING, 16210772U, false, false);
+                    return new XmlManagedMsg.Fdef("jobQueue", XmlManagedMsg.PrimitiveType.STRING, 16210772, false, false);
                 }
                 break;
             }
             
             case 3: {
                 if (fieldId == 521013U) {
-                    return new XmlManagedMsg.Fdef("jobProirity", XmlManagedMsg.PrimitiveType.INT, 521013U, false, false);
+                    return new XmlManagedMsg.Fdef("jobProirity", XmlManagedMsg.PrimitiveType.INT, 521013, false, false);
                 }
                 if (fieldId == 15984943U) {
-                    return new XmlManagedMsg.Fdef("subsysDescription", XmlManagedMsg.PrimitiveType.STRING, 15984943U, false, false);
+                    return new XmlManagedMsg.Fdef("subsysDescription", XmlManagedMsg.PrimitiveType.STRING, 15984943, false, false);
                 }
                 break;
             }
             
             case 5: {
                 if (fieldId == 3333455U) {
-                    return new XmlManagedMsg.Fdef("runPriority", XmlManagedMsg.PrimitiveType.INT, 3333455U, false, false);
+                    return new XmlManagedMsg.Fdef("runPriority", XmlManagedMsg.PrimitiveType.INT, 3333455, false, false);
                 }
                 break;
             }
@@ -408,13 +408,13 @@ return 0;
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-        allFields.Add(new XmlManagedMsg.Fdef("jobProirity", XmlManagedMsg.PrimitiveType.INT, 521013U, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("jobQueue", XmlManagedMsg.PrimitiveType.STRING, 16210772U, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("createJobQueue", XmlManagedMsg.PrimitiveType.BOOL, 16032880U, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("subsysDescription", XmlManagedMsg.PrimitiveType.STRING, 15984943U, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("dataFolder", XmlManagedMsg.PrimitiveType.STRING, 10817720U, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("runPriority", XmlManagedMsg.PrimitiveType.INT, 3333455U, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("userProfile", XmlManagedMsg.PrimitiveType.CLASS, 9464670U, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("jobProirity", XmlManagedMsg.PrimitiveType.INT, 521013, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("jobQueue", XmlManagedMsg.PrimitiveType.STRING, 16210772, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("createJobQueue", XmlManagedMsg.PrimitiveType.BOOL, 16032880, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("subsysDescription", XmlManagedMsg.PrimitiveType.STRING, 15984943, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("dataFolder", XmlManagedMsg.PrimitiveType.STRING, 10817720, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("runPriority", XmlManagedMsg.PrimitiveType.INT, 3333455, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("userProfile", XmlManagedMsg.PrimitiveType.CLASS, 9464670, false, false));
         return allFields;
     }
 

@@ -1795,58 +1795,58 @@ else if(fieldId == 7671827){
            switch((Int32)(fieldId % 10)){
            case 0:
                if(fieldId == 5420620){
-           return new Fdef("netwareGroupWiseProp", PrimitiveType.DTYPE_OBJECT,5420620U, false, false);
+           return new Fdef("netwareGroupWiseProp", PrimitiveType.DTYPE_OBJECT,5420620, false, false);
                }
 else if(fieldId == 4921940){
-           return new Fdef("backupConfiguration", PrimitiveType.DTYPE_OBJECT,4921940U, false, false);
+           return new Fdef("backupConfiguration", PrimitiveType.DTYPE_OBJECT,4921940, false, false);
                }
 else if(fieldId == 5930){
-           return new Fdef("dataMigratorProp", PrimitiveType.DTYPE_OBJECT,5930U, false, false);
+           return new Fdef("dataMigratorProp", PrimitiveType.DTYPE_OBJECT,5930, false, false);
                }
 else if(fieldId == 5783830){
-           return new Fdef("granularADProperties", PrimitiveType.DTYPE_OBJECT,5783830U, false, false);
+           return new Fdef("granularADProperties", PrimitiveType.DTYPE_OBJECT,5783830, false, false);
                }
 else if(fieldId == 14183430){
-           return new Fdef("idaSecurity", PrimitiveType.DTYPE_OBJECT,14183430U, false, false);
+           return new Fdef("idaSecurity", PrimitiveType.DTYPE_OBJECT,14183430, false, false);
                }
                break;
            case 1:
                if(fieldId == 11988541){
-           return new Fdef("fsAgentUpdateOptions", PrimitiveType.DTYPE_OBJECT,11988541U, false, false);
+           return new Fdef("fsAgentUpdateOptions", PrimitiveType.DTYPE_OBJECT,11988541, false, false);
                }
 else if(fieldId == 11133621){
-           return new Fdef("cloudDbConfig", PrimitiveType.DTYPE_OBJECT,11133621U, false, false);
+           return new Fdef("cloudDbConfig", PrimitiveType.DTYPE_OBJECT,11133621, false, false);
                }
 else if(fieldId == 12864261){
-           return new Fdef("mySQLProp", PrimitiveType.DTYPE_OBJECT,12864261U, false, false);
+           return new Fdef("mySQLProp", PrimitiveType.DTYPE_OBJECT,12864261, false, false);
                }
 else if(fieldId == 14508421){
-           return new Fdef("distributedSystemProperties", PrimitiveType.DTYPE_OBJECT,14508421U, false, false);
+           return new Fdef("distributedSystemProperties", PrimitiveType.DTYPE_OBJECT,14508421, false, false);
                }
 else if(fieldId == 10379241){
-           return new Fdef("fsdmProperties", PrimitiveType.DTYPE_OBJECT,10379241U, false, false);
+           return new Fdef("fsdmProperties", PrimitiveType.DTYPE_OBJECT,10379241, false, false);
                }
                break;
            case 2:
                if(fieldId == 7839602){
-           return new Fdef("securityAssociations", PrimitiveType.DTYPE_OBJECT,7839602U, false, false);
+           return new Fdef("securityAssociations", PrimitiveType.DTYPE_OBJECT,7839602, false, false);
                }
 else if(fieldId == 9186192){
-           return new Fdef("replicationCredentials", PrimitiveType.DTYPE_OBJECT,9186192U, false, false);
+           return new Fdef("replicationCredentials", PrimitiveType.DTYPE_OBJECT,9186192, false, false);
                }
 else if(fieldId == 11025652){
-           return new Fdef("hypervisorClientForAutoScale", PrimitiveType.DTYPE_OBJECT,11025652U, false, false);
+           return new Fdef("hypervisorClientForAutoScale", PrimitiveType.DTYPE_OBJECT,11025652, false, false);
                }
                break;
            case 3:
                if(fieldId == 7482613){
-           return new Fdef("turboNasProperties", PrimitiveType.DTYPE_OBJECT,7482613U, false, false);
+           return new Fdef("turboNasProperties", PrimitiveType.DTYPE_OBJECT,7482613, false, false);
                }
 else if(fieldId == 10220073){
-           return new Fdef("LNDocProperties", PrimitiveType.DTYPE_OBJECT,10220073U, false, false);
+           return new Fdef("LNDocProperties", PrimitiveType.DTYPE_OBJECT,10220073, false, false);
                }
 else if(fieldId == 4608553){
-           return new Fdef("idaEntity", PrimitiveType.DTYPE_OBJECT,4608553U, false, false);
+           return new Fdef("idaEntity", PrimitiveType.DTYPE_OBJECT,4608553, false, false);
                }
                break;
            case 4:
@@ -1854,128 +1854,128 @@ else if(fieldId == 4608553){
                // the type given here must match the cast in setFieldValue or reads will fail to
                // unbox.
                if(fieldId == 13488114){
-           return new Fdef("status", PrimitiveType.DTYPE_INT,13488114U, false, false);
+           return new Fdef("status", PrimitiveType.DTYPE_INT,13488114, false, false);
                }
 else if(fieldId == 682434){
-           return new Fdef("lastReferenceTime", PrimitiveType.DTYPE_ULONG,682434U, false, false);
+           return new Fdef("lastReferenceTime", PrimitiveType.DTYPE_ULONG,682434, false, false);
                }
                break;
            case 5:
                if(fieldId == 16263795){
-           return new Fdef("nasProperties", PrimitiveType.DTYPE_OBJECT,16263795U, false, false);
+           return new Fdef("nasProperties", PrimitiveType.DTYPE_OBJECT,16263795, false, false);
                }
 else if(fieldId == 971665){
-           return new Fdef("ntapDMProperties", PrimitiveType.DTYPE_OBJECT,971665U, false, false);
+           return new Fdef("ntapDMProperties", PrimitiveType.DTYPE_OBJECT,971665, false, false);
                }
 else if(fieldId == 6190715){
-           return new Fdef("exchangeMBProp", PrimitiveType.DTYPE_OBJECT,6190715U, false, false);
+           return new Fdef("exchangeMBProp", PrimitiveType.DTYPE_OBJECT,6190715, false, false);
                }
 else if(fieldId == 15348685){
-           return new Fdef("opWindowRule", PrimitiveType.DTYPE_OBJECT,15348685U, true, false);
+           return new Fdef("opWindowRule", PrimitiveType.DTYPE_OBJECT,15348685, true, false);
                }
 else if(fieldId == 6117395){
-           return new Fdef("billableDepartment", PrimitiveType.DTYPE_OBJECT,6117395U, false, false);
+           return new Fdef("billableDepartment", PrimitiveType.DTYPE_OBJECT,6117395, false, false);
                }
 else if(fieldId == 1549765){
-           return new Fdef("azureADProperties", PrimitiveType.DTYPE_OBJECT,1549765U, false, false);
+           return new Fdef("azureADProperties", PrimitiveType.DTYPE_OBJECT,1549765, false, false);
                }
 else if(fieldId == 1097975){
-           return new Fdef("db2Prop", PrimitiveType.DTYPE_OBJECT,1097975U, false, false);
+           return new Fdef("db2Prop", PrimitiveType.DTYPE_OBJECT,1097975, false, false);
                }
 else if(fieldId == 7441055){
-           return new Fdef("FLRProperties", PrimitiveType.DTYPE_OBJECT,7441055U, false, false);
+           return new Fdef("FLRProperties", PrimitiveType.DTYPE_OBJECT,7441055, false, false);
                }
                break;
            case 6:
                if(fieldId == 12364086){
-           return new Fdef("netwareDMProperties", PrimitiveType.DTYPE_OBJECT,12364086U, false, false);
+           return new Fdef("netwareDMProperties", PrimitiveType.DTYPE_OBJECT,12364086, false, false);
                }
 else if(fieldId == 13253846){
-           return new Fdef("groupAssoc", PrimitiveType.DTYPE_OBJECT,13253846U, false, false);
+           return new Fdef("groupAssoc", PrimitiveType.DTYPE_OBJECT,13253846, false, false);
                }
 else if(fieldId == 195626){
-           return new Fdef("onePassProperties", PrimitiveType.DTYPE_OBJECT,195626U, false, false);
+           return new Fdef("onePassProperties", PrimitiveType.DTYPE_OBJECT,195626, false, false);
                }
 else if(fieldId == 13993596){
-           return new Fdef("postgresProp", PrimitiveType.DTYPE_OBJECT,13993596U, false, false);
+           return new Fdef("postgresProp", PrimitiveType.DTYPE_OBJECT,13993596, false, false);
                }
 else if(fieldId == 16775506){
-           return new Fdef("sharepointDBProp", PrimitiveType.DTYPE_OBJECT,16775506U, false, false);
+           return new Fdef("sharepointDBProp", PrimitiveType.DTYPE_OBJECT,16775506, false, false);
                }
 else if(fieldId == 4364396){
-           return new Fdef("planEntity", PrimitiveType.DTYPE_OBJECT,4364396U, false, false);
+           return new Fdef("planEntity", PrimitiveType.DTYPE_OBJECT,4364396, false, false);
                }
 else if(fieldId == 367926){
-           return new Fdef("exchangeArchiverProp", PrimitiveType.DTYPE_OBJECT,367926U, false, false);
+           return new Fdef("exchangeArchiverProp", PrimitiveType.DTYPE_OBJECT,367926, false, false);
                }
 else if(fieldId == 4322316){
-           return new Fdef("sql61Prop", PrimitiveType.DTYPE_OBJECT,4322316U, false, false);
+           return new Fdef("sql61Prop", PrimitiveType.DTYPE_OBJECT,4322316, false, false);
                }
 else if(fieldId == 9762376){
-           return new Fdef("win2KProperties", PrimitiveType.DTYPE_OBJECT,9762376U, false, false);
+           return new Fdef("win2KProperties", PrimitiveType.DTYPE_OBJECT,9762376, false, false);
                }
 else if(fieldId == 1477576){
-           return new Fdef("idaActivityControl", PrimitiveType.DTYPE_OBJECT,1477576U, false, false);
+           return new Fdef("idaActivityControl", PrimitiveType.DTYPE_OBJECT,1477576, false, false);
                }
 else if(fieldId == 186596){
-           return new Fdef("exchangeDBProp", PrimitiveType.DTYPE_OBJECT,186596U, false, false);
+           return new Fdef("exchangeDBProp", PrimitiveType.DTYPE_OBJECT,186596, false, false);
                }
 else if(fieldId == 16177946){
-           return new Fdef("credentialEntity", PrimitiveType.DTYPE_OBJECT,16177946U, false, false);
+           return new Fdef("credentialEntity", PrimitiveType.DTYPE_OBJECT,16177946, false, false);
                }
                break;
            case 7:
                if(fieldId == 9737347){
-           return new Fdef("cloudInfo", PrimitiveType.DTYPE_OBJECT,9737347U, false, false);
+           return new Fdef("cloudInfo", PrimitiveType.DTYPE_OBJECT,9737347, false, false);
                }
 else if(fieldId == 12900477){
-           return new Fdef("exchangePublicFolderProp", PrimitiveType.DTYPE_OBJECT,12900477U, false, false);
+           return new Fdef("exchangePublicFolderProp", PrimitiveType.DTYPE_OBJECT,12900477, false, false);
                }
 else if(fieldId == 11130477){
-           return new Fdef("netwareProperties", PrimitiveType.DTYPE_OBJECT,11130477U, false, false);
+           return new Fdef("netwareProperties", PrimitiveType.DTYPE_OBJECT,11130477, false, false);
                }
 else if(fieldId == 6647607){
-           return new Fdef("fastraxForExchProp", PrimitiveType.DTYPE_OBJECT,6647607U, false, false);
+           return new Fdef("fastraxForExchProp", PrimitiveType.DTYPE_OBJECT,6647607, false, false);
                }
 else if(fieldId == 288467){
-           return new Fdef("instanceList", PrimitiveType.DTYPE_OBJECT,288467U, true, false);
+           return new Fdef("instanceList", PrimitiveType.DTYPE_OBJECT,288467, true, false);
                }
 else if(fieldId == 7671827){
-           return new Fdef("propertyList", PrimitiveType.DTYPE_OBJECT,7671827U, true, false);
+           return new Fdef("propertyList", PrimitiveType.DTYPE_OBJECT,7671827, true, false);
                }
 else if(fieldId == 15647257){
-           return new Fdef("eDiscoveryInfo", PrimitiveType.DTYPE_OBJECT,15647257U, false, false);
+           return new Fdef("eDiscoveryInfo", PrimitiveType.DTYPE_OBJECT,15647257, false, false);
                }
                break;
            case 8:
                if(fieldId == 12008758){
-           return new Fdef("modifiedTime", PrimitiveType.DTYPE_ULONG,12008758U, false, false);
+           return new Fdef("modifiedTime", PrimitiveType.DTYPE_ULONG,12008758, false, false);
                }
 else if(fieldId == 858768){
-           return new Fdef("ndsProperties", PrimitiveType.DTYPE_OBJECT,858768U, false, false);
+           return new Fdef("ndsProperties", PrimitiveType.DTYPE_OBJECT,858768, false, false);
                }
 else if(fieldId == 3744248){
-           return new Fdef("AgentProperties", PrimitiveType.DTYPE_OBJECT,3744248U, false, false);
+           return new Fdef("AgentProperties", PrimitiveType.DTYPE_OBJECT,3744248, false, false);
                }
 else if(fieldId == 6091538){
-           return new Fdef("jobStartTime", PrimitiveType.DTYPE_INT,6091538U, false, false);
+           return new Fdef("jobStartTime", PrimitiveType.DTYPE_INT,6091538, false, false);
                }
 else if(fieldId == 11427828){
-           return new Fdef("sharePointProp", PrimitiveType.DTYPE_OBJECT,11427828U, false, false);
+           return new Fdef("sharePointProp", PrimitiveType.DTYPE_OBJECT,11427828, false, false);
                }
 else if(fieldId == 4630438){
-           return new Fdef("summary", PrimitiveType.DTYPE_OBJECT,4630438U, false, false);
+           return new Fdef("summary", PrimitiveType.DTYPE_OBJECT,4630438, false, false);
                }
                break;
            case 9:
                if(fieldId == 2328419){
-           return new Fdef("dataclassificationProperties", PrimitiveType.DTYPE_OBJECT,2328419U, false, false);
+           return new Fdef("dataclassificationProperties", PrimitiveType.DTYPE_OBJECT,2328419, false, false);
                }
 else if(fieldId == 10690939){
-           return new Fdef("archiveClientInfo", PrimitiveType.DTYPE_OBJECT,10690939U, false, false);
+           return new Fdef("archiveClientInfo", PrimitiveType.DTYPE_OBJECT,10690939, false, false);
                }
 else if(fieldId == 9829629){
-           return new Fdef("oracle8Prop", PrimitiveType.DTYPE_OBJECT,9829629U, false, false);
+           return new Fdef("oracle8Prop", PrimitiveType.DTYPE_OBJECT,9829629, false, false);
                }
                break;
                default:
@@ -1992,113 +1992,113 @@ else if(fieldId == 9829629){
            public override List<Fdef> getAllFields(){
            List<Fdef> rFdefArray =  new List<Fdef>();
 
-           rFdefArray.Add(new Fdef("modifiedTime", PrimitiveType.DTYPE_ULONG,12008758U, false, false));
+           rFdefArray.Add(new Fdef("modifiedTime", PrimitiveType.DTYPE_ULONG,12008758, false, false));
 
-           rFdefArray.Add(new Fdef("status", PrimitiveType.DTYPE_INT,13488114U, false, false));
+           rFdefArray.Add(new Fdef("status", PrimitiveType.DTYPE_INT,13488114, false, false));
 
-           rFdefArray.Add(new Fdef("lastReferenceTime", PrimitiveType.DTYPE_ULONG,682434U, false, false));
+           rFdefArray.Add(new Fdef("lastReferenceTime", PrimitiveType.DTYPE_ULONG,682434, false, false));
 
-           rFdefArray.Add(new Fdef("jobStartTime", PrimitiveType.DTYPE_INT,6091538U, false, false));
+           rFdefArray.Add(new Fdef("jobStartTime", PrimitiveType.DTYPE_INT,6091538, false, false));
 
-           rFdefArray.Add(new Fdef("securityAssociations", PrimitiveType.DTYPE_OBJECT,7839602U, false, false));
+           rFdefArray.Add(new Fdef("securityAssociations", PrimitiveType.DTYPE_OBJECT,7839602, false, false));
 
-           rFdefArray.Add(new Fdef("turboNasProperties", PrimitiveType.DTYPE_OBJECT,7482613U, false, false));
+           rFdefArray.Add(new Fdef("turboNasProperties", PrimitiveType.DTYPE_OBJECT,7482613, false, false));
 
-           rFdefArray.Add(new Fdef("netwareDMProperties", PrimitiveType.DTYPE_OBJECT,12364086U, false, false));
+           rFdefArray.Add(new Fdef("netwareDMProperties", PrimitiveType.DTYPE_OBJECT,12364086, false, false));
 
-           rFdefArray.Add(new Fdef("nasProperties", PrimitiveType.DTYPE_OBJECT,16263795U, false, false));
+           rFdefArray.Add(new Fdef("nasProperties", PrimitiveType.DTYPE_OBJECT,16263795, false, false));
 
-           rFdefArray.Add(new Fdef("fsAgentUpdateOptions", PrimitiveType.DTYPE_OBJECT,11988541U, false, false));
+           rFdefArray.Add(new Fdef("fsAgentUpdateOptions", PrimitiveType.DTYPE_OBJECT,11988541, false, false));
 
-           rFdefArray.Add(new Fdef("cloudInfo", PrimitiveType.DTYPE_OBJECT,9737347U, false, false));
+           rFdefArray.Add(new Fdef("cloudInfo", PrimitiveType.DTYPE_OBJECT,9737347, false, false));
 
-           rFdefArray.Add(new Fdef("groupAssoc", PrimitiveType.DTYPE_OBJECT,13253846U, false, false));
+           rFdefArray.Add(new Fdef("groupAssoc", PrimitiveType.DTYPE_OBJECT,13253846, false, false));
 
-           rFdefArray.Add(new Fdef("replicationCredentials", PrimitiveType.DTYPE_OBJECT,9186192U, false, false));
+           rFdefArray.Add(new Fdef("replicationCredentials", PrimitiveType.DTYPE_OBJECT,9186192, false, false));
 
-           rFdefArray.Add(new Fdef("cloudDbConfig", PrimitiveType.DTYPE_OBJECT,11133621U, false, false));
+           rFdefArray.Add(new Fdef("cloudDbConfig", PrimitiveType.DTYPE_OBJECT,11133621, false, false));
 
-           rFdefArray.Add(new Fdef("ndsProperties", PrimitiveType.DTYPE_OBJECT,858768U, false, false));
+           rFdefArray.Add(new Fdef("ndsProperties", PrimitiveType.DTYPE_OBJECT,858768, false, false));
 
-           rFdefArray.Add(new Fdef("netwareGroupWiseProp", PrimitiveType.DTYPE_OBJECT,5420620U, false, false));
+           rFdefArray.Add(new Fdef("netwareGroupWiseProp", PrimitiveType.DTYPE_OBJECT,5420620, false, false));
 
-           rFdefArray.Add(new Fdef("ntapDMProperties", PrimitiveType.DTYPE_OBJECT,971665U, false, false));
+           rFdefArray.Add(new Fdef("ntapDMProperties", PrimitiveType.DTYPE_OBJECT,971665, false, false));
 
-           rFdefArray.Add(new Fdef("backupConfiguration", PrimitiveType.DTYPE_OBJECT,4921940U, false, false));
+           rFdefArray.Add(new Fdef("backupConfiguration", PrimitiveType.DTYPE_OBJECT,4921940, false, false));
 
-           rFdefArray.Add(new Fdef("exchangeMBProp", PrimitiveType.DTYPE_OBJECT,6190715U, false, false));
+           rFdefArray.Add(new Fdef("exchangeMBProp", PrimitiveType.DTYPE_OBJECT,6190715, false, false));
 
-           rFdefArray.Add(new Fdef("opWindowRule", PrimitiveType.DTYPE_OBJECT,15348685U, true, false));
+           rFdefArray.Add(new Fdef("opWindowRule", PrimitiveType.DTYPE_OBJECT,15348685, true, false));
 
-           rFdefArray.Add(new Fdef("onePassProperties", PrimitiveType.DTYPE_OBJECT,195626U, false, false));
+           rFdefArray.Add(new Fdef("onePassProperties", PrimitiveType.DTYPE_OBJECT,195626, false, false));
 
-           rFdefArray.Add(new Fdef("postgresProp", PrimitiveType.DTYPE_OBJECT,13993596U, false, false));
+           rFdefArray.Add(new Fdef("postgresProp", PrimitiveType.DTYPE_OBJECT,13993596, false, false));
 
-           rFdefArray.Add(new Fdef("dataMigratorProp", PrimitiveType.DTYPE_OBJECT,5930U, false, false));
+           rFdefArray.Add(new Fdef("dataMigratorProp", PrimitiveType.DTYPE_OBJECT,5930, false, false));
 
-           rFdefArray.Add(new Fdef("sharepointDBProp", PrimitiveType.DTYPE_OBJECT,16775506U, false, false));
+           rFdefArray.Add(new Fdef("sharepointDBProp", PrimitiveType.DTYPE_OBJECT,16775506, false, false));
 
-           rFdefArray.Add(new Fdef("planEntity", PrimitiveType.DTYPE_OBJECT,4364396U, false, false));
+           rFdefArray.Add(new Fdef("planEntity", PrimitiveType.DTYPE_OBJECT,4364396, false, false));
 
-           rFdefArray.Add(new Fdef("LNDocProperties", PrimitiveType.DTYPE_OBJECT,10220073U, false, false));
+           rFdefArray.Add(new Fdef("LNDocProperties", PrimitiveType.DTYPE_OBJECT,10220073, false, false));
 
-           rFdefArray.Add(new Fdef("exchangeArchiverProp", PrimitiveType.DTYPE_OBJECT,367926U, false, false));
+           rFdefArray.Add(new Fdef("exchangeArchiverProp", PrimitiveType.DTYPE_OBJECT,367926, false, false));
 
-           rFdefArray.Add(new Fdef("exchangePublicFolderProp", PrimitiveType.DTYPE_OBJECT,12900477U, false, false));
+           rFdefArray.Add(new Fdef("exchangePublicFolderProp", PrimitiveType.DTYPE_OBJECT,12900477, false, false));
 
-           rFdefArray.Add(new Fdef("dataclassificationProperties", PrimitiveType.DTYPE_OBJECT,2328419U, false, false));
+           rFdefArray.Add(new Fdef("dataclassificationProperties", PrimitiveType.DTYPE_OBJECT,2328419, false, false));
 
-           rFdefArray.Add(new Fdef("AgentProperties", PrimitiveType.DTYPE_OBJECT,3744248U, false, false));
+           rFdefArray.Add(new Fdef("AgentProperties", PrimitiveType.DTYPE_OBJECT,3744248, false, false));
 
-           rFdefArray.Add(new Fdef("mySQLProp", PrimitiveType.DTYPE_OBJECT,12864261U, false, false));
+           rFdefArray.Add(new Fdef("mySQLProp", PrimitiveType.DTYPE_OBJECT,12864261, false, false));
 
-           rFdefArray.Add(new Fdef("netwareProperties", PrimitiveType.DTYPE_OBJECT,11130477U, false, false));
+           rFdefArray.Add(new Fdef("netwareProperties", PrimitiveType.DTYPE_OBJECT,11130477, false, false));
 
-           rFdefArray.Add(new Fdef("sql61Prop", PrimitiveType.DTYPE_OBJECT,4322316U, false, false));
+           rFdefArray.Add(new Fdef("sql61Prop", PrimitiveType.DTYPE_OBJECT,4322316, false, false));
 
-           rFdefArray.Add(new Fdef("billableDepartment", PrimitiveType.DTYPE_OBJECT,6117395U, false, false));
+           rFdefArray.Add(new Fdef("billableDepartment", PrimitiveType.DTYPE_OBJECT,6117395, false, false));
 
-           rFdefArray.Add(new Fdef("granularADProperties", PrimitiveType.DTYPE_OBJECT,5783830U, false, false));
+           rFdefArray.Add(new Fdef("granularADProperties", PrimitiveType.DTYPE_OBJECT,5783830, false, false));
 
-           rFdefArray.Add(new Fdef("fastraxForExchProp", PrimitiveType.DTYPE_OBJECT,6647607U, false, false));
+           rFdefArray.Add(new Fdef("fastraxForExchProp", PrimitiveType.DTYPE_OBJECT,6647607, false, false));
 
-           rFdefArray.Add(new Fdef("azureADProperties", PrimitiveType.DTYPE_OBJECT,1549765U, false, false));
+           rFdefArray.Add(new Fdef("azureADProperties", PrimitiveType.DTYPE_OBJECT,1549765, false, false));
 
-           rFdefArray.Add(new Fdef("instanceList", PrimitiveType.DTYPE_OBJECT,288467U, true, false));
+           rFdefArray.Add(new Fdef("instanceList", PrimitiveType.DTYPE_OBJECT,288467, true, false));
 
-           rFdefArray.Add(new Fdef("distributedSystemProperties", PrimitiveType.DTYPE_OBJECT,14508421U, false, false));
+           rFdefArray.Add(new Fdef("distributedSystemProperties", PrimitiveType.DTYPE_OBJECT,14508421, false, false));
 
-           rFdefArray.Add(new Fdef("archiveClientInfo", PrimitiveType.DTYPE_OBJECT,10690939U, false, false));
+           rFdefArray.Add(new Fdef("archiveClientInfo", PrimitiveType.DTYPE_OBJECT,10690939, false, false));
 
-           rFdefArray.Add(new Fdef("sharePointProp", PrimitiveType.DTYPE_OBJECT,11427828U, false, false));
+           rFdefArray.Add(new Fdef("sharePointProp", PrimitiveType.DTYPE_OBJECT,11427828, false, false));
 
-           rFdefArray.Add(new Fdef("win2KProperties", PrimitiveType.DTYPE_OBJECT,9762376U, false, false));
+           rFdefArray.Add(new Fdef("win2KProperties", PrimitiveType.DTYPE_OBJECT,9762376, false, false));
 
-           rFdefArray.Add(new Fdef("hypervisorClientForAutoScale", PrimitiveType.DTYPE_OBJECT,11025652U, false, false));
+           rFdefArray.Add(new Fdef("hypervisorClientForAutoScale", PrimitiveType.DTYPE_OBJECT,11025652, false, false));
 
-           rFdefArray.Add(new Fdef("idaSecurity", PrimitiveType.DTYPE_OBJECT,14183430U, false, false));
+           rFdefArray.Add(new Fdef("idaSecurity", PrimitiveType.DTYPE_OBJECT,14183430, false, false));
 
-           rFdefArray.Add(new Fdef("idaActivityControl", PrimitiveType.DTYPE_OBJECT,1477576U, false, false));
+           rFdefArray.Add(new Fdef("idaActivityControl", PrimitiveType.DTYPE_OBJECT,1477576, false, false));
 
-           rFdefArray.Add(new Fdef("summary", PrimitiveType.DTYPE_OBJECT,4630438U, false, false));
+           rFdefArray.Add(new Fdef("summary", PrimitiveType.DTYPE_OBJECT,4630438, false, false));
 
-           rFdefArray.Add(new Fdef("propertyList", PrimitiveType.DTYPE_OBJECT,7671827U, true, false));
+           rFdefArray.Add(new Fdef("propertyList", PrimitiveType.DTYPE_OBJECT,7671827, true, false));
 
-           rFdefArray.Add(new Fdef("exchangeDBProp", PrimitiveType.DTYPE_OBJECT,186596U, false, false));
+           rFdefArray.Add(new Fdef("exchangeDBProp", PrimitiveType.DTYPE_OBJECT,186596, false, false));
 
-           rFdefArray.Add(new Fdef("db2Prop", PrimitiveType.DTYPE_OBJECT,1097975U, false, false));
+           rFdefArray.Add(new Fdef("db2Prop", PrimitiveType.DTYPE_OBJECT,1097975, false, false));
 
-           rFdefArray.Add(new Fdef("oracle8Prop", PrimitiveType.DTYPE_OBJECT,9829629U, false, false));
+           rFdefArray.Add(new Fdef("oracle8Prop", PrimitiveType.DTYPE_OBJECT,9829629, false, false));
 
-           rFdefArray.Add(new Fdef("credentialEntity", PrimitiveType.DTYPE_OBJECT,16177946U, false, false));
+           rFdefArray.Add(new Fdef("credentialEntity", PrimitiveType.DTYPE_OBJECT,16177946, false, false));
 
-           rFdefArray.Add(new Fdef("FLRProperties", PrimitiveType.DTYPE_OBJECT,7441055U, false, false));
+           rFdefArray.Add(new Fdef("FLRProperties", PrimitiveType.DTYPE_OBJECT,7441055, false, false));
 
-           rFdefArray.Add(new Fdef("idaEntity", PrimitiveType.DTYPE_OBJECT,4608553U, false, false));
+           rFdefArray.Add(new Fdef("idaEntity", PrimitiveType.DTYPE_OBJECT,4608553, false, false));
 
-           rFdefArray.Add(new Fdef("fsdmProperties", PrimitiveType.DTYPE_OBJECT,10379241U, false, false));
+           rFdefArray.Add(new Fdef("fsdmProperties", PrimitiveType.DTYPE_OBJECT,10379241, false, false));
 
-           rFdefArray.Add(new Fdef("eDiscoveryInfo", PrimitiveType.DTYPE_OBJECT,15647257U, false, false));
+           rFdefArray.Add(new Fdef("eDiscoveryInfo", PrimitiveType.DTYPE_OBJECT,15647257, false, false));
            return rFdefArray;
            }
            /// <summary>

@@ -158,7 +158,7 @@ namespace AppDataContract
         {
             // The numeric class id is passed as a uint and identifies this message type to the
             // messaging layer; it must stay stable for readers by id.
-            Cdef cdef = new Cdef("CreateStoragePolicyResp", "AppDataContract", (uint)506338113);
+            Cdef cdef = new Cdef("CreateStoragePolicyResp", "AppDataContract", 506338113);
             return cdef;
         }
 
@@ -313,23 +313,23 @@ namespace AppDataContract
                     // isAttribute is true because responseType is serialized as an XML attribute,
                     // matching the XmlAttribute on the property and the required attribute in the
                     // schema.
-                    return new Fdef("responseType", PrimitiveType.CLASS_ENUM, (uint)13176603, false /*isArray*/, true /*isAttribute*/);
+                    return new Fdef("responseType", PrimitiveType.CLASS_ENUM, 13176603, false /*isArray*/, true /*isAttribute*/);
                 } break;
                 case 4: if (fieldId == 12898824) { //error variable
-                    return new Fdef("error", PrimitiveType.CLASS_COMPLEX, (uint)12898824, false /*isArray*/, false /*isAttribute*/);
+                    return new Fdef("error", PrimitiveType.CLASS_COMPLEX, 12898824, false /*isArray*/, false /*isAttribute*/);
                 } break;
                 case 5:
                     break;
                 case 6: if (fieldId == 372636) { //warning variable
-                    return new Fdef("warning", PrimitiveType.CLASS_COMPLEX, (uint)372636, false /*isArray*/, false /*isAttribute*/);
+                    return new Fdef("warning", PrimitiveType.CLASS_COMPLEX, 372636, false /*isArray*/, false /*isAttribute*/);
                 } break;
                 case 7:
                     break;
                 case 8: if (fieldId == 4242418) { //archiveGroupCopy variable
-                    return new Fdef("archiveGroupCopy", PrimitiveType.CLASS_COMPLEX, (uint)4242418, false /*isArray*/, false /*isAttribute*/);
+                    return new Fdef("archiveGroupCopy", PrimitiveType.CLASS_COMPLEX, 4242418, false /*isArray*/, false /*isAttribute*/);
                 } break;
                 case 9: if (fieldId == 13085969) { //dependentArchiveGroupCopy variable
-                    return new Fdef("dependentArchiveGroupCopy", PrimitiveType.CLASS_COMPLEX, (uint)13085969, false /*isArray*/, false /*isAttribute*/);
+                    return new Fdef("dependentArchiveGroupCopy", PrimitiveType.CLASS_COMPLEX, 13085969, false /*isArray*/, false /*isAttribute*/);
                 } break;
             }
             return null;
@@ -344,11 +344,11 @@ namespace AppDataContract
             List<Fdef> fields = new List<Fdef>();
             // This list is built in a fixed order and is separate from the switch lookups, so a
             // field added elsewhere must also be added here or bulk enumeration will miss it.
-            fields.Add(new Fdef("responseType", PrimitiveType.CLASS_ENUM, (uint)13176603, false /*isArray*/, true /*isAttribute*/));
-            fields.Add(new Fdef("archiveGroupCopy", PrimitiveType.CLASS_COMPLEX, (uint)4242418, false /*isArray*/, false /*isAttribute*/));
-            fields.Add(new Fdef("dependentArchiveGroupCopy", PrimitiveType.CLASS_COMPLEX, (uint)13085969, false /*isArray*/, false /*isAttribute*/));
-            fields.Add(new Fdef("warning", PrimitiveType.CLASS_COMPLEX, (uint)372636, false /*isArray*/, false /*isAttribute*/));
-            fields.Add(new Fdef("error", PrimitiveType.CLASS_COMPLEX, (uint)12898824, false /*isArray*/, false /*isAttribute*/));
+            fields.Add(new Fdef("responseType", PrimitiveType.CLASS_ENUM, 13176603, false /*isArray*/, true /*isAttribute*/));
+            fields.Add(new Fdef("archiveGroupCopy", PrimitiveType.CLASS_COMPLEX, 4242418, false /*isArray*/, false /*isAttribute*/));
+            fields.Add(new Fdef("dependentArchiveGroupCopy", PrimitiveType.CLASS_COMPLEX, 13085969, false /*isArray*/, false /*isAttribute*/));
+            fields.Add(new Fdef("warning", PrimitiveType.CLASS_COMPLEX, 372636, false /*isArray*/, false /*isAttribute*/));
+            fields.Add(new Fdef("error", PrimitiveType.CLASS_COMPLEX, 12898824, false /*isArray*/, false /*isAttribute*/));
             return fields;
         }
 
@@ -557,7 +557,7 @@ public class ClientGroupRoleMap : CSMessageBase {
     /// XmlManagedMsg Specific method added for getting the class definition
     /// </summary>
     public override Cdef getClassDef() {
-        Cdef cdef = new Cdef("ClientGroupRoleMap", "AppDataContract", (uint)519119122);
+        Cdef cdef = new Cdef("ClientGroupRoleMap", "AppDataContract", 519119122);
         return cdef;
     }
     
@@ -672,17 +672,17 @@ public class ClientGroupRoleMap : CSMessageBase {
         switch (fieldId % 10) {
             case 0:
                 if (fieldId==15623870) { //accessType variable
-                    return new Fdef("accessType", PrimitiveType.CLASS_ENUM, (uint)15623870, false /*isArray*/, true /*isAttribute*/);
+                    return new Fdef("accessType", PrimitiveType.CLASS_ENUM, 15623870, false /*isArray*/, true /*isAttribute*/);
                 }
                 break;
             case 1:
                 if (fieldId==12335291) { //opType variable
-                    return new Fdef("opType", PrimitiveType.CLASS_ENUM, (uint)12335291, false /*isArray*/, true /*isAttribute*/);
+                    return new Fdef("opType", PrimitiveType.CLASS_ENUM, 12335291, false /*isArray*/, true /*isAttribute*/);
                 }
 			    if (fieldId==3074201) { //isClientGroupAutoPicked variable
 		            		// isAttribute is false here even though the property carries
 		            		// XmlAttribute and getFieldAttribute returns XMLATTRIBUTE for this id.
-		            		return new Fdef("isClientGroupAutoPicked", PrimitiveType.CLASS_BOOLEAN, (uint)3074201, false /*isArray*/, false /*isAttribute*/);
+		            		return new Fdef("isClientGroupAutoPicked", PrimitiveType.CLASS_BOOLEAN, 3074201, false /*isArray*/, false /*isAttribute*/);
 		            	}
 
                 break;
@@ -700,7 +700,7 @@ public class ClientGroupRoleMap : CSMessageBase {
                 break;
             case 8:
                 if (fieldId==5421428) { //clientGroup variable
-                    return new Fdef("clientGroup", PrimitiveType.CLASS_COMPLEX, (uint)5421428, false /*isArray*/, false /*isAttribute*/);
+                    return new Fdef("clientGroup", PrimitiveType.CLASS_COMPLEX, 5421428, false /*isArray*/, false /*isAttribute*/);
                 }
                 break;
         }
@@ -715,10 +715,10 @@ public class ClientGroupRoleMap : CSMessageBase {
         List<Fdef> fields = new List<Fdef>();
         // The order here differs from getNameToFieldId; consumers that need a particular order
         // cannot rely on either.
-        fields.Add(new Fdef("accessType", PrimitiveType.CLASS_ENUM, (uint)15623870, false /*isArray*/, true /*isAttribute*/));
-        fields.Add(new Fdef("opType", PrimitiveType.CLASS_ENUM, (uint)12335291, false /*isArray*/, true /*isAttribute*/));
-        fields.Add(new Fdef("isClientGroupAutoPicked", PrimitiveType.CLASS_BOOLEAN, (uint)3074201, false /*isArray*/, false /*isAttribute*/));
-        fields.Add(new Fdef("clientGroup", PrimitiveType.CLASS_COMPLEX, (uint)5421428, false /*isArray*/, false /*isAttribute*/));
+        fields.Add(new Fdef("accessType", PrimitiveType.CLASS_ENUM, 15623870, false /*isArray*/, true /*isAttribute*/));
+        fields.Add(new Fdef("opType", PrimitiveType.CLASS_ENUM, 12335291, false /*isArray*/, true /*isAttribute*/));
+        fields.Add(new Fdef("isClientGroupAutoPicked", PrimitiveType.CLASS_BOOLEAN, 3074201, false /*isArray*/, false /*isAttribute*/));
+        fields.Add(new Fdef("clientGroup", PrimitiveType.CLASS_COMPLEX, 5421428, false /*isArray*/, false /*isAttribute*/));
         return fields;
     }
     
@@ -866,7 +866,7 @@ break;
         /// </summary>
         public override Cdef getClassDef()
         {
-            Cdef cdef = new Cdef("DeleteStoragePolicyReq", "AppDataContract", (uint)503475644);
+            Cdef cdef = new Cdef("DeleteStoragePolicyReq", "AppDataContract", 503475644);
             return cdef;
         }
 
@@ -963,12 +963,12 @@ break;
             {
                 case 0:
                     if (fieldId == 542350) { //commCell variable
-                        return new Fdef("commCell", PrimitiveType.CLASS_COMPLEX, (uint)542350, false /*isArray*/, false /*isAttribute*/);
+                        return new Fdef("commCell", PrimitiveType.CLASS_COMPLEX, 542350, false /*isArray*/, false /*isAttribute*/);
                     }
                     break;
                 case 1:
                     if (fieldId == 5066461) { //archiveGroup variable
-                        return new Fdef("archiveGroup", PrimitiveType.CLASS_COMPLEX, (uint)5066461, false /*isArray*/, false /*isAttribute*/);
+                        return new Fdef("archiveGroup", PrimitiveType.CLASS_COMPLEX, 5066461, false /*isArray*/, false /*isAttribute*/);
                     }
                     break;
                 case 2:
@@ -999,8 +999,8 @@ break;
         {
             List<Fdef> fields = new List<Fdef>();
             // Both fields are complex elements, so neither is marked as an array or an attribute.
-            fields.Add(new Fdef("archiveGroup", PrimitiveType.CLASS_COMPLEX, (uint)5066461, false /*isArray*/, false /*isAttribute*/));
-            fields.Add(new Fdef("commCell", PrimitiveType.CLASS_COMPLEX, (uint)542350, false /*isArray*/, false /*isAttribute*/));
+            fields.Add(new Fdef("archiveGroup", PrimitiveType.CLASS_COMPLEX, 5066461, false /*isArray*/, false /*isAttribute*/));
+            fields.Add(new Fdef("commCell", PrimitiveType.CLASS_COMPLEX, 542350, false /*isArray*/, false /*isAttribute*/));
             return fields;
         }
 

@@ -507,7 +507,7 @@ namespace AppDataContract
                         case 14096581://sqlCredential
                             return new XmlManagedMsg.Fdef("sqlCredential", XmlManagedMsg.PrimitiveType.ELEMENT, 14096581, false, false);
                         case 11805471://addChildTablesMaxDepth
-                            return new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.U32, 11805471, false, false);
+                            return new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.Int, 11805471, false, false);
                         case 10347491://entity
                             return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.ELEMENT, 10347491, false, false);
                     }
@@ -518,7 +518,7 @@ namespace AppDataContract
                         case 10717042://drivingTableName
                             return new XmlManagedMsg.Fdef("drivingTableName", XmlManagedMsg.PrimitiveType.STRING, 10717042, false, false);
                         case 3761692://addParentsOfChildMaxDepth
-                            return new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.U32, 3761692, false, false);
+                            return new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.Int, 3761692, false, false);
                     }
                     break;
                 case 8:
@@ -532,7 +532,7 @@ namespace AppDataContract
                     switch(fieldId)
                     {
                         case 14289969://addDrivingTableParentMaxDepth
-                            return new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.U32, 14289969, false, false);
+                            return new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.Int, 14289969, false, false);
                     }
                     break;
             }
@@ -549,9 +549,9 @@ namespace AppDataContract
             // attribute-mapped fields come first, followed by the two element fields.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("drivingTableName", XmlManagedMsg.PrimitiveType.STRING, 10717042, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.U32, 3761692, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.U32, 11805471, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.U32, 14289969, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.Int, 3761692, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.Int, 11805471, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.Int, 14289969, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("rspXMLFile", XmlManagedMsg.PrimitiveType.STRING, 13617380, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("schemaName", XmlManagedMsg.PrimitiveType.STRING, 4221900, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("db", XmlManagedMsg.PrimitiveType.STRING, 3198, false, false));
@@ -1006,7 +1006,7 @@ namespace AppDataContract
                     switch(fieldId)
                     {
                         case 13897579://overWrite
-                            return new XmlManagedMsg.Fdef("overWrite", XmlManagedMsg.PrimitiveType.U32, 13897579, false, false);
+                            return new XmlManagedMsg.Fdef("overWrite", XmlManagedMsg.PrimitiveType.Int, 13897579, false, false);
                     }
                     break;
             }
@@ -1021,7 +1021,7 @@ namespace AppDataContract
             // A new list is built on each call. The order is operation, overWrite, setupDetails.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ENUM, 1758567, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("overWrite", XmlManagedMsg.PrimitiveType.U32, 13897579, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("overWrite", XmlManagedMsg.PrimitiveType.Int, 13897579, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("setupDetails", XmlManagedMsg.PrimitiveType.ELEMENT, 2816261, false, false));
             return allFields;
         } // end of getAllFields

@@ -7,7 +7,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_CVAS_ConfigTags", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CVAS_ConfigTags : XmlManagedMsg.CSMessageBase
+    public class CVAS_ConfigTags : CSMessageBase
     {
         /// <summary>
         /// Backing fields are read only through the properties. Only the property setters raise the
@@ -287,7 +287,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_ClientOwner", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ClientOwner : XmlManagedMsg.CSMessageBase
+    public class ClientOwner : CSMessageBase
     {
         /// <summary>
         /// Lists and the client start as null. Nothing here allocates them; they must be assigned

@@ -742,7 +742,7 @@ return new XmlManagedMsg.Fdef("associations", PrimitiveType.CLSCLASS, 5420050, f
 if (fieldId == 13492011) {
 // Only enum-typed fields pass true as the last argument. Keep that pattern when adding an enum
 // field.
-return new XmlManagedMsg.Fdef("recordType", PrimitiveType.CLSENUM, 13492011, false, true);}
+return new XmlManagedMsg.Fdef("recordType", PrimitiveType.Enum, 13492011, false, true);}
                     break;
                 }
                 case 2:
@@ -780,13 +780,13 @@ return new XmlManagedMsg.Fdef("description", PrimitiveType.STRING, 3507196, fals
                 case 7:
                 {
 if (fieldId == 13406677) {
-return new XmlManagedMsg.Fdef("createdTime", PrimitiveType.INT64, 13406677, false, false);}
+return new XmlManagedMsg.Fdef("createdTime", PrimitiveType.UInt, 13406677, false, false);}
                     break;
                 }
                 case 8:
                 {
 if (fieldId == 6852018) {
-return new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.INT64, 6852018, false, false);}
+return new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.UInt, 6852018, false, false);}
                     break;
                 }
                 case 9:
@@ -804,11 +804,11 @@ return new XmlManagedMsg.Fdef("record", PrimitiveType.CLSCLASS, 4615249, false, 
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
-            fdefList.Add(new XmlManagedMsg.Fdef("recordType", PrimitiveType.CLSENUM, 13492011, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("recordType", PrimitiveType.Enum, 13492011, false, true));
             fdefList.Add(new XmlManagedMsg.Fdef("associationCount", PrimitiveType.INT, 6696206, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.STRING, 3507196, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("createdTime", PrimitiveType.INT64, 13406677, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.INT64, 6852018, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("createdTime", PrimitiveType.UInt, 13406677, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.UInt, 6852018, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("expiryDays", PrimitiveType.INT, 5345322, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("associations", PrimitiveType.CLSCLASS, 5420050, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("additionalInformation", PrimitiveType.CLSCLASS, 2381445, false, false));
@@ -1270,7 +1270,7 @@ return new XmlManagedMsg.Fdef("updateStoragePolicyResp", PrimitiveType.CLSCLASS,
             case 9:
             {
 if (fieldId == 11048919) {
-return new XmlManagedMsg.Fdef("opReqType", PrimitiveType.CLSENUM, 11048919, false, true);}
+return new XmlManagedMsg.Fdef("opReqType", PrimitiveType.Enum, 11048919, false, true);}
                 break;
             }
         }
@@ -1281,7 +1281,7 @@ return new XmlManagedMsg.Fdef("opReqType", PrimitiveType.CLSENUM, 11048919, fals
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
-        fdefList.Add(new XmlManagedMsg.Fdef("opReqType", PrimitiveType.CLSENUM, 11048919, false, true));
+        fdefList.Add(new XmlManagedMsg.Fdef("opReqType", PrimitiveType.Enum, 11048919, false, true));
         fdefList.Add(new XmlManagedMsg.Fdef("createStoragePolicyResp", PrimitiveType.CLSCLASS, 6374241, false, false));
         fdefList.Add(new XmlManagedMsg.Fdef("updateStoragePolicyResp", PrimitiveType.CLSCLASS, 3776308, false, false));
         return fdefList;}

@@ -488,9 +488,9 @@ namespace AppDataContract
                         case 2438726:
                             // These ints are described as UInt, but the C# property accepts any
                             // int. A negative clientId is stored as given.
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
                         case 10956336:
-                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.UInt, 10956336, false, false);
+                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false);
                     }
                     break;
                 case 9:
@@ -512,10 +512,10 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef("fastBasePort", XmlManagedMsg.PrimitiveType.SString, 11297646, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("fastHostName", XmlManagedMsg.PrimitiveType.SString, 6090959, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.SString, 11732214, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.UInt, 10956336, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.SString, 2606190, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.SString, 13760493, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.SString, 16063704, false, false));
@@ -758,7 +758,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 10956336:
-                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.UInt, 10956336, false, false);
+                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false);
                     }
                     break;
             }
@@ -768,7 +768,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.UInt, 10956336, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false));
             return fdefs;
         }
         
@@ -1039,7 +1039,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                     }
                     break;
                 case 7:
@@ -1070,7 +1070,7 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.SString, 12053727, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("fastServerList", XmlManagedMsg.PrimitiveType.SList, 7007229, true, false));
             return fdefs;
         }

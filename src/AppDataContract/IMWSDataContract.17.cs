@@ -1,6 +1,5 @@
 namespace AppDataContract
 {
-    using AppMessage;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     [System.SerializableAttribute()]

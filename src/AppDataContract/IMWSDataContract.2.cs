@@ -410,7 +410,7 @@ namespace AppDataContract {
 								// The list type name given here differs from the one in the
 								// attribute on the mediaAgents property; this method returns it as
 								// written.
-								return new XmlManagedMsg.List("CvEntitiesMsg.ClientEntity");
+								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnumVal:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
@@ -795,7 +795,7 @@ namespace AppDataContract {
 							case XmlManagedMsg.AttributeEnum.XmlElementAttributeEnumVal:
 								return new System.Xml.Serialization.XmlElementAttribute("mediaAgentsWithPackagesInstalled"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttributeEnumVal:
-								return new XmlManagedMsg.List("CvEntitiesMsg.ClientEntity");
+								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnumVal:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
@@ -807,7 +807,7 @@ namespace AppDataContract {
 							case XmlManagedMsg.AttributeEnum.XmlElementAttributeEnumVal:
 								return new System.Xml.Serialization.XmlElementAttribute("mediaAgentsWithPackagesMissing"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttributeEnumVal:
-								return new XmlManagedMsg.List("CvEntitiesMsg.ClientEntity");
+								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnumVal:
 								return new XmlManagedMsg.IMWSDataMember();
 						}

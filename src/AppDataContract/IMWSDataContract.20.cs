@@ -11,7 +11,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_JobOptionsRFCDetails", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class JobOptionsRFCDetails : XmlManagedMsg.CSMessageBase {
+public class JobOptionsRFCDetails : CSMessageBase {
     /// <summary>
     /// Each value field is paired with a public flag. The flag records whether the value was ever
     /// assigned, so an unset field can be told apart from one holding its default.
@@ -387,7 +387,7 @@ public class JobOptionsRFCDetails : XmlManagedMsg.CSMessageBase {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_RFCMAConnectionInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class RFCMAConnectionInfo : XmlManagedMsg.CSMessageBase {
+public class RFCMAConnectionInfo : CSMessageBase {
     /// <summary>
     /// This holds the IDs of the jobs that share the connection details in MAConnectionInfo.
     /// </summary>
@@ -625,7 +625,7 @@ public class RFCMAConnectionInfo : XmlManagedMsg.CSMessageBase {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetRFCRecordedMAReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class GetRFCRecordedMAReq : XmlManagedMsg.CSMessageBase {
+public class GetRFCRecordedMAReq : CSMessageBase {
     /// <summary>
     /// This is the request payload: the job IDs whose connection details are wanted.
     /// </summary>
@@ -781,7 +781,7 @@ public class GetRFCRecordedMAReq : XmlManagedMsg.CSMessageBase {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetRFCRecordedMAResp", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class GetRFCRecordedMAResp : XmlManagedMsg.CSMessageBase {
+public class GetRFCRecordedMAResp : CSMessageBase {
     /// <summary>
     /// This is the reply payload. Each entry groups some job IDs with one set of connection
     /// details.

@@ -138,7 +138,7 @@ public class SetAgentPropertiesResponse : CSMessageBase
             case 3:
                 switch(fieldId){
                     case 11998273: // response
-                        return new Fdef("response", PrimitiveType.complexNode, (uint)11998273, true, false);
+                        return new Fdef("response", PrimitiveType.complexNode, 11998273, true, false);
                     default:
                         return null;
                 }
@@ -153,7 +153,7 @@ public class SetAgentPropertiesResponse : CSMessageBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("response", PrimitiveType.complexNode, (uint)11998273, true, false)); // response
+        allFields.Add(new Fdef("response", PrimitiveType.complexNode, 11998273, true, false)); // response
         return allFields;
     }
     /// <summary>
@@ -347,14 +347,14 @@ public class GetAgentPropertiesRequest : CSMessageBase
             case 9:
                 switch(fieldId){
                     case 13163649: // association
-                        return new Fdef("association", PrimitiveType.complexNode, (uint)13163649, false, false);
+                        return new Fdef("association", PrimitiveType.complexNode, 13163649, false, false);
                     default:
                         return null;
                 }
             case 4:
                 switch(fieldId){
                     case 14220294: // filterOptions
-                        return new Fdef("filterOptions", PrimitiveType.complexNode, (uint)14220294, false, false);
+                        return new Fdef("filterOptions", PrimitiveType.complexNode, 14220294, false, false);
                     default:
                         return null;
                 }
@@ -365,8 +365,8 @@ public class GetAgentPropertiesRequest : CSMessageBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("association", PrimitiveType.complexNode, (uint)13163649, false, false)); // association
-        allFields.Add(new Fdef("filterOptions", PrimitiveType.complexNode, (uint)14220294, false, false)); // filterOptions
+        allFields.Add(new Fdef("association", PrimitiveType.complexNode, 13163649, false, false)); // association
+        allFields.Add(new Fdef("filterOptions", PrimitiveType.complexNode, 14220294, false, false)); // filterOptions
         return allFields;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -523,7 +523,7 @@ public class SetAgentList1 : CSMessageBase
             case 6:
                 switch(fieldId){
                     case 6364686: // agents
-                        return new Fdef("agents", PrimitiveType.complexNode, (uint)6364686, true, false);
+                        return new Fdef("agents", PrimitiveType.complexNode, 6364686, true, false);
                     default:
                         return null;
                 }
@@ -534,7 +534,7 @@ public class SetAgentList1 : CSMessageBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("agents", PrimitiveType.complexNode, (uint)6364686, true, false)); // agents
+        allFields.Add(new Fdef("agents", PrimitiveType.complexNode, 6364686, true, false)); // agents
         return allFields;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -764,16 +764,16 @@ public class GetAgentListReq1 : CSMessageBase
             case 9:
                 switch(fieldId){
                     case 11001959: // IDAEntities
-                        return new Fdef("IDAEntities", PrimitiveType.complexNode, (uint)11001959, true, false);
+                        return new Fdef("IDAEntities", PrimitiveType.complexNode, 11001959, true, false);
                     case 13163649: // association
-                        return new Fdef("association", PrimitiveType.complexNode, (uint)13163649, false, false);
+                        return new Fdef("association", PrimitiveType.complexNode, 13163649, false, false);
                     default:
                         return null;
                 }
             case 4:
                 switch(fieldId){
                     case 14220294: // filterOptions
-                        return new Fdef("filterOptions", PrimitiveType.complexNode, (uint)14220294, false, false);
+                        return new Fdef("filterOptions", PrimitiveType.complexNode, 14220294, false, false);
                     default:
                         return null;
                 }
@@ -784,9 +784,9 @@ public class GetAgentListReq1 : CSMessageBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("IDAEntities", PrimitiveType.complexNode, (uint)11001959, true, false)); // IDAEntities
-        allFields.Add(new Fdef("association", PrimitiveType.complexNode, (uint)13163649, false, false)); // association
-        allFields.Add(new Fdef("filterOptions", PrimitiveType.complexNode, (uint)14220294, false, false)); // filterOptions
+        allFields.Add(new Fdef("IDAEntities", PrimitiveType.complexNode, 11001959, true, false)); // IDAEntities
+        allFields.Add(new Fdef("association", PrimitiveType.complexNode, 13163649, false, false)); // association
+        allFields.Add(new Fdef("filterOptions", PrimitiveType.complexNode, 14220294, false, false)); // filterOptions
         return allFields;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -960,7 +960,7 @@ public class GetAgentListResp : CSMessageBase
             case 6:
                 switch(fieldId){
                     case 6364686: // agents
-                        return new Fdef("agents", PrimitiveType.complexNode, (uint)6364686, true, false);
+                        return new Fdef("agents", PrimitiveType.complexNode, 6364686, true, false);
                     default:
                         return null;
                 }
@@ -971,7 +971,7 @@ public class GetAgentListResp : CSMessageBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("agents", PrimitiveType.complexNode, (uint)6364686, true, false)); // agents
+        allFields.Add(new Fdef("agents", PrimitiveType.complexNode, 6364686, true, false)); // agents
         return allFields;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

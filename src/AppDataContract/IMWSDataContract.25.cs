@@ -393,37 +393,37 @@ public class CreateSQLAGClientInstanceRequest :
         switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 5138911)) {
-                    return new XmlManagedMsg.Fdef("agsInformation", XmlManagedMsg.PrimitiveType.MSXml, 5138911u, false, false);
+                    return new XmlManagedMsg.Fdef("agsInformation", XmlManagedMsg.PrimitiveType.MSXml, 5138911, false, false);
                 }
                 if ((fieldId == 10347491)) {
-                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MSXml, 10347491u, false, false);
+                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MSXml, 10347491, false, false);
                 }
                 return null;
             case 3:
                 if ((fieldId == 7023443)) {
-                    return new XmlManagedMsg.Fdef("viaAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 7023443u, false, false);
+                    return new XmlManagedMsg.Fdef("viaAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 7023443, false, false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 11595545)) {
-                    return new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MSXml, 11595545u, false, false);
+                    return new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MSXml, 11595545, false, false);
                 }
                 return null;
             case 7:
                 if ((fieldId == 11934117)) {
                     // The final true is given only for the enum field, and getAllFields repeats
                     // the same arguments. The two places must stay identical.
-                    return new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Enum, 11934117u, false, true);
+                    return new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Enum, 11934117, false, true);
                 }
                 return null;
             case 8:
                 if ((fieldId == 15230668)) {
-                    return new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.MSXml, 15230668u, false, false);
+                    return new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.MSXml, 15230668, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 3900909)) {
-                    return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MSXml, 3900909u, false, false);
+                    return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MSXml, 3900909, false, false);
                 }
                 return null;
             default:
@@ -438,13 +438,13 @@ public class CreateSQLAGClientInstanceRequest :
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
     System.Collections.Generic.List<XmlManagedMsg.Fdef> l;
         l = (new System.Collections.Generic.List<XmlManagedMsg.Fdef>());
-            l.Add(new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Enum, 11934117u, false, true));
-            l.Add(new XmlManagedMsg.Fdef("viaAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 7023443u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("agsInformation", XmlManagedMsg.PrimitiveType.MSXml, 5138911u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.MSXml, 15230668u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MSXml, 3900909u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MSXml, 11595545u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MSXml, 10347491u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Enum, 11934117, false, true));
+            l.Add(new XmlManagedMsg.Fdef("viaAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 7023443, false, false));
+            l.Add(new XmlManagedMsg.Fdef("agsInformation", XmlManagedMsg.PrimitiveType.MSXml, 5138911, false, false));
+            l.Add(new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.MSXml, 15230668, false, false));
+            l.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MSXml, 3900909, false, false));
+            l.Add(new XmlManagedMsg.Fdef("clientInfo", XmlManagedMsg.PrimitiveType.MSXml, 11595545, false, false));
+            l.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MSXml, 10347491, false, false));
         return l;
     }
     
@@ -698,12 +698,12 @@ public class CreateSQLAGClientInstanceResp :
         switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 10869291)) {
-                    return new XmlManagedMsg.Fdef("clientCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 10869291u, false, false);
+                    return new XmlManagedMsg.Fdef("clientCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 10869291, false, false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 7513845)) {
-                    return new XmlManagedMsg.Fdef("instanceCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 7513845u, false, false);
+                    return new XmlManagedMsg.Fdef("instanceCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 7513845, false, false);
                 }
                 return null;
             default:
@@ -717,8 +717,8 @@ public class CreateSQLAGClientInstanceResp :
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
     System.Collections.Generic.List<XmlManagedMsg.Fdef> l;
         l = (new System.Collections.Generic.List<XmlManagedMsg.Fdef>());
-            l.Add(new XmlManagedMsg.Fdef("instanceCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 7513845u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("clientCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 10869291u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("instanceCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 7513845, false, false));
+            l.Add(new XmlManagedMsg.Fdef("clientCreationResponse", XmlManagedMsg.PrimitiveType.MSXml, 10869291, false, false));
         return l;
     }
     
@@ -977,22 +977,22 @@ public class Step :
         switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 9708120)) {
-                    return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, 9708120u, false, false);
+                    return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, 9708120, false, false);
                 }
                 return null;
             case 4:
                 if ((fieldId == 13488114)) {
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114u, false, false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 5823305)) {
-                    return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int, 5823305u, false, false);
+                    return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int, 5823305, false, false);
                 }
                 return null;
             case 7:
                 if ((fieldId == 13950627)) {
-                    return new XmlManagedMsg.Fdef("statusString", XmlManagedMsg.PrimitiveType.String, 13950627u, false, false);
+                    return new XmlManagedMsg.Fdef("statusString", XmlManagedMsg.PrimitiveType.String, 13950627, false, false);
                 }
                 return null;
             default:
@@ -1003,10 +1003,10 @@ public class Step :
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
     System.Collections.Generic.List<XmlManagedMsg.Fdef> l;
         l = (new System.Collections.Generic.List<XmlManagedMsg.Fdef>());
-            l.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int, 5823305u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("statusString", XmlManagedMsg.PrimitiveType.String, 13950627u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, 9708120u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int, 5823305, false, false));
+            l.Add(new XmlManagedMsg.Fdef("statusString", XmlManagedMsg.PrimitiveType.String, 13950627, false, false));
+            l.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.String, 9708120, false, false));
+            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false));
         return l;
     }
     

@@ -173,13 +173,13 @@ namespace AppDataContract
             switch (fieldId % (int) 10) {
                 case (int) 1:
                     if (fieldId == 9201661) {
-                        return new XmlManagedMsg.Fdef("emailResponse", XmlManagedMsg.PrimitiveType.VARCHAR, 9201661U, false, false);
+                        return new XmlManagedMsg.Fdef("emailResponse", XmlManagedMsg.PrimitiveType.VARCHAR, 9201661, false, false);
                     }
 
                     break;
                 case (int) 3:
                     if (fieldId == 11998273) {
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11998273U, false, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11998273, false, false);
                     }
                     // This returns null directly instead of breaking, but the result is the same
                     // as falling through to the end.
@@ -196,8 +196,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> cmDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            cmDefs.Add(new XmlManagedMsg.Fdef("emailResponse", XmlManagedMsg.PrimitiveType.VARCHAR, 9201661U, false, false));
-            cmDefs.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11998273U, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("emailResponse", XmlManagedMsg.PrimitiveType.VARCHAR, 9201661, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11998273, false, false));
             return cmDefs;
         }
 
@@ -281,7 +281,7 @@ namespace AppDataContract
     {
         [XmlAttribute()]
         [DataMember]
-        public ZalviMex.EntityType entityType
+        public CvEntitiesDataContract.EntityType entityType
         {
             get {
                     return this.entityTypeField;
@@ -305,7 +305,7 @@ namespace AppDataContract
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public ZalviMex.GenericEntity entity
+        public CvEntitiesDataContract.GenericEntity entity
         {
             get {
                     return this.entityField;
@@ -338,7 +338,7 @@ namespace AppDataContract
                         // A null entity yields an empty GenericEntity and false, so callers always
                         // receive a non-null object.
                         if(entity == null) {
-                            fieldValue = new ZalviMex.GenericEntity();
+                            fieldValue = new CvEntitiesDataContract.GenericEntity();
                             return false;
                         }
             
@@ -366,7 +366,7 @@ namespace AppDataContract
             switch (fieldId % (int) 10) {
                 case (int) 1:
                     if (fieldId == 10347491) {
-                        this.entity = (ZalviMex.GenericEntity) fieldValue;
+                        this.entity = (CvEntitiesDataContract.GenericEntity) fieldValue;
                         return;
                     }
 
@@ -375,7 +375,7 @@ namespace AppDataContract
                     if (fieldId == 10173885) {
                         // Unboxing requires the exact enum type, or a boxed value of its
                         // underlying type. Any other boxed type throws here.
-                        this.entityType = (ZalviMex.EntityType) fieldValue;
+                        this.entityType = (CvEntitiesDataContract.EntityType) fieldValue;
                         return;
                     }
 
@@ -410,7 +410,7 @@ namespace AppDataContract
             switch (fieldId % (int) 10) {
                 case (int) 1:
                     if (fieldId == 10347491) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 10347491U, false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 10347491, false, false);
                     }
 
                     break;
@@ -418,7 +418,7 @@ namespace AppDataContract
                     if (fieldId == 10173885) {
                         // entityType is the only field here whose last Fdef flag is true, and this
                         // is its INT form. The same flags are repeated in getAllFields.
-                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.INT, 10173885U, false, true);
+                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
                     }
                     return null;
             }
@@ -429,8 +429,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> cmDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            cmDefs.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.INT, 10173885U, false, true));
-            cmDefs.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 10347491U, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
+            cmDefs.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 10347491, false, false));
             return cmDefs;
         }
 
@@ -484,9 +484,9 @@ namespace AppDataContract
         /// <summary>
         /// This has no initializer, so it starts as the enum's zero value until it is set.
         /// </summary>
-        private ZalviMex.EntityType entityTypeField;
+        private CvEntitiesDataContract.EntityType entityTypeField;
 
-        private ZalviMex.GenericEntity entityField = null;
+        private CvEntitiesDataContract.GenericEntity entityField = null;
 
         public bool entityTypeFieldSpecified = false;
 
@@ -621,13 +621,13 @@ namespace AppDataContract
             switch (fieldId % (int) 10) {
                 case (int) 0:
                     if (fieldId == 4804170) {
-                        return new XmlManagedMsg.Fdef("headerXml", XmlManagedMsg.PrimitiveType.VARCHAR, 4804170U, false, false);
+                        return new XmlManagedMsg.Fdef("headerXml", XmlManagedMsg.PrimitiveType.VARCHAR, 4804170, false, false);
                     }
 
                     break;
                 case (int) 3:
                     if (fieldId == 348173) {
-                        return new XmlManagedMsg.Fdef("dataXml", XmlManagedMsg.PrimitiveType.VARCHAR, 348173U, false, false);
+                        return new XmlManagedMsg.Fdef("dataXml", XmlManagedMsg.PrimitiveType.VARCHAR, 348173, false, false);
                     }
 
                     break;
@@ -639,8 +639,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> cmDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            cmDefs.Add(new XmlManagedMsg.Fdef("headerXml", XmlManagedMsg.PrimitiveType.VARCHAR, 4804170U, false, false));
-            cmDefs.Add(new XmlManagedMsg.Fdef("dataXml", XmlManagedMsg.PrimitiveType.VARCHAR, 348173U, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("headerXml", XmlManagedMsg.PrimitiveType.VARCHAR, 4804170, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("dataXml", XmlManagedMsg.PrimitiveType.VARCHAR, 348173, false, false));
             return cmDefs;
         }
 
@@ -841,13 +841,13 @@ namespace AppDataContract
             switch (fieldId % (int) 10) {
                 case (int) 3:
                     if (fieldId == 11208883) {
-                        return new XmlManagedMsg.Fdef("backupsetProperties", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11208883U, false, false);
+                        return new XmlManagedMsg.Fdef("backupsetProperties", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11208883, false, false);
                     }
 
                     break;
                 case (int) 9:
                     if (fieldId == 13163649) {
-                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649U, false, false);
+                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649, false, false);
                     }
                     return null;
             }
@@ -858,8 +858,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> cmDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            cmDefs.Add(new XmlManagedMsg.Fdef("backupsetProperties", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11208883U, false, false));
-            cmDefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649U, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("backupsetProperties", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11208883, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649, false, false));
             return cmDefs;
         }
 
@@ -1064,13 +1064,13 @@ namespace AppDataContract
             switch (fieldId % (int) 10) {
                 case (int) 2:
                     if (fieldId == 15341582) {
-                        return new XmlManagedMsg.Fdef("backupSetInfo", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 15341582U, false, false);
+                        return new XmlManagedMsg.Fdef("backupSetInfo", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 15341582, false, false);
                     }
 
                     break;
                 case (int) 9:
                     if (fieldId == 13163649) {
-                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649U, false, false);
+                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649, false, false);
                     }
                     return null;
             }
@@ -1081,8 +1081,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> cmDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            cmDefs.Add(new XmlManagedMsg.Fdef("backupSetInfo", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 15341582U, false, false));
-            cmDefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649U, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("backupSetInfo", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 15341582, false, false));
+            cmDefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649, false, false));
             return cmDefs;
         }
 

@@ -14,7 +14,7 @@ namespace AppDataContract
     [DataContract()]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_ReassociateStoragePolicyReq", Namespace = "", IsNullable = false)]
-    public class ReassociateStoragePolicyReq : XmlManagedMsg.CSMessageBase
+    public class ReassociateStoragePolicyReq : CSMessageBase
     {
         /// <summary>
         /// Public so the serializer can read and clear it directly. Once raised by the setter it is
@@ -610,7 +610,7 @@ namespace AppDataContract
     [DataContract()]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_CopyPromotionOptions", Namespace = "", IsNullable = false)]
-    public class CopyPromotionOptions : XmlManagedMsg.CSMessageBase
+    public class CopyPromotionOptions : CSMessageBase
     {
         public bool hoursFieldSpecified = false;
 
@@ -1115,7 +1115,7 @@ namespace AppDataContract
     [DataContract()]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_AirgapConfigReq", Namespace = "", IsNullable = false)]
-    public class AirgapConfigReq : XmlManagedMsg.CSMessageBase
+    public class AirgapConfigReq : CSMessageBase
     {
         /// <summary>
         /// Starts at OneWay with the flag false, so the default is readable locally but not sent

@@ -255,23 +255,23 @@ namespace AppDataContract {
 				case 3:
 					switch (fieldId) {
 						case 15855643: // keyProviderName
-							return new Fdef("keyProviderName", PrimitiveType.STRING, 15855643u, false, false);
+							return new Fdef("keyProviderName", PrimitiveType.STRING, 15855643, false, false);
 						default:
 							return null;
 					}
 				case 4:
 					switch (fieldId) {
 						case 15328064: // keyFilePath
-							return new Fdef("keyFilePath", PrimitiveType.STRING, 15328064u, false, false);
+							return new Fdef("keyFilePath", PrimitiveType.STRING, 15328064, false, false);
 						case 12898824: // error
-							return new Fdef("error", PrimitiveType.REF, 12898824u, false, false);
+							return new Fdef("error", PrimitiveType.REF, 12898824, false, false);
 						default:
 							return null;
 					}
 				case 5:
 					switch (fieldId) {
 						case 9374485: // isKeyMovedToFile
-							return new Fdef("isKeyMovedToFile", PrimitiveType.BOOL, 9374485u, false, false);
+							return new Fdef("isKeyMovedToFile", PrimitiveType.BOOL, 9374485, false, false);
 						default:
 							return null;
 					}
@@ -286,10 +286,10 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("keyFilePath", PrimitiveType.STRING, 15328064u, false, false));
-			allFields.Add(new Fdef("keyProviderName", PrimitiveType.STRING, 15855643u, false, false));
-			allFields.Add(new Fdef("isKeyMovedToFile", PrimitiveType.BOOL, 9374485u, false, false));
-			allFields.Add(new Fdef("error", PrimitiveType.REF, 12898824u, false, false));
+			allFields.Add(new Fdef("keyFilePath", PrimitiveType.STRING, 15328064, false, false));
+			allFields.Add(new Fdef("keyProviderName", PrimitiveType.STRING, 15855643, false, false));
+			allFields.Add(new Fdef("isKeyMovedToFile", PrimitiveType.BOOL, 9374485, false, false));
+			allFields.Add(new Fdef("error", PrimitiveType.REF, 12898824, false, false));
 			return allFields;
 		}
 
@@ -758,48 +758,48 @@ namespace AppDataContract {
 				case 1:
 					switch (fieldId) {
 						case 13580891: // skipRevokingMasterKey
-							return new Fdef("skipRevokingMasterKey", PrimitiveType.BOOL, 13580891u, false, false);
+							return new Fdef("skipRevokingMasterKey", PrimitiveType.BOOL, 13580891, false, false);
 						case 8284421: // moveKeyToFile
 							// The final true appears only on the enum-typed fields here,
 							// moveKeyToFile and, in CvPwdEncKeyInfo, keyType.
-							return new Fdef("moveKeyToFile", PrimitiveType.ENUM, 8284421u, false, true);
+							return new Fdef("moveKeyToFile", PrimitiveType.ENUM, 8284421, false, true);
 						default:
 							return null;
 					}
 				case 4:
 					switch (fieldId) {
 						case 15328064: // keyFilePath
-							return new Fdef("keyFilePath", PrimitiveType.STRING, 15328064u, false, false);
+							return new Fdef("keyFilePath", PrimitiveType.STRING, 15328064, false, false);
 						default:
 							return null;
 					}
 				case 5:
 					switch (fieldId) {
 						case 428635: // newKeyProviderName
-							return new Fdef("newKeyProviderName", PrimitiveType.STRING, 428635u, false, false);
+							return new Fdef("newKeyProviderName", PrimitiveType.STRING, 428635, false, false);
 						default:
 							return null;
 					}
 				case 7:
 					switch (fieldId) {
 						case 2193297: // changeFilePath
-							return new Fdef("changeFilePath", PrimitiveType.BOOL, 2193297u, false, false);
+							return new Fdef("changeFilePath", PrimitiveType.BOOL, 2193297, false, false);
 						default:
 							return null;
 					}
 				case 8:
 					switch (fieldId) {
 						case 3367298: // rotateMasterKey
-							return new Fdef("rotateMasterKey", PrimitiveType.BOOL, 3367298u, false, false);
+							return new Fdef("rotateMasterKey", PrimitiveType.BOOL, 3367298, false, false);
 						default:
 							return null;
 					}
 				case 9:
 					switch (fieldId) {
 						case 6610919: // resetConfiguration
-							return new Fdef("resetConfiguration", PrimitiveType.BOOL, 6610919u, false, false);
+							return new Fdef("resetConfiguration", PrimitiveType.BOOL, 6610919, false, false);
 						case 9181849: // revokeOldKeyAfterRotate
-							return new Fdef("revokeOldKeyAfterRotate", PrimitiveType.BOOL, 9181849u, false, false);
+							return new Fdef("revokeOldKeyAfterRotate", PrimitiveType.BOOL, 9181849, false, false);
 						default:
 							return null;
 					}
@@ -814,14 +814,14 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("changeFilePath", PrimitiveType.BOOL, 2193297u, false, false));
-			allFields.Add(new Fdef("rotateMasterKey", PrimitiveType.BOOL, 3367298u, false, false));
-			allFields.Add(new Fdef("resetConfiguration", PrimitiveType.BOOL, 6610919u, false, false));
-			allFields.Add(new Fdef("skipRevokingMasterKey", PrimitiveType.BOOL, 13580891u, false, false));
-			allFields.Add(new Fdef("revokeOldKeyAfterRotate", PrimitiveType.BOOL, 9181849u, false, false));
-			allFields.Add(new Fdef("keyFilePath", PrimitiveType.STRING, 15328064u, false, false));
-			allFields.Add(new Fdef("moveKeyToFile", PrimitiveType.ENUM, 8284421u, false, true));
-			allFields.Add(new Fdef("newKeyProviderName", PrimitiveType.STRING, 428635u, false, false));
+			allFields.Add(new Fdef("changeFilePath", PrimitiveType.BOOL, 2193297, false, false));
+			allFields.Add(new Fdef("rotateMasterKey", PrimitiveType.BOOL, 3367298, false, false));
+			allFields.Add(new Fdef("resetConfiguration", PrimitiveType.BOOL, 6610919, false, false));
+			allFields.Add(new Fdef("skipRevokingMasterKey", PrimitiveType.BOOL, 13580891, false, false));
+			allFields.Add(new Fdef("revokeOldKeyAfterRotate", PrimitiveType.BOOL, 9181849, false, false));
+			allFields.Add(new Fdef("keyFilePath", PrimitiveType.STRING, 15328064, false, false));
+			allFields.Add(new Fdef("moveKeyToFile", PrimitiveType.ENUM, 8284421, false, true));
+			allFields.Add(new Fdef("newKeyProviderName", PrimitiveType.STRING, 428635, false, false));
 			return allFields;
 		}
 
@@ -1200,31 +1200,28 @@ namespace AppDataContract {
 				case 3:
 					switch (fieldId) {
 						case 6642233: // keyType
-							return new Fdef("keyType", PrimitiveType.ENUM, 6642233u, false, true);
+							return new Fdef("keyType", PrimitiveType.ENUM, 6642233, false, true);
 						default:
 							return null;
 					}
 				case 5:
 					switch (fieldId) {
 						case 8723895: // isDefault
-							return new Fdef("isDefault", PrimitiveType.BOOL, 8723895u, false, false);
+							return new Fdef("isDefault", PrimitiveType.BOOL, 8723895, false, false);
 						default:
 							return null;
 					}
 				case 6:
 					switch (fieldId) {
 						case 1280986: // keyId
-							// keyId and key are declared as CHAR here, while the string fields of
-							// the other two types use STRING. Any change to this declaration must
-							// be made in getAllFields as well.
-							return new Fdef("keyId", PrimitiveType.CHAR, 1280986u, false, false);
+							return new Fdef("keyId", PrimitiveType.CHAR, 1280986, false, false);
 						default:
 							return null;
 					}
 				case 9:
 					switch (fieldId) {
 						case 106079: // key
-							return new Fdef("key", PrimitiveType.CHAR, 106079u, false, false);
+							return new Fdef("key", PrimitiveType.CHAR, 106079, false, false);
 						default:
 							return null;
 					}
@@ -1238,10 +1235,10 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("isDefault", PrimitiveType.BOOL, 8723895u, false, false));
-			allFields.Add(new Fdef("keyId", PrimitiveType.CHAR, 1280986u, false, false));
-			allFields.Add(new Fdef("keyType", PrimitiveType.ENUM, 6642233u, false, true));
-			allFields.Add(new Fdef("key", PrimitiveType.CHAR, 106079u, false, false));
+			allFields.Add(new Fdef("isDefault", PrimitiveType.BOOL, 8723895, false, false));
+			allFields.Add(new Fdef("keyId", PrimitiveType.CHAR, 1280986, false, false));
+			allFields.Add(new Fdef("keyType", PrimitiveType.ENUM, 6642233, false, true));
+			allFields.Add(new Fdef("key", PrimitiveType.CHAR, 106079, false, false));
 			return allFields;
 		}
 

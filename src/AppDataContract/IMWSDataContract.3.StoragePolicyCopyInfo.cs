@@ -3208,13 +3208,10 @@ namespace AppDataContract {
             {
                 case 0: switch(fieldId)
                 {
-                    // Fields typed FlagEnum are described as Boolean with the last argument true.
-                    // The same pattern is used for the enum-typed copyType and storagePoolType.
-                    // Plain bool fields use Bool_Type with false instead.
-                    case 3112710: return new XmlManagedMsg.Fdef("active", XmlManagedMsg.PrimitiveType.Boolean, 3112710, false, true);
+                    case 3112710: return new XmlManagedMsg.Fdef("active", XmlManagedMsg.PrimitiveType.Enum, 3112710, false, true);
                     case 11664920: return new XmlManagedMsg.Fdef("fileSearchSetupErrorMessage", XmlManagedMsg.PrimitiveType.String_Type, 11664920, false, false);
                     case 15284950: return new XmlManagedMsg.Fdef("dataRetentionLockDays", XmlManagedMsg.PrimitiveType.Int_Type, 15284950, false, false);
-                    case 6198430: return new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Boolean, 6198430, false, true);
+                    case 6198430: return new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Enum, 6198430, false, true);
                     case 5420050: return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.ObjectEnum, 5420050, false, false);
                     case 7446970: return new XmlManagedMsg.Fdef("poolRetentionPeriodDays", XmlManagedMsg.PrimitiveType.Int_Type, 7446970, false, false);
                     case 11653500: return new XmlManagedMsg.Fdef("fileSearchSetupErrorCode", XmlManagedMsg.PrimitiveType.Int_Type, 11653500, false, false);
@@ -3240,7 +3237,7 @@ namespace AppDataContract {
                     case 12106262: return new XmlManagedMsg.Fdef("DDBPartitionInfo", XmlManagedMsg.PrimitiveType.ObjectEnum, 12106262, false, false);
                     case 10311082: return new XmlManagedMsg.Fdef("provisioningPolicyName", XmlManagedMsg.PrimitiveType.StringConstant, 10311082, false, false);
                     case 3458932: return new XmlManagedMsg.Fdef("wormStorageFlag", XmlManagedMsg.PrimitiveType.Int_Type, 3458932, false, false);
-                    case 5489692: return new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Boolean, 5489692, false, true);
+                    case 5489692: return new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Enum, 5489692, false, true);
                     case 8570852: return new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.ObjectEnum, 8570852, false, false);
                     case 11212252: return new XmlManagedMsg.Fdef("useGlobalPolicy", XmlManagedMsg.PrimitiveType.ObjectEnum, 11212252, false, false);
                 }
@@ -3268,17 +3265,17 @@ namespace AppDataContract {
                     case 12808354: return new XmlManagedMsg.Fdef("sparseCopyHeader", XmlManagedMsg.PrimitiveType.ObjectEnum, 12808354, false, false);
                     case 1011454: return new XmlManagedMsg.Fdef("blockCacheValidDays", XmlManagedMsg.PrimitiveType.UnsignedLong, 1011454, false, false);
                     case 3877064: return new XmlManagedMsg.Fdef("minimumNumberOfPartitionsForJobsToRun", XmlManagedMsg.PrimitiveType.Int_Type, 3877064, false, false);
-                    case 107124: return new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Boolean, 107124, false, true);
+                    case 107124: return new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Enum, 107124, false, true);
                     case 3369544: return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.ObjectEnum, 3369544, false, false);
                 }
                 break;
                 case 5: switch(fieldId)
                 {
-                    case 561035: return new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.Boolean, 561035, false, true);
+                    case 561035: return new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.Enum, 561035, false, true);
                     case 6175865: return new XmlManagedMsg.Fdef("retentionRules", XmlManagedMsg.PrimitiveType.ObjectEnum, 6175865, false, false);
                     case 1278755: return new XmlManagedMsg.Fdef("isArchiveStorage", XmlManagedMsg.PrimitiveType.Bool_Type, 1278755, false, false);
-                    case 12828275: return new XmlManagedMsg.Fdef("isAzureVnetConfigEnabled", XmlManagedMsg.PrimitiveType.Boolean, 12828275, false, true);
-                    case 8723895: return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Boolean, 8723895, false, true);
+                    case 12828275: return new XmlManagedMsg.Fdef("isAzureVnetConfigEnabled", XmlManagedMsg.PrimitiveType.Enum, 12828275, false, true);
+                    case 8723895: return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Enum, 8723895, false, true);
                     case 766385: return new XmlManagedMsg.Fdef("numberOfStreamsToCombine", XmlManagedMsg.PrimitiveType.UnsignedLong, 766385, false, false);
                     case 15213755: return new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.ObjectEnum, 15213755, false, false);
                     case 4730385: return new XmlManagedMsg.Fdef("sidbBlockSizeKB", XmlManagedMsg.PrimitiveType.UnsignedLong, 4730385, false, false);
@@ -3298,10 +3295,10 @@ namespace AppDataContract {
                     case 4210247: return new XmlManagedMsg.Fdef("dataPathConfiguration", XmlManagedMsg.PrimitiveType.ObjectEnum, 4210247, false, false);
                     case 3443497: return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.ObjectEnum, 3443497, false, false);
                     case 8940327: return new XmlManagedMsg.Fdef("replPairList", XmlManagedMsg.PrimitiveType.ObjectEnum, 8940327, true, false);
-                    case 10274217: return new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Boolean, 10274217, false, true);
+                    case 10274217: return new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Enum, 10274217, false, true);
                     case 11254007: return new XmlManagedMsg.Fdef("dfmProvisionPolicyId", XmlManagedMsg.PrimitiveType.Int_Type, 11254007, false, false);
                     case 1239757: return new XmlManagedMsg.Fdef("storagePoolPermissions", XmlManagedMsg.PrimitiveType.ObjectEnum, 1239757, true, false);
-                    case 15018257: return new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Boolean, 15018257, false, true);
+                    case 15018257: return new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Enum, 15018257, false, true);
                 }
                 break;
                 case 8: switch(fieldId)
@@ -3323,7 +3320,7 @@ namespace AppDataContract {
                 {
                     case 4148279: return new XmlManagedMsg.Fdef("mediaProperties", XmlManagedMsg.PrimitiveType.ObjectEnum, 4148279, false, false);
                     case 12926039: return new XmlManagedMsg.Fdef("sourceStoragePoolId", XmlManagedMsg.PrimitiveType.Int_Type, 12926039, false, false);
-                    case 14151759: return new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Boolean, 14151759, false, true);
+                    case 14151759: return new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Enum, 14151759, false, true);
                     case 274599: return new XmlManagedMsg.Fdef("isFromGui", XmlManagedMsg.PrimitiveType.Bool_Type, 274599, false, false);
                     case 15849639: return new XmlManagedMsg.Fdef("resourcePoolsList", XmlManagedMsg.PrimitiveType.ObjectEnum, 15849639, true, false);
                     case 1560269: return new XmlManagedMsg.Fdef("dataEncryption", XmlManagedMsg.PrimitiveType.ObjectEnum, 1560269, false, false);
@@ -3341,32 +3338,32 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> defs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            defs.Add(new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.Boolean, 561035, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.Enum, 561035, false, true));
             defs.Add(new XmlManagedMsg.Fdef("isForPlan", XmlManagedMsg.PrimitiveType.Bool_Type, 214792, false, false));
             defs.Add(new XmlManagedMsg.Fdef("sourceStoragePoolId", XmlManagedMsg.PrimitiveType.Int_Type, 12926039, false, false));
             defs.Add(new XmlManagedMsg.Fdef("maxCacheDBSizeMB", XmlManagedMsg.PrimitiveType.UnsignedLong, 14976498, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Boolean, 14151759, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.Enum, 14151759, false, true));
             defs.Add(new XmlManagedMsg.Fdef("vFilerName", XmlManagedMsg.PrimitiveType.StringConstant, 13746763, false, false));
             defs.Add(new XmlManagedMsg.Fdef("updateApplicableForFutureJobs", XmlManagedMsg.PrimitiveType.Bool_Type, 14780922, false, false));
             defs.Add(new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.Int_Type, 9438896, false, false));
             defs.Add(new XmlManagedMsg.Fdef("isFromGui", XmlManagedMsg.PrimitiveType.Bool_Type, 274599, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("active", XmlManagedMsg.PrimitiveType.Boolean, 3112710, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("active", XmlManagedMsg.PrimitiveType.Enum, 3112710, false, true));
             defs.Add(new XmlManagedMsg.Fdef("fileSearchSetupErrorMessage", XmlManagedMsg.PrimitiveType.String_Type, 11664920, false, false));
             defs.Add(new XmlManagedMsg.Fdef("isArchiveStorage", XmlManagedMsg.PrimitiveType.Bool_Type, 1278755, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("isAzureVnetConfigEnabled", XmlManagedMsg.PrimitiveType.Boolean, 12828275, false, true));
-            defs.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Boolean, 8723895, false, true));
-            defs.Add(new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Boolean, 10274217, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("isAzureVnetConfigEnabled", XmlManagedMsg.PrimitiveType.Enum, 12828275, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Enum, 8723895, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("isSnapCopy", XmlManagedMsg.PrimitiveType.Enum, 10274217, false, true));
             defs.Add(new XmlManagedMsg.Fdef("snapOperationsSupported", XmlManagedMsg.PrimitiveType.Int_Type, 13559288, false, false));
             defs.Add(new XmlManagedMsg.Fdef("provisioningPolicyName", XmlManagedMsg.PrimitiveType.StringConstant, 10311082, false, false));
             defs.Add(new XmlManagedMsg.Fdef("dfmProvisionPolicySID", XmlManagedMsg.PrimitiveType.String_Type, 13338738, false, false));
             defs.Add(new XmlManagedMsg.Fdef("numberOfStreamsToCombine", XmlManagedMsg.PrimitiveType.UnsignedLong, 766385, false, false));
             defs.Add(new XmlManagedMsg.Fdef("dataRetentionLockDays", XmlManagedMsg.PrimitiveType.Int_Type, 15284950, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Boolean, 6198430, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("isMirrorCopy", XmlManagedMsg.PrimitiveType.Enum, 6198430, false, true));
             defs.Add(new XmlManagedMsg.Fdef("wormStorageFlag", XmlManagedMsg.PrimitiveType.Int_Type, 3458932, false, false));
             defs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringConstant, 3507196, false, false));
             defs.Add(new XmlManagedMsg.Fdef("poolRetentionPeriodDays", XmlManagedMsg.PrimitiveType.Int_Type, 7446970, false, false));
             defs.Add(new XmlManagedMsg.Fdef("fileSearchSetupErrorCode", XmlManagedMsg.PrimitiveType.Int_Type, 11653500, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Boolean, 5489692, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("isSourceBackupCopy", XmlManagedMsg.PrimitiveType.Enum, 5489692, false, true));
             defs.Add(new XmlManagedMsg.Fdef("storageClass", XmlManagedMsg.PrimitiveType.String_Type, 15715261, false, false));
             defs.Add(new XmlManagedMsg.Fdef("throttleNetworkBandWidthMBHR", XmlManagedMsg.PrimitiveType.UnsignedLong, 16316460, false, false));
             defs.Add(new XmlManagedMsg.Fdef("autoDetectMountPath", XmlManagedMsg.PrimitiveType.Bool_Type, 1574604, false, false));
@@ -3379,8 +3376,8 @@ namespace AppDataContract {
             defs.Add(new XmlManagedMsg.Fdef("multiplexingFactor", XmlManagedMsg.PrimitiveType.Int_Type, 451689, false, false));
             defs.Add(new XmlManagedMsg.Fdef("blockCacheValidDays", XmlManagedMsg.PrimitiveType.UnsignedLong, 1011454, false, false));
             defs.Add(new XmlManagedMsg.Fdef("minimumNumberOfPartitionsForJobsToRun", XmlManagedMsg.PrimitiveType.Int_Type, 3877064, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Boolean, 15018257, false, true));
-            defs.Add(new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Boolean, 107124, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Enum, 15018257, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("isSourceCatalog", XmlManagedMsg.PrimitiveType.Enum, 107124, false, true));
             defs.Add(new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.Int_Type, 11309141, false, false));
             defs.Add(new XmlManagedMsg.Fdef("selectiveCopyRules", XmlManagedMsg.PrimitiveType.ObjectEnum, 8822662, false, false));
             defs.Add(new XmlManagedMsg.Fdef("sealStore", XmlManagedMsg.PrimitiveType.ObjectEnum, 14971108, false, false));

@@ -201,11 +201,11 @@ namespace AppDataContract
             {                                           
                 case 3:
                     if (fieldId == 9026203)
-                        return new Fdef("password", PrimitiveType.BytesType, 9026203u, false, false);
+                        return new Fdef("password", PrimitiveType.BytesType, 9026203, false, false);
                 return null;
                 case 8:
                     if (fieldId == 9988468)
-                        return new Fdef("newEncType", PrimitiveType.IntType, 9988468u, false, false);
+                        return new Fdef("newEncType", PrimitiveType.IntType, 9988468, false, false);
                 return null;                            
             }                                           
             return null;
@@ -217,8 +217,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("password", PrimitiveType.BytesType, 9026203u, false, false));
-            fdefs.Add(new Fdef("newEncType", PrimitiveType.IntType, 9988468u, false, false));
+            fdefs.Add(new Fdef("password", PrimitiveType.BytesType, 9026203, false, false));
+            fdefs.Add(new Fdef("newEncType", PrimitiveType.IntType, 9988468, false, false));
             return fdefs;
         }
         /// <summary>
@@ -443,11 +443,11 @@ namespace AppDataContract
             {                                           
                 case 2:
                     if (fieldId == 2461492)
-                        return new Fdef("encType", PrimitiveType.IntType, 2461492u, false, false);
+                        return new Fdef("encType", PrimitiveType.IntType, 2461492, false, false);
                 return null;
                 case 3:
                     if (fieldId == 9026203)
-                        return new Fdef("password", PrimitiveType.BytesType, 9026203u, false, false);
+                        return new Fdef("password", PrimitiveType.BytesType, 9026203, false, false);
                 return null;                            
             }                                           
             return null;
@@ -456,8 +456,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("encType", PrimitiveType.IntType, 2461492u, false, false));
-            fdefs.Add(new Fdef("password", PrimitiveType.BytesType, 9026203u, false, false));
+            fdefs.Add(new Fdef("encType", PrimitiveType.IntType, 2461492, false, false));
+            fdefs.Add(new Fdef("password", PrimitiveType.BytesType, 9026203, false, false));
             return fdefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -661,23 +661,19 @@ namespace AppDataContract
                 default: return 0;
             }
         }
-        /// <summary>
-        /// configFilePath is described as RefTextType, a reference to a nested object, while dbName
-        /// is a plain string.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {                                           
 case 1:
                     if (fieldId == 11679011)
-                        return new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011u, false, false);
+                        return new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011, false, false);
                 return null;
                                                         
                                                         
                 case 7:
                     if (fieldId == 3050537)
-                        return new Fdef("dbName", PrimitiveType.StringType, 3050537u, false, false);
+                        return new Fdef("dbName", PrimitiveType.StringType, 3050537, false, false);
                 return null;                            
                                                         
             }                                           
@@ -691,8 +687,8 @@ case 1:
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("dbName", PrimitiveType.StringType, 3050537u, false, false));
-            fdefs.Add(new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011u, false, false));
+            fdefs.Add(new Fdef("dbName", PrimitiveType.StringType, 3050537, false, false));
+            fdefs.Add(new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011, false, false));
             return fdefs;
         }
         /// <summary>
@@ -861,7 +857,7 @@ namespace AppDataContract
             {                                           
 case 1:
                     if (fieldId == 11679011)
-                        return new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011u, false, false);
+                        return new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011, false, false);
                 return null;
             }                                           
             return null;
@@ -870,7 +866,7 @@ case 1:
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011u, false, false));
+            fdefs.Add(new Fdef("configFilePath", PrimitiveType.RefTextType, 11679011, false, false));
             return fdefs;
         }
         /// <summary>
@@ -1118,15 +1114,15 @@ namespace AppDataContract
             {                                           
                 case 3:
                     if (fieldId == 10268693)
-                        return new Fdef("errorCode", PrimitiveType.IntType, 10268693u, false, false);
+                        return new Fdef("errorCode", PrimitiveType.IntType, 10268693, false, false);
                 return null;
                 case 5:
                     if (fieldId == 13334585)
-                        return new Fdef("errorString", PrimitiveType.StringType, 13334585u, false, false);
+                        return new Fdef("errorString", PrimitiveType.StringType, 13334585, false, false);
                 return null;
                 case 6:
                     if (fieldId == 4690406)
-                        return new Fdef("configXMLString", PrimitiveType.MemberRefType, 4690406u, false, false);
+                        return new Fdef("configXMLString", PrimitiveType.MemberRefType, 4690406, false, false);
                 return null;
 
                 default: return null;
@@ -1136,9 +1132,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("configXMLString", PrimitiveType.MemberRefType, 4690406u, false, false));
-            fdefs.Add(new Fdef("errorString", PrimitiveType.StringType, 13334585u, false, false));
-            fdefs.Add(new Fdef("errorCode", PrimitiveType.IntType, 10268693u, false, false));
+            fdefs.Add(new Fdef("configXMLString", PrimitiveType.MemberRefType, 4690406, false, false));
+            fdefs.Add(new Fdef("errorString", PrimitiveType.StringType, 13334585, false, false));
+            fdefs.Add(new Fdef("errorCode", PrimitiveType.IntType, 10268693, false, false));
             return fdefs;
         }
         /// <summary>
@@ -1318,7 +1314,7 @@ namespace AppDataContract
             {                                           
 case 0:
                     if (fieldId == 8030420)
-                        return new Fdef("remoteCommcell", PrimitiveType.RefTextType, 8030420u, false, false);
+                        return new Fdef("remoteCommcell", PrimitiveType.RefTextType, 8030420, false, false);
                 return null;
             }                                           
             return null;
@@ -1327,7 +1323,7 @@ case 0:
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("remoteCommcell", PrimitiveType.RefTextType, 8030420u, false, false));
+            fdefs.Add(new Fdef("remoteCommcell", PrimitiveType.RefTextType, 8030420, false, false));
             return fdefs;
         }
         /// <summary>

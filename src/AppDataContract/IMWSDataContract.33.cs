@@ -76,12 +76,12 @@ namespace AppDataContract
 			set { }
 		}
         
-        private AppDataContract.CommonDataContract.VSVendor vendorField;
+        private CommonDataContract.VSVendor vendorField;
 
         public bool vendorFieldSpecified = false;
         [XmlAttributeAttribute]
         [DataMember]
-        public AppDataContract.CommonDataContract.VSVendor vendor
+        public CommonDataContract.VSVendor vendor
 		{
 			get { return this.vendorField; }
 			set { this.vendorField = value;  this.vendorFieldSpecified = true; }
@@ -304,7 +304,7 @@ namespace AppDataContract
                 {
                     if (fieldId == 2008392)
                     {
-                        this.vendor = ((AppDataContract.CommonDataContract.VSVendor)(fieldValue));
+                        this.vendor = ((CommonDataContract.VSVendor)(fieldValue));
                     }
                     break;
                 }
@@ -399,11 +399,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 15415250)
                     {
-                        return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, (UInt32)15415250, false, false);
+                        return new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, 15415250, false, false);
                     }
                     if (fieldId == 14859260)
                     {
-                        return new XmlManagedMsg.Fdef("cloudAppsInstance", XmlManagedMsg.PrimitiveType.ENUM, (UInt32)14859260, false, true);
+                        return new XmlManagedMsg.Fdef("cloudAppsInstance", XmlManagedMsg.PrimitiveType.ENUM, 14859260, false, true);
                     }
                     return null;
                 }
@@ -411,7 +411,7 @@ namespace AppDataContract
                 {
                     if (fieldId == 2008392)
                     {
-                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, (UInt32)2008392, false, true);
+                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392, false, true);
                     }
                     return null;
                 }
@@ -419,11 +419,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 4728564)
                     {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, (UInt32)4728564, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, 4728564, false, false);
                     }
                     if (fieldId == 2829894)
                     {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.OBJECT, (UInt32)2829894, false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.OBJECT, 2829894, false, false);
                     }
                     return null;
                 }
@@ -431,11 +431,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 14108355)
                     {
-                        return new XmlManagedMsg.Fdef("configMethod", XmlManagedMsg.PrimitiveType.INT, (UInt32)14108355, false, false);
+                        return new XmlManagedMsg.Fdef("configMethod", XmlManagedMsg.PrimitiveType.INT, 14108355, false, false);
                     }
                     if (fieldId == 11018445)
                     {
-                        return new XmlManagedMsg.Fdef("includeDefaultRegion", XmlManagedMsg.PrimitiveType.INT, (UInt32)11018445, false, false);
+                        return new XmlManagedMsg.Fdef("includeDefaultRegion", XmlManagedMsg.PrimitiveType.INT, 11018445, false, false);
                     }
                     return null;
                 }
@@ -443,11 +443,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 124977)
                     {
-                        return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.INT, (UInt32)124977, false, false);
+                        return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.INT, 124977, false, false);
                     }
                     if (fieldId == 14316017)
                     {
-                        return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.INT, (UInt32)14316017, false, false);
+                        return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.INT, 14316017, false, false);
                     }
                     return null;
                 }
@@ -463,15 +463,15 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>(); 
-            list.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.INT, (UInt32)124977, false, false));
-            list.Add(new XmlManagedMsg.Fdef("configMethod", XmlManagedMsg.PrimitiveType.INT, (UInt32)14108355, false, false));
-            list.Add(new XmlManagedMsg.Fdef("includeDefaultRegion", XmlManagedMsg.PrimitiveType.INT, (UInt32)11018445, false, false));
-            list.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, (UInt32)2008392, false, true));
-            list.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, (UInt32)15415250, false, false));
-            list.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.INT, (UInt32)14316017, false, false));
-            list.Add(new XmlManagedMsg.Fdef("cloudAppsInstance", XmlManagedMsg.PrimitiveType.ENUM, (UInt32)14859260, false, true));
-            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, (UInt32)4728564, false, false));
-            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.OBJECT, (UInt32)2829894, false, false));
+            list.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.INT, 124977, false, false));
+            list.Add(new XmlManagedMsg.Fdef("configMethod", XmlManagedMsg.PrimitiveType.INT, 14108355, false, false));
+            list.Add(new XmlManagedMsg.Fdef("includeDefaultRegion", XmlManagedMsg.PrimitiveType.INT, 11018445, false, false));
+            list.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392, false, true));
+            list.Add(new XmlManagedMsg.Fdef("credentialId", XmlManagedMsg.PrimitiveType.INT, 15415250, false, false));
+            list.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.INT, 14316017, false, false));
+            list.Add(new XmlManagedMsg.Fdef("cloudAppsInstance", XmlManagedMsg.PrimitiveType.ENUM, 14859260, false, true));
+            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, 4728564, false, false));
+            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.OBJECT, 2829894, false, false));
             return list;
         }
         /// <summary>
@@ -693,7 +693,7 @@ namespace AppDataContract
                 {
                     if (fieldId == 1718443)
                     {
-                        return new XmlManagedMsg.Fdef("preventAdminAccessToUserData", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)1718443, false, false);
+                        return new XmlManagedMsg.Fdef("preventAdminAccessToUserData", XmlManagedMsg.PrimitiveType.BOOL, 1718443, false, false);
                     }
                     return null;
                 }
@@ -705,7 +705,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>(); 
-            list.Add(new XmlManagedMsg.Fdef("preventAdminAccessToUserData", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)1718443, false, false));
+            list.Add(new XmlManagedMsg.Fdef("preventAdminAccessToUserData", XmlManagedMsg.PrimitiveType.BOOL, 1718443, false, false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -933,7 +933,7 @@ namespace AppDataContract
                     {
                         // The fourth argument is true only for this list field, while the scalar
                         // and object fields above pass false.
-                        return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.OBJECT, (UInt32)2065814, true, false);
+                        return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.OBJECT, 2065814, true, false);
                     }
                     return null;
                 }
@@ -945,7 +945,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>(); 
-            list.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.OBJECT, (UInt32)2065814, true, false));
+            list.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.OBJECT, 2065814, true, false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

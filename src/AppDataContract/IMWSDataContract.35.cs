@@ -163,7 +163,7 @@ namespace AppDataContract {
                     {
                         // Of the fields in this request, only operationType has the last flag set
                         // to true.
-                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.PString, 8113473, false, true);
+                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                     }
                     break;
                 case 7:
@@ -183,7 +183,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.PString, 8113473, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
             fields.Add(new XmlManagedMsg.Fdef("folderDetail", XmlManagedMsg.PrimitiveType.PCustomMessage, 13932127, false, false));
             return fields;
         }
@@ -853,7 +853,7 @@ namespace AppDataContract {
                     {
                         // Among this message's fields, only propType has the last flag set to
                         // true.
-                        return new XmlManagedMsg.Fdef("propType", XmlManagedMsg.PrimitiveType.PString, 12991805, false, true);
+                        return new XmlManagedMsg.Fdef("propType", XmlManagedMsg.PrimitiveType.Enum, 12991805, false, true);
                     }
                     break;
                 case 6:
@@ -883,7 +883,7 @@ namespace AppDataContract {
             fields.Add(new XmlManagedMsg.Fdef("cv_defined", XmlManagedMsg.PrimitiveType.PBool, 10022461, false, false));
             fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PDateTime, 3373707, false, false));
             fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.PInt, 3355, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("propType", XmlManagedMsg.PrimitiveType.PString, 12991805, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("propType", XmlManagedMsg.PrimitiveType.Enum, 12991805, false, true));
             fields.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.PDateTime, 2064116, false, false));
             fields.Add(new XmlManagedMsg.Fdef("isComplex", XmlManagedMsg.PrimitiveType.PBool, 1616934, false, false));
             return fields;

@@ -160,7 +160,7 @@ namespace AppDataContract
                             // The last two Fdef arguments are false here. In the response class
                             // the list field passes true as the fourth argument, and in the tree
                             // request the enum passes true as the fifth.
-                            return new Fdef("subclientPolicyEntity", Fdef.appStruct, 11461984, false, false);
+                            return new Fdef("subclientPolicyEntity", PrimitiveType.Msg, 11461984, false, false);
 
                         default:
                             return null;
@@ -180,7 +180,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> lst = new System.Collections.Generic.List<Fdef>();
-            lst.Add(new Fdef("subclientPolicyEntity", Fdef.appStruct, 11461984, false, false));
+            lst.Add(new Fdef("subclientPolicyEntity", PrimitiveType.Msg, 11461984, false, false));
 
             return lst;
         }
@@ -441,7 +441,7 @@ namespace AppDataContract
                         case 6678683:
                             // The fourth argument is true only for this field, which is the one
                             // declared as a List.
-                            return new Fdef("subClientPolicies", Fdef.appStruct, 6678683, true, false);
+                            return new Fdef("subClientPolicies", PrimitiveType.Msg, 6678683, true, false);
 
                         default:
                             return null;
@@ -451,7 +451,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 12898824:
-                            return new Fdef("error", Fdef.appStruct, 12898824, false, false);
+                            return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
 
                         default:
                             return null;
@@ -467,8 +467,8 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> lst = new System.Collections.Generic.List<Fdef>();
             // The error entry comes before the list. The order follows the property declarations.
-            lst.Add(new Fdef("error", Fdef.appStruct, 12898824, false, false));
-            lst.Add(new Fdef("subClientPolicies", Fdef.appStruct, 6678683, true, false));
+            lst.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
+            lst.Add(new Fdef("subClientPolicies", PrimitiveType.Msg, 6678683, true, false));
 
             return lst;
         }
@@ -833,7 +833,7 @@ namespace AppDataContract
                         case 10511072:
                             // Uses appNumber because the field is a plain int, while the object
                             // fields use appStruct.
-                            return new Fdef("idatype", Fdef.appNumber, 10511072, false, false);
+                            return new Fdef("idatype", PrimitiveType.Int, 10511072, false, false);
 
                         default:
                             return null;
@@ -843,7 +843,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 12898824:
-                            return new Fdef("error", Fdef.appStruct, 12898824, false, false);
+                            return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
 
                         default:
                             return null;
@@ -853,7 +853,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 4890397:
-                            return new Fdef("subclientPolicy", Fdef.appStruct, 4890397, false, false);
+                            return new Fdef("subclientPolicy", PrimitiveType.Msg, 4890397, false, false);
 
                         default:
                             return null;
@@ -863,7 +863,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 14482409:
-                            return new Fdef("subClientPoliciesInfo", Fdef.appStruct, 14482409, false, false);
+                            return new Fdef("subClientPoliciesInfo", PrimitiveType.Msg, 14482409, false, false);
 
                         default:
                             return null;
@@ -879,10 +879,10 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> lst = new System.Collections.Generic.List<Fdef>();
             // Entries follow the order of the property declarations.
-            lst.Add(new Fdef("idatype", Fdef.appNumber, 10511072, false, false));
-            lst.Add(new Fdef("subClientPoliciesInfo", Fdef.appStruct, 14482409, false, false));
-            lst.Add(new Fdef("subclientPolicy", Fdef.appStruct, 4890397, false, false));
-            lst.Add(new Fdef("error", Fdef.appStruct, 12898824, false, false));
+            lst.Add(new Fdef("idatype", PrimitiveType.Int, 10511072, false, false));
+            lst.Add(new Fdef("subClientPoliciesInfo", PrimitiveType.Msg, 14482409, false, false));
+            lst.Add(new Fdef("subclientPolicy", PrimitiveType.Msg, 4890397, false, false));
+            lst.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
 
             return lst;
         }
@@ -1231,7 +1231,7 @@ namespace AppDataContract
                         case 9557760:
                             // appEnum marks this as an enum field. The fifth argument is true only
                             // here, for the one enum-typed field in these messages.
-                            return new Fdef("idaType", Fdef.appEnum, 9557760, false, true);
+                            return new Fdef("idaType", PrimitiveType.Enum, 9557760, false, true);
 
                         default:
                             return null;
@@ -1241,7 +1241,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 5807973:
-                            return new Fdef("rootEntity", Fdef.appStruct, 5807973, false, false);
+                            return new Fdef("rootEntity", PrimitiveType.Msg, 5807973, false, false);
 
                         default:
                             return null;
@@ -1251,7 +1251,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 11461984:
-                            return new Fdef("subclientPolicyEntity", Fdef.appStruct, 11461984, false, false);
+                            return new Fdef("subclientPolicyEntity", PrimitiveType.Msg, 11461984, false, false);
 
                         default:
                             return null;
@@ -1268,9 +1268,9 @@ namespace AppDataContract
             System.Collections.Generic.List<Fdef> lst = new System.Collections.Generic.List<Fdef>();
             // The entries must stay in step with getFieldDef, including the true flag carried by
             // the enum entry.
-            lst.Add(new Fdef("idaType", Fdef.appEnum, 9557760, false, true));
-            lst.Add(new Fdef("rootEntity", Fdef.appStruct, 5807973, false, false));
-            lst.Add(new Fdef("subclientPolicyEntity", Fdef.appStruct, 11461984, false, false));
+            lst.Add(new Fdef("idaType", PrimitiveType.Enum, 9557760, false, true));
+            lst.Add(new Fdef("rootEntity", PrimitiveType.Msg, 5807973, false, false));
+            lst.Add(new Fdef("subclientPolicyEntity", PrimitiveType.Msg, 11461984, false, false));
 
             return lst;
         }

@@ -22,7 +22,7 @@ namespace AppDataContract {
         
         private bool backupFromActiveCopyField;
         
-        private NorroFenDataContract.CVDate lastEventCheckTimeField;
+        private CvEntitiesDataContract.CVDate lastEventCheckTimeField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -199,7 +199,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.CVDate lastEventCheckTime
+        public CvEntitiesDataContract.CVDate lastEventCheckTime
         {
             get
             {
@@ -258,7 +258,7 @@ namespace AppDataContract {
                         // even if the specified flag was raised by assigning null through the
                         // property.
                         if ((null == lastEventCheckTime)) {
-                            fieldValue = new NorroFenDataContract.CVDate();
+                            fieldValue = new CvEntitiesDataContract.CVDate();
                             return false;
                         }
                         fieldValue = this.lastEventCheckTime;
@@ -339,7 +339,7 @@ namespace AppDataContract {
                 }
                 else {
                     if ((fieldId == 14549681)) {
-                        this.lastEventCheckTime = ((NorroFenDataContract.CVDate)(fieldValue));
+                        this.lastEventCheckTime = ((CvEntitiesDataContract.CVDate)(fieldValue));
                     }
                 }
                 break;

@@ -93,7 +93,7 @@ public class ExchangeCertificateReq : CSMessageBase {
 			case 9724861:
 				return new Fdef("commcellMetadata", 
 					PrimitiveType.MESSAGEOBJ, 
-					(uint)9724861,
+					9724861,
 					false,
 					false);
 			default:
@@ -112,7 +112,7 @@ public class ExchangeCertificateReq : CSMessageBase {
 		List<Fdef> result = new List<Fdef>();
 		result.Add(new Fdef("commcellMetadata", 
 			PrimitiveType.MESSAGEOBJ, 
-			(uint)9724861,
+			9724861,
 			false,
 			false));
 		return result;
@@ -320,7 +320,7 @@ public class ExchangeCertificateResp : CSMessageBase {
 			case 9724861:
 				return new Fdef("commcellMetadata", 
 					PrimitiveType.MESSAGEOBJ, 
-					(uint)9724861,
+					9724861,
 					false,
 					false);
 			default:
@@ -331,7 +331,7 @@ public class ExchangeCertificateResp : CSMessageBase {
 			case 12898824:
 				return new Fdef("error", 
 					PrimitiveType.MESSAGEOBJ, 
-					(uint)12898824,
+					12898824,
 					false,
 					false);
 			default:
@@ -346,12 +346,12 @@ public class ExchangeCertificateResp : CSMessageBase {
 		List<Fdef> result = new List<Fdef>();
 		result.Add(new Fdef("commcellMetadata", 
 			PrimitiveType.MESSAGEOBJ, 
-			(uint)9724861,
+			9724861,
 			false,
 			false));
 		result.Add(new Fdef("error", 
 			PrimitiveType.MESSAGEOBJ, 
-			(uint)12898824,
+			12898824,
 			false,
 			false));
 		return result;
@@ -564,7 +564,7 @@ public class ExchangeMetadataReq : CSMessageBase {
 			case 9724861:
 				return new Fdef("commcellMetadata", 
 					PrimitiveType.MESSAGEOBJ, 
-					(uint)9724861,
+					9724861,
 					false,
 					false);
 			default:
@@ -579,7 +579,7 @@ public class ExchangeMetadataReq : CSMessageBase {
 		List<Fdef> result = new List<Fdef>();
 		result.Add(new Fdef("commcellMetadata", 
 			PrimitiveType.MESSAGEOBJ, 
-			(uint)9724861,
+			9724861,
 			false,
 			false));
 		return result;
@@ -790,7 +790,7 @@ public class ExchangeMetadataResp : CSMessageBase {
 			case 12898824:
 				return new Fdef("error", 
 					PrimitiveType.MESSAGEOBJ, 
-					(uint)12898824,
+					12898824,
 					false,
 					false);
 			default:
@@ -801,7 +801,7 @@ public class ExchangeMetadataResp : CSMessageBase {
 			case 8094135:
 				return new Fdef("hubServerUrl", 
 					PrimitiveType.STR, 
-					(uint)8094135,
+					8094135,
 					false,
 					false);
 			default:
@@ -812,7 +812,7 @@ public class ExchangeMetadataResp : CSMessageBase {
 			case 14653668:
 				return new Fdef("IdpMetadata", 
 					PrimitiveType.MESSAGEOBJ, 
-					(uint)14653668,
+					14653668,
 					false,
 					false);
 			default:
@@ -831,17 +831,17 @@ public class ExchangeMetadataResp : CSMessageBase {
 		List<Fdef> result = new List<Fdef>();
 		result.Add(new Fdef("hubServerUrl", 
 			PrimitiveType.STR, 
-			(uint)8094135,
+			8094135,
 			false,
 			false));
 		result.Add(new Fdef("IdpMetadata", 
 			PrimitiveType.MESSAGEOBJ, 
-			(uint)14653668,
+			14653668,
 			false,
 			false));
 		result.Add(new Fdef("error", 
 			PrimitiveType.MESSAGEOBJ, 
-			(uint)12898824,
+			12898824,
 			false,
 			false));
 		return result;
@@ -1219,7 +1219,7 @@ public class CompanySAMLMetadata : CSMessageBase {
 			case 11321510:
 				return new Fdef("companyGuid", 
 					PrimitiveType.STRING, 
-					(uint)11321510,
+					11321510,
 					false,
 					false);
 			default:
@@ -1232,7 +1232,7 @@ public class CompanySAMLMetadata : CSMessageBase {
 				// STRING. Any new string field should copy the type of the field it resembles.
 				return new Fdef("certificate", 
 					PrimitiveType.STR, 
-					(uint)6242711,
+					6242711,
 					false,
 					false);
 			default:
@@ -1243,7 +1243,7 @@ public class CompanySAMLMetadata : CSMessageBase {
 			case 11510952:
 				return new Fdef("companyName", 
 					PrimitiveType.STRING, 
-					(uint)11510952,
+					11510952,
 					false,
 					false);
 			default:
@@ -1254,14 +1254,14 @@ public class CompanySAMLMetadata : CSMessageBase {
 			case 7186125:
 				return new Fdef("commservName", 
 					PrimitiveType.STRING, 
-					(uint)7186125,
+					7186125,
 					false,
 					false);
 			// flags shares bucket 5 with commservName, so both ids must stay in this inner switch.
 			case 13627015:
 				return new Fdef("flags", 
 					PrimitiveType.UINT32, 
-					(uint)13627015,
+					13627015,
 					false,
 					false);
 			default:
@@ -1272,7 +1272,7 @@ public class CompanySAMLMetadata : CSMessageBase {
 			case 7403507:
 				return new Fdef("redirectUrl", 
 					PrimitiveType.STR, 
-					(uint)7403507,
+					7403507,
 					false,
 					false);
 			default:
@@ -1290,32 +1290,32 @@ public class CompanySAMLMetadata : CSMessageBase {
 		List<Fdef> result = new List<Fdef>();
 		result.Add(new Fdef("commservName", 
 			PrimitiveType.STRING, 
-			(uint)7186125,
+			7186125,
 			false,
 			false));
 		result.Add(new Fdef("redirectUrl", 
 			PrimitiveType.STR, 
-			(uint)7403507,
+			7403507,
 			false,
 			false));
 		result.Add(new Fdef("companyName", 
 			PrimitiveType.STRING, 
-			(uint)11510952,
+			11510952,
 			false,
 			false));
 		result.Add(new Fdef("certificate", 
 			PrimitiveType.STR, 
-			(uint)6242711,
+			6242711,
 			false,
 			false));
 		result.Add(new Fdef("flags", 
 			PrimitiveType.UINT32, 
-			(uint)13627015,
+			13627015,
 			false,
 			false));
 		result.Add(new Fdef("companyGuid", 
 			PrimitiveType.STRING, 
-			(uint)11321510,
+			11321510,
 			false,
 			false));
 		return result;

@@ -767,7 +767,7 @@ namespace AppDataContract {
         /// <summary>
         /// Returns the serialization attribute for one field, or null when the field or the
         /// attribute kind is not handled. Attribute-mapped fields answer to XMLFORM. The
-        /// element-mapped userPassword answers to XML instead, which matches its XmlElement and
+        /// element-mapped userPassword answers to XmlElement instead, which matches its XmlElement and
         /// XmlAttribute declarations above.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -782,14 +782,14 @@ namespace AppDataContract {
                                 // as an XML attribute. That is why this case builds an
                                 // XmlElementAttribute with Form Unqualified, mirroring the
                                 // attribute on the property.
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
-                            // Any attribute kind other than XML or DATAMEMBER returns null
+                            // Any attribute kind other than XmlElement or DATAMEMBER returns null
                             // straight away. The other fields reach the same result by breaking
                             // out to the final return.
                             return null;
@@ -1072,7 +1072,7 @@ namespace AppDataContract {
         }
 
         /// <summary>
-        /// errorDetail is an element, so it answers to XML and DATAMEMBER. Asking it for XMLFORM
+        /// errorDetail is an element, so it answers to XmlElement and DATAMEMBER. Asking it for XMLFORM
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -1083,7 +1083,7 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 6303865: /* errorDetail */
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Runtime.Serialization;
 
 using XmlManagedMsg;
-using IM;
 
 namespace AppDataContract
 {

@@ -158,7 +158,7 @@ namespace AppDataContract {
 
 
         /// <summary>
-        /// Mirrors the attributes on the rServerHostsInfo property. Only XML, XMBList and
+        /// Mirrors the attributes on the rServerHostsInfo property. Only XmlElement, XMBList and
         /// IMWSDMember give a value, and every other attribute or id gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -167,7 +167,7 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 8039492:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     System.Xml.Serialization.XmlElementAttribute xmlElement = new System.Xml.Serialization.XmlElementAttribute("rServerHostsInfo");
                                     xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return xmlElement;
@@ -431,7 +431,7 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 3373035:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     // This element attribute has no explicit name, so
                                     // XmlSerializer falls back to the member name rServerHostInfo.
                                     System.Xml.Serialization.XmlElementAttribute x = new System.Xml.Serialization.XmlElementAttribute();
@@ -637,7 +637,7 @@ namespace AppDataContract {
 
 
         /// <summary>
-        /// XML, XMBList and IMWSDMember are answered, and everything else gives null.
+        /// XmlElement, XMBList and IMWSDMember are answered, and everything else gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
@@ -645,7 +645,7 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 11998273:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XML:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     System.Xml.Serialization.XmlElementAttribute xmlElement = new System.Xml.Serialization.XmlElementAttribute("response");
                                     xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return xmlElement;

@@ -17,7 +17,7 @@ System.Serializable(),
 System.Xml.Serialization.XmlRootAttribute("App_DatabaseAdvancedCredInfo", Namespace="", IsNullable=false),
 System.Runtime.Serialization.DataContractAttribute()
 ]
-public class DatabaseAdvancedCredInfo : XmlManagedMsg.CSMessageBase {
+public class DatabaseAdvancedCredInfo : CSMessageBase {
 
     private byte[] sslCaField;
 
@@ -488,53 +488,53 @@ public class DatabaseAdvancedCredInfo : XmlManagedMsg.CSMessageBase {
     		case 0:
     			if (fieldId == 11277570) 
     			{
-    				return new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.BOOL, (uint)11277570, false, false);
+    				return new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.BOOL, 11277570, false, false);
     			}
     			break;
     		case 1:
     			if (fieldId == 6242711) 
     			{
-    				return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.DATA, (uint)6242711, false, false);
+    				return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.DATA, 6242711, false, false);
     			}
     			else if (fieldId == 2353771) 
     			{
-    				return new XmlManagedMsg.Fdef("connectService", XmlManagedMsg.PrimitiveType.STRING, (uint)2353771, false, false);
+    				return new XmlManagedMsg.Fdef("connectService", XmlManagedMsg.PrimitiveType.STRING, 2353771, false, false);
     			}
     			break;
     		case 3:
     			if (fieldId == 12852403) 
     			{
-    				return new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.DATA, (uint)12852403, false, false);
+    				return new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.DATA, 12852403, false, false);
     			}
     			else if (fieldId == 11028623) 
     			{
-    				return new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.STRING, (uint)11028623, false, false);
+    				return new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.STRING, 11028623, false, false);
     			}
     			else if (fieldId == 11745663) 
     			{
-    				return new XmlManagedMsg.Fdef("noPwdMode", XmlManagedMsg.PrimitiveType.BOOL, (uint)11745663, false, false);
+    				return new XmlManagedMsg.Fdef("noPwdMode", XmlManagedMsg.PrimitiveType.BOOL, 11745663, false, false);
     			}
     			break;
     		case 5:
     			if (fieldId == 12735445) 
     			{
-    				return new XmlManagedMsg.Fdef("connectUser", XmlManagedMsg.PrimitiveType.STRING, (uint)12735445, false, false);
+    				return new XmlManagedMsg.Fdef("connectUser", XmlManagedMsg.PrimitiveType.STRING, 12735445, false, false);
     			}
     			break;
     		case 6:
     			if (fieldId == 9073546) 
     			{
-    				return new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.DATA, (uint)9073546, false, false);
+    				return new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.DATA, 9073546, false, false);
     			}
     			break;
     		case 9:
     			if (fieldId == 5338839) 
     			{
-    				return new XmlManagedMsg.Fdef("useAwsIAMAuthentication", XmlManagedMsg.PrimitiveType.BOOL, (uint)5338839, false, false);
+    				return new XmlManagedMsg.Fdef("useAwsIAMAuthentication", XmlManagedMsg.PrimitiveType.BOOL, 5338839, false, false);
     			}
     			else if (fieldId == 2800389) 
     			{
-    				return new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOL, (uint)2800389, false, false);
+    				return new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOL, 2800389, false, false);
     			}
     			break;
     		default:
@@ -551,16 +551,16 @@ public class DatabaseAdvancedCredInfo : XmlManagedMsg.CSMessageBase {
     {
     	List<XmlManagedMsg.Fdef> fl = new List<XmlManagedMsg.Fdef>();
 
-		fl.Add(new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.DATA, (uint)9073546, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("useAwsIAMAuthentication", XmlManagedMsg.PrimitiveType.BOOL, (uint)5338839, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("connectUser", XmlManagedMsg.PrimitiveType.STRING, (uint)12735445, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.DATA, (uint)12852403, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.STRING, (uint)11028623, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.DATA, (uint)6242711, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("connectService", XmlManagedMsg.PrimitiveType.STRING, (uint)2353771, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("noPwdMode", XmlManagedMsg.PrimitiveType.BOOL, (uint)11745663, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.BOOL, (uint)11277570, false, false));
-		fl.Add(new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOL, (uint)2800389, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.DATA, 9073546, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("useAwsIAMAuthentication", XmlManagedMsg.PrimitiveType.BOOL, 5338839, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("connectUser", XmlManagedMsg.PrimitiveType.STRING, 12735445, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.DATA, 12852403, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.STRING, 11028623, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.DATA, 6242711, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("connectService", XmlManagedMsg.PrimitiveType.STRING, 2353771, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("noPwdMode", XmlManagedMsg.PrimitiveType.BOOL, 11745663, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.BOOL, 11277570, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOL, 2800389, false, false));
     	return fl;
     }
 
@@ -730,7 +730,7 @@ System.Serializable(),
 System.Xml.Serialization.XmlRootAttribute("App_DatadogCredInfo", Namespace="", IsNullable=false),
 System.Runtime.Serialization.DataContractAttribute()
 ]
-public class DatadogCredInfo : XmlManagedMsg.CSMessageBase {
+public class DatadogCredInfo : CSMessageBase {
 
     private byte[] appKeyField;
     
@@ -829,7 +829,7 @@ public class DatadogCredInfo : XmlManagedMsg.CSMessageBase {
     		case 2:
     			if (fieldId == 14969982) 
     			{
-    				return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DATA, (uint)14969982, false, false);
+    				return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DATA, 14969982, false, false);
     			}
     			break;
     		default:
@@ -842,7 +842,7 @@ public class DatadogCredInfo : XmlManagedMsg.CSMessageBase {
     {
     	List<XmlManagedMsg.Fdef> fl = new List<XmlManagedMsg.Fdef>();
 
-		fl.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DATA, (uint)14969982, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.DATA, 14969982, false, false));
     	return fl;
     }
 
@@ -892,7 +892,7 @@ System.Serializable(),
 System.Xml.Serialization.XmlRootAttribute("App_WindowsCredInfo", Namespace="", IsNullable=false),
 System.Runtime.Serialization.DataContractAttribute()
 ]
-public class WindowsCredInfo : XmlManagedMsg.CSMessageBase {
+public class WindowsCredInfo : CSMessageBase {
 
     private string emailIdField;
     
@@ -979,7 +979,7 @@ public class WindowsCredInfo : XmlManagedMsg.CSMessageBase {
     		case 9:
     			if (fieldId == 6151639) 
     			{
-    				return new XmlManagedMsg.Fdef("emailId", XmlManagedMsg.PrimitiveType.STRING, (uint)6151639, false, false);
+    				return new XmlManagedMsg.Fdef("emailId", XmlManagedMsg.PrimitiveType.STRING, 6151639, false, false);
     			}
     			break;
     		default:
@@ -992,7 +992,7 @@ public class WindowsCredInfo : XmlManagedMsg.CSMessageBase {
     {
     	List<XmlManagedMsg.Fdef> fl = new List<XmlManagedMsg.Fdef>();
 
-		fl.Add(new XmlManagedMsg.Fdef("emailId", XmlManagedMsg.PrimitiveType.STRING, (uint)6151639, false, false));
+		fl.Add(new XmlManagedMsg.Fdef("emailId", XmlManagedMsg.PrimitiveType.STRING, 6151639, false, false));
     	return fl;
     }
 

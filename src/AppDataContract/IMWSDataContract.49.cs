@@ -17,12 +17,12 @@ namespace AppDataContract {
     [Serializable]
     [DataContract]
     public class ClientMonitoringOperation : CSMessageBase {
-        private ZalviMex.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
         private ClientMontioringProp CmonitorpropField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public ZalviMex.ClientEntity client
+        public CvEntitiesDataContract.ClientEntity client
         {
           get {
                 return this.clientField;
@@ -96,7 +96,7 @@ namespace AppDataContract {
               	case 9:
               		if (fieldId == 1242059) {
               			if (client==null) { // No field instance value set. Return the field instance by default.
-              				fieldValue = new ZalviMex.ClientEntity(); return false;}
+              				fieldValue = new CvEntitiesDataContract.ClientEntity(); return false;}
               			fieldValue = client; 
               			return clientFieldSpecified;
               		}
@@ -127,7 +127,7 @@ namespace AppDataContract {
               		break;
               	case 9:
               		if (fieldId == 1242059) {
-              			client = (ZalviMex.ClientEntity)fieldValue;
+              			client = (CvEntitiesDataContract.ClientEntity)fieldValue;
               		 	break; 
               		}
               		break;

@@ -748,9 +748,7 @@ namespace AppDataContract {
                     break;
                 case 9: 
                     if (fieldId == 3405829) {
-                        // This field is described as PrimitiveType.Long although the property is a
-                        // ulong.
-                        return new Fdef("resourcePoolId", PrimitiveType.Long, 3405829, false, false);
+                        return new Fdef("resourcePoolId", PrimitiveType.ULong, 3405829, false, false);
                     }
                     break;
             }
@@ -762,7 +760,7 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("resourcePoolId", PrimitiveType.Long, 3405829, false, false));
+            allFields.Add(new Fdef("resourcePoolId", PrimitiveType.ULong, 3405829, false, false));
             allFields.Add(new Fdef("infraPoolAppType", PrimitiveType.Enum, 237903, false, true));
             allFields.Add(new Fdef("accessNodesGroup", PrimitiveType.Base, 5381842, false, false));
             allFields.Add(new Fdef("indexServer", PrimitiveType.Base, 4251317, false, false));

@@ -644,15 +644,15 @@ namespace AppDataContract
                             // These long fields are described to the messaging layer as FLOAT, and
                             // any change here must stay consistent with the readers that use the
                             // Fdef.
-                            return new Fdef("totalRecords", XmlManagedMsg.PrimitiveType.FLOAT, 10249822, false, false);
+                            return new Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Long, 10249822, false, false);
                         } else if (fieldId == 3916472) {
-                            return new Fdef("pageNumber", XmlManagedMsg.PrimitiveType.FLOAT, 3916472, false, false);
+                            return new Fdef("pageNumber", XmlManagedMsg.PrimitiveType.Long, 3916472, false, false);
                         }
                         break;
 
  		        case 0:
                         if (fieldId == 3790640) {
-                            return new Fdef("pageSize", XmlManagedMsg.PrimitiveType.FLOAT, 3790640, false, false);
+                            return new Fdef("pageSize", XmlManagedMsg.PrimitiveType.Long, 3790640, false, false);
                         }
                         break;
 
@@ -661,7 +661,7 @@ namespace AppDataContract
 		}
 
 		public override List<Fdef> getAllFields() {
-		    return new List<Fdef>() {new Fdef("totalRecords", XmlManagedMsg.PrimitiveType.FLOAT, 10249822, false, false), new Fdef("pageNumber", XmlManagedMsg.PrimitiveType.FLOAT, 3916472, false, false), new Fdef("pageSize", XmlManagedMsg.PrimitiveType.FLOAT, 3790640, false, false)};
+		    return new List<Fdef>() {new Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Long, 10249822, false, false), new Fdef("pageNumber", XmlManagedMsg.PrimitiveType.Long, 3916472, false, false), new Fdef("pageSize", XmlManagedMsg.PrimitiveType.Long, 3790640, false, false)};
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -841,10 +841,7 @@ namespace AppDataContract
 		    switch (fieldId % 10) { 
  		        case 0:
                         if (fieldId == 2578290) {
-                            // isSearch is an int in C# but is declared BOOLEAN to the messaging
-                            // layer. setFieldValue still unboxes it as int, so callers must pass
-                            // an int.
-                            return new Fdef("isSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 2578290, false, false);
+                            return new Fdef("isSearch", XmlManagedMsg.PrimitiveType.Int, 2578290, false, false);
                         }
                         break;
 
@@ -859,7 +856,7 @@ namespace AppDataContract
 		}
 
 		public override List<Fdef> getAllFields() {
-		    return new List<Fdef>() {new Fdef("isSearch", XmlManagedMsg.PrimitiveType.BOOLEAN, 2578290, false, false), new Fdef("searchKey", XmlManagedMsg.PrimitiveType.STRING, 16580503, false, false)};
+		    return new List<Fdef>() {new Fdef("isSearch", XmlManagedMsg.PrimitiveType.Int, 2578290, false, false), new Fdef("searchKey", XmlManagedMsg.PrimitiveType.STRING, 16580503, false, false)};
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -1037,9 +1034,7 @@ namespace AppDataContract
 
  		        case 4:
                         if (fieldId == 6779984) {
-                            // sortOrder is an int in C# but is declared BOOLEAN to the messaging
-                            // layer. It is unboxed as int in setFieldValue.
-                            return new Fdef("sortOrder", XmlManagedMsg.PrimitiveType.BOOLEAN, 6779984, false, false);
+                            return new Fdef("sortOrder", XmlManagedMsg.PrimitiveType.Int, 6779984, false, false);
                         }
                         break;
 
@@ -1048,7 +1043,7 @@ namespace AppDataContract
 		}
 
 		public override List<Fdef> getAllFields() {
-		    return new List<Fdef>() {new Fdef("sortColumn", XmlManagedMsg.PrimitiveType.ENUM, 15107732, false, true), new Fdef("sortOrder", XmlManagedMsg.PrimitiveType.BOOLEAN, 6779984, false, false)};
+		    return new List<Fdef>() {new Fdef("sortColumn", XmlManagedMsg.PrimitiveType.ENUM, 15107732, false, true), new Fdef("sortOrder", XmlManagedMsg.PrimitiveType.Int, 6779984, false, false)};
 		}
 
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

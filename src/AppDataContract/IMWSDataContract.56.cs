@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRootAttribute("App_Office365Reports", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Office365Reports : XmlManagedMsg.CSMessageBase
+    public class Office365Reports : CSMessageBase
     {
 
         private int activeDirectoryBackupHealthReportIdField;
@@ -462,7 +462,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRootAttribute("App_GlobalActiveDirectoryDashboardResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GlobalActiveDirectoryDashboardResp : XmlManagedMsg.CSMessageBase
+    public class GlobalActiveDirectoryDashboardResp : CSMessageBase
     {
 
         private Office365Reports reportsField;

@@ -191,25 +191,17 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
+            XmlManagedMsg.Fdef fdef;
             switch (fieldId % 10)
             {
                 case 1:
                 switch (fieldId)
                 {
                         case 15937921:
-                            fdef.name = "mediaAgent";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-                            fdef.fieldId = 15937921;
-                            fdef.collection = false;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Complex, 15937921, false, false);
                             return fdef;
                         case 4320811:
-                            fdef.name = "subClient";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-                            fdef.fieldId = 4320811;
-                            fdef.collection = true;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Complex, 4320811, true, false);
                             return fdef;
                     default:
                         break;
@@ -229,21 +221,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "mediaAgent";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-            fdef.fieldId = 15937921;
-            fdef.collection = false;
-            fdef.unbounded = false;
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Complex, 15937921, false, false);
             allFields.Add(fdef);
             // A new instance is needed for each entry. Reusing the previous Fdef would make every
             // list entry the same object.
-            fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "subClient";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-            fdef.fieldId = 4320811;
-            fdef.collection = true;
-            fdef.unbounded = false;
+            fdef = new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Complex, 4320811, true, false);
             allFields.Add(fdef);
             return allFields;
         }
@@ -646,18 +628,14 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
+            XmlManagedMsg.Fdef fdef;
             switch (fieldId % 10)
             {
                 case 1:
                 switch (fieldId)
                 {
                         case 15937921:
-                            fdef.name = "mediaAgent";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-                            fdef.fieldId = 15937921;
-                            fdef.collection = false;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Complex, 15937921, false, false);
                             return fdef;
                     default:
                         break;
@@ -667,11 +645,7 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                         case 9934663:
-                            fdef.name = "fullTimestamp";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Int;
-                            fdef.fieldId = 9934663;
-                            fdef.collection = false;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("fullTimestamp", XmlManagedMsg.PrimitiveType.Int, 9934663, false, false);
                             return fdef;
                     default:
                         break;
@@ -681,11 +655,7 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                         case 1538056:
-                            fdef.name = "mediaAgentMangledName";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.String;
-                            fdef.fieldId = 1538056;
-                            fdef.collection = false;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("mediaAgentMangledName", XmlManagedMsg.PrimitiveType.String, 1538056, false, false);
                             return fdef;
                     default:
                         break;
@@ -695,18 +665,10 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                         case 3433509:
-                            fdef.name = "path";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.String;
-                            fdef.fieldId = 3433509;
-                            fdef.collection = false;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false);
                             return fdef;
                         case 10742169:
-                            fdef.name = "mountPathId";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Int;
-                            fdef.fieldId = 10742169;
-                            fdef.collection = false;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169, false, false);
                             return fdef;
                     default:
                         break;
@@ -727,40 +689,15 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "fullTimestamp";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Int;
-            fdef.fieldId = 9934663;
-            fdef.collection = false;
-            fdef.unbounded = false;
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("fullTimestamp", XmlManagedMsg.PrimitiveType.Int, 9934663, false, false);
             allFields.Add(fdef);
-            fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "path";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.String;
-            fdef.fieldId = 3433509;
-            fdef.collection = false;
-            fdef.unbounded = false;
+            fdef = new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false);
             allFields.Add(fdef);
-            fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "mountPathId";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Int;
-            fdef.fieldId = 10742169;
-            fdef.collection = false;
-            fdef.unbounded = false;
+            fdef = new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169, false, false);
             allFields.Add(fdef);
-            fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "mediaAgentMangledName";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.String;
-            fdef.fieldId = 1538056;
-            fdef.collection = false;
-            fdef.unbounded = false;
+            fdef = new XmlManagedMsg.Fdef("mediaAgentMangledName", XmlManagedMsg.PrimitiveType.String, 1538056, false, false);
             allFields.Add(fdef);
-            fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "mediaAgent";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-            fdef.fieldId = 15937921;
-            fdef.collection = false;
-            fdef.unbounded = false;
+            fdef = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Complex, 15937921, false, false);
             allFields.Add(fdef);
             return allFields;
         }
@@ -1082,18 +1019,14 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
+            XmlManagedMsg.Fdef fdef;
             switch (fieldId % 10)
             {
                 case 1:
                 switch (fieldId)
                 {
                         case 4320811:
-                            fdef.name = "subClient";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-                            fdef.fieldId = 4320811;
-                            fdef.collection = false;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Complex, 4320811, false, false);
                             return fdef;
                     default:
                         break;
@@ -1103,11 +1036,7 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                         case 5217365:
-                            fdef.name = "mountPaths";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-                            fdef.fieldId = 5217365;
-                            fdef.collection = true;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("mountPaths", XmlManagedMsg.PrimitiveType.Complex, 5217365, true, false);
                             return fdef;
                     default:
                         break;
@@ -1127,19 +1056,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "subClient";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-            fdef.fieldId = 4320811;
-            fdef.collection = false;
-            fdef.unbounded = false;
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Complex, 4320811, false, false);
             allFields.Add(fdef);
-            fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "mountPaths";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-            fdef.fieldId = 5217365;
-            fdef.collection = true;
-            fdef.unbounded = false;
+            fdef = new XmlManagedMsg.Fdef("mountPaths", XmlManagedMsg.PrimitiveType.Complex, 5217365, true, false);
             allFields.Add(fdef);
             return allFields;
         }
@@ -1345,18 +1264,14 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
+            XmlManagedMsg.Fdef fdef;
             switch (fieldId % 10)
             {
                 case 2:
                 switch (fieldId)
                 {
                         case 16230592:
-                            fdef.name = "subclientMountPaths";
-                            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-                            fdef.fieldId = 16230592;
-                            fdef.collection = true;
-                            fdef.unbounded = false;
+                            fdef = new XmlManagedMsg.Fdef("subclientMountPaths", XmlManagedMsg.PrimitiveType.Complex, 16230592, true, false);
                             return fdef;
                     default:
                         break;
@@ -1372,12 +1287,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            XmlManagedMsg.Fdef fdef= new XmlManagedMsg.Fdef();
-            fdef.name = "subclientMountPaths";
-            fdef.fieldType = XmlManagedMsg.PrimitiveType.Complex;
-            fdef.fieldId = 16230592;
-            fdef.collection = true;
-            fdef.unbounded = false;
+            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("subclientMountPaths", XmlManagedMsg.PrimitiveType.Complex, 16230592, true, false);
             allFields.Add(fdef);
             return allFields;
         }

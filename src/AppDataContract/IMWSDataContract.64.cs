@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CVEnumDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System;
@@ -377,7 +376,7 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                     case 13809550:
-                    return new Fdef(@"offlineClient", PrimitiveType.String, 13809550, true, false);
+                    return new Fdef(@"offlineClient", PrimitiveType.Msg, 13809550, true, false);
                     default:
                     break;
                 }
@@ -387,7 +386,7 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                     case 11236431:
-                    return new Fdef(@"deconfiguredOfflineClient", PrimitiveType.String, 11236431, true, false);
+                    return new Fdef(@"deconfiguredOfflineClient", PrimitiveType.Msg, 11236431, true, false);
                     default:
                     break;
                 }
@@ -397,11 +396,11 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                     case 7298824:
-                    return new Fdef(@"backupsetsToBeDeleted", PrimitiveType.String, 7298824, true, false);
+                    return new Fdef(@"backupsetsToBeDeleted", PrimitiveType.Msg, 7298824, true, false);
                     case 12898824:
-                    return new Fdef(@"error", PrimitiveType.String, 12898824, false, false);
+                    return new Fdef(@"error", PrimitiveType.Msg, 12898824, false, false);
                     case 13941114:
-                    return new Fdef(@"vmEntity", PrimitiveType.String, 13941114, true, false);
+                    return new Fdef(@"vmEntity", PrimitiveType.Msg, 13941114, true, false);
                     default:
                     break;
                 }
@@ -419,11 +418,11 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef(@"deconfiguredOfflineClient", PrimitiveType.String, 11236431, true, false));
-            ret.Add(new Fdef(@"backupsetsToBeDeleted", PrimitiveType.String, 7298824, true, false));
-            ret.Add(new Fdef(@"error", PrimitiveType.String, 12898824, false, false));
-            ret.Add(new Fdef(@"offlineClient", PrimitiveType.String, 13809550, true, false));
-            ret.Add(new Fdef(@"vmEntity", PrimitiveType.String, 13941114, true, false));
+            ret.Add(new Fdef(@"deconfiguredOfflineClient", PrimitiveType.Msg, 11236431, true, false));
+            ret.Add(new Fdef(@"backupsetsToBeDeleted", PrimitiveType.Msg, 7298824, true, false));
+            ret.Add(new Fdef(@"error", PrimitiveType.Msg, 12898824, false, false));
+            ret.Add(new Fdef(@"offlineClient", PrimitiveType.Msg, 13809550, true, false));
+            ret.Add(new Fdef(@"vmEntity", PrimitiveType.Msg, 13941114, true, false));
             return ret;
         }
 
@@ -745,7 +744,7 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                     case 10347491:
-                    return new Fdef(@"entity", PrimitiveType.String, 10347491, false, false);
+                    return new Fdef(@"entity", PrimitiveType.Msg, 10347491, false, false);
                     default:
                     break;
                 }
@@ -755,7 +754,7 @@ namespace AppDataContract
                 switch (fieldId)
                 {
                     case 655946:
-                    return new Fdef(@"ownerCompany", PrimitiveType.String, 655946, false, false);
+                    return new Fdef(@"ownerCompany", PrimitiveType.Msg, 655946, false, false);
                     default:
                     break;
                 }
@@ -771,8 +770,8 @@ namespace AppDataContract
             List<Fdef> ret = new List<Fdef>();
             // Order follows the getNameToFieldId cases, not the declaration order of the backing
             // fields.
-            ret.Add(new Fdef(@"ownerCompany", PrimitiveType.String, 655946, false, false));
-            ret.Add(new Fdef(@"entity", PrimitiveType.String, 10347491, false, false));
+            ret.Add(new Fdef(@"ownerCompany", PrimitiveType.Msg, 655946, false, false));
+            ret.Add(new Fdef(@"entity", PrimitiveType.Msg, 10347491, false, false));
             return ret;
         }
 

@@ -310,25 +310,25 @@ namespace AppDataContract {
         switch (fieldId%10) {
         case 4 :
             if ((fieldId == 6922794)) {
-                return new XmlManagedMsg.Fdef("unusedBackupset", XmlManagedMsg.PrimitiveType.type_cdef, 6922794U, true, false);
+                return new XmlManagedMsg.Fdef("unusedBackupset", XmlManagedMsg.PrimitiveType.type_cdef, 6922794, true, false);
             }
             else {
                 if ((fieldId == 12898824)) {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.type_cdef, 12898824U, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.type_cdef, 12898824, false, false);
                 }
             }
             return null;
         case 9 :
             if ((fieldId == 3983499)) {
-                return new XmlManagedMsg.Fdef("unusedInstance", XmlManagedMsg.PrimitiveType.type_cdef, 3983499U, true, false);
+                return new XmlManagedMsg.Fdef("unusedInstance", XmlManagedMsg.PrimitiveType.type_cdef, 3983499, true, false);
             }
             else {
                 if ((fieldId == 8211669)) {
-                    return new XmlManagedMsg.Fdef("unusedSubclient", XmlManagedMsg.PrimitiveType.type_cdef, 8211669U, true, false);
+                    return new XmlManagedMsg.Fdef("unusedSubclient", XmlManagedMsg.PrimitiveType.type_cdef, 8211669, true, false);
                 }
                 else {
                     if ((fieldId == 12616399)) {
-                        return new XmlManagedMsg.Fdef("unusedAgent", XmlManagedMsg.PrimitiveType.type_cdef, 12616399U, true, false);
+                        return new XmlManagedMsg.Fdef("unusedAgent", XmlManagedMsg.PrimitiveType.type_cdef, 12616399, true, false);
                     }
                 }
             }
@@ -344,11 +344,11 @@ namespace AppDataContract {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fieldList.Add(new XmlManagedMsg.Fdef("unusedBackupset", XmlManagedMsg.PrimitiveType.type_cdef, 6922794U, true, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("unusedInstance", XmlManagedMsg.PrimitiveType.type_cdef, 3983499U, true, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("unusedSubclient", XmlManagedMsg.PrimitiveType.type_cdef, 8211669U, true, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.type_cdef, 12898824U, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("unusedAgent", XmlManagedMsg.PrimitiveType.type_cdef, 12616399U, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("unusedBackupset", XmlManagedMsg.PrimitiveType.type_cdef, 6922794, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("unusedInstance", XmlManagedMsg.PrimitiveType.type_cdef, 3983499, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("unusedSubclient", XmlManagedMsg.PrimitiveType.type_cdef, 8211669, true, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.type_cdef, 12898824, false, false));
+        fieldList.Add(new XmlManagedMsg.Fdef("unusedAgent", XmlManagedMsg.PrimitiveType.type_cdef, 12616399, true, false));
         return fieldList;
     }
 

@@ -177,7 +177,7 @@ namespace AppDataContract
                     {
                         // Both string fields use primitive type 8 and are flagged false, false
                         // like every field of this message.
-                        return new XmlManagedMsg.Fdef("caFileContent", (XmlManagedMsg.PrimitiveType)8, 4769823u, false, false);
+                        return new XmlManagedMsg.Fdef("caFileContent", (XmlManagedMsg.PrimitiveType)8, 4769823, false, false);
                     }
                     else
                     {
@@ -186,7 +186,7 @@ namespace AppDataContract
                 case 7:
                     if (fieldId == (5568677))
                     {
-                        return new XmlManagedMsg.Fdef("caFileName", (XmlManagedMsg.PrimitiveType)8, 5568677u, false, false);
+                        return new XmlManagedMsg.Fdef("caFileName", (XmlManagedMsg.PrimitiveType)8, 5568677, false, false);
                     }
                     else
                     {
@@ -204,8 +204,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            myFieldDefs.Add(new XmlManagedMsg.Fdef("caFileName", (XmlManagedMsg.PrimitiveType)8, 5568677u, false, false));
-            myFieldDefs.Add(new XmlManagedMsg.Fdef("caFileContent", (XmlManagedMsg.PrimitiveType)8, 4769823u, false, false));
+            myFieldDefs.Add(new XmlManagedMsg.Fdef("caFileName", (XmlManagedMsg.PrimitiveType)8, 5568677, false, false));
+            myFieldDefs.Add(new XmlManagedMsg.Fdef("caFileContent", (XmlManagedMsg.PrimitiveType)8, 4769823, false, false));
             return myFieldDefs;
         }
 
@@ -381,7 +381,7 @@ namespace AppDataContract
                     {
                         // Type 13 is used for nested message objects here, as opposed to 8 for the
                         // string fields.
-                        return new XmlManagedMsg.Fdef("properties", (XmlManagedMsg.PrimitiveType)13, 13471027u, false, false);
+                        return new XmlManagedMsg.Fdef("properties", (XmlManagedMsg.PrimitiveType)13, 13471027, false, false);
                     }
                     else
                     {
@@ -395,7 +395,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			myFieldDefs.Add(new XmlManagedMsg.Fdef("properties", (XmlManagedMsg.PrimitiveType)13, 13471027u, false, false));
+			myFieldDefs.Add(new XmlManagedMsg.Fdef("properties", (XmlManagedMsg.PrimitiveType)13, 13471027, false, false));
             return myFieldDefs;
         }
 
@@ -543,7 +543,7 @@ namespace AppDataContract
                     
                     if (fieldId == (15937921))
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgent", (XmlManagedMsg.PrimitiveType)13, 15937921u, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", (XmlManagedMsg.PrimitiveType)13, 15937921, false, false);
                     }
                     else
                     {
@@ -557,7 +557,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			myFieldDefs.Add(new XmlManagedMsg.Fdef("mediaAgent", (XmlManagedMsg.PrimitiveType)13, 15937921u, false, false));
+			myFieldDefs.Add(new XmlManagedMsg.Fdef("mediaAgent", (XmlManagedMsg.PrimitiveType)13, 15937921, false, false));
             return myFieldDefs;
         }
 
@@ -860,15 +860,15 @@ namespace AppDataContract
                 case 3:
                     if (fieldId == (5022633))
                     {
-                        return new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633u, false, false);
+                        return new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633, false, false);
                     }
                     else if (fieldId == (10268693))
                     {
-                        return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693, false, false);
                     }
                     else if (fieldId == (11180343))
                     {
-                        return new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)13, 11180343u, false, false);
+                        return new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)13, 11180343, false, false);
                     }
                     else
                     {
@@ -880,11 +880,11 @@ namespace AppDataContract
                         // errorMessage uses primitive type 9 while warningMessage uses 8, though
                         // both properties are strings; keep these values as they stand, since the
                         // serializer acts on them.
-                        return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727u, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727, false, false);
                     }
                     else if (fieldId == (6447307))
                     {
-                        return new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307u, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307, false, false);
                     }
                     else
                     {
@@ -902,11 +902,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> myFieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			myFieldDefs.Add(new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633u, false, false));
-			myFieldDefs.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727u, false, false));
-			myFieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693u, false, false));
-			myFieldDefs.Add(new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307u, false, false));
-			myFieldDefs.Add(new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)13, 11180343u, false, false));
+			myFieldDefs.Add(new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633, false, false));
+			myFieldDefs.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727, false, false));
+			myFieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693, false, false));
+			myFieldDefs.Add(new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307, false, false));
+			myFieldDefs.Add(new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)13, 11180343, false, false));
             return myFieldDefs;
         }
 

@@ -289,25 +289,25 @@ namespace AppDataContract {
                 case ((int)FieldNameEnum.clientGroupIds):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.clientGroupIds):
-                            return new XmlManagedMsg.Fdef("clientGroupIds", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.clientGroupIds)), true, false);
+                            return new XmlManagedMsg.Fdef("clientGroupIds", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.clientGroupIds)), true, false);
                     }
                     break;
                 case ((int)FieldNameEnum.fetchOnlyGateways):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.fetchOnlyGateways):
-                            return new XmlManagedMsg.Fdef("fetchOnlyGateways", XmlManagedMsg.PrimitiveType.Boolean, ((uint)(FieldIdEnum.fetchOnlyGateways)), false, false);
+                            return new XmlManagedMsg.Fdef("fetchOnlyGateways", XmlManagedMsg.PrimitiveType.Boolean, ((int)(FieldIdEnum.fetchOnlyGateways)), false, false);
                     }
                     break;
                 case ((int)FieldNameEnum.userId):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.userId):
-                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.userId)), false, false);
+                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.userId)), false, false);
                     }
                     break;
                 case ((int)FieldNameEnum.companyId):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.companyId):
-                            return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.companyId)), false, false);
+                            return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.companyId)), false, false);
                     }
                     break;
             }
@@ -320,10 +320,10 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.companyId)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.userId)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("fetchOnlyGateways", XmlManagedMsg.PrimitiveType.Boolean, ((uint)(FieldIdEnum.fetchOnlyGateways)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("clientGroupIds", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.clientGroupIds)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.companyId)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.userId)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("fetchOnlyGateways", XmlManagedMsg.PrimitiveType.Boolean, ((int)(FieldIdEnum.fetchOnlyGateways)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("clientGroupIds", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.clientGroupIds)), true, false));
             return fdefList;
         }
         
@@ -779,31 +779,31 @@ namespace AppDataContract {
                 case ((int)FieldNameEnum.pushJobID):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.pushJobID):
-                            return new XmlManagedMsg.Fdef("pushJobID", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.pushJobID)), false, false);
+                            return new XmlManagedMsg.Fdef("pushJobID", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.pushJobID)), false, false);
                     }
                     break;
                 case ((int)FieldNameEnum.options):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.userAccount):
-                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.userAccount)), false, false);
+                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.userAccount)), false, false);
                         case ((int)FieldIdEnum.options):
-                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.options)), false, false);
+                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.options)), false, false);
                     }
                     break;
                 case ((int)FieldNameEnum.serviceCS):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.serviceCS):
-                            return new XmlManagedMsg.Fdef("serviceCS", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.serviceCS)), false, false);
+                            return new XmlManagedMsg.Fdef("serviceCS", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.serviceCS)), false, false);
                     }
                     break;
                 case ((int)FieldNameEnum.location):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.authcode):
-                            return new XmlManagedMsg.Fdef("authcode", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.authcode)), false, false);
+                            return new XmlManagedMsg.Fdef("authcode", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.authcode)), false, false);
                         case ((int)FieldIdEnum.client):
-                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.client)), false, false);
+                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.client)), false, false);
                         case ((int)FieldIdEnum.location):
-                            return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.location)), false, false);
+                            return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.location)), false, false);
                     }
                     break;
             }
@@ -816,13 +816,13 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("authcode", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.authcode)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.options)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("serviceCS", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.serviceCS)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("pushJobID", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.pushJobID)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.userAccount)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.client)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.Object, ((uint)(FieldIdEnum.location)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("authcode", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.authcode)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.options)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("serviceCS", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.serviceCS)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("pushJobID", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.pushJobID)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.userAccount)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.client)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.Object, ((int)(FieldIdEnum.location)), false, false));
             return fdefList;
         }
         
@@ -1167,21 +1167,21 @@ namespace AppDataContract {
                 case ((int)FieldNameEnum.certificate):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.certificate):
-                            return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.certificate)), false, false);
+                            return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.certificate)), false, false);
                     }
                     break;
                 case ((int)FieldNameEnum.id):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.id):
-                            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.id)), false, false);
+                            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.id)), false, false);
                     }
                     break;
                 case ((int)FieldNameEnum.GUID):
                     switch (fieldId) {
                         case ((int)FieldIdEnum.name):
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.name)), false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.name)), false, false);
                         case ((int)FieldIdEnum.GUID):
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.GUID)), false, false);
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.GUID)), false, false);
                     }
                     break;
             }
@@ -1193,10 +1193,10 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.name)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.GUID)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, ((uint)(FieldIdEnum.certificate)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((uint)(FieldIdEnum.id)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.name)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.GUID)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.String, ((int)(FieldIdEnum.certificate)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, ((int)(FieldIdEnum.id)), false, false));
             return fdefList;
         }
         

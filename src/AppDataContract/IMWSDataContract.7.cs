@@ -227,7 +227,7 @@ namespace AppDataContract {
         /// messages from matching between peers, so treat it as fixed.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef ("FireWallOutGoingRouteOptions", "AppDataContract", (uint)503604961);
+            return new XmlManagedMsg.Cdef ("FireWallOutGoingRouteOptions", "AppDataContract", 503604961);
         }
 
         /// <summary>
@@ -416,46 +416,46 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (3537341 % 10):
                     if ((3537341 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("forceAllBackupRestoreDataTraffic", XmlManagedMsg.PrimitiveType.PrimitiveBool, (uint)3537341, false, false);
+                        return new XmlManagedMsg.Fdef("forceAllBackupRestoreDataTraffic", XmlManagedMsg.PrimitiveType.PrimitiveBool, 3537341, false, false);
                     }
                     return null;
                 case (10728342 % 10):
                     if ((10728342 == fieldId)) {
                         // The last argument is true only for the two enum fields in this class.
-                        return new XmlManagedMsg.Fdef("connectionProtocol", XmlManagedMsg.PrimitiveType.PrimitiveEnum, (uint)10728342, false, true);
+                        return new XmlManagedMsg.Fdef("connectionProtocol", XmlManagedMsg.PrimitiveType.PrimitiveEnum, 10728342, false, true);
                     }
                     return null;
                 case (4334035 % 10):
                     if ((4334035 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.PrimitiveU32, (uint)4334035, false, false);
+                        return new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.UInt, 4334035, false, false);
                     }
                     return null;
                 case (108197 % 10):
                     if ((108197 == fieldId)) {
                         // The fourth argument is true only for this list field, and the element
                         // type is given as string to match ListAttribute("String").
-                        return new XmlManagedMsg.Fdef("additionalIncomingPorts", XmlManagedMsg.PrimitiveType.PrimitiveString, (uint)108197, true, false);
+                        return new XmlManagedMsg.Fdef("additionalIncomingPorts", XmlManagedMsg.PrimitiveType.PrimitiveString, 108197, true, false);
                     }
                     if ((4031127 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("gatewayHostname", XmlManagedMsg.PrimitiveType.PrimitiveString, (uint)4031127, false, false);
+                        return new XmlManagedMsg.Fdef("gatewayHostname", XmlManagedMsg.PrimitiveType.PrimitiveString, 4031127, false, false);
                     }
                     return null;
                 case (14687688 % 10):
                     if ((14687688 == fieldId)) {
                         // Nested messages are typed as PrimitiveCMessageBase, and their contents
                         // are described by their own class's definitions.
-                        return new XmlManagedMsg.Fdef("remoteProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)14687688, false, false);
+                        return new XmlManagedMsg.Fdef("remoteProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 14687688, false, false);
                     }
                     if ((5869378 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.PrimitiveBool, (uint)5869378, false, false);
+                        return new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.PrimitiveBool, 5869378, false, false);
                     }
                     return null;
                 case (5916269 % 10):
                     if ((5916269 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("gatewayTunnelPort", XmlManagedMsg.PrimitiveType.PrimitiveI32, (uint)5916269, false, false);
+                        return new XmlManagedMsg.Fdef("gatewayTunnelPort", XmlManagedMsg.PrimitiveType.PrimitiveI32, 5916269, false, false);
                     }
                     if ((16673059 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("routeType", XmlManagedMsg.PrimitiveType.PrimitiveEnum, (uint)16673059, false, true);
+                        return new XmlManagedMsg.Fdef("routeType", XmlManagedMsg.PrimitiveType.PrimitiveEnum, 16673059, false, true);
                     }
                     return null;
                 default:
@@ -469,15 +469,15 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.PrimitiveU32, (uint)4334035, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("connectionProtocol", XmlManagedMsg.PrimitiveType.PrimitiveEnum, (uint)10728342, false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("gatewayTunnelPort", XmlManagedMsg.PrimitiveType.PrimitiveI32, (uint)5916269, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("forceAllBackupRestoreDataTraffic", XmlManagedMsg.PrimitiveType.PrimitiveBool, (uint)3537341, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("gatewayHostname", XmlManagedMsg.PrimitiveType.PrimitiveString, (uint)4031127, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.PrimitiveBool, (uint)5869378, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("routeType", XmlManagedMsg.PrimitiveType.PrimitiveEnum, (uint)16673059, false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("additionalIncomingPorts", XmlManagedMsg.PrimitiveType.PrimitiveString, (uint)108197, true, false));
-            retVal.Add(new XmlManagedMsg.Fdef("remoteProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)14687688, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.UInt, 4334035, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("connectionProtocol", XmlManagedMsg.PrimitiveType.PrimitiveEnum, 10728342, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("gatewayTunnelPort", XmlManagedMsg.PrimitiveType.PrimitiveI32, 5916269, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("forceAllBackupRestoreDataTraffic", XmlManagedMsg.PrimitiveType.PrimitiveBool, 3537341, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("gatewayHostname", XmlManagedMsg.PrimitiveType.PrimitiveString, 4031127, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.PrimitiveBool, 5869378, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("routeType", XmlManagedMsg.PrimitiveType.PrimitiveEnum, 16673059, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("additionalIncomingPorts", XmlManagedMsg.PrimitiveType.PrimitiveString, 108197, true, false));
+            retVal.Add(new XmlManagedMsg.Fdef("remoteProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 14687688, false, false));
             return retVal;
         }
 
@@ -762,7 +762,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef ("FirewallOutGoingRoutes", "AppDataContract", (uint)514609910);
+            return new XmlManagedMsg.Cdef ("FirewallOutGoingRoutes", "AppDataContract", 514609910);
         }
 
         /// <summary>
@@ -858,17 +858,17 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (2620361 % 10):
                     if ((2620361 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("remoteEntity", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)2620361, false, false);
+                        return new XmlManagedMsg.Fdef("remoteEntity", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 2620361, false, false);
                     }
                     return null;
                 case (2446017 % 10):
                     if ((2446017 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("fireWallOutGoingRouteOptions", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)2446017, false, false);
+                        return new XmlManagedMsg.Fdef("fireWallOutGoingRouteOptions", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 2446017, false, false);
                     }
                     return null;
                 case (9009548 % 10):
                     if ((9009548 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("routeSettings", XmlManagedMsg.PrimitiveType.PrimitiveString, (uint)9009548, false, false);
+                        return new XmlManagedMsg.Fdef("routeSettings", XmlManagedMsg.PrimitiveType.PrimitiveString, 9009548, false, false);
                     }
                     return null;
                 default:
@@ -881,9 +881,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("routeSettings", XmlManagedMsg.PrimitiveType.PrimitiveString, (uint)9009548, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("fireWallOutGoingRouteOptions", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)2446017, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("remoteEntity", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)2620361, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("routeSettings", XmlManagedMsg.PrimitiveType.PrimitiveString, 9009548, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("fireWallOutGoingRouteOptions", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 2446017, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("remoteEntity", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 2620361, false, false));
             return retVal;
         }
 
@@ -1026,7 +1026,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef ("ReachMeVia", "AppDataContract", (uint)516242883);
+            return new XmlManagedMsg.Cdef ("ReachMeVia", "AppDataContract", 516242883);
         }
 
         /// <summary>
@@ -1100,12 +1100,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (12846731 % 10):
                     if ((12846731 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("reachMeViaProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)12846731, false, false);
+                        return new XmlManagedMsg.Fdef("reachMeViaProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 12846731, false, false);
                     }
                     return null;
                 case (7693662 % 10):
                     if ((7693662 == fieldId)) {
-                        return new XmlManagedMsg.Fdef("reachMeViaSelected", XmlManagedMsg.PrimitiveType.PrimitiveBool, (uint)7693662, false, false);
+                        return new XmlManagedMsg.Fdef("reachMeViaSelected", XmlManagedMsg.PrimitiveType.PrimitiveBool, 7693662, false, false);
                     }
                     return null;
                 default:
@@ -1115,8 +1115,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("reachMeViaSelected", XmlManagedMsg.PrimitiveType.PrimitiveBool, (uint)7693662, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("reachMeViaProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, (uint)12846731, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("reachMeViaSelected", XmlManagedMsg.PrimitiveType.PrimitiveBool, 7693662, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("reachMeViaProxy", XmlManagedMsg.PrimitiveType.PrimitiveCMessageBase, 12846731, false, false));
             return retVal;
         }
 

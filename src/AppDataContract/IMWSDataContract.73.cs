@@ -216,15 +216,15 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
             case 9144630:
-                    return new XmlManagedMsg.Fdef("backupGatewayIds", XmlManagedMsg.PrimitiveType.prim_int, 9144630u, true, false);
+                    return new XmlManagedMsg.Fdef("backupGatewayIds", XmlManagedMsg.PrimitiveType.prim_int, 9144630, true, false);
             case 2186291:
-                    return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.prim_string, 2186291u, false, false);
+                    return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.prim_string, 2186291, false, false);
             case 3446913:
-                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.prim_int, 3446913u, false, false);
+                    return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.prim_int, 3446913, false, false);
             case 4728564:
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.prim_entity, 4728564u, false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.prim_entity, 4728564, false, false);
             case 15049458:
-                    return new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.prim_int, 15049458u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.prim_int, 15049458, false, false);
                 default:
                     return null;
             }
@@ -232,11 +232,11 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.prim_string, 2186291u, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.prim_int, 3446913u, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.prim_int, 15049458u, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.prim_entity, 4728564u, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("backupGatewayIds", XmlManagedMsg.PrimitiveType.prim_int, 9144630u, true, false));
+            lst.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.prim_string, 2186291, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.prim_int, 3446913, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.prim_int, 15049458, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.prim_entity, 4728564, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("backupGatewayIds", XmlManagedMsg.PrimitiveType.prim_int, 9144630, true, false));
             return lst;
         }
 
@@ -425,10 +425,10 @@ namespace AppDataContract {
             switch (typeMask) {
             case 7:
             	    if (fieldId == 5696437) {
-                        return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.prim_string, 5696437u, false, false);
+                        return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.prim_string, 5696437, false, false);
 				    }
             	    if (fieldId == 9774467) {
-                        return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.prim_bool, 9774467u, false, false);
+                        return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.prim_bool, 9774467, false, false);
 				    }
                         break;
             default:
@@ -439,8 +439,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.prim_string, 5696437u, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.prim_bool, 9774467u, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.prim_string, 5696437, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.prim_bool, 9774467, false, false));
             return lst;
         }
 
@@ -648,17 +648,17 @@ namespace AppDataContract {
             switch (typeMask) {
             case 7:
             	    if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.prim_string, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.prim_string, 3373707, false, false);
 				    }
                         break;
             case 6:
             	    if (fieldId == 6624476) {
-                        return new XmlManagedMsg.Fdef("walkthrough", XmlManagedMsg.PrimitiveType.prim_string, 6624476u, false, false);
+                        return new XmlManagedMsg.Fdef("walkthrough", XmlManagedMsg.PrimitiveType.prim_string, 6624476, false, false);
 				    }
                         break;
             case 5:
 				    if (fieldId == 3355) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prim_string, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prim_string, 3355, false, false);
 				    }
 						break;
             default:
@@ -669,9 +669,9 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.prim_string, 3373707u, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("walkthrough", XmlManagedMsg.PrimitiveType.prim_string, 6624476u, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prim_string, 3355u, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.prim_string, 3373707, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("walkthrough", XmlManagedMsg.PrimitiveType.prim_string, 6624476, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.prim_string, 3355, false, false));
             return lst;
         }
 
@@ -873,12 +873,12 @@ namespace AppDataContract {
             switch (typeMask) {
             case 4:
             	    if (fieldId == 12898824) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.prim_entity, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.prim_entity, 12898824, false, false);
 				    }
                         break;
             case 9:
 				    if (fieldId == 4032279) {
-                        return new XmlManagedMsg.Fdef("walkthroughs", XmlManagedMsg.PrimitiveType.prim_entity, 4032279u, true, false);
+                        return new XmlManagedMsg.Fdef("walkthroughs", XmlManagedMsg.PrimitiveType.prim_entity, 4032279, true, false);
 				    }
 						break;
             default:
@@ -889,8 +889,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("walkthroughs", XmlManagedMsg.PrimitiveType.prim_entity, 4032279u, true, false));
-            lst.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.prim_entity, 12898824u, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("walkthroughs", XmlManagedMsg.PrimitiveType.prim_entity, 4032279, true, false));
+            lst.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.prim_entity, 12898824, false, false));
             return lst;
         }
 

@@ -512,44 +512,44 @@ namespace AppDataContract {
                 {
                     if (fieldId == 13969521) return new XmlManagedMsg.Fdef("rotationStartTime" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT64 /* PT_INT64 */ , 
-                        (uint)13969521 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        13969521 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                     if (fieldId == 11371771) return new XmlManagedMsg.Fdef("appType" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)11371771 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        11371771 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                 }
                 break;
                 case 5: 
                 {
                     if (fieldId == 15458965) return new XmlManagedMsg.Fdef("appResults" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_OBJECT /* PT_OBJECT */ , 
-                        (uint)15458965 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        15458965 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                     if (fieldId == 11545935) return new XmlManagedMsg.Fdef("appsFailed" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)11545935 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        11545935 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                 }
                 break;
                 case 6: 
                 {
                     if (fieldId == 9361366) return new XmlManagedMsg.Fdef("totalApps" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)9361366 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        9361366 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                 }
                 break;
                 case 7: 
                 {
                     if (fieldId == 3848207) return new XmlManagedMsg.Fdef("appsSucceeded" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)3848207 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        3848207 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                 }
                 break;
                 case 8: 
                 {
                     if (fieldId == 575288) return new XmlManagedMsg.Fdef("rotationTimestamp" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT64 /* PT_INT64 */ , 
-                        (uint)575288 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        575288 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                     if (fieldId == 1634398) return new XmlManagedMsg.Fdef("appsSkipped" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)1634398 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        1634398 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                 }
                 break;
                 case 9: 
@@ -558,7 +558,7 @@ namespace AppDataContract {
                     // matching its PT_ENUMERICAL type. The numeric and object fields pass false.
                     if (fieldId == 14789279) return new XmlManagedMsg.Fdef("overallStatus" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)14789279 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
+                        14789279 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
                 }
                 break;
             }
@@ -574,31 +574,31 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             res.Add(new XmlManagedMsg.Fdef("rotationTimestamp" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT64 /* PT_INT64 */ , 
-                        (uint)575288 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        575288 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("rotationStartTime" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT64 /* PT_INT64 */ , 
-                        (uint)13969521 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        13969521 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("appsSucceeded" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)3848207 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        3848207 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("appType" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)11371771 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        11371771 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("appsSkipped" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)1634398 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        1634398 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("totalApps" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)9361366 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        9361366 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("overallStatus" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)14789279 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
+                        14789279 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("appsFailed" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_INT32 /* PT_INT32 */ , 
-                        (uint)11545935 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        11545935 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("appResults" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_OBJECT /* PT_OBJECT */ , 
-                        (uint)15458965 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        15458965 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             return res;
         }
         
@@ -944,17 +944,17 @@ namespace AppDataContract {
                 {
                     if (fieldId == 96801) return new XmlManagedMsg.Fdef("app" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_OBJECT /* PT_OBJECT */ , 
-                        (uint)96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                     if (fieldId == 10401161) return new XmlManagedMsg.Fdef("cloudRegion" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
+                        10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
                 }
                 break;
                 case 3: 
                 {
                     if (fieldId == 2880493) return new XmlManagedMsg.Fdef("environmentType" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
+                        2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
                 }
                 break;
             }
@@ -969,13 +969,13 @@ namespace AppDataContract {
             // Both enum fields carry isNoValueType true. The object field app carries false.
             res.Add(new XmlManagedMsg.Fdef("environmentType" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
+                        2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("cloudRegion" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
+                        10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("app" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_OBJECT /* PT_OBJECT */ , 
-                        (uint)96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             return res;
         }
         
@@ -1235,17 +1235,17 @@ namespace AppDataContract {
                 {
                     if (fieldId == 96801) return new XmlManagedMsg.Fdef("app" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_OBJECT /* PT_OBJECT */ , 
-                        (uint)96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
+                        96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ );
                     if (fieldId == 10401161) return new XmlManagedMsg.Fdef("cloudRegion" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
+                        10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
                 }
                 break;
                 case 3: 
                 {
                     if (fieldId == 2880493) return new XmlManagedMsg.Fdef("environmentType" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
+                        2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ );
                 }
                 break;
             }
@@ -1259,13 +1259,13 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             res.Add(new XmlManagedMsg.Fdef("environmentType" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
+                        2880493 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("cloudRegion" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_ENUMERICAL /* PT_ENUMERICAL */ , 
-                        (uint)10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
+                        10401161 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , true /* isNoValueType */ ));
             res.Add(new XmlManagedMsg.Fdef("app" /* fieldName */ , 
                         XmlManagedMsg.PrimitiveType.PT_OBJECT /* PT_OBJECT */ , 
-                        (uint)96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
+                        96801 /* fieldId */ , /* fieldLabel */ false /* isRetval */ , false /* isNoValueType */ ));
             return res;
         }
         

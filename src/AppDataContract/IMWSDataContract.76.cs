@@ -233,7 +233,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 96801:
-                            return new Fdef("app", PrimitiveType.ulongType, 96801, false, false);
+                            return new Fdef("app", PrimitiveType.Msg, 96801, false, false);
                             
                         case 10401161:
                             return new Fdef("cloudRegion", PrimitiveType.enumType, 10401161, false, true);
@@ -262,7 +262,7 @@ namespace AppDataContract {
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add(new Fdef("environmentType", PrimitiveType.enumType, 2880493, false, true));
             allFields.Add(new Fdef("cloudRegion", PrimitiveType.enumType, 10401161, false, true));
-            allFields.Add(new Fdef("app", PrimitiveType.ulongType, 96801, false, false));
+            allFields.Add(new Fdef("app", PrimitiveType.Msg, 96801, false, false));
             return allFields;
         }
         
@@ -1016,7 +1016,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 96801:
-                            return new Fdef("app", PrimitiveType.ulongType, 96801, false, false);
+                            return new Fdef("app", PrimitiveType.Msg, 96801, false, false);
                             
                         case 10401161:
                             return new Fdef("cloudRegion", PrimitiveType.enumType, 10401161, false, true);
@@ -1044,7 +1044,7 @@ namespace AppDataContract {
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add(new Fdef("environmentType", PrimitiveType.enumType, 2880493, false, true));
             allFields.Add(new Fdef("cloudRegion", PrimitiveType.enumType, 10401161, false, true));
-            allFields.Add(new Fdef("app", PrimitiveType.ulongType, 96801, false, false));
+            allFields.Add(new Fdef("app", PrimitiveType.Msg, 96801, false, false));
             return allFields;
         }
         

@@ -230,19 +230,19 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 11825110) 
                     {
-                        return new XmlManagedMsg.Fdef("lastCredPullTime", XmlManagedMsg.ManagedMsg.pInt, 11825110, false, false);
+                        return new XmlManagedMsg.Fdef("lastCredPullTime", XmlManagedMsg.PrimitiveType.pInt, 11825110, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 13551215) 
                     {
-                        return new XmlManagedMsg.Fdef("userCredentialsList", XmlManagedMsg.ManagedMsg.list, 13551215, true, false);
+                        return new XmlManagedMsg.Fdef("userCredentialsList", XmlManagedMsg.PrimitiveType.list, 13551215, true, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 6709017) 
                     {
-                        return new XmlManagedMsg.Fdef("csGuid", XmlManagedMsg.ManagedMsg.pString, 6709017, false, false);
+                        return new XmlManagedMsg.Fdef("csGuid", XmlManagedMsg.PrimitiveType.pString, 6709017, false, false);
                     }
                     return null;
                 default:
@@ -256,9 +256,9 @@ namespace AppDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> l  = new List<XmlManagedMsg.Fdef>() ;
-            l.Add(new XmlManagedMsg.Fdef("lastCredPullTime", XmlManagedMsg.ManagedMsg.pInt, 11825110, false, false));
-            l.Add(new XmlManagedMsg.Fdef("csGuid", XmlManagedMsg.ManagedMsg.pString, 6709017, false, false));
-            l.Add(new XmlManagedMsg.Fdef("userCredentialsList", XmlManagedMsg.ManagedMsg.list, 13551215, true, false));
+            l.Add(new XmlManagedMsg.Fdef("lastCredPullTime", XmlManagedMsg.PrimitiveType.pInt, 11825110, false, false));
+            l.Add(new XmlManagedMsg.Fdef("csGuid", XmlManagedMsg.PrimitiveType.pString, 6709017, false, false));
+            l.Add(new XmlManagedMsg.Fdef("userCredentialsList", XmlManagedMsg.PrimitiveType.list, 13551215, true, false));
             return l ;
         }
 
@@ -483,14 +483,13 @@ namespace AppDataContract
                     if (fieldId == 13488114) 
                     {
                         // The status field is the only one that passes true as the fifth argument.
-                        // It is declared as pEnumInt, so it travels as an integer.
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.ManagedMsg.pEnumInt, 13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.pEnum, 13488114, false, true);
                     }
                     return null;
                 case 8:
                     if (fieldId == 4559428) 
                     {
-                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.ManagedMsg.pString, 4559428, false, false);
+                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.pString, 4559428, false, false);
                     }
                     return null;
                 default:
@@ -500,8 +499,8 @@ namespace AppDataContract
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> l  = new List<XmlManagedMsg.Fdef>() ;
-            l.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.ManagedMsg.pString, 4559428, false, false));
-            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.ManagedMsg.pEnumInt, 13488114, false, true));
+            l.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.pString, 4559428, false, false));
+            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.pEnum, 13488114, false, true));
             return l ;
         }
 
@@ -693,13 +692,13 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 13488114) 
                     {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.ManagedMsg.pEnumInt, 13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.pEnum, 13488114, false, true);
                     }
                     return null;
                 case 8:
                     if (fieldId == 4559428) 
                     {
-                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.ManagedMsg.pString, 4559428, false, false);
+                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.pString, 4559428, false, false);
                     }
                     return null;
                 default:
@@ -709,8 +708,8 @@ namespace AppDataContract
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> l  = new List<XmlManagedMsg.Fdef>() ;
-            l.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.ManagedMsg.pString, 4559428, false, false));
-            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.ManagedMsg.pEnumInt, 13488114, false, true));
+            l.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.pString, 4559428, false, false));
+            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.pEnum, 13488114, false, true));
             return l ;
         }
 

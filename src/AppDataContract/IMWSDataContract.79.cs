@@ -4,13 +4,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml;
-using DaldaLioDataContract;
-using PlannedCopyDataContract;
 using AppDataContract;
-using RestoreEntitiesDataContract;
-using BackupPolicyDataContract;
-using SubclientPolicyDataContract;
-using MediaAgentDataContract;
 
 #pragma warning disable 1591
 namespace AppDataContract

@@ -11,7 +11,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_SharePointWebServer", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SharePointWebServer : XmlManagedMsg.CSMessageBase {
+    public class SharePointWebServer : CSMessageBase {
         
         private bool enableOnlineSearchField;
         
@@ -277,7 +277,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLARRAYTYPE:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -293,7 +293,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -307,7 +307,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -328,7 +328,7 @@ namespace AppDataContract {
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.DATACONTRACT:
-                return new XmlManagedMsg.IMWSDataContractAttribute();
+                return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XMLROOT:
@@ -346,7 +346,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_BackupsetSCPolicyAssociation", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BackupsetSCPolicyAssociation : XmlManagedMsg.CSMessageBase {
+    public class BackupsetSCPolicyAssociation : CSMessageBase {
         
         private CvEntitiesDataContract.SubclientPolicyEntity scPolicyField;
         
@@ -593,7 +593,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLARRAYTYPE:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -607,7 +607,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLARRAYTYPE:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -621,7 +621,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -639,7 +639,7 @@ namespace AppDataContract {
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.DATACONTRACT:
-                return new XmlManagedMsg.IMWSDataContractAttribute();
+                return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XMLROOT:
@@ -658,7 +658,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_PlanMetrics", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PlanMetrics : XmlManagedMsg.CSMessageBase {
+    public class PlanMetrics : CSMessageBase {
         
         private int totalSubClientWithPlanField;
         
@@ -924,7 +924,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -938,7 +938,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -952,7 +952,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -966,7 +966,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -984,7 +984,7 @@ namespace AppDataContract {
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.DATACONTRACT:
-                return new XmlManagedMsg.IMWSDataContractAttribute();
+                return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XMLROOT:
@@ -1002,7 +1002,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_FSxStorageVirtualMachineProps", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FSxStorageVirtualMachineProps : XmlManagedMsg.CSMessageBase {
+    public class FSxStorageVirtualMachineProps : CSMessageBase {
         
         private string awsPropertiesField;
 
@@ -1132,7 +1132,7 @@ namespace AppDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER:
-                        return new XmlManagedMsg.IMWSDataMemberAttribute();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                     }
@@ -1151,7 +1151,7 @@ namespace AppDataContract {
             switch (attributeName)
             {
             case XmlManagedMsg.AttributeEnum.DATACONTRACT:
-                return new XmlManagedMsg.IMWSDataContractAttribute();
+                return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XMLROOT:

@@ -169,12 +169,12 @@ namespace AppDataContract
             {
                 case 0:
                     if (fieldId == 12733340) {
-                        return new XmlManagedMsg.Fdef("email", PrimitiveType.String, 12733340u, false, false);
+                        return new XmlManagedMsg.Fdef("email", PrimitiveType.String, 12733340, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 13843489) {
-                        return new XmlManagedMsg.Fdef("commcellUrl", PrimitiveType.String, 13843489u, false, false);
+                        return new XmlManagedMsg.Fdef("commcellUrl", PrimitiveType.String, 13843489, false, false);
                     }
                     break;
             }
@@ -189,8 +189,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("commcellUrl", PrimitiveType.String, 13843489u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("email", PrimitiveType.String, 12733340u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("commcellUrl", PrimitiveType.String, 13843489, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("email", PrimitiveType.String, 12733340, false, false));
             return ret;
         }
 
@@ -302,7 +302,7 @@ namespace AppDataContract
         /// </summary>
         public bool managedIdentityCredentialFieldSpecified = false;
 
-        private ZalviMex.CredentialEntity managedIdentityCredentialField;
+        private CvEntitiesDataContract.CredentialEntity managedIdentityCredentialField;
         
         /// <summary>
         /// The credential is written as a child element in unqualified form, not as an attribute,
@@ -310,7 +310,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public ZalviMex.CredentialEntity managedIdentityCredential {
+        public CvEntitiesDataContract.CredentialEntity managedIdentityCredential {
             get {
                 return this.managedIdentityCredentialField;
             }
@@ -351,7 +351,7 @@ namespace AppDataContract
                         // check and still know the field is absent. This holds even when the
                         // specified flag is true, because null was assigned explicitly.
                         if (this.managedIdentityCredential == null) {
-                           fieldValue = new ZalviMex.CredentialEntity();
+                           fieldValue = new CvEntitiesDataContract.CredentialEntity();
                            return false;
                         }
                         fieldValue = this.managedIdentityCredential;
@@ -376,7 +376,7 @@ namespace AppDataContract
                     break;
                 case 6:
                     if (fieldId == 13148596) {
-                        this.managedIdentityCredential = (ZalviMex.CredentialEntity)fieldValue;
+                        this.managedIdentityCredential = (CvEntitiesDataContract.CredentialEntity)fieldValue;
                     }
                     break;
             }
@@ -408,14 +408,12 @@ namespace AppDataContract
             {
                 case 4:
                     if (fieldId == 16689084) {
-                        return new XmlManagedMsg.Fdef("managedIdentityCredentialAssocId", PrimitiveType.Integer, 16689084u, false, false);
+                        return new XmlManagedMsg.Fdef("managedIdentityCredentialAssocId", PrimitiveType.Integer, 16689084, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 13148596) {
-                        // This is declared as EntityClass, unlike the scalar fields. The layer
-                        // treats it as a nested message, not as a primitive.
-                        return new XmlManagedMsg.Fdef("managedIdentityCredential", PrimitiveType.EntityClass, 13148596u, false, false);
+                        return new XmlManagedMsg.Fdef("managedIdentityCredential", PrimitiveType.EntityClass, 13148596, false, false);
                     }
                     break;
             }
@@ -426,8 +424,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("managedIdentityCredentialAssocId", PrimitiveType.Integer, 16689084u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("managedIdentityCredential", PrimitiveType.EntityClass, 13148596u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("managedIdentityCredentialAssocId", PrimitiveType.Integer, 16689084, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("managedIdentityCredential", PrimitiveType.EntityClass, 13148596, false, false));
             return ret;
         }
 
@@ -742,26 +740,23 @@ namespace AppDataContract
             {
                 case 2:
                     if (fieldId == 15784572) {
-                        return new XmlManagedMsg.Fdef("managedIdentityToken", PrimitiveType.Binary, 15784572u, false, false);
+                        return new XmlManagedMsg.Fdef("managedIdentityToken", PrimitiveType.Binary, 15784572, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 5022633) {
-                        return new XmlManagedMsg.Fdef("warningCode", PrimitiveType.Integer, 5022633u, false, false);
+                        return new XmlManagedMsg.Fdef("warningCode", PrimitiveType.Integer, 5022633, false, false);
                     }
                     if (fieldId == 10268693) {
-                        return new XmlManagedMsg.Fdef("errorCode", PrimitiveType.Integer, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", PrimitiveType.Integer, 10268693, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12053727) {
-                        // errorMessage is declared as WideString while warningMessage is String.
-                        // The layer may encode the two differently, so keep this difference in
-                        // mind when adding fields.
-                        return new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.WideString, 12053727u, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.WideString, 12053727, false, false);
                     }
                     if (fieldId == 6447307) {
-                        return new XmlManagedMsg.Fdef("warningMessage", PrimitiveType.String, 6447307u, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
                     }
                     break;
             }
@@ -772,11 +767,11 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("warningCode", PrimitiveType.Integer, 5022633u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.WideString, 12053727u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("errorCode", PrimitiveType.Integer, 10268693u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("warningMessage", PrimitiveType.String, 6447307u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("managedIdentityToken", PrimitiveType.Binary, 15784572u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("warningCode", PrimitiveType.Integer, 5022633, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("errorMessage", PrimitiveType.WideString, 12053727, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("errorCode", PrimitiveType.Integer, 10268693, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("warningMessage", PrimitiveType.String, 6447307, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("managedIdentityToken", PrimitiveType.Binary, 15784572, false, false));
             return ret;
         }
 
@@ -1009,12 +1004,12 @@ namespace AppDataContract
                         // BigInt matches the long property and Unsigned matches the uint property.
                         // The declared primitive type must agree with the CLR type used in the
                         // casts.
-                        return new XmlManagedMsg.Fdef("jobId", PrimitiveType.BigInt, 633272u, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", PrimitiveType.BigInt, 633272, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 1107017) {
-                        return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017u, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017, false, false);
                     }
                     break;
             }
@@ -1025,8 +1020,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.BigInt, 633272u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.BigInt, 633272, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017, false, false));
             return ret;
         }
 
@@ -1253,15 +1248,15 @@ namespace AppDataContract
             {
                 case 5:
                     if (fieldId == 3355) {
-                        return new XmlManagedMsg.Fdef("id", PrimitiveType.Unsigned64, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", PrimitiveType.Unsigned64, 3355, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707) {
-                        return new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707, false, false);
                     }
                     if (fieldId == 1107017) {
-                        return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017u, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017, false, false);
                     }
                     break;
             }
@@ -1272,9 +1267,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.Unsigned64, 3355u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("name", PrimitiveType.String, 3373707, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("commCellId", PrimitiveType.Unsigned, 1107017, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.Unsigned64, 3355, false, false));
             return ret;
         }
 

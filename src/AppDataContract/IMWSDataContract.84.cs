@@ -6,7 +6,7 @@ namespace AppDataContract {
 	[System.Xml.Serialization.XmlRootAttribute("App_PasswordRotationReq", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class PasswordRotationReq : XmlManagedMsg.CSMessageBase {
+	public class PasswordRotationReq : CSMessageBase {
 
 		private byte[] passwordField;
 
@@ -438,7 +438,7 @@ namespace AppDataContract {
 	[System.Xml.Serialization.XmlRootAttribute("App_JobAgedAndCycleInfoReq", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class JobAgedAndCycleInfoReq : XmlManagedMsg.CSMessageBase {
+	public class JobAgedAndCycleInfoReq : CSMessageBase {
 
 		private long servStartTimeField;
 
@@ -639,7 +639,7 @@ namespace AppDataContract {
 	[System.Xml.Serialization.XmlRootAttribute("App_EFS", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class EFS : XmlManagedMsg.CSMessageBase {
+	public class EFS : CSMessageBase {
 
 		private string fileSystemIdField;
 

@@ -339,35 +339,35 @@ public class MemberServer : CSMessageBase {
                     // The enum fields use PrimitiveType 17 with the last flag true. The plain int,
                     // string and entity fields pass false there. Keep this pairing consistent with
                     // the declared C# type.
-                    return new XmlManagedMsg.Fdef("sharePointVersion", (XmlManagedMsg.PrimitiveType)17, (uint)fieldId, false, true);
+                    return new XmlManagedMsg.Fdef("sharePointVersion", (XmlManagedMsg.PrimitiveType)17, fieldId, false, true);
                 }
                 if (fieldId == 16263351)
                 {
-                    return new XmlManagedMsg.Fdef("o365MemberType", (PrimitiveType)1, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("o365MemberType", (PrimitiveType)1, fieldId, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 2197813)
                 {
-                    return new XmlManagedMsg.Fdef("exchangeVersion", (XmlManagedMsg.PrimitiveType)17, (uint)fieldId, false, true);
+                    return new XmlManagedMsg.Fdef("exchangeVersion", (XmlManagedMsg.PrimitiveType)17, fieldId, false, true);
                 }
                 break;
             case 6:
                 if (fieldId == 12265706)
                 {
-                    return new XmlManagedMsg.Fdef("simPackageId", (PrimitiveType)1, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("simPackageId", (PrimitiveType)1, fieldId, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 12302267)
                 {
-                    return new XmlManagedMsg.Fdef("SPVersion", (PrimitiveType)8, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("SPVersion", (PrimitiveType)8, fieldId, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 1242059)
                 {
-                    return new XmlManagedMsg.Fdef("client", (PrimitiveType)13, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("client", (PrimitiveType)13, fieldId, false, false);
                 }
                 break;
             default:
@@ -382,12 +382,12 @@ public class MemberServer : CSMessageBase {
         var list = new List<Fdef>();
         // The list order is the order in which fields are enumerated. Note that o365MemberType
         // comes before client here, but after it in the declarations.
-        list.Add(new XmlManagedMsg.Fdef("SPVersion", (PrimitiveType)8, 12302267u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("simPackageId", (XmlManagedMsg.PrimitiveType)1, 12265706u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("sharePointVersion", (PrimitiveType)17, 9685671u, false, true));
-        list.Add(new XmlManagedMsg.Fdef("exchangeVersion", (PrimitiveType)17, 2197813u, false, true));
-        list.Add(new XmlManagedMsg.Fdef("o365MemberType", (PrimitiveType)1, 16263351u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059u, false, false));
+        list.Add(new XmlManagedMsg.Fdef("SPVersion", (PrimitiveType)8, 12302267, false, false));
+        list.Add(new XmlManagedMsg.Fdef("simPackageId", (XmlManagedMsg.PrimitiveType)1, 12265706, false, false));
+        list.Add(new XmlManagedMsg.Fdef("sharePointVersion", (PrimitiveType)17, 9685671, false, true));
+        list.Add(new XmlManagedMsg.Fdef("exchangeVersion", (PrimitiveType)17, 2197813, false, true));
+        list.Add(new XmlManagedMsg.Fdef("o365MemberType", (PrimitiveType)1, 16263351, false, false));
+        list.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false));
         return list;
     }
 
@@ -775,29 +775,29 @@ public class SharepointBackupSetProps : CSMessageBase {
             case 3:
                 if (fieldId == 8281353)
                 {
-                    return new XmlManagedMsg.Fdef("sharepointBackupSetType", (XmlManagedMsg.PrimitiveType)17, (uint)fieldId, false, true);
+                    return new XmlManagedMsg.Fdef("sharepointBackupSetType", (XmlManagedMsg.PrimitiveType)17, fieldId, false, true);
                 }
                 if (fieldId == 1969043)
                 {
-                    return new XmlManagedMsg.Fdef("enableTier1Archiving", (XmlManagedMsg.PrimitiveType)11, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("enableTier1Archiving", (XmlManagedMsg.PrimitiveType)11, fieldId, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 9211304)
                 {
-                    return new XmlManagedMsg.Fdef("forceUseOfV2APIs", (XmlManagedMsg.PrimitiveType)11, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("forceUseOfV2APIs", (XmlManagedMsg.PrimitiveType)11, fieldId, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 2052796)
                 {
-                    return new XmlManagedMsg.Fdef("enableArchiving", (XmlManagedMsg.PrimitiveType)11, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("enableArchiving", (XmlManagedMsg.PrimitiveType)11, fieldId, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 3673898)
                 {
-                    return new XmlManagedMsg.Fdef("spOffice365BackupSetProp", (XmlManagedMsg.PrimitiveType)13, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("spOffice365BackupSetProp", (XmlManagedMsg.PrimitiveType)13, fieldId, false, false);
                 }
                 break;
             default:
@@ -812,11 +812,11 @@ public class SharepointBackupSetProps : CSMessageBase {
         var list = new List<Fdef>();
         // The enumeration order here differs from the declaration order: spOffice365BackupSetProp
         // comes last.
-        list.Add(new XmlManagedMsg.Fdef("enableArchiving", (PrimitiveType)11, 2052796u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("forceUseOfV2APIs", (PrimitiveType)11, 9211304u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("sharepointBackupSetType", (XmlManagedMsg.PrimitiveType)17, 8281353u, false, true));
-        list.Add(new XmlManagedMsg.Fdef("enableTier1Archiving", (PrimitiveType)11, 1969043u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("spOffice365BackupSetProp", (XmlManagedMsg.PrimitiveType)13, 3673898u, false, false));
+        list.Add(new XmlManagedMsg.Fdef("enableArchiving", (PrimitiveType)11, 2052796, false, false));
+        list.Add(new XmlManagedMsg.Fdef("forceUseOfV2APIs", (PrimitiveType)11, 9211304, false, false));
+        list.Add(new XmlManagedMsg.Fdef("sharepointBackupSetType", (XmlManagedMsg.PrimitiveType)17, 8281353, false, true));
+        list.Add(new XmlManagedMsg.Fdef("enableTier1Archiving", (PrimitiveType)11, 1969043, false, false));
+        list.Add(new XmlManagedMsg.Fdef("spOffice365BackupSetProp", (XmlManagedMsg.PrimitiveType)13, 3673898, false, false));
         return list;
     }
 
@@ -1112,17 +1112,17 @@ public class SharePointCIFilterSettings : CSMessageBase {
             case 3:
                 if (fieldId == 2792873)
                 {
-                    return new XmlManagedMsg.Fdef("filterString", (XmlManagedMsg.PrimitiveType)8, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("filterString", (XmlManagedMsg.PrimitiveType)8, fieldId, false, false);
                 }
                 if (fieldId == 15488853)
                 {
-                    return new XmlManagedMsg.Fdef("maxDocSize", (XmlManagedMsg.PrimitiveType)1, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("maxDocSize", (XmlManagedMsg.PrimitiveType)1, fieldId, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 4460199)
                 {
-                    return new XmlManagedMsg.Fdef("minDocSize", (XmlManagedMsg.PrimitiveType)1, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("minDocSize", (XmlManagedMsg.PrimitiveType)1, fieldId, false, false);
                 }
                 break;
             default:
@@ -1135,9 +1135,9 @@ public class SharePointCIFilterSettings : CSMessageBase {
     public override List<Fdef> getAllFields()
     {
         var list = new List<Fdef>();
-        list.Add(new XmlManagedMsg.Fdef("filterString", (PrimitiveType)8, 2792873u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("minDocSize", (XmlManagedMsg.PrimitiveType)1, 4460199u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("maxDocSize", (PrimitiveType)1, 15488853u, false, false));
+        list.Add(new XmlManagedMsg.Fdef("filterString", (PrimitiveType)8, 2792873, false, false));
+        list.Add(new XmlManagedMsg.Fdef("minDocSize", (XmlManagedMsg.PrimitiveType)1, 4460199, false, false));
+        list.Add(new XmlManagedMsg.Fdef("maxDocSize", (PrimitiveType)1, 15488853, false, false));
         return list;
     }
 

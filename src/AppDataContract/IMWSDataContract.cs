@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using NorroFenDataContract;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {

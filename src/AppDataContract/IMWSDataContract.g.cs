@@ -1,17 +1,13 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
-    using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
-    using XmlTextWriter = XmlManagedMsgBase.XmlManagedMsg.XmlTextWriter;
-    using INVALID_ELEMENT_TYPE = XmlManagedMsgBase.XmlManagedMsg.INVALID_ELEMENT_TYPE;
-    using XML_TYPE = XmlManagedMsgBase.XmlManagedMsg.XML_TYPE;
-    using IMWSDataMember = XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember;
-    using IMWSDataContractAttribute = XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract;
+    using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
+    using IMWSDataContractAttribute = XmlManagedMsg.IMWSDataContract;
     
     
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConfigInstance", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudConfigInstance : XmlManagedMsg.CSMessageBase {
+    public class CloudConfigInstance : CSMessageBase {
         
         private MemberServers associatedProxyClientsForCloudConfigField;
         
@@ -709,7 +705,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudDBInstanceInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudDBInstanceInfo : XmlManagedMsg.CSMessageBase {
+    public class CloudDBInstanceInfo : CSMessageBase {
         
         private bool overRideAccessNodeField;
         

@@ -193,7 +193,7 @@ namespace AppDataContract {
             {
                  case 3:
                     if(fieldId == 3975943) //webAppType
-                       return new Fdef("webAppType", PrimitiveType.intType, 3975943, false, true);
+                       return new Fdef("webAppType", PrimitiveType.Enum, 3975943, false, true);
                     return null;
 
                  case 9:
@@ -212,7 +212,7 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> allFdefs = new List<Fdef>();
 
-                       allFdefs.Add(new Fdef("webAppType", PrimitiveType.intType, 3975943, false, true));
+                       allFdefs.Add(new Fdef("webAppType", PrimitiveType.Enum, 3975943, false, true));
 
                        allFdefs.Add(new Fdef("url", PrimitiveType.anyURIType, 116079, false, false));
 

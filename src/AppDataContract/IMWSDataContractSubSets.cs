@@ -47,13 +47,13 @@ namespace AppDataContract
             set { }
         }
 
-        private AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity copyInfoField;
+        private CvEntitiesDataContract.StoragePolicyCopyEntity copyInfoField;
 
         public bool copyInfoFieldSpecified = false;
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity copyInfo
+        public CvEntitiesDataContract.StoragePolicyCopyEntity copyInfo
         {
             get { return this.copyInfoField; }
             set
@@ -195,7 +195,7 @@ namespace AppDataContract
                          // but the method returns false, so the caller can inspect the type
                          // without treating the field as present.
                          if (this.copyInfo == null) {
-                             fieldValue = new AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity();
+                             fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                              return false;
                          }
                          fieldValue = this.copyInfo;
@@ -262,7 +262,7 @@ namespace AppDataContract
                  case 7: // Object, Int32
                      if (fieldId == 13813187)
                      {
-                         this.copyInfo = (AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
+                         this.copyInfo = (CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
                      }
                      else if (fieldId == 1107017)
                      {
@@ -534,13 +534,13 @@ namespace AppDataContract
             set { }
         }
 
-        private AppDataContract.CvEntitiesDataContract.CommCellEntity commCellInfoField;
+        private CvEntitiesDataContract.CommCellEntity commCellInfoField;
 
         public bool commCellInfoFieldSpecified = false;
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public AppDataContract.CvEntitiesDataContract.CommCellEntity commCellInfo
+        public CvEntitiesDataContract.CommCellEntity commCellInfo
         {
             get { return this.commCellInfoField; }
             set
@@ -694,7 +694,7 @@ namespace AppDataContract
                      if (fieldId == 6891612)
                      {
                          if (this.commCellInfo == null) {
-                             fieldValue = new AppDataContract.CvEntitiesDataContract.CommCellEntity();
+                             fieldValue = new CvEntitiesDataContract.CommCellEntity();
                              return false;
                          }
                          fieldValue = this.commCellInfo;
@@ -763,7 +763,7 @@ namespace AppDataContract
                      }
                      if (fieldId == 6891612)
                      {
-                         this.commCellInfo = (AppDataContract.CvEntitiesDataContract.CommCellEntity)fieldValue;
+                         this.commCellInfo = (CvEntitiesDataContract.CommCellEntity)fieldValue;
                      }
                      break;
 

@@ -264,9 +264,9 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 11801066:
-                            return new XmlManagedMsg.Fdef("totalBlocks",PrimitiveType.INT64,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("totalBlocks",PrimitiveType.INT64,fieldId,false,false);
                         case 2606:
-                            return new XmlManagedMsg.Fdef("blockSize",PrimitiveType.UINT64,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("blockSize",PrimitiveType.UINT64,fieldId,false,false);
                         default: 
                             break;
                     }
@@ -276,7 +276,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 3034898:
-                            return new XmlManagedMsg.Fdef("freeBlocks",PrimitiveType.INT64,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("freeBlocks",PrimitiveType.INT64,fieldId,false,false);
                         default: 
                             break;
                     }
@@ -761,7 +761,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 2086612:
-                            return new XmlManagedMsg.Fdef("spaceInfo",PrimitiveType.MESSAGE,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("spaceInfo",PrimitiveType.MESSAGE,fieldId,false,false);
                         default: 
                             break;
                     }
@@ -771,12 +771,12 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 12898824:
-                            return new XmlManagedMsg.Fdef("error",PrimitiveType.MESSAGE,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("error",PrimitiveType.MESSAGE,fieldId,false,false);
                         
                         case 10082134:
                             // The fourth argument is true only for browseItems, the one list-typed
                             // field of this message. It must stay the same in getAllFields.
-                            return new XmlManagedMsg.Fdef("browseItems",PrimitiveType.MESSAGE,(uint)fieldId,true,false);
+                            return new XmlManagedMsg.Fdef("browseItems",PrimitiveType.MESSAGE,fieldId,true,false);
                         default: 
                             break;
                     }
@@ -786,7 +786,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 16660955:
-                            return new XmlManagedMsg.Fdef("scaleComputeInfo",PrimitiveType.MESSAGE,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("scaleComputeInfo",PrimitiveType.MESSAGE,fieldId,false,false);
                         default: 
                             break;
                     }
@@ -796,7 +796,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 3433509:
-                            return new XmlManagedMsg.Fdef("path",PrimitiveType.STRING,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("path",PrimitiveType.STRING,fieldId,false,false);
                         default: 
                             break;
                     }
@@ -1081,7 +1081,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 2438726:
-                            return new XmlManagedMsg.Fdef("clientId",PrimitiveType.UINT64,(uint)fieldId,false,false);
+                            return new XmlManagedMsg.Fdef("clientId",PrimitiveType.UINT64,fieldId,false,false);
                         default: 
                             break;
                     }

@@ -5,11 +5,6 @@ using System.Xml.Serialization;
 
 using AppDataContract;
 using CvEntitiesDataContract;
-using IMMetaData;
-using IMMetaData.ClientResetInfo;
-using IMMetaData.SymmetricService;
-using IMMetaData.UserInteraction;
-using IMMetaData.UserRequest;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 

@@ -236,7 +236,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("OktaInstance", "AppDataContract", (uint)512690462);
+            return new XmlManagedMsg.Cdef("OktaInstance", "AppDataContract", 512690462);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -517,7 +517,7 @@ namespace AppDataContract
                         {
                             // PrimitiveType 13 is used for every nested message member in this
                             // file: appStatus, oktaAppList, blobPath and credentials.
-                            return new XmlManagedMsg.Fdef("appStatus", (XmlManagedMsg.PrimitiveType)13, (uint)6183283);
+                            return new XmlManagedMsg.Fdef("appStatus", (XmlManagedMsg.PrimitiveType)13, 6183283);
                         }
                         else
                         {
@@ -530,19 +530,19 @@ namespace AppDataContract
 
                         if ((fieldId == (uint)15516554))
                         {
-                            return new XmlManagedMsg.Fdef("isAutoDiscoveryEnabled", (XmlManagedMsg.PrimitiveType)11, (uint)15516554);
+                            return new XmlManagedMsg.Fdef("isAutoDiscoveryEnabled", (XmlManagedMsg.PrimitiveType)11, 15516554);
                         }
                         else
                         {
                             if ((fieldId == (uint)14396844))
                             {
-                                return new XmlManagedMsg.Fdef("oktaOrganisationUrl", (XmlManagedMsg.PrimitiveType)8, (uint)14396844);
+                                return new XmlManagedMsg.Fdef("oktaOrganisationUrl", (XmlManagedMsg.PrimitiveType)8, 14396844);
                             }
                             else
                             {
                                 if ((fieldId == (uint)15365634))
                                 {
-                                    return new XmlManagedMsg.Fdef("infraStructurePoolEnabled", (XmlManagedMsg.PrimitiveType)11, (uint)15365634);
+                                    return new XmlManagedMsg.Fdef("infraStructurePoolEnabled", (XmlManagedMsg.PrimitiveType)11, 15365634);
                                 }
                                 else
                                 {
@@ -557,13 +557,13 @@ namespace AppDataContract
 
                         if ((fieldId == (uint)1201366))
                         {
-                            return new XmlManagedMsg.Fdef("oktaAppList", (XmlManagedMsg.PrimitiveType)13, (uint)1201366);
+                            return new XmlManagedMsg.Fdef("oktaAppList", (XmlManagedMsg.PrimitiveType)13, 1201366);
                         }
                         else
                         {
                             if ((fieldId == (uint)4780386))
                             {
-                                return new XmlManagedMsg.Fdef("blobPath", (XmlManagedMsg.PrimitiveType)13, (uint)4780386);
+                                return new XmlManagedMsg.Fdef("blobPath", (XmlManagedMsg.PrimitiveType)13, 4780386);
                             }
                             else
                             {
@@ -571,7 +571,7 @@ namespace AppDataContract
                                 {
                                     // Only the enum field passes the two extra arguments (false,
                                     // true), and they must match the entry in getAllFields.
-                                    return new XmlManagedMsg.Fdef("oktaCosmosSyncStatus", (XmlManagedMsg.PrimitiveType)17, (uint)8253856, false, true);
+                                    return new XmlManagedMsg.Fdef("oktaCosmosSyncStatus", (XmlManagedMsg.PrimitiveType)17, 8253856, false, true);
                                 }
                                 else
                                 {
@@ -596,13 +596,13 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("isAutoDiscoveryEnabled", (XmlManagedMsg.PrimitiveType)11, (uint)15516554));
-            flist.Add(new XmlManagedMsg.Fdef("oktaOrganisationUrl", (XmlManagedMsg.PrimitiveType)8, (uint)14396844));
-            flist.Add(new XmlManagedMsg.Fdef("infraStructurePoolEnabled", (XmlManagedMsg.PrimitiveType)11, (uint)15365634));
-            flist.Add(new XmlManagedMsg.Fdef("oktaCosmosSyncStatus", (XmlManagedMsg.PrimitiveType)17, (uint)8253856, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("oktaAppList", (XmlManagedMsg.PrimitiveType)13, (uint)1201366));
-            flist.Add(new XmlManagedMsg.Fdef("blobPath", (XmlManagedMsg.PrimitiveType)13, (uint)4780386));
-            flist.Add(new XmlManagedMsg.Fdef("appStatus", (XmlManagedMsg.PrimitiveType)13, (uint)6183283));
+            flist.Add(new XmlManagedMsg.Fdef("isAutoDiscoveryEnabled", (XmlManagedMsg.PrimitiveType)11, 15516554));
+            flist.Add(new XmlManagedMsg.Fdef("oktaOrganisationUrl", (XmlManagedMsg.PrimitiveType)8, 14396844));
+            flist.Add(new XmlManagedMsg.Fdef("infraStructurePoolEnabled", (XmlManagedMsg.PrimitiveType)11, 15365634));
+            flist.Add(new XmlManagedMsg.Fdef("oktaCosmosSyncStatus", (XmlManagedMsg.PrimitiveType)17, 8253856, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("oktaAppList", (XmlManagedMsg.PrimitiveType)13, 1201366));
+            flist.Add(new XmlManagedMsg.Fdef("blobPath", (XmlManagedMsg.PrimitiveType)13, 4780386));
+            flist.Add(new XmlManagedMsg.Fdef("appStatus", (XmlManagedMsg.PrimitiveType)13, 6183283));
             return flist;
         }
 
@@ -951,7 +951,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("IBMCosInstance", "AppDataContract", (uint)517379144);
+            return new XmlManagedMsg.Cdef("IBMCosInstance", "AppDataContract", 517379144);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -1111,7 +1111,7 @@ namespace AppDataContract
                         if ((fieldId == (uint)14761445))
                         {
                             // PrimitiveType 12 appears only for this byte[] field. Strings use 8.
-                            return new XmlManagedMsg.Fdef("apiKey", (XmlManagedMsg.PrimitiveType)12, (uint)14761445);
+                            return new XmlManagedMsg.Fdef("apiKey", (XmlManagedMsg.PrimitiveType)12, 14761445);
                         }
                         else
                         {
@@ -1124,7 +1124,7 @@ namespace AppDataContract
 
                         if ((fieldId == (uint)8164007))
                         {
-                            return new XmlManagedMsg.Fdef("hostURL", (XmlManagedMsg.PrimitiveType)8, (uint)8164007);
+                            return new XmlManagedMsg.Fdef("hostURL", (XmlManagedMsg.PrimitiveType)8, 8164007);
                         }
                         else
                         {
@@ -1137,7 +1137,7 @@ namespace AppDataContract
 
                         if ((fieldId == (uint)3744508))
                         {
-                            return new XmlManagedMsg.Fdef("credentials", (XmlManagedMsg.PrimitiveType)13, (uint)3744508);
+                            return new XmlManagedMsg.Fdef("credentials", (XmlManagedMsg.PrimitiveType)13, 3744508);
                         }
                         else
                         {
@@ -1158,9 +1158,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("apiKey", (XmlManagedMsg.PrimitiveType)12, (uint)14761445));
-            flist.Add(new XmlManagedMsg.Fdef("hostURL", (XmlManagedMsg.PrimitiveType)8, (uint)8164007));
-            flist.Add(new XmlManagedMsg.Fdef("credentials", (XmlManagedMsg.PrimitiveType)13, (uint)3744508));
+            flist.Add(new XmlManagedMsg.Fdef("apiKey", (XmlManagedMsg.PrimitiveType)12, 14761445));
+            flist.Add(new XmlManagedMsg.Fdef("hostURL", (XmlManagedMsg.PrimitiveType)8, 8164007));
+            flist.Add(new XmlManagedMsg.Fdef("credentials", (XmlManagedMsg.PrimitiveType)13, 3744508));
             return flist;
         }
 

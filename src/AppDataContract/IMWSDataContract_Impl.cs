@@ -253,7 +253,7 @@ public class HadoopAppsConfig : CSMessageBase {
 		        // to true.
 		        if (fieldId == 13503766) { return(new Fdef(
 	     				"hadoopAppType", 
-	     				PrimitiveType.enumT, 
+	     				PrimitiveType.Enum, 
 	     				13503766, 
 	     				false, 
 	     				true)); }
@@ -279,7 +279,7 @@ public class HadoopAppsConfig : CSMessageBase {
 		List<Fdef> fdef = new List<Fdef>();
 		fdef.Add(new Fdef(
 	     				"hadoopAppType", 
-	     				PrimitiveType.enumT, 
+	     				PrimitiveType.Enum, 
 	     				13503766, 
 	     				false, 
 	     				true));

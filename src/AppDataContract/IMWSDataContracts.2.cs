@@ -478,59 +478,59 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     case 0:
       if (fieldId == 477120)
       {
-        return new XmlManagedMsg.Fdef("commandLineOutput", (XmlManagedMsg.PrimitiveType)9, 477120u, false, false);
+        return new XmlManagedMsg.Fdef("commandLineOutput", (XmlManagedMsg.PrimitiveType)9, 477120, false, false);
       }
       break;
     case 1:
       if (fieldId == 15414861)
       {
-        return new XmlManagedMsg.Fdef("formattedParameter", (XmlManagedMsg.PrimitiveType)9, 15414861u, false, false);
+        return new XmlManagedMsg.Fdef("formattedParameter", (XmlManagedMsg.PrimitiveType)9, 15414861, false, false);
       }
       break;
     case 2:
       if (fieldId == 8896442)
       {
-        return new XmlManagedMsg.Fdef("processExitCode", (XmlManagedMsg.PrimitiveType)1, 8896442u, false, false);
+        return new XmlManagedMsg.Fdef("processExitCode", (XmlManagedMsg.PrimitiveType)1, 8896442, false, false);
       }
       break;
     case 3:
       if (fieldId == 10268693)
       {
-        return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693u, false, false);
+        return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693, false, false);
       }
       break;
     case 4:
       if (fieldId == 12535754)
       {
-        return new XmlManagedMsg.Fdef("processID", (XmlManagedMsg.PrimitiveType)1, 12535754u, false, false);
+        return new XmlManagedMsg.Fdef("processID", (XmlManagedMsg.PrimitiveType)1, 12535754, false, false);
       }
       break;
     case 5:
       if (fieldId == 15497185)
       {
-        return new XmlManagedMsg.Fdef("isTimedOut", (XmlManagedMsg.PrimitiveType)11, 15497185u, false, false);
+        return new XmlManagedMsg.Fdef("isTimedOut", (XmlManagedMsg.PrimitiveType)11, 15497185, false, false);
       }
       break;
     case 7:
       if (fieldId == 12053727)
       {
-        return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727u, false, false);
+        return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727, false, false);
       }
       if (fieldId == 12805407)
       {
-        return new XmlManagedMsg.Fdef("formattedToolName", (XmlManagedMsg.PrimitiveType)9, 12805407u, false, false);
+        return new XmlManagedMsg.Fdef("formattedToolName", (XmlManagedMsg.PrimitiveType)9, 12805407, false, false);
       }
       break;
     case 8:
       if (fieldId == 8492098)
       {
-        return new XmlManagedMsg.Fdef("startupPath", (XmlManagedMsg.PrimitiveType)9, 8492098u, false, false);
+        return new XmlManagedMsg.Fdef("startupPath", (XmlManagedMsg.PrimitiveType)9, 8492098, false, false);
       }
       break;
     case 9:
       if (fieldId == 5936169)
       {
-        return new XmlManagedMsg.Fdef("wfJobId", (XmlManagedMsg.PrimitiveType)5, 5936169u, false, false);
+        return new XmlManagedMsg.Fdef("wfJobId", (XmlManagedMsg.PrimitiveType)5, 5936169, false, false);
       }
       break;
     }
@@ -869,13 +869,13 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
       {
         // Type code 8 is used here for a string field, while ExecuteToolResp uses 9 for its
         // strings. The codes are kept exactly as written.
-        return new XmlManagedMsg.Fdef("xmlReqMessage", (XmlManagedMsg.PrimitiveType)8, 9981184u, false, false);
+        return new XmlManagedMsg.Fdef("xmlReqMessage", (XmlManagedMsg.PrimitiveType)8, 9981184, false, false);
       }
       break;
     case 8:
       if (fieldId == 2827138)
       {
-        return new XmlManagedMsg.Fdef("messageId", (XmlManagedMsg.PrimitiveType)4, 2827138u, false, false);
+        return new XmlManagedMsg.Fdef("messageId", (XmlManagedMsg.PrimitiveType)4, 2827138, false, false);
       }
       break;
     }
@@ -1036,7 +1036,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     case 0:
       if (fieldId == 5375360)
       {
-        return new XmlManagedMsg.Fdef("xmlRespMessage", (XmlManagedMsg.PrimitiveType)8, 5375360u, false, false);
+        return new XmlManagedMsg.Fdef("xmlRespMessage", (XmlManagedMsg.PrimitiveType)8, 5375360, false, false);
       }
       break;
     }
@@ -1237,7 +1237,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     case 1:
       if (fieldId == 8442551)
       {
-        return new XmlManagedMsg.Fdef("isEnabled", (XmlManagedMsg.PrimitiveType)11, 8442551u, false, false);
+        return new XmlManagedMsg.Fdef("isEnabled", (XmlManagedMsg.PrimitiveType)11, 8442551, false, false);
       }
       break;
     case 3:
@@ -1245,7 +1245,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
       {
         // Type code 13 marks a nested entity rather than a primitive. It is the only field in this
         // file with that code.
-        return new XmlManagedMsg.Fdef("subclientInfo", (XmlManagedMsg.PrimitiveType)13, 4840793u, false, false);
+        return new XmlManagedMsg.Fdef("subclientInfo", (XmlManagedMsg.PrimitiveType)13, 4840793, false, false);
       }
       break;
     }

@@ -344,7 +344,7 @@ namespace AppDataContract {
         /// any of them changes the identity seen by peers.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("RecordInfo", "AppDataContract", ((uint)(513446079)));
+            return new XmlManagedMsg.Cdef("RecordInfo", "AppDataContract", ((513446079)));
         }
         
         /// <summary>
@@ -359,53 +359,53 @@ namespace AppDataContract {
                     // Adding a field means placing its id under the case for its last digit here,
                     // and in every other switch in this class as well.
                     if ((fieldId == 4251422)) {
-                        return new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, ((uint)(4251422)), false, false);
+                        return new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, ((4251422)), false, false);
                     }
                     break;
                 case ((int)(4)):
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, ((uint)(13488114)), false, true);
+                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, ((13488114)), false, true);
                     }
                     if ((fieldId == 10734844)) {
-                        return new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, ((uint)(10734844)), false, false);
+                        return new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, ((10734844)), false, false);
                     }
                     break;
                 case ((int)(5)):
                     if ((fieldId == 10676995)) {
-                        return new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, ((uint)(10676995)), false, false);
+                        return new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, ((10676995)), false, false);
                     }
                     if ((fieldId == 4616645)) {
-                        return new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, ((uint)(4616645)), true, false);
+                        return new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, ((4616645)), true, false);
                     }
                     if ((fieldId == 4562905)) {
-                        return new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, ((uint)(4562905)), false, false);
+                        return new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, ((4562905)), false, false);
                     }
                     break;
                 case ((int)(6)):
                     if ((fieldId == 11123406)) {
-                        return new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, ((uint)(11123406)), false, true);
+                        return new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, ((11123406)), false, true);
                     }
                     if ((fieldId == 3507196)) {
-                        return new XmlManagedMsg.Fdef("description", PrimitiveType.String, ((uint)(3507196)), false, false);
+                        return new XmlManagedMsg.Fdef("description", PrimitiveType.String, ((3507196)), false, false);
                     }
                     if ((fieldId == 4215676)) {
-                        return new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, ((uint)(4215676)), false, true);
+                        return new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, ((4215676)), false, true);
                     }
                     break;
                 case ((int)(7)):
                     if ((fieldId == 13471027)) {
-                        return new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, ((uint)(13471027)), true, false);
+                        return new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, ((13471027)), true, false);
                     }
                     break;
                 case ((int)(9)):
                     if ((fieldId == 5501619)) {
-                        return new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, ((uint)(5501619)), false, false);
+                        return new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, ((5501619)), false, false);
                     }
                     if ((fieldId == 1018689)) {
-                        return new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, ((uint)(1018689)), false, false);
+                        return new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, ((1018689)), false, false);
                     }
                     if ((fieldId == 4615249)) {
-                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((uint)(4615249)), false, false);
+                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false);
                     }
                     break;
             }
@@ -665,19 +665,19 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, ((uint)(10676995)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, ((uint)(11123406)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.String, ((uint)(3507196)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, ((uint)(1018689)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, ((uint)(4215676)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, ((uint)(13488114)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, ((uint)(5501619)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, ((uint)(4616645)), true, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((uint)(4615249)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, ((uint)(4562905)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, ((uint)(13471027)), true, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, ((uint)(4251422)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, ((uint)(10734844)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, ((10676995)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, ((11123406)), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.String, ((3507196)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, ((1018689)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, ((4215676)), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, ((13488114)), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, ((5501619)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, ((4616645)), true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, ((4562905)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, ((13471027)), true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, ((4251422)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, ((10734844)), false, false));
             return fieldDefList;
         }
         
@@ -941,7 +941,7 @@ namespace AppDataContract {
         /// to identify this type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetRecordPropertyRequest", "AppDataContract", ((uint)(519657683)));
+            return new XmlManagedMsg.Cdef("GetRecordPropertyRequest", "AppDataContract", ((519657683)));
         }
         
         /// <summary>
@@ -952,15 +952,15 @@ namespace AppDataContract {
             switch(((int)(fieldId % ((int)(10))))) {
                 case ((int)(5)):
                     if ((fieldId == 2828975)) {
-                        return new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, ((uint)(2828975)), false, true);
+                        return new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, ((2828975)), false, true);
                     }
                     break;
                 case ((int)(9)):
                     if ((fieldId == 4615249)) {
-                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((uint)(4615249)), false, false);
+                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false);
                     }
                     if ((fieldId == 13491669)) {
-                        return new XmlManagedMsg.Fdef("property", PrimitiveType.Class, ((uint)(13491669)), false, false);
+                        return new XmlManagedMsg.Fdef("property", PrimitiveType.Class, ((13491669)), false, false);
                     }
                     break;
             }
@@ -1053,9 +1053,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, ((uint)(2828975)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((uint)(4615249)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("property", PrimitiveType.Class, ((uint)(13491669)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, ((2828975)), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("property", PrimitiveType.Class, ((13491669)), false, false));
             return fieldDefList;
         }
         

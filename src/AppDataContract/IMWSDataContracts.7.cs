@@ -661,9 +661,7 @@ namespace AppDataContract
                 case 0: 
                     if (fieldId == 3575610)
                     {
-                        // Enum-typed fields are described as kObject with the last flag true,
-                        // unlike the string fields, which are kString with false.
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.kObject, 3575610, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     else
                     {
@@ -683,10 +681,7 @@ namespace AppDataContract
                 case 4: 
                     if (fieldId == 3885544)
                     {
-                        // Only threatInfo carries true in the first flag, and it is the only kList
-                        // field. The attribute lookup for it offers an XML element instead of an
-                        // XML attribute.
-                        return new XmlManagedMsg.Fdef("threatInfo", XmlManagedMsg.PrimitiveType.kList, 3885544, true, false);
+                        return new XmlManagedMsg.Fdef("threatInfo", XmlManagedMsg.PrimitiveType.Msg, 3885544, true, false);
                     }
                     else
                     {
@@ -704,7 +699,7 @@ namespace AppDataContract
                     }
                     else if (fieldId == 14026187)
                     {
-                        return new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.kObject, 14026187, false, true);
+                        return new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true);
                     }
                     else
                     {
@@ -736,9 +731,9 @@ namespace AppDataContract
             myList.Add(new XmlManagedMsg.Fdef("customValidationGuid", XmlManagedMsg.PrimitiveType.kString, 3566707, false, false ));
             myList.Add(new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.kString, 5890158, false, false ));
             myList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, 3373707, false, false ));
-            myList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.kObject, 3575610, false, true ));
-            myList.Add(new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.kObject, 14026187, false, true ));
-            myList.Add(new XmlManagedMsg.Fdef("threatInfo", XmlManagedMsg.PrimitiveType.kList, 3885544, true, false ));
+            myList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true ));
+            myList.Add(new XmlManagedMsg.Fdef("validationStatus", XmlManagedMsg.PrimitiveType.Enum, 14026187, false, true ));
+            myList.Add(new XmlManagedMsg.Fdef("threatInfo", XmlManagedMsg.PrimitiveType.Msg, 3885544, true, false ));
             return myList;
         }
 
@@ -1055,7 +1050,7 @@ namespace AppDataContract
                 case 0: 
                     if (fieldId == 3575610)
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.kObject, 3575610, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     else if (fieldId == 7738090)
                     {
@@ -1085,7 +1080,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> myList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            myList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.kObject, 3575610, false, true ));
+            myList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true ));
             myList.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.kString, 15400967, false, false ));
             myList.Add(new XmlManagedMsg.Fdef("reply", XmlManagedMsg.PrimitiveType.kString, 7738090, false, false ));
             return myList;

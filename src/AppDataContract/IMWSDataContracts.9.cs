@@ -143,7 +143,7 @@ clientGroupFieldSpecified = true;
                      {
                          // The fourth argument is true for list fields and false for single-object
                          // fields in this file. It must agree with the entry in getAllFields.
-                         case 5421428: return new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, (uint)fieldId, true, false);
+                         case 5421428: return new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, fieldId, true, false);
                      }
                  break;
              }
@@ -366,7 +366,7 @@ clientGroupNClientAssocFieldSpecified = true;
                  case 0:
                      switch (fieldId)
                      {
-                         case 15525200: return new XmlManagedMsg.Fdef("clientGroupNClientAssoc", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, (uint)fieldId, true, false);
+                         case 15525200: return new XmlManagedMsg.Fdef("clientGroupNClientAssoc", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, fieldId, true, false);
                      }
                  break;
                  case 4:
@@ -374,7 +374,7 @@ clientGroupNClientAssocFieldSpecified = true;
                      {
                          // error is a single object, so the list flag is false here and no list
                          // attribute is returned for it.
-                         case 12898824: return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, (uint)fieldId, false, false);
+                         case 12898824: return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, fieldId, false, false);
                      }
                  break;
              }
@@ -589,16 +589,14 @@ jobIdsFieldSpecified = true;
                  case 1:
                      switch (fieldId)
                      {
-                         // jobIds is described as INT with the list flag true, unlike the object
-                         // lists, which are FIXEDSIZE_ARRAY.
-                         case 2854331: return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.INT, (uint)fieldId, true, false);
+                         case 2854331: return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.INT, fieldId, true, false);
                      }
                  break;
                  case 7:
                      switch (fieldId)
                      {
                          // user is a single nested object, so the list flag is false.
-                         case 3599307: return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, (uint)fieldId, false, false);
+                         case 3599307: return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, fieldId, false, false);
                      }
                  break;
              }
@@ -810,14 +808,14 @@ userIdsFieldSpecified = true;
                  case 1:
                      switch (fieldId)
                      {
-                         case 2854331: return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.INT, (uint)fieldId, true, false);
+                         case 2854331: return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.INT, fieldId, true, false);
                      }
                  break;
                  case 9:
                      switch (fieldId)
                      {
                          // userIds is an int list: INT type with the list flag true.
-                         case 3840749: return new XmlManagedMsg.Fdef("userIds", XmlManagedMsg.PrimitiveType.INT, (uint)fieldId, true, false);
+                         case 3840749: return new XmlManagedMsg.Fdef("userIds", XmlManagedMsg.PrimitiveType.INT, fieldId, true, false);
                      }
                  break;
              }
@@ -1035,14 +1033,14 @@ userVisbileJobsFieldSpecified = true;
                  case 4:
                      switch (fieldId)
                      {
-                         case 12898824: return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, (uint)fieldId, false, false);
+                         case 12898824: return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, fieldId, false, false);
                      }
                  break;
                  case 7:
                      switch (fieldId)
                      {
                          // This is an object list: FIXEDSIZE_ARRAY with the list flag true.
-                         case 465867: return new XmlManagedMsg.Fdef("userVisbileJobs", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, (uint)fieldId, true, false);
+                         case 465867: return new XmlManagedMsg.Fdef("userVisbileJobs", XmlManagedMsg.PrimitiveType.FIXEDSIZE_ARRAY, fieldId, true, false);
                      }
                  break;
              }

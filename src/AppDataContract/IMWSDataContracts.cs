@@ -18,7 +18,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_AmazonDynamoDB", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class AmazonDynamoDB : CSDataContract.CSMessageBase
+    public class AmazonDynamoDB : CSMessageBase
     {
 
         private string stagingAccountIdField;
@@ -861,7 +861,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_AzureCosmosDB", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class AzureCosmosDB : CSDataContract.CSMessageBase
+    public class AzureCosmosDB : CSMessageBase
     {
         private long temporaryWriteThroughputField;
 
@@ -1153,7 +1153,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_AmazonDocumentDB", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class AmazonDocumentDB : CSDataContract.CSMessageBase {
+    public class AmazonDocumentDB : CSMessageBase {
 
         public override Cdef getClassDef() {
             return new Cdef("AmazonDocumentDB","AppDataContract", 511340573);
@@ -1236,7 +1236,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_AmazonRedshift", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class AmazonRedshift : CSDataContract.CSMessageBase {
+    public class AmazonRedshift : CSMessageBase {
  
         public override Cdef getClassDef() {
             // This class id must stay unique among message classes.

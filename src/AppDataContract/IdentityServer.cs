@@ -630,66 +630,66 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId) {
                         case 3575610:
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enm, 3575610u, false, true);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enm, 3575610, false, true);
                         case 9861100:
-                            return new XmlManagedMsg.Fdef("IdentityServerName", XmlManagedMsg.PrimitiveType.str, 9861100u, false, false);
+                            return new XmlManagedMsg.Fdef("IdentityServerName", XmlManagedMsg.PrimitiveType.str, 9861100, false, false);
                         default:
                             return null;
                     }
                 case 1:
                     switch(fieldId) {
                         case 1009551:
-                            return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.s32, 1009551u, false, false);
+                            return new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.s32, 1009551, false, false);
                         case 8442551:
-                            return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.bol, 8442551u, false, false);
+                            return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.bol, 8442551, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch(fieldId) {
                         case 8242503:
-                            return new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.enm, 8242503u, false, true);
+                            return new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.enm, 8242503, false, true);
                         default:
                             return null;
                     }
                 case 4:
                     switch(fieldId) {
                         case 653064:
-                            return new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.bol, 653064u, false, false);
+                            return new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.bol, 653064, false, false);
                         default:
                             return null;
                     }
                 case 5:
                     switch(fieldId) {
                         case 12311315:
-                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.cls, 12311315u, false, false);
+                            return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.cls, 12311315, false, false);
                         case 14205295:
-                            return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.str, 14205295u, false, false);
+                            return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.str, 14205295, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch(fieldId) {
                         case 655946:
-                            return new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.cls, 655946u, false, false);
+                            return new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.cls, 655946, false, false);
                         case 1371836:
-                            return new XmlManagedMsg.Fdef("IdentityServerId", XmlManagedMsg.PrimitiveType.s32, 1371836u, false, false);
+                            return new XmlManagedMsg.Fdef("IdentityServerId", XmlManagedMsg.PrimitiveType.s32, 1371836, false, false);
                         case 3507196:
-                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.str, 3507196u, false, false);
+                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.str, 3507196, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch(fieldId) {
                         case 2360817:
-                            return new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.cls, 2360817u, false, false);
+                            return new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.cls, 2360817, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch(fieldId) {
                         case 8974558:
-                            return new XmlManagedMsg.Fdef("IdentityServerKey", XmlManagedMsg.PrimitiveType.str, 8974558u, false, false);
+                            return new XmlManagedMsg.Fdef("IdentityServerKey", XmlManagedMsg.PrimitiveType.str, 8974558, false, false);
                         default:
                             return null;
                     }
@@ -705,19 +705,19 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.s32, 1009551u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.bol, 653064u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("IdentityServerId", XmlManagedMsg.PrimitiveType.s32, 1371836u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.str, 3507196u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enm, 3575610u, false, true));
-            list.Add(new XmlManagedMsg.Fdef("IdentityServerKey", XmlManagedMsg.PrimitiveType.str, 8974558u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.bol, 8442551u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.str, 14205295u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("IdentityServerName", XmlManagedMsg.PrimitiveType.str, 9861100u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.enm, 8242503u, false, true));
-            list.Add(new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.cls, 655946u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.cls, 12311315u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.cls, 2360817u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("serviceType", XmlManagedMsg.PrimitiveType.s32, 1009551, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.bol, 653064, false, false));
+            list.Add(new XmlManagedMsg.Fdef("IdentityServerId", XmlManagedMsg.PrimitiveType.s32, 1371836, false, false));
+            list.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.str, 3507196, false, false));
+            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enm, 3575610, false, true));
+            list.Add(new XmlManagedMsg.Fdef("IdentityServerKey", XmlManagedMsg.PrimitiveType.str, 8974558, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.bol, 8442551, false, false));
+            list.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.str, 14205295, false, false));
+            list.Add(new XmlManagedMsg.Fdef("IdentityServerName", XmlManagedMsg.PrimitiveType.str, 9861100, false, false));
+            list.Add(new XmlManagedMsg.Fdef("samlType", XmlManagedMsg.PrimitiveType.enm, 8242503, false, true));
+            list.Add(new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.cls, 655946, false, false));
+            list.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.cls, 12311315, false, false));
+            list.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.cls, 2360817, false, false));
             return list;
         }
         

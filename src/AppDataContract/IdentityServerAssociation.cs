@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using NorroFenDataContract;
+using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 
 namespace AppDataContract

@@ -2137,10 +2137,7 @@ namespace AppDataContract {
                     
                     if (fieldId == 15098180)
                     {
-                        // The unsigned 32-bit properties are described as INT32, the 64-bit sizes
-                        // as INT64 and the times as UINT64. The Fdef type, not the C# type, is
-                        // what this description reports.
-                        return new XmlManagedMsg.Fdef("siloRestoreMAId", XmlManagedMsg.PrimitiveType.INT32, 15098180U, false, false);
+                        return new XmlManagedMsg.Fdef("siloRestoreMAId", XmlManagedMsg.PrimitiveType.UInt, 15098180, false, false);
                     }
 
         
@@ -2149,7 +2146,7 @@ namespace AppDataContract {
                     {
                         // The only definition whose last flag is true; it is the one enum-typed
                         // field of this class.
-                        return new XmlManagedMsg.Fdef("enableNumberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.ENUM, 15867210U, false, true);
+                        return new XmlManagedMsg.Fdef("enableNumberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.ENUM, 15867210, false, true);
                     }
                     break;
                     
@@ -2157,42 +2154,42 @@ namespace AppDataContract {
                     
                     if (fieldId == 4313731)
                     {
-                        return new XmlManagedMsg.Fdef("totalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 4313731U, false, false);
+                        return new XmlManagedMsg.Fdef("totalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 4313731, false, false);
                     }
 
         
                     
                     if (fieldId == 7028281)
                     {
-                        return new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STR, 7028281U, false, false);
+                        return new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STR, 7028281, false, false);
                     }
 
         
                     
                     if (fieldId == 14053381)
                     {
-                        return new XmlManagedMsg.Fdef("baseLineSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 14053381U, false, false);
+                        return new XmlManagedMsg.Fdef("baseLineSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 14053381, false, false);
                     }
 
         
                     
                     if (fieldId == 6641201)
                     {
-                        return new XmlManagedMsg.Fdef("instancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 6641201U, false, false);
+                        return new XmlManagedMsg.Fdef("instancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 6641201, false, false);
                     }
 
         
                     
                     if (fieldId == 15341771)
                     {
-                        return new XmlManagedMsg.Fdef("siloRestoreClientName", XmlManagedMsg.PrimitiveType.STR, 15341771U, false, false);
+                        return new XmlManagedMsg.Fdef("siloRestoreClientName", XmlManagedMsg.PrimitiveType.STR, 15341771, false, false);
                     }
 
         
                     
                     if (fieldId == 10728961)
                     {
-                        return new XmlManagedMsg.Fdef("idxAccessPathId", XmlManagedMsg.PrimitiveType.INT32, 10728961U, false, false);
+                        return new XmlManagedMsg.Fdef("idxAccessPathId", XmlManagedMsg.PrimitiveType.UInt, 10728961, false, false);
                     }
                     break;
                     
@@ -2200,37 +2197,35 @@ namespace AppDataContract {
                     
                     if (fieldId == 1742872)
                     {
-                        return new XmlManagedMsg.Fdef("SIDBStoreName", XmlManagedMsg.PrimitiveType.STR, 1742872U, false, false);
+                        return new XmlManagedMsg.Fdef("SIDBStoreName", XmlManagedMsg.PrimitiveType.STR, 1742872, false, false);
                     }
 
         
                     
                     if (fieldId == 747982)
                     {
-                        // CSMSG marks the three fields that are nested messages rather than
-                        // primitives.
-                        return new XmlManagedMsg.Fdef("destinationClientForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 747982U, false, false);
+                        return new XmlManagedMsg.Fdef("destinationClientForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 747982, false, false);
                     }
 
         
                     
                     if (fieldId == 3877352)
                     {
-                        return new XmlManagedMsg.Fdef("SIDBStoreId", XmlManagedMsg.PrimitiveType.INT32, 3877352U, false, false);
+                        return new XmlManagedMsg.Fdef("SIDBStoreId", XmlManagedMsg.PrimitiveType.UInt, 3877352, false, false);
                     }
 
         
                     
                     if (fieldId == 2681612)
                     {
-                        return new XmlManagedMsg.Fdef("nSiloStreams", XmlManagedMsg.PrimitiveType.INT32, 2681612U, false, false);
+                        return new XmlManagedMsg.Fdef("nSiloStreams", XmlManagedMsg.PrimitiveType.UInt, 2681612, false, false);
                     }
 
         
                     
                     if (fieldId == 12222482)
                     {
-                        return new XmlManagedMsg.Fdef("signatureType", XmlManagedMsg.PrimitiveType.INT32, 12222482U, false, false);
+                        return new XmlManagedMsg.Fdef("signatureType", XmlManagedMsg.PrimitiveType.UInt, 12222482, false, false);
                     }
                     break;
                     
@@ -2238,21 +2233,21 @@ namespace AppDataContract {
                     
                     if (fieldId == 4799323)
                     {
-                        return new XmlManagedMsg.Fdef("siloRestoreClientId", XmlManagedMsg.PrimitiveType.INT32, 4799323U, false, false);
+                        return new XmlManagedMsg.Fdef("siloRestoreClientId", XmlManagedMsg.PrimitiveType.UInt, 4799323, false, false);
                     }
 
         
                     
                     if (fieldId == 8885033)
                     {
-                        return new XmlManagedMsg.Fdef("siloCopyId", XmlManagedMsg.PrimitiveType.INT32, 8885033U, false, false);
+                        return new XmlManagedMsg.Fdef("siloCopyId", XmlManagedMsg.PrimitiveType.UInt, 8885033, false, false);
                     }
 
         
                     
                     if (fieldId == 1397543)
                     {
-                        return new XmlManagedMsg.Fdef("numSIDBStore", XmlManagedMsg.PrimitiveType.INT32, 1397543U, false, false);
+                        return new XmlManagedMsg.Fdef("numSIDBStore", XmlManagedMsg.PrimitiveType.UInt, 1397543, false, false);
                     }
 
         
@@ -2261,14 +2256,14 @@ namespace AppDataContract {
                     {
                         // numberOfSilosToBeKeptInCache and operation are described as INT, not
                         // INT32, matching their signed C# type.
-                        return new XmlManagedMsg.Fdef("numberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.INT, 1406503U, false, false);
+                        return new XmlManagedMsg.Fdef("numberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.INT, 1406503, false, false);
                     }
 
         
                     
                     if (fieldId == 10644823)
                     {
-                        return new XmlManagedMsg.Fdef("freeSpaceWarningMB", XmlManagedMsg.PrimitiveType.INT32, 10644823U, false, false);
+                        return new XmlManagedMsg.Fdef("freeSpaceWarningMB", XmlManagedMsg.PrimitiveType.UInt, 10644823, false, false);
                     }
                     break;
                     
@@ -2276,42 +2271,42 @@ namespace AppDataContract {
                     
                     if (fieldId == 11732214)
                     {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STR, 11732214U, false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STR, 11732214, false, false);
                     }
 
         
                     
                     if (fieldId == 13845184)
                     {
-                        return new XmlManagedMsg.Fdef("idxCacheId", XmlManagedMsg.PrimitiveType.INT32, 13845184U, false, false);
+                        return new XmlManagedMsg.Fdef("idxCacheId", XmlManagedMsg.PrimitiveType.UInt, 13845184, false, false);
                     }
 
         
                     
                     if (fieldId == 488284)
                     {
-                        return new XmlManagedMsg.Fdef("allStoreTotalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 488284U, false, false);
+                        return new XmlManagedMsg.Fdef("allStoreTotalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 488284, false, false);
                     }
 
         
                     
                     if (fieldId == 11635354)
                     {
-                        return new XmlManagedMsg.Fdef("sidbStoreFlags", XmlManagedMsg.PrimitiveType.CSMSG, 11635354U, false, false);
+                        return new XmlManagedMsg.Fdef("sidbStoreFlags", XmlManagedMsg.PrimitiveType.CSMSG, 11635354, false, false);
                     }
 
         
                     
                     if (fieldId == 1011454)
                     {
-                        return new XmlManagedMsg.Fdef("blockCacheValidDays", XmlManagedMsg.PrimitiveType.INT32, 1011454U, false, false);
+                        return new XmlManagedMsg.Fdef("blockCacheValidDays", XmlManagedMsg.PrimitiveType.UInt, 1011454, false, false);
                     }
 
         
                     
                     if (fieldId == 16746694)
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgentForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 16746694U, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgentForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 16746694, false, false);
                     }
                     break;
                     
@@ -2319,35 +2314,35 @@ namespace AppDataContract {
                     
                     if (fieldId == 12386915)
                     {
-                        return new XmlManagedMsg.Fdef("allStoreTotalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 12386915U, false, false);
+                        return new XmlManagedMsg.Fdef("allStoreTotalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 12386915, false, false);
                     }
 
         
                     
                     if (fieldId == 13018145)
                     {
-                        return new XmlManagedMsg.Fdef("minimumFreeSpaceMB", XmlManagedMsg.PrimitiveType.INT32, 13018145U, false, false);
+                        return new XmlManagedMsg.Fdef("minimumFreeSpaceMB", XmlManagedMsg.PrimitiveType.UInt, 13018145, false, false);
                     }
 
         
                     
                     if (fieldId == 4898285)
                     {
-                        return new XmlManagedMsg.Fdef("nDataInstance", XmlManagedMsg.PrimitiveType.INT32, 4898285U, false, false);
+                        return new XmlManagedMsg.Fdef("nDataInstance", XmlManagedMsg.PrimitiveType.UInt, 4898285, false, false);
                     }
 
         
                     
                     if (fieldId == 5283455)
                     {
-                        return new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.UINT64, 5283455U, false, false);
+                        return new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.UINT64, 5283455, false, false);
                     }
 
         
                     
                     if (fieldId == 4015555)
                     {
-                        return new XmlManagedMsg.Fdef("totalBytesToBeInSilo", XmlManagedMsg.PrimitiveType.INT64, 4015555U, false, false);
+                        return new XmlManagedMsg.Fdef("totalBytesToBeInSilo", XmlManagedMsg.PrimitiveType.INT64, 4015555, false, false);
                     }
                     break;
                     
@@ -2355,35 +2350,35 @@ namespace AppDataContract {
                     
                     if (fieldId == 2516786)
                     {
-                        return new XmlManagedMsg.Fdef("diskFreeSpaceMB", XmlManagedMsg.PrimitiveType.INT64, 2516786U, false, false);
+                        return new XmlManagedMsg.Fdef("diskFreeSpaceMB", XmlManagedMsg.PrimitiveType.INT64, 2516786, false, false);
                     }
 
         
                     
                     if (fieldId == 2438726)
                     {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726U, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false);
                     }
 
         
                     
                     if (fieldId == 13310636)
                     {
-                        return new XmlManagedMsg.Fdef("SIDBSnapIntervalHours", XmlManagedMsg.PrimitiveType.INT32, 13310636U, false, false);
+                        return new XmlManagedMsg.Fdef("SIDBSnapIntervalHours", XmlManagedMsg.PrimitiveType.UInt, 13310636, false, false);
                     }
 
         
                     
                     if (fieldId == 4239216)
                     {
-                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT32, 4239216U, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt, 4239216, false, false);
                     }
 
         
                     
                     if (fieldId == 13949856)
                     {
-                        return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.STR, 13949856U, false, false);
+                        return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.STR, 13949856, false, false);
                     }
                     break;
                     
@@ -2391,42 +2386,42 @@ namespace AppDataContract {
                     
                     if (fieldId == 757637)
                     {
-                        return new XmlManagedMsg.Fdef("totalBytesInSilo", XmlManagedMsg.PrimitiveType.INT64, 757637U, false, false);
+                        return new XmlManagedMsg.Fdef("totalBytesInSilo", XmlManagedMsg.PrimitiveType.INT64, 757637, false, false);
                     }
 
         
                     
                     if (fieldId == 1107017)
                     {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT32, 1107017U, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false);
                     }
 
         
                     
                     if (fieldId == 13406677)
                     {
-                        return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.INT32, 13406677U, false, false);
+                        return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.UInt, 13406677, false, false);
                     }
 
         
                     
                     if (fieldId == 16064017)
                     {
-                        return new XmlManagedMsg.Fdef("allStoreInstancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 16064017U, false, false);
+                        return new XmlManagedMsg.Fdef("allStoreInstancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 16064017, false, false);
                     }
 
         
                     
                     if (fieldId == 15840537)
                     {
-                        return new XmlManagedMsg.Fdef("siloCopyName", XmlManagedMsg.PrimitiveType.STR, 15840537U, false, false);
+                        return new XmlManagedMsg.Fdef("siloCopyName", XmlManagedMsg.PrimitiveType.STR, 15840537, false, false);
                     }
 
         
                     
                     if (fieldId == 1758567)
                     {
-                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567U, false, false);
+                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567, false, false);
                     }
                     break;
                     
@@ -2434,35 +2429,35 @@ namespace AppDataContract {
                     
                     if (fieldId == 13462478)
                     {
-                        return new XmlManagedMsg.Fdef("oldestEligibleObjArchiveTime", XmlManagedMsg.PrimitiveType.UINT64, 13462478U, false, false);
+                        return new XmlManagedMsg.Fdef("oldestEligibleObjArchiveTime", XmlManagedMsg.PrimitiveType.UINT64, 13462478, false, false);
                     }
 
         
                     
                     if (fieldId == 13985908)
                     {
-                        return new XmlManagedMsg.Fdef("siloRestoreMAName", XmlManagedMsg.PrimitiveType.STR, 13985908U, false, false);
+                        return new XmlManagedMsg.Fdef("siloRestoreMAName", XmlManagedMsg.PrimitiveType.STR, 13985908, false, false);
                     }
 
         
                     
                     if (fieldId == 10009468)
                     {
-                        return new XmlManagedMsg.Fdef("totalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 10009468U, false, false);
+                        return new XmlManagedMsg.Fdef("totalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 10009468, false, false);
                     }
 
         
                     
                     if (fieldId == 6216758)
                     {
-                        return new XmlManagedMsg.Fdef("numSIDBStoreInCache", XmlManagedMsg.PrimitiveType.INT32, 6216758U, false, false);
+                        return new XmlManagedMsg.Fdef("numSIDBStoreInCache", XmlManagedMsg.PrimitiveType.UInt, 6216758, false, false);
                     }
 
         
                     
                     if (fieldId == 16330638)
                     {
-                        return new XmlManagedMsg.Fdef("SIDBStoreAliasName", XmlManagedMsg.PrimitiveType.STR, 16330638U, false, false);
+                        return new XmlManagedMsg.Fdef("SIDBStoreAliasName", XmlManagedMsg.PrimitiveType.STR, 16330638, false, false);
                     }
                     break;
                     
@@ -2470,7 +2465,7 @@ namespace AppDataContract {
                     
                     if (fieldId == 4728509)
                     {
-                        return new XmlManagedMsg.Fdef("minObjSizeKB", XmlManagedMsg.PrimitiveType.INT64, 4728509U, false, false);
+                        return new XmlManagedMsg.Fdef("minObjSizeKB", XmlManagedMsg.PrimitiveType.INT64, 4728509, false, false);
                     }
                     break;
                     
@@ -2486,52 +2481,52 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> returnTypes = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBStoreName", XmlManagedMsg.PrimitiveType.STR, 1742872U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("totalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 4313731U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("oldestEligibleObjArchiveTime", XmlManagedMsg.PrimitiveType.UINT64, 13462478U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STR, 11732214U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("totalBytesInSilo", XmlManagedMsg.PrimitiveType.INT64, 757637U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STR, 7028281U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreClientId", XmlManagedMsg.PrimitiveType.INT32, 4799323U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBStoreId", XmlManagedMsg.PrimitiveType.INT32, 3877352U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("idxCacheId", XmlManagedMsg.PrimitiveType.INT32, 13845184U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("baseLineSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 14053381U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("instancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 6641201U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("diskFreeSpaceMB", XmlManagedMsg.PrimitiveType.INT64, 2516786U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT32, 1107017U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.INT32, 13406677U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("allStoreTotalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 488284U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("allStoreTotalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 12386915U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreMAName", XmlManagedMsg.PrimitiveType.STR, 13985908U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreClientName", XmlManagedMsg.PrimitiveType.STR, 15341771U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("idxAccessPathId", XmlManagedMsg.PrimitiveType.INT32, 10728961U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreMAId", XmlManagedMsg.PrimitiveType.INT32, 15098180U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("totalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 10009468U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("nSiloStreams", XmlManagedMsg.PrimitiveType.INT32, 2681612U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("allStoreInstancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 16064017U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("minimumFreeSpaceMB", XmlManagedMsg.PrimitiveType.INT32, 13018145U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("nDataInstance", XmlManagedMsg.PrimitiveType.INT32, 4898285U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBSnapIntervalHours", XmlManagedMsg.PrimitiveType.INT32, 13310636U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("siloCopyName", XmlManagedMsg.PrimitiveType.STR, 15840537U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("signatureType", XmlManagedMsg.PrimitiveType.INT32, 12222482U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("numSIDBStoreInCache", XmlManagedMsg.PrimitiveType.INT32, 6216758U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("siloCopyId", XmlManagedMsg.PrimitiveType.INT32, 8885033U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.UINT64, 5283455U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT32, 4239216U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("blockCacheValidDays", XmlManagedMsg.PrimitiveType.INT32, 1011454U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("numSIDBStore", XmlManagedMsg.PrimitiveType.INT32, 1397543U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("numberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.INT, 1406503U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.STR, 13949856U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("minObjSizeKB", XmlManagedMsg.PrimitiveType.INT64, 4728509U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("freeSpaceWarningMB", XmlManagedMsg.PrimitiveType.INT32, 10644823U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBStoreAliasName", XmlManagedMsg.PrimitiveType.STR, 16330638U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("enableNumberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.ENUM, 15867210U, false, true));
-            returnTypes.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("totalBytesToBeInSilo", XmlManagedMsg.PrimitiveType.INT64, 4015555U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("destinationClientForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 747982U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("sidbStoreFlags", XmlManagedMsg.PrimitiveType.CSMSG, 11635354U, false, false));
-            returnTypes.Add(new XmlManagedMsg.Fdef("mediaAgentForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 16746694U, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBStoreName", XmlManagedMsg.PrimitiveType.STR, 1742872, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("totalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 4313731, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("oldestEligibleObjArchiveTime", XmlManagedMsg.PrimitiveType.UINT64, 13462478, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STR, 11732214, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("totalBytesInSilo", XmlManagedMsg.PrimitiveType.INT64, 757637, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.STR, 7028281, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreClientId", XmlManagedMsg.PrimitiveType.UInt, 4799323, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBStoreId", XmlManagedMsg.PrimitiveType.UInt, 3877352, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("idxCacheId", XmlManagedMsg.PrimitiveType.UInt, 13845184, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("baseLineSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 14053381, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("instancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 6641201, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("diskFreeSpaceMB", XmlManagedMsg.PrimitiveType.INT64, 2516786, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.UInt, 13406677, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("allStoreTotalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 488284, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("allStoreTotalBytesOnDisk", XmlManagedMsg.PrimitiveType.INT64, 12386915, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreMAName", XmlManagedMsg.PrimitiveType.STR, 13985908, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreClientName", XmlManagedMsg.PrimitiveType.STR, 15341771, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("idxAccessPathId", XmlManagedMsg.PrimitiveType.UInt, 10728961, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("siloRestoreMAId", XmlManagedMsg.PrimitiveType.UInt, 15098180, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("totalDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 10009468, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("nSiloStreams", XmlManagedMsg.PrimitiveType.UInt, 2681612, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("allStoreInstancedDataSizeBytes", XmlManagedMsg.PrimitiveType.INT64, 16064017, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("minimumFreeSpaceMB", XmlManagedMsg.PrimitiveType.UInt, 13018145, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("nDataInstance", XmlManagedMsg.PrimitiveType.UInt, 4898285, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBSnapIntervalHours", XmlManagedMsg.PrimitiveType.UInt, 13310636, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("siloCopyName", XmlManagedMsg.PrimitiveType.STR, 15840537, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("signatureType", XmlManagedMsg.PrimitiveType.UInt, 12222482, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("numSIDBStoreInCache", XmlManagedMsg.PrimitiveType.UInt, 6216758, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("siloCopyId", XmlManagedMsg.PrimitiveType.UInt, 8885033, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.UINT64, 5283455, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt, 4239216, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("blockCacheValidDays", XmlManagedMsg.PrimitiveType.UInt, 1011454, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("numSIDBStore", XmlManagedMsg.PrimitiveType.UInt, 1397543, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("numberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.INT, 1406503, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.STR, 13949856, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("minObjSizeKB", XmlManagedMsg.PrimitiveType.INT64, 4728509, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("freeSpaceWarningMB", XmlManagedMsg.PrimitiveType.UInt, 10644823, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("SIDBStoreAliasName", XmlManagedMsg.PrimitiveType.STR, 16330638, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("enableNumberOfSilosToBeKeptInCache", XmlManagedMsg.PrimitiveType.ENUM, 15867210, false, true));
+            returnTypes.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("totalBytesToBeInSilo", XmlManagedMsg.PrimitiveType.INT64, 4015555, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("destinationClientForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 747982, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("sidbStoreFlags", XmlManagedMsg.PrimitiveType.CSMSG, 11635354, false, false));
+            returnTypes.Add(new XmlManagedMsg.Fdef("mediaAgentForSiloRestores", XmlManagedMsg.PrimitiveType.CSMSG, 16746694, false, false));
             return returnTypes;
         }
 

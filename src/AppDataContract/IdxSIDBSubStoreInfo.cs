@@ -255,7 +255,7 @@ namespace AppDataContract
                   case 3308444:
                      // LONGLONG describes a field held as ulong here, so values above
                      // long.MaxValue depend on how the messaging layer reads it.
-                     return new XmlManagedMsg.Fdef("SubStoreId", XmlManagedMsg.PrimitiveType.LONGLONG, 3308444, false, false);
+                     return new XmlManagedMsg.Fdef("SubStoreId", XmlManagedMsg.PrimitiveType.ULong, 3308444, false, false);
                }
                break;
             case 9:
@@ -275,7 +275,7 @@ namespace AppDataContract
          // Field order here differs from declaration order; callers walking fields see SubStoreId
          // first.
          List<XmlManagedMsg.Fdef> f = new List<XmlManagedMsg.Fdef>();
-         f.Add(new XmlManagedMsg.Fdef("SubStoreId", XmlManagedMsg.PrimitiveType.LONGLONG, 3308444, false, false));
+         f.Add(new XmlManagedMsg.Fdef("SubStoreId", XmlManagedMsg.PrimitiveType.ULong, 3308444, false, false));
          f.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.MESSAGE, 3433509, false, false));
          f.Add(new XmlManagedMsg.Fdef("subStoreAssociations", XmlManagedMsg.PrimitiveType.MESSAGE, 5013811, false, false));
          return f;

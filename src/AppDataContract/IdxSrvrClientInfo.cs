@@ -769,89 +769,89 @@ namespace AppDataContract
 					{
 						// idxDbEngineType is the only field with the last flag true, and the only
 						// one typed as a global enum.
-						return new XmlManagedMsg.Fdef("idxDbEngineType", XmlManagedMsg.PrimitiveType.t_enum_global, (uint)7317271, false, true);
+						return new XmlManagedMsg.Fdef("idxDbEngineType", XmlManagedMsg.PrimitiveType.t_enum_global, 7317271, false, true);
 					}
 				break;
 
 				case 3:
 					if (fieldId == 349703)
 					{
-						return new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.t_s32, (uint)349703, false, false);
+						return new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.t_s32, 349703, false, false);
 					}
 
 					else if (fieldId == 3941083)
 					{
-						return new XmlManagedMsg.Fdef("isPowerManagedVM", XmlManagedMsg.PrimitiveType.t_bool, (uint)3941083, false, false);
+						return new XmlManagedMsg.Fdef("isPowerManagedVM", XmlManagedMsg.PrimitiveType.t_bool, 3941083, false, false);
 					}
 				break;
 
 				case 4:
 					if (fieldId == 11732214)
 					{
-						return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.t_string, (uint)11732214, false, false);
+						return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.t_string, 11732214, false, false);
 					}
 
 					else if (fieldId == 11425144)
 					{
-						return new XmlManagedMsg.Fdef("isPrimary", XmlManagedMsg.PrimitiveType.t_bool, (uint)11425144, false, false);
+						return new XmlManagedMsg.Fdef("isPrimary", XmlManagedMsg.PrimitiveType.t_bool, 11425144, false, false);
 					}
 
 					else if (fieldId == 786034)
 					{
-						return new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.t_s32, (uint)786034, false, false);
+						return new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.t_s32, 786034, false, false);
 					}
 
 					else if (fieldId == 14417444)
 					{
-						return new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.t_u64, (uint)14417444, false, false);
+						return new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.t_u64, 14417444, false, false);
 					}
 				break;
 
 				case 5:
 					if (fieldId == 4645335)
 					{
-						return new XmlManagedMsg.Fdef("isScaleCompute", XmlManagedMsg.PrimitiveType.t_bool, (uint)4645335, false, false);
+						return new XmlManagedMsg.Fdef("isScaleCompute", XmlManagedMsg.PrimitiveType.t_bool, 4645335, false, false);
 					}
 				break;
 
 				case 6:
 					if (fieldId == 2438726)
 					{
-						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.t_u64, (uint)2438726, false, false);
+						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.t_u64, 2438726, false, false);
 					}
 
 					else if (fieldId == 9874016)
 					{
-						return new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.t_string, (uint)9874016, false, false);
+						return new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.t_string, 9874016, false, false);
 					}
 
 					else if (fieldId == 10956336)
 					{
-						return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.t_u64, (uint)10956336, false, false);
+						return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.t_u64, 10956336, false, false);
 					}
 				break;
 
 				case 7:
 					if (fieldId == 3050537)
 					{
-						return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.t_string, (uint)3050537, false, false);
+						return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.t_string, 3050537, false, false);
 					}
 
 					else if (fieldId == 2643997)
 					{
-						return new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.t_s32, (uint)2643997, false, false);
+						return new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.t_s32, 2643997, false, false);
 					}
 				break;
 
 				case 9:
 					if (fieldId == 1232979)
 					{
-						return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.t_string, (uint)1232979, false, false);
+						return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.t_string, 1232979, false, false);
 					}
 
 					else if (fieldId == 2315609)
 					{
-						return new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.t_bool, (uint)2315609, false, false);
+						return new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.t_bool, 2315609, false, false);
 					}
 				break;
 			}
@@ -866,21 +866,21 @@ namespace AppDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fdList = new List<Fdef>();
-			fdList.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.t_string, (uint)1232979, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.t_s32, (uint)349703, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.t_u64, (uint)2438726, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.t_string, (uint)11732214, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("isPowerManagedVM", XmlManagedMsg.PrimitiveType.t_bool, (uint)3941083, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.t_string, (uint)3050537, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("isScaleCompute", XmlManagedMsg.PrimitiveType.t_bool, (uint)4645335, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.t_s32, (uint)2643997, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("isPrimary", XmlManagedMsg.PrimitiveType.t_bool, (uint)11425144, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.t_string, (uint)9874016, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.t_u64, (uint)10956336, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("idxDbEngineType", XmlManagedMsg.PrimitiveType.t_enum_global, (uint)7317271, false, true));
-			fdList.Add(new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.t_s32, (uint)786034, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.t_bool, (uint)2315609, false, false));
-			fdList.Add(new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.t_u64, (uint)14417444, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.t_string, 1232979, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.t_s32, 349703, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.t_u64, 2438726, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.t_string, 11732214, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("isPowerManagedVM", XmlManagedMsg.PrimitiveType.t_bool, 3941083, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.t_string, 3050537, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("isScaleCompute", XmlManagedMsg.PrimitiveType.t_bool, 4645335, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.t_s32, 2643997, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("isPrimary", XmlManagedMsg.PrimitiveType.t_bool, 11425144, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.t_string, 9874016, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.t_u64, 10956336, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("idxDbEngineType", XmlManagedMsg.PrimitiveType.t_enum_global, 7317271, false, true));
+			fdList.Add(new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.t_s32, 786034, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.t_bool, 2315609, false, false));
+			fdList.Add(new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.t_u64, 14417444, false, false));
 
 			return fdList;
 		}

@@ -212,7 +212,7 @@ namespace AppDataContract {
                         case 9021474: //storageRepType##StorageReplicationEntity
                             // Entity-typed fields are described with PrimitiveType.STRING. Only
                             // the boolean and integer fields use their own primitive type.
-                            return new Fdef("storageRep", PrimitiveType.STRING, 9021474, false, false);
+                            return new Fdef("storageRep", PrimitiveType.Msg, 9021474, false, false);
                         default:
                             return null;
                     }
@@ -221,7 +221,7 @@ namespace AppDataContract {
                         case 8350407: //validateJob##Boolean
                             return new Fdef("validateJob", PrimitiveType.BOOLEAN, 8350407, false, false);
                         case 3599307: //userType##UserEntity
-                            return new Fdef("user", PrimitiveType.STRING, 3599307, false, false);
+                            return new Fdef("user", PrimitiveType.Msg, 3599307, false, false);
                         default:
                             return null;
                     }
@@ -237,8 +237,8 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add(new Fdef("validateJob", PrimitiveType.BOOLEAN, 8350407, false, false));
-            allFields.Add(new Fdef("storageRep", PrimitiveType.STRING, 9021474, false, false));
-            allFields.Add(new Fdef("user", PrimitiveType.STRING, 3599307, false, false));
+            allFields.Add(new Fdef("storageRep", PrimitiveType.Msg, 9021474, false, false));
+            allFields.Add(new Fdef("user", PrimitiveType.Msg, 3599307, false, false));
             return allFields;
         }
 
@@ -479,9 +479,9 @@ namespace AppDataContract {
                         case 7924704: //storageRepListType##StorageReplicationEntity
                             // The fourth argument is true only for storageRepList, and it marks
                             // the field as a repeated element.
-                            return new Fdef("storageRepList", PrimitiveType.STRING, 7924704, true, false);
+                            return new Fdef("storageRepList", PrimitiveType.Msg, 7924704, true, false);
                         case 12898824: //errorType##GenericResp
-                            return new Fdef("error", PrimitiveType.STRING, 12898824, false, false);
+                            return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
                         default:
                             return null;
                     }
@@ -492,8 +492,8 @@ namespace AppDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("storageRepList", PrimitiveType.STRING, 7924704, true, false));
-            allFields.Add(new Fdef("error", PrimitiveType.STRING, 12898824, false, false));
+            allFields.Add(new Fdef("storageRepList", PrimitiveType.Msg, 7924704, true, false));
+            allFields.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
             return allFields;
         }
 
@@ -712,7 +712,7 @@ namespace AppDataContract {
                 case 7: //UserEntity
                     switch(fieldId) {
                         case 3599307: //userType##UserEntity
-                            return new Fdef("user", PrimitiveType.STRING, 3599307, false, false);
+                            return new Fdef("user", PrimitiveType.Msg, 3599307, false, false);
                         default:
                             return null;
                     }
@@ -728,7 +728,7 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add(new Fdef("srRepId", PrimitiveType.INT, 11023225, false, false));
-            allFields.Add(new Fdef("user", PrimitiveType.STRING, 3599307, false, false));
+            allFields.Add(new Fdef("user", PrimitiveType.Msg, 3599307, false, false));
             return allFields;
         }
 

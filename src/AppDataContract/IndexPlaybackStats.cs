@@ -664,7 +664,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 742890) {
-                        return new XmlManagedMsg.Fdef("playbackTimeSecs",XmlManagedMsg.PrimitiveType.STRING,742890,false,false);
+                        return new XmlManagedMsg.Fdef("playbackTimeSecs",XmlManagedMsg.PrimitiveType.Float,742890,false,false);
                     }
                     else if (fieldId == 2671070) {
                         return new XmlManagedMsg.Fdef("deletedFiles",XmlManagedMsg.PrimitiveType.UI32,2671070,false,false);
@@ -724,7 +724,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("backupSetGuid",XmlManagedMsg.PrimitiveType.PTR,15288809,false,false);
                     }
                     else if (fieldId == 143819) {
-                        return new XmlManagedMsg.Fdef("mimeClassCount",XmlManagedMsg.PrimitiveType.I32,143819,false,false);
+                        return new XmlManagedMsg.Fdef("mimeClassCount",XmlManagedMsg.PrimitiveType.Long,143819,false,false);
                     }
                     else if (fieldId == 690519) {
                         return new XmlManagedMsg.Fdef("addedFiles",XmlManagedMsg.PrimitiveType.UI32,690519,false,false);
@@ -748,10 +748,10 @@ namespace AppDataContract {
             // and getNameToFieldId.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> __retRes = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             __retRes.Add(new XmlManagedMsg.Fdef("backupSetGuid",XmlManagedMsg.PrimitiveType.PTR,15288809,false,false));
-            __retRes.Add(new XmlManagedMsg.Fdef("playbackTimeSecs",XmlManagedMsg.PrimitiveType.STRING,742890,false,false));
+            __retRes.Add(new XmlManagedMsg.Fdef("playbackTimeSecs",XmlManagedMsg.PrimitiveType.Float,742890,false,false));
             __retRes.Add(new XmlManagedMsg.Fdef("modifiedFiles",XmlManagedMsg.PrimitiveType.UI32,7019822,false,false));
             __retRes.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.PTR,11732214,false,false));
-            __retRes.Add(new XmlManagedMsg.Fdef("mimeClassCount",XmlManagedMsg.PrimitiveType.I32,143819,false,false));
+            __retRes.Add(new XmlManagedMsg.Fdef("mimeClassCount",XmlManagedMsg.PrimitiveType.Long,143819,false,false));
             __retRes.Add(new XmlManagedMsg.Fdef("dataWritten",XmlManagedMsg.PrimitiveType.I64,4371981,false,false));
             __retRes.Add(new XmlManagedMsg.Fdef("deletedFolders",XmlManagedMsg.PrimitiveType.UI32,3947372,false,false));
             __retRes.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.I64,633272,false,false));

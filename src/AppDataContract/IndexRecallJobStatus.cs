@@ -4,8 +4,6 @@ namespace AppDataContract {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using TypedMessage;
-    using SMDataContract;
     
     
     [System.Serializable()]
@@ -236,10 +234,10 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)923771: {
-		  return(new Fdef("backupSetId",PrimitiveType.vtInt, (uint)923771, false, false));
+		  return(new Fdef("backupSetId",PrimitiveType.vtInt, 923771, false, false));
 		}
 		case (int)7317271: {
-		  return(new Fdef("idxDbEngineType",PrimitiveType.vtULongLong, (uint)7317271, false, false));
+		  return(new Fdef("idxDbEngineType",PrimitiveType.vtULongLong, 7317271, false, false));
 		}
 		default: {
 		return null;
@@ -253,7 +251,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)2861095: {
-		  return(new Fdef("dbGuid",PrimitiveType.vtString, (uint)2861095, false, false));
+		  return(new Fdef("dbGuid",PrimitiveType.vtString, 2861095, false, false));
 		}
 		default: {
 		return null;
@@ -274,13 +272,13 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	            Fdef fd;
             System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<Fdef>();
 
-		    fd = new Fdef("backupSetId",PrimitiveType.vtInt, (uint)923771, false, false);
+		    fd = new Fdef("backupSetId",PrimitiveType.vtInt, 923771, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("idxDbEngineType",PrimitiveType.vtULongLong, (uint)7317271, false, false);
+		    fd = new Fdef("idxDbEngineType",PrimitiveType.vtULongLong, 7317271, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("dbGuid",PrimitiveType.vtString, (uint)2861095, false, false);
+		    fd = new Fdef("dbGuid",PrimitiveType.vtString, 2861095, false, false);
 		    fdefList.Add(fd);
 
 		    return fdefList;
@@ -639,7 +637,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)15016380: {
-		  return(new Fdef("indexRestoreJobId",PrimitiveType.vtLongLong, (uint)15016380, false, false));
+		  return(new Fdef("indexRestoreJobId",PrimitiveType.vtLongLong, 15016380, false, false));
 		}
 		default: {
 		  break;
@@ -653,7 +651,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)6433075: {
-		  return(new Fdef("cloudRecallWorkflowJobId",PrimitiveType.vtLongLong, (uint)6433075, false, false));
+		  return(new Fdef("cloudRecallWorkflowJobId",PrimitiveType.vtLongLong, 6433075, false, false));
 		}
 		default: {
 		  break;
@@ -667,7 +665,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)6227739: {
-		  return(new Fdef("isRestoreRunning",PrimitiveType.vtBoolean, (uint)6227739, false, false));
+		  return(new Fdef("isRestoreRunning",PrimitiveType.vtBoolean, 6227739, false, false));
 		}
 		default: {
 		  break;
@@ -684,13 +682,13 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	            Fdef fd;
             System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<Fdef>();
 
-		    fd = new Fdef("cloudRecallWorkflowJobId",PrimitiveType.vtLongLong, (uint)6433075, false, false);
+		    fd = new Fdef("cloudRecallWorkflowJobId",PrimitiveType.vtLongLong, 6433075, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("isRestoreRunning",PrimitiveType.vtBoolean, (uint)6227739, false, false);
+		    fd = new Fdef("isRestoreRunning",PrimitiveType.vtBoolean, 6227739, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("indexRestoreJobId",PrimitiveType.vtLongLong, (uint)15016380, false, false);
+		    fd = new Fdef("indexRestoreJobId",PrimitiveType.vtLongLong, 15016380, false, false);
 		    fdefList.Add(fd);
 
 		    return(fdefList);
@@ -1095,7 +1093,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)10502421: {
-		  return(new Fdef("parentClient",PrimitiveType.vtComplexType, (uint)10502421, false, false));
+		  return(new Fdef("parentClient",PrimitiveType.vtComplexType, 10502421, false, false));
 		}
 		default: {
 		  break;
@@ -1109,7 +1107,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)3470137: {
-		  return(new Fdef("parentInstanceType",PrimitiveType.vtInt, (uint)3470137, false, false));
+		  return(new Fdef("parentInstanceType",PrimitiveType.vtInt, 3470137, false, false));
 		}
 		default: {
 		  break;
@@ -1123,7 +1121,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)8250848: {
-		  return(new Fdef("vmGuid",PrimitiveType.vtString, (uint)8250848, false, false));
+		  return(new Fdef("vmGuid",PrimitiveType.vtString, 8250848, false, false));
 		}
 		default: {
 		  break;
@@ -1137,7 +1135,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)14483979: {
-		  return(new Fdef("subclient",PrimitiveType.vtComplexType, (uint)14483979, false, false));
+		  return(new Fdef("subclient",PrimitiveType.vtComplexType, 14483979, false, false));
 		}
 		default: {
 		  break;
@@ -1157,16 +1155,16 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 		    // This list goes in ascending id order, so its order differs from the order the
 		    // properties are declared in. Callers should look fields up by id, not by position in
 		    // the list.
-		    fd = new Fdef("parentInstanceType",PrimitiveType.vtInt, (uint)3470137, false, false);
+		    fd = new Fdef("parentInstanceType",PrimitiveType.vtInt, 3470137, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("vmGuid",PrimitiveType.vtString, (uint)8250848, false, false);
+		    fd = new Fdef("vmGuid",PrimitiveType.vtString, 8250848, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("parentClient",PrimitiveType.vtComplexType, (uint)10502421, false, false);
+		    fd = new Fdef("parentClient",PrimitiveType.vtComplexType, 10502421, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("subclient",PrimitiveType.vtComplexType, (uint)14483979, false, false);
+		    fd = new Fdef("subclient",PrimitiveType.vtComplexType, 14483979, false, false);
 		    fdefList.Add(fd);
 
 		    return fdefList;
@@ -1515,7 +1513,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)1862450: {
-		  return(new Fdef("WorkLoadId",PrimitiveType.vtInt, (uint)1862450, false, false));
+		  return(new Fdef("WorkLoadId",PrimitiveType.vtInt, 1862450, false, false));
 		}
 		default: {
 		return null;
@@ -1529,7 +1527,7 @@ public override Fdef getFieldDef(int fieldId)
 	     switch(fieldId)
 	     {
 		case (int)4727585: {
-		  return(new Fdef("Enabled",PrimitiveType.vtInt, (uint)4727585, false, false));
+		  return(new Fdef("Enabled",PrimitiveType.vtInt, 4727585, false, false));
 		}
 		default: {
 		return null;
@@ -1546,10 +1544,10 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	            Fdef fd;
             System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<Fdef>();
 
-		    fd = new Fdef("Enabled",PrimitiveType.vtInt, (uint)4727585, false, false);
+		    fd = new Fdef("Enabled",PrimitiveType.vtInt, 4727585, false, false);
 		    fdefList.Add(fd);
 
-		    fd = new Fdef("WorkLoadId",PrimitiveType.vtInt, (uint)1862450, false, false);
+		    fd = new Fdef("WorkLoadId",PrimitiveType.vtInt, 1862450, false, false);
 		    fdefList.Add(fd);
 
 		    return fdefList;

@@ -369,9 +369,7 @@ namespace AppDataContract {
                 case 7:
                     switch (fieldId) {
                         case 13406677:
-                            // createdTime is a C# long but is described here as UInt64. A negative
-                            // value may not survive conversion to that type.
-                            return new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.UInt64, 13406677,false,false);
+                            return new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.Long, 13406677,false,false);
                     }
                     break;
             }
@@ -386,7 +384,7 @@ namespace AppDataContract {
             List<global::XmlManagedMsg.Fdef> list = new List<global::XmlManagedMsg.Fdef>();
             list.Add(new global::XmlManagedMsg.Fdef("clusterType", global::XmlManagedMsg.PrimitiveType.EnumType,16091220,false,true));
             list.Add(new global::XmlManagedMsg.Fdef("cloudId", global::XmlManagedMsg.PrimitiveType.Int32,10956336,false,false));
-            list.Add(new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.UInt64,13406677,false,false));
+            list.Add(new global::XmlManagedMsg.Fdef("createdTime", global::XmlManagedMsg.PrimitiveType.Long,13406677,false,false));
             list.Add(new global::XmlManagedMsg.Fdef("clients", global::XmlManagedMsg.PrimitiveType.ClassType,4949512,false,false));
             list.Add(new global::XmlManagedMsg.Fdef("osInfo", global::XmlManagedMsg.PrimitiveType.ClassType,14767282,false,false));
             list.Add(new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.ClassType,4330161,true,false));

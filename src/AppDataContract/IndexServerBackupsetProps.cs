@@ -273,7 +273,7 @@ namespace AppDataContract {
             // The class name, namespace and numeric constant identify this type to the message
             // layer. Keep them as they are, or messages that name this type will no longer resolve
             // to it.
-            return new XmlManagedMsg.Cdef("IndexServerBackupsetProps", "AppDataContract", 514246629u);
+            return new XmlManagedMsg.Cdef("IndexServerBackupsetProps", "AppDataContract", 514246629);
         }
         
         /// <summary>
@@ -501,48 +501,48 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 13472152)) {
-                        return new XmlManagedMsg.Fdef("currentIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 13472152u, false, false);
+                        return new XmlManagedMsg.Fdef("currentIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 13472152, false, false);
                     }
                     if ((fieldId == 16393062)) {
-                        return new XmlManagedMsg.Fdef("indexRetDays", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 16393062u, false, false);
+                        return new XmlManagedMsg.Fdef("indexRetDays", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 16393062, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 4341363)) {
-                        return new XmlManagedMsg.Fdef("qualifyingIndexServers", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 4341363u, true, false);
+                        return new XmlManagedMsg.Fdef("qualifyingIndexServers", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 4341363, true, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 15355684)) {
-                        return new XmlManagedMsg.Fdef("isPruningEnabled", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 15355684u, false, false);
+                        return new XmlManagedMsg.Fdef("isPruningEnabled", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 15355684, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 14436375)) {
-                        return new XmlManagedMsg.Fdef("indexPath", XmlManagedMsg.PrimitiveType.STRING_PRIMITIVE, 14436375u, false, false);
+                        return new XmlManagedMsg.Fdef("indexPath", XmlManagedMsg.PrimitiveType.STRING_PRIMITIVE, 14436375, false, false);
                     }
                     if ((fieldId == 14719375)) {
-                        return new XmlManagedMsg.Fdef("indexPruningType", XmlManagedMsg.PrimitiveType.ENUM_PRIMITIVE, 14719375u, false, true);
+                        return new XmlManagedMsg.Fdef("indexPruningType", XmlManagedMsg.PrimitiveType.ENUM_PRIMITIVE, 14719375, false, true);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3251706)) {
-                        return new XmlManagedMsg.Fdef("eligibleIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 3251706u, true, false);
+                        return new XmlManagedMsg.Fdef("eligibleIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 3251706, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 4638647)) {
-                        return new XmlManagedMsg.Fdef("indexRetCycle", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 4638647u, false, false);
+                        return new XmlManagedMsg.Fdef("indexRetCycle", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 4638647, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 11391868)) {
-                        return new XmlManagedMsg.Fdef("currentIndexServer", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 11391868u, false, false);
+                        return new XmlManagedMsg.Fdef("currentIndexServer", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 11391868, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 7935649)) {
-                        return new XmlManagedMsg.Fdef("overrideIndexPruning", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 7935649u, false, false);
+                        return new XmlManagedMsg.Fdef("overrideIndexPruning", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 7935649, false, false);
                     }
                     return null;
                 default:
@@ -556,16 +556,16 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allfields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allfields.Add(new XmlManagedMsg.Fdef("indexRetCycle", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 4638647u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("overrideIndexPruning", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 7935649u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("indexPath", XmlManagedMsg.PrimitiveType.STRING_PRIMITIVE, 14436375u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("indexRetDays", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 16393062u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("isPruningEnabled", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 15355684u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("indexPruningType", XmlManagedMsg.PrimitiveType.ENUM_PRIMITIVE, 14719375u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("currentIndexServer", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 11391868u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("qualifyingIndexServers", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 4341363u, true, false));
-            allfields.Add(new XmlManagedMsg.Fdef("currentIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 13472152u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("eligibleIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 3251706u, true, false));
+            allfields.Add(new XmlManagedMsg.Fdef("indexRetCycle", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 4638647, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("overrideIndexPruning", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 7935649, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("indexPath", XmlManagedMsg.PrimitiveType.STRING_PRIMITIVE, 14436375, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("indexRetDays", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 16393062, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("isPruningEnabled", XmlManagedMsg.PrimitiveType.INT_PRIMITIVE, 15355684, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("indexPruningType", XmlManagedMsg.PrimitiveType.ENUM_PRIMITIVE, 14719375, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("currentIndexServer", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 11391868, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("qualifyingIndexServers", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 4341363, true, false));
+            allfields.Add(new XmlManagedMsg.Fdef("currentIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 13472152, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("eligibleIndexBackupSP", XmlManagedMsg.PrimitiveType.DATACLASS_PRIMITIVE, 3251706, true, false));
             return allfields;
         }
         

@@ -153,7 +153,7 @@ public class IndexServerProperties : CSMessageBase {
 /// peers.
 /// </summary>
 public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(@"IndexServerProperties", @"AppDataContract", 0x1E7679A8U);
+            return new XmlManagedMsg.Cdef(@"IndexServerProperties", @"AppDataContract", 0x1E7679A8);
 }
 /// <summary>
 /// If a list is null, a new empty list is returned along with false, so callers never get null for
@@ -314,35 +314,35 @@ return 0;
         switch (lastFieldId) {
             case 3: {
                 if (fieldId == 8031933U) {
-                    return new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.CLASS, 8031933U, true, false);
+                    return new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.CLASS, 8031933, true, false);
                 }
                 break;
             }
             
             case 4: {
                 if (fieldId == 13488114U) {
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114U, false, true);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true);
                 }
                 break;
             }
             
             case 6: {
                 if (fieldId == 12457266U) {
-                    return new XmlManagedMsg.Fdef("cloudServerType", XmlManagedMsg.PrimitiveType.ENUM, 12457266U, false, true);
+                    return new XmlManagedMsg.Fdef("cloudServerType", XmlManagedMsg.PrimitiveType.ENUM, 12457266, false, true);
                 }
                 break;
             }
             
             case 7: {
                 if (fieldId == 6437267U) {
-                    return new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.CLASS, 6437267U, true, false);
+                    return new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.CLASS, 6437267, true, false);
                 }
                 break;
             }
             
             case 8: {
                 if (fieldId == 2112158U) {
-                    return new XmlManagedMsg.Fdef("nodeMetaInfos", XmlManagedMsg.PrimitiveType.CLASS, 2112158U, true, false);
+                    return new XmlManagedMsg.Fdef("nodeMetaInfos", XmlManagedMsg.PrimitiveType.CLASS, 2112158, true, false);
                 }
                 break;
             }
@@ -360,11 +360,11 @@ return 0;
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-        allFields.Add(new XmlManagedMsg.Fdef("cloudServerType", XmlManagedMsg.PrimitiveType.ENUM, 12457266U, false, true));
-        allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114U, false, true));
-        allFields.Add(new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.CLASS, 6437267U, true, false));
-        allFields.Add(new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.CLASS, 8031933U, true, false));
-        allFields.Add(new XmlManagedMsg.Fdef("nodeMetaInfos", XmlManagedMsg.PrimitiveType.CLASS, 2112158U, true, false));
+        allFields.Add(new XmlManagedMsg.Fdef("cloudServerType", XmlManagedMsg.PrimitiveType.ENUM, 12457266, false, true));
+        allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
+        allFields.Add(new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.CLASS, 6437267, true, false));
+        allFields.Add(new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.CLASS, 8031933, true, false));
+        allFields.Add(new XmlManagedMsg.Fdef("nodeMetaInfos", XmlManagedMsg.PrimitiveType.CLASS, 2112158, true, false));
         return allFields;
     }
 

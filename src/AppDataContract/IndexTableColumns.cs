@@ -15,7 +15,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_IndexTableColumns", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IndexTableColumns : XmlManagedMsg.CSMessageBase {
+    public class IndexTableColumns : CSMessageBase {
         
         private string res1Field;
         

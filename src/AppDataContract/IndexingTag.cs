@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using AppMsg;
 
 using System.Xml.Schema;
 using CommonDataContract;
@@ -495,13 +494,13 @@ namespace AppDataContract
                     // Same id, 15831543, as in getFieldValue and getNameToFieldId. Changing it in
                     // one place breaks lookups.
                     case 15831543: // .tagValue
-                        return new Fdef("tagValue", PrimitiveType._String, 15831543u, false, false); // .tagValue
+                        return new Fdef("tagValue", PrimitiveType._String, 15831543, false, false); // .tagValue
                     case 10615513:
-                        return new Fdef("ownerUserId", PrimitiveType._Int, 10615513u, false, false);
+                        return new Fdef("ownerUserId", PrimitiveType._Int, 10615513, false, false);
                     // The only entry with the last argument set to true, and the only enum-typed
                     // field.
                     case 8113473:
-                        return new Fdef("operationType", PrimitiveType._Enum, 8113473u, false, true);
+                        return new Fdef("operationType", PrimitiveType._Enum, 8113473, false, true);
                     default:
                         return null;
                 }
@@ -511,7 +510,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 4608934: // .idxTagGUID
-                        return new Fdef("idxTagGUID", PrimitiveType._Guid, 4608934u, false, false); // .idxTagGUID
+                        return new Fdef("idxTagGUID", PrimitiveType._Guid, 4608934, false, false); // .idxTagGUID
                     default:
                         return null;
                 }
@@ -521,7 +520,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 3616426: // .containerGuid
-                        return new Fdef("containerGuid", PrimitiveType._Guid, 3616426u, false, false); // .containerGuid
+                        return new Fdef("containerGuid", PrimitiveType._Guid, 3616426, false, false); // .containerGuid
                     default:
                         return null;
                 }
@@ -531,7 +530,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 10802507: // .tagDesc
-                        return new Fdef("tagDesc", PrimitiveType._Guid, 10802507u, false, false); // .tagDesc
+                        return new Fdef("tagDesc", PrimitiveType._Guid, 10802507, false, false); // .tagDesc
                     default:
                         return null;
                 }
@@ -541,7 +540,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 15530018: // .tagAttribute
-                        return new Fdef("tagAttribute", PrimitiveType._Int, 15530018u, false, false); // .tagAttribute
+                        return new Fdef("tagAttribute", PrimitiveType._Int, 15530018, false, false); // .tagAttribute
                     default:
                         return null;
                 }
@@ -551,7 +550,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 11169119: // .createdBy
-                        return new Fdef("createdBy", PrimitiveType._Guid, 11169119u, false, false); // .createdBy
+                        return new Fdef("createdBy", PrimitiveType._Guid, 11169119, false, false); // .createdBy
                     default:
                         return null;
                 }
@@ -568,14 +567,14 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             var list = new List<Fdef>();
-            list.Add(new Fdef("idxTagGUID", PrimitiveType._Guid, 4608934u, false, false)); // .idxTagGUID
-            list.Add(new Fdef("createdBy", PrimitiveType._Guid, 11169119u, false, false)); // .createdBy
-            list.Add(new Fdef("tagValue", PrimitiveType._String, 15831543u, false, false)); // .tagValue
-            list.Add(new Fdef("ownerUserId", PrimitiveType._Int, 10615513u, false, false));
-            list.Add(new Fdef("operationType", PrimitiveType._Enum, 8113473u, false, true));
-            list.Add(new Fdef("containerGuid", PrimitiveType._Guid, 3616426u, false, false)); // .containerGuid
-            list.Add(new Fdef("tagAttribute", PrimitiveType._Int, 15530018u, false, false)); // .tagAttribute
-            list.Add(new Fdef("tagDesc", PrimitiveType._Guid, 10802507u, false, false)); // .tagDesc
+            list.Add(new Fdef("idxTagGUID", PrimitiveType._Guid, 4608934, false, false)); // .idxTagGUID
+            list.Add(new Fdef("createdBy", PrimitiveType._Guid, 11169119, false, false)); // .createdBy
+            list.Add(new Fdef("tagValue", PrimitiveType._String, 15831543, false, false)); // .tagValue
+            list.Add(new Fdef("ownerUserId", PrimitiveType._Int, 10615513, false, false));
+            list.Add(new Fdef("operationType", PrimitiveType._Enum, 8113473, false, true));
+            list.Add(new Fdef("containerGuid", PrimitiveType._Guid, 3616426, false, false)); // .containerGuid
+            list.Add(new Fdef("tagAttribute", PrimitiveType._Int, 15530018, false, false)); // .tagAttribute
+            list.Add(new Fdef("tagDesc", PrimitiveType._Guid, 10802507, false, false)); // .tagDesc
             return list;
         }
 

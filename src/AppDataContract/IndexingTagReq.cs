@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using AppMsg;
 
 using System.Xml.Schema;
 using CommonDataContract;
@@ -144,7 +143,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 114586: // .tag
-                        return new Fdef("tag", PrimitiveType.Object, 114586u, false, false); // .tag
+                        return new Fdef("tag", PrimitiveType.Object, 114586, false, false); // .tag
                     default:
                         return null;
                 }
@@ -160,7 +159,7 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             var list = new List<Fdef>();
-            list.Add(new Fdef("tag", PrimitiveType.Object, 114586u, false, false)); // .tag
+            list.Add(new Fdef("tag", PrimitiveType.Object, 114586, false, false)); // .tag
             return list;
         }
 

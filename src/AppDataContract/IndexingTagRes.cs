@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using AppMsg;
 
 using System.Xml.Schema;
 using CommonDataContract;
@@ -203,7 +202,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 12898824: // .error
-                        return new Fdef("error", PrimitiveType.Object, 12898824u, false, false); // .error
+                        return new Fdef("error", PrimitiveType.Object, 12898824, false, false); // .error
                     default:
                         return null;
                 }
@@ -213,7 +212,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 114586: // .tag
-                        return new Fdef("tag", PrimitiveType.Object, 114586u, false, false); // .tag
+                        return new Fdef("tag", PrimitiveType.Object, 114586, false, false); // .tag
                     default:
                         return null;
                 }
@@ -229,8 +228,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             var list = new List<Fdef>();
-            list.Add(new Fdef("tag", PrimitiveType.Object, 114586u, false, false)); // .tag
-            list.Add(new Fdef("error", PrimitiveType.Object, 12898824u, false, false)); // .error
+            list.Add(new Fdef("tag", PrimitiveType.Object, 114586, false, false)); // .tag
+            list.Add(new Fdef("error", PrimitiveType.Object, 12898824, false, false)); // .error
             return list;
         }
 

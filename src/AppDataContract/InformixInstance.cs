@@ -191,7 +191,7 @@ namespace AppDataContract {
                     // encryptionFlag is the only field whose final flag is true, here and in
                     // getAllFields; changing one without the other makes the two descriptions
                     // disagree.
-                    return new XmlManagedMsg.Fdef("encryptionFlag", PrimitiveType.FDEF_TYPE_ENUM, 985487, false, true);
+                    return new XmlManagedMsg.Fdef("encryptionFlag", PrimitiveType.Enum, 985487, false, true);
                 }
                 break;
             case 8:
@@ -216,7 +216,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> l = new System.Collections.Generic.List<Fdef>();
-            l.Add(new Fdef("encryptionFlag",   PrimitiveType.FDEF_TYPE_ENUM, 985487, false, true));
+            l.Add(new Fdef("encryptionFlag",   PrimitiveType.Enum, 985487, false, true));
             l.Add(new Fdef("maxBarStreams",   PrimitiveType.FDEF_TYPE_INT32, 8234468, false, false));
             l.Add(new Fdef("onConfigFile",   PrimitiveType.FDEF_TYPE_STRING, 10935069, false, false));
             l.Add(new Fdef("sqlHostfile",   PrimitiveType.FDEF_TYPE_STRING, 16665362, false, false));

@@ -313,23 +313,23 @@ namespace AppDataContract {
      		switch((fieldId%10)) {
 		case 4:
 		if (fieldId == 653064)
-			return new XmlManagedMsg.Fdef("isConfigured",XmlManagedMsg.PrimitiveType.BOOLEAN , 653064U , false, false);
+			return new XmlManagedMsg.Fdef("isConfigured",XmlManagedMsg.PrimitiveType.BOOLEAN , 653064 , false, false);
            break;
 		case 3:
 		if (fieldId == 5022633)
-			return new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.INT , 5022633U , false, false);
+			return new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.INT , 5022633 , false, false);
 		if (fieldId == 10268693)
-			return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INT , 10268693U , false, false);
+			return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INT , 10268693 , false, false);
            break;
 		case 7:
 		if (fieldId == 12053727)
-			return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING , 12053727U , false, false);
+			return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING , 12053727 , false, false);
 		if (fieldId == 6447307)
-			return new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.MSGSTRING , 6447307U , false, false);
+			return new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.MSGSTRING , 6447307 , false, false);
            break;
 		case 0:
 		if (fieldId == 14025450)
-			return new XmlManagedMsg.Fdef("poolInfo",XmlManagedMsg.PrimitiveType.OBJECT , 14025450U ,  true ,  false);
+			return new XmlManagedMsg.Fdef("poolInfo",XmlManagedMsg.PrimitiveType.OBJECT , 14025450 ,  true ,  false);
            break;
 		}//End of switch
 		return null;
@@ -341,12 +341,12 @@ namespace AppDataContract {
 	/// </summary>
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
- 		flist.Add(new XmlManagedMsg.Fdef("isConfigured",XmlManagedMsg.PrimitiveType.BOOLEAN , 653064U , false, false));
- 		flist.Add(new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.INT , 5022633U , false, false));
- 		flist.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING , 12053727U , false, false));
- 		flist.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INT , 10268693U , false, false));
- 		flist.Add(new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.MSGSTRING , 6447307U , false, false));
- 		flist.Add(new XmlManagedMsg.Fdef("poolInfo",XmlManagedMsg.PrimitiveType.OBJECT , 14025450U ,  true ,  false));
+ 		flist.Add(new XmlManagedMsg.Fdef("isConfigured",XmlManagedMsg.PrimitiveType.BOOLEAN , 653064 , false, false));
+ 		flist.Add(new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.INT , 5022633 , false, false));
+ 		flist.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING , 12053727 , false, false));
+ 		flist.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INT , 10268693 , false, false));
+ 		flist.Add(new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.MSGSTRING , 6447307 , false, false));
+ 		flist.Add(new XmlManagedMsg.Fdef("poolInfo",XmlManagedMsg.PrimitiveType.OBJECT , 14025450 ,  true ,  false));
 		return flist;
 		}
 	/// <summary>

@@ -88,7 +88,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef(className:"InheritedSLA", nameSpace:"AppDataContract", cid:(int)505881614));
+    return (new XmlManagedMsg.Cdef("InheritedSLA", "AppDataContract", (int)505881614));
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -190,20 +190,20 @@ namespace AppDataContract
         case 3:
             if ((fieldId == 3100063))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"slaDays", primType:XmlManagedMsg.PrimitiveType.Int32, fieldId:(uint)3100063, isOptional:false, isEnum:false);
+    return new XmlManagedMsg.Fdef("slaDays", XmlManagedMsg.PrimitiveType.Int32, 3100063, false, false);
             }
             break;
         case 5:
             if ((fieldId == 10173885))
             {
     // isEnum is true only here; the other two fields are plain primitives.
-    return new XmlManagedMsg.Fdef(fieldName:"entityType", primType:XmlManagedMsg.PrimitiveType.UserEnum, fieldId:(uint)10173885, isOptional:false, isEnum:true);
+    return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.UserEnum, 10173885, false, true);
             }
             break;
         case 8:
             if ((fieldId == 549348))
             {
-    return new XmlManagedMsg.Fdef(fieldName:"excludeFromSLA", primType:XmlManagedMsg.PrimitiveType.Boolean, fieldId:(uint)549348, isOptional:false, isEnum:false);
+    return new XmlManagedMsg.Fdef("excludeFromSLA", XmlManagedMsg.PrimitiveType.Boolean, 549348, false, false);
             }
             break;
     }
@@ -214,9 +214,9 @@ namespace AppDataContract
 {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs =
          new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"slaDays", primType:XmlManagedMsg.PrimitiveType.Int32, fieldId:(uint)3100063, isOptional:false, isEnum:false));
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"entityType", primType:XmlManagedMsg.PrimitiveType.UserEnum, fieldId:(uint)10173885, isOptional:false, isEnum:true));
-      fdefs.Add(item:new XmlManagedMsg.Fdef(fieldName:"excludeFromSLA", primType:XmlManagedMsg.PrimitiveType.Boolean, fieldId:(uint)549348, isOptional:false, isEnum:false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("slaDays", XmlManagedMsg.PrimitiveType.Int32, 3100063, false, false));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.UserEnum, 10173885, false, true));
+      fdefs.Add(item:new XmlManagedMsg.Fdef("excludeFromSLA", XmlManagedMsg.PrimitiveType.Boolean, 549348, false, false));
     return fdefs;
     }
     

@@ -162,7 +162,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "appType",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                                        11371771u,
+                                        11371771,
                                         false,
                                         false
                                     );
@@ -174,7 +174,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "cloudAppType",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                                        2672902u,
+                                        2672902,
                                         false,
                                         false
                                     );
@@ -196,7 +196,7 @@ namespace AppDataContract {
                 new Fdef(
                             "appType",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                            11371771u,
+                            11371771,
                             false,
                             false
                         ));
@@ -205,7 +205,7 @@ namespace AppDataContract {
                 new Fdef(
                             "cloudAppType",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                            2672902u,
+                            2672902,
                             false,
                             false
                         ));

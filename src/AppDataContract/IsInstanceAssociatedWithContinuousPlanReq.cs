@@ -156,8 +156,8 @@ public class IsInstanceAssociatedWithContinuousPlanReq : CSMessageBase
     public override Fdef getFieldDef(int fieldId)
     {
        switch (fieldId) {
-            case 12831888: return new Fdef("instanceId", PrimitiveType.UInt64, 12831888U, false, false);             
-            case 8329382: return new Fdef("subClientId", PrimitiveType.UInt64, 8329382U, false, false);             
+            case 12831888: return new Fdef("instanceId", PrimitiveType.UInt64, 12831888, false, false);             
+            case 8329382: return new Fdef("subClientId", PrimitiveType.UInt64, 8329382, false, false);             
       }
       return null;
     } // end getFieldDef
@@ -171,8 +171,8 @@ public class IsInstanceAssociatedWithContinuousPlanReq : CSMessageBase
     public override List<Fdef> getAllFields()
     {
        List<Fdef> l = new List<Fdef>();
-       l.Add(new Fdef("instanceId", PrimitiveType.UInt64, 12831888U, false, false));
-       l.Add(new Fdef("subClientId", PrimitiveType.UInt64, 8329382U, false, false));
+       l.Add(new Fdef("instanceId", PrimitiveType.UInt64, 12831888, false, false));
+       l.Add(new Fdef("subClientId", PrimitiveType.UInt64, 8329382, false, false));
        return l;
     } // end getAllFields
 

@@ -127,7 +127,7 @@ public class IsInstanceAssociatedWithContinuousPlanResp : CSMessageBase
     public override Fdef getFieldDef(int fieldId)
     {
        switch (fieldId) {
-            case 14471632: return new Fdef("isAssociated", PrimitiveType.Bool, 14471632U, false, false);             
+            case 14471632: return new Fdef("isAssociated", PrimitiveType.Bool, 14471632, false, false);             
       }
       return null;
     } // end getFieldDef
@@ -141,7 +141,7 @@ public class IsInstanceAssociatedWithContinuousPlanResp : CSMessageBase
     public override List<Fdef> getAllFields()
     {
        List<Fdef> l = new List<Fdef>();
-       l.Add(new Fdef("isAssociated", PrimitiveType.Bool, 14471632U, false, false));
+       l.Add(new Fdef("isAssociated", PrimitiveType.Bool, 14471632, false, false));
        return l;
     } // end getAllFields
 

@@ -114,7 +114,7 @@ namespace AppDataContract {
       {
         case 3:
           if (fieldId == 437323)
-            return new XmlManagedMsg.Fdef("IsSLOApplicable", XmlManagedMsg.PrimitiveType.Boolean, 437323u, false, false);
+            return new XmlManagedMsg.Fdef("IsSLOApplicable", XmlManagedMsg.PrimitiveType.Boolean, 437323, false, false);
           return null;
         default:
           return null;
@@ -123,7 +123,7 @@ namespace AppDataContract {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> tmp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      tmp.Add(new XmlManagedMsg.Fdef("IsSLOApplicable", XmlManagedMsg.PrimitiveType.Boolean, 437323u, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("IsSLOApplicable", XmlManagedMsg.PrimitiveType.Boolean, 437323, false, false));
       return tmp;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

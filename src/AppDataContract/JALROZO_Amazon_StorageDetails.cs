@@ -21,7 +21,7 @@ namespace AppDataContract {
         /// Enum field; it defaults to the enum's zero value, so typeFieldSpecified is needed to
         /// tell a real value from the default.
         /// </summary>
-        private JALROZO_AWSStorageType typeField;
+        private CVAS_AWSStorageType typeField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -85,7 +85,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public JALROZO_AWSStorageType type {
+        public CVAS_AWSStorageType type {
             get {
                 return this.typeField;
             }
@@ -151,7 +151,7 @@ namespace AppDataContract {
                     if ((fieldId == 3575610)) {
                         // Unboxing needs a boxed JALROZO_AWSStorageType value. Null throws
                         // NullReferenceException, and other types throw InvalidCastException.
-                        this.type = ((JALROZO_AWSStorageType)(fieldValue));
+                        this.type = ((CVAS_AWSStorageType)(fieldValue));
                     }
                     break;
                 case 5:

@@ -2,7 +2,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("App_JPRDataList", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JPRDataList : XmlManagedMsg.CSMessageBase {
+    public class JPRDataList : CSMessageBase {
 
         /// Fields
         private int lastProcessedJPRField;

@@ -588,15 +588,15 @@ namespace AppDataContract
             {
               case 5829280:
               {
-                return new XmlManagedMsg.Fdef("expiryTime", (XmlManagedMsg.PrimitiveType) 3, (uint) 5829280, false, false); 
+                return new XmlManagedMsg.Fdef("expiryTime", (XmlManagedMsg.PrimitiveType) 3, 5829280, false, false); 
               }
               case 15415250:
               {
-                return new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType) 1, (uint) 15415250, false, false); 
+                return new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType) 1, 15415250, false, false); 
               }
               case 16700290:
               {
-                return new XmlManagedMsg.Fdef("credentialName", (XmlManagedMsg.PrimitiveType) 8, (uint) 16700290, false, false); 
+                return new XmlManagedMsg.Fdef("credentialName", (XmlManagedMsg.PrimitiveType) 8, 16700290, false, false); 
               }
             }
             break;
@@ -605,7 +605,7 @@ namespace AppDataContract
             {
               case 3552281:
               {
-                return new XmlManagedMsg.Fdef("tags", (XmlManagedMsg.PrimitiveType) 13, (uint) 3552281, true, false); 
+                return new XmlManagedMsg.Fdef("tags", (XmlManagedMsg.PrimitiveType) 13, 3552281, true, false); 
               }
             }
             break;
@@ -614,15 +614,15 @@ namespace AppDataContract
             {
               case 14146502:
               {
-                return new XmlManagedMsg.Fdef("workloadRegionId", (XmlManagedMsg.PrimitiveType) 1, (uint) 14146502, false, false); 
+                return new XmlManagedMsg.Fdef("workloadRegionId", (XmlManagedMsg.PrimitiveType) 1, 14146502, false, false); 
               }
               case 12041062:
               {
-                return new XmlManagedMsg.Fdef("_type_", (XmlManagedMsg.PrimitiveType) 17, (uint) 12041062, false, true); 
+                return new XmlManagedMsg.Fdef("_type_", (XmlManagedMsg.PrimitiveType) 17, 12041062, false, true); 
               }
               case 16479072:
               {
-                return new XmlManagedMsg.Fdef("credentialGUID", (XmlManagedMsg.PrimitiveType) 8, (uint) 16479072, false, false); 
+                return new XmlManagedMsg.Fdef("credentialGUID", (XmlManagedMsg.PrimitiveType) 8, 16479072, false, false); 
               }
             }
             break;
@@ -631,11 +631,11 @@ namespace AppDataContract
             {
               case 9835313:
               {
-                return new XmlManagedMsg.Fdef("entityInfo", (XmlManagedMsg.PrimitiveType) 13, (uint) 9835313, false, false); 
+                return new XmlManagedMsg.Fdef("entityInfo", (XmlManagedMsg.PrimitiveType) 13, 9835313, false, false); 
               }
               case 16304203:
               {
-                return new XmlManagedMsg.Fdef("newName", (XmlManagedMsg.PrimitiveType) 8, (uint) 16304203, false, false); 
+                return new XmlManagedMsg.Fdef("newName", (XmlManagedMsg.PrimitiveType) 8, 16304203, false, false); 
               }
             }
             break;
@@ -644,11 +644,11 @@ namespace AppDataContract
             {
               case 13627015:
               {
-                return new XmlManagedMsg.Fdef("flags", (XmlManagedMsg.PrimitiveType) 13, (uint) 13627015, false, false); 
+                return new XmlManagedMsg.Fdef("flags", (XmlManagedMsg.PrimitiveType) 13, 13627015, false, false); 
               }
               case 12311315:
               {
-                return new XmlManagedMsg.Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, (uint) 12311315, false, false); 
+                return new XmlManagedMsg.Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315, false, false); 
               }
             }
             break;
@@ -657,11 +657,11 @@ namespace AppDataContract
             {
               case 4872226:
               {
-                return new XmlManagedMsg.Fdef("workloadRegionDisplayName", (XmlManagedMsg.PrimitiveType) 8, (uint) 4872226, false, false); 
+                return new XmlManagedMsg.Fdef("workloadRegionDisplayName", (XmlManagedMsg.PrimitiveType) 8, 4872226, false, false); 
               }
               case 148496:
               {
-                return new XmlManagedMsg.Fdef("assocId", (XmlManagedMsg.PrimitiveType) 1, (uint) 148496, false, false); 
+                return new XmlManagedMsg.Fdef("assocId", (XmlManagedMsg.PrimitiveType) 1, 148496, false, false); 
               }
             }
             break;
@@ -670,7 +670,7 @@ namespace AppDataContract
             {
               case 2199177:
               {
-                return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType) 8, (uint) 2199177, false, false); 
+                return new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType) 8, 2199177, false, false); 
               }
             }
             break;
@@ -683,20 +683,20 @@ namespace AppDataContract
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
       {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType) 8, (uint) 2199177, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", (XmlManagedMsg.PrimitiveType) 8, (uint) 4872226, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", (XmlManagedMsg.PrimitiveType) 1, (uint) 14146502, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("_type_", (XmlManagedMsg.PrimitiveType) 17, (uint) 12041062, false, true));
-        fields.Add(new XmlManagedMsg.Fdef("assocId", (XmlManagedMsg.PrimitiveType) 1, (uint) 148496, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("newName", (XmlManagedMsg.PrimitiveType) 8, (uint) 16304203, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("expiryTime", (XmlManagedMsg.PrimitiveType) 3, (uint) 5829280, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType) 1, (uint) 15415250, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("credentialGUID", (XmlManagedMsg.PrimitiveType) 8, (uint) 16479072, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("credentialName", (XmlManagedMsg.PrimitiveType) 8, (uint) 16700290, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("entityInfo", (XmlManagedMsg.PrimitiveType) 13, (uint) 9835313, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("flags", (XmlManagedMsg.PrimitiveType) 13, (uint) 13627015, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, (uint) 12311315, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("tags", (XmlManagedMsg.PrimitiveType) 13, (uint) 3552281, true, false));
+        fields.Add(new XmlManagedMsg.Fdef("GUID", (XmlManagedMsg.PrimitiveType) 8, 2199177, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", (XmlManagedMsg.PrimitiveType) 8, 4872226, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", (XmlManagedMsg.PrimitiveType) 1, 14146502, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("_type_", (XmlManagedMsg.PrimitiveType) 17, 12041062, false, true));
+        fields.Add(new XmlManagedMsg.Fdef("assocId", (XmlManagedMsg.PrimitiveType) 1, 148496, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("newName", (XmlManagedMsg.PrimitiveType) 8, 16304203, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("expiryTime", (XmlManagedMsg.PrimitiveType) 3, 5829280, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("credentialId", (XmlManagedMsg.PrimitiveType) 1, 15415250, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("credentialGUID", (XmlManagedMsg.PrimitiveType) 8, 16479072, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("credentialName", (XmlManagedMsg.PrimitiveType) 8, 16700290, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("entityInfo", (XmlManagedMsg.PrimitiveType) 13, 9835313, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("flags", (XmlManagedMsg.PrimitiveType) 13, 13627015, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", (XmlManagedMsg.PrimitiveType) 13, 12311315, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("tags", (XmlManagedMsg.PrimitiveType) 13, 3552281, true, false));
         return fields;
       }
       public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

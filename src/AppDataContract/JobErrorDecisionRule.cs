@@ -539,7 +539,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 14216080) { return new Fdef("pattern", PrimitiveType.STRING, 14216080, false, false); }
-                    if (fieldId == 7684730) { return new Fdef("dbDecision", PrimitiveType.NESTED, 7684730, false, true); }
+                    if (fieldId == 7684730) { return new Fdef("dbDecision", PrimitiveType.Enum, 7684730, false, true); }
                     return null; // Unknown FieldId
                 case 1:
                     if (fieldId == 8442551) { return new Fdef("isEnabled", PrimitiveType.BOOL, 8442551, false, false); }
@@ -551,17 +551,17 @@ namespace AppDataContract {
                     if (fieldId == 10935002) { return new Fdef("skipTLbackups", PrimitiveType.BOOL, 10935002, false, false); }
                     return null; // Unknown FieldId
                 case 3:
-                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.ENUM, 10268693, false, false); }
-                    if (fieldId == 5186233) { return new Fdef("jobDecision", PrimitiveType.NESTED, 5186233, false, true); }
+                    if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.Msg, 10268693, false, false); }
+                    if (fieldId == 5186233) { return new Fdef("jobDecision", PrimitiveType.Enum, 5186233, false, true); }
                     if (fieldId == 13445073) { return new Fdef("blockedFileTypes", PrimitiveType.BOOL, 13445073, false, false); }
                     return null; // Unknown FieldId
                 case 5:
                     if (fieldId == 3204665) { return new Fdef("emptyCollectFile", PrimitiveType.BOOL, 3204665, false, false); }
-                    if (fieldId == 2228235) { return new Fdef("sqlJobDecision", PrimitiveType.NESTED, 2228235, false, true); }
+                    if (fieldId == 2228235) { return new Fdef("sqlJobDecision", PrimitiveType.Enum, 2228235, false, true); }
                     if (fieldId == 11492785) { return new Fdef("skipofflineDBs", PrimitiveType.BOOL, 11492785, false, false); }
                     return null; // Unknown FieldId
                 case 7:
-                    if (fieldId == 1020647) { return new Fdef("srcEntity", PrimitiveType.ENUM, 1020647, false, false); }
+                    if (fieldId == 1020647) { return new Fdef("srcEntity", PrimitiveType.Msg, 1020647, false, false); }
                     return null; // Unknown FieldId
                 default : return null;
             }
@@ -575,18 +575,18 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new Fdef("pattern", PrimitiveType.STRING, 14216080, false, false));
             fieldList.Add(new Fdef("emptyCollectFile", PrimitiveType.BOOL, 3204665, false, false));
-            fieldList.Add(new Fdef("sqlJobDecision", PrimitiveType.NESTED, 2228235, false, true));
-            fieldList.Add(new Fdef("dbDecision", PrimitiveType.NESTED, 7684730, false, true));
+            fieldList.Add(new Fdef("sqlJobDecision", PrimitiveType.Enum, 2228235, false, true));
+            fieldList.Add(new Fdef("dbDecision", PrimitiveType.Enum, 7684730, false, true));
             fieldList.Add(new Fdef("fileExtnTypes", PrimitiveType.STRING, 6668272, false, false));
-            fieldList.Add(new Fdef("jobDecision", PrimitiveType.NESTED, 5186233, false, true));
+            fieldList.Add(new Fdef("jobDecision", PrimitiveType.Enum, 5186233, false, true));
             fieldList.Add(new Fdef("isEnabled", PrimitiveType.BOOL, 8442551, false, false));
             fieldList.Add(new Fdef("skippedFiles", PrimitiveType.BOOL, 8216871, false, false));
             fieldList.Add(new Fdef("urlPattern", PrimitiveType.STRING, 1741601, false, false));
             fieldList.Add(new Fdef("blockedFileTypes", PrimitiveType.BOOL, 13445073, false, false));
             fieldList.Add(new Fdef("skipTLbackups", PrimitiveType.BOOL, 10935002, false, false));
             fieldList.Add(new Fdef("skipofflineDBs", PrimitiveType.BOOL, 11492785, false, false));
-            fieldList.Add(new Fdef("srcEntity", PrimitiveType.ENUM, 1020647, false, false));
-            fieldList.Add(new Fdef("errorCode", PrimitiveType.ENUM, 10268693, false, false));
+            fieldList.Add(new Fdef("srcEntity", PrimitiveType.Msg, 1020647, false, false));
+            fieldList.Add(new Fdef("errorCode", PrimitiveType.Msg, 10268693, false, false));
             return fieldList;
         }
         

@@ -167,9 +167,9 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 8248762:
-                    return new XmlManagedMsg.Fdef("ruleList", XmlManagedMsg.PrimitiveType.Object, 8248762u, true, false);
+                    return new XmlManagedMsg.Fdef("ruleList", XmlManagedMsg.PrimitiveType.Object, 8248762, true, false);
                 case 5757865:
-                    return new XmlManagedMsg.Fdef("thresholdList", XmlManagedMsg.PrimitiveType.Object, 5757865u, true, false);
+                    return new XmlManagedMsg.Fdef("thresholdList", XmlManagedMsg.PrimitiveType.Object, 5757865, true, false);
                 default:
                     return null;
             }

@@ -496,25 +496,25 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 10207099:
-                    return new XmlManagedMsg.Fdef("isskipCountEnabled", XmlManagedMsg.PrimitiveType.Bool, 10207099u, false, false);
+                    return new XmlManagedMsg.Fdef("isskipCountEnabled", XmlManagedMsg.PrimitiveType.Bool, 10207099, false, false);
                 case 1049328:
-                    return new XmlManagedMsg.Fdef("skipcount", XmlManagedMsg.PrimitiveType.Int, 1049328u, false, false);
+                    return new XmlManagedMsg.Fdef("skipcount", XmlManagedMsg.PrimitiveType.Int, 1049328, false, false);
                 case 1799945:
-                    return new XmlManagedMsg.Fdef("applyRuleOn", XmlManagedMsg.PrimitiveType.Enum, 1799945u, false, true);
+                    return new XmlManagedMsg.Fdef("applyRuleOn", XmlManagedMsg.PrimitiveType.Enum, 1799945, false, true);
                 case 11131709:
-                    return new XmlManagedMsg.Fdef("isPercentageEnabled", XmlManagedMsg.PrimitiveType.Bool, 11131709u, false, false);
+                    return new XmlManagedMsg.Fdef("isPercentageEnabled", XmlManagedMsg.PrimitiveType.Bool, 11131709, false, false);
                 case 5186233:
-                    return new XmlManagedMsg.Fdef("jobDecision", XmlManagedMsg.PrimitiveType.Enum, 5186233u, false, true);
+                    return new XmlManagedMsg.Fdef("jobDecision", XmlManagedMsg.PrimitiveType.Enum, 5186233, false, true);
                 case 914074:
-                    return new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.Int, 914074u, false, false);
+                    return new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.Int, 914074, false, false);
                 case 8442551:
-                    return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Bool, 8442551u, false, false);
+                    return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Bool, 8442551, false, false);
                 case 10965263:
-                    return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Int, 10965263u, false, false);
+                    return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Int, 10965263, false, false);
                 case 12862844:
-                    return new XmlManagedMsg.Fdef("isCountEnabled", XmlManagedMsg.PrimitiveType.Bool, 12862844u, false, false);
+                    return new XmlManagedMsg.Fdef("isCountEnabled", XmlManagedMsg.PrimitiveType.Bool, 12862844, false, false);
                 case 1020647:
-                    return new XmlManagedMsg.Fdef("srcEntity", XmlManagedMsg.PrimitiveType.Object, 1020647u, false, false);
+                    return new XmlManagedMsg.Fdef("srcEntity", XmlManagedMsg.PrimitiveType.Object, 1020647, false, false);
                 default:
                     return null;
             }

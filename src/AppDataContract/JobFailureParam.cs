@@ -268,23 +268,23 @@ public class JobFailureParam : CSMessageBase
             switch( fieldId % 10 ) {
                 case 5: 
                     if(fieldId == 16006485) {
-                        return new XmlManagedMsg.Fdef("eventId", PrimitiveType.Int, 16006485u, false, false); 
+                        return new XmlManagedMsg.Fdef("eventId", PrimitiveType.Int, 16006485, false, false); 
                     } else 
                     if(fieldId == 9607465) {
-                        return new XmlManagedMsg.Fdef("position", PrimitiveType.Int, 9607465u, false, false); 
+                        return new XmlManagedMsg.Fdef("position", PrimitiveType.Int, 9607465, false, false); 
                     } 
                     return null;
                 case 3: 
                     if(fieldId == 3530753) {
-                        return new XmlManagedMsg.Fdef("size", PrimitiveType.Int, 3530753u, false, false); 
+                        return new XmlManagedMsg.Fdef("size", PrimitiveType.Int, 3530753, false, false); 
                     } 
                     return null;
                 case 0: 
                     if(fieldId == 3076010) {
-                        return new XmlManagedMsg.Fdef("data", PrimitiveType.String, 3076010u, false, false); 
+                        return new XmlManagedMsg.Fdef("data", PrimitiveType.String, 3076010, false, false); 
                     } else 
                     if(fieldId == 3575610) {
-                        return new XmlManagedMsg.Fdef("type", PrimitiveType.Int, 3575610u, false, false); 
+                        return new XmlManagedMsg.Fdef("type", PrimitiveType.Int, 3575610, false, false); 
                     } 
                     return null;
                 default: 
@@ -299,11 +299,11 @@ public class JobFailureParam : CSMessageBase
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("eventId", PrimitiveType.Int, 16006485u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("size", PrimitiveType.Int, 3530753u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("data", PrimitiveType.String, 3076010u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("position", PrimitiveType.Int, 9607465u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.Int, 3575610u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("eventId", PrimitiveType.Int, 16006485, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("size", PrimitiveType.Int, 3530753, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("data", PrimitiveType.String, 3076010, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("position", PrimitiveType.Int, 9607465, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.Int, 3575610, false, false));
             return fieldList;
         }
 

@@ -667,68 +667,68 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 15031301)) {
-                        return new XmlManagedMsg.Fdef("allowRunningJobsToCompletePastOperationWindow", XmlManagedMsg.PrimitiveType.Boolean, 15031301u, false, false);
+                        return new XmlManagedMsg.Fdef("allowRunningJobsToCompletePastOperationWindow", XmlManagedMsg.PrimitiveType.Boolean, 15031301, false, false);
                     }
             
                     if ((fieldId == 12534891)) {
-                        return new XmlManagedMsg.Fdef("backupsPreemptsAuxilaryCopy", XmlManagedMsg.PrimitiveType.Boolean, 12534891u, false, false);
+                        return new XmlManagedMsg.Fdef("backupsPreemptsAuxilaryCopy", XmlManagedMsg.PrimitiveType.Boolean, 12534891, false, false);
                     }
             
                     if ((fieldId == 10303651)) {
-                        return new XmlManagedMsg.Fdef("showIndividualVMJobs", XmlManagedMsg.PrimitiveType.Boolean, 10303651u, false, false);
+                        return new XmlManagedMsg.Fdef("showIndividualVMJobs", XmlManagedMsg.PrimitiveType.Boolean, 10303651, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 8852002)) {
-                        return new XmlManagedMsg.Fdef("enableJobThrottleAtClientLevel", XmlManagedMsg.PrimitiveType.Boolean, 8852002u, false, false);
+                        return new XmlManagedMsg.Fdef("enableJobThrottleAtClientLevel", XmlManagedMsg.PrimitiveType.Boolean, 8852002, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 4142013)) {
                         // The two interval and level fields use the UInt type. All the other
                         // fields use Boolean.
-                        return new XmlManagedMsg.Fdef("jobAliveCheckIntervalInMinutes", XmlManagedMsg.PrimitiveType.UInt, 4142013u, false, false);
+                        return new XmlManagedMsg.Fdef("jobAliveCheckIntervalInMinutes", XmlManagedMsg.PrimitiveType.UInt, 4142013, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 3149074)) {
-                        return new XmlManagedMsg.Fdef("queueScheduledJobs", XmlManagedMsg.PrimitiveType.Boolean, 3149074u, false, false);
+                        return new XmlManagedMsg.Fdef("queueScheduledJobs", XmlManagedMsg.PrimitiveType.Boolean, 3149074, false, false);
                     }
             
                     if ((fieldId == 10844104)) {
-                        return new XmlManagedMsg.Fdef("queueJobsIfConflictingJobsActive", XmlManagedMsg.PrimitiveType.Boolean, 10844104u, false, false);
+                        return new XmlManagedMsg.Fdef("queueJobsIfConflictingJobsActive", XmlManagedMsg.PrimitiveType.Boolean, 10844104, false, false);
                     }
             
                     if ((fieldId == 15554164)) {
-                        return new XmlManagedMsg.Fdef("restorePreemptsOtherJobs", XmlManagedMsg.PrimitiveType.Boolean, 15554164u, false, false);
+                        return new XmlManagedMsg.Fdef("restorePreemptsOtherJobs", XmlManagedMsg.PrimitiveType.Boolean, 15554164, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 2657526)) {
-                        return new XmlManagedMsg.Fdef("backupsPreemptsOtherBackups", XmlManagedMsg.PrimitiveType.Boolean, 2657526u, false, false);
+                        return new XmlManagedMsg.Fdef("backupsPreemptsOtherBackups", XmlManagedMsg.PrimitiveType.Boolean, 2657526, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 6614047)) {
-                        return new XmlManagedMsg.Fdef("jobStreamHighWaterMarkLevel", XmlManagedMsg.PrimitiveType.UInt, 6614047u, false, false);
+                        return new XmlManagedMsg.Fdef("jobStreamHighWaterMarkLevel", XmlManagedMsg.PrimitiveType.UInt, 6614047, false, false);
                     }
             
                     if ((fieldId == 2289117)) {
-                        return new XmlManagedMsg.Fdef("doNotStartBackupsOnDisabledClient", XmlManagedMsg.PrimitiveType.Boolean, 2289117u, false, false);
+                        return new XmlManagedMsg.Fdef("doNotStartBackupsOnDisabledClient", XmlManagedMsg.PrimitiveType.Boolean, 2289117, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 7476248)) {
-                        return new XmlManagedMsg.Fdef("enableMultiplexingForDBAgents", XmlManagedMsg.PrimitiveType.Boolean, 7476248u, false, false);
+                        return new XmlManagedMsg.Fdef("enableMultiplexingForDBAgents", XmlManagedMsg.PrimitiveType.Boolean, 7476248, false, false);
                     }
             
                     if ((fieldId == 11586698)) {
-                        return new XmlManagedMsg.Fdef("enableMultiplexingForOracle", XmlManagedMsg.PrimitiveType.Boolean, 11586698u, false, false);
+                        return new XmlManagedMsg.Fdef("enableMultiplexingForOracle", XmlManagedMsg.PrimitiveType.Boolean, 11586698, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 10627919)) {
-                        return new XmlManagedMsg.Fdef("queueJobsIfActivityDisabled", XmlManagedMsg.PrimitiveType.Boolean, 10627919u, false, false);
+                        return new XmlManagedMsg.Fdef("queueJobsIfActivityDisabled", XmlManagedMsg.PrimitiveType.Boolean, 10627919, false, false);
                     }
                     break;
             }
@@ -742,20 +742,20 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("allowRunningJobsToCompletePastOperationWindow", XmlManagedMsg.PrimitiveType.Boolean, 15031301u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobAliveCheckIntervalInMinutes", XmlManagedMsg.PrimitiveType.UInt, 4142013u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queueScheduledJobs", XmlManagedMsg.PrimitiveType.Boolean, 3149074u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableJobThrottleAtClientLevel", XmlManagedMsg.PrimitiveType.Boolean, 8852002u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableMultiplexingForDBAgents", XmlManagedMsg.PrimitiveType.Boolean, 7476248u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queueJobsIfConflictingJobsActive", XmlManagedMsg.PrimitiveType.Boolean, 10844104u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queueJobsIfActivityDisabled", XmlManagedMsg.PrimitiveType.Boolean, 10627919u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupsPreemptsAuxilaryCopy", XmlManagedMsg.PrimitiveType.Boolean, 12534891u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restorePreemptsOtherJobs", XmlManagedMsg.PrimitiveType.Boolean, 15554164u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableMultiplexingForOracle", XmlManagedMsg.PrimitiveType.Boolean, 11586698u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobStreamHighWaterMarkLevel", XmlManagedMsg.PrimitiveType.UInt, 6614047u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("showIndividualVMJobs", XmlManagedMsg.PrimitiveType.Boolean, 10303651u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupsPreemptsOtherBackups", XmlManagedMsg.PrimitiveType.Boolean, 2657526u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("doNotStartBackupsOnDisabledClient", XmlManagedMsg.PrimitiveType.Boolean, 2289117u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allowRunningJobsToCompletePastOperationWindow", XmlManagedMsg.PrimitiveType.Boolean, 15031301, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobAliveCheckIntervalInMinutes", XmlManagedMsg.PrimitiveType.UInt, 4142013, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queueScheduledJobs", XmlManagedMsg.PrimitiveType.Boolean, 3149074, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableJobThrottleAtClientLevel", XmlManagedMsg.PrimitiveType.Boolean, 8852002, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableMultiplexingForDBAgents", XmlManagedMsg.PrimitiveType.Boolean, 7476248, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queueJobsIfConflictingJobsActive", XmlManagedMsg.PrimitiveType.Boolean, 10844104, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queueJobsIfActivityDisabled", XmlManagedMsg.PrimitiveType.Boolean, 10627919, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupsPreemptsAuxilaryCopy", XmlManagedMsg.PrimitiveType.Boolean, 12534891, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restorePreemptsOtherJobs", XmlManagedMsg.PrimitiveType.Boolean, 15554164, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableMultiplexingForOracle", XmlManagedMsg.PrimitiveType.Boolean, 11586698, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobStreamHighWaterMarkLevel", XmlManagedMsg.PrimitiveType.UInt, 6614047, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("showIndividualVMJobs", XmlManagedMsg.PrimitiveType.Boolean, 10303651, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupsPreemptsOtherBackups", XmlManagedMsg.PrimitiveType.Boolean, 2657526, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("doNotStartBackupsOnDisabledClient", XmlManagedMsg.PrimitiveType.Boolean, 2289117, false, false));
             return fields;
         }
         

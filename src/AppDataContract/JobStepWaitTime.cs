@@ -13,7 +13,7 @@ namespace AppDataContract
     [XmlRootAttribute("App_JobStepWaitTime",Namespace="",  IsNullable=false)]
     [System.Serializable()]
     [DataContractAttribute]
-    public class JobStepWaitTime : XmlManagedMsg.CSMessageBase
+    public class JobStepWaitTime : CSMessageBase
     {
     
         /// <summary>

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using XmlManagedMsg;
 
 using CvEntitiesDataContract;
-using CvEntities;
 
 using AppDataContract;
 

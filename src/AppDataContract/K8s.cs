@@ -12,7 +12,7 @@ namespace AppDataContract
     [XmlRootAttribute("App_K8s",Namespace="",  IsNullable=false)]
     [System.Serializable()]
     [DataContractAttribute]
-    public class K8s : XmlManagedMsg.CSMessageBase
+    public class K8s : CSMessageBase
     {
     
         /// <summary>

@@ -148,11 +148,11 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 832061:
-                    return new XmlManagedMsg.Fdef("lmTrendURLTxt", XmlManagedMsg.PrimitiveType.String, 832061u, false, false);
+                    return new XmlManagedMsg.Fdef("lmTrendURLTxt", XmlManagedMsg.PrimitiveType.String, 832061, false, false);
                 case 9229453:
-                    return new XmlManagedMsg.Fdef("metaDataList", XmlManagedMsg.PrimitiveType.Object, 9229453u, false, false);
+                    return new XmlManagedMsg.Fdef("metaDataList", XmlManagedMsg.PrimitiveType.Object, 9229453, false, false);
                 case 15400967:
-                    return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967u, false, false);
+                    return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967, false, false);
                 default:
                     return null;
             }
@@ -164,9 +164,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("lmTrendURLTxt", XmlManagedMsg.PrimitiveType.String, 832061u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("metaDataList", XmlManagedMsg.PrimitiveType.Object, 9229453u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lmTrendURLTxt", XmlManagedMsg.PrimitiveType.String, 832061, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.String, 15400967, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("metaDataList", XmlManagedMsg.PrimitiveType.Object, 9229453, false, false));
             return fields;
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 using CvEntitiesDataContract;
 using System.Runtime.Serialization; 
 
@@ -111,7 +110,7 @@ namespace AppDataContract {
 			case 7 : 
 				switch ( fieldId ) {
 					case 3599307 : // user
-						return new XmlManagedMsg.Fdef( "user", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, false, false);
+						return new XmlManagedMsg.Fdef( "user", XmlManagedMsg.PrimitiveType.List, fieldId, false, false);
 
 
 

@@ -167,14 +167,14 @@ namespace AppDataContract {
           case 4:
               if (fieldId == 12898824)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, (uint)fieldId, false, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, fieldId, false, false);
                 return obj;
               }
               return null;
           case 7:
               if (fieldId == 12435187)
               {
-                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("clientsFileSystem", (XmlManagedMsg.PrimitiveType)13, (uint)fieldId, true, false);
+                    XmlManagedMsg.Fdef obj = new XmlManagedMsg.Fdef("clientsFileSystem", (XmlManagedMsg.PrimitiveType)13, fieldId, true, false);
                 return obj;
               }
               return null;

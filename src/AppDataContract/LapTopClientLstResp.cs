@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 using CvEntitiesDataContract;
 using System.Runtime.Serialization; 
 
@@ -763,7 +762,7 @@ namespace AppDataContract {
 			case 2 : 
 				switch ( fieldId ) {
 					case 12822932 : // clientsVMs
-						return new XmlManagedMsg.Fdef( "clientsVMs", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+						return new XmlManagedMsg.Fdef( "clientsVMs", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
 
 
 
@@ -785,15 +784,15 @@ namespace AppDataContract {
 			case 3 : 
 				switch ( fieldId ) {
 					case 1413303 : // userMailBoxes
-						return new XmlManagedMsg.Fdef( "userMailBoxes", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+						return new XmlManagedMsg.Fdef( "userMailBoxes", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
 
 					case 3815103 : // filterQueryCount
-						return new XmlManagedMsg.Fdef( "filterQueryCount", XmlManagedMsg.PrimitiveType.Int, (uint) fieldId, false, false);
+						return new XmlManagedMsg.Fdef( "filterQueryCount", XmlManagedMsg.PrimitiveType.Int, fieldId, false, false);
 
 
 
 					case 11610463 : // clientsSharePointDoc
-						return new XmlManagedMsg.Fdef( "clientsSharePointDoc", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+						return new XmlManagedMsg.Fdef( "clientsSharePointDoc", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
 
 
 
@@ -815,7 +814,7 @@ namespace AppDataContract {
 						// error is a single GenericResp, yet it is declared with
 						// PrimitiveType.List, the same kind the other message-typed field, user,
 						// receives.
-						return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, false, false);
+						return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.List, fieldId, false, false);
 
 
 
@@ -827,7 +826,7 @@ namespace AppDataContract {
 			case 5 : 
 				switch ( fieldId ) {
 					case 1027615 : // userDeletegatedMailBoxes
-						return new XmlManagedMsg.Fdef( "userDeletegatedMailBoxes", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+						return new XmlManagedMsg.Fdef( "userDeletegatedMailBoxes", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
 
 
 
@@ -843,7 +842,7 @@ namespace AppDataContract {
 			case 7 : 
 				switch ( fieldId ) {
 					case 12435187 : // clientsFileSystem
-						return new XmlManagedMsg.Fdef( "clientsFileSystem", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+						return new XmlManagedMsg.Fdef( "clientsFileSystem", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
 
 
 
@@ -857,10 +856,10 @@ namespace AppDataContract {
 			case 8 : 
 				switch ( fieldId ) {
 					case 10144108 : // clientsMailBox
-						return new XmlManagedMsg.Fdef( "clientsMailBox", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+						return new XmlManagedMsg.Fdef( "clientsMailBox", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
 
 					case 4222188 : // clientsOneDrive
-						return new XmlManagedMsg.Fdef( "clientsOneDrive", XmlManagedMsg.PrimitiveType.List, (uint) fieldId, true, false);
+						return new XmlManagedMsg.Fdef( "clientsOneDrive", XmlManagedMsg.PrimitiveType.List, fieldId, true, false);
 
 
 

@@ -74,7 +74,7 @@ namespace AppDataContract {
         /// id would no longer find it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("LaptopActivatedByUserOrUserGroupResp", "AppDataContract", (uint)516289640);
+            return new XmlManagedMsg.Cdef("LaptopActivatedByUserOrUserGroupResp", "AppDataContract", 516289640);
         }
 
         /// <summary>
@@ -164,14 +164,14 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 4:
                 if ((fieldId == 12898824)) {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)12898824, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, 12898824, false, false);
                 }
                 return null;
             case 6:
                 if ((fieldId == 2960136)) {
                     // The first true flag marks this member as repeated, which agrees with the
                     // list type.
-                    return new XmlManagedMsg.Fdef("laptopDetails", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)2960136, true, false);
+                    return new XmlManagedMsg.Fdef("laptopDetails", XmlManagedMsg.PrimitiveType.eMESSAGE, 2960136, true, false);
                 }
                 return null;
             default:
@@ -181,8 +181,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("laptopDetails", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)2960136, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, (uint)12898824, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("laptopDetails", XmlManagedMsg.PrimitiveType.eMESSAGE, 2960136, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.eMESSAGE, 12898824, false, false));
             return fieldList;
         }
 

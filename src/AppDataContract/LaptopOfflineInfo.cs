@@ -274,11 +274,11 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 4232513) {
-                        return new XmlManagedMsg.Fdef("numOfDaysLeftToDelete", XmlManagedMsg.PrimitiveType.INTEGER, 4232513U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfDaysLeftToDelete", XmlManagedMsg.PrimitiveType.INTEGER, 4232513, false, false);
                     }
                     else {
                         if (fieldId == 2629553) {
-                            return new XmlManagedMsg.Fdef("numOfDaysLeftToRetire", XmlManagedMsg.PrimitiveType.INTEGER, 2629553U, false, false);
+                            return new XmlManagedMsg.Fdef("numOfDaysLeftToRetire", XmlManagedMsg.PrimitiveType.INTEGER, 2629553, false, false);
                         }
                         else {
                             return null;
@@ -287,7 +287,7 @@ namespace AppDataContract {
                 }
                 case 5: {
                     if (fieldId == 6691495) {
-                        return new XmlManagedMsg.Fdef("entityOfOfflineSetting", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 6691495U, false, false);
+                        return new XmlManagedMsg.Fdef("entityOfOfflineSetting", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 6691495, false, false);
                     }
                     else {
                         return null;
@@ -295,7 +295,7 @@ namespace AppDataContract {
                 }
                 case 9: {
                     if (fieldId == 2315609) {
-                        return new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.BOOLEAN, 2315609U, false, false);
+                        return new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.BOOLEAN, 2315609, false, false);
                     }
                     else {
                         return null;
@@ -317,10 +317,10 @@ namespace AppDataContract {
             // for the same id.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-                FieldList.Add(new XmlManagedMsg.Fdef("numOfDaysLeftToDelete", XmlManagedMsg.PrimitiveType.INTEGER, 4232513U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("numOfDaysLeftToRetire", XmlManagedMsg.PrimitiveType.INTEGER, 2629553U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.BOOLEAN, 2315609U, false, false));
-                FieldList.Add(new XmlManagedMsg.Fdef("entityOfOfflineSetting", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 6691495U, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("numOfDaysLeftToDelete", XmlManagedMsg.PrimitiveType.INTEGER, 4232513, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("numOfDaysLeftToRetire", XmlManagedMsg.PrimitiveType.INTEGER, 2629553, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("isOffline", XmlManagedMsg.PrimitiveType.BOOLEAN, 2315609, false, false));
+                FieldList.Add(new XmlManagedMsg.Fdef("entityOfOfflineSetting", XmlManagedMsg.PrimitiveType.MARKUPELEMENT, 6691495, false, false));
                 return FieldList;
         }
 
@@ -333,7 +333,7 @@ namespace AppDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             // Must match the class attributes, including the root name and the empty namespace.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.DATACONTRACTMEMBER_MARSHALL: {
+                case XmlManagedMsg.AttributeEnum.DataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
                 case XmlManagedMsg.AttributeEnum.SERIALIZE_MARSHALL: {

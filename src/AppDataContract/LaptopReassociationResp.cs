@@ -13,7 +13,7 @@ namespace AppDataContract {
     /// Response for one reassociated client: the client entity and an error result.
     /// </summary>
     [System.Serializable(), System.Xml.Serialization.XmlRoot("App_LaptopReassociationResp", Namespace="", IsNullable=false), DataContract]
-    public class LaptopReassociationResp: XmlManagedMsg.CSMessageBase {
+    public class LaptopReassociationResp: CSMessageBase {
         
         private CvEntitiesDataContract.ClientEntity clientField;
         

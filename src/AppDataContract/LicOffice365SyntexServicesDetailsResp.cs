@@ -133,7 +133,7 @@ namespace AppDataContract
                     {
                         // The first flag is true only for this list field. The non-list fields in
                         // the detail class pass false.
-                        return new XmlManagedMsg.Fdef("listLicOffice365SyntexServicesDetail", XmlManagedMsg.PrimitiveType.kList, 7387004, true, false);
+                        return new XmlManagedMsg.Fdef("listLicOffice365SyntexServicesDetail", XmlManagedMsg.PrimitiveType.Msg, 7387004, true, false);
                     }
                     break;
             }
@@ -143,7 +143,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fds = new List<XmlManagedMsg.Fdef>();
-            fds.Add(new XmlManagedMsg.Fdef("listLicOffice365SyntexServicesDetail", XmlManagedMsg.PrimitiveType.kList, 7387004, true, false));
+            fds.Add(new XmlManagedMsg.Fdef("listLicOffice365SyntexServicesDetail", XmlManagedMsg.PrimitiveType.Msg, 7387004, true, false));
             return fds;
         }
 

@@ -394,7 +394,7 @@ namespace AppDataContract {
                     if (fieldId == 3426896) {
                         // licensingStatus is the only field here whose last flag argument is true,
                         // and it is also the only field tagged tenum.
-                        return new XmlManagedMsg.Fdef("licensingStatus", XmlManagedMsg.PrimitiveType.tenum, 3426896, false, true);
+                        return new XmlManagedMsg.Fdef("licensingStatus", XmlManagedMsg.PrimitiveType.Enum, 3426896, false, true);
                     }
                     break;
                 case 7:
@@ -425,7 +425,7 @@ namespace AppDataContract {
             // A new list is built on each call, in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefList.Add(new XmlManagedMsg.Fdef("errorTimestamp", XmlManagedMsg.PrimitiveType.tdatetime, 9322478, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("licensingStatus", XmlManagedMsg.PrimitiveType.tenum, 3426896, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("licensingStatus", XmlManagedMsg.PrimitiveType.Enum, 3426896, false, true));
             fdefList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.tvchar, 12053727, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.tint, 10268693, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("lastLicenseUpdateTime", XmlManagedMsg.PrimitiveType.tdatetime, 10330721, false, false));

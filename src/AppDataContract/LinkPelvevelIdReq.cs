@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_LinkPelvevelIdReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class LinkPelvevelIdReq : XmlManagedMsg.CSMessageBase 
+    public class LinkPelvevelIdReq : CSMessageBase 
     {
 
         private int commcellIdField;

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_LinkPelvevelIdResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class LinkPelvevelIdResp : XmlManagedMsg.CSMessageBase 
+    public class LinkPelvevelIdResp : CSMessageBase 
     {
 
         private string saltField;

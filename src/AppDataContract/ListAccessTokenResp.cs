@@ -120,7 +120,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "sessions",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
-                                        12570781u,
+                                        12570781,
                                         true,
                                         false
                                     );
@@ -139,7 +139,7 @@ namespace AppDataContract {
                 new Fdef(
                             "sessions",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
-                            12570781u,
+                            12570781,
                             true,
                             false
                         ));

@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable]
 	[XmlRoot("App_ListCustomApiTokenRecord", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class ListCustomApiTokenRecord : XmlManagedMsg.CSMessageBase
+    public class ListCustomApiTokenRecord : CSMessageBase
     {
 		/// <summary>
 		/// Null until assigned. The member name is used as spelled in the XML element name and the

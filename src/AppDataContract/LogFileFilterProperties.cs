@@ -417,63 +417,63 @@ namespace AppDataContract
                     // The primitive type must agree with the property type (TypeString for string,
                     // TypeInt64 for long, TypeBool for bool). setFieldValue unboxes according to
                     // that type.
-                    return new Fdef("traceId", PrimitiveType.TypeString, (uint)6339904, false, false);
+                    return new Fdef("traceId", PrimitiveType.TypeString, 6339904, false, false);
                 }
                 case 1994461: // App_LogFileFilterProperties.offsetFrom
                 {
-                    return new Fdef("offsetFrom", PrimitiveType.TypeInt64, (uint)1994461, false, false);
+                    return new Fdef("offsetFrom", PrimitiveType.TypeInt64, 1994461, false, false);
                 }
                 case 14715206: // App_LogFileFilterProperties.caseSensitive
                 {
-                    return new Fdef("caseSensitive", PrimitiveType.TypeBool, (uint)14715206, false, false);
+                    return new Fdef("caseSensitive", PrimitiveType.TypeBool, 14715206, false, false);
                 }
                 case 3790640: // App_LogFileFilterProperties.pageSize
                 {
-                    return new Fdef("pageSize", PrimitiveType.TypeInt64, (uint)3790640, false, false);
+                    return new Fdef("pageSize", PrimitiveType.TypeInt64, 3790640, false, false);
                 }
                 case 6054839: // App_LogFileFilterProperties.handleAsCompressedFile
                 {
-                    return new Fdef("handleAsCompressedFile", PrimitiveType.TypeBool, (uint)6054839, false, false);
+                    return new Fdef("handleAsCompressedFile", PrimitiveType.TypeBool, 6054839, false, false);
                 }
                 case 14007493: // App_LogFileFilterProperties.threadId
                 {
-                    return new Fdef("threadId", PrimitiveType.TypeString, (uint)14007493, false, false);
+                    return new Fdef("threadId", PrimitiveType.TypeString, 14007493, false, false);
                 }
                 case 633272: // App_LogFileFilterProperties.jobId
                 {
-                    return new Fdef("jobId", PrimitiveType.TypeInt64, (uint)633272, false, false);
+                    return new Fdef("jobId", PrimitiveType.TypeInt64, 633272, false, false);
                 }
                 case 7729223: // App_LogFileFilterProperties.regex
                 {
-                    return new Fdef("regex", PrimitiveType.TypeString, (uint)7729223, false, false);
+                    return new Fdef("regex", PrimitiveType.TypeString, 7729223, false, false);
                 }
                 case 12535786: // App_LogFileFilterProperties.processId
                 {
-                    return new Fdef("processId", PrimitiveType.TypeInt64, (uint)12535786, false, false);
+                    return new Fdef("processId", PrimitiveType.TypeInt64, 12535786, false, false);
                 }
                 case 7423239: // App_LogFileFilterProperties.includeContainingString
                 {
-                    return new Fdef("includeContainingString", PrimitiveType.TypeString, (uint)7423239, false, false);
+                    return new Fdef("includeContainingString", PrimitiveType.TypeString, 7423239, false, false);
                 }
                 case 3579823: // App_LogFileFilterProperties.filterRegex
                 {
-                    return new Fdef("filterRegex", PrimitiveType.TypeString, (uint)3579823, false, false);
+                    return new Fdef("filterRegex", PrimitiveType.TypeString, 3579823, false, false);
                 }
                 case 9000533: // App_LogFileFilterProperties.completeFile
                 {
-                    return new Fdef("completeFile", PrimitiveType.TypeBool, (uint)9000533, false, false);
+                    return new Fdef("completeFile", PrimitiveType.TypeBool, 9000533, false, false);
                 }
                 case 14953017: // App_LogFileFilterProperties.excludeContainingString
                 {
-                    return new Fdef("excludeContainingString", PrimitiveType.TypeString, (uint)14953017, false, false);
+                    return new Fdef("excludeContainingString", PrimitiveType.TypeString, 14953017, false, false);
                 }
                 case 16198090: // App_LogFileFilterProperties.defaultExcludeString
                 {
-                    return new Fdef("defaultExcludeString", PrimitiveType.TypeString, (uint)16198090, false, false);
+                    return new Fdef("defaultExcludeString", PrimitiveType.TypeString, 16198090, false, false);
                 }
                 case 15767150: // App_LogFileFilterProperties.offsetTo
                 {
-                    return new Fdef("offsetTo", PrimitiveType.TypeInt64, (uint)15767150, false, false);
+                    return new Fdef("offsetTo", PrimitiveType.TypeInt64, 15767150, false, false);
                 }
                 // Null, not an exception, for an id this message does not define.
                 default: return null;
@@ -485,21 +485,21 @@ namespace AppDataContract
             // A new list is built per call, so adding to or removing from it does not change the
             // message definition.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("traceId", PrimitiveType.TypeString, (uint)6339904, false, false));
-            fields.Add(new Fdef("offsetFrom", PrimitiveType.TypeInt64, (uint)1994461, false, false));
-            fields.Add(new Fdef("caseSensitive", PrimitiveType.TypeBool, (uint)14715206, false, false));
-            fields.Add(new Fdef("pageSize", PrimitiveType.TypeInt64, (uint)3790640, false, false));
-            fields.Add(new Fdef("handleAsCompressedFile", PrimitiveType.TypeBool, (uint)6054839, false, false));
-            fields.Add(new Fdef("threadId", PrimitiveType.TypeString, (uint)14007493, false, false));
-            fields.Add(new Fdef("jobId", PrimitiveType.TypeInt64, (uint)633272, false, false));
-            fields.Add(new Fdef("regex", PrimitiveType.TypeString, (uint)7729223, false, false));
-            fields.Add(new Fdef("processId", PrimitiveType.TypeInt64, (uint)12535786, false, false));
-            fields.Add(new Fdef("includeContainingString", PrimitiveType.TypeString, (uint)7423239, false, false));
-            fields.Add(new Fdef("filterRegex", PrimitiveType.TypeString, (uint)3579823, false, false));
-            fields.Add(new Fdef("completeFile", PrimitiveType.TypeBool, (uint)9000533, false, false));
-            fields.Add(new Fdef("excludeContainingString", PrimitiveType.TypeString, (uint)14953017, false, false));
-            fields.Add(new Fdef("defaultExcludeString", PrimitiveType.TypeString, (uint)16198090, false, false));
-            fields.Add(new Fdef("offsetTo", PrimitiveType.TypeInt64, (uint)15767150, false, false));
+            fields.Add(new Fdef("traceId", PrimitiveType.TypeString, 6339904, false, false));
+            fields.Add(new Fdef("offsetFrom", PrimitiveType.TypeInt64, 1994461, false, false));
+            fields.Add(new Fdef("caseSensitive", PrimitiveType.TypeBool, 14715206, false, false));
+            fields.Add(new Fdef("pageSize", PrimitiveType.TypeInt64, 3790640, false, false));
+            fields.Add(new Fdef("handleAsCompressedFile", PrimitiveType.TypeBool, 6054839, false, false));
+            fields.Add(new Fdef("threadId", PrimitiveType.TypeString, 14007493, false, false));
+            fields.Add(new Fdef("jobId", PrimitiveType.TypeInt64, 633272, false, false));
+            fields.Add(new Fdef("regex", PrimitiveType.TypeString, 7729223, false, false));
+            fields.Add(new Fdef("processId", PrimitiveType.TypeInt64, 12535786, false, false));
+            fields.Add(new Fdef("includeContainingString", PrimitiveType.TypeString, 7423239, false, false));
+            fields.Add(new Fdef("filterRegex", PrimitiveType.TypeString, 3579823, false, false));
+            fields.Add(new Fdef("completeFile", PrimitiveType.TypeBool, 9000533, false, false));
+            fields.Add(new Fdef("excludeContainingString", PrimitiveType.TypeString, 14953017, false, false));
+            fields.Add(new Fdef("defaultExcludeString", PrimitiveType.TypeString, 16198090, false, false));
+            fields.Add(new Fdef("offsetTo", PrimitiveType.TypeInt64, 15767150, false, false));
             return fields;
         }
         // Get the explicit field attribute

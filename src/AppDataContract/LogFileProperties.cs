@@ -182,17 +182,17 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                        if (fieldId == (int)1678391) {
-                            return new Fdef("fileVersions", XmlManagedMsg.PrimitiveType.PT_Int, (uint)1678391, false, false);
+                            return new Fdef("fileVersions", XmlManagedMsg.PrimitiveType.PT_Int, 1678391, false, false);
                         }
                     return null;
                 case 7:
                        if (fieldId == (int)14805687) {
-                            return new Fdef("fileSizeInMB", XmlManagedMsg.PrimitiveType.PT_Int, (uint)14805687, false, false);
+                            return new Fdef("fileSizeInMB", XmlManagedMsg.PrimitiveType.PT_Int, 14805687, false, false);
                         }
                     return null;
                 case 9:
                        if (fieldId == (int)4067569) {
-                            return new Fdef("debugLevel", XmlManagedMsg.PrimitiveType.PT_Int, (uint)4067569, false, false);
+                            return new Fdef("debugLevel", XmlManagedMsg.PrimitiveType.PT_Int, 4067569, false, false);
                         }
                     return null;
                 
@@ -201,9 +201,9 @@ namespace AppDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retval = new List<XmlManagedMsg.Fdef>();
-            retval.Add(new Fdef("fileSizeInMB", XmlManagedMsg.PrimitiveType.PT_Int, (uint)14805687, false, false));
-            retval.Add(new Fdef("fileVersions", XmlManagedMsg.PrimitiveType.PT_Int, (uint)1678391, false, false));
-            retval.Add(new Fdef("debugLevel", XmlManagedMsg.PrimitiveType.PT_Int, (uint)4067569, false, false));
+            retval.Add(new Fdef("fileSizeInMB", XmlManagedMsg.PrimitiveType.PT_Int, 14805687, false, false));
+            retval.Add(new Fdef("fileVersions", XmlManagedMsg.PrimitiveType.PT_Int, 1678391, false, false));
+            retval.Add(new Fdef("debugLevel", XmlManagedMsg.PrimitiveType.PT_Int, 4067569, false, false));
             return retval;
         }
         /// <summary>

@@ -126,7 +126,7 @@ namespace AppDataContract
             case 6:
                 {
                 if (fieldId == 2970246) {
-                      return new XmlManagedMsg.Fdef("restoreToRecoveredItems", XmlManagedMsg.PrimitiveType.STRING,2970246u,false,false);
+                      return new XmlManagedMsg.Fdef("restoreToRecoveredItems", XmlManagedMsg.PrimitiveType.STRING,2970246,false,false);
                 }   
                 
                 break;
@@ -142,7 +142,7 @@ namespace AppDataContract
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 		    List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("restoreToRecoveredItems", XmlManagedMsg.PrimitiveType.STRING,2970246u,false,false));
+            list.Add(new XmlManagedMsg.Fdef("restoreToRecoveredItems", XmlManagedMsg.PrimitiveType.STRING,2970246,false,false));
             return list;
 		}
 

@@ -324,62 +324,38 @@ public override Fdef getFieldDef(int fieldId) {
     switch (fieldId % 10) {
         case 1:
             if (fieldId==12335291) {
-                Fdef fdef = new Fdef("opType");
-                fdef.fieldType = (int)PrimitiveType.Enum;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = true;
+                Fdef fdef = new Fdef("opType", PrimitiveType.Enum, fieldId, false, true);
                 return fdef;
             }
         break;
         case 2:
             if (fieldId==15523452) {
-                Fdef fdef = new Fdef("mediaAgentId");
-                fdef.fieldType = (int)PrimitiveType.Int;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("mediaAgentId", PrimitiveType.Int, fieldId, false, false);
                 return fdef;
             }
             else {
                 if (fieldId==11708022) {
-                    Fdef fdef = new Fdef("disks");
-                    fdef.fieldType = (int)PrimitiveType.CustomType;
-                    fdef.fieldId = (uint)fieldId;
+                    Fdef fdef = new Fdef("disks", PrimitiveType.CustomType, fieldId, true, false);
                     // Only disks is marked as a list, and its element type is CustomType.
-                    fdef.isList = true;
-                    fdef.isKVList = false;
                     return fdef;
                 }
             }
         break;
         case 3:
             if (fieldId==12944403) {
-                Fdef fdef = new Fdef("targetDiskPath");
-                fdef.fieldType = (int)PrimitiveType.String;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("targetDiskPath", PrimitiveType.String, fieldId, false, false);
                 return fdef;
             }
         break;
         case 4:
             if (fieldId==16596704) {
-                Fdef fdef = new Fdef("targetMAId");
-                fdef.fieldType = (int)PrimitiveType.Int;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("targetMAId", PrimitiveType.Int, fieldId, false, false);
                 return fdef;
             }
         break;
         case 5:
             if (fieldId==9719945) {
-                Fdef fdef = new Fdef("targetDiskId");
-                fdef.fieldType = (int)PrimitiveType.Int;
-                fdef.fieldId = (uint)fieldId;
-                fdef.isList = false;
-                fdef.isKVList = false;
+                Fdef fdef = new Fdef("targetDiskId", PrimitiveType.Int, fieldId, false, false);
                 return fdef;
             }
         break;
@@ -393,41 +369,17 @@ public override Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override List<Fdef> getAllFields() {
     List<Fdef> allFields = new List<Fdef>();
-    Fdef fdef_1 = new Fdef("mediaAgentId");
-    fdef_1.fieldType = (int)PrimitiveType.Int;
-    fdef_1.fieldId = (uint)15523452;
-    fdef_1.isList = false;
-    fdef_1.isKVList = false;
+    Fdef fdef_1 = new Fdef("mediaAgentId", PrimitiveType.Int, 15523452, false, false);
     allFields.Add(fdef_1);
-    Fdef fdef_2 = new Fdef("targetDiskPath");
-    fdef_2.fieldType = (int)PrimitiveType.String;
-    fdef_2.fieldId = (uint)12944403;
-    fdef_2.isList = false;
-    fdef_2.isKVList = false;
+    Fdef fdef_2 = new Fdef("targetDiskPath", PrimitiveType.String, 12944403, false, false);
     allFields.Add(fdef_2);
-    Fdef fdef_3 = new Fdef("opType");
-    fdef_3.fieldType = (int)PrimitiveType.Enum;
-    fdef_3.fieldId = (uint)12335291;
-    fdef_3.isList = false;
-    fdef_3.isKVList = true;
+    Fdef fdef_3 = new Fdef("opType", PrimitiveType.Enum, 12335291, false, true);
     allFields.Add(fdef_3);
-    Fdef fdef_4 = new Fdef("targetMAId");
-    fdef_4.fieldType = (int)PrimitiveType.Int;
-    fdef_4.fieldId = (uint)16596704;
-    fdef_4.isList = false;
-    fdef_4.isKVList = false;
+    Fdef fdef_4 = new Fdef("targetMAId", PrimitiveType.Int, 16596704, false, false);
     allFields.Add(fdef_4);
-    Fdef fdef_5 = new Fdef("targetDiskId");
-    fdef_5.fieldType = (int)PrimitiveType.Int;
-    fdef_5.fieldId = (uint)9719945;
-    fdef_5.isList = false;
-    fdef_5.isKVList = false;
+    Fdef fdef_5 = new Fdef("targetDiskId", PrimitiveType.Int, 9719945, false, false);
     allFields.Add(fdef_5);
-    Fdef fdef_6 = new Fdef("disks");
-    fdef_6.fieldType = (int)PrimitiveType.CustomType;
-    fdef_6.fieldId = (uint)11708022;
-    fdef_6.isList = true;
-    fdef_6.isKVList = false;
+    Fdef fdef_6 = new Fdef("disks", PrimitiveType.CustomType, 11708022, true, false);
     allFields.Add(fdef_6);
     return allFields;
 }

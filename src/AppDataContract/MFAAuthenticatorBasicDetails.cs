@@ -312,9 +312,7 @@ namespace AppDataContract {
                 case 4:
                     switch (fieldId) {
                         case (12039424):
-                            // registerationDate is declared as PrimitiveType.Time here although
-                            // the property is a uint, so generic handlers see it as a time value.
-                            return new Fdef("registerationDate", PrimitiveType.Time, 12039424, false, false);
+                            return new Fdef("registerationDate", PrimitiveType.UInt, 12039424, false, false);
                         case (4058934):
                             return new Fdef("publicKey", PrimitiveType.String, 4058934, false, false);
                         case (9799674):

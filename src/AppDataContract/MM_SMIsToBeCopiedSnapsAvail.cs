@@ -118,7 +118,7 @@ namespace AppDataContract
             {
                 case (int)9: // subclient
                     if(fieldId == (int)14483979) {
-                        return new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, (uint)14483979, false, false);
+                        return new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, 14483979, false, false);
                     }
                     break;
                 default:
@@ -130,7 +130,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> members=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            members.Add(new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, (uint)14483979, false, false));
+            members.Add(new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, 14483979, false, false));
             return members;
         }
 

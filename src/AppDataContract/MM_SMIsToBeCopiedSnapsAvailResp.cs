@@ -121,7 +121,7 @@ namespace AppDataContract
                     if(fieldId == (int)2854331) {
                         // The argument true marks jobIds as a list, unlike the single-valued
                         // fields of the other messages.
-                        return new XmlManagedMsg.Fdef("jobIds", (XmlManagedMsg.PrimitiveType)5, (uint)2854331, true, false);
+                        return new XmlManagedMsg.Fdef("jobIds", (XmlManagedMsg.PrimitiveType)5, 2854331, true, false);
                     }
                     break;
                 default:
@@ -133,7 +133,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> members=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            members.Add(new XmlManagedMsg.Fdef("jobIds", (XmlManagedMsg.PrimitiveType)5, (uint)2854331, true, false));
+            members.Add(new XmlManagedMsg.Fdef("jobIds", (XmlManagedMsg.PrimitiveType)5, 2854331, true, false));
             return members;
         }
 

@@ -550,7 +550,7 @@ namespace AppDataContract
                             // offloadFullBkpJobToSecondary is declared as TYPE_BOOL with the last
                             // flag true. It is the only field written as an XML attribute and not
                             // as an element.
-                            return new Fdef("offloadFullBkpJobToSecondary", PrimitiveType.TYPE_BOOL, 1721279, false, true);
+                            return new Fdef("offloadFullBkpJobToSecondary", PrimitiveType.Enum, 1721279, false, true);
 
                         case 6034929:
                             // The fourth argument is true only for replicaClientInfo, which
@@ -570,7 +570,7 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("offloadFullBkpJobToSecondary", PrimitiveType.TYPE_BOOL, 1721279, false, true));
+            fields.Add(new Fdef("offloadFullBkpJobToSecondary", PrimitiveType.Enum, 1721279, false, true));
             fields.Add(new Fdef("SQLAvailabilityReplicasList", PrimitiveType.TYPE_STRUCTURE, 14781122, false, false));
             fields.Add(new Fdef("SQLServerInstance", PrimitiveType.TYPE_STRUCTURE, 14793286, false, false));
             fields.Add(new Fdef("availabilityGroup", PrimitiveType.TYPE_STRUCTURE, 1839588, false, false));

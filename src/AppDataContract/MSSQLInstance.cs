@@ -884,11 +884,11 @@ namespace AppDataContract
 			{
 			    case 0x0:
 			    	if (fieldId == 0x365cf4){
-	return new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.STRING, (uint)0x365cf4	, false, false);
+	return new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.STRING, 0x365cf4	, false, false);
 }
 
 			    	if (fieldId == 0x219b84){
-	return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT32, (uint)0x219b84	, false, false);
+	return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT32, 0x219b84	, false, false);
 }
 
 			    	return null;
@@ -897,125 +897,125 @@ namespace AppDataContract
 			    	if (fieldId == 0x60bda1){
 	// Class-typed fields are reported as CLASS. These are exactly the fields that getFieldValue
 	// replaces with an empty instance when they are null.
-	return new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x60bda1	, false, false);
+	return new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.PrimitiveType.CLASS, 0x60bda1	, false, false);
 }
 
 			    	if (fieldId == 0x77a165){
-	return new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.PrimitiveType.BOOL, (uint)0x77a165	, false, false);
+	return new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.PrimitiveType.BOOL, 0x77a165	, false, false);
 }
 
 			    	if (fieldId == 0x377b21){
-	return new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.PrimitiveType.STRING, (uint)0x377b21	, false, false);
+	return new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.PrimitiveType.STRING, 0x377b21	, false, false);
 }
 
 			    	return null;
 
 			    case 0x2:
 			    	if (fieldId == 0x136854){
-	return new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.PrimitiveType.BOOL, (uint)0x136854	, false, false);
+	return new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.PrimitiveType.BOOL, 0x136854	, false, false);
 }
 
 			    	if (fieldId == 0xaa4454){
-	return new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.PrimitiveType.BOOL, (uint)0xaa4454	, false, false);
+	return new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.PrimitiveType.BOOL, 0xaa4454	, false, false);
 }
 
 			    	return null;
 
 			    case 0x3:
 			    	if (fieldId == 0x2aca4f){
-	return new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.PrimitiveType.BOOL, (uint)0x2aca4f	, false, false);
+	return new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.PrimitiveType.BOOL, 0x2aca4f	, false, false);
 }
 
 			    	if (fieldId == 0x2ad91d){
-	return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING, (uint)0x2ad91d	, false, false);
+	return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING, 0x2ad91d	, false, false);
 }
 
 			    	return null;
 
 			    case 0x4:
 			    	if (fieldId == 0x419654){
-	return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.INT32, (uint)0x419654	, false, false);
+	return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.INT32, 0x419654	, false, false);
 }
 
 			    	if (fieldId == 0xba5166){
-	return new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.PrimitiveType.BOOL, (uint)0xba5166	, false, false);
+	return new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.PrimitiveType.BOOL, 0xba5166	, false, false);
 }
 
 			    	if (fieldId == 0xcdcff2){
-	return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT64, (uint)0xcdcff2	, false, false);
+	return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT64, 0xcdcff2	, false, false);
 }
 
 			    	return null;
 
 			    case 0x5:
 			    	if (fieldId == 0xb11bdd){
-	return new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0xb11bdd	, false, false);
+	return new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.PrimitiveType.CLASS, 0xb11bdd	, false, false);
 }
 
 			    	if (fieldId == 0x72ab5){
-	return new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.PrimitiveType.STRING, (uint)0x072ab5	, false, false);
+	return new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.PrimitiveType.STRING, 0x072ab5	, false, false);
 }
 
 			    	return null;
 
 			    case 0x6:
 			    	if (fieldId == 0xb53dfe){
-	return new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.PrimitiveType.BOOL, (uint)0xb53dfe	, false, false);
+	return new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.PrimitiveType.BOOL, 0xb53dfe	, false, false);
 }
 
 			    	if (fieldId == 0x2ce418){
 	// ENUM fields are the only ones here that pass true as the last Fdef argument. credentialType
 	// is the other one.
-	return new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.PrimitiveType.ENUM, (uint)0x2ce418	, false, true);
+	return new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.PrimitiveType.ENUM, 0x2ce418	, false, true);
 }
 
 			    	if (fieldId == 0x14a9e8){
-	return new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x14a9e8	, false, false);
+	return new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, 0x14a9e8	, false, false);
 }
 
 			    	return null;
 
 			    case 0x7:
 			    	if (fieldId == 0x87db49){
-	return new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x87db49	, false, false);
+	return new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.PrimitiveType.CLASS, 0x87db49	, false, false);
 }
 
 			    	if (fieldId == 0x01e831){
-	return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUM, (uint)0x01e831	, false, true);
+	return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUM, 0x01e831	, false, true);
 }
 
 			    	if (fieldId == 0x159ee9){
-	return new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.INT32, (uint)0x159ee9	, false, false);
+	return new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.INT32, 0x159ee9	, false, false);
 }
 
 			    	return null;
 
 			    case 0x8:
 			    	if (fieldId == 0x96b78c){
-	return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x96b78c	, false, false);
+	return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.CLASS, 0x96b78c	, false, false);
 }
 
 			    	if (fieldId == 0x24d946){
-	return new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.PrimitiveType.INT64, (uint)0x24d946	, false, false);
+	return new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.PrimitiveType.INT64, 0x24d946	, false, false);
 }
 
 			    	if (fieldId == 0xe866cc){
-	return new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.CLASS, (uint)0xe866cc	, false, false);
+	return new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.CLASS, 0xe866cc	, false, false);
 }
 
 			    	return null;
 
 			    case 0x9:
 			    	if (fieldId == 0x5835df){
-	return new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x5835df	, false, false);
+	return new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, 0x5835df	, false, false);
 }
 
 			    	if (fieldId == 0xf2fdf9){
-	return new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.PrimitiveType.CLASS, (uint)0xf2fdf9	, false, false);
+	return new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.PrimitiveType.CLASS, 0xf2fdf9	, false, false);
 }
 
 			    	if (fieldId == 0x3b85ed){
-	return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x3b85ed	, false, false);
+	return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.CLASS, 0x3b85ed	, false, false);
 }
 
 			    	return null;
@@ -1034,32 +1034,32 @@ namespace AppDataContract
 			// Each call returns a separate list, so a caller that changes it does not affect later
 			// calls.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.STRING, (uint)0x365cf4	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.PrimitiveType.BOOL, (uint)0x136854	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.PrimitiveType.BOOL, (uint)0xb53dfe	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.PrimitiveType.BOOL, (uint)0x77a165	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.INT32, (uint)0x419654	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.PrimitiveType.STRING, (uint)0x377b21	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.PrimitiveType.BOOL, (uint)0xba5166	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.PrimitiveType.INT64, (uint)0x24d946	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.PrimitiveType.BOOL, (uint)0x2aca4f	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT32, (uint)0x219b84	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUM, (uint)0x01e831	, false, true));
-            retList.Add(new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.PrimitiveType.STRING, (uint)0x072ab5	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.PrimitiveType.ENUM, (uint)0x2ce418	, false, true));
-            retList.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING, (uint)0x2ad91d	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.INT32, (uint)0x159ee9	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.PrimitiveType.BOOL, (uint)0xaa4454	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT64, (uint)0xcdcff2	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x60bda1	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x5835df	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.PrimitiveType.CLASS, (uint)0xf2fdf9	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x87db49	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x3b85ed	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x96b78c	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.CLASS, (uint)0xe866cc	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0xb11bdd	, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, (uint)0x14a9e8	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.STRING, 0x365cf4	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.PrimitiveType.BOOL, 0x136854	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.PrimitiveType.BOOL, 0xb53dfe	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.PrimitiveType.BOOL, 0x77a165	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.INT32, 0x419654	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.PrimitiveType.STRING, 0x377b21	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.PrimitiveType.BOOL, 0xba5166	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.PrimitiveType.INT64, 0x24d946	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.PrimitiveType.BOOL, 0x2aca4f	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT32, 0x219b84	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.ENUM, 0x01e831	, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.PrimitiveType.STRING, 0x072ab5	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.PrimitiveType.ENUM, 0x2ce418	, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING, 0x2ad91d	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.INT32, 0x159ee9	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.PrimitiveType.BOOL, 0xaa4454	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT64, 0xcdcff2	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.PrimitiveType.CLASS, 0x60bda1	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, 0x5835df	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.PrimitiveType.CLASS, 0xf2fdf9	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.PrimitiveType.CLASS, 0x87db49	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.CLASS, 0x3b85ed	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.CLASS, 0x96b78c	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.CLASS, 0xe866cc	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.PrimitiveType.CLASS, 0xb11bdd	, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.PrimitiveType.CLASS, 0x14a9e8	, false, false));
 			return retList;
 		}
 

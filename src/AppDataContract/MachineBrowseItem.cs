@@ -795,15 +795,15 @@ namespace AppDataContract {
                     break;
                 case 2:
                     if (fieldId == 10948802) {
-                        return new XmlManagedMsg.Fdef("utime", XmlManagedMsg.PrimitiveType.Int64, 10948802, false, false);
+                        return new XmlManagedMsg.Fdef("utime", XmlManagedMsg.PrimitiveType.ULong, 10948802, false, false);
                     }
                     if (fieldId == 2677462) {
-                        return new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.Int64, 2677462, false, false);
+                        return new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.ULong, 2677462, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 7072933) {
-                        return new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Int64, 7072933, false, false);
+                        return new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.ULong, 7072933, false, false);
                     }
                     break;
                 case 4:
@@ -819,7 +819,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("yugabyteItem", XmlManagedMsg.PrimitiveType.Object, 10550065, false, false);
                     }
                     if (fieldId == 2632605) {
-                        return new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.Int32, 2632605, false, false);
+                        return new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.Long, 2632605, false, false);
                     }
                     break;
                 case 6:
@@ -860,13 +860,13 @@ namespace AppDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
             retList.Add(new XmlManagedMsg.Fdef("fullPath", XmlManagedMsg.PrimitiveType.String, 5512020, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("utime", XmlManagedMsg.PrimitiveType.Int64, 10948802, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("utime", XmlManagedMsg.PrimitiveType.ULong, 10948802, false, false));
             retList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
             retList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Int64, 7072933, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.Int32, 2632605, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.ULong, 7072933, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.Long, 2632605, false, false));
             retList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.Int64, 2677462, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.ULong, 2677462, false, false));
             retList.Add(new XmlManagedMsg.Fdef("uwBrowseItem", XmlManagedMsg.PrimitiveType.Object, 8374527, false, false));
             retList.Add(new XmlManagedMsg.Fdef("confluenceAppBrowseItem", XmlManagedMsg.PrimitiveType.Object, 298150, false, false));
             retList.Add(new XmlManagedMsg.Fdef("jiraAppBrowseItem", XmlManagedMsg.PrimitiveType.Object, 15987888, false, false));

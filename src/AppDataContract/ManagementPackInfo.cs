@@ -67,10 +67,10 @@ namespace AppDataContract {
 		/// Serialized as a child element because it is an object, while the scalar fields are
 		/// attributes.
 		/// </summary>
-		private ZalviMex.CVDate importedDateField;
+		private CvEntitiesDataContract.CVDate importedDateField;
 		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[DataMember]
-		public ZalviMex.CVDate importedDate {
+		public CvEntitiesDataContract.CVDate importedDate {
 			get { return importedDateField; }
 			set { importedDateField = value; importedDateFieldSpecified = true; }
 		}
@@ -108,7 +108,7 @@ namespace AppDataContract {
 					if (fieldId != 10382546) return false;
 					// A null date yields a new empty CVDate and false rather than null.
 					if (importedDate == null) {
-						fieldValue = new ZalviMex.CVDate();
+						fieldValue = new CvEntitiesDataContract.CVDate();
 						return false;
 					} else {
 						fieldValue = importedDate;
@@ -143,7 +143,7 @@ namespace AppDataContract {
 
 				case 6:
 					if (fieldId != 10382546) return;
-					importedDate = (ZalviMex.CVDate)fieldValue;
+					importedDate = (CvEntitiesDataContract.CVDate)fieldValue;
 					break;
 
 			}
@@ -190,19 +190,19 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 1:
 					if (fieldId != 13932981) return null;
-					return new Fdef("mpVersion",PrimitiveType.STRING,13932981U,false,false);
+					return new Fdef("mpVersion",PrimitiveType.STRING,13932981,false,false);
 
 				case 2:
 					if (fieldId != 2572582) return null;
-					return new Fdef("isSealed",PrimitiveType.BOOLEAN,2572582U,false,false);
+					return new Fdef("isSealed",PrimitiveType.BOOLEAN,2572582,false,false);
 
 				case 4:
 					if (fieldId != 5206734) return null;
-					return new Fdef("mpName",PrimitiveType.STRING,5206734U,false,false);
+					return new Fdef("mpName",PrimitiveType.STRING,5206734,false,false);
 
 				case 6:
 					if (fieldId != 10382546) return null;
-					return new Fdef("importedDate",PrimitiveType.OBJECT,10382546U,false,false);
+					return new Fdef("importedDate",PrimitiveType.OBJECT,10382546,false,false);
 
 			}
 			return null;
@@ -211,10 +211,10 @@ namespace AppDataContract {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
 
-			fields.Add(new Fdef("mpName",PrimitiveType.STRING,5206734U,false,false));
-			fields.Add(new Fdef("mpVersion",PrimitiveType.STRING,13932981U,false,false));
-			fields.Add(new Fdef("isSealed",PrimitiveType.BOOLEAN,2572582U,false,false));
-			fields.Add(new Fdef("importedDate",PrimitiveType.OBJECT,10382546U,false,false));
+			fields.Add(new Fdef("mpName",PrimitiveType.STRING,5206734,false,false));
+			fields.Add(new Fdef("mpVersion",PrimitiveType.STRING,13932981,false,false));
+			fields.Add(new Fdef("isSealed",PrimitiveType.BOOLEAN,2572582,false,false));
+			fields.Add(new Fdef("importedDate",PrimitiveType.OBJECT,10382546,false,false));
 			return fields;
 		}
 

@@ -491,11 +491,11 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 4910910)
                         {
-                            return new XmlManagedMsg.Fdef("drvPoolType",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 4910910U, false, false);
+                            return new XmlManagedMsg.Fdef("drvPoolType",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 4910910, false, false);
                         }
                         else if (l_fieldId == 3241900)
                         {
-                            return new XmlManagedMsg.Fdef("mediaAgentName",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3241900U, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgentName",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3241900, false, false);
                         }
                         return null;
                         // Never go here
@@ -505,7 +505,7 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 15937921)
                         {
-                            return new XmlManagedMsg.Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 15937921U, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 15937921, false, false);
                         }
                         return null;
                         // Never go here
@@ -515,11 +515,11 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 15523452)
                         {
-                            return new XmlManagedMsg.Fdef("mediaAgentId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 15523452U, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgentId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 15523452, false, false);
                         }
                         else if (l_fieldId == 7465782)
                         {
-                            return new XmlManagedMsg.Fdef("libraryId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 7465782U, false, false);
+                            return new XmlManagedMsg.Fdef("libraryId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 7465782, false, false);
                         }
                         return null;
                         // Never go here
@@ -529,15 +529,15 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 12566493)
                         {
-                            return new XmlManagedMsg.Fdef("mediaAgentMangled",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12566493U, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgentMangled",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12566493, false, false);
                         }
                         else if (l_fieldId == 10268693)
                         {
-                            return new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 10268693U, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 10268693, false, false);
                         }
                         else if (l_fieldId == 16031263)
                         {
-                            return new XmlManagedMsg.Fdef("drvPoolId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 16031263U, false, false);
+                            return new XmlManagedMsg.Fdef("drvPoolId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 16031263, false, false);
                         }
                         return null;
                         // Never go here
@@ -547,7 +547,7 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 12053727)
                         {
-                            return new XmlManagedMsg.Fdef("errorMessage",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12053727U, false, false);
+                            return new XmlManagedMsg.Fdef("errorMessage",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12053727, false, false);
                         }
                         return null;
                         // Never go here
@@ -569,31 +569,31 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
 
                         {
-                 fieldList.Add(new Fdef("mediaAgentId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 15523452U, false, false));
+                 fieldList.Add(new Fdef("mediaAgentId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 15523452, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 15937921U, false, false));
+                 fieldList.Add(new Fdef("mediaAgent",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 15937921, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("mediaAgentMangled",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12566493U, false, false));
+                 fieldList.Add(new Fdef("mediaAgentMangled",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12566493, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("drvPoolType",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 4910910U, false, false));
+                 fieldList.Add(new Fdef("drvPoolType",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 4910910, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("libraryId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 7465782U, false, false));
+                 fieldList.Add(new Fdef("libraryId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 7465782, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("errorMessage",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12053727U, false, false));
+                 fieldList.Add(new Fdef("errorMessage",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12053727, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 10268693U, false, false));
+                 fieldList.Add(new Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 10268693, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("drvPoolId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 16031263U, false, false));
+                 fieldList.Add(new Fdef("drvPoolId",  XmlManagedMsg.PrimitiveType.PrimitiveType_ULongLong, 16031263, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("mediaAgentName",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3241900U, false, false));
+                 fieldList.Add(new Fdef("mediaAgentName",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3241900, false, false));
              }
 
             return fieldList;
@@ -948,7 +948,7 @@ namespace AppDataContract
                             // The field is marked as a list with PrimitiveType_UNKNOWN, and its
                             // elements are created by getElementInstance. It must stay identical
                             // to the entry in getAllFields.
-                            return new XmlManagedMsg.Fdef("failedJobInfo", XmlManagedMsg.PrimitiveType.PrimitiveType_UNKNOWN, 12681998U, true, false);
+                            return new XmlManagedMsg.Fdef("failedJobInfo", XmlManagedMsg.PrimitiveType.PrimitiveType_UNKNOWN, 12681998, true, false);
                         }
                         return null;
                         // Never go here
@@ -966,7 +966,7 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
 
                         {
-                 fieldList.Add(new Fdef("failedJobInfo",  XmlManagedMsg.PrimitiveType.PrimitiveType_UNKNOWN, 12681998U, true, false));
+                 fieldList.Add(new Fdef("failedJobInfo",  XmlManagedMsg.PrimitiveType.PrimitiveType_UNKNOWN, 12681998, true, false));
              }
 
             return fieldList;
@@ -1376,7 +1376,7 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 633272)
                         {
-                            return new XmlManagedMsg.Fdef("jobId",  XmlManagedMsg.PrimitiveType.PrimitiveType_Long, 633272U, false, false);
+                            return new XmlManagedMsg.Fdef("jobId",  XmlManagedMsg.PrimitiveType.PrimitiveType_Long, 633272, false, false);
                         }
                         return null;
                         // Never go here
@@ -1386,11 +1386,11 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 10268693)
                         {
-                            return new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 10268693U, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 10268693, false, false);
                         }
                         else if (l_fieldId == 1411663)
                         {
-                            return new XmlManagedMsg.Fdef("startTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 1411663U, false, false);
+                            return new XmlManagedMsg.Fdef("startTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 1411663, false, false);
                         }
                         return null;
                         // Never go here
@@ -1400,11 +1400,11 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 3369544)
                         {
-                            return new XmlManagedMsg.Fdef("endTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 3369544U, false, false);
+                            return new XmlManagedMsg.Fdef("endTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 3369544, false, false);
                         }
                         else if (l_fieldId == 13488114)
                         {
-                            return new XmlManagedMsg.Fdef("status",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 13488114U, false, false);
+                            return new XmlManagedMsg.Fdef("status",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 13488114, false, false);
                         }
                         return null;
                         // Never go here
@@ -1414,7 +1414,7 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 5890158)
                         {
-                            return new XmlManagedMsg.Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_DateTime, 5890158U, false, false);
+                            return new XmlManagedMsg.Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_DateTime, 5890158, false, false);
                         }
                         return null;
                         // Never go here
@@ -1436,22 +1436,22 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
 
                         {
-                 fieldList.Add(new Fdef("jobId",  XmlManagedMsg.PrimitiveType.PrimitiveType_Long, 633272U, false, false));
+                 fieldList.Add(new Fdef("jobId",  XmlManagedMsg.PrimitiveType.PrimitiveType_Long, 633272, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_DateTime, 5890158U, false, false));
+                 fieldList.Add(new Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_DateTime, 5890158, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 10268693U, false, false));
+                 fieldList.Add(new Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 10268693, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("startTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 1411663U, false, false));
+                 fieldList.Add(new Fdef("startTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 1411663, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("endTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 3369544U, false, false));
+                 fieldList.Add(new Fdef("endTime",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 3369544, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("status",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 13488114U, false, false));
+                 fieldList.Add(new Fdef("status",  XmlManagedMsg.PrimitiveType.PrimitiveType_Int, 13488114, false, false));
              }
 
             return fieldList;

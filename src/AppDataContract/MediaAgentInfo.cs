@@ -1730,19 +1730,19 @@ namespace AppDataContract
                     {
                         // Nested objects are typed as Containee whether they are single objects or
                         // lists. The list flag is what tells them apart.
-                        return new Fdef("associations", PrimitiveType.Containee, 5420050u, false, false);
+                        return new Fdef("associations", PrimitiveType.Containee, 5420050, false, false);
                     }
                     if (fieldId == 12309180)
                     {
-                        return new Fdef("pRDMMountInfo", PrimitiveType.Containee, 12309180u, false, false);
+                        return new Fdef("pRDMMountInfo", PrimitiveType.Containee, 12309180, false, false);
                     }
                     if (fieldId == 3575610)
                     {
-                        return new Fdef("type", PrimitiveType.String, 3575610u, false, false);
+                        return new Fdef("type", PrimitiveType.String, 3575610, false, false);
                     }
                     if (fieldId == 903590)
                     {
-                        return new Fdef("versionInfo", PrimitiveType.Containee, 903590u, false, false);
+                        return new Fdef("versionInfo", PrimitiveType.Containee, 903590, false, false);
                     }
                     // break leads to the shared null return at the end, so an id that shares a
                     // digit but is unknown gets null, as with any other unknown id.
@@ -1750,147 +1750,144 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 2191471)
                     {
-                        return new Fdef("mediaAgentProps", PrimitiveType.Containee, 2191471u, false, false);
+                        return new Fdef("mediaAgentProps", PrimitiveType.Containee, 2191471, false, false);
                     }
                     if (fieldId == 7028281)
                     {
-                        return new Fdef("commCellName", PrimitiveType.String, 7028281u, false, false);
+                        return new Fdef("commCellName", PrimitiveType.String, 7028281, false, false);
                     }
                     if (fieldId == 3193881)
                     {
-                        return new Fdef("timeZone", PrimitiveType.Containee, 3193881u, false, false);
+                        return new Fdef("timeZone", PrimitiveType.Containee, 3193881, false, false);
                     }
                     if (fieldId == 10368181)
                     {
-                        return new Fdef("forceClientSideDownload", PrimitiveType.Int, 10368181u, false, false);
+                        return new Fdef("forceClientSideDownload", PrimitiveType.Int, 10368181, false, false);
                     }
                     if (fieldId == 15937921)
                     {
-                        return new Fdef("mediaAgent", PrimitiveType.Containee, 15937921u, false, false);
+                        return new Fdef("mediaAgent", PrimitiveType.Containee, 15937921, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 16131382)
                     {
-                        return new Fdef("isDDBSupported", PrimitiveType.Boolean, 16131382u, false, false);
+                        return new Fdef("isDDBSupported", PrimitiveType.Boolean, 16131382, false, false);
                     }
                     if (fieldId == 14767282)
                     {
-                        return new Fdef("osInfo", PrimitiveType.Containee, 14767282u, false, false);
+                        return new Fdef("osInfo", PrimitiveType.Containee, 14767282, false, false);
                     }
                     if (fieldId == 7803932)
                     {
-                        return new Fdef("rolesBitMask", PrimitiveType.Int, 7803932u, false, false);
+                        return new Fdef("rolesBitMask", PrimitiveType.Int, 7803932, false, false);
                     }
                     if (fieldId == 12620472)
                     {
-                        return new Fdef("hyperscaleType", PrimitiveType.String, 12620472u, false, false);
+                        return new Fdef("hyperscaleType", PrimitiveType.String, 12620472, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 349703)
                     {
-                        return new Fdef("offlineReason", PrimitiveType.Int, 349703u, false, false);
+                        return new Fdef("offlineReason", PrimitiveType.Int, 349703, false, false);
                     }
                     if (fieldId == 292223)
                     {
                         // The true list flag has to agree with the List<> property type and with
                         // the element factory in getElementInstance for this id.
-                        return new Fdef("clientGroups", PrimitiveType.Containee, 292223u, true, false);
+                        return new Fdef("clientGroups", PrimitiveType.Containee, 292223, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 1696274)
                     {
-                        return new Fdef("vssDestinationVolume", PrimitiveType.String, 1696274u, false, false);
+                        return new Fdef("vssDestinationVolume", PrimitiveType.String, 1696274, false, false);
                     }
                     if (fieldId == 1003444)
                     {
-                        return new Fdef("ddbDisks", PrimitiveType.Containee, 1003444u, true, false);
+                        return new Fdef("ddbDisks", PrimitiveType.Containee, 1003444, true, false);
                     }
                     if (fieldId == 4728564)
                     {
-                        return new Fdef("region", PrimitiveType.Containee, 4728564u, false, false);
+                        return new Fdef("region", PrimitiveType.Containee, 4728564, false, false);
                     }
                     if (fieldId == 13488114)
                     {
                         // Enums get PrimitiveType.Enum and the fifth flag set. The setter side
                         // still expects the concrete enum type when boxed, not a plain int of
                         // another size.
-                        return new Fdef("status", PrimitiveType.Enum, 13488114u, false, true);
+                        return new Fdef("status", PrimitiveType.Enum, 13488114, false, true);
                     }
                     break;
                 case 5:
                     if (fieldId == 2679895)
                     {
-                        // Described as Long, but the property is UInt64. Values above
-                        // long.MaxValue have no signed equivalent, and setFieldValue only accepts
-                        // a boxed ulong.
-                        return new Fdef("readinessTime", PrimitiveType.Long, 2679895u, false, false);
+                        return new Fdef("readinessTime", PrimitiveType.ULong, 2679895, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 3507196)
                     {
-                        return new Fdef("description", PrimitiveType.String, 3507196u, false, false);
+                        return new Fdef("description", PrimitiveType.String, 3507196, false, false);
                     }
                     if (fieldId == 1040326)
                     {
-                        return new Fdef("deployed", PrimitiveType.String, 1040326u, false, false);
+                        return new Fdef("deployed", PrimitiveType.String, 1040326, false, false);
                     }
                     if (fieldId == 5171776)
                     {
-                        return new Fdef("scaleoutNodeType", PrimitiveType.Enum, 5171776u, false, true);
+                        return new Fdef("scaleoutNodeType", PrimitiveType.Enum, 5171776, false, true);
                     }
                     if (fieldId == 14836496)
                     {
-                        return new Fdef("cNodeSNode", PrimitiveType.String, 14836496u, false, false);
+                        return new Fdef("cNodeSNode", PrimitiveType.String, 14836496, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 10959997)
                     {
-                        return new Fdef("company", PrimitiveType.Containee, 10959997u, false, false);
+                        return new Fdef("company", PrimitiveType.Containee, 10959997, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 6091538)
                     {
-                        return new Fdef("jobStartTime", PrimitiveType.Int, 6091538u, false, false);
+                        return new Fdef("jobStartTime", PrimitiveType.Int, 6091538, false, false);
                     }
                     if (fieldId == 6000718)
                     {
-                        return new Fdef("regionType", PrimitiveType.Enum, 6000718u, false, true);
+                        return new Fdef("regionType", PrimitiveType.Enum, 6000718, false, true);
                     }
                     if (fieldId == 4906838)
                     {
-                        return new Fdef("numberOfDisks", PrimitiveType.Int, 4906838u, false, false);
+                        return new Fdef("numberOfDisks", PrimitiveType.Int, 4906838, false, false);
                     }
                     if (fieldId == 6432508)
                     {
-                        return new Fdef("readinessStatus", PrimitiveType.String, 6432508u, false, false);
+                        return new Fdef("readinessStatus", PrimitiveType.String, 6432508, false, false);
                     }
                     if (fieldId == 16246248)
                     {
-                        return new Fdef("hardware", PrimitiveType.Containee, 16246248u, false, false);
+                        return new Fdef("hardware", PrimitiveType.Containee, 16246248, false, false);
                     }
                     if (fieldId == 14163958)
                     {
-                        return new Fdef("powerManagementInfo", PrimitiveType.Containee, 14163958u, false, false);
+                        return new Fdef("powerManagementInfo", PrimitiveType.Containee, 14163958, false, false);
                     }
                     if (fieldId == 5787818)
                     {
-                        return new Fdef("statusDescription", PrimitiveType.String, 5787818u, false, false);
+                        return new Fdef("statusDescription", PrimitiveType.String, 5787818, false, false);
                     }
                     if (fieldId == 11046428)
                     {
-                        return new Fdef("storagePools", PrimitiveType.Containee, 11046428u, true, false);
+                        return new Fdef("storagePools", PrimitiveType.Containee, 11046428, true, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 12995889)
                     {
-                        return new Fdef("isDDBSubclientConfigured", PrimitiveType.Boolean, 12995889u, false, false);
+                        return new Fdef("isDDBSubclientConfigured", PrimitiveType.Boolean, 12995889, false, false);
                     }
                     break;
             }
@@ -1908,40 +1905,40 @@ namespace AppDataContract
             // are maintained by hand and are not derived from each other.
             return new List<Fdef>
             {
-                new Fdef("isDDBSupported", PrimitiveType.Boolean, 16131382u, false, false),
-                new Fdef("offlineReason", PrimitiveType.Int, 349703u, false, false),
-                new Fdef("description", PrimitiveType.String, 3507196u, false, false),
-                new Fdef("deployed", PrimitiveType.String, 1040326u, false, false),
-                new Fdef("vssDestinationVolume", PrimitiveType.String, 1696274u, false, false),
-                new Fdef("type", PrimitiveType.String, 3575610u, false, false),
-                new Fdef("scaleoutNodeType", PrimitiveType.Enum, 5171776u, false, true),
-                new Fdef("jobStartTime", PrimitiveType.Int, 6091538u, false, false),
-                new Fdef("commCellName", PrimitiveType.String, 7028281u, false, false),
-                new Fdef("regionType", PrimitiveType.Enum, 6000718u, false, true),
-                new Fdef("numberOfDisks", PrimitiveType.Int, 4906838u, false, false),
-                new Fdef("readinessStatus", PrimitiveType.String, 6432508u, false, false),
-                new Fdef("rolesBitMask", PrimitiveType.Int, 7803932u, false, false),
-                new Fdef("forceClientSideDownload", PrimitiveType.Int, 10368181u, false, false),
-                new Fdef("statusDescription", PrimitiveType.String, 5787818u, false, false),
-                new Fdef("cNodeSNode", PrimitiveType.String, 14836496u, false, false),
-                new Fdef("isDDBSubclientConfigured", PrimitiveType.Boolean, 12995889u, false, false),
-                new Fdef("hyperscaleType", PrimitiveType.String, 12620472u, false, false),
-                new Fdef("status", PrimitiveType.Enum, 13488114u, false, true),
-                new Fdef("readinessTime", PrimitiveType.Long, 2679895u, false, false),
-                new Fdef("associations", PrimitiveType.Containee, 5420050u, false, false),
-                new Fdef("pRDMMountInfo", PrimitiveType.Containee, 12309180u, false, false),
-                new Fdef("mediaAgentProps", PrimitiveType.Containee, 2191471u, false, false),
-                new Fdef("osInfo", PrimitiveType.Containee, 14767282u, false, false),
-                new Fdef("company", PrimitiveType.Containee, 10959997u, false, false),
-                new Fdef("hardware", PrimitiveType.Containee, 16246248u, false, false),
-                new Fdef("timeZone", PrimitiveType.Containee, 3193881u, false, false),
-                new Fdef("versionInfo", PrimitiveType.Containee, 903590u, false, false),
-                new Fdef("powerManagementInfo", PrimitiveType.Containee, 14163958u, false, false),
-                new Fdef("mediaAgent", PrimitiveType.Containee, 15937921u, false, false),
-                new Fdef("storagePools", PrimitiveType.Containee, 11046428u, true, false),
-                new Fdef("clientGroups", PrimitiveType.Containee, 292223u, true, false),
-                new Fdef("ddbDisks", PrimitiveType.Containee, 1003444u, true, false),
-                new Fdef("region", PrimitiveType.Containee, 4728564u, false, false)
+                new Fdef("isDDBSupported", PrimitiveType.Boolean, 16131382, false, false),
+                new Fdef("offlineReason", PrimitiveType.Int, 349703, false, false),
+                new Fdef("description", PrimitiveType.String, 3507196, false, false),
+                new Fdef("deployed", PrimitiveType.String, 1040326, false, false),
+                new Fdef("vssDestinationVolume", PrimitiveType.String, 1696274, false, false),
+                new Fdef("type", PrimitiveType.String, 3575610, false, false),
+                new Fdef("scaleoutNodeType", PrimitiveType.Enum, 5171776, false, true),
+                new Fdef("jobStartTime", PrimitiveType.Int, 6091538, false, false),
+                new Fdef("commCellName", PrimitiveType.String, 7028281, false, false),
+                new Fdef("regionType", PrimitiveType.Enum, 6000718, false, true),
+                new Fdef("numberOfDisks", PrimitiveType.Int, 4906838, false, false),
+                new Fdef("readinessStatus", PrimitiveType.String, 6432508, false, false),
+                new Fdef("rolesBitMask", PrimitiveType.Int, 7803932, false, false),
+                new Fdef("forceClientSideDownload", PrimitiveType.Int, 10368181, false, false),
+                new Fdef("statusDescription", PrimitiveType.String, 5787818, false, false),
+                new Fdef("cNodeSNode", PrimitiveType.String, 14836496, false, false),
+                new Fdef("isDDBSubclientConfigured", PrimitiveType.Boolean, 12995889, false, false),
+                new Fdef("hyperscaleType", PrimitiveType.String, 12620472, false, false),
+                new Fdef("status", PrimitiveType.Enum, 13488114, false, true),
+                new Fdef("readinessTime", PrimitiveType.ULong, 2679895, false, false),
+                new Fdef("associations", PrimitiveType.Containee, 5420050, false, false),
+                new Fdef("pRDMMountInfo", PrimitiveType.Containee, 12309180, false, false),
+                new Fdef("mediaAgentProps", PrimitiveType.Containee, 2191471, false, false),
+                new Fdef("osInfo", PrimitiveType.Containee, 14767282, false, false),
+                new Fdef("company", PrimitiveType.Containee, 10959997, false, false),
+                new Fdef("hardware", PrimitiveType.Containee, 16246248, false, false),
+                new Fdef("timeZone", PrimitiveType.Containee, 3193881, false, false),
+                new Fdef("versionInfo", PrimitiveType.Containee, 903590, false, false),
+                new Fdef("powerManagementInfo", PrimitiveType.Containee, 14163958, false, false),
+                new Fdef("mediaAgent", PrimitiveType.Containee, 15937921, false, false),
+                new Fdef("storagePools", PrimitiveType.Containee, 11046428, true, false),
+                new Fdef("clientGroups", PrimitiveType.Containee, 292223, true, false),
+                new Fdef("ddbDisks", PrimitiveType.Containee, 1003444, true, false),
+                new Fdef("region", PrimitiveType.Containee, 4728564, false, false)
             };
         }
 

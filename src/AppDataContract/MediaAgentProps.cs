@@ -910,7 +910,7 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("MediaAgentProps", "AppDataContract", (uint)515123279);
+            return new XmlManagedMsg.Cdef("MediaAgentProps", "AppDataContract", 515123279);
         }
 
         /// <summary>
@@ -925,40 +925,40 @@ namespace AppDataContract {
             // Each entry holds the member name, the wire type, the numeric id and two flags. The
             // wire type must agree with the cast in setFieldValue; for example, SYSTEM_UINT64
             // pairs with (ulong).
-            myList.Add(new XmlManagedMsg.Fdef("isRansomwareProtected", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)9792597, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("installedTime", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, (uint)2535783, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("notConfiguredWithAnyLibrary", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)15177318, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isProvisionedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)16771006, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("enableSnapBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)13006404, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("MAPhysicalMemoryGB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)5090631, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("maxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)8337835, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("indexRetentionDays", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)7663843, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("maxNumOfParallelDataTransferOperations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)5867969, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isCommserve", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)14830969, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isSolrazoDiscovered", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)10660866, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, (uint)5574582, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("blockSizeKB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)2506757, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isRansomwareProtectionSupported", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)1743292, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("enableAutomaticParallelDataTransferSelection", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)11505800, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("optimizeForConcurrentLANBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)1234683, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("pushMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)12933678, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isAutoAdjustMaxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)1017251, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isPreConfigured", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)5845047, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("enableMAAfterDelay", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)13632190, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isMACatalodServer", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)6857563, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("MACPUCount", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)4769275, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("enableMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)14801495, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("markMAOfflineForMaintenance", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)14034092, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("numberOfLibraries", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)8551289, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isUnlicensedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)4480698, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("isVirtualsClient", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)12776573, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("enableMAAtDateTime", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)15708837, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)6480315, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("indexLogsCacheInfo", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)11645615, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("mediaAgentIdxCacheProps", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)16100778, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isRansomwareProtected", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 9792597, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("installedTime", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, 2535783, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("notConfiguredWithAnyLibrary", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 15177318, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isProvisionedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 16771006, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("enableSnapBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 13006404, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("MAPhysicalMemoryGB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 5090631, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("maxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 8337835, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("indexRetentionDays", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 7663843, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("maxNumOfParallelDataTransferOperations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 5867969, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isCommserve", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 14830969, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isSolrazoDiscovered", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 10660866, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, 5574582, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("blockSizeKB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 2506757, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isRansomwareProtectionSupported", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 1743292, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("enableAutomaticParallelDataTransferSelection", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 11505800, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("optimizeForConcurrentLANBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 1234683, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("pushMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 12933678, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isAutoAdjustMaxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 1017251, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isPreConfigured", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 5845047, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("enableMAAfterDelay", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 13632190, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isMACatalodServer", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 6857563, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("MACPUCount", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 4769275, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("enableMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 14801495, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("markMAOfflineForMaintenance", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 14034092, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("numberOfLibraries", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 8551289, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isUnlicensedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 4480698, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("isVirtualsClient", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 12776573, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("enableMAAtDateTime", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 15708837, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 6480315, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("indexLogsCacheInfo", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 11645615, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("mediaAgentIdxCacheProps", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 16100778, false, false));
             // The only field with a true fourth argument, which makes planList the only repeated
             // field in this message.
-            myList.Add(new XmlManagedMsg.Fdef("planList", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)6091623, true, false));
+            myList.Add(new XmlManagedMsg.Fdef("planList", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 6091623, true, false));
             return myList;
         }
 
@@ -977,87 +977,87 @@ namespace AppDataContract {
             {
                 case 0:
                     if (fieldId == 11505800)
-                        return new XmlManagedMsg.Fdef("enableAutomaticParallelDataTransferSelection", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)11505800, false, false);
+                        return new XmlManagedMsg.Fdef("enableAutomaticParallelDataTransferSelection", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 11505800, false, false);
                     else if (fieldId == 13632190)
-                        return new XmlManagedMsg.Fdef("enableMAAfterDelay", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)13632190, false, false);
+                        return new XmlManagedMsg.Fdef("enableMAAfterDelay", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 13632190, false, false);
                     break;
                 case 1:
                     if (fieldId == 5090631)
-                        return new XmlManagedMsg.Fdef("MAPhysicalMemoryGB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)5090631, false, false);
+                        return new XmlManagedMsg.Fdef("MAPhysicalMemoryGB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 5090631, false, false);
                     else if (fieldId == 1017251)
-                        return new XmlManagedMsg.Fdef("isAutoAdjustMaxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)1017251, false, false);
+                        return new XmlManagedMsg.Fdef("isAutoAdjustMaxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 1017251, false, false);
                     break;
                 case 2:
                     if (fieldId == 5574582)
-                        return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, (uint)5574582, false, false);
+                        return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, 5574582, false, false);
                     else if (fieldId == 1743292)
-                        return new XmlManagedMsg.Fdef("isRansomwareProtectionSupported", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)1743292, false, false);
+                        return new XmlManagedMsg.Fdef("isRansomwareProtectionSupported", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 1743292, false, false);
                     else if (fieldId == 14034092)
-                        return new XmlManagedMsg.Fdef("markMAOfflineForMaintenance", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)14034092, false, false);
+                        return new XmlManagedMsg.Fdef("markMAOfflineForMaintenance", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 14034092, false, false);
                     break;
                 case 3:
                     if (fieldId == 2535783)
-                        return new XmlManagedMsg.Fdef("installedTime", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, (uint)2535783, false, false);
+                        return new XmlManagedMsg.Fdef("installedTime", XmlManagedMsg.PrimitiveType.SYSTEM_UINT64, 2535783, false, false);
                     else if (fieldId == 7663843)
-                        return new XmlManagedMsg.Fdef("indexRetentionDays", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)7663843, false, false);
+                        return new XmlManagedMsg.Fdef("indexRetentionDays", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 7663843, false, false);
                     else if (fieldId == 1234683)
-                        return new XmlManagedMsg.Fdef("optimizeForConcurrentLANBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)1234683, false, false);
+                        return new XmlManagedMsg.Fdef("optimizeForConcurrentLANBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 1234683, false, false);
                     else if (fieldId == 6857563)
-                        return new XmlManagedMsg.Fdef("isMACatalodServer", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)6857563, false, false);
+                        return new XmlManagedMsg.Fdef("isMACatalodServer", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 6857563, false, false);
                     else if (fieldId == 6091623)
-                        return new XmlManagedMsg.Fdef("planList", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)6091623, true, false);
+                        return new XmlManagedMsg.Fdef("planList", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 6091623, true, false);
                     else if (fieldId == 12776573)
-                        return new XmlManagedMsg.Fdef("isVirtualsClient", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)12776573, false, false);
+                        return new XmlManagedMsg.Fdef("isVirtualsClient", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 12776573, false, false);
                     break;
                 case 4:
                     if (fieldId == 13006404)
-                        return new XmlManagedMsg.Fdef("enableSnapBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)13006404, false, false);
+                        return new XmlManagedMsg.Fdef("enableSnapBackups", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 13006404, false, false);
                     break;
                 case 5:
                     if (fieldId == 8337835)
-                        return new XmlManagedMsg.Fdef("maxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)8337835, false, false);
+                        return new XmlManagedMsg.Fdef("maxReservations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 8337835, false, false);
                     else if (fieldId == 6480315)
-                        return new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)6480315, false, false);
+                        return new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 6480315, false, false);
                     else if (fieldId == 11645615)
-                        return new XmlManagedMsg.Fdef("indexLogsCacheInfo", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)11645615, false, false);
+                        return new XmlManagedMsg.Fdef("indexLogsCacheInfo", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 11645615, false, false);
                     else if (fieldId == 4769275)
-                        return new XmlManagedMsg.Fdef("MACPUCount", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)4769275, false, false);
+                        return new XmlManagedMsg.Fdef("MACPUCount", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 4769275, false, false);
                     else if (fieldId == 14801495)
-                        return new XmlManagedMsg.Fdef("enableMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)14801495, false, false);
+                        return new XmlManagedMsg.Fdef("enableMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 14801495, false, false);
                     break;
                 case 6:
                     if (fieldId == 16771006)
-                        return new XmlManagedMsg.Fdef("isProvisionedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)16771006, false, false);
+                        return new XmlManagedMsg.Fdef("isProvisionedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 16771006, false, false);
                     else if (fieldId == 10660866)
-                        return new XmlManagedMsg.Fdef("isSolrazoDiscovered", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)10660866, false, false);
+                        return new XmlManagedMsg.Fdef("isSolrazoDiscovered", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 10660866, false, false);
                     break;
                 case 7:
                     if (fieldId == 9792597)
-                        return new XmlManagedMsg.Fdef("isRansomwareProtected", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)9792597, false, false);
+                        return new XmlManagedMsg.Fdef("isRansomwareProtected", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 9792597, false, false);
                     else if (fieldId == 15708837)
-                        return new XmlManagedMsg.Fdef("enableMAAtDateTime", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)15708837, false, false);
+                        return new XmlManagedMsg.Fdef("enableMAAtDateTime", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 15708837, false, false);
                     else if (fieldId == 2506757)
-                        return new XmlManagedMsg.Fdef("blockSizeKB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)2506757, false, false);
+                        return new XmlManagedMsg.Fdef("blockSizeKB", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 2506757, false, false);
                     else if (fieldId == 5845047)
-                        return new XmlManagedMsg.Fdef("isPreConfigured", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)5845047, false, false);
+                        return new XmlManagedMsg.Fdef("isPreConfigured", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 5845047, false, false);
                     break;
                 case 8:
                     if (fieldId == 15177318)
-                        return new XmlManagedMsg.Fdef("notConfiguredWithAnyLibrary", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)15177318, false, false);
+                        return new XmlManagedMsg.Fdef("notConfiguredWithAnyLibrary", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 15177318, false, false);
                     else if (fieldId == 16100778)
-                        return new XmlManagedMsg.Fdef("mediaAgentIdxCacheProps", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, (uint)16100778, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgentIdxCacheProps", XmlManagedMsg.PrimitiveType.SYSTEM_OBJECT, 16100778, false, false);
                     else if (fieldId == 12933678)
-                        return new XmlManagedMsg.Fdef("pushMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)12933678, false, false);
+                        return new XmlManagedMsg.Fdef("pushMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 12933678, false, false);
                     else if (fieldId == 4480698)
-                        return new XmlManagedMsg.Fdef("isUnlicensedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)4480698, false, false);
+                        return new XmlManagedMsg.Fdef("isUnlicensedMA", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 4480698, false, false);
                     break;
                 case 9:
                     if (fieldId == 5867969)
-                        return new XmlManagedMsg.Fdef("maxNumOfParallelDataTransferOperations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)5867969, false, false);
+                        return new XmlManagedMsg.Fdef("maxNumOfParallelDataTransferOperations", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 5867969, false, false);
                     else if (fieldId == 14830969)
-                        return new XmlManagedMsg.Fdef("isCommserve", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, (uint)14830969, false, false);
+                        return new XmlManagedMsg.Fdef("isCommserve", XmlManagedMsg.PrimitiveType.SYSTEM_BOOLEAN, 14830969, false, false);
                     else if (fieldId == 8551289)
-                        return new XmlManagedMsg.Fdef("numberOfLibraries", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, (uint)8551289, false, false);
+                        return new XmlManagedMsg.Fdef("numberOfLibraries", XmlManagedMsg.PrimitiveType.SYSTEM_INT32, 8551289, false, false);
                     break;
             }
             // Returned for any id this class does not own. Callers must treat null as "unknown

@@ -3,12 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using EVGroupDataContract;
 using CvEntitiesDataContract;
-using CVAPPQUERYMSG;
-using CVUISERVQUERYMSG;
-using CLOUDAPPSCOMMONSERVICES;
-using AppMsg;
 
 
 ///////////////////////////////////////////////////////////////////////////////
@@ -29,7 +24,7 @@ namespace AppDataContract
 [SerializableAttribute()]
 [XmlRoot("App_SortAccessNodesByLoadReq", Namespace="", IsNullable=false)]
 [DataContractAttribute(Name = "SortAccessNodesByLoadReq", Namespace = "http://schemas.datacontract.org/2004/07/AppDataContract")]
-public class SortAccessNodesByLoadReq : XmlManagedMsg.CSMessageBase
+public class SortAccessNodesByLoadReq : CSMessageBase
 {
     /// <summary>
     /// The Specified flag starts false and only the property setter turns it on, so the message
@@ -369,9 +364,8 @@ public class SortAccessNodesByLoadReq : XmlManagedMsg.CSMessageBase
             case 2:
                 if (fieldId == 633272)
                 {
-                    // The property is a signed long, while the wire type is declared as UINT64.
                     return new XmlManagedMsg.Fdef("jobId",
-                                       XmlManagedMsg.PrimitiveType.UINT64,
+                                       XmlManagedMsg.PrimitiveType.Long,
                                        633272,
                                        false,
                                        false);
@@ -393,7 +387,7 @@ public class SortAccessNodesByLoadReq : XmlManagedMsg.CSMessageBase
                     // The enum is described to the message layer as UINT32, with the last flag
                     // set.
                     return new XmlManagedMsg.Fdef("autoScaleSortMode",
-                                       XmlManagedMsg.PrimitiveType.UINT32,
+                                       XmlManagedMsg.PrimitiveType.Enum,
                                        5533276,
                                        false,
                                        true);
@@ -451,7 +445,7 @@ public class SortAccessNodesByLoadReq : XmlManagedMsg.CSMessageBase
         System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         list.Add(
             new XmlManagedMsg.Fdef("jobId",
-            XmlManagedMsg.PrimitiveType.UINT64,
+            XmlManagedMsg.PrimitiveType.Long,
             633272,
             false,
             false)
@@ -486,7 +480,7 @@ public class SortAccessNodesByLoadReq : XmlManagedMsg.CSMessageBase
         );
         list.Add(
             new XmlManagedMsg.Fdef("autoScaleSortMode",
-            XmlManagedMsg.PrimitiveType.UINT32,
+            XmlManagedMsg.PrimitiveType.Enum,
             5533276,
             false,
             true)
@@ -639,7 +633,7 @@ public class SortAccessNodesByLoadReq : XmlManagedMsg.CSMessageBase
 [SerializableAttribute()]
 [XmlRoot("App_AccessNodeProp", Namespace="", IsNullable=false)]
 [DataContractAttribute(Name = "AccessNodeProp", Namespace = "http://schemas.datacontract.org/2004/07/AppDataContract")]
-public class AccessNodeProp : XmlManagedMsg.CSMessageBase
+public class AccessNodeProp : CSMessageBase
 {
     /// <summary>
     /// This describes one access node in the sorted response: its id and its stream count.
@@ -855,7 +849,7 @@ public class AccessNodeProp : XmlManagedMsg.CSMessageBase
 [SerializableAttribute()]
 [XmlRoot("App_SortAccessNodesByLoadResp", Namespace="", IsNullable=false)]
 [DataContractAttribute(Name = "SortAccessNodesByLoadResp", Namespace = "http://schemas.datacontract.org/2004/07/AppDataContract")]
-public class SortAccessNodesByLoadResp : XmlManagedMsg.CSMessageBase
+public class SortAccessNodesByLoadResp : CSMessageBase
 {
     /// <summary>
     /// This holds the access nodes as returned. The order of the list is kept as it is received and
@@ -1032,7 +1026,7 @@ public class SortAccessNodesByLoadResp : XmlManagedMsg.CSMessageBase
 [SerializableAttribute()]
 [XmlRoot("App_RemoteCacheClientEntity", Namespace="", IsNullable=false)]
 [DataContractAttribute(Name = "RemoteCacheClientEntity", Namespace = "http://schemas.datacontract.org/2004/07/AppDataContract")]
-public class RemoteCacheClientEntity : XmlManagedMsg.CSMessageBase
+public class RemoteCacheClientEntity : CSMessageBase
 {
     /// <summary>
     /// This has no initializer, so it holds the enum's zero value until it is assigned. Its
@@ -1173,7 +1167,7 @@ public class RemoteCacheClientEntity : XmlManagedMsg.CSMessageBase
                     // RCOSType is an enum, so it is sent as UINT32 with the last flag set, like
                     // autoScaleSortMode.
                     return new XmlManagedMsg.Fdef("RCOSType",
-                                       XmlManagedMsg.PrimitiveType.UINT32,
+                                       XmlManagedMsg.PrimitiveType.Enum,
                                        15359151,
                                        false,
                                        true);
@@ -1198,7 +1192,7 @@ public class RemoteCacheClientEntity : XmlManagedMsg.CSMessageBase
         System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         list.Add(
             new XmlManagedMsg.Fdef("RCOSType",
-            XmlManagedMsg.PrimitiveType.UINT32,
+            XmlManagedMsg.PrimitiveType.Enum,
             15359151,
             false,
             true)
@@ -1271,7 +1265,7 @@ public class RemoteCacheClientEntity : XmlManagedMsg.CSMessageBase
 [SerializableAttribute()]
 [XmlRoot("App_RemoteCacheClientsListReq", Namespace="", IsNullable=false)]
 [DataContractAttribute(Name = "RemoteCacheClientsListReq", Namespace = "http://schemas.datacontract.org/2004/07/AppDataContract")]
-public class RemoteCacheClientsListReq : XmlManagedMsg.CSMessageBase
+public class RemoteCacheClientsListReq : CSMessageBase
 {
     /// <summary>
     /// This is the only field of the request. Until userId is assigned, the request carries no user

@@ -5,7 +5,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_AzureAdAppReadyResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class AzureAdAppReadyResp: XmlManagedMsg.CSMessageBase
+	public class AzureAdAppReadyResp: CSMessageBase
 	{
 		/// <summary>
 		/// Each flag turns true on any property set, including a set to null or 0, and only code
@@ -467,7 +467,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_AzureAdAppRequireAttention", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class AzureAdAppRequireAttention: XmlManagedMsg.CSMessageBase
+	public class AzureAdAppRequireAttention: CSMessageBase
 	{
 		public bool azureAppFieldSpecified = false;
 		public bool errorItemsFieldSpecified = false;
@@ -685,7 +685,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_ServiceAccountRequireAttention", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ServiceAccountRequireAttention: XmlManagedMsg.CSMessageBase
+	public class ServiceAccountRequireAttention: CSMessageBase
 	{
 		public bool errorItemsFieldSpecified = false;
 		public bool serviceAccountFieldSpecified = false;

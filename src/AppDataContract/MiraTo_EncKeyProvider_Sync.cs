@@ -17,7 +17,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[XmlRootAttribute("App_GetEncKeyProvidersResp", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class GetEncKeyProvidersResp : XmlManagedMsg.CSMessageBase
+	public class GetEncKeyProvidersResp : CSMessageBase
 	{
 		
 		private System.Collections.Generic.List<AppDataContract.EncKeyProvider> keyProvidersField;
@@ -363,7 +363,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[XmlRootAttribute("App_KMSAttribute", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class KMSAttribute : XmlManagedMsg.CSMessageBase
+	public class KMSAttribute : CSMessageBase
 	{
 
 		/// <summary>
@@ -723,7 +723,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[XmlRootAttribute("App_CreateMasterKeyArgs", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class CreateMasterKeyArgs : XmlManagedMsg.CSMessageBase
+	public class CreateMasterKeyArgs : CSMessageBase
 	{
 
 		private string masterKeyIdField;
@@ -1258,7 +1258,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[XmlRootAttribute("App_CreateMasterKeyRet", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class CreateMasterKeyRet : XmlManagedMsg.CSMessageBase
+	public class CreateMasterKeyRet : CSMessageBase
 	{
 
 		private string masterKeyIdField;

@@ -389,18 +389,18 @@ namespace AppDataContract {
             switch (fieldId) {
                 // clusterType is the only field whose last flag is true. The others all pass
                 // false.
-                case 16091220: return new Fdef("clusterType", PrimitiveType.Enum, 16091220u, false, true);
-                case 3543620: return new Fdef("bindIp", PrimitiveType.String, 3543620u, false, false);
-                case 340160: return new Fdef("instanceName", PrimitiveType.String, 340160u, false, false);
-                case 3446913: return new Fdef("port", PrimitiveType.Int32, 3446913u, false, false);
-                case 16063704: return new Fdef("version", PrimitiveType.String, 16063704u, false, false);
-                case 15481115: return new Fdef("securityKeyFile", PrimitiveType.String, 15481115u, false, false);
-                case 5721755: return new Fdef("tlsServerPfxFilePassword", PrimitiveType.String, 5721755u, false, false);
-                case 15464485: return new Fdef("tlsServerPfxFilePath", PrimitiveType.String, 15464485u, false, false);
-                case 5038736: return new Fdef("isTLSEnabled", PrimitiveType.Int32, 5038736u, false, false);
-                case 6521857: return new Fdef("tlsCertKeyFilePath", PrimitiveType.String, 6521857u, false, false);
-                case 7801749: return new Fdef("replSetConfig", PrimitiveType.Complex, 7801749u, false, false);
-                case 3110339: return new Fdef("dbPath", PrimitiveType.String, 3110339u, false, false);
+                case 16091220: return new Fdef("clusterType", PrimitiveType.Enum, 16091220, false, true);
+                case 3543620: return new Fdef("bindIp", PrimitiveType.String, 3543620, false, false);
+                case 340160: return new Fdef("instanceName", PrimitiveType.String, 340160, false, false);
+                case 3446913: return new Fdef("port", PrimitiveType.Int32, 3446913, false, false);
+                case 16063704: return new Fdef("version", PrimitiveType.String, 16063704, false, false);
+                case 15481115: return new Fdef("securityKeyFile", PrimitiveType.String, 15481115, false, false);
+                case 5721755: return new Fdef("tlsServerPfxFilePassword", PrimitiveType.String, 5721755, false, false);
+                case 15464485: return new Fdef("tlsServerPfxFilePath", PrimitiveType.String, 15464485, false, false);
+                case 5038736: return new Fdef("isTLSEnabled", PrimitiveType.Int32, 5038736, false, false);
+                case 6521857: return new Fdef("tlsCertKeyFilePath", PrimitiveType.String, 6521857, false, false);
+                case 7801749: return new Fdef("replSetConfig", PrimitiveType.Complex, 7801749, false, false);
+                case 3110339: return new Fdef("dbPath", PrimitiveType.String, 3110339, false, false);
                 default: return null;
             }
         }
@@ -411,18 +411,18 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             return new List<Fdef> {
-                new Fdef("clusterType", PrimitiveType.Enum, 16091220u, false, true),
-                new Fdef("bindIp", PrimitiveType.String, 3543620u, false, false),
-                new Fdef("tlsCertKeyFilePath", PrimitiveType.String, 6521857u, false, false),
-                new Fdef("port", PrimitiveType.Int32, 3446913u, false, false),
-                new Fdef("instanceName", PrimitiveType.String, 340160u, false, false),
-                new Fdef("securityKeyFile", PrimitiveType.String, 15481115u, false, false),
-                new Fdef("isTLSEnabled", PrimitiveType.Int32, 5038736u, false, false),
-                new Fdef("dbPath", PrimitiveType.String, 3110339u, false, false),
-                new Fdef("tlsServerPfxFilePassword", PrimitiveType.String, 5721755u, false, false),
-                new Fdef("version", PrimitiveType.String, 16063704u, false, false),
-                new Fdef("tlsServerPfxFilePath", PrimitiveType.String, 15464485u, false, false),
-                new Fdef("replSetConfig", PrimitiveType.Complex, 7801749u, false, false)
+                new Fdef("clusterType", PrimitiveType.Enum, 16091220, false, true),
+                new Fdef("bindIp", PrimitiveType.String, 3543620, false, false),
+                new Fdef("tlsCertKeyFilePath", PrimitiveType.String, 6521857, false, false),
+                new Fdef("port", PrimitiveType.Int32, 3446913, false, false),
+                new Fdef("instanceName", PrimitiveType.String, 340160, false, false),
+                new Fdef("securityKeyFile", PrimitiveType.String, 15481115, false, false),
+                new Fdef("isTLSEnabled", PrimitiveType.Int32, 5038736, false, false),
+                new Fdef("dbPath", PrimitiveType.String, 3110339, false, false),
+                new Fdef("tlsServerPfxFilePassword", PrimitiveType.String, 5721755, false, false),
+                new Fdef("version", PrimitiveType.String, 16063704, false, false),
+                new Fdef("tlsServerPfxFilePath", PrimitiveType.String, 15464485, false, false),
+                new Fdef("replSetConfig", PrimitiveType.Complex, 7801749, false, false)
             };
         }
 

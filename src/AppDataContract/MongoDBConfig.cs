@@ -736,98 +736,96 @@ namespace AppDataContract {
           switch(fieldId % 10) {
             case 1:
               if (fieldId == 6574981) {
-                return new XmlManagedMsg.Fdef("clusterAuthMode", XmlManagedMsg.PrimitiveType.ENUM, 6574981u, false, true); // IsEnum = true
+                return new XmlManagedMsg.Fdef("clusterAuthMode", XmlManagedMsg.PrimitiveType.ENUM, 6574981, false, true); // IsEnum = true
               }
               if (fieldId == 12878481) {
-                return new XmlManagedMsg.Fdef("authMechanism", XmlManagedMsg.PrimitiveType.ENUM, 12878481u, false, true); // IsEnum = true
+                return new XmlManagedMsg.Fdef("authMechanism", XmlManagedMsg.PrimitiveType.ENUM, 12878481, false, true); // IsEnum = true
               }
               if (fieldId == 793301) {
-                return new XmlManagedMsg.Fdef("sslFIPSMode", XmlManagedMsg.PrimitiveType.BOOL, 793301u, false, false);
+                return new XmlManagedMsg.Fdef("sslFIPSMode", XmlManagedMsg.PrimitiveType.BOOL, 793301, false, false);
               }
               return null;
 
             case 2:
               if (fieldId == 4646182) {
-                return new XmlManagedMsg.Fdef("sslAllowInvalidHostnames", XmlManagedMsg.PrimitiveType.STRING, 4646182u, false, false);
+                return new XmlManagedMsg.Fdef("sslAllowInvalidHostnames", XmlManagedMsg.PrimitiveType.STRING, 4646182, false, false);
               }
               if (fieldId == 9668942) {
-                return new XmlManagedMsg.Fdef("authCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 9668942u, false, false);
+                return new XmlManagedMsg.Fdef("authCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 9668942, false, false);
               }
               if (fieldId == 12026152) {
-                return new XmlManagedMsg.Fdef("mdbServerType", XmlManagedMsg.PrimitiveType.ENUM, 12026152u, false, true); // IsEnum = true
+                return new XmlManagedMsg.Fdef("mdbServerType", XmlManagedMsg.PrimitiveType.ENUM, 12026152, false, true); // IsEnum = true
               }
               return null;
 
             case 3:
               if (fieldId == 16586873) {
-                return new XmlManagedMsg.Fdef("authEnabled", XmlManagedMsg.PrimitiveType.BOOL, 16586873u, false, false);
+                return new XmlManagedMsg.Fdef("authEnabled", XmlManagedMsg.PrimitiveType.BOOL, 16586873, false, false);
               }
               if (fieldId == 3794253) {
-                return new XmlManagedMsg.Fdef("sslCRLFile", XmlManagedMsg.PrimitiveType.STRING, 3794253u, false, false);
+                return new XmlManagedMsg.Fdef("sslCRLFile", XmlManagedMsg.PrimitiveType.STRING, 3794253, false, false);
               }
               return null;
 
             case 4:
               if (fieldId == 5120954) {
-                return new XmlManagedMsg.Fdef("adminUser", XmlManagedMsg.PrimitiveType.OBJECT, 5120954u, false, false);
+                return new XmlManagedMsg.Fdef("adminUser", XmlManagedMsg.PrimitiveType.OBJECT, 5120954, false, false);
               }
               if (fieldId == 6634674) {
-                return new XmlManagedMsg.Fdef("sslCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 6634674u, false, false);
+                return new XmlManagedMsg.Fdef("sslCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 6634674, false, false);
               }
               return null;
 
             case 5:
               if (fieldId == 14807725) {
-                return new XmlManagedMsg.Fdef("isAdminUserSetup", XmlManagedMsg.PrimitiveType.BOOL, 14807725u, false, false);
+                return new XmlManagedMsg.Fdef("isAdminUserSetup", XmlManagedMsg.PrimitiveType.BOOL, 14807725, false, false);
               }
               return null;
 
             case 6:
               if (fieldId == 2838286) {
-                // The password is described as BYTEARRAY, not STRING, so it is carried as bytes
-                // rather than text.
-                return new XmlManagedMsg.Fdef("sslPEMKeyPassword", XmlManagedMsg.PrimitiveType.BYTEARRAY, 2838286u, false, false);
+                return new XmlManagedMsg.Fdef("sslPEMKeyPassword", XmlManagedMsg.PrimitiveType.BYTEARRAY, 2838286, false, false);
               }
               if (fieldId == 9398506) {
-                return new XmlManagedMsg.Fdef("sslCertificateSelector", XmlManagedMsg.PrimitiveType.STRING, 9398506u, false, false);
+                return new XmlManagedMsg.Fdef("sslCertificateSelector", XmlManagedMsg.PrimitiveType.STRING, 9398506, false, false);
               }
               if (fieldId == 8555886) {
-                return new XmlManagedMsg.Fdef("otherOptions", XmlManagedMsg.PrimitiveType.STRING, 8555886u, false, false);
+                return new XmlManagedMsg.Fdef("otherOptions", XmlManagedMsg.PrimitiveType.STRING, 8555886, false, false);
               }
               if (fieldId == 7490436) {
-                return new XmlManagedMsg.Fdef("masterNode", XmlManagedMsg.PrimitiveType.OBJECT, 7490436u, false, false);
+                return new XmlManagedMsg.Fdef("masterNode", XmlManagedMsg.PrimitiveType.OBJECT, 7490436, false, false);
               }
               if (fieldId == 1054726) {
-                return new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.STRING, 1054726u, false, false);
+                return new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.STRING, 1054726, false, false);
               }
               if (fieldId == 11772556) {
                 // The only field with the list flag raised. getElementInstance supplies its
                 // element instances.
-                return new XmlManagedMsg.Fdef("mdbServerList", XmlManagedMsg.PrimitiveType.OBJECT, 11772556u, true, false); // isList = true
+                return new XmlManagedMsg.Fdef("mdbServerList", XmlManagedMsg.PrimitiveType.OBJECT, 11772556, true, false); // isList = true
               }
               return null;
 
             case 7:
               if (fieldId == 1101917) {
-                return new XmlManagedMsg.Fdef("isAdminPasswordSetup", XmlManagedMsg.PrimitiveType.BOOL, 1101917u, false, false);
+                return new XmlManagedMsg.Fdef("isAdminPasswordSetup", XmlManagedMsg.PrimitiveType.BOOL, 1101917, false, false);
               }
               if (fieldId == 12617167) {
-                return new XmlManagedMsg.Fdef("sslMode", XmlManagedMsg.PrimitiveType.STRING, 12617167u, false, false);
+                return new XmlManagedMsg.Fdef("sslMode", XmlManagedMsg.PrimitiveType.STRING, 12617167, false, false);
               }
               if (fieldId == 14400367) {
-                return new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.STRING, 14400367u, false, false);
+                return new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.STRING, 14400367, false, false);
               }
               if (fieldId == 180117) {
-                return new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.BOOL, 180117u, false, false);
+                return new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.BOOL, 180117, false, false);
               }
               return null;
 
             case 8:
               if (fieldId == 9888118) {
-                return new XmlManagedMsg.Fdef("sslAllowInvalidCertificates", XmlManagedMsg.PrimitiveType.BOOL, 9888118u, false, false);
+                return new XmlManagedMsg.Fdef("sslAllowInvalidCertificates", XmlManagedMsg.PrimitiveType.BOOL, 9888118, false, false);
               }
               if (fieldId == 2956358) {
-                return new XmlManagedMsg.Fdef("authDb", XmlManagedMsg.PrimitiveType.STRING, 2956358u, false, false);
+                return new XmlManagedMsg.Fdef("authDb", XmlManagedMsg.PrimitiveType.STRING, 2956358, false, false);
               }
               return null;
           }
@@ -841,31 +839,31 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("sslAllowInvalidCertificates", XmlManagedMsg.PrimitiveType.BOOL, 9888118u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslAllowInvalidHostnames", XmlManagedMsg.PrimitiveType.STRING, 4646182u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("clusterAuthMode", XmlManagedMsg.PrimitiveType.ENUM, 6574981u, false, true)); // IsEnum
-            fl.Add(new XmlManagedMsg.Fdef("authEnabled", XmlManagedMsg.PrimitiveType.BOOL, 16586873u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslPEMKeyPassword", XmlManagedMsg.PrimitiveType.BYTEARRAY, 2838286u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslCertificateSelector", XmlManagedMsg.PrimitiveType.STRING, 9398506u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("authDb", XmlManagedMsg.PrimitiveType.STRING, 2956358u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("isAdminUserSetup", XmlManagedMsg.PrimitiveType.BOOL, 14807725u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("otherOptions", XmlManagedMsg.PrimitiveType.STRING, 8555886u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("isAdminPasswordSetup", XmlManagedMsg.PrimitiveType.BOOL, 1101917u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslMode", XmlManagedMsg.PrimitiveType.STRING, 12617167u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.STRING, 14400367u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslCRLFile", XmlManagedMsg.PrimitiveType.STRING, 3794253u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("authMechanism", XmlManagedMsg.PrimitiveType.ENUM, 12878481u, false, true)); // IsEnum
-            fl.Add(new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.STRING, 1054726u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.BOOL, 180117u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslFIPSMode", XmlManagedMsg.PrimitiveType.BOOL, 793301u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("mdbServerType", XmlManagedMsg.PrimitiveType.ENUM, 12026152u, false, true)); // IsEnum
-            fl.Add(new XmlManagedMsg.Fdef("adminUser", XmlManagedMsg.PrimitiveType.OBJECT, 5120954u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("masterNode", XmlManagedMsg.PrimitiveType.OBJECT, 7490436u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sslCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 6634674u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("authCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 9668942u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslAllowInvalidCertificates", XmlManagedMsg.PrimitiveType.BOOL, 9888118, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslAllowInvalidHostnames", XmlManagedMsg.PrimitiveType.STRING, 4646182, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("clusterAuthMode", XmlManagedMsg.PrimitiveType.ENUM, 6574981, false, true)); // IsEnum
+            fl.Add(new XmlManagedMsg.Fdef("authEnabled", XmlManagedMsg.PrimitiveType.BOOL, 16586873, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslPEMKeyPassword", XmlManagedMsg.PrimitiveType.BYTEARRAY, 2838286, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslCertificateSelector", XmlManagedMsg.PrimitiveType.STRING, 9398506, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("authDb", XmlManagedMsg.PrimitiveType.STRING, 2956358, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("isAdminUserSetup", XmlManagedMsg.PrimitiveType.BOOL, 14807725, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("otherOptions", XmlManagedMsg.PrimitiveType.STRING, 8555886, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("isAdminPasswordSetup", XmlManagedMsg.PrimitiveType.BOOL, 1101917, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslMode", XmlManagedMsg.PrimitiveType.STRING, 12617167, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.STRING, 14400367, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslCRLFile", XmlManagedMsg.PrimitiveType.STRING, 3794253, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("authMechanism", XmlManagedMsg.PrimitiveType.ENUM, 12878481, false, true)); // IsEnum
+            fl.Add(new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.STRING, 1054726, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.BOOL, 180117, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslFIPSMode", XmlManagedMsg.PrimitiveType.BOOL, 793301, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("mdbServerType", XmlManagedMsg.PrimitiveType.ENUM, 12026152, false, true)); // IsEnum
+            fl.Add(new XmlManagedMsg.Fdef("adminUser", XmlManagedMsg.PrimitiveType.OBJECT, 5120954, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("masterNode", XmlManagedMsg.PrimitiveType.OBJECT, 7490436, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sslCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 6634674, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("authCMCredInfo", XmlManagedMsg.PrimitiveType.OBJECT, 9668942, false, false));
             // This must stay the single list entry for as long as getElementInstance only handles
             // 11772556.
-            fl.Add(new XmlManagedMsg.Fdef("mdbServerList", XmlManagedMsg.PrimitiveType.OBJECT, 11772556u, true, false)); // isList
+            fl.Add(new XmlManagedMsg.Fdef("mdbServerList", XmlManagedMsg.PrimitiveType.OBJECT, 11772556, true, false)); // isList
             return fl;
         }
         

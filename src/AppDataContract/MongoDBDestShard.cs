@@ -1540,10 +1540,6 @@ namespace AppDataContract
                 // IMWSDataContract is the class-level marker answered here.
                 case AttributeEnum.imwsDataContract:
                     { return new IMWSDataContract(); };
-                case AttributeEnum.message:
-                    {
-                        return null;
-                    };
                 case AttributeEnum.serializable:
                     { return new SerializableAttribute(); };
                 case AttributeEnum.xmlRoot:

@@ -240,22 +240,22 @@ namespace AppDataContract{
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491u, false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 15248403) {
-                        return new XmlManagedMsg.Fdef("newParentGuid", XmlManagedMsg.PrimitiveType.STRING, 15248403u, false, false);
+                        return new XmlManagedMsg.Fdef("newParentGuid", XmlManagedMsg.PrimitiveType.STRING, 15248403, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12203224) {
-                        return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224u, true, false);
+                        return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224, true, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 14844649) {
-                        return new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 14844649u, false, false);
+                        return new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 14844649, false, false);
                     }
                     return null;
             }
@@ -268,10 +268,10 @@ namespace AppDataContract{
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> defList = new List<XmlManagedMsg.Fdef>();
-            defList.Add(new XmlManagedMsg.Fdef("newParentGuid", XmlManagedMsg.PrimitiveType.STRING, 15248403u, false, false));
-            defList.Add(new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224u, true, false));
-            defList.Add(new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 14844649u, false, false));
-            defList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491u, false, false));
+            defList.Add(new XmlManagedMsg.Fdef("newParentGuid", XmlManagedMsg.PrimitiveType.STRING, 15248403, false, false));
+            defList.Add(new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224, true, false));
+            defList.Add(new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 14844649, false, false));
+            defList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491, false, false));
             return defList;
         }
         
@@ -322,7 +322,7 @@ namespace AppDataContract{
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlType: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 // Must agree with the XmlRoot attribute on the class so both paths emit the same
                 // root element.

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsgBase;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
 namespace AppDataContract

@@ -387,11 +387,11 @@ namespace AppDataContract
 				case 0:
 					if ((fieldId == 10668710))
 					{
-						return new Fdef("databaseName", PrimitiveType.String, 10668710U, false, false);
+						return new Fdef("databaseName", PrimitiveType.String, 10668710, false, false);
 					}
 					else if ((fieldId == 5289430))
 					{
-						return new Fdef("associatedSC", PrimitiveType.Object, 5289430U, false, false);
+						return new Fdef("associatedSC", PrimitiveType.Object, 5289430, false, false);
 					}else
 					{
 						return null;
@@ -401,7 +401,7 @@ namespace AppDataContract
 				case 3:
 					if ((fieldId == 13760493))
 					{
-						return new Fdef("engineName", PrimitiveType.String, 13760493U, false, false);
+						return new Fdef("engineName", PrimitiveType.String, 13760493, false, false);
 					}else
 					{
 						return null;
@@ -411,11 +411,11 @@ namespace AppDataContract
 				case 6:
 					if ((fieldId == 8957516))
 					{
-						return new Fdef("creationTime", PrimitiveType.UInt32, 8957516U, false, false);
+						return new Fdef("creationTime", PrimitiveType.ULong, 8957516, false, false);
 					}
 					else if ((fieldId == 10825756))
 					{
-						return new Fdef("databaseSize", PrimitiveType.UInt32, 10825756U, false, false);
+						return new Fdef("databaseSize", PrimitiveType.ULong, 10825756, false, false);
 					}else
 					{
 						return null;
@@ -423,7 +423,7 @@ namespace AppDataContract
 				case 7:
 					if ((fieldId == 2739957))
 					{
-						return new Fdef("discoverFlag", PrimitiveType.UInt32, 2739957U, false, false);
+						return new Fdef("discoverFlag", PrimitiveType.ULong, 2739957, false, false);
 					}else
 					{
 						return null;
@@ -438,12 +438,12 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> members = new System.Collections.Generic.List<Fdef>();
-			members.Add(new Fdef("databaseName", PrimitiveType.String, 10668710U, false, false));
-			members.Add(new Fdef("creationTime", PrimitiveType.UInt32, 8957516U, false, false));
-			members.Add(new Fdef("databaseSize", PrimitiveType.UInt32, 10825756U, false, false));
-			members.Add(new Fdef("discoverFlag", PrimitiveType.UInt32, 2739957U, false, false));
-			members.Add(new Fdef("engineName", PrimitiveType.String, 13760493U, false, false));
-			members.Add(new Fdef("associatedSC", PrimitiveType.Object, 5289430U, false, false));
+			members.Add(new Fdef("databaseName", PrimitiveType.String, 10668710, false, false));
+			members.Add(new Fdef("creationTime", PrimitiveType.ULong, 8957516, false, false));
+			members.Add(new Fdef("databaseSize", PrimitiveType.ULong, 10825756, false, false));
+			members.Add(new Fdef("discoverFlag", PrimitiveType.ULong, 2739957, false, false));
+			members.Add(new Fdef("engineName", PrimitiveType.String, 13760493, false, false));
+			members.Add(new Fdef("associatedSC", PrimitiveType.Object, 5289430, false, false));
 			return members;
 		}
 		
@@ -548,7 +548,7 @@ namespace AppDataContract
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 		{
 			switch (attributeName) {
-				case AttributeEnum.XmlManagedMsg:
+				case AttributeEnum.DataContract:
 					return new IMWSDataContract();
 				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

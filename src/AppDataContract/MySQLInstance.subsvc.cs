@@ -820,39 +820,39 @@ namespace AppDataContract
             {
                 // The ids passed as unsigned here are the same values as the int cases, so they
                 // must be kept in step when changed.
-                case 11277570: return new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.Bool, 11277570u, false, false);
-                case 7218960: return new XmlManagedMsg.Fdef("xtraBackupSettings", XmlManagedMsg.PrimitiveType.Object, 7218960u, false, false);
-                case 15713961: return new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Object, 15713961u, false, false);
+                case 11277570: return new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.Bool, 11277570, false, false);
+                case 7218960: return new XmlManagedMsg.Fdef("xtraBackupSettings", XmlManagedMsg.PrimitiveType.Object, 7218960, false, false);
+                case 15713961: return new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Object, 15713961, false, false);
                 // nodes is reported as Object with the list flag set. Its element type comes from
                 // getElementInstance and the List attribute.
-                case 4330161: return new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Object, 4330161u, true, false);
-                case 12966732: return new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.String, 12966732u, false, false);
-                case 5329612: return new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Enum, 5329612u, false, true);
-                case 5986302: return new XmlManagedMsg.Fdef("ConfigFile", XmlManagedMsg.PrimitiveType.String, 5986302u, false, false);
-                case 5344543: return new XmlManagedMsg.Fdef("LogDataDirectory", XmlManagedMsg.PrimitiveType.String, 5344543u, false, false);
-                case 15293453: return new XmlManagedMsg.Fdef("mebSettings", XmlManagedMsg.PrimitiveType.Object, 15293453u, false, false);
-                case 6198073: return new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Object, 6198073u, false, false);
-                case 3446913: return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, 3446913u, false, false);
-                case 12852403: return new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.String, 12852403u, false, false);
-                case 16063704: return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, false, false);
-                case 14816945: return new XmlManagedMsg.Fdef("NTUser", XmlManagedMsg.PrimitiveType.Object, 14816945u, false, false);
-                case 5928515: return new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Bool, 5928515u, false, false);
-                case 801835: return new XmlManagedMsg.Fdef("purgeBinLogs", XmlManagedMsg.PrimitiveType.Bool, 801835u, false, false);
-                case 6114095: return new XmlManagedMsg.Fdef("mysqlStorageDevice", XmlManagedMsg.PrimitiveType.Object, 6114095u, false, false);
-                case 9073546: return new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.String, 9073546u, false, false);
-                case 12310096: return new XmlManagedMsg.Fdef("sslCert", XmlManagedMsg.PrimitiveType.String, 12310096u, false, false);
-                case 180117: return new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.Bool, 180117u, false, false);
-                case 11936367: return new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Enum, 11936367u, false, true);
-                case 15531447: return new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447u, false, false);
-                case 13055347: return new XmlManagedMsg.Fdef("unixUser", XmlManagedMsg.PrimitiveType.Object, 13055347u, false, false);
-                case 9148477: return new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Object, 9148477u, false, false);
-                case 2155628: return new XmlManagedMsg.Fdef("archiveLogIndexFile", XmlManagedMsg.PrimitiveType.String, 2155628u, false, false);
-                case 515038: return new XmlManagedMsg.Fdef("EnableAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 515038u, false, false);
-                case 9877388: return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Object, 9877388u, false, false);
-                case 10815428: return new XmlManagedMsg.Fdef("binLogEnabled", XmlManagedMsg.PrimitiveType.Bool, 10815428u, false, false);
-                case 7418739: return new XmlManagedMsg.Fdef("EnableNoLocking", XmlManagedMsg.PrimitiveType.Bool, 7418739u, false, false);
-                case 12229809: return new XmlManagedMsg.Fdef("proxySettings", XmlManagedMsg.PrimitiveType.Object, 12229809u, false, false);
-                case 347619: return new XmlManagedMsg.Fdef("dataDirectory", XmlManagedMsg.PrimitiveType.String, 347619u, false, false);
+                case 4330161: return new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Object, 4330161, true, false);
+                case 12966732: return new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.String, 12966732, false, false);
+                case 5329612: return new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Enum, 5329612, false, true);
+                case 5986302: return new XmlManagedMsg.Fdef("ConfigFile", XmlManagedMsg.PrimitiveType.String, 5986302, false, false);
+                case 5344543: return new XmlManagedMsg.Fdef("LogDataDirectory", XmlManagedMsg.PrimitiveType.String, 5344543, false, false);
+                case 15293453: return new XmlManagedMsg.Fdef("mebSettings", XmlManagedMsg.PrimitiveType.Object, 15293453, false, false);
+                case 6198073: return new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Object, 6198073, false, false);
+                case 3446913: return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, 3446913, false, false);
+                case 12852403: return new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.String, 12852403, false, false);
+                case 16063704: return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false);
+                case 14816945: return new XmlManagedMsg.Fdef("NTUser", XmlManagedMsg.PrimitiveType.Object, 14816945, false, false);
+                case 5928515: return new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Bool, 5928515, false, false);
+                case 801835: return new XmlManagedMsg.Fdef("purgeBinLogs", XmlManagedMsg.PrimitiveType.Bool, 801835, false, false);
+                case 6114095: return new XmlManagedMsg.Fdef("mysqlStorageDevice", XmlManagedMsg.PrimitiveType.Object, 6114095, false, false);
+                case 9073546: return new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.String, 9073546, false, false);
+                case 12310096: return new XmlManagedMsg.Fdef("sslCert", XmlManagedMsg.PrimitiveType.String, 12310096, false, false);
+                case 180117: return new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.Bool, 180117, false, false);
+                case 11936367: return new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Enum, 11936367, false, true);
+                case 15531447: return new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447, false, false);
+                case 13055347: return new XmlManagedMsg.Fdef("unixUser", XmlManagedMsg.PrimitiveType.Object, 13055347, false, false);
+                case 9148477: return new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Object, 9148477, false, false);
+                case 2155628: return new XmlManagedMsg.Fdef("archiveLogIndexFile", XmlManagedMsg.PrimitiveType.String, 2155628, false, false);
+                case 515038: return new XmlManagedMsg.Fdef("EnableAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 515038, false, false);
+                case 9877388: return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Object, 9877388, false, false);
+                case 10815428: return new XmlManagedMsg.Fdef("binLogEnabled", XmlManagedMsg.PrimitiveType.Bool, 10815428, false, false);
+                case 7418739: return new XmlManagedMsg.Fdef("EnableNoLocking", XmlManagedMsg.PrimitiveType.Bool, 7418739, false, false);
+                case 12229809: return new XmlManagedMsg.Fdef("proxySettings", XmlManagedMsg.PrimitiveType.Object, 12229809, false, false);
+                case 347619: return new XmlManagedMsg.Fdef("dataDirectory", XmlManagedMsg.PrimitiveType.String, 347619, false, false);
                 default: return null;
             }
         }
@@ -865,39 +865,39 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.String, 9073546u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("EnableNoLocking", XmlManagedMsg.PrimitiveType.Bool, 7418739u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.String, 12966732u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("archiveLogIndexFile", XmlManagedMsg.PrimitiveType.String, 2155628u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("LogDataDirectory", XmlManagedMsg.PrimitiveType.String, 5344543u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.Bool, 180117u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("EnableAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 515038u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.String, 9073546, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("EnableNoLocking", XmlManagedMsg.PrimitiveType.Bool, 7418739, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.String, 12966732, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archiveLogIndexFile", XmlManagedMsg.PrimitiveType.String, 2155628, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("LogDataDirectory", XmlManagedMsg.PrimitiveType.String, 5344543, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sslEnabled", XmlManagedMsg.PrimitiveType.Bool, 180117, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("EnableAutoDiscovery", XmlManagedMsg.PrimitiveType.Bool, 515038, false, false));
             // Enums are described with the enum flag set, the same as in getFieldDef.
-            fields.Add(new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Enum, 11936367u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Bool, 5928515u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Enum, 5329612u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("binLogEnabled", XmlManagedMsg.PrimitiveType.Bool, 10815428u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ConfigFile", XmlManagedMsg.PrimitiveType.String, 5986302u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataDirectory", XmlManagedMsg.PrimitiveType.String, 347619u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("purgeBinLogs", XmlManagedMsg.PrimitiveType.Bool, 801835u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sslCert", XmlManagedMsg.PrimitiveType.String, 12310096u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.Bool, 11277570u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, 3446913u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.String, 12852403u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Object, 15713961u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("proxySettings", XmlManagedMsg.PrimitiveType.Object, 12229809u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("NTUser", XmlManagedMsg.PrimitiveType.Object, 14816945u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Object, 9877388u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mebSettings", XmlManagedMsg.PrimitiveType.Object, 15293453u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Object, 6198073u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mysqlStorageDevice", XmlManagedMsg.PrimitiveType.Object, 6114095u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Enum, 11936367, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Bool, 5928515, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Enum, 5329612, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("binLogEnabled", XmlManagedMsg.PrimitiveType.Bool, 10815428, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ConfigFile", XmlManagedMsg.PrimitiveType.String, 5986302, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataDirectory", XmlManagedMsg.PrimitiveType.String, 347619, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("purgeBinLogs", XmlManagedMsg.PrimitiveType.Bool, 801835, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sslCert", XmlManagedMsg.PrimitiveType.String, 12310096, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("useADAuthentication", XmlManagedMsg.PrimitiveType.Bool, 11277570, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, 3446913, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.String, 12852403, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Object, 15713961, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("proxySettings", XmlManagedMsg.PrimitiveType.Object, 12229809, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("NTUser", XmlManagedMsg.PrimitiveType.Object, 14816945, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Object, 9877388, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mebSettings", XmlManagedMsg.PrimitiveType.Object, 15293453, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Object, 6198073, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mysqlStorageDevice", XmlManagedMsg.PrimitiveType.Object, 6114095, false, false));
             // The only entry with the list flag set.
-            fields.Add(new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Object, 4330161u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("unixUser", XmlManagedMsg.PrimitiveType.Object, 13055347u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Object, 9148477u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("xtraBackupSettings", XmlManagedMsg.PrimitiveType.Object, 7218960u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Object, 4330161, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("unixUser", XmlManagedMsg.PrimitiveType.Object, 13055347, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Object, 9148477, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("xtraBackupSettings", XmlManagedMsg.PrimitiveType.Object, 7218960, false, false));
             return fields;
         }
 

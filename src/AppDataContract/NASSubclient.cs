@@ -181,14 +181,14 @@ namespace AppDataContract
                     {
                         // The primitive type code 11 and the id must match the entries in
                         // getAllFields, or the metadata paths will disagree.
-                        return new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, (uint)2089020, false, false);
+                        return new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, 2089020, false, false);
                     }
                     else
                         return (null);
                 case 1:
                     if (fieldId == 2412151)
                     {
-                        return new XmlManagedMsg.Fdef("excludeQuotaTrees", (XmlManagedMsg.PrimitiveType)11, (uint)2412151, false, false);
+                        return new XmlManagedMsg.Fdef("excludeQuotaTrees", (XmlManagedMsg.PrimitiveType)11, 2412151, false, false);
                     }
                     else
                         return (null);
@@ -204,8 +204,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> retVal = new List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("excludeQuotaTrees", (XmlManagedMsg.PrimitiveType)11, (uint)2412151, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, (uint)2089020, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("excludeQuotaTrees", (XmlManagedMsg.PrimitiveType)11, 2412151, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, 2089020, false, false));
             return retVal;
         }
 

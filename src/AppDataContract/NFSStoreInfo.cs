@@ -1255,7 +1255,7 @@ namespace AppDataContract {
         {
             // The strings must equal the class name and namespace, or the lookup by name will not
             // find this type.
-            XmlManagedMsg.Cdef _WsCdef = new XmlManagedMsg.Cdef("NFSStoreInfo", "AppDataContract", (uint)515869140);
+            XmlManagedMsg.Cdef _WsCdef = new XmlManagedMsg.Cdef("NFSStoreInfo", "AppDataContract", 515869140);
             return _WsCdef;
         }
 
@@ -1844,22 +1844,22 @@ namespace AppDataContract {
                             // The enum fields (accessType and squashType) alone pass the two extra
                             // flags false and true. getAllFields builds them with the same
                             // arguments, and the two must stay in step.
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("accessType", (XmlManagedMsg.PrimitiveType)17, (uint)15623870, false, true);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("accessType", (XmlManagedMsg.PrimitiveType)17, 15623870, false, true);
                             return _fdef;
                         }
                         if (4246870 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("anonGID", (XmlManagedMsg.PrimitiveType)3, (uint)4246870);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("anonGID", (XmlManagedMsg.PrimitiveType)3, 4246870);
                             return _fdef;
                         }
                         if (2089020 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, (uint)2089020);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, 2089020);
                             return _fdef;
                         }
                         if (14888780 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsCachePath", (XmlManagedMsg.PrimitiveType)8, (uint)14888780);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsCachePath", (XmlManagedMsg.PrimitiveType)8, 14888780);
                             return _fdef;
                         }
                         break;
@@ -1869,12 +1869,12 @@ namespace AppDataContract {
                     {
                         if (799042 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("useVersions", (XmlManagedMsg.PrimitiveType)11, (uint)799042);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("useVersions", (XmlManagedMsg.PrimitiveType)11, 799042);
                             return _fdef;
                         }
                         if (10146892 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("pointInTimeViews", (XmlManagedMsg.PrimitiveType)8, (uint)10146892);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("pointInTimeViews", (XmlManagedMsg.PrimitiveType)8, 10146892);
                             return _fdef;
                         }
                         break;
@@ -1884,7 +1884,7 @@ namespace AppDataContract {
                     {
                         if (4670683 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("protocols", (XmlManagedMsg.PrimitiveType)13, (uint)4670683);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("protocols", (XmlManagedMsg.PrimitiveType)13, 4670683);
                             return _fdef;
                         }
                         if (8264653 == fieldId)
@@ -1893,7 +1893,7 @@ namespace AppDataContract {
                             // element type (string, code 8) plus the repeated flag, not as a list
                             // type.
                             bool _repeated = true;
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsClients", (XmlManagedMsg.PrimitiveType)8, (uint)8264653, (bool)_repeated);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsClients", (XmlManagedMsg.PrimitiveType)8, 8264653, (bool)_repeated);
                             return _fdef;
                         }
                         break;
@@ -1903,22 +1903,22 @@ namespace AppDataContract {
                     {
                         if (5966494 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("solrNFSIndexPath", (XmlManagedMsg.PrimitiveType)8, (uint)5966494);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("solrNFSIndexPath", (XmlManagedMsg.PrimitiveType)8, 5966494);
                             return _fdef;
                         }
                         if (14061324 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("storeName", (XmlManagedMsg.PrimitiveType)8, (uint)14061324);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("storeName", (XmlManagedMsg.PrimitiveType)8, 14061324);
                             return _fdef;
                         }
                         if (4260324 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("anonUID", (XmlManagedMsg.PrimitiveType)3, (uint)4260324);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("anonUID", (XmlManagedMsg.PrimitiveType)3, 4260324);
                             return _fdef;
                         }
                         if (13488114 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)1, (uint)13488114);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)1, 13488114);
                             // status is an int, so it uses code 1, like the other int fields, not
                             // the string code its companion statusString uses.
                             return _fdef;
@@ -1930,12 +1930,12 @@ namespace AppDataContract {
                     {
                         if (7835775 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("isIndefiniteRetention", (XmlManagedMsg.PrimitiveType)11, (uint)7835775);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("isIndefiniteRetention", (XmlManagedMsg.PrimitiveType)11, 7835775);
                             return _fdef;
                         }
                         if (15774245 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("scPolicyEntity", (XmlManagedMsg.PrimitiveType)13, (uint)15774245);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("scPolicyEntity", (XmlManagedMsg.PrimitiveType)13, 15774245);
                             return _fdef;
                         }
                         break;
@@ -1945,22 +1945,22 @@ namespace AppDataContract {
                     {
                         if (10027576 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("webServerURL", (XmlManagedMsg.PrimitiveType)8, (uint)10027576);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("webServerURL", (XmlManagedMsg.PrimitiveType)8, 10027576);
                             return _fdef;
                         }
                         if (15944926 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsServer", (XmlManagedMsg.PrimitiveType)13, (uint)15944926);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsServer", (XmlManagedMsg.PrimitiveType)13, 15944926);
                             return _fdef;
                         }
                         if (3739656 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("enableRetentionRulesForVersions", (XmlManagedMsg.PrimitiveType)11, (uint)3739656);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("enableRetentionRulesForVersions", (XmlManagedMsg.PrimitiveType)11, 3739656);
                             return _fdef;
                         }
                         if (4758326 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsObjBackupFilter", (XmlManagedMsg.PrimitiveType)8, (uint)4758326);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsObjBackupFilter", (XmlManagedMsg.PrimitiveType)8, 4758326);
                             return _fdef;
                         }
                         break;
@@ -1970,37 +1970,37 @@ namespace AppDataContract {
                     {
                         if (8061487 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsStorePseudoClient", (XmlManagedMsg.PrimitiveType)13, (uint)8061487);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("nfsStorePseudoClient", (XmlManagedMsg.PrimitiveType)13, 8061487);
                             return _fdef;
                         }
                         if (3443497 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("plan", (XmlManagedMsg.PrimitiveType)13, (uint)3443497);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("plan", (XmlManagedMsg.PrimitiveType)13, 3443497);
                             return _fdef;
                         }
                         if (6802317 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("storagePolicy", (XmlManagedMsg.PrimitiveType)13, (uint)6802317);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("storagePolicy", (XmlManagedMsg.PrimitiveType)13, 6802317);
                             return _fdef;
                         }
                         if (4259117 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("dataAgingVersions", (XmlManagedMsg.PrimitiveType)1, (uint)4259117);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("dataAgingVersions", (XmlManagedMsg.PrimitiveType)1, 4259117);
                             return _fdef;
                         }
                         if (14387177 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("dataAgingDays", (XmlManagedMsg.PrimitiveType)1, (uint)14387177);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("dataAgingDays", (XmlManagedMsg.PrimitiveType)1, 14387177);
                             return _fdef;
                         }
                         if (4251317 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, (uint)4251317);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, 4251317);
                             return _fdef;
                         }
                         if (13950627 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("statusString", (XmlManagedMsg.PrimitiveType)8, (uint)13950627);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("statusString", (XmlManagedMsg.PrimitiveType)8, 13950627);
                             return _fdef;
                         }
                         break;
@@ -2010,12 +2010,12 @@ namespace AppDataContract {
                     {
                         if (13613388 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("enableAcls", (XmlManagedMsg.PrimitiveType)11, (uint)13613388);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("enableAcls", (XmlManagedMsg.PrimitiveType)11, 13613388);
                             return _fdef;
                         }
                         if (16020088 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("cloudEntity", (XmlManagedMsg.PrimitiveType)13, (uint)16020088);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("cloudEntity", (XmlManagedMsg.PrimitiveType)13, 16020088);
                             return _fdef;
                         }
                         break;
@@ -2025,23 +2025,23 @@ namespace AppDataContract {
                     {
                         if (11603389 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("versionInterval", (XmlManagedMsg.PrimitiveType)1, (uint)11603389);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("versionInterval", (XmlManagedMsg.PrimitiveType)1, 11603389);
                             return _fdef;
                         }
                         if (3334739 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("scEntity", (XmlManagedMsg.PrimitiveType)13, (uint)3334739);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("scEntity", (XmlManagedMsg.PrimitiveType)13, 3334739);
                             return _fdef;
                         }
                         if (15436099 == fieldId)
                         {
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("deletedItemDays", (XmlManagedMsg.PrimitiveType)1, (uint)15436099);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("deletedItemDays", (XmlManagedMsg.PrimitiveType)1, 15436099);
                             return _fdef;
                         }
                         if (7841049 == fieldId)
                         {
                             // Same enum form as accessType: code 17 with the two extra flags.
-                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("squashType", (XmlManagedMsg.PrimitiveType)17, (uint)7841049, false, true);
+                            XmlManagedMsg.Fdef _fdef = new XmlManagedMsg.Fdef("squashType", (XmlManagedMsg.PrimitiveType)17, 7841049, false, true);
                             return _fdef;
                         }
                         break;
@@ -2061,45 +2061,45 @@ namespace AppDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            lFdefs.Add(new XmlManagedMsg.Fdef("enableAcls", (XmlManagedMsg.PrimitiveType)11, (uint)13613388));
-            lFdefs.Add(new XmlManagedMsg.Fdef("solrNFSIndexPath", (XmlManagedMsg.PrimitiveType)8, (uint)5966494));
-            lFdefs.Add(new XmlManagedMsg.Fdef("isIndefiniteRetention", (XmlManagedMsg.PrimitiveType)11, (uint)7835775));
-            lFdefs.Add(new XmlManagedMsg.Fdef("versionInterval", (XmlManagedMsg.PrimitiveType)1, (uint)11603389));
-            lFdefs.Add(new XmlManagedMsg.Fdef("useVersions", (XmlManagedMsg.PrimitiveType)11, (uint)799042));
+            lFdefs.Add(new XmlManagedMsg.Fdef("enableAcls", (XmlManagedMsg.PrimitiveType)11, 13613388));
+            lFdefs.Add(new XmlManagedMsg.Fdef("solrNFSIndexPath", (XmlManagedMsg.PrimitiveType)8, 5966494));
+            lFdefs.Add(new XmlManagedMsg.Fdef("isIndefiniteRetention", (XmlManagedMsg.PrimitiveType)11, 7835775));
+            lFdefs.Add(new XmlManagedMsg.Fdef("versionInterval", (XmlManagedMsg.PrimitiveType)1, 11603389));
+            lFdefs.Add(new XmlManagedMsg.Fdef("useVersions", (XmlManagedMsg.PrimitiveType)11, 799042));
             // Built with the enum form (false, true) to match getFieldDef for accessType.
-            XmlManagedMsg.Fdef accessType = new XmlManagedMsg.Fdef("accessType", (XmlManagedMsg.PrimitiveType)17, (uint)15623870, false, true);
+            XmlManagedMsg.Fdef accessType = new XmlManagedMsg.Fdef("accessType", (XmlManagedMsg.PrimitiveType)17, 15623870, false, true);
             lFdefs.Add(accessType);
-            lFdefs.Add(new XmlManagedMsg.Fdef("anonGID", (XmlManagedMsg.PrimitiveType)3, (uint)4246870));
-            lFdefs.Add(new XmlManagedMsg.Fdef("pointInTimeViews", (XmlManagedMsg.PrimitiveType)8, (uint)10146892));
-            lFdefs.Add(new XmlManagedMsg.Fdef("storeName", (XmlManagedMsg.PrimitiveType)8, (uint)14061324));
-            lFdefs.Add(new XmlManagedMsg.Fdef("webServerURL", (XmlManagedMsg.PrimitiveType)8, (uint)10027576));
-            lFdefs.Add(new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, (uint)2089020));
-            lFdefs.Add(new XmlManagedMsg.Fdef("anonUID", (XmlManagedMsg.PrimitiveType)3, (uint)4260324));
-            lFdefs.Add(new XmlManagedMsg.Fdef("deletedItemDays", (XmlManagedMsg.PrimitiveType)1, (uint)15436099));
-            lFdefs.Add(new XmlManagedMsg.Fdef("dataAgingVersions", (XmlManagedMsg.PrimitiveType)1, (uint)4259117));
+            lFdefs.Add(new XmlManagedMsg.Fdef("anonGID", (XmlManagedMsg.PrimitiveType)3, 4246870));
+            lFdefs.Add(new XmlManagedMsg.Fdef("pointInTimeViews", (XmlManagedMsg.PrimitiveType)8, 10146892));
+            lFdefs.Add(new XmlManagedMsg.Fdef("storeName", (XmlManagedMsg.PrimitiveType)8, 14061324));
+            lFdefs.Add(new XmlManagedMsg.Fdef("webServerURL", (XmlManagedMsg.PrimitiveType)8, 10027576));
+            lFdefs.Add(new XmlManagedMsg.Fdef("isCaseSensitive", (XmlManagedMsg.PrimitiveType)11, 2089020));
+            lFdefs.Add(new XmlManagedMsg.Fdef("anonUID", (XmlManagedMsg.PrimitiveType)3, 4260324));
+            lFdefs.Add(new XmlManagedMsg.Fdef("deletedItemDays", (XmlManagedMsg.PrimitiveType)1, 15436099));
+            lFdefs.Add(new XmlManagedMsg.Fdef("dataAgingVersions", (XmlManagedMsg.PrimitiveType)1, 4259117));
             // Built with the enum form to match getFieldDef for squashType.
-            XmlManagedMsg.Fdef squashType = new XmlManagedMsg.Fdef("squashType", (XmlManagedMsg.PrimitiveType)17, (uint)7841049, false, true);
+            XmlManagedMsg.Fdef squashType = new XmlManagedMsg.Fdef("squashType", (XmlManagedMsg.PrimitiveType)17, 7841049, false, true);
             lFdefs.Add(squashType);
-            lFdefs.Add(new XmlManagedMsg.Fdef("nfsCachePath", (XmlManagedMsg.PrimitiveType)8, (uint)14888780));
-            lFdefs.Add(new XmlManagedMsg.Fdef("enableRetentionRulesForVersions", (XmlManagedMsg.PrimitiveType)11, (uint)3739656));
-            lFdefs.Add(new XmlManagedMsg.Fdef("dataAgingDays", (XmlManagedMsg.PrimitiveType)1, (uint)14387177));
-            lFdefs.Add(new XmlManagedMsg.Fdef("statusString", (XmlManagedMsg.PrimitiveType)8, (uint)13950627));
-            lFdefs.Add(new XmlManagedMsg.Fdef("nfsObjBackupFilter", (XmlManagedMsg.PrimitiveType)8, (uint)4758326));
-            lFdefs.Add(new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)1, (uint)13488114));
-            lFdefs.Add(new XmlManagedMsg.Fdef("cloudEntity", (XmlManagedMsg.PrimitiveType)13, (uint)16020088));
-            lFdefs.Add(new XmlManagedMsg.Fdef("nfsStorePseudoClient", (XmlManagedMsg.PrimitiveType)13, (uint)8061487));
-            lFdefs.Add(new XmlManagedMsg.Fdef("scPolicyEntity", (XmlManagedMsg.PrimitiveType)13, (uint)15774245));
-            lFdefs.Add(new XmlManagedMsg.Fdef("protocols", (XmlManagedMsg.PrimitiveType)13, (uint)4670683));
-            lFdefs.Add(new XmlManagedMsg.Fdef("plan", (XmlManagedMsg.PrimitiveType)13, (uint)3443497));
-            lFdefs.Add(new XmlManagedMsg.Fdef("scEntity", (XmlManagedMsg.PrimitiveType)13, (uint)3334739));
-            lFdefs.Add(new XmlManagedMsg.Fdef("storagePolicy", (XmlManagedMsg.PrimitiveType)13, (uint)6802317));
-            lFdefs.Add(new XmlManagedMsg.Fdef("nfsServer", (XmlManagedMsg.PrimitiveType)13, (uint)15944926));
+            lFdefs.Add(new XmlManagedMsg.Fdef("nfsCachePath", (XmlManagedMsg.PrimitiveType)8, 14888780));
+            lFdefs.Add(new XmlManagedMsg.Fdef("enableRetentionRulesForVersions", (XmlManagedMsg.PrimitiveType)11, 3739656));
+            lFdefs.Add(new XmlManagedMsg.Fdef("dataAgingDays", (XmlManagedMsg.PrimitiveType)1, 14387177));
+            lFdefs.Add(new XmlManagedMsg.Fdef("statusString", (XmlManagedMsg.PrimitiveType)8, 13950627));
+            lFdefs.Add(new XmlManagedMsg.Fdef("nfsObjBackupFilter", (XmlManagedMsg.PrimitiveType)8, 4758326));
+            lFdefs.Add(new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)1, 13488114));
+            lFdefs.Add(new XmlManagedMsg.Fdef("cloudEntity", (XmlManagedMsg.PrimitiveType)13, 16020088));
+            lFdefs.Add(new XmlManagedMsg.Fdef("nfsStorePseudoClient", (XmlManagedMsg.PrimitiveType)13, 8061487));
+            lFdefs.Add(new XmlManagedMsg.Fdef("scPolicyEntity", (XmlManagedMsg.PrimitiveType)13, 15774245));
+            lFdefs.Add(new XmlManagedMsg.Fdef("protocols", (XmlManagedMsg.PrimitiveType)13, 4670683));
+            lFdefs.Add(new XmlManagedMsg.Fdef("plan", (XmlManagedMsg.PrimitiveType)13, 3443497));
+            lFdefs.Add(new XmlManagedMsg.Fdef("scEntity", (XmlManagedMsg.PrimitiveType)13, 3334739));
+            lFdefs.Add(new XmlManagedMsg.Fdef("storagePolicy", (XmlManagedMsg.PrimitiveType)13, 6802317));
+            lFdefs.Add(new XmlManagedMsg.Fdef("nfsServer", (XmlManagedMsg.PrimitiveType)13, 15944926));
             {
                 // Repeated flag for nfsClients, matching getFieldDef.
                 bool _repeated = true;
-                lFdefs.Add(new XmlManagedMsg.Fdef("nfsClients", (XmlManagedMsg.PrimitiveType)8, (uint)8264653, (bool)_repeated));
+                lFdefs.Add(new XmlManagedMsg.Fdef("nfsClients", (XmlManagedMsg.PrimitiveType)8, 8264653, (bool)_repeated));
             }
-            lFdefs.Add(new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, (uint)4251317));
+            lFdefs.Add(new XmlManagedMsg.Fdef("indexServer", (XmlManagedMsg.PrimitiveType)13, 4251317));
 
             return lFdefs;
         }

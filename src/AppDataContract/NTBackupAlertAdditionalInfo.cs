@@ -392,10 +392,7 @@ namespace AppDataContract
                     }
                     else if (fieldId == 13716006)
                     {
-                        // prevJobObjectCount is described here as TypeUInt32, while the property
-                        // is a long and setFieldValue unboxes it as long; this entry and the one
-                        // in getAllFields have to be kept matching.
-                        return new XmlManagedMsg.Fdef("prevJobObjectCount", XmlManagedMsg.PrimitiveType.TypeUInt32, 13716006, false, false);
+                        return new XmlManagedMsg.Fdef("prevJobObjectCount", XmlManagedMsg.PrimitiveType.Long, 13716006, false, false);
                     }
                     return null;
                 case 7:
@@ -423,7 +420,7 @@ namespace AppDataContract
             list.Add(new XmlManagedMsg.Fdef("skippedMailbox", XmlManagedMsg.PrimitiveType.TypeInt64, 2573156, false, false));
             list.Add(new XmlManagedMsg.Fdef("failedMailbox", XmlManagedMsg.PrimitiveType.TypeInt64, 179639, false, false));
             list.Add(new XmlManagedMsg.Fdef("successfulMailbox", XmlManagedMsg.PrimitiveType.TypeInt64, 1848506, false, false));
-            list.Add(new XmlManagedMsg.Fdef("prevJobObjectCount", XmlManagedMsg.PrimitiveType.TypeUInt32, 13716006, false, false));
+            list.Add(new XmlManagedMsg.Fdef("prevJobObjectCount", XmlManagedMsg.PrimitiveType.Long, 13716006, false, false));
             list.Add(new XmlManagedMsg.Fdef("objectCountPercentageChange", XmlManagedMsg.PrimitiveType.TypeInt32, 4663322, false, false));
             list.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.TypeInt64, 4371981, false, false));
             list.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.TypeObject, 3443497, false, false));

@@ -3,7 +3,6 @@ using System;
 using System.Web;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using ModelApiServices;
 using XmlManagedMsg;
 namespace AppDataContract {
     /// <summary>

@@ -10,7 +10,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_NetworkThrottle", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NetworkThrottle : XmlManagedMsg.CSMessageBase {
+    public class NetworkThrottle : CSMessageBase {
         
         /// <summary>
         /// Every backing field has a matching Specified flag. The flag starts false and only the

@@ -251,24 +251,24 @@ namespace AppDataContract {
                 case 0:
                     if (fieldId == 13864770)
                     {
-                        return new Fdef("pointInTime", PrimitiveType.typeMessage, (uint)13864770, false, false);
+                        return new Fdef("pointInTime", PrimitiveType.typeMessage, 13864770, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 4160396)
                     {
-                        return new Fdef("restoreCluster", PrimitiveType.typeBool, (uint)4160396, false, false);
+                        return new Fdef("restoreCluster", PrimitiveType.typeBool, 4160396, false, false);
                     }
                     if (fieldId == 10532526)
                     {
                         // The fourth argument marks this field as a repeated element.
-                        return new Fdef("tableMap", PrimitiveType.typeMessage, (uint)10532526, true, false);
+                        return new Fdef("tableMap", PrimitiveType.typeMessage, 10532526, true, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 9895819)
                     {
-                        return new Fdef("overwrite", PrimitiveType.typeBool, (uint)9895819, false, false);
+                        return new Fdef("overwrite", PrimitiveType.typeBool, 9895819, false, false);
                     }
                     return null;
                 default:
@@ -282,10 +282,10 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("restoreCluster", PrimitiveType.typeBool, (uint)4160396, false, false));
-            fields.Add(new Fdef("overwrite", PrimitiveType.typeBool, (uint)9895819, false, false));
-            fields.Add(new Fdef("pointInTime", PrimitiveType.typeMessage, (uint)13864770, false, false));
-            fields.Add(new Fdef("tableMap", PrimitiveType.typeMessage, (uint)10532526, true, false));
+            fields.Add(new Fdef("restoreCluster", PrimitiveType.typeBool, 4160396, false, false));
+            fields.Add(new Fdef("overwrite", PrimitiveType.typeBool, 9895819, false, false));
+            fields.Add(new Fdef("pointInTime", PrimitiveType.typeMessage, 13864770, false, false));
+            fields.Add(new Fdef("tableMap", PrimitiveType.typeMessage, 10532526, true, false));
             return fields;
         }
 

@@ -189,19 +189,19 @@ namespace AppDataContract {
                 case 4:
                     if (fieldId == 7972904)
                     {
-                        return new Fdef("tableType", PrimitiveType.typeString, (uint)7972904, false, false);
+                        return new Fdef("tableType", PrimitiveType.typeString, 7972904, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 9048595)
                     {
-                        return new Fdef("toTable", PrimitiveType.typeString, (uint)9048595, false, false);
+                        return new Fdef("toTable", PrimitiveType.typeString, 9048595, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 2846276)
                     {
-                        return new Fdef("fromTable", PrimitiveType.typeString, (uint)2846276, false, false);
+                        return new Fdef("fromTable", PrimitiveType.typeString, 2846276, false, false);
                     }
                     return null;
                 default:
@@ -215,9 +215,9 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("tableType", PrimitiveType.typeString, (uint)7972904, false, false));
-            fields.Add(new Fdef("toTable", PrimitiveType.typeString, (uint)9048595, false, false));
-            fields.Add(new Fdef("fromTable", PrimitiveType.typeString, (uint)2846276, false, false));
+            fields.Add(new Fdef("tableType", PrimitiveType.typeString, 7972904, false, false));
+            fields.Add(new Fdef("toTable", PrimitiveType.typeString, 9048595, false, false));
+            fields.Add(new Fdef("fromTable", PrimitiveType.typeString, 2846276, false, false));
             return fields;
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CSMessageBase = XmlManagedMsg.MsgBase;
-using CSMessage =  XmlManagedMsg.MessageHelper;
 
 namespace AppDataContract {
 

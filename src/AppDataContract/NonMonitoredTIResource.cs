@@ -148,7 +148,7 @@ namespace AppDataContract {
               // status is the only field declared as ObjectType, and it is the one with the last
               // flag true. That flag is repeated in getAllFields.
               if (fieldId == 13488114)
-                  return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ObjectType, 13488114, false, true);
+                  return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
               else
                 return null;
           default:
@@ -159,7 +159,7 @@ namespace AppDataContract {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
       // Here status is listed before entity, which is the reverse of declaration order.
-      allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ObjectType, 13488114, false, true));
+      allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
       allFields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.ComplexType, 10347491, false, false));
       return allFields;
     }

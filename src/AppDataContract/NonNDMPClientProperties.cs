@@ -218,19 +218,19 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 13356751)
                     {
-                        return new Fdef("protocolFlags", PrimitiveType.INT32, 13356751u, false, false);
+                        return new Fdef("protocolFlags", PrimitiveType.INT32, 13356751, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 15105854)
                     {
-                        return new Fdef("osType", PrimitiveType.ENUM32, 15105854u, false, true);
+                        return new Fdef("osType", PrimitiveType.ENUM32, 15105854, false, true);
                     }
                     break;
                 case 9:
                     if (fieldId == 14179429)
                     {
-                        return new Fdef("dataSource", PrimitiveType.BOOL, 14179429u, false, false);
+                        return new Fdef("dataSource", PrimitiveType.BOOL, 14179429, false, false);
                     }
                     break;
             }

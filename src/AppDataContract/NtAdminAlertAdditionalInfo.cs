@@ -275,19 +275,19 @@ public class NtAdminAlertAdditionalInfo : CSMessageBase {
         switch (fieldId % 10){
             case 0:
                 if (fieldId == 6958790)
-                    return new XmlManagedMsg.Fdef("smartStateMADetails", XmlManagedMsg.PrimitiveType.@List,(uint)6958790, false, false);
+                    return new XmlManagedMsg.Fdef("smartStateMADetails", XmlManagedMsg.PrimitiveType.@List,6958790, false, false);
                 return null;
             case 1:
                 if (fieldId == 14187081)
-                    return new XmlManagedMsg.Fdef("ddbPruningReason", XmlManagedMsg.PrimitiveType.@List,(uint)14187081, true, false);
+                    return new XmlManagedMsg.Fdef("ddbPruningReason", XmlManagedMsg.PrimitiveType.@List,14187081, true, false);
                 return null;
             case 3:
                 if (fieldId == 3753563)
-                    return new XmlManagedMsg.Fdef("salesforceAnomalyStats", XmlManagedMsg.PrimitiveType.@List,(uint)3753563, false, false);
+                    return new XmlManagedMsg.Fdef("salesforceAnomalyStats", XmlManagedMsg.PrimitiveType.@List,3753563, false, false);
                 return null;
             case 9:
                 if (fieldId == 15759259)
-                    return new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.@UString,(uint)15759259, false, false);
+                    return new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.@UString,15759259, false, false);
                 return null;
         }
         return null;
@@ -300,10 +300,10 @@ public class NtAdminAlertAdditionalInfo : CSMessageBase {
     public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.@UString,(uint)15759259, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("ddbPruningReason", XmlManagedMsg.PrimitiveType.@List,(uint)14187081, true, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("salesforceAnomalyStats", XmlManagedMsg.PrimitiveType.@List,(uint)3753563, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("smartStateMADetails", XmlManagedMsg.PrimitiveType.@List,(uint)6958790, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.@UString,15759259, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("ddbPruningReason", XmlManagedMsg.PrimitiveType.@List,14187081, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("salesforceAnomalyStats", XmlManagedMsg.PrimitiveType.@List,3753563, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("smartStateMADetails", XmlManagedMsg.PrimitiveType.@List,6958790, false, false));
         return fdefs;
     }
 

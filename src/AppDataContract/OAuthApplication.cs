@@ -985,9 +985,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Serialization:
+                            case AttributeEnum.XmlElement:
                             {
-                                // The list is the only field answering Serialization and
+                                // The list is the only field answering XmlElement and
                                 // GenericList, in line with its element form and List("String")
                                 // declaration.
                                 return new System.Xml.Serialization.XmlElementAttribute("redirectWebconsole") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_ObjectStorageEventNotificationInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ObjectStorageEventNotificationInfo : XmlManagedMsg.CSMessageBase
+    public class ObjectStorageEventNotificationInfo : CSMessageBase
     {
         [XmlElement("exceptionsToFilters", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]

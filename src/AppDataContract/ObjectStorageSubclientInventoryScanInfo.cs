@@ -648,7 +648,7 @@ namespace AppDataContract {
 
 		/// <summary>
 		/// Rebuilds, per field, the attributes found on the matching property. List fields answer
-		/// xml, list and datamember. Scalar fields answer xmlAttribute and datamember. Any other
+		/// XmlElement, list and datamember. Scalar fields answer xmlAttribute and datamember. Any other
 		/// combination, or an unknown id, returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -657,7 +657,7 @@ namespace AppDataContract {
 				switch (fieldId) {
 				case 2756281:
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.xml:
+					case XmlManagedMsg.AttributeEnum.XmlElement:
 						// The element name and the Unqualified form must match the
 						// XmlElementAttribute on the newContent property. Otherwise the id-based
 						// path and XmlSerializer will produce different XML.
@@ -706,7 +706,7 @@ namespace AppDataContract {
 				switch (fieldId) {
 				case 1995454:
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.xml:
+					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("guiContent") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 					case XmlManagedMsg.AttributeEnum.list:
 						return new XmlManagedMsg.ListAttribute("String");
@@ -764,7 +764,7 @@ namespace AppDataContract {
 				switch (fieldId) {
 				case 6761146:
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.xml:
+					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("excludePrefixes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 					case XmlManagedMsg.AttributeEnum.list:
 						return new XmlManagedMsg.ListAttribute("String");
@@ -798,7 +798,7 @@ namespace AppDataContract {
 					break;
 				case 11337248:
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.xml:
+					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("deletedContent") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 					case XmlManagedMsg.AttributeEnum.list:
 						return new XmlManagedMsg.ListAttribute("String");
@@ -812,7 +812,7 @@ namespace AppDataContract {
 				switch (fieldId) {
 				case 5896409:
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.xml:
+					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("pathInventoryConfig") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 					case XmlManagedMsg.AttributeEnum.list:
 						// The element type name given here is the one the list attribute supplies

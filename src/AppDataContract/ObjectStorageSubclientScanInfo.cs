@@ -165,7 +165,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("ObjectStorageSubclientScanInfo", "AppDataContract", (uint)(503868730));
+            return new Cdef("ObjectStorageSubclientScanInfo", "AppDataContract", (503868730));
         }
         
         /// <summary>
@@ -321,11 +321,6 @@ namespace AppDataContract
             }
         }
 
-        /// <summary>
-        /// Each list field is described as a String with the fourth argument true, while the
-        /// single-string fields in EventBasedScanProperties pass false. These values must match
-        /// getAllFields.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId) 
         {
             switch (fieldId % 10)
@@ -335,9 +330,9 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 12379996: //exceptionsToFilters
-                            return new Fdef("exceptionsToFilters", PrimitiveType.String, 12379996U, true, false);
+                            return new Fdef("exceptionsToFilters", PrimitiveType.String, 12379996, true, false);
                         case 12726076: //scanContent
-                            return new Fdef("scanContent", PrimitiveType.String, 12726076U, true, false);
+                            return new Fdef("scanContent", PrimitiveType.String, 12726076, true, false);
                         default:
                             return null;
                     }
@@ -345,7 +340,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 15456797: //exceptionsToScanContent
-                            return new Fdef("exceptionsToScanContent", PrimitiveType.String, 15456797U, true, false);
+                            return new Fdef("exceptionsToScanContent", PrimitiveType.String, 15456797, true, false);
                         default:
                             return null;
                     }
@@ -353,7 +348,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 1090555: //filters
-                            return new Fdef("filters", PrimitiveType.String, 1090555U, true, false);
+                            return new Fdef("filters", PrimitiveType.String, 1090555, true, false);
                         default:
                             return null;
                     }
@@ -369,10 +364,10 @@ namespace AppDataContract
         public override List<Fdef> getAllFields() 
         {
            List<Fdef> L = new List<Fdef>();
-           L.Add(new Fdef("exceptionsToFilters", PrimitiveType.String, 12379996U, true, false));
-           L.Add(new Fdef("exceptionsToScanContent", PrimitiveType.String, 15456797U, true, false));
-           L.Add(new Fdef("filters", PrimitiveType.String, 1090555U, true, false));
-           L.Add(new Fdef("scanContent", PrimitiveType.String, 12726076U, true, false));
+           L.Add(new Fdef("exceptionsToFilters", PrimitiveType.String, 12379996, true, false));
+           L.Add(new Fdef("exceptionsToScanContent", PrimitiveType.String, 15456797, true, false));
+           L.Add(new Fdef("filters", PrimitiveType.String, 1090555, true, false));
+           L.Add(new Fdef("scanContent", PrimitiveType.String, 12726076, true, false));
            return L;
         }
 

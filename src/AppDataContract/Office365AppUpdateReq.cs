@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using MsgSerializer;
 using System.Runtime.Serialization;
-using AppsDataContract;
 
 namespace AppDataContract
 {
@@ -25,7 +23,7 @@ namespace AppDataContract
         
         private BrivilorEnvironmentType environmentTypeField;
         
-        private NorroFenDataContract.SubClientEntity subClientField;
+        private CvEntitiesDataContract.SubClientEntity subClientField;
         
         /// <summary>
         /// region starts at MSCloudRegion.DEFAULT but stays unspecified until assigned. Until then
@@ -95,7 +93,7 @@ namespace AppDataContract
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.SubClientEntity subClient {
+        public CvEntitiesDataContract.SubClientEntity subClient {
             get {
                 return this.subClientField;
             }
@@ -170,7 +168,7 @@ namespace AppDataContract
 					// instance is not sent.
 					if (subClient == null)
 					{
-						fieldValue = new NorroFenDataContract.SubClientEntity();
+						fieldValue = new CvEntitiesDataContract.SubClientEntity();
 						return false;
 					}
 					fieldValue = subClient;
@@ -231,7 +229,7 @@ namespace AppDataContract
 				}
 				if (fieldId == 4320811)
 				{
-					subClient = (NorroFenDataContract.SubClientEntity) fieldValue;
+					subClient = (CvEntitiesDataContract.SubClientEntity) fieldValue;
 					return; 
 				}
 				break;

@@ -297,7 +297,7 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 3468820)
                     {
-                        return new XmlManagedMsg.Fdef("actualLength", XmlManagedMsg.PrimitiveType.String, 3468820, false, false);
+                        return new XmlManagedMsg.Fdef("actualLength", XmlManagedMsg.PrimitiveType.Int, 3468820, false, false);
                     }
                     return null;
                 case 2:
@@ -330,7 +330,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("actualLength", XmlManagedMsg.PrimitiveType.String, 3468820, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("actualLength", XmlManagedMsg.PrimitiveType.Int, 3468820, false, false));
             fields.Add(new XmlManagedMsg.Fdef("generatedTime", XmlManagedMsg.PrimitiveType.Uint64, 2949372, false, false));
             fields.Add(new XmlManagedMsg.Fdef("resourceUri", XmlManagedMsg.PrimitiveType.Date, 9791102, false, false));
             fields.Add(new XmlManagedMsg.Fdef("tokenValue", XmlManagedMsg.PrimitiveType.Msg, 8731384, true, false));

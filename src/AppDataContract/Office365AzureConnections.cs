@@ -6,7 +6,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365AzureConnections", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class Office365AzureConnections : XmlManagedMsg.CSMessageBase
+    public class Office365AzureConnections : CSMessageBase
     {
         private List<Office365AzureAdApp> azureAppsField;
 
@@ -134,7 +134,7 @@ namespace AppDataContract
                             // The true flag is also passed in getAllFields; both definitions must
                             // stay identical.
                             return new XmlManagedMsg.Fdef(
-                            "azureApps", XmlManagedMsg.PrimitiveType.STRING,
+                            "azureApps", XmlManagedMsg.PrimitiveType.Msg,
                             11370913, true, false);
 
                     }
@@ -147,7 +147,7 @@ namespace AppDataContract
         {
             var fdefs = new List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef(
-                "azureApps", XmlManagedMsg.PrimitiveType.STRING, 11370913, true, false));
+                "azureApps", XmlManagedMsg.PrimitiveType.Msg, 11370913, true, false));
             return fdefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId,

@@ -447,7 +447,7 @@ namespace AppDataContract {
                     if (fieldId == 10401161) {
                         // cloudRegion is the only field whose last flag argument is true, and it
                         // is also the only field tagged tenum.
-                        return new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.tenum, 10401161, false, true);
+                        return new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161, false, true);
                     }
                     break;
                 case 3:
@@ -499,7 +499,7 @@ namespace AppDataContract {
             // ids.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.tint, 5022633, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.tenum, 10401161, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161, false, true));
             fdefList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.tstr, 12053727, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.tint, 10268693, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.tvchar, 6447307, false, false));

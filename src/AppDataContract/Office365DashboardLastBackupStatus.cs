@@ -343,7 +343,7 @@ namespace AppDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.AttrSerializableAttribute:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.AttrXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute
 						("App_Office365DashboardLastBackupStatus") { Namespace = "", IsNullable = false};
                 default:

@@ -384,9 +384,9 @@ return new Fdef("errorMessage",PrimitiveType.STRING,12053727,false,false);
 case 6447307:
 // warningMessage and commcellName are string properties but are described here and in getAllFields
 // with PrimitiveType.COLLECTION, whereas errorMessage uses STRING.
-return new Fdef("warningMessage",PrimitiveType.COLLECTION,6447307,false,false);
+return new Fdef("warningMessage",PrimitiveType.String,6447307,false,false);
 case 9493017:
-return new Fdef("commcellName",PrimitiveType.COLLECTION,9493017,false,false);
+return new Fdef("commcellName",PrimitiveType.String,9493017,false,false);
 }
 break;
 case 8:
@@ -418,8 +418,8 @@ all.Add(new Fdef("meterAllVersionBackupEnabled",PrimitiveType.BOOL,2922143,false
 all.Add(new Fdef("warningCode",PrimitiveType.INT,5022633,false,false));
 all.Add(new Fdef("errorMessage",PrimitiveType.STRING,12053727,false,false));
 all.Add(new Fdef("errorCode",PrimitiveType.INT,10268693,false,false));
-all.Add(new Fdef("warningMessage",PrimitiveType.COLLECTION,6447307,false,false));
-all.Add(new Fdef("commcellName",PrimitiveType.COLLECTION,9493017,false,false));
+all.Add(new Fdef("warningMessage",PrimitiveType.String,6447307,false,false));
+all.Add(new Fdef("commcellName",PrimitiveType.String,9493017,false,false));
 all.Add(new Fdef("reports",PrimitiveType.OBJECT,4084159,false,false));
 all.Add(new Fdef("solutionSummary",PrimitiveType.OBJECT,14649325,false,false));
 all.Add(new Fdef("lastBackupStatus",PrimitiveType.OBJECT,16322058,true,false));

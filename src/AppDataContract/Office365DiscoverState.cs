@@ -1005,93 +1005,93 @@ namespace AppDataContract
 				switch (fieldId)
 				{
 				case 3604020:
-					return new XmlManagedMsg.Fdef("discoveredSubsites", XmlManagedMsg.PrimitiveType.declUInt64, 3604020u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("discoveredSubsites", XmlManagedMsg.PrimitiveType.declUInt64, 3604020, false, false);
 				case 12753060:
-					return new XmlManagedMsg.Fdef("discoveredSites", XmlManagedMsg.PrimitiveType.declUInt64, 12753060u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("discoveredSites", XmlManagedMsg.PrimitiveType.declUInt64, 12753060, false, false);
 				case 13296570:
-					return new XmlManagedMsg.Fdef("totalDiscoveredSharedDrives", XmlManagedMsg.PrimitiveType.declUInt64, 13296570u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("totalDiscoveredSharedDrives", XmlManagedMsg.PrimitiveType.declUInt64, 13296570, false, false);
 				case 16201120:
-					return new XmlManagedMsg.Fdef("totalDiscoveredGroups", XmlManagedMsg.PrimitiveType.declUInt64, 16201120u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("totalDiscoveredGroups", XmlManagedMsg.PrimitiveType.declUInt64, 16201120, false, false);
 				case 12811380:
-					return new XmlManagedMsg.Fdef("lastCacheSubsiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 12811380u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("lastCacheSubsiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 12811380, false, false);
 				}
 				break;
 			case 1:
 				if (fieldId == 11336701)
 				{
-					return new XmlManagedMsg.Fdef("discoveryProgress", XmlManagedMsg.PrimitiveType.declInt32, 11336701u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("discoveryProgress", XmlManagedMsg.PrimitiveType.declInt32, 11336701, false, false);
 				}
 				break;
 			case 2:
 				switch (fieldId)
 				{
 				case 4053212:
-					return new XmlManagedMsg.Fdef("lastCacheSiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 4053212u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("lastCacheSiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 4053212, false, false);
 				case 15435142:
 					// accessNode is a nested message rather than a primitive, which is why it is
 					// the only field with an element instead of an attribute.
-					return new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.msgType, 15435142u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.msgType, 15435142, false, false);
 				case 9962602:
-					return new XmlManagedMsg.Fdef("totalDiscoveredTeams", XmlManagedMsg.PrimitiveType.declUInt64, 9962602u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("totalDiscoveredTeams", XmlManagedMsg.PrimitiveType.declUInt64, 9962602, false, false);
 				}
 				break;
 			case 3:
 				if (fieldId == 10268693)
 				{
-					return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.declInt32, 10268693u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.declInt32, 10268693, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 4630824)
 				{
-					return new XmlManagedMsg.Fdef("totalSites", XmlManagedMsg.PrimitiveType.declUInt64, 4630824u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("totalSites", XmlManagedMsg.PrimitiveType.declUInt64, 4630824, false, false);
 				}
 				break;
 			case 5:
 				switch (fieldId)
 				{
 				case 11915155:
-					return new XmlManagedMsg.Fdef("lastCacheUsersCount", XmlManagedMsg.PrimitiveType.declUInt64, 11915155u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("lastCacheUsersCount", XmlManagedMsg.PrimitiveType.declUInt64, 11915155, false, false);
 				case 5245295:
-					return new XmlManagedMsg.Fdef("lastCacheGroupsCount", XmlManagedMsg.PrimitiveType.declUInt64, 5245295u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("lastCacheGroupsCount", XmlManagedMsg.PrimitiveType.declUInt64, 5245295, false, false);
 				}
 				break;
 			case 6:
 				switch (fieldId)
 				{
 				case 11307196:
-					return new XmlManagedMsg.Fdef("totalDiscoveredUsers", XmlManagedMsg.PrimitiveType.declUInt64, 11307196u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("totalDiscoveredUsers", XmlManagedMsg.PrimitiveType.declUInt64, 11307196, false, false);
 				case 6799826:
-					return new XmlManagedMsg.Fdef("lastCacheExDbCount", XmlManagedMsg.PrimitiveType.declUInt64, 6799826u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("lastCacheExDbCount", XmlManagedMsg.PrimitiveType.declUInt64, 6799826, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 12053727)
 				{
-					return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.XmlString, 12053727u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.XmlString, 12053727, false, false);
 				}
 				break;
 			case 8:
 				switch (fieldId)
 				{
 				case 9322478:
-					return new XmlManagedMsg.Fdef("errorTimestamp", XmlManagedMsg.PrimitiveType.declInt64, 9322478u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("errorTimestamp", XmlManagedMsg.PrimitiveType.declInt64, 9322478, false, false);
 				case 4516578:
-					return new XmlManagedMsg.Fdef("lastCacheUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 4516578u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("lastCacheUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 4516578, false, false);
 				case 9059778:
 					// discoveryStatus is the only field declared as an enum with typedArray set to
 					// true. getAllFields repeats the same values, so both places must change
 					// together.
-					return new XmlManagedMsg.Fdef("discoveryStatus", XmlManagedMsg.PrimitiveType.msgEnum, 9059778u, array: false, typedArray: true);
+					return new XmlManagedMsg.Fdef("discoveryStatus", XmlManagedMsg.PrimitiveType.msgEnum, 9059778, false, true);
 				}
 				break;
 			case 9:
 				switch (fieldId)
 				{
 				case 9147809:
-					return new XmlManagedMsg.Fdef("lastAssociationUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 9147809u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("lastAssociationUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 9147809, false, false);
 				case 15045469:
-					return new XmlManagedMsg.Fdef("totalDiscoveredExDb", XmlManagedMsg.PrimitiveType.declUInt64, 15045469u, array: false, typedArray: false);
+					return new XmlManagedMsg.Fdef("totalDiscoveredExDb", XmlManagedMsg.PrimitiveType.declUInt64, 15045469, false, false);
 				}
 				break;
 			}
@@ -1107,27 +1107,27 @@ namespace AppDataContract
 		{
 			return new List<XmlManagedMsg.Fdef>
 			{
-				new XmlManagedMsg.Fdef("errorTimestamp", XmlManagedMsg.PrimitiveType.declInt64, 9322478u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("lastCacheSiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 4053212u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("discoveredSubsites", XmlManagedMsg.PrimitiveType.declUInt64, 3604020u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("lastCacheUsersCount", XmlManagedMsg.PrimitiveType.declUInt64, 11915155u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("lastCacheUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 4516578u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("discoveredSites", XmlManagedMsg.PrimitiveType.declUInt64, 12753060u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("discoveryStatus", XmlManagedMsg.PrimitiveType.msgEnum, 9059778u, array: false, typedArray: true),
-				new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.XmlString, 12053727u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.declInt32, 10268693u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("lastAssociationUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 9147809u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("totalSites", XmlManagedMsg.PrimitiveType.declUInt64, 4630824u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("totalDiscoveredUsers", XmlManagedMsg.PrimitiveType.declUInt64, 11307196u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("totalDiscoveredSharedDrives", XmlManagedMsg.PrimitiveType.declUInt64, 13296570u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("discoveryProgress", XmlManagedMsg.PrimitiveType.declInt32, 11336701u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("totalDiscoveredTeams", XmlManagedMsg.PrimitiveType.declUInt64, 9962602u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("lastCacheExDbCount", XmlManagedMsg.PrimitiveType.declUInt64, 6799826u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("totalDiscoveredGroups", XmlManagedMsg.PrimitiveType.declUInt64, 16201120u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("lastCacheSubsiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 12811380u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("totalDiscoveredExDb", XmlManagedMsg.PrimitiveType.declUInt64, 15045469u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("lastCacheGroupsCount", XmlManagedMsg.PrimitiveType.declUInt64, 5245295u, array: false, typedArray: false),
-				new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.msgType, 15435142u, array: false, typedArray: false)
+				new XmlManagedMsg.Fdef("errorTimestamp", XmlManagedMsg.PrimitiveType.declInt64, 9322478, false, false),
+				new XmlManagedMsg.Fdef("lastCacheSiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 4053212, false, false),
+				new XmlManagedMsg.Fdef("discoveredSubsites", XmlManagedMsg.PrimitiveType.declUInt64, 3604020, false, false),
+				new XmlManagedMsg.Fdef("lastCacheUsersCount", XmlManagedMsg.PrimitiveType.declUInt64, 11915155, false, false),
+				new XmlManagedMsg.Fdef("lastCacheUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 4516578, false, false),
+				new XmlManagedMsg.Fdef("discoveredSites", XmlManagedMsg.PrimitiveType.declUInt64, 12753060, false, false),
+				new XmlManagedMsg.Fdef("discoveryStatus", XmlManagedMsg.PrimitiveType.msgEnum, 9059778, false, true),
+				new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.XmlString, 12053727, false, false),
+				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.declInt32, 10268693, false, false),
+				new XmlManagedMsg.Fdef("lastAssociationUpdateTime", XmlManagedMsg.PrimitiveType.declInt64, 9147809, false, false),
+				new XmlManagedMsg.Fdef("totalSites", XmlManagedMsg.PrimitiveType.declUInt64, 4630824, false, false),
+				new XmlManagedMsg.Fdef("totalDiscoveredUsers", XmlManagedMsg.PrimitiveType.declUInt64, 11307196, false, false),
+				new XmlManagedMsg.Fdef("totalDiscoveredSharedDrives", XmlManagedMsg.PrimitiveType.declUInt64, 13296570, false, false),
+				new XmlManagedMsg.Fdef("discoveryProgress", XmlManagedMsg.PrimitiveType.declInt32, 11336701, false, false),
+				new XmlManagedMsg.Fdef("totalDiscoveredTeams", XmlManagedMsg.PrimitiveType.declUInt64, 9962602, false, false),
+				new XmlManagedMsg.Fdef("lastCacheExDbCount", XmlManagedMsg.PrimitiveType.declUInt64, 6799826, false, false),
+				new XmlManagedMsg.Fdef("totalDiscoveredGroups", XmlManagedMsg.PrimitiveType.declUInt64, 16201120, false, false),
+				new XmlManagedMsg.Fdef("lastCacheSubsiteCount", XmlManagedMsg.PrimitiveType.declUInt64, 12811380, false, false),
+				new XmlManagedMsg.Fdef("totalDiscoveredExDb", XmlManagedMsg.PrimitiveType.declUInt64, 15045469, false, false),
+				new XmlManagedMsg.Fdef("lastCacheGroupsCount", XmlManagedMsg.PrimitiveType.declUInt64, 5245295, false, false),
+				new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.msgType, 15435142, false, false)
 			};
 		}
 

@@ -363,7 +363,7 @@ namespace AppDataContract
                         if (fieldId == 12053727)
                         {
                             return new XmlManagedMsg.Fdef("errorMessage",
-                                                                    XmlManagedMsg.PrimitiveType.LIST,
+                                                                    XmlManagedMsg.PrimitiveType.String,
                                                                     12053727,
                                                                     false,
                                       false);
@@ -416,7 +416,7 @@ namespace AppDataContract
                           false));
 
             ml_FieldList.Add(new XmlManagedMsg.Fdef("errorMessage",
-                                                    XmlManagedMsg.PrimitiveType.LIST,
+                                                    XmlManagedMsg.PrimitiveType.String,
                                                     12053727,
                                                     false,
                       false));

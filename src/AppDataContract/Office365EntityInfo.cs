@@ -612,7 +612,7 @@ namespace AppDataContract
                             // slaStatus is the only field typed UNDEFINED, and the only one with
                             // the last flag set to true.
                             return new XmlManagedMsg.Fdef("slaStatus",
-                                                                    XmlManagedMsg.PrimitiveType.UNDEFINED,
+                                                                    XmlManagedMsg.PrimitiveType.Enum,
                                                                     2882362,
                                                                     false,
                                       true);
@@ -708,7 +708,7 @@ namespace AppDataContract
             List<XmlManagedMsg.Fdef> ml_FieldList = new List<XmlManagedMsg.Fdef>();
                        
             ml_FieldList.Add(new XmlManagedMsg.Fdef("slaStatus",
-                                                        XmlManagedMsg.PrimitiveType.UNDEFINED,
+                                                        XmlManagedMsg.PrimitiveType.Enum,
                                                         2882362,
                                                         false,
                           true));

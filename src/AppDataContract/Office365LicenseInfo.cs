@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [XmlRoot("App_Office365LicenseInfo" , Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Office365LicenseInfo : XmlManagedMsg.CSMessageBase
+    public class Office365LicenseInfo : CSMessageBase
     {
 
   

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [XmlRoot("App_Office365LicenseResponse" , Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Office365LicenseResponse : XmlManagedMsg.CSMessageBase
+    public class Office365LicenseResponse : CSMessageBase
     {
 
   

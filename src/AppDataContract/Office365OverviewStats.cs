@@ -12,7 +12,7 @@ namespace AppDataContract
 [Serializable]
 [XmlRootAttribute("App_Office365OverviewStats", Namespace = "", IsNullable = false)]
 [DataContractAttribute]
-public class Office365OverviewStats : XmlManagedMsg.CSMessageBase
+public class Office365OverviewStats : CSMessageBase
 {
     /// <summary>
     /// Each flag records whether its property setter has run, which lets a default 0 be told apart

@@ -907,14 +907,12 @@ switch (fieldId % 10)
 			return new XmlManagedMsg.Fdef("licenseCollectionState", XmlManagedMsg.PrimitiveType.MESSAGE, 10461714, false, false); // licenseCollectionState
 		break;
 		case 5: // 7904695
-		// The ulong timestamp and count fields are described as INT64. Values above long.MaxValue
-		// may not survive a signed reading on the other side.
 		if (fieldId == 7904695)
-			return new XmlManagedMsg.Fdef("clientCreationTime", XmlManagedMsg.PrimitiveType.INT64, 7904695, false, false); // clientCreationTime
+			return new XmlManagedMsg.Fdef("clientCreationTime", XmlManagedMsg.PrimitiveType.ULong, 7904695, false, false); // clientCreationTime
 		if (fieldId == 15931395)
 			return new XmlManagedMsg.Fdef("lastIndexStatsSummary", XmlManagedMsg.PrimitiveType.MESSAGE, 15931395, false, false); // lastIndexStatsSummary
 		if (fieldId == 1849545)
-			return new XmlManagedMsg.Fdef("lastVersionRetentionTime", XmlManagedMsg.PrimitiveType.INT64, 1849545, false, false); // lastVersionRetentionTime
+			return new XmlManagedMsg.Fdef("lastVersionRetentionTime", XmlManagedMsg.PrimitiveType.ULong, 1849545, false, false); // lastVersionRetentionTime
 		break;
 		case 6: // 11396446
 		if (fieldId == 11396446)
@@ -922,23 +920,23 @@ switch (fieldId % 10)
 		break;
 		case 7: // 314037
 		if (fieldId == 314037)
-			return new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.INT64, 314037, false, false); // lastSubclientStatsCollectionTime
+			return new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.ULong, 314037, false, false); // lastSubclientStatsCollectionTime
 		break;
 		case 8: // 14835908
 		if (fieldId == 14835908)
-			return new XmlManagedMsg.Fdef("lastSuccessfulBkpTime", XmlManagedMsg.PrimitiveType.INT64, 14835908, false, false); // lastSuccessfulBkpTime
+			return new XmlManagedMsg.Fdef("lastSuccessfulBkpTime", XmlManagedMsg.PrimitiveType.ULong, 14835908, false, false); // lastSuccessfulBkpTime
 		if (fieldId == 13872478)
 			return new XmlManagedMsg.Fdef("lastRetentionSummary", XmlManagedMsg.PrimitiveType.MESSAGE, 13872478, false, false); // lastRetentionSummary
 		if (fieldId == 5487908)
-			return new XmlManagedMsg.Fdef("licensedEntities", XmlManagedMsg.PrimitiveType.INT64, 5487908, false, false); // licensedEntities
+			return new XmlManagedMsg.Fdef("licensedEntities", XmlManagedMsg.PrimitiveType.ULong, 5487908, false, false); // licensedEntities
 		break;
 		case 9: // 4084159
 		if (fieldId == 4084159)
 			return new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.MESSAGE, 4084159, false, false); // reports
 		if (fieldId == 16233339)
-			return new XmlManagedMsg.Fdef("lastArchiveJobRanTime", XmlManagedMsg.PrimitiveType.INT64, 16233339, false, false); // lastArchiveJobRanTime
+			return new XmlManagedMsg.Fdef("lastArchiveJobRanTime", XmlManagedMsg.PrimitiveType.ULong, 16233339, false, false); // lastArchiveJobRanTime
 		if (fieldId == 14497709)
-			return new XmlManagedMsg.Fdef("lastTrueupRanTime", XmlManagedMsg.PrimitiveType.INT64, 14497709, false, false); // lastTrueupRanTime
+			return new XmlManagedMsg.Fdef("lastTrueupRanTime", XmlManagedMsg.PrimitiveType.ULong, 14497709, false, false); // lastTrueupRanTime
 		break;
 	}
 		return null;
@@ -950,13 +948,13 @@ public override List<XmlManagedMsg.Fdef> getAllFields() {
 	// A new list is built on every call, so callers may change it freely. The order here puts the
 	// numeric fields before the nested messages, which differs from the declaration order.
 	List<XmlManagedMsg.Fdef> fl= new List<XmlManagedMsg.Fdef>();
-	fl.Add(new XmlManagedMsg.Fdef("lastSuccessfulBkpTime", XmlManagedMsg.PrimitiveType.INT64, 14835908, false, false)); // lastSuccessfulBkpTime
-	fl.Add(new XmlManagedMsg.Fdef("lastArchiveJobRanTime", XmlManagedMsg.PrimitiveType.INT64, 16233339, false, false)); // lastArchiveJobRanTime
-	fl.Add(new XmlManagedMsg.Fdef("clientCreationTime", XmlManagedMsg.PrimitiveType.INT64, 7904695, false, false)); // clientCreationTime
-	fl.Add(new XmlManagedMsg.Fdef("lastTrueupRanTime", XmlManagedMsg.PrimitiveType.INT64, 14497709, false, false)); // lastTrueupRanTime
-	fl.Add(new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.INT64, 314037, false, false)); // lastSubclientStatsCollectionTime
-	fl.Add(new XmlManagedMsg.Fdef("lastVersionRetentionTime", XmlManagedMsg.PrimitiveType.INT64, 1849545, false, false)); // lastVersionRetentionTime
-	fl.Add(new XmlManagedMsg.Fdef("licensedEntities", XmlManagedMsg.PrimitiveType.INT64, 5487908, false, false)); // licensedEntities
+	fl.Add(new XmlManagedMsg.Fdef("lastSuccessfulBkpTime", XmlManagedMsg.PrimitiveType.ULong, 14835908, false, false)); // lastSuccessfulBkpTime
+	fl.Add(new XmlManagedMsg.Fdef("lastArchiveJobRanTime", XmlManagedMsg.PrimitiveType.ULong, 16233339, false, false)); // lastArchiveJobRanTime
+	fl.Add(new XmlManagedMsg.Fdef("clientCreationTime", XmlManagedMsg.PrimitiveType.ULong, 7904695, false, false)); // clientCreationTime
+	fl.Add(new XmlManagedMsg.Fdef("lastTrueupRanTime", XmlManagedMsg.PrimitiveType.ULong, 14497709, false, false)); // lastTrueupRanTime
+	fl.Add(new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.ULong, 314037, false, false)); // lastSubclientStatsCollectionTime
+	fl.Add(new XmlManagedMsg.Fdef("lastVersionRetentionTime", XmlManagedMsg.PrimitiveType.ULong, 1849545, false, false)); // lastVersionRetentionTime
+	fl.Add(new XmlManagedMsg.Fdef("licensedEntities", XmlManagedMsg.PrimitiveType.ULong, 5487908, false, false)); // licensedEntities
 	fl.Add(new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.MESSAGE, 4084159, false, false)); // reports
 	fl.Add(new XmlManagedMsg.Fdef("discoverState", XmlManagedMsg.PrimitiveType.MESSAGE, 13297192, false, false)); // discoverState
 	fl.Add(new XmlManagedMsg.Fdef("lastPlayedJobSummary", XmlManagedMsg.PrimitiveType.MESSAGE, 7969554, false, false)); // lastPlayedJobSummary

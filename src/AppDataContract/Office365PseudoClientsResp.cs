@@ -272,7 +272,7 @@ namespace AppDataContract
 
         public override Cdef getClassDef()
         {
-            return new Cdef("Office365PseudoClientsResp", "AppDataContract", (uint)0x1e915e24);
+            return new Cdef("Office365PseudoClientsResp", "AppDataContract", 0x1e915e24);
         }
 
         public override bool getFieldValue(Int32 fieldId, ref System.Object fieldValue)

@@ -117,7 +117,7 @@ namespace AppDataContract
         {
             // The numeric constant is passed through as the class identifier for the messaging
             // layer; it must stay in step with whatever reads Cdef.
-            return new Cdef("Office365ServicePlanInfo", "AppDataContract", (uint)0x1e728096);
+            return new Cdef("Office365ServicePlanInfo", "AppDataContract", 0x1e728096);
         }
 
         public override bool getFieldValue(Int32 fieldId, ref System.Object fieldValue)

@@ -10,7 +10,7 @@ namespace AppDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_Office365SubclientMetrics", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class Office365SubclientMetrics : XmlManagedMsg.CSMessageBase {
+public class Office365SubclientMetrics : CSMessageBase {
     
     private long ciCountField;
     
@@ -241,17 +241,17 @@ public class Office365SubclientMetrics : XmlManagedMsg.CSMessageBase {
         switch (fieldId%10) {
             case 0:
                 // Type code 5 is used for the long counters, and 13 for the date.
-                if (fieldId == 4997890) { return new XmlManagedMsg.Fdef("appArchiveSize", (XmlManagedMsg.PrimitiveType)5, 4997890u, false, false); }
+                if (fieldId == 4997890) { return new XmlManagedMsg.Fdef("appArchiveSize", (XmlManagedMsg.PrimitiveType)5, 4997890, false, false); }
                 break;
             case 2:
-                if (fieldId == 9838752) { return new XmlManagedMsg.Fdef("numberOfItems", (XmlManagedMsg.PrimitiveType)5, 9838752u, false, false); }
+                if (fieldId == 9838752) { return new XmlManagedMsg.Fdef("numberOfItems", (XmlManagedMsg.PrimitiveType)5, 9838752, false, false); }
                 break;
             case 5:
-                if (fieldId == 1713225) { return new XmlManagedMsg.Fdef("ciCount", (XmlManagedMsg.PrimitiveType)5, 1713225u, false, false); }
+                if (fieldId == 1713225) { return new XmlManagedMsg.Fdef("ciCount", (XmlManagedMsg.PrimitiveType)5, 1713225, false, false); }
                 break;
             case 9:
-                if (fieldId == 849619) { return new XmlManagedMsg.Fdef("emailCount", (XmlManagedMsg.PrimitiveType)5, 849619u, false, false); }
-                if (fieldId == 16233339) { return new XmlManagedMsg.Fdef("lastArchiveJobRanTime", (XmlManagedMsg.PrimitiveType)13, 16233339u, false, false); }
+                if (fieldId == 849619) { return new XmlManagedMsg.Fdef("emailCount", (XmlManagedMsg.PrimitiveType)5, 849619, false, false); }
+                if (fieldId == 16233339) { return new XmlManagedMsg.Fdef("lastArchiveJobRanTime", (XmlManagedMsg.PrimitiveType)13, 16233339, false, false); }
                 break;
             default:
                 break;
@@ -263,11 +263,11 @@ public class Office365SubclientMetrics : XmlManagedMsg.CSMessageBase {
         var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // The counters are listed before lastArchiveJobRanTime. appArchiveSize and emailCount
         // follow numberOfItems, the same relative order as their declarations.
-        fields.Add(new XmlManagedMsg.Fdef("ciCount", (XmlManagedMsg.PrimitiveType)5, 1713225u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("numberOfItems", (XmlManagedMsg.PrimitiveType)5, 9838752u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("appArchiveSize", (XmlManagedMsg.PrimitiveType)5, 4997890u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("emailCount", (XmlManagedMsg.PrimitiveType)5, 849619u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("lastArchiveJobRanTime", (XmlManagedMsg.PrimitiveType)13, 16233339u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("ciCount", (XmlManagedMsg.PrimitiveType)5, 1713225, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("numberOfItems", (XmlManagedMsg.PrimitiveType)5, 9838752, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("appArchiveSize", (XmlManagedMsg.PrimitiveType)5, 4997890, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("emailCount", (XmlManagedMsg.PrimitiveType)5, 849619, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("lastArchiveJobRanTime", (XmlManagedMsg.PrimitiveType)13, 16233339, false, false));
         return fields; 
     }
 

@@ -396,7 +396,7 @@ namespace AppDataContract
 				// primitive
 				switch(fieldId) {
 				case 0x2C020C:
-					return new Fdef("lastOktaAppsStatusUpdate", PrimitiveType.uint32, 0x2C020C, false, false);
+					return new Fdef("lastOktaAppsStatusUpdate", PrimitiveType.Long, 0x2C020C, false, false);
 				default: 
 					// nothing found
 					break;
@@ -415,7 +415,7 @@ namespace AppDataContract
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> def = new List<Fdef>();
-			def.Add(new Fdef("lastOktaAppsStatusUpdate", PrimitiveType.uint32, 0x2C020C, false, false));
+			def.Add(new Fdef("lastOktaAppsStatusUpdate", PrimitiveType.Long, 0x2C020C, false, false));
 			def.Add(new Fdef("warningCode", PrimitiveType.int32, 0x4CA3A9, false, false));
 			def.Add(new Fdef("errorMessage", PrimitiveType.stringtype, 0xB7ECDF, false, false));
 			def.Add(new Fdef("errorCode", PrimitiveType.int32, 0x9CB015, false, false));

@@ -187,7 +187,7 @@ namespace AppDataContract
         {
             // The numeric value is passed through unchanged to Cdef together with the class and
             // namespace names.
-            return new XmlManagedMsg.Cdef("OpWindowRule", "AppDataContract", (uint)515213293);
+            return new XmlManagedMsg.Cdef("OpWindowRule", "AppDataContract", 515213293);
         }
 
 		//Reflection Get value
@@ -406,39 +406,39 @@ namespace AppDataContract
 			{
 				case 1:
 					if (fieldId == 9057711)
-					return new XmlManagedMsg.Fdef("clientGroupId", PrimitiveType.Integer, 9057711, false, false);
+					return new XmlManagedMsg.Fdef("clientGroupId", PrimitiveType.ULong, 9057711, false, false);
 					if (fieldId == 12335291)
-					return new XmlManagedMsg.Fdef("opType", PrimitiveType.Integer, 12335291, false, false);
+					return new XmlManagedMsg.Fdef("opType", PrimitiveType.ULong, 12335291, false, false);
 					break;
 				case 3:
 					if (fieldId == 1411663)
-					return new XmlManagedMsg.Fdef("startTime", PrimitiveType.Integer, 1411663, false, false);
+					return new XmlManagedMsg.Fdef("startTime", PrimitiveType.ULong, 1411663, false, false);
 					break;
 				case 4:
 					if (fieldId == 3369544)
-					return new XmlManagedMsg.Fdef("endTime", PrimitiveType.Integer, 3369544, false, false);
+					return new XmlManagedMsg.Fdef("endTime", PrimitiveType.ULong, 3369544, false, false);
 					if (fieldId == 941474)
-					return new XmlManagedMsg.Fdef("daysOfWeek", PrimitiveType.Integer, 941474, false, false);
+					return new XmlManagedMsg.Fdef("daysOfWeek", PrimitiveType.ULong, 941474, false, false);
 					break;
 				case 5:
 					if (fieldId == 3355)
-					return new XmlManagedMsg.Fdef("id", PrimitiveType.Integer, 3355, false, false);
+					return new XmlManagedMsg.Fdef("id", PrimitiveType.ULong, 3355, false, false);
 					break;
 				case 6:
 					if (fieldId == 3507196)
 					return new XmlManagedMsg.Fdef("description", PrimitiveType.String, 3507196, false, false);
 					if (fieldId == 927536)
-					return new XmlManagedMsg.Fdef("startDate", PrimitiveType.Integer, 927536, false, false);
+					return new XmlManagedMsg.Fdef("startDate", PrimitiveType.ULong, 927536, false, false);
 					break;
 				case 7:
 					if (fieldId == 2885417)
-					return new XmlManagedMsg.Fdef("endDate", PrimitiveType.Integer, 2885417, false, false);
+					return new XmlManagedMsg.Fdef("endDate", PrimitiveType.ULong, 2885417, false, false);
 					if (fieldId == 9774467)
-					return new XmlManagedMsg.Fdef("enable", PrimitiveType.Integer, 9774467, false, false);
+					return new XmlManagedMsg.Fdef("enable", PrimitiveType.ULong, 9774467, false, false);
 					break;
 				case 8:
 					if (fieldId == 536098)
-					return new XmlManagedMsg.Fdef("utilization", PrimitiveType.Integer, 536098, false, false);
+					return new XmlManagedMsg.Fdef("utilization", PrimitiveType.ULong, 536098, false, false);
 					break;
 			}
 			return null;
@@ -451,17 +451,17 @@ namespace AppDataContract
 		public override List <XmlManagedMsg.Fdef> getAllFields()
 		{
 			List <XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-				l.Add(new XmlManagedMsg.Fdef("clientGroupId", PrimitiveType.Integer, 9057711, false, false));
-				l.Add(new XmlManagedMsg.Fdef("endDate", PrimitiveType.Integer, 2885417, false, false));
-				l.Add(new XmlManagedMsg.Fdef("enable", PrimitiveType.Integer, 9774467, false, false));
-				l.Add(new XmlManagedMsg.Fdef("opType", PrimitiveType.Integer, 12335291, false, false));
+				l.Add(new XmlManagedMsg.Fdef("clientGroupId", PrimitiveType.ULong, 9057711, false, false));
+				l.Add(new XmlManagedMsg.Fdef("endDate", PrimitiveType.ULong, 2885417, false, false));
+				l.Add(new XmlManagedMsg.Fdef("enable", PrimitiveType.ULong, 9774467, false, false));
+				l.Add(new XmlManagedMsg.Fdef("opType", PrimitiveType.ULong, 12335291, false, false));
 				l.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.String, 3507196, false, false));
-				l.Add(new XmlManagedMsg.Fdef("startTime", PrimitiveType.Integer, 1411663, false, false));
-				l.Add(new XmlManagedMsg.Fdef("utilization", PrimitiveType.Integer, 536098, false, false));
-				l.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.Integer, 3355, false, false));
-				l.Add(new XmlManagedMsg.Fdef("endTime", PrimitiveType.Integer, 3369544, false, false));
-				l.Add(new XmlManagedMsg.Fdef("daysOfWeek", PrimitiveType.Integer, 941474, false, false));
-				l.Add(new XmlManagedMsg.Fdef("startDate", PrimitiveType.Integer, 927536, false, false));
+				l.Add(new XmlManagedMsg.Fdef("startTime", PrimitiveType.ULong, 1411663, false, false));
+				l.Add(new XmlManagedMsg.Fdef("utilization", PrimitiveType.ULong, 536098, false, false));
+				l.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.ULong, 3355, false, false));
+				l.Add(new XmlManagedMsg.Fdef("endTime", PrimitiveType.ULong, 3369544, false, false));
+				l.Add(new XmlManagedMsg.Fdef("daysOfWeek", PrimitiveType.ULong, 941474, false, false));
+				l.Add(new XmlManagedMsg.Fdef("startDate", PrimitiveType.ULong, 927536, false, false));
 			return  l;
 		}
 

@@ -291,8 +291,6 @@ namespace AppDataContract {
                 case 3:
                     if ((fieldId == 14102013)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -300,8 +298,6 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -321,8 +317,6 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 5031834)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -330,8 +324,6 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -355,13 +347,9 @@ namespace AppDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -381,8 +369,6 @@ namespace AppDataContract {
                 case 9:
                     if ((fieldId == 1999609)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -390,8 +376,6 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -424,14 +408,10 @@ namespace AppDataContract {
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                     return null;
-                case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlElement:
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_OracleCloudInstance") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.List:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                     return null;
                 case XmlManagedMsg.AttributeEnum.SoapIgnore:

@@ -175,13 +175,13 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 16750831)) {
-                        return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.KEString, 16750831u, false, false);
+                        return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.KEString, 16750831, false, false);
                     }
                     else {
                         if ((fieldId == 6242711)) {
                             // Described as a byte array although its field attribute is
                             // XmlAttributeAttribute like the strings.
-                            return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.KEByteArray, 6242711u, false, false);
+                            return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.KEByteArray, 6242711, false, false);
                         }
                         else {
                             return null;
@@ -189,7 +189,7 @@ namespace AppDataContract {
                     }
                 case 6:
                     if ((fieldId == 1768506)) {
-                        return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.KEString, 1768506u, false, false);
+                        return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.KEString, 1768506, false, false);
                     }
                     else {
                         return null;
@@ -201,9 +201,9 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldlist.Add(new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.KEString, 16750831u, false, false));
-            fieldlist.Add(new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.KEString, 1768506u, false, false));
-            fieldlist.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.KEByteArray, 6242711u, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.KEString, 16750831, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.KEString, 1768506, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.KEByteArray, 6242711, false, false));
             return fieldlist;
         }
 

@@ -341,33 +341,33 @@ namespace AppDataContract {
                     if (fieldId == 5915270)
                     {
                         // deletedTime
-                        return new XmlManagedMsg.Fdef("deletedTime",XmlManagedMsg.PrimitiveType.ULONG, 5915270U, false, false);
+                        return new XmlManagedMsg.Fdef("deletedTime",XmlManagedMsg.PrimitiveType.ULONG, 5915270, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 15771085)
                     {
                         // maxDBDataSize
-                        return new XmlManagedMsg.Fdef("maxDBDataSize",XmlManagedMsg.PrimitiveType.INT, 15771085U, false, false);
+                        return new XmlManagedMsg.Fdef("maxDBDataSize",XmlManagedMsg.PrimitiveType.INT, 15771085, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13406677)
                     {
                         // createdTime
-                        return new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.ULONG, 13406677U, false, false);
+                        return new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.ULONG, 13406677, false, false);
                     }
                     if (fieldId == 11234517)
                     {
                         // freeDBDataSize
-                        return new XmlManagedMsg.Fdef("freeDBDataSize",XmlManagedMsg.PrimitiveType.INT, 11234517U, false, false);
+                        return new XmlManagedMsg.Fdef("freeDBDataSize",XmlManagedMsg.PrimitiveType.INT, 11234517, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3433509)
                     {
                         // path
-                        return new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING, 3433509U, false, false);
+                        return new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false);
                     }
                     break;
 #pragma warning disable 642
@@ -382,11 +382,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> arrFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            arrFdef.Add(new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING, 3433509U, false, false));
-            arrFdef.Add(new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.ULONG, 13406677U, false, false));
-            arrFdef.Add(new XmlManagedMsg.Fdef("deletedTime",XmlManagedMsg.PrimitiveType.ULONG, 5915270U, false, false));
-            arrFdef.Add(new XmlManagedMsg.Fdef("maxDBDataSize",XmlManagedMsg.PrimitiveType.INT, 15771085U, false, false));
-            arrFdef.Add(new XmlManagedMsg.Fdef("freeDBDataSize",XmlManagedMsg.PrimitiveType.INT, 11234517U, false, false));
+            arrFdef.Add(new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false));
+            arrFdef.Add(new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.ULONG, 13406677, false, false));
+            arrFdef.Add(new XmlManagedMsg.Fdef("deletedTime",XmlManagedMsg.PrimitiveType.ULONG, 5915270, false, false));
+            arrFdef.Add(new XmlManagedMsg.Fdef("maxDBDataSize",XmlManagedMsg.PrimitiveType.INT, 15771085, false, false));
+            arrFdef.Add(new XmlManagedMsg.Fdef("freeDBDataSize",XmlManagedMsg.PrimitiveType.INT, 11234517, false, false));
             return arrFdef;
         }
 

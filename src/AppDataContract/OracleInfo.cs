@@ -474,11 +474,11 @@ namespace AppDataContract
 				case 0:
 					if ((fieldId == 1609440))
 					{
-						return new Fdef("totalPages", PrimitiveType.SInt4, 1609440U, false, false);
+						return new Fdef("totalPages", PrimitiveType.SInt4, 1609440, false, false);
 					}
 					else if ((fieldId == 2607500))
 					{
-						return new Fdef("contType", PrimitiveType.SInt4, 2607500U, false, false);
+						return new Fdef("contType", PrimitiveType.SInt4, 2607500, false, false);
 					}else
 					{
 						return null;
@@ -486,7 +486,7 @@ namespace AppDataContract
 				case 1:
 					if ((fieldId == 15392271))
 					{
-						return new Fdef("pdbSize", PrimitiveType.UInt64, 15392271U, false, false);
+						return new Fdef("pdbSize", PrimitiveType.Long, 15392271, false, false);
 					}else
 					{
 						return null;
@@ -494,11 +494,11 @@ namespace AppDataContract
 				case 2:
 					if ((fieldId == 10253382))
 					{
-						return new Fdef("dataFile", PrimitiveType.String, 10253382U, false, false);
+						return new Fdef("dataFile", PrimitiveType.String, 10253382, false, false);
 					}
 					else if ((fieldId == 2677462))
 					{
-						return new Fdef("fileType", PrimitiveType.List, 2677462U, false, true);
+						return new Fdef("fileType", PrimitiveType.Enum, 2677462, false, true);
 					}else
 					{
 						return null;
@@ -506,7 +506,7 @@ namespace AppDataContract
 				case 3:
 					if ((fieldId == 9808733))
 					{
-						return new Fdef("tableSpaceStorageType", PrimitiveType.SInt4, 9808733U, false, false);
+						return new Fdef("tableSpaceStorageType", PrimitiveType.SInt4, 9808733, false, false);
 					}else
 					{
 						return null;
@@ -514,7 +514,7 @@ namespace AppDataContract
 				case 4:
 					if ((fieldId == 11072984))
 					{
-						return new Fdef("tableSpace", PrimitiveType.String, 11072984U, false, false);
+						return new Fdef("tableSpace", PrimitiveType.String, 11072984, false, false);
 					}else
 					{
 						return null;
@@ -522,7 +522,7 @@ namespace AppDataContract
 				case 9:
 					if ((fieldId == 11080059))
 					{
-						return new Fdef("database", PrimitiveType.String, 11080059U, false, false);
+						return new Fdef("database", PrimitiveType.String, 11080059, false, false);
 					}else
 					{
 						return null;
@@ -539,14 +539,14 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> members = new System.Collections.Generic.List<Fdef>();
-			members.Add(new Fdef("tableSpace", PrimitiveType.String, 11072984U, false, false));
-			members.Add(new Fdef("database", PrimitiveType.String, 11080059U, false, false));
-			members.Add(new Fdef("pdbSize", PrimitiveType.UInt64, 15392271U, false, false));
-			members.Add(new Fdef("totalPages", PrimitiveType.SInt4, 1609440U, false, false));
-			members.Add(new Fdef("tableSpaceStorageType", PrimitiveType.SInt4, 9808733U, false, false));
-			members.Add(new Fdef("dataFile", PrimitiveType.String, 10253382U, false, false));
-			members.Add(new Fdef("contType", PrimitiveType.SInt4, 2607500U, false, false));
-			members.Add(new Fdef("fileType", PrimitiveType.List, 2677462U, false, true));
+			members.Add(new Fdef("tableSpace", PrimitiveType.String, 11072984, false, false));
+			members.Add(new Fdef("database", PrimitiveType.String, 11080059, false, false));
+			members.Add(new Fdef("pdbSize", PrimitiveType.Long, 15392271, false, false));
+			members.Add(new Fdef("totalPages", PrimitiveType.SInt4, 1609440, false, false));
+			members.Add(new Fdef("tableSpaceStorageType", PrimitiveType.SInt4, 9808733, false, false));
+			members.Add(new Fdef("dataFile", PrimitiveType.String, 10253382, false, false));
+			members.Add(new Fdef("contType", PrimitiveType.SInt4, 2607500, false, false));
+			members.Add(new Fdef("fileType", PrimitiveType.Enum, 2677462, false, true));
 			return members;
 		}
 		
@@ -677,7 +677,7 @@ namespace AppDataContract
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 		{
 			switch (attributeName) {
-				case AttributeEnum.XmlManagedMsg:
+				case AttributeEnum.DataContract:
 					return new IMWSDataContract();
 				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

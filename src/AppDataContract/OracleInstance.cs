@@ -1456,129 +1456,129 @@ namespace AppDataContract {
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
     			switch (fieldId%10) {
 			case 0: if ( fieldId == 8449480) {
-						return new XmlManagedMsg.Fdef("dbConnectCredInfo", PrimitiveType.Message, (uint)8449480,false, false);
+						return new XmlManagedMsg.Fdef("dbConnectCredInfo", PrimitiveType.Message, 8449480,false, false);
 				}
 				if ( fieldId == 6659640) {
-						return new XmlManagedMsg.Fdef("ctrlFileAutoBackup", PrimitiveType.Int, (uint)6659640,false, false);
+						return new XmlManagedMsg.Fdef("ctrlFileAutoBackup", PrimitiveType.Int, 6659640,false, false);
 				}
 				if ( fieldId == 2121560) {
-						return new XmlManagedMsg.Fdef("disableRMANcrosscheck", PrimitiveType.Bool, (uint)2121560,false, false);
+						return new XmlManagedMsg.Fdef("disableRMANcrosscheck", PrimitiveType.Bool, 2121560,false, false);
 				}
 				break;
 			case 1: if ( fieldId == 5028311) {
-						return new XmlManagedMsg.Fdef("isTDEEncryptedDB", PrimitiveType.Bool, (uint)5028311,false, false);
+						return new XmlManagedMsg.Fdef("isTDEEncryptedDB", PrimitiveType.Bool, 5028311,false, false);
 				}
 				if ( fieldId == 8389411) {
-						return new XmlManagedMsg.Fdef("rdsConfig", PrimitiveType.Message, (uint)8389411,false, false);
+						return new XmlManagedMsg.Fdef("rdsConfig", PrimitiveType.Message, 8389411,false, false);
 				}
 				if ( fieldId == 3098971) {
-						return new XmlManagedMsg.Fdef("overrideDataPathsForCmdPolicy", PrimitiveType.Bool, (uint)3098971,false, false);
+						return new XmlManagedMsg.Fdef("overrideDataPathsForCmdPolicy", PrimitiveType.Bool, 3098971,false, false);
 				}
 				if ( fieldId == 11309141) {
-						return new XmlManagedMsg.Fdef("storageType", PrimitiveType.Int, (uint)11309141,false, false);
+						return new XmlManagedMsg.Fdef("storageType", PrimitiveType.Int, 11309141,false, false);
 				}
 				if ( fieldId == 2315161) {
-						return new XmlManagedMsg.Fdef("crossCheckTimeout", PrimitiveType.Long, (uint)2315161,false, false);
+						return new XmlManagedMsg.Fdef("crossCheckTimeout", PrimitiveType.Long, 2315161,false, false);
 				}
 				break;
 			case 2: if ( fieldId == 1271892) {
-						return new XmlManagedMsg.Fdef("isOnDemand", PrimitiveType.Bool, (uint)1271892,false, false);
+						return new XmlManagedMsg.Fdef("isOnDemand", PrimitiveType.Bool, 1271892,false, false);
 				}
 				if ( fieldId == 7232442) {
-						return new XmlManagedMsg.Fdef("proxyClients", PrimitiveType.Message, (uint)7232442,false, false);
+						return new XmlManagedMsg.Fdef("proxyClients", PrimitiveType.Message, 7232442,false, false);
 				}
 				if ( fieldId == 9790592) {
 						// Repeating, so each element is handled on its own. Elements are created
 						// through getElementInstance.
-						return new XmlManagedMsg.Fdef("logDataPaths", PrimitiveType.Message, (uint)9790592,true, false);
+						return new XmlManagedMsg.Fdef("logDataPaths", PrimitiveType.Message, 9790592,true, false);
 				}
 				if ( fieldId == 2019132) {
-						return new XmlManagedMsg.Fdef("sqlConnect", PrimitiveType.Message, (uint)2019132,false, false);
+						return new XmlManagedMsg.Fdef("sqlConnect", PrimitiveType.Message, 2019132,false, false);
 				}
 				if ( fieldId == 953572) {
 						// Repeating strings. The kind is String, so no element instance is needed.
-						return new XmlManagedMsg.Fdef("archiveLogDest", PrimitiveType.String, (uint)953572,true, false);
+						return new XmlManagedMsg.Fdef("archiveLogDest", PrimitiveType.String, 953572,true, false);
 				}
 				if ( fieldId == 8216652) {
-						return new XmlManagedMsg.Fdef("isCDBInstance", PrimitiveType.Bool, (uint)8216652,false, false);
+						return new XmlManagedMsg.Fdef("isCDBInstance", PrimitiveType.Bool, 8216652,false, false);
 				}
 				break;
 			case 3: if ( fieldId == 12751053) {
-						return new XmlManagedMsg.Fdef("catalogConnectCredInfo", PrimitiveType.Message, (uint)12751053,false, false);
+						return new XmlManagedMsg.Fdef("catalogConnectCredInfo", PrimitiveType.Message, 12751053,false, false);
 				}
 				if ( fieldId == 11106173) {
-						return new XmlManagedMsg.Fdef("oracleHome", PrimitiveType.String, (uint)11106173,false, false);
+						return new XmlManagedMsg.Fdef("oracleHome", PrimitiveType.String, 11106173,false, false);
 				}
 				if ( fieldId == 15835503) {
-						return new XmlManagedMsg.Fdef("oracleWalletAuthentication", PrimitiveType.Bool, (uint)15835503,false, false);
+						return new XmlManagedMsg.Fdef("oracleWalletAuthentication", PrimitiveType.Bool, 15835503,false, false);
 				}
 				if ( fieldId == 13352613) {
-						return new XmlManagedMsg.Fdef("isRMANEnableForTapeMovement", PrimitiveType.Bool, (uint)13352613,false, false);
+						return new XmlManagedMsg.Fdef("isRMANEnableForTapeMovement", PrimitiveType.Bool, 13352613,false, false);
 				}
 				break;
 			case 4: if ( fieldId == 12577784) {
-						return new XmlManagedMsg.Fdef("useCatalogConnect", PrimitiveType.Bool, (uint)12577784,false, false);
+						return new XmlManagedMsg.Fdef("useCatalogConnect", PrimitiveType.Bool, 12577784,false, false);
 				}
 				if ( fieldId == 4962624) {
-						return new XmlManagedMsg.Fdef("cmdLinePaths", PrimitiveType.Message, (uint)4962624,true, false);
+						return new XmlManagedMsg.Fdef("cmdLinePaths", PrimitiveType.Message, 4962624,true, false);
 				}
 				if ( fieldId == 4728564) {
-						return new XmlManagedMsg.Fdef("region", PrimitiveType.Message, (uint)4728564,false, false);
+						return new XmlManagedMsg.Fdef("region", PrimitiveType.Message, 4728564,false, false);
 				}
 				break;
 			case 5: if ( fieldId == 2091545) {
-						return new XmlManagedMsg.Fdef("DBID", PrimitiveType.String, (uint)2091545,false, false);
+						return new XmlManagedMsg.Fdef("DBID", PrimitiveType.String, 2091545,false, false);
 				}
 				if ( fieldId == 11497065) {
-						return new XmlManagedMsg.Fdef("oracleUser", PrimitiveType.Message, (uint)11497065,false, false);
+						return new XmlManagedMsg.Fdef("oracleUser", PrimitiveType.Message, 11497065,false, false);
 				}
 				if ( fieldId == 3293615) {
-						return new XmlManagedMsg.Fdef("numberOfArchiveLogBackupStreams", PrimitiveType.Int, (uint)3293615,false, false);
+						return new XmlManagedMsg.Fdef("numberOfArchiveLogBackupStreams", PrimitiveType.Int, 3293615,false, false);
 				}
 				if ( fieldId == 6398015) {
-						return new XmlManagedMsg.Fdef("overrideLocalSystemAccount", PrimitiveType.Bool, (uint)6398015,false, false);
+						return new XmlManagedMsg.Fdef("overrideLocalSystemAccount", PrimitiveType.Bool, 6398015,false, false);
 				}
 				if ( fieldId == 11719635) {
-						return new XmlManagedMsg.Fdef("oracleStorageDevice", PrimitiveType.Message, (uint)11719635,false, false);
+						return new XmlManagedMsg.Fdef("oracleStorageDevice", PrimitiveType.Message, 11719635,false, false);
 				}
 				if ( fieldId == 801765) {
-						return new XmlManagedMsg.Fdef("overrideDataPathsForLogPolicy", PrimitiveType.Bool, (uint)801765,false, false);
+						return new XmlManagedMsg.Fdef("overrideDataPathsForLogPolicy", PrimitiveType.Bool, 801765,false, false);
 				}
 				if ( fieldId == 10763275) {
-						return new XmlManagedMsg.Fdef("osUserCredInfo", PrimitiveType.Message, (uint)10763275,false, false);
+						return new XmlManagedMsg.Fdef("osUserCredInfo", PrimitiveType.Message, 10763275,false, false);
 				}
 				break;
 			case 6: if ( fieldId == 2606) {
-						return new XmlManagedMsg.Fdef("blockSize", PrimitiveType.Long, (uint)2606,false, false);
+						return new XmlManagedMsg.Fdef("blockSize", PrimitiveType.Long, 2606,false, false);
 				}
 				break;
 			case 7: if ( fieldId == 985487) {
 						// The only entry with the final flag true and kind Enum. It matches the
 						// ENCSubClientFlag type of the property.
-						return new XmlManagedMsg.Fdef("encryptionFlag", PrimitiveType.Enum, (uint)985487,false, true);
+						return new XmlManagedMsg.Fdef("encryptionFlag", PrimitiveType.Enum, 985487,false, true);
 				}
 				if ( fieldId == 15346377) {
-						return new XmlManagedMsg.Fdef("clientOSType", PrimitiveType.Int, (uint)15346377,false, false);
+						return new XmlManagedMsg.Fdef("clientOSType", PrimitiveType.Int, 15346377,false, false);
 				}
 				if ( fieldId == 5989287) {
-						return new XmlManagedMsg.Fdef("dataArchiveGroup", PrimitiveType.Message, (uint)5989287,false, false);
+						return new XmlManagedMsg.Fdef("dataArchiveGroup", PrimitiveType.Message, 5989287,false, false);
 				}
 				break;
 			case 8: if ( fieldId == 9877388) {
-						return new XmlManagedMsg.Fdef("proxies", PrimitiveType.Message, (uint)9877388,false, false);
+						return new XmlManagedMsg.Fdef("proxies", PrimitiveType.Message, 9877388,false, false);
 				}
 				break;
 			case 9: if ( fieldId == 12522129) {
-						return new XmlManagedMsg.Fdef("catalogConnect", PrimitiveType.Message, (uint)12522129,false, false);
+						return new XmlManagedMsg.Fdef("catalogConnect", PrimitiveType.Message, 12522129,false, false);
 				}
 				if ( fieldId == 4003849) {
-						return new XmlManagedMsg.Fdef("dbname", PrimitiveType.String, (uint)4003849,false, false);
+						return new XmlManagedMsg.Fdef("dbname", PrimitiveType.String, 4003849,false, false);
 				}
 				if ( fieldId == 4610239) {
-						return new XmlManagedMsg.Fdef("useResourcePoolInfo", PrimitiveType.Bool, (uint)4610239,false, false);
+						return new XmlManagedMsg.Fdef("useResourcePoolInfo", PrimitiveType.Bool, 4610239,false, false);
 				}
 				if ( fieldId == 8790779) {
-						return new XmlManagedMsg.Fdef("TNSAdminPath", PrimitiveType.String, (uint)8790779,false, false);
+						return new XmlManagedMsg.Fdef("TNSAdminPath", PrimitiveType.String, 8790779,false, false);
 				}
 				break;
 			}
@@ -1592,43 +1592,43 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
     			System.Collections.Generic.List<XmlManagedMsg.Fdef> fv = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fv.Add(new XmlManagedMsg.Fdef("encryptionFlag", PrimitiveType.Enum, (uint)985487,false, true));
-			fv.Add(new XmlManagedMsg.Fdef("DBID", PrimitiveType.String, (uint)2091545,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("useCatalogConnect", PrimitiveType.Bool, (uint)12577784,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("isOnDemand", PrimitiveType.Bool, (uint)1271892,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("oracleHome", PrimitiveType.String, (uint)11106173,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("isTDEEncryptedDB", PrimitiveType.Bool, (uint)5028311,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("ctrlFileAutoBackup", PrimitiveType.Int, (uint)6659640,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("numberOfArchiveLogBackupStreams", PrimitiveType.Int, (uint)3293615,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("overrideLocalSystemAccount", PrimitiveType.Bool, (uint)6398015,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("oracleWalletAuthentication", PrimitiveType.Bool, (uint)15835503,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("clientOSType", PrimitiveType.Int, (uint)15346377,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("overrideDataPathsForLogPolicy", PrimitiveType.Bool, (uint)801765,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("blockSize", PrimitiveType.Long, (uint)2606,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("isRMANEnableForTapeMovement", PrimitiveType.Bool, (uint)13352613,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("isCDBInstance", PrimitiveType.Bool, (uint)8216652,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("overrideDataPathsForCmdPolicy", PrimitiveType.Bool, (uint)3098971,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("dbname", PrimitiveType.String, (uint)4003849,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("disableRMANcrosscheck", PrimitiveType.Bool, (uint)2121560,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("storageType", PrimitiveType.Int, (uint)11309141,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("useResourcePoolInfo", PrimitiveType.Bool, (uint)4610239,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("crossCheckTimeout", PrimitiveType.Long, (uint)2315161,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("TNSAdminPath", PrimitiveType.String, (uint)8790779,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("oracleUser", PrimitiveType.Message, (uint)11497065,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("dbConnectCredInfo", PrimitiveType.Message, (uint)8449480,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("cmdLinePaths", PrimitiveType.Message, (uint)4962624,true, false));
-			fv.Add(new XmlManagedMsg.Fdef("catalogConnectCredInfo", PrimitiveType.Message, (uint)12751053,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("proxyClients", PrimitiveType.Message, (uint)7232442,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("logDataPaths", PrimitiveType.Message, (uint)9790592,true, false));
-			fv.Add(new XmlManagedMsg.Fdef("proxies", PrimitiveType.Message, (uint)9877388,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("oracleStorageDevice", PrimitiveType.Message, (uint)11719635,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("sqlConnect", PrimitiveType.Message, (uint)2019132,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("rdsConfig", PrimitiveType.Message, (uint)8389411,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("archiveLogDest", PrimitiveType.String, (uint)953572,true, false));
-			fv.Add(new XmlManagedMsg.Fdef("catalogConnect", PrimitiveType.Message, (uint)12522129,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("osUserCredInfo", PrimitiveType.Message, (uint)10763275,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("dataArchiveGroup", PrimitiveType.Message, (uint)5989287,false, false));
-			fv.Add(new XmlManagedMsg.Fdef("region", PrimitiveType.Message, (uint)4728564,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("encryptionFlag", PrimitiveType.Enum, 985487,false, true));
+			fv.Add(new XmlManagedMsg.Fdef("DBID", PrimitiveType.String, 2091545,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("useCatalogConnect", PrimitiveType.Bool, 12577784,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("isOnDemand", PrimitiveType.Bool, 1271892,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("oracleHome", PrimitiveType.String, 11106173,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("isTDEEncryptedDB", PrimitiveType.Bool, 5028311,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("ctrlFileAutoBackup", PrimitiveType.Int, 6659640,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("numberOfArchiveLogBackupStreams", PrimitiveType.Int, 3293615,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("overrideLocalSystemAccount", PrimitiveType.Bool, 6398015,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("oracleWalletAuthentication", PrimitiveType.Bool, 15835503,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("clientOSType", PrimitiveType.Int, 15346377,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("overrideDataPathsForLogPolicy", PrimitiveType.Bool, 801765,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("blockSize", PrimitiveType.Long, 2606,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("isRMANEnableForTapeMovement", PrimitiveType.Bool, 13352613,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("isCDBInstance", PrimitiveType.Bool, 8216652,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("overrideDataPathsForCmdPolicy", PrimitiveType.Bool, 3098971,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("dbname", PrimitiveType.String, 4003849,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("disableRMANcrosscheck", PrimitiveType.Bool, 2121560,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("storageType", PrimitiveType.Int, 11309141,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("useResourcePoolInfo", PrimitiveType.Bool, 4610239,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("crossCheckTimeout", PrimitiveType.Long, 2315161,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("TNSAdminPath", PrimitiveType.String, 8790779,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("oracleUser", PrimitiveType.Message, 11497065,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("dbConnectCredInfo", PrimitiveType.Message, 8449480,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("cmdLinePaths", PrimitiveType.Message, 4962624,true, false));
+			fv.Add(new XmlManagedMsg.Fdef("catalogConnectCredInfo", PrimitiveType.Message, 12751053,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("proxyClients", PrimitiveType.Message, 7232442,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("logDataPaths", PrimitiveType.Message, 9790592,true, false));
+			fv.Add(new XmlManagedMsg.Fdef("proxies", PrimitiveType.Message, 9877388,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("oracleStorageDevice", PrimitiveType.Message, 11719635,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("sqlConnect", PrimitiveType.Message, 2019132,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("rdsConfig", PrimitiveType.Message, 8389411,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("archiveLogDest", PrimitiveType.String, 953572,true, false));
+			fv.Add(new XmlManagedMsg.Fdef("catalogConnect", PrimitiveType.Message, 12522129,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("osUserCredInfo", PrimitiveType.Message, 10763275,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("dataArchiveGroup", PrimitiveType.Message, 5989287,false, false));
+			fv.Add(new XmlManagedMsg.Fdef("region", PrimitiveType.Message, 4728564,false, false));
 			return fv;
 		}
 		/// <summary>

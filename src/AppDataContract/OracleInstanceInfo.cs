@@ -173,12 +173,12 @@ namespace AppDataContract {
                     if (fieldId == 9533380)
                     {
                         // oracleTableSpaceInfo
-                        return new XmlManagedMsg.Fdef("oracleTableSpaceInfo",XmlManagedMsg.PrimitiveType.CMESSAGE, 9533380U, true, false);
+                        return new XmlManagedMsg.Fdef("oracleTableSpaceInfo",XmlManagedMsg.PrimitiveType.CMESSAGE, 9533380, true, false);
                     }
                     if (fieldId == 3575610)
                     {
                         // type
-                        return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.ENUM, 3575610U, false, true);
+                        return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);
                     }
                     break;
 #pragma warning disable 642
@@ -189,8 +189,8 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> arrFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            arrFdef.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.ENUM, 3575610U, false, true));
-            arrFdef.Add(new XmlManagedMsg.Fdef("oracleTableSpaceInfo",XmlManagedMsg.PrimitiveType.CMESSAGE, 9533380U, true, false));
+            arrFdef.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true));
+            arrFdef.Add(new XmlManagedMsg.Fdef("oracleTableSpaceInfo",XmlManagedMsg.PrimitiveType.CMESSAGE, 9533380, true, false));
             return arrFdef;
         }
 

@@ -314,28 +314,28 @@ namespace AppDataContract
 		{
 			switch (fieldId)
 			{
-				case 10504640: return new XmlManagedMsg.Fdef("parellelInstance", XmlManagedMsg.PrimitiveType.String, 10504640u, false, false);
-				case 16133526: return new XmlManagedMsg.Fdef("tnsAdmin", XmlManagedMsg.PrimitiveType.String, 16133526u, false, false);
-				case 4784875: return new XmlManagedMsg.Fdef("sbtLibName", XmlManagedMsg.PrimitiveType.String, 4784875u, false, false);
-				case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726u, false, false);
-				case 3145580: return new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.UInt64, 3145580u, false, false);
-				case 4477415: return new XmlManagedMsg.Fdef("InstanceOraPasswd", XmlManagedMsg.PrimitiveType.String, 4477415u, false, false);
-				case 11886902: return new XmlManagedMsg.Fdef("clientNetworkHostname", XmlManagedMsg.PrimitiveType.String, 11886902u, false, false);
-				case 13683028: return new XmlManagedMsg.Fdef("InstanceOraUser", XmlManagedMsg.PrimitiveType.String, 13683028u, false, false);
-				case 3560339: return new XmlManagedMsg.Fdef("osUserCredAssocId", XmlManagedMsg.PrimitiveType.UInt64, 3560339u, false, false);
-				case 11497065: return new XmlManagedMsg.Fdef("oracleUser", XmlManagedMsg.PrimitiveType.String, 11497065u, false, false);
-				case 3107464: return new XmlManagedMsg.Fdef("clientNetworkHostnameMangled", XmlManagedMsg.PrimitiveType.String, 3107464u, false, false);
-				case 1183002: return new XmlManagedMsg.Fdef("dbUniqueName", XmlManagedMsg.PrimitiveType.String, 1183002u, false, false);
-				case 7407512: return new XmlManagedMsg.Fdef("connectCredAssocId", XmlManagedMsg.PrimitiveType.UInt64, 7407512u, false, false);
-				case 9820222: return new XmlManagedMsg.Fdef("instanceNumber", XmlManagedMsg.PrimitiveType.UInt64, 9820222u, false, false);
-				case 11993720: return new XmlManagedMsg.Fdef("instaceId", XmlManagedMsg.PrimitiveType.UInt64, 11993720u, false, false);
-				case 14007493: return new XmlManagedMsg.Fdef("threadId", XmlManagedMsg.PrimitiveType.UInt64, 14007493u, false, false);
-				case 12521612: return new XmlManagedMsg.Fdef("InstanceOraService", XmlManagedMsg.PrimitiveType.String, 12521612u, false, false);
-				case 11106173: return new XmlManagedMsg.Fdef("oracleHome", XmlManagedMsg.PrimitiveType.String, 11106173u, false, false);
-				case 16057985: return new XmlManagedMsg.Fdef("ntPassword", XmlManagedMsg.PrimitiveType.String, 16057985u, false, false);
-				case 3373707: return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
-				case 3355: return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt64, 3355u, false, false);
-				case 13488114: return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt64, 13488114u, false, false);
+				case 10504640: return new XmlManagedMsg.Fdef("parellelInstance", XmlManagedMsg.PrimitiveType.String, 10504640, false, false);
+				case 16133526: return new XmlManagedMsg.Fdef("tnsAdmin", XmlManagedMsg.PrimitiveType.String, 16133526, false, false);
+				case 4784875: return new XmlManagedMsg.Fdef("sbtLibName", XmlManagedMsg.PrimitiveType.String, 4784875, false, false);
+				case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false);
+				case 3145580: return new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.UInt64, 3145580, false, false);
+				case 4477415: return new XmlManagedMsg.Fdef("InstanceOraPasswd", XmlManagedMsg.PrimitiveType.String, 4477415, false, false);
+				case 11886902: return new XmlManagedMsg.Fdef("clientNetworkHostname", XmlManagedMsg.PrimitiveType.String, 11886902, false, false);
+				case 13683028: return new XmlManagedMsg.Fdef("InstanceOraUser", XmlManagedMsg.PrimitiveType.String, 13683028, false, false);
+				case 3560339: return new XmlManagedMsg.Fdef("osUserCredAssocId", XmlManagedMsg.PrimitiveType.UInt64, 3560339, false, false);
+				case 11497065: return new XmlManagedMsg.Fdef("oracleUser", XmlManagedMsg.PrimitiveType.String, 11497065, false, false);
+				case 3107464: return new XmlManagedMsg.Fdef("clientNetworkHostnameMangled", XmlManagedMsg.PrimitiveType.String, 3107464, false, false);
+				case 1183002: return new XmlManagedMsg.Fdef("dbUniqueName", XmlManagedMsg.PrimitiveType.String, 1183002, false, false);
+				case 7407512: return new XmlManagedMsg.Fdef("connectCredAssocId", XmlManagedMsg.PrimitiveType.UInt64, 7407512, false, false);
+				case 9820222: return new XmlManagedMsg.Fdef("instanceNumber", XmlManagedMsg.PrimitiveType.UInt64, 9820222, false, false);
+				case 11993720: return new XmlManagedMsg.Fdef("instaceId", XmlManagedMsg.PrimitiveType.UInt64, 11993720, false, false);
+				case 14007493: return new XmlManagedMsg.Fdef("threadId", XmlManagedMsg.PrimitiveType.UInt64, 14007493, false, false);
+				case 12521612: return new XmlManagedMsg.Fdef("InstanceOraService", XmlManagedMsg.PrimitiveType.String, 12521612, false, false);
+				case 11106173: return new XmlManagedMsg.Fdef("oracleHome", XmlManagedMsg.PrimitiveType.String, 11106173, false, false);
+				case 16057985: return new XmlManagedMsg.Fdef("ntPassword", XmlManagedMsg.PrimitiveType.String, 16057985, false, false);
+				case 3373707: return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
+				case 3355: return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt64, 3355, false, false);
+				case 13488114: return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt64, 13488114, false, false);
 				default: return null;
 			}
 		}

@@ -13,7 +13,7 @@ namespace AppDataContract {
     [XmlRoot("App_OracleSubclientProp", Namespace="", IsNullable=false)]
     [Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OracleSubclientProp : XmlManagedMsg.CSMessageBase {
+    public class OracleSubclientProp : CSMessageBase {
         
         private string imageCopyDirField;
         

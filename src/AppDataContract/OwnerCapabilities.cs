@@ -2,7 +2,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using System;
     using XmlManagedMsg;
-    using AppMsg;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     
@@ -196,7 +195,7 @@ namespace AppDataContract {
                 case 4:
                     switch (fieldId) {
                         case 12662704:
-                        return new Fdef("inheritedCapabilities",PrimitiveType.List,12662704,true,true);
+                        return new Fdef("inheritedCapabilities",PrimitiveType.Enum,12662704,true,true);
                         default:
                             return null;
                     }
@@ -204,9 +203,7 @@ namespace AppDataContract {
                 case 8:
                     switch (fieldId) {
                         case 3756178:
-                        // The operation type is described as a List primitive even though it is an
-                        // enum. Its first boolean is false, while both real lists use true.
-                        return new Fdef("individualCapabilitiesOperationType",PrimitiveType.List,3756178,false,true);
+                        return new Fdef("individualCapabilitiesOperationType",PrimitiveType.Enum,3756178,false,true);
                         default:
                             return null;
                     }
@@ -214,7 +211,7 @@ namespace AppDataContract {
                 case 9:
                     switch (fieldId) {
                         case 4843759:
-                        return new Fdef("individualCapabilities",PrimitiveType.List,4843759,true,true);
+                        return new Fdef("individualCapabilities",PrimitiveType.Enum,4843759,true,true);
                         default:
                             return null;
                     }
@@ -227,9 +224,9 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("individualCapabilitiesOperationType",PrimitiveType.List,3756178,false,true));
-            allFields.Add(new Fdef("inheritedCapabilities",PrimitiveType.List,12662704,true,true));
-            allFields.Add(new Fdef("individualCapabilities",PrimitiveType.List,4843759,true,true));
+            allFields.Add(new Fdef("individualCapabilitiesOperationType",PrimitiveType.Enum,3756178,false,true));
+            allFields.Add(new Fdef("inheritedCapabilities",PrimitiveType.Enum,12662704,true,true));
+            allFields.Add(new Fdef("individualCapabilities",PrimitiveType.Enum,4843759,true,true));
             return allFields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

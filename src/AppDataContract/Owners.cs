@@ -281,7 +281,7 @@ using CvEntitiesDataContract;
                     break;
                 case 2:
                     if (fieldId == 3827742) {
-                        return new XmlManagedMsg.Fdef("entityOwnersOperationType", XmlManagedMsg.PrimitiveType.STRING, 3827742, false, true);
+                        return new XmlManagedMsg.Fdef("entityOwnersOperationType", XmlManagedMsg.PrimitiveType.Enum, 3827742, false, true);
                     }
                     break;
                 case 4:
@@ -291,7 +291,7 @@ using CvEntitiesDataContract;
                     break;
                 case 5:
                     if (fieldId == 11291905) {
-                        return new XmlManagedMsg.Fdef("ownersOperationType", XmlManagedMsg.PrimitiveType.STRING, 11291905, false, true);
+                        return new XmlManagedMsg.Fdef("ownersOperationType", XmlManagedMsg.PrimitiveType.Enum, 11291905, false, true);
                     }
                     break;
                 case 6:
@@ -313,8 +313,8 @@ using CvEntitiesDataContract;
             // The fields are listed with the XML attributes first, then the elements. The order
             // differs from the one in which the properties are declared.
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("entityOwnersOperationType", XmlManagedMsg.PrimitiveType.STRING, 3827742, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("ownersOperationType", XmlManagedMsg.PrimitiveType.STRING, 11291905, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("entityOwnersOperationType", XmlManagedMsg.PrimitiveType.Enum, 3827742, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("ownersOperationType", XmlManagedMsg.PrimitiveType.Enum, 11291905, false, true));
             fdefs.Add(new XmlManagedMsg.Fdef("inheritedOwners", XmlManagedMsg.PrimitiveType.LIST, 15372186, true, false));
             fdefs.Add(new XmlManagedMsg.Fdef("categoryPermission", XmlManagedMsg.PrimitiveType.LIST, 11057517, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("owners", XmlManagedMsg.PrimitiveType.LIST, 2778144, true, false));
@@ -330,7 +330,7 @@ using CvEntitiesDataContract;
                         // Each field answers only for the attribute kinds it actually carries. For
                         // any other kind it falls through to break and returns null.
                         switch ((int)attributeName) { // set message pack serialization attributes
-                                    case ((int)AttributeEnum.XmlAttribute): {   // 37
+                                    case ((int)AttributeEnum.XmlElement): {   // 37
                                         XmlElementAttribute xmlElementObj = new XmlElementAttribute();
                                         xmlElementObj.ElementName = "entityOwners";
                                         xmlElementObj.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -363,7 +363,7 @@ using CvEntitiesDataContract;
                 case 4:
                     if (fieldId == 2778144) {
                         switch ((int)attributeName) { // set message pack serialization attributes
-                                    case ((int)AttributeEnum.XmlAttribute): {   // 37
+                                    case ((int)AttributeEnum.XmlElement): {   // 37
                                         XmlElementAttribute xmlElementObj = new XmlElementAttribute();
                                         xmlElementObj.ElementName = "owners";
                                         xmlElementObj.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -393,7 +393,7 @@ using CvEntitiesDataContract;
                 case 6:
                     if (fieldId == 15372186) {
                         switch ((int)attributeName) { // set message pack serialization attributes
-                                    case ((int)AttributeEnum.XmlAttribute): {   // 37
+                                    case ((int)AttributeEnum.XmlElement): {   // 37
                                         XmlElementAttribute xmlElementObj = new XmlElementAttribute();
                                         xmlElementObj.ElementName = "inheritedOwners";
                                         xmlElementObj.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -411,7 +411,7 @@ using CvEntitiesDataContract;
                 case 7:
                     if (fieldId == 11057517) {
                         switch ((int)attributeName) { // set message pack serialization attributes
-                                    case ((int)AttributeEnum.XmlAttribute): {   // 37
+                                    case ((int)AttributeEnum.XmlElement): {   // 37
                                         // No ElementName is set here. Only the Form is set, and
                                         // the name is left empty.
                                         XmlElementAttribute xmlElementObj = new XmlElementAttribute();

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Validators;
 using CvEntitiesDataContract;
 
 namespace AppDataContract

@@ -433,55 +433,55 @@ namespace AppDataContract
                 case 2:
                     fdef = null;
                     if (fieldId == 12134842) // nReserverdField4
-                        { fdef = new Fdef("nReserverdField4", PrimitiveType.PT_INT, 12134842u, false, false); }
+                        { fdef = new Fdef("nReserverdField4", PrimitiveType.PT_INT, 12134842, false, false); }
                     if (fieldId == 8506772) // strReserverdField1
-                        { fdef = new Fdef("strReserverdField1", PrimitiveType.PT_STRING, 8506772u, false, false); }
+                        { fdef = new Fdef("strReserverdField1", PrimitiveType.PT_STRING, 8506772, false, false); }
                     break;
                 case 3:
                     fdef = null;
                     if (fieldId == 10570433) // llSpaceSaved
-                        { fdef = new Fdef("llSpaceSaved", PrimitiveType.PT_LONG, 10570433u, false, false); }
+                        { fdef = new Fdef("llSpaceSaved", PrimitiveType.PT_LONG, 10570433, false, false); }
                     if (fieldId == 12134843) // nReserverdField5
-                        { fdef = new Fdef("nReserverdField5", PrimitiveType.PT_INT, 12134843u, false, false); }
+                        { fdef = new Fdef("nReserverdField5", PrimitiveType.PT_INT, 12134843, false, false); }
                     if (fieldId == 1101503) // llNumOfMessagesArch
-                        { fdef = new Fdef("llNumOfMessagesArch", PrimitiveType.PT_LONG, 1101503u, false, false); }
+                        { fdef = new Fdef("llNumOfMessagesArch", PrimitiveType.PT_LONG, 1101503, false, false); }
                     if (fieldId == 8506773) // strReserverdField2
-                        { fdef = new Fdef("strReserverdField2", PrimitiveType.PT_STRING, 8506773u, false, false); }
+                        { fdef = new Fdef("strReserverdField2", PrimitiveType.PT_STRING, 8506773, false, false); }
                     if (fieldId == 13657903) // ulStagedPSTId
-                        { fdef = new Fdef("ulStagedPSTId", PrimitiveType.PT_ULONG, 13657903u, false, false); }
+                        { fdef = new Fdef("ulStagedPSTId", PrimitiveType.PT_ULONG, 13657903, false, false); }
                     break;
                 case 4:
                     fdef = null;
                     if (fieldId == 12134844) // nReserverdField6
-                        { fdef = new Fdef("nReserverdField6", PrimitiveType.PT_INT, 12134844u, false, false); }
+                        { fdef = new Fdef("nReserverdField6", PrimitiveType.PT_INT, 12134844, false, false); }
                     if (fieldId == 8506774) // strReserverdField3
-                        { fdef = new Fdef("strReserverdField3", PrimitiveType.PT_STRING, 8506774u, false, false); }
+                        { fdef = new Fdef("strReserverdField3", PrimitiveType.PT_STRING, 8506774, false, false); }
                     break;
                 case 5:
                     fdef = null;
                     if (fieldId == 5048005) // ulAppId
-                        { fdef = new Fdef("ulAppId", PrimitiveType.PT_ULONG, 5048005u, false, false); }
+                        { fdef = new Fdef("ulAppId", PrimitiveType.PT_ULONG, 5048005, false, false); }
                     break;
                 case 6:
                     fdef = null;
                     if (fieldId == 3324946) // Status
-                        { fdef = new Fdef("Status", PrimitiveType.PT_INT, 3324946u, false, false); }
+                        { fdef = new Fdef("Status", PrimitiveType.PT_INT, 3324946, false, false); }
                     if (fieldId == 11738136) // llJobId
-                        { fdef = new Fdef("llJobId", PrimitiveType.PT_LONG, 11738136u, false, false); }
+                        { fdef = new Fdef("llJobId", PrimitiveType.PT_LONG, 11738136, false, false); }
                     break;
                 case 7:
                     fdef = null;
                     if (fieldId == 12718777) // nFlags
-                        { fdef = new Fdef("nFlags", PrimitiveType.PT_INT, 12718777u, false, false); }
+                        { fdef = new Fdef("nFlags", PrimitiveType.PT_INT, 12718777, false, false); }
                     if (fieldId == 1232757) // ulPSTId
-                        { fdef = new Fdef("ulPSTId", PrimitiveType.PT_ULONG, 1232757u, false, false); }
+                        { fdef = new Fdef("ulPSTId", PrimitiveType.PT_ULONG, 1232757, false, false); }
                     if (fieldId == 7283197) // ulClientId
-                        { fdef = new Fdef("ulClientId", PrimitiveType.PT_ULONG, 7283197u, false, false); }
+                        { fdef = new Fdef("ulClientId", PrimitiveType.PT_ULONG, 7283197, false, false); }
                     break;
                 case 8:
                     fdef = null;
                     if (fieldId == 3591698) // ulId
-                        { fdef = new Fdef("ulId", PrimitiveType.PT_ULONG, 3591698u, false, false); }
+                        { fdef = new Fdef("ulId", PrimitiveType.PT_ULONG, 3591698, false, false); }
                     break;
                 default:
                     fdef = null;
@@ -497,22 +497,22 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("Status", PrimitiveType.PT_INT, 3324946u, false, false));
-            fields.Add(new Fdef("llSpaceSaved", PrimitiveType.PT_LONG, 10570433u, false, false));
-            fields.Add(new Fdef("nReserverdField5", PrimitiveType.PT_INT, 12134843u, false, false));
-            fields.Add(new Fdef("nReserverdField4", PrimitiveType.PT_INT, 12134842u, false, false));
-            fields.Add(new Fdef("ulId", PrimitiveType.PT_ULONG, 3591698u, false, false));
-            fields.Add(new Fdef("nReserverdField6", PrimitiveType.PT_INT, 12134844u, false, false));
-            fields.Add(new Fdef("ulPSTId", PrimitiveType.PT_ULONG, 1232757u, false, false));
-            fields.Add(new Fdef("ulAppId", PrimitiveType.PT_ULONG, 5048005u, false, false));
-            fields.Add(new Fdef("llJobId", PrimitiveType.PT_LONG, 11738136u, false, false));
-            fields.Add(new Fdef("llNumOfMessagesArch", PrimitiveType.PT_LONG, 1101503u, false, false));
-            fields.Add(new Fdef("ulClientId", PrimitiveType.PT_ULONG, 7283197u, false, false));
-            fields.Add(new Fdef("strReserverdField2", PrimitiveType.PT_STRING, 8506773u, false, false));
-            fields.Add(new Fdef("strReserverdField1", PrimitiveType.PT_STRING, 8506772u, false, false));
-            fields.Add(new Fdef("strReserverdField3", PrimitiveType.PT_STRING, 8506774u, false, false));
-            fields.Add(new Fdef("nFlags", PrimitiveType.PT_INT, 12718777u, false, false));
-            fields.Add(new Fdef("ulStagedPSTId", PrimitiveType.PT_ULONG, 13657903u, false, false));
+            fields.Add(new Fdef("Status", PrimitiveType.PT_INT, 3324946, false, false));
+            fields.Add(new Fdef("llSpaceSaved", PrimitiveType.PT_LONG, 10570433, false, false));
+            fields.Add(new Fdef("nReserverdField5", PrimitiveType.PT_INT, 12134843, false, false));
+            fields.Add(new Fdef("nReserverdField4", PrimitiveType.PT_INT, 12134842, false, false));
+            fields.Add(new Fdef("ulId", PrimitiveType.PT_ULONG, 3591698, false, false));
+            fields.Add(new Fdef("nReserverdField6", PrimitiveType.PT_INT, 12134844, false, false));
+            fields.Add(new Fdef("ulPSTId", PrimitiveType.PT_ULONG, 1232757, false, false));
+            fields.Add(new Fdef("ulAppId", PrimitiveType.PT_ULONG, 5048005, false, false));
+            fields.Add(new Fdef("llJobId", PrimitiveType.PT_LONG, 11738136, false, false));
+            fields.Add(new Fdef("llNumOfMessagesArch", PrimitiveType.PT_LONG, 1101503, false, false));
+            fields.Add(new Fdef("ulClientId", PrimitiveType.PT_ULONG, 7283197, false, false));
+            fields.Add(new Fdef("strReserverdField2", PrimitiveType.PT_STRING, 8506773, false, false));
+            fields.Add(new Fdef("strReserverdField1", PrimitiveType.PT_STRING, 8506772, false, false));
+            fields.Add(new Fdef("strReserverdField3", PrimitiveType.PT_STRING, 8506774, false, false));
+            fields.Add(new Fdef("nFlags", PrimitiveType.PT_INT, 12718777, false, false));
+            fields.Add(new Fdef("ulStagedPSTId", PrimitiveType.PT_ULONG, 13657903, false, false));
             return fields;
         }
 

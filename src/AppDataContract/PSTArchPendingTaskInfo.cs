@@ -349,22 +349,22 @@ namespace AppDataContract {
         {
             List<Fdef> fieldList = new List<Fdef>();
 
-            Fdef fdefStatus = new Fdef("Status", PrimitiveType.I4, 3324946u, false, false);
+            Fdef fdefStatus = new Fdef("Status", PrimitiveType.I4, 3324946, false, false);
             fieldList.Add(fdefStatus);
 
-            Fdef fdefAppId = new Fdef("AppId", PrimitiveType.U8, 13143804u, false, false);
+            Fdef fdefAppId = new Fdef("AppId", PrimitiveType.U8, 13143804, false, false);
             fieldList.Add(fdefAppId);
 
-            Fdef fdefTaskList = new Fdef("TaskList", PrimitiveType.I4, 6583267u, false, false);
+            Fdef fdefTaskList = new Fdef("TaskList", PrimitiveType.I4, 6583267, false, false);
             fieldList.Add(fdefTaskList);
 
-            Fdef fdefTaskCreationTime = new Fdef("TaskCreationTime", PrimitiveType.U8, 12147857u, false, false);
+            Fdef fdefTaskCreationTime = new Fdef("TaskCreationTime", PrimitiveType.U8, 12147857, false, false);
             fieldList.Add(fdefTaskCreationTime);
 
-            Fdef fdefClientId = new Fdef("ClientId", PrimitiveType.U8, 16751206u, false, false);
+            Fdef fdefClientId = new Fdef("ClientId", PrimitiveType.U8, 16751206, false, false);
             fieldList.Add(fdefClientId);
 
-            Fdef fdefJobId = new Fdef("JobId", PrimitiveType.I8, 4635032u, false, false);
+            Fdef fdefJobId = new Fdef("JobId", PrimitiveType.I8, 4635032, false, false);
             fieldList.Add(fdefJobId);
 
             return fieldList;
@@ -384,7 +384,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 4635032: // JobId
-                            return new Fdef("JobId", PrimitiveType.I8, 4635032u, false, false);
+                            return new Fdef("JobId", PrimitiveType.I8, 4635032, false, false);
                         default:
                             break;
                     }
@@ -393,7 +393,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 13143804: // AppId
-                            return new Fdef("AppId", PrimitiveType.U8, 13143804u, false, false);
+                            return new Fdef("AppId", PrimitiveType.U8, 13143804, false, false);
                         default:
                             break;
                     }
@@ -402,9 +402,9 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 3324946: // Status
-                            return new Fdef("Status", PrimitiveType.I4, 3324946u, false, false);
+                            return new Fdef("Status", PrimitiveType.I4, 3324946, false, false);
                         case 16751206: // ClientId
-                            return new Fdef("ClientId", PrimitiveType.U8, 16751206u, false, false);
+                            return new Fdef("ClientId", PrimitiveType.U8, 16751206, false, false);
                         default:
                             break;
                     }
@@ -413,9 +413,9 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 6583267: // TaskList
-                            return new Fdef("TaskList", PrimitiveType.I4, 6583267u, false, false);
+                            return new Fdef("TaskList", PrimitiveType.I4, 6583267, false, false);
                         case 12147857: // TaskCreationTime
-                            return new Fdef("TaskCreationTime", PrimitiveType.U8, 12147857u, false, false);
+                            return new Fdef("TaskCreationTime", PrimitiveType.U8, 12147857, false, false);
                         default:
                             break;
                     }

@@ -684,87 +684,87 @@ namespace AppDataContract {
 
                     if(fieldId == 4748450)
                     {   
-                            return new XmlManagedMsg.Fdef("LastJobId",XmlManagedMsg.PrimitiveType.LONG,(uint)4748450,false,false);    
+                            return new XmlManagedMsg.Fdef("LastJobId",XmlManagedMsg.PrimitiveType.LONG,4748450,false,false);    
                     }                 
                     else if(fieldId == 16558630)
                     {   
-                            return new XmlManagedMsg.Fdef("StagedPSTId",XmlManagedMsg.PrimitiveType.ULONG,(uint)16558630,false,false);    
+                            return new XmlManagedMsg.Fdef("StagedPSTId",XmlManagedMsg.PrimitiveType.ULONG,16558630,false,false);    
                     }
                     break;
                 case 1:
 
                     if(fieldId == 12203081)
                     {   
-                            return new XmlManagedMsg.Fdef("NumOfMessages",XmlManagedMsg.PrimitiveType.LONG,(uint)12203081,false,false);    
+                            return new XmlManagedMsg.Fdef("NumOfMessages",XmlManagedMsg.PrimitiveType.LONG,12203081,false,false);    
                     }                 
                     else if(fieldId == 970741)
                     {   
-                            return new XmlManagedMsg.Fdef("ErrorCode",XmlManagedMsg.PrimitiveType.INT,(uint)970741,false,false);    
+                            return new XmlManagedMsg.Fdef("ErrorCode",XmlManagedMsg.PrimitiveType.INT,970741,false,false);    
                     }
                     break;
                 case 3:
 
                     if(fieldId == 540833)
                     {   
-                            return new XmlManagedMsg.Fdef("ExtractedFilePath",XmlManagedMsg.PrimitiveType.STRING,(uint)540833,false,false);    
+                            return new XmlManagedMsg.Fdef("ExtractedFilePath",XmlManagedMsg.PrimitiveType.STRING,540833,false,false);    
                     }                 
                     else if(fieldId == 4412333)
                     {   
-                            return new XmlManagedMsg.Fdef("ExtractedTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)4412333,false,false);    
+                            return new XmlManagedMsg.Fdef("ExtractedTime",XmlManagedMsg.PrimitiveType.ULONG,4412333,false,false);    
                     }
                     break;
                 case 4:
 
                     if(fieldId == 6105544)
                     {   
-                            return new XmlManagedMsg.Fdef("PSTFileId",XmlManagedMsg.PrimitiveType.ULONG,(uint)6105544,false,false);    
+                            return new XmlManagedMsg.Fdef("PSTFileId",XmlManagedMsg.PrimitiveType.ULONG,6105544,false,false);    
                     }                 
                     else if(fieldId == 14358694)
                     {   
-                            return new XmlManagedMsg.Fdef("EstArchivingTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)14358694,false,false);    
+                            return new XmlManagedMsg.Fdef("EstArchivingTime",XmlManagedMsg.PrimitiveType.ULONG,14358694,false,false);    
                     }
                     break;
                 case 5:
 
                     if(fieldId == 3481625)
                     {   
-                            return new XmlManagedMsg.Fdef("ErrorString",XmlManagedMsg.PrimitiveType.STRING,(uint)3481625,false,false);    
+                            return new XmlManagedMsg.Fdef("ErrorString",XmlManagedMsg.PrimitiveType.STRING,3481625,false,false);    
                     }
                     break;
                 case 6:
 
                     if(fieldId == 15397256)
                     {   
-                            return new XmlManagedMsg.Fdef("StagingTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)15397256,false,false);    
+                            return new XmlManagedMsg.Fdef("StagingTime",XmlManagedMsg.PrimitiveType.ULONG,15397256,false,false);    
                     }                 
                     else if(fieldId == 12839526)
                     {   
-                            return new XmlManagedMsg.Fdef("DeletedTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)12839526,false,false);    
+                            return new XmlManagedMsg.Fdef("DeletedTime",XmlManagedMsg.PrimitiveType.ULONG,12839526,false,false);    
                     }
                     break;
                 case 7:
 
                     if(fieldId == 13122867)
                     {   
-                            return new XmlManagedMsg.Fdef("StagedTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)13122867,false,false);    
+                            return new XmlManagedMsg.Fdef("StagedTime",XmlManagedMsg.PrimitiveType.ULONG,13122867,false,false);    
                     }
                     break;
                 case 8:
 
                     if(fieldId == 6166668)
                     {   
-                            return new XmlManagedMsg.Fdef("StagedPSTFilePath",XmlManagedMsg.PrimitiveType.STRING,(uint)6166668,false,false);    
+                            return new XmlManagedMsg.Fdef("StagedPSTFilePath",XmlManagedMsg.PrimitiveType.STRING,6166668,false,false);    
                     }                 
                     else if(fieldId == 1808488)
                     {   
-                            return new XmlManagedMsg.Fdef("StagedPstFileSize",XmlManagedMsg.PrimitiveType.LONG,(uint)1808488,false,false);    
+                            return new XmlManagedMsg.Fdef("StagedPstFileSize",XmlManagedMsg.PrimitiveType.LONG,1808488,false,false);    
                     }
                     break;
                 case 9:
 
                     if(fieldId == 13096049)
                     {   
-                            return new XmlManagedMsg.Fdef("State",XmlManagedMsg.PrimitiveType.INT,(uint)13096049,false,false);    
+                            return new XmlManagedMsg.Fdef("State",XmlManagedMsg.PrimitiveType.INT,13096049,false,false);    
                     }
                     break;
            }
@@ -776,25 +776,25 @@ namespace AppDataContract {
             // Builds a new list on each call, in declaration order, not in switch or id order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
     
-                    fieldsList.Add(new XmlManagedMsg.Fdef("StagingTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)15397256 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("DeletedTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)12839526 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("ExtractedFilePath",XmlManagedMsg.PrimitiveType.STRING,(uint)540833 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("LastJobId",XmlManagedMsg.PrimitiveType.LONG,(uint)4748450 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("ErrorString",XmlManagedMsg.PrimitiveType.STRING,(uint)3481625 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("ExtractedTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)4412333 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedPSTFilePath",XmlManagedMsg.PrimitiveType.STRING,(uint)6166668 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedPstFileSize",XmlManagedMsg.PrimitiveType.LONG,(uint)1808488 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("NumOfMessages",XmlManagedMsg.PrimitiveType.LONG,(uint)12203081 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("PSTFileId",XmlManagedMsg.PrimitiveType.ULONG,(uint)6105544 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("State",XmlManagedMsg.PrimitiveType.INT,(uint)13096049 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedPSTId",XmlManagedMsg.PrimitiveType.ULONG,(uint)16558630 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("ErrorCode",XmlManagedMsg.PrimitiveType.INT,(uint)970741 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)13122867 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("EstArchivingTime",XmlManagedMsg.PrimitiveType.ULONG,(uint)14358694 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("StagingTime",XmlManagedMsg.PrimitiveType.ULONG,15397256 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("DeletedTime",XmlManagedMsg.PrimitiveType.ULONG,12839526 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("ExtractedFilePath",XmlManagedMsg.PrimitiveType.STRING,540833 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("LastJobId",XmlManagedMsg.PrimitiveType.LONG,4748450 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("ErrorString",XmlManagedMsg.PrimitiveType.STRING,3481625 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("ExtractedTime",XmlManagedMsg.PrimitiveType.ULONG,4412333 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedPSTFilePath",XmlManagedMsg.PrimitiveType.STRING,6166668 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedPstFileSize",XmlManagedMsg.PrimitiveType.LONG,1808488 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("NumOfMessages",XmlManagedMsg.PrimitiveType.LONG,12203081 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("PSTFileId",XmlManagedMsg.PrimitiveType.ULONG,6105544 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("State",XmlManagedMsg.PrimitiveType.INT,13096049 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedPSTId",XmlManagedMsg.PrimitiveType.ULONG,16558630 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("ErrorCode",XmlManagedMsg.PrimitiveType.INT,970741 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("StagedTime",XmlManagedMsg.PrimitiveType.ULONG,13122867 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("EstArchivingTime",XmlManagedMsg.PrimitiveType.ULONG,14358694 ,false ,false));      
                 return fieldsList;
         }
         /// <summary>
-        /// Every field here is an XML attribute, so only XMLELEMENTATTRIBUTE and DATAMEMBER get an
+        /// Every field here is an XML attribute, so only XmlAttribute and DATAMEMBER get an
         /// answer. Any other key returns null, as does an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
@@ -806,7 +806,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -817,7 +817,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -832,7 +832,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -843,7 +843,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -858,7 +858,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -869,7 +869,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -884,7 +884,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -895,7 +895,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -910,7 +910,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -925,7 +925,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -936,7 +936,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -951,7 +951,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -966,7 +966,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -977,7 +977,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -992,7 +992,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();

@@ -176,10 +176,10 @@ namespace AppDataContract {
         {
             List<Fdef> fieldList = new List<Fdef>();
 
-            Fdef fdefMode = new Fdef("Mode", PrimitiveType.U8, 2403779u, false, false);
+            Fdef fdefMode = new Fdef("Mode", PrimitiveType.U8, 2403779, false, false);
             fieldList.Add(fdefMode);
 
-            Fdef fdefPendingTaskInfo = new Fdef("PendingTaskInfo", PrimitiveType.InnerMsg, 713322u, false, false);
+            Fdef fdefPendingTaskInfo = new Fdef("PendingTaskInfo", PrimitiveType.InnerMsg, 713322, false, false);
             fieldList.Add(fdefPendingTaskInfo);
 
             return fieldList;
@@ -195,7 +195,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 713322: // PendingTaskInfo
-                            return new Fdef("PendingTaskInfo", PrimitiveType.InnerMsg, 713322u, false, false);
+                            return new Fdef("PendingTaskInfo", PrimitiveType.InnerMsg, 713322, false, false);
                         default:
                             break;
                     }
@@ -204,7 +204,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 2403779: // Mode
-                            return new Fdef("Mode", PrimitiveType.U8, 2403779u, false, false);
+                            return new Fdef("Mode", PrimitiveType.U8, 2403779, false, false);
                         default:
                             break;
                     }

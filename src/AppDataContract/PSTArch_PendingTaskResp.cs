@@ -226,15 +226,15 @@ namespace AppDataContract {
         {
             List<Fdef> fieldList = new List<Fdef>();
 
-            Fdef fdefresult = new Fdef("result", PrimitiveType.I4, 5097501u, false, false);
+            Fdef fdefresult = new Fdef("result", PrimitiveType.I4, 5097501, false, false);
             fieldList.Add(fdefresult);
 
             // CharPtr is the wire type used for the string field.
-            Fdef fdeferrorString = new Fdef("errorString", PrimitiveType.CharPtr, 13334585u, false, false);
+            Fdef fdeferrorString = new Fdef("errorString", PrimitiveType.CharPtr, 13334585, false, false);
             fieldList.Add(fdeferrorString);
 
             // The fourth argument, true, matches the only list field; the other fields pass false.
-            Fdef fdefPendingTaskList = new Fdef("PendingTaskList", PrimitiveType.InnerMsg, 798298u, true, false);
+            Fdef fdefPendingTaskList = new Fdef("PendingTaskList", PrimitiveType.InnerMsg, 798298, true, false);
             fieldList.Add(fdefPendingTaskList);
 
             return fieldList;
@@ -250,7 +250,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 5097501: // result
-                            return new Fdef("result", PrimitiveType.I4, 5097501u, false, false);
+                            return new Fdef("result", PrimitiveType.I4, 5097501, false, false);
                         default:
                             break;
                     }
@@ -259,7 +259,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 13334585: // errorString
-                            return new Fdef("errorString", PrimitiveType.CharPtr, 13334585u, false, false);
+                            return new Fdef("errorString", PrimitiveType.CharPtr, 13334585, false, false);
                         default:
                             break;
                     }
@@ -268,7 +268,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 798298: // PendingTaskList
-                            return new Fdef("PendingTaskList", PrimitiveType.InnerMsg, 798298u, true, false);
+                            return new Fdef("PendingTaskList", PrimitiveType.InnerMsg, 798298, true, false);
                         default:
                             break;
                     }

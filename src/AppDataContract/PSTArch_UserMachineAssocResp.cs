@@ -197,18 +197,18 @@ namespace AppDataContract {
 
                     if(fieldId == 5097501)
                     {   
-                            return new XmlManagedMsg.Fdef("result",XmlManagedMsg.PrimitiveType.INT,(uint)5097501,false,false);    
+                            return new XmlManagedMsg.Fdef("result",XmlManagedMsg.PrimitiveType.INT,5097501,false,false);    
                     }                 
                     else if(fieldId == 3752771)
                     {   
-                            return new XmlManagedMsg.Fdef("UserMachineAssocOutInfo",XmlManagedMsg.PrimitiveType.USERMACHINEASSOCINFO,(uint)3752771,false,false);    
+                            return new XmlManagedMsg.Fdef("UserMachineAssocOutInfo",XmlManagedMsg.PrimitiveType.USERMACHINEASSOCINFO,3752771,false,false);    
                     }
                     break;
                 case 5:
 
                     if(fieldId == 13334585)
                     {   
-                            return new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.STRING,(uint)13334585,false,false);    
+                            return new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.STRING,13334585,false,false);    
                     }
                     break;
            }
@@ -220,14 +220,14 @@ namespace AppDataContract {
             // Builds a new list on each call, in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
     
-                    fieldsList.Add(new XmlManagedMsg.Fdef("result",XmlManagedMsg.PrimitiveType.INT,(uint)5097501 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.STRING,(uint)13334585 ,false ,false));      
-                    fieldsList.Add(new XmlManagedMsg.Fdef("UserMachineAssocOutInfo",XmlManagedMsg.PrimitiveType.USERMACHINEASSOCINFO,(uint)3752771 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("result",XmlManagedMsg.PrimitiveType.INT,5097501 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("errorString",XmlManagedMsg.PrimitiveType.STRING,13334585 ,false ,false));      
+                    fieldsList.Add(new XmlManagedMsg.Fdef("UserMachineAssocOutInfo",XmlManagedMsg.PrimitiveType.USERMACHINEASSOCINFO,3752771 ,false ,false));      
                 return fieldsList;
         }
         /// <summary>
         /// Mirrors the attributes declared on the properties, creating a new instance per call.
-        /// result and errorString answer XMLELEMENTATTRIBUTE with an XmlAttributeAttribute.
+        /// result and errorString answer XmlAttribute with an XmlAttributeAttribute.
         /// UserMachineAssocOutInfo answers XMLELEMENT instead.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
@@ -239,7 +239,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -265,7 +265,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();

@@ -14,9 +14,9 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     public class PauseSyncReq: CSMessageBase {
         
-        private NorroFenDataContract.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
         
-        private NorroFenDataContract.SyncWebFolderEntity syncWebFolderField;
+        private CvEntitiesDataContract.SyncWebFolderEntity syncWebFolderField;
         
         /// <summary>
         /// Raised only by the client setter. Assigning null still raises it.
@@ -27,7 +27,7 @@ namespace AppDataContract {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public NorroFenDataContract.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -51,7 +51,7 @@ namespace AppDataContract {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public NorroFenDataContract.SyncWebFolderEntity syncWebFolder {
+        public CvEntitiesDataContract.SyncWebFolderEntity syncWebFolder {
             get {
                 return this.syncWebFolderField;
             }
@@ -82,7 +82,7 @@ namespace AppDataContract {
             {
                 case 3:
                     if (fieldId == 8112263) {
-                        if (this.syncWebFolder == null) {fieldValue = new NorroFenDataContract.SyncWebFolderEntity();
+                        if (this.syncWebFolder == null) {fieldValue = new CvEntitiesDataContract.SyncWebFolderEntity();
  return false;}
                         fieldValue = this.syncWebFolder;
                         return this.syncWebFolderFieldSpecified;
@@ -90,7 +90,7 @@ namespace AppDataContract {
                     return false;
                 case 9:
                     if (fieldId == 1242059) {
-                        if (this.client == null) {fieldValue = new NorroFenDataContract.ClientEntity();
+                        if (this.client == null) {fieldValue = new CvEntitiesDataContract.ClientEntity();
  return false;}
                         fieldValue = this.client;
                         return this.clientFieldSpecified;
@@ -110,12 +110,12 @@ namespace AppDataContract {
             {
             case 3:
             if (fieldId == 8112263) {
-                this.syncWebFolder = (NorroFenDataContract.SyncWebFolderEntity)fieldValue;
+                this.syncWebFolder = (CvEntitiesDataContract.SyncWebFolderEntity)fieldValue;
             } else {}
                 break;
             case 9:
             if (fieldId == 1242059) {
-                this.client = (NorroFenDataContract.ClientEntity)fieldValue;
+                this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
             } else {}
                 break;
             }

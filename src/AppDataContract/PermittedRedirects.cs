@@ -196,7 +196,7 @@ public class PermittedRedirects :  CSMessageBase
                 return new IMWSDataContract();
             case AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlTypeAttribute:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("App_PermittedRedirects") { Namespace = "", IsNullable = false }; ;
             default:
                 return null;

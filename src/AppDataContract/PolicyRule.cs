@@ -121,7 +121,7 @@ namespace AppDataContract
                {
                   // The fourth argument is false because this is a single group, unlike the list
                   // fields in RuleGroupComponent.
-                  return new Fdef("rootRuleGroup", PrimitiveType.Composite, 4057633u, false, false);
+                  return new Fdef("rootRuleGroup", PrimitiveType.Composite, 4057633, false, false);
                }
                break;
             }
@@ -131,7 +131,7 @@ namespace AppDataContract
       public override List<Fdef> getAllFields()
       {
          List<Fdef> fieldList = new List<Fdef>();
-         fieldList.Add(new Fdef("rootRuleGroup", PrimitiveType.Composite, 4057633u, false, false));
+         fieldList.Add(new Fdef("rootRuleGroup", PrimitiveType.Composite, 4057633, false, false));
          return fieldList;
       }
       public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

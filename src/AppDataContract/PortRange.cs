@@ -1,9 +1,3 @@
-using AppCommonMsg;
-using AppCommonMsgEnums;
-using AppCommonMsgHelper;
-using AppUtilLib;
-using AppUtilExceptionHandling;
-using AppXmlMsgHdl;
 using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;

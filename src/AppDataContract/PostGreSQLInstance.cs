@@ -961,63 +961,63 @@ namespace AppDataContract {
                 switch (fieldId) {
                 // The id passed as 9503220u must stay equal to the switch key and to the id in
                 // getNameToFieldId, or lookups by name and by id stop agreeing.
-                case 9503220: return new XmlManagedMsg.Fdef("MaintainenceDB", XmlManagedMsg.PrimitiveType.Mstring, 9503220u, false, false);
+                case 9503220: return new XmlManagedMsg.Fdef("MaintainenceDB", XmlManagedMsg.PrimitiveType.Mstring, 9503220, false, false);
                 } break;
             case 1:
                 switch (fieldId) {
-                case 15713961: return new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Mobject, 15713961u, false, false);
-                case 4251341: return new XmlManagedMsg.Fdef("useGCPApi", XmlManagedMsg.PrimitiveType.Mbool, 4251341u, false, false);
-                case 15129551: return new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.Mobject, 15129551u, false, false);
+                case 15713961: return new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Mobject, 15713961, false, false);
+                case 4251341: return new XmlManagedMsg.Fdef("useGCPApi", XmlManagedMsg.PrimitiveType.Mbool, 4251341, false, false);
+                case 15129551: return new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.Mobject, 15129551, false, false);
                 // True in the fourth argument marks nodes as the repeated field. That matches
                 // getElementInstance, which builds DBClusterNode only for this id.
-                case 4330161: return new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Mobject, 4330161u, true, false);
+                case 4330161: return new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Mobject, 4330161, true, false);
                 } break;
             case 2:
                 switch (fieldId) {
                 // Enum fields carry true in the last argument. DBRole,
                 // dbClusterNodesOperationType, cloudDBEngineType and dbClusterManager all follow
                 // this, and new enum fields should too.
-                case 13798932: return new XmlManagedMsg.Fdef("DBRole", XmlManagedMsg.PrimitiveType.Menum, 13798932u, false, true);
-                case 12966732: return new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12966732u, false, false);
-                case 5329612: return new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Menum, 5329612u, false, true);
-                case 4600042: return new XmlManagedMsg.Fdef("gcpOptions", XmlManagedMsg.PrimitiveType.Mobject, 4600042u, false, false);
+                case 13798932: return new XmlManagedMsg.Fdef("DBRole", XmlManagedMsg.PrimitiveType.Menum, 13798932, false, true);
+                case 12966732: return new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12966732, false, false);
+                case 5329612: return new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Menum, 5329612, false, true);
+                case 4600042: return new XmlManagedMsg.Fdef("gcpOptions", XmlManagedMsg.PrimitiveType.Mobject, 4600042, false, false);
                 } break;
             case 3:
                 switch (fieldId) {
-                case 12856583: return new XmlManagedMsg.Fdef("sslOpt", XmlManagedMsg.PrimitiveType.Mobject, 12856583u, false, false);
-                case 10813233: return new XmlManagedMsg.Fdef("standbyOptions", XmlManagedMsg.PrimitiveType.Mobject, 10813233u, false, false);
-                case 6198073: return new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Mobject, 6198073u, false, false);
-                case 3446913: return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Mstring, 3446913u, false, false);
+                case 12856583: return new XmlManagedMsg.Fdef("sslOpt", XmlManagedMsg.PrimitiveType.Mobject, 12856583, false, false);
+                case 10813233: return new XmlManagedMsg.Fdef("standbyOptions", XmlManagedMsg.PrimitiveType.Mobject, 10813233, false, false);
+                case 6198073: return new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Mobject, 6198073, false, false);
+                case 3446913: return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Mstring, 3446913, false, false);
                 } break;
             case 5:
                 switch (fieldId) {
-                case 5928515: return new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Mbool, 5928515u, false, false);
-                case 11277185: return new XmlManagedMsg.Fdef("planSchedAssocType", XmlManagedMsg.PrimitiveType.Mint, 11277185u, false, false);
-                case 12339535: return new XmlManagedMsg.Fdef("managerConfig", XmlManagedMsg.PrimitiveType.Mstring, 12339535u, false, false);
-                case 13069425: return new XmlManagedMsg.Fdef("dbClusterManager", XmlManagedMsg.PrimitiveType.Menum, 13069425u, false, true);
+                case 5928515: return new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Mbool, 5928515, false, false);
+                case 11277185: return new XmlManagedMsg.Fdef("planSchedAssocType", XmlManagedMsg.PrimitiveType.Mint, 11277185, false, false);
+                case 12339535: return new XmlManagedMsg.Fdef("managerConfig", XmlManagedMsg.PrimitiveType.Mstring, 12339535, false, false);
+                case 13069425: return new XmlManagedMsg.Fdef("dbClusterManager", XmlManagedMsg.PrimitiveType.Menum, 13069425, false, true);
                 } break;
             case 6:
                 switch (fieldId) {
-                case 1525426: return new XmlManagedMsg.Fdef("k8sDBInfo", XmlManagedMsg.PrimitiveType.Mobject, 1525426u, false, false);
-                case 12187016: return new XmlManagedMsg.Fdef("LibDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12187016u, false, false);
+                case 1525426: return new XmlManagedMsg.Fdef("k8sDBInfo", XmlManagedMsg.PrimitiveType.Mobject, 1525426, false, false);
+                case 12187016: return new XmlManagedMsg.Fdef("LibDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12187016, false, false);
                 } break;
             case 7:
                 switch (fieldId) {
-                case 2386157: return new XmlManagedMsg.Fdef("ArchiveDelete", XmlManagedMsg.PrimitiveType.Mbool, 2386157u, false, false);
-                case 6566837: return new XmlManagedMsg.Fdef("UNCUser", XmlManagedMsg.PrimitiveType.Mobject, 6566837u, false, false);
-                case 10285387: return new XmlManagedMsg.Fdef("ArchiveLogDirectory", XmlManagedMsg.PrimitiveType.Mstring, 10285387u, false, false);
-                case 11936367: return new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Menum, 11936367u, false, true);
-                case 15531447: return new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.Mstring, 15531447u, false, false);
-                case 11691027: return new XmlManagedMsg.Fdef("managerBinDir", XmlManagedMsg.PrimitiveType.Mstring, 11691027u, false, false);
-                case 9148477: return new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Mobject, 9148477u, false, false);
+                case 2386157: return new XmlManagedMsg.Fdef("ArchiveDelete", XmlManagedMsg.PrimitiveType.Mbool, 2386157, false, false);
+                case 6566837: return new XmlManagedMsg.Fdef("UNCUser", XmlManagedMsg.PrimitiveType.Mobject, 6566837, false, false);
+                case 10285387: return new XmlManagedMsg.Fdef("ArchiveLogDirectory", XmlManagedMsg.PrimitiveType.Mstring, 10285387, false, false);
+                case 11936367: return new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Menum, 11936367, false, true);
+                case 15531447: return new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.Mstring, 15531447, false, false);
+                case 11691027: return new XmlManagedMsg.Fdef("managerBinDir", XmlManagedMsg.PrimitiveType.Mstring, 11691027, false, false);
+                case 9148477: return new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Mobject, 9148477, false, false);
                 } break;
             case 8:
                 switch (fieldId) {
-                case 9877388: return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Mobject, 9877388u, false, false);
+                case 9877388: return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Mobject, 9877388, false, false);
                 } break;
             case 9:
                 switch (fieldId) {
-                case 15871449: return new XmlManagedMsg.Fdef("useClientCloudCredentials", XmlManagedMsg.PrimitiveType.Mbool, 15871449u, false, false);
+                case 15871449: return new XmlManagedMsg.Fdef("useClientCloudCredentials", XmlManagedMsg.PrimitiveType.Mbool, 15871449, false, false);
                 } break;
             }
             return null;
@@ -1031,40 +1031,40 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("DBRole", XmlManagedMsg.PrimitiveType.Menum, 13798932u, false, true));
-            fieldDef.Add(new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12966732u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("ArchiveDelete", XmlManagedMsg.PrimitiveType.Mbool, 2386157u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("useGCPApi", XmlManagedMsg.PrimitiveType.Mbool, 4251341u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("ArchiveLogDirectory", XmlManagedMsg.PrimitiveType.Mstring, 10285387u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Mbool, 5928515u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Menum, 11936367u, false, true));
-            fieldDef.Add(new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.Mstring, 15531447u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Menum, 5329612u, false, true));
-            fieldDef.Add(new XmlManagedMsg.Fdef("managerBinDir", XmlManagedMsg.PrimitiveType.Mstring, 11691027u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("MaintainenceDB", XmlManagedMsg.PrimitiveType.Mstring, 9503220u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("useClientCloudCredentials", XmlManagedMsg.PrimitiveType.Mbool, 15871449u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("planSchedAssocType", XmlManagedMsg.PrimitiveType.Mint, 11277185u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("LibDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12187016u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("managerConfig", XmlManagedMsg.PrimitiveType.Mstring, 12339535u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Mstring, 3446913u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("dbClusterManager", XmlManagedMsg.PrimitiveType.Menum, 13069425u, false, true));
-            fieldDef.Add(new XmlManagedMsg.Fdef("sslOpt", XmlManagedMsg.PrimitiveType.Mobject, 12856583u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Mobject, 15713961u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("UNCUser", XmlManagedMsg.PrimitiveType.Mobject, 6566837u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("standbyOptions", XmlManagedMsg.PrimitiveType.Mobject, 10813233u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Mobject, 9877388u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("k8sDBInfo", XmlManagedMsg.PrimitiveType.Mobject, 1525426u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Mobject, 6198073u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.Mobject, 15129551u, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("gcpOptions", XmlManagedMsg.PrimitiveType.Mobject, 4600042u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("DBRole", XmlManagedMsg.PrimitiveType.Menum, 13798932, false, true));
+            fieldDef.Add(new XmlManagedMsg.Fdef("BinaryDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12966732, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("ArchiveDelete", XmlManagedMsg.PrimitiveType.Mbool, 2386157, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("useGCPApi", XmlManagedMsg.PrimitiveType.Mbool, 4251341, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("ArchiveLogDirectory", XmlManagedMsg.PrimitiveType.Mstring, 10285387, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("isStandBy", XmlManagedMsg.PrimitiveType.Mbool, 5928515, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("cloudDBEngineType", XmlManagedMsg.PrimitiveType.Menum, 11936367, false, true));
+            fieldDef.Add(new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.Mstring, 15531447, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("dbClusterNodesOperationType", XmlManagedMsg.PrimitiveType.Menum, 5329612, false, true));
+            fieldDef.Add(new XmlManagedMsg.Fdef("managerBinDir", XmlManagedMsg.PrimitiveType.Mstring, 11691027, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("MaintainenceDB", XmlManagedMsg.PrimitiveType.Mstring, 9503220, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("useClientCloudCredentials", XmlManagedMsg.PrimitiveType.Mbool, 15871449, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("planSchedAssocType", XmlManagedMsg.PrimitiveType.Mint, 11277185, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("LibDirectory", XmlManagedMsg.PrimitiveType.Mstring, 12187016, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("managerConfig", XmlManagedMsg.PrimitiveType.Mstring, 12339535, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Mstring, 3446913, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("dbClusterManager", XmlManagedMsg.PrimitiveType.Menum, 13069425, false, true));
+            fieldDef.Add(new XmlManagedMsg.Fdef("sslOpt", XmlManagedMsg.PrimitiveType.Mobject, 12856583, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("logStoragePolicy", XmlManagedMsg.PrimitiveType.Mobject, 15713961, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("UNCUser", XmlManagedMsg.PrimitiveType.Mobject, 6566837, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("standbyOptions", XmlManagedMsg.PrimitiveType.Mobject, 10813233, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.Mobject, 9877388, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("k8sDBInfo", XmlManagedMsg.PrimitiveType.Mobject, 1525426, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("SAUser", XmlManagedMsg.PrimitiveType.Mobject, 6198073, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.Mobject, 15129551, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("gcpOptions", XmlManagedMsg.PrimitiveType.Mobject, 4600042, false, false));
             // Only entry with the list flag set. It has to match the single list in getFieldDef.
-            fieldDef.Add(new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Mobject, 4330161u, true, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Mobject, 9148477u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("nodes", XmlManagedMsg.PrimitiveType.Mobject, 4330161, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("clusterSettings", XmlManagedMsg.PrimitiveType.Mobject, 9148477, false, false));
             return fieldDef;
         }
         
         /// <summary>
-        /// Returns, per field id, the same mapping the property attributes declare. The DataMember
+        /// Returns, per field id, the same mapping the property attributes declare. The XmlAttribute
         /// key gives XmlAttributeAttribute for fields written as XML attributes, and the Xmle key
         /// gives an unqualified XmlElementAttribute for fields written as child elements. A field
         /// answers only one of those two keys plus IMWSDataMember. Any other key, or an unknown id,
@@ -1076,9 +1076,9 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 9503220:
                     switch (attributeName) {
-                    // MaintainenceDB is an XML attribute on the property, so it answers DataMember
-                    // and never Xmle.
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    // MaintainenceDB is an XML attribute on the property, so it answers
+                    // XmlAttribute and never Xmle.
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 } break;
@@ -1095,7 +1095,7 @@ namespace AppDataContract {
                     } break;
                 case 4251341:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 15129551:
@@ -1122,17 +1122,17 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 13798932:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 12966732:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 5329612:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 4600042:
@@ -1168,7 +1168,7 @@ namespace AppDataContract {
                     } break;
                 case 3446913:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 } break;
@@ -1176,22 +1176,22 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 5928515:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 11277185:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 12339535:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 13069425:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 } break;
@@ -1206,7 +1206,7 @@ namespace AppDataContract {
                     } break;
                 case 12187016:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 } break;
@@ -1214,7 +1214,7 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 2386157:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 6566837:
@@ -1226,22 +1226,22 @@ namespace AppDataContract {
                     } break;
                 case 10285387:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 11936367:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 15531447:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 11691027:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 case 9148477:
@@ -1266,7 +1266,7 @@ namespace AppDataContract {
                 switch (fieldId) {
                 case 15871449:
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMember: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                     } break;
                 } break;

@@ -228,7 +228,7 @@ namespace AppDataContract
 				case 0:
 					if ((fieldId == 10668710))
 					{
-						return new Fdef("databaseName", PrimitiveType.String, 10668710U, false, false);
+						return new Fdef("databaseName", PrimitiveType.String, 10668710, false, false);
 					}else
 					{
 						return null;
@@ -236,11 +236,11 @@ namespace AppDataContract
 				case 6:
 					if ((fieldId == 8957516))
 					{
-						return new Fdef("creationTime", PrimitiveType.UInt32, 8957516U, false, false);
+						return new Fdef("creationTime", PrimitiveType.ULong, 8957516, false, false);
 					}
 					else if ((fieldId == 10825756))
 					{
-						return new Fdef("databaseSize", PrimitiveType.UInt32, 10825756U, false, false);
+						return new Fdef("databaseSize", PrimitiveType.ULong, 10825756, false, false);
 					}else
 					{
 						return null;
@@ -255,9 +255,9 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> members = new System.Collections.Generic.List<Fdef>();
-			members.Add(new Fdef("databaseName", PrimitiveType.String, 10668710U, false, false));
-			members.Add(new Fdef("creationTime", PrimitiveType.UInt32, 8957516U, false, false));
-			members.Add(new Fdef("databaseSize", PrimitiveType.UInt32, 10825756U, false, false));
+			members.Add(new Fdef("databaseName", PrimitiveType.String, 10668710, false, false));
+			members.Add(new Fdef("creationTime", PrimitiveType.ULong, 8957516, false, false));
+			members.Add(new Fdef("databaseSize", PrimitiveType.ULong, 10825756, false, false));
 			return members;
 		}
 		
@@ -319,7 +319,7 @@ namespace AppDataContract
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 		{
 			switch (attributeName) {
-				case AttributeEnum.XmlManagedMsg:
+				case AttributeEnum.DataContract:
 					return new IMWSDataContract();
 				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

@@ -251,9 +251,7 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 8346368)
                     {
-                        // stagingPath is a string but is described as EnumType here and in
-                        // getAllFields; both places must stay in step if this changes.
-                        return new Fdef("stagingPath", PrimitiveType.EnumType, 8346368);
+                        return new Fdef("stagingPath", PrimitiveType.String, 8346368);
                     }
                     return null;
                 case 9:
@@ -272,7 +270,7 @@ namespace AppDataContract
             // switches.
             lstAllFields.Add(new Fdef("enableParallelDump", PrimitiveType.BooleanType, 7065022));
             lstAllFields.Add(new Fdef("jobs", PrimitiveType.IntType, 3267670));
-            lstAllFields.Add(new Fdef("stagingPath", PrimitiveType.EnumType, 8346368));
+            lstAllFields.Add(new Fdef("stagingPath", PrimitiveType.String, 8346368));
 
             return lstAllFields;
         }

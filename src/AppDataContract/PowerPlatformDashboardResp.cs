@@ -281,11 +281,11 @@ namespace AppDataContract
                     }
                     if ((fieldId == 6447307))
                     {
-                        return new Fdef("warningMessage", PrimitiveType.INT64, 6447307, false, false);
+                        return new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
                     }
                     if ((fieldId == 9493017))
                     {
-                        return new Fdef("commcellName", PrimitiveType.INT64, 9493017, false, false);
+                        return new Fdef("commcellName", PrimitiveType.String, 9493017, false, false);
                     }
                     break;
                 }
@@ -315,8 +315,8 @@ namespace AppDataContract
             fields.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
             fields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
             fields.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
-            fields.Add(new Fdef("warningMessage", PrimitiveType.INT64, 6447307, false, false));
-            fields.Add(new Fdef("commcellName", PrimitiveType.INT64, 9493017, false, false));
+            fields.Add(new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false));
+            fields.Add(new Fdef("commcellName", PrimitiveType.String, 9493017, false, false));
             fields.Add(new Fdef("reports", PrimitiveType.MESSAGE, 4084159, false, false));
             fields.Add(new Fdef("solutionSummary", PrimitiveType.MESSAGE, 14649325, false, false));
             fields.Add(new Fdef("agentSummary", PrimitiveType.MESSAGE, 3964129, true, false));

@@ -328,7 +328,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // The 514944431 id is cast to MsgId without checking its range.
-            return new XmlManagedMsg.Cdef("PreviewCloudInventoryReq", "AppDataContract", (XmlManagedMsg.MsgId)514944431);
+            return new XmlManagedMsg.Cdef("PreviewCloudInventoryReq", "AppDataContract", 514944431);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -341,7 +341,7 @@ namespace AppDataContract {
                 case 0:
                     // Every case branch that finds no id match breaks out to the shared false
                     // return, so an unknown id never throws.
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13974550 )
+                    if( fieldId == 13974550 )
                     {
                         fieldValue = this.restoreToTime;
                         // The return value is the specified flag, not whether the value is
@@ -351,7 +351,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 2:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13615742 )
+                    if( fieldId == 13615742 )
                     {
                         // A null class-valued field still hands back a fresh empty instance so the
                         // caller gets a non-null object to fill in. The false return marks it as
@@ -369,14 +369,14 @@ namespace AppDataContract {
                     }
                     break;
                 case 3:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)542063 )
+                    if( fieldId == 542063 )
                     {
                         fieldValue = this.instanceType;
                         return instanceTypeFieldSpecified;
                     }
                     break;
                 case 4:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)6586254 )
+                    if( fieldId == 6586254 )
                     {
                         // Case 4 holds two ids, 6586254 and 9142044. Both end in 4, so they share
                         // a bucket and are told apart by the exact comparisons that follow.
@@ -391,7 +391,7 @@ namespace AppDataContract {
                             return clientEntityFieldSpecified;
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9142044 )
+                    if( fieldId == 9142044 )
                     {
                         if (appId == null)
                         {
@@ -406,7 +406,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 5:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7646275 )
+                    if( fieldId == 7646275 )
                     {
                         if (httpsProxy == null)
                         {
@@ -421,19 +421,19 @@ namespace AppDataContract {
                     }
                     break;
                 case 6:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7736586 )
+                    if( fieldId == 7736586 )
                     {
                         fieldValue = this.regionEndPoints;
                         return regionEndPointsFieldSpecified;
                     }
                     break;
                 case 7:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1622597 )
+                    if( fieldId == 1622597 )
                     {
                         fieldValue = this.restoreFromTime;
                         return restoreFromTimeFieldSpecified;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)3221967 )
+                    if( fieldId == 3221967 )
                     {
                         fieldValue = this.browsePath;
                         return browsePathFieldSpecified;
@@ -442,12 +442,12 @@ namespace AppDataContract {
                 case 8:
                     // Case 8 holds three ids that all end in 8, namely 9342188, 5572028 and
                     // 1415768.
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9342188 )
+                    if( fieldId == 9342188 )
                     {
                         fieldValue = this.pointInTimeRestore;
                         return pointInTimeRestoreFieldSpecified;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)5572028 )
+                    if( fieldId == 5572028 )
                     {
                         if (contentEntity == null)
                         {
@@ -460,7 +460,7 @@ namespace AppDataContract {
                             return contentEntityFieldSpecified;
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1415768 )
+                    if( fieldId == 1415768 )
                     {
                         if (amazonCredentials == null)
                         {
@@ -477,12 +477,12 @@ namespace AppDataContract {
                 case 9:
                     // Case 9 holds three ids that all end in 9, namely 16122039, 15933819 and
                     // 8727469.
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)16122039 )
+                    if( fieldId == 16122039 )
                     {
                         fieldValue = this.cloudVendorType;
                         return cloudVendorTypeFieldSpecified;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)15933819 )
+                    if( fieldId == 15933819 )
                     {
                         if (filterEntity == null)
                         {
@@ -495,7 +495,7 @@ namespace AppDataContract {
                             return filterEntityFieldSpecified;
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)8727469 )
+                    if( fieldId == 8727469 )
                     {
                         if (accessNodes == null)
                         {
@@ -520,7 +520,7 @@ namespace AppDataContract {
             switch( fieldId % 10 )
             {
                 case 0:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13974550 )
+                    if( fieldId == 13974550 )
                     {
                         // Assigning through the property, not the backing field, also sets the
                         // specified flag. Any write, even a null one, therefore marks the field as
@@ -529,7 +529,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 2:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13615742 )
+                    if( fieldId == 13615742 )
                     {
                         // The cast throws InvalidCastException if the object is of another type. A
                         // null passes for reference types and clears the field while still marking
@@ -538,71 +538,71 @@ namespace AppDataContract {
                     }
                     break;
                 case 3:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)542063 )
+                    if( fieldId == 542063 )
                     {
                         this.instanceType = (CloudAppsInstanceType)fieldValue;
                     }
                     break;
                 case 4:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)6586254 )
+                    if( fieldId == 6586254 )
                     {
                         this.clientEntity = (CvEntitiesDataContract.ClientEntity)fieldValue;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9142044 )
+                    if( fieldId == 9142044 )
                     {
                         this.appId = (CvEntitiesDataContract.SubClientEntity)fieldValue;
                     }
                     break;
                 case 5:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7646275 )
+                    if( fieldId == 7646275 )
                     {
                         this.httpsProxy = (AppDataContract.HttpProxy)fieldValue;
                     }
                     break;
                 case 6:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7736586 )
+                    if( fieldId == 7736586 )
                     {
                         this.regionEndPoints = (string)fieldValue;
                     }
                     break;
                 case 7:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1622597 )
+                    if( fieldId == 1622597 )
                     {
                         this.restoreFromTime = (string)fieldValue;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)3221967 )
+                    if( fieldId == 3221967 )
                     {
                         this.browsePath = (string)fieldValue;
                     }
                     break;
                 case 8:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9342188 )
+                    if( fieldId == 9342188 )
                     {
                         // Unboxing a null or a non-bool here throws, so callers must pass a boxed
                         // bool for this id.
                         this.pointInTimeRestore = (bool)fieldValue;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)5572028 )
+                    if( fieldId == 5572028 )
                     {
                         this.contentEntity = (AppDataContract.CloudDBEntity)fieldValue;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1415768 )
+                    if( fieldId == 1415768 )
                     {
                         this.amazonCredentials = (AppDataContract.AmazonInstanceInfo)fieldValue;
                     }
                     break;
                 case 9:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)16122039 )
+                    if( fieldId == 16122039 )
                     {
                         // Enum fields must be given a boxed value of this exact enum type or its
                         // underlying type. Any other boxed type fails the unbox.
                         this.cloudVendorType = (CommonDataContract.VSVendor)fieldValue;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)15933819 )
+                    if( fieldId == 15933819 )
                     {
                         this.filterEntity = (AppDataContract.CloudDBEntity)fieldValue;
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)8727469 )
+                    if( fieldId == 8727469 )
                     {
                         this.accessNodes = (AppDataContract.MemberServers)fieldValue;
                     }
@@ -672,84 +672,84 @@ namespace AppDataContract {
             switch( fieldId % 10 )
             {
                 case 0:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13974550 )
+                    if( fieldId == 13974550 )
                     {
-                        return new XmlManagedMsg.Fdef("restoreToTime", XmlManagedMsg.PrimitiveType.STRING, (uint)13974550, false, false);
+                        return new XmlManagedMsg.Fdef("restoreToTime", XmlManagedMsg.PrimitiveType.STRING, 13974550, false, false);
                     }
                     break;
                 case 2:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13615742 )
+                    if( fieldId == 13615742 )
                     {
-                        return new XmlManagedMsg.Fdef("aliCredentials", XmlManagedMsg.PrimitiveType.CLASS, (uint)13615742, false, false);
+                        return new XmlManagedMsg.Fdef("aliCredentials", XmlManagedMsg.PrimitiveType.CLASS, 13615742, false, false);
                     }
                     break;
                 case 3:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)542063 )
+                    if( fieldId == 542063 )
                     {
                         // Only the two enum fields pass true as the last flag, here and for
                         // cloudVendorType. Keep it true on any new enum field and false on the
                         // rest.
-                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.ENUM, (uint)542063, false, true);
+                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.ENUM, 542063, false, true);
                     }
                     break;
                 case 4:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)6586254 )
+                    if( fieldId == 6586254 )
                     {
-                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.CLASS, (uint)6586254, false, false);
+                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.CLASS, 6586254, false, false);
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9142044 )
+                    if( fieldId == 9142044 )
                     {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.CLASS, (uint)9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.CLASS, 9142044, false, false);
                     }
                     break;
                 case 5:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7646275 )
+                    if( fieldId == 7646275 )
                     {
-                        return new XmlManagedMsg.Fdef("httpsProxy", XmlManagedMsg.PrimitiveType.CLASS, (uint)7646275, false, false);
+                        return new XmlManagedMsg.Fdef("httpsProxy", XmlManagedMsg.PrimitiveType.CLASS, 7646275, false, false);
                     }
                     break;
                 case 6:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7736586 )
+                    if( fieldId == 7736586 )
                     {
-                        return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, (uint)7736586, false, false);
+                        return new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, 7736586, false, false);
                     }
                     break;
                 case 7:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1622597 )
+                    if( fieldId == 1622597 )
                     {
-                        return new XmlManagedMsg.Fdef("restoreFromTime", XmlManagedMsg.PrimitiveType.STRING, (uint)1622597, false, false);
+                        return new XmlManagedMsg.Fdef("restoreFromTime", XmlManagedMsg.PrimitiveType.STRING, 1622597, false, false);
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)3221967 )
+                    if( fieldId == 3221967 )
                     {
-                        return new XmlManagedMsg.Fdef("browsePath", XmlManagedMsg.PrimitiveType.STRING, (uint)3221967, false, false);
+                        return new XmlManagedMsg.Fdef("browsePath", XmlManagedMsg.PrimitiveType.STRING, 3221967, false, false);
                     }
                     break;
                 case 8:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9342188 )
+                    if( fieldId == 9342188 )
                     {
-                        return new XmlManagedMsg.Fdef("pointInTimeRestore", XmlManagedMsg.PrimitiveType.BOOL, (uint)9342188, false, false);
+                        return new XmlManagedMsg.Fdef("pointInTimeRestore", XmlManagedMsg.PrimitiveType.BOOL, 9342188, false, false);
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)5572028 )
+                    if( fieldId == 5572028 )
                     {
-                        return new XmlManagedMsg.Fdef("contentEntity", XmlManagedMsg.PrimitiveType.CLASS, (uint)5572028, false, false);
+                        return new XmlManagedMsg.Fdef("contentEntity", XmlManagedMsg.PrimitiveType.CLASS, 5572028, false, false);
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1415768 )
+                    if( fieldId == 1415768 )
                     {
-                        return new XmlManagedMsg.Fdef("amazonCredentials", XmlManagedMsg.PrimitiveType.CLASS, (uint)1415768, false, false);
+                        return new XmlManagedMsg.Fdef("amazonCredentials", XmlManagedMsg.PrimitiveType.CLASS, 1415768, false, false);
                     }
                     break;
                 case 9:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)16122039 )
+                    if( fieldId == 16122039 )
                     {
-                        return new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.ENUM, (uint)16122039, false, true);
+                        return new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.ENUM, 16122039, false, true);
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)15933819 )
+                    if( fieldId == 15933819 )
                     {
-                        return new XmlManagedMsg.Fdef("filterEntity", XmlManagedMsg.PrimitiveType.CLASS, (uint)15933819, false, false);
+                        return new XmlManagedMsg.Fdef("filterEntity", XmlManagedMsg.PrimitiveType.CLASS, 15933819, false, false);
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)8727469 )
+                    if( fieldId == 8727469 )
                     {
-                        return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, (uint)8727469, false, false);
+                        return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, false, false);
                     }
                     break;
             }
@@ -764,21 +764,21 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each entry here must carry the same name, type, id and flags that getFieldDef
             // returns for that id.
-            list.Add(new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.ENUM, (uint)16122039, false, true));
-            list.Add(new XmlManagedMsg.Fdef("pointInTimeRestore", XmlManagedMsg.PrimitiveType.BOOL, (uint)9342188, false, false));
-            list.Add(new XmlManagedMsg.Fdef("restoreToTime", XmlManagedMsg.PrimitiveType.STRING, (uint)13974550, false, false));
-            list.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.ENUM, (uint)542063, false, true));
-            list.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, (uint)7736586, false, false));
-            list.Add(new XmlManagedMsg.Fdef("restoreFromTime", XmlManagedMsg.PrimitiveType.STRING, (uint)1622597, false, false));
-            list.Add(new XmlManagedMsg.Fdef("browsePath", XmlManagedMsg.PrimitiveType.STRING, (uint)3221967, false, false));
-            list.Add(new XmlManagedMsg.Fdef("filterEntity", XmlManagedMsg.PrimitiveType.CLASS, (uint)15933819, false, false));
-            list.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, (uint)8727469, false, false));
-            list.Add(new XmlManagedMsg.Fdef("contentEntity", XmlManagedMsg.PrimitiveType.CLASS, (uint)5572028, false, false));
-            list.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.CLASS, (uint)6586254, false, false));
-            list.Add(new XmlManagedMsg.Fdef("amazonCredentials", XmlManagedMsg.PrimitiveType.CLASS, (uint)1415768, false, false));
-            list.Add(new XmlManagedMsg.Fdef("aliCredentials", XmlManagedMsg.PrimitiveType.CLASS, (uint)13615742, false, false));
-            list.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.CLASS, (uint)9142044, false, false));
-            list.Add(new XmlManagedMsg.Fdef("httpsProxy", XmlManagedMsg.PrimitiveType.CLASS, (uint)7646275, false, false));
+            list.Add(new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.ENUM, 16122039, false, true));
+            list.Add(new XmlManagedMsg.Fdef("pointInTimeRestore", XmlManagedMsg.PrimitiveType.BOOL, 9342188, false, false));
+            list.Add(new XmlManagedMsg.Fdef("restoreToTime", XmlManagedMsg.PrimitiveType.STRING, 13974550, false, false));
+            list.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.ENUM, 542063, false, true));
+            list.Add(new XmlManagedMsg.Fdef("regionEndPoints", XmlManagedMsg.PrimitiveType.STRING, 7736586, false, false));
+            list.Add(new XmlManagedMsg.Fdef("restoreFromTime", XmlManagedMsg.PrimitiveType.STRING, 1622597, false, false));
+            list.Add(new XmlManagedMsg.Fdef("browsePath", XmlManagedMsg.PrimitiveType.STRING, 3221967, false, false));
+            list.Add(new XmlManagedMsg.Fdef("filterEntity", XmlManagedMsg.PrimitiveType.CLASS, 15933819, false, false));
+            list.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, false, false));
+            list.Add(new XmlManagedMsg.Fdef("contentEntity", XmlManagedMsg.PrimitiveType.CLASS, 5572028, false, false));
+            list.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.CLASS, 6586254, false, false));
+            list.Add(new XmlManagedMsg.Fdef("amazonCredentials", XmlManagedMsg.PrimitiveType.CLASS, 1415768, false, false));
+            list.Add(new XmlManagedMsg.Fdef("aliCredentials", XmlManagedMsg.PrimitiveType.CLASS, 13615742, false, false));
+            list.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.CLASS, 9142044, false, false));
+            list.Add(new XmlManagedMsg.Fdef("httpsProxy", XmlManagedMsg.PrimitiveType.CLASS, 7646275, false, false));
             return list;
         }
         /// <summary>
@@ -791,7 +791,7 @@ namespace AppDataContract {
             switch( fieldId % 10 )
             {
                 case 0:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13974550 )
+                    if( fieldId == 13974550 )
                     {
                         // The inner switch has no default, so an attribute kind the field does not
                         // carry falls out to the final null return.
@@ -805,7 +805,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 2:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)13615742 )
+                    if( fieldId == 13615742 )
                     {
                         switch(attributeName)
                         {
@@ -817,7 +817,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 3:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)542063 )
+                    if( fieldId == 542063 )
                     {
                         switch(attributeName)
                         {
@@ -829,7 +829,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 4:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)6586254 )
+                    if( fieldId == 6586254 )
                     {
                         switch(attributeName)
                         {
@@ -839,7 +839,7 @@ namespace AppDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9142044 )
+                    if( fieldId == 9142044 )
                     {
                         switch(attributeName)
                         {
@@ -851,7 +851,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 5:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7646275 )
+                    if( fieldId == 7646275 )
                     {
                         switch(attributeName)
                         {
@@ -863,7 +863,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 6:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)7736586 )
+                    if( fieldId == 7736586 )
                     {
                         switch(attributeName)
                         {
@@ -875,7 +875,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 7:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1622597 )
+                    if( fieldId == 1622597 )
                     {
                         switch(attributeName)
                         {
@@ -885,7 +885,7 @@ namespace AppDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)3221967 )
+                    if( fieldId == 3221967 )
                     {
                         switch(attributeName)
                         {
@@ -897,7 +897,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 8:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)9342188 )
+                    if( fieldId == 9342188 )
                     {
                         switch(attributeName)
                         {
@@ -907,7 +907,7 @@ namespace AppDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)5572028 )
+                    if( fieldId == 5572028 )
                     {
                         switch(attributeName)
                         {
@@ -917,7 +917,7 @@ namespace AppDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)1415768 )
+                    if( fieldId == 1415768 )
                     {
                         switch(attributeName)
                         {
@@ -929,7 +929,7 @@ namespace AppDataContract {
                     }
                     break;
                 case 9:
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)16122039 )
+                    if( fieldId == 16122039 )
                     {
                         switch(attributeName)
                         {
@@ -939,7 +939,7 @@ namespace AppDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)15933819 )
+                    if( fieldId == 15933819 )
                     {
                         switch(attributeName)
                         {
@@ -949,7 +949,7 @@ namespace AppDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if( (XmlManagedMsg.MsgId)fieldId == (XmlManagedMsg.MsgId)8727469 )
+                    if( fieldId == 8727469 )
                     {
                         switch(attributeName)
                         {

@@ -351,7 +351,7 @@ namespace AppDataContract {
                         // The fourth argument is false for every non-list field in this file, and
                         // true only for the List fields. The fifth argument is true only for the
                         // enum fields.
-                        return new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.LONG, 13904243, false, false);
+                        return new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.ULong, 13904243, false, false);
                     }
                     if (fieldId == 542063) {
                         return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.ENUM, 542063, false, true);
@@ -367,7 +367,7 @@ namespace AppDataContract {
                     return null;
                 case 8:
                     if (fieldId == 12831888) {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.LONG, 12831888, false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false);
                     }
                     if (fieldId == 4341388) {
                         return new XmlManagedMsg.Fdef("AzureFilters", XmlManagedMsg.PrimitiveType.COMPONENT, 4341388, false, false);
@@ -388,9 +388,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tempFieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            tempFieldDefs.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.LONG, 12831888, false, false));
+            tempFieldDefs.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
             tempFieldDefs.Add(new XmlManagedMsg.Fdef("configMethod", XmlManagedMsg.PrimitiveType.ENUM, 14108355, false, true));
-            tempFieldDefs.Add(new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.LONG, 13904243, false, false));
+            tempFieldDefs.Add(new XmlManagedMsg.Fdef("cloudAccountId", XmlManagedMsg.PrimitiveType.ULong, 13904243, false, false));
             tempFieldDefs.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.ENUM, 542063, false, true));
             tempFieldDefs.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.COMPONENT, 8727469, false, false));
             tempFieldDefs.Add(new XmlManagedMsg.Fdef("discoveryTargetType", XmlManagedMsg.PrimitiveType.COMPONENT, 3295803, false, false));

@@ -279,7 +279,7 @@ namespace AppDataContract {
               case 10936864: { // retirePhase: field name has 11 characters.
                                 // The id is cast to uint here while the switches use int; this
                                 // only works while every id stays below int.MaxValue.
-                                return new XmlManagedMsg.Fdef("retirePhase",(XmlManagedMsg.PrimitiveType)1, (uint) 10936864, false, false);
+                                return new XmlManagedMsg.Fdef("retirePhase",(XmlManagedMsg.PrimitiveType)1, 10936864, false, false);
                                 }
               }
           break;
@@ -288,7 +288,7 @@ namespace AppDataContract {
             switch(fieldId)
             {
               case 4559428: { // reason: field name has 6 characters.
-                                return new XmlManagedMsg.Fdef("reason",(XmlManagedMsg.PrimitiveType)8, (uint) 4559428, false, false);
+                                return new XmlManagedMsg.Fdef("reason",(XmlManagedMsg.PrimitiveType)8, 4559428, false, false);
                                 }
               }
           break;
@@ -299,7 +299,7 @@ namespace AppDataContract {
               case 1242059: { // client: field name has 6 characters.
                                 // Unlike the scalar fields, client passes true for the fourth Fdef
                                 // argument, in step with its ListAttribute and getElementInstance.
-                                return new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, (uint) 1242059, true, false);
+                                return new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, 1242059, true, false);
                                 }
               }
           break;
@@ -315,9 +315,9 @@ namespace AppDataContract {
       // The list is built fresh on every call, so callers may change it without affecting the
       // class.
       List<XmlManagedMsg.Fdef> allList = new List<XmlManagedMsg.Fdef>();
-      allList.Add( new XmlManagedMsg.Fdef("reason",(XmlManagedMsg.PrimitiveType)8, (uint) 4559428, false, false));
-      allList.Add( new XmlManagedMsg.Fdef("retirePhase",(XmlManagedMsg.PrimitiveType)1, (uint) 10936864, false, false));
-      allList.Add( new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, (uint) 1242059, true, false));
+      allList.Add( new XmlManagedMsg.Fdef("reason",(XmlManagedMsg.PrimitiveType)8, 4559428, false, false));
+      allList.Add( new XmlManagedMsg.Fdef("retirePhase",(XmlManagedMsg.PrimitiveType)1, 10936864, false, false));
+      allList.Add( new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13, 1242059, true, false));
       return allList;
     }
 

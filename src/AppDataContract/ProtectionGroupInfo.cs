@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_ProtectionGroupInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ProtectionGroupInfo : XmlManagedMsg.CSMessageBase
+    public class ProtectionGroupInfo : CSMessageBase
     {
         /// <summary>
         /// The setter marks this field as specified even when given null. Only assigning

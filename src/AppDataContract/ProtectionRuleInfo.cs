@@ -12,7 +12,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_ProtectionRuleInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ProtectionRuleInfo : XmlManagedMsg.CSMessageBase
+    public class ProtectionRuleInfo : CSMessageBase
     {
         /// <summary>
         /// Every setter sets its Specified flag to true, even when the value is null. Only

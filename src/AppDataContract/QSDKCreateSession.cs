@@ -546,9 +546,7 @@ namespace AppDataContract
                         return new XmlManagedMsg.Fdef("accessTokenId", XmlManagedMsg.PrimitiveType.Integer, 11596528, false, false);
                         }
                     else if (fieldId == 7078948) {
-                        // tokenName is typed EnumString, not String, even though the property
-                        // itself is a plain string.
-                        return new XmlManagedMsg.Fdef("tokenName", XmlManagedMsg.PrimitiveType.EnumString, 7078948, false, false);
+                        return new XmlManagedMsg.Fdef("tokenName", XmlManagedMsg.PrimitiveType.String, 7078948, false, false);
                         }
                     else if (fieldId == 10562878) {
                         return new XmlManagedMsg.Fdef("clientHostName", XmlManagedMsg.PrimitiveType.String, 10562878, false, false);
@@ -557,12 +555,10 @@ namespace AppDataContract
                 }
                 case 9: {
                     if (fieldId == 5218229) {
-                        // location and deviceId are also typed EnumString, while guid and
-                        // clientHostName are plain String.
-                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.EnumString, 5218229, false, false);
+                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.String, 5218229, false, false);
                         }
                     else if (fieldId == 1894929) {
-                        return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.EnumString, 1894929, false, false);
+                        return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.String, 1894929, false, false);
                         }
                     else if (fieldId == 11488609) {
                         return new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.Integer, 11488609, false, false);
@@ -585,12 +581,12 @@ namespace AppDataContract
             arrList.Add(new XmlManagedMsg.Fdef("tokenExpires", XmlManagedMsg.PrimitiveType.Integer, 4918011, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("accessTokenId", XmlManagedMsg.PrimitiveType.Integer, 11596528, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("loginType", XmlManagedMsg.PrimitiveType.Integer, 8787523, false, false));
-            arrList.Add(new XmlManagedMsg.Fdef("tokenName", XmlManagedMsg.PrimitiveType.EnumString, 7078948, false, false));
+            arrList.Add(new XmlManagedMsg.Fdef("tokenName", XmlManagedMsg.PrimitiveType.String, 7078948, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.String, 3184265, false, false));
-            arrList.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.EnumString, 5218229, false, false));
+            arrList.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.String, 5218229, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("tokenType", XmlManagedMsg.PrimitiveType.Integer, 7280851, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Integer, 2829894, false, false));
-            arrList.Add(new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.EnumString, 1894929, false, false));
+            arrList.Add(new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.String, 1894929, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.Integer, 11488609, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("clientHostName", XmlManagedMsg.PrimitiveType.String, 10562878, false, false));
             arrList.Add(new XmlManagedMsg.Fdef("consoleType", XmlManagedMsg.PrimitiveType.Integer, 11429169, false, false));

@@ -17,7 +17,7 @@ namespace AppDataContract
 	[DataContract, 
 	Serializable, 
 	XmlRoot("App_QueryBuilderRule",Namespace="",IsNullable=false)]
-	public class QueryBuilderRule: XmlManagedMsg.CSMessageBase
+	public class QueryBuilderRule: CSMessageBase
 	{
 		private const int columnTypeFieldtag = 8469424;
 		private ColumnType columnTypeField;

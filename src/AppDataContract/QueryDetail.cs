@@ -1083,80 +1083,80 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 11236361:
-                    return new XmlManagedMsg.Fdef("isQueryModifyEnabled", XmlManagedMsg.PrimitiveType.eBool, 11236361u, false, false);
+                    return new XmlManagedMsg.Fdef("isQueryModifyEnabled", XmlManagedMsg.PrimitiveType.eBool, 11236361, false, false);
                 
                 case 5144620:
-                    return new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.eClassObj, 5144620u, false, false);
+                    return new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.eClassObj, 5144620, false, false);
                 
                 // This is the only entry with the last argument true, and it is the only
                 // enum-typed field.
                 case 11952914:
-                    return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.eEnumObj, 11952914u, false, true);
+                    return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.eEnumObj, 11952914, false, true);
                 
                 case 15602932:
-                    return new XmlManagedMsg.Fdef("isPrimaryKeyPresent", XmlManagedMsg.PrimitiveType.eBool, 15602932u, false, false);
+                    return new XmlManagedMsg.Fdef("isPrimaryKeyPresent", XmlManagedMsg.PrimitiveType.eBool, 15602932, false, false);
                 
                 case 12508058:
-                    return new XmlManagedMsg.Fdef("sqlQuery", XmlManagedMsg.PrimitiveType.eStr, 12508058u, false, false);
+                    return new XmlManagedMsg.Fdef("sqlQuery", XmlManagedMsg.PrimitiveType.eStr, 12508058, false, false);
 
                 case 5118122:
-                    return new XmlManagedMsg.Fdef("isRuleAssociatedWithAlert", XmlManagedMsg.PrimitiveType.eBool, 5118122u, false, false);
+                    return new XmlManagedMsg.Fdef("isRuleAssociatedWithAlert", XmlManagedMsg.PrimitiveType.eBool, 5118122, false, false);
                 
                 case 7839602:
-                    return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.eClassObj, 7839602u, false, false);
+                    return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.eClassObj, 7839602, false, false);
                 
                 case 16352812:
-                    return new XmlManagedMsg.Fdef("queryParamsList", XmlManagedMsg.PrimitiveType.eClassObj, 16352812u, false, false);
+                    return new XmlManagedMsg.Fdef("queryParamsList", XmlManagedMsg.PrimitiveType.eClassObj, 16352812, false, false);
                 
                 case 8232772:
-                    return new XmlManagedMsg.Fdef("taskInfoXml", XmlManagedMsg.PrimitiveType.eStr, 8232772u, false, false);
+                    return new XmlManagedMsg.Fdef("taskInfoXml", XmlManagedMsg.PrimitiveType.eStr, 8232772, false, false);
                 
                 case 12311315:
-                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClassObj, 12311315u, false, false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClassObj, 12311315, false, false);
                 
                 case 5289721:
-                    return new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", XmlManagedMsg.PrimitiveType.eBool, 5289721u, false, false);
+                    return new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", XmlManagedMsg.PrimitiveType.eBool, 5289721, false, false);
 
                 case 5865779:
-                    return new XmlManagedMsg.Fdef("commcellAssociation", XmlManagedMsg.PrimitiveType.eClassObj, 5865779u, false, false);
+                    return new XmlManagedMsg.Fdef("commcellAssociation", XmlManagedMsg.PrimitiveType.eClassObj, 5865779, false, false);
                 
                 case 4743749:
-                    return new XmlManagedMsg.Fdef("customAlertType", XmlManagedMsg.PrimitiveType.eI32, 4743749u, false, false);
+                    return new XmlManagedMsg.Fdef("customAlertType", XmlManagedMsg.PrimitiveType.eI32, 4743749, false, false);
                 
                 case 1721876:
-                    return new XmlManagedMsg.Fdef("queryDescription", XmlManagedMsg.PrimitiveType.eStr, 1721876u, false, false);
+                    return new XmlManagedMsg.Fdef("queryDescription", XmlManagedMsg.PrimitiveType.eStr, 1721876, false, false);
                 
                 case 13862236:
-                    return new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.eI32, 13862236u, false, false);
+                    return new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.eI32, 13862236, false, false);
                 
                 case 9441503:
-                    return new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", XmlManagedMsg.PrimitiveType.eBool, 9441503u, false, false);
+                    return new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", XmlManagedMsg.PrimitiveType.eBool, 9441503, false, false);
                 
                 case 13683233:
-                    return new XmlManagedMsg.Fdef("additionalQueryDetails", XmlManagedMsg.PrimitiveType.eClassObj, 13683233u, false, false);
+                    return new XmlManagedMsg.Fdef("additionalQueryDetails", XmlManagedMsg.PrimitiveType.eClassObj, 13683233, false, false);
                 
                 case 9598784:
-                    return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.eClassObj, 9598784u, false, false);
+                    return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.eClassObj, 9598784, false, false);
                 
                 case 8190127:
-                    return new XmlManagedMsg.Fdef("isSystemCreated", XmlManagedMsg.PrimitiveType.eBool, 8190127u, false, false);
+                    return new XmlManagedMsg.Fdef("isSystemCreated", XmlManagedMsg.PrimitiveType.eBool, 8190127, false, false);
                 
                 case 10367691:
-                    return new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.eClassObj, 10367691u, false, false);
+                    return new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.eClassObj, 10367691, false, false);
                 
                 // This is the only entry with the fourth argument true, and it is the only
                 // List-typed field.
                 case 10665908:
-                    return new XmlManagedMsg.Fdef("queryOutputColumns", XmlManagedMsg.PrimitiveType.eClassObj, 10665908u, true, false);
+                    return new XmlManagedMsg.Fdef("queryOutputColumns", XmlManagedMsg.PrimitiveType.eClassObj, 10665908, true, false);
                 
                 case 6653810:
-                    return new XmlManagedMsg.Fdef("queryCriteriaName", XmlManagedMsg.PrimitiveType.eStr, 6653810u, false, false);
+                    return new XmlManagedMsg.Fdef("queryCriteriaName", XmlManagedMsg.PrimitiveType.eStr, 6653810, false, false);
                 
                 case 13666345:
-                    return new XmlManagedMsg.Fdef("DBName", XmlManagedMsg.PrimitiveType.eStr, 13666345u, false, false);
+                    return new XmlManagedMsg.Fdef("DBName", XmlManagedMsg.PrimitiveType.eStr, 13666345, false, false);
                 
                 case 14541254:
-                    return new XmlManagedMsg.Fdef("isDisabled", XmlManagedMsg.PrimitiveType.eBool, 14541254u, false, false);
+                    return new XmlManagedMsg.Fdef("isDisabled", XmlManagedMsg.PrimitiveType.eBool, 14541254, false, false);
             }
             return null;
         }
@@ -1170,53 +1170,53 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fieldDef.Add(new XmlManagedMsg.Fdef("isQueryModifyEnabled", XmlManagedMsg.PrimitiveType.eBool, 11236361u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("isQueryModifyEnabled", XmlManagedMsg.PrimitiveType.eBool, 11236361, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.eEnumObj, 11952914u, false, true));
+            fieldDef.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.eEnumObj, 11952914, false, true));
 
-            fieldDef.Add(new XmlManagedMsg.Fdef("sqlQuery", XmlManagedMsg.PrimitiveType.eStr, 12508058u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("sqlQuery", XmlManagedMsg.PrimitiveType.eStr, 12508058, false, false));
 
-            fieldDef.Add(new XmlManagedMsg.Fdef("isRuleAssociatedWithAlert", XmlManagedMsg.PrimitiveType.eBool, 5118122u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("isRuleAssociatedWithAlert", XmlManagedMsg.PrimitiveType.eBool, 5118122, false, false));
 
-            fieldDef.Add(new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", XmlManagedMsg.PrimitiveType.eBool, 5289721u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("doesQuerySupportOutputFilter", XmlManagedMsg.PrimitiveType.eBool, 5289721, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("customAlertType", XmlManagedMsg.PrimitiveType.eI32, 4743749u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("customAlertType", XmlManagedMsg.PrimitiveType.eI32, 4743749, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("queryDescription", XmlManagedMsg.PrimitiveType.eStr, 1721876u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("queryDescription", XmlManagedMsg.PrimitiveType.eStr, 1721876, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.eI32, 13862236u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.eI32, 13862236, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", XmlManagedMsg.PrimitiveType.eBool, 9441503u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("isOverwriteAssociationAtAlertAllowed", XmlManagedMsg.PrimitiveType.eBool, 9441503, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("isSystemCreated", XmlManagedMsg.PrimitiveType.eBool, 8190127u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("isSystemCreated", XmlManagedMsg.PrimitiveType.eBool, 8190127, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("queryCriteriaName", XmlManagedMsg.PrimitiveType.eStr, 6653810u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("queryCriteriaName", XmlManagedMsg.PrimitiveType.eStr, 6653810, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("DBName", XmlManagedMsg.PrimitiveType.eStr, 13666345u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("DBName", XmlManagedMsg.PrimitiveType.eStr, 13666345, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("taskInfoXml", XmlManagedMsg.PrimitiveType.eStr, 8232772u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("taskInfoXml", XmlManagedMsg.PrimitiveType.eStr, 8232772, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("isPrimaryKeyPresent", XmlManagedMsg.PrimitiveType.eBool, 15602932u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("isPrimaryKeyPresent", XmlManagedMsg.PrimitiveType.eBool, 15602932, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("isDisabled", XmlManagedMsg.PrimitiveType.eBool, 14541254u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("isDisabled", XmlManagedMsg.PrimitiveType.eBool, 14541254, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.eClassObj, 5144620u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.eClassObj, 5144620, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.eClassObj, 7839602u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.eClassObj, 7839602, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClassObj, 12311315u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.eClassObj, 12311315, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("commcellAssociation", XmlManagedMsg.PrimitiveType.eClassObj, 5865779u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("commcellAssociation", XmlManagedMsg.PrimitiveType.eClassObj, 5865779, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("additionalQueryDetails", XmlManagedMsg.PrimitiveType.eClassObj, 13683233u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("additionalQueryDetails", XmlManagedMsg.PrimitiveType.eClassObj, 13683233, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.eClassObj, 9598784u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.eClassObj, 9598784, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.eClassObj, 10367691u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("queryEntity", XmlManagedMsg.PrimitiveType.eClassObj, 10367691, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("queryParamsList", XmlManagedMsg.PrimitiveType.eClassObj, 16352812u, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("queryParamsList", XmlManagedMsg.PrimitiveType.eClassObj, 16352812, false, false));
             
-            fieldDef.Add(new XmlManagedMsg.Fdef("queryOutputColumns", XmlManagedMsg.PrimitiveType.eClassObj, 10665908u, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("queryOutputColumns", XmlManagedMsg.PrimitiveType.eClassObj, 10665908, true, false));
             return fieldDef;
         }
 

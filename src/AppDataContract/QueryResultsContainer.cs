@@ -493,31 +493,31 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 14569600:
-                    return new XmlManagedMsg.Fdef("resultFormatTypeSupported", XmlManagedMsg.PrimitiveType.Enum, 14569600u, false, true);
+                    return new XmlManagedMsg.Fdef("resultFormatTypeSupported", XmlManagedMsg.PrimitiveType.Enum, 14569600, false, true);
                 case 790531:
-                    return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531u, false, false);
+                    return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531, false, false);
                 case 537141:
-                    return new XmlManagedMsg.Fdef("lmAlertType", XmlManagedMsg.PrimitiveType.Enum, 537141u, false, true);
+                    return new XmlManagedMsg.Fdef("lmAlertType", XmlManagedMsg.PrimitiveType.Enum, 537141, false, true);
                 case 10066712:
-                    return new XmlManagedMsg.Fdef("lmAlertInfoMsg", XmlManagedMsg.PrimitiveType.Object, 10066712u, true, false);
+                    return new XmlManagedMsg.Fdef("lmAlertInfoMsg", XmlManagedMsg.PrimitiveType.Object, 10066712, true, false);
                 case 11829342:
-                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.String, 11829342u, false, false);
+                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.String, 11829342, false, false);
                 case 7653902:
-                    return new XmlManagedMsg.Fdef("queryResults", XmlManagedMsg.PrimitiveType.String, 7653902u, false, false);
+                    return new XmlManagedMsg.Fdef("queryResults", XmlManagedMsg.PrimitiveType.String, 7653902, false, false);
                 case 3490553:
-                    return new XmlManagedMsg.Fdef("columnValueList", XmlManagedMsg.PrimitiveType.Object, 3490553u, false, false);
+                    return new XmlManagedMsg.Fdef("columnValueList", XmlManagedMsg.PrimitiveType.Object, 3490553, false, false);
                 case 16669804:
-                    return new XmlManagedMsg.Fdef("lmGroupByVal", XmlManagedMsg.PrimitiveType.String, 16669804u, false, false);
+                    return new XmlManagedMsg.Fdef("lmGroupByVal", XmlManagedMsg.PrimitiveType.String, 16669804, false, false);
                 case 13035655:
-                    return new XmlManagedMsg.Fdef("notifRuleId", XmlManagedMsg.PrimitiveType.Int, 13035655u, false, false);
+                    return new XmlManagedMsg.Fdef("notifRuleId", XmlManagedMsg.PrimitiveType.Int, 13035655, false, false);
                 case 11270185:
-                    return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int, 11270185u, false, false);
+                    return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int, 11270185, false, false);
                 case 12053727:
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                 case 4482907:
-                    return new XmlManagedMsg.Fdef("isConditionCleared", XmlManagedMsg.PrimitiveType.Bool, 4482907u, false, false);
+                    return new XmlManagedMsg.Fdef("isConditionCleared", XmlManagedMsg.PrimitiveType.Bool, 4482907, false, false);
                 case 1242059:
-                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059u, false, false);
+                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, false, false);
                 default:
                     return null;
             }
@@ -529,19 +529,19 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("notifRuleId", XmlManagedMsg.PrimitiveType.Int, 13035655u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int, 11270185u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.String, 11829342u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lmGroupByVal", XmlManagedMsg.PrimitiveType.String, 16669804u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queryResults", XmlManagedMsg.PrimitiveType.String, 7653902u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lmAlertType", XmlManagedMsg.PrimitiveType.Enum, 537141u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("resultFormatTypeSupported", XmlManagedMsg.PrimitiveType.Enum, 14569600u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("isConditionCleared", XmlManagedMsg.PrimitiveType.Bool, 4482907u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lmAlertInfoMsg", XmlManagedMsg.PrimitiveType.Object, 10066712u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("columnValueList", XmlManagedMsg.PrimitiveType.Object, 3490553u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("notifRuleId", XmlManagedMsg.PrimitiveType.Int, 13035655, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int, 11270185, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.String, 11829342, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lmGroupByVal", XmlManagedMsg.PrimitiveType.String, 16669804, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queryResults", XmlManagedMsg.PrimitiveType.String, 7653902, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lmAlertType", XmlManagedMsg.PrimitiveType.Enum, 537141, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("resultFormatTypeSupported", XmlManagedMsg.PrimitiveType.Enum, 14569600, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("isConditionCleared", XmlManagedMsg.PrimitiveType.Bool, 4482907, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lmAlertInfoMsg", XmlManagedMsg.PrimitiveType.Object, 10066712, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("columnValueList", XmlManagedMsg.PrimitiveType.Object, 3490553, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Object, 1242059, false, false));
             return fields;
         }
 

@@ -174,7 +174,7 @@ namespace AppDataContract {
                             {
                                 // Rebuilds the XmlElement attribute declared on the property, with
                                 // the same name and unqualified form.
-                                case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     System.Xml.Serialization.XmlElementAttribute xmlelementattribute1 = new System.Xml.Serialization.XmlElementAttribute("queryResultsList");
                                     xmlelementattribute1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return xmlelementattribute1;

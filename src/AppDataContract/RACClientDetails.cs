@@ -341,7 +341,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The name and namespace passed here identify this contract to the messaging layer.
             // They must change together with the class name and namespace.
-            return new XmlManagedMsg.Cdef("RACClientDetails","AppDataContract",520080483U);
+            return new XmlManagedMsg.Cdef("RACClientDetails","AppDataContract",520080483);
         }
 
 
@@ -633,31 +633,31 @@ namespace AppDataContract {
             case 0:
                 if (fieldId == 10668710)
                 {
-                    return new XmlManagedMsg.Fdef("databaseName",(XmlManagedMsg.PrimitiveType)8,10668710u,false,false);
+                    return new XmlManagedMsg.Fdef("databaseName",(XmlManagedMsg.PrimitiveType)8,10668710,false,false);
                 }
                 if (fieldId == 3099480)
                 {
-                    return new XmlManagedMsg.Fdef("disableRMANCrossCheck",(XmlManagedMsg.PrimitiveType)11,3099480u,false,false);
+                    return new XmlManagedMsg.Fdef("disableRMANCrossCheck",(XmlManagedMsg.PrimitiveType)11,3099480,false,false);
                 }
                 break;
             case 4:
                 if (fieldId == 12577784)
                 {
-                    return new XmlManagedMsg.Fdef("useCatalogConnect",(XmlManagedMsg.PrimitiveType)11,12577784u,false,false);
+                    return new XmlManagedMsg.Fdef("useCatalogConnect",(XmlManagedMsg.PrimitiveType)11,12577784,false,false);
                 }
                 break;
             case 5:
                 if (fieldId == 13551485)
                 {
-                    return new XmlManagedMsg.Fdef("agentDetails",(XmlManagedMsg.PrimitiveType)13,13551485u,false,false);
+                    return new XmlManagedMsg.Fdef("agentDetails",(XmlManagedMsg.PrimitiveType)13,13551485,false,false);
                 }
                 if (fieldId == 3460835)
                 {
-                    return new XmlManagedMsg.Fdef("defaultSubclientStoragePolicy",(XmlManagedMsg.PrimitiveType)13,3460835u,false,false);
+                    return new XmlManagedMsg.Fdef("defaultSubclientStoragePolicy",(XmlManagedMsg.PrimitiveType)13,3460835,false,false);
                 }
                 if (fieldId == 13627015)
                 {
-                    return new XmlManagedMsg.Fdef("flags",(XmlManagedMsg.PrimitiveType)11,13627015u,false,false);
+                    return new XmlManagedMsg.Fdef("flags",(XmlManagedMsg.PrimitiveType)11,13627015,false,false);
                 }
                 break;
             case 6:
@@ -665,29 +665,29 @@ namespace AppDataContract {
                 {
                     // This is the only list field, which is why it is the only entry with the
                     // repeated flag set.
-                    return new XmlManagedMsg.Fdef("oracleInstances",(XmlManagedMsg.PrimitiveType)13,14839456u,true,false);
+                    return new XmlManagedMsg.Fdef("oracleInstances",(XmlManagedMsg.PrimitiveType)13,14839456,true,false);
                 }
                 if (fieldId == 7204536)
                 {
                     // fileBackupType is the only field whose last Fdef argument is true, which
                     // matches its enum type.
-                    return new XmlManagedMsg.Fdef("fileBackupType",(XmlManagedMsg.PrimitiveType)17,7204536u,false,true);
+                    return new XmlManagedMsg.Fdef("fileBackupType",(XmlManagedMsg.PrimitiveType)17,7204536,false,true);
                 }
                 if (fieldId == 2606)
                 {
-                    return new XmlManagedMsg.Fdef("blockSize",(XmlManagedMsg.PrimitiveType)2,2606u,false,false);
+                    return new XmlManagedMsg.Fdef("blockSize",(XmlManagedMsg.PrimitiveType)2,2606,false,false);
                 }
                 break;
             case 7:
                 if (fieldId == 6624757)
                 {
-                    return new XmlManagedMsg.Fdef("storagePolicyDetails",(XmlManagedMsg.PrimitiveType)13,6624757u,false,false);
+                    return new XmlManagedMsg.Fdef("storagePolicyDetails",(XmlManagedMsg.PrimitiveType)13,6624757,false,false);
                 }
                 break;
             case 9:
                 if (fieldId == 12522129)
                 {
-                    return new XmlManagedMsg.Fdef("catalogConnect",(XmlManagedMsg.PrimitiveType)13,12522129u,false,false);
+                    return new XmlManagedMsg.Fdef("catalogConnect",(XmlManagedMsg.PrimitiveType)13,12522129,false,false);
                 }
                 break;
             default:
@@ -707,17 +707,17 @@ namespace AppDataContract {
             // The order differs from the declaration order: attribute-mapped fields come first,
             // then element-mapped ones. Any code that walks this list sees that order.
             var flist =  new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("databaseName",(XmlManagedMsg.PrimitiveType)8,10668710u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("fileBackupType",(XmlManagedMsg.PrimitiveType)17,7204536u,false,true));
-            flist.Add(new XmlManagedMsg.Fdef("disableRMANCrossCheck",(XmlManagedMsg.PrimitiveType)11,3099480u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("useCatalogConnect",(XmlManagedMsg.PrimitiveType)11,12577784u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("flags",(XmlManagedMsg.PrimitiveType)11,13627015u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("blockSize",(XmlManagedMsg.PrimitiveType)2,2606u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("storagePolicyDetails",(XmlManagedMsg.PrimitiveType)13,6624757u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("oracleInstances",(XmlManagedMsg.PrimitiveType)13,14839456u,true,false));
-            flist.Add(new XmlManagedMsg.Fdef("agentDetails",(XmlManagedMsg.PrimitiveType)13,13551485u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("defaultSubclientStoragePolicy",(XmlManagedMsg.PrimitiveType)13,3460835u,false,false));
-            flist.Add(new XmlManagedMsg.Fdef("catalogConnect",(XmlManagedMsg.PrimitiveType)13,12522129u,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("databaseName",(XmlManagedMsg.PrimitiveType)8,10668710,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("fileBackupType",(XmlManagedMsg.PrimitiveType)17,7204536,false,true));
+            flist.Add(new XmlManagedMsg.Fdef("disableRMANCrossCheck",(XmlManagedMsg.PrimitiveType)11,3099480,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("useCatalogConnect",(XmlManagedMsg.PrimitiveType)11,12577784,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("flags",(XmlManagedMsg.PrimitiveType)11,13627015,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("blockSize",(XmlManagedMsg.PrimitiveType)2,2606,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("storagePolicyDetails",(XmlManagedMsg.PrimitiveType)13,6624757,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("oracleInstances",(XmlManagedMsg.PrimitiveType)13,14839456,true,false));
+            flist.Add(new XmlManagedMsg.Fdef("agentDetails",(XmlManagedMsg.PrimitiveType)13,13551485,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("defaultSubclientStoragePolicy",(XmlManagedMsg.PrimitiveType)13,3460835,false,false));
+            flist.Add(new XmlManagedMsg.Fdef("catalogConnect",(XmlManagedMsg.PrimitiveType)13,12522129,false,false));
             return flist;
         }
 

@@ -254,7 +254,7 @@ namespace AppDataContract
                 case 1:
                     // Nothing in this class checks that filterRangeMin is less than or equal to
                     // filterRangeMax.
-                    if (fieldId == 935551) { return new Fdef("filterRangeMax", PrimitiveType.ULong, 935551, false, false); }
+                    if (fieldId == 935551) { return new Fdef("filterRangeMax", PrimitiveType.Long, 935551, false, false); }
                     break;
                 case 2:
                     // filterColumn is the only field in these classes whose last Fdef flag is
@@ -265,7 +265,7 @@ namespace AppDataContract
                     if (fieldId == 2792873) { return new Fdef("filterString", PrimitiveType.String, 2792873, false, false); }
                     break;
                 case 9:
-                    if (fieldId == 935789) { return new Fdef("filterRangeMin", PrimitiveType.ULong, 935789, false, false); }
+                    if (fieldId == 935789) { return new Fdef("filterRangeMin", PrimitiveType.Long, 935789, false, false); }
                     break;
             }
             return null;
@@ -275,9 +275,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fl = new List<Fdef>();
-            fl.Add(new Fdef("filterRangeMax", PrimitiveType.ULong, 935551, false, false));
+            fl.Add(new Fdef("filterRangeMax", PrimitiveType.Long, 935551, false, false));
             fl.Add(new Fdef("filterString", PrimitiveType.String, 2792873, false, false));
-            fl.Add(new Fdef("filterRangeMin", PrimitiveType.ULong, 935789, false, false));
+            fl.Add(new Fdef("filterRangeMin", PrimitiveType.Long, 935789, false, false));
             fl.Add(new Fdef("filterColumn", PrimitiveType.IntEnum, 9703662, false, true));
             return fl;
         }

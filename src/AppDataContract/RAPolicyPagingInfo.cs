@@ -201,13 +201,11 @@ namespace AppDataContract
             switch ((fieldId) % 10)
             {
                 case 0:
-                    // The field definitions here call these fields ULong, but the properties are
-                    // signed long. A negative value can be stored in them.
-                    if (fieldId == 3790640) { return new Fdef("pageSize", PrimitiveType.ULong, 3790640, false, false); }
+                    if (fieldId == 3790640) { return new Fdef("pageSize", PrimitiveType.Long, 3790640, false, false); }
                     break;
                 case 2:
-                    if (fieldId == 10249822) { return new Fdef("totalRecords", PrimitiveType.ULong, 10249822, false, false); }
-                    if (fieldId == 3916472) { return new Fdef("pageNumber", PrimitiveType.ULong, 3916472, false, false); }
+                    if (fieldId == 10249822) { return new Fdef("totalRecords", PrimitiveType.Long, 10249822, false, false); }
+                    if (fieldId == 3916472) { return new Fdef("pageNumber", PrimitiveType.Long, 3916472, false, false); }
                     break;
             }
             return null;
@@ -219,9 +217,9 @@ namespace AppDataContract
             List<Fdef> fl = new List<Fdef>();
             // This list follows declaration order, which differs from the grouping by last digit
             // used in the lookups.
-            fl.Add(new Fdef("totalRecords", PrimitiveType.ULong, 10249822, false, false));
-            fl.Add(new Fdef("pageNumber", PrimitiveType.ULong, 3916472, false, false));
-            fl.Add(new Fdef("pageSize", PrimitiveType.ULong, 3790640, false, false));
+            fl.Add(new Fdef("totalRecords", PrimitiveType.Long, 10249822, false, false));
+            fl.Add(new Fdef("pageNumber", PrimitiveType.Long, 3916472, false, false));
+            fl.Add(new Fdef("pageSize", PrimitiveType.Long, 3790640, false, false));
             return fl;
         }
 

@@ -193,7 +193,7 @@ namespace AppDataContract
                {
                   // The last flag differs from sortOrder's; it is true only for the enum-typed
                   // field.
-                  return new Fdef("sortColumn", PrimitiveType.EnumType, 15107732u, false, true);
+                  return new Fdef("sortColumn", PrimitiveType.EnumType, 15107732, false, true);
                }
                break;
             }
@@ -201,7 +201,7 @@ namespace AppDataContract
             {
                if (fieldId == 6779984)
                {
-                  return new Fdef("sortOrder", PrimitiveType.Int32, 6779984u, false, false);
+                  return new Fdef("sortOrder", PrimitiveType.Int32, 6779984, false, false);
                }
                break;
             }
@@ -211,8 +211,8 @@ namespace AppDataContract
       public override List<Fdef> getAllFields()
       {
          List<Fdef> fieldList = new List<Fdef>();
-         fieldList.Add(new Fdef("sortColumn", PrimitiveType.EnumType, 15107732u, false, true));
-         fieldList.Add(new Fdef("sortOrder", PrimitiveType.Int32, 6779984u, false, false));
+         fieldList.Add(new Fdef("sortColumn", PrimitiveType.EnumType, 15107732, false, true));
+         fieldList.Add(new Fdef("sortOrder", PrimitiveType.Int32, 6779984, false, false));
          return fieldList;
       }
       /// <summary>

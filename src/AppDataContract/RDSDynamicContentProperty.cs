@@ -4,7 +4,6 @@ namespace AppDataContract {
 	using System.Collections.Generic;
 	using System;
 	using System.Runtime.Serialization;
-	using SqlBuilder.Msg;
 
 	/// <summary>
 	/// A message with twelve properties. Each one has a public specified flag, so an explicitly

@@ -17,7 +17,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_RDSSubclient", Namespace="", IsNullable=false)]
-    public class RDSSubclient : XmlManagedMsg.CSMessageBase 
+    public class RDSSubclient : CSMessageBase 
     {
         
         /// <summary>

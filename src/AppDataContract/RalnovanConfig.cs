@@ -568,7 +568,7 @@ namespace AppDataContract
 		}
 
 		/// <summary>
-		/// DataContract is answered with a SerializableAttribute, as in the cluster configuration
+		/// Serializable is answered with a SerializableAttribute, as in the cluster configuration
 		/// class.
 		/// </summary>
 		public  override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
@@ -579,7 +579,7 @@ namespace AppDataContract
 			{
 				return new IMWSDataContract();
 			}
-			case AttributeEnum.DataContract:
+			case AttributeEnum.Serializable:
 			{
 				return new System.SerializableAttribute();
 			}

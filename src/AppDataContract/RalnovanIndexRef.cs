@@ -262,25 +262,21 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 1:
                 if ((fieldId == 11149941)) {
-                    // The descriptor says Unsigned32 while the property holds a ulong. Code driven
-                    // by this descriptor should not assume values fit in 32 bits.
-                    return new XmlManagedMsg.Fdef("oldestLocalColdBucketId", XmlManagedMsg.PrimitiveType.Unsigned32, 11149941, false, false);
+                    return new XmlManagedMsg.Fdef("oldestLocalColdBucketId", XmlManagedMsg.PrimitiveType.ULong, 11149941, false, false);
                 }
                 else {
                     return null;
                 }
             case 2:
                 if ((fieldId == 6205452)) {
-                    // Unsigned64 is reported for a signed long property, so a negative time does
-                    // not fit the described kind.
-                    return new XmlManagedMsg.Fdef("latestWarmBucketModifiedTime", XmlManagedMsg.PrimitiveType.Unsigned64, 6205452, false, false);
+                    return new XmlManagedMsg.Fdef("latestWarmBucketModifiedTime", XmlManagedMsg.PrimitiveType.Long, 6205452, false, false);
                 }
                 else {
                     return null;
                 }
             case 3:
                 if ((fieldId == 1662763)) {
-                    return new XmlManagedMsg.Fdef("exceptionalColdBuckets", XmlManagedMsg.PrimitiveType.Unsigned32, 1662763, true, false);
+                    return new XmlManagedMsg.Fdef("exceptionalColdBuckets", XmlManagedMsg.PrimitiveType.ULong, 1662763, true, false);
                 }
                 else {
                     if ((fieldId == 14376573)) {
@@ -292,7 +288,7 @@ namespace AppDataContract {
                 }
             case 6:
                 if ((fieldId == 2741526)) {
-                    return new XmlManagedMsg.Fdef("oldestLocalWarmBucketId", XmlManagedMsg.PrimitiveType.Unsigned32, 2741526, false, false);
+                    return new XmlManagedMsg.Fdef("oldestLocalWarmBucketId", XmlManagedMsg.PrimitiveType.ULong, 2741526, false, false);
                 }
                 else {
                     return null;
@@ -308,11 +304,11 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("latestWarmBucketModifiedTime", XmlManagedMsg.PrimitiveType.Unsigned64, 6205452, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("latestWarmBucketModifiedTime", XmlManagedMsg.PrimitiveType.Long, 6205452, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("indexName", XmlManagedMsg.PrimitiveType.String, 14376573, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("oldestLocalWarmBucketId", XmlManagedMsg.PrimitiveType.Unsigned32, 2741526, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("oldestLocalColdBucketId", XmlManagedMsg.PrimitiveType.Unsigned32, 11149941, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("exceptionalColdBuckets", XmlManagedMsg.PrimitiveType.Unsigned32, 1662763, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("oldestLocalWarmBucketId", XmlManagedMsg.PrimitiveType.ULong, 2741526, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("oldestLocalColdBucketId", XmlManagedMsg.PrimitiveType.ULong, 11149941, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("exceptionalColdBuckets", XmlManagedMsg.PrimitiveType.ULong, 1662763, true, false));
             return allFields;
         } // getAllFields
 

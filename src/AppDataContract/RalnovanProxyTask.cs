@@ -279,9 +279,7 @@ namespace AppDataContract {
                 }
                 else {
                     if ((fieldId == 2438726)) {
-                        // The field is described as Unsigned32 while the property is a ulong, so
-                        // this descriptor and the CLR type of the property do not agree.
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Unsigned32, 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                     }
                     else {
                         if ((fieldId == 14140586)) {
@@ -313,7 +311,7 @@ namespace AppDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("nodeRalnovanGuid", XmlManagedMsg.PrimitiveType.String, 7259566, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Unsigned32, 2438726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("peerURI", XmlManagedMsg.PrimitiveType.String, 14140586, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("IndexPropList", XmlManagedMsg.PrimitiveType.Class, 11676019, true, false));
             allFields.Add(new XmlManagedMsg.Fdef("volumeIdList", XmlManagedMsg.PrimitiveType.Integer, 3851283, true, false));

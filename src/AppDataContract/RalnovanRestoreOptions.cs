@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_RalnovanRestoreOptions", Namespace="", IsNullable=false)]
-    public class RalnovanRestoreOptions : XmlManagedMsg.CSMessageBase {
+    public class RalnovanRestoreOptions : CSMessageBase {
         
         /// <summary>
         /// Each flag becomes true only through its own property setter, and nothing here clears it.

@@ -88,7 +88,7 @@ namespace AppDataContract
             switch (fieldId) {
                 case 633272: // App_ReadJobResultsDirectory.jobId
                 {
-                    return new Fdef("jobId", PrimitiveType.TypeInt64, (uint)633272, false, false);
+                    return new Fdef("jobId", PrimitiveType.TypeInt64, 633272, false, false);
                 }
                 default: return null;
             }
@@ -98,7 +98,7 @@ namespace AppDataContract
         {
             // A new single-entry list is built on each call, so callers may change it freely.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("jobId", PrimitiveType.TypeInt64, (uint)633272, false, false));
+            fields.Add(new Fdef("jobId", PrimitiveType.TypeInt64, 633272, false, false));
             return fields;
         }
         // Get the explicit field attribute

@@ -529,7 +529,7 @@ namespace AppDataContract {
                             // item is written as a repeated serversUsingReadReplica element rather
                             // than inside a wrapper.
                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("serversUsingReadReplica") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.List("CvEntitiesMsg.ClientEntity");
+                            case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;                    

@@ -13,7 +13,7 @@ namespace AppDataContract {
     /// Request holding the clients to reassociate, each as an ActivateClientReassociation entry.
     /// </summary>
     [System.Serializable(), System.Xml.Serialization.XmlRoot("App_ReassociateLaptopClientRequest", Namespace="", IsNullable=false), DataContract]
-    public class ReassociateLaptopClientRequest: XmlManagedMsg.CSMessageBase {
+    public class ReassociateLaptopClientRequest: CSMessageBase {
         
         private System.Collections.Generic.List<ActivateClientReassociation> laptopClientInfoField;
         

@@ -400,7 +400,7 @@ namespace AppDataContract {
                     switch(fieldId)
                     {
 						case (2872941):
-							return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941U, false, false);
+							return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
                     }
                     break;
                 case 4:
@@ -409,31 +409,31 @@ namespace AppDataContract {
 						case (13488114):
 							// Status is the only field typed ENUM, and the only one with the last
 							// flag set to true.
-							return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114U, false, true);
+							return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true);
 				        case (10734844):
-				            return new XmlManagedMsg.Fdef("configOptions", XmlManagedMsg.PrimitiveType.OBJECT, 10734844U, false, false);
+				            return new XmlManagedMsg.Fdef("configOptions", XmlManagedMsg.PrimitiveType.OBJECT, 10734844, false, false);
                     }
                     break;
 				case 5:
                     switch(fieldId)
                     {
 						case (10685875):
-							return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.STRING, 10685875U, false, false);
+							return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.STRING, 10685875, false, false);
 						case (10676995):
-							return new XmlManagedMsg.Fdef("lastUploadedTime", XmlManagedMsg.PrimitiveType.UINT64, 10676995U, false, false);
+							return new XmlManagedMsg.Fdef("lastUploadedTime", XmlManagedMsg.PrimitiveType.UINT64, 10676995, false, false);
 						case (10404855):
-							return new XmlManagedMsg.Fdef("folderGUID", XmlManagedMsg.PrimitiveType.STRING, 10404855U, false, false);
+							return new XmlManagedMsg.Fdef("folderGUID", XmlManagedMsg.PrimitiveType.STRING, 10404855, false, false);
 						case (8897065):
-							return new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.INT32, 8897065U, false, false);
+							return new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.INT32, 8897065, false, false);
                     }
                     break;
                 case 9:
                     switch(fieldId)
                     {
 						case (3852379):
-							return new XmlManagedMsg.Fdef("uploadFrequency", XmlManagedMsg.PrimitiveType.UINT64, 3852379U, false, false);
+							return new XmlManagedMsg.Fdef("uploadFrequency", XmlManagedMsg.PrimitiveType.UINT64, 3852379, false, false);
 						case (1018689):
-							return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 1018689U, false, false);
+							return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 1018689, false, false);
                     }
                     break;
             }
@@ -445,15 +445,15 @@ namespace AppDataContract {
             // the serializer may walk the fields in this order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.
                           List<XmlManagedMsg.Fdef>();
-                        fdefList.Add(new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.STRING, 10685875U, false, false));
-                        fdefList.Add(new XmlManagedMsg.Fdef("lastUploadedTime", XmlManagedMsg.PrimitiveType.UINT64, 10676995U, false, false));
-                        fdefList.Add(new XmlManagedMsg.Fdef("uploadFrequency", XmlManagedMsg.PrimitiveType.UINT64, 3852379U, false, false));
-                        fdefList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941U, false, false));
-                        fdefList.Add(new XmlManagedMsg.Fdef("folderGUID", XmlManagedMsg.PrimitiveType.STRING, 10404855U, false, false));
-                        fdefList.Add(new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.INT32, 8897065U, false, false));
-                        fdefList.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 1018689U, false, false));
-                        fdefList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114U, false, true));
-                        fdefList.Add(new XmlManagedMsg.Fdef("configOptions", XmlManagedMsg.PrimitiveType.OBJECT, 10734844U, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.STRING, 10685875, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("lastUploadedTime", XmlManagedMsg.PrimitiveType.UINT64, 10676995, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("uploadFrequency", XmlManagedMsg.PrimitiveType.UINT64, 3852379, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("folderGUID", XmlManagedMsg.PrimitiveType.STRING, 10404855, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.INT32, 8897065, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 1018689, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
+                        fdefList.Add(new XmlManagedMsg.Fdef("configOptions", XmlManagedMsg.PrimitiveType.OBJECT, 10734844, false, false));
             return fdefList;
         }
         /// <summary>

@@ -107,7 +107,7 @@ namespace AppDataContract {
 						case (16751076):
 							// This field is an object rather than a list; keep the id and name the
 							// same as in getNameToFieldId and getAllFields.
-							return new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.OBJECT, 16751076U, false, false);
+							return new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.OBJECT, 16751076, false, false);
                     }
                     break;
             }
@@ -117,7 +117,7 @@ namespace AppDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.
                           List<XmlManagedMsg.Fdef>();
-                        fdefList.Add(new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.OBJECT, 16751076U, false, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.OBJECT, 16751076, false, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -310,7 +310,7 @@ namespace AppDataContract {
             case 0:
                 if (fieldId == 5022030)
                 {
-                    return new XmlManagedMsg.Fdef("runbookType", XmlManagedMsg.PrimitiveType.isString, 5022030, false, true);
+                    return new XmlManagedMsg.Fdef("runbookType", XmlManagedMsg.PrimitiveType.Enum, 5022030, false, true);
                 }
                 else
                     return null;
@@ -324,7 +324,7 @@ namespace AppDataContract {
             case 4:
                 if (fieldId == 7239894)
                 {
-                    return new XmlManagedMsg.Fdef("recoveryMethod", XmlManagedMsg.PrimitiveType.isString, 7239894, false, true);
+                    return new XmlManagedMsg.Fdef("recoveryMethod", XmlManagedMsg.PrimitiveType.Enum, 7239894, false, true);
                 }
                 else
                     return null;
@@ -358,8 +358,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("runbookType", XmlManagedMsg.PrimitiveType.isString, 5022030, false, true));
-            result.Add(new XmlManagedMsg.Fdef("recoveryMethod", XmlManagedMsg.PrimitiveType.isString, 7239894, false, true));
+            result.Add(new XmlManagedMsg.Fdef("runbookType", XmlManagedMsg.PrimitiveType.Enum, 5022030, false, true));
+            result.Add(new XmlManagedMsg.Fdef("recoveryMethod", XmlManagedMsg.PrimitiveType.Enum, 7239894, false, true));
             result.Add(new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.isCompositeType, 3734506, false, false));
             result.Add(new XmlManagedMsg.Fdef("site", XmlManagedMsg.PrimitiveType.isCompositeType, 3530567, false, false));
             result.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.isCompositeType, 8816286, false, false));

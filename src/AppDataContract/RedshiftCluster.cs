@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_RedshiftCluster", Namespace="", IsNullable=false)]
     
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class RedshiftCluster : XmlManagedMsg.CSMessageBase {
+    public class RedshiftCluster : CSMessageBase {
         
         private string dbNameField;
         

@@ -7,7 +7,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_RefCopyGenericEntityResponse", Namespace = "", IsNullable = false)]
-    public class RefCopyGenericEntityResponse : XmlManagedMsg.CSMessageBase
+    public class RefCopyGenericEntityResponse : CSMessageBase
     {
         int modifiedTimeField;
 

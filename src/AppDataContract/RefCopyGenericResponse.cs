@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_RefCopyGenericResponse", Namespace = "", IsNullable = false)]
-    public class RefCopyGenericResponse : XmlManagedMsg.CSMessageBase
+    public class RefCopyGenericResponse : CSMessageBase
     {
         System.Collections.Generic.List<AppDataContract.RefCopyGenericEntityResponse> responseField;
 

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using ZalviMex;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {
@@ -93,7 +93,7 @@ namespace AppDataContract
                         // callers never receive null for this field.
                         if (this.copy == null)
                         {
-                            fieldValue = new ZalviMex.StoragePolicyCopyEntity();
+                            fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                             return false;
                         }
                         fieldValue = this.copy;
@@ -129,7 +129,7 @@ namespace AppDataContract
                 case 3:
                     if (fieldId == 3059573)
                     {
-                        this.copy = (ZalviMex.StoragePolicyCopyEntity)fieldValue;
+                        this.copy = (CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
                     }
                     break;
                 case 4:

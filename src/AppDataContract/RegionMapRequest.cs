@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using ZalviMex;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {
@@ -175,7 +175,7 @@ namespace AppDataContract
                         // so callers never get null back.
                         if (this.archGroupCopy == null)
                         {
-                            fieldValue = new ZalviMex.StoragePolicyCopyEntity();
+                            fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                             return false;
                         }
                         fieldValue = this.archGroupCopy;
@@ -206,7 +206,7 @@ namespace AppDataContract
                     {
                         if (this.subclient == null)
                         {
-                            fieldValue = new ZalviMex.SubClientEntity();
+                            fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false;
                         }
                         fieldValue = this.subclient;
@@ -237,7 +237,7 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 922334)
                     {
-                        this.archGroupCopy = (ZalviMex.StoragePolicyCopyEntity)fieldValue;
+                        this.archGroupCopy = (CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
                     }
                     else if (fieldId == 1323654)
                     {
@@ -253,7 +253,7 @@ namespace AppDataContract
                 case 9:
                     if (fieldId == 14483979)
                     {
-                        this.subclient = (ZalviMex.SubClientEntity)fieldValue;
+                        this.subclient = (CvEntitiesDataContract.SubClientEntity)fieldValue;
                     }
                     break;
             }

@@ -356,7 +356,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "tokenExpires",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
-                                        4918011u,
+                                        4918011,
                                         false,
                                         false
                                     );
@@ -368,7 +368,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "scope",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                                        8601172u,
+                                        8601172,
                                         false,
                                         false
                                     );
@@ -380,7 +380,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "groupId",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                                        8215546u,
+                                        8215546,
                                         false,
                                         false
                                     );
@@ -390,7 +390,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "apiEndpoints",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                                        784516u,
+                                        784516,
                                         true,
                                         false
                                     );
@@ -402,7 +402,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "groupName",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                                        9997738u,
+                                        9997738,
                                         false,
                                         false
                                     );
@@ -412,7 +412,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "tokenName",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                                        7078948u,
+                                        7078948,
                                         false,
                                         false
                                     );
@@ -436,7 +436,7 @@ namespace AppDataContract {
                 new Fdef(
                             "groupName",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                            9997738u,
+                            9997738,
                             false,
                             false
                         ));
@@ -445,7 +445,7 @@ namespace AppDataContract {
                 new Fdef(
                             "scope",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                            8601172u,
+                            8601172,
                             false,
                             false
                         ));
@@ -454,7 +454,7 @@ namespace AppDataContract {
                 new Fdef(
                             "groupId",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt32)),
-                            8215546u,
+                            8215546,
                             false,
                             false
                         ));
@@ -463,7 +463,7 @@ namespace AppDataContract {
                 new Fdef(
                             "tokenName",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                            7078948u,
+                            7078948,
                             false,
                             false
                         ));
@@ -472,7 +472,7 @@ namespace AppDataContract {
                 new Fdef(
                             "tokenExpires",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kComplexType)),
-                            4918011u,
+                            4918011,
                             false,
                             false
                         ));
@@ -481,7 +481,7 @@ namespace AppDataContract {
                 new Fdef(
                             "apiEndpoints",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                            784516u,
+                            784516,
                             true,
                             false
                         ));

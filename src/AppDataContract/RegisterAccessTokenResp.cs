@@ -251,7 +251,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "sessionId",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                                        3817041u,
+                                        3817041,
                                         false,
                                         false
                                     );
@@ -263,7 +263,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "errorCode",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt64)),
-                                        10268693u,
+                                        10268693,
                                         false,
                                         false
                                     );
@@ -275,7 +275,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "errorString",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kRawString)),
-                                        13334585u,
+                                        13334585,
                                         false,
                                         false
                                     );
@@ -287,7 +287,7 @@ namespace AppDataContract {
                             return	new Fdef(
                                         "token",
                                         ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                                        9878009u,
+                                        9878009,
                                         false,
                                         false
                                     );
@@ -311,7 +311,7 @@ namespace AppDataContract {
                 new Fdef(
                             "errorString",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kRawString)),
-                            13334585u,
+                            13334585,
                             false,
                             false
                         ));
@@ -320,7 +320,7 @@ namespace AppDataContract {
                 new Fdef(
                             "errorCode",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kInt64)),
-                            10268693u,
+                            10268693,
                             false,
                             false
                         ));
@@ -329,7 +329,7 @@ namespace AppDataContract {
                 new Fdef(
                             "sessionId",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                            3817041u,
+                            3817041,
                             false,
                             false
                         ));
@@ -338,7 +338,7 @@ namespace AppDataContract {
                 new Fdef(
                             "token",
                             ((XmlManagedMsg.PrimitiveType) (PrimitiveType.kString)),
-                            9878009u,
+                            9878009,
                             false,
                             false
                         ));

@@ -93,47 +93,47 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 7878960)
                     {
-                        return new Fdef("connectToClient", PrimitiveType.boolean, 7878960u, false, false);
+                        return new Fdef("connectToClient", PrimitiveType.boolean, 7878960, false, false);
                     }
                     if (fieldId == 3736900)
                     {
-                        return new Fdef("roamingClient", PrimitiveType.boolean, 3736900u, false, false);
+                        return new Fdef("roamingClient", PrimitiveType.boolean, 3736900, false, false);
                     }
                     break;
 
                 case 3:
                     if (fieldId == 15109493)
                     {
-                        return new Fdef("getConfigurationFromClient", PrimitiveType.boolean, 15109493u, false, false);
+                        return new Fdef("getConfigurationFromClient", PrimitiveType.boolean, 15109493, false, false);
                     }
                     break;
 
                 case 4:
                     if (fieldId == 786034)
                     {
-                        return new Fdef("cvdPort", PrimitiveType.number, 786034u, false, false);
+                        return new Fdef("cvdPort", PrimitiveType.number, 786034, false, false);
                     }
                     if (fieldId == 4658424)
                     {
-                        return new Fdef("dockClientAfterConfiguration", PrimitiveType.boolean, 4658424u, false, false);
+                        return new Fdef("dockClientAfterConfiguration", PrimitiveType.boolean, 4658424, false, false);
                     }
                     break;
 
                 case 5:
                     if (fieldId == 27725)
                     {
-                        return new Fdef("ftpUser", PrimitiveType.manuallySerialized, 27725u, false, false);
+                        return new Fdef("ftpUser", PrimitiveType.manuallySerialized, 27725, false, false);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 11619209)
                     {
-                        return new Fdef("configFileName", PrimitiveType.@string, 11619209u, false, false);
+                        return new Fdef("configFileName", PrimitiveType.@string, 11619209, false, false);
                     }
                     if (fieldId == 1242059)
                     {
-                        return new Fdef("client", PrimitiveType.manuallySerialized, 1242059u, false, false);
+                        return new Fdef("client", PrimitiveType.manuallySerialized, 1242059, false, false);
                     }
                     break;
             }
@@ -252,14 +252,14 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("getConfigurationFromClient", PrimitiveType.boolean, 15109493u, false, false));
-            list.Add(new Fdef("configFileName", PrimitiveType.@string, 11619209u, false, false));
-            list.Add(new Fdef("connectToClient", PrimitiveType.boolean, 7878960u, false, false));
-            list.Add(new Fdef("cvdPort", PrimitiveType.number, 786034u, false, false));
-            list.Add(new Fdef("roamingClient", PrimitiveType.boolean, 3736900u, false, false));
-            list.Add(new Fdef("dockClientAfterConfiguration", PrimitiveType.boolean, 4658424u, false, false));
-            list.Add(new Fdef("client", PrimitiveType.manuallySerialized, 1242059u, false, false));
-            list.Add(new Fdef("ftpUser", PrimitiveType.manuallySerialized, 27725u, false, false));
+            list.Add(new Fdef("getConfigurationFromClient", PrimitiveType.boolean, 15109493, false, false));
+            list.Add(new Fdef("configFileName", PrimitiveType.@string, 11619209, false, false));
+            list.Add(new Fdef("connectToClient", PrimitiveType.boolean, 7878960, false, false));
+            list.Add(new Fdef("cvdPort", PrimitiveType.number, 786034, false, false));
+            list.Add(new Fdef("roamingClient", PrimitiveType.boolean, 3736900, false, false));
+            list.Add(new Fdef("dockClientAfterConfiguration", PrimitiveType.boolean, 4658424, false, false));
+            list.Add(new Fdef("client", PrimitiveType.manuallySerialized, 1242059, false, false));
+            list.Add(new Fdef("ftpUser", PrimitiveType.manuallySerialized, 27725, false, false));
             return list;
         }
 

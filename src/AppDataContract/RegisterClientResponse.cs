@@ -15,7 +15,7 @@ namespace AppDataContract
     // Note this is an auto-generated code and intentionally doesn't implement the 
     // constructors and destructors.
     [System.Runtime.Serialization.DataContract()]
-    public class RegisterClientResponse : XmlManagedMsg.CSMessageBase
+    public class RegisterClientResponse : CSMessageBase
     {
         /// <summary>
         /// Backing fields are written only through the property setters or setFieldValue, and both

@@ -12,7 +12,7 @@ namespace AppDataContract {
     [SerializableAttribute()]
     [XmlRootAttribute(ElementName="App_RegisterCompanyAsIdPRequest",Namespace="",IsNullable=false)]
     [DataContractAttribute()]
-    public partial class RegisterCompanyAsIdPRequest : XmlManagedMsg.CSMessageBase
+    public partial class RegisterCompanyAsIdPRequest : CSMessageBase
     {
         /// <summary>
         /// hubServiceUrl is serialized as an XML attribute. The geo info and the metadata are
@@ -181,17 +181,17 @@ namespace AppDataContract {
                             switch((fieldId % 10)) {
                                 case 1:
                                     if(fieldId == 14010451) {
-                                        return new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.complexType, 14010451u, false, false);
+                                        return new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.complexType, 14010451, false, false);
                                     }
                                     return null;
                                 case 5:
                                     if(fieldId == 16486735) {
-                                        return new XmlManagedMsg.Fdef("hubServiceUrl", XmlManagedMsg.PrimitiveType.@string, 16486735u, false, false);
+                                        return new XmlManagedMsg.Fdef("hubServiceUrl", XmlManagedMsg.PrimitiveType.@string, 16486735, false, false);
                                     }
                                     return null;
                                 case 8:
                                     if(fieldId == 14653668) {
-                                        return new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668u, false, false);
+                                        return new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668, false, false);
                                     }
                                     return null;
                             }
@@ -204,9 +204,9 @@ namespace AppDataContract {
                             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                             // The declaration order here, with hubServiceUrl first, differs from
                             // the case order by last digit used in the lookups.
-                            list.Add(new XmlManagedMsg.Fdef("hubServiceUrl", XmlManagedMsg.PrimitiveType.@string, 16486735u, false, false));
-                            list.Add(new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.complexType, 14010451u, false, false));
-                            list.Add(new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668u, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("hubServiceUrl", XmlManagedMsg.PrimitiveType.@string, 16486735, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.complexType, 14010451, false, false));
+                            list.Add(new XmlManagedMsg.Fdef("IdpMetadata", XmlManagedMsg.PrimitiveType.complexType, 14653668, false, false));
                             return list;
                     }
                 

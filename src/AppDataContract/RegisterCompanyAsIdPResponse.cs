@@ -217,7 +217,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 2492424 :
-                            return new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424u, false, false);
+                            return new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424, false, false);
                         default: 
                             break;
                     }
@@ -226,7 +226,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 8897129 :
-                            return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.MsgType, 8897129u, false, false);
+                            return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.MsgType, 8897129, false, false);
                         default: 
                             break;
                     }
@@ -244,8 +244,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.MsgType, 8897129u, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.MsgType, 8897129, false, false));
             return fdefList;
         }
 

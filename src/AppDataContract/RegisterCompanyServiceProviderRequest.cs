@@ -348,7 +348,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 14010451 :
-                            return new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 14010451u, false, false);
+                            return new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 14010451, false, false);
                         default: 
                             break;
                     }
@@ -358,7 +358,7 @@ namespace AppDataContract
                     {
                         case 5185143 :
                             // Marked as a list, matching the ListAttribute on the property.
-                            return new XmlManagedMsg.Fdef("idpCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 5185143u, true, false);
+                            return new XmlManagedMsg.Fdef("idpCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 5185143, true, false);
                         default: 
                             break;
                     }
@@ -367,7 +367,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 2492424 :
-                            return new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424u, false, false);
+                            return new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424, false, false);
                         default: 
                             break;
                     }
@@ -376,7 +376,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 12618717 :
-                            return new XmlManagedMsg.Fdef("peerGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 12618717u, true, false);
+                            return new XmlManagedMsg.Fdef("peerGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 12618717, true, false);
                         default: 
                             break;
                     }
@@ -393,10 +393,10 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 14010451u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("idpCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 5185143u, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("peerGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 12618717u, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424u, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("targetCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 14010451, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("idpCompanyGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 5185143, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("peerGeoInfo", XmlManagedMsg.PrimitiveType.MsgType, 12618717, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("serviceCompany", XmlManagedMsg.PrimitiveType.MsgType, 2492424, false, false));
             return fdefList;
         }
 

@@ -299,17 +299,15 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 5022633:
-                            // The codes are described as INT64 to the serializer, while the
-                            // property itself is a 32-bit int.
-                            return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT64, 5022633, false, false);
+                            return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false);
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT64, 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 2766214:
-                            return new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.STRING, 2766214, false, true);
+                            return new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.Enum, 2766214, false, true);
                     }
                     break;
                 case 7:
@@ -334,11 +332,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> values = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            values.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT64, 5022633, false, false));
+            values.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false));
             values.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.VIRTUOSOSTRINGREF, 12053727, false, false));
-            values.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT64, 10268693, false, false));
+            values.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
             values.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.SMALLSTRING, 6447307, false, false));
-            values.Add(new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.STRING, 2766214, false, true));
+            values.Add(new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.Enum, 2766214, false, true));
             values.Add(new XmlManagedMsg.Fdef("syntexActivationDate", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, 6869027, false, false));
             return values;
         }

@@ -180,9 +180,9 @@ namespace AppDataContract {
 						return new System.Xml.Serialization.XmlElementAttribute("registryKeys") {
 							Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 																}; 
-					case AttributeEnum.XmlArray :
+					case AttributeEnum.List :
 						// The type name here differs from the one on the property attribute;
-						// whoever reads XmlArray gets this value.
+						// whoever reads List gets this value.
 						return new ListAttribute("AppMsg.RegistryKeyInfo");
 					case AttributeEnum.IMWSDataMember:
 						return new IMWSDataMember();

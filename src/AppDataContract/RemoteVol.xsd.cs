@@ -89,14 +89,14 @@ namespace AppDataContract {
             if (fieldId % 10 == 0 && fieldId == groupsFieldId) {
                 // The Fdef here must match the one in getAllFields, or field lookup by id and
                 // enumeration would disagree.
-                return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.Complex, (uint)groupsFieldId, false, false);
+                return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.Complex, groupsFieldId, false, false);
             }
             return null;
         }
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.Complex, (uint)groupsFieldId, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.Complex, groupsFieldId, false, false));
             return fields;
         }
 
@@ -215,14 +215,14 @@ namespace AppDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if (fieldId % 10 == 6 && fieldId == cloudConnectionsFieldId) {
-                return new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.Complex, (uint)cloudConnectionsFieldId, false, false);
+                return new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.Complex, cloudConnectionsFieldId, false, false);
             }
             return null;
         }
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.Complex, (uint)cloudConnectionsFieldId, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudConnections", XmlManagedMsg.PrimitiveType.Complex, cloudConnectionsFieldId, false, false));
             return fields;
         }
 

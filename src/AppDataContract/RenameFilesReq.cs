@@ -339,19 +339,19 @@ namespace AppDataContract
                         break;
                     case 1:
                         if (fieldId == 10347491)
-                               return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.eClass /*13*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.eClass /*13*/ , fieldId,false,false);
                         return null;
                     case 2:
                         break;
                     case 3:
                         if (fieldId == 15248403)
-                               return new XmlManagedMsg.Fdef("newParentGuid", XmlManagedMsg.PrimitiveType.eString /*8*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("newParentGuid", XmlManagedMsg.PrimitiveType.eString /*8*/ , fieldId,false,false);
                         if (fieldId == 990593)
-                               return new XmlManagedMsg.Fdef("newFilePath", XmlManagedMsg.PrimitiveType.eString /*8*/ , (uint) fieldId,false,false);
+                               return new XmlManagedMsg.Fdef("newFilePath", XmlManagedMsg.PrimitiveType.eString /*8*/ , fieldId,false,false);
                         return null;
                     case 4:
                         if (fieldId == 12203224)
-                               return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.eClass /*13*/ , (uint) fieldId,true,false);
+                               return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.eClass /*13*/ , fieldId,true,false);
                         return null;
                     case 5:
                         break;

@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable]
 	[XmlRoot("App_RenewCertificatesReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class RenewCertificatesReq : XmlManagedMsg.CSMessageBase
+    public class RenewCertificatesReq : CSMessageBase
     {
 		/// <summary>
 		/// Null until assigned. An empty list that has been assigned still counts as specified.

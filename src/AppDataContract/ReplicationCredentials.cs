@@ -103,7 +103,7 @@ namespace AppDataContract
         {
             // The numeric value is passed through unchanged to Cdef together with the class and
             // namespace names.
-            return new XmlManagedMsg.Cdef("ReplicationCredentials", "AppDataContract", (uint)517265328);
+            return new XmlManagedMsg.Cdef("ReplicationCredentials", "AppDataContract", 517265328);
         }
 
 		//Reflection Get value
@@ -240,7 +240,7 @@ namespace AppDataContract
 					break;
 				case 5:
 					if (fieldId == 3355)
-					return new XmlManagedMsg.Fdef("id", PrimitiveType.Integer, 3355, false, false);
+					return new XmlManagedMsg.Fdef("id", PrimitiveType.ULong, 3355, false, false);
 					break;
 				case 6:
 					if (fieldId == 13986786)
@@ -263,7 +263,7 @@ namespace AppDataContract
 			List <XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
 				l.Add(new XmlManagedMsg.Fdef("appName", PrimitiveType.String, 11169868, false, false));
 				l.Add(new XmlManagedMsg.Fdef("servername", PrimitiveType.String, 3559502, false, false));
-				l.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.Integer, 3355, false, false));
+				l.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.ULong, 3355, false, false));
 				l.Add(new XmlManagedMsg.Fdef("userAccount", PrimitiveType.Element, 13986786, false, false));
 			return  l;
 		}

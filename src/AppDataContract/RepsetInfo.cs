@@ -310,7 +310,7 @@ namespace AppDataContract {
             {
                 case 0:
                     if ((fieldId == 10546100)) {
-                        return new Fdef("flrHashBlockSize", PrimitiveType.UInteger, 10546100, false, false);
+                        return new Fdef("flrHashBlockSize", PrimitiveType.ULong, 10546100, false, false);
                     }
                     return null;
 
@@ -337,7 +337,7 @@ namespace AppDataContract {
 
                 case 8:
                     if ((fieldId == 2082258)) {
-                        return new Fdef("flrHashMinimunFileSize", PrimitiveType.UInteger, 2082258, false, false);
+                        return new Fdef("flrHashMinimunFileSize", PrimitiveType.ULong, 2082258, false, false);
                     }
                     return null;
 
@@ -353,11 +353,11 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("flrHashBlockSize", PrimitiveType.UInteger, 10546100, false, false));
+            flist.Add(new Fdef("flrHashBlockSize", PrimitiveType.ULong, 10546100, false, false));
             flist.Add(new Fdef("autoDetectMountPoint", PrimitiveType.Boolean, 15665097, false, false));
             flist.Add(new Fdef("verfiyDataBeforeSync", PrimitiveType.Boolean, 7291511, false, false));
             flist.Add(new Fdef("flrCommonBaseFolderName", PrimitiveType.WString, 13469473, false, false));
-            flist.Add(new Fdef("flrHashMinimunFileSize", PrimitiveType.UInteger, 2082258, false, false));
+            flist.Add(new Fdef("flrHashMinimunFileSize", PrimitiveType.ULong, 2082258, false, false));
             return flist;
         }
         

@@ -160,7 +160,7 @@ public class ResourceRetention : CSMessageBase {
             case 5:
             switch (fieldId) {
                 case 11309425:
-                        		return new Fdef("value", PrimitiveType.INTEGER, 11309425, false, false);
+                        		return new Fdef("value", PrimitiveType.UInt, 11309425, false, false);
             }
             break;
         }
@@ -171,7 +171,7 @@ public class ResourceRetention : CSMessageBase {
     {
         List<Fdef> fieldList = new List<Fdef>();
                 fieldList.Add(new Fdef("type", PrimitiveType.ENUM, 3575610, false, true));
-                fieldList.Add(new Fdef("value", PrimitiveType.INTEGER, 11309425, false, false));
+                fieldList.Add(new Fdef("value", PrimitiveType.UInt, 11309425, false, false));
         return fieldList;
     }
 

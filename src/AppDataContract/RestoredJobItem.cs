@@ -1,6 +1,5 @@
 namespace AppDataContract
 {
-	using USCGUtility;
 	using System;
 	using System.Xml;
 	using System.Xml.Serialization;

@@ -10,7 +10,6 @@ namespace AppDataContract
     using XmlManagedMsg;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
-    using Microsoft.Web.WindowsPhoneImc.XmlProtectionMessages;
     //----- <Class RetentionOverrideSettings herits from AppMsg.RetentionOverrideSettings> ----
     [Serializable]
     [XmlRootAttribute("App_RetentionOverrideSettings", Namespace = "",
@@ -219,7 +218,7 @@ namespace AppDataContract
                         // The enum is described as xsString, so this layer handles it by its name.
                         // The two booleans here differ from those for copySettings, so changing
                         // either one changes how this field is treated.
-                        return new Fdef("overrideType", PrimitiveType.xsString, 16013606, false, true);
+                        return new Fdef("overrideType", PrimitiveType.Enum, 16013606, false, true);
                     }
                     if (fieldId == 11766456) // 1/1/7/6/6/4/5/6 RetentionOverrideSettings.copySettings 
                     {
@@ -240,7 +239,7 @@ namespace AppDataContract
             // AppDataContract.RetentionOverrideSettings
             List<Fdef> allFields = new List<Fdef>();
             // This entry must match getFieldDef exactly, including both booleans.
-            allFields.Add(new Fdef("overrideType", PrimitiveType.xsString, 16013606, false, true));
+            allFields.Add(new Fdef("overrideType", PrimitiveType.Enum, 16013606, false, true));
             allFields.Add(new Fdef("copySettings", PrimitiveType.Slist, 11766456, true, false));
             return allFields;
         }

@@ -304,7 +304,7 @@ namespace AppDataContract
                     return null;
                 case 8:
                     if (fieldId == 16622148) {
-                        return new Fdef("rmsCredentials", PrimitiveType.DateTime, 16622148, false, false);
+                        return new Fdef("rmsCredentials", PrimitiveType.Msg, 16622148, false, false);
                     }
                     return null;
                 default:
@@ -322,7 +322,7 @@ namespace AppDataContract
             allFields.Add(new Fdef("SMTPAddressOfTheRMSSuperUser", PrimitiveType.String, 693834, false, false));
             allFields.Add(new Fdef("decryptRMSDocumentDuringContentIndexing", PrimitiveType.Boolean, 15398274, false, false));
             allFields.Add(new Fdef("smtpAddressOfRMSSuperUser", PrimitiveType.String, 13133571, false, false));
-            allFields.Add(new Fdef("rmsCredentials", PrimitiveType.DateTime, 16622148, false, false));
+            allFields.Add(new Fdef("rmsCredentials", PrimitiveType.Msg, 16622148, false, false));
             return allFields;
         }
 

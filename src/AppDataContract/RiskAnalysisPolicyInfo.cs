@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using DatasourceDataContract;
 
 namespace AppDataContract
 {

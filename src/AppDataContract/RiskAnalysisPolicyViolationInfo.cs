@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using DatasourceDataContract;
 using XmlManagedMsg;
 
 namespace AppDataContract

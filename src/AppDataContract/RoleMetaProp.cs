@@ -17,7 +17,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_RoleMetaProp", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class RoleMetaProp : global::XmlManagedMsg.CSMessageBase
+    public class RoleMetaProp : CSMessageBase
     {
         /// <summary>
         /// Stays null until assigned. getFieldValue reports the null case as unset.

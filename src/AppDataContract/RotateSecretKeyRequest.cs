@@ -168,10 +168,10 @@ namespace AppDataContract
             switch(fieldId)
             {
                 case  15407503:
-                    return  new Fdef("secretKey", PrimitiveType.T_STRING, (uint)15407503, false, false);
+                    return  new Fdef("secretKey", PrimitiveType.T_STRING, 15407503, false, false);
                 case  3599307:
                     // The list flag is false here, unlike the user field of the update request.
-                    return  new Fdef("user", PrimitiveType.T_COMPLEX, (uint)3599307, false, false);
+                    return  new Fdef("user", PrimitiveType.T_COMPLEX, 3599307, false, false);
 
                 default :
                     return null;
@@ -186,8 +186,8 @@ namespace AppDataContract
         {
             // Must stay consistent with getFieldDef and getNameToFieldId.
             List<Fdef> fdefList= new List<Fdef>();
-            fdefList.Add(new Fdef("secretKey", PrimitiveType.T_STRING, (uint)15407503, false, false));
-            fdefList.Add(new Fdef("user", PrimitiveType.T_COMPLEX, (uint)3599307, false, false));
+            fdefList.Add(new Fdef("secretKey", PrimitiveType.T_STRING, 15407503, false, false));
+            fdefList.Add(new Fdef("user", PrimitiveType.T_COMPLEX, 3599307, false, false));
             return fdefList;
         }
 

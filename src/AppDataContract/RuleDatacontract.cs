@@ -9,7 +9,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_GetFeaturesListforClientReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [Serializable]
-	public class GetFeaturesListforClientReq : XmlManagedMsg.CSMessageBase {
+	public class GetFeaturesListforClientReq : CSMessageBase {
 		
 		/// <summary>
 		/// The backing fields are written only through the properties, which keeps each value and
@@ -353,7 +353,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_GetFeaturesListforClientResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [Serializable]
-	public class GetFeaturesListforClientResp : XmlManagedMsg.CSMessageBase {
+	public class GetFeaturesListforClientResp : CSMessageBase {
 		
 		/// <summary>
 		/// The two int flags are never null, so once assigned they always report as present, even

@@ -289,7 +289,7 @@ namespace AppDataContract
                {
                   // The fourth argument is true only for the two list fields, and they are the
                   // only composites with element instances.
-                  return new Fdef("ruleComponents", PrimitiveType.Composite, 16280370u, true, false);
+                  return new Fdef("ruleComponents", PrimitiveType.Composite, 16280370, true, false);
                }
                break;
             }
@@ -297,7 +297,7 @@ namespace AppDataContract
             {
                if (fieldId == 9676172)
                {
-                  return new Fdef("atomicRules", PrimitiveType.Composite, 9676172u, true, false);
+                  return new Fdef("atomicRules", PrimitiveType.Composite, 9676172, true, false);
                }
                break;
             }
@@ -305,11 +305,11 @@ namespace AppDataContract
             {
                if (fieldId == 7868365)
                {
-                  return new Fdef("logicalOperator", PrimitiveType.String, 7868365u, false, false);
+                  return new Fdef("logicalOperator", PrimitiveType.String, 7868365, false, false);
                }
                if (fieldId == 3355)
                {
-                  return new Fdef("id", PrimitiveType.String, 3355u, false, false);
+                  return new Fdef("id", PrimitiveType.String, 3355, false, false);
                }
                break;
             }
@@ -322,10 +322,10 @@ namespace AppDataContract
       public override List<Fdef> getAllFields()
       {
          List<Fdef> fieldList = new List<Fdef>();
-         fieldList.Add(new Fdef("logicalOperator", PrimitiveType.String, 7868365u, false, false));
-         fieldList.Add(new Fdef("id", PrimitiveType.String, 3355u, false, false));
-         fieldList.Add(new Fdef("ruleComponents", PrimitiveType.Composite, 16280370u, true, false));
-         fieldList.Add(new Fdef("atomicRules", PrimitiveType.Composite, 9676172u, true, false));
+         fieldList.Add(new Fdef("logicalOperator", PrimitiveType.String, 7868365, false, false));
+         fieldList.Add(new Fdef("id", PrimitiveType.String, 3355, false, false));
+         fieldList.Add(new Fdef("ruleComponents", PrimitiveType.Composite, 16280370, true, false));
+         fieldList.Add(new Fdef("atomicRules", PrimitiveType.Composite, 9676172, true, false));
          return fieldList;
       }
       public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -622,7 +622,7 @@ public class RunbookResourceInfo : CSMessageBase {
           case 0:
 
             if (fieldId == 3575610) {
-                return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610U, false, true);
+                return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);
                   
              }
 
@@ -630,11 +630,11 @@ public class RunbookResourceInfo : CSMessageBase {
           case 1:
 
             if (fieldId == 15393451) {
-                return new XmlManagedMsg.Fdef("customPostRecoveryVMScripts", XmlManagedMsg.PrimitiveType.CLASS, 15393451U, true, false);
+                return new XmlManagedMsg.Fdef("customPostRecoveryVMScripts", XmlManagedMsg.PrimitiveType.CLASS, 15393451, true, false);
                   
              }
             if (fieldId == 15629241) {
-                return new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.STRING, 15629241U, false, false);
+                return new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.STRING, 15629241, false, false);
                   
              }
 
@@ -642,7 +642,7 @@ public class RunbookResourceInfo : CSMessageBase {
           case 2:
 
             if (fieldId == 13164352) {
-                return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CLASS, 13164352U, false, false);
+                return new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CLASS, 13164352, false, false);
                   
              }
 
@@ -650,7 +650,7 @@ public class RunbookResourceInfo : CSMessageBase {
           case 4:
 
             if (fieldId == 15105854) {
-                return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUM, 15105854U, false, true);
+                return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUM, 15105854, false, true);
                   
              }
 
@@ -658,15 +658,15 @@ public class RunbookResourceInfo : CSMessageBase {
           case 5:
 
             if (fieldId == 15563945) {
-                return new XmlManagedMsg.Fdef("runbookInstance", XmlManagedMsg.PrimitiveType.CLASS, 15563945U, false, false);
+                return new XmlManagedMsg.Fdef("runbookInstance", XmlManagedMsg.PrimitiveType.CLASS, 15563945, false, false);
                   
              }
             if (fieldId == 7642525) {
-                return new XmlManagedMsg.Fdef("guestCredentialInfo", XmlManagedMsg.PrimitiveType.CLASS, 7642525U, false, false);
+                return new XmlManagedMsg.Fdef("guestCredentialInfo", XmlManagedMsg.PrimitiveType.CLASS, 7642525, false, false);
                   
              }
             if (fieldId == 5324365) {
-                return new XmlManagedMsg.Fdef("sourceHypervisorId", XmlManagedMsg.PrimitiveType.INT, 5324365U, false, false);
+                return new XmlManagedMsg.Fdef("sourceHypervisorId", XmlManagedMsg.PrimitiveType.INT, 5324365, false, false);
                   
              }
 
@@ -674,7 +674,7 @@ public class RunbookResourceInfo : CSMessageBase {
           case 6:
 
             if (fieldId == 8944036) {
-                return new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036U, false, false);
+                return new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036, false, false);
                   
              }
 
@@ -682,11 +682,11 @@ public class RunbookResourceInfo : CSMessageBase {
           case 8:
 
             if (fieldId == 12439878) {
-                return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRING, 12439878U, false, false);
+                return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRING, 12439878, false, false);
                   
              }
             if (fieldId == 1257768) {
-                return new XmlManagedMsg.Fdef("resourceLink", XmlManagedMsg.PrimitiveType.STRING, 1257768U, false, false);
+                return new XmlManagedMsg.Fdef("resourceLink", XmlManagedMsg.PrimitiveType.STRING, 1257768, false, false);
                   
              }
 
@@ -694,15 +694,15 @@ public class RunbookResourceInfo : CSMessageBase {
           case 9:
 
             if (fieldId == 7223619) {
-                return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.ENUM, 7223619U, false, true);
+                return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.ENUM, 7223619, false, true);
                   
              }
             if (fieldId == 4566359) {
-                return new XmlManagedMsg.Fdef("powerStatus", XmlManagedMsg.PrimitiveType.ENUM, 4566359U, false, true);
+                return new XmlManagedMsg.Fdef("powerStatus", XmlManagedMsg.PrimitiveType.ENUM, 4566359, false, true);
                   
              }
             if (fieldId == 6930749) {
-                return new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CLASS, 6930749U, true, false);
+                return new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CLASS, 6930749, true, false);
                   
              }
 
@@ -718,20 +718,20 @@ public class RunbookResourceInfo : CSMessageBase {
         // id.
         List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
         
-        list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610U, false, true));
-        list.Add(new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.ENUM, 7223619U, false, true));
-        list.Add(new XmlManagedMsg.Fdef("powerStatus", XmlManagedMsg.PrimitiveType.ENUM, 4566359U, false, true));
-        list.Add(new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.STRING, 15629241U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUM, 15105854U, false, true));
-        list.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRING, 12439878U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("resourceLink", XmlManagedMsg.PrimitiveType.STRING, 1257768U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("sourceHypervisorId", XmlManagedMsg.PrimitiveType.INT, 5324365U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("customPostRecoveryVMScripts", XmlManagedMsg.PrimitiveType.CLASS, 15393451U, true, false));
-        list.Add(new XmlManagedMsg.Fdef("runbookInstance", XmlManagedMsg.PrimitiveType.CLASS, 15563945U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CLASS, 13164352U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("guestCredentialInfo", XmlManagedMsg.PrimitiveType.CLASS, 7642525U, false, false));
-        list.Add(new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CLASS, 6930749U, true, false));
+        list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true));
+        list.Add(new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036, false, false));
+        list.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.ENUM, 7223619, false, true));
+        list.Add(new XmlManagedMsg.Fdef("powerStatus", XmlManagedMsg.PrimitiveType.ENUM, 4566359, false, true));
+        list.Add(new XmlManagedMsg.Fdef("destinationName", XmlManagedMsg.PrimitiveType.STRING, 15629241, false, false));
+        list.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.ENUM, 15105854, false, true));
+        list.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRING, 12439878, false, false));
+        list.Add(new XmlManagedMsg.Fdef("resourceLink", XmlManagedMsg.PrimitiveType.STRING, 1257768, false, false));
+        list.Add(new XmlManagedMsg.Fdef("sourceHypervisorId", XmlManagedMsg.PrimitiveType.INT, 5324365, false, false));
+        list.Add(new XmlManagedMsg.Fdef("customPostRecoveryVMScripts", XmlManagedMsg.PrimitiveType.CLASS, 15393451, true, false));
+        list.Add(new XmlManagedMsg.Fdef("runbookInstance", XmlManagedMsg.PrimitiveType.CLASS, 15563945, false, false));
+        list.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CLASS, 13164352, false, false));
+        list.Add(new XmlManagedMsg.Fdef("guestCredentialInfo", XmlManagedMsg.PrimitiveType.CLASS, 7642525, false, false));
+        list.Add(new XmlManagedMsg.Fdef("validationResults", XmlManagedMsg.PrimitiveType.CLASS, 6930749, true, false));
 
        return list;
     }

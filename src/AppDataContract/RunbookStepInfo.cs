@@ -1065,7 +1065,7 @@ namespace AppDataContract {
         // The hash id is cast to uint for Cdef. The value is positive, so the cast keeps it
         // unchanged.
         int hashId = 512375182;
-        return new XmlManagedMsg.Cdef("RunbookStepInfo", "AppDataContract", (uint)hashId);
+        return new XmlManagedMsg.Cdef("RunbookStepInfo", "AppDataContract", hashId);
     }
 
     /// <summary>

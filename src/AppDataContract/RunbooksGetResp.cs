@@ -193,24 +193,24 @@ namespace AppDataContract {
 			int alt = fieldId % 10;
 			if (alt == 3) {
 				if (fieldId == 5022633) {
-					return new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633U, false, false);
+					return new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633, false, false);
 				}
 				if (fieldId == 10268693) {
-					return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693U, false, false);
+					return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693, false, false);
 				}
 				if (fieldId == 15108173) {
 					// runbooksInfo is the only field here whose flag argument is true, and it is
 					// also the list field.
-					return new XmlManagedMsg.Fdef("runbooksInfo", (XmlManagedMsg.PrimitiveType)13, 15108173U, true, false);
+					return new XmlManagedMsg.Fdef("runbooksInfo", (XmlManagedMsg.PrimitiveType)13, 15108173, true, false);
 				}
 				return null;
 			}
 			if (alt == 7) {
 				if (fieldId == 12053727) {
-					return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727U, false, false);
+					return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727, false, false);
 				}
 				if (fieldId == 6447307) {
-					return new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307U, false, false);
+					return new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307, false, false);
 				}
 				return null;
 			}
@@ -223,11 +223,11 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> rv = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			rv.Add(new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633U, false, false));
-			rv.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727U, false, false));
-			rv.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693U, false, false));
-			rv.Add(new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307U, false, false));
-			rv.Add(new XmlManagedMsg.Fdef("runbooksInfo", (XmlManagedMsg.PrimitiveType)13, 15108173U, true, false));
+			rv.Add(new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633, false, false));
+			rv.Add(new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727, false, false));
+			rv.Add(new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693, false, false));
+			rv.Add(new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307, false, false));
+			rv.Add(new XmlManagedMsg.Fdef("runbooksInfo", (XmlManagedMsg.PrimitiveType)13, 15108173, true, false));
 			return rv;
 		}
 

@@ -732,7 +732,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 				return new XmlManagedMsg.Fdef("bucketClientGUID", XmlManagedMsg.PrimitiveType.CHAR_ARRAY, 14675550, false, false);
 			/* backupJobId */
 			if (fieldId == 9669910)
-				return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.UINT64, 9669910, false, false);
+				return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.Long, 9669910, false, false);
 			/* capability */
 			if (fieldId == 4859160)
 				return new XmlManagedMsg.Fdef("capability", XmlManagedMsg.PrimitiveType.UINT32, 4859160, false, false);
@@ -746,7 +746,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 				return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT32, 12336991, false, false);
 			/* copyTimeTo */
 			if (fieldId == 12209661)
-				return new XmlManagedMsg.Fdef("copyTimeTo", XmlManagedMsg.PrimitiveType.UINT64, 12209661, false, false);
+				return new XmlManagedMsg.Fdef("copyTimeTo", XmlManagedMsg.PrimitiveType.Long, 12209661, false, false);
 			/* bucketAppType */
 			if (fieldId == 6993841)
 				return new XmlManagedMsg.Fdef("bucketAppType", XmlManagedMsg.PrimitiveType.INT32, 6993841, false, false);
@@ -788,7 +788,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		case 7:
 			/* cloneJobId */
 			if (fieldId == 7712347)
-				return new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.UINT64, 7712347, false, false);
+				return new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.Long, 7712347, false, false);
 			/* bucketBackupsetGUID */
 			if (fieldId == 15599647)
 				return new XmlManagedMsg.Fdef("bucketBackupsetGUID", XmlManagedMsg.PrimitiveType.CHAR_ARRAY, 15599647, false, false);
@@ -815,13 +815,13 @@ public override List<XmlManagedMsg.Fdef> getAllFields() {
 	__ret.Add(new XmlManagedMsg.Fdef("bucketSubclientId", XmlManagedMsg.PrimitiveType.INT32, 8231996, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("bucketClientGUID", XmlManagedMsg.PrimitiveType.CHAR_ARRAY, 14675550, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT32, 12336991, false, false));
-	__ret.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.UINT64, 9669910, false, false));
-	__ret.Add(new XmlManagedMsg.Fdef("copyTimeTo", XmlManagedMsg.PrimitiveType.UINT64, 12209661, false, false));
+	__ret.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.Long, 9669910, false, false));
+	__ret.Add(new XmlManagedMsg.Fdef("copyTimeTo", XmlManagedMsg.PrimitiveType.Long, 12209661, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.CHAR_ARRAY, 1768694, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("bucketSubclientGUID", XmlManagedMsg.PrimitiveType.CHAR_ARRAY, 8807754, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT32, 2829894, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("snapCopyId", XmlManagedMsg.PrimitiveType.INT32, 1510362, false, false));
-	__ret.Add(new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.UINT64, 7712347, false, false));
+	__ret.Add(new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.Long, 7712347, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("bucketBackupsetGUID", XmlManagedMsg.PrimitiveType.CHAR_ARRAY, 15599647, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("capability", XmlManagedMsg.PrimitiveType.UINT32, 4859160, false, false));
 	__ret.Add(new XmlManagedMsg.Fdef("bucketBackupsetId", XmlManagedMsg.PrimitiveType.INT32, 11137105, false, false));

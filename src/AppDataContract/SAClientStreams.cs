@@ -9,7 +9,7 @@ namespace AppDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_SAClientStreams", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class SAClientStreams : XmlManagedMsg.CSMessageBase {
+	public class SAClientStreams : CSMessageBase {
 		
 		private CvEntitiesDataContract.ClientEntity saClientField;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GxmObject;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;

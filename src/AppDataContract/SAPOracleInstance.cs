@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using CvDataProtectionDataContract;
 
 namespace AppDataContract
 {

@@ -10,7 +10,7 @@ namespace AppDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_SASubclientProperties", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class SASubclientProperties : XmlManagedMsg.CSMessageBase {
+	public class SASubclientProperties : CSMessageBase {
 		
 		private string postBackupProcessField;
 

@@ -260,24 +260,24 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 1:
 					if (fieldId != 2186291) return null;
-					return new Fdef("hostname",PrimitiveType.STRING,2186291U,false,false);
+					return new Fdef("hostname",PrimitiveType.STRING,2186291,false,false);
 
 				case 4:
 					if (fieldId != 3698634) return null;
-					return new Fdef("managementPackInfo",PrimitiveType.OBJECT,3698634U,false,false);
+					return new Fdef("managementPackInfo",PrimitiveType.OBJECT,3698634,false,false);
 
 				case 7:
 					if (fieldId != 3373707) return null;
-					return new Fdef("name",PrimitiveType.STRING,3373707U,false,false);
+					return new Fdef("name",PrimitiveType.STRING,3373707,false,false);
 
 				case 8:
 					if (fieldId != 10776758) return null;
-					return new Fdef("isSCOMConfigured",PrimitiveType.NUMBER32,10776758U,false,false);
+					return new Fdef("isSCOMConfigured",PrimitiveType.NUMBER32,10776758,false,false);
 
 				case 9:
-					if (fieldId == 4450739) return new Fdef("credentils",PrimitiveType.OBJECT,4450739U,false,false);
+					if (fieldId == 4450739) return new Fdef("credentils",PrimitiveType.OBJECT,4450739,false,false);
 					if (fieldId != 10158639) return null;
-					return new Fdef("statusMsg",PrimitiveType.STRING,10158639U,false,false);
+					return new Fdef("statusMsg",PrimitiveType.STRING,10158639,false,false);
 
 			}
 			return null;
@@ -289,12 +289,12 @@ namespace AppDataContract {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
 
-			fields.Add(new Fdef("hostname",PrimitiveType.STRING,2186291U,false,false));
-			fields.Add(new Fdef("isSCOMConfigured",PrimitiveType.NUMBER32,10776758U,false,false));
-			fields.Add(new Fdef("statusMsg",PrimitiveType.STRING,10158639U,false,false));
-			fields.Add(new Fdef("name",PrimitiveType.STRING,3373707U,false,false));
-			fields.Add(new Fdef("credentils",PrimitiveType.OBJECT,4450739U,false,false));
-			fields.Add(new Fdef("managementPackInfo",PrimitiveType.OBJECT,3698634U,false,false));
+			fields.Add(new Fdef("hostname",PrimitiveType.STRING,2186291,false,false));
+			fields.Add(new Fdef("isSCOMConfigured",PrimitiveType.NUMBER32,10776758,false,false));
+			fields.Add(new Fdef("statusMsg",PrimitiveType.STRING,10158639,false,false));
+			fields.Add(new Fdef("name",PrimitiveType.STRING,3373707,false,false));
+			fields.Add(new Fdef("credentils",PrimitiveType.OBJECT,4450739,false,false));
+			fields.Add(new Fdef("managementPackInfo",PrimitiveType.OBJECT,3698634,false,false));
 			return fields;
 		}
 

@@ -63,7 +63,7 @@ namespace AppDataContract {
         
                 public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SCPolicy", "AppDataContract", (uint)504733602);
+            return new XmlManagedMsg.Cdef("SCPolicy", "AppDataContract", 504733602);
         }
         
         /// <summary>
@@ -144,12 +144,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (2):
                     if ((fieldId == 10511072)) {
-                        return new XmlManagedMsg.Fdef("idatype", XmlManagedMsg.PrimitiveType.INTEGER, (uint)10511072, false, false);
+                        return new XmlManagedMsg.Fdef("idatype", XmlManagedMsg.PrimitiveType.INTEGER, 10511072, false, false);
                     }
                     return null;
                 case (9):
                     if ((fieldId == 14483979)) {
-                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)14483979, false, false);
+                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.DATATYPE, 14483979, false, false);
                     }
                     return null;
             }
@@ -159,8 +159,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> mbrs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            mbrs.Add(new XmlManagedMsg.Fdef("idatype", XmlManagedMsg.PrimitiveType.INTEGER, (uint)10511072, false, false));
-            mbrs.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)14483979, false, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("idatype", XmlManagedMsg.PrimitiveType.INTEGER, 10511072, false, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.DATATYPE, 14483979, false, false));
             return mbrs;
         }
         

@@ -67,7 +67,7 @@ namespace AppDataContract {
         
                 public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SCPolicyInfo", "AppDataContract", (uint)507238256);
+            return new XmlManagedMsg.Cdef("SCPolicyInfo", "AppDataContract", 507238256);
         }
         
         /// <summary>
@@ -157,14 +157,14 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case (5):
                     if ((fieldId == 1438525)) {
-                        return new XmlManagedMsg.Fdef("subClientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)1438525, false, false);
+                        return new XmlManagedMsg.Fdef("subClientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, 1438525, false, false);
                     }
                     return null;
                 case (9):
                     if ((fieldId == 8247979)) {
                         // The true flag marks assocBackupSet as a list; keep it equal to the one
                         // in getAllFields.
-                        return new XmlManagedMsg.Fdef("assocBackupSet", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)8247979, true, false);
+                        return new XmlManagedMsg.Fdef("assocBackupSet", XmlManagedMsg.PrimitiveType.DATATYPE, 8247979, true, false);
                     }
                     return null;
             }
@@ -177,8 +177,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> mbrs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            mbrs.Add(new XmlManagedMsg.Fdef("assocBackupSet", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)8247979, true, false));
-            mbrs.Add(new XmlManagedMsg.Fdef("subClientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, (uint)1438525, false, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("assocBackupSet", XmlManagedMsg.PrimitiveType.DATATYPE, 8247979, true, false));
+            mbrs.Add(new XmlManagedMsg.Fdef("subClientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, 1438525, false, false));
             return mbrs;
         }
         

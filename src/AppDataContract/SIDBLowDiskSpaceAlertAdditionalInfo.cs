@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using AppMsg;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.ServiceModel;

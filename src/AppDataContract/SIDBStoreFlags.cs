@@ -12,7 +12,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SIDBStoreFlags", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class SIDBStoreFlags : XmlManagedMsg.CSMessageBase {
+    public partial class SIDBStoreFlags : CSMessageBase {
         
         private int reservedIntField;
         
@@ -314,32 +314,30 @@ namespace AppDataContract {
           switch (fieldId % 10) {
             case 2: 
               if (fieldId==0x9816bc) {
-                return new XmlManagedMsg.Fdef("enableSoftwareCompression",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x9816bcU,false,true);
+                return new XmlManagedMsg.Fdef("enableSoftwareCompression",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x9816bc,false,true);
               };
               break;
             case 4: 
               if (fieldId==0xbf6570) {
-                return new XmlManagedMsg.Fdef("enableGarbageCollection",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xbf6570U,false,true);
+                return new XmlManagedMsg.Fdef("enableGarbageCollection",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xbf6570,false,true);
               };
               break;
             case 5: 
               if (fieldId==0x44a877) {
-                return new XmlManagedMsg.Fdef("enableZeroRefLogging",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x44a877U,false,true);
+                return new XmlManagedMsg.Fdef("enableZeroRefLogging",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x44a877,false,true);
               }
               else if (fieldId==0x39f913) {
-                return new XmlManagedMsg.Fdef("enableOptimizeDedupeDBAgents",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x39f913U,false,true);
+                return new XmlManagedMsg.Fdef("enableOptimizeDedupeDBAgents",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x39f913,false,true);
               };
               break;
             case 6: 
               if (fieldId==0xcb533c) {
-                return new XmlManagedMsg.Fdef("enableTransactionalDDB",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xcb533cU,false,true);
+                return new XmlManagedMsg.Fdef("enableTransactionalDDB",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xcb533c,false,true);
               };
               break;
             case 9: 
               if (fieldId==0x5e3a7) {
-                // reservedInt is the only INTEGER field. Its last flag is false, while the five
-                // FlagEnum fields pass true.
-                return new XmlManagedMsg.Fdef("reservedInt",XmlManagedMsg.PrimitiveType.INTEGER,0x5e3a7U,false,false);
+                return new XmlManagedMsg.Fdef("reservedInt",XmlManagedMsg.PrimitiveType.INTEGER,0x5e3a7,false,false);
               };
               break;
           } // switch
@@ -351,12 +349,12 @@ namespace AppDataContract {
           // A new list is built on every call, so callers may change it without affecting later
           // calls. The order here is declaration order, not id order.
           List<XmlManagedMsg.Fdef> fieldArray = new List<XmlManagedMsg.Fdef>();
-          fieldArray.Add(new XmlManagedMsg.Fdef("reservedInt",XmlManagedMsg.PrimitiveType.INTEGER,0x5e3a7U,false,false));
-          fieldArray.Add(new XmlManagedMsg.Fdef("enableZeroRefLogging",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x44a877U,false,true));
-          fieldArray.Add(new XmlManagedMsg.Fdef("enableSoftwareCompression",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x9816bcU,false,true));
-          fieldArray.Add(new XmlManagedMsg.Fdef("enableTransactionalDDB",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xcb533cU,false,true));
-          fieldArray.Add(new XmlManagedMsg.Fdef("enableOptimizeDedupeDBAgents",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x39f913U,false,true));
-          fieldArray.Add(new XmlManagedMsg.Fdef("enableGarbageCollection",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xbf6570U,false,true));
+          fieldArray.Add(new XmlManagedMsg.Fdef("reservedInt",XmlManagedMsg.PrimitiveType.INTEGER,0x5e3a7,false,false));
+          fieldArray.Add(new XmlManagedMsg.Fdef("enableZeroRefLogging",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x44a877,false,true));
+          fieldArray.Add(new XmlManagedMsg.Fdef("enableSoftwareCompression",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x9816bc,false,true));
+          fieldArray.Add(new XmlManagedMsg.Fdef("enableTransactionalDDB",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xcb533c,false,true));
+          fieldArray.Add(new XmlManagedMsg.Fdef("enableOptimizeDedupeDBAgents",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0x39f913,false,true));
+          fieldArray.Add(new XmlManagedMsg.Fdef("enableGarbageCollection",XmlManagedMsg.PrimitiveType.IMWSBOOLEANFLAG,0xbf6570,false,true));
           return fieldArray;
         }
         

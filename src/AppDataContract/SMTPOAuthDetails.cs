@@ -505,54 +505,54 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 4450391)
                     {
-                        return new Fdef("credential",PrimitiveType.STRUCT,(uint)fieldId,false,false);
+                        return new Fdef("credential",PrimitiveType.STRUCT,fieldId,false,false);
                     }
                     else
                         return null;
                 case 2:
                     if (fieldId == 8601172)
                     {
-                        return new Fdef("scope",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("scope",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else if (fieldId == 10602462)
                     {
-                        return new Fdef("refreshToken",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("refreshToken",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else
                         return null;
                 case 3:
                     if (fieldId == 12708443)
                     {
-                        return new Fdef("clientSecret",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("clientSecret",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else
                         return null;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new Fdef("clientId",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("clientId",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else
                         return null;
                 case 7:
                     if (fieldId == 13125437)
                     {
-                        return new Fdef("authEndPoint",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("authEndPoint",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else if (fieldId == 14275317)
                     {
-                        return new Fdef("accessToken",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("accessToken",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else
                         return null;
                 case 8:
                     if (fieldId == 3949198)
                     {
-                        return new Fdef("tokenEndPoint",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("tokenEndPoint",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else if (fieldId == 16317158)
                     {
-                        return new Fdef("SMTPEmail",PrimitiveType.STRING,(uint)fieldId,false,false);
+                        return new Fdef("SMTPEmail",PrimitiveType.STRING,fieldId,false,false);
                     }
                     else
                         return null;

@@ -10,7 +10,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [XmlRootAttribute("App_SPGetRecoveryPointParamsRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class SPGetRecoveryPointParamsRequest : XmlManagedMsg.CSMessageBase {
+    public class SPGetRecoveryPointParamsRequest : CSMessageBase {
         
         private string instanceNameField;
         
@@ -148,7 +148,7 @@ namespace AppDataContract {
         /// stay fixed as long as peers exchange this message.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsRequest", "AppDataContract", ((uint)(515882375U)));
+            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsRequest", "AppDataContract", ((515882375)));
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [XmlRootAttribute("App_SPGetRecoveryPointParamsResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class SPGetRecoveryPointParamsResponse : XmlManagedMsg.CSMessageBase {
+    public class SPGetRecoveryPointParamsResponse : CSMessageBase {
         
         private int sqlClientIdField;
         
@@ -197,7 +197,7 @@ namespace AppDataContract {
         /// apart; it must stay fixed.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsResponse", "AppDataContract", ((uint)(509585481U)));
+            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsResponse", "AppDataContract", ((509585481)));
         }
 
         /// <summary>

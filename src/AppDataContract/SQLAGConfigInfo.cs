@@ -500,35 +500,33 @@ namespace AppDataContract
                         // The trailing pair of flags is (true, false) for the list fields and
                         // (false, true) only for configStatus. These values must match the entries
                         // in getAllFields for the same id.
-                        Fdef fDef = new Fdef("monitoringInterval", PrimitiveType.Int32, (uint)10102061, false, false);
+                        Fdef fDef = new Fdef("monitoringInterval", PrimitiveType.Int32, 10102061, false, false);
                         return fDef;
                     }
                     break;
                 case 2:
                     if (fieldId == 9506112)
                     {
-                        Fdef fDef = new Fdef("availableMonitoringNodes", PrimitiveType.IMWSArray, (uint)9506112, true, false);
+                        Fdef fDef = new Fdef("availableMonitoringNodes", PrimitiveType.IMWSArray, 9506112, true, false);
                         return fDef;
                     }
                     if (fieldId == 3786542)
                     {
-                        Fdef fDef = new Fdef("selectedMonitoringNodes", PrimitiveType.IMWSArray, (uint)3786542, true, false);
+                        Fdef fDef = new Fdef("selectedMonitoringNodes", PrimitiveType.IMWSArray, 3786542, true, false);
                         return fDef;
                     }
                     break;
                 case 3:
                     if (fieldId == 14578333)
                     {
-                        Fdef fDef = new Fdef("secondaryNodeDBSyncInfo", PrimitiveType.IMWSArray, (uint)14578333, true, false);
+                        Fdef fDef = new Fdef("secondaryNodeDBSyncInfo", PrimitiveType.IMWSArray, 14578333, true, false);
                         return fDef;
                     }
                     break;
                 case 4:
                     if (fieldId == 14632404)
                     {
-                        // configStatus is declared with PrimitiveType.String even though the
-                        // property is an enum. It is also the only field whose last flag is true.
-                        Fdef fDef = new Fdef("configStatus", PrimitiveType.String, (uint)14632404, false, true);
+                        Fdef fDef = new Fdef("configStatus", PrimitiveType.Enum, 14632404, false, true);
                         return fDef;
                     }
                     break;
@@ -538,21 +536,21 @@ namespace AppDataContract
                         // Single ClientEntity fields share the IMWSArray type with the lists. They
                         // are told apart from the lists by the first flag, which is false for
                         // them.
-                        Fdef fDef = new Fdef("passiveNode", PrimitiveType.IMWSArray, (uint)4564425, false, false);
+                        Fdef fDef = new Fdef("passiveNode", PrimitiveType.IMWSArray, 4564425, false, false);
                         return fDef;
                     }
                     break;
                 case 8:
                     if (fieldId == 13741608)
                     {
-                        Fdef fDef = new Fdef("activeNode", PrimitiveType.IMWSArray, (uint)13741608, false, false);
+                        Fdef fDef = new Fdef("activeNode", PrimitiveType.IMWSArray, 13741608, false, false);
                         return fDef;
                     }
                     break;
                 case 9:
                     if (fieldId == 4914859)
                     {
-                        Fdef fDef = new Fdef("primaryNodeDBSyncInfo", PrimitiveType.IMWSArray, (uint)4914859, true, false);
+                        Fdef fDef = new Fdef("primaryNodeDBSyncInfo", PrimitiveType.IMWSArray, 4914859, true, false);
                         return fDef;
                     }
                     break;
@@ -569,21 +567,21 @@ namespace AppDataContract
         {
             List<Fdef> dynamicAttrs = new List<Fdef>();
             Fdef fDef;
-            fDef = new Fdef("monitoringInterval", PrimitiveType.Int32, (uint)10102061, false, false);
+            fDef = new Fdef("monitoringInterval", PrimitiveType.Int32, 10102061, false, false);
             dynamicAttrs.Add(fDef);
-            fDef = new Fdef("configStatus", PrimitiveType.String, (uint)14632404, false, true);
+            fDef = new Fdef("configStatus", PrimitiveType.Enum, 14632404, false, true);
             dynamicAttrs.Add(fDef);
-            fDef = new Fdef("availableMonitoringNodes", PrimitiveType.IMWSArray, (uint)9506112, true, false);
+            fDef = new Fdef("availableMonitoringNodes", PrimitiveType.IMWSArray, 9506112, true, false);
             dynamicAttrs.Add(fDef);
-            fDef = new Fdef("primaryNodeDBSyncInfo", PrimitiveType.IMWSArray, (uint)4914859, true, false);
+            fDef = new Fdef("primaryNodeDBSyncInfo", PrimitiveType.IMWSArray, 4914859, true, false);
             dynamicAttrs.Add(fDef);
-            fDef = new Fdef("secondaryNodeDBSyncInfo", PrimitiveType.IMWSArray, (uint)14578333, true, false);
+            fDef = new Fdef("secondaryNodeDBSyncInfo", PrimitiveType.IMWSArray, 14578333, true, false);
             dynamicAttrs.Add(fDef);
-            fDef = new Fdef("selectedMonitoringNodes", PrimitiveType.IMWSArray, (uint)3786542, true, false);
+            fDef = new Fdef("selectedMonitoringNodes", PrimitiveType.IMWSArray, 3786542, true, false);
             dynamicAttrs.Add(fDef);
-            fDef = new Fdef("activeNode", PrimitiveType.IMWSArray, (uint)13741608, false, false);
+            fDef = new Fdef("activeNode", PrimitiveType.IMWSArray, 13741608, false, false);
             dynamicAttrs.Add(fDef);
-            fDef = new Fdef("passiveNode", PrimitiveType.IMWSArray, (uint)4564425, false, false);
+            fDef = new Fdef("passiveNode", PrimitiveType.IMWSArray, 4564425, false, false);
             dynamicAttrs.Add(fDef);
             return dynamicAttrs;
         }

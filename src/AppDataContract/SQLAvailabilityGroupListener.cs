@@ -116,7 +116,7 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 5237091)
                     {
-                        return new Fdef("availabilityGroupListenerName", PrimitiveType.STRING, 5237091u, false, false);
+                        return new Fdef("availabilityGroupListenerName", PrimitiveType.STRING, 5237091, false, false);
                     }
                     break;
             }

@@ -634,56 +634,56 @@ namespace AppDataContract
                     if ((fieldId == 710120)) {
                         // The first bool is false for every field here, matching that none is a
                         // list.
-                        return new Fdef("bkpSize", PrimitiveType.UInt64, 710120u, false, false);
+                        return new Fdef("bkpSize", PrimitiveType.UInt64, 710120, false, false);
                     }
                     if ((fieldId == 3575610)) {
-                        return new Fdef("type", PrimitiveType.Int32, 3575610u, false, false);
+                        return new Fdef("type", PrimitiveType.Int32, 3575610, false, false);
                     }
                     if ((fieldId == 9916610)) {
-                        return new Fdef("bkpId", PrimitiveType.UInt64, 9916610u, false, false);
+                        return new Fdef("bkpId", PrimitiveType.UInt64, 9916610, false, false);
                     }
                     if ((fieldId == 7559430)) {
-                        return new Fdef("fBkpLSN", PrimitiveType.String, 7559430u, false, false);
+                        return new Fdef("fBkpLSN", PrimitiveType.String, 7559430, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 16752571)) {
-                        return new Fdef("ckptLSN", PrimitiveType.String, 16752571u, false, false);
+                        return new Fdef("ckptLSN", PrimitiveType.String, 16752571, false, false);
                     }
                     if ((fieldId == 905131)) {
-                        return new Fdef("mVersion", PrimitiveType.Int32, 905131u, false, false);
+                        return new Fdef("mVersion", PrimitiveType.Int32, 905131, false, false);
                     }
                     if ((fieldId == 3741431)) {
-                        return new Fdef("firstLSN", PrimitiveType.String, 3741431u, false, false);
+                        return new Fdef("firstLSN", PrimitiveType.String, 3741431, false, false);
                     }
                     if ((fieldId == 255381)) {
-                        return new Fdef("bkpDate", PrimitiveType.UInt64, 255381u, false, false);
+                        return new Fdef("bkpDate", PrimitiveType.UInt64, 255381, false, false);
                     }
                     if ((fieldId == 3075641)) {
-                        return new Fdef("dbId", PrimitiveType.UInt64, 3075641u, false, false);
+                        return new Fdef("dbId", PrimitiveType.UInt64, 3075641, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new Fdef("jobId", PrimitiveType.UInt64, 633272u, false, false);
+                        return new Fdef("jobId", PrimitiveType.UInt64, 633272, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 3245393)) {
-                        return new Fdef("lastLSN", PrimitiveType.String, 3245393u, false, false);
+                        return new Fdef("lastLSN", PrimitiveType.String, 3245393, false, false);
                     }
                     if ((fieldId == 16473513)) {
-                        return new Fdef("insId", PrimitiveType.UInt64, 16473513u, false, false);
+                        return new Fdef("insId", PrimitiveType.UInt64, 16473513, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4566566)) {
-                        return new Fdef("minVersion", PrimitiveType.Int32, 4566566u, false, false);
+                        return new Fdef("minVersion", PrimitiveType.Int32, 4566566, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3467528)) {
-                        return new Fdef("bkpMethod", PrimitiveType.Int32, 3467528u, false, false);
+                        return new Fdef("bkpMethod", PrimitiveType.Int32, 3467528, false, false);
                     }
                     return null;
                 default:
@@ -697,20 +697,20 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("lastLSN", PrimitiveType.String, 3245393u, false, false));
-            fields.Add(new Fdef("bkpSize", PrimitiveType.UInt64, 710120u, false, false));
-            fields.Add(new Fdef("minVersion", PrimitiveType.Int32, 4566566u, false, false));
-            fields.Add(new Fdef("ckptLSN", PrimitiveType.String, 16752571u, false, false));
-            fields.Add(new Fdef("mVersion", PrimitiveType.Int32, 905131u, false, false));
-            fields.Add(new Fdef("type", PrimitiveType.Int32, 3575610u, false, false));
-            fields.Add(new Fdef("firstLSN", PrimitiveType.String, 3741431u, false, false));
-            fields.Add(new Fdef("jobId", PrimitiveType.UInt64, 633272u, false, false));
-            fields.Add(new Fdef("insId", PrimitiveType.UInt64, 16473513u, false, false));
-            fields.Add(new Fdef("bkpId", PrimitiveType.UInt64, 9916610u, false, false));
-            fields.Add(new Fdef("fBkpLSN", PrimitiveType.String, 7559430u, false, false));
-            fields.Add(new Fdef("bkpDate", PrimitiveType.UInt64, 255381u, false, false));
-            fields.Add(new Fdef("dbId", PrimitiveType.UInt64, 3075641u, false, false));
-            fields.Add(new Fdef("bkpMethod", PrimitiveType.Int32, 3467528u, false, false));
+            fields.Add(new Fdef("lastLSN", PrimitiveType.String, 3245393, false, false));
+            fields.Add(new Fdef("bkpSize", PrimitiveType.UInt64, 710120, false, false));
+            fields.Add(new Fdef("minVersion", PrimitiveType.Int32, 4566566, false, false));
+            fields.Add(new Fdef("ckptLSN", PrimitiveType.String, 16752571, false, false));
+            fields.Add(new Fdef("mVersion", PrimitiveType.Int32, 905131, false, false));
+            fields.Add(new Fdef("type", PrimitiveType.Int32, 3575610, false, false));
+            fields.Add(new Fdef("firstLSN", PrimitiveType.String, 3741431, false, false));
+            fields.Add(new Fdef("jobId", PrimitiveType.UInt64, 633272, false, false));
+            fields.Add(new Fdef("insId", PrimitiveType.UInt64, 16473513, false, false));
+            fields.Add(new Fdef("bkpId", PrimitiveType.UInt64, 9916610, false, false));
+            fields.Add(new Fdef("fBkpLSN", PrimitiveType.String, 7559430, false, false));
+            fields.Add(new Fdef("bkpDate", PrimitiveType.UInt64, 255381, false, false));
+            fields.Add(new Fdef("dbId", PrimitiveType.UInt64, 3075641, false, false));
+            fields.Add(new Fdef("bkpMethod", PrimitiveType.Int32, 3467528, false, false));
             return fields;
         }
         

@@ -275,25 +275,25 @@ namespace AppDataContract {
             switch(fieldId % 10) {
             case 1:
                 if (fieldId == 12336991) {
-                    return new Fdef("copyPrecedence", PrimitiveType.UInt, 12336991U, false, false);
+                    return new Fdef("copyPrecedence", PrimitiveType.UInt, 12336991, false, false);
                 }
                 if (fieldId == 1204601) {
-                    return new Fdef("destinationClient", PrimitiveType.MsgElement, 1204601U, false, false);
+                    return new Fdef("destinationClient", PrimitiveType.MsgElement, 1204601, false, false);
                 }
                 return null;
             case 2:
                 if (fieldId == 633272) {
-                    return new Fdef("jobId", PrimitiveType.Long, 633272U, false, false);
+                    return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                 }
                 return null;
             case 4:
                 if (fieldId == 556364) {
-                    return new Fdef("inPlaceRestore", PrimitiveType.Boolean, 556364U, false, false);
+                    return new Fdef("inPlaceRestore", PrimitiveType.Boolean, 556364, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 3836217) {
-                    return new Fdef("unconditionalOverride", PrimitiveType.Boolean, 3836217U, false, false);
+                    return new Fdef("unconditionalOverride", PrimitiveType.Boolean, 3836217, false, false);
                 }
                 return null;
             default:
@@ -307,13 +307,13 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields()
         {
             var result = new List<Fdef>();
-            result.Add(new Fdef("jobId", PrimitiveType.Long, 633272U, false, false))
+            result.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false))
                     ;
-            result.Add(new Fdef("unconditionalOverride", PrimitiveType.Boolean, 3836217U, false, false))
+            result.Add(new Fdef("unconditionalOverride", PrimitiveType.Boolean, 3836217, false, false))
                     ;
-            result.Add(new Fdef("copyPrecedence", PrimitiveType.UInt, 12336991U, false, false));
-            result.Add(new Fdef("inPlaceRestore", PrimitiveType.Boolean, 556364U, false, false));
-            result.Add(new Fdef("destinationClient", PrimitiveType.MsgElement, 1204601U, false, false));
+            result.Add(new Fdef("copyPrecedence", PrimitiveType.UInt, 12336991, false, false));
+            result.Add(new Fdef("inPlaceRestore", PrimitiveType.Boolean, 556364, false, false));
+            result.Add(new Fdef("destinationClient", PrimitiveType.MsgElement, 1204601, false, false));
             return result;
         }
 

@@ -454,7 +454,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 7151470)) {
-                        return new Fdef("physicalFileId", PrimitiveType.Int32, 7151470, false, false);
+                        return new Fdef("physicalFileId", PrimitiveType.ULong, 7151470, false, false);
                     }
                     if ((fieldId == 3790640)) {
                         return new Fdef("pageSize", PrimitiveType.Int64, 3790640, false, false);
@@ -465,12 +465,12 @@ namespace AppDataContract {
                     return null;
                 case 1:
                     if ((fieldId == 923771)) {
-                        return new Fdef("backupSetId", PrimitiveType.Int32, 923771, false, false);
+                        return new Fdef("backupSetId", PrimitiveType.ULong, 923771, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 13118752)) {
-                        return new Fdef("logicalFileId", PrimitiveType.Int32, 13118752, false, false);
+                        return new Fdef("logicalFileId", PrimitiveType.ULong, 13118752, false, false);
                     }
                     if ((fieldId == 9511822)) {
                         return new Fdef("fileGroupName", PrimitiveType.String, 9511822, false, false);
@@ -486,7 +486,7 @@ namespace AppDataContract {
                         return new Fdef("logicalFileName", PrimitiveType.String, 7581008, false, false);
                     }
                     if ((fieldId == 11147998)) {
-                        return new Fdef("fileGroupId", PrimitiveType.Int32, 11147998, false, false);
+                        return new Fdef("fileGroupId", PrimitiveType.ULong, 11147998, false, false);
                     }
                     if ((fieldId == 10830878)) {
                         return new Fdef("physicalFileName", PrimitiveType.String, 10830878, false, false);
@@ -506,10 +506,10 @@ namespace AppDataContract {
             List<Fdef> fields = new List<Fdef>();
             fields.Add(new Fdef("number", PrimitiveType.Int, 5823305, false, false));
             fields.Add(new Fdef("logicalFileName", PrimitiveType.String, 7581008, false, false));
-            fields.Add(new Fdef("physicalFileId", PrimitiveType.Int32, 7151470, false, false));
-            fields.Add(new Fdef("fileGroupId", PrimitiveType.Int32, 11147998, false, false));
-            fields.Add(new Fdef("backupSetId", PrimitiveType.Int32, 923771, false, false));
-            fields.Add(new Fdef("logicalFileId", PrimitiveType.Int32, 13118752, false, false));
+            fields.Add(new Fdef("physicalFileId", PrimitiveType.ULong, 7151470, false, false));
+            fields.Add(new Fdef("fileGroupId", PrimitiveType.ULong, 11147998, false, false));
+            fields.Add(new Fdef("backupSetId", PrimitiveType.ULong, 923771, false, false));
+            fields.Add(new Fdef("logicalFileId", PrimitiveType.ULong, 13118752, false, false));
             fields.Add(new Fdef("pageSize", PrimitiveType.Int64, 3790640, false, false));
             fields.Add(new Fdef("physicalFileName", PrimitiveType.String, 10830878, false, false));
             fields.Add(new Fdef("type", PrimitiveType.Int, 3575610, false, false));

@@ -628,11 +628,6 @@ namespace AppDataContract {
             return 0;
         }
         
-        /// <summary>
-        /// The type reported here is the wire type. int members are reported as LONG and ulong
-        /// members as UINT, so a caller building values from this must still box the C# types that
-        /// setFieldValue casts to. An unknown id gives null.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if (fieldId == 3562740) {
                 return new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.STRING, 3562740, false, false);
@@ -645,25 +640,25 @@ namespace AppDataContract {
                 return new XmlManagedMsg.Fdef("auth", XmlManagedMsg.PrimitiveType.CLASS, 3005864, false, false);
             }
             if (fieldId == 113960) {
-                return new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.LONG, 113960, false, false);
+                return new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.Int, 113960, false, false);
             }
             if (fieldId == 6143316) {
                 return new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.STRING, 6143316, false, false);
             }
             if (fieldId == 15318400) {
-                return new XmlManagedMsg.Fdef("unprot", XmlManagedMsg.PrimitiveType.LONG, 15318400, false, false);
+                return new XmlManagedMsg.Fdef("unprot", XmlManagedMsg.PrimitiveType.Int, 15318400, false, false);
             }
             if (fieldId == 16063704) {
                 return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false);
             }
             if (fieldId == 12636877) {
-                return new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.LONG, 12636877, false, false);
+                return new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.Int, 12636877, false, false);
             }
             if (fieldId == 16473513) {
-                return new XmlManagedMsg.Fdef("insId", XmlManagedMsg.PrimitiveType.UINT, 16473513, false, false);
+                return new XmlManagedMsg.Fdef("insId", XmlManagedMsg.PrimitiveType.ULong, 16473513, false, false);
             }
             if (fieldId == 4298324) {
-                return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.LONG, 4298324, false, false);
+                return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.Int, 4298324, false, false);
             }
             if (fieldId == 9962894) {
                 return new XmlManagedMsg.Fdef("cName", XmlManagedMsg.PrimitiveType.STRING, 9962894, false, false);
@@ -672,19 +667,19 @@ namespace AppDataContract {
                 return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING, 2808093, false, false);
             }
             if (fieldId == 4091428) {
-                return new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.UINT, 4091428, false, false);
+                return new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.ULong, 4091428, false, false);
             }
             if (fieldId == 9754319) {
-                return new XmlManagedMsg.Fdef("protect", XmlManagedMsg.PrimitiveType.LONG, 9754319, false, false);
+                return new XmlManagedMsg.Fdef("protect", XmlManagedMsg.PrimitiveType.Int, 9754319, false, false);
             }
             if (fieldId == 1416937) {
-                return new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.LONG, 1416937, false, false);
+                return new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.Int, 1416937, false, false);
             }
             if (fieldId == 97502) {
-                return new XmlManagedMsg.Fdef("cId", XmlManagedMsg.PrimitiveType.UINT, 97502, false, false);
+                return new XmlManagedMsg.Fdef("cId", XmlManagedMsg.PrimitiveType.ULong, 97502, false, false);
             }
             if (fieldId == 13488114) {
-                return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false);
+                return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ULong, 13488114, false, false);
             }
             return null;
         }
@@ -698,33 +693,33 @@ namespace AppDataContract {
             fields.Add(fldef);
             fldef = new XmlManagedMsg.Fdef("insName", XmlManagedMsg.PrimitiveType.STRING, 10280857, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.LONG, 113960, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.Int, 113960, false, false) ;
             fields.Add(fldef);
             fldef = new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.STRING, 6143316, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("unprot", XmlManagedMsg.PrimitiveType.LONG, 15318400, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("unprot", XmlManagedMsg.PrimitiveType.Int, 15318400, false, false) ;
             fields.Add(fldef);
             fldef = new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.LONG, 12636877, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.Int, 12636877, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("insId", XmlManagedMsg.PrimitiveType.UINT, 16473513, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("insId", XmlManagedMsg.PrimitiveType.ULong, 16473513, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.LONG, 4298324, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.Int, 4298324, false, false) ;
             fields.Add(fldef);
             fldef = new XmlManagedMsg.Fdef("cName", XmlManagedMsg.PrimitiveType.STRING, 9962894, false, false) ;
             fields.Add(fldef);
             fldef = new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING, 2808093, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.UINT, 4091428, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.ULong, 4091428, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("protect", XmlManagedMsg.PrimitiveType.LONG, 9754319, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("protect", XmlManagedMsg.PrimitiveType.Int, 9754319, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.LONG, 1416937, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.Int, 1416937, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("cId", XmlManagedMsg.PrimitiveType.UINT, 97502, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("cId", XmlManagedMsg.PrimitiveType.ULong, 97502, false, false) ;
             fields.Add(fldef);
-            fldef = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false) ;
+            fldef = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ULong, 13488114, false, false) ;
             fields.Add(fldef);
             // Must stay in step with the auth entry in getFieldDef: same name, type and id.
             fldef = new XmlManagedMsg.Fdef("auth", XmlManagedMsg.PrimitiveType.CLASS, 3005864, false, false) ;

@@ -226,20 +226,20 @@ namespace AppDataContract {
             switch(fieldId % 10) {
             case 3:
                 if (fieldId == 343423) {
-                    return new Fdef("instanceNameKey", PrimitiveType.String, 343423U, false, false);
+                    return new Fdef("instanceNameKey", PrimitiveType.String, 343423, false, false);
                 }
                 if (fieldId == 16580503) {
-                    return new Fdef("searchKey", PrimitiveType.String, 16580503U, false, false);
+                    return new Fdef("searchKey", PrimitiveType.String, 16580503, false, false);
                 }
                 return null;
             case 5:
                 if (fieldId == 4065785) {
-                    return new Fdef("databaseNamekey", PrimitiveType.String, 4065785U, false, false);
+                    return new Fdef("databaseNamekey", PrimitiveType.String, 4065785, false, false);
                 }
                 return null;
             case 9:
                 if (fieldId == 11498889) {
-                    return new Fdef("clientNameKey", PrimitiveType.String, 11498889U, false, false);
+                    return new Fdef("clientNameKey", PrimitiveType.String, 11498889, false, false);
                 }
                 return null;
             default:
@@ -250,10 +250,10 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields()
         {
             var result = new List<Fdef>();
-            result.Add(new Fdef("clientNameKey", PrimitiveType.String, 11498889U, false, false));
-            result.Add(new Fdef("databaseNamekey", PrimitiveType.String, 4065785U, false, false));
-            result.Add(new Fdef("instanceNameKey", PrimitiveType.String, 343423U, false, false));
-            result.Add(new Fdef("searchKey", PrimitiveType.String, 16580503U, false, false));
+            result.Add(new Fdef("clientNameKey", PrimitiveType.String, 11498889, false, false));
+            result.Add(new Fdef("databaseNamekey", PrimitiveType.String, 4065785, false, false));
+            result.Add(new Fdef("instanceNameKey", PrimitiveType.String, 343423, false, false));
+            result.Add(new Fdef("searchKey", PrimitiveType.String, 16580503, false, false));
             return result;
         }
 

@@ -168,14 +168,14 @@ namespace AppDataContract
                     if (fieldId == 1663970)
                     {
                         return new Fdef("newPortNo", PrimitiveType.Uint,
-                            1663970u, false, false);
+                            1663970, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 7317289)
                     {
                         return new Fdef("oldPortNo", PrimitiveType.Uint,
-                            7317289u, false, false);
+                            7317289, false, false);
                     }
                     return null;
                 default:
@@ -191,9 +191,9 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> lst = new System.Collections.Generic.List<Fdef>();
             lst.Add(new Fdef("oldPortNo", PrimitiveType.Uint, 
-                7317289u, false, false));
+                7317289, false, false));
             lst.Add(new Fdef("newPortNo", PrimitiveType.Uint, 
-                1663970u, false, false));
+                1663970, false, false));
             return lst;
         }
 

@@ -217,21 +217,21 @@ namespace AppDataContract
                     {
                         // Type code 8 is used for string fields, and code 4 for the two ulong
                         // fields below; these pairings must match getAllFields.
-                        return new XmlManagedMsg.Fdef("DBName", (XmlManagedMsg.PrimitiveType)8, (uint)13666345, false, false);
+                        return new XmlManagedMsg.Fdef("DBName", (XmlManagedMsg.PrimitiveType)8, 13666345, false, false);
                     }
                     else
                         return (null);
                 case 7:
                     if (fieldId == 2091577)
                     {
-                        return new XmlManagedMsg.Fdef("DBId", (XmlManagedMsg.PrimitiveType)4, (uint)2091577, false, false);
+                        return new XmlManagedMsg.Fdef("DBId", (XmlManagedMsg.PrimitiveType)4, 2091577, false, false);
                     }
                     else
                         return (null);
                 case 9:
                     if (fieldId == 8473389)
                     {
-                        return new XmlManagedMsg.Fdef("creationDate", (XmlManagedMsg.PrimitiveType)4, (uint)8473389, false, false);
+                        return new XmlManagedMsg.Fdef("creationDate", (XmlManagedMsg.PrimitiveType)4, 8473389, false, false);
                     }
                     else
                         return (null);
@@ -246,9 +246,9 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> retVal = new List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("DBId", (XmlManagedMsg.PrimitiveType)4, (uint)2091577, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("DBName", (XmlManagedMsg.PrimitiveType)8, (uint)13666345, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("creationDate", (XmlManagedMsg.PrimitiveType)4, (uint)8473389, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("DBId", (XmlManagedMsg.PrimitiveType)4, 2091577, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("DBName", (XmlManagedMsg.PrimitiveType)8, 13666345, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("creationDate", (XmlManagedMsg.PrimitiveType)4, 8473389, false, false));
             return retVal;
         }
 

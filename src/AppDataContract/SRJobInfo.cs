@@ -237,22 +237,22 @@ switch (fidx) {
 case 1:
 fnum = fieldId - fidx;
 if( fnum == 5101070 ) {
-	return new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.BXmlStr, 5101071u, false, false );
+	return new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.BXmlStr, 5101071, false, false );
 }
 if( fnum == 4946070 ) {
-	return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.BXmlStr, 4946071u, false, false );
+	return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.BXmlStr, 4946071, false, false );
 }
 return null;
 case 2:
 fnum = fieldId - fidx;
 if( fnum == 633270 ) {
-	return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.BXmlStr, 633272u, false, false );
+	return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.BXmlStr, 633272, false, false );
 }
 return null;
 case 7:
 fnum = fieldId - fidx;
 if( fnum == 11806660 ) {
-	return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.BXmlStr, 11806667u, false, false );
+	return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.BXmlStr, 11806667, false, false );
 }
 return null;
 default:
@@ -266,10 +266,10 @@ return null;
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             flds.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.BXmlStr, 633272u, false, false));
-             flds.Add(new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.BXmlStr, 5101071u, false, false));
-             flds.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.BXmlStr, 4946071u, false, false));
-             flds.Add(new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.BXmlStr, 11806667u, false, false));
+             flds.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.BXmlStr, 633272, false, false));
+             flds.Add(new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.BXmlStr, 5101071, false, false));
+             flds.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.BXmlStr, 4946071, false, false));
+             flds.Add(new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.BXmlStr, 11806667, false, false));
             return flds;
         }
         

@@ -453,39 +453,39 @@ namespace AppDataContract
 			case 2:
 				switch(fieldId) {
 				case 16343272:
-					return new XmlManagedMsg.Fdef("keyStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 16343272u, false, false);
+					return new XmlManagedMsg.Fdef("keyStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 16343272, false, false);
 				}
 				break;
 			case 3:
 				switch(fieldId) {
 				case 5353423:
-					return new XmlManagedMsg.Fdef("trustStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 5353423u, false, false);
+					return new XmlManagedMsg.Fdef("trustStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 5353423, false, false);
 				}
 				break;
 			case 4:
 				switch(fieldId) {
 				case 5635354:
-					return new XmlManagedMsg.Fdef("trustStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 5635354u, false, false);
+					return new XmlManagedMsg.Fdef("trustStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 5635354, false, false);
 				}
 				break;
 			case 5:
 				switch(fieldId) {
 				case 13697385:
-					return new XmlManagedMsg.Fdef("trustStore", XmlManagedMsg.PrimitiveType.STRING, 13697385u, false, false);
+					return new XmlManagedMsg.Fdef("trustStore", XmlManagedMsg.PrimitiveType.STRING, 13697385, false, false);
 				case 8041715:
-					return new XmlManagedMsg.Fdef("keyStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 8041715u, false, false);
+					return new XmlManagedMsg.Fdef("keyStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 8041715, false, false);
 				}
 				break;
 			case 8:
 				switch(fieldId) {
 				case 3509698:
-					return new XmlManagedMsg.Fdef("keyStore", XmlManagedMsg.PrimitiveType.STRING, 3509698u, false, false);
+					return new XmlManagedMsg.Fdef("keyStore", XmlManagedMsg.PrimitiveType.STRING, 3509698, false, false);
 				}
 				break;
 			case 9:
 				switch(fieldId) {
 				case 2800389:
-					return new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOLEAN, 2800389u, false, false);
+					return new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOLEAN, 2800389, false, false);
 				}
 				break;
 			}
@@ -499,13 +499,13 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var allFieldsListOut = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("keyStore", XmlManagedMsg.PrimitiveType.STRING, 3509698u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("trustStore", XmlManagedMsg.PrimitiveType.STRING, 13697385u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("keyStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 8041715u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOLEAN, 2800389u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("trustStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 5635354u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("keyStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 16343272u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("trustStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 5353423u, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("keyStore", XmlManagedMsg.PrimitiveType.STRING, 3509698, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("trustStore", XmlManagedMsg.PrimitiveType.STRING, 13697385, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("keyStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 8041715, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.BOOLEAN, 2800389, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("trustStorePass", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 5635354, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("keyStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 16343272, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("trustStoreCMCredInfo", XmlManagedMsg.PrimitiveType.CLASSID, 5353423, false, false));
 			return allFieldsListOut;
 		}
 

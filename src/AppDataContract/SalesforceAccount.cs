@@ -10,7 +10,7 @@ namespace AppDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SalesforceAccount", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class SalesforceAccount : XmlManagedMsg.CSMessageBase
+    public class SalesforceAccount : CSMessageBase
     {
         #region Fields
         private string authCodeField;
@@ -644,7 +644,7 @@ namespace AppDataContract
             return l;
         }
         /// <summary>
-        /// Message fields answer only to AttributeEnum.Xml with an element attribute. Scalar and
+        /// Message fields answer only to AttributeEnum.XmlElement with an element attribute. Scalar and
         /// blob fields answer only to XmlAttribute. Every field also answers to IMWSDataMember. Any
         /// other combination returns null.
         /// </summary>
@@ -654,7 +654,7 @@ namespace AppDataContract
                     switch (fieldId) {
                     case 4824452:
                         switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             // Matches the XmlElement declared on connectedAppCredentials; it is
                             // not an XML attribute.
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -752,7 +752,7 @@ namespace AppDataContract
                         }
                     case 5841457:
                         switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                             return new XmlManagedMsg.IMWSDataMember();

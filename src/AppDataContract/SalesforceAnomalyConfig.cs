@@ -220,15 +220,15 @@ public class SalesforceAnomalyConfig : CSMessageBase {
         switch (fieldId % 10){
             case 1:
                 if (fieldId == 12335291)
-                    return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,(uint)12335291, false, true);
+                    return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,12335291, false, true);
                 return null;
             case 5:
                 if (fieldId == 10986135)
-                    return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,(uint)10986135, true, false);
+                    return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,10986135, true, false);
                 return null;
             case 9:
                 if (fieldId == 13163649)
-                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,(uint)13163649, false, false);
+                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,13163649, false, false);
                 return null;
         }
         return null;
@@ -240,9 +240,9 @@ public class SalesforceAnomalyConfig : CSMessageBase {
     public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,(uint)12335291, false, true));
-        fdefs.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,(uint)10986135, true, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,(uint)13163649, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,12335291, false, true));
+        fdefs.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,10986135, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,13163649, false, false));
         return fdefs;
     }
 

@@ -296,19 +296,19 @@ public class SalesforceAnomalyHistoryReq : CSMessageBase {
         switch (fieldId % 10){
             case 1:
                 if (fieldId == 12335291)
-                    return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,(uint)12335291, false, true);
+                    return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,12335291, false, true);
                 return null;
             case 2:
                 if (fieldId == 633272)
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.@UInt64,(uint)633272, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.@UInt64,633272, false, false);
                 return null;
             case 5:
                 if (fieldId == 10986135)
-                    return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,(uint)10986135, true, false);
+                    return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,10986135, true, false);
                 return null;
             case 9:
                 if (fieldId == 13163649)
-                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,(uint)13163649, false, false);
+                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,13163649, false, false);
                 return null;
         }
         return null;
@@ -321,10 +321,10 @@ public class SalesforceAnomalyHistoryReq : CSMessageBase {
     public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.@UInt64,(uint)633272, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,(uint)12335291, false, true));
-        fdefs.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,(uint)10986135, true, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,(uint)13163649, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.@UInt64,633272, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.@Enum,12335291, false, true));
+        fdefs.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,10986135, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@List,13163649, false, false));
         return fdefs;
     }
 
@@ -535,7 +535,7 @@ public class SalesforceAnomalyHistoryResp : CSMessageBase {
         switch (fieldId % 10){
             case 5:
                 if (fieldId == 10986135)
-                    return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,(uint)10986135, true, false);
+                    return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,10986135, true, false);
                 return null;
         }
         return null;
@@ -544,7 +544,7 @@ public class SalesforceAnomalyHistoryResp : CSMessageBase {
     public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,(uint)10986135, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.@List,10986135, true, false));
         return fdefs;
     }
 

@@ -268,7 +268,7 @@ namespace AppDataContract
                         case 0x9A9B8: // jobId
                             return new Fdef("jobId", PrimitiveType.tULong, 0x9A9B8, false, false);
                         case 0x988E62: // objectAnomalies
-                            return new Fdef("objectAnomalies", PrimitiveType.tList, 0x988E62, true, false);
+                            return new Fdef("objectAnomalies", PrimitiveType.Msg, 0x988E62, true, false);
                     }
                     break;
                 case 3:
@@ -292,7 +292,7 @@ namespace AppDataContract
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
             list.Add(new Fdef("jobId", PrimitiveType.tULong, 0x9A9B8, false, false)); // jobId
             list.Add(new Fdef("triggerTime", PrimitiveType.tULong, 0x6980A5, false, false)); // triggerTime
-            list.Add(new Fdef("objectAnomalies", PrimitiveType.tList, 0x988E62, true, false)); // objectAnomalies
+            list.Add(new Fdef("objectAnomalies", PrimitiveType.Msg, 0x988E62, true, false)); // objectAnomalies
             return list;
         }
 

@@ -248,33 +248,31 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
    case 0:
     // Nested message fields are described with PrimitiveType.CHAR, in the same way as syncDatabase
     // and connectedAppCredentials.
-    if (fieldId == 12849030){ return new XmlManagedMsg.Fdef(/*name*/"userPassword",  /*type*/XmlManagedMsg.PrimitiveType.CHAR, /*id*/12849030u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 12849030){ return new XmlManagedMsg.Fdef(/*name*/"userPassword",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/12849030, /*isRepeated*/false, /*isEnum*/false); }
     break;
    case 1:
-    if (fieldId == 12346551){ return new XmlManagedMsg.Fdef(/*name*/"dbRetentionDays",  /*type*/XmlManagedMsg.PrimitiveType.INT, /*id*/12346551u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 12346551){ return new XmlManagedMsg.Fdef(/*name*/"dbRetentionDays",  /*type*/XmlManagedMsg.PrimitiveType.INT, /*id*/12346551, /*isRepeated*/false, /*isEnum*/false); }
     break;
    case 2:
-    // The enum field is typed UNKNOWN with isEnum true, so consumers must rely on the enum flag
-    // rather than the primitive type.
-    if (fieldId == 11135442){ return new XmlManagedMsg.Fdef(/*name*/"authenticationType",  /*type*/XmlManagedMsg.PrimitiveType.UNKNOWN, /*id*/11135442u, /*isRepeated*/false, /*isEnum*/true); }
-    if (fieldId == 4824452){ return new XmlManagedMsg.Fdef(/*name*/"connectedAppCredentials",  /*type*/XmlManagedMsg.PrimitiveType.CHAR, /*id*/4824452u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 11135442){ return new XmlManagedMsg.Fdef(/*name*/"authenticationType",  /*type*/XmlManagedMsg.PrimitiveType.Enum, /*id*/11135442, /*isRepeated*/false, /*isEnum*/true); }
+    if (fieldId == 4824452){ return new XmlManagedMsg.Fdef(/*name*/"connectedAppCredentials",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/4824452, /*isRepeated*/false, /*isEnum*/false); }
     // Byte array tokens are described as STRING, both here and for token.
-    if (fieldId == 10602462){ return new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/10602462u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 10602462){ return new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/10602462, /*isRepeated*/false, /*isEnum*/false); }
     break;
    case 3:
-    if (fieldId == 15748663){ return new XmlManagedMsg.Fdef(/*name*/"enableCatDbPurging",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/15748663u, /*isRepeated*/false, /*isEnum*/false); }
-    if (fieldId == 4139553){ return new XmlManagedMsg.Fdef(/*name*/"mutualAuthPath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/4139553u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 15748663){ return new XmlManagedMsg.Fdef(/*name*/"enableCatDbPurging",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/15748663, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 4139553){ return new XmlManagedMsg.Fdef(/*name*/"mutualAuthPath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/4139553, /*isRepeated*/false, /*isEnum*/false); }
     break;
    case 5:
-    if (fieldId == 16475935){ return new XmlManagedMsg.Fdef(/*name*/"downloadCachePath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/16475935u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 16475935){ return new XmlManagedMsg.Fdef(/*name*/"downloadCachePath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/16475935, /*isRepeated*/false, /*isEnum*/false); }
     break;
    case 6:
-    if (fieldId == 7259446){ return new XmlManagedMsg.Fdef(/*name*/"syncDatabase",  /*type*/XmlManagedMsg.PrimitiveType.CHAR, /*id*/7259446u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 7259446){ return new XmlManagedMsg.Fdef(/*name*/"syncDatabase",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/7259446, /*isRepeated*/false, /*isEnum*/false); }
     break;
    case 9:
-    if (fieldId == 15288809){ return new XmlManagedMsg.Fdef(/*name*/"backupSetGuid",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/15288809u, /*isRepeated*/false, /*isEnum*/false); }
-    if (fieldId == 14090199){ return new XmlManagedMsg.Fdef(/*name*/"enableREST",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/14090199u, /*isRepeated*/false, /*isEnum*/false); }
-    if (fieldId == 9878009){ return new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/9878009u, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 15288809){ return new XmlManagedMsg.Fdef(/*name*/"backupSetGuid",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/15288809, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 14090199){ return new XmlManagedMsg.Fdef(/*name*/"enableREST",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/14090199, /*isRepeated*/false, /*isEnum*/false); }
+    if (fieldId == 9878009){ return new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/9878009, /*isRepeated*/false, /*isEnum*/false); }
     break;
  }
  return null;}
@@ -284,18 +282,18 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
 /// </summary>
 public override List<XmlManagedMsg.Fdef> getAllFields(){
   List<XmlManagedMsg.Fdef> flds = new List<XmlManagedMsg.Fdef>();
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"backupSetGuid",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/15288809u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"enableREST",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/14090199u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"downloadCachePath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/16475935u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"enableCatDbPurging",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/15748663u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"dbRetentionDays",  /*type*/XmlManagedMsg.PrimitiveType.INT, /*id*/12346551u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"authenticationType",  /*type*/XmlManagedMsg.PrimitiveType.UNKNOWN, /*id*/11135442u, /*isRepeated*/false, /*isEnum*/true));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"mutualAuthPath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/4139553u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/9878009u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/10602462u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"userPassword",  /*type*/XmlManagedMsg.PrimitiveType.CHAR, /*id*/12849030u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"syncDatabase",  /*type*/XmlManagedMsg.PrimitiveType.CHAR, /*id*/7259446u, /*isRepeated*/false, /*isEnum*/false));
-  flds.Add(new XmlManagedMsg.Fdef(/*name*/"connectedAppCredentials",  /*type*/XmlManagedMsg.PrimitiveType.CHAR, /*id*/4824452u, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"backupSetGuid",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/15288809, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"enableREST",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/14090199, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"downloadCachePath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/16475935, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"enableCatDbPurging",  /*type*/XmlManagedMsg.PrimitiveType.BOOLEAN, /*id*/15748663, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"dbRetentionDays",  /*type*/XmlManagedMsg.PrimitiveType.INT, /*id*/12346551, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"authenticationType",  /*type*/XmlManagedMsg.PrimitiveType.Enum, /*id*/11135442, /*isRepeated*/false, /*isEnum*/true));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"mutualAuthPath",  /*type*/XmlManagedMsg.PrimitiveType.CHAR_P, /*id*/4139553, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"token",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/9878009, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"refreshToken",  /*type*/XmlManagedMsg.PrimitiveType.STRING, /*id*/10602462, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"userPassword",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/12849030, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"syncDatabase",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/7259446, /*isRepeated*/false, /*isEnum*/false));
+  flds.Add(new XmlManagedMsg.Fdef(/*name*/"connectedAppCredentials",  /*type*/XmlManagedMsg.PrimitiveType.Msg, /*id*/4824452, /*isRepeated*/false, /*isEnum*/false));
   return flds;
 }
 /// <summary>

@@ -144,7 +144,7 @@ namespace AppDataContract
             {
                 case 2: if (fieldId == 13764892) { return new XmlManagedMsg.Fdef("connResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13764892 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
                 case 5: if (fieldId == 11916265) { return new XmlManagedMsg.Fdef("syncDbResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 11916265 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
-                case 7: if (fieldId == 13699227) { return new XmlManagedMsg.Fdef("backupsetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.UINT32 /*unsigned int*/, 13699227 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
+                case 7: if (fieldId == 13699227) { return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.Int, 13699227 /*fieldId*/, false /*isList*/, false /*isArray*/); }else { return null; }
             }
             return null;
         }
@@ -155,7 +155,7 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = 
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("backupsetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.UINT32 /*unsigned int*/, 13699227 /*fieldId*/, false /*isList*/, false /*isArray*/));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.Int, 13699227 /*fieldId*/, false /*isList*/, false /*isArray*/));
             fieldList.Add(new XmlManagedMsg.Fdef("syncDbResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 11916265 /*fieldId*/, false /*isList*/, false /*isArray*/));
             fieldList.Add(new XmlManagedMsg.Fdef("connResp", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.MESSAGE /*message*/, 13764892 /*fieldId*/, false /*isList*/, false /*isArray*/));
             return fieldList;

@@ -882,7 +882,7 @@ namespace AppDataContract
                             {
                                 // The last argument is true only for this enum field, in this
                                 // table and in getAllFields alike.
-                                return new XmlManagedMsg.Fdef("sfOrgType", XmlManagedMsg.PrimitiveType.IW_ENUM, 14546539, false, true);
+                                return new XmlManagedMsg.Fdef("sfOrgType", XmlManagedMsg.PrimitiveType.Enum, 14546539, false, true);
                             }
                             else
                             {
@@ -912,7 +912,7 @@ namespace AppDataContract
             list.Add(new XmlManagedMsg.Fdef("bulkAPIThreshold", XmlManagedMsg.PrimitiveType.IW_INT32, 4941219, false, false));
             list.Add(new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.IW_BYTEARRAY, 1535558, false, false));
             list.Add(new XmlManagedMsg.Fdef("endpoint", XmlManagedMsg.PrimitiveType.IW_STRING, 13049237, false, false));
-            list.Add(new XmlManagedMsg.Fdef("sfOrgType", XmlManagedMsg.PrimitiveType.IW_ENUM, 14546539, false, true));
+            list.Add(new XmlManagedMsg.Fdef("sfOrgType", XmlManagedMsg.PrimitiveType.Enum, 14546539, false, true));
             list.Add(new XmlManagedMsg.Fdef("numberOfUsers", XmlManagedMsg.PrimitiveType.IW_INT32, 4114152, false, false));
             list.Add(new XmlManagedMsg.Fdef("enableAlerts", XmlManagedMsg.PrimitiveType.IW_BOOL, 4343290, false, false));
             list.Add(new XmlManagedMsg.Fdef("dmPolicyList", XmlManagedMsg.PrimitiveType.IW_OBJECT, 9335385, true, false));
@@ -1017,7 +1017,7 @@ namespace AppDataContract
                                 // The element type string for this field is held in the List
                                 // attribute. It appears both on the property and here, and the two
                                 // should be kept in step when either changes.
-                                return new XmlManagedMsg.List("AppMsg.DBDMPolicy");
+                                return new XmlManagedMsg.ListAttribute("AppMsg.DBDMPolicy");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:

@@ -221,7 +221,7 @@ namespace AppDataContract {
         }
 
         /// <summary>
-        /// Every field is an XML attribute, so only IMWSField and IMWSDataMember are answered.
+        /// Every field is an XML attribute, so only XmlAttribute and IMWSDataMember are answered.
         /// XmlField and MemberList return null for all fields.
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -230,7 +230,7 @@ namespace AppDataContract {
                 case 0: {
                     if (fieldId == 3575610) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
@@ -244,7 +244,7 @@ namespace AppDataContract {
                 case 7: {
                     if (fieldId == 3373707) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
@@ -258,7 +258,7 @@ namespace AppDataContract {
                 case 9: {
                     if (fieldId == 9689609) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {

@@ -288,7 +288,7 @@ namespace AppDataContract {
                 case 5: {
                     if (fieldId == 3355) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
@@ -302,7 +302,7 @@ namespace AppDataContract {
                 case 6: {
                     if (fieldId == 5319486) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XmlField : {
+                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                             System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("backupObjs");
                             xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                             return xmlElementAttribute;
@@ -321,7 +321,7 @@ namespace AppDataContract {
                 case 7: {
                     if (fieldId == 3373707) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
@@ -332,7 +332,7 @@ namespace AppDataContract {
                     }
                     if (fieldId == 2229257) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {

@@ -435,8 +435,8 @@ namespace AppDataContract {
         }
 
         /// <summary>
-        /// Mirrors the property attributes. String fields answer IMWSField with
-        /// XmlAttributeAttribute. Object and list fields answer XmlField with an unqualified
+        /// Mirrors the property attributes. String fields answer XmlAttribute with
+        /// XmlAttributeAttribute. Object and list fields answer XmlElement with an unqualified
         /// XmlElementAttribute. That attribute is named only for the two lists, and only the lists
         /// answer MemberList. Every other combination returns null.
         /// </summary>
@@ -446,7 +446,7 @@ namespace AppDataContract {
                 case 4: {
                     if (fieldId == 16386654) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
@@ -460,7 +460,7 @@ namespace AppDataContract {
                 case 5: {
                     if (fieldId == 16475935) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.IMWSField : {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute : {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember : {
@@ -474,7 +474,7 @@ namespace AppDataContract {
                 case 6: {
                     if (fieldId == 7259446) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XmlField : {
+                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                             // With no name given, the element name falls back to the member name,
                             // just as on the syncDatabase property.
                             System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
@@ -492,7 +492,7 @@ namespace AppDataContract {
                 case 7: {
                     if (fieldId == 376307) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XmlField : {
+                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                             System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("objectGroups");
                             xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                             return xmlElementAttribute;
@@ -508,7 +508,7 @@ namespace AppDataContract {
                     }
                     if (fieldId == 3443497) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XmlField : {
+                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                             System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
                             xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                             return xmlElementAttribute;
@@ -524,7 +524,7 @@ namespace AppDataContract {
                 case 8: {
                     if (fieldId == 8429518) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XmlField : {
+                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                             System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
                             xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                             return xmlElementAttribute;
@@ -540,7 +540,7 @@ namespace AppDataContract {
                 case 9: {
                     if (fieldId == 8727469) {
                         switch(attributeName) {
-                        case XmlManagedMsg.AttributeEnum.XmlField : {
+                        case XmlManagedMsg.AttributeEnum.XmlElement : {
                             System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("accessNodes");
                             xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                             return xmlElementAttribute;

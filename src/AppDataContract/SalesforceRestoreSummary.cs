@@ -13,7 +13,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SalesforceRestoreSummary", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SalesforceRestoreSummary : XmlManagedMsg.CSMessageBase {
+    public class SalesforceRestoreSummary : CSMessageBase {
         
         private System.Collections.Generic.List<AppDataContract.SalesforceSubRestore> objectsField;
         

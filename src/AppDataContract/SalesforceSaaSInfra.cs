@@ -194,13 +194,13 @@ namespace AppDataContract {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 1697881:
-                    return new Fdef("syncDB", PrimitiveType.cContainer, 1697881u, false, false);
+                    return new Fdef("syncDB", PrimitiveType.cContainer, 1697881, false, false);
                 case 16475935:
-                    return new Fdef("downloadCachePath", PrimitiveType.cString, 16475935u, false, false);
+                    return new Fdef("downloadCachePath", PrimitiveType.cString, 16475935, false, false);
                 case 3440049:
-                    return new Fdef("numberOfBackupStreams", PrimitiveType.cInt, 3440049u, false, false);
+                    return new Fdef("numberOfBackupStreams", PrimitiveType.cInt, 3440049, false, false);
                 case 4562905:
-                    return new Fdef("proxyClient", PrimitiveType.cContainer, 4562905u, false, false);
+                    return new Fdef("proxyClient", PrimitiveType.cContainer, 4562905, false, false);
                 default:
                     return null;
             }
@@ -212,10 +212,10 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("downloadCachePath", PrimitiveType.cString, 16475935u, false, false));
-            fields.Add(new Fdef("numberOfBackupStreams", PrimitiveType.cInt, 3440049u, false, false));
-            fields.Add(new Fdef("syncDB", PrimitiveType.cContainer, 1697881u, false, false));
-            fields.Add(new Fdef("proxyClient", PrimitiveType.cContainer, 4562905u, false, false));
+            fields.Add(new Fdef("downloadCachePath", PrimitiveType.cString, 16475935, false, false));
+            fields.Add(new Fdef("numberOfBackupStreams", PrimitiveType.cInt, 3440049, false, false));
+            fields.Add(new Fdef("syncDB", PrimitiveType.cContainer, 1697881, false, false));
+            fields.Add(new Fdef("proxyClient", PrimitiveType.cContainer, 4562905, false, false));
             return fields;
         }
 

@@ -17,7 +17,7 @@ namespace AppDataContract
 	[DataContract, 
 	Serializable, 
 	XmlRoot("App_SalesforceSeeding",Namespace="",IsNullable=false)]
-	public class SalesforceSeeding: XmlManagedMsg.CSMessageBase
+	public class SalesforceSeeding: CSMessageBase
 	{
 		private const int restoreParentTypeFieldtag = 10746930;
 		/// <summary>

@@ -429,7 +429,7 @@ namespace AppDataContract
                         // The type recorded for syncDbSize here and in getAllFields is what
                         // descriptor-driven consumers will see, independent of the property's
                         // declared long type.
-                        return new XmlManagedMsg.Fdef ( "syncDbSize", XmlManagedMsg.PrimitiveType.PT_DATETIME, 11950106, false, false );
+                        return new XmlManagedMsg.Fdef ( "syncDbSize", XmlManagedMsg.PrimitiveType.Long, 11950106, false, false );
                     }
                     else if ( (fieldId == 5104336) )
                     {
@@ -452,7 +452,7 @@ namespace AppDataContract
             b.Add(new XmlManagedMsg.Fdef ( "records", XmlManagedMsg.PrimitiveType.PT_LONG, 8855106, false, false ));
             b.Add(new XmlManagedMsg.Fdef ( "objects", XmlManagedMsg.PrimitiveType.PT_INT, 1295636, false, false ));
             b.Add(new XmlManagedMsg.Fdef ( "files", XmlManagedMsg.PrimitiveType.PT_INT, 13548151, false, false ));
-            b.Add(new XmlManagedMsg.Fdef ( "syncDbSize", XmlManagedMsg.PrimitiveType.PT_DATETIME, 11950106, false, false ));
+            b.Add(new XmlManagedMsg.Fdef ( "syncDbSize", XmlManagedMsg.PrimitiveType.Long, 11950106, false, false ));
             b.Add(new XmlManagedMsg.Fdef ( "totalFilesToBackup", XmlManagedMsg.PrimitiveType.PT_INT, 5104336, false, false ));
             b.Add(new XmlManagedMsg.Fdef ( "apiCalls", XmlManagedMsg.PrimitiveType.PT_OBJECT, 1484763, false, false ));
             return b;

@@ -14,7 +14,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SalesforceSubRestore", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SalesforceSubRestore : XmlManagedMsg.CSMessageBase {
+    public class SalesforceSubRestore : CSMessageBase {
         
         private System.Collections.Generic.List<AppDataContract.SalesforceSubRestore> childrenField;
         

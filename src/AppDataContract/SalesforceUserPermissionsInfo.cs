@@ -487,49 +487,49 @@ namespace AppDataContract {
 			switch(fieldId % 10) {
 				case 0:
 					if(fieldId == 2269950u) {
-						return new Fdef("hasDownloadAppExchangePackagesPermission", PrimitiveType._BOOL, 2269950u, false, false);
+						return new Fdef("hasDownloadAppExchangePackagesPermission", PrimitiveType._BOOL, 2269950, false, false);
 					}
 					return null;
 				case 1:
 					if(fieldId == 16261381u) {
-						return new Fdef("hasManageEncryptionKeysPermission", PrimitiveType._BOOL, 16261381u, false, false);
+						return new Fdef("hasManageEncryptionKeysPermission", PrimitiveType._BOOL, 16261381, false, false);
 					}
 					if(fieldId == 10347491u) {
-						return new Fdef("entity", PrimitiveType._CLASS, 10347491u, false, false);
+						return new Fdef("entity", PrimitiveType._CLASS, 10347491, false, false);
 					}
 					return null;
 				case 2:
 					if(fieldId == 1173382u) {
-						return new Fdef("hasModifyAllDataPermission", PrimitiveType._BOOL, 1173382u, false, false);
+						return new Fdef("hasModifyAllDataPermission", PrimitiveType._BOOL, 1173382, false, false);
 					}
 					if(fieldId == 7893362u) {
-						return new Fdef("hasModifyMetadataPermission", PrimitiveType._BOOL, 7893362u, false, false);
+						return new Fdef("hasModifyMetadataPermission", PrimitiveType._BOOL, 7893362, false, false);
 					}
 					return null;
 				case 3:
 					if(fieldId == 5359283u) {
-						return new Fdef("hasQueryAllFilesPermission", PrimitiveType._BOOL, 5359283u, false, false);
+						return new Fdef("hasQueryAllFilesPermission", PrimitiveType._BOOL, 5359283, false, false);
 					}
 					return null;
 				case 4:
 					if(fieldId == 7063404u) {
-						return new Fdef("hasViewSetupandConfigurationPermission", PrimitiveType._BOOL, 7063404u, false, false);
+						return new Fdef("hasViewSetupandConfigurationPermission", PrimitiveType._BOOL, 7063404, false, false);
 					}
 					return null;
 				case 5:
 					if(fieldId == 3845555u) {
-						return new Fdef("hasBulkAPIHardDeletePermission", PrimitiveType._BOOL, 3845555u, false, false);
+						return new Fdef("hasBulkAPIHardDeletePermission", PrimitiveType._BOOL, 3845555, false, false);
 					}
 					if(fieldId == 16763845u) {
-						return new Fdef("objectPermissions", PrimitiveType._CLASS, 16763845u, true, false);
+						return new Fdef("objectPermissions", PrimitiveType._CLASS, 16763845, true, false);
 					}
 					if(fieldId == 3482235u) {
-						return new Fdef("hasViewAllDataPermission", PrimitiveType._BOOL, 3482235u, false, false);
+						return new Fdef("hasViewAllDataPermission", PrimitiveType._BOOL, 3482235, false, false);
 					}
 					return null;
 				case 8:
 					if(fieldId == 9731028u) {
-						return new Fdef("profileName", PrimitiveType._STRING, 9731028u, false, false);
+						return new Fdef("profileName", PrimitiveType._STRING, 9731028, false, false);
 					}
 					return null;
 				default:
@@ -544,17 +544,17 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> all_fields_list = new List<Fdef>();
-			all_fields_list.Add(new Fdef("profileName", PrimitiveType._STRING, 9731028u, false, false));
-			all_fields_list.Add(new Fdef("hasQueryAllFilesPermission", PrimitiveType._BOOL, 5359283u, false, false));
-			all_fields_list.Add(new Fdef("hasModifyAllDataPermission", PrimitiveType._BOOL, 1173382u, false, false));
-			all_fields_list.Add(new Fdef("hasViewSetupandConfigurationPermission", PrimitiveType._BOOL, 7063404u, false, false));
-			all_fields_list.Add(new Fdef("hasBulkAPIHardDeletePermission", PrimitiveType._BOOL, 3845555u, false, false));
-			all_fields_list.Add(new Fdef("hasModifyMetadataPermission", PrimitiveType._BOOL, 7893362u, false, false));
-			all_fields_list.Add(new Fdef("hasDownloadAppExchangePackagesPermission", PrimitiveType._BOOL, 2269950u, false, false));
-			all_fields_list.Add(new Fdef("hasManageEncryptionKeysPermission", PrimitiveType._BOOL, 16261381u, false, false));
-			all_fields_list.Add(new Fdef("hasViewAllDataPermission", PrimitiveType._BOOL, 3482235u, false, false));
-			all_fields_list.Add(new Fdef("objectPermissions", PrimitiveType._CLASS, 16763845u, true, false));
-			all_fields_list.Add(new Fdef("entity", PrimitiveType._CLASS, 10347491u, false, false));
+			all_fields_list.Add(new Fdef("profileName", PrimitiveType._STRING, 9731028, false, false));
+			all_fields_list.Add(new Fdef("hasQueryAllFilesPermission", PrimitiveType._BOOL, 5359283, false, false));
+			all_fields_list.Add(new Fdef("hasModifyAllDataPermission", PrimitiveType._BOOL, 1173382, false, false));
+			all_fields_list.Add(new Fdef("hasViewSetupandConfigurationPermission", PrimitiveType._BOOL, 7063404, false, false));
+			all_fields_list.Add(new Fdef("hasBulkAPIHardDeletePermission", PrimitiveType._BOOL, 3845555, false, false));
+			all_fields_list.Add(new Fdef("hasModifyMetadataPermission", PrimitiveType._BOOL, 7893362, false, false));
+			all_fields_list.Add(new Fdef("hasDownloadAppExchangePackagesPermission", PrimitiveType._BOOL, 2269950, false, false));
+			all_fields_list.Add(new Fdef("hasManageEncryptionKeysPermission", PrimitiveType._BOOL, 16261381, false, false));
+			all_fields_list.Add(new Fdef("hasViewAllDataPermission", PrimitiveType._BOOL, 3482235, false, false));
+			all_fields_list.Add(new Fdef("objectPermissions", PrimitiveType._CLASS, 16763845, true, false));
+			all_fields_list.Add(new Fdef("entity", PrimitiveType._CLASS, 10347491, false, false));
 			return all_fields_list;
 		}
 

@@ -223,7 +223,7 @@ public class ScaleoutStorageDiskOperationReq : CSMessageBase
                 {
                     // The fifth argument is true only for the enum-typed field in this class,
                     // which sets it apart from the int and class fields.
-                    return new XmlManagedMsg.Fdef(@"operationType", XmlManagedMsg.PrimitiveType.@DiskOperationType, 8113473, false, true);
+                    return new XmlManagedMsg.Fdef(@"operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                 }
             break;
 
@@ -248,7 +248,7 @@ public class ScaleoutStorageDiskOperationReq : CSMessageBase
             flds.Add(new XmlManagedMsg.Fdef(@"driveId", XmlManagedMsg.PrimitiveType.@int, 7759941, false, false));
 
             
-            flds.Add(new XmlManagedMsg.Fdef(@"operationType", XmlManagedMsg.PrimitiveType.@DiskOperationType, 8113473, false, true));
+            flds.Add(new XmlManagedMsg.Fdef(@"operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
 
             
             flds.Add(new XmlManagedMsg.Fdef(@"mediaAgent", XmlManagedMsg.PrimitiveType.@class, 15937921, false, false));

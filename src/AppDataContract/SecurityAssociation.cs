@@ -181,7 +181,7 @@ namespace AppDataContract {
                         if( (int)fieldId == 7839602) {
                             return new XmlManagedMsg.Fdef("securityAssociations",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                                          7839602u,        // field id
+                                                          7839602,        // field id
                                                           false,         // is key field 
                                                           false);       // write only field 
                         }
@@ -191,7 +191,7 @@ namespace AppDataContract {
                         if( (int)fieldId == 15488329) {
                             return new XmlManagedMsg.Fdef("entityAssociated",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                                          15488329u,        // field id
+                                                          15488329,        // field id
                                                           false,         // is key field 
                                                           false);       // write only field 
                         }
@@ -210,12 +210,12 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fl.Add(new XmlManagedMsg.Fdef("entityAssociated",  // field name
                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                          15488329u,        // field id
+                                          15488329,        // field id
                                           false,         // is key field 
                                           false));       // write only field 
             fl.Add(new XmlManagedMsg.Fdef("securityAssociations",  // field name
                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                          7839602u,        // field id
+                                          7839602,        // field id
                                           false,         // is key field 
                                           false));       // write only field 
             return fl;

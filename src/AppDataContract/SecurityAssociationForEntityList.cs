@@ -494,7 +494,7 @@ namespace AppDataContract {
         }
 
         /// <summary>
-        /// This matches the attributes declared on the class. The Xml case rebuilds the same root
+        /// This matches the attributes declared on the class. The XmlRoot case rebuilds the same root
         /// element name, with an empty namespace and IsNullable false.
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
@@ -503,7 +503,7 @@ namespace AppDataContract {
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.Xml:{
+                case XmlManagedMsg.AttributeEnum.XmlRoot:{
                     return new System.Xml.Serialization.XmlRootAttribute("App_SecurityAssociationForEntityList"){Namespace="", IsNullable=false};
                 }
                 default:

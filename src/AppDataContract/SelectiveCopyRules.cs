@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using AppEnums;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 
 namespace AppDataContract{

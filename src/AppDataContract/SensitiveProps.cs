@@ -245,10 +245,6 @@ namespace AppDataContract {
             return 0;
         }
 
-        /// <summary>
-        /// hashPassword and salt are described as Blob although the properties are strings, so
-        /// generic handlers treat them as binary. The other fields are String.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
                 case 0:
@@ -260,7 +256,7 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case (127433):
-                            return new Fdef("hashPassword", PrimitiveType.Blob, 127433, false, false);
+                            return new Fdef("hashPassword", PrimitiveType.String, 127433, false, false);
                         case (78603):
                             return new Fdef("OTP", PrimitiveType.String, 78603, false, false);
                     }
@@ -274,7 +270,7 @@ namespace AppDataContract {
                 case 6:
                     switch (fieldId) {
                         case (3522646):
-                            return new Fdef("salt", PrimitiveType.Blob, 3522646, false, false);
+                            return new Fdef("salt", PrimitiveType.String, 3522646, false, false);
                     }
                     break;
             }

@@ -12,7 +12,7 @@ namespace AppDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_ServerGroup", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ServerGroup : XmlManagedMsg.CSMessageBase  {
+public class ServerGroup : CSMessageBase  {
 private System.Collections.Generic.List<AppDataContract.Clients> clientsField;
 private System.UInt64 flagField;
 private System.Collections.Generic.List<CvEntitiesDataContract.SmartFolderEntity> foldersField;

@@ -114,7 +114,7 @@ namespace AppDataContract {
 		public override XmlManagedMsg.Cdef getClassDef(){
 			// The numeric id identifies this message class. The response uses a different id, so
 			// the two must be kept distinct.
-			return new XmlManagedMsg.Cdef("ServiceAccountUpdateReq","AppDataContract",509016093U);
+			return new XmlManagedMsg.Cdef("ServiceAccountUpdateReq","AppDataContract",509016093);
 		}
 		/// <summary>
 		/// Dispatches on the last decimal digit of the id, then on the exact id. For example,
@@ -227,20 +227,20 @@ namespace AppDataContract {
 			switch(fieldId % 10){
 				case 4:
 					if(fieldId == 13054214U){
-						return new XmlManagedMsg.Fdef("adminCredential",XmlManagedMsg.PrimitiveType.mwsObject,13054214U,false,false);
+						return new XmlManagedMsg.Fdef("adminCredential",XmlManagedMsg.PrimitiveType.mwsObject,13054214,false,false);
 					}
 					break;
 				case 1:
 					if(fieldId == 6010921U){
-						return new XmlManagedMsg.Fdef("isPasswordResetRequired",XmlManagedMsg.PrimitiveType.mwsBool,6010921U,false,false);
+						return new XmlManagedMsg.Fdef("isPasswordResetRequired",XmlManagedMsg.PrimitiveType.mwsBool,6010921,false,false);
 					}
 					if(fieldId == 10401161U){
-						return new XmlManagedMsg.Fdef("cloudRegion",XmlManagedMsg.PrimitiveType.mwsEnum,10401161U,false,true);
+						return new XmlManagedMsg.Fdef("cloudRegion",XmlManagedMsg.PrimitiveType.mwsEnum,10401161,false,true);
 					}
 					break;
 				case 7:
 					if(fieldId == 16277947U){
-						return new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947U,true,false);
+						return new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947,true,false);
 					}
 					break;
 			}
@@ -252,10 +252,10 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("isPasswordResetRequired",XmlManagedMsg.PrimitiveType.mwsBool,6010921U,false,false));
-			result.Add(new XmlManagedMsg.Fdef("cloudRegion",XmlManagedMsg.PrimitiveType.mwsEnum,10401161U,false,true));
-			result.Add(new XmlManagedMsg.Fdef("adminCredential",XmlManagedMsg.PrimitiveType.mwsObject,13054214U,false,false));
-			result.Add(new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947U,true,false));
+			result.Add(new XmlManagedMsg.Fdef("isPasswordResetRequired",XmlManagedMsg.PrimitiveType.mwsBool,6010921,false,false));
+			result.Add(new XmlManagedMsg.Fdef("cloudRegion",XmlManagedMsg.PrimitiveType.mwsEnum,10401161,false,true));
+			result.Add(new XmlManagedMsg.Fdef("adminCredential",XmlManagedMsg.PrimitiveType.mwsObject,13054214,false,false));
+			result.Add(new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947,true,false));
 			return result;
 		}
 		/// <summary>

@@ -87,7 +87,7 @@ namespace AppDataContract {
 
 		public override XmlManagedMsg.Cdef getClassDef(){
 			// This class id must stay different from the request's id, 509016093.
-			return new XmlManagedMsg.Cdef("ServiceAccountUpdateResp","AppDataContract",512232497U);
+			return new XmlManagedMsg.Cdef("ServiceAccountUpdateResp","AppDataContract",512232497);
 		}
 		/// <summary>
 		/// serviceAccounts (16277947) and errorMessage (12053727) both end in 7 and share a case,
@@ -174,15 +174,15 @@ namespace AppDataContract {
 			switch(fieldId % 10){
 				case 7:
 					if(fieldId == 16277947U){
-						return new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947U,true,false);
+						return new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947,true,false);
 					}
 					if(fieldId == 12053727U){
-						return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.mwsString,12053727U,false,false);
+						return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.mwsString,12053727,false,false);
 					}
 					break;
 				case 3:
 					if(fieldId == 10268693U){
-						return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.mwsInt,10268693U,false,false);
+						return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.mwsInt,10268693,false,false);
 					}
 					break;
 			}
@@ -194,9 +194,9 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.mwsString,12053727U,false,false));
-			result.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.mwsInt,10268693U,false,false));
-			result.Add(new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947U,true,false));
+			result.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.mwsString,12053727,false,false));
+			result.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.mwsInt,10268693,false,false));
+			result.Add(new XmlManagedMsg.Fdef("serviceAccounts",XmlManagedMsg.PrimitiveType.mwsObject,16277947,true,false));
 			return result;
 		}
 		/// <summary>

@@ -909,10 +909,10 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        // A scalar field answers the XMLELEMENTATTRIBUTE request with an
+                        // A scalar field answers the XmlAttribute request with an
                         // XmlAttributeAttribute, matching the [XmlAttribute] on its property. It
                         // does not return an element attribute.
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -922,7 +922,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -932,7 +932,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -944,7 +944,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -954,7 +954,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -964,7 +964,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -974,7 +974,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -985,7 +985,7 @@ namespace AppDataContract {
                     switch (attributeName)
                     {
                         // A complex field answers only XMLSUBELEMENTATTRIBUTE for its element
-                        // form. An XMLELEMENTATTRIBUTE request for it returns null.
+                        // form.
                         case XmlManagedMsg.AttributeEnum.XMLSUBELEMENTATTRIBUTE:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
@@ -996,7 +996,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1006,7 +1006,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1045,7 +1045,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1057,7 +1057,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1067,7 +1067,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1077,7 +1077,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1087,7 +1087,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1097,7 +1097,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1109,7 +1109,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1119,7 +1119,7 @@ namespace AppDataContract {
                 {
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DATAMEMBERATTRIBUTE:
                             return new XmlManagedMsg.IMWSDataMember();

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helper;
 using CvEntitiesDataContract;
 namespace AppDataContract
 {
@@ -16,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_ServiceMeshPseudoClientProperties", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ServiceMeshPseudoClientProperties : XmlManagedMsg.CSMessageBase
+    public class ServiceMeshPseudoClientProperties : CSMessageBase
     {
     /// <summary>
     /// All string fields default to null, and the vendor defaults to its enum's zero value. The

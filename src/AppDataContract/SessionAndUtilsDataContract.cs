@@ -1,7 +1,6 @@
 namespace AppDataContract
 {
 	using System.Xml.Serialization;
-	using Metallic.ReflexiveFramework;
 	
 	///<summary> <para> This is a element class which is used by <b>DisableWORMOnCopyReq</b> to indicate whether to disable the copies list </para> </summary>
 	[System.SerializableAttribute()]    

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
 using XmlManagedMsg;
-using Common;
 
 namespace AppDataContract
 {

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Set3DFSSharePropsReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class Set3DFSSharePropsReq : XmlManagedMsg.CSMessageBase
+    public class Set3DFSSharePropsReq : CSMessageBase
     {
 
         private TDFSShareInfo shareInfoField;

@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Set3DFSSharePropsResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class Set3DFSSharePropsResp : XmlManagedMsg.CSMessageBase
+    public class Set3DFSSharePropsResp : CSMessageBase
     {
 
         private int shareIdField;

@@ -45,7 +45,7 @@ namespace AppDataContract {
         /// unchanged.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SetAdditionalSettingsRequest", "AppDataContract", 512690083u);
+            return new XmlManagedMsg.Cdef("SetAdditionalSettingsRequest", "AppDataContract", 512690083);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace AppDataContract {
             switch(firstDigit){
                 case 8:
                     if (fieldId == 3342698u)
-                        return new XmlManagedMsg.Fdef("additionalSettings", XmlManagedMsg.PrimitiveType.Object, 3342698u, true, false); /* generated return additionalSettings */
+                        return new XmlManagedMsg.Fdef("additionalSettings", XmlManagedMsg.PrimitiveType.Object, 3342698, true, false); /* generated return additionalSettings */
                     else
                         return null;
                 default: return null;
@@ -141,7 +141,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            all.Add(new XmlManagedMsg.Fdef("additionalSettings", XmlManagedMsg.PrimitiveType.Object, 3342698u, true, false)); /* generated return additionalSettings */
+            all.Add(new XmlManagedMsg.Fdef("additionalSettings", XmlManagedMsg.PrimitiveType.Object, 3342698, true, false)); /* generated return additionalSettings */
             return all;
         }
 

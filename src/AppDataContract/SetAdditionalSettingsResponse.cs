@@ -63,7 +63,7 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SetAdditionalSettingsResponse", "AppDataContract", 511287725u);
+            return new XmlManagedMsg.Cdef("SetAdditionalSettingsResponse", "AppDataContract", 511287725);
         }
 
         /// <summary>
@@ -160,12 +160,12 @@ namespace AppDataContract {
             switch(firstDigit){
                 case 4:
                     if (fieldId == 12898824u)
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false); /* generated return error */
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false); /* generated return error */
                     else
                         return null;
                 case 7:
                     if (fieldId == 6447307u)
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Object, 6447307u, true, false); /* generated return warningMessage */
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Object, 6447307, true, false); /* generated return warningMessage */
                     else
                         return null;
                 default: return null;
@@ -178,8 +178,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            all.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Object, 6447307u, true, false)); /* generated return warningMessage */
-            all.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false)); /* generated return error */
+            all.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Object, 6447307, true, false)); /* generated return warningMessage */
+            all.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false)); /* generated return error */
             return all;
         }
 

@@ -143,7 +143,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SetAgentPropertiesRequest", "AppDataContract", (uint)517638201);
+            return new XmlManagedMsg.Cdef("SetAgentPropertiesRequest", "AppDataContract", 517638201);
         }
 
         /// <summary>
@@ -305,31 +305,31 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 3620070)
         {
-                        return new XmlManagedMsg.Fdef("archiverServerProperties", XmlManagedMsg.PrimitiveType.prtClassType, (uint)3620070, false, false);
+                        return new XmlManagedMsg.Fdef("archiverServerProperties", XmlManagedMsg.PrimitiveType.prtClassType, 3620070, false, false);
         }
                     return null;
                 case 4:
                     if (fieldId == 609724)
         {
-                        return new XmlManagedMsg.Fdef("createFSAgent", XmlManagedMsg.PrimitiveType.prtBool, (uint)609724, false, false);
+                        return new XmlManagedMsg.Fdef("createFSAgent", XmlManagedMsg.PrimitiveType.prtBool, 609724, false, false);
         }
                     return null;
                 case 5:
                     if (fieldId == 15200105)
         {
-                        return new XmlManagedMsg.Fdef("createAgent", XmlManagedMsg.PrimitiveType.prtBool, (uint)15200105, false, false);
+                        return new XmlManagedMsg.Fdef("createAgent", XmlManagedMsg.PrimitiveType.prtBool, 15200105, false, false);
         }
                     return null;
                 case 6:
                     if (fieldId == 10906136)
         {
-                        return new XmlManagedMsg.Fdef("agentProperties", XmlManagedMsg.PrimitiveType.prtClassType, (uint)10906136, false, false);
+                        return new XmlManagedMsg.Fdef("agentProperties", XmlManagedMsg.PrimitiveType.prtClassType, 10906136, false, false);
         }
                     return null;
                 case 9:
                     if (fieldId == 13163649)
         {
-                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.prtClassType, (uint)13163649, false, false);
+                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.prtClassType, 13163649, false, false);
         }
                     return null;
                 default:
@@ -345,11 +345,11 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fList.Add(new XmlManagedMsg.Fdef("createFSAgent", XmlManagedMsg.PrimitiveType.prtBool, (uint) 609724, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("createAgent", XmlManagedMsg.PrimitiveType.prtBool, (uint) 15200105, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("archiverServerProperties", XmlManagedMsg.PrimitiveType.prtClassType, (uint) 3620070, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.prtClassType, (uint) 13163649, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("agentProperties", XmlManagedMsg.PrimitiveType.prtClassType, (uint) 10906136, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("createFSAgent", XmlManagedMsg.PrimitiveType.prtBool, 609724, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("createAgent", XmlManagedMsg.PrimitiveType.prtBool, 15200105, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("archiverServerProperties", XmlManagedMsg.PrimitiveType.prtClassType, 3620070, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.prtClassType, 13163649, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("agentProperties", XmlManagedMsg.PrimitiveType.prtClassType, 10906136, false, false));
             return fList;
         }
 

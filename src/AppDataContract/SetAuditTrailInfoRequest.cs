@@ -118,7 +118,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 10289721)) {
-                        return new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721u, false, false);
+                        return new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721, false, false);
                     }
                     else {
                         return null;
@@ -130,7 +130,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("auditTrailInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 10289721, false, false));
             return fields;
         }
         

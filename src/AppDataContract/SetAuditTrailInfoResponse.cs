@@ -129,7 +129,7 @@ namespace AppDataContract {
                     if ((fieldId == 11998273)) {
                         // The fourth argument true marks this field as a list, which pairs with
                         // getElementInstance returning element objects.
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11998273u, true, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11998273, true, false);
                     }
                     else {
                         return null;
@@ -141,7 +141,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11998273u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11998273, true, false));
             return fields;
         }
         

@@ -152,14 +152,14 @@ namespace AppDataContract {
                 case 6:
                     switch (fieldId) {
                         case 3693406:
-                            return new XmlManagedMsg.Fdef("clientProperties", XmlManagedMsg.PrimitiveType.@class, 3693406u, false, false);
+                            return new XmlManagedMsg.Fdef("clientProperties", XmlManagedMsg.PrimitiveType.@class, 3693406, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 13163649:
-                            return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649u, false, false);
+                            return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649, false, false);
                         default:
                             return null;
                     }
@@ -173,8 +173,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientProperties", XmlManagedMsg.PrimitiveType.@class, 3693406u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientProperties", XmlManagedMsg.PrimitiveType.@class, 3693406, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649, false, false));
             return fields;
         }
         

@@ -2,7 +2,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using Cd = XmlManagedMsg.Cdef;
     using Fd = XmlManagedMsg.Fdef;
-    using Fv = XmlManagedMsg.FdefVector;
     using XmlManagedMsg;
     using L = XmlManagedMsg.ListAttribute;
     using Xsf = System.Xml.Schema.XmlSchemaForm;
@@ -139,7 +138,7 @@ namespace AppDataContract {
                 switch (fieldId) {
                     case 11998273:
                         // The fourth argument is true, which marks this field as a list.
-                        return new Fd("response",  Fd.ObjectVector, 11998273u, true, false);
+                        return new Fd("response",  XmlManagedMsg.PrimitiveType.Msg, 11998273, true, false);
                     default: return null;
                 }
             default: return null;
@@ -148,7 +147,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<Fd> getAllFields() {
             System.Collections.Generic.List<Fd> list0 = new System.Collections.Generic.List<Fd>();
-            list0.Add(new Fd("response",  Fd.ObjectVector, 11998273u, true, false));
+            list0.Add(new Fd("response",  XmlManagedMsg.PrimitiveType.Msg, 11998273, true, false));
             return list0;
         }
         

@@ -78,7 +78,7 @@ namespace AppDataContract
 		/// </summary>
 		public override Cdef getClassDef()
         {
-            uint classSignature = (uint)512610886;
+            int classSignature = 512610886;
             Cdef Response = new Cdef("SetClientThirdPartyAppPropReq", "AppDataContract", classSignature);
             
             return Response;

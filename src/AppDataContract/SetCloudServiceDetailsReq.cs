@@ -269,7 +269,7 @@ public class SetCloudServiceDetailsReq :  CSMessageBase
             case 1: switch (fieldId)
                 {
                     case 7389941: return new Fdef("subscriberCompany", PrimitiveType.CLASS, 7389941, false, false);
-                    case 12335291: return new Fdef("opType", PrimitiveType.INTEGER, 12335291, false, true);
+                    case 12335291: return new Fdef("opType", PrimitiveType.Enum, 12335291, false, true);
                 } return null;
             case 4: switch (fieldId)
                 {
@@ -294,7 +294,7 @@ public class SetCloudServiceDetailsReq :  CSMessageBase
     override public List<Fdef> getAllFields()
     {
         List<Fdef> rv = new List<Fdef>();
-        rv.Add(new Fdef("opType", PrimitiveType.INTEGER, 12335291, false, true));
+        rv.Add(new Fdef("opType", PrimitiveType.Enum, 12335291, false, true));
         rv.Add(new Fdef("associations", PrimitiveType.CLASS, 5420050, true, false));
         rv.Add(new Fdef("subscriberCompany", PrimitiveType.CLASS, 7389941, false, false));
         rv.Add(new Fdef("cloudServiceDetails", PrimitiveType.CLASS, 1369954, false, false));
@@ -392,7 +392,7 @@ public class SetCloudServiceDetailsReq :  CSMessageBase
                 return new IMWSDataContract();
             case AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlTypeAttribute:
+            case AttributeEnum.XmlRoot:
                 // The XML root name has the App_ prefix, while the Cdef name above does not.
                 return new System.Xml.Serialization.XmlRootAttribute("App_SetCloudServiceDetailsReq") { Namespace = "", IsNullable = false }; ;
             default:

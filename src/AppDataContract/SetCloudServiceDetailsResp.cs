@@ -220,7 +220,7 @@ public class SetCloudServiceDetailsResp :  CSMessageBase
                 return new IMWSDataContract();
             case AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlTypeAttribute:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("App_SetCloudServiceDetailsResp") { Namespace = "", IsNullable = false }; ;
             default:
                 return null;

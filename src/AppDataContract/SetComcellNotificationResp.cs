@@ -125,7 +125,7 @@ namespace AppDataContract
                     if(fieldId == (int)12898824) {
                         // This is the same descriptor that getAllFields lists, so the two must be
                         // kept in step.
-                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, (uint)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false);
                     }
                     break;
                 default:
@@ -137,7 +137,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> members=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            members.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, (uint)12898824, false, false));
+            members.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false));
             return members;
         }
 

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_SetContentGroupsReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class SetContentGroupsReq : XmlManagedMsg.CSMessageBase 
+    public class SetContentGroupsReq : CSMessageBase 
     {  
         /// <summary>
         /// Tracks whether contentGroupsList was ever assigned. Only the property setter turns it

@@ -134,7 +134,7 @@ namespace AppDataContract {
                         // Fdef is built with the MsgObject type and true for the first flag, which
                         // sets this list field apart from the scalar fields in the other message
                         // type.
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MsgObject, 11998273u, true, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MsgObject, 11998273, true, false);
                     }
                     break;
             }
@@ -143,7 +143,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MsgObject, 11998273u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MsgObject, 11998273, true, false));
             return fields;
         }
         

@@ -122,7 +122,7 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 5: {
                     if (fieldId == 7507705) {
-                        return new Fdef("eDiscoveryClientProp", PrimitiveType.COMPLEXTYPE, 7507705u, false, false);
+                        return new Fdef("eDiscoveryClientProp", PrimitiveType.COMPLEXTYPE, 7507705, false, false);
                     } else
                         return null;
                 } break;
@@ -136,7 +136,7 @@ namespace AppDataContract {
 
             List<Fdef> result = new List<Fdef>();
 
-            result.Add(new Fdef("eDiscoveryClientProp", PrimitiveType.COMPLEXTYPE, 7507705u, false, false));
+            result.Add(new Fdef("eDiscoveryClientProp", PrimitiveType.COMPLEXTYPE, 7507705, false, false));
 
             return result;
         }

@@ -250,28 +250,28 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 8329382:
-                            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.int32, 8329382u, false, false);
+                            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.int32, 8329382, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 3626843:
-                            return new XmlManagedMsg.Fdef("setClientPropertiestRequest", XmlManagedMsg.PrimitiveType.@class, 3626843u, false, false);
+                            return new XmlManagedMsg.Fdef("setClientPropertiestRequest", XmlManagedMsg.PrimitiveType.@class, 3626843, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 2438726:
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int32, 2438726u, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int32, 2438726, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 3167898:
-                            return new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.@class, 3167898u, false, false);
+                            return new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.@class, 3167898, false, false);
                         default:
                             return null;
                     }
@@ -285,10 +285,10 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int32, 2438726u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.int32, 8329382u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.@class, 3167898u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("setClientPropertiestRequest", XmlManagedMsg.PrimitiveType.@class, 3626843u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int32, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.int32, 8329382, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.@class, 3167898, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("setClientPropertiestRequest", XmlManagedMsg.PrimitiveType.@class, 3626843, false, false));
             return fields;
         }
         

@@ -112,7 +112,7 @@ namespace AppDataContract {
                         case 11998273:
                             // The fourth argument is true only here, on the one list-typed field
                             // in these files.
-                            return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.@class, 11998273u, true, false);
+                            return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.@class, 11998273, true, false);
                         default:
                             return null;
                     }
@@ -123,7 +123,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.@class, 11998273u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.@class, 11998273, true, false));
             return fields;
         }
         

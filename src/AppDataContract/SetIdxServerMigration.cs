@@ -285,25 +285,25 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 9:
                     if ((fieldId == 15288809)) {
-                        return new Fdef("backupSetGuid", PrimitiveType.RWSTRING, 15288809u, false, false);
+                        return new Fdef("backupSetGuid", PrimitiveType.RWSTRING, 15288809, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new Fdef("jobId", PrimitiveType.INT64, 633272u, false, false);
+                        return new Fdef("jobId", PrimitiveType.INT64, 633272, false, false);
                     }
                     if ((fieldId == 15569402)) {
-                        return new Fdef("srcClientName", PrimitiveType.RWSTRING, 15569402u, false, false);
+                        return new Fdef("srcClientName", PrimitiveType.RWSTRING, 15569402, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 2208923)) {
-                        return new Fdef("dstClientName", PrimitiveType.RWSTRING, 2208923u, false, false);
+                        return new Fdef("dstClientName", PrimitiveType.RWSTRING, 2208923, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 10479268)) {
-                        return new Fdef("databaseGuid", PrimitiveType.RWSTRING, 10479268u, false, false);
+                        return new Fdef("databaseGuid", PrimitiveType.RWSTRING, 10479268, false, false);
                     }
                     return null;
                 default:
@@ -314,11 +314,11 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("backupSetGuid", PrimitiveType.RWSTRING, 15288809u, false, false));
-            retVal.Add(new Fdef("jobId", PrimitiveType.INT64, 633272u, false, false));
-            retVal.Add(new Fdef("srcClientName", PrimitiveType.RWSTRING, 15569402u, false, false));
-            retVal.Add(new Fdef("dstClientName", PrimitiveType.RWSTRING, 2208923u, false, false));
-            retVal.Add(new Fdef("databaseGuid", PrimitiveType.RWSTRING, 10479268u, false, false));
+            retVal.Add(new Fdef("backupSetGuid", PrimitiveType.RWSTRING, 15288809, false, false));
+            retVal.Add(new Fdef("jobId", PrimitiveType.INT64, 633272, false, false));
+            retVal.Add(new Fdef("srcClientName", PrimitiveType.RWSTRING, 15569402, false, false));
+            retVal.Add(new Fdef("dstClientName", PrimitiveType.RWSTRING, 2208923, false, false));
+            retVal.Add(new Fdef("databaseGuid", PrimitiveType.RWSTRING, 10479268, false, false));
             return retVal;
         }
         

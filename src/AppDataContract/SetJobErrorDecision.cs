@@ -169,7 +169,7 @@ namespace AppDataContract {
                         if( (int)fieldId == 10347491) {
                             return new XmlManagedMsg.Fdef("entity",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                                          10347491u,        // field id
+                                                          10347491,        // field id
                                                           false,         // is key field 
                                                           false);       // write only field 
                         }
@@ -179,7 +179,7 @@ namespace AppDataContract {
                         if( (int)fieldId == 6150949) {
                             return new XmlManagedMsg.Fdef("jobErrorRuleList",  // field name
                                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                                          6150949u,        // field id
+                                                          6150949,        // field id
                                                           false,         // is key field 
                                                           false);       // write only field 
                         }
@@ -198,12 +198,12 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fl.Add(new XmlManagedMsg.Fdef("jobErrorRuleList",  // field name
                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                          6150949u,        // field id
+                                          6150949,        // field id
                                           false,         // is key field 
                                           false));       // write only field 
             fl.Add(new XmlManagedMsg.Fdef("entity",  // field name
                                           XmlManagedMsg.PrimitiveType.OBJECT, // field type
-                                          10347491u,        // field id
+                                          10347491,        // field id
                                           false,         // is key field 
                                           false));       // write only field 
             return fl;

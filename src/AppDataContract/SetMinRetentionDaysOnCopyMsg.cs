@@ -148,7 +148,7 @@ namespace AppDataContract {
                 if (fieldId==4224723) {
                     // The fourth argument is true only for the list field copies and false for
                     // pin. This matches which field getElementInstance answers for.
-                    return new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Uint32, 4224723,true,false);
+                    return new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Msg, 4224723,true,false);
                 }
                 return null;
             case 7:
@@ -166,7 +166,7 @@ namespace AppDataContract {
         override public List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> _Fdef = new List<XmlManagedMsg.Fdef>();
             _Fdef.Add(new XmlManagedMsg.Fdef("pin", XmlManagedMsg.PrimitiveType.String, 110997, false,false));
-            _Fdef.Add(new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Uint32, 4224723,true,false));
+            _Fdef.Add(new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Msg, 4224723,true,false));
             return _Fdef;
         }//-End Method
         /// <summary>
@@ -351,14 +351,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 3:
                 if (fieldId==4224723) {
-                    return new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Uint32, 4224723,true,false);
+                    return new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Msg, 4224723,true,false);
                 }
                 return null;
             case 7:
                 if (fieldId==15230577) {
-                    // genericError is described as Uint32 even though it holds a GenericResp
-                    // object. Code that reads this type should not treat it as the runtime type.
-                    return new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Uint32, 15230577,false,false);
+                    return new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Msg, 15230577,false,false);
                 }
                 return null;
             }
@@ -366,8 +364,8 @@ namespace AppDataContract {
             }//-End Method
         override public List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> _Fdef = new List<XmlManagedMsg.Fdef>();
-            _Fdef.Add(new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Uint32, 4224723, true,false));
-            _Fdef.Add(new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Uint32, 15230577, false,false));
+            _Fdef.Add(new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.Msg, 4224723, true,false));
+            _Fdef.Add(new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Msg, 15230577, false,false));
             return _Fdef;
         }//-End Method
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -666,7 +664,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 7:
                 if (fieldId==15230577) {
-                    return new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Uint32, 15230577,false,false);
+                    return new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Msg, 15230577,false,false);
                 }
                 return null;
             case 9:
@@ -684,7 +682,7 @@ namespace AppDataContract {
         override public List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> _Fdef = new List<XmlManagedMsg.Fdef>();
             _Fdef.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.Int32, 8422549, false,false));
-            _Fdef.Add(new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Uint32, 15230577, false,false));
+            _Fdef.Add(new XmlManagedMsg.Fdef("genericError", XmlManagedMsg.PrimitiveType.Msg, 15230577, false,false));
             return _Fdef;
         }//-End Method
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -142,9 +142,9 @@ namespace AppDataContract {
 
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
-                case 4162370: return new Fdef("config", PrimitiveType.Complex, 4162370u, false, false);
-                case 12270824: return new Fdef("pMongoAccess", PrimitiveType.String, 12270824u, false, false);
-                case 2438726: return new Fdef("clientId", PrimitiveType.Int32, 2438726u, false, false);
+                case 4162370: return new Fdef("config", PrimitiveType.Complex, 4162370, false, false);
+                case 12270824: return new Fdef("pMongoAccess", PrimitiveType.String, 12270824, false, false);
+                case 2438726: return new Fdef("clientId", PrimitiveType.Int32, 2438726, false, false);
                 default: return null;
             }
         }
@@ -154,9 +154,9 @@ namespace AppDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             return new List<Fdef> {
-                new Fdef("clientId", PrimitiveType.Int32, 2438726u, false, false),
-                new Fdef("pMongoAccess", PrimitiveType.String, 12270824u, false, false),
-                new Fdef("config", PrimitiveType.Complex, 4162370u, false, false)
+                new Fdef("clientId", PrimitiveType.Int32, 2438726, false, false),
+                new Fdef("pMongoAccess", PrimitiveType.String, 12270824, false, false),
+                new Fdef("config", PrimitiveType.Complex, 4162370, false, false)
             };
         }
 

@@ -193,14 +193,14 @@ namespace AppDataContract
                 case 2:
                     if (fieldId == 7187492)
                     {
-                        return new Fdef("smtpInfo",PrimitiveType.STRUCT,(uint)fieldId,false,false);
+                        return new Fdef("smtpInfo",PrimitiveType.STRUCT,fieldId,false,false);
                     }
                     else
                         return null;
                 case 3:
                     if (fieldId == 5353063)
                     {
-                        return new Fdef("oAuthReq",PrimitiveType.STRUCT,(uint)fieldId,false,false);
+                        return new Fdef("oAuthReq",PrimitiveType.STRUCT,fieldId,false,false);
                     }
                     else
                         return null;

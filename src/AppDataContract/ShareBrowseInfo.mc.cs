@@ -21,7 +21,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContractAttribute()]
 
-public partial class ShareBrowseInfo : XmlManagedMsg.CSMessageBase {
+public partial class ShareBrowseInfo : CSMessageBase {
     
     /// <summary>
     /// The class pairs every value field with a public "FieldSpecified" flag. Each property setter

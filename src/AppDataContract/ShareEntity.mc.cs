@@ -21,7 +21,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContractAttribute()]
 
-public partial class ShareEntity : XmlManagedMsg.CSMessageBase {
+public partial class ShareEntity : CSMessageBase {
     
     /// <summary>
     /// This class uses the same pattern as ShareBrowseInfo. Each setter raises a public

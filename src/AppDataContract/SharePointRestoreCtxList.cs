@@ -223,19 +223,19 @@ namespace AppDataContract
         case 2:
             switch (fieldId) {
                 case 633272:
-                    return new Fdef("jobId", PrimitiveType.INT, 633272, false, false);
+                    return new Fdef("jobId", PrimitiveType.UInt, 633272, false, false);
             }
             break;
         case 4:
             switch (fieldId) {
                 case 9142044:
-                    return new Fdef("appId", PrimitiveType.INT, 9142044, false, false);
+                    return new Fdef("appId", PrimitiveType.UInt, 9142044, false, false);
             }
             break;
         case 5:
             switch (fieldId) {
                 case 11270185:
-                    return new Fdef("commcellId", PrimitiveType.INT, 11270185, false, false);
+                    return new Fdef("commcellId", PrimitiveType.UInt, 11270185, false, false);
             }
             break;
         case 8:
@@ -253,9 +253,9 @@ namespace AppDataContract
     /// </summary>
     public override List<Fdef> getAllFields(){
         List<Fdef> fdefList = new List<Fdef>();
-        fdefList.Add(new Fdef("jobId", PrimitiveType.INT, 633272, false, false));
-        fdefList.Add(new Fdef("commcellId", PrimitiveType.INT, 11270185, false, false));
-        fdefList.Add(new Fdef("appId", PrimitiveType.INT, 9142044, false, false));
+        fdefList.Add(new Fdef("jobId", PrimitiveType.UInt, 633272, false, false));
+        fdefList.Add(new Fdef("commcellId", PrimitiveType.UInt, 11270185, false, false));
+        fdefList.Add(new Fdef("appId", PrimitiveType.UInt, 9142044, false, false));
         fdefList.Add(new Fdef("webList", PrimitiveType.OBJECT, 15214098, true, false));
         return fdefList;
     }

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using App;
 using CvEntitiesDataContract;
 
 namespace AppDataContract
@@ -130,7 +129,7 @@ namespace AppDataContract
 
         public override Cdef getClassDef()
         {
-            Cdef cd = new Cdef("SharePointSubclientProp", "AppDataContract", (uint)510446205);
+            Cdef cd = new Cdef("SharePointSubclientProp", "AppDataContract", 510446205);
             return cd;
 
         }

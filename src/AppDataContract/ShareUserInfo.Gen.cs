@@ -442,47 +442,47 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 12733340)) {
-                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 2475471)) {
-                        return new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.Enum, (uint)fieldId, false, true);
+                        return new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.Enum, fieldId, false, true);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 11846742)) {
-                        return new XmlManagedMsg.Fdef("userHasReshares", XmlManagedMsg.PrimitiveType.Integer, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("userHasReshares", XmlManagedMsg.PrimitiveType.Integer, fieldId, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 14574493)) {
-                        return new XmlManagedMsg.Fdef("userStatus", XmlManagedMsg.PrimitiveType.Enum, (uint)fieldId, false, true);
+                        return new XmlManagedMsg.Fdef("userStatus", XmlManagedMsg.PrimitiveType.Enum, fieldId, false, true);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 11218844)) {
-                        return new XmlManagedMsg.Fdef("sharedBy", XmlManagedMsg.PrimitiveType.Class, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("sharedBy", XmlManagedMsg.PrimitiveType.Class, fieldId, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1970597)) {
-                        return new XmlManagedMsg.Fdef("userType", XmlManagedMsg.PrimitiveType.Enum, (uint)fieldId, false, true);
+                        return new XmlManagedMsg.Fdef("userType", XmlManagedMsg.PrimitiveType.Enum, fieldId, false, true);
                     }
                     else {
                         if ((fieldId == 3599307)) {
-                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, fieldId, false, false);
                         }
                         else {
                             if ((fieldId == 14743167)) {
-                                return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, (uint)fieldId, false, false);
+                                return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, fieldId, false, false);
                             }
                         }
                     }
                     return null;
                 case 8:
                     if ((fieldId == 7489908)) {
-                        return new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.Class, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.Class, fieldId, false, false);
                     }
                     return null;
                 default:
@@ -496,15 +496,15 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("userHasReshares", XmlManagedMsg.PrimitiveType.Integer, (uint)11846742, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("userStatus", XmlManagedMsg.PrimitiveType.Enum, (uint)14574493, false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.Enum, (uint)2475471, false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("userType", XmlManagedMsg.PrimitiveType.Enum, (uint)1970597, false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.String, (uint)12733340, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.Class, (uint)7489908, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("sharedBy", XmlManagedMsg.PrimitiveType.Class, (uint)11218844, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, (uint)3599307, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, (uint)14743167, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("userHasReshares", XmlManagedMsg.PrimitiveType.Integer, 11846742, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("userStatus", XmlManagedMsg.PrimitiveType.Enum, 14574493, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("permission", XmlManagedMsg.PrimitiveType.Enum, 2475471, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("userType", XmlManagedMsg.PrimitiveType.Enum, 1970597, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.String, 12733340, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.Class, 7489908, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("sharedBy", XmlManagedMsg.PrimitiveType.Class, 11218844, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, 3599307, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.Class, 14743167, false, false));
             return retVal;
         }
         

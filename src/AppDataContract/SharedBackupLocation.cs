@@ -19,7 +19,7 @@ namespace AppDataContract {
         
         private int mountPathIdField;
         
-        private ZalviMex.CredentialEntity savedCredentialField;
+        private CvEntitiesDataContract.CredentialEntity savedCredentialField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember()]
@@ -65,7 +65,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public ZalviMex.CredentialEntity savedCredential
+        public CvEntitiesDataContract.CredentialEntity savedCredential
         {
             get
             {
@@ -130,7 +130,7 @@ namespace AppDataContract {
                         // The same rule applies to the credential: a fresh empty object comes back
                         // with false, not null.
                         if ((this.savedCredential == null)) {
-                            fieldValue = new ZalviMex.CredentialEntity();
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
                             return false; 
                         }
                         fieldValue = this.savedCredential;
@@ -171,7 +171,7 @@ namespace AppDataContract {
                 }
                 case 6: {
                     if (fieldId == 8451646) {
-                        this.savedCredential = ((ZalviMex.CredentialEntity)(fieldValue));
+                        this.savedCredential = ((CvEntitiesDataContract.CredentialEntity)(fieldValue));
                     }
                     break;
                 }

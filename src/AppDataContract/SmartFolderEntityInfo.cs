@@ -11,7 +11,7 @@ namespace AppDataContract {
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderEntityInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class SmartFolderEntityInfo : XmlManagedMsg.CSMessageBase {
+    public  class SmartFolderEntityInfo : CSMessageBase {
         /// <summary>
         /// The seven backing fields all start at their defaults, with nulls and false. Each public
         /// setter pairs its field with a Specified flag.

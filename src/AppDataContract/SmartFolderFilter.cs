@@ -11,7 +11,7 @@ namespace AppDataContract {
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderFilter", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class SmartFolderFilter : XmlManagedMsg.CSMessageBase {
+    public  class SmartFolderFilter : CSMessageBase {
         /// <summary>
         /// The three fields are all value types: an int and two enums. Their getters therefore
         /// always return a value, and only the Specified flags show whether each one was set.

@@ -11,7 +11,7 @@ namespace AppDataContract {
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderFiltersReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class SmartFolderFiltersReq : XmlManagedMsg.CSMessageBase {
+    public  class SmartFolderFiltersReq : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef()
     {

@@ -11,7 +11,7 @@ namespace AppDataContract {
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderFiltersResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class SmartFolderFiltersResp : XmlManagedMsg.CSMessageBase {
+    public  class SmartFolderFiltersResp : CSMessageBase {
         /// <summary>
         /// Backing list for filters. It stays null until assigned. When filters is returned through
         /// getFieldValue, it is the same list instance, not a copy.

@@ -11,7 +11,7 @@ namespace AppDataContract {
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_SmartFolderRuleWraper", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class SmartFolderRuleWraper : XmlManagedMsg.CSMessageBase {
+    public  class SmartFolderRuleWraper : CSMessageBase {
         /// <summary>
         /// Backing store for rule. It stays null until something is assigned, and the assignment is
         /// what marks the field as specified.

@@ -415,7 +415,7 @@ namespace AppDataContract {
                      case 0: 
                              switch(fieldId) {
                                case 10668710:
-                                 return new XmlManagedMsg.Fdef("databaseName", (XmlManagedMsg.PrimitiveType.String), 10668710U, false, false);
+                                 return new XmlManagedMsg.Fdef("databaseName", (XmlManagedMsg.PrimitiveType.String), 10668710, false, false);
                                default:
                                  break;
                              }
@@ -423,7 +423,7 @@ namespace AppDataContract {
                      case 2: 
                              switch(fieldId) {
                                case 6255402:
-                                 return new XmlManagedMsg.Fdef("sqlVersion", (XmlManagedMsg.PrimitiveType.String), 6255402U, false, false);
+                                 return new XmlManagedMsg.Fdef("sqlVersion", (XmlManagedMsg.PrimitiveType.String), 6255402, false, false);
                                default:
                                  break;
                              }
@@ -431,7 +431,7 @@ namespace AppDataContract {
                      case 5: 
                              switch(fieldId) {
                                case 719075:
-                                 return new XmlManagedMsg.Fdef("dbChain", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 719075U, true, false);
+                                 return new XmlManagedMsg.Fdef("dbChain", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 719075, true, false);
                                default:
                                  break;
                              }
@@ -439,9 +439,9 @@ namespace AppDataContract {
                      case 6: 
                              switch(fieldId) {
                                case 2819866:
-                                 return new XmlManagedMsg.Fdef("dbFile", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 2819866U, true, false);
+                                 return new XmlManagedMsg.Fdef("dbFile", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 2819866, true, false);
                                case 15180916:
-                                 return new XmlManagedMsg.Fdef("sqlNameId", (XmlManagedMsg.PrimitiveType.Int), 15180916U, false, false);
+                                 return new XmlManagedMsg.Fdef("sqlNameId", (XmlManagedMsg.PrimitiveType.Int), 15180916, false, false);
                                default:
                                  break;
                              }
@@ -449,7 +449,7 @@ namespace AppDataContract {
                      case 8: 
                              switch(fieldId) {
                                case 11184118:
-                                 return new XmlManagedMsg.Fdef("databaseId", (XmlManagedMsg.PrimitiveType.Int), 11184118U, false, false);
+                                 return new XmlManagedMsg.Fdef("databaseId", (XmlManagedMsg.PrimitiveType.Int), 11184118, false, false);
                                default:
                                  break;
                              }
@@ -457,7 +457,7 @@ namespace AppDataContract {
                      case 9: 
                              switch(fieldId) {
                                case 3077699:
-                                 return new XmlManagedMsg.Fdef("backupFinishDate", (XmlManagedMsg.PrimitiveType.Ulong), 3077699U, false, false);
+                                 return new XmlManagedMsg.Fdef("backupFinishDate", (XmlManagedMsg.PrimitiveType.Ulong), 3077699, false, false);
                                default:
                                  break;
                              }
@@ -473,19 +473,19 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            tmpList.Add(new XmlManagedMsg.Fdef("sqlNameId", (XmlManagedMsg.PrimitiveType.Int), 15180916U, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("databaseName", (XmlManagedMsg.PrimitiveType.String), 10668710U, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("sqlVersion", (XmlManagedMsg.PrimitiveType.String), 6255402U, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("databaseId", (XmlManagedMsg.PrimitiveType.Int), 11184118U, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("backupFinishDate", (XmlManagedMsg.PrimitiveType.Ulong), 3077699U, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("dbFile", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 2819866U, true, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("dbChain", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 719075U, true, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("sqlNameId", (XmlManagedMsg.PrimitiveType.Int), 15180916, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("databaseName", (XmlManagedMsg.PrimitiveType.String), 10668710, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("sqlVersion", (XmlManagedMsg.PrimitiveType.String), 6255402, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("databaseId", (XmlManagedMsg.PrimitiveType.Int), 11184118, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("backupFinishDate", (XmlManagedMsg.PrimitiveType.Ulong), 3077699, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("dbFile", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 2819866, true, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("dbChain", (XmlManagedMsg.PrimitiveType.CSharpMsgBase), 719075, true, false));
             return tmpList;
         }
         
         /// <summary>
         /// The attribute kinds returned per field mirror the attributes on the properties. Scalars
-        /// answer Xml_attribute and DataMember, lists answer Xml_element, List and DataMember. Any
+        /// answer Xml_attribute and DataMember, lists answer XmlElement, List and DataMember. Any
         /// other pairing returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -523,7 +523,7 @@ namespace AppDataContract {
                              switch(fieldId) {
                                case 719075:
                                  switch(attributeName) {
-                                   case XmlManagedMsg.AttributeEnum.Xml_element:
+                                   case XmlManagedMsg.AttributeEnum.XmlElement:
                                      // The element name and unqualified form must stay in step
                                      // with the XmlElement attribute on dbChain.
                                      return new System.Xml.Serialization.XmlElementAttribute("dbChain") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -541,7 +541,7 @@ namespace AppDataContract {
                              switch(fieldId) {
                                case 2819866:
                                  switch(attributeName) {
-                                   case XmlManagedMsg.AttributeEnum.Xml_element:
+                                   case XmlManagedMsg.AttributeEnum.XmlElement:
                                      // The element name and unqualified form must stay in step
                                      // with the XmlElement attribute on dbFile.
                                      return new System.Xml.Serialization.XmlElementAttribute("dbFile") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

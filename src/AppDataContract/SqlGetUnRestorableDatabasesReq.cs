@@ -13,7 +13,7 @@ namespace AppDataContract
     [Serializable]
 	[XmlRoot("App_SqlGetUnRestorableDatabasesReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class SqlGetUnRestorableDatabasesReq : XmlManagedMsg.CSMessageBase
+    public class SqlGetUnRestorableDatabasesReq : CSMessageBase
     {
 		/// <summary>
 		/// Defaults to 0. Check clientIdFieldSpecified to tell a client id of 0 from one that was

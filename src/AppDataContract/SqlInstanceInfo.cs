@@ -5,7 +5,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_SqlInstanceInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class SqlInstanceInfo : XmlManagedMsg.CSMessageBase {
+    public class SqlInstanceInfo : CSMessageBase {
         
         /// <summary>
         /// Each value field is paired with a public Specified flag. The flag starts false and only

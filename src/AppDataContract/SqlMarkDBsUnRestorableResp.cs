@@ -181,12 +181,12 @@ public class SqlMarkDBsUnRestorableResp : CSMessageBase
                     if(fieldId == 9490596) {
                         // The fourth argument is true only for the list field, which appears to
                         // mark it as repeated.
-                        return new XmlManagedMsg.Fdef("affectedSubclientsAndMAs", PrimitiveType.Class, 9490596u, true, false); 
+                        return new XmlManagedMsg.Fdef("affectedSubclientsAndMAs", PrimitiveType.Class, 9490596, true, false); 
                     } 
                     return null;
                 case 3: 
                     if(fieldId == 11998273) {
-                        return new XmlManagedMsg.Fdef("response", PrimitiveType.Class, 11998273u, false, false); 
+                        return new XmlManagedMsg.Fdef("response", PrimitiveType.Class, 11998273, false, false); 
                     } 
                     return null;
                 default: 
@@ -201,8 +201,8 @@ public class SqlMarkDBsUnRestorableResp : CSMessageBase
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("affectedSubclientsAndMAs", PrimitiveType.Class, 9490596u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("response", PrimitiveType.Class, 11998273u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("affectedSubclientsAndMAs", PrimitiveType.Class, 9490596, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("response", PrimitiveType.Class, 11998273, false, false));
             return fieldList;
         }
 

@@ -344,31 +344,31 @@ namespace AppDataContract {
     		switch (fieldId % 10) {
     			case 0:	
     				if (fieldId == 1281490) {
-    					return new Fdef("restoreItems", PrimitiveType.typeMessage, (uint) 1281490, true,  false);
+    					return new Fdef("restoreItems", PrimitiveType.typeMessage, 1281490, true,  false);
     				}
     				if (fieldId == 13974550) {
-    					return new Fdef("restoreToTime", PrimitiveType.typeMessage, (uint) 13974550, false,  false);
+    					return new Fdef("restoreToTime", PrimitiveType.typeMessage, 13974550, false,  false);
     				}
     				if (fieldId == 7280630) {
-    					return new Fdef("retainNetworkShare", PrimitiveType.typeBool, (uint) 7280630, false,  false);
+    					return new Fdef("retainNetworkShare", PrimitiveType.typeBool, 7280630, false,  false);
     				}
     				return null;
     			case 3:	
     				if (fieldId == 10261833) {
-    					return new Fdef("shareAccessUserPassword", PrimitiveType.typeMessage, (uint) 10261833, false,  false);
+    					return new Fdef("shareAccessUserPassword", PrimitiveType.typeMessage, 10261833, false,  false);
     				}
     				return null;
     			case 4:	
     				if (fieldId == 16319194) {
-    					return new Fdef("shareAccessCredential", PrimitiveType.typeMessage, (uint) 16319194, false,  false);
+    					return new Fdef("shareAccessCredential", PrimitiveType.typeMessage, 16319194, false,  false);
     				}
     				if (fieldId == 15249654) {
-    					return new Fdef("isInplaceRestore", PrimitiveType.typeBool, (uint) 15249654, false,  false);
+    					return new Fdef("isInplaceRestore", PrimitiveType.typeBool, 15249654, false,  false);
     				}
     				return null;
     			case 9:	
     				if (fieldId == 9895819) {
-    					return new Fdef("overwrite", PrimitiveType.typeBool, (uint) 9895819, false,  false);
+    					return new Fdef("overwrite", PrimitiveType.typeBool, 9895819, false,  false);
     				}
     				return null;
     			default:
@@ -382,13 +382,13 @@ namespace AppDataContract {
     	/// </summary>
     	public override List<Fdef> getAllFields() {
     		List<Fdef> fields = new List<Fdef>();
-    		fields.Add(new Fdef("retainNetworkShare", PrimitiveType.typeBool, (uint) 7280630, false,  false));
-    		fields.Add(new Fdef("overwrite", PrimitiveType.typeBool, (uint) 9895819, false,  false));
-    		fields.Add(new Fdef("isInplaceRestore", PrimitiveType.typeBool, (uint) 15249654, false,  false));
-    		fields.Add(new Fdef("restoreItems", PrimitiveType.typeMessage, (uint) 1281490, true,  false));
-    		fields.Add(new Fdef("restoreToTime", PrimitiveType.typeMessage, (uint) 13974550, false,  false));
-    		fields.Add(new Fdef("shareAccessCredential", PrimitiveType.typeMessage, (uint) 16319194, false,  false));
-    		fields.Add(new Fdef("shareAccessUserPassword", PrimitiveType.typeMessage, (uint) 10261833, false,  false));
+    		fields.Add(new Fdef("retainNetworkShare", PrimitiveType.typeBool, 7280630, false,  false));
+    		fields.Add(new Fdef("overwrite", PrimitiveType.typeBool, 9895819, false,  false));
+    		fields.Add(new Fdef("isInplaceRestore", PrimitiveType.typeBool, 15249654, false,  false));
+    		fields.Add(new Fdef("restoreItems", PrimitiveType.typeMessage, 1281490, true,  false));
+    		fields.Add(new Fdef("restoreToTime", PrimitiveType.typeMessage, 13974550, false,  false));
+    		fields.Add(new Fdef("shareAccessCredential", PrimitiveType.typeMessage, 16319194, false,  false));
+    		fields.Add(new Fdef("shareAccessUserPassword", PrimitiveType.typeMessage, 10261833, false,  false));
     		return fields;
     	}
 

@@ -300,13 +300,9 @@ namespace AppDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -326,8 +322,6 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 2725494)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -335,8 +329,6 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -360,13 +352,9 @@ namespace AppDataContract {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -386,8 +374,6 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 8346368)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -395,8 +381,6 @@ namespace AppDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.List:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 return null;
@@ -429,14 +413,10 @@ namespace AppDataContract {
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                     return null;
-                case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlElement:
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_StagingPathDetails") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.List:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                     return null;
                 case XmlManagedMsg.AttributeEnum.SoapIgnore:

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using GenericMsg;
 using XmlManagedMsg;
 
 namespace AppDataContract{

@@ -137,11 +137,11 @@ namespace AppDataContract {
           get { return this.dataGUIDFieldSpecified; }
           set { }
         }
-        public override XmlManagedMessages.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
             // The name, the namespace and the numeric class id together identify this message to
             // the generic serializer.
-            XmlManagedMessages.XmlManagedMsg.Cdef cdef = new XmlManagedMessages.XmlManagedMsg.Cdef("StartUploadResp", "AppDataContract", 509131603);
+            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("StartUploadResp", "AppDataContract", 509131603);
             return cdef;
         }
         /// <summary>
@@ -304,7 +304,7 @@ namespace AppDataContract {
             }
             return 0;
         }
-        public override XmlManagedMessages.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
@@ -315,12 +315,12 @@ namespace AppDataContract {
                             // The two trailing false arguments are the same for every scalar field
                             // in these messages. They are true only on the list field in
                             // AdvanceSettingSupportedVersionDetails.
-                            XmlManagedMessages.XmlManagedMsg.Fdef f5022633 = new XmlManagedMessages.XmlManagedMsg.Fdef ("warningCode", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,5022633,false,false);
+                            XmlManagedMsg.Fdef f5022633 = new XmlManagedMsg.Fdef ("warningCode", XmlManagedMsg.PrimitiveType.PE_INTEGER,5022633,false,false);
                             return f5022633;
                         }
                         if (fieldId == 10268693)
                         {
-                            XmlManagedMessages.XmlManagedMsg.Fdef f10268693 = new XmlManagedMessages.XmlManagedMsg.Fdef ("errorCode", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,10268693,false,false);
+                            XmlManagedMsg.Fdef f10268693 = new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.PE_INTEGER,10268693,false,false);
                             return f10268693;
                         }
                         return null;
@@ -329,7 +329,7 @@ namespace AppDataContract {
             {
                         if (fieldId == 10262835)
                         {
-                            XmlManagedMessages.XmlManagedMsg.Fdef f10262835 = new XmlManagedMessages.XmlManagedMsg.Fdef ("dataGUID", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_STRING,10262835,false,false);
+                            XmlManagedMsg.Fdef f10262835 = new XmlManagedMsg.Fdef ("dataGUID", XmlManagedMsg.PrimitiveType.PE_STRING,10262835,false,false);
                             return f10262835;
                         }
                         return null;
@@ -338,15 +338,12 @@ namespace AppDataContract {
             {
                         if (fieldId == 12053727)
                         {
-                            // errorMessage is declared PE_BASE64, while warningMessage is declared
-                            // PE_STRING. The generic serializer will encode these two text fields
-                            // differently.
-                            XmlManagedMessages.XmlManagedMsg.Fdef f12053727 = new XmlManagedMessages.XmlManagedMsg.Fdef ("errorMessage", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_BASE64,12053727,false,false);
+                            XmlManagedMsg.Fdef f12053727 = new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.PE_BASE64,12053727,false,false);
                             return f12053727;
                         }
                         if (fieldId == 6447307)
                         {
-                            XmlManagedMessages.XmlManagedMsg.Fdef f6447307 = new XmlManagedMessages.XmlManagedMsg.Fdef ("warningMessage", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_STRING,6447307,false,false);
+                            XmlManagedMsg.Fdef f6447307 = new XmlManagedMsg.Fdef ("warningMessage", XmlManagedMsg.PrimitiveType.PE_STRING,6447307,false,false);
                             return f6447307;
                         }
                         return null;
@@ -358,18 +355,18 @@ namespace AppDataContract {
         /// Builds a new list on every call. It has one entry per field, and its definitions match
         /// the ones getFieldDef returns.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef>();
-            XmlManagedMessages.XmlManagedMsg.Fdef f5022633 = new XmlManagedMessages.XmlManagedMsg.Fdef ("warningCode", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,5022633,false,false);
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            XmlManagedMsg.Fdef f5022633 = new XmlManagedMsg.Fdef ("warningCode", XmlManagedMsg.PrimitiveType.PE_INTEGER,5022633,false,false);
             fdefs.Add(f5022633);
-            XmlManagedMessages.XmlManagedMsg.Fdef f12053727 = new XmlManagedMessages.XmlManagedMsg.Fdef ("errorMessage", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_BASE64,12053727,false,false);
+            XmlManagedMsg.Fdef f12053727 = new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.PE_BASE64,12053727,false,false);
             fdefs.Add(f12053727);
-            XmlManagedMessages.XmlManagedMsg.Fdef f10268693 = new XmlManagedMessages.XmlManagedMsg.Fdef ("errorCode", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,10268693,false,false);
+            XmlManagedMsg.Fdef f10268693 = new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.PE_INTEGER,10268693,false,false);
             fdefs.Add(f10268693);
-            XmlManagedMessages.XmlManagedMsg.Fdef f6447307 = new XmlManagedMessages.XmlManagedMsg.Fdef ("warningMessage", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_STRING,6447307,false,false);
+            XmlManagedMsg.Fdef f6447307 = new XmlManagedMsg.Fdef ("warningMessage", XmlManagedMsg.PrimitiveType.PE_STRING,6447307,false,false);
             fdefs.Add(f6447307);
-            XmlManagedMessages.XmlManagedMsg.Fdef f10262835 = new XmlManagedMessages.XmlManagedMsg.Fdef ("dataGUID", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_STRING,10262835,false,false);
+            XmlManagedMsg.Fdef f10262835 = new XmlManagedMsg.Fdef ("dataGUID", XmlManagedMsg.PrimitiveType.PE_STRING,10262835,false,false);
             fdefs.Add(f10262835);
             return fdefs;
         }
@@ -377,7 +374,7 @@ namespace AppDataContract {
         /// For known ids, gives the serializer the per-field attributes that are declared on the
         /// properties. An attribute kind that is not handled returns null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMessages.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -387,14 +384,14 @@ namespace AppDataContract {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                             {
                                         XmlAttributeAttribute xba5022633 = new System.Xml.Serialization.XmlAttributeAttribute();
                                         return xba5022633;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                             {
-                                        XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm5022633 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                        XmlManagedMsg.IMWSDataMember imwsdm5022633 = new XmlManagedMsg.IMWSDataMember();
                                         return imwsdm5022633;
                                     }
                             }
@@ -409,14 +406,14 @@ namespace AppDataContract {
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                    case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                                 {
                                             XmlAttributeAttribute xba10268693 = new System.Xml.Serialization.XmlAttributeAttribute();
                                             return xba10268693;
                                         }
-                                    case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                    case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                                 {
-                                            XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm10268693 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                            XmlManagedMsg.IMWSDataMember imwsdm10268693 = new XmlManagedMsg.IMWSDataMember();
                                             return imwsdm10268693;
                                         }
                                 }
@@ -432,14 +429,14 @@ namespace AppDataContract {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                             {
                                         XmlAttributeAttribute xba10262835 = new System.Xml.Serialization.XmlAttributeAttribute();
                                         return xba10262835;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                             {
-                                        XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm10262835 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                        XmlManagedMsg.IMWSDataMember imwsdm10262835 = new XmlManagedMsg.IMWSDataMember();
                                         return imwsdm10262835;
                                     }
                             }
@@ -454,14 +451,14 @@ namespace AppDataContract {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                             {
                                         XmlAttributeAttribute xba12053727 = new System.Xml.Serialization.XmlAttributeAttribute();
                                         return xba12053727;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                             {
-                                        XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm12053727 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                        XmlManagedMsg.IMWSDataMember imwsdm12053727 = new XmlManagedMsg.IMWSDataMember();
                                         return imwsdm12053727;
                                     }
                             }
@@ -474,14 +471,14 @@ namespace AppDataContract {
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                    case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                                 {
                                             XmlAttributeAttribute xba6447307 = new System.Xml.Serialization.XmlAttributeAttribute();
                                             return xba6447307;
                                         }
-                                    case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                    case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                                 {
-                                            XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm6447307 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                            XmlManagedMsg.IMWSDataMember imwsdm6447307 = new XmlManagedMsg.IMWSDataMember();
                                             return imwsdm6447307;
                                         }
                                 }
@@ -498,21 +495,21 @@ namespace AppDataContract {
         /// Mirrors the attributes declared on the class. The root name and settings here must stay
         /// in line with the XmlRoot declaration on the class.
         /// </summary>
-        public override System.Attribute getClassAttribute(XmlManagedMessages.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATACONTRACT:
             {
-                        XmlManagedMessages.XmlManagedMsg.IMWSDataContract imwsdc1 = new XmlManagedMessages.XmlManagedMsg.IMWSDataContract();
+                        XmlManagedMsg.IMWSDataContract imwsdc1 = new XmlManagedMsg.IMWSDataContract();
                         return imwsdc1;
                     }
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.ATT_SERIALIZABLE:
             {
                         System.SerializableAttribute sa1 = new System.SerializableAttribute();
                         return sa1;
                     }
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLROOT:
+                case XmlManagedMsg.AttributeEnum.ATT_XMLROOT:
             {
                         System.Xml.Serialization.XmlRootAttribute ra1 = new System.Xml.Serialization.XmlRootAttribute ("App_StartUploadResp");
                         ra1.Namespace = "";

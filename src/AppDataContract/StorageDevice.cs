@@ -604,10 +604,7 @@ namespace AppDataContract
                     return new Fdef("commandLineStoragePolicy", PrimitiveType.XMLSTR, 12736494, false, false);
                 }
                 if (fieldId == 10017654) { // applicableReadSize
-                    // The declared type is UINT even though the property is a signed long. A
-                    // negative value assigned through the property is therefore outside what this
-                    // descriptor states.
-                    return new Fdef("applicableReadSize", PrimitiveType.UINT, 10017654, false, false);
+                    return new Fdef("applicableReadSize", PrimitiveType.Long, 10017654, false, false);
                 }
                 break;
             case 5:
@@ -621,7 +618,7 @@ namespace AppDataContract
                     return new Fdef("apptoDataPath", PrimitiveType.XMLSTR, 14331755, false, false);
                 }
                 if (fieldId == 1398125) { // throttleNetworkBandwidth
-                    return new Fdef("throttleNetworkBandwidth", PrimitiveType.UINT, 1398125, false, false);
+                    return new Fdef("throttleNetworkBandwidth", PrimitiveType.Long, 1398125, false, false);
                 }
                 break;
             case 7:
@@ -668,10 +665,10 @@ namespace AppDataContract
             result.Add(new Fdef("networkAgents", PrimitiveType.INT, 1739228, false, false));
             result.Add(new Fdef("overrideIncrementalDataPath", PrimitiveType.BOOL, 6022525, false, false));
             result.Add(new Fdef("bResetSubClientDataSP", PrimitiveType.BOOL, 11511749, false, false));
-            result.Add(new Fdef("applicableReadSize", PrimitiveType.UINT, 10017654, false, false));
+            result.Add(new Fdef("applicableReadSize", PrimitiveType.Long, 10017654, false, false));
             result.Add(new Fdef("softwareCompression", PrimitiveType.ENUMERATION, 13427007, false, true));
             result.Add(new Fdef("overrideDataPath", PrimitiveType.BOOL, 5232347, false, false));
-            result.Add(new Fdef("throttleNetworkBandwidth", PrimitiveType.UINT, 1398125, false, false));
+            result.Add(new Fdef("throttleNetworkBandwidth", PrimitiveType.Long, 1398125, false, false));
             result.Add(new Fdef("dataPathOperationType", PrimitiveType.ENUMERATION, 8951442, false, true));
             result.Add(new Fdef("dataBackupStoragePolicy", PrimitiveType.XMLSTR, 14697697, false, false));
             result.Add(new Fdef("deDuplicationOptions", PrimitiveType.XMLSTR, 1345009, false, false));

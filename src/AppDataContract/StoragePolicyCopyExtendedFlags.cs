@@ -1345,7 +1345,7 @@ namespace AppDataContract
 	                return new XmlManagedMsg.IMWSDataContract();
 	            case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
 	                return new SerializableAttribute();
-	            case XmlManagedMsg.AttributeEnum.XML:
+	            case XmlManagedMsg.AttributeEnum.XmlRoot:
 	                // The root name, empty namespace and IsNullable=false must stay identical to
 	                // the XmlRoot attribute on the class, so both serialization paths produce the
 	                // same root element.

@@ -1322,71 +1322,69 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 2631976:
-                    return new XmlManagedMsg.Fdef("wormCopy", XmlManagedMsg.PrimitiveType.ENUM, 2631976u, false, true);
+                    return new XmlManagedMsg.Fdef("wormCopy", XmlManagedMsg.PrimitiveType.ENUM, 2631976, false, true);
                 case 12197754:
-                    return new XmlManagedMsg.Fdef("enableMediaRefresh", XmlManagedMsg.PrimitiveType.ENUM, 12197754u, false, true);
+                    return new XmlManagedMsg.Fdef("enableMediaRefresh", XmlManagedMsg.PrimitiveType.ENUM, 12197754, false, true);
                 case 14287451:
-                    return new XmlManagedMsg.Fdef("archiveCheckAll", XmlManagedMsg.PrimitiveType.ENUM, 14287451u, false, true);
+                    return new XmlManagedMsg.Fdef("archiveCheckAll", XmlManagedMsg.PrimitiveType.ENUM, 14287451, false, true);
                 case 12788608:
-                    return new XmlManagedMsg.Fdef("inlineAuxCopy", XmlManagedMsg.PrimitiveType.ENUM, 12788608u, false, true);
+                    return new XmlManagedMsg.Fdef("inlineAuxCopy", XmlManagedMsg.PrimitiveType.ENUM, 12788608, false, true);
                 case 12660610:
-                    return new XmlManagedMsg.Fdef("noAuxCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 12660610u, false, true);
+                    return new XmlManagedMsg.Fdef("noAuxCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 12660610, false, true);
                 case 13031424:
-                    return new XmlManagedMsg.Fdef("sourceCopyForSnapToTape", XmlManagedMsg.PrimitiveType.ENUM, 13031424u, false, true);
+                    return new XmlManagedMsg.Fdef("sourceCopyForSnapToTape", XmlManagedMsg.PrimitiveType.ENUM, 13031424, false, true);
                 case 1880214:
-                    return new XmlManagedMsg.Fdef("enableLanFreeReservationOnly", XmlManagedMsg.PrimitiveType.ENUM, 1880214u, false, true);
+                    return new XmlManagedMsg.Fdef("enableLanFreeReservationOnly", XmlManagedMsg.PrimitiveType.ENUM, 1880214, false, true);
                 case 9462623:
-                    return new XmlManagedMsg.Fdef("roundRobbinDataPath", XmlManagedMsg.PrimitiveType.ENUM, 9462623u, false, true);
+                    return new XmlManagedMsg.Fdef("roundRobbinDataPath", XmlManagedMsg.PrimitiveType.ENUM, 9462623, false, true);
                 case 13322586:
-                    return new XmlManagedMsg.Fdef("lastFullWait", XmlManagedMsg.PrimitiveType.ENUM, 13322586u, false, true);
+                    return new XmlManagedMsg.Fdef("lastFullWait", XmlManagedMsg.PrimitiveType.ENUM, 13322586, false, true);
                 case 2835386:
-                    return new XmlManagedMsg.Fdef("useDirectAttachedNASDrivePool", XmlManagedMsg.PrimitiveType.ENUM, 2835386u, false, true);
+                    return new XmlManagedMsg.Fdef("useDirectAttachedNASDrivePool", XmlManagedMsg.PrimitiveType.ENUM, 2835386, false, true);
                 case 7029567:
-                    return new XmlManagedMsg.Fdef("enableParallelCopy", XmlManagedMsg.PrimitiveType.ENUM, 7029567u, false, true);
+                    return new XmlManagedMsg.Fdef("enableParallelCopy", XmlManagedMsg.PrimitiveType.ENUM, 7029567, false, true);
                 case 230875:
-                    return new XmlManagedMsg.Fdef("demultiplexOnCopy", XmlManagedMsg.PrimitiveType.ENUM, 230875u, false, true);
+                    return new XmlManagedMsg.Fdef("demultiplexOnCopy", XmlManagedMsg.PrimitiveType.ENUM, 230875, false, true);
                 case 16283488:
-                    return new XmlManagedMsg.Fdef("encryptOnNetworkUsingSelectedCipher", XmlManagedMsg.PrimitiveType.ENUM, 16283488u, false, true);
+                    return new XmlManagedMsg.Fdef("encryptOnNetworkUsingSelectedCipher", XmlManagedMsg.PrimitiveType.ENUM, 16283488, false, true);
                 case 3122868:
-                    return new XmlManagedMsg.Fdef("combineStreams", XmlManagedMsg.PrimitiveType.ENUM, 3122868u, false, true);
+                    return new XmlManagedMsg.Fdef("combineStreams", XmlManagedMsg.PrimitiveType.ENUM, 3122868, false, true);
                 case 1810116:
-                    return new XmlManagedMsg.Fdef("preserveEncryptionModeAsInSource", XmlManagedMsg.PrimitiveType.ENUM, 1810116u, false, true);
+                    return new XmlManagedMsg.Fdef("preserveEncryptionModeAsInSource", XmlManagedMsg.PrimitiveType.ENUM, 1810116, false, true);
                 case 5460274:
-                    return new XmlManagedMsg.Fdef("switchIfOffline", XmlManagedMsg.PrimitiveType.ENUM, 5460274u, false, true);
+                    return new XmlManagedMsg.Fdef("switchIfOffline", XmlManagedMsg.PrimitiveType.ENUM, 5460274, false, true);
                 case 2239427:
-                    return new XmlManagedMsg.Fdef("auxCopyReencryptData", XmlManagedMsg.PrimitiveType.ENUM, 2239427u, false, true);
-                // reservedInt is the only field described as INT and is the only one whose last
-                // Fdef argument is false, while all the FlagEnum fields pass true.
+                    return new XmlManagedMsg.Fdef("auxCopyReencryptData", XmlManagedMsg.PrimitiveType.ENUM, 2239427, false, true);
                 case 385959:
-                    return new XmlManagedMsg.Fdef("reservedInt", XmlManagedMsg.PrimitiveType.INT, 385959u, false, false);
+                    return new XmlManagedMsg.Fdef("reservedInt", XmlManagedMsg.PrimitiveType.INT, 385959, false, false);
                 case 2713866:
-                    return new XmlManagedMsg.Fdef("switchIfBusy", XmlManagedMsg.PrimitiveType.ENUM, 2713866u, false, true);
+                    return new XmlManagedMsg.Fdef("switchIfBusy", XmlManagedMsg.PrimitiveType.ENUM, 2713866, false, true);
                 case 6070010:
-                    return new XmlManagedMsg.Fdef("useStreamsOverMultiplexing", XmlManagedMsg.PrimitiveType.ENUM, 6070010u, false, true);
+                    return new XmlManagedMsg.Fdef("useStreamsOverMultiplexing", XmlManagedMsg.PrimitiveType.ENUM, 6070010, false, true);
                 case 6209847:
-                    return new XmlManagedMsg.Fdef("deleteCopyAfterJobsAreDeleted", XmlManagedMsg.PrimitiveType.ENUM, 6209847u, false, true);
+                    return new XmlManagedMsg.Fdef("deleteCopyAfterJobsAreDeleted", XmlManagedMsg.PrimitiveType.ENUM, 6209847, false, true);
                 case 14234166:
-                    return new XmlManagedMsg.Fdef("storePlainText", XmlManagedMsg.PrimitiveType.ENUM, 14234166u, false, true);
+                    return new XmlManagedMsg.Fdef("storePlainText", XmlManagedMsg.PrimitiveType.ENUM, 14234166, false, true);
                 case 5641639:
-                    return new XmlManagedMsg.Fdef("storeKeyOnMedia", XmlManagedMsg.PrimitiveType.ENUM, 5641639u, false, true);
+                    return new XmlManagedMsg.Fdef("storeKeyOnMedia", XmlManagedMsg.PrimitiveType.ENUM, 5641639, false, true);
                 case 10619088:
-                    return new XmlManagedMsg.Fdef("multiplexSourceStreams", XmlManagedMsg.PrimitiveType.ENUM, 10619088u, false, true);
+                    return new XmlManagedMsg.Fdef("multiplexSourceStreams", XmlManagedMsg.PrimitiveType.ENUM, 10619088, false, true);
                 case 8910389:
-                    return new XmlManagedMsg.Fdef("archiveCheckBitmap", XmlManagedMsg.PrimitiveType.ENUM, 8910389u, false, true);
+                    return new XmlManagedMsg.Fdef("archiveCheckBitmap", XmlManagedMsg.PrimitiveType.ENUM, 8910389, false, true);
                 case 1912174:
-                    return new XmlManagedMsg.Fdef("siloCopy", XmlManagedMsg.PrimitiveType.ENUM, 1912174u, false, true);
+                    return new XmlManagedMsg.Fdef("siloCopy", XmlManagedMsg.PrimitiveType.ENUM, 1912174, false, true);
                 case 15362834:
-                    return new XmlManagedMsg.Fdef("autoAddDataPaths", XmlManagedMsg.PrimitiveType.ENUM, 15362834u, false, true);
+                    return new XmlManagedMsg.Fdef("autoAddDataPaths", XmlManagedMsg.PrimitiveType.ENUM, 15362834, false, true);
                 case 16576069:
-                    return new XmlManagedMsg.Fdef("lastFull", XmlManagedMsg.PrimitiveType.ENUM, 16576069u, false, true);
+                    return new XmlManagedMsg.Fdef("lastFull", XmlManagedMsg.PrimitiveType.ENUM, 16576069, false, true);
                 case 10330023:
-                    return new XmlManagedMsg.Fdef("markMediaToBeErasedAfterRecycling", XmlManagedMsg.PrimitiveType.ENUM, 10330023u, false, true);
+                    return new XmlManagedMsg.Fdef("markMediaToBeErasedAfterRecycling", XmlManagedMsg.PrimitiveType.ENUM, 10330023, false, true);
                 case 6861077:
-                    return new XmlManagedMsg.Fdef("archiveCheckFull", XmlManagedMsg.PrimitiveType.ENUM, 6861077u, false, true);
+                    return new XmlManagedMsg.Fdef("archiveCheckFull", XmlManagedMsg.PrimitiveType.ENUM, 6861077, false, true);
                 case 5641707:
-                    return new XmlManagedMsg.Fdef("noInlineCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 5641707u, false, true);
+                    return new XmlManagedMsg.Fdef("noInlineCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 5641707, false, true);
                 case 5034867:
-                    return new XmlManagedMsg.Fdef("useHardwareSnapshot", XmlManagedMsg.PrimitiveType.ENUM, 5034867u, false, true);
+                    return new XmlManagedMsg.Fdef("useHardwareSnapshot", XmlManagedMsg.PrimitiveType.ENUM, 5034867, false, true);
                 default:
                     return null;
             }
@@ -1399,38 +1397,38 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("wormCopy", XmlManagedMsg.PrimitiveType.ENUM, 2631976u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("enableMediaRefresh", XmlManagedMsg.PrimitiveType.ENUM, 12197754u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("archiveCheckAll", XmlManagedMsg.PrimitiveType.ENUM, 14287451u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("inlineAuxCopy", XmlManagedMsg.PrimitiveType.ENUM, 12788608u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("noAuxCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 12660610u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("sourceCopyForSnapToTape", XmlManagedMsg.PrimitiveType.ENUM, 13031424u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("enableLanFreeReservationOnly", XmlManagedMsg.PrimitiveType.ENUM, 1880214u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("roundRobbinDataPath", XmlManagedMsg.PrimitiveType.ENUM, 9462623u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastFullWait", XmlManagedMsg.PrimitiveType.ENUM, 13322586u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("useDirectAttachedNASDrivePool", XmlManagedMsg.PrimitiveType.ENUM, 2835386u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("enableParallelCopy", XmlManagedMsg.PrimitiveType.ENUM, 7029567u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("demultiplexOnCopy", XmlManagedMsg.PrimitiveType.ENUM, 230875u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("encryptOnNetworkUsingSelectedCipher", XmlManagedMsg.PrimitiveType.ENUM, 16283488u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("combineStreams", XmlManagedMsg.PrimitiveType.ENUM, 3122868u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("preserveEncryptionModeAsInSource", XmlManagedMsg.PrimitiveType.ENUM, 1810116u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("switchIfOffline", XmlManagedMsg.PrimitiveType.ENUM, 5460274u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("auxCopyReencryptData", XmlManagedMsg.PrimitiveType.ENUM, 2239427u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("reservedInt", XmlManagedMsg.PrimitiveType.INT, 385959u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("switchIfBusy", XmlManagedMsg.PrimitiveType.ENUM, 2713866u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("useStreamsOverMultiplexing", XmlManagedMsg.PrimitiveType.ENUM, 6070010u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("deleteCopyAfterJobsAreDeleted", XmlManagedMsg.PrimitiveType.ENUM, 6209847u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("storePlainText", XmlManagedMsg.PrimitiveType.ENUM, 14234166u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("storeKeyOnMedia", XmlManagedMsg.PrimitiveType.ENUM, 5641639u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("multiplexSourceStreams", XmlManagedMsg.PrimitiveType.ENUM, 10619088u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("archiveCheckBitmap", XmlManagedMsg.PrimitiveType.ENUM, 8910389u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("siloCopy", XmlManagedMsg.PrimitiveType.ENUM, 1912174u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("autoAddDataPaths", XmlManagedMsg.PrimitiveType.ENUM, 15362834u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("lastFull", XmlManagedMsg.PrimitiveType.ENUM, 16576069u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("markMediaToBeErasedAfterRecycling", XmlManagedMsg.PrimitiveType.ENUM, 10330023u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("archiveCheckFull", XmlManagedMsg.PrimitiveType.ENUM, 6861077u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("noInlineCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 5641707u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("useHardwareSnapshot", XmlManagedMsg.PrimitiveType.ENUM, 5034867u, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("wormCopy", XmlManagedMsg.PrimitiveType.ENUM, 2631976, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enableMediaRefresh", XmlManagedMsg.PrimitiveType.ENUM, 12197754, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("archiveCheckAll", XmlManagedMsg.PrimitiveType.ENUM, 14287451, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("inlineAuxCopy", XmlManagedMsg.PrimitiveType.ENUM, 12788608, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("noAuxCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 12660610, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("sourceCopyForSnapToTape", XmlManagedMsg.PrimitiveType.ENUM, 13031424, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enableLanFreeReservationOnly", XmlManagedMsg.PrimitiveType.ENUM, 1880214, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("roundRobbinDataPath", XmlManagedMsg.PrimitiveType.ENUM, 9462623, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastFullWait", XmlManagedMsg.PrimitiveType.ENUM, 13322586, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("useDirectAttachedNASDrivePool", XmlManagedMsg.PrimitiveType.ENUM, 2835386, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("enableParallelCopy", XmlManagedMsg.PrimitiveType.ENUM, 7029567, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("demultiplexOnCopy", XmlManagedMsg.PrimitiveType.ENUM, 230875, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("encryptOnNetworkUsingSelectedCipher", XmlManagedMsg.PrimitiveType.ENUM, 16283488, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("combineStreams", XmlManagedMsg.PrimitiveType.ENUM, 3122868, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("preserveEncryptionModeAsInSource", XmlManagedMsg.PrimitiveType.ENUM, 1810116, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("switchIfOffline", XmlManagedMsg.PrimitiveType.ENUM, 5460274, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("auxCopyReencryptData", XmlManagedMsg.PrimitiveType.ENUM, 2239427, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("reservedInt", XmlManagedMsg.PrimitiveType.INT, 385959, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("switchIfBusy", XmlManagedMsg.PrimitiveType.ENUM, 2713866, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("useStreamsOverMultiplexing", XmlManagedMsg.PrimitiveType.ENUM, 6070010, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("deleteCopyAfterJobsAreDeleted", XmlManagedMsg.PrimitiveType.ENUM, 6209847, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("storePlainText", XmlManagedMsg.PrimitiveType.ENUM, 14234166, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("storeKeyOnMedia", XmlManagedMsg.PrimitiveType.ENUM, 5641639, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("multiplexSourceStreams", XmlManagedMsg.PrimitiveType.ENUM, 10619088, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("archiveCheckBitmap", XmlManagedMsg.PrimitiveType.ENUM, 8910389, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("siloCopy", XmlManagedMsg.PrimitiveType.ENUM, 1912174, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("autoAddDataPaths", XmlManagedMsg.PrimitiveType.ENUM, 15362834, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("lastFull", XmlManagedMsg.PrimitiveType.ENUM, 16576069, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("markMediaToBeErasedAfterRecycling", XmlManagedMsg.PrimitiveType.ENUM, 10330023, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("archiveCheckFull", XmlManagedMsg.PrimitiveType.ENUM, 6861077, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("noInlineCopyToSameLibrary", XmlManagedMsg.PrimitiveType.ENUM, 5641707, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("useHardwareSnapshot", XmlManagedMsg.PrimitiveType.ENUM, 5034867, false, true));
             return fields;
         }
 

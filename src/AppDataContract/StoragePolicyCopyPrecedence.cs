@@ -166,9 +166,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
     if(fieldId == 8700426)
     {
-        // Declared as INT_64 although the property is ulong; the unsigned range comes from the C#
-        // type only.
-        return new XmlManagedMsg.Fdef("precedence",XmlManagedMsg.PrimitiveType.INT_64,8700426,false,false);
+        return new XmlManagedMsg.Fdef("precedence",XmlManagedMsg.PrimitiveType.ULong,8700426,false,false);
     }
     break;
     }
@@ -187,7 +185,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
     List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-    allFields.Add( new XmlManagedMsg.Fdef("precedence",XmlManagedMsg.PrimitiveType.INT_64,8700426,false,false));
+    allFields.Add( new XmlManagedMsg.Fdef("precedence",XmlManagedMsg.PrimitiveType.ULong,8700426,false,false));
     allFields.Add( new XmlManagedMsg.Fdef("archiveGroupCopy",XmlManagedMsg.PrimitiveType.MESSAGE,4242418,false,false));
     return allFields;
     }

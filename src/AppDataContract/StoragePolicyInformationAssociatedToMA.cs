@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Xml.Schema;
-using AppMsg;
 
 
 
@@ -20,8 +19,8 @@ namespace AppDataContract
     [DataContract]
     public class StoragePolicyInformationAssociatedToMA : CSMessageBase
     {
-        private AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity storagePolicyAndCopyField;
-        private AppDataContract.CvEntitiesDataContract.MediaAgentEntity mediaAgentField;
+        private CvEntitiesDataContract.StoragePolicyCopyEntity storagePolicyAndCopyField;
+        private CvEntitiesDataContract.MediaAgentEntity mediaAgentField;
         /// <summary>
         /// The four Boolean fields default to false, so their specified flags are the only way to
         /// tell "false" apart from "not sent".
@@ -40,7 +39,7 @@ namespace AppDataContract
 
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity storagePolicyAndCopy
+        public CvEntitiesDataContract.StoragePolicyCopyEntity storagePolicyAndCopy
         { 
             get
             {
@@ -62,7 +61,7 @@ namespace AppDataContract
         }
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public AppDataContract.CvEntitiesDataContract.MediaAgentEntity mediaAgent
+        public CvEntitiesDataContract.MediaAgentEntity mediaAgent
         { 
             get
             {
@@ -215,7 +214,7 @@ namespace AppDataContract
                                 // rather than a null value.
                                 if (this.mediaAgent == null)
                                 {
-                                    fieldValue = new AppDataContract.CvEntitiesDataContract.MediaAgentEntity();
+                                    fieldValue = new CvEntitiesDataContract.MediaAgentEntity();
                                     return false;
                                 }
                                 fieldValue = this.mediaAgent;
@@ -240,7 +239,7 @@ namespace AppDataContract
                                 // StoragePolicyCopyEntity and a false return.
                                 if (this.storagePolicyAndCopy == null)
                                 {
-                                    fieldValue = new AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity();
+                                    fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                                     return false;
                                 }
                                 fieldValue = this.storagePolicyAndCopy;
@@ -290,7 +289,7 @@ namespace AppDataContract
                         switch(fieldId) 
                         {
                             case 15937921:
-                                this.mediaAgent = (AppDataContract.CvEntitiesDataContract.MediaAgentEntity) fieldValue;
+                                this.mediaAgent = (CvEntitiesDataContract.MediaAgentEntity) fieldValue;
                                 break;
                         }
                         break;
@@ -306,7 +305,7 @@ namespace AppDataContract
                         switch(fieldId) 
                         {
                             case 2031007:
-                                this.storagePolicyAndCopy = (AppDataContract.CvEntitiesDataContract.StoragePolicyCopyEntity) fieldValue;
+                                this.storagePolicyAndCopy = (CvEntitiesDataContract.StoragePolicyCopyEntity) fieldValue;
                                 break;
                         }
                         break;

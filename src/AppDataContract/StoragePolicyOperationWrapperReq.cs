@@ -265,23 +265,23 @@ namespace AppDataContract {
                 switch (fieldId%10) {
                     case 6:
                         if(fieldId == 10015706){
-                            return new Fdef("retentionInDays",PrimitiveType.PTYPE_INT,10015706u,false,false);
+                            return new Fdef("retentionInDays",PrimitiveType.PTYPE_INT,10015706,false,false);
                         }else if(fieldId == 1215836){
-                            return new Fdef("s3CredInfo",PrimitiveType.PTYPE_CLASS,1215836u,false,false);
+                            return new Fdef("s3CredInfo",PrimitiveType.PTYPE_CLASS,1215836,false,false);
                         }
                         break;
                     case 8:
                         if(fieldId == 7698618){
-                            return new Fdef("updateStoragePolicyReq",PrimitiveType.PTYPE_CLASS,7698618u,false,false);
+                            return new Fdef("updateStoragePolicyReq",PrimitiveType.PTYPE_CLASS,7698618,false,false);
                         }
                         break;
                     case 9:
                         if(fieldId == 11048919){
                             // opReqType is the only field created with the last flag set to true.
                             // The other four fields pass false.
-                            return new Fdef("opReqType",PrimitiveType.PTYPE_ENUM,11048919u,false,true);
+                            return new Fdef("opReqType",PrimitiveType.PTYPE_ENUM,11048919,false,true);
                         }else if(fieldId == 14818029){
-                            return new Fdef("createStoragePolicyReq",PrimitiveType.PTYPE_CLASS,14818029u,false,false);
+                            return new Fdef("createStoragePolicyReq",PrimitiveType.PTYPE_CLASS,14818029,false,false);
                         }
                         break;
                 }
@@ -294,11 +294,11 @@ namespace AppDataContract {
             /// </summary>
             public override List<Fdef> getAllFields() {
                 List<Fdef> fdeflist = new List<Fdef>();
-                fdeflist.Add(new Fdef("retentionInDays",PrimitiveType.PTYPE_INT,10015706u,false,false));
-                fdeflist.Add(new Fdef("opReqType",PrimitiveType.PTYPE_ENUM,11048919u,false,true));
-                fdeflist.Add(new Fdef("s3CredInfo",PrimitiveType.PTYPE_CLASS,1215836u,false,false));
-                fdeflist.Add(new Fdef("createStoragePolicyReq",PrimitiveType.PTYPE_CLASS,14818029u,false,false));
-                fdeflist.Add(new Fdef("updateStoragePolicyReq",PrimitiveType.PTYPE_CLASS,7698618u,false,false));
+                fdeflist.Add(new Fdef("retentionInDays",PrimitiveType.PTYPE_INT,10015706,false,false));
+                fdeflist.Add(new Fdef("opReqType",PrimitiveType.PTYPE_ENUM,11048919,false,true));
+                fdeflist.Add(new Fdef("s3CredInfo",PrimitiveType.PTYPE_CLASS,1215836,false,false));
+                fdeflist.Add(new Fdef("createStoragePolicyReq",PrimitiveType.PTYPE_CLASS,14818029,false,false));
+                fdeflist.Add(new Fdef("updateStoragePolicyReq",PrimitiveType.PTYPE_CLASS,7698618,false,false));
                 return fdeflist;
             }
 

@@ -18,7 +18,7 @@ namespace AppDataContract
 
         private int modifiedTimeField;
 
-        private NorroFenDataContract.MediaAgentEntity destMediaAgentField;
+        private CvEntitiesDataContract.MediaAgentEntity destMediaAgentField;
 
         private String replicationScheduledAtField;
 
@@ -28,9 +28,9 @@ namespace AppDataContract
 
         private String descriptionField;
 
-        private NorroFenDataContract.ClientEntity srcClientField;
+        private CvEntitiesDataContract.ClientEntity srcClientField;
 
-        private NorroFenDataContract.StoragePolicyCopyEntity storagePolicyCopyField;
+        private CvEntitiesDataContract.StoragePolicyCopyEntity storagePolicyCopyField;
 
         private String notifyEmailAddressField;
 
@@ -38,7 +38,7 @@ namespace AppDataContract
 
         private int createdTimeField;
 
-        private NorroFenDataContract.UserEntity modifiedByField;
+        private CvEntitiesDataContract.UserEntity modifiedByField;
 
         private SRFiler srcFilerField;
 
@@ -46,17 +46,17 @@ namespace AppDataContract
 
         private List<SRJobInfo> jobsInfoField;
 
-        private NorroFenDataContract.MediaAgentEntity srcMediaAgentField;
+        private CvEntitiesDataContract.MediaAgentEntity srcMediaAgentField;
 
-        private NorroFenDataContract.StoragePolicyEntity storagePolicyField;
+        private CvEntitiesDataContract.StoragePolicyEntity storagePolicyField;
 
-        private NorroFenDataContract.ClientEntity destClientField;
+        private CvEntitiesDataContract.ClientEntity destClientField;
 
         private int srIdField;
 
         private long wfJobIdField;
 
-        private NorroFenDataContract.UserEntity createdByField;
+        private CvEntitiesDataContract.UserEntity createdByField;
 
         private int forceSyncField;
 
@@ -111,7 +111,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.MediaAgentEntity destMediaAgent
+        public CvEntitiesDataContract.MediaAgentEntity destMediaAgent
         {
             get
             {
@@ -258,7 +258,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.ClientEntity srcClient
+        public CvEntitiesDataContract.ClientEntity srcClient
         {
             get
             {
@@ -287,7 +287,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.StoragePolicyCopyEntity storagePolicyCopy
+        public CvEntitiesDataContract.StoragePolicyCopyEntity storagePolicyCopy
         {
             get
             {
@@ -403,7 +403,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.UserEntity modifiedBy
+        public CvEntitiesDataContract.UserEntity modifiedBy
         {
             get
             {
@@ -524,7 +524,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.MediaAgentEntity srcMediaAgent
+        public CvEntitiesDataContract.MediaAgentEntity srcMediaAgent
         {
             get
             {
@@ -553,7 +553,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.StoragePolicyEntity storagePolicy
+        public CvEntitiesDataContract.StoragePolicyEntity storagePolicy
         {
             get
             {
@@ -582,7 +582,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.ClientEntity destClient
+        public CvEntitiesDataContract.ClientEntity destClient
         {
             get
             {
@@ -669,7 +669,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.UserEntity createdBy
+        public CvEntitiesDataContract.UserEntity createdBy
         {
             get
             {
@@ -835,7 +835,7 @@ namespace AppDataContract
                         // are returned as they are and may be null.
                         if (this.modifiedBy == null)
                         {
-                            fieldValue = new NorroFenDataContract.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = this.modifiedBy;
@@ -847,7 +847,7 @@ namespace AppDataContract
                     {
                         if (this.srcClient == null)
                         {
-                            fieldValue = new NorroFenDataContract.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         fieldValue = this.srcClient;
@@ -859,7 +859,7 @@ namespace AppDataContract
                     {
                         if (this.storagePolicyCopy == null)
                         {
-                            fieldValue = new NorroFenDataContract.StoragePolicyCopyEntity();
+                            fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                             return false;
                         }
                         fieldValue = this.storagePolicyCopy;
@@ -904,7 +904,7 @@ namespace AppDataContract
                     {
                         if (this.srcMediaAgent == null)
                         {
-                            fieldValue = new NorroFenDataContract.MediaAgentEntity();
+                            fieldValue = new CvEntitiesDataContract.MediaAgentEntity();
                             return false;
                         }
                         fieldValue = this.srcMediaAgent;
@@ -948,7 +948,7 @@ namespace AppDataContract
                     {
                         if (this.destClient == null)
                         {
-                            fieldValue = new NorroFenDataContract.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         fieldValue = this.destClient;
@@ -1001,7 +1001,7 @@ namespace AppDataContract
                     {
                         if (this.storagePolicy == null)
                         {
-                            fieldValue = new NorroFenDataContract.StoragePolicyEntity();
+                            fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                             return false;
                         }
                         fieldValue = this.storagePolicy;
@@ -1026,7 +1026,7 @@ namespace AppDataContract
                     {
                         if (this.destMediaAgent == null)
                         {
-                            fieldValue = new NorroFenDataContract.MediaAgentEntity();
+                            fieldValue = new CvEntitiesDataContract.MediaAgentEntity();
                             return false;
                         }
                         fieldValue = this.destMediaAgent;
@@ -1045,7 +1045,7 @@ namespace AppDataContract
                     {
                         if (this.createdBy == null)
                         {
-                            fieldValue = new NorroFenDataContract.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = this.createdBy;
@@ -1078,13 +1078,13 @@ namespace AppDataContract
                 case 5930240:
                     // A direct cast. A value of another type throws InvalidCastException, and a
                     // null is stored and counted as specified.
-                    this.modifiedBy = (NorroFenDataContract.UserEntity)fieldValue;
+                    this.modifiedBy = (CvEntitiesDataContract.UserEntity)fieldValue;
                     break;
                 case 8692431:
-                    this.srcClient = (NorroFenDataContract.ClientEntity)fieldValue;
+                    this.srcClient = (CvEntitiesDataContract.ClientEntity)fieldValue;
                     break;
                 case 7168162:
-                    this.storagePolicyCopy = (NorroFenDataContract.StoragePolicyCopyEntity)fieldValue;
+                    this.storagePolicyCopy = (CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
                     break;
                 case 11082482:
                     this.srcFiler = (SRFiler)fieldValue;
@@ -1101,7 +1101,7 @@ namespace AppDataContract
                     this.replicationName = (String)fieldValue;
                     break;
                 case 2997893:
-                    this.srcMediaAgent = (NorroFenDataContract.MediaAgentEntity)fieldValue;
+                    this.srcMediaAgent = (CvEntitiesDataContract.MediaAgentEntity)fieldValue;
                     break;
                 case 12753444:
                     // The list reference is stored as passed, with no copy, so later changes to
@@ -1118,7 +1118,7 @@ namespace AppDataContract
                     this.scheduledTaskId = (int)fieldValue;
                     break;
                 case 10607885:
-                    this.destClient = (NorroFenDataContract.ClientEntity)fieldValue;
+                    this.destClient = (CvEntitiesDataContract.ClientEntity)fieldValue;
                     break;
                 case 16556276:
                     this.destFiler = (SRFiler)fieldValue;
@@ -1137,7 +1137,7 @@ namespace AppDataContract
                     this.createdTime = (int)fieldValue;
                     break;
                 case 6802317:
-                    this.storagePolicy = (NorroFenDataContract.StoragePolicyEntity)fieldValue;
+                    this.storagePolicy = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
                     break;
                 case 12008758:
                     this.modifiedTime = (int)fieldValue;
@@ -1146,7 +1146,7 @@ namespace AppDataContract
                     this.replicationScheduledAt = (String)fieldValue;
                     break;
                 case 8890819:
-                    this.destMediaAgent = (NorroFenDataContract.MediaAgentEntity)fieldValue;
+                    this.destMediaAgent = (CvEntitiesDataContract.MediaAgentEntity)fieldValue;
                     break;
                 case 5936169:
                     // Needs a boxed long. A boxed int throws InvalidCastException even though its
@@ -1154,7 +1154,7 @@ namespace AppDataContract
                     this.wfJobId = (long)fieldValue;
                     break;
                 case 11169119:
-                    this.createdBy = (NorroFenDataContract.UserEntity)fieldValue;
+                    this.createdBy = (CvEntitiesDataContract.UserEntity)fieldValue;
                     break;
                 case 6763869:
                     this.chainedRep = (IdName)fieldValue;
@@ -1243,59 +1243,59 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 5930240:
-                    return new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.Message, 5930240u, false, false);
+                    return new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.Message, 5930240, false, false);
                 case 8692431:
-                    return new XmlManagedMsg.Fdef("srcClient", XmlManagedMsg.PrimitiveType.Message, 8692431u, false, false);
+                    return new XmlManagedMsg.Fdef("srcClient", XmlManagedMsg.PrimitiveType.Message, 8692431, false, false);
                 case 7168162:
-                    return new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Message, 7168162u, false, false);
+                    return new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Message, 7168162, false, false);
                 case 11082482:
-                    return new XmlManagedMsg.Fdef("srcFiler", XmlManagedMsg.PrimitiveType.Message, 11082482u, false, false);
+                    return new XmlManagedMsg.Fdef("srcFiler", XmlManagedMsg.PrimitiveType.Message, 11082482, false, false);
                 case 3537882:
-                    return new XmlManagedMsg.Fdef("srId", XmlManagedMsg.PrimitiveType.Int, 3537882u, false, false);
+                    return new XmlManagedMsg.Fdef("srId", XmlManagedMsg.PrimitiveType.Int, 3537882, false, false);
                 case 8307592:
-                    return new XmlManagedMsg.Fdef("copyPrecedenceNumber", XmlManagedMsg.PrimitiveType.Int, 8307592u, false, false);
+                    return new XmlManagedMsg.Fdef("copyPrecedenceNumber", XmlManagedMsg.PrimitiveType.Int, 8307592, false, false);
                 case 11546743:
-                    return new XmlManagedMsg.Fdef("replicationName", XmlManagedMsg.PrimitiveType.String, 11546743u, false, false);
+                    return new XmlManagedMsg.Fdef("replicationName", XmlManagedMsg.PrimitiveType.String, 11546743, false, false);
                 case 2997893:
-                    return new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.Message, 2997893u, false, false);
+                    return new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.Message, 2997893, false, false);
                 case 12753444:
                     // jobsInfo is the only field with the fourth argument true, which sets it
                     // apart as the one list-valued field.
-                    return new XmlManagedMsg.Fdef("jobsInfo", XmlManagedMsg.PrimitiveType.Message, 12753444u, true, false);
+                    return new XmlManagedMsg.Fdef("jobsInfo", XmlManagedMsg.PrimitiveType.Message, 12753444, true, false);
                 case 1289254:
-                    return new XmlManagedMsg.Fdef("forceSync", XmlManagedMsg.PrimitiveType.Int, 1289254u, false, false);
+                    return new XmlManagedMsg.Fdef("forceSync", XmlManagedMsg.PrimitiveType.Int, 1289254, false, false);
                 case 11544225:
-                    return new XmlManagedMsg.Fdef("notifyEmailAddress", XmlManagedMsg.PrimitiveType.String, 11544225u, false, false);
+                    return new XmlManagedMsg.Fdef("notifyEmailAddress", XmlManagedMsg.PrimitiveType.String, 11544225, false, false);
                 case 1419405:
-                    return new XmlManagedMsg.Fdef("scheduledTaskId", XmlManagedMsg.PrimitiveType.Int, 1419405u, false, false);
+                    return new XmlManagedMsg.Fdef("scheduledTaskId", XmlManagedMsg.PrimitiveType.Int, 1419405, false, false);
                 case 10607885:
-                    return new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Message, 10607885u, false, false);
+                    return new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Message, 10607885, false, false);
                 case 16556276:
-                    return new XmlManagedMsg.Fdef("destFiler", XmlManagedMsg.PrimitiveType.Message, 16556276u, false, false);
+                    return new XmlManagedMsg.Fdef("destFiler", XmlManagedMsg.PrimitiveType.Message, 16556276, false, false);
                 case 3507196:
-                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
+                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                 case 14154356:
-                    return new XmlManagedMsg.Fdef("isParent", XmlManagedMsg.PrimitiveType.Bool, 14154356u, false, false);
+                    return new XmlManagedMsg.Fdef("isParent", XmlManagedMsg.PrimitiveType.Bool, 14154356, false, false);
                 case 12687356:
-                    return new XmlManagedMsg.Fdef("forkedRep", XmlManagedMsg.PrimitiveType.Message, 12687356u, false, false);
+                    return new XmlManagedMsg.Fdef("forkedRep", XmlManagedMsg.PrimitiveType.Message, 12687356, false, false);
                 case 13406677:
-                    return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.Int, 13406677u, false, false);
+                    return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.Int, 13406677, false, false);
                 case 6802317:
-                    return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317u, false, false);
+                    return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317, false, false);
                 case 12008758:
-                    return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.Int, 12008758u, false, false);
+                    return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.Int, 12008758, false, false);
                 case 13720148:
-                    return new XmlManagedMsg.Fdef("replicationScheduledAt", XmlManagedMsg.PrimitiveType.String, 13720148u, false, false);
+                    return new XmlManagedMsg.Fdef("replicationScheduledAt", XmlManagedMsg.PrimitiveType.String, 13720148, false, false);
                 case 8890819:
-                    return new XmlManagedMsg.Fdef("destMediaAgent", XmlManagedMsg.PrimitiveType.Message, 8890819u, false, false);
+                    return new XmlManagedMsg.Fdef("destMediaAgent", XmlManagedMsg.PrimitiveType.Message, 8890819, false, false);
                 case 5936169:
                     // wfJobId is the only Long field, which matches its long property and the long
                     // unboxing in setFieldValue.
-                    return new XmlManagedMsg.Fdef("wfJobId", XmlManagedMsg.PrimitiveType.Long, 5936169u, false, false);
+                    return new XmlManagedMsg.Fdef("wfJobId", XmlManagedMsg.PrimitiveType.Long, 5936169, false, false);
                 case 11169119:
-                    return new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.Message, 11169119u, false, false);
+                    return new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.Message, 11169119, false, false);
                 case 6763869:
-                    return new XmlManagedMsg.Fdef("chainedRep", XmlManagedMsg.PrimitiveType.Message, 6763869u, false, false);
+                    return new XmlManagedMsg.Fdef("chainedRep", XmlManagedMsg.PrimitiveType.Message, 6763869, false, false);
                 // An unknown id returns null, so callers must check before using the result.
                 default:
                     return null;
@@ -1308,31 +1308,31 @@ namespace AppDataContract
             // in all, one per property. A new field must be added here as well as in every id
             // switch.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.Int, 12008758u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("replicationScheduledAt", XmlManagedMsg.PrimitiveType.String, 13720148u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("replicationName", XmlManagedMsg.PrimitiveType.String, 11546743u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("notifyEmailAddress", XmlManagedMsg.PrimitiveType.String, 11544225u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("scheduledTaskId", XmlManagedMsg.PrimitiveType.Int, 1419405u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.Int, 13406677u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isParent", XmlManagedMsg.PrimitiveType.Bool, 14154356u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("srId", XmlManagedMsg.PrimitiveType.Int, 3537882u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("wfJobId", XmlManagedMsg.PrimitiveType.Long, 5936169u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("forceSync", XmlManagedMsg.PrimitiveType.Int, 1289254u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("copyPrecedenceNumber", XmlManagedMsg.PrimitiveType.Int, 8307592u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destMediaAgent", XmlManagedMsg.PrimitiveType.Message, 8890819u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destFiler", XmlManagedMsg.PrimitiveType.Message, 16556276u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("srcClient", XmlManagedMsg.PrimitiveType.Message, 8692431u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Message, 7168162u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.Message, 5930240u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("srcFiler", XmlManagedMsg.PrimitiveType.Message, 11082482u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobsInfo", XmlManagedMsg.PrimitiveType.Message, 12753444u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.Message, 2997893u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Message, 10607885u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.Message, 11169119u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("chainedRep", XmlManagedMsg.PrimitiveType.Message, 6763869u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("forkedRep", XmlManagedMsg.PrimitiveType.Message, 12687356u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.Int, 12008758, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("replicationScheduledAt", XmlManagedMsg.PrimitiveType.String, 13720148, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("replicationName", XmlManagedMsg.PrimitiveType.String, 11546743, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("notifyEmailAddress", XmlManagedMsg.PrimitiveType.String, 11544225, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("scheduledTaskId", XmlManagedMsg.PrimitiveType.Int, 1419405, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.Int, 13406677, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isParent", XmlManagedMsg.PrimitiveType.Bool, 14154356, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("srId", XmlManagedMsg.PrimitiveType.Int, 3537882, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("wfJobId", XmlManagedMsg.PrimitiveType.Long, 5936169, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("forceSync", XmlManagedMsg.PrimitiveType.Int, 1289254, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyPrecedenceNumber", XmlManagedMsg.PrimitiveType.Int, 8307592, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destMediaAgent", XmlManagedMsg.PrimitiveType.Message, 8890819, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destFiler", XmlManagedMsg.PrimitiveType.Message, 16556276, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("srcClient", XmlManagedMsg.PrimitiveType.Message, 8692431, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.Message, 7168162, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.Message, 5930240, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("srcFiler", XmlManagedMsg.PrimitiveType.Message, 11082482, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobsInfo", XmlManagedMsg.PrimitiveType.Message, 12753444, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.Message, 2997893, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Message, 10607885, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.Message, 11169119, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("chainedRep", XmlManagedMsg.PrimitiveType.Message, 6763869, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("forkedRep", XmlManagedMsg.PrimitiveType.Message, 12687356, false, false));
             return fields;
         }
 

@@ -573,7 +573,7 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 6277488))
                     {
-                        return new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.CSOBJECT, 6277488u, true, false);
+                        return new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.CSOBJECT, 6277488, true, false);
                     }
                     else
                     {
@@ -582,7 +582,7 @@ namespace AppDataContract {
                 case 3:
                     if ((fieldId == 2027343))
                     {
-                        return new XmlManagedMsg.Fdef("metaData", XmlManagedMsg.PrimitiveType.CSOBJECT, 2027343u, false, false);
+                        return new XmlManagedMsg.Fdef("metaData", XmlManagedMsg.PrimitiveType.CSOBJECT, 2027343, false, false);
                     }
                     else
                     {
@@ -591,7 +591,7 @@ namespace AppDataContract {
                 case 0:
                     if ((fieldId == 3575610))
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.LONG, 3575610u, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     else
                     {
@@ -600,13 +600,13 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 3355))
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT64, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     else
                     {
                         if ((fieldId == 13627015))
                         {
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT64, 13627015u, false, false);
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false);
                         }
                         else
                         {
@@ -616,7 +616,7 @@ namespace AppDataContract {
                 case 9:
                     if ((fieldId == 5218229))
                     {
-                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229u, false, false);
+                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229, false, false);
                     }
                     else
                     {
@@ -625,13 +625,13 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 3373707))
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     else
                     {
                         if ((fieldId == 108417))
                         {
-                            return new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.CSOBJECT, 108417u, false, false);
+                            return new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.CSOBJECT, 108417, false, false);
                         }
                     }
                     // Unlike the other buckets, bucket 7 falls through to this return when neither
@@ -640,7 +640,7 @@ namespace AppDataContract {
                 case 2:
                     if ((fieldId == 14296112))
                     {
-                        return new XmlManagedMsg.Fdef("forceInstall", XmlManagedMsg.PrimitiveType.BOOL, 14296112u, false, false);
+                        return new XmlManagedMsg.Fdef("forceInstall", XmlManagedMsg.PrimitiveType.BOOL, 14296112, false, false);
                     }
                     else
                     {
@@ -649,7 +649,7 @@ namespace AppDataContract {
                 case 1:
                     if ((fieldId == 12006521))
                     {
-                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521u, false, false);
+                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521, false, false);
                     }
                     else
                     {
@@ -658,13 +658,13 @@ namespace AppDataContract {
                 case 4:
                     if ((fieldId == 7727374))
                     {
-                        return new XmlManagedMsg.Fdef("refId", XmlManagedMsg.PrimitiveType.INT64, 7727374u, false, false);
+                        return new XmlManagedMsg.Fdef("refId", XmlManagedMsg.PrimitiveType.Int, 7727374, false, false);
                     }
                     else
                     {
                         if ((fieldId == 13488114))
                         {
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.LONG, 13488114u, false, true);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                         }
                         else
                         {
@@ -681,18 +681,18 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT64, 13627015u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("forceInstall", XmlManagedMsg.PrimitiveType.BOOL, 14296112u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT64, 3355u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("refId", XmlManagedMsg.PrimitiveType.INT64, 7727374u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.LONG, 3575610u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.LONG, 13488114u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.CSOBJECT, 108417u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("metaData", XmlManagedMsg.PrimitiveType.CSOBJECT, 2027343u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.CSOBJECT, 6277488u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("forceInstall", XmlManagedMsg.PrimitiveType.BOOL, 14296112, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("refId", XmlManagedMsg.PrimitiveType.Int, 7727374, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.CSOBJECT, 108417, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("metaData", XmlManagedMsg.PrimitiveType.CSOBJECT, 2027343, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.CSOBJECT, 6277488, true, false));
             return allFields;
         }
         /// <summary>

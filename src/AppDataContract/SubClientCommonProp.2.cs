@@ -43,7 +43,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AppDataContract.CvEntitiesDataContract.CVDate enableBackupAtDateTime {
+        public CvEntitiesDataContract.CVDate enableBackupAtDateTime {
             get {
                 return this.enableBackupAtDateTimeField;
             }
@@ -66,7 +66,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AppDataContract.CvEntitiesDataContract.ClientEntity turboNASClient {
+        public CvEntitiesDataContract.ClientEntity turboNASClient {
             get {
                 return this.turboNASClientField;
             }
@@ -862,7 +862,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AppDataContract.CvEntitiesDataContract.CredentialEntity UNCScriptCredentialinfo {
+        public CvEntitiesDataContract.CredentialEntity UNCScriptCredentialinfo {
             get {
                 return this.UNCScriptCredentialinfoField;
             }
@@ -996,7 +996,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AppDataContract.CvEntitiesDataContract.CredentialEntity prepostCredentialinfo {
+        public CvEntitiesDataContract.CredentialEntity prepostCredentialinfo {
             get {
                 return this.prepostCredentialinfoField;
             }
@@ -1183,7 +1183,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AppDataContract.CvEntitiesDataContract.SubclientPolicyEntity associatedPolicy {
+        public CvEntitiesDataContract.SubclientPolicyEntity associatedPolicy {
             get {
                 return this.associatedPolicyField;
             }
@@ -1262,7 +1262,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AppDataContract.CvEntitiesDataContract.CredentialEntity guestCredentialinfo {
+        public CvEntitiesDataContract.CredentialEntity guestCredentialinfo {
             get {
                 return this.guestCredentialinfoField;
             }

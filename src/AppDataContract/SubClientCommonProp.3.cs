@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using CvMessageDataContract;
-using CvMessageBaseDataContract;
-using XmlManagedMsgBase;
 using CvEntitiesDataContract;
-using MediaManagmentDataContract;
 
 namespace AppDataContract
 {

@@ -130,45 +130,39 @@ namespace AppDataContract
             		f.Add ( new Fdef("readBuffersize", PrimitiveType.UInt64, 10094199, false, false ));
             		f.Add ( new Fdef("mineProxyClient", PrimitiveType.Boolean, 7750022, false, false ));
             		f.Add ( new Fdef("RTOMinutes", PrimitiveType.UInt64, 2700754, false, false ));
-            		// From here to the end, every entry uses PrimitiveType.Single rather than a
-            		// scalar kind. This holds even for names that end in Time or Id.
-            		f.Add ( new Fdef("securityAssociations", PrimitiveType.Single, 7839602, false, false ));
-            		// lastIncrementalBackupTime, lastFullBackupTime, lastSyntheticFullBackupTime
-            		// and lastDifferentialBackupTime are Single, while lastBackupTime above is
-            		// UInt64. Give each new field the kind of the data it actually holds, not the
-            		// kind of a similarly named field.
-            		f.Add ( new Fdef("lastIncrementalBackupTime", PrimitiveType.Single, 2600499, false, false ));
-            		f.Add ( new Fdef("accessFlag", PrimitiveType.Single, 15193840, false, false ));
-            		f.Add ( new Fdef("lastSyntheticFullBackupTime", PrimitiveType.Single, 13743821, false, false ));
-            		f.Add ( new Fdef("associatedSnapShotSCId", PrimitiveType.Single, 9127829, false, false ));
-            		f.Add ( new Fdef("lastFullBackupTime", PrimitiveType.Single, 16057300, false, false ));
-            		f.Add ( new Fdef("snapCopyInfo", PrimitiveType.Single, 8630189, false, false ));
-            		f.Add ( new Fdef("TimeZone", PrimitiveType.Single, 729145, false, false ));
-            		f.Add ( new Fdef("lastDifferentialBackupTime", PrimitiveType.Single, 16663488, false, false ));
-            		f.Add ( new Fdef("proxyHostInfo", PrimitiveType.Single, 4758276, false, false ));
-            		f.Add ( new Fdef("subclientPolicy", PrimitiveType.Single, 4890397, false, false ));
-            		f.Add ( new Fdef("applicationCredentialinfo", PrimitiveType.Single, 10129141, false, false ));
-            		f.Add ( new Fdef("repsetInfo", PrimitiveType.Single, 8610035, false, false ));
-            		f.Add ( new Fdef("lastBackupJobInfo", PrimitiveType.Single, 8573683, false, false ));
-            		f.Add ( new Fdef("impersonateUserCredentialinfo", PrimitiveType.Single, 16552073, false, false ));
-            		f.Add ( new Fdef("enableBackupAtDateTime", PrimitiveType.Single, 8079347, false, false ));
-            		f.Add ( new Fdef("turboNASClient", PrimitiveType.Single, 311437, false, false ));
-            		f.Add ( new Fdef("dbDumpConfig", PrimitiveType.Single, 16270708, false, false ));
+            		f.Add ( new Fdef("securityAssociations", PrimitiveType.Msg, 7839602, false, false ));
+            		f.Add ( new Fdef("lastIncrementalBackupTime", PrimitiveType.Msg, 2600499, false, false ));
+            		f.Add ( new Fdef("accessFlag", PrimitiveType.Msg, 15193840, false, false ));
+            		f.Add ( new Fdef("lastSyntheticFullBackupTime", PrimitiveType.Msg, 13743821, false, false ));
+            		f.Add ( new Fdef("associatedSnapShotSCId", PrimitiveType.Msg, 9127829, false, false ));
+            		f.Add ( new Fdef("lastFullBackupTime", PrimitiveType.Msg, 16057300, false, false ));
+            		f.Add ( new Fdef("snapCopyInfo", PrimitiveType.Msg, 8630189, false, false ));
+            		f.Add ( new Fdef("TimeZone", PrimitiveType.Msg, 729145, false, false ));
+            		f.Add ( new Fdef("lastDifferentialBackupTime", PrimitiveType.Msg, 16663488, false, false ));
+            		f.Add ( new Fdef("proxyHostInfo", PrimitiveType.Msg, 4758276, false, false ));
+            		f.Add ( new Fdef("subclientPolicy", PrimitiveType.Msg, 4890397, false, false ));
+            		f.Add ( new Fdef("applicationCredentialinfo", PrimitiveType.Msg, 10129141, false, false ));
+            		f.Add ( new Fdef("repsetInfo", PrimitiveType.Msg, 8610035, false, false ));
+            		f.Add ( new Fdef("lastBackupJobInfo", PrimitiveType.Msg, 8573683, false, false ));
+            		f.Add ( new Fdef("impersonateUserCredentialinfo", PrimitiveType.Msg, 16552073, false, false ));
+            		f.Add ( new Fdef("enableBackupAtDateTime", PrimitiveType.Msg, 8079347, false, false ));
+            		f.Add ( new Fdef("turboNASClient", PrimitiveType.Msg, 311437, false, false ));
+            		f.Add ( new Fdef("dbDumpConfig", PrimitiveType.Msg, 16270708, false, false ));
             		// The fourth argument is true only for logDatPaths. Every other entry passes
             		// false.
-            		f.Add ( new Fdef("logDatPaths", PrimitiveType.Single, 7329531, true, false ));
-            		f.Add ( new Fdef("arrayInfo", PrimitiveType.Single, 816807, false, false ));
-            		f.Add ( new Fdef("prepostProcess", PrimitiveType.Single, 15303468, false, false ));
-            		f.Add ( new Fdef("indexSettings", PrimitiveType.Single, 13850389, false, false ));
-            		f.Add ( new Fdef("security", PrimitiveType.Single, 9598784, false, false ));
-            		f.Add ( new Fdef("storageDevice", PrimitiveType.Single, 6636721, false, false ));
-            		f.Add ( new Fdef("UNCScriptCredentialinfo", PrimitiveType.Single, 13458202, false, false ));
-            		f.Add ( new Fdef("vmBackupValidationSettings", PrimitiveType.Single, 3089141, false, false ));
-            		f.Add ( new Fdef("prepostCredentialinfo", PrimitiveType.Single, 16025128, false, false ));
-            		f.Add ( new Fdef("fastCIEngineInfo", PrimitiveType.Single, 10038642, false, false ));
-            		f.Add ( new Fdef("associatedPolicy", PrimitiveType.Single, 3541464, false, false ));
-            		f.Add ( new Fdef("projectedNextFullSynthfull", PrimitiveType.Single, 13303601, false, false ));
-            		f.Add ( new Fdef("guestCredentialinfo", PrimitiveType.Single, 8595837, false, false ));
+            		f.Add ( new Fdef("logDatPaths", PrimitiveType.Msg, 7329531, true, false ));
+            		f.Add ( new Fdef("arrayInfo", PrimitiveType.Msg, 816807, false, false ));
+            		f.Add ( new Fdef("prepostProcess", PrimitiveType.Msg, 15303468, false, false ));
+            		f.Add ( new Fdef("indexSettings", PrimitiveType.Msg, 13850389, false, false ));
+            		f.Add ( new Fdef("security", PrimitiveType.Msg, 9598784, false, false ));
+            		f.Add ( new Fdef("storageDevice", PrimitiveType.Msg, 6636721, false, false ));
+            		f.Add ( new Fdef("UNCScriptCredentialinfo", PrimitiveType.Msg, 13458202, false, false ));
+            		f.Add ( new Fdef("vmBackupValidationSettings", PrimitiveType.Msg, 3089141, false, false ));
+            		f.Add ( new Fdef("prepostCredentialinfo", PrimitiveType.Msg, 16025128, false, false ));
+            		f.Add ( new Fdef("fastCIEngineInfo", PrimitiveType.Msg, 10038642, false, false ));
+            		f.Add ( new Fdef("associatedPolicy", PrimitiveType.Msg, 3541464, false, false ));
+            		f.Add ( new Fdef("projectedNextFullSynthfull", PrimitiveType.Msg, 13303601, false, false ));
+            		f.Add ( new Fdef("guestCredentialinfo", PrimitiveType.Msg, 8595837, false, false ));
             		// The returned list keeps the insertion order shown above.
             		return f;
     		}

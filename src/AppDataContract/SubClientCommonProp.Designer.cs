@@ -4,12 +4,6 @@ namespace AppDataContract
 
     public partial class SubClientCommonProp : CSMessageBase
     {
-        public ulong snapToTapeProxy
-        {
-            get;
-            set;
-        }
-
         #region message methods
         /// <summary>
         /// Return field definition for given field. Many of APIs/classes deals with message, field, subfield
@@ -31,7 +25,7 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 15193840)
                     {
-                        return new XmlManagedMsg.Fdef("accessFlag", XmlManagedMsg.PrimitiveType.M_MESSAGE, 15193840);
+                        return new XmlManagedMsg.Fdef("accessFlag", XmlManagedMsg.PrimitiveType.Msg, 15193840);
                     }
                     if (fieldId == 3437870)
                     {
@@ -39,7 +33,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 16057300)
                     {
-                        return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.M_MESSAGE, 16057300);
+                        return new XmlManagedMsg.Fdef("lastFullBackupTime", XmlManagedMsg.PrimitiveType.Msg, 16057300);
                     }
                     if (fieldId == 11215240)
                     {
@@ -89,7 +83,7 @@ namespace AppDataContract
                 case 1:
                     if (fieldId == 13743821)
                     {
-                        return new XmlManagedMsg.Fdef("lastSyntheticFullBackupTime", XmlManagedMsg.PrimitiveType.M_MESSAGE, 13743821);
+                        return new XmlManagedMsg.Fdef("lastSyntheticFullBackupTime", XmlManagedMsg.PrimitiveType.Msg, 13743821);
                     }
                     if (fieldId == 2803971)
                     {
@@ -113,7 +107,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 10129141)
                     {
-                        return new XmlManagedMsg.Fdef("applicationCredentialinfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 10129141);
+                        return new XmlManagedMsg.Fdef("applicationCredentialinfo", XmlManagedMsg.PrimitiveType.Msg, 10129141);
                     }
                     if (fieldId == 14425431)
                     {
@@ -121,7 +115,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 7329531)
                     {
-                        return new XmlManagedMsg.Fdef("logDatPaths", XmlManagedMsg.PrimitiveType.M_MESSAGE, 7329531, true);
+                        return new XmlManagedMsg.Fdef("logDatPaths", XmlManagedMsg.PrimitiveType.Msg, 7329531, true);
                     }
                     if (fieldId == 16616761)
                     {
@@ -133,11 +127,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 6636721)
                     {
-                        return new XmlManagedMsg.Fdef("storageDevice", XmlManagedMsg.PrimitiveType.M_MESSAGE, 6636721);
+                        return new XmlManagedMsg.Fdef("storageDevice", XmlManagedMsg.PrimitiveType.Msg, 6636721);
                     }
                     if (fieldId == 3089141)
                     {
-                        return new XmlManagedMsg.Fdef("vmBackupValidationSettings", XmlManagedMsg.PrimitiveType.M_MESSAGE, 3089141);
+                        return new XmlManagedMsg.Fdef("vmBackupValidationSettings", XmlManagedMsg.PrimitiveType.Msg, 3089141);
                     }
                     if (fieldId == 1266381)
                     {
@@ -145,13 +139,13 @@ namespace AppDataContract
                     }
                     if (fieldId == 13303601)
                     {
-                        return new XmlManagedMsg.Fdef("projectedNextFullSynthfull", XmlManagedMsg.PrimitiveType.M_MESSAGE, 13303601);
+                        return new XmlManagedMsg.Fdef("projectedNextFullSynthfull", XmlManagedMsg.PrimitiveType.Msg, 13303601);
                     }
                     break;
                 case 2:
                     if (fieldId == 7839602)
                     {
-                        return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.M_MESSAGE, 7839602);
+                        return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.Msg, 7839602);
                     }
                     if (fieldId == 2882362)
                     {
@@ -175,11 +169,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 13458202)
                     {
-                        return new XmlManagedMsg.Fdef("UNCScriptCredentialinfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 13458202);
+                        return new XmlManagedMsg.Fdef("UNCScriptCredentialinfo", XmlManagedMsg.PrimitiveType.Msg, 13458202);
                     }
                     if (fieldId == 10038642)
                     {
-                        return new XmlManagedMsg.Fdef("fastCIEngineInfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 10038642);
+                        return new XmlManagedMsg.Fdef("fastCIEngineInfo", XmlManagedMsg.PrimitiveType.Msg, 10038642);
                     }
                     if (fieldId == 7750022)
                     {
@@ -197,11 +191,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 8573683)
                     {
-                        return new XmlManagedMsg.Fdef("lastBackupJobInfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 8573683);
+                        return new XmlManagedMsg.Fdef("lastBackupJobInfo", XmlManagedMsg.PrimitiveType.Msg, 8573683);
                     }
                     if (fieldId == 16552073)
                     {
-                        return new XmlManagedMsg.Fdef("impersonateUserCredentialinfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 16552073);
+                        return new XmlManagedMsg.Fdef("impersonateUserCredentialinfo", XmlManagedMsg.PrimitiveType.Msg, 16552073);
                     }
                     if (fieldId == 5970213)
                     {
@@ -239,7 +233,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 9598784)
                     {
-                        return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.M_MESSAGE, 9598784);
+                        return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.Msg, 9598784);
                     }
                     if (fieldId == 12055894)
                     {
@@ -247,7 +241,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 3541464)
                     {
-                        return new XmlManagedMsg.Fdef("associatedPolicy", XmlManagedMsg.PrimitiveType.M_MESSAGE, 3541464);
+                        return new XmlManagedMsg.Fdef("associatedPolicy", XmlManagedMsg.PrimitiveType.Msg, 3541464);
                     }
                     if (fieldId == 2700754)
                     {
@@ -269,7 +263,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 729145)
                     {
-                        return new XmlManagedMsg.Fdef("TimeZone", XmlManagedMsg.PrimitiveType.M_MESSAGE, 729145);
+                        return new XmlManagedMsg.Fdef("TimeZone", XmlManagedMsg.PrimitiveType.Msg, 729145);
                     }
                     if (fieldId == 6117395)
                     {
@@ -281,7 +275,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 8610035)
                     {
-                        return new XmlManagedMsg.Fdef("repsetInfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 8610035);
+                        return new XmlManagedMsg.Fdef("repsetInfo", XmlManagedMsg.PrimitiveType.Msg, 8610035);
                     }
                     if (fieldId == 14482605)
                     {
@@ -315,7 +309,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 4758276)
                     {
-                        return new XmlManagedMsg.Fdef("proxyHostInfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 4758276);
+                        return new XmlManagedMsg.Fdef("proxyHostInfo", XmlManagedMsg.PrimitiveType.Msg, 4758276);
                     }
                     if (fieldId == 182606)
                     {
@@ -369,7 +363,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 4890397)
                     {
-                        return new XmlManagedMsg.Fdef("subclientPolicy", XmlManagedMsg.PrimitiveType.M_MESSAGE, 4890397);
+                        return new XmlManagedMsg.Fdef("subclientPolicy", XmlManagedMsg.PrimitiveType.Msg, 4890397);
                     }
                     if (fieldId == 985487)
                     {
@@ -377,15 +371,15 @@ namespace AppDataContract
                     }
                     if (fieldId == 8079347)
                     {
-                        return new XmlManagedMsg.Fdef("enableBackupAtDateTime", XmlManagedMsg.PrimitiveType.M_MESSAGE, 8079347);
+                        return new XmlManagedMsg.Fdef("enableBackupAtDateTime", XmlManagedMsg.PrimitiveType.Msg, 8079347);
                     }
                     if (fieldId == 311437)
                     {
-                        return new XmlManagedMsg.Fdef("turboNASClient", XmlManagedMsg.PrimitiveType.M_MESSAGE, 311437);
+                        return new XmlManagedMsg.Fdef("turboNASClient", XmlManagedMsg.PrimitiveType.Msg, 311437);
                     }
                     if (fieldId == 816807)
                     {
-                        return new XmlManagedMsg.Fdef("arrayInfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 816807);
+                        return new XmlManagedMsg.Fdef("arrayInfo", XmlManagedMsg.PrimitiveType.Msg, 816807);
                     }
                     if (fieldId == 12304407)
                     {
@@ -413,7 +407,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 8595837)
                     {
-                        return new XmlManagedMsg.Fdef("guestCredentialinfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 8595837);
+                        return new XmlManagedMsg.Fdef("guestCredentialinfo", XmlManagedMsg.PrimitiveType.Msg, 8595837);
                     }
                     break;
                 case 8:
@@ -427,7 +421,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 16663488)
                     {
-                        return new XmlManagedMsg.Fdef("lastDifferentialBackupTime", XmlManagedMsg.PrimitiveType.M_MESSAGE, 16663488);
+                        return new XmlManagedMsg.Fdef("lastDifferentialBackupTime", XmlManagedMsg.PrimitiveType.Msg, 16663488);
                     }
                     if (fieldId == 6091538)
                     {
@@ -443,11 +437,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 16270708)
                     {
-                        return new XmlManagedMsg.Fdef("dbDumpConfig", XmlManagedMsg.PrimitiveType.M_MESSAGE, 16270708);
+                        return new XmlManagedMsg.Fdef("dbDumpConfig", XmlManagedMsg.PrimitiveType.Msg, 16270708);
                     }
                     if (fieldId == 15303468)
                     {
-                        return new XmlManagedMsg.Fdef("prepostProcess", XmlManagedMsg.PrimitiveType.M_MESSAGE, 15303468);
+                        return new XmlManagedMsg.Fdef("prepostProcess", XmlManagedMsg.PrimitiveType.Msg, 15303468);
                     }
                     if (fieldId == 13016328)
                     {
@@ -459,7 +453,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 16025128)
                     {
-                        return new XmlManagedMsg.Fdef("prepostCredentialinfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 16025128);
+                        return new XmlManagedMsg.Fdef("prepostCredentialinfo", XmlManagedMsg.PrimitiveType.Msg, 16025128);
                     }
                     if (fieldId == 1203448)
                     {
@@ -473,15 +467,15 @@ namespace AppDataContract
                 case 9:
                     if (fieldId == 2600499)
                     {
-                        return new XmlManagedMsg.Fdef("lastIncrementalBackupTime", XmlManagedMsg.PrimitiveType.M_MESSAGE, 2600499);
+                        return new XmlManagedMsg.Fdef("lastIncrementalBackupTime", XmlManagedMsg.PrimitiveType.Msg, 2600499);
                     }
                     if (fieldId == 9127829)
                     {
-                        return new XmlManagedMsg.Fdef("associatedSnapShotSCId", XmlManagedMsg.PrimitiveType.M_MESSAGE, 9127829);
+                        return new XmlManagedMsg.Fdef("associatedSnapShotSCId", XmlManagedMsg.PrimitiveType.Msg, 9127829);
                     }
                     if (fieldId == 8630189)
                     {
-                        return new XmlManagedMsg.Fdef("snapCopyInfo", XmlManagedMsg.PrimitiveType.M_MESSAGE, 8630189);
+                        return new XmlManagedMsg.Fdef("snapCopyInfo", XmlManagedMsg.PrimitiveType.Msg, 8630189);
                     }
                     if (fieldId == 11168409)
                     {
@@ -521,7 +515,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 13850389)
                     {
-                        return new XmlManagedMsg.Fdef("indexSettings", XmlManagedMsg.PrimitiveType.M_MESSAGE, 13850389);
+                        return new XmlManagedMsg.Fdef("indexSettings", XmlManagedMsg.PrimitiveType.Msg, 13850389);
                     }
                     if (fieldId == 12317799)
                     {

@@ -1237,129 +1237,129 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
                  {
                    // The name string has to equal the property name and the value getNameToFieldId
                    // maps to this id; lookups in the two directions depend on that.
-                   return(new XmlManagedMsg.Fdef("sapForOracleDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)8719830,false,false));
+                   return(new XmlManagedMsg.Fdef("sapForOracleDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,8719830,false,false));
                   }
                else if(fieldId == 11322840)
                  {
-                   return(new XmlManagedMsg.Fdef("symLinkContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)11322840,false,false));
+                   return(new XmlManagedMsg.Fdef("symLinkContent",XmlManagedMsg.PrimitiveType.MESSAGE,11322840,false,false));
                   }
                else if(fieldId == 11530330)
                  {
-                   return(new XmlManagedMsg.Fdef("spExcludeFilterPath",XmlManagedMsg.PrimitiveType.STRING,(uint)11530330,false,false));
+                   return(new XmlManagedMsg.Fdef("spExcludeFilterPath",XmlManagedMsg.PrimitiveType.STRING,11530330,false,false));
                   }
                 break;
            case 1:
                if(fieldId == 16503191)
                  {
-                   return(new XmlManagedMsg.Fdef("mySQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)16503191,false,false));
+                   return(new XmlManagedMsg.Fdef("mySQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,16503191,false,false));
                   }
                 break;
            case 2:
                if(fieldId == 10592482)
                  {
-                   return(new XmlManagedMsg.Fdef("subclientPolicyPath",XmlManagedMsg.PrimitiveType.STRING,(uint)10592482,false,false));
+                   return(new XmlManagedMsg.Fdef("subclientPolicyPath",XmlManagedMsg.PrimitiveType.STRING,10592482,false,false));
                   }
                else if(fieldId == 1703312)
                  {
-                   return(new XmlManagedMsg.Fdef("subclientPolicyIncludePath",XmlManagedMsg.PrimitiveType.STRING,(uint)1703312,false,false));
+                   return(new XmlManagedMsg.Fdef("subclientPolicyIncludePath",XmlManagedMsg.PrimitiveType.STRING,1703312,false,false));
                   }
                else if(fieldId == 8094552)
                  {
-                   return(new XmlManagedMsg.Fdef("exchangeDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)8094552,false,false));
+                   return(new XmlManagedMsg.Fdef("exchangeDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,8094552,false,false));
                   }
                else if(fieldId == 6659522)
                  {
-                   return(new XmlManagedMsg.Fdef("subclientPolicyExcludePath",XmlManagedMsg.PrimitiveType.STRING,(uint)6659522,false,false));
+                   return(new XmlManagedMsg.Fdef("subclientPolicyExcludePath",XmlManagedMsg.PrimitiveType.STRING,6659522,false,false));
                   }
                else if(fieldId == 8355592)
                  {
-                   return(new XmlManagedMsg.Fdef("useClientGroupGlobalFilter",XmlManagedMsg.PrimitiveType.BOOL,(uint)8355592,false,false));
+                   return(new XmlManagedMsg.Fdef("useClientGroupGlobalFilter",XmlManagedMsg.PrimitiveType.BOOL,8355592,false,false));
                   }
                 break;
            case 3:
                if(fieldId == 15605413)
                  {
-                   return(new XmlManagedMsg.Fdef("postgreSQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)15605413,false,false));
+                   return(new XmlManagedMsg.Fdef("postgreSQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,15605413,false,false));
                   }
                else if(fieldId == 1193523)
                  {
-                   return(new XmlManagedMsg.Fdef("spExceptFilterPath",XmlManagedMsg.PrimitiveType.STRING,(uint)1193523,false,false));
+                   return(new XmlManagedMsg.Fdef("spExceptFilterPath",XmlManagedMsg.PrimitiveType.STRING,1193523,false,false));
                   }
                else if(fieldId == 13450853)
                  {
-                   return(new XmlManagedMsg.Fdef("db2Content",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)13450853,false,false));
+                   return(new XmlManagedMsg.Fdef("db2Content",XmlManagedMsg.PrimitiveType.MESSAGE,13450853,false,false));
                   }
                else if(fieldId == 3252993)
                  {
                    // Described as MESSAGE, like every other nested content field, regardless of
                    // the OracleInfo type it carries.
-                   return(new XmlManagedMsg.Fdef("informixContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)3252993,false,false));
+                   return(new XmlManagedMsg.Fdef("informixContent",XmlManagedMsg.PrimitiveType.MESSAGE,3252993,false,false));
                   }
                 break;
            case 4:
                if(fieldId == 14673884)
                  {
-                   return(new XmlManagedMsg.Fdef("selectiveSyncPath",XmlManagedMsg.PrimitiveType.STRING,(uint)14673884,false,false));
+                   return(new XmlManagedMsg.Fdef("selectiveSyncPath",XmlManagedMsg.PrimitiveType.STRING,14673884,false,false));
                   }
                else if(fieldId == 2115344)
                  {
-                   return(new XmlManagedMsg.Fdef("mssqlFGContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)2115344,false,false));
+                   return(new XmlManagedMsg.Fdef("mssqlFGContent",XmlManagedMsg.PrimitiveType.MESSAGE,2115344,false,false));
                   }
                else if(fieldId == 12041794)
                  {
-                   return(new XmlManagedMsg.Fdef("sybaseContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)12041794,false,false));
+                   return(new XmlManagedMsg.Fdef("sybaseContent",XmlManagedMsg.PrimitiveType.MESSAGE,12041794,false,false));
                   }
                 break;
            case 5:
                if(fieldId == 5710995)
                  {
-                   return(new XmlManagedMsg.Fdef("mssqlDbContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)5710995,false,false));
+                   return(new XmlManagedMsg.Fdef("mssqlDbContent",XmlManagedMsg.PrimitiveType.MESSAGE,5710995,false,false));
                   }
                else if(fieldId == 10437915)
                  {
-                   return(new XmlManagedMsg.Fdef("oracleContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)10437915,false,false));
+                   return(new XmlManagedMsg.Fdef("oracleContent",XmlManagedMsg.PrimitiveType.MESSAGE,10437915,false,false));
                   }
                 break;
            case 6:
                if(fieldId == 15210406)
                  {
-                   return(new XmlManagedMsg.Fdef("globalFiltersInfo",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)15210406,false,false));
+                   return(new XmlManagedMsg.Fdef("globalFiltersInfo",XmlManagedMsg.PrimitiveType.MESSAGE,15210406,false,false));
                   }
                 break;
            case 7:
                if(fieldId == 1026827)
                  {
-                   return(new XmlManagedMsg.Fdef("spContentDisplayPath",XmlManagedMsg.PrimitiveType.STRING,(uint)1026827,false,false));
+                   return(new XmlManagedMsg.Fdef("spContentDisplayPath",XmlManagedMsg.PrimitiveType.STRING,1026827,false,false));
                   }
                 break;
            case 9:
                if(fieldId == 6592749)
                  {
-                   return(new XmlManagedMsg.Fdef("includePath",XmlManagedMsg.PrimitiveType.STRING,(uint)6592749,false,false));
+                   return(new XmlManagedMsg.Fdef("includePath",XmlManagedMsg.PrimitiveType.STRING,6592749,false,false));
                   }
                else if(fieldId == 2796449)
                  {
-                   return(new XmlManagedMsg.Fdef("cloudconnectorContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)2796449,false,false));
+                   return(new XmlManagedMsg.Fdef("cloudconnectorContent",XmlManagedMsg.PrimitiveType.MESSAGE,2796449,false,false));
                   }
                else if(fieldId == 13055819)
                  {
-                   return(new XmlManagedMsg.Fdef("sharepointContents",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)13055819,false,false));
+                   return(new XmlManagedMsg.Fdef("sharepointContents",XmlManagedMsg.PrimitiveType.MESSAGE,13055819,false,false));
                   }
                else if(fieldId == 3433509)
                  {
-                   return(new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,(uint)3433509,false,false));
+                   return(new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,3433509,false,false));
                   }
                else if(fieldId == 10183689)
                  {
-                   return(new XmlManagedMsg.Fdef("lotusNotesDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)10183689,false,false));
+                   return(new XmlManagedMsg.Fdef("lotusNotesDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,10183689,false,false));
                   }
                else if(fieldId == 13243809)
                  {
-                   return(new XmlManagedMsg.Fdef("spContentPath",XmlManagedMsg.PrimitiveType.STRING,(uint)13243809,false,false));
+                   return(new XmlManagedMsg.Fdef("spContentPath",XmlManagedMsg.PrimitiveType.STRING,13243809,false,false));
                   }
                else if(fieldId == 11548959)
                  {
-                   return(new XmlManagedMsg.Fdef("excludePath",XmlManagedMsg.PrimitiveType.STRING,(uint)11548959,false,false));
+                   return(new XmlManagedMsg.Fdef("excludePath",XmlManagedMsg.PrimitiveType.STRING,11548959,false,false));
                   }
                 break;
             default:
@@ -1378,34 +1378,34 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
    {
    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-   fields.Add(new XmlManagedMsg.Fdef("subclientPolicyPath",XmlManagedMsg.PrimitiveType.STRING,(uint)10592482,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("selectiveSyncPath",XmlManagedMsg.PrimitiveType.STRING,(uint)14673884,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("spContentDisplayPath",XmlManagedMsg.PrimitiveType.STRING,(uint)1026827,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("includePath",XmlManagedMsg.PrimitiveType.STRING,(uint)6592749,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("subclientPolicyIncludePath",XmlManagedMsg.PrimitiveType.STRING,(uint)1703312,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,(uint)3433509,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("spExceptFilterPath",XmlManagedMsg.PrimitiveType.STRING,(uint)1193523,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("subclientPolicyExcludePath",XmlManagedMsg.PrimitiveType.STRING,(uint)6659522,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("spContentPath",XmlManagedMsg.PrimitiveType.STRING,(uint)13243809,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("excludePath",XmlManagedMsg.PrimitiveType.STRING,(uint)11548959,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("spExcludeFilterPath",XmlManagedMsg.PrimitiveType.STRING,(uint)11530330,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("subclientPolicyPath",XmlManagedMsg.PrimitiveType.STRING,10592482,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("selectiveSyncPath",XmlManagedMsg.PrimitiveType.STRING,14673884,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("spContentDisplayPath",XmlManagedMsg.PrimitiveType.STRING,1026827,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("includePath",XmlManagedMsg.PrimitiveType.STRING,6592749,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("subclientPolicyIncludePath",XmlManagedMsg.PrimitiveType.STRING,1703312,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,3433509,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("spExceptFilterPath",XmlManagedMsg.PrimitiveType.STRING,1193523,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("subclientPolicyExcludePath",XmlManagedMsg.PrimitiveType.STRING,6659522,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("spContentPath",XmlManagedMsg.PrimitiveType.STRING,13243809,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("excludePath",XmlManagedMsg.PrimitiveType.STRING,11548959,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("spExcludeFilterPath",XmlManagedMsg.PrimitiveType.STRING,11530330,false,false));
    // The only BOOL entry, matching the boxed bool handled in getFieldValue and setFieldValue.
-   fields.Add(new XmlManagedMsg.Fdef("useClientGroupGlobalFilter",XmlManagedMsg.PrimitiveType.BOOL,(uint)8355592,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("mssqlDbContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)5710995,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("oracleContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)10437915,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("postgreSQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)15605413,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("cloudconnectorContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)2796449,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("sharepointContents",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)13055819,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("globalFiltersInfo",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)15210406,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("lotusNotesDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)10183689,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("sapForOracleDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)8719830,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("exchangeDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)8094552,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("db2Content",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)13450853,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("mySQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)16503191,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("mssqlFGContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)2115344,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("informixContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)3252993,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("symLinkContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)11322840,false,false));
-   fields.Add(new XmlManagedMsg.Fdef("sybaseContent",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)12041794,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("useClientGroupGlobalFilter",XmlManagedMsg.PrimitiveType.BOOL,8355592,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("mssqlDbContent",XmlManagedMsg.PrimitiveType.MESSAGE,5710995,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("oracleContent",XmlManagedMsg.PrimitiveType.MESSAGE,10437915,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("postgreSQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,15605413,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("cloudconnectorContent",XmlManagedMsg.PrimitiveType.MESSAGE,2796449,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("sharepointContents",XmlManagedMsg.PrimitiveType.MESSAGE,13055819,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("globalFiltersInfo",XmlManagedMsg.PrimitiveType.MESSAGE,15210406,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("lotusNotesDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,10183689,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("sapForOracleDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,8719830,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("exchangeDBContent",XmlManagedMsg.PrimitiveType.MESSAGE,8094552,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("db2Content",XmlManagedMsg.PrimitiveType.MESSAGE,13450853,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("mySQLContent",XmlManagedMsg.PrimitiveType.MESSAGE,16503191,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("mssqlFGContent",XmlManagedMsg.PrimitiveType.MESSAGE,2115344,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("informixContent",XmlManagedMsg.PrimitiveType.MESSAGE,3252993,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("symLinkContent",XmlManagedMsg.PrimitiveType.MESSAGE,11322840,false,false));
+   fields.Add(new XmlManagedMsg.Fdef("sybaseContent",XmlManagedMsg.PrimitiveType.MESSAGE,12041794,false,false));
    return(fields);
    }
 

@@ -3,15 +3,9 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsg = CommonMessages.XmlManagedMsgFunctions;
-using XmlManagedMsgBase = CommonMessages.XmlManagedMsgBase;
-using TelnetMsgBase = CommonMessages.TelnetMsg.TelnetMsgBase;
 using VirtualServerDataContract;
 namespace AppDataContract
 {
-    [Serializable]
-    [XmlRoot("App_SubClientInfo", Namespace = "", IsNullable = false)]
-    [DataContract]
     public partial class SubClientInfo : CSMessageBase
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvDataContractEntities;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
 

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsgBase;
 using AppDataContract;
 using CvEntitiesDataContract;
 using VirtualServerDataContract;

@@ -7,9 +7,6 @@ namespace AppDataContract
     /// <summary>
     /// <para> request: App_SubClientInfo</para>
     /// </summary>
-    [XmlRoot("App_SubClientInfo", Namespace = "", IsNullable = false)]
-    [Serializable]
-    [System.Runtime.Serialization.DataContract]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Schema based generated code.")]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Schema based generated code.")]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "Schema based generated code.")]
@@ -181,7 +178,7 @@ namespace AppDataContract
                             // lastReferenceTime and modifiedTime are the only DATETIME fields in
                             // this message. A new time field needs that type here, not NUMBER or
                             // STRING, to be described as a time value.
-                            return new Fdef("lastReferenceTime", PrimitiveType.DATETIME, 682434);
+                            return new Fdef("lastReferenceTime", PrimitiveType.ULong, 682434);
                         case 3605754:
                             return new Fdef("db2SubclientProp", PrimitiveType.MESSAGE, 3605754);
                         case 5265054:
@@ -322,7 +319,7 @@ namespace AppDataContract
                         case 3223398:
                             return new Fdef("unixSubclientProp", PrimitiveType.MESSAGE, 3223398);
                         case 12008758:
-                            return new Fdef("modifiedTime", PrimitiveType.DATETIME, 12008758);
+                            return new Fdef("modifiedTime", PrimitiveType.ULong, 12008758);
                         case 16508768:
                             return new Fdef("sapHANASubclientProp", PrimitiveType.MESSAGE, 16508768);
                         case 616108:

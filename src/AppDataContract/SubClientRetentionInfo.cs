@@ -432,11 +432,11 @@ namespace AppDataContract
         {
           if(fieldId == 2550002)
               return new  XmlManagedMsg.Fdef("userDeletedDataCutOffTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   2550002, false, false);
           if(fieldId == 10267922)
               return new  XmlManagedMsg.Fdef("systemDeletedStubCutOffTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   10267922, false, false);
           return null;
         }
@@ -468,7 +468,7 @@ namespace AppDataContract
         {
           if(fieldId == 7703798)
               return new  XmlManagedMsg.Fdef("userDeletedStubCutOffTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   7703798, false, false);
           return null;
         }
@@ -487,10 +487,10 @@ namespace AppDataContract
                   XmlManagedMsg.PrimitiveType.kInt32,
                   8497217,  false, false));
      list.Add(new  XmlManagedMsg.Fdef("userDeletedStubCutOffTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   7703798,  false, false));
      list.Add(new  XmlManagedMsg.Fdef("userDeletedDataCutOffTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   2550002,  false, false));
      list.Add(new  XmlManagedMsg.Fdef("isOnePassEnabled",
                   XmlManagedMsg.PrimitiveType.kInt32,
@@ -502,7 +502,7 @@ namespace AppDataContract
                   XmlManagedMsg.PrimitiveType.kString,
                   10948650,  false, false));
      list.Add(new  XmlManagedMsg.Fdef("systemDeletedStubCutOffTime",
-                  XmlManagedMsg.PrimitiveType.kUInt32,
+                  XmlManagedMsg.PrimitiveType.ULong,
                   10267922,  false, false));
      
      return list;

@@ -239,22 +239,22 @@ namespace AppDataContract {
         			if(fieldId==13987691) {
         				// The fourth argument is true only for list-typed fields in this file. It
         				// is false for overview, filterQueryCount and every single-object field.
-        				return new Fdef( "errors" , PrimitiveType.CLASS, 13987691u, true, false);  }
+        				return new Fdef( "errors" , PrimitiveType.CLASS, 13987691, true, false);  }
         			break;
 
         		case 3:
         			if (fieldId == 3815103) {
-        				return new Fdef("filterQueryCount", PrimitiveType.INT, 3815103u, false, false);  }
+        				return new Fdef("filterQueryCount", PrimitiveType.INT, 3815103, false, false);  }
         			break;
 
         		case 5:
         			if (fieldId == 10022265) {
-        				return new Fdef( "overview" , PrimitiveType.CLASS, 10022265u, false, false);  }
+        				return new Fdef( "overview" , PrimitiveType.CLASS, 10022265, false, false);  }
         			break;
 
         		case 8:
         			if(fieldId==3792318) {
-        				return new Fdef( "subClientProperties" , PrimitiveType.CLASS, 3792318u, true, false);  }
+        				return new Fdef( "subClientProperties" , PrimitiveType.CLASS, 3792318, true, false);  }
         			break;
 
             }
@@ -271,10 +271,10 @@ namespace AppDataContract {
 
 
 
-			FieldDefs.Add(new Fdef("filterQueryCount",PrimitiveType.INT, 3815103u, false, false));
-			FieldDefs.Add(new Fdef("overview" , PrimitiveType.CLASS, 10022265u, false, false));
-			FieldDefs.Add(new Fdef("subClientProperties" , PrimitiveType.CLASS, 3792318u, true, false));
-			FieldDefs.Add(new Fdef("errors" , PrimitiveType.CLASS, 13987691u, true, false));
+			FieldDefs.Add(new Fdef("filterQueryCount",PrimitiveType.INT, 3815103, false, false));
+			FieldDefs.Add(new Fdef("overview" , PrimitiveType.CLASS, 10022265, false, false));
+			FieldDefs.Add(new Fdef("subClientProperties" , PrimitiveType.CLASS, 3792318, true, false));
+			FieldDefs.Add(new Fdef("errors" , PrimitiveType.CLASS, 13987691, true, false));
         
             return FieldDefs;
         }//end of getAllFields
@@ -455,7 +455,7 @@ namespace AppDataContract {
         				// The same id 11998273 is used for response in CreateSubClientResponse and
         				// CreateMultipleSubclientsResponse. Ids are looked up per class, so there
         				// is no clash.
-        				return new Fdef( "response" , PrimitiveType.CLASS, 11998273u, true, false);  }
+        				return new Fdef( "response" , PrimitiveType.CLASS, 11998273, true, false);  }
         			break;
 
             }
@@ -468,7 +468,7 @@ namespace AppDataContract {
 
 
 
-			FieldDefs.Add(new Fdef("response" , PrimitiveType.CLASS, 11998273u, true, false));
+			FieldDefs.Add(new Fdef("response" , PrimitiveType.CLASS, 11998273, true, false));
         
             return FieldDefs;
         }//end of getAllFields
@@ -598,7 +598,7 @@ namespace AppDataContract {
         			if (fieldId == 3792318) {
         				// The list flag is false here, unlike the list-typed subClientProperties
         				// field that shares this id in GetSubClientPropertiesResponse.
-        				return new Fdef( "subClientProperties" , PrimitiveType.CLASS, 3792318u, false, false);  }
+        				return new Fdef( "subClientProperties" , PrimitiveType.CLASS, 3792318, false, false);  }
         			break;
 
             }
@@ -610,7 +610,7 @@ namespace AppDataContract {
             System.Collections.Generic.List<Fdef> FieldDefs = new System.Collections.Generic.List<Fdef>();
 
 
-			FieldDefs.Add(new Fdef("subClientProperties" , PrimitiveType.CLASS, 3792318u, false, false));
+			FieldDefs.Add(new Fdef("subClientProperties" , PrimitiveType.CLASS, 3792318, false, false));
         
             return FieldDefs;
         }//end of getAllFields
@@ -736,7 +736,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
         		case 3:
         			if (fieldId == 11998273) {
-        				return new Fdef( "response" , PrimitiveType.CLASS, 11998273u, false, false);  }
+        				return new Fdef( "response" , PrimitiveType.CLASS, 11998273, false, false);  }
         			break;
 
             }
@@ -748,7 +748,7 @@ namespace AppDataContract {
             System.Collections.Generic.List<Fdef> FieldDefs = new System.Collections.Generic.List<Fdef>();
 
 
-			FieldDefs.Add(new Fdef("response" , PrimitiveType.CLASS, 11998273u, false, false));
+			FieldDefs.Add(new Fdef("response" , PrimitiveType.CLASS, 11998273, false, false));
         
             return FieldDefs;
         }//end of getAllFields
@@ -874,7 +874,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
         		case 8:
         			if(fieldId==14139228) {
-        				return new Fdef( "subclientPropertiesList" , PrimitiveType.CLASS, 14139228u, true, false);  }
+        				return new Fdef( "subclientPropertiesList" , PrimitiveType.CLASS, 14139228, true, false);  }
         			break;
 
             }
@@ -887,7 +887,7 @@ namespace AppDataContract {
 
 
 
-			FieldDefs.Add(new Fdef("subclientPropertiesList" , PrimitiveType.CLASS, 14139228u, true, false));
+			FieldDefs.Add(new Fdef("subclientPropertiesList" , PrimitiveType.CLASS, 14139228, true, false));
         
             return FieldDefs;
         }//end of getAllFields
@@ -1021,7 +1021,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
         		case 3:
         			if(fieldId==11998273) {
-        				return new Fdef( "response" , PrimitiveType.CLASS, 11998273u, true, false);  }
+        				return new Fdef( "response" , PrimitiveType.CLASS, 11998273, true, false);  }
         			break;
 
             }
@@ -1034,7 +1034,7 @@ namespace AppDataContract {
 
 
 
-			FieldDefs.Add(new Fdef("response" , PrimitiveType.CLASS, 11998273u, true, false));
+			FieldDefs.Add(new Fdef("response" , PrimitiveType.CLASS, 11998273, true, false));
         
             return FieldDefs;
         }//end of getAllFields

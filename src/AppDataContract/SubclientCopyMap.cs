@@ -11,7 +11,7 @@ namespace AppDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_SubclientCopyMap", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SubclientCopyMap : XmlManagedMsg.CSMessageBase {
+public class SubclientCopyMap : CSMessageBase {
     
     private CvEntitiesDataContract.SubClientEntity subclientField;
     
@@ -147,10 +147,10 @@ public class SubclientCopyMap : XmlManagedMsg.CSMessageBase {
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
             case 3:
-                if (fieldId == 3059573) { return new XmlManagedMsg.Fdef("copy", (XmlManagedMsg.PrimitiveType)13, 3059573u, false, false); }
+                if (fieldId == 3059573) { return new XmlManagedMsg.Fdef("copy", (XmlManagedMsg.PrimitiveType)13, 3059573, false, false); }
                 break;
             case 9:
-                if (fieldId == 14483979) { return new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, 14483979u, false, false); }
+                if (fieldId == 14483979) { return new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, 14483979, false, false); }
                 break;
             default:
                 break;
@@ -162,8 +162,8 @@ public class SubclientCopyMap : XmlManagedMsg.CSMessageBase {
         var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // These ids must match those used in getFieldValue, setFieldValue and getNameToFieldId.
         // Changing one in only some places breaks lookups without any error.
-        fields.Add(new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, 14483979u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("copy", (XmlManagedMsg.PrimitiveType)13, 3059573u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, 14483979, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("copy", (XmlManagedMsg.PrimitiveType)13, 3059573, false, false));
         return fields; 
     }
 

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helper;
 using CvEntitiesDataContract;
 namespace AppDataContract
 {
@@ -16,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SybaseClusterInstance", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class SybaseClusterInstance : XmlManagedMsg.CSMessageBase
+    public class SybaseClusterInstance : CSMessageBase
     {
     /// <summary>
     /// primaryNodeId is a value type and defaults to 0. Its Specified flag is the only way to tell

@@ -570,53 +570,53 @@ namespace AppDataContract {
                 {
                     if ((fieldId == 10668710)) {
                         // The two booleans are false for every field in this class.
-                        return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710u, false, false);
+                        return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710, false, false);
                     }
                     if ((fieldId == 15478400)) {
-                        return new XmlManagedMsg.Fdef("status2", XmlManagedMsg.PrimitiveType.BasicType, 15478400u, false, false);
+                        return new XmlManagedMsg.Fdef("status2", XmlManagedMsg.PrimitiveType.BasicType, 15478400, false, false);
                     }
                     if ((fieldId == 4869460)) {
-                        return new XmlManagedMsg.Fdef("options2", XmlManagedMsg.PrimitiveType.BasicType, 4869460u, false, false);
+                        return new XmlManagedMsg.Fdef("options2", XmlManagedMsg.PrimitiveType.BasicType, 4869460, false, false);
                     }
                     break;
                 }
                 case 1:
                 {
                     if ((fieldId == 15035611)) {
-                        return new XmlManagedMsg.Fdef("dbRecoveryOrder", XmlManagedMsg.PrimitiveType.BasicType, 15035611u, false, false);
+                        return new XmlManagedMsg.Fdef("dbRecoveryOrder", XmlManagedMsg.PrimitiveType.BasicType, 15035611, false, false);
                     }
                     break;
                 }
                 case 4:
                 {
                     if ((fieldId == 1806744)) {
-                        return new XmlManagedMsg.Fdef("systemFlags", XmlManagedMsg.PrimitiveType.BasicType, 1806744u, false, false);
+                        return new XmlManagedMsg.Fdef("systemFlags", XmlManagedMsg.PrimitiveType.BasicType, 1806744, false, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.BasicType, 13488114u, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.BasicType, 13488114, false, false);
                     }
                     break;
                 }
                 case 6:
                 {
                     if ((fieldId == 8957516)) {
-                        return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.BasicType, 8957516u, false, false);
+                        return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.BasicType, 8957516, false, false);
                     }
                     if ((fieldId == 8816286)) {
-                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.BasicType, 8816286u, false, false);
+                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.BasicType, 8816286, false, false);
                     }
                     if ((fieldId == 10825756)) {
-                        return new XmlManagedMsg.Fdef("databaseSize", XmlManagedMsg.PrimitiveType.Int64, 10825756u, false, false);
+                        return new XmlManagedMsg.Fdef("databaseSize", XmlManagedMsg.PrimitiveType.Int64, 10825756, false, false);
                     }
                     break;
                 }
                 case 8:
                 {
                     if ((fieldId == 10794118)) {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BasicType, 10794118u, false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BasicType, 10794118, false, false);
                     }
                     if ((fieldId == 11184118)) {
-                        return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.BasicType, 11184118u, false, false);
+                        return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.BasicType, 11184118, false, false);
                     }
                     break;
                 }
@@ -642,17 +642,17 @@ namespace AppDataContract {
             // match getFieldDef for the same id.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             ret.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.String, 5501619, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BasicType, 10794118u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("systemFlags", XmlManagedMsg.PrimitiveType.BasicType, 1806744u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.BasicType, 8957516u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.BasicType, 8816286u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.BasicType, 10794118, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("systemFlags", XmlManagedMsg.PrimitiveType.BasicType, 1806744, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.BasicType, 8957516, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.String, 10668710, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.BasicType, 8816286, false, false));
             ret.Add(new XmlManagedMsg.Fdef("databaseSize", XmlManagedMsg.PrimitiveType.Int64, 10825756, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.BasicType, 11184118u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("status2", XmlManagedMsg.PrimitiveType.BasicType, 15478400u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("options2", XmlManagedMsg.PrimitiveType.BasicType, 4869460u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.BasicType, 11184118, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("status2", XmlManagedMsg.PrimitiveType.BasicType, 15478400, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("options2", XmlManagedMsg.PrimitiveType.BasicType, 4869460, false, false));
             ret.Add(new XmlManagedMsg.Fdef("dbRecoveryOrder", XmlManagedMsg.PrimitiveType.BasicType, 15035611, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.BasicType, 13488114u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.BasicType, 13488114, false, false));
             return ret;
         }
 

@@ -205,17 +205,17 @@ namespace AppDataContract {
                 case 1:
                 {
                     if ((fieldId == 13016181)) {
-                        return new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.BasicType, 13016181u, false, false);
+                        return new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.BasicType, 13016181, false, false);
                     }
                     if ((fieldId == 2331)) {
-                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.BasicType, 2331u, false, false);
+                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.BasicType, 2331, false, false);
                     }
                     break;
                 }
                 case 7:
                 {
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
                 }
@@ -230,9 +230,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // A fresh list is built on every call, in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.BasicType, 13016181u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.BasicType, 2331u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.BasicType, 13016181, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.BasicType, 2331, false, false));
             return ret;
         }
 

@@ -17,7 +17,7 @@ namespace AppDataContract {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_SyncDistributedStorageRequest", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute]
-public class SyncDistributedStorageRequest : XmlManagedMsg.CSMessageBase 
+public class SyncDistributedStorageRequest : CSMessageBase 
 {
 	
 	public override Cdef getClassDef() {

@@ -16,7 +16,7 @@ namespace AppDataContract {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_SyncDistributedStorageResponse", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute]
-public class SyncDistributedStorageResponse : XmlManagedMsg.CSMessageBase 
+public class SyncDistributedStorageResponse : CSMessageBase 
 {
 	
 	public override Cdef getClassDef() {

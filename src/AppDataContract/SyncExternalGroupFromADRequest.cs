@@ -9,7 +9,7 @@ namespace AppDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_SyncExternalGroupFromADRequest", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SyncExternalGroupFromADRequest : XmlManagedMsg.CSMessageBase {
+public class SyncExternalGroupFromADRequest : CSMessageBase {
     
     private bool syncAdUserAssociationsField;
     
@@ -133,11 +133,11 @@ public class SyncExternalGroupFromADRequest : XmlManagedMsg.CSMessageBase {
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
             case 4:
-                if (fieldId == 11225154) { return new XmlManagedMsg.Fdef("externalGroupInfo", (XmlManagedMsg.PrimitiveType)13, 11225154u, false, false); }
+                if (fieldId == 11225154) { return new XmlManagedMsg.Fdef("externalGroupInfo", (XmlManagedMsg.PrimitiveType)13, 11225154, false, false); }
                 break;
             case 5:
                 // Type code 11 is used for the bool field, while entity fields use 13.
-                if (fieldId == 2673595) { return new XmlManagedMsg.Fdef("syncAdUserAssociations", (XmlManagedMsg.PrimitiveType)11, 2673595u, false, false); }
+                if (fieldId == 2673595) { return new XmlManagedMsg.Fdef("syncAdUserAssociations", (XmlManagedMsg.PrimitiveType)11, 2673595, false, false); }
                 break;
             default:
                 break;
@@ -149,8 +149,8 @@ public class SyncExternalGroupFromADRequest : XmlManagedMsg.CSMessageBase {
         var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // The order here is attribute first, then element, following the declaration order. It
         // differs from the order of the switch cases.
-        fields.Add(new XmlManagedMsg.Fdef("syncAdUserAssociations", (XmlManagedMsg.PrimitiveType)11, 2673595u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("externalGroupInfo", (XmlManagedMsg.PrimitiveType)13, 11225154u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("syncAdUserAssociations", (XmlManagedMsg.PrimitiveType)11, 2673595, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("externalGroupInfo", (XmlManagedMsg.PrimitiveType)13, 11225154, false, false));
         return fields; 
     }
 

@@ -9,7 +9,7 @@ namespace AppDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_SyncExternalGroupFromADResponse", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SyncExternalGroupFromADResponse : XmlManagedMsg.CSMessageBase {
+public class SyncExternalGroupFromADResponse : CSMessageBase {
     
     private GenericResp errorObjField;
     
@@ -129,11 +129,11 @@ public class SyncExternalGroupFromADResponse : XmlManagedMsg.CSMessageBase {
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId%10) {
             case 3:
-                if (fieldId == 3589583) { return new XmlManagedMsg.Fdef("errorObj", (XmlManagedMsg.PrimitiveType)13, 3589583u, false, false); }
+                if (fieldId == 3589583) { return new XmlManagedMsg.Fdef("errorObj", (XmlManagedMsg.PrimitiveType)13, 3589583, false, false); }
                 break;
             case 9:
                 // Type code 8 is used for the string field.
-                if (fieldId == 6151639) { return new XmlManagedMsg.Fdef("emailId", (XmlManagedMsg.PrimitiveType)8, 6151639u, false, false); }
+                if (fieldId == 6151639) { return new XmlManagedMsg.Fdef("emailId", (XmlManagedMsg.PrimitiveType)8, 6151639, false, false); }
                 break;
             default:
                 break;
@@ -144,8 +144,8 @@ public class SyncExternalGroupFromADResponse : XmlManagedMsg.CSMessageBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
         var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // emailId is listed before errorObj here, which is the reverse of the declaration order.
-        fields.Add(new XmlManagedMsg.Fdef("emailId", (XmlManagedMsg.PrimitiveType)8, 6151639u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("errorObj", (XmlManagedMsg.PrimitiveType)13, 3589583u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("emailId", (XmlManagedMsg.PrimitiveType)8, 6151639, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("errorObj", (XmlManagedMsg.PrimitiveType)13, 3589583, false, false));
         return fields; 
     }
 

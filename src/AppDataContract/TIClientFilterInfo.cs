@@ -226,7 +226,7 @@ namespace AppDataContract {
                 case 0x9410ee: // filterColumn
                     // The last flag is true only for filterColumn, matching its non-primitive
                     // type.
-                    return new Fdef("filterColumn",PrimitiveType.Element,0x9410ee,false,true);
+                    return new Fdef("filterColumn",PrimitiveType.Enum,0x9410ee,false,true);
                 case 0x2a9da9: // filterString
                     return new Fdef("filterString",PrimitiveType.String,0x2a9da9,false,false);
                 case 0x1dcb87: // filterNoOfDays
@@ -246,7 +246,7 @@ namespace AppDataContract {
                 fields.Add(new Fdef("filterRangeMax",PrimitiveType.Long,0xe467f,false,false));
                 fields.Add(new Fdef("filterString",PrimitiveType.String,0x2a9da9,false,false));
                 fields.Add(new Fdef("filterRangeMin",PrimitiveType.Long,0xe476d,false,false));
-                fields.Add(new Fdef("filterColumn",PrimitiveType.Element,0x9410ee,false,true));
+                fields.Add(new Fdef("filterColumn",PrimitiveType.Enum,0x9410ee,false,true));
                 fields.Add(new Fdef("filterNoOfDays",PrimitiveType.Int,0x1dcb87,false,false));
                 return fields;
         }

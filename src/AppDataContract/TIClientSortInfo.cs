@@ -126,7 +126,7 @@ namespace AppDataContract {
             switch (fieldId) {
                 case 0xe68694: // sortColumn
                     // The last flag is true only for sortColumn, matching its non-primitive type.
-                    return new Fdef("sortColumn",PrimitiveType.Element,0xe68694,false,true);
+                    return new Fdef("sortColumn",PrimitiveType.Enum,0xe68694,false,true);
                 case 0x677450: // sortOrder
                     return new Fdef("sortOrder",PrimitiveType.Int,0x677450,false,false);
                 default:
@@ -137,7 +137,7 @@ namespace AppDataContract {
         // generic method to get all the fields in this class.
         public override List<Fdef> getAllFields() {
                 List<Fdef> fields = new List<Fdef>();
-                fields.Add(new Fdef("sortColumn",PrimitiveType.Element,0xe68694,false,true));
+                fields.Add(new Fdef("sortColumn",PrimitiveType.Enum,0xe68694,false,true));
                 fields.Add(new Fdef("sortOrder",PrimitiveType.Int,0x677450,false,false));
                 return fields;
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CommonDataContract;
-using XmlManagedMsg = XmlMsgBase.ManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
@@ -230,9 +229,9 @@ namespace  AppDataContract
             case 1:
                 if (fieldId == 12335291) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -241,22 +240,22 @@ namespace  AppDataContract
             case 6:
                 if (fieldId == 7930046) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("tagIds") { Form= System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.ListAttribute:
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         return new XmlManagedMsg.ListAttribute("String");
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if (fieldId == 12495136) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("folderPaths") { Form= System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.ListAttribute:
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         return new XmlManagedMsg.ListAttribute("String");
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -268,11 +267,11 @@ namespace  AppDataContract
 
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataContract:
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.Serializable:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.XmlRootAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("App_TaggingActionInfo") { Namespace = "", IsNullable = false };
             }
             return null;

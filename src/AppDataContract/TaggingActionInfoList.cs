@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CommonDataContract;
-using XmlManagedMsg = XmlMsgBase.ManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
@@ -135,11 +134,11 @@ namespace  AppDataContract
             case 9:
                 if (fieldId == 3487989) {
                     switch (attributeName) {
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("tagActionInfos") { Form= System.Xml.Schema.XmlSchemaForm.Unqualified };
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.ListAttribute:
+                    case XmlManagedMsg.AttributeEnum.ListAttribute:
                         return new XmlManagedMsg.ListAttribute("AppMsg.TaggingActionInfo");
-                    case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataMember:
+                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -151,11 +150,11 @@ namespace  AppDataContract
 
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case XmlMsgBase.ManagedMsg.AttributeEnum.IMWSDataContract:
+            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.Serializable:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlMsgBase.ManagedMsg.AttributeEnum.XmlRootAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("App_TaggingActionInfoList") { Namespace = "", IsNullable = false };
             }
             return null;

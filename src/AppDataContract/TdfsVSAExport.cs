@@ -1000,7 +1000,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 0xbc3f5f:
-                            return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT_32, 0xbc3f5f, false, false);
+                            return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.UInt, 0xbc3f5f, false, false);
                         case 0x2c6533:
                             return new XmlManagedMsg.Fdef("indexingServer", XmlManagedMsg.PrimitiveType.CLASS, 0x2c6533, false, false);
                         default:
@@ -1037,7 +1037,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 0xcdcff2:
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT_32, 0xcdcff2, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt, 0xcdcff2, false, false);
                         default:
                             return null;
                     }
@@ -1073,7 +1073,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 0x70dd5a:
-                            return new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.INT_32, 0x70dd5a, false, false);
+                            return new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.UInt, 0x70dd5a, false, false);
                         case 0x907a48:
                             return new XmlManagedMsg.Fdef("objectGUID", XmlManagedMsg.PrimitiveType.STRING, 0x907a48, false, false);
                         case 0x8d3950:
@@ -1111,10 +1111,10 @@ namespace AppDataContract
         {
             List<XmlManagedMsg.Fdef> memList = new List<XmlManagedMsg.Fdef>();
 
-            memList.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.INT_32, 0xbc3f5f, false, false));
+            memList.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.UInt, 0xbc3f5f, false, false));
             memList.Add(new XmlManagedMsg.Fdef("serverShareId", XmlManagedMsg.PrimitiveType.UINT_32, 0x932497, false, false));
             memList.Add(new XmlManagedMsg.Fdef("destHypervisorType", XmlManagedMsg.PrimitiveType.ENUM, 0x155a33, false, true));
-            memList.Add(new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.INT_32, 0x70dd5a, false, false));
+            memList.Add(new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.UInt, 0x70dd5a, false, false));
             memList.Add(new XmlManagedMsg.Fdef("srcHypervisorType", XmlManagedMsg.PrimitiveType.ENUM, 0x3f3df5, false, true));
             memList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT_64, 0x9a9b8, false, false));
             memList.Add(new XmlManagedMsg.Fdef("refCount", XmlManagedMsg.PrimitiveType.UINT_32, 0xe0c3c, false, false));
@@ -1122,7 +1122,7 @@ namespace AppDataContract
             memList.Add(new XmlManagedMsg.Fdef("shareName", XmlManagedMsg.PrimitiveType.STRING, 0xb1370a, false, false));
             memList.Add(new XmlManagedMsg.Fdef("parentShareId", XmlManagedMsg.PrimitiveType.UINT_32, 0x8d3950, false, false));
             memList.Add(new XmlManagedMsg.Fdef("sourceClientId", XmlManagedMsg.PrimitiveType.UINT_64, 0xdfb781, false, false));
-            memList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT_32, 0xcdcff2, false, false));
+            memList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt, 0xcdcff2, false, false));
             memList.Add(new XmlManagedMsg.Fdef("accessPath", XmlManagedMsg.PrimitiveType.STRING, 0xec3ba9, true, false));
             memList.Add(new XmlManagedMsg.Fdef("customParams", XmlManagedMsg.PrimitiveType.CLASS, 0xf25857, true, false));
             memList.Add(new XmlManagedMsg.Fdef("backupSet", XmlManagedMsg.PrimitiveType.CLASS, 0xc8df40, false, false));

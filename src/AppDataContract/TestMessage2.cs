@@ -16,7 +16,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_TestMessage2", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class TestMessage2 : XmlManagedMsg.CSMessageBase {
+    public class TestMessage2 : CSMessageBase {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember()]
         public float floatField {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg = Com.Reveal.Services.Common.Messages;
 namespace AppDataContract
 {
     /// <summary>
@@ -131,7 +130,7 @@ namespace AppDataContract
                     {
                         // The fourth argument is true only for this list field. getAllFields
                         // repeats the same definition, so change both together.
-                        return new XmlManagedMsg.Fdef("softwares", XmlManagedMsg.PrimitiveType.MW_OBJECT, (uint)13161388, true, false);
+                        return new XmlManagedMsg.Fdef("softwares", XmlManagedMsg.PrimitiveType.MW_OBJECT, 13161388, true, false);
                     }
                     return null;
                 default:
@@ -141,7 +140,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("softwares", XmlManagedMsg.PrimitiveType.MW_OBJECT, (uint)13161388, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("softwares", XmlManagedMsg.PrimitiveType.MW_OBJECT, 13161388, true, false));
             return fList;
         }
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -911,111 +911,111 @@ namespace AppDataContract
 	                    // The Fdef arguments are the name, wire type, ID and two flags. In this
 	                    // class the second flag is true only for the three enum fields, and the
 	                    // first is false for every field.
-	                    return new Fdef("totalAnomalyCount", PrimitiveType.tInt, (uint) 2159920, false, false);
+	                    return new Fdef("totalAnomalyCount", PrimitiveType.tInt, 2159920, false, false);
 	                }
 	                if (fieldId == 3999310)
 	                {
-	                    return new Fdef("isFileActivityAnomaly", PrimitiveType.tBool, (uint) 3999310, false, false);
+	                    return new Fdef("isFileActivityAnomaly", PrimitiveType.tBool, 3999310, false, false);
 	                }
 	                if (fieldId == 2671070)
 	                {
-	                    return new Fdef("deletedFiles", PrimitiveType.tInt, (uint) 2671070, false, false);
+	                    return new Fdef("deletedFiles", PrimitiveType.tInt, 2671070, false, false);
 	                }
 	                if (fieldId == 6281350)
 	                {
-	                    return new Fdef("isPartnerSignal", PrimitiveType.tBool, (uint) 6281350, false, false);
+	                    return new Fdef("isPartnerSignal", PrimitiveType.tBool, 6281350, false, false);
 	                }			    
                 break;
 	            case 1:
 	                if (fieldId == 4382031)
 	                {
-	                    return new Fdef("severityStatus", PrimitiveType.tEnum, (uint) 4382031, false, true);
+	                    return new Fdef("severityStatus", PrimitiveType.tEnum, 4382031, false, true);
 	                }
 	                if (fieldId == 9648701)
 	                {
-	                    return new Fdef("uniqueAnomalyCount", PrimitiveType.tInt, (uint) 9648701, false, false);
+	                    return new Fdef("uniqueAnomalyCount", PrimitiveType.tInt, 9648701, false, false);
 	                }
 	                if (fieldId == 4371981)
 	                {
-	                    return new Fdef("dataWritten", PrimitiveType.tLong, (uint) 4371981, false, false);
+	                    return new Fdef("dataWritten", PrimitiveType.ULong, 4371981, false, false);
 	                }
 	                if (fieldId == 9243411)
 	                {
-	                    return new Fdef("encryptedFiles", PrimitiveType.tInt, (uint) 9243411, false, false);
+	                    return new Fdef("encryptedFiles", PrimitiveType.tInt, 9243411, false, false);
 	                }			    
                 break;
 	            case 2:
 	                if (fieldId == 7019822)
 	                {
-	                    return new Fdef("modifiedFiles", PrimitiveType.tInt, (uint) 7019822, false, false);
+	                    return new Fdef("modifiedFiles", PrimitiveType.tInt, 7019822, false, false);
 	                }
 	                if (fieldId == 6398662)
 	                {
-	                    return new Fdef("applicationSizeMB", PrimitiveType.tLong, (uint) 6398662, false, false);
+	                    return new Fdef("applicationSizeMB", PrimitiveType.ULong, 6398662, false, false);
 	                }
 	                if (fieldId == 3947372)
 	                {
-	                    return new Fdef("deletedFolders", PrimitiveType.tInt, (uint) 3947372, false, false);
+	                    return new Fdef("deletedFolders", PrimitiveType.tInt, 3947372, false, false);
 	                }
 	                if (fieldId == 9614242)
 	                {
-	                    return new Fdef("invalidMimeClassCount", PrimitiveType.tInt, (uint) 9614242, false, false);
+	                    return new Fdef("invalidMimeClassCount", PrimitiveType.tInt, 9614242, false, false);
 	                }
 	                if (fieldId == 633272)
 	                {
-	                    return new Fdef("jobId", PrimitiveType.tLong, (uint) 633272, false, false);
+	                    return new Fdef("jobId", PrimitiveType.ULong, 633272, false, false);
 	                }
 	                if (fieldId == 14432712)
 	                {
-	                    return new Fdef("actionStatus", PrimitiveType.tEnum, (uint) 14432712, false, true);
+	                    return new Fdef("actionStatus", PrimitiveType.tEnum, 14432712, false, true);
 	                }			    
                 break;
 	            case 6:
 	                if (fieldId == 13956246)
 	                {
-	                    return new Fdef("isBackupSizeAnomaly", PrimitiveType.tBool, (uint) 13956246, false, false);
+	                    return new Fdef("isBackupSizeAnomaly", PrimitiveType.tBool, 13956246, false, false);
 	                }
 	                if (fieldId == 706556)
 	                {
-	                    return new Fdef("lastDetectionTime", PrimitiveType.tInt, (uint) 706556, false, false);
+	                    return new Fdef("lastDetectionTime", PrimitiveType.tInt, 706556, false, false);
 	                }
 	                if (fieldId == 2273086)
 	                {
-	                    return new Fdef("malwares", PrimitiveType.tInt, (uint) 2273086, false, false);
+	                    return new Fdef("malwares", PrimitiveType.tInt, 2273086, false, false);
 	                }			    
                 break;
 	            case 7:
 	                if (fieldId == 3024807)
 	                {
-	                    return new Fdef("timeType", PrimitiveType.tEnum, (uint) 3024807, false, true);
+	                    return new Fdef("timeType", PrimitiveType.tEnum, 3024807, false, true);
 	                }
 	                if (fieldId == 11184257)
 	                {
-	                    return new Fdef("isThreatScan", PrimitiveType.tBool, (uint) 11184257, false, false);
+	                    return new Fdef("isThreatScan", PrimitiveType.tBool, 11184257, false, false);
 	                }
 	                if (fieldId == 15708387)
 	                {
-	                    return new Fdef("partnerSignals", PrimitiveType.tInt, (uint) 15708387, false, false);
+	                    return new Fdef("partnerSignals", PrimitiveType.tInt, 15708387, false, false);
 	                }
 	                if (fieldId == 5931657)
 	                {
-	                    return new Fdef("threatScanStatus", PrimitiveType.tInt, (uint) 5931657, false, false);
+	                    return new Fdef("threatScanStatus", PrimitiveType.tInt, 5931657, false, false);
 	                }			    
                 break;
 	            case 8:
 	                if (fieldId == 1564148)
 	                {
-	                    return new Fdef("comments", PrimitiveType.tString, (uint) 1564148, false, false);
+	                    return new Fdef("comments", PrimitiveType.tString, 1564148, false, false);
 	                }			    
                 break;
 	            case 9:
 	                if (fieldId == 1374479)
 	                {
-	                    return new Fdef("anomalyFlag", PrimitiveType.tInt, (uint) 1374479, false, false);
+	                    return new Fdef("anomalyFlag", PrimitiveType.tInt, 1374479, false, false);
 	                }
 	                if (fieldId == 690519)
 	                {
-	                    return new Fdef("addedFiles", PrimitiveType.tInt, (uint) 690519, false, false);
+	                    return new Fdef("addedFiles", PrimitiveType.tInt, 690519, false, false);
 	                }	  			    
 				break;
 	        }
@@ -1032,7 +1032,7 @@ namespace AppDataContract
 	        var tmpVar = new List<Fdef>();
 							// There are 24 entries, one per property. Adding a property without
 							// adding it here leaves it out of any processing driven by this list.
-							tmpVar.Add(new Fdef("isBackupSizeAnomaly", PrimitiveType.tBool, (uint) 13956246, false, false));					    tmpVar.Add(new Fdef("comments", PrimitiveType.tString, (uint) 1564148, false, false));					    tmpVar.Add(new Fdef("modifiedFiles", PrimitiveType.tInt, (uint) 7019822, false, false));					    tmpVar.Add(new Fdef("applicationSizeMB", PrimitiveType.tLong, (uint) 6398662, false, false));					    tmpVar.Add(new Fdef("timeType", PrimitiveType.tEnum, (uint) 3024807, false, true));					    tmpVar.Add(new Fdef("isThreatScan", PrimitiveType.tBool, (uint) 11184257, false, false));					    tmpVar.Add(new Fdef("partnerSignals", PrimitiveType.tInt, (uint) 15708387, false, false));					    tmpVar.Add(new Fdef("severityStatus", PrimitiveType.tEnum, (uint) 4382031, false, true));					    tmpVar.Add(new Fdef("uniqueAnomalyCount", PrimitiveType.tInt, (uint) 9648701, false, false));					    tmpVar.Add(new Fdef("dataWritten", PrimitiveType.tLong, (uint) 4371981, false, false));					    tmpVar.Add(new Fdef("deletedFolders", PrimitiveType.tInt, (uint) 3947372, false, false));					    tmpVar.Add(new Fdef("invalidMimeClassCount", PrimitiveType.tInt, (uint) 9614242, false, false));					    tmpVar.Add(new Fdef("totalAnomalyCount", PrimitiveType.tInt, (uint) 2159920, false, false));					    tmpVar.Add(new Fdef("jobId", PrimitiveType.tLong, (uint) 633272, false, false));					    tmpVar.Add(new Fdef("threatScanStatus", PrimitiveType.tInt, (uint) 5931657, false, false));					    tmpVar.Add(new Fdef("isFileActivityAnomaly", PrimitiveType.tBool, (uint) 3999310, false, false));					    tmpVar.Add(new Fdef("actionStatus", PrimitiveType.tEnum, (uint) 14432712, false, true));					    tmpVar.Add(new Fdef("deletedFiles", PrimitiveType.tInt, (uint) 2671070, false, false));					    tmpVar.Add(new Fdef("lastDetectionTime", PrimitiveType.tInt, (uint) 706556, false, false));					    tmpVar.Add(new Fdef("isPartnerSignal", PrimitiveType.tBool, (uint) 6281350, false, false));					    tmpVar.Add(new Fdef("anomalyFlag", PrimitiveType.tInt, (uint) 1374479, false, false));					    tmpVar.Add(new Fdef("malwares", PrimitiveType.tInt, (uint) 2273086, false, false));					    tmpVar.Add(new Fdef("addedFiles", PrimitiveType.tInt, (uint) 690519, false, false));					    tmpVar.Add(new Fdef("encryptedFiles", PrimitiveType.tInt, (uint) 9243411, false, false));
+							tmpVar.Add(new Fdef("isBackupSizeAnomaly", PrimitiveType.tBool, 13956246, false, false));					    tmpVar.Add(new Fdef("comments", PrimitiveType.tString, 1564148, false, false));					    tmpVar.Add(new Fdef("modifiedFiles", PrimitiveType.tInt, 7019822, false, false));					    tmpVar.Add(new Fdef("applicationSizeMB", PrimitiveType.ULong, 6398662, false, false));					    tmpVar.Add(new Fdef("timeType", PrimitiveType.tEnum, 3024807, false, true));					    tmpVar.Add(new Fdef("isThreatScan", PrimitiveType.tBool, 11184257, false, false));					    tmpVar.Add(new Fdef("partnerSignals", PrimitiveType.tInt, 15708387, false, false));					    tmpVar.Add(new Fdef("severityStatus", PrimitiveType.tEnum, 4382031, false, true));					    tmpVar.Add(new Fdef("uniqueAnomalyCount", PrimitiveType.tInt, 9648701, false, false));					    tmpVar.Add(new Fdef("dataWritten", PrimitiveType.ULong, 4371981, false, false));					    tmpVar.Add(new Fdef("deletedFolders", PrimitiveType.tInt, 3947372, false, false));					    tmpVar.Add(new Fdef("invalidMimeClassCount", PrimitiveType.tInt, 9614242, false, false));					    tmpVar.Add(new Fdef("totalAnomalyCount", PrimitiveType.tInt, 2159920, false, false));					    tmpVar.Add(new Fdef("jobId", PrimitiveType.ULong, 633272, false, false));					    tmpVar.Add(new Fdef("threatScanStatus", PrimitiveType.tInt, 5931657, false, false));					    tmpVar.Add(new Fdef("isFileActivityAnomaly", PrimitiveType.tBool, 3999310, false, false));					    tmpVar.Add(new Fdef("actionStatus", PrimitiveType.tEnum, 14432712, false, true));					    tmpVar.Add(new Fdef("deletedFiles", PrimitiveType.tInt, 2671070, false, false));					    tmpVar.Add(new Fdef("lastDetectionTime", PrimitiveType.tInt, 706556, false, false));					    tmpVar.Add(new Fdef("isPartnerSignal", PrimitiveType.tBool, 6281350, false, false));					    tmpVar.Add(new Fdef("anomalyFlag", PrimitiveType.tInt, 1374479, false, false));					    tmpVar.Add(new Fdef("malwares", PrimitiveType.tInt, 2273086, false, false));					    tmpVar.Add(new Fdef("addedFiles", PrimitiveType.tInt, 690519, false, false));					    tmpVar.Add(new Fdef("encryptedFiles", PrimitiveType.tInt, 9243411, false, false));
 	        return tmpVar;
 	    }
 

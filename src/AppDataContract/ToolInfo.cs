@@ -550,97 +550,97 @@ namespace AppDataContract
             switch(fieldId % 10) {
                     case 0:
                         if(fieldId == 2375180) {
-                            return new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.IntType, 2375180u, false,false);
+                            return new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.IntType, 2375180, false,false);
                         }
                         if(fieldId == 16443810) {
-                            return new XmlManagedMsg.Fdef("toolParameters", XmlManagedMsg.PrimitiveType.UTF8Type, 16443810u, false,false);
+                            return new XmlManagedMsg.Fdef("toolParameters", XmlManagedMsg.PrimitiveType.UTF8Type, 16443810, false,false);
                         }
 
                         break;
                     case 1:
                         if(fieldId == 5954811) {
-                            return new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.UTF8Type, 5954811u, false,false);
+                            return new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.UTF8Type, 5954811, false,false);
                         }
 
                         break;
                     case 2:
                         if(fieldId == 7839602) {
-                            return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.DataContainerType, 7839602u, false,false);
+                            return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.DataContainerType, 7839602, false,false);
                         }
 
                         break;
                     case 3:
                         if(fieldId == 1824703) {
-                            return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.DataContainerType, 1824703u, false,false);
+                            return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.DataContainerType, 1824703, false,false);
                         }
                         if(fieldId == 15575713) {
-                            return new XmlManagedMsg.Fdef("whereToRunTool", XmlManagedMsg.PrimitiveType.EnumType, 15575713u, false,true);
+                            return new XmlManagedMsg.Fdef("whereToRunTool", XmlManagedMsg.PrimitiveType.EnumType, 15575713, false,true);
                         }
 
                         break;
                     case 4:
                         if(fieldId == 11952914) {
-                            return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.EnumType, 11952914u, false,true);
+                            return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.EnumType, 11952914, false,true);
                         }
                         if(fieldId == 15688384) {
-                            return new XmlManagedMsg.Fdef("customScriptDescription", XmlManagedMsg.PrimitiveType.DataContainerType, 15688384u, false,false);
+                            return new XmlManagedMsg.Fdef("customScriptDescription", XmlManagedMsg.PrimitiveType.DataContainerType, 15688384, false,false);
                         }
                         if(fieldId == 15105854) {
-                            return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.EnumType, 15105854u, false,true);
+                            return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.EnumType, 15105854, false,true);
                         }
 
                         break;
                     case 5:
                         if(fieldId == 8964565) {
-                            return new XmlManagedMsg.Fdef("executablename", XmlManagedMsg.PrimitiveType.UTF8Type, 8964565u, false,false);
+                            return new XmlManagedMsg.Fdef("executablename", XmlManagedMsg.PrimitiveType.UTF8Type, 8964565, false,false);
                         }
                         if(fieldId == 6402785) {
-                            return new XmlManagedMsg.Fdef("workflowEngine", XmlManagedMsg.PrimitiveType.DataContainerType, 6402785u, false,false);
+                            return new XmlManagedMsg.Fdef("workflowEngine", XmlManagedMsg.PrimitiveType.DataContainerType, 6402785, false,false);
                         }
 
                         break;
                     case 6:
                         if(fieldId == 3507196) {
-                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.UTF8Type, 3507196u, false,false);
+                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.UTF8Type, 3507196, false,false);
                         }
                         if(fieldId == 16177946) {
-                            return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.DataContainerType, 16177946u, false,false);
+                            return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.DataContainerType, 16177946, false,false);
                         }
                         if(fieldId == 6283506) {
-                            return new XmlManagedMsg.Fdef("toolType", XmlManagedMsg.PrimitiveType.EnumType, 6283506u, false,true);
+                            return new XmlManagedMsg.Fdef("toolType", XmlManagedMsg.PrimitiveType.EnumType, 6283506, false,true);
                         }
                         if(fieldId == 13380856) {
-                            return new XmlManagedMsg.Fdef("toolSecurity", XmlManagedMsg.PrimitiveType.DataContainerType, 13380856u, false,false);
+                            return new XmlManagedMsg.Fdef("toolSecurity", XmlManagedMsg.PrimitiveType.DataContainerType, 13380856, false,false);
                         }
                         if(fieldId == 15142256) {
-                            return new XmlManagedMsg.Fdef("associatedEntityTypes", XmlManagedMsg.PrimitiveType.EnumType, 15142256u, true,true);
+                            return new XmlManagedMsg.Fdef("associatedEntityTypes", XmlManagedMsg.PrimitiveType.EnumType, 15142256, true,true);
                         }
                         if(fieldId == 3611756) {
-                            return new XmlManagedMsg.Fdef("showOutputOnCommcellConsole", XmlManagedMsg.PrimitiveType.BooleanType, 3611756u, false,false);
+                            return new XmlManagedMsg.Fdef("showOutputOnCommcellConsole", XmlManagedMsg.PrimitiveType.BooleanType, 3611756, false,false);
                         }
 
                         break;
                     case 7:
                         if(fieldId == 3966737) {
-                            return new XmlManagedMsg.Fdef("userImpersonation", XmlManagedMsg.PrimitiveType.DataContainerType, 3966737u, false,false);
+                            return new XmlManagedMsg.Fdef("userImpersonation", XmlManagedMsg.PrimitiveType.DataContainerType, 3966737, false,false);
                         }
                         if(fieldId == 8815177) {
-                            return new XmlManagedMsg.Fdef("executeImmediately", XmlManagedMsg.PrimitiveType.BooleanType, 8815177u, false,false);
+                            return new XmlManagedMsg.Fdef("executeImmediately", XmlManagedMsg.PrimitiveType.BooleanType, 8815177, false,false);
                         }
 
                         break;
                     case 8:
                         if(fieldId == 8492098) {
-                            return new XmlManagedMsg.Fdef("startupPath", XmlManagedMsg.PrimitiveType.UTF8Type, 8492098u, false,false);
+                            return new XmlManagedMsg.Fdef("startupPath", XmlManagedMsg.PrimitiveType.UTF8Type, 8492098, false,false);
                         }
 
                         break;
                     case 9:
                         if(fieldId == 1018689) {
-                            return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BooleanType, 1018689u, false,false);
+                            return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BooleanType, 1018689, false,false);
                         }
                         if(fieldId == 4440829) {
-                            return new XmlManagedMsg.Fdef("alwaysAskForCredentials", XmlManagedMsg.PrimitiveType.BooleanType, 4440829u, false,false);
+                            return new XmlManagedMsg.Fdef("alwaysAskForCredentials", XmlManagedMsg.PrimitiveType.BooleanType, 4440829, false,false);
                         }
 
                         break;
@@ -656,29 +656,29 @@ namespace AppDataContract
             // come first and container fields after, an order that differs from the declaration
             // order. Callers that rely on this order must be kept in step.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.UTF8Type, 5954811u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("startupPath", XmlManagedMsg.PrimitiveType.UTF8Type, 8492098u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.EnumType, 11952914u, false,true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.IntType, 2375180u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.UTF8Type, 3507196u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("whereToRunTool", XmlManagedMsg.PrimitiveType.EnumType, 15575713u, false,true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("toolType", XmlManagedMsg.PrimitiveType.EnumType, 6283506u, false,true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BooleanType, 1018689u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("executeImmediately", XmlManagedMsg.PrimitiveType.BooleanType, 8815177u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("toolParameters", XmlManagedMsg.PrimitiveType.UTF8Type, 16443810u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.EnumType, 15105854u, false,true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("showOutputOnCommcellConsole", XmlManagedMsg.PrimitiveType.BooleanType, 3611756u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("executablename", XmlManagedMsg.PrimitiveType.UTF8Type, 8964565u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("alwaysAskForCredentials", XmlManagedMsg.PrimitiveType.BooleanType, 4440829u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("workflowEngine", XmlManagedMsg.PrimitiveType.DataContainerType, 6402785u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.DataContainerType, 1824703u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.DataContainerType, 7839602u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.DataContainerType, 16177946u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("userImpersonation", XmlManagedMsg.PrimitiveType.DataContainerType, 3966737u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("customScriptDescription", XmlManagedMsg.PrimitiveType.DataContainerType, 15688384u, false,false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("toolSecurity", XmlManagedMsg.PrimitiveType.DataContainerType, 13380856u, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.UTF8Type, 5954811, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("startupPath", XmlManagedMsg.PrimitiveType.UTF8Type, 8492098, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.EnumType, 11952914, false,true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("waitTimeOut", XmlManagedMsg.PrimitiveType.IntType, 2375180, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.UTF8Type, 3507196, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("whereToRunTool", XmlManagedMsg.PrimitiveType.EnumType, 15575713, false,true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("toolType", XmlManagedMsg.PrimitiveType.EnumType, 6283506, false,true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BooleanType, 1018689, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("executeImmediately", XmlManagedMsg.PrimitiveType.BooleanType, 8815177, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("toolParameters", XmlManagedMsg.PrimitiveType.UTF8Type, 16443810, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.EnumType, 15105854, false,true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("showOutputOnCommcellConsole", XmlManagedMsg.PrimitiveType.BooleanType, 3611756, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("executablename", XmlManagedMsg.PrimitiveType.UTF8Type, 8964565, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("alwaysAskForCredentials", XmlManagedMsg.PrimitiveType.BooleanType, 4440829, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("workflowEngine", XmlManagedMsg.PrimitiveType.DataContainerType, 6402785, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.DataContainerType, 1824703, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.DataContainerType, 7839602, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.DataContainerType, 16177946, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("userImpersonation", XmlManagedMsg.PrimitiveType.DataContainerType, 3966737, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("customScriptDescription", XmlManagedMsg.PrimitiveType.DataContainerType, 15688384, false,false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("toolSecurity", XmlManagedMsg.PrimitiveType.DataContainerType, 13380856, false,false));
             // This is the only entry whose first flag is true, matching the List-typed property.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("associatedEntityTypes", XmlManagedMsg.PrimitiveType.EnumType, 15142256u, true,true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("associatedEntityTypes", XmlManagedMsg.PrimitiveType.EnumType, 15142256, true,true));
             return fieldDefs;
         } 
 
@@ -687,7 +687,7 @@ namespace AppDataContract
         #region getFieldAttribute function
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // XML attribute fields answer XmlArray with XmlAttributeAttribute, while element and
-            // container fields answer XmlArrayItem with an unqualified XmlElementAttribute. Any
+            // container fields answer XmlElement with an unqualified XmlElementAttribute. Any
             // pairing not listed here, or an unknown id, falls through to null.
             switch(fieldId % 10) {
                     case 0:
@@ -723,7 +723,7 @@ namespace AppDataContract
                     case 2:
                         if(fieldId == 7839602) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -734,7 +734,7 @@ namespace AppDataContract
                     case 3:
                         if(fieldId == 1824703) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -761,7 +761,7 @@ namespace AppDataContract
                         }
                         if(fieldId == 15688384) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -788,7 +788,7 @@ namespace AppDataContract
                         }
                         if(fieldId == 6402785) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -807,7 +807,7 @@ namespace AppDataContract
                         }
                         if(fieldId == 16177946) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -823,7 +823,7 @@ namespace AppDataContract
                         }
                         if(fieldId == 13380856) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -831,13 +831,13 @@ namespace AppDataContract
                         }
                         if(fieldId == 15142256) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     // Only this field passes an explicit element name,
                                     // "associatedEntityTypes", matching the XmlElement attribute
                                     // on the property.
                                     return new System.Xml.Serialization.XmlElementAttribute("associatedEntityTypes"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.XmlList:
-                                    return new XmlManagedMsg.List("CvEntitiesMsg.EntityType");
+                                    return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.EntityType");
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
@@ -855,7 +855,7 @@ namespace AppDataContract
                     case 7:
                         if(fieldId == 3966737) {
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     return new XmlManagedMsg.IMWSDataMember();

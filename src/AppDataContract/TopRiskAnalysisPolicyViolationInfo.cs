@@ -549,32 +549,27 @@ namespace AppDataContract {
             }
         }
 
-        /// <summary>
-        /// The type tags here describe the wire form, not the C# type: int fields are tagged UINT
-        /// even though the properties are signed, so negative values may not round-trip through
-        /// code that trusts the tag. Only the two enum fields pass true as the last argument.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
             switch(fieldId%10) {
                 case 1:
                 if( fieldId == 10037741 )
                 {
-                    return new Fdef("policyId", PrimitiveType.UINT, 10037741, false, false);
+                    return new Fdef("policyId", PrimitiveType.Int, 10037741, false, false);
                 }
                 break;
 
                 case 2:
                 if( fieldId == 14531672 )
                 {
-                    return new Fdef("lastUpdatedAt", PrimitiveType.UINT, 14531672, false, false);
+                    return new Fdef("lastUpdatedAt", PrimitiveType.Int, 14531672, false, false);
                 }
                 break;
 
                 case 4:
                 if( fieldId == 1666794 )
                 {
-                    return new Fdef("violationCount", PrimitiveType.UINT, 1666794, false, false);
+                    return new Fdef("violationCount", PrimitiveType.Int, 1666794, false, false);
                 }
                 if( fieldId == 179454 )
                 {
@@ -596,15 +591,15 @@ namespace AppDataContract {
                 case 6:
                 if( fieldId == 2438726 )
                 {
-                    return new Fdef("clientId", PrimitiveType.UINT, 2438726, false, false);
+                    return new Fdef("clientId", PrimitiveType.Int, 2438726, false, false);
                 }
                 if( fieldId == 8516916 )
                 {
-                    return new Fdef("lastWeekViolationCount", PrimitiveType.UINT, 8516916, false, false);
+                    return new Fdef("lastWeekViolationCount", PrimitiveType.Int, 8516916, false, false);
                 }
                 if( fieldId == 5798976 )
                 {
-                    return new Fdef("datasourceId", PrimitiveType.UINT, 5798976, false, false);
+                    return new Fdef("datasourceId", PrimitiveType.Int, 5798976, false, false);
                 }
                 if( fieldId == 2929776 )
                 {
@@ -615,7 +610,7 @@ namespace AppDataContract {
                 case 9:
                 if( fieldId == 82499 )
                 {
-                    return new Fdef("scannedAt", PrimitiveType.UINT, 82499, false, false);
+                    return new Fdef("scannedAt", PrimitiveType.Int, 82499, false, false);
                 }
                 if( fieldId == 16296669 )
                 {
@@ -635,15 +630,15 @@ namespace AppDataContract {
         {
             List<Fdef> fields = new List<Fdef>();
             fields.Add(new Fdef("severity", PrimitiveType.ENUM, 1905405, false, true));
-            fields.Add(new Fdef("scannedAt", PrimitiveType.UINT, 82499, false, false));
-            fields.Add(new Fdef("violationCount", PrimitiveType.UINT, 1666794, false, false));
-            fields.Add(new Fdef("clientId", PrimitiveType.UINT, 2438726, false, false));
-            fields.Add(new Fdef("policyId", PrimitiveType.UINT, 10037741, false, false));
+            fields.Add(new Fdef("scannedAt", PrimitiveType.Int, 82499, false, false));
+            fields.Add(new Fdef("violationCount", PrimitiveType.Int, 1666794, false, false));
+            fields.Add(new Fdef("clientId", PrimitiveType.Int, 2438726, false, false));
+            fields.Add(new Fdef("policyId", PrimitiveType.Int, 10037741, false, false));
             fields.Add(new Fdef("policyName", PrimitiveType.STRING, 16296669, false, false));
-            fields.Add(new Fdef("lastWeekViolationCount", PrimitiveType.UINT, 8516916, false, false));
-            fields.Add(new Fdef("lastUpdatedAt", PrimitiveType.UINT, 14531672, false, false));
+            fields.Add(new Fdef("lastWeekViolationCount", PrimitiveType.Int, 8516916, false, false));
+            fields.Add(new Fdef("lastUpdatedAt", PrimitiveType.Int, 14531672, false, false));
             fields.Add(new Fdef("violationChangePercentage", PrimitiveType.FLOAT, 7881135, false, false));
-            fields.Add(new Fdef("datasourceId", PrimitiveType.UINT, 5798976, false, false));
+            fields.Add(new Fdef("datasourceId", PrimitiveType.Int, 5798976, false, false));
             fields.Add(new Fdef("datasourceName", PrimitiveType.STRING, 2929776, false, false));
             fields.Add(new Fdef("category", PrimitiveType.ENUM, 179454, false, true));
             return fields;

@@ -181,8 +181,7 @@ namespace AppDataContract
                 case 6:
                     if(3507196==fieldId)
                     {
-                        // Described as stringType, while the other field is referenceType.
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.stringType, (System.UInt32)3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.stringType, 3507196, false, false);
                     }
 
                     return null;
@@ -190,7 +189,7 @@ namespace AppDataContract
                 case 7:
                     if(7187317==fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)7187317, false, false);
+                        return new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, 7187317, false, false);
                     }
 
                     return null;
@@ -206,8 +205,8 @@ namespace AppDataContract
 
             // The description is listed first here, while getNameToFieldId checks torbeTec
             // first. Only the order in this list reaches the layer.
-            result.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.stringType, (System.UInt32)3507196, false, false));
-            result.Add(new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, (System.UInt32)7187317, false, false));
+            result.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.stringType, 3507196, false, false));
+            result.Add(new XmlManagedMsg.Fdef("torbeTec", XmlManagedMsg.PrimitiveType.referenceType, 7187317, false, false));
             return result;
         }
 

@@ -183,18 +183,18 @@ default: return 0;
     switch(fieldId % 10) {
     case 3: 
     if(fieldId == 4223083){ 
-    return new XmlManagedMsg.Fdef("destCommcellId", PrimitiveType.STRING, 4223083u, false, false);
+    return new XmlManagedMsg.Fdef("destCommcellId", PrimitiveType.STRING, 4223083, false, false);
 }
  return null;
     case 7: 
     if(fieldId == 15033817){ 
-    return new XmlManagedMsg.Fdef("destCommcellGuid", PrimitiveType.STRING, 15033817u, false, false);
+    return new XmlManagedMsg.Fdef("destCommcellGuid", PrimitiveType.STRING, 15033817, false, false);
 }
  return null;
     case 8: 
     if(fieldId == 11046428){ 
     // The fourth argument is true only for storagePools, the single list field of this message.
-    return new XmlManagedMsg.Fdef("storagePools", PrimitiveType.CLASS, 11046428u, true, false);
+    return new XmlManagedMsg.Fdef("storagePools", PrimitiveType.CLASS, 11046428, true, false);
 }
  return null;
 default: return null;
@@ -203,9 +203,9 @@ default: return null;
 
     public override List<XmlManagedMsg.Fdef> getAllFields() { 
         List < XmlManagedMsg.Fdef > list = new List < XmlManagedMsg.Fdef >();
-        list.Add(new XmlManagedMsg.Fdef("destCommcellId", PrimitiveType.STRING, 4223083u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("destCommcellGuid", PrimitiveType.STRING, 15033817u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("storagePools", PrimitiveType.CLASS, 11046428u, true, false));
+        list.Add(new XmlManagedMsg.Fdef("destCommcellId", PrimitiveType.STRING, 4223083, false, false));
+        list.Add(new XmlManagedMsg.Fdef("destCommcellGuid", PrimitiveType.STRING, 15033817, false, false));
+        list.Add(new XmlManagedMsg.Fdef("storagePools", PrimitiveType.CLASS, 11046428, true, false));
         return list;
     }
 

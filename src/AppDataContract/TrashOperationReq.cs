@@ -152,12 +152,12 @@ namespace AppDataContract{
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491u, false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12203224) {
-                        return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224u, true, false);
+                        return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224, true, false);
                     }
                     return null;
             }
@@ -169,8 +169,8 @@ namespace AppDataContract{
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> defList = new List<XmlManagedMsg.Fdef>();
-            defList.Add(new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224u, true, false));
-            defList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491u, false, false));
+            defList.Add(new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 12203224, true, false));
+            defList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.SERIALIZABLE, 10347491, false, false));
             return defList;
         }
         
@@ -201,7 +201,7 @@ namespace AppDataContract{
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlType: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 // Kept equal to the class XmlRoot attribute so both serialization paths name the
                 // root the same.

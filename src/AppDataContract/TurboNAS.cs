@@ -545,7 +545,7 @@ namespace AppDataContract
                             case 15105854://TurboNAS.osType:AppDataContract.OSType
                                 // The final argument is true only for osType, the one enum field.
                                 // The others pass false.
-                                return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.PrimTypeInt32, 15105854, false, true);
+                                return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true);
 
                             default:
                                 return null;
@@ -570,7 +570,7 @@ namespace AppDataContract
 
             fd = new XmlManagedMsg.Fdef("proxyStubPath", XmlManagedMsg.PrimitiveType.PrimTypeWString, 14924417, false, false);
             lField.Add(fd);
-            fd = new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.PrimTypeInt32, 15105854, false, true);
+            fd = new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true);
             lField.Add(fd);
             fd = new XmlManagedMsg.Fdef("nas_http_port", XmlManagedMsg.PrimitiveType.PrimTypeUInt32, 5249401, false, false);
             lField.Add(fd);

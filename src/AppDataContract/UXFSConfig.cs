@@ -332,28 +332,28 @@ namespace AppDataContract
 			case 2:
 				switch(fieldId) {
 				case 4670802:
-					return new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.CLASSID, 4670802u, false, false);
+					return new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.CLASSID, 4670802, false, false);
 				}
 				break;
 			case 3:
 				switch(fieldId) {
 				case 6438103:
 					// The fourth argument is true only here, for the single List-typed field.
-					return new XmlManagedMsg.Fdef("clusterNodes", XmlManagedMsg.PrimitiveType.CLASSID, 6438103u, true, false);
+					return new XmlManagedMsg.Fdef("clusterNodes", XmlManagedMsg.PrimitiveType.CLASSID, 6438103, true, false);
 				}
 				break;
 			case 8:
 				switch(fieldId) {
 				case 16248648:
-					return new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.INT32, 16248648u, false, false);
+					return new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.INT32, 16248648, false, false);
 				case 391658:
-					return new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.INT32, 391658u, false, false);
+					return new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.INT32, 391658, false, false);
 				}
 				break;
 			case 9:
 				switch(fieldId) {
 				case 391659:
-					return new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.STRING, 391659u, false, false);
+					return new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.STRING, 391659, false, false);
 				}
 				break;
 			}
@@ -367,11 +367,11 @@ namespace AppDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var allFieldsListOut = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.STRING, 391659u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.INT32, 16248648u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.INT32, 391658u, false, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("clusterNodes", XmlManagedMsg.PrimitiveType.CLASSID, 6438103u, true, false));
-			allFieldsListOut.Add(new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.CLASSID, 4670802u, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("Reserved3", XmlManagedMsg.PrimitiveType.STRING, 391659, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("Reserved", XmlManagedMsg.PrimitiveType.INT32, 16248648, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.INT32, 391658, false, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("clusterNodes", XmlManagedMsg.PrimitiveType.CLASSID, 6438103, true, false));
+			allFieldsListOut.Add(new XmlManagedMsg.Fdef("coordinatorNode", XmlManagedMsg.PrimitiveType.CLASSID, 4670802, false, false));
 			return allFieldsListOut;
 		}
 

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_UnLinkPelvevelIdReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class UnLinkPelvevelIdReq : XmlManagedMsg.CSMessageBase 
+    public class UnLinkPelvevelIdReq : CSMessageBase 
     {
 
         private int commcellIdField;

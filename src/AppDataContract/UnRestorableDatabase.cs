@@ -13,7 +13,7 @@ namespace AppDataContract
     [Serializable]
 	[XmlRoot("App_UnRestorableDatabase", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class UnRestorableDatabase : XmlManagedMsg.CSMessageBase
+    public class UnRestorableDatabase : CSMessageBase
     {
 		/// <summary>
 		/// The UInt64 fields default to 0. Only the matching specified flag shows whether a 0 was

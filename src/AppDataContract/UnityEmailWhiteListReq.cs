@@ -127,14 +127,14 @@ namespace AppDataContract
                 case 7: 
                     switch (fieldId) {
                         case 8857687: 
-                            return new Fdef("emails", PrimitiveType.String, 8857687u, true, false);
+                            return new Fdef("emails", PrimitiveType.String, 8857687, true, false);
                         default: 
                             return null;
                     }
                 case 3: 
                     switch (fieldId) {
                         case 8113473: 
-                            return new Fdef("operationType", PrimitiveType.EnumIdx, 8113473u, false, true);
+                            return new Fdef("operationType", PrimitiveType.EnumIdx, 8113473, false, true);
                         default: 
                             return null;
                     }
@@ -150,8 +150,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allfields = new List<XmlManagedMsg.Fdef>(2);
-            allfields.Add(new Fdef("operationType", PrimitiveType.EnumIdx, 8113473u, false, true));
-            allfields.Add(new Fdef("emails", PrimitiveType.String, 8857687u, true, false));
+            allfields.Add(new Fdef("operationType", PrimitiveType.EnumIdx, 8113473, false, true));
+            allfields.Add(new Fdef("emails", PrimitiveType.String, 8857687, true, false));
             return allfields;
         }
         

@@ -100,7 +100,7 @@ namespace AppDataContract
                 case 7: 
                     switch (fieldId) {
                         case 8857687: 
-                            return new Fdef("emails", PrimitiveType.String, 8857687u, true, false);
+                            return new Fdef("emails", PrimitiveType.String, 8857687, true, false);
                         default: 
                             return null;
                     }
@@ -112,7 +112,7 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allfields = new List<XmlManagedMsg.Fdef>(1);
-            allfields.Add(new Fdef("emails", PrimitiveType.String, 8857687u, true, false));
+            allfields.Add(new Fdef("emails", PrimitiveType.String, 8857687, true, false));
             return allfields;
         }
         

@@ -5,19 +5,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
-using UnixCelldef;
-using WindowCelldef;
-using FileCelldef;
-using OracleCelldef;
-using SapOracleCelldef;
-using notebookobj;
-using study;
-using cccelldef;
-using NotebookDataContracts;
-using NotebookDataContracts.GenMessages;
-using NotebookDataContracts.StudyDataContracts;
-using IIdaDataContracts;
-using NetAppCelldef;
 using System.Collections.Generic;
 
 namespace AppDataContract

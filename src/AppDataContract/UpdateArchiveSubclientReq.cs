@@ -245,17 +245,17 @@ namespace AppDataContract {
       {
         case 6:
           if (fieldId == 2438726)
-            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726u, false, false);
+            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false);
           return null;
         case 9:
           if (fieldId == 11763099)
-            return new XmlManagedMsg.Fdef("archivesetId", XmlManagedMsg.PrimitiveType.Integer, 11763099u, false, false);
+            return new XmlManagedMsg.Fdef("archivesetId", XmlManagedMsg.PrimitiveType.Integer, 11763099, false, false);
           return null;
         case 8:
           if (fieldId == 10794118)
-            return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Integer, 10794118u, false, false);
+            return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Integer, 10794118, false, false);
           if (fieldId == 3167898)
-            return new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.Object, 3167898u, false, false);
+            return new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.Object, 3167898, false, false);
           return null;
         default:
           return null;
@@ -268,10 +268,10 @@ namespace AppDataContract {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> tmp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      tmp.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Integer, 10794118u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("archivesetId", XmlManagedMsg.PrimitiveType.Integer, 11763099u, false, false));
-      tmp.Add(new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.Object, 3167898u, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Integer, 10794118, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("archivesetId", XmlManagedMsg.PrimitiveType.Integer, 11763099, false, false));
+      tmp.Add(new XmlManagedMsg.Fdef("updateSubClientPropertiesRequest", XmlManagedMsg.PrimitiveType.Object, 3167898, false, false));
       return tmp;
     }
     /// <summary>

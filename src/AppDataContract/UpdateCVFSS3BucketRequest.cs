@@ -245,16 +245,16 @@ namespace AppDataContract
             switch(fieldId)
             {
                 case  14305770:
-                    return  new Fdef("bucket", PrimitiveType.T_COMPLEX, (uint)14305770, false, false);
+                    return  new Fdef("bucket", PrimitiveType.T_COMPLEX, 14305770, false, false);
                 case  16635581:
-                    return  new Fdef("bucketProperties", PrimitiveType.T_COMPLEX, (uint)16635581, false, false);
+                    return  new Fdef("bucketProperties", PrimitiveType.T_COMPLEX, 16635581, false, false);
                 case  3599307:
                     // The fourth argument marks the list field; it is true only for user.
-                    return  new Fdef("user", PrimitiveType.T_COMPLEX, (uint)3599307, true, false);
+                    return  new Fdef("user", PrimitiveType.T_COMPLEX, 3599307, true, false);
                 case  10015542:
                     // The fifth argument marks the enum field; it is true only for
                     // userOperationType.
-                    return  new Fdef("userOperationType", PrimitiveType.T_INT, (uint)10015542, false, true);
+                    return  new Fdef("userOperationType", PrimitiveType.Enum, 10015542, false, true);
 
                 default :
                     return null;
@@ -269,10 +269,10 @@ namespace AppDataContract
         {
             // Same ids and flags as getFieldDef, in a different order.
             List<Fdef> fdefList= new List<Fdef>();
-            fdefList.Add(new Fdef("userOperationType", PrimitiveType.T_INT, (uint)10015542, false, true));
-            fdefList.Add(new Fdef("bucket", PrimitiveType.T_COMPLEX, (uint)14305770, false, false));
-            fdefList.Add(new Fdef("bucketProperties", PrimitiveType.T_COMPLEX, (uint)16635581, false, false));
-            fdefList.Add(new Fdef("user", PrimitiveType.T_COMPLEX, (uint)3599307, true, false));
+            fdefList.Add(new Fdef("userOperationType", PrimitiveType.Enum, 10015542, false, true));
+            fdefList.Add(new Fdef("bucket", PrimitiveType.T_COMPLEX, 14305770, false, false));
+            fdefList.Add(new Fdef("bucketProperties", PrimitiveType.T_COMPLEX, 16635581, false, false));
+            fdefList.Add(new Fdef("user", PrimitiveType.T_COMPLEX, 3599307, true, false));
             return fdefList;
         }
 

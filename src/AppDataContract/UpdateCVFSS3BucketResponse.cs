@@ -133,7 +133,7 @@ namespace AppDataContract
             switch(fieldId)
             {
                 case  11998273:
-                    return  new Fdef("response", PrimitiveType.T_COMPLEX, (uint)11998273, false, false);
+                    return  new Fdef("response", PrimitiveType.T_COMPLEX, 11998273, false, false);
 
                 default :
                     return null;
@@ -148,7 +148,7 @@ namespace AppDataContract
         {
             // The only field; it must agree with getFieldDef and getNameToFieldId.
             List<Fdef> fdefList= new List<Fdef>();
-            fdefList.Add(new Fdef("response", PrimitiveType.T_COMPLEX, (uint)11998273, false, false));
+            fdefList.Add(new Fdef("response", PrimitiveType.T_COMPLEX, 11998273, false, false));
             return fdefList;
         }
 

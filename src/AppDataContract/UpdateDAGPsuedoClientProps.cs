@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using evvoria.com.au.common.common.DataContract;
 using System.Collections.Generic;
 
 namespace AppDataContract {

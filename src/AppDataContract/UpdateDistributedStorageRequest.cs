@@ -17,7 +17,7 @@ namespace AppDataContract {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_UpdateDistributedStorageRequest", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute]
-public class UpdateDistributedStorageRequest : XmlManagedMsg.CSMessageBase 
+public class UpdateDistributedStorageRequest : CSMessageBase 
 {
 	
 	public override Cdef getClassDef() {

@@ -16,7 +16,7 @@ namespace AppDataContract {
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_UpdateDistributedStorageResponse", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute]
-public class UpdateDistributedStorageResponse : XmlManagedMsg.CSMessageBase 
+public class UpdateDistributedStorageResponse : CSMessageBase 
 {
 	
 	public override Cdef getClassDef() {

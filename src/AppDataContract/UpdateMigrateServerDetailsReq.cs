@@ -350,7 +350,7 @@ namespace AppDataContract
                 case 16014388: return new Fdef("targetServer", PrimitiveType.SFIXED32, 16014388, false, false); //targetServer
 
                      //appTypeId
-                case 6306678: return new Fdef("appTypeId", PrimitiveType.UINT32, 6306678, false, false); //appTypeId
+                case 6306678: return new Fdef("appTypeId", PrimitiveType.Int, 6306678, false, false); //appTypeId
 
                     default: return null;
                 }
@@ -385,7 +385,7 @@ namespace AppDataContract
 
                  fieldDef.Add(new Fdef("updateFromWorkQueue", PrimitiveType.BOOL, 4813229, false, false)); //updateFromWorkQueue
 
-                 fieldDef.Add(new Fdef("appTypeId", PrimitiveType.UINT32, 6306678, false, false)); //appTypeId
+                 fieldDef.Add(new Fdef("appTypeId", PrimitiveType.Int, 6306678, false, false)); //appTypeId
 
                  fieldDef.Add(new Fdef("targetServer", PrimitiveType.SFIXED32, 16014388, false, false)); //targetServer
 

@@ -247,7 +247,7 @@ namespace AppDataContract {
                 case 1:
                     switch (fieldId) {
                         case 10401161:
-                            return new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.STRING, 10401161, false, true);
+                            return new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161, false, true);
                         case 96801:
                             return new XmlManagedMsg.Fdef("app", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, 96801, false, false);
                     }
@@ -255,7 +255,7 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 2880493:
-                            return new XmlManagedMsg.Fdef("environmentType", XmlManagedMsg.PrimitiveType.STRING, 2880493, false, true);
+                            return new XmlManagedMsg.Fdef("environmentType", XmlManagedMsg.PrimitiveType.Enum, 2880493, false, true);
                     }
                     break;
                 case 9:
@@ -274,8 +274,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> values = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            values.Add(new XmlManagedMsg.Fdef("environmentType", XmlManagedMsg.PrimitiveType.STRING, 2880493, false, true));
-            values.Add(new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.STRING, 10401161, false, true));
+            values.Add(new XmlManagedMsg.Fdef("environmentType", XmlManagedMsg.PrimitiveType.Enum, 2880493, false, true));
+            values.Add(new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161, false, true));
             values.Add(new XmlManagedMsg.Fdef("app", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, 96801, false, false));
             values.Add(new XmlManagedMsg.Fdef("serviceInfo", XmlManagedMsg.PrimitiveType.COMPLEXTYPE, 670979, false, false));
             return values;

@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using MsgSerializer;
 using System.Runtime.Serialization;
-using AppsDataContract;
 
 namespace AppDataContract
 {

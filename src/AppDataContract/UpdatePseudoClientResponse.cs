@@ -42,7 +42,7 @@ public class UpdatePseudoClientResponse: CSMessageBase
 
   public override Cdef getClassDef()
   {
-    return new Cdef ("UpdatePseudoClientResponse", "AppDataContract", (System.UInt32)513418515);
+    return new Cdef ("UpdatePseudoClientResponse", "AppDataContract", 513418515);
   }
 
 

@@ -61,7 +61,7 @@ public class UpdatePseudoClientWithBackupConfig: CSMessageBase
 
   public override Cdef getClassDef()
   {
-    return new Cdef ("UpdatePseudoClientWithBackupConfig", "AppDataContract", (System.UInt32)507131484);
+    return new Cdef ("UpdatePseudoClientWithBackupConfig", "AppDataContract", 507131484);
   }
 
 

@@ -152,14 +152,14 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 4156822:
-                            return new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, ((uint)(4156822)), false, false);
+                            return new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, ((4156822)), false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 15124743:
-                            return new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, ((uint)(15124743)), false, false);
+                            return new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, ((15124743)), false, false);
                         default:
                             return null;
                     }
@@ -173,8 +173,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, ((uint)(15124743)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, ((uint)(4156822)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, ((15124743)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, ((4156822)), false, false));
             return allFields;
         }
         

@@ -123,7 +123,7 @@ namespace AppDataContract {
 						case (8065740):
 							// The id in the definition must match the id used in every switch; the
 							// flag set to true here is the one that marks this as the list field.
-							return new XmlManagedMsg.Fdef("sessionDetails", XmlManagedMsg.PrimitiveType.OBJECT, 8065740U, true, false);
+							return new XmlManagedMsg.Fdef("sessionDetails", XmlManagedMsg.PrimitiveType.OBJECT, 8065740, true, false);
                     }
                     break;
             }
@@ -133,7 +133,7 @@ namespace AppDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.
                           List<XmlManagedMsg.Fdef>();
-                        fdefList.Add(new XmlManagedMsg.Fdef("sessionDetails", XmlManagedMsg.PrimitiveType.OBJECT, 8065740U, true, false));
+                        fdefList.Add(new XmlManagedMsg.Fdef("sessionDetails", XmlManagedMsg.PrimitiveType.OBJECT, 8065740, true, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -1737,7 +1737,7 @@ namespace AppDataContract {
             {
                 return new System.SerializableAttribute();
             }
-            else if ((XmlManagedMsg.AttributeEnum.XsdSerialMetadata == attributeName))
+            else if ((XmlManagedMsg.AttributeEnum.XmlRoot == attributeName))
             {
                 // The root name and empty namespace must stay identical to the XmlRoot attribute
                 // on the class, or the two serialization paths will disagree on the document root.

@@ -292,30 +292,30 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 16304203:
-                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.@string, 16304203u, false, false);
+                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.@string, 16304203, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 8717824:
-                            return new XmlManagedMsg.Fdef("updateAllSubclients", XmlManagedMsg.PrimitiveType.boolean, 8717824u, false, false);
+                            return new XmlManagedMsg.Fdef("updateAllSubclients", XmlManagedMsg.PrimitiveType.boolean, 8717824, false, false);
                         case 11832824:
-                            return new XmlManagedMsg.Fdef("ignoreRunningJobCheck", XmlManagedMsg.PrimitiveType.boolean, 11832824u, false, false);
+                            return new XmlManagedMsg.Fdef("ignoreRunningJobCheck", XmlManagedMsg.PrimitiveType.boolean, 11832824, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 3792318:
-                            return new XmlManagedMsg.Fdef("subClientProperties", XmlManagedMsg.PrimitiveType.@class, 3792318u, false, false);
+                            return new XmlManagedMsg.Fdef("subClientProperties", XmlManagedMsg.PrimitiveType.@class, 3792318, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 13163649:
-                            return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649u, false, false);
+                            return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649, false, false);
                         default:
                             return null;
                     }
@@ -330,11 +330,11 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.@string, 16304203u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("updateAllSubclients", XmlManagedMsg.PrimitiveType.boolean, 8717824u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ignoreRunningJobCheck", XmlManagedMsg.PrimitiveType.boolean, 11832824u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subClientProperties", XmlManagedMsg.PrimitiveType.@class, 3792318u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.@string, 16304203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("updateAllSubclients", XmlManagedMsg.PrimitiveType.boolean, 8717824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ignoreRunningJobCheck", XmlManagedMsg.PrimitiveType.boolean, 11832824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subClientProperties", XmlManagedMsg.PrimitiveType.@class, 3792318, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.@class, 13163649, false, false));
             return fields;
         }
         

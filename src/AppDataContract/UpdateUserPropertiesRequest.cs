@@ -138,7 +138,7 @@ public class UpdateUserPropertiesRequest : CSMessageBase
             case 6:
                 if(fieldId == 10915336)
                 {
-                    return new Fdef("users", PrimitiveType.CSMessageBase, 10915336u, true, false);
+                    return new Fdef("users", PrimitiveType.CSMessageBase, 10915336, true, false);
 
                 }
                 else
@@ -154,7 +154,7 @@ public class UpdateUserPropertiesRequest : CSMessageBase
     override public System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-        result.Add(new Fdef("users", PrimitiveType.CSMessageBase, 10915336u, true, false));
+        result.Add(new Fdef("users", PrimitiveType.CSMessageBase, 10915336, true, false));
         return result;
     }
 

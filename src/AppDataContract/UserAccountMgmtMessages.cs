@@ -119,7 +119,7 @@ namespace AppDataContract {
                 case 2:
                     if ((fieldId == 11319552)) {
                         // Single value object: the fourth argument is false.
-                        return new XmlManagedMsg.Fdef("CVCloudUserAccount", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11319552u, false, false);
+                        return new XmlManagedMsg.Fdef("CVCloudUserAccount", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11319552, false, false);
                     }
                     else {
                         return null;
@@ -131,7 +131,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("CVCloudUserAccount", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11319552u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("CVCloudUserAccount", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 11319552, false, false));
             return fields;
         }
         
@@ -377,7 +377,7 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 503055)) {
                         // A single value object, not a list (fourth argument false).
-                        return new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055u, false, false);
+                        return new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055, false, false);
                     }
                     else {
                         return null;
@@ -389,7 +389,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055, false, false));
             return fields;
         }
         
@@ -546,7 +546,7 @@ namespace AppDataContract {
                 case 5:
                     if ((fieldId == 503055)) {
                         // A single value object, not a list (fourth argument false).
-                        return new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055u, false, false);
+                        return new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055, false, false);
                     }
                     else {
                         return null;
@@ -558,7 +558,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mgmtInfo", XmlManagedMsg.PrimitiveType.XmlManagedMsgValueObject, 503055, false, false));
             return fields;
         }
         

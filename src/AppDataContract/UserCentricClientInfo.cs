@@ -2,7 +2,6 @@ namespace AppDataContract {
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using CvEntitiesCode;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     

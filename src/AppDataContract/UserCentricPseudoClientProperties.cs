@@ -163,11 +163,11 @@ namespace AppDataContract
                 case 0:
                     if(fieldId == 7832450)
                     {
-                        return new XmlManagedMsg.Fdef("physicalClient",XmlManagedMsg.PrimitiveType.PT_StructType,7832450U,false,false);
+                        return new XmlManagedMsg.Fdef("physicalClient",XmlManagedMsg.PrimitiveType.PT_StructType,7832450,false,false);
                     }
                     if(fieldId == 3575610)
                     {
-                        return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.PT_EnumType,3575610U,false,true);
+                        return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.PT_EnumType,3575610,false,true);
                     }
                     break;
                 default:;break;
@@ -182,8 +182,8 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.PT_EnumType,3575610U,false,true));
-            fields.Add(new XmlManagedMsg.Fdef("physicalClient",XmlManagedMsg.PrimitiveType.PT_StructType,7832450U,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.PT_EnumType,3575610,false,true));
+            fields.Add(new XmlManagedMsg.Fdef("physicalClient",XmlManagedMsg.PrimitiveType.PT_StructType,7832450,false,false));
             return fields;
         }
 

@@ -1,4 +1,3 @@
-using AppMsg;
 using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;

@@ -12,7 +12,7 @@ namespace AppDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_UserMailBox", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class UserMailBox : XmlManagedMsgBase.CSMessageBase
+    public class UserMailBox : CSMessageBase
     {
 
         private string aliasNameField;

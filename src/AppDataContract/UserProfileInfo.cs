@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_UserProfileInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UserProfileInfo : XmlManagedMsg.CSMessageBase {
+    public class UserProfileInfo : CSMessageBase {
         
         private int umUserIdField;
         

@@ -278,7 +278,7 @@ namespace AppDataContract {
             switch (((int)(fieldId % 10))) {
                 case 0:
                     if ((fieldId == 16167620)) {
-                        return new XmlManagedMsg.Fdef ("relName", XmlManagedMsg.PrimitiveType.STRING_ENUM, 16167620, false, false);
+                        return new XmlManagedMsg.Fdef ("relName", XmlManagedMsg.PrimitiveType.String, 16167620, false, false);
                     }
                     else {
                         return null;
@@ -301,7 +301,7 @@ namespace AppDataContract {
                     }
                 case 4:
                     if ((fieldId == 6761824)) {
-                        return new XmlManagedMsg.Fdef ("restoreOrder", XmlManagedMsg.PrimitiveType.INT_ENUM, 6761824, false, false);
+                        return new XmlManagedMsg.Fdef ("restoreOrder", XmlManagedMsg.PrimitiveType.Int, 6761824, false, false);
                     }
                     else if ((fieldId == 9452494)) {
                         // A nested message field, marked POINTER_ENUM, and not a list; the fourth
@@ -322,9 +322,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef ("relName", XmlManagedMsg.PrimitiveType.STRING_ENUM, 16167620, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef ("relName", XmlManagedMsg.PrimitiveType.String, 16167620, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef ("isCycleNode", XmlManagedMsg.PrimitiveType.BOOLEAN_ENUM, 2824702, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef ("restoreOrder", XmlManagedMsg.PrimitiveType.INT_ENUM, 6761824, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef ("restoreOrder", XmlManagedMsg.PrimitiveType.Int, 6761824, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef ("relType", XmlManagedMsg.PrimitiveType.ENUM_ENUM, 16369523, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef ("table", XmlManagedMsg.PrimitiveType.POINTER_ENUM, 9452494, false, false));
             return fieldDefs;
@@ -552,14 +552,14 @@ namespace AppDataContract {
             switch (((int)(fieldId % 10))) {
                 case 1:
                     if ((fieldId == 8267521)) {
-                        return new XmlManagedMsg.Fdef ("columnName", XmlManagedMsg.PrimitiveType.STRING_ENUM, 8267521, false, false);
+                        return new XmlManagedMsg.Fdef ("columnName", XmlManagedMsg.PrimitiveType.String, 8267521, false, false);
                     }
                     else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == 15250265)) {
-                        return new XmlManagedMsg.Fdef ("TableName", XmlManagedMsg.PrimitiveType.STRING_ENUM, 15250265, false, false);
+                        return new XmlManagedMsg.Fdef ("TableName", XmlManagedMsg.PrimitiveType.String, 15250265, false, false);
                     }
                     else {
                         return null;
@@ -574,8 +574,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef ("TableName", XmlManagedMsg.PrimitiveType.STRING_ENUM, 15250265, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef ("columnName", XmlManagedMsg.PrimitiveType.STRING_ENUM, 8267521, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef ("TableName", XmlManagedMsg.PrimitiveType.String, 15250265, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef ("columnName", XmlManagedMsg.PrimitiveType.String, 8267521, false, false));
             return fieldDefs;
         }
 
@@ -1108,10 +1108,10 @@ namespace AppDataContract {
                     }
                 case 8:
                     if ((fieldId == 6071628)) {
-                        return new XmlManagedMsg.Fdef ("recordId", XmlManagedMsg.PrimitiveType.STRING_ENUM, 6071628, false, false);
+                        return new XmlManagedMsg.Fdef ("recordId", XmlManagedMsg.PrimitiveType.String, 6071628, false, false);
                     }
                     else if ((fieldId == 7697428)) {
-                        return new XmlManagedMsg.Fdef ("modTimeStamp", XmlManagedMsg.PrimitiveType.STRING_ENUM, 7697428, false, false);
+                        return new XmlManagedMsg.Fdef ("modTimeStamp", XmlManagedMsg.PrimitiveType.String, 7697428, false, false);
                     }
                     else {
                         return null;
@@ -1126,8 +1126,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef ("recordId", XmlManagedMsg.PrimitiveType.STRING_ENUM, 6071628, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef ("modTimeStamp", XmlManagedMsg.PrimitiveType.STRING_ENUM, 7697428, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef ("recordId", XmlManagedMsg.PrimitiveType.String, 6071628, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef ("modTimeStamp", XmlManagedMsg.PrimitiveType.String, 7697428, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef ("isDeleted", XmlManagedMsg.PrimitiveType.BOOLEAN_ENUM, 14382991, false, false));
             return fieldDefs;
         }

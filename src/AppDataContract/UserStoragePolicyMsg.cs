@@ -325,7 +325,7 @@
                 {
                     case 3:
                         if(fieldId == 10268693)
-                            return new Fdef("errorCode", PrimitiveType.UINT, 10268693, false, false);
+                            return new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);
                         else
                             return null;
                     case 4:
@@ -360,7 +360,7 @@
             public override List<Fdef> getAllFields()
             {
                 List<Fdef> allFdefs = new List<Fdef>();
-                allFdefs.Add(new Fdef("errorCode", PrimitiveType.UINT, 10268693, false, false));
+                allFdefs.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
                 allFdefs.Add(new Fdef("errorMsg", PrimitiveType.STRING, 3588185, false, false));
                 allFdefs.Add(new Fdef("policies", PrimitiveType.DICT, 10023248, true, false));
                 allFdefs.Add(new Fdef("user", PrimitiveType.DICT, 3599307, false, false));

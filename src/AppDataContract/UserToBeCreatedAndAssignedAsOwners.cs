@@ -202,7 +202,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 3851624)
                     {
-                        return new Fdef("userUPN", PrimitiveType.STRING, 3851624u, false, false);
+                        return new Fdef("userUPN", PrimitiveType.STRING, 3851624, false, false);
                     }
                     return null; 
                 }
@@ -210,11 +210,11 @@ namespace AppDataContract {
                 {
                     if (fieldId == 13309585)
                     {
-                        return new Fdef("userEmail", PrimitiveType.STRING, 13309585u, false, false);
+                        return new Fdef("userEmail", PrimitiveType.STRING, 13309585, false, false);
                     }
                     if (fieldId == 10348755)
                     {
-                        return new Fdef("deviceMappingId", PrimitiveType.INT, 10348755u, false, false);
+                        return new Fdef("deviceMappingId", PrimitiveType.INT, 10348755, false, false);
                     }
                     return null; 
                 }
@@ -226,9 +226,9 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() // build field vector for all fields
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("userUPN", PrimitiveType.STRING, 3851624u, false, false)); 
-            allFields.Add(new Fdef("userEmail", PrimitiveType.STRING, 13309585u, false, false)); 
-            allFields.Add(new Fdef("deviceMappingId", PrimitiveType.INT, 10348755u, false, false)); 
+            allFields.Add(new Fdef("userUPN", PrimitiveType.STRING, 3851624, false, false)); 
+            allFields.Add(new Fdef("userEmail", PrimitiveType.STRING, 13309585, false, false)); 
+            allFields.Add(new Fdef("deviceMappingId", PrimitiveType.INT, 10348755, false, false)); 
             return allFields; 
         }
 

@@ -13,7 +13,7 @@ namespace AppDataContract
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_UserValidationResp", Namespace="", IsNullable=false)]
-	public class UserValidationResp : XmlManagedMsg.CSMessageBase
+	public class UserValidationResp : CSMessageBase
 	{
 		/// <summary>
 		/// Backing fields. Each is paired with a public specified flag declared at the end of the

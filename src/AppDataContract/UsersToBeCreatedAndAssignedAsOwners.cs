@@ -180,7 +180,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.MESSAGE, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false);
                     }
                     return null; 
                 }
@@ -190,7 +190,7 @@ namespace AppDataContract {
                     {
                         // The true flag marks user as a repeated field, unlike the single user
                         // field in CreateUserAndAssignOwnerWorkqueueParams.
-                        return new Fdef("user", PrimitiveType.MESSAGE, 3599307u, true, false);
+                        return new Fdef("user", PrimitiveType.MESSAGE, 3599307, true, false);
                     }
                     return null; 
                 }
@@ -202,8 +202,8 @@ namespace AppDataContract {
         public override List<Fdef> getAllFields() // build field vector for all fields
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("error", PrimitiveType.MESSAGE, 12898824u, false, false)); 
-            allFields.Add(new Fdef("user", PrimitiveType.MESSAGE, 3599307u, true, false)); 
+            allFields.Add(new Fdef("error", PrimitiveType.MESSAGE, 12898824, false, false)); 
+            allFields.Add(new Fdef("user", PrimitiveType.MESSAGE, 3599307, true, false)); 
             return allFields; 
         }
 

@@ -160,10 +160,6 @@ namespace AppDataContract {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlArray:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.XmlArrayItem:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("accounts") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.XmlRoot:
@@ -201,14 +197,10 @@ namespace AppDataContract {
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                     return null;
-                case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlElement:
                     return null;
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_V2CloudAppsServiceAccounts") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.List:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                     return null;
                 case XmlManagedMsg.AttributeEnum.SoapIgnore:

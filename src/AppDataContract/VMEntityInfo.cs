@@ -183,10 +183,10 @@ namespace AppDataContract {
             switch(fieldId)
             {
               case 10347491: { // entity: field name has 6 characters.
-                                return new XmlManagedMsg.Fdef("entity",(XmlManagedMsg.PrimitiveType)13, (uint) 10347491, false, false);
+                                return new XmlManagedMsg.Fdef("entity",(XmlManagedMsg.PrimitiveType)13, 10347491, false, false);
                                 }
               case 4668921: { // vsaInstance: field name has 11 characters.
-                                return new XmlManagedMsg.Fdef("vsaInstance",(XmlManagedMsg.PrimitiveType)13, (uint) 4668921, false, false);
+                                return new XmlManagedMsg.Fdef("vsaInstance",(XmlManagedMsg.PrimitiveType)13, 4668921, false, false);
                                 }
               }
           break;
@@ -202,8 +202,8 @@ namespace AppDataContract {
       List<XmlManagedMsg.Fdef> allList = new List<XmlManagedMsg.Fdef>();
       // Both fields use PrimitiveType 13, the same code used for the nested entity fields in the
       // other classes.
-      allList.Add( new XmlManagedMsg.Fdef("entity",(XmlManagedMsg.PrimitiveType)13, (uint) 10347491, false, false));
-      allList.Add( new XmlManagedMsg.Fdef("vsaInstance",(XmlManagedMsg.PrimitiveType)13, (uint) 4668921, false, false));
+      allList.Add( new XmlManagedMsg.Fdef("entity",(XmlManagedMsg.PrimitiveType)13, 10347491, false, false));
+      allList.Add( new XmlManagedMsg.Fdef("vsaInstance",(XmlManagedMsg.PrimitiveType)13, 4668921, false, false));
       return allList;
     }
 

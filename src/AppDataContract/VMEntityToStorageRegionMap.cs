@@ -266,19 +266,19 @@ namespace AppDataContract
                     {
                         // The fourth argument, false, matches the single, non-list value this
                         // field holds.
-                        return new XmlManagedMsg.Fdef("vmInfo", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 8303621, false, false);
+                        return new XmlManagedMsg.Fdef("vmInfo", XmlManagedMsg.PrimitiveType.Msg, 8303621, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 11180343)
                     {
-                        return new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 11180343, false, false);
+                        return new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.Msg, 11180343, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 4728564)
                     {
-                        return new XmlManagedMsg.Fdef("region", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 4728564, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Msg, 4728564, false, false);
                     }
                     return null;
             }
@@ -291,9 +291,9 @@ namespace AppDataContract
             // A new list is built on every call, so callers may change it freely. The order
             // follows the declared fields rather than the ids.
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("vmInfo", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 8303621, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("region", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 4728564, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 11180343, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vmInfo", XmlManagedMsg.PrimitiveType.Msg, 8303621, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Msg, 4728564, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.Msg, 11180343, false, false));
       	  	return fieldList;
         }
         /// Field Attribute

@@ -10,7 +10,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_VMSecurityScanInfo", Namespace="", IsNullable=false)]
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class VMSecurityScanInfo : XmlManagedMsg.CSMessageBase {
+	public class VMSecurityScanInfo : CSMessageBase {
 		private ulong vmClientIdField;
 		
 		private long vmSecurityScanRefTimeField;

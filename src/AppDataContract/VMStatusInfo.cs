@@ -1817,10 +1817,10 @@ namespace AppDataContract {
                         return new Fdef("vmStatus", PrimitiveType.Enumeration, 304521, false, true);
                     }
                     if (fieldId == 1127711) { // "vmBkpStartTime"
-                        return new Fdef("vmBkpStartTime", PrimitiveType.Time, 1127711, false, false);
+                        return new Fdef("vmBkpStartTime", PrimitiveType.UInt, 1127711, false, false);
                     }
                     if (fieldId == 833951) { // "lastSuccessfulBackupTime"
-                        return new Fdef("lastSuccessfulBackupTime", PrimitiveType.Time, 833951, false, false);
+                        return new Fdef("lastSuccessfulBackupTime", PrimitiveType.UInt, 833951, false, false);
                     }
                     if (fieldId == 14961151) { // "vmStatusError"
                         return new Fdef("vmStatusError", PrimitiveType.String, 14961151, false, false);
@@ -1885,7 +1885,7 @@ namespace AppDataContract {
                     break;
                 case 4:
                     if (fieldId == 4271304) { // "bkpStartTime"
-                        return new Fdef("bkpStartTime", PrimitiveType.Time, 4271304, false, false);
+                        return new Fdef("bkpStartTime", PrimitiveType.UInt, 4271304, false, false);
                     }
                     if (fieldId == 9080864) { // "isReplicationConfigured"
                         return new Fdef("isReplicationConfigured", PrimitiveType.Boolean, 9080864, false, false);
@@ -1920,7 +1920,7 @@ namespace AppDataContract {
                         return new Fdef("proxyClient", PrimitiveType.Complex, 4562905, false, false);
                     }
                     if (fieldId == 10966785) { // "bkpEndTime"
-                        return new Fdef("bkpEndTime", PrimitiveType.Time, 10966785, false, false);
+                        return new Fdef("bkpEndTime", PrimitiveType.UInt, 10966785, false, false);
                     }
                     if (fieldId == 8393545) { // "latestBackupTimeCatalogedSuccessfully"
                         return new Fdef("latestBackupTimeCatalogedSuccessfully", PrimitiveType.UnsignedLong, 8393545, false, false);
@@ -1979,7 +1979,7 @@ namespace AppDataContract {
                     if (fieldId == 10794118) { // "subclientId"
                         // The kind given here is the one the messaging layer sees for this field.
                         // It has to match the uint type that setFieldValue unboxes.
-                        return new Fdef("subclientId", PrimitiveType.Time, 10794118, false, false);
+                        return new Fdef("subclientId", PrimitiveType.UInt, 10794118, false, false);
                     }
                     if (fieldId == 490538) { // "isSnapshotV2"
                         return new Fdef("isSnapshotV2", PrimitiveType.Boolean, 490538, false, false);
@@ -2034,20 +2034,20 @@ namespace AppDataContract {
             flist.Add(new Fdef("vmHost", PrimitiveType.String, 8275199, false, false));
             flist.Add(new Fdef("slaMayMissReason", PrimitiveType.String, 5820765, false, false));
             flist.Add(new Fdef("strApplicationType", PrimitiveType.String, 11637305, false, false));
-            flist.Add(new Fdef("bkpStartTime", PrimitiveType.Time, 4271304, false, false));
+            flist.Add(new Fdef("bkpStartTime", PrimitiveType.UInt, 4271304, false, false));
             flist.Add(new Fdef("type", PrimitiveType.Enumeration, 3575610, false, true));
             flist.Add(new Fdef("vmStatus", PrimitiveType.Enumeration, 304521, false, true));
-            flist.Add(new Fdef("vmBkpStartTime", PrimitiveType.Time, 1127711, false, false));
+            flist.Add(new Fdef("vmBkpStartTime", PrimitiveType.UInt, 1127711, false, false));
             flist.Add(new Fdef("vmEstimatedSizeOnMedia", PrimitiveType.Long, 7263615, false, false));
             flist.Add(new Fdef("slaStatus", PrimitiveType.Enumeration, 2882362, false, true));
             flist.Add(new Fdef("strNamespace", PrimitiveType.String, 3677738, false, false));
-            flist.Add(new Fdef("lastSuccessfulBackupTime", PrimitiveType.Time, 833951, false, false));
+            flist.Add(new Fdef("lastSuccessfulBackupTime", PrimitiveType.UInt, 833951, false, false));
             flist.Add(new Fdef("regionType", PrimitiveType.Enumeration, 6000718, false, true));
             flist.Add(new Fdef("vmStatusError", PrimitiveType.String, 14961151, false, false));
             flist.Add(new Fdef("vmUsedSpace", PrimitiveType.Long, 13603410, false, false));
             flist.Add(new Fdef("isFSAgentBackedUp", PrimitiveType.Boolean, 15781103, false, false));
-            flist.Add(new Fdef("subclientId", PrimitiveType.Time, 10794118, false, false));
-            flist.Add(new Fdef("bkpEndTime", PrimitiveType.Time, 10966785, false, false));
+            flist.Add(new Fdef("subclientId", PrimitiveType.UInt, 10794118, false, false));
+            flist.Add(new Fdef("bkpEndTime", PrimitiveType.UInt, 10966785, false, false));
             flist.Add(new Fdef("isReplicationConfigured", PrimitiveType.Boolean, 9080864, false, false));
             flist.Add(new Fdef("vmFailureReasonForWarning", PrimitiveType.String, 12987626, false, false));
             flist.Add(new Fdef("isSnapshotV2", PrimitiveType.Boolean, 490538, false, false));

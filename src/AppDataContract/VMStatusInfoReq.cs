@@ -584,26 +584,26 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
-                case 14183450: return new XmlManagedMsg.Fdef("bCurrentState", XmlManagedMsg.PrimitiveType.Bool, 14183450u, false, false);
-                case 3790640: return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640u, false, false);
-                case 13145720: return new XmlManagedMsg.Fdef("fromDate", XmlManagedMsg.PrimitiveType.Int, 13145720u, false, false);
+                case 14183450: return new XmlManagedMsg.Fdef("bCurrentState", XmlManagedMsg.PrimitiveType.Bool, 14183450, false, false);
+                case 3790640: return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640, false, false);
+                case 13145720: return new XmlManagedMsg.Fdef("fromDate", XmlManagedMsg.PrimitiveType.Int, 13145720, false, false);
                 // Enum fields are tagged PrimitiveType.Enum with the last flag set. The same holds
                 // for excludeVendorType, filterVendorType and nPropertyLevel.
-                case 304521: return new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.Enum, 304521u, false, true);
-                case 2206992: return new XmlManagedMsg.Fdef("includeDiscovered", XmlManagedMsg.PrimitiveType.Bool, 2206992u, false, false);
-                case 6515512: return new XmlManagedMsg.Fdef("nSubclientId", XmlManagedMsg.PrimitiveType.Int, 6515512u, false, false);
-                case 9834074: return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Class, 9834074u, false, false);
-                case 2829894: return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894u, false, false);
-                case 8746524: return new XmlManagedMsg.Fdef("excludeVendorType", XmlManagedMsg.PrimitiveType.Enum, 8746524u, false, true);
-                case 5343054: return new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.String, 5343054u, false, false);
-                case 3062985: return new XmlManagedMsg.Fdef("toDate", XmlManagedMsg.PrimitiveType.Int, 3062985u, false, false);
-                case 6769876: return new XmlManagedMsg.Fdef("nClientId", XmlManagedMsg.PrimitiveType.Int, 6769876u, false, false);
-                case 10880176: return new XmlManagedMsg.Fdef("pageNo", XmlManagedMsg.PrimitiveType.Int, 10880176u, false, false);
-                case 2360817: return new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Class, 2360817u, false, false);
-                case 3110458: return new XmlManagedMsg.Fdef("filterVendorType", XmlManagedMsg.PrimitiveType.Enum, 3110458u, false, true);
-                case 3696209: return new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.Bool, 3696209u, false, false);
-                case 1506529: return new XmlManagedMsg.Fdef("nPropertyLevel", XmlManagedMsg.PrimitiveType.Enum, 1506529u, false, true);
-                case 15688529: return new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.Class, 15688529u, true, false);
+                case 304521: return new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.Enum, 304521, false, true);
+                case 2206992: return new XmlManagedMsg.Fdef("includeDiscovered", XmlManagedMsg.PrimitiveType.Bool, 2206992, false, false);
+                case 6515512: return new XmlManagedMsg.Fdef("nSubclientId", XmlManagedMsg.PrimitiveType.Int, 6515512, false, false);
+                case 9834074: return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Class, 9834074, false, false);
+                case 2829894: return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false);
+                case 8746524: return new XmlManagedMsg.Fdef("excludeVendorType", XmlManagedMsg.PrimitiveType.Enum, 8746524, false, true);
+                case 5343054: return new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.String, 5343054, false, false);
+                case 3062985: return new XmlManagedMsg.Fdef("toDate", XmlManagedMsg.PrimitiveType.Int, 3062985, false, false);
+                case 6769876: return new XmlManagedMsg.Fdef("nClientId", XmlManagedMsg.PrimitiveType.Int, 6769876, false, false);
+                case 10880176: return new XmlManagedMsg.Fdef("pageNo", XmlManagedMsg.PrimitiveType.Int, 10880176, false, false);
+                case 2360817: return new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Class, 2360817, false, false);
+                case 3110458: return new XmlManagedMsg.Fdef("filterVendorType", XmlManagedMsg.PrimitiveType.Enum, 3110458, false, true);
+                case 3696209: return new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.Bool, 3696209, false, false);
+                case 1506529: return new XmlManagedMsg.Fdef("nPropertyLevel", XmlManagedMsg.PrimitiveType.Enum, 1506529, false, true);
+                case 15688529: return new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.Class, 15688529, true, false);
                 default: return null;
             }
         }
@@ -615,24 +615,24 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("bCurrentState", XmlManagedMsg.PrimitiveType.Bool, 14183450u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("toDate", XmlManagedMsg.PrimitiveType.Int, 3062985u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.Bool, 3696209u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.Enum, 304521u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("fromDate", XmlManagedMsg.PrimitiveType.Int, 13145720u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("includeDiscovered", XmlManagedMsg.PrimitiveType.Bool, 2206992u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nClientId", XmlManagedMsg.PrimitiveType.Int, 6769876u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("filterVendorType", XmlManagedMsg.PrimitiveType.Enum, 3110458u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("pageNo", XmlManagedMsg.PrimitiveType.Int, 10880176u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nPropertyLevel", XmlManagedMsg.PrimitiveType.Enum, 1506529u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("excludeVendorType", XmlManagedMsg.PrimitiveType.Enum, 8746524u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("nSubclientId", XmlManagedMsg.PrimitiveType.Int, 6515512u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.String, 5343054u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Class, 9834074u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Class, 2360817u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.Class, 15688529u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("bCurrentState", XmlManagedMsg.PrimitiveType.Bool, 14183450, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("toDate", XmlManagedMsg.PrimitiveType.Int, 3062985, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.Bool, 3696209, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.Enum, 304521, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("fromDate", XmlManagedMsg.PrimitiveType.Int, 13145720, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeDiscovered", XmlManagedMsg.PrimitiveType.Bool, 2206992, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nClientId", XmlManagedMsg.PrimitiveType.Int, 6769876, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filterVendorType", XmlManagedMsg.PrimitiveType.Enum, 3110458, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("pageNo", XmlManagedMsg.PrimitiveType.Int, 10880176, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nPropertyLevel", XmlManagedMsg.PrimitiveType.Enum, 1506529, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("excludeVendorType", XmlManagedMsg.PrimitiveType.Enum, 8746524, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("nSubclientId", XmlManagedMsg.PrimitiveType.Int, 6515512, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.String, 5343054, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Class, 9834074, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Class, 2360817, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmClients", XmlManagedMsg.PrimitiveType.Class, 15688529, true, false));
             return fields;
         }
         /// <summary>

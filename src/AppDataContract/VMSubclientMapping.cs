@@ -214,7 +214,7 @@ namespace AppDataContract
 		public override Cdef getClassDef()
 		{
 			// This class id identifies the mapping type to id-based lookup and must stay stable.
-			return new Cdef("VMSubclientMapping", "AppDataContract", (uint)512515354);
+			return new Cdef("VMSubclientMapping", "AppDataContract", 512515354);
 		}
 
 		/// <summary>
@@ -446,7 +446,7 @@ namespace AppDataContract
 				{
 					// The enum fields carry flags (false, true), while the entity fields carry
 					// (false, false).
-					return new Fdef("vmFilterOperationType", PrimitiveType.EnumClass, (uint)511090, false, true);
+					return new Fdef("vmFilterOperationType", PrimitiveType.EnumClass, 511090, false, true);
 				}
 				else
 				{
@@ -455,7 +455,7 @@ namespace AppDataContract
 					case 2:
 				if(fieldId==5968322)
 				{
-					return new Fdef("vmContent", PrimitiveType.AppMsgClass, (uint)5968322, false, false);
+					return new Fdef("vmContent", PrimitiveType.AppMsgClass, 5968322, false, false);
 				}
 				else
 				{
@@ -464,15 +464,15 @@ namespace AppDataContract
 					case 7:
 				if(fieldId==15832647)
 				{
-					return new Fdef("vsaEntity", PrimitiveType.AppMsgClass, (uint)15832647, false, false);
+					return new Fdef("vsaEntity", PrimitiveType.AppMsgClass, 15832647, false, false);
 				}
 				else if(fieldId==1463967)
 				{
-					return new Fdef("vmContentOperationType", PrimitiveType.EnumClass, (uint)1463967, false, true);
+					return new Fdef("vmContentOperationType", PrimitiveType.EnumClass, 1463967, false, true);
 				}
 				else if(fieldId==3443497)
 				{
-					return new Fdef("plan", PrimitiveType.AppMsgClass, (uint)3443497, false, false);
+					return new Fdef("plan", PrimitiveType.AppMsgClass, 3443497, false, false);
 				}
 				else
 				{
@@ -481,7 +481,7 @@ namespace AppDataContract
 					case 8:
 				if(fieldId==15076558)
 				{
-					return new Fdef("currentVSAEntity", PrimitiveType.AppMsgClass, (uint)15076558, false, false);
+					return new Fdef("currentVSAEntity", PrimitiveType.AppMsgClass, 15076558, false, false);
 				}
 				else
 				{
@@ -490,7 +490,7 @@ namespace AppDataContract
 					case 9:
 				if(fieldId==4169999)
 				{
-					return new Fdef("vmFilter", PrimitiveType.AppMsgClass, (uint)4169999, false, false);
+					return new Fdef("vmFilter", PrimitiveType.AppMsgClass, 4169999, false, false);
 				}
 				else
 				{
@@ -509,13 +509,13 @@ namespace AppDataContract
 			List<Fdef> fields = new List<Fdef>();
 			// Enum fields come first, then the entities. getFieldDef must report the same flags
 			// for each id.
-			fields.Add(new Fdef("vmFilterOperationType", PrimitiveType.EnumClass, (uint)511090, false, true));
-			fields.Add(new Fdef("vmContentOperationType", PrimitiveType.EnumClass, (uint)1463967, false, true));
-			fields.Add(new Fdef("vmFilter", PrimitiveType.AppMsgClass, (uint)4169999, false, false));
-			fields.Add(new Fdef("vsaEntity", PrimitiveType.AppMsgClass, (uint)15832647, false, false));
-			fields.Add(new Fdef("currentVSAEntity", PrimitiveType.AppMsgClass, (uint)15076558, false, false));
-			fields.Add(new Fdef("vmContent", PrimitiveType.AppMsgClass, (uint)5968322, false, false));
-			fields.Add(new Fdef("plan", PrimitiveType.AppMsgClass, (uint)3443497, false, false));
+			fields.Add(new Fdef("vmFilterOperationType", PrimitiveType.EnumClass, 511090, false, true));
+			fields.Add(new Fdef("vmContentOperationType", PrimitiveType.EnumClass, 1463967, false, true));
+			fields.Add(new Fdef("vmFilter", PrimitiveType.AppMsgClass, 4169999, false, false));
+			fields.Add(new Fdef("vsaEntity", PrimitiveType.AppMsgClass, 15832647, false, false));
+			fields.Add(new Fdef("currentVSAEntity", PrimitiveType.AppMsgClass, 15076558, false, false));
+			fields.Add(new Fdef("vmContent", PrimitiveType.AppMsgClass, 5968322, false, false));
+			fields.Add(new Fdef("plan", PrimitiveType.AppMsgClass, 3443497, false, false));
 			return fields;
 		}
 

@@ -149,7 +149,7 @@ namespace AppDataContract
                     if (fieldId == 7294531)
                     {
                         // The fourth argument, true, marks this field as a list.
-                        return new XmlManagedMsg.Fdef("vmInfoList", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 7294531, true, false);
+                        return new XmlManagedMsg.Fdef("vmInfoList", XmlManagedMsg.PrimitiveType.Msg, 7294531, true, false);
                     }
                     return null;
             }
@@ -160,7 +160,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("vmInfoList", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 7294531, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vmInfoList", XmlManagedMsg.PrimitiveType.Msg, 7294531, true, false));
       	  	return fieldList;
         }
         /// Field Attribute

@@ -148,7 +148,7 @@ namespace AppDataContract
                     if (fieldId == 7508701)
                     {
                         // The fourth argument, true, marks this field as a list.
-                        return new XmlManagedMsg.Fdef("vmToStorageRegion", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 7508701, true, false);
+                        return new XmlManagedMsg.Fdef("vmToStorageRegion", XmlManagedMsg.PrimitiveType.Msg, 7508701, true, false);
                     }
                     return null;
             }
@@ -159,7 +159,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("vmToStorageRegion", (XmlManagedMsg.PrimitiveType)((XmlManagedMsg.PrimitiveType.BASE_COMPLEX_TYPE_E + 0x0003)), 7508701, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vmToStorageRegion", XmlManagedMsg.PrimitiveType.Msg, 7508701, true, false));
       	  	return fieldList;
         }
         /// Field Attribute

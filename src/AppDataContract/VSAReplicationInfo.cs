@@ -7,9 +7,6 @@ using System.Resources;
 
 namespace AppDataContract {
     using CvEntitiesDataContract;
-using CvDeviceDataContract;
-using CvJobDataContract;
-using CvMediaManagementDataContract;
 using SecurityDataContract;
     
     

@@ -13,7 +13,7 @@ namespace AppDataContract {
 [SerializableAttribute()]
 [XmlRootAttribute("App_VSPseudoClientsRequest", Namespace="", IsNullable=false)]
 [DataContractAttribute()]
-public class VSPseudoClientsRequest : XmlManagedMsg.CSMessageBase {
+public class VSPseudoClientsRequest : CSMessageBase {
     
     private ProviderEntity providerField;
     /// <summary>
@@ -362,10 +362,6 @@ public class VSPseudoClientsRequest : XmlManagedMsg.CSMessageBase {
             case 0:
                 if (fieldId == 10353520) {
                     switch (attributeName) {
-                        // For element fields a DataMember request returns null, while
-                        // IMWSDataMember is returned for every field.
-                        case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
-                            return null;
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute :
                             return new XmlElementAttribute("filterClients"){ Form = XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.ListAttribute :
@@ -395,8 +391,6 @@ public class VSPseudoClientsRequest : XmlManagedMsg.CSMessageBase {
             case 7:
                 if (fieldId == 2360817) {
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
-                            return null;
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute :
                             return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute :
@@ -417,8 +411,6 @@ public class VSPseudoClientsRequest : XmlManagedMsg.CSMessageBase {
                 }
                 if (fieldId == 3599307) {
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.DataMemberAttribute :
-                            return null;
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute :
                             return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute :

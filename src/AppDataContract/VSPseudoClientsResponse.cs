@@ -145,12 +145,12 @@ namespace AppDataContract
 			switch (fieldId % 10) {
 			case 3:
 				if (fieldId == 3815103) {
-					return new Fdef("filterQueryCount", PrimitiveType.XType_Int32, 3815103u, false, false);
+					return new Fdef("filterQueryCount", PrimitiveType.XType_Int32, 3815103, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 6263019) {
-					return new Fdef("VSPseudoClientsList", PrimitiveType.XType_Object, 6263019u, true, false);
+					return new Fdef("VSPseudoClientsList", PrimitiveType.XType_Object, 6263019, true, false);
 				}
 				break;
 			}
@@ -162,8 +162,8 @@ namespace AppDataContract
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> lfdef = new System.Collections.Generic.List<Fdef>();
-			lfdef.Add(new Fdef("filterQueryCount", PrimitiveType.XType_Int32, 3815103u, false, false));
-			lfdef.Add(new Fdef("VSPseudoClientsList", PrimitiveType.XType_Object, 6263019u, true, false));
+			lfdef.Add(new Fdef("filterQueryCount", PrimitiveType.XType_Int32, 3815103, false, false));
+			lfdef.Add(new Fdef("VSPseudoClientsList", PrimitiveType.XType_Object, 6263019, true, false));
 			return lfdef;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -283,25 +283,25 @@ namespace AppDataContract {
                     if (fieldId == 9026203) {
                         // Binary is the only primitive type with both trailing flags false;
                         // authType alone uses false,true.
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Binary, (uint)9026203, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Binary, 9026203, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 6212866) {
-                        return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.Int, (uint)6212866, false, true);
+                        return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.Enum, 6212866, false, true);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3599307) {
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.C_Object, (uint)3599307, false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.C_Object, 3599307, false, false);
                     }
                     if (fieldId == 7162627) {
-                        return new XmlManagedMsg.Fdef("setPasskeyRequest", XmlManagedMsg.PrimitiveType.C_Object, (uint)7162627, false, false);
+                        return new XmlManagedMsg.Fdef("setPasskeyRequest", XmlManagedMsg.PrimitiveType.C_Object, 7162627, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 1242059) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.C_Object, (uint)1242059, false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.C_Object, 1242059, false, false);
                     }
                     return null;
                 default:
@@ -313,11 +313,11 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> responseFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This order is what callers iterating the fields see. It differs from the declaration
             // order of the properties.
-            responseFdefList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Binary, (uint)9026203, false, false));
-            responseFdefList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.Int, (uint)6212866, false, true));
-            responseFdefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.C_Object, (uint)1242059, false, false));
-            responseFdefList.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.C_Object, (uint)3599307, false, false));
-            responseFdefList.Add(new XmlManagedMsg.Fdef("setPasskeyRequest", XmlManagedMsg.PrimitiveType.C_Object, (uint)7162627, false, false));
+            responseFdefList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Binary, 9026203, false, false));
+            responseFdefList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.Enum, 6212866, false, true));
+            responseFdefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.C_Object, 1242059, false, false));
+            responseFdefList.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.C_Object, 3599307, false, false));
+            responseFdefList.Add(new XmlManagedMsg.Fdef("setPasskeyRequest", XmlManagedMsg.PrimitiveType.C_Object, 7162627, false, false));
             return responseFdefList;
         }
 

@@ -195,7 +195,7 @@ namespace AppDataContract {
                         if ((fieldId == 6432508)) {
                             // Only readinessStatus passes true as the last flag, alongside the
                             // ObjectEnum kind.
-                            return new XmlManagedMsg.Fdef("readinessStatus", XmlManagedMsg.PrimitiveType.ObjectEnum, 6432508, false, true);
+                            return new XmlManagedMsg.Fdef("readinessStatus", XmlManagedMsg.PrimitiveType.Enum, 6432508, false, true);
                         }
                     }
                     break;
@@ -210,7 +210,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all_fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             all_fields.Add(new XmlManagedMsg.Fdef("lastCheckedTime", XmlManagedMsg.PrimitiveType.UInt64, 16197278, false, false));
-            all_fields.Add(new XmlManagedMsg.Fdef("readinessStatus", XmlManagedMsg.PrimitiveType.ObjectEnum, 6432508, false, true));
+            all_fields.Add(new XmlManagedMsg.Fdef("readinessStatus", XmlManagedMsg.PrimitiveType.Enum, 6432508, false, true));
             all_fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CvClassType, 12898824, false, false));
             return all_fields;
         }

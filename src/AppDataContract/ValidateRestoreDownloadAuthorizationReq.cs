@@ -147,13 +147,13 @@ namespace AppDataContract {
             
             case 2: {
                 if (fieldId == 15009442) {
-                    return new Fdef("oneTimeAccessToken", XmlManagedMsg.PrimitiveType.WSTRING, 15009442u, false, false);
+                    return new Fdef("oneTimeAccessToken", XmlManagedMsg.PrimitiveType.WSTRING, 15009442, false, false);
                 }
                 break;
             }
             case 5: {
                 if (fieldId == 9097155) {
-                    return new Fdef("downloadId", XmlManagedMsg.PrimitiveType.WSTRING, 9097155u, false, false);
+                    return new Fdef("downloadId", XmlManagedMsg.PrimitiveType.WSTRING, 9097155, false, false);
                 }
                 break;
             }}
@@ -163,9 +163,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
         	List<Fdef> l = new List<Fdef>();
             
-            l.Add(new Fdef("oneTimeAccessToken", XmlManagedMsg.PrimitiveType.WSTRING, 15009442u, false, false));
+            l.Add(new Fdef("oneTimeAccessToken", XmlManagedMsg.PrimitiveType.WSTRING, 15009442, false, false));
             
-            l.Add(new Fdef("downloadId", XmlManagedMsg.PrimitiveType.WSTRING, 9097155u, false, false));
+            l.Add(new Fdef("downloadId", XmlManagedMsg.PrimitiveType.WSTRING, 9097155, false, false));
             
             // The order here is the declaration order, which is not the same as the order of the
             // switch cases above.

@@ -233,22 +233,22 @@ namespace AppDataContract {
             
             case 3: {
                 if (fieldId == 1645773) {
-                    return new Fdef("downloadPath", XmlManagedMsg.PrimitiveType.WSTRING, 1645773u, false, false);
+                    return new Fdef("downloadPath", XmlManagedMsg.PrimitiveType.WSTRING, 1645773, false, false);
                 }
                 if (fieldId == 5022633) {
-                    return new Fdef("warningCode", XmlManagedMsg.PrimitiveType.INTEGER, 5022633u, false, false);
+                    return new Fdef("warningCode", XmlManagedMsg.PrimitiveType.INTEGER, 5022633, false, false);
                 }
                 if (fieldId == 10268693) {
-                    return new Fdef("errorCode", XmlManagedMsg.PrimitiveType.INTEGER, 10268693u, false, false);
+                    return new Fdef("errorCode", XmlManagedMsg.PrimitiveType.INTEGER, 10268693, false, false);
                 }
                 break;
             }
             case 7: {
                 if (fieldId == 12053727) {
-                    return new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.HSTRING, 12053727u, false, false);
+                    return new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.HSTRING, 12053727, false, false);
                 }
                 if (fieldId == 6447307) {
-                    return new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.WSTRING, 6447307u, false, false);
+                    return new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.WSTRING, 6447307, false, false);
                 }
                 break;
             }}
@@ -258,15 +258,15 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
         	List<Fdef> l = new List<Fdef>();
             
-            l.Add(new Fdef("downloadPath", XmlManagedMsg.PrimitiveType.WSTRING, 1645773u, false, false));
+            l.Add(new Fdef("downloadPath", XmlManagedMsg.PrimitiveType.WSTRING, 1645773, false, false));
             
-            l.Add(new Fdef("warningCode", XmlManagedMsg.PrimitiveType.INTEGER, 5022633u, false, false));
+            l.Add(new Fdef("warningCode", XmlManagedMsg.PrimitiveType.INTEGER, 5022633, false, false));
             
-            l.Add(new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.HSTRING, 12053727u, false, false));
+            l.Add(new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.HSTRING, 12053727, false, false));
             
-            l.Add(new Fdef("errorCode", XmlManagedMsg.PrimitiveType.INTEGER, 10268693u, false, false));
+            l.Add(new Fdef("errorCode", XmlManagedMsg.PrimitiveType.INTEGER, 10268693, false, false));
             
-            l.Add(new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.WSTRING, 6447307u, false, false));
+            l.Add(new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.WSTRING, 6447307, false, false));
             
             // All five fields are flat attributes, so none of them is marked as nested.
             return l;

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using CommonDataContract;
 using fdef = XmlManagedMsg.Fdef;
 using cdef = XmlManagedMsg.Cdef;
-using adef = XmlManagedMsg.Adef;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
 namespace AppDataContract {

@@ -433,7 +433,7 @@ namespace AppDataContract {
                         // appType is described as INT32 because it is an enum. The fifth argument
                         // is true only here, which sets the enum field apart from the plain
                         // primitives.
-                        return new Fdef("appType", XmlManagedMsg.PrimitiveType.INT32, 11371771, false, true);
+                        return new Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true);
                     }
                     break;
                 case 4:
@@ -485,7 +485,7 @@ namespace AppDataContract {
             fields.Add(new Fdef("lastValidationJobId", XmlManagedMsg.PrimitiveType.UINT64, 13155145, false, false));
             fields.Add(new Fdef("bootStatus", XmlManagedMsg.PrimitiveType.BOOLEAN, 15825284, false, false));
             fields.Add(new Fdef("appName", XmlManagedMsg.PrimitiveType.STRING, 11169868, false, false));
-            fields.Add(new Fdef("appType", XmlManagedMsg.PrimitiveType.INT32, 11371771, false, true));
+            fields.Add(new Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true));
             fields.Add(new Fdef("failureReason", XmlManagedMsg.PrimitiveType.STRING, 5890158, false, false));
             fields.Add(new Fdef("lastValidationTime", XmlManagedMsg.PrimitiveType.STRING, 7752476, false, false));
             fields.Add(new Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false));

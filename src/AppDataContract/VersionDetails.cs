@@ -84,11 +84,11 @@ namespace AppDataContract {
           get { return this.endSPFieldSpecified; }
           set { }
         }
-        public override XmlManagedMessages.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
             // The class id 514430570 identifies this type to the generic serializer.
             // AdvanceSettingSupportedVersionDetails relies on this type for its list elements.
-            XmlManagedMessages.XmlManagedMsg.Cdef cdef = new XmlManagedMessages.XmlManagedMsg.Cdef("VersionDetails", "AppDataContract", 514430570);
+            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("VersionDetails", "AppDataContract", 514430570);
             return cdef;
         }
         /// <summary>
@@ -211,7 +211,7 @@ namespace AppDataContract {
             }
             return 0;
         }
-        public override XmlManagedMessages.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
             switch (fieldId % 10)
             {
@@ -219,7 +219,7 @@ namespace AppDataContract {
             {
                         if (fieldId == 5720962)
                         {
-                            XmlManagedMessages.XmlManagedMsg.Fdef f5720962 = new XmlManagedMessages.XmlManagedMsg.Fdef ("releaseId", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,5720962,false,false);
+                            XmlManagedMsg.Fdef f5720962 = new XmlManagedMsg.Fdef ("releaseId", XmlManagedMsg.PrimitiveType.PE_INTEGER,5720962,false,false);
                             return f5720962;
                         }
                         return null;
@@ -228,7 +228,7 @@ namespace AppDataContract {
             {
                         if (fieldId == 12765304)
                         {
-                            XmlManagedMessages.XmlManagedMsg.Fdef f12765304 = new XmlManagedMessages.XmlManagedMsg.Fdef ("endSP", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,12765304,false,false);
+                            XmlManagedMsg.Fdef f12765304 = new XmlManagedMsg.Fdef ("endSP", XmlManagedMsg.PrimitiveType.PE_INTEGER,12765304,false,false);
                             return f12765304;
                         }
                         return null;
@@ -237,7 +237,7 @@ namespace AppDataContract {
             {
                         if (fieldId == 15416895)
                         {
-                            XmlManagedMessages.XmlManagedMsg.Fdef f15416895 = new XmlManagedMessages.XmlManagedMsg.Fdef ("startSP", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,15416895,false,false);
+                            XmlManagedMsg.Fdef f15416895 = new XmlManagedMsg.Fdef ("startSP", XmlManagedMsg.PrimitiveType.PE_INTEGER,15416895,false,false);
                             return f15416895;
                         }
                         return null;
@@ -248,14 +248,14 @@ namespace AppDataContract {
         /// <summary>
         /// Lists the fields in declaration order, not in id order.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMessages.XmlManagedMsg.Fdef>();
-            XmlManagedMessages.XmlManagedMsg.Fdef f15416895 = new XmlManagedMessages.XmlManagedMsg.Fdef ("startSP", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,15416895,false,false);
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            XmlManagedMsg.Fdef f15416895 = new XmlManagedMsg.Fdef ("startSP", XmlManagedMsg.PrimitiveType.PE_INTEGER,15416895,false,false);
             fdefs.Add(f15416895);
-            XmlManagedMessages.XmlManagedMsg.Fdef f5720962 = new XmlManagedMessages.XmlManagedMsg.Fdef ("releaseId", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,5720962,false,false);
+            XmlManagedMsg.Fdef f5720962 = new XmlManagedMsg.Fdef ("releaseId", XmlManagedMsg.PrimitiveType.PE_INTEGER,5720962,false,false);
             fdefs.Add(f5720962);
-            XmlManagedMessages.XmlManagedMsg.Fdef f12765304 = new XmlManagedMessages.XmlManagedMsg.Fdef ("endSP", XmlManagedMessages.XmlManagedMsg.PrimitiveType.PE_INTEGER,12765304,false,false);
+            XmlManagedMsg.Fdef f12765304 = new XmlManagedMsg.Fdef ("endSP", XmlManagedMsg.PrimitiveType.PE_INTEGER,12765304,false,false);
             fdefs.Add(f12765304);
             return fdefs;
         }
@@ -263,7 +263,7 @@ namespace AppDataContract {
         /// A known id with an attribute kind that is not handled returns null from inside its case.
         /// An unknown id breaks out of the switch and reaches the final return null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMessages.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -273,14 +273,14 @@ namespace AppDataContract {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                             {
                                         XmlAttributeAttribute xba5720962 = new System.Xml.Serialization.XmlAttributeAttribute();
                                         return xba5720962;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                             {
-                                        XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm5720962 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                        XmlManagedMsg.IMWSDataMember imwsdm5720962 = new XmlManagedMsg.IMWSDataMember();
                                         return imwsdm5720962;
                                     }
                             }
@@ -295,14 +295,14 @@ namespace AppDataContract {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                             {
                                         XmlAttributeAttribute xba12765304 = new System.Xml.Serialization.XmlAttributeAttribute();
                                         return xba12765304;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                             {
-                                        XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm12765304 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                        XmlManagedMsg.IMWSDataMember imwsdm12765304 = new XmlManagedMsg.IMWSDataMember();
                                         return imwsdm12765304;
                                     }
                             }
@@ -317,14 +317,14 @@ namespace AppDataContract {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
+                                case XmlManagedMsg.AttributeEnum.ATT_XMLATTRIBUTE:
                             {
                                         XmlAttributeAttribute xba15416895 = new System.Xml.Serialization.XmlAttributeAttribute();
                                         return xba15416895;
                                     }
-                                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
+                                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATAMEMBER:
                             {
-                                        XmlManagedMessages.XmlManagedMsg.IMWSDataMember imwsdm15416895 = new XmlManagedMessages.XmlManagedMsg.IMWSDataMember();
+                                        XmlManagedMsg.IMWSDataMember imwsdm15416895 = new XmlManagedMsg.IMWSDataMember();
                                         return imwsdm15416895;
                                     }
                             }
@@ -336,21 +336,21 @@ namespace AppDataContract {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute(XmlManagedMessages.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_IMWSDATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.ATT_IMWSDATACONTRACT:
             {
-                        XmlManagedMessages.XmlManagedMsg.IMWSDataContract imwsdc1 = new XmlManagedMessages.XmlManagedMsg.IMWSDataContract();
+                        XmlManagedMsg.IMWSDataContract imwsdc1 = new XmlManagedMsg.IMWSDataContract();
                         return imwsdc1;
                     }
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.ATT_SERIALIZABLE:
             {
                         System.SerializableAttribute sa1 = new System.SerializableAttribute();
                         return sa1;
                     }
-                case XmlManagedMessages.XmlManagedMsg.AttributeEnum.ATT_XMLROOT:
+                case XmlManagedMsg.AttributeEnum.ATT_XMLROOT:
             {
                         System.Xml.Serialization.XmlRootAttribute ra1 = new System.Xml.Serialization.XmlRootAttribute ("App_VersionDetails");
                         ra1.Namespace = "";

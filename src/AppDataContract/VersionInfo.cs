@@ -29,7 +29,7 @@ namespace AppDataContract {
         /// </summary>
         private int IsBaselineComparedToClientField;
         
-        private NorroFenDataContract.GalaxyReleaseEnity GalaxyReleaseField;
+        private CvEntitiesDataContract.GalaxyReleaseEnity GalaxyReleaseField;
         
         private string releaseNameField;
         
@@ -139,7 +139,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.GalaxyReleaseEnity GalaxyRelease {
+        public CvEntitiesDataContract.GalaxyReleaseEnity GalaxyRelease {
             get {
                 return this.GalaxyReleaseField;
             }
@@ -268,7 +268,7 @@ namespace AppDataContract {
                     if((fieldId == 11647671)) {
                         // A missing release gives an empty entity and false, never null with true.
                         if (this.GalaxyRelease == null) {
-                            fieldValue = new NorroFenDataContract.GalaxyReleaseEnity();
+                            fieldValue = new CvEntitiesDataContract.GalaxyReleaseEnity();
                             return false;
                         }
                         fieldValue = this.GalaxyRelease;
@@ -338,7 +338,7 @@ namespace AppDataContract {
                     }
                     else {
                         if((fieldId == 11647671)) {
-                            this.GalaxyRelease = ((NorroFenDataContract.GalaxyReleaseEnity)(fieldValue));
+                            this.GalaxyRelease = ((CvEntitiesDataContract.GalaxyReleaseEnity)(fieldValue));
                         }
                     }
                     break;

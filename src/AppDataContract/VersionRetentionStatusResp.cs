@@ -744,9 +744,7 @@ namespace AppDataContract
                     }
                     if ((fieldId == 13488114))
                     {
-                        // status is the only field described as CDEF, and the only one whose last
-                        // flag is true, unlike the primitive fields.
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.CDEF, 13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                     }
                     break;
                 }
@@ -766,9 +764,7 @@ namespace AppDataContract
                     }
                     if ((fieldId == 12053727))
                     {
-                        // errorMessage is described as DATA here, while warningMessage and the
-                        // time fields are STRING, even though all of them are C# strings.
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DATA, 12053727, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                     }
                     if ((fieldId == 6447307))
                     {
@@ -793,12 +789,12 @@ namespace AppDataContract
             fieldList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("expiredDocs", XmlManagedMsg.PrimitiveType.UINT64, 7676672, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.INT32, 914074, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DATA, 12053727, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING, 1411663, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.STRING, 3369544, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.CDEF, 13488114, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("totalDocs", XmlManagedMsg.PrimitiveType.UINT64, 9449375, false, false));
             return fieldList;
         }

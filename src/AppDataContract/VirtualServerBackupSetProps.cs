@@ -597,60 +597,60 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0:                                                              
                     if (fieldId==13923630){
-                        return new XmlManagedMsg.Fdef("eSXClusterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 13923630U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXClusterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 13923630, false, false);
                     }
                     return null;
                 case 1:                                                              
                     if (fieldId==6525041){
-                        return new XmlManagedMsg.Fdef("eSXDataStoreGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 6525041U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXDataStoreGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 6525041, false, false);
                     }
                     return null;
                 case 2:                                                              
                     if (fieldId==8714172){
-                        return new XmlManagedMsg.Fdef("eSXAutoDiscoverType", XmlManagedMsg.PrimitiveType.INT, 8714172U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXAutoDiscoverType", XmlManagedMsg.PrimitiveType.INT, 8714172, false, false);
                     }
                     return null;
                 case 3:                                                              
                     if (fieldId==200933){
-                        return new XmlManagedMsg.Fdef("windowsOSList", XmlManagedMsg.PrimitiveType.STRING, 200933U, false, false);
+                        return new XmlManagedMsg.Fdef("windowsOSList", XmlManagedMsg.PrimitiveType.STRING, 200933, false, false);
                     }
                     return null;
                 case 4:                                                              
                     if (fieldId==14838344){
-                        return new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.CICLIST, 14838344U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.CICLIST, 14838344, false, false);
                     }
                     else if (fieldId==15829194){
-                        return new XmlManagedMsg.Fdef("eSXResourcePoolGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 15829194U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXResourcePoolGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 15829194, false, false);
                     }
                     else if (fieldId==10801434){
-                        return new XmlManagedMsg.Fdef("eSXWildCardGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 10801434U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXWildCardGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 10801434, false, false);
                     }
                     return null;
                 case 5:                                                              
                     if (fieldId==11128565){
-                        return new XmlManagedMsg.Fdef("eSXUseAutoDiscover", XmlManagedMsg.PrimitiveType.BOOLEAN, 11128565U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXUseAutoDiscover", XmlManagedMsg.PrimitiveType.BOOLEAN, 11128565, false, false);
                     }
                     else if (fieldId==11051285){
-                        return new XmlManagedMsg.Fdef("eSXDataCenterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 11051285U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXDataCenterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 11051285, false, false);
                     }
                     return null;
                 case 6:                                                              
                     if (fieldId==12857386){
-                        return new XmlManagedMsg.Fdef("unixOSList", XmlManagedMsg.PrimitiveType.STRING, 12857386U, false, false);
+                        return new XmlManagedMsg.Fdef("unixOSList", XmlManagedMsg.PrimitiveType.STRING, 12857386, false, false);
                     }
                     else if (fieldId==5902506){
-                        return new XmlManagedMsg.Fdef("virtualserverBackuptype", XmlManagedMsg.PrimitiveType.INT, 5902506U, false, false);
+                        return new XmlManagedMsg.Fdef("virtualserverBackuptype", XmlManagedMsg.PrimitiveType.INT, 5902506, false, false);
                     }
                     else if (fieldId==9010906){
-                        return new XmlManagedMsg.Fdef("handleUnassociatedGuestHosts", XmlManagedMsg.PrimitiveType.BOOLEAN, 9010906U, false, false);
+                        return new XmlManagedMsg.Fdef("handleUnassociatedGuestHosts", XmlManagedMsg.PrimitiveType.BOOLEAN, 9010906, false, false);
                     }
                     return null;
                 case 8:                                                              
                     if (fieldId==7526398){
-                        return new XmlManagedMsg.Fdef("eSXVirtualAppGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 7526398U, false, false);
+                        return new XmlManagedMsg.Fdef("eSXVirtualAppGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 7526398, false, false);
                     }
                     else if (fieldId==9193468){
-                        return new XmlManagedMsg.Fdef("virtualGuestHostsList", XmlManagedMsg.PrimitiveType.STRING, 9193468U, false, false);
+                        return new XmlManagedMsg.Fdef("virtualGuestHostsList", XmlManagedMsg.PrimitiveType.STRING, 9193468, false, false);
                     }
                     return null;
                 default:
@@ -664,20 +664,20 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstfdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lstfdefs.Add(new XmlManagedMsg.Fdef("windowsOSList", XmlManagedMsg.PrimitiveType.STRING, 200933U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.CICLIST, 14838344U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXVirtualAppGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 7526398U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("unixOSList", XmlManagedMsg.PrimitiveType.STRING, 12857386U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("virtualGuestHostsList", XmlManagedMsg.PrimitiveType.STRING, 9193468U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("virtualserverBackuptype", XmlManagedMsg.PrimitiveType.INT, 5902506U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXDataStoreGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 6525041U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("handleUnassociatedGuestHosts", XmlManagedMsg.PrimitiveType.BOOLEAN, 9010906U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXAutoDiscoverType", XmlManagedMsg.PrimitiveType.INT, 8714172U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXClusterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 13923630U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXResourcePoolGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 15829194U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXUseAutoDiscover", XmlManagedMsg.PrimitiveType.BOOLEAN, 11128565U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXDataCenterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 11051285U, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXWildCardGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 10801434U, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("windowsOSList", XmlManagedMsg.PrimitiveType.STRING, 200933, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.CICLIST, 14838344, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXVirtualAppGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 7526398, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("unixOSList", XmlManagedMsg.PrimitiveType.STRING, 12857386, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("virtualGuestHostsList", XmlManagedMsg.PrimitiveType.STRING, 9193468, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("virtualserverBackuptype", XmlManagedMsg.PrimitiveType.INT, 5902506, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXDataStoreGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 6525041, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("handleUnassociatedGuestHosts", XmlManagedMsg.PrimitiveType.BOOLEAN, 9010906, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXAutoDiscoverType", XmlManagedMsg.PrimitiveType.INT, 8714172, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXClusterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 13923630, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXResourcePoolGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 15829194, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXUseAutoDiscover", XmlManagedMsg.PrimitiveType.BOOLEAN, 11128565, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXDataCenterGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 11051285, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXWildCardGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 10801434, false, false));
             return lstfdefs;
         }
 

@@ -3,7 +3,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRoot(Namespace="", IsNullable=false, ElementName="App_VirtualServerSubclientProp")]
-    public class VirtualServerSubclientProp : XmlManagedMsg.CSMessageBase {
+    public class VirtualServerSubclientProp : CSMessageBase {
         
         /// <summary>
         /// Every value field below follows the same pattern: a backing field, a public flag set to

@@ -673,7 +673,7 @@ namespace AppDataContract {
                   return new Fdef("lastBackupValidationJobId", PrimitiveType.Ulong, 2355623, false, false);
                }
                if (fieldId == 8958853) { 
-                  return new Fdef("maxMemory", PrimitiveType.Byte, 8958853, false, false);
+                  return new Fdef("maxMemory", PrimitiveType.Long, 8958853, false, false);
                }
                if (fieldId == 3059573) { 
                   return new Fdef("copy", PrimitiveType.Object, 3059573, false, false);
@@ -716,7 +716,7 @@ namespace AppDataContract {
       flds.Add(new Fdef("isAppValidationEnabled", PrimitiveType.Bool, 14107825, false, false));
       flds.Add(new Fdef("backupValidationThreadCount", PrimitiveType.Int, 7109194, false, false));
       flds.Add(new Fdef("subTaskId", PrimitiveType.Long, 11398112, false, false));
-      flds.Add(new Fdef("maxMemory", PrimitiveType.Byte, 8958853, false, false));
+      flds.Add(new Fdef("maxMemory", PrimitiveType.Long, 8958853, false, false));
       flds.Add(new Fdef("noOfVMsPassedValidation", PrimitiveType.Int, 4379469, false, false));
       flds.Add(new Fdef("maxCores", PrimitiveType.Int, 13004208, false, false));
       flds.Add(new Fdef("isCustomAppEnabled", PrimitiveType.Bool, 6454651, false, false));

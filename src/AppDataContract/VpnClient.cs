@@ -10,7 +10,6 @@ namespace AppDataContract {
     using System.Xml.Schema;
     using System.Xml;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helper;
     using System.Net.NetworkInformation;
     using System.IO.Ports;
     /// <summary>
@@ -211,17 +210,17 @@ namespace AppDataContract {
 		case 0:
 			if (fieldId == 3902040) {
 				// true marks the field as a list; configVPNClient passes false.
-				return new Fdef ("vpnClientRules", XmlManagedMsg.PrimitiveType.XComposite, 3902040u, true, false);
+				return new Fdef ("vpnClientRules", XmlManagedMsg.PrimitiveType.XComposite, 3902040, true, false);
 			}
 			return null;
 		case 4:
 			if (fieldId == 10475824) {
-				return new Fdef ("inheritedFromClientGroup", XmlManagedMsg.PrimitiveType.XComposite, 10475824u, true, false);
+				return new Fdef ("inheritedFromClientGroup", XmlManagedMsg.PrimitiveType.XComposite, 10475824, true, false);
 			}
 			return null;
 		case 5:
 			if (fieldId == 7095485) {
-				return new Fdef ("configVPNClient", XmlManagedMsg.PrimitiveType.XBool, 7095485u, false, false);
+				return new Fdef ("configVPNClient", XmlManagedMsg.PrimitiveType.XBool, 7095485, false, false);
 			}
 			return null;
 		default:
@@ -231,9 +230,9 @@ namespace AppDataContract {
 
 		public override List<Fdef> getAllFields() {
 		List<Fdef> fields = new List<Fdef>();
-		fields.Add(new Fdef ("configVPNClient", XmlManagedMsg.PrimitiveType.XBool, 7095485u, false, false));
-		fields.Add(new Fdef ("vpnClientRules", XmlManagedMsg.PrimitiveType.XComposite, 3902040u, true, false));
-		fields.Add(new Fdef ("inheritedFromClientGroup", XmlManagedMsg.PrimitiveType.XComposite, 10475824u, true, false));
+		fields.Add(new Fdef ("configVPNClient", XmlManagedMsg.PrimitiveType.XBool, 7095485, false, false));
+		fields.Add(new Fdef ("vpnClientRules", XmlManagedMsg.PrimitiveType.XComposite, 3902040, true, false));
+		fields.Add(new Fdef ("inheritedFromClientGroup", XmlManagedMsg.PrimitiveType.XComposite, 10475824, true, false));
 		return fields;
 	}
 
@@ -293,7 +292,7 @@ namespace AppDataContract {
 	switch(attributeName) {
 	case AttributeEnum.IMWSDataContract:
 		return new XmlManagedMsg.IMWSDataContract();
-	case AttributeEnum.XmlSerializer:
+	case AttributeEnum.Serializable:
 		return new System.SerializableAttribute();
 	case AttributeEnum.XmlRoot:
 		return new System.Xml.Serialization.XmlRootAttribute("App_VpnClient") {Namespace = "", IsNullable = false};

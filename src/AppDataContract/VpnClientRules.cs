@@ -10,7 +10,6 @@ namespace AppDataContract {
     using System.Xml.Schema;
     using System.Xml;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helper;
     using System.Net.NetworkInformation;
     using System.IO.Ports;
     /// <summary>
@@ -247,22 +246,22 @@ namespace AppDataContract {
 		switch (fieldId % 10) {
 		case 3:
 			if (fieldId == 14391113) {
-				return new Fdef ("router", XmlManagedMsg.PrimitiveType.XComposite, 14391113u, false, false);
+				return new Fdef ("router", XmlManagedMsg.PrimitiveType.XComposite, 14391113, false, false);
 			}
 			return null;
 		case 5:
 			if (fieldId == 13677115) {
-				return new Fdef ("hostResolvable", XmlManagedMsg.PrimitiveType.XBool, 13677115u, false, false);
+				return new Fdef ("hostResolvable", XmlManagedMsg.PrimitiveType.XBool, 13677115, false, false);
 			}
 			return null;
 		case 6:
 			if (fieldId == 13542976) {
-				return new Fdef ("connectDirectly", XmlManagedMsg.PrimitiveType.XBool, 13542976u, false, false);
+				return new Fdef ("connectDirectly", XmlManagedMsg.PrimitiveType.XBool, 13542976, false, false);
 			}
 			return null;
 		case 8:
 			if (fieldId == 9986248) {
-				return new Fdef ("hostPattern", XmlManagedMsg.PrimitiveType.XString, 9986248u, false, false);
+				return new Fdef ("hostPattern", XmlManagedMsg.PrimitiveType.XString, 9986248, false, false);
 			}
 			return null;
 		default:
@@ -276,10 +275,10 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 		List<Fdef> fields = new List<Fdef>();
-		fields.Add(new Fdef ("hostPattern", XmlManagedMsg.PrimitiveType.XString, 9986248u, false, false));
-		fields.Add(new Fdef ("hostResolvable", XmlManagedMsg.PrimitiveType.XBool, 13677115u, false, false));
-		fields.Add(new Fdef ("connectDirectly", XmlManagedMsg.PrimitiveType.XBool, 13542976u, false, false));
-		fields.Add(new Fdef ("router", XmlManagedMsg.PrimitiveType.XComposite, 14391113u, false, false));
+		fields.Add(new Fdef ("hostPattern", XmlManagedMsg.PrimitiveType.XString, 9986248, false, false));
+		fields.Add(new Fdef ("hostResolvable", XmlManagedMsg.PrimitiveType.XBool, 13677115, false, false));
+		fields.Add(new Fdef ("connectDirectly", XmlManagedMsg.PrimitiveType.XBool, 13542976, false, false));
+		fields.Add(new Fdef ("router", XmlManagedMsg.PrimitiveType.XComposite, 14391113, false, false));
 		return fields;
 	}
 
@@ -351,7 +350,7 @@ namespace AppDataContract {
 	switch(attributeName) {
 	case AttributeEnum.IMWSDataContract:
 		return new XmlManagedMsg.IMWSDataContract();
-	case AttributeEnum.XmlSerializer:
+	case AttributeEnum.Serializable:
 		return new System.SerializableAttribute();
 	case AttributeEnum.XmlRoot:
 		return new System.Xml.Serialization.XmlRootAttribute("App_VpnClientRules") {Namespace = "", IsNullable = false};

@@ -254,7 +254,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef(messagename:"DBClusterNode", ns:"AppDataContract", signature : (int)519482302);
+            return new Cdef("DBClusterNode", "AppDataContract", (int)519482302);
         }
         
         /// <summary>
@@ -502,41 +502,41 @@ namespace AppDataContract
             {
                   
                  case 3386882 :
-                   return new Fdef (name:"node", type:PrimitiveType.CS_MSG ,id:3386882,isList:false,isRequired:false);
+                   return new Fdef ("node", PrimitiveType.CS_MSG ,3386882,false,false);
                   
 
                  case 3506294 :
                    // role is the only field marked required; it is an XML attribute, so it is
                    // written even when never set, with the enum's default value.
-                   return new Fdef (name:"role", type:PrimitiveType.CS_ENUM ,id:3506294,isList:false,isRequired:true);
+                   return new Fdef ("role", PrimitiveType.CS_ENUM ,3506294,false,true);
                   
 
                  case 5058030 :
-                   return new Fdef (name:"mysqlProps", type:PrimitiveType.CS_MSG ,id:5058030,isList:false,isRequired:false);
+                   return new Fdef ("mysqlProps", PrimitiveType.CS_MSG ,5058030,false,false);
                   
 
                  case 5910905 :
-                   return new Fdef (name:"sybaseProps", type:PrimitiveType.CS_MSG ,id:5910905,isList:false,isRequired:false);
+                   return new Fdef ("sybaseProps", PrimitiveType.CS_MSG ,5910905,false,false);
                   
 
                  case 7832450 :
-                   return new Fdef (name:"physicalClient", type:PrimitiveType.CS_MSG ,id:7832450,isList:false,isRequired:false);
+                   return new Fdef ("physicalClient", PrimitiveType.CS_MSG ,7832450,false,false);
                   
 
                  case 8944036 :
-                   return new Fdef (name:"priority", type:PrimitiveType.CS_INT ,id:8944036,isList:false,isRequired:false);
+                   return new Fdef ("priority", PrimitiveType.CS_INT ,8944036,false,false);
                   
 
                  case 9524670 :
-                   return new Fdef (name:"clusterPriority", type:PrimitiveType.CS_INT ,id:9524670,isList:false,isRequired:false);
+                   return new Fdef ("clusterPriority", PrimitiveType.CS_INT ,9524670,false,false);
                   
 
                  case 14371191 :
-                   return new Fdef (name:"postgresProps", type:PrimitiveType.CS_MSG ,id:14371191,isList:false,isRequired:false);
+                   return new Fdef ("postgresProps", PrimitiveType.CS_MSG ,14371191,false,false);
                   
 
                  case 16177946 :
-                   return new Fdef (name:"credentialEntity", type:PrimitiveType.CS_MSG ,id:16177946,isList:false,isRequired:false);
+                   return new Fdef ("credentialEntity", PrimitiveType.CS_MSG ,16177946,false,false);
                   
                 default: return null ;
             } //end of switch
@@ -549,15 +549,15 @@ namespace AppDataContract
         public override List < Fdef > getAllFields()
         {
            List < Fdef > fieldcoll = new List < Fdef > ();
-            fieldcoll.Add(item:new Fdef(name:"role", type:PrimitiveType.CS_ENUM ,id:3506294,isList:false,isRequired:true));
-            fieldcoll.Add(item:new Fdef(name:"priority", type:PrimitiveType.CS_INT ,id:8944036,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"clusterPriority", type:PrimitiveType.CS_INT ,id:9524670,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"node", type:PrimitiveType.CS_MSG ,id:3386882,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"sybaseProps", type:PrimitiveType.CS_MSG ,id:5910905,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"mysqlProps", type:PrimitiveType.CS_MSG ,id:5058030,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"physicalClient", type:PrimitiveType.CS_MSG ,id:7832450,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"postgresProps", type:PrimitiveType.CS_MSG ,id:14371191,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"credentialEntity", type:PrimitiveType.CS_MSG ,id:16177946,isList:false,isRequired:false));
+            fieldcoll.Add(item:new Fdef("role", PrimitiveType.CS_ENUM ,3506294,false,true));
+            fieldcoll.Add(item:new Fdef("priority", PrimitiveType.CS_INT ,8944036,false,false));
+            fieldcoll.Add(item:new Fdef("clusterPriority", PrimitiveType.CS_INT ,9524670,false,false));
+            fieldcoll.Add(item:new Fdef("node", PrimitiveType.CS_MSG ,3386882,false,false));
+            fieldcoll.Add(item:new Fdef("sybaseProps", PrimitiveType.CS_MSG ,5910905,false,false));
+            fieldcoll.Add(item:new Fdef("mysqlProps", PrimitiveType.CS_MSG ,5058030,false,false));
+            fieldcoll.Add(item:new Fdef("physicalClient", PrimitiveType.CS_MSG ,7832450,false,false));
+            fieldcoll.Add(item:new Fdef("postgresProps", PrimitiveType.CS_MSG ,14371191,false,false));
+            fieldcoll.Add(item:new Fdef("credentialEntity", PrimitiveType.CS_MSG ,16177946,false,false));
               return fieldcoll;
         }
 
@@ -869,7 +869,7 @@ namespace AppDataContract
 
         public override Cdef getClassDef()
         {
-            return new Cdef(messagename:"SybaseInstanceParams", ns:"AppDataContract", signature : (int)511491250);
+            return new Cdef("SybaseInstanceParams", "AppDataContract", (int)511491250);
         }
         
         /// <summary>
@@ -951,11 +951,11 @@ namespace AppDataContract
             {
                   
                  case 7164351 :
-                   return new Fdef (name:"hasUserPermissions", type:PrimitiveType.CS_INT ,id:7164351,isList:false,isRequired:false);
+                   return new Fdef ("hasUserPermissions", PrimitiveType.CS_INT ,7164351,false,false);
                   
 
                  case 7064925 :
-                   return new Fdef (name:"HADRPrimaryNode", type:PrimitiveType.CS_INT ,id:7064925,isList:false,isRequired:false);
+                   return new Fdef ("HADRPrimaryNode", PrimitiveType.CS_INT ,7064925,false,false);
                   
                 default: return null ;
             } //end of switch
@@ -967,8 +967,8 @@ namespace AppDataContract
         public override List < Fdef > getAllFields()
         {
            List < Fdef > fieldcoll = new List < Fdef > ();
-            fieldcoll.Add(item:new Fdef(name:"hasUserPermissions", type:PrimitiveType.CS_INT ,id:7164351,isList:false,isRequired:false));
-            fieldcoll.Add(item:new Fdef(name:"HADRPrimaryNode", type:PrimitiveType.CS_INT ,id:7064925,isList:false,isRequired:false));
+            fieldcoll.Add(item:new Fdef("hasUserPermissions", PrimitiveType.CS_INT ,7164351,false,false));
+            fieldcoll.Add(item:new Fdef("HADRPrimaryNode", PrimitiveType.CS_INT ,7064925,false,false));
               return fieldcoll;
         }
 

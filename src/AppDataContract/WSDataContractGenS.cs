@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using AppCvEntities;
 namespace AppDataContract {
 		[System.SerializableAttribute]
 		[System.Xml.Serialization.XmlRootAttribute("App_WebEndpoints" ,Namespace="", IsNullable=false)]
@@ -314,7 +313,7 @@ namespace AppDataContract {
 		[System.Xml.Serialization.XmlRootAttribute("App_MightMissSLADetail" ,Namespace="", IsNullable=false)]
 		[System.Runtime.Serialization.DataContractAttribute]
 		public  class MightMissSLADetail:CSMessageBase {
-			private AppCvEntities.SLAStatus slaStatusField;
+			private SLAStatus slaStatusField;
 			private System.String mightMissReasonField;
 			private CvEntitiesDataContract.GenericEntity entityField;
 			public bool slaStatusFieldSpecified=false;
@@ -322,7 +321,7 @@ namespace AppDataContract {
 			public bool entityFieldSpecified=false;
 			[System.Xml.Serialization.XmlAttributeAttribute()]
 			[System.Runtime.Serialization.DataMemberAttribute]
-			public AppCvEntities.SLAStatus slaStatus {
+			public SLAStatus slaStatus {
 				get {
 					return this.slaStatusField;
 				}
@@ -427,7 +426,7 @@ namespace AppDataContract {
 					if((fieldId == 2882362)) {
 						// Unboxing to SLAStatus throws if fieldValue is null or not that enum
 						// type.
-						this.slaStatus = ((AppCvEntities.SLAStatus)(fieldValue));					
+						this.slaStatus = ((SLAStatus)(fieldValue));					
 					} //end if					
 					break;					
 					case 7 :						

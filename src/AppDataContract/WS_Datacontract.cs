@@ -158,12 +158,12 @@ namespace AppDataContract {
                 switch (fieldId % 10) {
                     case 5:
                         if ((fieldId == 2828975)) {
-                            return new global::XmlManagedMsg.Fdef("propertyLevel", global::XmlManagedMsg.PrimitiveType.INT_32, 2828975U, false, false);
+                            return new global::XmlManagedMsg.Fdef("propertyLevel", global::XmlManagedMsg.PrimitiveType.INT_32, 2828975, false, false);
                         }
                         break;
                     case 6:
                         if ((fieldId == 2438726)) {
-                            return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.INT_32, 2438726U, false, false);
+                            return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.INT_32, 2438726, false, false);
                         }
                         break;
                 }
@@ -178,8 +178,8 @@ namespace AppDataContract {
                 // The list follows declaration order and is rebuilt on every call, so callers may
                 // modify it freely. Names, types and ids here must stay in step with
                 // getNameToFieldId and getFieldDef.
-                result.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.INT_32, 2438726U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("propertyLevel", global::XmlManagedMsg.PrimitiveType.INT_32, 2828975U, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.INT_32, 2438726, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("propertyLevel", global::XmlManagedMsg.PrimitiveType.INT_32, 2828975, false, false));
                 return result;
             }
             #endregion
@@ -403,12 +403,12 @@ namespace AppDataContract {
                         if ((fieldId == 13936883)) {
                             // The fourth argument is true only for this list field and false for
                             // every single-valued field.
-                            return new global::XmlManagedMsg.Fdef("nodeDetail", global::XmlManagedMsg.PrimitiveType.STRUCT, 13936883U, true, false);
+                            return new global::XmlManagedMsg.Fdef("nodeDetail", global::XmlManagedMsg.PrimitiveType.STRUCT, 13936883, true, false);
                         }
                         break;
                     case 4:
                         if ((fieldId == 12898824)) {
-                            return new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.STRUCT, 12898824U, false, false);
+                            return new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.STRUCT, 12898824, false, false);
                         }
                         break;
                 }
@@ -420,8 +420,8 @@ namespace AppDataContract {
             public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
             {
                 System.Collections.Generic.List<global::XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-                result.Add(new global::XmlManagedMsg.Fdef("nodeDetail", global::XmlManagedMsg.PrimitiveType.STRUCT, 13936883U, true, false));
-                result.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.STRUCT, 12898824U, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("nodeDetail", global::XmlManagedMsg.PrimitiveType.STRUCT, 13936883, true, false));
+                result.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.STRUCT, 12898824, false, false));
                 return result;
             }
             #endregion
@@ -937,51 +937,51 @@ namespace AppDataContract {
                 switch (fieldId % 10) {
                     case 0:
                         if ((fieldId == 2344870)) {
-                            return new global::XmlManagedMsg.Fdef("storageFileSystem", global::XmlManagedMsg.PrimitiveType.STRING, 2344870U, false, false);
+                            return new global::XmlManagedMsg.Fdef("storageFileSystem", global::XmlManagedMsg.PrimitiveType.STRING, 2344870, false, false);
                         }
                         if ((fieldId == 5872620)) {
-                            return new global::XmlManagedMsg.Fdef("cpuCores", global::XmlManagedMsg.PrimitiveType.INT_32, 5872620U, false, false);
+                            return new global::XmlManagedMsg.Fdef("cpuCores", global::XmlManagedMsg.PrimitiveType.INT_32, 5872620, false, false);
                         }
                         break;
                     case 2:
                         if ((fieldId == 2008392)) {
-                            return new global::XmlManagedMsg.Fdef("vendor", global::XmlManagedMsg.PrimitiveType.STRING, 2008392U, false, false);
+                            return new global::XmlManagedMsg.Fdef("vendor", global::XmlManagedMsg.PrimitiveType.STRING, 2008392, false, false);
                         }
                         if ((fieldId == 2219722)) {
-                            return new global::XmlManagedMsg.Fdef("modelNo", global::XmlManagedMsg.PrimitiveType.STRING, 2219722U, false, false);
+                            return new global::XmlManagedMsg.Fdef("modelNo", global::XmlManagedMsg.PrimitiveType.STRING, 2219722, false, false);
                         }
                         break;
                     case 3:
                         if ((fieldId == 13166933)) {
                             // This is the only 64-bit field. Its type tag must stay INT_64 to
                             // match the long property.
-                            return new global::XmlManagedMsg.Fdef("metadataDiskSpaceGB", global::XmlManagedMsg.PrimitiveType.INT_64, 13166933U, false, false);
+                            return new global::XmlManagedMsg.Fdef("metadataDiskSpaceGB", global::XmlManagedMsg.PrimitiveType.INT_64, 13166933, false, false);
                         }
                         break;
                     case 4:
                         if ((fieldId == 15649154)) {
-                            return new global::XmlManagedMsg.Fdef("rootAccessDisabled", global::XmlManagedMsg.PrimitiveType.BOOL, 15649154U, false, false);
+                            return new global::XmlManagedMsg.Fdef("rootAccessDisabled", global::XmlManagedMsg.PrimitiveType.BOOL, 15649154, false, false);
                         }
                         break;
                     case 5:
                         if ((fieldId == 7117275)) {
-                            return new global::XmlManagedMsg.Fdef("kernelVersion", global::XmlManagedMsg.PrimitiveType.STRING, 7117275U, false, false);
+                            return new global::XmlManagedMsg.Fdef("kernelVersion", global::XmlManagedMsg.PrimitiveType.STRING, 7117275, false, false);
                         }
                         if ((fieldId == 12496645)) {
-                            return new global::XmlManagedMsg.Fdef("memoryUsagePercent", global::XmlManagedMsg.PrimitiveType.INT_32, 12496645U, false, false);
+                            return new global::XmlManagedMsg.Fdef("memoryUsagePercent", global::XmlManagedMsg.PrimitiveType.INT_32, 12496645, false, false);
                         }
                         break;
                     case 7:
                         if ((fieldId == 5821657)) {
-                            return new global::XmlManagedMsg.Fdef("cpuUsage", global::XmlManagedMsg.PrimitiveType.INT_32, 5821657U, false, false);
+                            return new global::XmlManagedMsg.Fdef("cpuUsage", global::XmlManagedMsg.PrimitiveType.INT_32, 5821657, false, false);
                         }
                         break;
                     case 9:
                         if ((fieldId == 1442149)) {
-                            return new global::XmlManagedMsg.Fdef("totalMemory", global::XmlManagedMsg.PrimitiveType.INT_32, 1442149U, false, false);
+                            return new global::XmlManagedMsg.Fdef("totalMemory", global::XmlManagedMsg.PrimitiveType.INT_32, 1442149, false, false);
                         }
                         if ((fieldId == 6613459)) {
-                            return new global::XmlManagedMsg.Fdef("mediaAgentHostAttribute", global::XmlManagedMsg.PrimitiveType.INT_32, 6613459U, false, false);
+                            return new global::XmlManagedMsg.Fdef("mediaAgentHostAttribute", global::XmlManagedMsg.PrimitiveType.INT_32, 6613459, false, false);
                         }
                         break;
                 }
@@ -995,17 +995,17 @@ namespace AppDataContract {
                 System.Collections.Generic.List<global::XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
                 // The order follows property declaration, not the id buckets used in the lookups
                 // above.
-                result.Add(new global::XmlManagedMsg.Fdef("cpuUsage", global::XmlManagedMsg.PrimitiveType.INT_32, 5821657U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("totalMemory", global::XmlManagedMsg.PrimitiveType.INT_32, 1442149U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("storageFileSystem", global::XmlManagedMsg.PrimitiveType.STRING, 2344870U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("cpuCores", global::XmlManagedMsg.PrimitiveType.INT_32, 5872620U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("vendor", global::XmlManagedMsg.PrimitiveType.STRING, 2008392U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("kernelVersion", global::XmlManagedMsg.PrimitiveType.STRING, 7117275U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("mediaAgentHostAttribute", global::XmlManagedMsg.PrimitiveType.INT_32, 6613459U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("modelNo", global::XmlManagedMsg.PrimitiveType.STRING, 2219722U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("memoryUsagePercent", global::XmlManagedMsg.PrimitiveType.INT_32, 12496645U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("rootAccessDisabled", global::XmlManagedMsg.PrimitiveType.BOOL, 15649154U, false, false));
-                result.Add(new global::XmlManagedMsg.Fdef("metadataDiskSpaceGB", global::XmlManagedMsg.PrimitiveType.INT_64, 13166933U, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("cpuUsage", global::XmlManagedMsg.PrimitiveType.INT_32, 5821657, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("totalMemory", global::XmlManagedMsg.PrimitiveType.INT_32, 1442149, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("storageFileSystem", global::XmlManagedMsg.PrimitiveType.STRING, 2344870, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("cpuCores", global::XmlManagedMsg.PrimitiveType.INT_32, 5872620, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("vendor", global::XmlManagedMsg.PrimitiveType.STRING, 2008392, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("kernelVersion", global::XmlManagedMsg.PrimitiveType.STRING, 7117275, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("mediaAgentHostAttribute", global::XmlManagedMsg.PrimitiveType.INT_32, 6613459, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("modelNo", global::XmlManagedMsg.PrimitiveType.STRING, 2219722, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("memoryUsagePercent", global::XmlManagedMsg.PrimitiveType.INT_32, 12496645, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("rootAccessDisabled", global::XmlManagedMsg.PrimitiveType.BOOL, 15649154, false, false));
+                result.Add(new global::XmlManagedMsg.Fdef("metadataDiskSpaceGB", global::XmlManagedMsg.PrimitiveType.INT_64, 13166933, false, false));
                 return result;
             }
             #endregion

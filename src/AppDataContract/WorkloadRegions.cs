@@ -144,7 +144,7 @@ namespace AppDataContract {
                         case 12367871: {
                             // The fourth argument is true only for this list field among the types
                             // shown.
-                            return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Ref, 12367871u, true, false);
+                            return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Ref, 12367871, true, false);
                         }
                     }
                     break;
@@ -154,7 +154,7 @@ namespace AppDataContract {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Ref, 12367871u, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Ref, 12367871, true, false));
         
             return fdefs;
         }

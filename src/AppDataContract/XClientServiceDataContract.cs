@@ -350,29 +350,29 @@ namespace AppDataContract
                     {
                         // The fourth argument is true only for the three list fields, and the
                         // field type PTString describes each element rather than the list itself.
-                        return new Fdef("includeFields", PrimitiveType.PTString, System.Convert.ToUInt32(16490881), true, false);
+                        return new Fdef("includeFields", PrimitiveType.PTString, System.Convert.ToInt32(16490881), true, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 9689706))
                     {
-                        return new Fdef("objectName", PrimitiveType.PTString, System.Convert.ToUInt32(9689706), false, false);
+                        return new Fdef("objectName", PrimitiveType.PTString, System.Convert.ToInt32(9689706), false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 5889887))
                     {
-                        return new Fdef("criteria", PrimitiveType.PTString, System.Convert.ToUInt32(5889887), false, false);
+                        return new Fdef("criteria", PrimitiveType.PTString, System.Convert.ToInt32(5889887), false, false);
                     }
                     else     if ((fieldId == 14679347))
                     {
-                        return new Fdef("excludeFields", PrimitiveType.PTString, System.Convert.ToUInt32(14679347), true, false);
+                        return new Fdef("excludeFields", PrimitiveType.PTString, System.Convert.ToInt32(14679347), true, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 11350519))
                     {
-                        return new Fdef("sortFields", PrimitiveType.PTString, System.Convert.ToUInt32(11350519), true, false);
+                        return new Fdef("sortFields", PrimitiveType.PTString, System.Convert.ToInt32(11350519), true, false);
                     }
                     return null;
             }
@@ -387,11 +387,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> _flist = new System.Collections.Generic.List<Fdef>();
-            _flist.Add(new Fdef("criteria", PrimitiveType.PTString, System.Convert.ToUInt32(5889887), false, false));
-            _flist.Add(new Fdef("objectName", PrimitiveType.PTString, System.Convert.ToUInt32(9689706), false, false));
-            _flist.Add(new Fdef("includeFields", PrimitiveType.PTString, System.Convert.ToUInt32(16490881), true, false));
-            _flist.Add(new Fdef("sortFields", PrimitiveType.PTString, System.Convert.ToUInt32(11350519), true, false));
-            _flist.Add(new Fdef("excludeFields", PrimitiveType.PTString, System.Convert.ToUInt32(14679347), true, false));
+            _flist.Add(new Fdef("criteria", PrimitiveType.PTString, System.Convert.ToInt32(5889887), false, false));
+            _flist.Add(new Fdef("objectName", PrimitiveType.PTString, System.Convert.ToInt32(9689706), false, false));
+            _flist.Add(new Fdef("includeFields", PrimitiveType.PTString, System.Convert.ToInt32(16490881), true, false));
+            _flist.Add(new Fdef("sortFields", PrimitiveType.PTString, System.Convert.ToInt32(11350519), true, false));
+            _flist.Add(new Fdef("excludeFields", PrimitiveType.PTString, System.Convert.ToInt32(14679347), true, false));
             return _flist;
         }
         
@@ -655,13 +655,13 @@ namespace AppDataContract
                 case 5:
                     if ((fieldId == 11309425))
                     {
-                        return new Fdef("value", PrimitiveType.PTString, System.Convert.ToUInt32(11309425), false, false);
+                        return new Fdef("value", PrimitiveType.PTString, System.Convert.ToInt32(11309425), false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707))
                     {
-                        return new Fdef("name", PrimitiveType.PTString, System.Convert.ToUInt32(3373707), false, false);
+                        return new Fdef("name", PrimitiveType.PTString, System.Convert.ToInt32(3373707), false, false);
                     }
                     return null;
             }
@@ -671,8 +671,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> _flist = new System.Collections.Generic.List<Fdef>();
-            _flist.Add(new Fdef("name", PrimitiveType.PTString, System.Convert.ToUInt32(3373707), false, false));
-            _flist.Add(new Fdef("value", PrimitiveType.PTString, System.Convert.ToUInt32(11309425), false, false));
+            _flist.Add(new Fdef("name", PrimitiveType.PTString, System.Convert.ToInt32(3373707), false, false));
+            _flist.Add(new Fdef("value", PrimitiveType.PTString, System.Convert.ToInt32(11309425), false, false));
             return _flist;
         }
         
@@ -881,13 +881,13 @@ namespace AppDataContract
                     {
                         // PTBool here must agree with the bool type of the property; a mismatch
                         // would let generic code hand a value to the setter that fails its cast.
-                        return new Fdef("renameDatabases", PrimitiveType.PTBool, System.Convert.ToUInt32(1526970), false, false);
+                        return new Fdef("renameDatabases", PrimitiveType.PTBool, System.Convert.ToInt32(1526970), false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 13132631))
                     {
-                        return new Fdef("restoreOnSingleNode", PrimitiveType.PTBool, System.Convert.ToUInt32(13132631), false, false);
+                        return new Fdef("restoreOnSingleNode", PrimitiveType.PTBool, System.Convert.ToInt32(13132631), false, false);
                     }
                     return null;
             }
@@ -897,8 +897,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> _flist = new System.Collections.Generic.List<Fdef>();
-            _flist.Add(new Fdef("renameDatabases", PrimitiveType.PTBool, System.Convert.ToUInt32(1526970), false, false));
-            _flist.Add(new Fdef("restoreOnSingleNode", PrimitiveType.PTBool, System.Convert.ToUInt32(13132631), false, false));
+            _flist.Add(new Fdef("renameDatabases", PrimitiveType.PTBool, System.Convert.ToInt32(1526970), false, false));
+            _flist.Add(new Fdef("restoreOnSingleNode", PrimitiveType.PTBool, System.Convert.ToInt32(13132631), false, false));
             return _flist;
         }
         
@@ -1285,13 +1285,13 @@ namespace AppDataContract
                 case 5:
                     if ((fieldId == 9048595))
                     {
-                        return new Fdef("toTable", PrimitiveType.PTString, System.Convert.ToUInt32(9048595), false, false);
+                        return new Fdef("toTable", PrimitiveType.PTString, System.Convert.ToInt32(9048595), false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2846276))
                     {
-                        return new Fdef("fromTable", PrimitiveType.PTString, System.Convert.ToUInt32(2846276), false, false);
+                        return new Fdef("fromTable", PrimitiveType.PTString, System.Convert.ToInt32(2846276), false, false);
                     }
                     return null;
             }
@@ -1305,8 +1305,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> _flist = new System.Collections.Generic.List<Fdef>();
-            _flist.Add(new Fdef("toTable", PrimitiveType.PTString, System.Convert.ToUInt32(9048595), false, false));
-            _flist.Add(new Fdef("fromTable", PrimitiveType.PTString, System.Convert.ToUInt32(2846276), false, false));
+            _flist.Add(new Fdef("toTable", PrimitiveType.PTString, System.Convert.ToInt32(9048595), false, false));
+            _flist.Add(new Fdef("fromTable", PrimitiveType.PTString, System.Convert.ToInt32(2846276), false, false));
             return _flist;
         }
         

@@ -1389,95 +1389,95 @@ namespace AppDataContract
 		{
 			case 0:
 				if (fieldId == 3575610)
-					return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false);
+					return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
 				else if (fieldId == 13085340)
-					return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.Bool, 13085340u, false, false);
+					return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.Bool, 13085340, false, false);
 				else if (fieldId == 4731490)
-					return new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490u, false, false);
+					return new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490, false, false);
 				else if (fieldId == 11331330)
-					return new XmlManagedMsg.Fdef("searchable", XmlManagedMsg.PrimitiveType.Bool, 11331330u, false, false);
+					return new XmlManagedMsg.Fdef("searchable", XmlManagedMsg.PrimitiveType.Bool, 11331330, false, false);
 				else if (fieldId == 3404550)
-					return new XmlManagedMsg.Fdef("datasetOptions", XmlManagedMsg.PrimitiveType.Object, 3404550u, false, false);
+					return new XmlManagedMsg.Fdef("datasetOptions", XmlManagedMsg.PrimitiveType.Object, 3404550, false, false);
 				else if (fieldId == 1609440)
-					return new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Int, 1609440u, false, false);
+					return new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Int, 1609440, false, false);
 				break;
 			case 1:
 				if (fieldId == 2872941)
-					return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941u, false, false);
+					return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
 				else if (fieldId == 1305091)
-					return new XmlManagedMsg.Fdef("minimumValue", XmlManagedMsg.PrimitiveType.String, 1305091u, false, false);
+					return new XmlManagedMsg.Fdef("minimumValue", XmlManagedMsg.PrimitiveType.String, 1305091, false, false);
 				else if (fieldId == 8724071)
-					return new XmlManagedMsg.Fdef("noOfLines", XmlManagedMsg.PrimitiveType.Int, 8724071u, false, false);
+					return new XmlManagedMsg.Fdef("noOfLines", XmlManagedMsg.PrimitiveType.Int, 8724071, false, false);
 				break;
 			case 2:
 				if (fieldId == 7249322)
-					return new XmlManagedMsg.Fdef("hidden", XmlManagedMsg.PrimitiveType.Bool, 7249322u, false, false);
+					return new XmlManagedMsg.Fdef("hidden", XmlManagedMsg.PrimitiveType.Bool, 7249322, false, false);
 				else if (fieldId == 11963312)
-					return new XmlManagedMsg.Fdef("defaultValue", XmlManagedMsg.PrimitiveType.String, 11963312u, false, false);
+					return new XmlManagedMsg.Fdef("defaultValue", XmlManagedMsg.PrimitiveType.String, 11963312, false, false);
 				else if (fieldId == 13905832)
-					return new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.Int, 13905832u, false, false);
+					return new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.Int, 13905832, false, false);
 				break;
 			case 3:
 				if (fieldId == 6888483)
-					return new XmlManagedMsg.Fdef("className", XmlManagedMsg.PrimitiveType.String, 6888483u, false, false);
+					return new XmlManagedMsg.Fdef("className", XmlManagedMsg.PrimitiveType.String, 6888483, false, false);
 				else if (fieldId == 13423463)
-					return new XmlManagedMsg.Fdef("recursiveTypes", XmlManagedMsg.PrimitiveType.Object, 13423463u, true, false);
+					return new XmlManagedMsg.Fdef("recursiveTypes", XmlManagedMsg.PrimitiveType.Object, 13423463, true, false);
 				else if (fieldId == 6267363)
-					return new XmlManagedMsg.Fdef("alignment", XmlManagedMsg.PrimitiveType.Enum, 6267363u, false, true);
+					return new XmlManagedMsg.Fdef("alignment", XmlManagedMsg.PrimitiveType.Enum, 6267363, false, true);
 				break;
 			case 4:
 				if (fieldId == 11208874)
-					return new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Object, 11208874u, false, false);
+					return new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Object, 11208874, false, false);
 				else if (fieldId == 11952914)
-					return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914u, false, true);
+					return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914, false, true);
 				else if (fieldId == 10347194)
-					return new XmlManagedMsg.Fdef("documentation", XmlManagedMsg.PrimitiveType.String, 10347194u, false, false);
+					return new XmlManagedMsg.Fdef("documentation", XmlManagedMsg.PrimitiveType.String, 10347194, false, false);
 				break;
 			case 5:
 				if (fieldId == 12276085)
-					return new XmlManagedMsg.Fdef("inputName", XmlManagedMsg.PrimitiveType.String, 12276085u, false, false);
+					return new XmlManagedMsg.Fdef("inputName", XmlManagedMsg.PrimitiveType.String, 12276085, false, false);
 				else if (fieldId == 1764035)
-					return new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.String, 1764035u, true, false);
+					return new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.String, 1764035, true, false);
 				else if (fieldId == 10173885)
-					return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885u, false, true);
+					return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
 				else if (fieldId == 9747375)
-					return new XmlManagedMsg.Fdef("allowEnteringNewValues", XmlManagedMsg.PrimitiveType.Bool, 9747375u, false, false);
+					return new XmlManagedMsg.Fdef("allowEnteringNewValues", XmlManagedMsg.PrimitiveType.Bool, 9747375, false, false);
 				break;
 			case 6:
 				if (fieldId == 8816286)
-					return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286u, true, false);
+					return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286, true, false);
 				break;
 			case 7:
 				if (fieldId == 9513887)
-					return new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887u, false, false);
+					return new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887, false, false);
 				else if (fieldId == 15359487)
-					return new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Object, 15359487u, true, false);
+					return new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Object, 15359487, true, false);
 				else if (fieldId == 5158247)
-					return new XmlManagedMsg.Fdef("controlHidden", XmlManagedMsg.PrimitiveType.Bool, 5158247u, false, false);
+					return new XmlManagedMsg.Fdef("controlHidden", XmlManagedMsg.PrimitiveType.Bool, 5158247, false, false);
 				else if (fieldId == 3373707)
-					return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+					return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
 				else if (fieldId == 13471027)
-					return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.String, 13471027u, false, false);
+					return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.String, 13471027, false, false);
 				break;
 			case 8:
 				if (fieldId == 3486968)
-					return new XmlManagedMsg.Fdef("listType", XmlManagedMsg.PrimitiveType.Bool, 3486968u, false, false);
+					return new XmlManagedMsg.Fdef("listType", XmlManagedMsg.PrimitiveType.Bool, 3486968, false, false);
 				else if (fieldId == 12179188)
-					return new XmlManagedMsg.Fdef("labelsForOptions", XmlManagedMsg.PrimitiveType.String, 12179188u, true, false);
+					return new XmlManagedMsg.Fdef("labelsForOptions", XmlManagedMsg.PrimitiveType.String, 12179188, true, false);
 				else if (fieldId == 8422418)
-					return new XmlManagedMsg.Fdef("totalResults", XmlManagedMsg.PrimitiveType.Int, 8422418u, false, false);
+					return new XmlManagedMsg.Fdef("totalResults", XmlManagedMsg.PrimitiveType.Int, 8422418, false, false);
 				else if (fieldId == 14539268)
-					return new XmlManagedMsg.Fdef("typeOptions", XmlManagedMsg.PrimitiveType.Bool, 14539268u, false, false);
+					return new XmlManagedMsg.Fdef("typeOptions", XmlManagedMsg.PrimitiveType.Bool, 14539268, false, false);
 				else if (fieldId == 12477988)
-					return new XmlManagedMsg.Fdef("inputType", XmlManagedMsg.PrimitiveType.String, 12477988u, false, false);
+					return new XmlManagedMsg.Fdef("inputType", XmlManagedMsg.PrimitiveType.String, 12477988, false, false);
 				break;
 			case 9:
 				if (fieldId == 10108419)
-					return new XmlManagedMsg.Fdef("hasMixedValues", XmlManagedMsg.PrimitiveType.Bool, 10108419u, false, false);
+					return new XmlManagedMsg.Fdef("hasMixedValues", XmlManagedMsg.PrimitiveType.Bool, 10108419, false, false);
 				else if (fieldId == 12808759)
-					return new XmlManagedMsg.Fdef("controlType", XmlManagedMsg.PrimitiveType.Enum, 12808759u, false, true);
+					return new XmlManagedMsg.Fdef("controlType", XmlManagedMsg.PrimitiveType.Enum, 12808759, false, true);
 				else if (fieldId == 13418289)
-					return new XmlManagedMsg.Fdef("maximumValue", XmlManagedMsg.PrimitiveType.String, 13418289u, false, false);
+					return new XmlManagedMsg.Fdef("maximumValue", XmlManagedMsg.PrimitiveType.String, 13418289, false, false);
 				break;
 		}
 		// Null, not an exception, tells the caller the id is not part of this class.
@@ -1492,44 +1492,44 @@ namespace AppDataContract
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		fields.Add(new XmlManagedMsg.Fdef("hidden", XmlManagedMsg.PrimitiveType.Bool, 7249322u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("defaultValue", XmlManagedMsg.PrimitiveType.String, 11963312u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("className", XmlManagedMsg.PrimitiveType.String, 6888483u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("listType", XmlManagedMsg.PrimitiveType.Bool, 3486968u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("inputName", XmlManagedMsg.PrimitiveType.String, 12276085u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("minimumValue", XmlManagedMsg.PrimitiveType.String, 1305091u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("totalResults", XmlManagedMsg.PrimitiveType.Int, 8422418u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("typeOptions", XmlManagedMsg.PrimitiveType.Bool, 14539268u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("hasMixedValues", XmlManagedMsg.PrimitiveType.Bool, 10108419u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("inputType", XmlManagedMsg.PrimitiveType.String, 12477988u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.Bool, 13085340u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("noOfLines", XmlManagedMsg.PrimitiveType.Int, 8724071u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914u, false, true));
-		fields.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885u, false, true));
-		fields.Add(new XmlManagedMsg.Fdef("documentation", XmlManagedMsg.PrimitiveType.String, 10347194u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("controlHidden", XmlManagedMsg.PrimitiveType.Bool, 5158247u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("searchable", XmlManagedMsg.PrimitiveType.Bool, 11331330u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("controlType", XmlManagedMsg.PrimitiveType.Enum, 12808759u, false, true));
-		fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Int, 1609440u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("allowEnteringNewValues", XmlManagedMsg.PrimitiveType.Bool, 9747375u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.Int, 13905832u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("alignment", XmlManagedMsg.PrimitiveType.Enum, 6267363u, false, true));
-		fields.Add(new XmlManagedMsg.Fdef("maximumValue", XmlManagedMsg.PrimitiveType.String, 13418289u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.String, 13471027u, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("hidden", XmlManagedMsg.PrimitiveType.Bool, 7249322, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("defaultValue", XmlManagedMsg.PrimitiveType.String, 11963312, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("className", XmlManagedMsg.PrimitiveType.String, 6888483, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("listType", XmlManagedMsg.PrimitiveType.Bool, 3486968, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("inputName", XmlManagedMsg.PrimitiveType.String, 12276085, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("minimumValue", XmlManagedMsg.PrimitiveType.String, 1305091, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("totalResults", XmlManagedMsg.PrimitiveType.Int, 8422418, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("typeOptions", XmlManagedMsg.PrimitiveType.Bool, 14539268, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("hasMixedValues", XmlManagedMsg.PrimitiveType.Bool, 10108419, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("inputType", XmlManagedMsg.PrimitiveType.String, 12477988, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.Bool, 13085340, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("noOfLines", XmlManagedMsg.PrimitiveType.Int, 8724071, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914, false, true));
+		fields.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
+		fields.Add(new XmlManagedMsg.Fdef("documentation", XmlManagedMsg.PrimitiveType.String, 10347194, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("controlHidden", XmlManagedMsg.PrimitiveType.Bool, 5158247, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("searchable", XmlManagedMsg.PrimitiveType.Bool, 11331330, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("controlType", XmlManagedMsg.PrimitiveType.Enum, 12808759, false, true));
+		fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Int, 1609440, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("allowEnteringNewValues", XmlManagedMsg.PrimitiveType.Bool, 9747375, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.Int, 13905832, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("alignment", XmlManagedMsg.PrimitiveType.Enum, 6267363, false, true));
+		fields.Add(new XmlManagedMsg.Fdef("maximumValue", XmlManagedMsg.PrimitiveType.String, 13418289, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.String, 13471027, false, false));
 		// The single-object and list fields are grouped after all scalars, with datasetOptions
 		// last.
-		fields.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Object, 11208874u, false, false));
-		fields.Add(new XmlManagedMsg.Fdef("labelsForOptions", XmlManagedMsg.PrimitiveType.String, 12179188u, true, false));
-		fields.Add(new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Object, 15359487u, true, false));
-		fields.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286u, true, false));
-		fields.Add(new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.String, 1764035u, true, false));
-		fields.Add(new XmlManagedMsg.Fdef("recursiveTypes", XmlManagedMsg.PrimitiveType.Object, 13423463u, true, false));
-		fields.Add(new XmlManagedMsg.Fdef("datasetOptions", XmlManagedMsg.PrimitiveType.Object, 3404550u, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Object, 11208874, false, false));
+		fields.Add(new XmlManagedMsg.Fdef("labelsForOptions", XmlManagedMsg.PrimitiveType.String, 12179188, true, false));
+		fields.Add(new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.Object, 15359487, true, false));
+		fields.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286, true, false));
+		fields.Add(new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.String, 1764035, true, false));
+		fields.Add(new XmlManagedMsg.Fdef("recursiveTypes", XmlManagedMsg.PrimitiveType.Object, 13423463, true, false));
+		fields.Add(new XmlManagedMsg.Fdef("datasetOptions", XmlManagedMsg.PrimitiveType.Object, 3404550, false, false));
 		return fields;
 	}
 

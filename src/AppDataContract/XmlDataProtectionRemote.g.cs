@@ -10,7 +10,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_TableStorageSubclient", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TableStorageSubclient : XmlManagedMsg.CSMessageBase {
+    public class TableStorageSubclient : CSMessageBase {
         
         private bool incrementalSupportedField = false;
         
@@ -224,7 +224,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 2930211))
                 {
-                    return new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211u, false, false);
+                    return new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211, false, false);
                 }
                 return null;
             }
@@ -232,7 +232,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 12757645))
                 {
-                    return new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645u, false, false);
+                    return new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645, false, false);
                 }
                 return null;
             }
@@ -240,7 +240,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 13808116))
                 {
-                    return new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116u, false, false);
+                    return new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116, false, false);
                 }
                 return null;
             }
@@ -248,7 +248,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 4424158))
                 {
-                    return new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158u, false, false);
+                    return new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158, false, false);
                 }
                 return null;
             }
@@ -258,10 +258,10 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116u, false, false));
-            fieldDefs.Add(new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158u, false, false));
-            fieldDefs.Add(new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645u, false, false));
-            fieldDefs.Add(new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211u, false, false));
+            fieldDefs.Add(new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116, false, false));
+            fieldDefs.Add(new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158, false, false));
+            fieldDefs.Add(new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645, false, false));
+            fieldDefs.Add(new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211, false, false));
             return fieldDefs;
         }
         
@@ -358,7 +358,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_CosmosDBSubclient", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CosmosDBSubclient : XmlManagedMsg.CSMessageBase {
+    public class CosmosDBSubclient : CSMessageBase {
         
         private long temporaryWriteThroughputField = 0;
         
@@ -652,7 +652,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 2930211))
                 {
-                    return new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211u, false, false);
+                    return new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211, false, false);
                 }
                 return null;
             }
@@ -660,7 +660,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 5917912))
                 {
-                    return new Fdef("temporaryWriteThroughput", PrimitiveType.IMWST_INT64, 5917912u, false, false);
+                    return new Fdef("temporaryWriteThroughput", PrimitiveType.IMWST_INT64, 5917912, false, false);
                 }
                 return null;
             }
@@ -668,11 +668,11 @@ namespace AppDataContract {
             {
                 if ((fieldId == 16605985))
                 {
-                    return new Fdef("other1", PrimitiveType.IMWST_STRING, 16605985u, false, false);
+                    return new Fdef("other1", PrimitiveType.IMWST_STRING, 16605985, false, false);
                 }
                 if ((fieldId == 12757645))
                 {
-                    return new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645u, false, false);
+                    return new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645, false, false);
                 }
                 return null;
             }
@@ -680,7 +680,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 5516588))
                 {
-                    return new Fdef("directMode", PrimitiveType.IMWST_BOOLEAN, 5516588u, false, false);
+                    return new Fdef("directMode", PrimitiveType.IMWST_BOOLEAN, 5516588, false, false);
                 }
                 return null;
             }
@@ -688,7 +688,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 15569169))
                 {
-                    return new Fdef("temporaryReadThroughput", PrimitiveType.IMWST_INT64, 15569169u, false, false);
+                    return new Fdef("temporaryReadThroughput", PrimitiveType.IMWST_INT64, 15569169, false, false);
                 }
                 return null;
             }
@@ -698,12 +698,12 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("temporaryWriteThroughput", PrimitiveType.IMWST_INT64, 5917912u, false, false));
-            fieldDefs.Add(new Fdef("directMode", PrimitiveType.IMWST_BOOLEAN, 5516588u, false, false));
-            fieldDefs.Add(new Fdef("temporaryReadThroughput", PrimitiveType.IMWST_INT64, 15569169u, false, false));
-            fieldDefs.Add(new Fdef("other1", PrimitiveType.IMWST_STRING, 16605985u, false, false));
-            fieldDefs.Add(new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645u, false, false));
-            fieldDefs.Add(new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211u, false, false));
+            fieldDefs.Add(new Fdef("temporaryWriteThroughput", PrimitiveType.IMWST_INT64, 5917912, false, false));
+            fieldDefs.Add(new Fdef("directMode", PrimitiveType.IMWST_BOOLEAN, 5516588, false, false));
+            fieldDefs.Add(new Fdef("temporaryReadThroughput", PrimitiveType.IMWST_INT64, 15569169, false, false));
+            fieldDefs.Add(new Fdef("other1", PrimitiveType.IMWST_STRING, 16605985, false, false));
+            fieldDefs.Add(new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645, false, false));
+            fieldDefs.Add(new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211, false, false));
             return fieldDefs;
         }
         
@@ -829,7 +829,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_CosmosTableSubclient", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CosmosTableSubclient : XmlManagedMsg.CSMessageBase {
+    public class CosmosTableSubclient : CSMessageBase {
         
         private bool incrementalSupportedField = false;
         
@@ -1043,7 +1043,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 2930211))
                 {
-                    return new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211u, false, false);
+                    return new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211, false, false);
                 }
                 return null;
             }
@@ -1051,7 +1051,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 12757645))
                 {
-                    return new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645u, false, false);
+                    return new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645, false, false);
                 }
                 return null;
             }
@@ -1059,7 +1059,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 13808116))
                 {
-                    return new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116u, false, false);
+                    return new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116, false, false);
                 }
                 return null;
             }
@@ -1067,7 +1067,7 @@ namespace AppDataContract {
             {
                 if ((fieldId == 4424158))
                 {
-                    return new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158u, false, false);
+                    return new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158, false, false);
                 }
                 return null;
             }
@@ -1077,10 +1077,10 @@ namespace AppDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116u, false, false));
-            fieldDefs.Add(new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158u, false, false));
-            fieldDefs.Add(new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645u, false, false));
-            fieldDefs.Add(new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211u, false, false));
+            fieldDefs.Add(new Fdef("incrementalSupported", PrimitiveType.IMWST_BOOLEAN, 13808116, false, false));
+            fieldDefs.Add(new Fdef("backupRefTime", PrimitiveType.IMWST_INT64, 4424158, false, false));
+            fieldDefs.Add(new Fdef("numStreams", PrimitiveType.IMWST_INTEGER, 12757645, false, false));
+            fieldDefs.Add(new Fdef("chunkSizeMB", PrimitiveType.IMWST_INTEGER, 2930211, false, false));
             return fieldDefs;
         }
         

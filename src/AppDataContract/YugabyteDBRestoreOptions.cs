@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_YugabyteDBRestoreOptions", Namespace="", IsNullable=false)]
-    public class YugabyteDBRestoreOptions : XmlManagedMsg.CSMessageBase {
+    public class YugabyteDBRestoreOptions : CSMessageBase {
         
         /// <summary>
         /// Each flag becomes true only through its property setter, and none is ever reset here. A

@@ -155,7 +155,7 @@ public class StoreAppReq : CSMessageBase {
                     return null;
             case 2:
                 if (fieldId == 15039242)
-                    return new XmlManagedMsg.Fdef("updateMethod", XmlManagedMsg.PrimitiveType.INT, 15039242, false, true);
+                    return new XmlManagedMsg.Fdef("updateMethod", XmlManagedMsg.PrimitiveType.Enum, 15039242, false, true);
                 else
                     return null;
         }
@@ -168,7 +168,7 @@ public class StoreAppReq : CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> r = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        r.Add(new XmlManagedMsg.Fdef("updateMethod", XmlManagedMsg.PrimitiveType.INT, 15039242, false, true));
+        r.Add(new XmlManagedMsg.Fdef("updateMethod", XmlManagedMsg.PrimitiveType.Enum, 15039242, false, true));
         r.Add(new XmlManagedMsg.Fdef("app", XmlManagedMsg.PrimitiveType.COMPLEX, 96801, false, false));
         return r;
     }

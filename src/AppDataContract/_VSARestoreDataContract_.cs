@@ -151,12 +151,12 @@ namespace AppDataContract {
             case 4:
                 if (fieldId == 4728564) {
                     // The fourth argument false marks a single value, not a list.
-                    return new XmlManagedMsg.Fdef ("region", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 4728564u, false, false);
+                    return new XmlManagedMsg.Fdef ("region", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 4728564, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 16581149) {
-                    return new XmlManagedMsg.Fdef ("vmClientId", XmlManagedMsg.PrimitiveType.iValue, 16581149u, false, false);
+                    return new XmlManagedMsg.Fdef ("vmClientId", XmlManagedMsg.PrimitiveType.iValue, 16581149, false, false);
                 }
                 break;
             }
@@ -167,8 +167,8 @@ namespace AppDataContract {
         /// </summary>
         public override  System.Collections.Generic.List <XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            allFields.Add (new XmlManagedMsg.Fdef ("vmClientId", XmlManagedMsg.PrimitiveType.iValue, 16581149u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("region", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 4728564u, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("vmClientId", XmlManagedMsg.PrimitiveType.iValue, 16581149, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("region", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 4728564, false, false));
             return allFields;
         }
         /// <summary>
@@ -486,23 +486,23 @@ namespace AppDataContract {
                 // The fourth argument true marks vmClientBackupRegionList as a list. This matches
                 // getElementInstance returning an item for it.
                 if (fieldId == 5128854) {
-                    return new XmlManagedMsg.Fdef ("vmClientBackupRegionList", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 5128854u, true, false);
+                    return new XmlManagedMsg.Fdef ("vmClientBackupRegionList", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 5128854, true, false);
                 }
                 if (fieldId == 12915804) {
-                    return new XmlManagedMsg.Fdef ("isInfraFound", XmlManagedMsg.PrimitiveType.bValue, 12915804u, false, false);
+                    return new XmlManagedMsg.Fdef ("isInfraFound", XmlManagedMsg.PrimitiveType.bValue, 12915804, false, false);
                 }
                 if (fieldId == 12898824) {
-                    return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 12898824u, false, false);
+                    return new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 12898824, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 5823508) {
-                    return new XmlManagedMsg.Fdef ("isElasticPlan", XmlManagedMsg.PrimitiveType.bValue, 5823508u, false, false);
+                    return new XmlManagedMsg.Fdef ("isElasticPlan", XmlManagedMsg.PrimitiveType.bValue, 5823508, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 15688529) {
-                    return new XmlManagedMsg.Fdef ("vmClients", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 15688529u, true, false);
+                    return new XmlManagedMsg.Fdef ("vmClients", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 15688529, true, false);
                 }
                 break;
             }
@@ -514,11 +514,11 @@ namespace AppDataContract {
         /// </summary>
         public override  System.Collections.Generic.List <XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            allFields.Add (new XmlManagedMsg.Fdef ("isInfraFound", XmlManagedMsg.PrimitiveType.bValue, 12915804u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("isElasticPlan", XmlManagedMsg.PrimitiveType.bValue, 5823508u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("vmClientBackupRegionList", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 5128854u, true, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 12898824u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("vmClients", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 15688529u, true, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("isInfraFound", XmlManagedMsg.PrimitiveType.bValue, 12915804, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("isElasticPlan", XmlManagedMsg.PrimitiveType.bValue, 5823508, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("vmClientBackupRegionList", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 5128854, true, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("error", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 12898824, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("vmClients", XmlManagedMsg.PrimitiveType.BO_COMPLEX_TYPE, 15688529, true, false));
             return allFields;
         }
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -848,25 +848,25 @@ namespace AppDataContract {
             switch (fieldId%10) {
             case 2:
                 if (fieldId == 16513452) {
-                    return new XmlManagedMsg.Fdef ("fileIndexingJobId", XmlManagedMsg.PrimitiveType.uiValue, 16513452u, false, false);
+                    return new XmlManagedMsg.Fdef ("fileIndexingJobId", XmlManagedMsg.PrimitiveType.uiValue, 16513452, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 11270185) {
-                    return new XmlManagedMsg.Fdef ("commcellId", XmlManagedMsg.PrimitiveType.iValue, 11270185u, false, false);
+                    return new XmlManagedMsg.Fdef ("commcellId", XmlManagedMsg.PrimitiveType.iValue, 11270185, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 2177347) {
-                    return new XmlManagedMsg.Fdef ("vmGroupId", XmlManagedMsg.PrimitiveType.uiValue, 2177347u, false, false);
+                    return new XmlManagedMsg.Fdef ("vmGroupId", XmlManagedMsg.PrimitiveType.uiValue, 2177347, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 1081538) {
-                    return new XmlManagedMsg.Fdef ("isFirstQuery", XmlManagedMsg.PrimitiveType.bValue, 1081538u, false, false);
+                    return new XmlManagedMsg.Fdef ("isFirstQuery", XmlManagedMsg.PrimitiveType.bValue, 1081538, false, false);
                 }
                 if (fieldId == 5802798) {
-                    return new XmlManagedMsg.Fdef ("parentJobId", XmlManagedMsg.PrimitiveType.uiValue, 5802798u, false, false);
+                    return new XmlManagedMsg.Fdef ("parentJobId", XmlManagedMsg.PrimitiveType.uiValue, 5802798, false, false);
                 }
                 break;
             }
@@ -877,11 +877,11 @@ namespace AppDataContract {
         /// </summary>
         public override  System.Collections.Generic.List <XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List <XmlManagedMsg.Fdef> ();
-            allFields.Add (new XmlManagedMsg.Fdef ("isFirstQuery", XmlManagedMsg.PrimitiveType.bValue, 1081538u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("commcellId", XmlManagedMsg.PrimitiveType.iValue, 11270185u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("vmGroupId", XmlManagedMsg.PrimitiveType.uiValue, 2177347u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("parentJobId", XmlManagedMsg.PrimitiveType.uiValue, 5802798u, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("fileIndexingJobId", XmlManagedMsg.PrimitiveType.uiValue, 16513452u, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("isFirstQuery", XmlManagedMsg.PrimitiveType.bValue, 1081538, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("commcellId", XmlManagedMsg.PrimitiveType.iValue, 11270185, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("vmGroupId", XmlManagedMsg.PrimitiveType.uiValue, 2177347, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("parentJobId", XmlManagedMsg.PrimitiveType.uiValue, 5802798, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("fileIndexingJobId", XmlManagedMsg.PrimitiveType.uiValue, 16513452, false, false));
             return allFields;
         }
         public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

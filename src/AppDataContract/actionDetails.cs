@@ -844,12 +844,12 @@ namespace AppDataContract
 						// The enum-typed fields (mediaActionType, actionType, actionMediaState)
 						// are the only ones passing true as the last argument; the plain UI4 and
 						// string fields pass false.
-						return new XmlManagedMsg.Fdef("mediaActionType", XmlManagedMsg.PrimitiveType.I4, 13841812, false, true);	
+						return new XmlManagedMsg.Fdef("mediaActionType", XmlManagedMsg.PrimitiveType.Enum, 13841812, false, true);	
 					}
 									
 					if(fieldId == 633272)
 					{
-						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UI4, 633272, false, false);	
+						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false);	
 					}
 									
 					if(fieldId == 1495662)
@@ -873,7 +873,7 @@ namespace AppDataContract
 									
 					if(fieldId == 14227663)
 					{
-						return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.UI4, 14227663, false, false);	
+						return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.Int, 14227663, false, false);	
 					}
 									
 					if(fieldId == 1411663)
@@ -887,7 +887,7 @@ namespace AppDataContract
 				{
 					if(fieldId == 6387344)
 					{
-						return new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.I4, 6387344, false, true);	
+						return new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Enum, 6387344, false, true);	
 					}
 									
 					if(fieldId == 3369544)
@@ -934,7 +934,7 @@ namespace AppDataContract
 									
 					if(fieldId == 7356899)
 					{
-						return new XmlManagedMsg.Fdef("actionMediaState", XmlManagedMsg.PrimitiveType.I4, 7356899, false, true);	
+						return new XmlManagedMsg.Fdef("actionMediaState", XmlManagedMsg.PrimitiveType.Enum, 7356899, false, true);	
 					}
 					break;
 				}
@@ -952,11 +952,11 @@ namespace AppDataContract
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			fieldList.Add(new XmlManagedMsg.Fdef("recallReason", XmlManagedMsg.PrimitiveType.StringType, 7693493, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("mediaActionType", XmlManagedMsg.PrimitiveType.I4, 13841812, false, true));
-			fieldList.Add(new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.I4, 6387344, false, true));
-			fieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UI4, 633272, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("actionMediaState", XmlManagedMsg.PrimitiveType.I4, 7356899, false, true));
-			fieldList.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.UI4, 14227663, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("mediaActionType", XmlManagedMsg.PrimitiveType.Enum, 13841812, false, true));
+			fieldList.Add(new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Enum, 6387344, false, true));
+			fieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("actionMediaState", XmlManagedMsg.PrimitiveType.Enum, 7356899, false, true));
+			fieldList.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.Int, 14227663, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Message, 8473729, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("destination", XmlManagedMsg.PrimitiveType.Message, 12993550, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Message, 9463835, false, false));

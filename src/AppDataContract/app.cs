@@ -269,19 +269,19 @@ namespace AppDataContract
                 case (1):
                     if ((fieldId == 13987691))
                     {
-                        return new Fdef("errors", (PrimitiveType)(13), (UInt32)(13987691), true, false);
+                        return new Fdef("errors", (PrimitiveType)(13), (13987691), true, false);
                     }
                     break;
                 case (3):
                     if ((fieldId == 11208883))
                     {
-                        return new Fdef("backupsetProperties", (PrimitiveType)(13), (UInt32)(11208883), true, false);
+                        return new Fdef("backupsetProperties", (PrimitiveType)(13), (11208883), true, false);
                     }
                     break;
                 case (5):
                     if ((fieldId == 10022265))
                     {
-                        return new Fdef("overview", (PrimitiveType)(13), (UInt32)(10022265), false, false);
+                        return new Fdef("overview", (PrimitiveType)(13), (10022265), false, false);
                     }
                     break;
             }
@@ -295,9 +295,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("overview", (PrimitiveType)(13), (UInt32)(10022265), false, false));
-            retval.Add(new Fdef("backupsetProperties", (PrimitiveType)(13), (UInt32)(11208883), true, false));
-            retval.Add(new Fdef("errors", (PrimitiveType)(13), (UInt32)(13987691), true, false));
+            retval.Add(new Fdef("overview", (PrimitiveType)(13), (10022265), false, false));
+            retval.Add(new Fdef("backupsetProperties", (PrimitiveType)(13), (11208883), true, false));
+            retval.Add(new Fdef("errors", (PrimitiveType)(13), (13987691), true, false));
             return retval;
         }
 
@@ -604,19 +604,19 @@ namespace AppDataContract
                 case (1):
                     if ((fieldId == 2266641))
                     {
-                        return new Fdef("extendedFilter", (PrimitiveType)(13), (UInt32)(2266641), false, false);
+                        return new Fdef("extendedFilter", (PrimitiveType)(13), (2266641), false, false);
                     }
                     break;
                 case (4):
                     if ((fieldId == 14220294))
                     {
-                        return new Fdef("filterOptions", (PrimitiveType)(13), (UInt32)(14220294), false, false);
+                        return new Fdef("filterOptions", (PrimitiveType)(13), (14220294), false, false);
                     }
                     break;
                 case (9):
                     if ((fieldId == 13163649))
                     {
-                        return new Fdef("association", (PrimitiveType)(13), (UInt32)(13163649), false, false);
+                        return new Fdef("association", (PrimitiveType)(13), (13163649), false, false);
                     }
                     break;
             }
@@ -630,9 +630,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("extendedFilter", (PrimitiveType)(13), (UInt32)(2266641), false, false));
-            retval.Add(new Fdef("association", (PrimitiveType)(13), (UInt32)(13163649), false, false));
-            retval.Add(new Fdef("filterOptions", (PrimitiveType)(13), (UInt32)(14220294), false, false));
+            retval.Add(new Fdef("extendedFilter", (PrimitiveType)(13), (2266641), false, false));
+            retval.Add(new Fdef("association", (PrimitiveType)(13), (13163649), false, false));
+            retval.Add(new Fdef("filterOptions", (PrimitiveType)(13), (14220294), false, false));
             return retval;
         }
 
@@ -980,25 +980,25 @@ namespace AppDataContract
                 case (1):
                     if ((fieldId == 10347491))
                     {
-                        return new Fdef("entity", (PrimitiveType)(13), (UInt32)(10347491), true, false);
+                        return new Fdef("entity", (PrimitiveType)(13), (10347491), true, false);
                     }
                     break;
                 case (4):
                     if ((fieldId == 14343434))
                     {
-                        return new Fdef("expandLevel", (PrimitiveType)(17), (UInt32)(14343434), false, true);
+                        return new Fdef("expandLevel", (PrimitiveType)(17), (14343434), false, true);
                     }
                     break;
                 case (5):
                     if ((fieldId == 16473945))
                     {
-                        return new Fdef("noOfEntities", (PrimitiveType)(1), (UInt32)(16473945), false, false);
+                        return new Fdef("noOfEntities", (PrimitiveType)(1), (16473945), false, false);
                     }
                     break;
                 case (6):
                     if ((fieldId == 576376))
                     {
-                        return new Fdef("filter", (PrimitiveType)(17), (UInt32)(576376), true, true);
+                        return new Fdef("filter", (PrimitiveType)(17), (576376), true, true);
                     }
                     break;
             }
@@ -1012,10 +1012,10 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("expandLevel", (PrimitiveType)(17), (UInt32)(14343434), false, true));
-            retval.Add(new Fdef("noOfEntities", (PrimitiveType)(1), (UInt32)(16473945), false, false));
-            retval.Add(new Fdef("filter", (PrimitiveType)(17), (UInt32)(576376), true, true));
-            retval.Add(new Fdef("entity", (PrimitiveType)(13), (UInt32)(10347491), true, false));
+            retval.Add(new Fdef("expandLevel", (PrimitiveType)(17), (14343434), false, true));
+            retval.Add(new Fdef("noOfEntities", (PrimitiveType)(1), (16473945), false, false));
+            retval.Add(new Fdef("filter", (PrimitiveType)(17), (576376), true, true));
+            retval.Add(new Fdef("entity", (PrimitiveType)(13), (10347491), true, false));
             return retval;
         }
 
@@ -1274,13 +1274,13 @@ namespace AppDataContract
                 case (8):
                     if ((fieldId == 10511398))
                     {
-                        return new Fdef("filteroptions", (PrimitiveType)(13), (UInt32)(10511398), false, false);
+                        return new Fdef("filteroptions", (PrimitiveType)(13), (10511398), false, false);
                     }
                     break;
                 case (9):
                     if ((fieldId == 13163649))
                     {
-                        return new Fdef("association", (PrimitiveType)(13), (UInt32)(13163649), false, false);
+                        return new Fdef("association", (PrimitiveType)(13), (13163649), false, false);
                     }
                     break;
             }
@@ -1290,8 +1290,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("filteroptions", (PrimitiveType)(13), (UInt32)(10511398), false, false));
-            retval.Add(new Fdef("association", (PrimitiveType)(13), (UInt32)(13163649), false, false));
+            retval.Add(new Fdef("filteroptions", (PrimitiveType)(13), (10511398), false, false));
+            retval.Add(new Fdef("association", (PrimitiveType)(13), (13163649), false, false));
             return retval;
         }
 

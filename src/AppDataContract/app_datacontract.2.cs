@@ -366,16 +366,13 @@ namespace AppDataContract
             case 5:
                 if (fieldId == 3355)
                 {
-                    // id and clientId are declared UINT32 to the messaging layer, while the
-                    // properties are signed int. Negative values therefore fall outside the
-                    // declared range.
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, 3355, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 2438726)
                 {
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT32, 2438726, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
                 }
                 return null;
             case 7:
@@ -408,10 +405,10 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdef__ = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdef__.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false));
-            fdef__.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT32, 2438726, false, false));
+            fdef__.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false));
             fdef__.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
             fdef__.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
-            fdef__.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UINT32, 3355, false, false));
+            fdef__.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             fdef__.Add(new XmlManagedMsg.Fdef("isDag", XmlManagedMsg.PrimitiveType.BOOL, 16578048, false, false));
             return fdef__;
         }
@@ -695,7 +692,7 @@ namespace AppDataContract
             case 4:
                 if (fieldId == 13003104)
                 {
-                    return new XmlManagedMsg.Fdef("exchVersion", XmlManagedMsg.PrimitiveType.UINT32, 13003104, false, false);
+                    return new XmlManagedMsg.Fdef("exchVersion", XmlManagedMsg.PrimitiveType.Int, 13003104, false, false);
                 }
                 return null;
             case 7:
@@ -714,7 +711,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdef__ = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdef__.Add(new XmlManagedMsg.Fdef("exchVersion", XmlManagedMsg.PrimitiveType.UINT32, 13003104, false, false));
+            fdef__.Add(new XmlManagedMsg.Fdef("exchVersion", XmlManagedMsg.PrimitiveType.Int, 13003104, false, false));
             fdef__.Add(new XmlManagedMsg.Fdef("restoreOption", XmlManagedMsg.PrimitiveType.SELECT, 6923427, false, true));
             return fdef__;
         }

@@ -338,28 +338,28 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 15105854)
                     {
-                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.PENUM, 15105854u, false, true);
+                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.PENUM, 15105854, false, true);
                     }
                     else if (fieldId == 6586254)
                     {
-                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.PREFLIST, 6586254u, false, false);
+                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.PREFLIST, 6586254, false, false);
                     }
                     else if (fieldId == 4728564)
                     {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PSTRING, 4728564u, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PSTRING, 4728564, false, false);
                     }
                     // A matching last digit but a different full id yields no definition.
                     return null;
                 case 5:
                     if (fieldId == 13634755)
                     {
-                        return new XmlManagedMsg.Fdef("appConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 13634755u, false, false);
+                        return new XmlManagedMsg.Fdef("appConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 13634755, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 13801489)
                     {
-                        return new XmlManagedMsg.Fdef("computeType", XmlManagedMsg.PrimitiveType.PENUM, 13801489u, false, true);
+                        return new XmlManagedMsg.Fdef("computeType", XmlManagedMsg.PrimitiveType.PENUM, 13801489, false, true);
                     }
                     return null;
             }
@@ -374,11 +374,11 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> vec = new List<XmlManagedMsg.Fdef>();
-            vec.Add(new XmlManagedMsg.Fdef("computeType", XmlManagedMsg.PrimitiveType.PENUM, 13801489u, false, true));
-            vec.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.PENUM, 15105854u, false, true));
-            vec.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PSTRING, 4728564u, false, false));
-            vec.Add(new XmlManagedMsg.Fdef("appConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 13634755u, false, false));
-            vec.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.PREFLIST, 6586254u, false, false));
+            vec.Add(new XmlManagedMsg.Fdef("computeType", XmlManagedMsg.PrimitiveType.PENUM, 13801489, false, true));
+            vec.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.PENUM, 15105854, false, true));
+            vec.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PSTRING, 4728564, false, false));
+            vec.Add(new XmlManagedMsg.Fdef("appConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 13634755, false, false));
+            vec.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.PREFLIST, 6586254, false, false));
             return vec;
         }        
 
@@ -982,48 +982,48 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 3155580)
                     {
-                        return new XmlManagedMsg.Fdef("hasConfig", XmlManagedMsg.PrimitiveType.PBOOL, 3155580u, false, false);
+                        return new XmlManagedMsg.Fdef("hasConfig", XmlManagedMsg.PrimitiveType.Bool, 3155580, false, false);
                     }
                     // A null result means the id is not a field of this message.
                     return null;
                 case 1:
                     if (fieldId == 3256371)
                     {
-                        return new XmlManagedMsg.Fdef("targetConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 3256371u, false, false);
+                        return new XmlManagedMsg.Fdef("targetConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 3256371, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 8394332)
                     {
-                        return new XmlManagedMsg.Fdef("scaleProfileRegistry", XmlManagedMsg.PrimitiveType.PREFLIST, 8394332u, true, false);
+                        return new XmlManagedMsg.Fdef("scaleProfileRegistry", XmlManagedMsg.PrimitiveType.PREFLIST, 8394332, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 6646224)
                     {
-                        return new XmlManagedMsg.Fdef("scaleManagers", XmlManagedMsg.PrimitiveType.PREFLIST, 6646224u, true, false);
+                        return new XmlManagedMsg.Fdef("scaleManagers", XmlManagedMsg.PrimitiveType.PREFLIST, 6646224, true, false);
                     }
                     else if (fieldId == 10706424)
                     {
-                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.PREFLIST, 10706424u, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.PREFLIST, 10706424, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 8033025)
                     {
-                        return new XmlManagedMsg.Fdef("scaleManagersMangledHostname", XmlManagedMsg.PrimitiveType.PSTRING, 8033025u, true, false);
+                        return new XmlManagedMsg.Fdef("scaleManagersMangledHostname", XmlManagedMsg.PrimitiveType.PSTRING, 8033025, true, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 993418)
                     {
-                        return new XmlManagedMsg.Fdef("scaleProfileNwConfig", XmlManagedMsg.PrimitiveType.PSTRING, 993418u, false, false);
+                        return new XmlManagedMsg.Fdef("scaleProfileNwConfig", XmlManagedMsg.PrimitiveType.PSTRING, 993418, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12482859)
                     {
-                        return new XmlManagedMsg.Fdef("scaleProfileIdentityInfo", XmlManagedMsg.PrimitiveType.PREFLIST, 12482859u, true, false);
+                        return new XmlManagedMsg.Fdef("scaleProfileIdentityInfo", XmlManagedMsg.PrimitiveType.PREFLIST, 12482859, true, false);
                     }
                     return null;
             }
@@ -1037,14 +1037,14 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> vec = new List<XmlManagedMsg.Fdef>();
-            vec.Add(new XmlManagedMsg.Fdef("scaleProfileNwConfig", XmlManagedMsg.PrimitiveType.PSTRING, 993418u, false, false));
-            vec.Add(new XmlManagedMsg.Fdef("hasConfig", XmlManagedMsg.PrimitiveType.PBOOL, 3155580u, false, false));
-            vec.Add(new XmlManagedMsg.Fdef("targetConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 3256371u, false, false));
-            vec.Add(new XmlManagedMsg.Fdef("scaleManagers", XmlManagedMsg.PrimitiveType.PREFLIST, 6646224u, true, false));
-            vec.Add(new XmlManagedMsg.Fdef("scaleProfileIdentityInfo", XmlManagedMsg.PrimitiveType.PREFLIST, 12482859u, true, false));
-            vec.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.PREFLIST, 10706424u, false, false));
-            vec.Add(new XmlManagedMsg.Fdef("scaleManagersMangledHostname", XmlManagedMsg.PrimitiveType.PSTRING, 8033025u, true, false));
-            vec.Add(new XmlManagedMsg.Fdef("scaleProfileRegistry", XmlManagedMsg.PrimitiveType.PREFLIST, 8394332u, true, false));
+            vec.Add(new XmlManagedMsg.Fdef("scaleProfileNwConfig", XmlManagedMsg.PrimitiveType.PSTRING, 993418, false, false));
+            vec.Add(new XmlManagedMsg.Fdef("hasConfig", XmlManagedMsg.PrimitiveType.Bool, 3155580, false, false));
+            vec.Add(new XmlManagedMsg.Fdef("targetConfig", XmlManagedMsg.PrimitiveType.PREFLIST, 3256371, false, false));
+            vec.Add(new XmlManagedMsg.Fdef("scaleManagers", XmlManagedMsg.PrimitiveType.PREFLIST, 6646224, true, false));
+            vec.Add(new XmlManagedMsg.Fdef("scaleProfileIdentityInfo", XmlManagedMsg.PrimitiveType.PREFLIST, 12482859, true, false));
+            vec.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.PREFLIST, 10706424, false, false));
+            vec.Add(new XmlManagedMsg.Fdef("scaleManagersMangledHostname", XmlManagedMsg.PrimitiveType.PSTRING, 8033025, true, false));
+            vec.Add(new XmlManagedMsg.Fdef("scaleProfileRegistry", XmlManagedMsg.PrimitiveType.PREFLIST, 8394332, true, false));
             return vec;
         }        
 

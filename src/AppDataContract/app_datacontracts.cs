@@ -190,7 +190,7 @@ namespace AppDataContract {
                 case 1:
                     switch (fieldId) {
                         case 2854331:
-                            return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.LIST, 2854331, true, false);
+                            return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.Long, 2854331, true, false);
                         default:
                             return null;
                     }
@@ -212,7 +212,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> myList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            myList.Add(new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.LIST, 2854331, true, false));
+            myList.Add(new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.Long, 2854331, true, false));
             myList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false));
             return myList;
         }

@@ -113,9 +113,9 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId%10)) {
-                case 5:  if ((fieldId == 0xD1B)) {return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.cString, 0xD1BU, false, false);}
+                case 5:  if ((fieldId == 0xD1B)) {return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.cString, 0xD1B, false, false);}
                          break;
-                case 7:  if ((fieldId == 0x337A8B)) {return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.cString, 0x337A8BU, false, false);}
+                case 7:  if ((fieldId == 0x337A8B)) {return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.cString, 0x337A8B, false, false);}
                          break;
              default: break;
             }
@@ -128,8 +128,8 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.cString, 0x337A8BU, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.cString, 0xD1BU, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.cString, 0x337A8B, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.cString, 0xD1B, false, false));
             return fList;
         }
 

@@ -299,17 +299,17 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId%10)) {
-                case 0:  if ((fieldId == 0x802A32)) {return new XmlManagedMsg.Fdef("hasScaleConfig", XmlManagedMsg.PrimitiveType.cBool, 0x802A32U, false, false);}
-                         if ((fieldId == 0x586BAA)) {return new XmlManagedMsg.Fdef("scaleResourceDetails", XmlManagedMsg.PrimitiveType.cMessage, 0x586BAAU, false, false);}
-                         if ((fieldId == 0xD7286E)) {return new XmlManagedMsg.Fdef("scaleMgr", XmlManagedMsg.PrimitiveType.cMessage, 0xD7286EU, false, false);}
+                case 0:  if ((fieldId == 0x802A32)) {return new XmlManagedMsg.Fdef("hasScaleConfig", XmlManagedMsg.PrimitiveType.cBool, 0x802A32, false, false);}
+                         if ((fieldId == 0x586BAA)) {return new XmlManagedMsg.Fdef("scaleResourceDetails", XmlManagedMsg.PrimitiveType.cMessage, 0x586BAA, false, false);}
+                         if ((fieldId == 0xD7286E)) {return new XmlManagedMsg.Fdef("scaleMgr", XmlManagedMsg.PrimitiveType.cMessage, 0xD7286E, false, false);}
                          break;
-                case 1:  if ((fieldId == 0x36D6A3)) {return new XmlManagedMsg.Fdef("autoSelectVMSize", XmlManagedMsg.PrimitiveType.cBool, 0x36D6A3U, false, false);}
-                         if ((fieldId == 0xA8D6D1)) {return new XmlManagedMsg.Fdef("credEntity", XmlManagedMsg.PrimitiveType.cMessage, 0xA8D6D1U, false, false);}
+                case 1:  if ((fieldId == 0x36D6A3)) {return new XmlManagedMsg.Fdef("autoSelectVMSize", XmlManagedMsg.PrimitiveType.cBool, 0x36D6A3, false, false);}
+                         if ((fieldId == 0xA8D6D1)) {return new XmlManagedMsg.Fdef("credEntity", XmlManagedMsg.PrimitiveType.cMessage, 0xA8D6D1, false, false);}
                          break;
-                case 3:  if ((fieldId == 0x9C04A3)) {return new XmlManagedMsg.Fdef("scaleMgrMangledHostname", XmlManagedMsg.PrimitiveType.cString, 0x9C04A3U, false, false);}
+                case 3:  if ((fieldId == 0x9C04A3)) {return new XmlManagedMsg.Fdef("scaleMgrMangledHostname", XmlManagedMsg.PrimitiveType.cString, 0x9C04A3, false, false);}
                          break;
-                case 6:  if ((fieldId == 0x90159C)) {return new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.cEnum, 0x90159CU, false, true);}
-                         if ((fieldId == 0x5ECD02)) {return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.cEnum, 0x5ECD02U, false, true);}
+                case 6:  if ((fieldId == 0x90159C)) {return new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.cEnum, 0x90159C, false, true);}
+                         if ((fieldId == 0x5ECD02)) {return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.cEnum, 0x5ECD02, false, true);}
                          break;
              default: break;
             }
@@ -322,14 +322,14 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("hasScaleConfig", XmlManagedMsg.PrimitiveType.cBool, 0x802A32U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("autoSelectVMSize", XmlManagedMsg.PrimitiveType.cBool, 0x36D6A3U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.cEnum, 0x90159CU, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.cEnum, 0x5ECD02U, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("scaleMgrMangledHostname", XmlManagedMsg.PrimitiveType.cString, 0x9C04A3U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("scaleResourceDetails", XmlManagedMsg.PrimitiveType.cMessage, 0x586BAAU, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("scaleMgr", XmlManagedMsg.PrimitiveType.cMessage, 0xD7286EU, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("credEntity", XmlManagedMsg.PrimitiveType.cMessage, 0xA8D6D1U, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("hasScaleConfig", XmlManagedMsg.PrimitiveType.cBool, 0x802A32, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("autoSelectVMSize", XmlManagedMsg.PrimitiveType.cBool, 0x36D6A3, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("configType", XmlManagedMsg.PrimitiveType.cEnum, 0x90159C, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.cEnum, 0x5ECD02, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("scaleMgrMangledHostname", XmlManagedMsg.PrimitiveType.cString, 0x9C04A3, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("scaleResourceDetails", XmlManagedMsg.PrimitiveType.cMessage, 0x586BAA, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("scaleMgr", XmlManagedMsg.PrimitiveType.cMessage, 0xD7286E, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("credEntity", XmlManagedMsg.PrimitiveType.cMessage, 0xA8D6D1, false, false));
             return fList;
         }
 

@@ -169,13 +169,13 @@ namespace AppDataContract
         case 0:
             switch (fieldId) {
                 case 471560:
-                    return new Fdef("numBackupReaders", PrimitiveType.LONG, 471560, false, false);
+                    return new Fdef("numBackupReaders", PrimitiveType.Int, 471560, false, false);
             }
             break;
         case 9:
             switch (fieldId) {
                 case 13300699:
-                    return new Fdef("numScanners", PrimitiveType.LONG, 13300699, false, false);
+                    return new Fdef("numScanners", PrimitiveType.Int, 13300699, false, false);
                 case 1242059:
                     return new Fdef("client", PrimitiveType.OBJECT, 1242059, false, false);
             }
@@ -189,8 +189,8 @@ namespace AppDataContract
     /// </summary>
     public override List<Fdef> getAllFields(){
         List<Fdef> fdefList = new List<Fdef>();
-        fdefList.Add(new Fdef("numScanners", PrimitiveType.LONG, 13300699, false, false));
-        fdefList.Add(new Fdef("numBackupReaders", PrimitiveType.LONG, 471560, false, false));
+        fdefList.Add(new Fdef("numScanners", PrimitiveType.Int, 13300699, false, false));
+        fdefList.Add(new Fdef("numBackupReaders", PrimitiveType.Int, 471560, false, false));
         fdefList.Add(new Fdef("client", PrimitiveType.OBJECT, 1242059, false, false));
         return fdefList;
     }

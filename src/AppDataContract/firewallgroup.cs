@@ -14,7 +14,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_FirewallGroup",Namespace="", IsNullable=false)]
 [DataContract]
-public class FirewallGroup : XmlManagedMsg.CSMessageBase
+public class FirewallGroup : CSMessageBase
 {
 
 #region singleField

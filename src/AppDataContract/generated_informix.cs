@@ -22,7 +22,7 @@ namespace AppDataContract {
         
         public bool subclientFilterFieldSpecified = false;
         
-        private ZalviMex.StoragePolicyEntity DataArchiveGroupField;
+        private CvEntitiesDataContract.StoragePolicyEntity DataArchiveGroupField;
         
         public bool DataArchiveGroupFieldSpecified = false;
         
@@ -107,7 +107,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public ZalviMex.StoragePolicyEntity DataArchiveGroup {
+        public CvEntitiesDataContract.StoragePolicyEntity DataArchiveGroup {
             get {
                 return this.DataArchiveGroupField;
             }
@@ -241,7 +241,7 @@ namespace AppDataContract {
             // As with the filter list, a null storage policy yields a new empty
             // StoragePolicyEntity and false, whatever DataArchiveGroupFieldSpecified holds.
             if(this.DataArchiveGroup==null) {
-                fieldValue = new ZalviMex.StoragePolicyEntity();
+                fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                 return false;
             }
             fieldValue = this.DataArchiveGroup;
@@ -300,7 +300,7 @@ namespace AppDataContract {
             }else
             if(fieldId==2074567)
             {
-            this.DataArchiveGroup = (ZalviMex.StoragePolicyEntity) fieldValue;
+            this.DataArchiveGroup = (CvEntitiesDataContract.StoragePolicyEntity) fieldValue;
             }
             break;
             case 8:
@@ -565,7 +565,7 @@ namespace AppDataContract {
             
             public bool logBackupStreamsFieldSpecified = false;
             
-            private ZalviMex.StoragePolicyEntity DataArchiveGroupField;
+            private CvEntitiesDataContract.StoragePolicyEntity DataArchiveGroupField;
             
             public bool DataArchiveGroupFieldSpecified = false;
             
@@ -624,7 +624,7 @@ namespace AppDataContract {
             
             [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
             [DataMember]
-            public ZalviMex.StoragePolicyEntity DataArchiveGroup {
+            public CvEntitiesDataContract.StoragePolicyEntity DataArchiveGroup {
                 get {
                     return this.DataArchiveGroupField;
                 }
@@ -725,7 +725,7 @@ namespace AppDataContract {
                 {
                 // A null storage policy returns a new empty entity and is reported unset.
                 if(this.DataArchiveGroup==null) {
-                    fieldValue = new ZalviMex.StoragePolicyEntity();
+                    fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                     return false;
                 }
                 fieldValue = this.DataArchiveGroup;
@@ -770,7 +770,7 @@ namespace AppDataContract {
                 case 7:
                 if(fieldId==2074567)
                 {
-                this.DataArchiveGroup = (ZalviMex.StoragePolicyEntity) fieldValue;
+                this.DataArchiveGroup = (CvEntitiesDataContract.StoragePolicyEntity) fieldValue;
                 }
                 break;
                 case 9:

@@ -13,7 +13,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetAllFirewallTopologyReq",Namespace="", IsNullable=false)]
 [DataContract]
-public class GetAllFirewallTopologyReq : XmlManagedMsg.CSMessageBase
+public class GetAllFirewallTopologyReq : CSMessageBase
 {
 
 #region methods

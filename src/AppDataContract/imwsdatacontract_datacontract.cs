@@ -14,7 +14,7 @@ namespace AppDataContract {
         /// Stays null until assigned. Every read path below treats null as "not present" rather
         /// than failing.
         /// </summary>
-        private NorroFenDataContract.ReviewSetEntity reviewSetField;
+        private CvEntitiesDataContract.ReviewSetEntity reviewSetField;
         
         /// <summary>
         /// Set to true by the reviewSet setter, even when the value assigned is null. Nothing in
@@ -24,7 +24,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.ReviewSetEntity reviewSet {
+        public CvEntitiesDataContract.ReviewSetEntity reviewSet {
             get {
                 return this.reviewSetField;
             }
@@ -61,7 +61,7 @@ namespace AppDataContract {
                     // When unset, the caller still gets a non-null empty entity, but the false
                     // return tells it the field carries no data.
                     if (reviewSet == null) {
-                        fieldValue = new NorroFenDataContract.ReviewSetEntity();
+                        fieldValue = new CvEntitiesDataContract.ReviewSetEntity();
                         return false;
                     }
                     fieldValue = reviewSet;
@@ -86,7 +86,7 @@ namespace AppDataContract {
             switch (fieldNum) {
 			case 4:  // field #4 "reviewSet"
 				if (fieldId==6483434) {
-                    reviewSet = (NorroFenDataContract.ReviewSetEntity)fieldValue;
+                    reviewSet = (CvEntitiesDataContract.ReviewSetEntity)fieldValue;
 				}
 				break;
 
@@ -191,7 +191,7 @@ namespace AppDataContract {
         /// <summary>
         /// Stays null until assigned. Reads return an empty WorkflowEntity together with false.
         /// </summary>
-        private NorroFenDataContract.WorkflowEntity notificationField;
+        private CvEntitiesDataContract.WorkflowEntity notificationField;
         
         /// <summary>
         /// Set to true by the notification setter, even when the value assigned is null. It is
@@ -201,7 +201,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.WorkflowEntity notification {
+        public CvEntitiesDataContract.WorkflowEntity notification {
             get {
                 return this.notificationField;
             }
@@ -237,7 +237,7 @@ namespace AppDataContract {
                     // A null notification produces a fresh empty entity so the caller never gets
                     // null, and the false return marks it as absent.
                     if (notification == null) {
-                        fieldValue = new NorroFenDataContract.WorkflowEntity();
+                        fieldValue = new CvEntitiesDataContract.WorkflowEntity();
                         return false;
                     }
                     fieldValue = notification;
@@ -259,7 +259,7 @@ namespace AppDataContract {
             switch (fieldNum) {
 			case 3:  // field #3 "notification"
 				if (fieldId==8030443) {
-                    notification = (NorroFenDataContract.WorkflowEntity)fieldValue;
+                    notification = (CvEntitiesDataContract.WorkflowEntity)fieldValue;
 				}
 				break;
 
@@ -360,7 +360,7 @@ namespace AppDataContract {
         /// </summary>
         private long capabilitiesField;
         
-        private NorroFenDataContract.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
 
         public bool capabilitiesFieldSpecified = false;
         
@@ -390,7 +390,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.UserEntity user {
+        public CvEntitiesDataContract.UserEntity user {
             get {
                 return this.userField;
             }
@@ -431,7 +431,7 @@ namespace AppDataContract {
                     // An unset user yields an empty UserEntity and false, so callers must check
                     // the return value and not test for null.
                     if (user == null) {
-                        fieldValue = new NorroFenDataContract.UserEntity();
+                        fieldValue = new CvEntitiesDataContract.UserEntity();
 						return false;
 					}
 					fieldValue = user;
@@ -459,7 +459,7 @@ namespace AppDataContract {
 				break;
 			case 7:  // field #7 "user"
 				if (fieldId==3599307) {
-                    user = (NorroFenDataContract.UserEntity)fieldValue;
+                    user = (CvEntitiesDataContract.UserEntity)fieldValue;
 				}
 				break;
 
@@ -579,13 +579,13 @@ namespace AppDataContract {
         
         private List<UserGroupCapability> userGroupCapabilitiesField;
         
-        private NorroFenDataContract.ClientEntity indexServerField;
+        private CvEntitiesDataContract.ClientEntity indexServerField;
         
         private List<ExternalGroupCapability> externalGroupCapabilitiesField;
         
-        private NorroFenDataContract.ClientEntity clientEntityField;
+        private CvEntitiesDataContract.ClientEntity clientEntityField;
         
-        private NorroFenDataContract.StoragePolicyEntity storagePolicyField;
+        private CvEntitiesDataContract.StoragePolicyEntity storagePolicyField;
         
         /// <summary>
         /// An enum value type that holds its default until assigned. cloudServerTypeFieldSpecified
@@ -657,7 +657,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.ClientEntity indexServer {
+        public CvEntitiesDataContract.ClientEntity indexServer {
             get {
                 return this.indexServerField;
             }
@@ -702,7 +702,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.ClientEntity clientEntity {
+        public CvEntitiesDataContract.ClientEntity clientEntity {
             get {
                 return this.clientEntityField;
             }
@@ -724,7 +724,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.StoragePolicyEntity storagePolicy {
+        public CvEntitiesDataContract.StoragePolicyEntity storagePolicy {
             get {
                 return this.storagePolicyField;
             }
@@ -799,7 +799,7 @@ namespace AppDataContract {
 				}
 				else if (fieldId==6586254) {
                     if (clientEntity == null) {
-                        fieldValue = new NorroFenDataContract.ClientEntity();
+                        fieldValue = new CvEntitiesDataContract.ClientEntity();
                         return false;
                     }
                     fieldValue = clientEntity;
@@ -825,7 +825,7 @@ namespace AppDataContract {
 				}
 				else if (fieldId==4251317) {
                     if (indexServer == null) {
-                        fieldValue = new NorroFenDataContract.ClientEntity();
+                        fieldValue = new CvEntitiesDataContract.ClientEntity();
                         return false;
                     }
                     fieldValue = indexServer;
@@ -833,7 +833,7 @@ namespace AppDataContract {
 				}
 				else if (fieldId==6802317) {
                     if (storagePolicy == null) {
-                        fieldValue = new NorroFenDataContract.StoragePolicyEntity();
+                        fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                         return false;
                     }
                     fieldValue = storagePolicy;
@@ -863,7 +863,7 @@ namespace AppDataContract {
 					externalGroupCapabilities = (List<ExternalGroupCapability>)fieldValue;
 				}
 				else if (fieldId==6586254) {
-					clientEntity = (NorroFenDataContract.ClientEntity)fieldValue;
+					clientEntity = (CvEntitiesDataContract.ClientEntity)fieldValue;
 				}
 				break;
 			case 6:  // field #6 "cloudServerType"
@@ -878,10 +878,10 @@ namespace AppDataContract {
 					userCapabilities = (List<UserCapability>)fieldValue;
 				}
 				else if (fieldId==4251317) {
-					indexServer = (NorroFenDataContract.ClientEntity)fieldValue;
+					indexServer = (CvEntitiesDataContract.ClientEntity)fieldValue;
 				}
 				else if (fieldId==6802317) {
-					storagePolicy = (NorroFenDataContract.StoragePolicyEntity)fieldValue;
+					storagePolicy = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
 				}
 				break;
 

@@ -5,28 +5,6 @@ using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
-using CDiagnosticsDataContract;
-using CPartitionsDataContract;
-using CJobsDataContract;
-using CSchedulesDataContract;
-using CStorageDataContract;
-using CCoreDataContract;
-using CSubclientPoliciesDataContract;
-using CCommcellPoliciesDataContract;
-using CSubclientsDataContract;
-using CFSDataContract;
-using CVMDataContract;
-using CCollaborationDataContract;
-using CReportsDataContract;
-using CComplianceDataContract;
-using CIndexingDataContract;
-using CUniversalDashboardDataContract;
-using CIARulesDataContract;
-using CCommCellRoutingDataContract;
-using CServerInfoDataContract;
-using CLibraryUpgradeDataContract;
-using CScanDataContract;
-using CMediaAgentDataContract;
 
 
 namespace AppDataContract

@@ -14,7 +14,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_TopologyExtendedProperties",Namespace="", IsNullable=false)]
 [DataContract]
-public class TopologyExtendedProperties : XmlManagedMsg.CSMessageBase
+public class TopologyExtendedProperties : CSMessageBase
 {
 
 #region singleField

@@ -13,7 +13,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_TopologyRProxyInfo",Namespace="", IsNullable=false)]
 [DataContract]
-public class TopologyRProxyInfo : XmlManagedMsg.CSMessageBase
+public class TopologyRProxyInfo : CSMessageBase
 {
 
 #region singleField

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using XmlManagedMsg;
-using CommonMsg;
 using CommonDataContract;
 
 namespace AppDataContract

@@ -7,6 +7,9 @@ using System.Xml.Serialization;
 using Xunit;
 using XmlManagedMsg;
 
+// Under mono the test host crashed while test classes loaded message types side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // Over every message class of a part: each field of getAllFields has one id and name in
 // getNameToFieldId and getFieldDef, is of the kind of its property's C# type, takes a value of that
 // type through setFieldValue and gives it back through getFieldValue, and getFieldAttribute answers

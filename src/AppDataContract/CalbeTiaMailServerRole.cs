@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Calbe tia mail server role
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum CalbeTiaMailServerRole
+    {
+    }
+}

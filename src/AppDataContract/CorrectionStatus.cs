@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Correction status
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum CorrectionStatus
+    {
+    }
+}

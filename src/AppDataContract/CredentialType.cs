@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Credential type
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum CredentialType
+    {
+        [EnumMember]
+        WINDOWSACCOUNT,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Custom prop type
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum CustomPropType
+    {
+    }
+}

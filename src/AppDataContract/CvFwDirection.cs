@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Cv fw direction
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum CvFwDirection
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Cv pwd enc key type
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum CvPwdEncKeyType
+    {
+    }
+}

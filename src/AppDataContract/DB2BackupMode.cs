@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Db2 backup mode
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum DB2BackupMode
+    {
+    }
+}

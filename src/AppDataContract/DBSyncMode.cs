@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Db sync mode
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum DBSyncMode
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Dc operation result
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum DCOperationResult
+    {
+    }
+}

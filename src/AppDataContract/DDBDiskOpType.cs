@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Ddb disk op type
+    /// </summary>
+    [XmlType]
+    [DataContract]
+    public enum DDBDiskOpType
+    {
+    }
+}
