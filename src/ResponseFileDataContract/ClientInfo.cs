@@ -488,7 +488,7 @@ namespace ResponseFileDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // Class name, namespace and numeric class id as seen by the message layer. The id has
             // to stay fixed for messages to match this type.
-            return new XmlManagedMsg.Cdef("ClientInfo", "ResponseFileDataContract",(uint)562219833);
+            return new XmlManagedMsg.Cdef("ClientInfo", "ResponseFileDataContract",562219833);
         }
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace ResponseFileDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ResponseFile_Interface", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class Interface : XmlManagedMsg.CSMessageBase
+    public partial class Interface : CSMessageBase
     {
         private WINS winsField;
         
@@ -1251,7 +1251,7 @@ namespace ResponseFileDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ResponseFile_IP", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class IP : XmlManagedMsg.CSMessageBase
+    public partial class IP : CSMessageBase
     {
         
         /// <summary>

@@ -465,7 +465,7 @@ namespace ResponseFileDataContract
                         {
                             case AttributeEnum.ElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("hosts") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.GenericAttribute:
+                            case AttributeEnum.List:
                             // The list type name given here, ResponseFileMsg.Host, differs from
                             // the ResponseFileDataContract.Host named on the property attribute,
                             // so the two answers are not the same string.
@@ -542,7 +542,7 @@ namespace ResponseFileDataContract
         }
 
         /// <summary>
-        /// GenericAttribute is matched but returns null, the same result as an unmatched value.
+        /// List is matched but returns null, the same result as an unmatched value.
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
@@ -552,7 +552,7 @@ namespace ResponseFileDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.GenericAttribute:
+                case AttributeEnum.List:
                 break;
                 case AttributeEnum.XmlRootElementAttribute:
                     // The empty namespace and IsNullable=false copy the XmlRoot attribute on the

@@ -525,7 +525,7 @@ namespace ResponseFileDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.GenericAttribute:
+                case AttributeEnum.List:
                 break;
                 case AttributeEnum.XmlRootElementAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("ResponseFile_PlatformSpecificConfig") { Namespace=""

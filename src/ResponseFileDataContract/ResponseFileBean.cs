@@ -611,7 +611,7 @@ namespace ResponseFileDataContract
             return new Cdef( 
                 /* name */ "ResponseFileBean",
                 /* space */ "ResponseFileDataContract",
-                /* typeId */ UInt32.Parse("562186957"));
+                /* typeId */ Int32.Parse("562186957"));
         }
 
         /// <summary>

@@ -190,14 +190,14 @@ namespace ResponseFileDataContract
                        // The id passed here must stay equal to the one in getAllFields,
                        // getNameToFieldId and the switch cases; changing one place alone breaks
                        // the lookup between name and id.
-                       return new XmlManagedMsg.Fdef("bitEncodedOSSettings",XmlManagedMsg.PrimitiveType.UInt64 , 3993640u, false, false) ; 
+                       return new XmlManagedMsg.Fdef("bitEncodedOSSettings",XmlManagedMsg.PrimitiveType.UInt64 , 3993640, false, false) ; 
                     }
                     break;
                     
                 case 9:
                     if (9820309 == fieldId)
                     {
-                       return new XmlManagedMsg.Fdef("bitEncodedErrorInfo",XmlManagedMsg.PrimitiveType.UInt64 , 9820309u, false, false) ; 
+                       return new XmlManagedMsg.Fdef("bitEncodedErrorInfo",XmlManagedMsg.PrimitiveType.UInt64 , 9820309, false, false) ; 
                     }
                     break;
             }                

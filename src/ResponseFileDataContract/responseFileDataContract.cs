@@ -4,20 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 using System;
-using CSMessageBase=CommonDataContract.CSMessageBase;
-using CSMessage=CommonDataContract.CSMessage;
-using CSException=CommonDataContract.CSException;
-using StringParameter=CommonDataContract.StringParameter;
-using UnsignedIntParameter=CommonDataContract.UnsignedIntParameter;
-using BoolParameter=CommonDataContract.BoolParameter;
-using IntParameter=CommonDataContract.IntParameter;
-using BinaryParameter=CommonDataContract.BinaryParameter;
-using LongParameter=CommonDataContract.LongParameter;
-using FloatParameter=CommonDataContract.FloatParameter;
-using DoubleParameter=CommonDataContract.DoubleParameter;
-using ByteParameter=CommonDataContract.ByteParameter;
-using UnsignedShortParameter=CommonDataContract.UnsignedShortParameter;
-using UnsignedLongParameter=CommonDataContract.UnsignedLongParameter;
 using IPAddress=CommonDataContract.IPAddress;
 namespace ResponseFileDataContract {
     /// <summary>
@@ -250,19 +236,19 @@ namespace ResponseFileDataContract {
 
                         case 0:
                             if (fieldId == 2500120) {
-                                return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120u, false, false);
+                                return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false);
                             }
                             break;
 
                         case 3:
                             if (fieldId == 5659813) {
-                                return new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813u, true, false);
+                                return new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813, true, false);
                             }
                             break;
 
                         case 9:
                             if (fieldId == 14546769) {
-                                return new XmlManagedMsg.Fdef("suffix", XmlManagedMsg.PrimitiveType.STRING, 14546769u, false, false);
+                                return new XmlManagedMsg.Fdef("suffix", XmlManagedMsg.PrimitiveType.STRING, 14546769, false, false);
                             }
                             break;
             }
@@ -275,9 +261,9 @@ namespace ResponseFileDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("suffix", XmlManagedMsg.PrimitiveType.STRING, 14546769u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("suffix", XmlManagedMsg.PrimitiveType.STRING, 14546769, false, false));
+            result.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false));
+            result.Add(new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813, true, false));
             return result;
         }
 
@@ -499,13 +485,13 @@ namespace ResponseFileDataContract {
 
                         case 0:
                             if (fieldId == 2500120) {
-                                return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120u, false, false);
+                                return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false);
                             }
                             break;
 
                         case 3:
                             if (fieldId == 5659813) {
-                                return new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813u, true, false);
+                                return new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813, true, false);
                             }
                             break;
             }
@@ -517,8 +503,8 @@ namespace ResponseFileDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false));
+            result.Add(new XmlManagedMsg.Fdef("nameservers", XmlManagedMsg.PrimitiveType.OBJECT, 5659813, true, false));
             return result;
         }
 
@@ -761,19 +747,19 @@ namespace ResponseFileDataContract {
 
                         case 2:
                             if (fieldId == 9016912) {
-                                return new XmlManagedMsg.Fdef("alias", XmlManagedMsg.PrimitiveType.STRING, 9016912u, false, false);
+                                return new XmlManagedMsg.Fdef("alias", XmlManagedMsg.PrimitiveType.STRING, 9016912, false, false);
                             }
                             break;
 
                         case 5:
                             if (fieldId == 3150485) {
-                                return new XmlManagedMsg.Fdef("fqdn", XmlManagedMsg.PrimitiveType.STRING, 3150485u, false, false);
+                                return new XmlManagedMsg.Fdef("fqdn", XmlManagedMsg.PrimitiveType.STRING, 3150485, false, false);
                             }
                             break;
 
                         case 7:
                             if (fieldId == 3367) {
-                                return new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367u, false, false);
+                                return new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367, false, false);
                             }
                             break;
             }
@@ -785,9 +771,9 @@ namespace ResponseFileDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("fqdn", XmlManagedMsg.PrimitiveType.STRING, 3150485u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("alias", XmlManagedMsg.PrimitiveType.STRING, 9016912u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("fqdn", XmlManagedMsg.PrimitiveType.STRING, 3150485, false, false));
+            result.Add(new XmlManagedMsg.Fdef("alias", XmlManagedMsg.PrimitiveType.STRING, 9016912, false, false));
+            result.Add(new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367, false, false));
             return result;
         }
 
@@ -1152,31 +1138,31 @@ namespace ResponseFileDataContract {
 
                         case 0:
                             if (fieldId == 764390) {
-                                return new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.STRING, 764390u, false, false);
+                                return new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.STRING, 764390, false, false);
                             }
                             if (fieldId == 2500120) {
-                                return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120u, false, false);
+                                return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false);
                             }
                             break;
 
                         case 2:
                             if (fieldId == 3312) {
-                                return new XmlManagedMsg.Fdef("gw", XmlManagedMsg.PrimitiveType.STRING, 3312u, false, false);
+                                return new XmlManagedMsg.Fdef("gw", XmlManagedMsg.PrimitiveType.STRING, 3312, false, false);
                             }
                             if (fieldId == 14215512) {
-                                return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512u, false, false);
+                                return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512, false, false);
                             }
                             break;
 
                         case 3:
                             if (fieldId == 14457353) {
-                                return new XmlManagedMsg.Fdef("netmask", XmlManagedMsg.PrimitiveType.STRING, 14457353u, false, false);
+                                return new XmlManagedMsg.Fdef("netmask", XmlManagedMsg.PrimitiveType.STRING, 14457353, false, false);
                             }
                             break;
 
                         case 7:
                             if (fieldId == 3367) {
-                                return new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367u, false, false);
+                                return new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367, false, false);
                             }
                             break;
             }
@@ -1189,12 +1175,12 @@ namespace ResponseFileDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("gw", XmlManagedMsg.PrimitiveType.STRING, 3312u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("netmask", XmlManagedMsg.PrimitiveType.STRING, 14457353u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.STRING, 764390u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("gw", XmlManagedMsg.PrimitiveType.STRING, 3312, false, false));
+            result.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.STRING, 14215512, false, false));
+            result.Add(new XmlManagedMsg.Fdef("netmask", XmlManagedMsg.PrimitiveType.STRING, 14457353, false, false));
+            result.Add(new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.STRING, 764390, false, false));
+            result.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false));
+            result.Add(new XmlManagedMsg.Fdef("ip", XmlManagedMsg.PrimitiveType.OBJECT, 3367, false, false));
             return result;
         }
 
