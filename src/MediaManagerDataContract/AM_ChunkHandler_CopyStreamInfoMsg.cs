@@ -9,7 +9,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_AM_ChunkHandler_CopyStreamInfoMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AM_ChunkHandler_CopyStreamInfoMsg :XmlManagedMsg.CSMessageBase {
+    public class AM_ChunkHandler_CopyStreamInfoMsg :CSMessageBase {
         
         /// <summary>
         /// Backing values start at the language defaults (0 or null). Use the matching Specified

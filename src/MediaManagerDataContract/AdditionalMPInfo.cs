@@ -108,7 +108,7 @@ namespace MediaManagerDataContract
                 case 9:
                     if (fieldId == 1894929)
                     {
-                        return new XmlManagedMsg.Fdef(@"deviceId", XmlManagedMsg.PrimitiveType.Int64, 1894929u, false, false);
+                        return new XmlManagedMsg.Fdef(@"deviceId", XmlManagedMsg.PrimitiveType.Int64, 1894929, false, false);
                     }
                     return null;
             }
@@ -121,7 +121,7 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef(@"deviceId", XmlManagedMsg.PrimitiveType.Int64, 1894929u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"deviceId", XmlManagedMsg.PrimitiveType.Int64, 1894929, false, false));
             return allFields;
         }
 

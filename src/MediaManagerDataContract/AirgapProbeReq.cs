@@ -236,7 +236,7 @@ namespace MediaManagerDataContract
                  {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.ID_XMLELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                        return new System.Xml.Serialization.XmlElementAttribute
                           {
                              Form = XmlSchemaForm.Unqualified
@@ -251,7 +251,7 @@ namespace MediaManagerDataContract
                  {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.ID_XMLELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                        return new System.Xml.Serialization.XmlElementAttribute("storagePoolList")
                           {
                              Form = XmlSchemaForm.Unqualified

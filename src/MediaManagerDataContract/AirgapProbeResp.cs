@@ -335,7 +335,7 @@ namespace MediaManagerDataContract
                  {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.ID_XMLELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                        return new System.Xml.Serialization.XmlElementAttribute("poolParams")
                           {
                              Form = XmlSchemaForm.Unqualified
@@ -371,7 +371,7 @@ namespace MediaManagerDataContract
                  {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.ID_XMLELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                        return new System.Xml.Serialization.XmlElementAttribute
                           {
                              Form = XmlSchemaForm.Unqualified
@@ -386,7 +386,7 @@ namespace MediaManagerDataContract
                  {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.ID_XMLELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                        return new System.Xml.Serialization.XmlElementAttribute
                           {
                              Form = XmlSchemaForm.Unqualified

@@ -357,7 +357,7 @@ namespace MediaManagerDataContract {
                 case 2:
                     if (fieldId == 12230872)
                     {
-                        return new XmlManagedMsg.Fdef("dataSizeGBToPruneHighMark", XmlManagedMsg.PrimitiveType.UInt64, 12230872, false, false);
+                        return new XmlManagedMsg.Fdef("dataSizeGBToPruneHighMark", XmlManagedMsg.PrimitiveType.Long, 12230872, false, false);
                     }
                     else
                     {
@@ -377,7 +377,7 @@ namespace MediaManagerDataContract {
                     {
                         if (fieldId == 1351128)
                         {
-                            return new XmlManagedMsg.Fdef("dataSizeGBToPruneLowMark", XmlManagedMsg.PrimitiveType.UInt64, 1351128, false, false);
+                            return new XmlManagedMsg.Fdef("dataSizeGBToPruneLowMark", XmlManagedMsg.PrimitiveType.Long, 1351128, false, false);
                         }
                     }
                     break;
@@ -392,12 +392,12 @@ namespace MediaManagerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flds.Add(new XmlManagedMsg.Fdef("dataSizeGBToPruneHighMark", XmlManagedMsg.PrimitiveType.UInt64, 12230872, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("dataSizeGBToPruneHighMark", XmlManagedMsg.PrimitiveType.Long, 12230872, false, false));
             flds.Add(new XmlManagedMsg.Fdef("numVolsForSizeUpdateLowMark", XmlManagedMsg.PrimitiveType.Int, 10644148, false, false));
             flds.Add(new XmlManagedMsg.Fdef("numAFsToPruneHighMark", XmlManagedMsg.PrimitiveType.Int, 15665622, false, false));
             flds.Add(new XmlManagedMsg.Fdef("numVolsForSizeUpdateHighMark", XmlManagedMsg.PrimitiveType.Int, 15101820, false, false));
             flds.Add(new XmlManagedMsg.Fdef("numAFsToPruneLowMark", XmlManagedMsg.PrimitiveType.Int, 5250330, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("dataSizeGBToPruneLowMark", XmlManagedMsg.PrimitiveType.UInt64, 1351128, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("dataSizeGBToPruneLowMark", XmlManagedMsg.PrimitiveType.Long, 1351128, false, false));
             return flds;
         }
 

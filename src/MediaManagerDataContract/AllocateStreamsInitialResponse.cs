@@ -12,7 +12,7 @@ namespace MediaManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_AllocateStreamsInitialResponse", Namespace="", IsNullable=false)]
     [DataContract]
-    public class AllocateStreamsInitialResponse : XmlManagedMsg.CSMessageBase {
+    public class AllocateStreamsInitialResponse : CSMessageBase {
         
         private string errorMessageField;
         
@@ -165,7 +165,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 10268693) {return null;}
                 return new XmlManagedMsg.Fdef("errorCode"
                                              , XmlManagedMsg.PrimitiveType.Int
-                                             , 10268693u
+                                             , 10268693
                                              , false
                                              , false
                                               );
@@ -173,7 +173,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 958375) {return null;}
                 return new XmlManagedMsg.Fdef("accepted"
                                              , XmlManagedMsg.PrimitiveType.Int
-                                             , 958375u
+                                             , 958375
                                              , false
                                              , false
                                               );
@@ -181,7 +181,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 12053727) {return null;}
                 return new XmlManagedMsg.Fdef("errorMessage"
                                              , XmlManagedMsg.PrimitiveType.String
-                                             , 12053727u
+                                             , 12053727
                                              , false
                                              , false
                                               );
@@ -192,19 +192,19 @@ namespace MediaManagerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             lstFdef.Add(new XmlManagedMsg.Fdef("errorMessage"
                                               , XmlManagedMsg.PrimitiveType.String
-                                              , 12053727u
+                                              , 12053727
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("accepted"
                                               , XmlManagedMsg.PrimitiveType.Int
-                                              , 958375u
+                                              , 958375
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("errorCode"
                                               , XmlManagedMsg.PrimitiveType.Int
-                                              , 10268693u
+                                              , 10268693
                                               , false
                                               , false
                                               ));

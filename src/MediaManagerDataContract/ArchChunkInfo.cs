@@ -5,7 +5,7 @@ namespace MediaManagerDataContract {
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchChunkInfo", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class ArchChunkInfo : XmlManagedMsg.CSMessageBase {
+    public class ArchChunkInfo : CSMessageBase {
         /// <summary>
         /// Backing store for physicalSize. Every value field starts at its type default of 0, and
         /// the paired Specified flag near the end of the class tells a stored 0 apart from a value
@@ -1163,97 +1163,94 @@ namespace MediaManagerDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 1634680)) {
-                        return new XmlManagedMsg.Fdef("physicalSize", XmlManagedMsg.PrimitiveType.typeLong, 1634680u, false, false);
+                        return new XmlManagedMsg.Fdef("physicalSize", XmlManagedMsg.PrimitiveType.typeLong, 1634680, false, false);
                     }
                     if ((fieldId == 16187900)) {
-                        return new XmlManagedMsg.Fdef("logicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 16187900u, false, false);
+                        return new XmlManagedMsg.Fdef("logicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 16187900, false, false);
                     }
                     if ((fieldId == 10984310)) {
-                        return new XmlManagedMsg.Fdef("mediaGroupId", XmlManagedMsg.PrimitiveType.typeInt, 10984310u, false, false);
+                        return new XmlManagedMsg.Fdef("mediaGroupId", XmlManagedMsg.PrimitiveType.typeInt, 10984310, false, false);
                     }
                     if ((fieldId == 10780310)) {
-                        return new XmlManagedMsg.Fdef("chunkCommCellId", XmlManagedMsg.PrimitiveType.typeInt, 10780310u, false, false);
+                        return new XmlManagedMsg.Fdef("chunkCommCellId", XmlManagedMsg.PrimitiveType.typeInt, 10780310, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 1249311)) {
-                        return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.typeInt, 1249311u, false, false);
+                        return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.typeInt, 1249311, false, false);
                     }
                     if ((fieldId == 11371771)) {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.typeInt, 11371771u, false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.typeInt, 11371771, false, false);
                     }
                     if ((fieldId == 5714861)) {
-                        return new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.typeInt, 5714861u, false, false);
+                        return new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.typeInt, 5714861, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 4695062)) {
-                        return new XmlManagedMsg.Fdef("chunkNumber", XmlManagedMsg.PrimitiveType.typeInt, 4695062u, false, false);
+                        return new XmlManagedMsg.Fdef("chunkNumber", XmlManagedMsg.PrimitiveType.typeInt, 4695062, false, false);
                     }
                     if ((fieldId == 11214642)) {
-                        // The primitive kind recorded here is typeString, while the property and
-                        // setFieldValue handle this field as long. Code that relies on the kind
-                        // reported for this field sees the value reported here.
-                        return new XmlManagedMsg.Fdef("archChunkId", XmlManagedMsg.PrimitiveType.typeString, 11214642u, false, false);
+                        return new XmlManagedMsg.Fdef("archChunkId", XmlManagedMsg.PrimitiveType.Long, 11214642, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 12546813)) {
-                        return new XmlManagedMsg.Fdef("chunkLogicalSize", XmlManagedMsg.PrimitiveType.typeLong, 12546813u, false, false);
+                        return new XmlManagedMsg.Fdef("chunkLogicalSize", XmlManagedMsg.PrimitiveType.typeLong, 12546813, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 16063704)) {
-                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.typeInt, 16063704u, false, false);
+                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.typeInt, 16063704, false, false);
                     }
                     if ((fieldId == 9142044)) {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.typeInt, 9142044u, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.typeInt, 9142044, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 9502015)) {
-                        return new XmlManagedMsg.Fdef("logicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9502015u, false, false);
+                        return new XmlManagedMsg.Fdef("logicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9502015, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 10685956)) {
-                        return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.typeInt, 10685956u, false, false);
+                        return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.typeInt, 10685956, false, false);
                     }
                     if ((fieldId == 3126246)) {
-                        return new XmlManagedMsg.Fdef("streamNum", XmlManagedMsg.PrimitiveType.typeInt, 3126246u, false, false);
+                        return new XmlManagedMsg.Fdef("streamNum", XmlManagedMsg.PrimitiveType.typeInt, 3126246, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1107017)) {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.typeInt, 1107017u, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.typeInt, 1107017, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 210628)) {
-                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.typeInt, 210628u, false, false);
+                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.typeInt, 210628, false, false);
                     }
                     if ((fieldId == 9392998)) {
-                        return new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.typeInt, 9392998u, false, false);
+                        return new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.typeInt, 9392998, false, false);
                     }
                     if ((fieldId == 10220618)) {
-                        return new XmlManagedMsg.Fdef("physicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 10220618u, false, false);
+                        return new XmlManagedMsg.Fdef("physicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 10220618, false, false);
                     }
                     if ((fieldId == 14664618)) {
-                        return new XmlManagedMsg.Fdef("logicalSize", XmlManagedMsg.PrimitiveType.typeLong, 14664618u, false, false);
+                        return new XmlManagedMsg.Fdef("logicalSize", XmlManagedMsg.PrimitiveType.typeLong, 14664618, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 9584689)) {
-                        return new XmlManagedMsg.Fdef("physicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9584689u, false, false);
+                        return new XmlManagedMsg.Fdef("physicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9584689, false, false);
                     }
                     if ((fieldId == 3091589)) {
-                        return new XmlManagedMsg.Fdef("chunkPhysicalSize", XmlManagedMsg.PrimitiveType.typeLong, 3091589u, false, false);
+                        return new XmlManagedMsg.Fdef("chunkPhysicalSize", XmlManagedMsg.PrimitiveType.typeLong, 3091589, false, false);
                     }
                     if ((fieldId == 2331959)) {
-                        return new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.typeInt, 2331959u, false, false);
+                        return new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.typeInt, 2331959, false, false);
                     }
                     if ((fieldId == 9277909)) {
-                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.typeInt, 9277909u, false, false);
+                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.typeInt, 9277909, false, false);
                     }
                     return null;
                 default:
@@ -1268,30 +1265,30 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> localList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            localList.Add(new XmlManagedMsg.Fdef("physicalSize", XmlManagedMsg.PrimitiveType.typeLong, 1634680u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("chunkLogicalSize", XmlManagedMsg.PrimitiveType.typeLong, 12546813u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("physicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9584689u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.typeInt, 210628u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.typeInt, 10685956u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.typeInt, 9392998u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("streamNum", XmlManagedMsg.PrimitiveType.typeInt, 3126246u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("chunkPhysicalSize", XmlManagedMsg.PrimitiveType.typeLong, 3091589u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("logicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 16187900u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.typeInt, 1249311u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.typeInt, 16063704u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("logicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9502015u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("mediaGroupId", XmlManagedMsg.PrimitiveType.typeInt, 10984310u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("chunkNumber", XmlManagedMsg.PrimitiveType.typeInt, 4695062u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("physicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 10220618u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("chunkCommCellId", XmlManagedMsg.PrimitiveType.typeInt, 10780310u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.typeInt, 2331959u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("logicalSize", XmlManagedMsg.PrimitiveType.typeLong, 14664618u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.typeInt, 11371771u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.typeInt, 9142044u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.typeInt, 9277909u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("archChunkId", XmlManagedMsg.PrimitiveType.typeString, 11214642u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.typeInt, 1107017u, false, false));
-            localList.Add(new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.typeInt, 5714861u, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("physicalSize", XmlManagedMsg.PrimitiveType.typeLong, 1634680, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("chunkLogicalSize", XmlManagedMsg.PrimitiveType.typeLong, 12546813, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("physicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9584689, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.typeInt, 210628, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.typeInt, 10685956, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.typeInt, 9392998, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("streamNum", XmlManagedMsg.PrimitiveType.typeInt, 3126246, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("chunkPhysicalSize", XmlManagedMsg.PrimitiveType.typeLong, 3091589, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("logicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 16187900, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.typeInt, 1249311, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.typeInt, 16063704, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("logicalOffsetEnd", XmlManagedMsg.PrimitiveType.typeLong, 9502015, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("mediaGroupId", XmlManagedMsg.PrimitiveType.typeInt, 10984310, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("chunkNumber", XmlManagedMsg.PrimitiveType.typeInt, 4695062, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("physicalOffset", XmlManagedMsg.PrimitiveType.typeLong, 10220618, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("chunkCommCellId", XmlManagedMsg.PrimitiveType.typeInt, 10780310, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.typeInt, 2331959, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("logicalSize", XmlManagedMsg.PrimitiveType.typeLong, 14664618, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.typeInt, 11371771, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.typeInt, 9142044, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.typeInt, 9277909, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("archChunkId", XmlManagedMsg.PrimitiveType.Long, 11214642, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.typeInt, 1107017, false, false));
+            localList.Add(new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.typeInt, 5714861, false, false));
             return localList;
         }
         

@@ -10,7 +10,7 @@ namespace MediaManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchCreateArchiveFileReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ArchCreateArchiveFileReq : XmlManagedMsg.CSMessageBase {
+    public class ArchCreateArchiveFileReq : CSMessageBase {
         
         /// <summary>
         /// The value fields start at their type defaults (0, or null for the reference types). A
@@ -878,43 +878,40 @@ namespace MediaManagerDataContract
                     switch (fieldId)
                     {
                         case 15346532:
-                            // The wire type given here is the one the messaging layer sees for
-                            // this field. It is declared independently of the C# property type, so
-                            // keep it unchanged unless the other side changes too.
-                            return new XmlManagedMsg.Fdef("destStreamNum", XmlManagedMsg.PrimitiveType.UInt32, 15346532, false, false);
+                            return new XmlManagedMsg.Fdef("destStreamNum", XmlManagedMsg.PrimitiveType.ULong, 15346532, false, false);
                         case 633272:
                             return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
                         case 3694912:
-                            return new XmlManagedMsg.Fdef("archFileCopyFlags", XmlManagedMsg.PrimitiveType.UInt32, 3694912, false, false);
+                            return new XmlManagedMsg.Fdef("archFileCopyFlags", XmlManagedMsg.PrimitiveType.ULong, 3694912, false, false);
                         case 2677462:
-                            return new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.UInt32, 2677462, false, false);
+                            return new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.ULong, 2677462, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
                         case 9142044:
-                            return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt32, 9142044, false, false);
+                            return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId)
                     {
                         case 13627015:
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt32, 13627015, false, false);
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId)
                     {
                         case 2438726:
-                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                         case 9780466:
-                            return new XmlManagedMsg.Fdef("isValid", XmlManagedMsg.PrimitiveType.UInt32, 9780466, false, false);
+                            return new XmlManagedMsg.Fdef("isValid", XmlManagedMsg.PrimitiveType.ULong, 9780466, false, false);
                         case 4239216:
-                            return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt32, 4239216, false, false);
+                            return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false);
                         case 9513166:
-                            return new XmlManagedMsg.Fdef("destRCId", XmlManagedMsg.PrimitiveType.UInt32, 9513166, false, false);
+                            return new XmlManagedMsg.Fdef("destRCId", XmlManagedMsg.PrimitiveType.ULong, 9513166, false, false);
                     }
                     break;
                 case 7:
@@ -925,24 +922,24 @@ namespace MediaManagerDataContract
                             // primitive type.
                             return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.StoragePolicyEntity, 6802317, false, false);
                         case 14304047:
-                            return new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int32, 14304047, false, false);
+                            return new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Long, 14304047, false, false);
                         case 3373707:
                             return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                         case 1107017:
-                            return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt16, 1107017, false, false);
+                            return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 11239138:
-                            return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UInt32, 11239138, false, false);
+                            return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.ULong, 11239138, false, false);
                         case 10149328:
-                            return new XmlManagedMsg.Fdef("cTime", XmlManagedMsg.PrimitiveType.UInt32, 10149328, false, false);
+                            return new XmlManagedMsg.Fdef("cTime", XmlManagedMsg.PrimitiveType.ULong, 10149328, false, false);
                         case 12831888:
-                            return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInt32, 12831888, false, false);
+                            return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false);
                         case 6306678:
-                            return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt32, 6306678, false, false);
+                            return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ULong, 6306678, false, false);
                     }
                     break;
             }
@@ -958,24 +955,24 @@ namespace MediaManagerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each entry must match what getFieldDef returns for the same id.
-            fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("encKeyId", XmlManagedMsg.PrimitiveType.Int64, 297760, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isValid", XmlManagedMsg.PrimitiveType.UInt32, 9780466, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt32, 13627015, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UInt32, 11239138, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("cTime", XmlManagedMsg.PrimitiveType.UInt32, 10149328, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("destStreamNum", XmlManagedMsg.PrimitiveType.UInt32, 15346532, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt32, 4239216, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isValid", XmlManagedMsg.PrimitiveType.ULong, 9780466, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.ULong, 11239138, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("cTime", XmlManagedMsg.PrimitiveType.ULong, 10149328, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("destStreamNum", XmlManagedMsg.PrimitiveType.ULong, 15346532, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInt32, 12831888, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int32, 14304047, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt32, 6306678, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt32, 9142044, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("archFileCopyFlags", XmlManagedMsg.PrimitiveType.UInt32, 3694912, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Long, 14304047, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.ULong, 6306678, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("archFileCopyFlags", XmlManagedMsg.PrimitiveType.ULong, 3694912, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt16, 1107017, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.UInt32, 2677462, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("destRCId", XmlManagedMsg.PrimitiveType.UInt32, 9513166, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.ULong, 2677462, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("destRCId", XmlManagedMsg.PrimitiveType.ULong, 9513166, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("afExtFlags", XmlManagedMsg.PrimitiveType.Int64, 11803691, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.StoragePolicyEntity, 6802317, false, false));
             return fieldList;

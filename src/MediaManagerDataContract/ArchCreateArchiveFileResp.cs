@@ -492,9 +492,7 @@ namespace MediaManagerDataContract {
 					}
 					
 					if (fieldId == 13488114) { // status
-						// status is described as Int while its property is long. Whatever reads
-						// this Fdef sees Int.
-						return new Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false);
+						return new Fdef("status", XmlManagedMsg.PrimitiveType.Long, 13488114, false, false);
 					}
 					break;
 				}
@@ -506,8 +504,7 @@ namespace MediaManagerDataContract {
 					}
 					
 					if (fieldId == 13627015) { // flags
-						// flags is likewise described as Int while its property is long.
-						return new Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false);
+						return new Fdef("flags", XmlManagedMsg.PrimitiveType.Long, 13627015, false, false);
 					}
 					break;
 				}
@@ -540,13 +537,13 @@ namespace MediaManagerDataContract {
 			_tList.Add(new Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false));
 			_tList.Add(new Fdef("createTime", XmlManagedMsg.PrimitiveType.ULong, 10258921, false, false));
 			_tList.Add(new Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false));
-			_tList.Add(new Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false));
+			_tList.Add(new Fdef("flags", XmlManagedMsg.PrimitiveType.Long, 13627015, false, false));
 			_tList.Add(new Fdef("errorCode", XmlManagedMsg.PrimitiveType.ULong, 10268693, false, false));
 			_tList.Add(new Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false));
 			_tList.Add(new Fdef("archFileId", XmlManagedMsg.PrimitiveType.UInt, 5714861, false, false));
 			_tList.Add(new Fdef("currPhysicalSize", XmlManagedMsg.PrimitiveType.Long, 11620554, false, false));
 			_tList.Add(new Fdef("currLogicalSize", XmlManagedMsg.PrimitiveType.Long, 16069144, false, false));
-			_tList.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false));
+			_tList.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.Long, 13488114, false, false));
 			return _tList;
 		}
 		

@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchEntityInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Name="ArchEntityInfo")]
-    public partial class ArchEntityInfo : XmlManagedMsg.CSMessageBase {
+    public partial class ArchEntityInfo : CSMessageBase {
         
         /// <summary>
         /// Each wire field keeps a private value plus a public Specified flag; the flag, not the

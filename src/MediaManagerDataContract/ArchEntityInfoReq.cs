@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchEntityInfoReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Name="ArchEntityInfoReq")]
-    public partial class ArchEntityInfoReq : XmlManagedMsg.CSMessageBase {
+    public partial class ArchEntityInfoReq : CSMessageBase {
         
         /// <summary>
         /// Request body holding a single nested ArchEntityInfo; its Specified flag follows the same

@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchEntityInfoResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Name="ArchEntityInfoResp")]
-    public partial class ArchEntityInfoResp : XmlManagedMsg.CSMessageBase {
+    public partial class ArchEntityInfoResp : CSMessageBase {
         
         /// <summary>
         /// Response carries the echoed or filled entity plus an error code and text; each has its

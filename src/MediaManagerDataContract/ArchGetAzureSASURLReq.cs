@@ -369,9 +369,8 @@ namespace MediaManagerDataContract
                         {
                             case 8113473:
                                 // The fifth argument is true only for the two enum fields,
-                                // operationType and actionType, which are described as
-                                // IntegerType.
-                                return new Fdef("operationType", PrimitiveType.IntegerType, 8113473, false, true);
+                                // operationType and actionType.
+                                return new Fdef("operationType", PrimitiveType.Enum, 8113473, false, true);
                             default:
                                 return null;
                         }
@@ -381,7 +380,7 @@ namespace MediaManagerDataContract
                         switch (fieldId)
                         {
                             case 6387344:
-                                return new Fdef("actionType", PrimitiveType.IntegerType, 6387344, false, true);
+                                return new Fdef("actionType", PrimitiveType.Enum, 6387344, false, true);
                             default:
                                 return null;
                         }
@@ -403,7 +402,7 @@ namespace MediaManagerDataContract
                         switch (fieldId)
                         {
                             case 14483979:
-                                return new Fdef("subclient", PrimitiveType.EnumType, 14483979, false, false);
+                                return new Fdef("subclient", PrimitiveType.Msg, 14483979, false, false);
                             default:
                                 return null;
                         }
@@ -415,11 +414,11 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> vec = new List<Fdef>();
-            vec.Add(new Fdef("actionType", PrimitiveType.IntegerType, 6387344, false, true));
+            vec.Add(new Fdef("actionType", PrimitiveType.Enum, 6387344, false, true));
             vec.Add(new Fdef("policyId", PrimitiveType.StringType, 10037741, false, false));
-            vec.Add(new Fdef("operationType", PrimitiveType.IntegerType, 8113473, false, true));
+            vec.Add(new Fdef("operationType", PrimitiveType.Enum, 8113473, false, true));
             vec.Add(new Fdef("sasValidityMinutes", PrimitiveType.UnsignedIntType, 15103656, false, false));
-            vec.Add(new Fdef("subclient", PrimitiveType.EnumType, 14483979, false, false));
+            vec.Add(new Fdef("subclient", PrimitiveType.Msg, 14483979, false, false));
             return vec;
         }
 

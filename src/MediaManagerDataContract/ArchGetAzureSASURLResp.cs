@@ -232,7 +232,7 @@ namespace MediaManagerDataContract
                             case 13223754:
                                 return new Fdef("sasURL", PrimitiveType.StringType, 13223754, false, false);
                             case 12898824:
-                                return new Fdef("error", PrimitiveType.EnumType, 12898824, false, false);
+                                return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
                             default:
                                 return null;
                         }
@@ -246,7 +246,7 @@ namespace MediaManagerDataContract
             List<Fdef> vec = new List<Fdef>();
             vec.Add(new Fdef("sasURL", PrimitiveType.StringType, 13223754, false, false));
             vec.Add(new Fdef("policyId", PrimitiveType.StringType, 10037741, false, false));
-            vec.Add(new Fdef("error", PrimitiveType.EnumType, 12898824, false, false));
+            vec.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
             return vec;
         }
 

@@ -202,7 +202,7 @@ namespace MediaManagerDataContract
                             case 5249452:
                                 // The fourth argument is true only here, where the field is a
                                 // list, and false for the single-valued error field.
-                                return new Fdef("mountPathInfo", PrimitiveType.EnumType, 5249452, true, false);
+                                return new Fdef("mountPathInfo", PrimitiveType.Msg, 5249452, true, false);
                             default:
                                 return null;
                         }
@@ -212,7 +212,7 @@ namespace MediaManagerDataContract
                         switch (fieldId)
                         {
                             case 12898824:
-                                return new Fdef("error", PrimitiveType.EnumType, 12898824, false, false);
+                                return new Fdef("error", PrimitiveType.Msg, 12898824, false, false);
                             default:
                                 return null;
                         }
@@ -224,8 +224,8 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> vec = new List<Fdef>();
-            vec.Add(new Fdef("mountPathInfo", PrimitiveType.EnumType, 5249452, true, false));
-            vec.Add(new Fdef("error", PrimitiveType.EnumType, 12898824, false, false));
+            vec.Add(new Fdef("mountPathInfo", PrimitiveType.Msg, 5249452, true, false));
+            vec.Add(new Fdef("error", PrimitiveType.Msg, 12898824, false, false));
             return vec;
         }
 

@@ -170,13 +170,13 @@ namespace MediaManagerDataContract
                 case 4:
                     if (fieldId == 9142044)
                     {
-                        return new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.Int32, 9142044u, false, false);
+                        return new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.Int32, 9142044, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726u, false, false);
+                        return new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726, false, false);
                     }
                     return null;
             }
@@ -190,8 +190,8 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.Int32, 9142044u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.Int32, 9142044, false, false));
             return allFields;
         }
 

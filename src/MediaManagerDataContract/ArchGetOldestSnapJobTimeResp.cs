@@ -151,7 +151,7 @@ namespace MediaManagerDataContract
                 case 3:
                     if (fieldId == 7068033)
                     {
-                        return new XmlManagedMsg.Fdef(@"oldestSnapJobTime", XmlManagedMsg.PrimitiveType.Int64, 7068033u, false, false);
+                        return new XmlManagedMsg.Fdef(@"oldestSnapJobTime", XmlManagedMsg.PrimitiveType.Int64, 7068033, false, false);
                     }
                     return null;
                 case 4:
@@ -159,7 +159,7 @@ namespace MediaManagerDataContract
                     {
                         // ClassType marks a nested message rather than a primitive; the first flag
                         // is false because this is a single object, not a list.
-                        return new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ClassType, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ClassType, 12898824, false, false);
                     }
                     return null;
             }
@@ -169,8 +169,8 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef(@"oldestSnapJobTime", XmlManagedMsg.PrimitiveType.Int64, 7068033u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ClassType, 12898824u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"oldestSnapJobTime", XmlManagedMsg.PrimitiveType.Int64, 7068033, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ClassType, 12898824, false, false));
             return allFields;
         }
 

@@ -11,7 +11,7 @@ namespace MediaManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchIsPartialCommitAllowedOnJobReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ArchIsPartialCommitAllowedOnJobReq : XmlManagedMsg.CSMessageBase {
+    public class ArchIsPartialCommitAllowedOnJobReq : CSMessageBase {
         
         private ulong jobIdField;
         
@@ -127,7 +127,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 633272) {return null;}
                 return new XmlManagedMsg.Fdef("jobId"
                                              , XmlManagedMsg.PrimitiveType.UInt64
-                                             , 633272u
+                                             , 633272
                                              , false
                                              , false
                                               );
@@ -135,7 +135,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 1107017) {return null;}
                 return new XmlManagedMsg.Fdef("commCellId"
                                              , XmlManagedMsg.PrimitiveType.Int
-                                             , 1107017u
+                                             , 1107017
                                              , false
                                              , false
                                               );
@@ -146,13 +146,13 @@ namespace MediaManagerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             lstFdef.Add(new XmlManagedMsg.Fdef("jobId"
                                               , XmlManagedMsg.PrimitiveType.UInt64
-                                              , 633272u
+                                              , 633272
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("commCellId"
                                               , XmlManagedMsg.PrimitiveType.Int
-                                              , 1107017u
+                                              , 1107017
                                               , false
                                               , false
                                               ));

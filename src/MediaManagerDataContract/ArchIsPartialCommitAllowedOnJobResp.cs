@@ -11,7 +11,7 @@ namespace MediaManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchIsPartialCommitAllowedOnJobResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ArchIsPartialCommitAllowedOnJobResp : XmlManagedMsg.CSMessageBase {
+    public class ArchIsPartialCommitAllowedOnJobResp : CSMessageBase {
         
         private string errorStringField;
         
@@ -164,7 +164,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 10268693) {return null;}
                 return new XmlManagedMsg.Fdef("errorCode"
                                              , XmlManagedMsg.PrimitiveType.UInt64
-                                             , 10268693u
+                                             , 10268693
                                              , false
                                              , false
                                               );
@@ -172,7 +172,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 13334585) {return null;}
                 return new XmlManagedMsg.Fdef("errorString"
                                              , XmlManagedMsg.PrimitiveType.String
-                                             , 13334585u
+                                             , 13334585
                                              , false
                                              , false
                                               );
@@ -180,7 +180,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 13806788) {return null;}
                 return new XmlManagedMsg.Fdef("isPartialCommitAllowedOnJob"
                                              , XmlManagedMsg.PrimitiveType.Int
-                                             , 13806788u
+                                             , 13806788
                                              , false
                                              , false
                                               );
@@ -191,19 +191,19 @@ namespace MediaManagerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             lstFdef.Add(new XmlManagedMsg.Fdef("errorString"
                                               , XmlManagedMsg.PrimitiveType.String
-                                              , 13334585u
+                                              , 13334585
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("isPartialCommitAllowedOnJob"
                                               , XmlManagedMsg.PrimitiveType.Int
-                                              , 13806788u
+                                              , 13806788
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("errorCode"
                                               , XmlManagedMsg.PrimitiveType.UInt64
-                                              , 10268693u
+                                              , 10268693
                                               , false
                                               , false
                                               ));

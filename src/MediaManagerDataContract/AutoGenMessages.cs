@@ -257,10 +257,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 16281150)
                         {
-                            // evCode is a ulong but is described as TypeInt64. Values above
-                            // long.MaxValue therefore depend on how the consumer of Fdef treats
-                            // this type.
-                            return new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.TypeInt64, ((uint)(16281150)), false, false);
+                            return new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.ULong, ((16281150)), false, false);
                         }
                         return null;
                     }
@@ -268,7 +265,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 13793242)
                         {
-                            return new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, ((uint)(13793242)), true, false);
+                            return new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, ((13793242)), true, false);
                         }
                         return null;
                     }
@@ -276,7 +273,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 12714404)
                         {
-                            return new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.TypeInt64, ((uint)(12714404)), true, false);
+                            return new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.ULong, ((12714404)), true, false);
                         }
                         return null;
                     }
@@ -294,9 +291,9 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.TypeInt64, ((uint)(16281150)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.TypeInt64, ((uint)(12714404)), true, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, ((uint)(13793242)), true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.ULong, ((16281150)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.ULong, ((12714404)), true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, ((13793242)), true, false));
             return fieldDefList;
         }
 
@@ -532,7 +529,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 11718640)
                         {
-                            return new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, ((uint)(11718640)), false, false);
+                            return new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, ((11718640)), false, false);
                         }
                         return null;
                     }
@@ -546,7 +543,7 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, ((uint)(11718640)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, ((11718640)), false, false));
             return fieldDefList;
         }
 
@@ -717,9 +714,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 1249311)
                         {
-                            // A uint is described as TypeInt32, so values above int.MaxValue
-                            // depend on how the consumer treats that type.
-                            return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.TypeInt32, ((uint)(1249311)), false, false);
+                            return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, ((1249311)), false, false);
                         }
                         return null;
                     }
@@ -733,7 +728,7 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.TypeInt32, ((uint)(1249311)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, ((1249311)), false, false));
             return fieldDefList;
         }
 

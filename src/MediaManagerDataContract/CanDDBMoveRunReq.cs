@@ -545,22 +545,22 @@ namespace MediaManagerDataContract
                 case 0:
                     if (fieldId == 12408970)
                     {
-                        return new XmlManagedMsg.Fdef("sourceMaId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)12408970, false, false);
+                        return new XmlManagedMsg.Fdef("sourceMaId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 12408970, false, false);
                     }
                     else if (fieldId == 12499680)
                     {
-                        return new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)12499680, false, false);
+                        return new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 12499680, false, false);
                     }
                     return null;
                 //All these id's end in two
                 case 2:
                     if (fieldId == 15090422)
                     {
-                        return new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)15090422, false, false);
+                        return new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 15090422, false, false);
                     }
                     else if (fieldId == 15281602)
                     {
-                        return new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)15281602, false, false);
+                        return new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 15281602, false, false);
                     }
                     return null;
                 //All these id's end in three
@@ -569,39 +569,39 @@ namespace MediaManagerDataContract
                     {
                         // skipMAValidations is the only boolean attribute, which is why its Fdef
                         // uses ATTRIBUTE_BOOLEAN rather than ATTRIBUTE_INT.
-                        return new XmlManagedMsg.Fdef("skipMAValidations", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, (UInt32)12362183, false, false);
+                        return new XmlManagedMsg.Fdef("skipMAValidations", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 12362183, false, false);
                     }
                     return null;
                 //All these id's end in four
                 case 4:
                     if (fieldId == 6332284)
                     {
-                        return new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)6332284, false, false);
+                        return new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 6332284, false, false);
                     }
                     else if (fieldId == 16596704)
                     {
-                        return new XmlManagedMsg.Fdef("targetMAId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)16596704, false, false);
+                        return new XmlManagedMsg.Fdef("targetMAId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 16596704, false, false);
                     }
                     return null;
                 //All these id's end in five
                 case 5:
                     if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)13627015, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 13627015, false, false);
                     }
                     return null;
                 //All these id's end in six
                 case 6:
                     if (fieldId == 16718166)
                     {
-                        return new XmlManagedMsg.Fdef("targetPath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)16718166, false, false);
+                        return new XmlManagedMsg.Fdef("targetPath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 16718166, false, false);
                     }
                     return null;
                 //All these id's end in eight
                 case 8:
                     if (fieldId == 11554268)
                     {
-                        return new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)11554268, false, false);
+                        return new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 11554268, false, false);
                     }
                     return null;
                 default:
@@ -616,16 +616,16 @@ namespace MediaManagerDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)15090422, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceMaId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)12408970, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)13627015, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetPath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)16718166, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)15281602, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("skipMAValidations", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, (UInt32)12362183, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)11554268, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)6332284, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetMAId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)16596704, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)12499680, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 15090422, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceMaId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 12408970, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetPath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 16718166, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 15281602, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("skipMAValidations", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 12362183, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 11554268, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 6332284, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetMAId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 16596704, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 12499680, false, false));
             return fields;
         }
 

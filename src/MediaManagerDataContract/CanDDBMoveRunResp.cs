@@ -446,15 +446,15 @@ namespace MediaManagerDataContract
                 case 2:
                     if (fieldId == 15090422)
                     {
-                        return new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)15090422, false, false);
+                        return new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 15090422, false, false);
                     }
                     else if (fieldId == 15281602)
                     {
-                        return new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)15281602, false, false);
+                        return new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 15281602, false, false);
                     }
                     else if (fieldId == 14069032)
                     {
-                        return new XmlManagedMsg.Fdef("jobTypeRunning", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)14069032, false, false);
+                        return new XmlManagedMsg.Fdef("jobTypeRunning", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 14069032, false, false);
                     }
                     return null;
                 //All these id's end in five
@@ -463,32 +463,32 @@ namespace MediaManagerDataContract
                     {
                         // ELEMENT_CLASS marks errorMsg as a nested object, unlike the attribute
                         // fields around it.
-                        return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.ELEMENT_CLASS, (UInt32)3588185, false, false);
+                        return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.ELEMENT_CLASS, 3588185, false, false);
                     }
                     return null;
                 //All these id's end in six
                 case 6:
                     if (fieldId == 15036476)
                     {
-                        return new XmlManagedMsg.Fdef("convertToConfigOnly", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)15036476, false, false);
+                        return new XmlManagedMsg.Fdef("convertToConfigOnly", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 15036476, false, false);
                     }
                     return null;
                 //All these id's end in seven
                 case 7:
                     if (fieldId == 8156017)
                     {
-                        return new XmlManagedMsg.Fdef("existingSubStorePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)8156017, false, false);
+                        return new XmlManagedMsg.Fdef("existingSubStorePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 8156017, false, false);
                     }
                     return null;
                 //All these id's end in eight
                 case 8:
                     if (fieldId == 1236468)
                     {
-                        return new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)1236468, false, false);
+                        return new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 1236468, false, false);
                     }
                     else if (fieldId == 210628)
                     {
-                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)210628, false, false);
+                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 210628, false, false);
                     }
                     return null;
                 default:
@@ -503,14 +503,14 @@ namespace MediaManagerDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)15090422, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)1236468, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)210628, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("convertToConfigOnly", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)15036476, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)15281602, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("existingSubStorePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, (UInt32)8156017, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobTypeRunning", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, (UInt32)14069032, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.ELEMENT_CLASS, (UInt32)3588185, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("intReserveFiled1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 15090422, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 1236468, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 210628, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("convertToConfigOnly", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 15036476, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("stringReserveField1", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 15281602, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("existingSubStorePath", XmlManagedMsg.PrimitiveType.ATTRIBUTE_STRING, 8156017, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobTypeRunning", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT, 14069032, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.ELEMENT_CLASS, 3588185, false, false));
             return fields;
         }
 

@@ -142,9 +142,7 @@ namespace MediaManagerDataContract {
 	    int mod = (fieldId%10);
             switch(mod)
             {
-                // The case comment says UInt32 and getFieldDef declares T_UINT32, while the
-                // property holds a long; the value returned is the boxed long.
-                case 0: // UInt32 pointInTime
+                case 0: // Int64 pointInTime
                     if (fieldId == 13864770) // ClientRecoveryPointReqInfo.pointInTime
                     {
                         
@@ -213,7 +211,7 @@ namespace MediaManagerDataContract {
 	    int mod = (fieldId%10);
             switch(mod)
             {
-                case 0: // UInt32 pointInTime
+                case 0: // Int64 pointInTime
                     if (fieldId == 13864770) // ClientRecoveryPointReqInfo.pointInTime
                     {
                         // Unboxing needs exactly a boxed long; a boxed int or uint throws
@@ -297,10 +295,10 @@ namespace MediaManagerDataContract {
 	    int mod = (fieldId%10);
             switch(mod)
             {
-                case 0: // UInt32 pointInTime
+                case 0: // Int64 pointInTime
                     if (fieldId == 13864770) // ClientRecoveryPointReqInfo.pointInTime
                     {
-                        return new Fdef("pointInTime",PrimitiveType.T_UINT32, 13864770,false);
+                        return new Fdef("pointInTime",PrimitiveType.Long, 13864770,false);
                     }
                     break;
                 case 3: // SubClientEntity subClientInfo
@@ -332,7 +330,7 @@ namespace MediaManagerDataContract {
             List<Fdef> allFields = new List<Fdef>();
             // Each entry's type, id and list flag must stay identical to the matching getFieldDef
             // case.
-            allFields.Add(new Fdef("pointInTime", PrimitiveType.T_UINT32, 13864770, false));
+            allFields.Add(new Fdef("pointInTime", PrimitiveType.Long, 13864770, false));
             allFields.Add(new Fdef("subClientInfo", PrimitiveType.T_CLASS, 1816953, false));
             allFields.Add(new Fdef("regionInfo", PrimitiveType.T_CLASS, 5662146, false));
             allFields.Add(new Fdef("clientInfo", PrimitiveType.T_CLASS, 11595545, false));
@@ -350,7 +348,7 @@ namespace MediaManagerDataContract {
 	    int mod = (fieldId%10);
             switch(mod)
             {
-                case 0: // UInt32 pointInTime
+                case 0: // Int64 pointInTime
                     if (fieldId == 13864770) // ClientRecoveryPointReqInfo.pointInTime
                     {
                         switch(attributeName)

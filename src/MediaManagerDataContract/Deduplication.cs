@@ -469,7 +469,7 @@ namespace MediaManagerDataContract
 	                break;
 	            case 5:
 	                if (fieldId == 1177825)
-	                  return new Fdef("DedupEnable", PrimitiveType.LONG, 1177825, false, false);
+	                  return new Fdef("DedupEnable", PrimitiveType.UInt, 1177825, false, false);
 	                break;
 	            case 7:
 	                if (fieldId == 2480197)
@@ -479,7 +479,7 @@ namespace MediaManagerDataContract
 	                break;
 	            case 9:
 	                if (fieldId == 678729)
-	                  return new Fdef("dedupFlags", PrimitiveType.LONG, 678729, false, false);
+	                  return new Fdef("dedupFlags", PrimitiveType.UInt, 678729, false, false);
 	                if (fieldId == 14606339)
 	                  return new Fdef("SiloAppID", PrimitiveType.INT, 14606339, false, false);
 	                break;
@@ -494,9 +494,9 @@ namespace MediaManagerDataContract
 	    public override System.Collections.Generic.List<Fdef> getAllFields()
 	    {
 		    System.Collections.Generic.List<Fdef> l = new System.Collections.Generic.List<Fdef>();
-	            l.Add(new Fdef("DedupEnable", PrimitiveType.LONG, 1177825, false, false));
+	            l.Add(new Fdef("DedupEnable", PrimitiveType.UInt, 1177825, false, false));
 	            l.Add(new Fdef("Path", PrimitiveType.STRING, 2480197, false, false));
-	            l.Add(new Fdef("dedupFlags", PrimitiveType.LONG, 678729, false, false));
+	            l.Add(new Fdef("dedupFlags", PrimitiveType.UInt, 678729, false, false));
 	            l.Add(new Fdef("MediaAgent", PrimitiveType.STRING, 12914081, false, false));
 	            l.Add(new Fdef("SPName", PrimitiveType.STRING, 3048072, false, false));
 	            l.Add(new Fdef("ClientID", PrimitiveType.INT, 16751174, false, false));

@@ -11,7 +11,7 @@ namespace MediaManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_EnableDisableAdminSharesResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class EnableDisableAdminSharesResp : XmlManagedMsg.CSMessageBase {
+    public class EnableDisableAdminSharesResp : CSMessageBase {
         
         private int opTypeField;
         
@@ -199,14 +199,14 @@ namespace MediaManagerDataContract
                 if (fieldId == 12335291) {
                     return new XmlManagedMsg.Fdef("opType"
                                                  , XmlManagedMsg.PrimitiveType.Int
-                                                 , 12335291u
+                                                 , 12335291
                                                  , false
                                                  , false
                                                   );
                 } else if (fieldId == 13251811) {
                     return new XmlManagedMsg.Fdef("hostId"
                                                  , XmlManagedMsg.PrimitiveType.UInt64
-                                                 , 13251811u
+                                                 , 13251811
                                                  , false
                                                  , false
                                                   );
@@ -216,7 +216,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 13488114) {return null;}
                 return new XmlManagedMsg.Fdef("status"
                                              , XmlManagedMsg.PrimitiveType.Bool
-                                             , 13488114u
+                                             , 13488114
                                              , false
                                              , false
                                               );
@@ -224,7 +224,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 7967006) {return null;}
                 return new XmlManagedMsg.Fdef("adminSharesEnabled"
                                              , XmlManagedMsg.PrimitiveType.Bool
-                                             , 7967006u
+                                             , 7967006
                                              , false
                                              , false
                                               );
@@ -239,25 +239,25 @@ namespace MediaManagerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             lstFdef.Add(new XmlManagedMsg.Fdef("opType"
                                               , XmlManagedMsg.PrimitiveType.Int
-                                              , 12335291u
+                                              , 12335291
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("adminSharesEnabled"
                                               , XmlManagedMsg.PrimitiveType.Bool
-                                              , 7967006u
+                                              , 7967006
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("hostId"
                                               , XmlManagedMsg.PrimitiveType.UInt64
-                                              , 13251811u
+                                              , 13251811
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("status"
                                               , XmlManagedMsg.PrimitiveType.Bool
-                                              , 13488114u
+                                              , 13488114
                                               , false
                                               , false
                                               ));

@@ -10,7 +10,7 @@ namespace MediaManagerDataContract
   [Serializable()]
   [XmlRoot("MediaManager_EventCodeInformation", Namespace = "", IsNullable = false)]
   [DataContract]
-  public class EventCodeInformation : XmlManagedMsg.CSMessageBase
+  public class EventCodeInformation : CSMessageBase
   {
 
 
@@ -339,7 +339,7 @@ namespace MediaManagerDataContract
   [Serializable()]
   [XmlRoot("MediaManager_Parameter", Namespace = "", IsNullable = false)]
   [DataContract]
-  public class Parameter : XmlManagedMsg.CSMessageBase
+  public class Parameter : CSMessageBase
   {
 
 
@@ -549,7 +549,7 @@ namespace MediaManagerDataContract
   [Serializable()]
   [XmlRoot("MediaManager_EventInformation", Namespace = "", IsNullable = false)]
   [DataContract]
-  public class EventInformation : XmlManagedMsg.CSMessageBase
+  public class EventInformation : CSMessageBase
   {
 
 
@@ -853,7 +853,7 @@ namespace MediaManagerDataContract
   [Serializable()]
   [XmlRoot("MediaManager_Error", Namespace = "", IsNullable = false)]
   [DataContract]
-  public class Error : XmlManagedMsg.CSMessageBase
+  public class Error : CSMessageBase
   {
 
 

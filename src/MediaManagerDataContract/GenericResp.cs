@@ -174,14 +174,14 @@ namespace MediaManagerDataContract
 				case 3:
 					{
 						if(fieldId == 10268693)
-						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693u, false, false);
+						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false);
 						
 					}
 					break;
 				case 7:
 					{
 						if(fieldId == 12053727)
-						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727u, false, false);
+						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
 						
 					}
 					break;
@@ -196,8 +196,8 @@ namespace MediaManagerDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 		List<XmlManagedMsg.Fdef> vec = new List<XmlManagedMsg.Fdef>();
-			vec.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693u, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false));
 			return vec;
 		}
 		public bool errorMessageFieldSpecified = false;

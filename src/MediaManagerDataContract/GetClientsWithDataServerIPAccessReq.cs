@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CvEntitiesDataContract.Managed;
 
 namespace MediaManagerDataContract
 {
     [Serializable()]
     [XmlRootAttribute("MediaManager_GetClientsWithDataServerIPAccessReq", Namespace="", IsNullable=false)]
     [DataContract()]
-    public partial class GetClientsWithDataServerIPAccessReq : XmlManagedMsg.CSMessageBase
+    public partial class GetClientsWithDataServerIPAccessReq : CSMessageBase
     {
         
         /// <summary>

@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CvEntitiesDataContract.Managed;
 
 namespace MediaManagerDataContract
 {
     [Serializable()]
     [XmlRootAttribute("MediaManager_GetClientsWithDataServerIPAccessResp", Namespace="", IsNullable=false)]
     [DataContract()]
-    public partial class GetClientsWithDataServerIPAccessResp : XmlManagedMsg.CSMessageBase
+    public partial class GetClientsWithDataServerIPAccessResp : CSMessageBase
     {
         
         /// <summary>

@@ -3,9 +3,7 @@ namespace MediaManagerDataContract {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using MsgBase;
     using XmlManagedMsg;
-    using CommonCs;
     
     
     /// <summary>

@@ -11,7 +11,7 @@ namespace MediaManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_GetMountPathContentsReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class GetMountPathContentsReq : XmlManagedMsg.CSMessageBase {
+    public class GetMountPathContentsReq : CSMessageBase {
         
         private int mountpathIdField;
         
@@ -126,7 +126,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 4128121) {return null;}
                 return new XmlManagedMsg.Fdef("mountpathId"
                                              , XmlManagedMsg.PrimitiveType.Int
-                                             , 4128121u
+                                             , 4128121
                                              , false
                                              , false
                                               );
@@ -134,7 +134,7 @@ namespace MediaManagerDataContract
                 if (fieldId != 1894929) {return null;}
                 return new XmlManagedMsg.Fdef("deviceId"
                                              , XmlManagedMsg.PrimitiveType.Int
-                                             , 1894929u
+                                             , 1894929
                                              , false
                                              , false
                                               );
@@ -145,13 +145,13 @@ namespace MediaManagerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             lstFdef.Add(new XmlManagedMsg.Fdef("mountpathId"
                                               , XmlManagedMsg.PrimitiveType.Int
-                                              , 4128121u
+                                              , 4128121
                                               , false
                                               , false
                                               ));
             lstFdef.Add(new XmlManagedMsg.Fdef("deviceId"
                                               , XmlManagedMsg.PrimitiveType.Int
-                                              , 1894929u
+                                              , 1894929
                                               , false
                                               , false
                                               ));

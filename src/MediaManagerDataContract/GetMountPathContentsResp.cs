@@ -475,8 +475,7 @@ namespace MediaManagerDataContract
         }
 
         /// <summary>
-        /// The int64 fields are described as PrimitiveType.Variant, not as an integer type; only
-        /// the list field carries true in the first flag position, and the comments in this file
+        /// Only the list field carries true in the first flag position, and the comments in this file
         /// label that position as the array marker.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
@@ -496,7 +495,7 @@ namespace MediaManagerDataContract
                     //00ba840b|8019535|retainDataUntil|int64|false|false
                     if (fieldId == 8019535)
                     {
-                        return new Fdef("retainDataUntil", PrimitiveType.Variant, 8019535/* long int */, false, false); // primitive type
+                        return new Fdef("retainDataUntil", PrimitiveType.Long, 8019535/* long int */, false, false); // primitive type
                     }
                     //012bd6bd|4953315|hasSubclientLogCacheDump|bool|false|false
                     if (fieldId == 4953315)
@@ -511,7 +510,7 @@ namespace MediaManagerDataContract
                     //00df6883|14649475|totalEstMediaSize|int64|false|false
                     if (fieldId == 14649475)
                     {
-                        return new Fdef("totalEstMediaSize", PrimitiveType.Variant, 14649475/* long int */, false, false); // primitive type
+                        return new Fdef("totalEstMediaSize", PrimitiveType.Long, 14649475/* long int */, false, false); // primitive type
                     }
                     break;
 
@@ -532,7 +531,7 @@ namespace MediaManagerDataContract
                     //0039051c|3736608|totalSizeOnMedia|int64|false|false
                     if (fieldId == 3736608)
                     {
-                        return new Fdef("totalSizeOnMedia", PrimitiveType.Variant, 3736608/* long int */, false, false); // primitive type
+                        return new Fdef("totalSizeOnMedia", PrimitiveType.Long, 3736608/* long int */, false, false); // primitive type
                     }
                     break;
 
@@ -540,7 +539,7 @@ namespace MediaManagerDataContract
                     //00fe9bf9|16683049|totalDataWritten|int64|false|false
                     if (fieldId == 16683049)
                     {
-                        return new Fdef("totalDataWritten", PrimitiveType.Variant, 16683049/* long int */, false, false); // primitive type
+                        return new Fdef("totalDataWritten", PrimitiveType.Long, 16683049/* long int */, false, false); // primitive type
                     }
                     break;
             }
@@ -555,19 +554,19 @@ namespace MediaManagerDataContract
         {
             System.Collections.Generic.List<Fdef> classFields = new System.Collections.Generic.List<Fdef>();
             //00ba840b|8019535|retainDataUntil|int64|false|false
-            classFields.Add(new Fdef("retainDataUntil", PrimitiveType.Variant, 8019535, false, false));
+            classFields.Add(new Fdef("retainDataUntil", PrimitiveType.Long, 8019535, false, false));
             //00fe9bf9|16683049|totalDataWritten|int64|false|false
-            classFields.Add(new Fdef("totalDataWritten", PrimitiveType.Variant, 16683049, false, false));
+            classFields.Add(new Fdef("totalDataWritten", PrimitiveType.Long, 16683049, false, false));
             //012bd6bd|4953315|hasSubclientLogCacheDump|bool|false|false
             classFields.Add(new Fdef("hasSubclientLogCacheDump", PrimitiveType.Boolean, 4953315, false, false));
             //0039051c|3736608|totalSizeOnMedia|int64|false|false
-            classFields.Add(new Fdef("totalSizeOnMedia", PrimitiveType.Variant, 3736608, false, false));
+            classFields.Add(new Fdef("totalSizeOnMedia", PrimitiveType.Long, 3736608, false, false));
             //007247db|7495707|isRequiredByAuxiliaryCopy|bool|false|false
             classFields.Add(new Fdef("isRequiredByAuxiliaryCopy", PrimitiveType.Boolean, 7495707, false, false));
             //00b74a05|12016765|isSingleInstanced|bool|false|false
             classFields.Add(new Fdef("isSingleInstanced", PrimitiveType.Boolean, 12016765, false, false));
             //00df6883|14649475|totalEstMediaSize|int64|false|false
-            classFields.Add(new Fdef("totalEstMediaSize", PrimitiveType.Variant, 14649475, false, false));
+            classFields.Add(new Fdef("totalEstMediaSize", PrimitiveType.Long, 14649475, false, false));
             //0077b069|7850857|mountpathName|string|false|false
             classFields.Add(new Fdef("mountpathName", PrimitiveType.String, 7850857, false, false));
             //0765a3bb|3044681|jobInfoList|MediaManagerMsg.QJobInfo|true|false

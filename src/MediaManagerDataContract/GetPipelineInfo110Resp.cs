@@ -2422,7 +2422,7 @@ namespace MediaManagerDataContract
                         // status is listed as ulongType although the property and setFieldValue
                         // use long. Code that chooses a box type from this descriptor will not
                         // match the cast in setFieldValue.
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ulongType, 13488114, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Long, 13488114, false, false);
                     }
                     break;
                 case 5:
@@ -2611,7 +2611,7 @@ namespace MediaManagerDataContract
             fields.Add(new XmlManagedMsg.Fdef("signatureModuleWhere", XmlManagedMsg.PrimitiveType.longType, 8271363, false, false));
             // The type given for each entry must stay the same as in getFieldDef; the two methods
             // repeat the same data independently.
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ulongType, 13488114, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Long, 13488114, false, false));
             return fields;
         }
         

@@ -3,9 +3,7 @@ namespace MediaManagerDataContract {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using MsgBase;
     using XmlManagedMsg;
-    using CommonCs;
     
     
     /// <summary>
@@ -144,7 +142,7 @@ namespace MediaManagerDataContract {
             {
                 case 2:
                     if (fieldId == 4949512)
-                        return new Fdef("clients", PrimitiveType.List, 4949512, true, false);
+                        return new Fdef("clients", PrimitiveType.String, 4949512, true, false);
                     else
                         return null;
                 default:
@@ -155,7 +153,7 @@ namespace MediaManagerDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("clients", PrimitiveType.List, 4949512, true, false));
+            allFields.Add(new Fdef("clients", PrimitiveType.String, 4949512, true, false));
             return allFields;
         }
 

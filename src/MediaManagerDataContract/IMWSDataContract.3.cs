@@ -221,17 +221,17 @@ namespace MediaManagerDataContract
                 case 8:
                     if (fieldId == (4910168))
                         return new XmlManagedMsg.Fdef("lastJobCopiedTime", XmlManagedMsg.PrimitiveType.T_INT64,
-                            (uint)4910168,
+                            4910168,
                             false, false);
                     if (fieldId == (5334428))
-                        return new XmlManagedMsg.Fdef("mountPathList", XmlManagedMsg.PrimitiveType.T_CLASS, (uint)5334428,
+                        return new XmlManagedMsg.Fdef("mountPathList", XmlManagedMsg.PrimitiveType.T_CLASS, 5334428,
                             true,
                             false);
                     return null;
                 case 9:
                     if (fieldId == (9464419))
                         return new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING,
-                            (uint)9464419, false,
+                            9464419, false,
                             false);
                     return null;
             }
@@ -247,11 +247,11 @@ namespace MediaManagerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs =
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("lastJobCopiedTime", XmlManagedMsg.PrimitiveType.T_INT64, (uint)4910168,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("lastJobCopiedTime", XmlManagedMsg.PrimitiveType.T_INT64, 4910168,
                 false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING, (uint)9464419,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING, 9464419,
                 false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("mountPathList", XmlManagedMsg.PrimitiveType.T_CLASS, (uint)5334428,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("mountPathList", XmlManagedMsg.PrimitiveType.T_CLASS, 5334428,
                 true, false));
             return fieldDefs;
         }
@@ -288,7 +288,7 @@ namespace MediaManagerDataContract
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
                                 return __fTemp__0;
-                            case XmlManagedMsg.AttributeEnum.ATTRIB_LIST:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new
                                     XmlManagedMsg.ListAttribute("MediaManagerMsg.MountPathDRInfoWriteStatus");
                             case XmlManagedMsg.AttributeEnum.ATTRIB_TOJSON:
@@ -509,18 +509,18 @@ namespace MediaManagerDataContract
             {
                 case 3:
                     if (fieldId == (10268693))
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT32, (uint)10268693,
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT32, 10268693,
                             false,
                             false);
                     return null;
                 case 9:
                     if (fieldId == (10742169))
-                        return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.T_INT32, (uint)10742169,
+                        return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.T_INT32, 10742169,
                             false,
                             false);
                     if (fieldId == (8765659))
                         return new XmlManagedMsg.Fdef("drVolListFilesCount", XmlManagedMsg.PrimitiveType.T_INT32,
-                            (uint)8765659, false,
+                            8765659, false,
                             false);
                     return null;
             }
@@ -532,12 +532,12 @@ namespace MediaManagerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs =
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT32, (uint)10268693, false,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT32, 10268693, false,
                 false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.T_INT32, (uint)10742169,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.T_INT32, 10742169,
                 false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("drVolListFilesCount", XmlManagedMsg.PrimitiveType.T_INT32,
-                (uint)8765659, false, false));
+                8765659, false, false));
             return fieldDefs;
         }
 
@@ -760,11 +760,11 @@ namespace MediaManagerDataContract
                 case 9:
                     if (fieldId == (9464419))
                         return new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING,
-                            (uint)9464419, false,
+                            9464419, false,
                             false);
                     if (fieldId == (8497879))
                         return new XmlManagedMsg.Fdef("mpPruneStatusList", XmlManagedMsg.PrimitiveType.T_CLASS,
-                            (uint)8497879, true,
+                            8497879, true,
                             false);
                     return null;
             }
@@ -776,9 +776,9 @@ namespace MediaManagerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs =
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING, (uint)9464419,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING, 9464419,
                 false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("mpPruneStatusList", XmlManagedMsg.PrimitiveType.T_CLASS, (uint)8497879,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("mpPruneStatusList", XmlManagedMsg.PrimitiveType.T_CLASS, 8497879,
                 true, false));
             return fieldDefs;
         }
@@ -814,7 +814,7 @@ namespace MediaManagerDataContract
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
                                 return __fTemp__0;
-                            case XmlManagedMsg.AttributeEnum.ATTRIB_LIST:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new
                                     XmlManagedMsg.ListAttribute("MediaManagerMsg.MountPathDRInfoPruneStatus");
                             case XmlManagedMsg.AttributeEnum.ATTRIB_TOJSON:
@@ -985,12 +985,12 @@ namespace MediaManagerDataContract
                 case 1:
                     if (fieldId == (1525161))
                         return new XmlManagedMsg.Fdef("lastArchFileReceived", XmlManagedMsg.PrimitiveType.T_INT32,
-                            (uint)1525161, false,
+                            1525161, false,
                             false);
                     return null;
                 case 4:
                     if (fieldId == (9142044))
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_INT32, (uint)9142044,
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_INT32, 9142044,
                             false,
                             false);
                     return null;
@@ -1007,10 +1007,10 @@ namespace MediaManagerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs =
                 new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_INT32, (uint)9142044, false,
+            fieldDefs.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_INT32, 9142044, false,
                 false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("lastArchFileReceived", XmlManagedMsg.PrimitiveType.T_INT32,
-                (uint)1525161, false, false));
+                1525161, false, false));
             return fieldDefs;
         }
 

@@ -455,7 +455,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;
@@ -464,7 +463,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;
@@ -473,7 +471,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;
@@ -482,7 +479,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;
@@ -491,7 +487,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
 
@@ -499,7 +494,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;
@@ -508,7 +502,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
 
@@ -516,7 +509,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.aXmlAttribute:   return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;
@@ -725,7 +717,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
                 // different unless the external clients change.
                 case XmlManagedMsg.AttributeEnum.aListAttribute:       return new XmlManagedMsg.ListAttribute ("MediaManagerMsg.MMSpecialVolumeCandidateInfo");   /* use the legacy message name for the customer facing API in order to maintain compatibility with SIM, Autowatchman*/
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember:      return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;
@@ -736,7 +727,6 @@ public override bool getFieldValue (int fieldId, ref object fieldValue )
                 // candidates the name is explicit.
                 case XmlManagedMsg.AttributeEnum.aXmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                 case XmlManagedMsg.AttributeEnum.aIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
-                case XmlManagedMsg.AttributeEnum.aSoapAttribute:
                 default: break;}
                 }
                 break;

@@ -540,7 +540,7 @@ namespace MediaManagerDataContract
 
         case 5:
           if (fieldId == 13627015) //fieldName: flags
-          { return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015, false, false); }
+          { return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Long, 13627015, false, false); }
           return null;
 
         case 8:
@@ -571,7 +571,7 @@ namespace MediaManagerDataContract
       fieldDefs.Add(new XmlManagedMsg.Fdef("physicalSize", XmlManagedMsg.PrimitiveType.INT64, 1634680, false, false));
       fieldDefs.Add(new XmlManagedMsg.Fdef("writeTime", XmlManagedMsg.PrimitiveType.UINT64, 2955084, false, false));
       fieldDefs.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.UINT64, 12008758, false, false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015, false, false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Long, 13627015, false, false));
       fieldDefs.Add(new XmlManagedMsg.Fdef("chunkId", XmlManagedMsg.PrimitiveType.INT64, 2442344, false, false));
       fieldDefs.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, 16063704, false, false));
       fieldDefs.Add(new XmlManagedMsg.Fdef("cclip", XmlManagedMsg.PrimitiveType.STRING, 10598963, false, false));

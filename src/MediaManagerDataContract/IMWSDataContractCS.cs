@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using XmlSerializerHelper;
 using XmlManagedMsg;
-using CMEnumsDataContract;
 using System.Collections.Generic;
 
 namespace MediaManagerDataContract
@@ -16,7 +14,7 @@ namespace MediaManagerDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_MountpathInfoMsgForNativeData", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class MountpathInfoMsgForNativeData : XmlManagedMsg.CSMessageBase
+    public  class MountpathInfoMsgForNativeData : CSMessageBase
     {
         
         private long deviceTypeIdField;
@@ -623,7 +621,7 @@ namespace MediaManagerDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_GCPServiceInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class GCPServiceInfo : XmlManagedMsg.CSMessageBase
+    public  class GCPServiceInfo : CSMessageBase
     {
         
         private System.Collections.Generic.List<string> serviceAccountListField;
@@ -757,7 +755,7 @@ namespace MediaManagerDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchGetNativeBackupTargetInfoReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class ArchGetNativeBackupTargetInfoReq : XmlManagedMsg.CSMessageBase
+    public  class ArchGetNativeBackupTargetInfoReq : CSMessageBase
     {
         
         private CvEntitiesDataContract.SubClientEntity subclientField;

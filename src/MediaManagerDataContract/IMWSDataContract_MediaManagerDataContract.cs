@@ -22,7 +22,7 @@ namespace MediaManagerDataContract
 	[Serializable]
 	[XmlRoot("MediaManager_GetDistributedStorageMountPathInfoReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetDistributedStorageMountPathInfoReq : XmlManagedMsg.CSMessageBase
+    public class GetDistributedStorageMountPathInfoReq : CSMessageBase
 	{
   
 	/// <summary>
@@ -306,7 +306,7 @@ namespace MediaManagerDataContract
 	[Serializable]
 	[XmlRoot("MediaManager_GetDistributedStorageMountPathInfoResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetDistributedStorageMountPathInfoResp : XmlManagedMsg.CSMessageBase
+    public class GetDistributedStorageMountPathInfoResp : CSMessageBase
 	{
   
 	/// <summary>
@@ -778,7 +778,7 @@ namespace MediaManagerDataContract
 	[Serializable]
 	[XmlRoot("MediaManager_GetDataPathMediaAgentsListReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetDataPathMediaAgentsListReq : XmlManagedMsg.CSMessageBase
+    public class GetDataPathMediaAgentsListReq : CSMessageBase
 	{
   
 	/// <summary>
@@ -1144,7 +1144,7 @@ namespace MediaManagerDataContract
 	[Serializable]
 	[XmlRoot("MediaManager_GetDataPathMediaAgentsListResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetDataPathMediaAgentsListResp : XmlManagedMsg.CSMessageBase
+    public class GetDataPathMediaAgentsListResp : CSMessageBase
 	{
   
 	private string errorStringField;
@@ -1484,7 +1484,7 @@ namespace MediaManagerDataContract
 
 
     /// <summary>
-    /// The list field also answers IMWSDataMemberType with its element type name.
+    /// The list field also answers List with its element type name.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId,XmlManagedMsg.AttributeEnum attributeName)
     {
@@ -1505,7 +1505,7 @@ namespace MediaManagerDataContract
 								};
                             }
                             
-                        case XmlManagedMsg.AttributeEnum.IMWSDataMemberType :
+                        case XmlManagedMsg.AttributeEnum.List :
                             {
 				                // The element type name is passed through as it stands.
 				                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.MediaAgentEntity");
@@ -1615,7 +1615,7 @@ namespace MediaManagerDataContract
 	[Serializable]
 	[XmlRoot("MediaManager_CheckSubClientsHasWORMDataReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CheckSubClientsHasWORMDataReq : XmlManagedMsg.CSMessageBase
+    public class CheckSubClientsHasWORMDataReq : CSMessageBase
 	{
   
 	/// <summary>
@@ -1918,7 +1918,7 @@ namespace MediaManagerDataContract
 								};
                             }
                             
-                        case XmlManagedMsg.AttributeEnum.IMWSDataMemberType :
+                        case XmlManagedMsg.AttributeEnum.List :
                             {
 				                // The element type name is "int", matching the ListAttribute on
 				                // the property.

@@ -248,26 +248,26 @@ namespace MediaManagerDataContract {
                     if (fieldId == 12050630) {
                         return new XmlManagedMsg.Fdef("reserveStringField3",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                12050630u, false, false);
+                                12050630, false, false);
                     }
                     if (fieldId == 16749040) {
                         return new XmlManagedMsg.Fdef("reserveLongField2",
                                 XmlManagedMsg.PrimitiveType.LONG,
-                                16749040u, false, false);
+                                16749040, false, false);
                     }
                     break;
                 case 1: //This is for fieldIds ending in 1.
                     if (fieldId == 4960151) {
                         return new XmlManagedMsg.Fdef("maHostId",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                4960151u, false, false);
+                                4960151, false, false);
                     }
                     break;
                 case 4: //This is for fieldIds ending in 4.
                     if (fieldId == 5945834) {
                         return new XmlManagedMsg.Fdef("reserveIntField1",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                5945834u, false, false);
+                                5945834, false, false);
                     }
                     break;
                 default:
@@ -285,16 +285,16 @@ namespace MediaManagerDataContract {
             List <XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
             fdefList.Add(new XmlManagedMsg.Fdef("reserveIntField1",
                     XmlManagedMsg.PrimitiveType.INT,
-                    5945834u, false, false));
+                    5945834, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("reserveStringField3",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    12050630u, false, false));
+                    12050630, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("maHostId",
                     XmlManagedMsg.PrimitiveType.INT,
-                    4960151u, false, false));
+                    4960151, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("reserveLongField2",
                     XmlManagedMsg.PrimitiveType.LONG,
-                    16749040u, false, false));
+                    16749040, false, false));
             return fdefList;
         }
 
@@ -673,40 +673,40 @@ namespace MediaManagerDataContract {
                     if (fieldId == 12050630) {
                         return new XmlManagedMsg.Fdef("reserveStringField3",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                12050630u, false, false);
+                                12050630, false, false);
                     }
                     if (fieldId == 16749040) {
                         return new XmlManagedMsg.Fdef("reserveLongField2",
                                 XmlManagedMsg.PrimitiveType.LONG,
-                                16749040u, false, false);
+                                16749040, false, false);
                     }
                     break;
                 case 1: //This is for fieldIds ending in 1.
                     if (fieldId == 4960151) {
                         return new XmlManagedMsg.Fdef("maHostId",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                4960151u, false, false);
+                                4960151, false, false);
                     }
                     break;
                 case 2: //This is for fieldIds ending in 2.
                     if (fieldId == 2027732) {
                         return new XmlManagedMsg.Fdef("bExistingStore",
                                 XmlManagedMsg.PrimitiveType.BOOL,
-                                2027732u, false, false);
+                                2027732, false, false);
                     }
                     break;
                 case 4: //This is for fieldIds ending in 4.
                     if (fieldId == 5945834) {
                         return new XmlManagedMsg.Fdef("reserveIntField1",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                5945834u, false, false);
+                                5945834, false, false);
                     }
                     break;
                 case 8: //This is for fieldIds ending in 8.
                     if (fieldId == 2623388) {
                         return new XmlManagedMsg.Fdef("substoreId",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                2623388u, false, false);
+                                2623388, false, false);
                     }
                     break;
                 default:
@@ -723,22 +723,22 @@ namespace MediaManagerDataContract {
             List <XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
             fdefList.Add(new XmlManagedMsg.Fdef("reserveIntField1",
                     XmlManagedMsg.PrimitiveType.INT,
-                    5945834u, false, false));
+                    5945834, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("reserveStringField3",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    12050630u, false, false));
+                    12050630, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("substoreId",
                     XmlManagedMsg.PrimitiveType.INT,
-                    2623388u, false, false));
+                    2623388, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("bExistingStore",
                     XmlManagedMsg.PrimitiveType.BOOL,
-                    2027732u, false, false));
+                    2027732, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("maHostId",
                     XmlManagedMsg.PrimitiveType.INT,
-                    4960151u, false, false));
+                    4960151, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("reserveLongField2",
                     XmlManagedMsg.PrimitiveType.LONG,
-                    16749040u, false, false));
+                    16749040, false, false));
             return fdefList;
         }
 
@@ -1068,26 +1068,26 @@ namespace MediaManagerDataContract {
                     if (fieldId == 12050630) {
                         return new XmlManagedMsg.Fdef("reserveStringField3",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                12050630u, false, false);
+                                12050630, false, false);
                     }
                     if (fieldId == 16749040) {
                         return new XmlManagedMsg.Fdef("reserveLongField2",
                                 XmlManagedMsg.PrimitiveType.LONG,
-                                16749040u, false, false);
+                                16749040, false, false);
                     }
                     break;
                 case 4: //This is for fieldIds ending in 4.
                     if (fieldId == 5945834) {
                         return new XmlManagedMsg.Fdef("reserveIntField1",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                5945834u, false, false);
+                                5945834, false, false);
                     }
                     break;
                 case 6: //This is for fieldIds ending in 6.
                     if (fieldId == 7693276) {
                         return new XmlManagedMsg.Fdef("ioMeterJobResults",
                                 XmlManagedMsg.PrimitiveType.INSTANCE,
-                                7693276u, true, false);
+                                7693276, true, false);
                     }
                     break;
                 default:
@@ -1104,16 +1104,16 @@ namespace MediaManagerDataContract {
             List <XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
             fdefList.Add(new XmlManagedMsg.Fdef("reserveIntField1",
                     XmlManagedMsg.PrimitiveType.INT,
-                    5945834u, false, false));
+                    5945834, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("reserveStringField3",
                     XmlManagedMsg.PrimitiveType.STRING,
-                    12050630u, false, false));
+                    12050630, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("reserveLongField2",
                     XmlManagedMsg.PrimitiveType.LONG,
-                    16749040u, false, false));
+                    16749040, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("ioMeterJobResults",
                     XmlManagedMsg.PrimitiveType.INSTANCE,
-                    7693276u, true, false));
+                    7693276, true, false));
             return fdefList;
         }
 

@@ -133,22 +133,22 @@ namespace MediaManagerDataContract
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 		case 1:
-		if (fieldId == 3521 ) {return new XmlManagedMsg.Fdef("p1", XmlManagedMsg.PrimitiveType.prString, 3521u, false, false);} 
+		if (fieldId == 3521 ) {return new XmlManagedMsg.Fdef("p1", XmlManagedMsg.PrimitiveType.prString, 3521, false, false);} 
 		return null;
 		case 2:
-		if (fieldId == 3522 ) {return new XmlManagedMsg.Fdef("p2", XmlManagedMsg.PrimitiveType.prString, 3522u, false, false);} 
+		if (fieldId == 3522 ) {return new XmlManagedMsg.Fdef("p2", XmlManagedMsg.PrimitiveType.prString, 3522, false, false);} 
 		return null;
 		case 3:
-		if (fieldId == 3523 ) {return new XmlManagedMsg.Fdef("p3", XmlManagedMsg.PrimitiveType.prString, 3523u, false, false);} 
+		if (fieldId == 3523 ) {return new XmlManagedMsg.Fdef("p3", XmlManagedMsg.PrimitiveType.prString, 3523, false, false);} 
 		return null;
 		default : return null;}}
 	/// <summary>
 	/// The list order is declaration order: p1, p2, p3.
 	/// </summary>
 	public override System.Collections.Generic.List<Fdef> getAllFields() {System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-		flist.Add(new XmlManagedMsg.Fdef("p1", XmlManagedMsg.PrimitiveType.prString, 3521u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("p2", XmlManagedMsg.PrimitiveType.prString, 3522u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("p3", XmlManagedMsg.PrimitiveType.prString, 3523u, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("p1", XmlManagedMsg.PrimitiveType.prString, 3521, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("p2", XmlManagedMsg.PrimitiveType.prString, 3522, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("p3", XmlManagedMsg.PrimitiveType.prString, 3523, false, false));
 		return flist;}
 	/// <summary>
 	/// All three fields are XML attributes; queries for any other attribute kind return null.

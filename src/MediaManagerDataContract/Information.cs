@@ -102,10 +102,10 @@ namespace MediaManagerDataContract
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 		case 6:
-		if (fieldId == 10564176 ) {return new XmlManagedMsg.Fdef("English", XmlManagedMsg.PrimitiveType.prString, 10564176u, false, false);} 
+		if (fieldId == 10564176 ) {return new XmlManagedMsg.Fdef("English", XmlManagedMsg.PrimitiveType.prString, 10564176, false, false);} 
 		return null;
 		case 9:
-		if (fieldId == 2105869 ) {return new XmlManagedMsg.Fdef("Code", XmlManagedMsg.PrimitiveType.prU64, 2105869u, false, false);} 
+		if (fieldId == 2105869 ) {return new XmlManagedMsg.Fdef("Code", XmlManagedMsg.PrimitiveType.prU64, 2105869, false, false);} 
 		return null;
 		} return null;}
 	/// <summary>
@@ -113,8 +113,8 @@ namespace MediaManagerDataContract
 	/// Code.
 	/// </summary>
 	public override System.Collections.Generic.List<Fdef> getAllFields() {System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-		flist.Add(new XmlManagedMsg.Fdef("English", XmlManagedMsg.PrimitiveType.prString, 10564176u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("Code", XmlManagedMsg.PrimitiveType.prU64, 2105869u, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("English", XmlManagedMsg.PrimitiveType.prString, 10564176, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("Code", XmlManagedMsg.PrimitiveType.prU64, 2105869, false, false));
 		return flist;}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 		switch (fieldId%10) {

@@ -5,7 +5,6 @@ namespace MediaManagerDataContract
   using System.Xml.Serialization;
   using System.Runtime.Serialization;
   using System.Xml.Schema;
-  using XmlManagedMsgBase;
   /// <summary>
   /// XML_MAN-_MMR_Job-_IsJobRunningReq
   /// </summary>

@@ -178,17 +178,17 @@ namespace MediaManagerDataContract
             int newFieldId = fieldId%10;
             if (newFieldId == 2) {
                 if (fieldId==0x0009A9B8) {
-                    return new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8u, false, false);
+                    return new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8, false, false);
                 }
             }
             else if (newFieldId == 7) {
                 if (fieldId==0x0005F9E9) {
-                    return new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9u, false, false);
+                    return new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9, false, false);
                 }
             }
             else if (newFieldId == 8) {
                 if (fieldId==0x0005F9EA) {
-                    return new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EAu, false, false);
+                    return new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EA, false, false);
                 }
             }
             return null;
@@ -201,9 +201,9 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldsList = new List<Fdef>();
-            fieldsList.Add(new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8u, false, false));
-            fieldsList.Add(new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9u, false, false));
-            fieldsList.Add(new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EAu, false, false));
+            fieldsList.Add(new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8, false, false));
+            fieldsList.Add(new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9, false, false));
+            fieldsList.Add(new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EA, false, false));
             return fieldsList;
         }
         /// <summary>

@@ -244,10 +244,8 @@ namespace MediaManagerDataContract {
                             return new XmlManagedMsg.Fdef("Reserved1", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT, 391657, false, false);
                         break;
 
-                // Reserved2 is a ulong but is described as PRIMITIVE_UINT. The descriptor is kept
-                // as written, so readers of the field definition see that type.
                 case 8: if (fieldId == 391658) 
-                            return new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.PRIMITIVE_UINT, 391658, false, false);
+                            return new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.ULong, 391658, false, false);
                         break;
 
 
@@ -264,7 +262,7 @@ namespace MediaManagerDataContract {
             l.Add( new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PRIMITIVE_LONG, 633272, false, false));
             l.Add( new XmlManagedMsg.Fdef("sAgentName", XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING, 595965, false, false));
             l.Add( new XmlManagedMsg.Fdef("Reserved1", XmlManagedMsg.PrimitiveType.PRIMITIVE_INT, 391657, false, false));
-            l.Add( new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.PRIMITIVE_UINT, 391658, false, false));
+            l.Add( new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.ULong, 391658, false, false));
 
             return l;
         }

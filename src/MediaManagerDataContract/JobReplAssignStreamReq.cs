@@ -359,9 +359,7 @@ namespace MediaManagerDataContract
                 case 4:
 
                     if (fieldId == 2924894) {
-                        // ReaderId is declared as int but described as UINT32 to the messaging
-                        // layer.
-                        return new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.UINT32, 2924894, false,false);
+                        return new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.Int, 2924894, false,false);
                     }
                     break;
                 case 5:
@@ -373,7 +371,7 @@ namespace MediaManagerDataContract
                 case 7:
 
                     if (fieldId == 391657) {
-                        return new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.UINT32, 391657, false,false);
+                        return new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.Int, 391657, false,false);
                     }
                     break;
                 case 8:
@@ -395,8 +393,8 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefs.Add( new XmlManagedMsg.Fdef("jobId" , XmlManagedMsg.PrimitiveType.INT64, 633272, false,false));
-            fdefs.Add( new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.UINT32, 2924894, false,false));
-            fdefs.Add( new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.UINT32, 391657, false,false));
+            fdefs.Add( new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.Int, 2924894, false,false));
+            fdefs.Add( new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.Int, 391657, false,false));
             fdefs.Add( new XmlManagedMsg.Fdef("Reserved2" , XmlManagedMsg.PrimitiveType.UINT64, 391658, false,false));
             fdefs.Add( new XmlManagedMsg.Fdef("SrcCopyStream" , XmlManagedMsg.PrimitiveType.COMPLEX, 8158265, false,false));
             fdefs.Add( new XmlManagedMsg.Fdef("DestCopyStreams" , XmlManagedMsg.PrimitiveType.COMPLEX, 4354972, true,false));

@@ -315,7 +315,7 @@ namespace MediaManagerDataContract
                 case 4:
 
                     if (fieldId == 2924894) {
-                        return new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.UINT32, 2924894, false,false);
+                        return new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.Int, 2924894, false,false);
                     }
                     break;
                 case 5:
@@ -335,7 +335,7 @@ namespace MediaManagerDataContract
                 case 7:
 
                     if (fieldId == 391657) {
-                        return new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.UINT32, 391657, false,false);
+                        return new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.Int, 391657, false,false);
                     }
                     break;
                 case 8:
@@ -358,9 +358,9 @@ namespace MediaManagerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fdefs.Add( new XmlManagedMsg.Fdef("Status" , XmlManagedMsg.PrimitiveType.ENUM, 3324946, false,true));
             fdefs.Add( new XmlManagedMsg.Fdef("jobId" , XmlManagedMsg.PrimitiveType.INT64, 633272, false,false));
-            fdefs.Add( new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.UINT32, 2924894, false,false));
+            fdefs.Add( new XmlManagedMsg.Fdef("ReaderId" , XmlManagedMsg.PrimitiveType.Int, 2924894, false,false));
             fdefs.Add( new XmlManagedMsg.Fdef("svcGuid" , XmlManagedMsg.PrimitiveType.STRING, 6134025, false,false));
-            fdefs.Add( new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.UINT32, 391657, false,false));
+            fdefs.Add( new XmlManagedMsg.Fdef("Reserved1" , XmlManagedMsg.PrimitiveType.Int, 391657, false,false));
             fdefs.Add( new XmlManagedMsg.Fdef("Reserved2" , XmlManagedMsg.PrimitiveType.UINT64, 391658, false,false));
             return fdefs;
         }

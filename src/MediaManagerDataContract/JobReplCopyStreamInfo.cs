@@ -15,7 +15,7 @@ namespace MediaManagerDataContract
     [Serializable]
     [DataContract]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_JobReplCopyStreamInfo", Namespace="", IsNullable=false)]
-    public class JobReplCopyStreamInfo : IMWSCommonLib.CSMessageBase
+    public class JobReplCopyStreamInfo : CSMessageBase
     {
         /// <summary>
         /// Backing fields hold the raw values. Writing one directly does not raise its Specified

@@ -273,34 +273,34 @@ namespace MediaManagerDataContract
             int newFieldId = fieldId%10;
             if (newFieldId == 2) {
                 if (fieldId==0x0009A9B8) {
-                    return new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8u, false, false);
+                    return new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8, false, false);
                 }
             }
             else if (newFieldId == 4) {
                 if (fieldId==0x002CA15E) {
-                    return new Fdef("ReaderId", PrimitiveType.Int32, 0x002CA15Eu, false, false);
+                    return new Fdef("ReaderId", PrimitiveType.Int32, 0x002CA15E, false, false);
                 }
             }
             else if (newFieldId == 5) {
                 if (fieldId==0x005D9909) {
-                    return new Fdef("svcGuid", PrimitiveType.String, 0x005D9909u, false, false);
+                    return new Fdef("svcGuid", PrimitiveType.String, 0x005D9909, false, false);
                 }
             }
             else if (newFieldId == 6) {
                 if (fieldId==0x0032BC12) {
                     // Status is the only field whose last Fdef flag is true, and it is also the
                     // only Enumeration field. Keep this flag equal to the entry in getAllFields.
-                    return new Fdef("Status", PrimitiveType.Enumeration, 0x0032BC12u, false, true);
+                    return new Fdef("Status", PrimitiveType.Enumeration, 0x0032BC12, false, true);
                 }
             }
             else if (newFieldId == 7) {
                 if (fieldId==0x0005F9E9) {
-                    return new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9u, false, false);
+                    return new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9, false, false);
                 }
             }
             else if (newFieldId == 8) {
                 if (fieldId==0x0005F9EA) {
-                    return new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EAu, false, false);
+                    return new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EA, false, false);
                 }
             }
             return null;
@@ -314,12 +314,12 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldsList = new List<Fdef>();
-            fieldsList.Add(new Fdef("Status", PrimitiveType.Enumeration, 0x0032BC12u, false, true));
-            fieldsList.Add(new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8u, false, false));
-            fieldsList.Add(new Fdef("ReaderId", PrimitiveType.Int32, 0x002CA15Eu, false, false));
-            fieldsList.Add(new Fdef("svcGuid", PrimitiveType.String, 0x005D9909u, false, false));
-            fieldsList.Add(new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9u, false, false));
-            fieldsList.Add(new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EAu, false, false));
+            fieldsList.Add(new Fdef("Status", PrimitiveType.Enumeration, 0x0032BC12, false, true));
+            fieldsList.Add(new Fdef("jobId", PrimitiveType.Int64, 0x0009A9B8, false, false));
+            fieldsList.Add(new Fdef("ReaderId", PrimitiveType.Int32, 0x002CA15E, false, false));
+            fieldsList.Add(new Fdef("svcGuid", PrimitiveType.String, 0x005D9909, false, false));
+            fieldsList.Add(new Fdef("Reserved1", PrimitiveType.Int32, 0x0005F9E9, false, false));
+            fieldsList.Add(new Fdef("Reserved2", PrimitiveType.UInt64, 0x0005F9EA, false, false));
             return fieldsList;
         }
         /// <summary>

@@ -253,19 +253,19 @@ namespace MediaManagerDataContract
                 case 0:
                     if (fieldId == 6067210)
                     {
-                        return new XmlManagedMsg.Fdef(@"requestId", XmlManagedMsg.PrimitiveType.String, 6067210u, false, false);
+                        return new XmlManagedMsg.Fdef(@"requestId", XmlManagedMsg.PrimitiveType.String, 6067210, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 3877352)
                     {
-                        return new XmlManagedMsg.Fdef(@"SIDBStoreId", XmlManagedMsg.PrimitiveType.Int32, 3877352u, false, false);
+                        return new XmlManagedMsg.Fdef(@"SIDBStoreId", XmlManagedMsg.PrimitiveType.Int32, 3877352, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 10268693)
                     {
-                        return new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false);
                     }
                     return null;
                 case 9:
@@ -273,7 +273,7 @@ namespace MediaManagerDataContract
                     {
                         // The first flag is true only for chunkList, marking it as a list of
                         // ChunkTimestamps entries.
-                        return new XmlManagedMsg.Fdef(@"chunkList", XmlManagedMsg.PrimitiveType.ClassType, 15157419u, true, false);
+                        return new XmlManagedMsg.Fdef(@"chunkList", XmlManagedMsg.PrimitiveType.ClassType, 15157419, true, false);
                     }
                     return null;
             }
@@ -283,10 +283,10 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef(@"SIDBStoreId", XmlManagedMsg.PrimitiveType.Int32, 3877352u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"requestId", XmlManagedMsg.PrimitiveType.String, 6067210u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef(@"chunkList", XmlManagedMsg.PrimitiveType.ClassType, 15157419u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"SIDBStoreId", XmlManagedMsg.PrimitiveType.Int32, 3877352, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"requestId", XmlManagedMsg.PrimitiveType.String, 6067210, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef(@"chunkList", XmlManagedMsg.PrimitiveType.ClassType, 15157419, true, false));
             return allFields;
         }
 

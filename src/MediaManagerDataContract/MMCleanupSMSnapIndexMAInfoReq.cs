@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_MMCleanupSMSnapIndexMAInfoReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Name="MMCleanupSMSnapIndexMAInfoReq")]
-    public partial class MMCleanupSMSnapIndexMAInfoReq : XmlManagedMsg.CSMessageBase {
+    public partial class MMCleanupSMSnapIndexMAInfoReq : CSMessageBase {
         
         /// <summary>
         /// jobId here is a 64-bit long, unlike the int jobId in ArchEntityInfo, although both use

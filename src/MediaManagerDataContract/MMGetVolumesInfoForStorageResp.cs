@@ -97,7 +97,7 @@ namespace MediaManagerDataContract {
         /// must stay stable for peers that already use it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("MMGetVolumesInfoForStorageResp", "MediaManagerDataContract", (uint)173631539);
+            return new XmlManagedMsg.Cdef("MMGetVolumesInfoForStorageResp", "MediaManagerDataContract", 173631539);
         }
 
         /// <summary>
@@ -197,15 +197,15 @@ namespace MediaManagerDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, (uint)10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, 10268693, false, false);
                     }
                     else if ((fieldId == 5126693)) {
-                        return new XmlManagedMsg.Fdef("volumesInfoList", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)5126693, true, false);
+                        return new XmlManagedMsg.Fdef("volumesInfoList", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 5126693, true, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 13334585)) {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, (uint)13334585, false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, 13334585, false, false);
                     }
                     break;
             }
@@ -218,9 +218,9 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, (uint)13334585, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, (uint)10268693, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("volumesInfoList", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)5126693, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, 13334585, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, 10268693, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("volumesInfoList", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 5126693, true, false));
             return flist;
         }
 

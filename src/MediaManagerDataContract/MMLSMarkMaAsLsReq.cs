@@ -287,23 +287,23 @@ namespace MediaManagerDataContract
 				case 1:
 					{
 						if(fieldId == 10827141)
-						return new XmlManagedMsg.Fdef("isLSMA", XmlManagedMsg.PrimitiveType.INT, 10827141u, false, false);
+						return new XmlManagedMsg.Fdef("isLSMA", XmlManagedMsg.PrimitiveType.INT, 10827141, false, false);
 						
 					}
 					break;
 				case 2:
 					{
 						if(fieldId == 416252)
-						return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252u, false, false);
+						return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252, false, false);
 						
 					}
 					break;
 				case 5:
 					{
 						if(fieldId == 13627015)
-						return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015u, false, false);
+						return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false);
 						if(fieldId == 7931825)
-						return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825u, false, false);
+						return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825, false, false);
 						
 					}
 					break;
@@ -318,10 +318,10 @@ namespace MediaManagerDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 		List<XmlManagedMsg.Fdef> vec = new List<XmlManagedMsg.Fdef>();
-			vec.Add(new XmlManagedMsg.Fdef("isLSMA", XmlManagedMsg.PrimitiveType.INT, 10827141u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252u, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("isLSMA", XmlManagedMsg.PrimitiveType.INT, 10827141, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252, false, false));
 			return vec;
 		}
 		/// <summary>

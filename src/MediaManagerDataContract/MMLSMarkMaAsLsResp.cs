@@ -277,23 +277,23 @@ namespace MediaManagerDataContract
 				case 2:
 					{
 						if(fieldId == 416252)
-						return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252u, false, false);
+						return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252, false, false);
 						
 					}
 					break;
 				case 4:
 					{
 						if(fieldId == 13488114)
-						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT, 13488114u, false, false);
+						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT, 13488114, false, false);
 						
 					}
 					break;
 				case 5:
 					{
 						if(fieldId == 13627015)
-						return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015u, false, false);
+						return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false);
 						if(fieldId == 7931825)
-						return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825u, false, false);
+						return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825, false, false);
 						
 					}
 					break;
@@ -308,10 +308,10 @@ namespace MediaManagerDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 		List<XmlManagedMsg.Fdef> vec = new List<XmlManagedMsg.Fdef>();
-			vec.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT, 13488114u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252u, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT, 13488114, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.CLASS, 7931825, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.CLASS, 416252, false, false));
 			return vec;
 		}
 		public bool flagsFieldSpecified = false;

@@ -381,15 +381,15 @@ namespace MediaManagerDataContract
                     switch (fieldId)
                     {
                         case 416252: return new Fdef("requestHeader", PrimitiveType.CSComposite, 416252, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.requestHeader
-                        case 4257502: return new Fdef("reservationStatus", PrimitiveType.CSInt, 4257502, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.reservationStatus
+                        case 4257502: return new Fdef("reservationStatus", PrimitiveType.Int, 4257502, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.reservationStatus
                         default: return null;
                     }
                 case 5:
                     switch (fieldId)
                     {
-                        case 13627015: return new Fdef("flags", PrimitiveType.CSInt, 13627015, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.flags
+                        case 13627015: return new Fdef("flags", PrimitiveType.Int, 13627015, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.flags
                         case 7931825: return new Fdef("reserveStruct", PrimitiveType.CSComposite, 7931825, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.reserveStruct
-                        case 12626175: return new Fdef("statusCode", PrimitiveType.CSInt, 12626175, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.statusCode
+                        case 12626175: return new Fdef("statusCode", PrimitiveType.Int, 12626175, false, false);  //MediaManagerDataContract.MMLSReserveDriveResp.statusCode
                         default: return null;
                     }
                 case 6:
@@ -409,9 +409,9 @@ namespace MediaManagerDataContract
         {
             List<Fdef> retval = new List<Fdef>();
             retval.Add(new Fdef("requestId", PrimitiveType.CSString, 6067210, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.requestId
-            retval.Add(new Fdef("flags", PrimitiveType.CSInt, 13627015, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.flags
-            retval.Add(new Fdef("reservationStatus", PrimitiveType.CSInt, 4257502, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.reservationStatus
-            retval.Add(new Fdef("statusCode", PrimitiveType.CSInt, 12626175, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.statusCode
+            retval.Add(new Fdef("flags", PrimitiveType.Int, 13627015, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.flags
+            retval.Add(new Fdef("reservationStatus", PrimitiveType.Int, 4257502, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.reservationStatus
+            retval.Add(new Fdef("statusCode", PrimitiveType.Int, 12626175, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.statusCode
             retval.Add(new Fdef("driveList", PrimitiveType.CSComposite, 8317256, true, false));  //MediaManagerDataContract.MMLSReserveDriveResp.driveList
             retval.Add(new Fdef("reserveStruct", PrimitiveType.CSComposite, 7931825, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.reserveStruct
             retval.Add(new Fdef("requestHeader", PrimitiveType.CSComposite, 416252, false, false));  //MediaManagerDataContract.MMLSReserveDriveResp.requestHeader

@@ -6,7 +6,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_MMMoveJobValidationProgressUpdateReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MMMoveJobValidationProgressUpdateReq : XmlManagedMsg.CSMessageBase {
+    public class MMMoveJobValidationProgressUpdateReq : CSMessageBase {
         private int transferStreamIdField;
         /// <summary>
         /// Ints default to 0, so without this flag a real stream id of 0 could not be told apart

@@ -118,7 +118,7 @@ namespace MediaManagerDataContract {
         /// for compatibility.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("MMProcessSelDDBVerfInputReq", "MediaManagerDataContract", (uint)183881486);
+            return new XmlManagedMsg.Cdef("MMProcessSelDDBVerfInputReq", "MediaManagerDataContract", 183881486);
         }
 
         /// <summary>
@@ -232,20 +232,20 @@ namespace MediaManagerDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 11180343)) {
-                        return new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)11180343, false, false);
+                        return new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 11180343, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 10789165)) {
-                        return new XmlManagedMsg.Fdef("selVerfInput", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)10789165, false, false);
+                        return new XmlManagedMsg.Fdef("selVerfInput", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 10789165, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 11409308)) {
-                        return new XmlManagedMsg.Fdef("selVerfWorkflowJobId", XmlManagedMsg.PrimitiveType.INT64, (uint)11409308, false, false);
+                        return new XmlManagedMsg.Fdef("selVerfWorkflowJobId", XmlManagedMsg.PrimitiveType.INT64, 11409308, false, false);
                     }
                     else if ((fieldId == 2384428)) {
-                        return new XmlManagedMsg.Fdef("selVerfInputMountPathId", XmlManagedMsg.PrimitiveType.INT32, (uint)2384428, false, false);
+                        return new XmlManagedMsg.Fdef("selVerfInputMountPathId", XmlManagedMsg.PrimitiveType.INT32, 2384428, false, false);
                     }
                     break;
             }
@@ -257,10 +257,10 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("selVerfWorkflowJobId", XmlManagedMsg.PrimitiveType.INT64, (uint)11409308, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("selVerfInputMountPathId", XmlManagedMsg.PrimitiveType.INT32, (uint)2384428, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("selVerfInput", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)10789165, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)11180343, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("selVerfWorkflowJobId", XmlManagedMsg.PrimitiveType.INT64, 11409308, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("selVerfInputMountPathId", XmlManagedMsg.PrimitiveType.INT32, 2384428, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("selVerfInput", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 10789165, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 11180343, false, false));
             return flist;
         }
 

@@ -109,7 +109,7 @@ namespace MediaManagerDataContract {
         /// Class id 180622176 identifies this response and must not change.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("MMProcessSelDDBVerfInputResp", "MediaManagerDataContract", (uint)180622176);
+            return new XmlManagedMsg.Cdef("MMProcessSelDDBVerfInputResp", "MediaManagerDataContract", 180622176);
         }
 
         /// <summary>
@@ -223,22 +223,22 @@ namespace MediaManagerDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, (uint)10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, 10268693, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 13334585)) {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, (uint)13334585, false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, 13334585, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 14645836)) {
-                        return new XmlManagedMsg.Fdef("storesListFromInputFile", XmlManagedMsg.PrimitiveType.INT32, (uint)14645836, true, false);
+                        return new XmlManagedMsg.Fdef("storesListFromInputFile", XmlManagedMsg.PrimitiveType.INT32, 14645836, true, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 10416697)) {
-                        return new XmlManagedMsg.Fdef("selVerfInputProcessorMA", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)10416697, false, false);
+                        return new XmlManagedMsg.Fdef("selVerfInputProcessorMA", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 10416697, false, false);
                     }
                     break;
             }
@@ -250,10 +250,10 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, (uint)13334585, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, (uint)10268693, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("storesListFromInputFile", XmlManagedMsg.PrimitiveType.INT32, (uint)14645836, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("selVerfInputProcessorMA", XmlManagedMsg.PrimitiveType.CLASSOBJECT, (uint)10416697, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.CLASSPTR, 13334585, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT64, 10268693, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("storesListFromInputFile", XmlManagedMsg.PrimitiveType.INT32, 14645836, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("selVerfInputProcessorMA", XmlManagedMsg.PrimitiveType.CLASSOBJECT, 10416697, false, false));
             return flist;
         }
 

@@ -207,12 +207,10 @@ namespace MediaManagerDataContract {
                      if(fieldId == 9775404)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -224,7 +222,7 @@ namespace MediaManagerDataContract {
                      if(fieldId == 9767468)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                    return new System.Xml.Serialization.XmlElementAttribute("subStoreUsageInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                               case XmlManagedMsg.AttributeEnum.ListAttribute:
                                    // This list type name uses the "MediaManagerMsg" namespace,
@@ -232,8 +230,6 @@ namespace MediaManagerDataContract {
                                    // "MediaManagerDataContract".
                                    return new XmlManagedMsg.ListAttribute( "MediaManagerMsg.MMIdxSIDBSubStoreUsageInfo") ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
-                                  break ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;

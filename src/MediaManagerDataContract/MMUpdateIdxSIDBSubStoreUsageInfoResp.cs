@@ -171,12 +171,10 @@ namespace MediaManagerDataContract {
                      if(fieldId == 10268693)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -188,12 +186,10 @@ namespace MediaManagerDataContract {
                      if(fieldId == 13334585)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:

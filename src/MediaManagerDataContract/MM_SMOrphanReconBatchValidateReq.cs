@@ -373,24 +373,24 @@ namespace MediaManagerDataContract
 				    // The Fdef for snapList is Complex and its fourth argument is true, unlike
 				    // every scalar field.
 				    if (fieldId == 15277960)
-				        return new Fdef("snapList", PrimitiveType.Complex, 15277960u, true, false);
+				        return new Fdef("snapList", PrimitiveType.Complex, 15277960, true, false);
 				    if (fieldId == 6067210)
-				        return new Fdef("requestId", PrimitiveType.String, 6067210u, false, false);
+				        return new Fdef("requestId", PrimitiveType.String, 6067210, false, false);
 				    if (fieldId != 655410)
 				        return null;
-				    return new Fdef("arrayDbId", PrimitiveType.Int32, 655410u, false, false);
+				    return new Fdef("arrayDbId", PrimitiveType.Int32, 655410, false, false);
 				case 2:
 					if (fieldId != 5625702) { return null; }
-					return new Fdef("batchSeqNo", PrimitiveType.Int32, 5625702u, false, false);
+					return new Fdef("batchSeqNo", PrimitiveType.Int32, 5625702, false, false);
 				case 5:
 					if (fieldId != 13627015) { return null; }
-					return new Fdef("flags", PrimitiveType.Int32, 13627015u, false, false);
+					return new Fdef("flags", PrimitiveType.Int32, 13627015, false, false);
 				case 7:
 					if (fieldId != 2445397) { return null; }
-					return new Fdef("accessNodeMAId", PrimitiveType.Int32, 2445397u, false, false);
+					return new Fdef("accessNodeMAId", PrimitiveType.Int32, 2445397, false, false);
 				case 8:
 					if (fieldId != 13245048) { return null; }
-					return new Fdef("companyId", PrimitiveType.Int32, 13245048u, false, false);
+					return new Fdef("companyId", PrimitiveType.Int32, 13245048, false, false);
 			}
 			return null;
 		}
@@ -402,13 +402,13 @@ namespace MediaManagerDataContract
 			// snapList comes last here although it is declared second; these entries must stay in
 			// step with the switch methods.
 			List<Fdef> fieldDefs = new List<Fdef>();
-			fieldDefs.Add(new Fdef("accessNodeMAId", PrimitiveType.Int32, 2445397u, false, false));
-			fieldDefs.Add(new Fdef("companyId", PrimitiveType.Int32, 13245048u, false, false));
-			fieldDefs.Add(new Fdef("batchSeqNo", PrimitiveType.Int32, 5625702u, false, false));
-			fieldDefs.Add(new Fdef("requestId", PrimitiveType.String, 6067210u, false, false));
-			fieldDefs.Add(new Fdef("arrayDbId", PrimitiveType.Int32, 655410u, false, false));
-			fieldDefs.Add(new Fdef("flags", PrimitiveType.Int32, 13627015u, false, false));
-			fieldDefs.Add(new Fdef("snapList", PrimitiveType.Complex, 15277960u, true, false));
+			fieldDefs.Add(new Fdef("accessNodeMAId", PrimitiveType.Int32, 2445397, false, false));
+			fieldDefs.Add(new Fdef("companyId", PrimitiveType.Int32, 13245048, false, false));
+			fieldDefs.Add(new Fdef("batchSeqNo", PrimitiveType.Int32, 5625702, false, false));
+			fieldDefs.Add(new Fdef("requestId", PrimitiveType.String, 6067210, false, false));
+			fieldDefs.Add(new Fdef("arrayDbId", PrimitiveType.Int32, 655410, false, false));
+			fieldDefs.Add(new Fdef("flags", PrimitiveType.Int32, 13627015, false, false));
+			fieldDefs.Add(new Fdef("snapList", PrimitiveType.Complex, 15277960, true, false));
 			return fieldDefs;
 		}
 

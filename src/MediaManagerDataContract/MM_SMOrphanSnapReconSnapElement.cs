@@ -211,15 +211,15 @@ namespace MediaManagerDataContract
 			{
 				case 2:
 					if (fieldId != 11823032) { return null; }
-					return new Fdef("creationTimeUTC", PrimitiveType.Int64, 11823032u, false, false);
+					return new Fdef("creationTimeUTC", PrimitiveType.Int64, 11823032, false, false);
 
 				case 3:
 					if (fieldId != 15329653) { return null; }
-					return new Fdef("snapName", PrimitiveType.String, 15329653u, false, false);
+					return new Fdef("snapName", PrimitiveType.String, 15329653, false, false);
 
                 case 5:
                     if (fieldId != 13627015) { return null; }
-                    return new Fdef("flags", PrimitiveType.Int32, 13627015u, false, false);
+                    return new Fdef("flags", PrimitiveType.Int32, 13627015, false, false);
 			}
 			return null;
 		}
@@ -230,9 +230,9 @@ namespace MediaManagerDataContract
 		{
 			// Must list the same three fields and ids as the switches above.
 			List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("flags", PrimitiveType.Int32, 13627015u, false, false));
-			fieldDefs.Add(new Fdef("snapName", PrimitiveType.String, 15329653u, false, false));
-			fieldDefs.Add(new Fdef("creationTimeUTC", PrimitiveType.Int64, 11823032u, false, false));
+            fieldDefs.Add(new Fdef("flags", PrimitiveType.Int32, 13627015, false, false));
+			fieldDefs.Add(new Fdef("snapName", PrimitiveType.String, 15329653, false, false));
+			fieldDefs.Add(new Fdef("creationTimeUTC", PrimitiveType.Int64, 11823032, false, false));
 			return fieldDefs;
 		}
 

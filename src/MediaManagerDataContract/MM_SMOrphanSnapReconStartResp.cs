@@ -284,17 +284,17 @@ namespace MediaManagerDataContract
 			switch (fieldId % 10)
 			{
 				case 0:
-					if (fieldId == 6067210) { return new Fdef("requestId", PrimitiveType.String, 6067210u, false, false); }
+					if (fieldId == 6067210) { return new Fdef("requestId", PrimitiveType.String, 6067210, false, false); }
 					break;
 				case 3:
-					if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.Int32, 10268693u, false, false); }
+					if (fieldId == 10268693) { return new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false); }
 					break;
 				case 4:
-					if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.Int32, 13488114u, false, false); }
+					if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.Int32, 13488114, false, false); }
 					break;
 				case 5:
-					if (fieldId == 13334585) { return new Fdef("errorString", PrimitiveType.String, 13334585u, false, false); }
-					if (fieldId == 13627015) { return new Fdef("flags", PrimitiveType.Int32, 13627015u, false, false); }
+					if (fieldId == 13334585) { return new Fdef("errorString", PrimitiveType.String, 13334585, false, false); }
+					if (fieldId == 13627015) { return new Fdef("flags", PrimitiveType.Int32, 13627015, false, false); }
 					break;
 			}
 			return null;
@@ -307,11 +307,11 @@ namespace MediaManagerDataContract
 			// Lists all five fields; a field added to the class must be added here and to every id
 			// switch.
 			List<Fdef> fieldDefs = new List<Fdef>();
-			fieldDefs.Add(new Fdef("errorString", PrimitiveType.String, 13334585u, false, false));
-			fieldDefs.Add(new Fdef("requestId", PrimitiveType.String, 6067210u, false, false));
-			fieldDefs.Add(new Fdef("flags", PrimitiveType.Int32, 13627015u, false, false));
-			fieldDefs.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693u, false, false));
-			fieldDefs.Add(new Fdef("status", PrimitiveType.Int32, 13488114u, false, false));
+			fieldDefs.Add(new Fdef("errorString", PrimitiveType.String, 13334585, false, false));
+			fieldDefs.Add(new Fdef("requestId", PrimitiveType.String, 6067210, false, false));
+			fieldDefs.Add(new Fdef("flags", PrimitiveType.Int32, 13627015, false, false));
+			fieldDefs.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false));
+			fieldDefs.Add(new Fdef("status", PrimitiveType.Int32, 13488114, false, false));
 			return fieldDefs;
 		}
 

@@ -552,7 +552,7 @@ namespace MediaManagerDataContract
                         return new Fdef("companyId", PrimitiveType.p_int32, 13245048, false, false);
                     }
                     if (fieldId == 14024448) {
-                        return new Fdef("runStartTimeUTC", PrimitiveType.p_uint64, 14024448, false, false);
+                        return new Fdef("runStartTimeUTC", PrimitiveType.Long, 14024448, false, false);
                     }
                     if (fieldId == 11990408) {
                         return new Fdef("orphanSkipped", PrimitiveType.p_int32, 11990408, false, false);
@@ -577,7 +577,7 @@ namespace MediaManagerDataContract
             retlist.Add(new Fdef("companyId", PrimitiveType.p_int32, 13245048, false, false));
             retlist.Add(new Fdef("orphanFound", PrimitiveType.p_int32, 4774874, false, false));
             retlist.Add(new Fdef("errorString", PrimitiveType.p_string, 13334585, false, false));
-            retlist.Add(new Fdef("runStartTimeUTC", PrimitiveType.p_uint64, 14024448, false, false));
+            retlist.Add(new Fdef("runStartTimeUTC", PrimitiveType.Long, 14024448, false, false));
             retlist.Add(new Fdef("requestId", PrimitiveType.p_string, 6067210, false, false));
             retlist.Add(new Fdef("totalSnapsEnumerated", PrimitiveType.p_int32, 11704677, false, false));
             retlist.Add(new Fdef("arrayDbId", PrimitiveType.p_int32, 655410, false, false));

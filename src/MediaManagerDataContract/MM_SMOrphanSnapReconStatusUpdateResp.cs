@@ -12,7 +12,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_MM_SMOrphanSnapReconStatusUpdateResp", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class MM_SMOrphanSnapReconStatusUpdateResp : XmlManagedMsgBase.CSMessageBase {
+    public class MM_SMOrphanSnapReconStatusUpdateResp : CSMessageBase {
         
         private string errorStringField;
         

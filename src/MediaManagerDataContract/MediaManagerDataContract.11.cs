@@ -5,7 +5,6 @@ namespace MediaManagerDataContract
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Serialization;
-    using XmlManagedMsgBase;
     
     
     /// <summary>

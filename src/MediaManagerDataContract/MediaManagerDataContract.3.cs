@@ -1313,7 +1313,7 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
                 {
                     // The descriptor type for fileMarkerNo is given as written here, while the
                     // property and setFieldValue use ulong.
-                    return new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.UINT32, 2331959, false, false);
+                    return new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.ULong, 2331959, false, false);
                 }
                 return null;
             }
@@ -1338,7 +1338,7 @@ public class ArchUpdateVTLChunkInfo : CSMessageBase {
         flist.Add(new XmlManagedMsg.Fdef("physicalSize", XmlManagedMsg.PrimitiveType.INT64, 1634680, false, false));
         flist.Add(new XmlManagedMsg.Fdef("physicalOffset", XmlManagedMsg.PrimitiveType.INT64, 10220618, false, false));
         flist.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT32, 11270185, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.UINT32, 2331959, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("fileMarkerNo", XmlManagedMsg.PrimitiveType.ULong, 2331959, false, false));
         flist.Add(new XmlManagedMsg.Fdef("logicalSize", XmlManagedMsg.PrimitiveType.INT64, 14664618, false, false));
         flist.Add(new XmlManagedMsg.Fdef("logicalOffset", XmlManagedMsg.PrimitiveType.INT64, 16187900, false, false));
         flist.Add(new XmlManagedMsg.Fdef("chunkId", XmlManagedMsg.PrimitiveType.INT64, 2442344, false, false));

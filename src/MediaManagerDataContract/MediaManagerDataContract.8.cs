@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DaldaLioObjDataContract;
-using TaskManagerDataContract;
-using CvCAAdminDataContract;
-using CvIndexingDataContract;
-using CvUsageDbDataContract;
-using CommonObjectMsg;
 using CvEntitiesDataContract;
 using XmlManagedMsg;
-using CVDataContract;
 namespace MediaManagerDataContract
 {
 

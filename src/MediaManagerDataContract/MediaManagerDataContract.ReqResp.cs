@@ -267,22 +267,22 @@ namespace MediaManagerDataContract
 			switch (index) {
 			case 1:
 				if (fieldId == 13683801) {
-					return new XmlManagedMsg.Fdef("forceCreateNew", (XmlManagedMsg.PrimitiveType)11, Convert.ToUInt32(13683801), false, false);
+					return new XmlManagedMsg.Fdef("forceCreateNew", (XmlManagedMsg.PrimitiveType)11, 13683801, false, false);
 				}
 				break;
 			case 2:
 				if (fieldId == 416252) {
-					return new XmlManagedMsg.Fdef("requestHeader", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(416252), false, false);
+					return new XmlManagedMsg.Fdef("requestHeader", (XmlManagedMsg.PrimitiveType)13, 416252, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 6893746) {
-					return new XmlManagedMsg.Fdef("storagePoolId", (XmlManagedMsg.PrimitiveType)1, Convert.ToUInt32(6893746), false, false);
+					return new XmlManagedMsg.Fdef("storagePoolId", (XmlManagedMsg.PrimitiveType)1, 6893746, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 10688817) {
-					return new XmlManagedMsg.Fdef("useCaseType", (XmlManagedMsg.PrimitiveType)1, Convert.ToUInt32(10688817), false, false);
+					return new XmlManagedMsg.Fdef("useCaseType", (XmlManagedMsg.PrimitiveType)1, 10688817, false, false);
 				}
 				break;
 			}
@@ -296,10 +296,10 @@ namespace MediaManagerDataContract
 		public override List <XmlManagedMsg.Fdef> getAllFields()
 		{ 
 			List <XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
-			fieldDefs.Add (new XmlManagedMsg.Fdef("useCaseType", (XmlManagedMsg.PrimitiveType)1, Convert.ToUInt32(10688817), false, false));
-			fieldDefs.Add (new XmlManagedMsg.Fdef("forceCreateNew", (XmlManagedMsg.PrimitiveType)11, Convert.ToUInt32(13683801), false, false));
-			fieldDefs.Add (new XmlManagedMsg.Fdef("storagePoolId", (XmlManagedMsg.PrimitiveType)1, Convert.ToUInt32(6893746), false, false));
-			fieldDefs.Add (new XmlManagedMsg.Fdef("requestHeader", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(416252), false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("useCaseType", (XmlManagedMsg.PrimitiveType)1, 10688817, false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("forceCreateNew", (XmlManagedMsg.PrimitiveType)11, 13683801, false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("storagePoolId", (XmlManagedMsg.PrimitiveType)1, 6893746, false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("requestHeader", (XmlManagedMsg.PrimitiveType)13, 416252, false, false));
 			return fieldDefs; 
 		}
 

@@ -275,16 +275,16 @@ namespace MediaManagerDataContract
 			switch (index) {
 			case 4:
 				if (fieldId == 12892364) {
-					return new XmlManagedMsg.Fdef("redDurationSec", (XmlManagedMsg.PrimitiveType)1, Convert.ToUInt32(12892364), false, false);
+					return new XmlManagedMsg.Fdef("redDurationSec", (XmlManagedMsg.PrimitiveType)1, 12892364, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 4094859) {
-					return new XmlManagedMsg.Fdef("avgCPUPct", (XmlManagedMsg.PrimitiveType)7, Convert.ToUInt32(4094859), false, false);
+					return new XmlManagedMsg.Fdef("avgCPUPct", (XmlManagedMsg.PrimitiveType)7, 4094859, false, false);
 				} else if (fieldId == 3931329) {
-					return new XmlManagedMsg.Fdef("avgMEMUsedPct", (XmlManagedMsg.PrimitiveType)7, Convert.ToUInt32(3931329), false, false);
+					return new XmlManagedMsg.Fdef("avgMEMUsedPct", (XmlManagedMsg.PrimitiveType)7, 3931329, false, false);
 				} else if (fieldId == 9094289) {
-					return new XmlManagedMsg.Fdef("state", (XmlManagedMsg.PrimitiveType)17, Convert.ToUInt32(9094289), false, true);
+					return new XmlManagedMsg.Fdef("state", (XmlManagedMsg.PrimitiveType)17, 9094289, false, true);
 				}
 				break;
 			}
@@ -299,10 +299,10 @@ namespace MediaManagerDataContract
 		public override List <XmlManagedMsg.Fdef> getAllFields()
 		{ 
 			List <XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
-			fieldDefs.Add (new XmlManagedMsg.Fdef("avgCPUPct", (XmlManagedMsg.PrimitiveType)7, Convert.ToUInt32(4094859), false, false));
-			fieldDefs.Add (new XmlManagedMsg.Fdef("redDurationSec", (XmlManagedMsg.PrimitiveType)1, Convert.ToUInt32(12892364), false, false));
-			fieldDefs.Add (new XmlManagedMsg.Fdef("avgMEMUsedPct", (XmlManagedMsg.PrimitiveType)7, Convert.ToUInt32(3931329), false, false));
-			fieldDefs.Add (new XmlManagedMsg.Fdef("state", (XmlManagedMsg.PrimitiveType)17, Convert.ToUInt32(9094289), false, true));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("avgCPUPct", (XmlManagedMsg.PrimitiveType)7, 4094859, false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("redDurationSec", (XmlManagedMsg.PrimitiveType)1, 12892364, false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("avgMEMUsedPct", (XmlManagedMsg.PrimitiveType)7, 3931329, false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("state", (XmlManagedMsg.PrimitiveType)17, 9094289, false, true));
 			return fieldDefs; 
 		}
 
@@ -523,12 +523,12 @@ namespace MediaManagerDataContract
 			case 3:
 				if (fieldId == 9094303) {
 					// Code 13 is used for nested message objects, in contrast to the scalar codes.
-					return new XmlManagedMsg.Fdef("stats", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(9094303), false, false);
+					return new XmlManagedMsg.Fdef("stats", (XmlManagedMsg.PrimitiveType)13, 9094303, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 1242059) {
-					return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(1242059), false, false);
+					return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false);
 				}
 				break;
 			}
@@ -539,8 +539,8 @@ namespace MediaManagerDataContract
 		public override List <XmlManagedMsg.Fdef> getAllFields()
 		{ 
 			List <XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
-			fieldDefs.Add (new XmlManagedMsg.Fdef("stats", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(9094303), false, false));
-			fieldDefs.Add (new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(1242059), false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("stats", (XmlManagedMsg.PrimitiveType)13, 9094303, false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false));
 			return fieldDefs; 
 		}
 
@@ -692,7 +692,7 @@ namespace MediaManagerDataContract
 			switch (index) {
 			case 4:
 				if (fieldId == 12898824) {
-					return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(12898824), false, false);
+					return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false);
 				}
 				break;
 			}
@@ -703,7 +703,7 @@ namespace MediaManagerDataContract
 		public override List <XmlManagedMsg.Fdef> getAllFields()
 		{ 
 			List <XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
-			fieldDefs.Add (new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, Convert.ToUInt32(12898824), false, false));
+			fieldDefs.Add (new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false));
 			return fieldDefs; 
 		}
 

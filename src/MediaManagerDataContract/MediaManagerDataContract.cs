@@ -438,44 +438,44 @@ namespace MediaManagerDataContract
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 5276310)) {
-                        return new Fdef("session", PrimitiveType.Complex, 5276310u, false, false);
+                        return new Fdef("session", PrimitiveType.Complex, 5276310, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 1249311)) {
-                        return new Fdef("mediaId", PrimitiveType.Integer, 1249311u, false, false);
+                        return new Fdef("mediaId", PrimitiveType.Integer, 1249311, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 15523452)) {
-                        return new Fdef("mediaAgentId", PrimitiveType.Integer, 15523452u, false, false);
+                        return new Fdef("mediaAgentId", PrimitiveType.Integer, 15523452, false, false);
                     }
                     if ((fieldId == 7465782)) {
-                        return new Fdef("libraryId", PrimitiveType.Integer, 7465782u, false, false);
+                        return new Fdef("libraryId", PrimitiveType.Integer, 7465782, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 13283464)) {
-                        return new Fdef("verifyOMLonExport", PrimitiveType.Integer, 13283464u, false, false);
+                        return new Fdef("verifyOMLonExport", PrimitiveType.Integer, 13283464, false, false);
                     }
                     if ((fieldId == 15110064)) {
-                        return new Fdef("locationId", PrimitiveType.Integer, 15110064u, false, false);
+                        return new Fdef("locationId", PrimitiveType.Integer, 15110064, false, false);
                     }
                     if ((fieldId == 8335334)) {
-                        return new Fdef("locationDesc", PrimitiveType.String, 8335334u, false, false);
+                        return new Fdef("locationDesc", PrimitiveType.String, 8335334, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 1107017)) {
-                        return new Fdef("commCellId", PrimitiveType.Integer, 1107017u, false, false);
+                        return new Fdef("commCellId", PrimitiveType.Integer, 1107017, false, false);
                     }
                     if ((fieldId == 1758567)) {
-                        return new Fdef("operation", PrimitiveType.Integer, 1758567u, false, false);
+                        return new Fdef("operation", PrimitiveType.Integer, 1758567, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new Fdef("header", PrimitiveType.Complex, 3465869u, false, false);
+                        return new Fdef("header", PrimitiveType.Complex, 3465869, false, false);
                     }
                     break;
             }
@@ -488,16 +488,16 @@ namespace MediaManagerDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("mediaAgentId", PrimitiveType.Integer, 15523452u, false, false));
-            flist.Add(new Fdef("verifyOMLonExport", PrimitiveType.Integer, 13283464u, false, false));
-            flist.Add(new Fdef("locationId", PrimitiveType.Integer, 15110064u, false, false));
-            flist.Add(new Fdef("libraryId", PrimitiveType.Integer, 7465782u, false, false));
-            flist.Add(new Fdef("commCellId", PrimitiveType.Integer, 1107017u, false, false));
-            flist.Add(new Fdef("locationDesc", PrimitiveType.String, 8335334u, false, false));
-            flist.Add(new Fdef("mediaId", PrimitiveType.Integer, 1249311u, false, false));
-            flist.Add(new Fdef("operation", PrimitiveType.Integer, 1758567u, false, false));
-            flist.Add(new Fdef("session", PrimitiveType.Complex, 5276310u, false, false));
-            flist.Add(new Fdef("header", PrimitiveType.Complex, 3465869u, false, false));
+            flist.Add(new Fdef("mediaAgentId", PrimitiveType.Integer, 15523452, false, false));
+            flist.Add(new Fdef("verifyOMLonExport", PrimitiveType.Integer, 13283464, false, false));
+            flist.Add(new Fdef("locationId", PrimitiveType.Integer, 15110064, false, false));
+            flist.Add(new Fdef("libraryId", PrimitiveType.Integer, 7465782, false, false));
+            flist.Add(new Fdef("commCellId", PrimitiveType.Integer, 1107017, false, false));
+            flist.Add(new Fdef("locationDesc", PrimitiveType.String, 8335334, false, false));
+            flist.Add(new Fdef("mediaId", PrimitiveType.Integer, 1249311, false, false));
+            flist.Add(new Fdef("operation", PrimitiveType.Integer, 1758567, false, false));
+            flist.Add(new Fdef("session", PrimitiveType.Complex, 5276310, false, false));
+            flist.Add(new Fdef("header", PrimitiveType.Complex, 3465869, false, false));
             return flist;
         }
         
@@ -827,17 +827,17 @@ namespace MediaManagerDataContract
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new Fdef("error", PrimitiveType.Complex, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.Complex, 12898824, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 15400967)) {
-                        return new Fdef("message", PrimitiveType.String, 15400967u, false, false);
+                        return new Fdef("message", PrimitiveType.String, 15400967, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new Fdef("header", PrimitiveType.Complex, 3465869u, false, false);
+                        return new Fdef("header", PrimitiveType.Complex, 3465869, false, false);
                     }
                     break;
             }
@@ -850,9 +850,9 @@ namespace MediaManagerDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("message", PrimitiveType.String, 15400967u, false, false));
-            flist.Add(new Fdef("header", PrimitiveType.Complex, 3465869u, false, false));
-            flist.Add(new Fdef("error", PrimitiveType.Complex, 12898824u, false, false));
+            flist.Add(new Fdef("message", PrimitiveType.String, 15400967, false, false));
+            flist.Add(new Fdef("header", PrimitiveType.Complex, 3465869, false, false));
+            flist.Add(new Fdef("error", PrimitiveType.Complex, 12898824, false, false));
             return flist;
         }
         

@@ -273,15 +273,15 @@ namespace MediaManagerDataContract
             switch (fieldId)
             {
                 case 7465782:
-                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782, false, false);
                 case 13627015:
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015u, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015, false, false);
                 case 7931825:
-                    return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825u, false, false);
+                    return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825, false, false);
                 case 416252:
-                    return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252u, false, false);
+                    return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252, false, false);
                 case 5751274:
-                    return new XmlManagedMsg.Fdef("parameters", XmlManagedMsg.PrimitiveType.Structure, 5751274u, false, false);
+                    return new XmlManagedMsg.Fdef("parameters", XmlManagedMsg.PrimitiveType.Structure, 5751274, false, false);
                 default:
                     break;
             }
@@ -293,11 +293,11 @@ namespace MediaManagerDataContract
             // A new list is built on every call, so callers may modify it without affecting later
             // calls. The order of entries is fixed by the Add calls below.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("parameters", XmlManagedMsg.PrimitiveType.Structure, 5751274u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("parameters", XmlManagedMsg.PrimitiveType.Structure, 5751274, false, false));
             return fields;
         }
 
@@ -620,15 +620,15 @@ namespace MediaManagerDataContract
             switch (fieldId)
             {
                 case 7465782:
-                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782, false, false);
                 case 13627015:
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015u, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015, false, false);
                 case 7931825:
-                    return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825u, false, false);
+                    return new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825, false, false);
                 case 416252:
-                    return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252u, false, false);
+                    return new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252, false, false);
                 case 13488114:
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Signed32, 13488114u, false, false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Signed32, 13488114, false, false);
                 default:
                     break;
             }
@@ -640,11 +640,11 @@ namespace MediaManagerDataContract
             // status is listed third here, between the int fields and the structures. Callers that
             // walk this list see that order rather than the order of declaration.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Signed32, 13488114u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Signed32, 7465782, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Signed32, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Signed32, 13488114, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reserveStruct", XmlManagedMsg.PrimitiveType.Structure, 7931825, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("requestHeader", XmlManagedMsg.PrimitiveType.Structure, 416252, false, false));
             return fields;
         }
 

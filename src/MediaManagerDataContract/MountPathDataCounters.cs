@@ -2,7 +2,6 @@ namespace MediaManagerDataContract {
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Microsoft.Xml.Serialization.GeneratedAssembly;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     

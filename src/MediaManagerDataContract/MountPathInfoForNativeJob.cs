@@ -209,7 +209,7 @@ namespace MediaManagerDataContract
                         switch (fieldId)
                         {
                             case 3956702:
-                                return new Fdef("mountPath", PrimitiveType.EnumType, 3956702, false, false);
+                                return new Fdef("mountPath", PrimitiveType.Msg, 3956702, false, false);
                             default:
                                 return null;
                         }
@@ -219,7 +219,7 @@ namespace MediaManagerDataContract
                         switch (fieldId)
                         {
                             case 105405:
-                                return new Fdef("job", PrimitiveType.EnumType, 105405, false, false);
+                                return new Fdef("job", PrimitiveType.Msg, 105405, false, false);
                             default:
                                 return null;
                         }
@@ -234,8 +234,8 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> vec = new List<Fdef>();
-            vec.Add(new Fdef("mountPath", PrimitiveType.EnumType, 3956702, false, false));
-            vec.Add(new Fdef("job", PrimitiveType.EnumType, 105405, false, false));
+            vec.Add(new Fdef("mountPath", PrimitiveType.Msg, 3956702, false, false));
+            vec.Add(new Fdef("job", PrimitiveType.Msg, 105405, false, false));
             return vec;
         }
 

@@ -465,13 +465,13 @@ namespace MediaManagerDataContract
                  case 2: // mediaAgentId( ui64=3 )
                      if(fieldId == 15523452)
                      {
-                          return new XmlManagedMsg.Fdef( "mediaAgentId" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00ecde7c , false , false ) ;
+                          return new XmlManagedMsg.Fdef( "mediaAgentId" , XmlManagedMsg.PrimitiveType.  Long , 0x00ecde7c , false , false ) ;
                      }
                      return null ;
                  case 3: // fullTimeStamp( ui64=3 )
                      if(fieldId == 13936423)
                      {
-                          return new XmlManagedMsg.Fdef( "fullTimeStamp" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00d4a727 , false , false ) ;
+                          return new XmlManagedMsg.Fdef( "fullTimeStamp" , XmlManagedMsg.PrimitiveType.  Long , 0x00d4a727 , false , false ) ;
                      }
                      return null ;
                  case 4: // mountpath( str=8 )
@@ -493,11 +493,11 @@ namespace MediaManagerDataContract
                  case 9: // deviceTypeId( ui64=3 )
                      if(fieldId == 11084779)
                      {
-                          return new XmlManagedMsg.Fdef( "deviceTypeId" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00a923eb , false , false ) ;
+                          return new XmlManagedMsg.Fdef( "deviceTypeId" , XmlManagedMsg.PrimitiveType.  Long , 0x00a923eb , false , false ) ;
                      }
                      if(fieldId == 10742169)
                      {
-                          return new XmlManagedMsg.Fdef( "mountPathId" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00a3e999 , false , false ) ;
+                          return new XmlManagedMsg.Fdef( "mountPathId" , XmlManagedMsg.PrimitiveType.  Long , 0x00a3e999 , false , false ) ;
                      }
                      return null ;
              } // End of switch on fieldid
@@ -510,13 +510,13 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
              System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>() ;
 // Processing mediaAgentId( ui64=3 ) type
-           fList.Add( new XmlManagedMsg.Fdef( "mediaAgentId" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00ecde7c , false , false ) ) ;
+           fList.Add( new XmlManagedMsg.Fdef( "mediaAgentId" , XmlManagedMsg.PrimitiveType.  Long , 0x00ecde7c , false , false ) ) ;
 // Processing deviceTypeId( ui64=3 ) type
-           fList.Add( new XmlManagedMsg.Fdef( "deviceTypeId" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00a923eb , false , false ) ) ;
+           fList.Add( new XmlManagedMsg.Fdef( "deviceTypeId" , XmlManagedMsg.PrimitiveType.  Long , 0x00a923eb , false , false ) ) ;
 // Processing userPassword( str=8 ) type
            fList.Add( new XmlManagedMsg.Fdef( "userPassword" , XmlManagedMsg.PrimitiveType.  PT_STRING , 0x00c40f86 , false , false ) ) ;
 // Processing fullTimeStamp( ui64=3 ) type
-           fList.Add( new XmlManagedMsg.Fdef( "fullTimeStamp" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00d4a727 , false , false ) ) ;
+           fList.Add( new XmlManagedMsg.Fdef( "fullTimeStamp" , XmlManagedMsg.PrimitiveType.  Long , 0x00d4a727 , false , false ) ) ;
 // Processing mountpath( str=8 ) type
            fList.Add( new XmlManagedMsg.Fdef( "mountpath" , XmlManagedMsg.PrimitiveType.  PT_STRING , 0x004aebbe , false , false ) ) ;
 // Processing mangledMediaAgentName( str=8 ) type
@@ -526,7 +526,7 @@ namespace MediaManagerDataContract
 // Processing isSAClient( i64=5 ) type
            fList.Add( new XmlManagedMsg.Fdef( "isSAClient" , XmlManagedMsg.PrimitiveType.  PT_INT64 , 0x00cbbae3 , false , false ) ) ;
 // Processing mountPathId( ui64=3 ) type
-           fList.Add( new XmlManagedMsg.Fdef( "mountPathId" , XmlManagedMsg.PrimitiveType.  PT_UINT64 , 0x00a3e999 , false , false ) ) ;
+           fList.Add( new XmlManagedMsg.Fdef( "mountPathId" , XmlManagedMsg.PrimitiveType.  Long , 0x00a3e999 , false , false ) ) ;
 // Processing userName( str=8 ) type
            fList.Add( new XmlManagedMsg.Fdef( "userName" , XmlManagedMsg.PrimitiveType.  PT_STRING , 0x001afcf6 , false , false ) ) ;
            return fList ;
@@ -543,12 +543,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 12849030)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -558,12 +556,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 5615330)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -575,12 +571,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 13351651)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -592,12 +586,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 15523452)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -609,12 +601,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 13936423)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -626,12 +616,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 4910014)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -641,12 +629,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 1768694)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -658,12 +644,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 12497898)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -675,12 +659,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 11084779)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:
@@ -690,12 +672,10 @@ namespace MediaManagerDataContract
                      if(fieldId == 10742169)
                      {
                           switch(attributeName)   {
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayAttribute:
+                              case XmlManagedMsg.AttributeEnum.XmlElement:
                                   break ;
                               case XmlManagedMsg.AttributeEnum.CSharpXmlAttributeAttribute:
                                    return new System.Xml.Serialization.XmlAttributeAttribute() ;
-                              case XmlManagedMsg.AttributeEnum.CSharpXmlArrayItemAttribute:
-                                  break ;
                               case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                    return new XmlManagedMsg.IMWSDataMember() ;
                               default:

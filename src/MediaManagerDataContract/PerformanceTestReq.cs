@@ -399,41 +399,41 @@ public class PerformanceTestReq : CSMessageBase {
             case (12050630 % 10):
                 if (12050630 == fieldId)
                 {
-                    return new Fdef("reserveStringField3", PrimitiveType.String, 12050630u, false, false);
+                    return new Fdef("reserveStringField3", PrimitiveType.String, 12050630, false, false);
                 }
                 if (16749040 == fieldId)
                 {
-                    return new Fdef("reserveLongField2", PrimitiveType.Long, 16749040u, false, false);
+                    return new Fdef("reserveLongField2", PrimitiveType.Long, 16749040, false, false);
                 }
                 return null;
             case (4960151 % 10):
                 if (4960151 == fieldId)
                 {
-                    return new Fdef("maHostId", PrimitiveType.Int, 4960151u, false, false);
+                    return new Fdef("maHostId", PrimitiveType.Int, 4960151, false, false);
                 }
                 return null;
             case (2027732 % 10):
                 if (2027732 == fieldId)
                 {
-                    return new Fdef("bExistingStore", PrimitiveType.Bool, 2027732u, false, false);
+                    return new Fdef("bExistingStore", PrimitiveType.Bool, 2027732, false, false);
                 }
                 return null;
             case (5945834 % 10):
                 if (5945834 == fieldId)
                 {
-                    return new Fdef("reserveIntField1", PrimitiveType.Int, 5945834u, false, false);
+                    return new Fdef("reserveIntField1", PrimitiveType.Int, 5945834, false, false);
                 }
                 return null;
             case (5624055 % 10):
                 if (5624055 == fieldId)
                 {
-                    return new Fdef("mountPoint", PrimitiveType.String, 5624055u, false, false);
+                    return new Fdef("mountPoint", PrimitiveType.String, 5624055, false, false);
                 }
                 return null;
             case (2623388 % 10):
                 if (2623388 == fieldId)
                 {
-                    return new Fdef("substoreId", PrimitiveType.Int, 2623388u, false, false);
+                    return new Fdef("substoreId", PrimitiveType.Int, 2623388, false, false);
                 }
                 return null;
         }
@@ -447,13 +447,13 @@ public class PerformanceTestReq : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-        fields.Add(new Fdef("reserveIntField1", PrimitiveType.Int, 5945834u, false, false));
-        fields.Add(new Fdef("reserveStringField3", PrimitiveType.String, 12050630u, false, false));
-        fields.Add(new Fdef("mountPoint", PrimitiveType.String, 5624055u, false, false));
-        fields.Add(new Fdef("substoreId", PrimitiveType.Int, 2623388u, false, false));
-        fields.Add(new Fdef("bExistingStore", PrimitiveType.Bool, 2027732u, false, false));
-        fields.Add(new Fdef("maHostId", PrimitiveType.Int, 4960151u, false, false));
-        fields.Add(new Fdef("reserveLongField2", PrimitiveType.Long, 16749040u, false, false));
+        fields.Add(new Fdef("reserveIntField1", PrimitiveType.Int, 5945834, false, false));
+        fields.Add(new Fdef("reserveStringField3", PrimitiveType.String, 12050630, false, false));
+        fields.Add(new Fdef("mountPoint", PrimitiveType.String, 5624055, false, false));
+        fields.Add(new Fdef("substoreId", PrimitiveType.Int, 2623388, false, false));
+        fields.Add(new Fdef("bExistingStore", PrimitiveType.Bool, 2027732, false, false));
+        fields.Add(new Fdef("maHostId", PrimitiveType.Int, 4960151, false, false));
+        fields.Add(new Fdef("reserveLongField2", PrimitiveType.Long, 16749040, false, false));
         return fields;
     }
 

@@ -343,23 +343,23 @@ public class PerformanceTestResp : CSMessageBase {
             case (12050630 % 10):
                 if (12050630 == fieldId)
                 {
-                    return new Fdef("reserveStringField3", PrimitiveType.String, 12050630u, false, false);
+                    return new Fdef("reserveStringField3", PrimitiveType.String, 12050630, false, false);
                 }
                 if (16749040 == fieldId)
                 {
-                    return new Fdef("reserveLongField2", PrimitiveType.Long, 16749040u, false, false);
+                    return new Fdef("reserveLongField2", PrimitiveType.Long, 16749040, false, false);
                 }
                 return null;
             case (4960151 % 10):
                 if (4960151 == fieldId)
                 {
-                    return new Fdef("maHostId", PrimitiveType.Int, 4960151u, false, false);
+                    return new Fdef("maHostId", PrimitiveType.Int, 4960151, false, false);
                 }
                 return null;
             case (5945834 % 10):
                 if (5945834 == fieldId)
                 {
-                    return new Fdef("reserveIntField1", PrimitiveType.Int, 5945834u, false, false);
+                    return new Fdef("reserveIntField1", PrimitiveType.Int, 5945834, false, false);
                 }
                 return null;
             case (10593395 % 10):
@@ -367,13 +367,13 @@ public class PerformanceTestResp : CSMessageBase {
                 {
                     // PrimitiveType.Class marks ioMeterResults as the only nested object. All
                     // other fields are simple values.
-                    return new Fdef("ioMeterResults", PrimitiveType.Class, 10593395u, false, false);
+                    return new Fdef("ioMeterResults", PrimitiveType.Class, 10593395, false, false);
                 }
                 return null;
             case (2125319 % 10):
                 if (2125319 == fieldId)
                 {
-                    return new Fdef("maHostName", PrimitiveType.Int, 2125319u, false, false);
+                    return new Fdef("maHostName", PrimitiveType.Int, 2125319, false, false);
                 }
                 return null;
         }
@@ -387,12 +387,12 @@ public class PerformanceTestResp : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-        fields.Add(new Fdef("reserveIntField1", PrimitiveType.Int, 5945834u, false, false));
-        fields.Add(new Fdef("reserveStringField3", PrimitiveType.String, 12050630u, false, false));
-        fields.Add(new Fdef("maHostName", PrimitiveType.Int, 2125319u, false, false));
-        fields.Add(new Fdef("maHostId", PrimitiveType.Int, 4960151u, false, false));
-        fields.Add(new Fdef("reserveLongField2", PrimitiveType.Long, 16749040u, false, false));
-        fields.Add(new Fdef("ioMeterResults", PrimitiveType.Class, 10593395u, false, false));
+        fields.Add(new Fdef("reserveIntField1", PrimitiveType.Int, 5945834, false, false));
+        fields.Add(new Fdef("reserveStringField3", PrimitiveType.String, 12050630, false, false));
+        fields.Add(new Fdef("maHostName", PrimitiveType.Int, 2125319, false, false));
+        fields.Add(new Fdef("maHostId", PrimitiveType.Int, 4960151, false, false));
+        fields.Add(new Fdef("reserveLongField2", PrimitiveType.Long, 16749040, false, false));
+        fields.Add(new Fdef("ioMeterResults", PrimitiveType.Class, 10593395, false, false));
         return fields;
     }
 

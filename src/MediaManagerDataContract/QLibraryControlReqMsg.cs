@@ -15,7 +15,7 @@ namespace MediaManagerDataContract
     [Serializable]
     [XmlRootAttribute("MediaManager_QLibraryControlReqMsg", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public  class QLibraryControlReqMsg : XmlManagedMsg.CSMessageBase
+    public  class QLibraryControlReqMsg : CSMessageBase
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace MediaManagerDataContract
     [Serializable]
     [XmlRootAttribute("MediaManager_QLibraryControlRespMsg", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class QLibraryControlRespMsg : XmlManagedMsg.CSMessageBase
+    public class QLibraryControlRespMsg : CSMessageBase
     {
 
         private QHeaderMsg headerField;

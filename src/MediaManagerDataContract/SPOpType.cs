@@ -138,19 +138,19 @@ namespace MediaManagerDataContract
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 		case 3:
-		if (fieldId == 2303213 ) {return new XmlManagedMsg.Fdef("CopyDetails", XmlManagedMsg.PrimitiveType.prClass, 2303213u, false, false);} 
+		if (fieldId == 2303213 ) {return new XmlManagedMsg.Fdef("CopyDetails", XmlManagedMsg.PrimitiveType.prClass, 2303213, false, false);} 
 		return null;
 		case 6:
-		if (fieldId == 1690796 ) {return new XmlManagedMsg.Fdef("opTypeString", XmlManagedMsg.PrimitiveType.prString, 1690796u, false, false);} 
+		if (fieldId == 1690796 ) {return new XmlManagedMsg.Fdef("opTypeString", XmlManagedMsg.PrimitiveType.prString, 1690796, false, false);} 
 		return null;
 		 case 7:
-		if (fieldId == 10456357 ) {return new XmlManagedMsg.Fdef("SPDetails", XmlManagedMsg.PrimitiveType.prClass, 10456357u, false, false);} 
+		if (fieldId == 10456357 ) {return new XmlManagedMsg.Fdef("SPDetails", XmlManagedMsg.PrimitiveType.prClass, 10456357, false, false);} 
 		return null;
 		default : return null;}}
 	public override System.Collections.Generic.List<Fdef> getAllFields() {System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-		flist.Add(new XmlManagedMsg.Fdef("opTypeString", XmlManagedMsg.PrimitiveType.prString, 1690796u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("SPDetails", XmlManagedMsg.PrimitiveType.prClass, 10456357u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("CopyDetails", XmlManagedMsg.PrimitiveType.prClass, 2303213u, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("opTypeString", XmlManagedMsg.PrimitiveType.prString, 1690796, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("SPDetails", XmlManagedMsg.PrimitiveType.prClass, 10456357, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("CopyDetails", XmlManagedMsg.PrimitiveType.prClass, 2303213, false, false));
 		return flist;}
 	/// <summary>
 	/// The nested fields answer only to XmlElement, and opTypeString answers only to XmlAttribute,

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CSLibDataContractUtil;
 using XmlManagedMsg;
-using CSMessage;
 using MediaManagerDataContract;
 
 namespace MediaManagerDataContract {
@@ -1039,9 +1037,8 @@ namespace MediaManagerDataContract {
 		}
 		
 		/// <summary>
-		/// The XmlElementAttribute key is answered with an XmlAttributeAttribute, because every
-		/// property here is serialized as an XML attribute, matching the [XmlAttribute] on each
-		/// property. Any other attribute name, or an unknown id, yields null.
+		/// The XmlAttribute key is answered with an XmlAttributeAttribute, matching the
+		/// [XmlAttribute] on each property. Any other attribute name, or an unknown id, yields null.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch(fieldId%10) {
@@ -1049,7 +1046,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 12619530:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1063,7 +1060,7 @@ namespace MediaManagerDataContract {
 						}
 						case 12479520:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1082,7 +1079,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 14967281:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1096,7 +1093,7 @@ namespace MediaManagerDataContract {
 						}
 						case 6066691:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1115,7 +1112,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 12468253:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1129,7 +1126,7 @@ namespace MediaManagerDataContract {
 						}
 						case 12757323:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1143,7 +1140,7 @@ namespace MediaManagerDataContract {
 						}
 						case 11449633:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1162,7 +1159,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 2955084:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1176,7 +1173,7 @@ namespace MediaManagerDataContract {
 						}
 						case 1730774:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1190,7 +1187,7 @@ namespace MediaManagerDataContract {
 						}
 						case 2242384:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1209,7 +1206,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 3951755:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1223,7 +1220,7 @@ namespace MediaManagerDataContract {
 						}
 						case 13851405:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1242,7 +1239,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 1182516:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1261,7 +1258,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 9277877:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1275,7 +1272,7 @@ namespace MediaManagerDataContract {
 						}
 						case 3984837:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1294,7 +1291,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 15886758:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1313,7 +1310,7 @@ namespace MediaManagerDataContract {
 					switch(fieldId) {
 						case 13296999:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1327,7 +1324,7 @@ namespace MediaManagerDataContract {
 						}
 						case 7759909:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1341,7 +1338,7 @@ namespace MediaManagerDataContract {
 						}
 						case 418449:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}
@@ -1355,7 +1352,7 @@ namespace MediaManagerDataContract {
 						}
 						case 1362959:  {
 							switch(attributeName) {
-								case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
+								case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 									return new System.Xml.Serialization.XmlAttributeAttribute();
 									break;
 								}

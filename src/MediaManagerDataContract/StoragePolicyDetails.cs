@@ -246,18 +246,18 @@ namespace MediaManagerDataContract
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 		switch (fieldId%10) {
 		case 1:
-		if (fieldId == 10442511 ) {return new XmlManagedMsg.Fdef("MaxStreams", XmlManagedMsg.PrimitiveType.prU32, 10442511u, false, false);} 
+		if (fieldId == 10442511 ) {return new XmlManagedMsg.Fdef("MaxStreams", XmlManagedMsg.PrimitiveType.prU32, 10442511, false, false);} 
 		return null;
 		case 2:
-		if (fieldId == 3048072 ) {return new XmlManagedMsg.Fdef("SPName", XmlManagedMsg.PrimitiveType.prString, 3048072u, false, false);} 
-		if (fieldId == 6547192 ) {return new XmlManagedMsg.Fdef("LegalHold", XmlManagedMsg.PrimitiveType.prU32, 6547192u, false, false);} 
+		if (fieldId == 3048072 ) {return new XmlManagedMsg.Fdef("SPName", XmlManagedMsg.PrimitiveType.prString, 3048072, false, false);} 
+		if (fieldId == 6547192 ) {return new XmlManagedMsg.Fdef("LegalHold", XmlManagedMsg.PrimitiveType.prU32, 6547192, false, false);} 
 		return null;
 		case 6:
-		if (fieldId == 8215546 ) {return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.prU32, 8215546u, false, false);} 
+		if (fieldId == 8215546 ) {return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.prU32, 8215546, false, false);} 
 		return null;
 		case 9:
-		if (fieldId == 11742159 ) {return new XmlManagedMsg.Fdef("SIBlockSizeKB", XmlManagedMsg.PrimitiveType.prU32, 11742159u, false, false);} 
-		if (fieldId == 13538769 ) {return new XmlManagedMsg.Fdef("IncrSP", XmlManagedMsg.PrimitiveType.prU32, 13538769u, false, false);} 
+		if (fieldId == 11742159 ) {return new XmlManagedMsg.Fdef("SIBlockSizeKB", XmlManagedMsg.PrimitiveType.prU32, 11742159, false, false);} 
+		if (fieldId == 13538769 ) {return new XmlManagedMsg.Fdef("IncrSP", XmlManagedMsg.PrimitiveType.prU32, 13538769, false, false);} 
 		return null;
 		} return null;}
 	/// <summary>
@@ -265,12 +265,12 @@ namespace MediaManagerDataContract
 	/// list, getFieldDef, getNameToFieldId and the value switches together.
 	/// </summary>
 	public override System.Collections.Generic.List<Fdef> getAllFields() {System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-		flist.Add(new XmlManagedMsg.Fdef("MaxStreams", XmlManagedMsg.PrimitiveType.prU32, 10442511u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("SPName", XmlManagedMsg.PrimitiveType.prString, 3048072u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.prU32, 8215546u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("LegalHold", XmlManagedMsg.PrimitiveType.prU32, 6547192u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("SIBlockSizeKB", XmlManagedMsg.PrimitiveType.prU32, 11742159u, false, false));
-		flist.Add(new XmlManagedMsg.Fdef("IncrSP", XmlManagedMsg.PrimitiveType.prU32, 13538769u, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("MaxStreams", XmlManagedMsg.PrimitiveType.prU32, 10442511, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("SPName", XmlManagedMsg.PrimitiveType.prString, 3048072, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.prU32, 8215546, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("LegalHold", XmlManagedMsg.PrimitiveType.prU32, 6547192, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("SIBlockSizeKB", XmlManagedMsg.PrimitiveType.prU32, 11742159, false, false));
+		flist.Add(new XmlManagedMsg.Fdef("IncrSP", XmlManagedMsg.PrimitiveType.prU32, 13538769, false, false));
 		return flist;}
 	/// <summary>
 	/// Every field here is an XML attribute, so only the XmlAttribute and IMWSDataMember queries

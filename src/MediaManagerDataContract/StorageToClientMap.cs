@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CvEntitiesDataContract.Managed;
 using CvEntitiesDataContract;
 
 namespace MediaManagerDataContract
@@ -12,7 +11,7 @@ namespace MediaManagerDataContract
     [Serializable()]
     [XmlRootAttribute("MediaManager_StorageToClientMap", Namespace="", IsNullable=false)]
     [DataContract()]
-    public partial class StorageToClientMap : XmlManagedMsg.CSMessageBase
+    public partial class StorageToClientMap : CSMessageBase
     {
         
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using MediaManager;
 using XmlManagedMsg;
 
 namespace MediaManagerDataContract

@@ -322,28 +322,28 @@ namespace MediaManagerDataContract
 				case 2:
 					{
 						if(fieldId == 633272)
-						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, 633272u, false, false);
+						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, 633272, false, false);
 						
 					}
 					break;
 				case 3:
 					{
 						if(fieldId == 10268693)
-						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693u, false, false);
+						return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false);
 						
 					}
 					break;
 				case 5:
 					{
 						if(fieldId == 11270185)
-						return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185u, false, false);
+						return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false);
 						
 					}
 					break;
 				case 6:
 					{
 						if(fieldId == 4239216)
-						return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT, 4239216u, false, false);
+						return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT, 4239216, false, false);
 						
 					}
 					break;
@@ -352,7 +352,7 @@ namespace MediaManagerDataContract
 						// This record types errorMessage as MBSTRING, while GenericResp types the
 						// same id as STRING.
 						if(fieldId == 12053727)
-						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.MBSTRING, 12053727u, false, false);
+						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.MBSTRING, 12053727, false, false);
 						
 					}
 					break;
@@ -366,11 +366,11 @@ namespace MediaManagerDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 		List<XmlManagedMsg.Fdef> vec = new List<XmlManagedMsg.Fdef>();
-			vec.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT, 4239216u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, 633272u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.MBSTRING, 12053727u, false, false));
-			vec.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693u, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT, 4239216, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, 633272, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.MBSTRING, 12053727, false, false));
+			vec.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false));
 			return vec;
 		}
 		/// <summary>

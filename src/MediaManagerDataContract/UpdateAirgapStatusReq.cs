@@ -295,7 +295,7 @@ namespace MediaManagerDataContract
                  {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.ID_XMLELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                        return new System.Xml.Serialization.XmlElementAttribute
                           {
                              Form = XmlSchemaForm.Unqualified
@@ -330,7 +330,7 @@ namespace MediaManagerDataContract
                  {
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.ID_XMLELEMENT:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                        return new System.Xml.Serialization.XmlElementAttribute("updatePoolParams")
                           {
                              Form = XmlSchemaForm.Unqualified

@@ -6,7 +6,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_VTPolicyToCopyList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VTPolicyToCopyList : XmlManagedMsg.CSMessageBase {
+    public class VTPolicyToCopyList : CSMessageBase {
         private System.Collections.Generic.List<MediaManagerDataContract.VTPolicyToCopy> vtPolicyToCopyListField;
         /// <summary>
         /// Stays false until the property setter runs, so a message that never assigned the list

@@ -6,7 +6,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_WSChipSet", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WSChipSet : XmlManagedMsg.CSMessageBase {
+    public class WSChipSet : CSMessageBase {
         private string versionField;
         /// <summary>
         /// Each flag is public, so it can also be written directly and get out of step with the

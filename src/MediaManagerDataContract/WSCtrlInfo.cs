@@ -534,7 +534,7 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 97380:
-							return new XmlManagedMsg.Fdef("bdf", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(97380), false, false);
+							return new XmlManagedMsg.Fdef("bdf", XmlManagedMsg.PrimitiveType.String, 97380, false, false);
 						default:　return null;
 					}
 
@@ -542,9 +542,9 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 11201631:
-							return new XmlManagedMsg.Fdef("batteryStatus", XmlManagedMsg.PrimitiveType.Boolean, Convert.ToUInt32(11201631), false, false);
+							return new XmlManagedMsg.Fdef("batteryStatus", XmlManagedMsg.PrimitiveType.Boolean, 11201631, false, false);
 						case 6894291:
-							return new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(6894291), false, false);
+							return new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.String, 6894291, false, false);
 						default:　return null;
 					}
 
@@ -552,7 +552,7 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 3406633:
-							return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(3406633), false, false);
+							return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, 3406633, false, false);
 						default:　return null;
 					}
 
@@ -560,7 +560,7 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 7615824:
-							return new XmlManagedMsg.Fdef("batteryStatusString", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(7615824), false, false);
+							return new XmlManagedMsg.Fdef("batteryStatusString", XmlManagedMsg.PrimitiveType.String, 7615824, false, false);
 						default:　return null;
 					}
 
@@ -568,9 +568,9 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 1952455:
-							return new XmlManagedMsg.Fdef("fwVersion", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(1952455), false, false);
+							return new XmlManagedMsg.Fdef("fwVersion", XmlManagedMsg.PrimitiveType.String, 1952455, false, false);
 						case 628805:
-							return new XmlManagedMsg.Fdef("ctrlType", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(628805), false, false);
+							return new XmlManagedMsg.Fdef("ctrlType", XmlManagedMsg.PrimitiveType.String, 628805, false, false);
 						default:　return null;
 					}
 
@@ -578,7 +578,7 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 180797:
-							return new XmlManagedMsg.Fdef("ctrlStatus", XmlManagedMsg.PrimitiveType.Boolean, Convert.ToUInt32(180797), false, false);
+							return new XmlManagedMsg.Fdef("ctrlStatus", XmlManagedMsg.PrimitiveType.Boolean, 180797, false, false);
 						default:　return null;
 					}
 
@@ -586,9 +586,9 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 5895978:
-							return new XmlManagedMsg.Fdef("statusValid", XmlManagedMsg.PrimitiveType.Boolean, Convert.ToUInt32(5895978), false, false);
+							return new XmlManagedMsg.Fdef("statusValid", XmlManagedMsg.PrimitiveType.Boolean, 5895978, false, false);
 						case 118158:
-							return new XmlManagedMsg.Fdef("wwn", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(118158), false, false);
+							return new XmlManagedMsg.Fdef("wwn", XmlManagedMsg.PrimitiveType.String, 118158, false, false);
 						default:　return null;
 					}
 
@@ -596,7 +596,7 @@ namespace MediaManagerDataContract
 					switch (fieldId)
 					{
 						case 9094289:
-							return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(9094289), false, false);
+							return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.String, 9094289, false, false);
 						default:　return null;
 					}
 				
@@ -611,17 +611,17 @@ namespace MediaManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList1 = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList1.Add(new XmlManagedMsg.Fdef("statusValid", XmlManagedMsg.PrimitiveType.Boolean, Convert.ToUInt32(5895978), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("batteryStatusString", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(7615824), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("bdf", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(97380), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("batteryStatus", XmlManagedMsg.PrimitiveType.Boolean, Convert.ToUInt32(11201631), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(3406633), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("fwVersion", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(1952455), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(6894291), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(9094289), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("ctrlType", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(628805), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("wwn", XmlManagedMsg.PrimitiveType.String, Convert.ToUInt32(118158), false, false));
-            fList1.Add(new XmlManagedMsg.Fdef("ctrlStatus", XmlManagedMsg.PrimitiveType.Boolean, Convert.ToUInt32(180797), false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("statusValid", XmlManagedMsg.PrimitiveType.Boolean, 5895978, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("batteryStatusString", XmlManagedMsg.PrimitiveType.String, 7615824, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("bdf", XmlManagedMsg.PrimitiveType.String, 97380, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("batteryStatus", XmlManagedMsg.PrimitiveType.Boolean, 11201631, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, 3406633, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("fwVersion", XmlManagedMsg.PrimitiveType.String, 1952455, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("driverName", XmlManagedMsg.PrimitiveType.String, 6894291, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.String, 9094289, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("ctrlType", XmlManagedMsg.PrimitiveType.String, 628805, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("wwn", XmlManagedMsg.PrimitiveType.String, 118158, false, false));
+            fList1.Add(new XmlManagedMsg.Fdef("ctrlStatus", XmlManagedMsg.PrimitiveType.Boolean, 180797, false, false));
             return fList1;
         }
 

@@ -575,21 +575,21 @@ namespace MediaManagerDataContract
         {
             switch (fieldId)
             {
-                case 6651905: return new Fdef("readTps", PrimitiveType.Double, 6651905u, false, false);
-                case 9969340: return new Fdef("overallBlockHealth", PrimitiveType.Bool, 9969340u, false, false);
-                case 4062232: return new Fdef("isErrorMounts", PrimitiveType.Bool, 4062232u, false, false);
-                case 5987964: return new Fdef("phyId", PrimitiveType.String, 5987964u, false, false);
-                case 10705124: return new Fdef("blockdevHealth", PrimitiveType.UInt32, 10705124u, false, false);
-                case 15790360: return new Fdef("writeTps", PrimitiveType.Double, 15790360u, false, false);
-                case 4808610: return new Fdef("errorMounts", PrimitiveType.String, 4808610u, false, false);
-                case 3575610: return new Fdef("type", PrimitiveType.String, 3575610u, false, false);
-                case 9236993: return new Fdef("deviceName", PrimitiveType.String, 9236993u, false, false);
-                case 8018645: return new Fdef("serialNo", PrimitiveType.String, 8018645u, false, false);
-                case 7649243: return new Fdef("revision", PrimitiveType.String, 7649243u, false, false);
-                case 3530753: return new Fdef("size", PrimitiveType.String, 3530753u, false, false);
-                case 2008392: return new Fdef("vendor", PrimitiveType.String, 2008392u, false, false);
-                case 3406633: return new Fdef("model", PrimitiveType.String, 3406633u, false, false);
-                case 2410619: return new Fdef("usageType", PrimitiveType.String, 2410619u, false, false);
+                case 6651905: return new Fdef("readTps", PrimitiveType.Double, 6651905, false, false);
+                case 9969340: return new Fdef("overallBlockHealth", PrimitiveType.Bool, 9969340, false, false);
+                case 4062232: return new Fdef("isErrorMounts", PrimitiveType.Bool, 4062232, false, false);
+                case 5987964: return new Fdef("phyId", PrimitiveType.String, 5987964, false, false);
+                case 10705124: return new Fdef("blockdevHealth", PrimitiveType.UInt32, 10705124, false, false);
+                case 15790360: return new Fdef("writeTps", PrimitiveType.Double, 15790360, false, false);
+                case 4808610: return new Fdef("errorMounts", PrimitiveType.String, 4808610, false, false);
+                case 3575610: return new Fdef("type", PrimitiveType.String, 3575610, false, false);
+                case 9236993: return new Fdef("deviceName", PrimitiveType.String, 9236993, false, false);
+                case 8018645: return new Fdef("serialNo", PrimitiveType.String, 8018645, false, false);
+                case 7649243: return new Fdef("revision", PrimitiveType.String, 7649243, false, false);
+                case 3530753: return new Fdef("size", PrimitiveType.String, 3530753, false, false);
+                case 2008392: return new Fdef("vendor", PrimitiveType.String, 2008392, false, false);
+                case 3406633: return new Fdef("model", PrimitiveType.String, 3406633, false, false);
+                case 2410619: return new Fdef("usageType", PrimitiveType.String, 2410619, false, false);
                 default: return null;
             }
         }
@@ -601,21 +601,21 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("readTps", PrimitiveType.Double, 6651905u, false, false));
-            fields.Add(new Fdef("overallBlockHealth", PrimitiveType.Bool, 9969340u, false, false));
-            fields.Add(new Fdef("isErrorMounts", PrimitiveType.Bool, 4062232u, false, false));
-            fields.Add(new Fdef("phyId", PrimitiveType.String, 5987964u, false, false));
-            fields.Add(new Fdef("blockdevHealth", PrimitiveType.UInt32, 10705124u, false, false));
-            fields.Add(new Fdef("writeTps", PrimitiveType.Double, 15790360u, false, false));
-            fields.Add(new Fdef("errorMounts", PrimitiveType.String, 4808610u, false, false));
-            fields.Add(new Fdef("type", PrimitiveType.String, 3575610u, false, false));
-            fields.Add(new Fdef("deviceName", PrimitiveType.String, 9236993u, false, false));
-            fields.Add(new Fdef("serialNo", PrimitiveType.String, 8018645u, false, false));
-            fields.Add(new Fdef("revision", PrimitiveType.String, 7649243u, false, false));
-            fields.Add(new Fdef("size", PrimitiveType.String, 3530753u, false, false));
-            fields.Add(new Fdef("vendor", PrimitiveType.String, 2008392u, false, false));
-            fields.Add(new Fdef("model", PrimitiveType.String, 3406633u, false, false));
-            fields.Add(new Fdef("usageType", PrimitiveType.String, 2410619u, false, false));
+            fields.Add(new Fdef("readTps", PrimitiveType.Double, 6651905, false, false));
+            fields.Add(new Fdef("overallBlockHealth", PrimitiveType.Bool, 9969340, false, false));
+            fields.Add(new Fdef("isErrorMounts", PrimitiveType.Bool, 4062232, false, false));
+            fields.Add(new Fdef("phyId", PrimitiveType.String, 5987964, false, false));
+            fields.Add(new Fdef("blockdevHealth", PrimitiveType.UInt32, 10705124, false, false));
+            fields.Add(new Fdef("writeTps", PrimitiveType.Double, 15790360, false, false));
+            fields.Add(new Fdef("errorMounts", PrimitiveType.String, 4808610, false, false));
+            fields.Add(new Fdef("type", PrimitiveType.String, 3575610, false, false));
+            fields.Add(new Fdef("deviceName", PrimitiveType.String, 9236993, false, false));
+            fields.Add(new Fdef("serialNo", PrimitiveType.String, 8018645, false, false));
+            fields.Add(new Fdef("revision", PrimitiveType.String, 7649243, false, false));
+            fields.Add(new Fdef("size", PrimitiveType.String, 3530753, false, false));
+            fields.Add(new Fdef("vendor", PrimitiveType.String, 2008392, false, false));
+            fields.Add(new Fdef("model", PrimitiveType.String, 3406633, false, false));
+            fields.Add(new Fdef("usageType", PrimitiveType.String, 2410619, false, false));
             return fields;
         }
 

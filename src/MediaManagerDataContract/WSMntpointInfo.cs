@@ -175,9 +175,9 @@ namespace MediaManagerDataContract
         {
             switch (fieldId)
             {
-                case 3956702: return new Fdef("mountPath", PrimitiveType.String, 3956702u, false, false);
-                case 8842734: return new Fdef("isMounted", PrimitiveType.Bool, 8842734u, false, false);
-                case 11213218: return new Fdef("percentUsed", PrimitiveType.UInt32, 11213218u, false, false);
+                case 3956702: return new Fdef("mountPath", PrimitiveType.String, 3956702, false, false);
+                case 8842734: return new Fdef("isMounted", PrimitiveType.Bool, 8842734, false, false);
+                case 11213218: return new Fdef("percentUsed", PrimitiveType.UInt32, 11213218, false, false);
                 default: return null;
             }
         }
@@ -185,9 +185,9 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("mountPath", PrimitiveType.String, 3956702u, false, false));
-            fields.Add(new Fdef("isMounted", PrimitiveType.Bool, 8842734u, false, false));
-            fields.Add(new Fdef("percentUsed", PrimitiveType.UInt32, 11213218u, false, false));
+            fields.Add(new Fdef("mountPath", PrimitiveType.String, 3956702, false, false));
+            fields.Add(new Fdef("isMounted", PrimitiveType.Bool, 8842734, false, false));
+            fields.Add(new Fdef("percentUsed", PrimitiveType.UInt32, 11213218, false, false));
             return fields;
         }
 

@@ -629,53 +629,53 @@ namespace MediaManagerDataContract {
             case 0:
                 // The id is repeated as an unsigned literal. Each id here is positive and far
                 // below int.MaxValue, so the int and uint forms are equal.
-                if (fieldId == 11922200) {return new XmlManagedMsg.Fdef ("rxDropps", XmlManagedMsg.PrimitiveType.Double, 11922200u, false, false);}
+                if (fieldId == 11922200) {return new XmlManagedMsg.Fdef ("rxDropps", XmlManagedMsg.PrimitiveType.Double, 11922200, false, false);}
                     
-                if (fieldId == 1721860) {return new XmlManagedMsg.Fdef ("txErrps", XmlManagedMsg.PrimitiveType.Double, 1721860u, false, false);}
+                if (fieldId == 1721860) {return new XmlManagedMsg.Fdef ("txErrps", XmlManagedMsg.PrimitiveType.Double, 1721860, false, false);}
                     
                 return null;
             case 2:
-                if (fieldId == 11584062) {return new XmlManagedMsg.Fdef ("txKbps", XmlManagedMsg.PrimitiveType.Double, 11584062u, false, false);}
+                if (fieldId == 11584062) {return new XmlManagedMsg.Fdef ("txKbps", XmlManagedMsg.PrimitiveType.Double, 11584062, false, false);}
                     
-                if (fieldId == 7881942) {return new XmlManagedMsg.Fdef ("txDropps", XmlManagedMsg.PrimitiveType.Double, 7881942u, false, false);}
+                if (fieldId == 7881942) {return new XmlManagedMsg.Fdef ("txDropps", XmlManagedMsg.PrimitiveType.Double, 7881942, false, false);}
                     
                 return null;
             case 3:
-                if (fieldId == 9236993) {return new XmlManagedMsg.Fdef ("deviceName", XmlManagedMsg.PrimitiveType.String, 9236993u, false, false);}
+                if (fieldId == 9236993) {return new XmlManagedMsg.Fdef ("deviceName", XmlManagedMsg.PrimitiveType.String, 9236993, false, false);}
                     
-                if (fieldId == 14804533) {return new XmlManagedMsg.Fdef ("rxPckps", XmlManagedMsg.PrimitiveType.Double, 14804533u, false, false);}
+                if (fieldId == 14804533) {return new XmlManagedMsg.Fdef ("rxPckps", XmlManagedMsg.PrimitiveType.Double, 14804533, false, false);}
                     
-                if (fieldId == 3406633) {return new XmlManagedMsg.Fdef ("model", XmlManagedMsg.PrimitiveType.String, 3406633u, false, false);}
+                if (fieldId == 3406633) {return new XmlManagedMsg.Fdef ("model", XmlManagedMsg.PrimitiveType.String, 3406633, false, false);}
                     
                 return null;
             case 4:
-                if (fieldId == 5099394) {return new XmlManagedMsg.Fdef ("rxErrps", XmlManagedMsg.PrimitiveType.Double, 5099394u, false, false);}
+                if (fieldId == 5099394) {return new XmlManagedMsg.Fdef ("rxErrps", XmlManagedMsg.PrimitiveType.Double, 5099394, false, false);}
                     
                 return null;
             case 5:
-                if (fieldId == 1952455) {return new XmlManagedMsg.Fdef ("fwVersion", XmlManagedMsg.PrimitiveType.String, 1952455u, false, false);}
+                if (fieldId == 1952455) {return new XmlManagedMsg.Fdef ("fwVersion", XmlManagedMsg.PrimitiveType.String, 1952455, false, false);}
                     
                 return null;
             case 6:
-                if (fieldId == 6627216) {return new XmlManagedMsg.Fdef ("driverVersion", XmlManagedMsg.PrimitiveType.String, 6627216u, false, false);}
+                if (fieldId == 6627216) {return new XmlManagedMsg.Fdef ("driverVersion", XmlManagedMsg.PrimitiveType.String, 6627216, false, false);}
                     
                 return null;
             case 7:
-                if (fieldId == 8670317) {return new XmlManagedMsg.Fdef ("linkSpeed", XmlManagedMsg.PrimitiveType.String, 8670317u, false, false);}
+                if (fieldId == 8670317) {return new XmlManagedMsg.Fdef ("linkSpeed", XmlManagedMsg.PrimitiveType.String, 8670317, false, false);}
                     
-                if (fieldId == 1558437) {return new XmlManagedMsg.Fdef ("macAddress", XmlManagedMsg.PrimitiveType.String, 1558437u, false, false);}
+                if (fieldId == 1558437) {return new XmlManagedMsg.Fdef ("macAddress", XmlManagedMsg.PrimitiveType.String, 1558437, false, false);}
                     
                 return null;
             case 8:
-                if (fieldId == 4657408) {return new XmlManagedMsg.Fdef ("rxKbps", XmlManagedMsg.PrimitiveType.Double, 4657408u, false, false);}
+                if (fieldId == 4657408) {return new XmlManagedMsg.Fdef ("rxKbps", XmlManagedMsg.PrimitiveType.Double, 4657408, false, false);}
                     
-                if (fieldId == 3934348) {return new XmlManagedMsg.Fdef ("linkStatus", XmlManagedMsg.PrimitiveType.String, 3934348u, false, false);}
+                if (fieldId == 3934348) {return new XmlManagedMsg.Fdef ("linkStatus", XmlManagedMsg.PrimitiveType.String, 3934348, false, false);}
                     
                 return null;
             case 9:
-                if (fieldId == 4017809) {return new XmlManagedMsg.Fdef ("busAddr", XmlManagedMsg.PrimitiveType.String, 4017809u, false, false);}
+                if (fieldId == 4017809) {return new XmlManagedMsg.Fdef ("busAddr", XmlManagedMsg.PrimitiveType.String, 4017809, false, false);}
                     
-                if (fieldId == 11426999) {return new XmlManagedMsg.Fdef ("txPckps", XmlManagedMsg.PrimitiveType.Double, 11426999u, false, false);}
+                if (fieldId == 11426999) {return new XmlManagedMsg.Fdef ("txPckps", XmlManagedMsg.PrimitiveType.Double, 11426999, false, false);}
                     
                 return null;
             default:

@@ -639,51 +639,51 @@ namespace MediaManagerDataContract {
             case 4:
                 if (fieldId == 9787494)
                 {
-                    return new Fdef("CDSVersion",PrimitiveType.PtypeString,9787494u,false,false);
+                    return new Fdef("CDSVersion",PrimitiveType.PtypeString,9787494,false,false);
                 }
                     return null;
             case 9:
                 if (fieldId == 7452059)
                 {
-                    return new Fdef("CDSRPMVersion",PrimitiveType.PtypeString,7452059u,false,false);
+                    return new Fdef("CDSRPMVersion",PrimitiveType.PtypeString,7452059,false,false);
                 }else
                 if (fieldId == 779349)
                 {
-                    return new Fdef("serviceStatusInfo",PrimitiveType.PtypeBoolean,779349u,false,false);
+                    return new Fdef("serviceStatusInfo",PrimitiveType.PtypeBoolean,779349,false,false);
                 }else
                 if (fieldId == 12975419)
                 {
-                    return new Fdef("serviceStatusDetails",PrimitiveType.PtypeString,12975419u,false,false);
+                    return new Fdef("serviceStatusDetails",PrimitiveType.PtypeString,12975419,false,false);
                 }
                     return null;
             case 8:
                 if (fieldId == 548838)
                 {
-                    return new Fdef("HSXMigrated",PrimitiveType.PtypeBoolean,548838u,false,false);
+                    return new Fdef("HSXMigrated",PrimitiveType.PtypeBoolean,548838,false,false);
                 }
                     return null;
             case 2:
                 if (fieldId == 11822282)
                 {
-                    return new Fdef("CVFSMappingVersion",PrimitiveType.PtypeString,11822282u,false,false);
+                    return new Fdef("CVFSMappingVersion",PrimitiveType.PtypeString,11822282,false,false);
                 }else
                 if (fieldId == 9858862)
                 {
-                    return new Fdef("OSMappingVersion",PrimitiveType.PtypeString,9858862u,false,false);
+                    return new Fdef("OSMappingVersion",PrimitiveType.PtypeString,9858862,false,false);
                 }
                     return null;
             case 5:
                 if (fieldId == 3306725)
                 {
-                    return new Fdef("platformVersion",PrimitiveType.PtypeString,3306725u,false,false);
+                    return new Fdef("platformVersion",PrimitiveType.PtypeString,3306725,false,false);
                 }else
                 if (fieldId == 7117275)
                 {
-                    return new Fdef("kernelVersion",PrimitiveType.PtypeString,7117275u,false,false);
+                    return new Fdef("kernelVersion",PrimitiveType.PtypeString,7117275,false,false);
                 }else
                 if (fieldId == 5145045)
                 {
-                    return new Fdef("osReleaseVersion",PrimitiveType.PtypeString,5145045u,false,false);
+                    return new Fdef("osReleaseVersion",PrimitiveType.PtypeString,5145045,false,false);
                 }
                     return null;
             case 7:
@@ -691,15 +691,15 @@ namespace MediaManagerDataContract {
                 {
                     // PtypeEmbedded marks biosInfo as a nested message rather than a primitive. It
                     // is the only non-primitive field in this class.
-                    return new Fdef("biosInfo",PrimitiveType.PtypeEmbedded,8572857u,false,false);
+                    return new Fdef("biosInfo",PrimitiveType.PtypeEmbedded,8572857,false,false);
                 }else
                 if (fieldId == 2229557)
                 {
-                    return new Fdef("serviceStatusValid",PrimitiveType.PtypeBoolean,2229557u,false,false);
+                    return new Fdef("serviceStatusValid",PrimitiveType.PtypeBoolean,2229557,false,false);
                 }else
                 if (fieldId == 4178397)
                 {
-                    return new Fdef("storageVersion",PrimitiveType.PtypeString,4178397u,false,false);
+                    return new Fdef("storageVersion",PrimitiveType.PtypeString,4178397,false,false);
                 }
                     return null;
             default:

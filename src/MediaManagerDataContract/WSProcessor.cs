@@ -270,7 +270,7 @@ namespace MediaManagerDataContract {
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new Cdef("WSProcessor", "MediaManagerDataContract", (uint)179951894);
+			return new Cdef("WSProcessor", "MediaManagerDataContract", 179951894);
 		}
 		/// <summary>
 		/// Reads a field by id into fieldValue and returns whether that field was set. Ids are
@@ -586,83 +586,83 @@ namespace MediaManagerDataContract {
 				case 0:
 					if(fieldId == 4747320)
 					{
-						return new Fdef("minTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, (uint)4747320, false, false);
+						return new Fdef("minTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, 4747320, false, false);
 					}
 					return null;
 
 				case 1:
 					if(fieldId == 13042111)
 					{
-						return new Fdef("uTemperature", XmlManagedMsg.PrimitiveType.UINT, (uint)13042111, false, false);
+						return new Fdef("uTemperature", XmlManagedMsg.PrimitiveType.UINT, 13042111, false, false);
 					}
 					return null;
 
 				case 2:
 					if(fieldId == 7075592)
 					{
-						return new Fdef("uEnabledCores", XmlManagedMsg.PrimitiveType.UINT, (uint)7075592, false, false);
+						return new Fdef("uEnabledCores", XmlManagedMsg.PrimitiveType.UINT, 7075592, false, false);
 					}
 					else if(fieldId == 2540912)
 					{
-						return new Fdef("uThreadCount", XmlManagedMsg.PrimitiveType.UINT, (uint)2540912, false, false);
+						return new Fdef("uThreadCount", XmlManagedMsg.PrimitiveType.UINT, 2540912, false, false);
 					}
 					return null;
 
 				case 3:
 					if(fieldId == 2046963)
 					{
-						return new Fdef("maxTempThreshold", XmlManagedMsg.PrimitiveType.INT, (uint)2046963, false, false);
+						return new Fdef("maxTempThreshold", XmlManagedMsg.PrimitiveType.INT, 2046963, false, false);
 					}
 					else if(fieldId == 14706683)
 					{
-						return new Fdef("tempUnits", XmlManagedMsg.PrimitiveType.STRING, (uint)14706683, false, false);
+						return new Fdef("tempUnits", XmlManagedMsg.PrimitiveType.STRING, 14706683, false, false);
 					}
 					return null;
 
 				case 4:
 					if(fieldId == 16063704)
 					{
-						return new Fdef("version", XmlManagedMsg.PrimitiveType.STRING, (uint)16063704, false, false);
+						return new Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false);
 					}
 					else if(fieldId == 13488114)
 					{
-						return new Fdef("status", XmlManagedMsg.PrimitiveType.BOOL, (uint)13488114, false, false);
+						return new Fdef("status", XmlManagedMsg.PrimitiveType.BOOL, 13488114, false, false);
 					}
 					return null;
 
 				case 5:
 					if(fieldId == 5287365)
 					{
-						return new Fdef("minTempThreshold", XmlManagedMsg.PrimitiveType.INT, (uint)5287365, false, false);
+						return new Fdef("minTempThreshold", XmlManagedMsg.PrimitiveType.INT, 5287365, false, false);
 					}
 					return null;
 
 				case 6:
 					if(fieldId == 16052326)
 					{
-						return new Fdef("maxTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, (uint)16052326, false, false);
+						return new Fdef("maxTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, 16052326, false, false);
 					}
 					return null;
 
 				case 7:
 					if(fieldId == 9131327)
 					{
-						return new Fdef("uCores", XmlManagedMsg.PrimitiveType.UINT, (uint)9131327, false, false);
+						return new Fdef("uCores", XmlManagedMsg.PrimitiveType.UINT, 9131327, false, false);
 					}
 					else if(fieldId == 13950627)
 					{
-						return new Fdef("statusString", XmlManagedMsg.PrimitiveType.STRING, (uint)13950627, false, false);
+						return new Fdef("statusString", XmlManagedMsg.PrimitiveType.STRING, 13950627, false, false);
 					}
 					else if(fieldId == 3373707)
 					{
-						return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false);
+						return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
 					}
 					return null;
 
 				case 8:
 					if(fieldId == 5895978)
 					{
-						return new Fdef("statusValid", XmlManagedMsg.PrimitiveType.BOOL, (uint)5895978, false, false);
+						return new Fdef("statusValid", XmlManagedMsg.PrimitiveType.BOOL, 5895978, false, false);
 					}
 					return null;
 
@@ -677,20 +677,20 @@ namespace MediaManagerDataContract {
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-			fields.Add(new Fdef("uEnabledCores", XmlManagedMsg.PrimitiveType.UINT, (uint)7075592, false, false));
-			fields.Add(new Fdef("maxTempThreshold", XmlManagedMsg.PrimitiveType.INT, (uint)2046963, false, false));
-			fields.Add(new Fdef("version", XmlManagedMsg.PrimitiveType.STRING, (uint)16063704, false, false));
-			fields.Add(new Fdef("minTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, (uint)4747320, false, false));
-			fields.Add(new Fdef("maxTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, (uint)16052326, false, false));
-			fields.Add(new Fdef("statusValid", XmlManagedMsg.PrimitiveType.BOOL, (uint)5895978, false, false));
-			fields.Add(new Fdef("uCores", XmlManagedMsg.PrimitiveType.UINT, (uint)9131327, false, false));
-			fields.Add(new Fdef("minTempThreshold", XmlManagedMsg.PrimitiveType.INT, (uint)5287365, false, false));
-			fields.Add(new Fdef("uThreadCount", XmlManagedMsg.PrimitiveType.UINT, (uint)2540912, false, false));
-			fields.Add(new Fdef("statusString", XmlManagedMsg.PrimitiveType.STRING, (uint)13950627, false, false));
-			fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint)3373707, false, false));
-			fields.Add(new Fdef("uTemperature", XmlManagedMsg.PrimitiveType.UINT, (uint)13042111, false, false));
-			fields.Add(new Fdef("tempUnits", XmlManagedMsg.PrimitiveType.STRING, (uint)14706683, false, false));
-			fields.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.BOOL, (uint)13488114, false, false));
+			fields.Add(new Fdef("uEnabledCores", XmlManagedMsg.PrimitiveType.UINT, 7075592, false, false));
+			fields.Add(new Fdef("maxTempThreshold", XmlManagedMsg.PrimitiveType.INT, 2046963, false, false));
+			fields.Add(new Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false));
+			fields.Add(new Fdef("minTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, 4747320, false, false));
+			fields.Add(new Fdef("maxTempThresholdExceeded", XmlManagedMsg.PrimitiveType.BOOL, 16052326, false, false));
+			fields.Add(new Fdef("statusValid", XmlManagedMsg.PrimitiveType.BOOL, 5895978, false, false));
+			fields.Add(new Fdef("uCores", XmlManagedMsg.PrimitiveType.UINT, 9131327, false, false));
+			fields.Add(new Fdef("minTempThreshold", XmlManagedMsg.PrimitiveType.INT, 5287365, false, false));
+			fields.Add(new Fdef("uThreadCount", XmlManagedMsg.PrimitiveType.UINT, 2540912, false, false));
+			fields.Add(new Fdef("statusString", XmlManagedMsg.PrimitiveType.STRING, 13950627, false, false));
+			fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+			fields.Add(new Fdef("uTemperature", XmlManagedMsg.PrimitiveType.UINT, 13042111, false, false));
+			fields.Add(new Fdef("tempUnits", XmlManagedMsg.PrimitiveType.STRING, 14706683, false, false));
+			fields.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.BOOL, 13488114, false, false));
 			return fields;
 		}
 		/// <summary>

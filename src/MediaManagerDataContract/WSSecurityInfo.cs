@@ -254,23 +254,23 @@ namespace MediaManagerDataContract {
             case 3:
                 if (fieldId == 1829883)
                 {
-                    return new Fdef("HSBkpAdminPasswdExpiryDays",PrimitiveType.PtypeInt32,1829883u,false,false);
+                    return new Fdef("HSBkpAdminPasswdExpiryDays",PrimitiveType.PtypeInt32,1829883,false,false);
                 }else
                 if (fieldId == 2181753)
                 {
-                    return new Fdef("rootloginstatus",PrimitiveType.PtypeString,2181753u,false,false);
+                    return new Fdef("rootloginstatus",PrimitiveType.PtypeString,2181753,false,false);
                 }
                     return null;
             case 4:
                 if (fieldId == 9651354)
                 {
-                    return new Fdef("RWPInternalStatus",PrimitiveType.PtypeInt32,9651354u,false,false);
+                    return new Fdef("RWPInternalStatus",PrimitiveType.PtypeInt32,9651354,false,false);
                 }
                     return null;
             case 6:
                 if (fieldId == 12590486)
                 {
-                    return new Fdef("HSFirewallEnabled",PrimitiveType.PtypeBoolean,12590486u,false,false);
+                    return new Fdef("HSFirewallEnabled",PrimitiveType.PtypeBoolean,12590486,false,false);
                 }
                     return null;
             default:

@@ -6,7 +6,7 @@ namespace MediaManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_WSSystem", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WSSystem : XmlManagedMsg.CSMessageBase {
+    public class WSSystem : CSMessageBase {
         private string vendorField;
         /// <summary>
         /// Reference fields can be null anyway, but the flag separates never-set from set-to-null,

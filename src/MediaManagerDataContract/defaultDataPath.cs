@@ -254,16 +254,13 @@ namespace MediaManagerDataContract
 	        return 0;
 	    }
 	    
-	    /// <summary>
-	    /// CompressHardware is a uint but is described as LONG.
-	    /// </summary>
 	    public override Fdef getFieldDef(int fieldId)
 	    {
 	        switch(fieldId%10)
 	        {
 	            case 0:
 	                if (fieldId == 16119690)
-	                  return new Fdef("CompressHardware", PrimitiveType.LONG, 16119690, false, false);
+	                  return new Fdef("CompressHardware", PrimitiveType.UInt, 16119690, false, false);
 	                break;
 	            case 1:
 	                if (fieldId == 12914081)
@@ -292,7 +289,7 @@ namespace MediaManagerDataContract
 	            l.Add(new Fdef("MediaAgent", PrimitiveType.STRING, 12914081, false, false));
 	            l.Add(new Fdef("SpareGroup", PrimitiveType.STRING, 1056264, false, false));
 	            l.Add(new Fdef("Library", PrimitiveType.STRING, 2145435, false, false));
-	            l.Add(new Fdef("CompressHardware", PrimitiveType.LONG, 16119690, false, false));
+	            l.Add(new Fdef("CompressHardware", PrimitiveType.UInt, 16119690, false, false));
 	        return l;
 	    }
 	    
