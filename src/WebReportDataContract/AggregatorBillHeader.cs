@@ -14,7 +14,7 @@ namespace WebReportDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_AggregatorBillHeader", Namespace="", IsNullable=false)]
     [DataContract]
-    public class AggregatorBillHeader : XmlManagedMsg.CSMessageBase
+    public class AggregatorBillHeader : CSMessageBase
     {
         /// <summary>
         /// Backing stores for the properties below. They are null until assigned, and each one

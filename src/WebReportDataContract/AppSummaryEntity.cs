@@ -454,7 +454,7 @@ public class AppSummaryEntity : CSMessageBase
                     // The wire type declared here is what the messaging layer sees for this field.
                     // It must be kept in agreement with the property type and the cast in
                     // setFieldValue.
-                    return new Fdef("snapSizeMB", PrimitiveType.PT_Double, 1329600, false, false);
+                    return new Fdef("snapSizeMB", PrimitiveType.Long, 1329600, false, false);
                 }
 	      break;
             case 2:
@@ -512,7 +512,7 @@ public class AppSummaryEntity : CSMessageBase
             lret.Add(new Fdef("arrayVolumeId", PrimitiveType.PT_UInt32, 2948942, false, false));
             lret.Add(new Fdef("arrayVolumeName", PrimitiveType.PT_String, 15510526, false, false));
             lret.Add(new Fdef("sourceClientName", PrimitiveType.PT_String, 13771633, false, false));
-            lret.Add(new Fdef("snapSizeMB", PrimitiveType.PT_Double, 1329600, false, false));
+            lret.Add(new Fdef("snapSizeMB", PrimitiveType.Long, 1329600, false, false));
             lret.Add(new Fdef("appTypeId", PrimitiveType.PT_UInt32, 6306678, false, false));
             lret.Add(new Fdef("appTypeName", PrimitiveType.PT_String, 4292134, false, false));
             lret.Add(new Fdef("arrayName", PrimitiveType.PT_String, 953476, false, false));

@@ -10,7 +10,7 @@ namespace WebReportDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CopySummaryEntities", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CopySummaryEntities : XmlManagedMsg.CSMessageBase
+    public class CopySummaryEntities : CSMessageBase
     {
         private System.Collections.Generic.List<CopySummaryEntity> entitiesField;
 
@@ -219,7 +219,7 @@ namespace WebReportDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CopyVolumeSummaryEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CopyVolumeSummaryEntity : XmlManagedMsg.CSMessageBase
+    public class CopyVolumeSummaryEntity : CSMessageBase
     {
         /// <summary>
         /// Each backing field has a public Specified flag. Value-type defaults of 0 cannot be told
@@ -718,7 +718,7 @@ namespace WebReportDataContract
 				switch(fieldId)
 				{
                   case 5233173:
-                        return new Fdef("volumeCount", PrimitiveType.S32, 5233173, false, false);
+                        return new Fdef("volumeCount", PrimitiveType.Long, 5233173, false, false);
                     default:
                         return null;
 				}
@@ -732,7 +732,7 @@ namespace WebReportDataContract
                   case 953476:
                         return new Fdef("arrayName", PrimitiveType.STR, 953476, false, false);
                   case 3117906:
-                        return new Fdef("jobCount", PrimitiveType.S32, 3117906, false, false);
+                        return new Fdef("jobCount", PrimitiveType.Long, 3117906, false, false);
                     default:
                         return null;
 				}
@@ -740,7 +740,7 @@ namespace WebReportDataContract
 				switch(fieldId)
 				{
                   case 12500837:
-                        return new Fdef("snapCount", PrimitiveType.S32, 12500837, false, false);
+                        return new Fdef("snapCount", PrimitiveType.Long, 12500837, false, false);
                     default:
                         return null;
 				}
@@ -760,9 +760,9 @@ namespace WebReportDataContract
             listFields.Add(new Fdef("policyId", PrimitiveType.U32, 10037741, false, false));
             listFields.Add(new Fdef("snapSizeMB", PrimitiveType.S64, 1329600, false, false));
             listFields.Add(new Fdef("arrayName", PrimitiveType.STR, 953476, false, false));
-            listFields.Add(new Fdef("volumeCount", PrimitiveType.S32, 5233173, false, false));
-            listFields.Add(new Fdef("snapCount", PrimitiveType.S32, 12500837, false, false));
-            listFields.Add(new Fdef("jobCount", PrimitiveType.S32, 3117906, false, false));
+            listFields.Add(new Fdef("volumeCount", PrimitiveType.Long, 5233173, false, false));
+            listFields.Add(new Fdef("snapCount", PrimitiveType.Long, 12500837, false, false));
+            listFields.Add(new Fdef("jobCount", PrimitiveType.Long, 3117906, false, false));
 			return listFields;
 		}
 
@@ -924,7 +924,7 @@ namespace WebReportDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CopyVolumeSummaryEntities", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CopyVolumeSummaryEntities : XmlManagedMsg.CSMessageBase
+    public class CopyVolumeSummaryEntities : CSMessageBase
     {
         /// <summary>
         /// Same layout as CopySummaryEntities, with the same entities id, 11814849. Ids only need

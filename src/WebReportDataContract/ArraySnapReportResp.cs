@@ -1168,7 +1168,7 @@ namespace WebReportDataContract
         /// <summary>
         /// Field definitions must agree with getAllFields and with the property types. The two
         /// boolean arguments are left as they stand: the fourth is true only for filters, and the
-        /// fifth is true only for the enum-typed members described as STRING.
+        /// fifth is true only for the enum-typed members.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
@@ -1178,18 +1178,15 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 15277960:
-                    return new Fdef("snapList", PrimitiveType.CLASS, 15277960u, false, false);
+                    return new Fdef("snapList", PrimitiveType.CLASS, 15277960, false, false);
                 case 14230960:
-                    // reportNodeType is an enum on the C# side but declared as STRING to the
-                    // framework, matching its XmlAttribute form; the enum fields sortDirection,
-                    // sortColumn, tableFilter and securityFlag follow the same pattern.
-                    return new Fdef("reportNodeType", PrimitiveType.STRING, 14230960u, false, true);
+                    return new Fdef("reportNodeType", PrimitiveType.Enum, 14230960, false, true);
                 case 3790640:
                     // pageSize is declared LONG to match the long property; setFieldValue unboxes
                     // it as long, so the two must change together.
-                    return new Fdef("pageSize", PrimitiveType.LONG, 3790640u, false, false);
+                    return new Fdef("pageSize", PrimitiveType.LONG, 3790640, false, false);
                 case 4162370:
-                    return new Fdef("config", PrimitiveType.CLASS, 4162370u, false, false);
+                    return new Fdef("config", PrimitiveType.CLASS, 4162370, false, false);
                 default:
                     return null;
                 }
@@ -1197,11 +1194,11 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 13061701:
-                    return new Fdef("appSummary", PrimitiveType.CLASS, 13061701u, false, false);
+                    return new Fdef("appSummary", PrimitiveType.CLASS, 13061701, false, false);
                 case 1287041:
-                    return new Fdef("sortDirection", PrimitiveType.STRING, 1287041u, false, true);
+                    return new Fdef("sortDirection", PrimitiveType.Enum, 1287041, false, true);
                 case 6823251:
-                    return new Fdef("arrayVolumeSummary", PrimitiveType.CLASS, 6823251u, false, false);
+                    return new Fdef("arrayVolumeSummary", PrimitiveType.CLASS, 6823251, false, false);
                 default:
                     return null;
                 }
@@ -1209,7 +1206,7 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 15107732:
-                    return new Fdef("sortColumn", PrimitiveType.STRING, 15107732u, false, true);
+                    return new Fdef("sortColumn", PrimitiveType.Enum, 15107732, false, true);
                 default:
                     return null;
                 }
@@ -1217,11 +1214,11 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 13083104:
-                    return new Fdef("reportPaging", PrimitiveType.CLASS, 13083104u, false, false);
+                    return new Fdef("reportPaging", PrimitiveType.CLASS, 13083104, false, false);
                 case 15294694:
-                    return new Fdef("tableFilter", PrimitiveType.STRING, 15294694u, false, true);
+                    return new Fdef("tableFilter", PrimitiveType.Enum, 15294694, false, true);
                 case 13835884:
-                    return new Fdef("lastUpdateTime", PrimitiveType.LONG, 13835884u, false, false);
+                    return new Fdef("lastUpdateTime", PrimitiveType.LONG, 13835884, false, false);
                 default:
                     return null;
                 }
@@ -1231,11 +1228,11 @@ namespace WebReportDataContract
                 case 1090555:
                     // filters is the only field whose fourth argument is true, matching the List
                     // type and the getElementInstance case for the same id.
-                    return new Fdef("filters", PrimitiveType.CLASS, 1090555u, true, false);
+                    return new Fdef("filters", PrimitiveType.CLASS, 1090555, true, false);
                 case 8285835:
-                    return new Fdef("pagingOn", PrimitiveType.INT, 8285835u, false, false);
+                    return new Fdef("pagingOn", PrimitiveType.INT, 8285835, false, false);
                 case 12003085:
-                    return new Fdef("arraySummary", PrimitiveType.CLASS, 12003085u, false, false);
+                    return new Fdef("arraySummary", PrimitiveType.CLASS, 12003085, false, false);
                 default:
                     return null;
                 }
@@ -1243,9 +1240,9 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 2509516:
-                    return new Fdef("securityFlag", PrimitiveType.STRING, 2509516u, false, true);
+                    return new Fdef("securityFlag", PrimitiveType.Enum, 2509516, false, true);
                 case 400606:
-                    return new Fdef("hostSummary", PrimitiveType.CLASS, 400606u, false, false);
+                    return new Fdef("hostSummary", PrimitiveType.CLASS, 400606, false, false);
                 default:
                     return null;
                 }
@@ -1253,7 +1250,7 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 2568817:
-                    return new Fdef("copySummary", PrimitiveType.CLASS, 2568817u, false, false);
+                    return new Fdef("copySummary", PrimitiveType.CLASS, 2568817, false, false);
                 default:
                     return null;
                 }
@@ -1261,11 +1258,11 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 5815828:
-                    return new Fdef("policySummary", PrimitiveType.CLASS, 5815828u, false, false);
+                    return new Fdef("policySummary", PrimitiveType.CLASS, 5815828, false, false);
                 case 6020748:
-                    return new Fdef("maxPageRows", PrimitiveType.INT, 6020748u, false, false);
+                    return new Fdef("maxPageRows", PrimitiveType.INT, 6020748, false, false);
                 case 112798:
-                    return new Fdef("req", PrimitiveType.CLASS, 112798u, false, false);
+                    return new Fdef("req", PrimitiveType.CLASS, 112798, false, false);
                 default:
                     return null;
                 }
@@ -1273,9 +1270,9 @@ namespace WebReportDataContract
                 switch(fieldId)
                 {
                 case 5442999:
-                    return new Fdef("copyVolumeSummary", PrimitiveType.CLASS, 5442999u, false, false);
+                    return new Fdef("copyVolumeSummary", PrimitiveType.CLASS, 5442999, false, false);
                 case 4974869:
-                    return new Fdef("localeId", PrimitiveType.CLASS, 4974869u, false, false);
+                    return new Fdef("localeId", PrimitiveType.CLASS, 4974869, false, false);
                 default:
                     return null;
                 }
@@ -1292,28 +1289,28 @@ namespace WebReportDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("reportNodeType", PrimitiveType.STRING, 14230960u, false, true));
-            fields.Add(new Fdef("pageSize", PrimitiveType.LONG, 3790640u, false, false));
-            fields.Add(new Fdef("securityFlag", PrimitiveType.STRING, 2509516u, false, true));
-            fields.Add(new Fdef("tableFilter", PrimitiveType.STRING, 15294694u, false, true));
-            fields.Add(new Fdef("sortColumn", PrimitiveType.STRING, 15107732u, false, true));
-            fields.Add(new Fdef("sortDirection", PrimitiveType.STRING, 1287041u, false, true));
-            fields.Add(new Fdef("pagingOn", PrimitiveType.INT, 8285835u, false, false));
-            fields.Add(new Fdef("maxPageRows", PrimitiveType.INT, 6020748u, false, false));
-            fields.Add(new Fdef("lastUpdateTime", PrimitiveType.LONG, 13835884u, false, false));
-            fields.Add(new Fdef("snapList", PrimitiveType.CLASS, 15277960u, false, false));
-            fields.Add(new Fdef("appSummary", PrimitiveType.CLASS, 13061701u, false, false));
-            fields.Add(new Fdef("copyVolumeSummary", PrimitiveType.CLASS, 5442999u, false, false));
-            fields.Add(new Fdef("reportPaging", PrimitiveType.CLASS, 13083104u, false, false));
-            fields.Add(new Fdef("filters", PrimitiveType.CLASS, 1090555u, true, false));
-            fields.Add(new Fdef("policySummary", PrimitiveType.CLASS, 5815828u, false, false));
-            fields.Add(new Fdef("copySummary", PrimitiveType.CLASS, 2568817u, false, false));
-            fields.Add(new Fdef("hostSummary", PrimitiveType.CLASS, 400606u, false, false));
-            fields.Add(new Fdef("arraySummary", PrimitiveType.CLASS, 12003085u, false, false));
-            fields.Add(new Fdef("arrayVolumeSummary", PrimitiveType.CLASS, 6823251u, false, false));
-            fields.Add(new Fdef("config", PrimitiveType.CLASS, 4162370u, false, false));
-            fields.Add(new Fdef("localeId", PrimitiveType.CLASS, 4974869u, false, false));
-            fields.Add(new Fdef("req", PrimitiveType.CLASS, 112798u, false, false));
+            fields.Add(new Fdef("reportNodeType", PrimitiveType.Enum, 14230960, false, true));
+            fields.Add(new Fdef("pageSize", PrimitiveType.LONG, 3790640, false, false));
+            fields.Add(new Fdef("securityFlag", PrimitiveType.Enum, 2509516, false, true));
+            fields.Add(new Fdef("tableFilter", PrimitiveType.Enum, 15294694, false, true));
+            fields.Add(new Fdef("sortColumn", PrimitiveType.Enum, 15107732, false, true));
+            fields.Add(new Fdef("sortDirection", PrimitiveType.Enum, 1287041, false, true));
+            fields.Add(new Fdef("pagingOn", PrimitiveType.INT, 8285835, false, false));
+            fields.Add(new Fdef("maxPageRows", PrimitiveType.INT, 6020748, false, false));
+            fields.Add(new Fdef("lastUpdateTime", PrimitiveType.LONG, 13835884, false, false));
+            fields.Add(new Fdef("snapList", PrimitiveType.CLASS, 15277960, false, false));
+            fields.Add(new Fdef("appSummary", PrimitiveType.CLASS, 13061701, false, false));
+            fields.Add(new Fdef("copyVolumeSummary", PrimitiveType.CLASS, 5442999, false, false));
+            fields.Add(new Fdef("reportPaging", PrimitiveType.CLASS, 13083104, false, false));
+            fields.Add(new Fdef("filters", PrimitiveType.CLASS, 1090555, true, false));
+            fields.Add(new Fdef("policySummary", PrimitiveType.CLASS, 5815828, false, false));
+            fields.Add(new Fdef("copySummary", PrimitiveType.CLASS, 2568817, false, false));
+            fields.Add(new Fdef("hostSummary", PrimitiveType.CLASS, 400606, false, false));
+            fields.Add(new Fdef("arraySummary", PrimitiveType.CLASS, 12003085, false, false));
+            fields.Add(new Fdef("arrayVolumeSummary", PrimitiveType.CLASS, 6823251, false, false));
+            fields.Add(new Fdef("config", PrimitiveType.CLASS, 4162370, false, false));
+            fields.Add(new Fdef("localeId", PrimitiveType.CLASS, 4974869, false, false));
+            fields.Add(new Fdef("req", PrimitiveType.CLASS, 112798, false, false));
             return fields;
         }
 

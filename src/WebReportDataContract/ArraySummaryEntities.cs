@@ -142,7 +142,7 @@ namespace WebReportDataContract
                     if (fieldId == 11814849) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
-                                return new XmlElementAttribute("entities" , Form=XmlSchemaForm.Unqualified);
+                                return new XmlElementAttribute("entities") { Form=XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.ArraySummaryEntity");
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
@@ -163,7 +163,7 @@ namespace WebReportDataContract
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
-                    return new XmlRootAttribute("WebReport_ArraySummaryEntities", Namespace="", IsNullable=false);
+                    return new XmlRootAttribute("WebReport_ArraySummaryEntities") { Namespace="", IsNullable=false };
                 default:
                     return null;
             }

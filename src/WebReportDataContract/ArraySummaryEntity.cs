@@ -479,17 +479,17 @@ namespace WebReportDataContract
                     break;
                 case 1:
                     if (fieldId == 2901931){
-                        return new XmlManagedMsg.Fdef("arrayStatus", XmlManagedMsg.PrimitiveType.INT, 2901931, false, false);
+                        return new XmlManagedMsg.Fdef("arrayStatus", XmlManagedMsg.PrimitiveType.Long, 2901931, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 5233173){
-                        return new XmlManagedMsg.Fdef("volumeCount", XmlManagedMsg.PrimitiveType.INT, 5233173, false, false);
+                        return new XmlManagedMsg.Fdef("volumeCount", XmlManagedMsg.PrimitiveType.Long, 5233173, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 13727754){
-                        return new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.INT, 13727754, false, false);
+                        return new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.Long, 13727754, false, false);
                     }
                     if (fieldId == 12730014){
                         return new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.LONG, 12730014, false, false);
@@ -503,12 +503,12 @@ namespace WebReportDataContract
                         return new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.STRING, 953476, false, false);
                     }
                     if (fieldId == 3117906){
-                        return new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.INT, 3117906, false, false);
+                        return new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.Long, 3117906, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12500837){
-                        return new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.INT, 12500837, false, false);
+                        return new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.Long, 12500837, false, false);
                     }
                     if (fieldId == 15958287){
                         return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.LONG, 15958287, false, false);
@@ -524,15 +524,15 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> myList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
           myList.Add(new XmlManagedMsg.Fdef("snapSizeMB", XmlManagedMsg.PrimitiveType.LONG,  1329600, false, false));
-        myList.Add(new XmlManagedMsg.Fdef("arrayStatus", XmlManagedMsg.PrimitiveType.INT,  2901931, false, false));
+        myList.Add(new XmlManagedMsg.Fdef("arrayStatus", XmlManagedMsg.PrimitiveType.Long,  2901931, false, false));
         myList.Add(new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.STRING,  953476, false, false));
-        myList.Add(new XmlManagedMsg.Fdef("volumeCount", XmlManagedMsg.PrimitiveType.INT,  5233173, false, false));
-        myList.Add(new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.INT,  12500837, false, false));
-        myList.Add(new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.INT,  13727754, false, false));
+        myList.Add(new XmlManagedMsg.Fdef("volumeCount", XmlManagedMsg.PrimitiveType.Long,  5233173, false, false));
+        myList.Add(new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.Long,  12500837, false, false));
+        myList.Add(new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.Long,  13727754, false, false));
         myList.Add(new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.LONG,  12730014, false, false));
         myList.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.LONG,  15958287, false, false));
         myList.Add(new XmlManagedMsg.Fdef("arrayId", XmlManagedMsg.PrimitiveType.UINT,  3754324, false, false));
-        myList.Add(new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.INT,  3117906, false, false));
+        myList.Add(new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.Long,  3117906, false, false));
         return myList;
         }
         /// <summary>
@@ -667,7 +667,7 @@ namespace WebReportDataContract
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
-                    return new XmlRootAttribute("WebReport_ArraySummaryEntity", Namespace="", IsNullable=false);
+                    return new XmlRootAttribute("WebReport_ArraySummaryEntity") { Namespace="", IsNullable=false };
                 default:
                     return null;
             }

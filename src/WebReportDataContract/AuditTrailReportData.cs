@@ -369,14 +369,13 @@ namespace WebReportDataContract
       case 1:
               if (fieldId == 2331)
               {
-                return new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, (uint)2331, false, false);
+                return new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, 2331, false, false);
               }
               else
               {
           if (fieldId == 3560141)
               {
-            // The field is described as DATETIME on the wire while the property holds a long.
-            return new XmlManagedMsg.Fdef("time", PrimitiveType.DATETIME, (uint)3560141, false, false);
+            return new XmlManagedMsg.Fdef("time", PrimitiveType.Long, 3560141, false, false);
               }
 		          else
 		          {
@@ -385,7 +384,7 @@ namespace WebReportDataContract
 				            // The fourth argument is true only for detail, the one list field
 				            // here, and it matches the ListAttr that getFieldAttribute returns for
 				            // it.
-				            return new XmlManagedMsg.Fdef("detail", PrimitiveType.STRING, (uint)6953041, true, false);
+				            return new XmlManagedMsg.Fdef("detail", PrimitiveType.STRING, 6953041, true, false);
 			           }
 			           return null;
 			       }
@@ -393,20 +392,20 @@ namespace WebReportDataContract
       case 7:
         if (fieldId == 1758567)
               {
-                return new XmlManagedMsg.Fdef("operation", PrimitiveType.STRING, (uint)1758567, false, false);
+                return new XmlManagedMsg.Fdef("operation", PrimitiveType.STRING, 1758567, false, false);
               }
               else
               {
           if (fieldId == 3599307)
           {
-            return new XmlManagedMsg.Fdef("user", PrimitiveType.OBJECT, (uint)3599307, false, false);
+            return new XmlManagedMsg.Fdef("user", PrimitiveType.OBJECT, 3599307, false, false);
           }
 			    return null;
             }
       case 9:
               if (fieldId == 5697159)
               {
-                return new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, (uint)5697159, false, false);
+                return new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, 5697159, false, false);
               }
 		          return null;
       default:
@@ -420,12 +419,12 @@ namespace WebReportDataContract
       // A new list is built on each call, so callers may change it freely. The order here does not
       // follow the id order.
       List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      lst.Add(new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, (uint)5697159, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, (uint)2331, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("time", PrimitiveType.DATETIME, (uint)3560141, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("operation", PrimitiveType.STRING, (uint)1758567, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("detail", PrimitiveType.STRING, (uint)6953041, true, false));
-      lst.Add(new XmlManagedMsg.Fdef("user", PrimitiveType.OBJECT, (uint)3599307, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, 5697159, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, 2331, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("time", PrimitiveType.Long, 3560141, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("operation", PrimitiveType.STRING, 1758567, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("detail", PrimitiveType.STRING, 6953041, true, false));
+      lst.Add(new XmlManagedMsg.Fdef("user", PrimitiveType.OBJECT, 3599307, false, false));
       return lst;
     }
         

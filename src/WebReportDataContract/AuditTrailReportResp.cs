@@ -2,7 +2,6 @@ namespace WebReportDataContract {
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using IMWSDataContract;
     using CvEntitiesDataContract;
     
     /// <summary>

@@ -182,15 +182,15 @@ namespace WebReportDataContract {
             switch (offset) {
             case 6:
                if (fieldId == 2420696) {
-                   return new XmlManagedMsg.Fdef("useAsPO",XmlManagedMsg.PrimitiveType.STR, 2420696u, false, false);
+                   return new XmlManagedMsg.Fdef("useAsPO",XmlManagedMsg.PrimitiveType.STR, 2420696, false, false);
                }
                if (fieldId == 14918046) {
-                   return new XmlManagedMsg.Fdef("currencyCode",XmlManagedMsg.PrimitiveType.STR, 14918046u, false, false);
+                   return new XmlManagedMsg.Fdef("currencyCode",XmlManagedMsg.PrimitiveType.STR, 14918046, false, false);
                }
                return null;
             case 7:
                if (fieldId == 108417) {
-                   return new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417u, false, false);
+                   return new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417, false, false);
                }
                return null;
             }
@@ -203,9 +203,9 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("useAsPO",XmlManagedMsg.PrimitiveType.STR, 2420696u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("currencyCode",XmlManagedMsg.PrimitiveType.STR, 14918046u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("useAsPO",XmlManagedMsg.PrimitiveType.STR, 2420696, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("currencyCode",XmlManagedMsg.PrimitiveType.STR, 14918046, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417, false, false));
             return fieldList;
         }
 

@@ -145,12 +145,12 @@ namespace WebReportDataContract {
             {
                 case 1 : 
                     if ((fieldId == 3242771)) {
-                        return new XmlManagedMsg.Fdef(@"item",XmlManagedMsg.PrimitiveType.DataClass,3242771U,false,false);
+                        return new XmlManagedMsg.Fdef(@"item",XmlManagedMsg.PrimitiveType.DataClass,3242771,false,false);
                     }
                     return null;
                 case 7 : 
                     if ((fieldId == 108417)) {
-                        return new XmlManagedMsg.Fdef(@"msg",XmlManagedMsg.PrimitiveType.DataClass,108417U,false,false);
+                        return new XmlManagedMsg.Fdef(@"msg",XmlManagedMsg.PrimitiveType.DataClass,108417,false,false);
                     }
                     return null;
                 default : 

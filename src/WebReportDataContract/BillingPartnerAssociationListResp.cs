@@ -136,19 +136,19 @@ namespace WebReportDataContract
       switch (fieldId % 10) {
         case 6:
          if (fieldId == 16639936) 
-            return new XmlManagedMsg.Fdef("items",XmlManagedMsg.PrimitiveType.Cdef,16639936u,true/*isList*/,false/*isCdef*/);
+            return new XmlManagedMsg.Fdef("items",XmlManagedMsg.PrimitiveType.Cdef,16639936,true/*isList*/,false/*isCdef*/);
          break;
         case 7:
          if (fieldId == 108417) 
-            return new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.Cdef,108417u,false/*isList*/,false/*isCdef*/);
+            return new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.Cdef,108417,false/*isList*/,false/*isCdef*/);
          break;
       }
       return null;
     }
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
        System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.Cdef,108417u,false/*isList*/,false/*isCdef*/));
-        fdefs.Add(new XmlManagedMsg.Fdef("items",XmlManagedMsg.PrimitiveType.Cdef,16639936u,true/*isList*/,false/*isCdef*/));
+        fdefs.Add(new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.Cdef,108417,false/*isList*/,false/*isCdef*/));
+        fdefs.Add(new XmlManagedMsg.Fdef("items",XmlManagedMsg.PrimitiveType.Cdef,16639936,true/*isList*/,false/*isCdef*/));
        return fdefs;
     }
     /// <summary>

@@ -136,10 +136,10 @@ namespace WebReportDataContract {
             switch (offset) {
             case 7:
                if (fieldId == 108417) {
-                   return new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417u, false, false);
+                   return new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417, false, false);
                }
                if (fieldId == 3443497) {
-                   return new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.STR, 3443497u, false, false);
+                   return new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.STR, 3443497, false, false);
                }
                return null;
             }
@@ -151,8 +151,8 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.STR, 3443497u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("plan",XmlManagedMsg.PrimitiveType.STR, 3443497, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("msg",XmlManagedMsg.PrimitiveType.CLS_SCALAR, 108417, false, false));
             return fieldList;
         }
 

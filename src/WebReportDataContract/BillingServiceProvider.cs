@@ -265,27 +265,27 @@ namespace WebReportDataContract {
             {
                 case 5 : 
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef(@"id",XmlManagedMsg.PrimitiveType.UInt32,3355U,false,false);
+                        return new XmlManagedMsg.Fdef(@"id",XmlManagedMsg.PrimitiveType.UInt32,3355,false,false);
                     }
                     return null;
                 case 6 : 
                     if ((fieldId == 14274956)) {
-                        return new XmlManagedMsg.Fdef(@"commCellGroupId",XmlManagedMsg.PrimitiveType.UInt32,14274956U,false,false);
+                        return new XmlManagedMsg.Fdef(@"commCellGroupId",XmlManagedMsg.PrimitiveType.UInt32,14274956,false,false);
                     }
                     else {
                         if ((fieldId == 3507196)) {
-                            return new XmlManagedMsg.Fdef(@"description",XmlManagedMsg.PrimitiveType.String,3507196U,false,false);
+                            return new XmlManagedMsg.Fdef(@"description",XmlManagedMsg.PrimitiveType.String,3507196,false,false);
                         }
                     }
                     return null;
                 case 7 : 
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef(@"name",XmlManagedMsg.PrimitiveType.String,3373707U,false,false);
+                        return new XmlManagedMsg.Fdef(@"name",XmlManagedMsg.PrimitiveType.String,3373707,false,false);
                     }
                     return null;
                 case 9 : 
                     if ((fieldId == 10594449)) {
-                        return new XmlManagedMsg.Fdef(@"commCellGroup",XmlManagedMsg.PrimitiveType.String,10594449U,false,false);
+                        return new XmlManagedMsg.Fdef(@"commCellGroup",XmlManagedMsg.PrimitiveType.String,10594449,false,false);
                     }
                     return null;
                 default : 

@@ -149,12 +149,12 @@ namespace WebReportDataContract {
             {
                 case 6 : 
                     if ((fieldId == 16639936)) {
-                        return new XmlManagedMsg.Fdef(@"items",XmlManagedMsg.PrimitiveType.DataClass,16639936U,true,false);
+                        return new XmlManagedMsg.Fdef(@"items",XmlManagedMsg.PrimitiveType.DataClass,16639936,true,false);
                     }
                     return null;
                 case 7 : 
                     if ((fieldId == 108417)) {
-                        return new XmlManagedMsg.Fdef(@"msg",XmlManagedMsg.PrimitiveType.DataClass,108417U,false,false);
+                        return new XmlManagedMsg.Fdef(@"msg",XmlManagedMsg.PrimitiveType.DataClass,108417,false,false);
                     }
                     return null;
                 default : 

@@ -700,10 +700,7 @@ namespace WebReportDataContract {
 						return new Fdef("partnerSummary", PrimitiveType.Element, 12448190, false, false);
 					}
 					if (fieldId == 3145580) {
-						// The int fields are declared to the runtime as UInt32, even though the C#
-						// properties are signed int. This mapping must stay consistent for
-						// serialisation, and negative values fall outside what UInt32 describes.
-						return new Fdef("flag", PrimitiveType.UInt32, 3145580, false, false);
+						return new Fdef("flag", PrimitiveType.Int, 3145580, false, false);
 					}
 					if (fieldId == 2006670) {
 						return new Fdef("reportType", PrimitiveType.String, 2006670, false, false);
@@ -716,10 +713,10 @@ namespace WebReportDataContract {
 				break;
 				case 2:
 					if (fieldId == 4233132) {
-						return new Fdef("transactionDate", PrimitiveType.UInt32, 4233132, false, false);
+						return new Fdef("transactionDate", PrimitiveType.Int, 4233132, false, false);
 					}
 					if (fieldId == 574692) {
-						return new Fdef("billYear", PrimitiveType.UInt32, 574692, false, false);
+						return new Fdef("billYear", PrimitiveType.Int, 574692, false, false);
 					}
 					if (fieldId == 13599032) {
 						return new Fdef("billCurrency", PrimitiveType.String, 13599032, false, false);
@@ -732,12 +729,12 @@ namespace WebReportDataContract {
 				break;
 				case 4:
 					if (fieldId == 13488114) {
-						return new Fdef("status", PrimitiveType.UInt32, 13488114, false, false);
+						return new Fdef("status", PrimitiveType.Int, 13488114, false, false);
 					}
 				break;
 				case 5:
 					if (fieldId == 9167215) {
-						return new Fdef("reportId", PrimitiveType.UInt32, 9167215, false, false);
+						return new Fdef("reportId", PrimitiveType.Int, 9167215, false, false);
 					}
 				break;
 				case 6:
@@ -750,7 +747,7 @@ namespace WebReportDataContract {
 						return new Fdef("reportName", PrimitiveType.String, 1804767, false, false);
 					}
 					if (fieldId == 12033177) {
-						return new Fdef("transactionId", PrimitiveType.UInt32, 12033177, false, false);
+						return new Fdef("transactionId", PrimitiveType.Int, 12033177, false, false);
 					}
 					if (fieldId == 7208767) {
 						// billAmount is the only field of kind Float. It matches the float
@@ -782,19 +779,19 @@ namespace WebReportDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allDefs = new List<Fdef>(); 
-			allDefs.Add(new Fdef("flag", PrimitiveType.UInt32, 3145580, false, false));
-			allDefs.Add(new Fdef("reportId", PrimitiveType.UInt32, 9167215, false, false));
+			allDefs.Add(new Fdef("flag", PrimitiveType.Int, 3145580, false, false));
+			allDefs.Add(new Fdef("reportId", PrimitiveType.Int, 9167215, false, false));
 			allDefs.Add(new Fdef("reportName", PrimitiveType.String, 1804767, false, false));
-			allDefs.Add(new Fdef("transactionDate", PrimitiveType.UInt32, 4233132, false, false));
-			allDefs.Add(new Fdef("billYear", PrimitiveType.UInt32, 574692, false, false));
-			allDefs.Add(new Fdef("transactionId", PrimitiveType.UInt32, 12033177, false, false));
+			allDefs.Add(new Fdef("transactionDate", PrimitiveType.Int, 4233132, false, false));
+			allDefs.Add(new Fdef("billYear", PrimitiveType.Int, 574692, false, false));
+			allDefs.Add(new Fdef("transactionId", PrimitiveType.Int, 12033177, false, false));
 			allDefs.Add(new Fdef("reportType", PrimitiveType.String, 2006670, false, false));
 			allDefs.Add(new Fdef("accountId", PrimitiveType.String, 1686568, false, false));
 			allDefs.Add(new Fdef("billMonth", PrimitiveType.String, 7043769, false, false));
 			allDefs.Add(new Fdef("billAmount", PrimitiveType.Float, 7208767, false, false));
 			allDefs.Add(new Fdef("billCurrency", PrimitiveType.String, 13599032, false, false));
 			allDefs.Add(new Fdef("billCycle", PrimitiveType.String, 14872863, false, false));
-			allDefs.Add(new Fdef("status", PrimitiveType.UInt32, 13488114, false, false));
+			allDefs.Add(new Fdef("status", PrimitiveType.Int, 13488114, false, false));
 			// Element fields come after the scalar ones. Keep the element fields grouped here when
 			// adding new members, so the order stays consistent.
 			allDefs.Add(new Fdef("billingGroupSummary", PrimitiveType.Element, 8610370, false, false));

@@ -15,7 +15,7 @@ namespace WebReportDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute( "WebReport_CellRegSyncStatus", Namespace = "", IsNullable = (false) )]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CellRegSyncStatus : WebReportDataContract.CSMessageBase
+    public class CellRegSyncStatus : CSMessageBase
     {
         /// <summary>
         /// Stays null until assigned. getFieldValue treats null as unset even if the flag is true.

@@ -15,7 +15,7 @@ namespace WebReportDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute( "WebReport_CloudCommandCommcellInfo", Namespace = "", IsNullable = (false) )]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudCommandCommcellInfo : WebReportDataContract.CSMessageBase
+    public class CloudCommandCommcellInfo : CSMessageBase
     {
         /// <summary>
         /// A false value here is indistinguishable from "not sent" except through
@@ -669,7 +669,7 @@ namespace WebReportDataContract
                     }
                     if ( fieldId == 4952190 )
                     {
-                        return new XmlManagedMsg.Fdef( "lastSyncWithIDP", XmlManagedMsg.PrimitiveType.UINT_32, 4952190, false, false );
+                        return new XmlManagedMsg.Fdef( "lastSyncWithIDP", XmlManagedMsg.PrimitiveType.UInt, 4952190, false, false );
                     }
                     return null;
                 case 1:
@@ -733,7 +733,7 @@ namespace WebReportDataContract
             // fields. Entries must match getFieldDef id for id.
             List<Fdef> allfields = new List<Fdef>( );
             allfields.Add(new XmlManagedMsg.Fdef( "disableAggregation", XmlManagedMsg.PrimitiveType.BOOL, 2673370, false, false ));
-            allfields.Add(new XmlManagedMsg.Fdef( "lastSyncWithIDP", XmlManagedMsg.PrimitiveType.UINT_32, 4952190, false, false ));
+            allfields.Add(new XmlManagedMsg.Fdef( "lastSyncWithIDP", XmlManagedMsg.PrimitiveType.UInt, 4952190, false, false ));
             allfields.Add(new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false ));
             allfields.Add(new XmlManagedMsg.Fdef( "commcellRole", XmlManagedMsg.PrimitiveType.INT_32, 9625604, false, false ));
             allfields.Add(new XmlManagedMsg.Fdef( "activeManagementStatus", XmlManagedMsg.PrimitiveType.ENUM, 8498491, false, true ));

@@ -60,7 +60,7 @@ public  int order {
                 public bool orderFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("Service", "WebReportDataContract", (uint)(1937530517));
+            return new XmlManagedMsg.Cdef("Service", "WebReportDataContract", (1937530517));
         }
         
         /// <summary>
@@ -152,7 +152,7 @@ public  int order {
                     }
                 case 4: /* order */
                     if (fieldId == 5343054) {
-                        return new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.UINT, 5343054, false, false);
+                        return new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.Int, 5343054, false, false);
                     }
                     else {
                         return null;
@@ -167,7 +167,7 @@ public  int order {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields(){
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-                    fdefs.Add(new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.UINT, 5343054, false, false));
+                    fdefs.Add(new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.Int, 5343054, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("service", XmlManagedMsg.PrimitiveType.STRUCT, 4441781, false, false));
             return fdefs;
         }
@@ -302,7 +302,7 @@ public  System.Collections.Generic.List<Service> availableServices {
                 public bool availableServicesFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("CloudSurveyConfig", "WebReportDataContract", (uint)(1935177201));
+            return new XmlManagedMsg.Cdef("CloudSurveyConfig", "WebReportDataContract", (1935177201));
         }
         
         /// <summary>

@@ -37,7 +37,7 @@ public  int privateCloud {
                 public bool privateCloudFieldSpecified = false;
                 
         public override XmlManagedMsg.Cdef getClassDef(){
-            return new XmlManagedMsg.Cdef("CloudSurveyConfigReq", "WebReportDataContract", (uint)(1933981933));
+            return new XmlManagedMsg.Cdef("CloudSurveyConfigReq", "WebReportDataContract", (1933981933));
         }
         
         /// <summary>
@@ -95,7 +95,7 @@ public  int privateCloud {
             switch (fieldId % 10){
                 case 0: /* privateCloud */
                     if (fieldId == 1819250) {
-                        return new XmlManagedMsg.Fdef("privateCloud", XmlManagedMsg.PrimitiveType.UINT, 1819250, false, false);
+                        return new XmlManagedMsg.Fdef("privateCloud", XmlManagedMsg.PrimitiveType.Int, 1819250, false, false);
                     }
                     else {
                         return null;
@@ -106,7 +106,7 @@ public  int privateCloud {
         
         public override List<XmlManagedMsg.Fdef> getAllFields(){
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-                    fdefs.Add(new XmlManagedMsg.Fdef("privateCloud", XmlManagedMsg.PrimitiveType.UINT, 1819250, false, false));
+                    fdefs.Add(new XmlManagedMsg.Fdef("privateCloud", XmlManagedMsg.PrimitiveType.Int, 1819250, false, false));
             return fdefs;
         }
         

@@ -18,7 +18,7 @@ namespace WebReportDataContract {
         private CommCellGrowthJobs jobsField;
         
         /// <summary>
-        /// Declared as TIME to the message layer but stored as ulong. Its unit is not fixed here.
+        /// Stored as ulong. Its unit is not fixed here.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -304,7 +304,7 @@ namespace WebReportDataContract {
         }
         
         /// <summary>
-        /// Child objects report the OBJECT type and the date reports TIME. These types must agree
+        /// Child objects report the OBJECT type and the date reports ULong. These types must agree
         /// with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -327,7 +327,7 @@ namespace WebReportDataContract {
                     switch (fieldId) {
                     case 3076014:
                          {
-                            return new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIME, 3076014, false, false);
+                            return new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.ULong, 3076014, false, false);
                         }
                     default:
                          {
@@ -374,7 +374,7 @@ namespace WebReportDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.TIME, 3076014, false, false));
+            result.Add(new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.ULong, 3076014, false, false));
             result.Add(new XmlManagedMsg.Fdef("mediaMgmt", XmlManagedMsg.PrimitiveType.OBJECT, 9531077, false, false));
             result.Add(new XmlManagedMsg.Fdef("configuration", XmlManagedMsg.PrimitiveType.OBJECT, 3372278, false, false));
             result.Add(new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.OBJECT, 3267670, false, false));

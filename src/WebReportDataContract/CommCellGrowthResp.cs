@@ -947,7 +947,7 @@ namespace WebReportDataContract
                             return new Fdef("filters", PrimitiveType.t_instance, 1090555, true, false );
 
                         case 8285835:  //pagingOn
-                            return new Fdef("pagingOn", PrimitiveType.i_enum, 8285835, false, false );
+                            return new Fdef("pagingOn", PrimitiveType.Int, 8285835, false, false );
                     }
                     break;
                 case 7:
@@ -961,7 +961,7 @@ namespace WebReportDataContract
                     switch (fieldId)
                     {
                         case 6020748:  //maxPageRows
-                            return new Fdef("maxPageRows", PrimitiveType.i_enum, 6020748, false, false );
+                            return new Fdef("maxPageRows", PrimitiveType.Int, 6020748, false, false );
                     }
                     break;
                 case 9:
@@ -990,8 +990,8 @@ namespace WebReportDataContract
             l.Add(new Fdef("tableFilter", PrimitiveType.s_enum, 15294694, false, true )); 
             l.Add(new Fdef("sortColumn", PrimitiveType.s_enum, 15107732, false, true )); 
             l.Add(new Fdef("sortDirection", PrimitiveType.s_enum, 1287041, false, true )); 
-            l.Add(new Fdef("pagingOn", PrimitiveType.i_enum, 8285835, false, false )); 
-            l.Add(new Fdef("maxPageRows", PrimitiveType.i_enum, 6020748, false, false )); 
+            l.Add(new Fdef("pagingOn", PrimitiveType.Int, 8285835, false, false )); 
+            l.Add(new Fdef("maxPageRows", PrimitiveType.Int, 6020748, false, false )); 
             l.Add(new Fdef("lastUpdateTime", PrimitiveType.u_long, 13835884, false, false )); 
             l.Add(new Fdef("request", PrimitiveType.t_instance, 5173903, false, false )); 
             l.Add(new Fdef("reportPaging", PrimitiveType.t_instance, 13083104, false, false )); 

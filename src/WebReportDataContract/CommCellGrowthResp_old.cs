@@ -1059,119 +1059,119 @@ namespace WebReportDataContract
 				case 0:
 					if(fieldId == 3790640)
 					{
-						return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT64,(uint)3790640,false,false);
+						return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT64,3790640,false,false);
 					}
 					if(fieldId == 2006670)
 					{
-						return new XmlManagedMsg.Fdef("reportType",XmlManagedMsg.PrimitiveType.UINT32,(uint)2006670,false,false);
+						return new XmlManagedMsg.Fdef("reportType",XmlManagedMsg.PrimitiveType.UINT32,2006670,false,false);
 					}
 					if(fieldId == 3267670)
 					{
-						return new XmlManagedMsg.Fdef("jobs",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)3267670,true,false);
+						return new XmlManagedMsg.Fdef("jobs",XmlManagedMsg.PrimitiveType.MESSAGE,3267670,true,false);
 					}
 					if(fieldId == 14230960)
 					{
-						return new XmlManagedMsg.Fdef("reportNodeType",XmlManagedMsg.PrimitiveType.ENUM,(uint)14230960,false,true);
+						return new XmlManagedMsg.Fdef("reportNodeType",XmlManagedMsg.PrimitiveType.ENUM,14230960,false,true);
 					}
 					if(fieldId == 6829020)
 					{
-						return new XmlManagedMsg.Fdef("excludeCmdLineSubClients",XmlManagedMsg.PrimitiveType.UINT32,(uint)6829020,false,false);
+						return new XmlManagedMsg.Fdef("excludeCmdLineSubClients",XmlManagedMsg.PrimitiveType.UINT32,6829020,false,false);
 					}
 					if(fieldId == 4162370)
 					{
-						return new XmlManagedMsg.Fdef("config",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)4162370,false,false);
+						return new XmlManagedMsg.Fdef("config",XmlManagedMsg.PrimitiveType.MESSAGE,4162370,false,false);
 					}
 					break;
 				case 1:
 					if(fieldId == 1287041)
 					{
-						return new XmlManagedMsg.Fdef("sortDirection",XmlManagedMsg.PrimitiveType.ENUM,(uint)1287041,false,true);
+						return new XmlManagedMsg.Fdef("sortDirection",XmlManagedMsg.PrimitiveType.ENUM,1287041,false,true);
 					}
 					if(fieldId == 1873961)
 					{
-						return new XmlManagedMsg.Fdef("drives",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)1873961,true,false);
+						return new XmlManagedMsg.Fdef("drives",XmlManagedMsg.PrimitiveType.MESSAGE,1873961,true,false);
 					}
 					break;
 				case 2:
 					if(fieldId == 15107732)
 					{
-						return new XmlManagedMsg.Fdef("sortColumn",XmlManagedMsg.PrimitiveType.ENUM,(uint)15107732,false,true);
+						return new XmlManagedMsg.Fdef("sortColumn",XmlManagedMsg.PrimitiveType.ENUM,15107732,false,true);
 					}
 					break;
 				case 3:
 					if(fieldId == 1411663)
 					{
-						return new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.UINT32,(uint)1411663,false,false);
+						return new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.UINT32,1411663,false,false);
 					}
 					if(fieldId == 15249563)
 					{
-						return new XmlManagedMsg.Fdef("periodType",XmlManagedMsg.PrimitiveType.UINT32,(uint)15249563,false,false);
+						return new XmlManagedMsg.Fdef("periodType",XmlManagedMsg.PrimitiveType.UINT32,15249563,false,false);
 					}
 					break;
 				case 4:
 					if(fieldId == 15294694)
 					{
-						return new XmlManagedMsg.Fdef("tableFilter",XmlManagedMsg.PrimitiveType.ENUM,(uint)15294694,false,true);
+						return new XmlManagedMsg.Fdef("tableFilter",XmlManagedMsg.PrimitiveType.ENUM,15294694,false,true);
 					}
 					if(fieldId == 13083104)
 					{
-						return new XmlManagedMsg.Fdef("reportPaging",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)13083104,false,false);
+						return new XmlManagedMsg.Fdef("reportPaging",XmlManagedMsg.PrimitiveType.MESSAGE,13083104,false,false);
 					}
 					if(fieldId == 3369544)
 					{
-						return new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.UINT32,(uint)3369544,false,false);
+						return new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.UINT32,3369544,false,false);
 					}
 					if(fieldId == 13835884)
 					{
-						return new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.INT64,(uint)13835884,false,false);
+						return new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.INT64,13835884,false,false);
 					}
 					break;
 				case 5:
 					if(fieldId == 1090555)
 					{
-						return new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)1090555,true,false);
+						return new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.MESSAGE,1090555,true,false);
 					}
 					if(fieldId == 8285835)
 					{
-						return new XmlManagedMsg.Fdef("pagingOn",XmlManagedMsg.PrimitiveType.INT32,(uint)8285835,false,false);
+						return new XmlManagedMsg.Fdef("pagingOn",XmlManagedMsg.PrimitiveType.INT32,8285835,false,false);
 					}
 					break;
 				case 6:
 					if(fieldId == 16303026)
 					{
-						return new XmlManagedMsg.Fdef("numberOfPeriods",XmlManagedMsg.PrimitiveType.UINT32,(uint)16303026,false,false);
+						return new XmlManagedMsg.Fdef("numberOfPeriods",XmlManagedMsg.PrimitiveType.UINT32,16303026,false,false);
 					}
 					if(fieldId == 6364686)
 					{
-						return new XmlManagedMsg.Fdef("agents",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)6364686,true,false);
+						return new XmlManagedMsg.Fdef("agents",XmlManagedMsg.PrimitiveType.MESSAGE,6364686,true,false);
 					}
 					if(fieldId == 15666386)
 					{
-						return new XmlManagedMsg.Fdef("includeCurrentPeriod",XmlManagedMsg.PrimitiveType.UINT32,(uint)15666386,false,false);
+						return new XmlManagedMsg.Fdef("includeCurrentPeriod",XmlManagedMsg.PrimitiveType.UINT32,15666386,false,false);
 					}
 					break;
 				case 8:
 					if(fieldId == 12795848)
 					{
-						return new XmlManagedMsg.Fdef("subclients",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)12795848,true,false);
+						return new XmlManagedMsg.Fdef("subclients",XmlManagedMsg.PrimitiveType.MESSAGE,12795848,true,false);
 					}
 					if(fieldId == 2293808)
 					{
-						return new XmlManagedMsg.Fdef("itemsCS",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)2293808,true,false);
+						return new XmlManagedMsg.Fdef("itemsCS",XmlManagedMsg.PrimitiveType.MESSAGE,2293808,true,false);
 					}
 					if(fieldId == 6020748)
 					{
-						return new XmlManagedMsg.Fdef("maxPageRows",XmlManagedMsg.PrimitiveType.INT32,(uint)6020748,false,false);
+						return new XmlManagedMsg.Fdef("maxPageRows",XmlManagedMsg.PrimitiveType.INT32,6020748,false,false);
 					}
 					break;
 				case 9:
 					if(fieldId == 4974869)
 					{
-						return new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)4974869,false,false);
+						return new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.MESSAGE,4974869,false,false);
 					}
 					if(fieldId == 7451289)
 					{
-						return new XmlManagedMsg.Fdef("libraries",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)7451289,true,false);
+						return new XmlManagedMsg.Fdef("libraries",XmlManagedMsg.PrimitiveType.MESSAGE,7451289,true,false);
 					}
 					break;
 			}
@@ -1185,31 +1185,31 @@ namespace WebReportDataContract
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fdList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fdList.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT64,(uint)3790640,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("numberOfPeriods",XmlManagedMsg.PrimitiveType.UINT32,(uint)16303026,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("tableFilter",XmlManagedMsg.PrimitiveType.ENUM,(uint)15294694,false,true));
-			fdList.Add(new XmlManagedMsg.Fdef("reportType",XmlManagedMsg.PrimitiveType.UINT32,(uint)2006670,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("sortDirection",XmlManagedMsg.PrimitiveType.ENUM,(uint)1287041,false,true));
-			fdList.Add(new XmlManagedMsg.Fdef("maxPageRows",XmlManagedMsg.PrimitiveType.INT32,(uint)6020748,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.UINT32,(uint)1411663,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("reportNodeType",XmlManagedMsg.PrimitiveType.ENUM,(uint)14230960,false,true));
-			fdList.Add(new XmlManagedMsg.Fdef("sortColumn",XmlManagedMsg.PrimitiveType.ENUM,(uint)15107732,false,true));
-			fdList.Add(new XmlManagedMsg.Fdef("periodType",XmlManagedMsg.PrimitiveType.UINT32,(uint)15249563,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("excludeCmdLineSubClients",XmlManagedMsg.PrimitiveType.UINT32,(uint)6829020,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("pagingOn",XmlManagedMsg.PrimitiveType.INT32,(uint)8285835,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.UINT32,(uint)3369544,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("includeCurrentPeriod",XmlManagedMsg.PrimitiveType.UINT32,(uint)15666386,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.INT64,(uint)13835884,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("subclients",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)12795848,true,false));
-			fdList.Add(new XmlManagedMsg.Fdef("itemsCS",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)2293808,true,false));
-			fdList.Add(new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)4974869,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("reportPaging",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)13083104,false,false));
-			fdList.Add(new XmlManagedMsg.Fdef("jobs",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)3267670,true,false));
-			fdList.Add(new XmlManagedMsg.Fdef("libraries",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)7451289,true,false));
-			fdList.Add(new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)1090555,true,false));
-			fdList.Add(new XmlManagedMsg.Fdef("agents",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)6364686,true,false));
-			fdList.Add(new XmlManagedMsg.Fdef("drives",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)1873961,true,false));
-			fdList.Add(new XmlManagedMsg.Fdef("config",XmlManagedMsg.PrimitiveType.MESSAGE,(uint)4162370,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INT64,3790640,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("numberOfPeriods",XmlManagedMsg.PrimitiveType.UINT32,16303026,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("tableFilter",XmlManagedMsg.PrimitiveType.ENUM,15294694,false,true));
+			fdList.Add(new XmlManagedMsg.Fdef("reportType",XmlManagedMsg.PrimitiveType.UINT32,2006670,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("sortDirection",XmlManagedMsg.PrimitiveType.ENUM,1287041,false,true));
+			fdList.Add(new XmlManagedMsg.Fdef("maxPageRows",XmlManagedMsg.PrimitiveType.INT32,6020748,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.UINT32,1411663,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("reportNodeType",XmlManagedMsg.PrimitiveType.ENUM,14230960,false,true));
+			fdList.Add(new XmlManagedMsg.Fdef("sortColumn",XmlManagedMsg.PrimitiveType.ENUM,15107732,false,true));
+			fdList.Add(new XmlManagedMsg.Fdef("periodType",XmlManagedMsg.PrimitiveType.UINT32,15249563,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("excludeCmdLineSubClients",XmlManagedMsg.PrimitiveType.UINT32,6829020,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("pagingOn",XmlManagedMsg.PrimitiveType.INT32,8285835,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.UINT32,3369544,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("includeCurrentPeriod",XmlManagedMsg.PrimitiveType.UINT32,15666386,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.INT64,13835884,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("subclients",XmlManagedMsg.PrimitiveType.MESSAGE,12795848,true,false));
+			fdList.Add(new XmlManagedMsg.Fdef("itemsCS",XmlManagedMsg.PrimitiveType.MESSAGE,2293808,true,false));
+			fdList.Add(new XmlManagedMsg.Fdef("localeId",XmlManagedMsg.PrimitiveType.MESSAGE,4974869,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("reportPaging",XmlManagedMsg.PrimitiveType.MESSAGE,13083104,false,false));
+			fdList.Add(new XmlManagedMsg.Fdef("jobs",XmlManagedMsg.PrimitiveType.MESSAGE,3267670,true,false));
+			fdList.Add(new XmlManagedMsg.Fdef("libraries",XmlManagedMsg.PrimitiveType.MESSAGE,7451289,true,false));
+			fdList.Add(new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.MESSAGE,1090555,true,false));
+			fdList.Add(new XmlManagedMsg.Fdef("agents",XmlManagedMsg.PrimitiveType.MESSAGE,6364686,true,false));
+			fdList.Add(new XmlManagedMsg.Fdef("drives",XmlManagedMsg.PrimitiveType.MESSAGE,1873961,true,false));
+			fdList.Add(new XmlManagedMsg.Fdef("config",XmlManagedMsg.PrimitiveType.MESSAGE,4162370,false,false));
 			return fdList;
 		}
 		

@@ -376,31 +376,31 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 1495662) {
-                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.ccdt_comp, 1495662U, false, false);
+                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.ccdt_comp, 1495662, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 8487865) {
-                        return new XmlManagedMsg.Fdef("inheritedusergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 8487865U, true, false);
+                        return new XmlManagedMsg.Fdef("inheritedusergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 8487865, true, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 8215546) {
-                        return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.ccdt_uint, 8215546U, false, false);
+                        return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.ccdt_uint, 8215546, false, false);
                     }
                     // The same last-digit bucket as groupId, so this is checked separately.
                     if (fieldId == 10915336) {
-                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ccdt_comp, 10915336U, true, false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ccdt_comp, 10915336, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15303007) {
-                        return new XmlManagedMsg.Fdef("usergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 15303007U, true, false);
+                        return new XmlManagedMsg.Fdef("usergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 15303007, true, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 10025838) {
-                        return new XmlManagedMsg.Fdef("inheritedusers", XmlManagedMsg.PrimitiveType.ccdt_comp, 10025838U, true, false);
+                        return new XmlManagedMsg.Fdef("inheritedusers", XmlManagedMsg.PrimitiveType.ccdt_comp, 10025838, true, false);
                     }
                     break;
             }
@@ -413,12 +413,12 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.ccdt_uint, 8215546U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("usergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 15303007U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("inheritedusers", XmlManagedMsg.PrimitiveType.ccdt_comp, 10025838U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.ccdt_comp, 1495662U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("inheritedusergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 8487865U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ccdt_comp, 10915336U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.ccdt_uint, 8215546, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("usergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 15303007, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("inheritedusers", XmlManagedMsg.PrimitiveType.ccdt_comp, 10025838, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.ccdt_comp, 1495662, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("inheritedusergroups", XmlManagedMsg.PrimitiveType.ccdt_comp, 8487865, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ccdt_comp, 10915336, true, false));
             return fields;
         }
         

@@ -320,27 +320,27 @@ namespace WebReportDataContract {
                     if(fieldId == 8762670) {
                         // The fourth argument is true for every List-typed field and false for the
                         // single CommCell field ccInfo. Keep it in line with the property's type.
-                        return new XmlManagedMsg.Fdef("ccInfo", (XmlManagedMsg.PrimitiveType)13, (uint)8762670, false, false);
+                        return new XmlManagedMsg.Fdef("ccInfo", (XmlManagedMsg.PrimitiveType)13, 8762670, false, false);
                     }
                     break;
                 case (int)1:
                     if(fieldId == 11371771) {
-                        return new XmlManagedMsg.Fdef("appType", (XmlManagedMsg.PrimitiveType)13, (uint)11371771, true, false);
+                        return new XmlManagedMsg.Fdef("appType", (XmlManagedMsg.PrimitiveType)13, 11371771, true, false);
                     }
                     break;
                 case (int)4:
                     if(fieldId == 13488114) {
-                        return new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)13, (uint)13488114, true, false);
+                        return new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)13, 13488114, true, false);
                     }
                     break;
                 case (int)7:
                     if(fieldId == 14743167) {
-                        return new XmlManagedMsg.Fdef("group", (XmlManagedMsg.PrimitiveType)13, (uint)14743167, true, false);
+                        return new XmlManagedMsg.Fdef("group", (XmlManagedMsg.PrimitiveType)13, 14743167, true, false);
                     }
                     break;
                 case (int)9:
                     if(fieldId == 1242059) {
-                        return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, (uint)1242059, true, false);
+                        return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, true, false);
                     }
                     break;
             }
@@ -353,11 +353,11 @@ namespace WebReportDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("appType", (XmlManagedMsg.PrimitiveType)13, (uint)11371771, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, (uint)1242059, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("ccInfo", (XmlManagedMsg.PrimitiveType)13, (uint)8762670, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)13, (uint)13488114, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("group", (XmlManagedMsg.PrimitiveType)13, (uint)14743167, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("appType", (XmlManagedMsg.PrimitiveType)13, 11371771, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("ccInfo", (XmlManagedMsg.PrimitiveType)13, 8762670, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)13, 13488114, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("group", (XmlManagedMsg.PrimitiveType)13, 14743167, true, false));
             return fields;
         }
 

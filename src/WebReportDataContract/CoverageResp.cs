@@ -304,7 +304,7 @@ namespace WebReportDataContract {
     /// for existing peers.
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef() {
-      XmlManagedMsg.Cdef cd = new XmlManagedMsg.Cdef("CoverageResp", "WebReportDataContract", (uint)1937597944);
+      XmlManagedMsg.Cdef cd = new XmlManagedMsg.Cdef("CoverageResp", "WebReportDataContract", 1937597944);
       return cd;
     }
     /// <summary>

@@ -8,7 +8,7 @@ namespace WebReportDataContract{
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("WebReport_CustomerInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class CustomerInfo:XmlManagedMsg.CSMessageBase{
+	public class CustomerInfo:CSMessageBase{
 		private string overviewField;
 		/// <summary>
 		/// The flag is a public field, so code outside this class can set or clear it directly,

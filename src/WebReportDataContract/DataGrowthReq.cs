@@ -1230,10 +1230,7 @@ namespace WebReportDataContract {
                         } else if (fieldId == 9800975) {
                                 return new XmlManagedMsg.Fdef("ClientsXML", XmlManagedMsg.PrimitiveType.STRING, 9800975, false, false);
                         } else if (fieldId == 9494195) {
-                                // PlatWhat is a string property but is declared with the BASE64
-                                // primitive type, so the message layer treats its text as that
-                                // type rather than as STRING.
-                                return new XmlManagedMsg.Fdef("PlatWhat", XmlManagedMsg.PrimitiveType.BASE64, 9494195, false, false);
+                                return new XmlManagedMsg.Fdef("PlatWhat", XmlManagedMsg.PrimitiveType.String, 9494195, false, false);
                         } else if (fieldId == 1090555) {
                                 // filters is the only field built with true as the fourth
                                 // argument, and it is the one List-typed property.
@@ -1293,7 +1290,7 @@ namespace WebReportDataContract {
             fieldList.Add(new XmlManagedMsg.Fdef("ClientsXML", XmlManagedMsg.PrimitiveType.STRING, 9800975, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("ShowGridLines", XmlManagedMsg.PrimitiveType.UINT, 10973372, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("NumOfSteps", XmlManagedMsg.PrimitiveType.UINT, 6932810, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("PlatWhat", XmlManagedMsg.PrimitiveType.BASE64, 9494195, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("PlatWhat", XmlManagedMsg.PrimitiveType.String, 9494195, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("GroupByEntity", XmlManagedMsg.PrimitiveType.ENUM, 16751257, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("DataSizeType", XmlManagedMsg.PrimitiveType.UINT, 6510789, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("TreatWeekend", XmlManagedMsg.PrimitiveType.UINT, 7008013, false, false));

@@ -364,21 +364,21 @@ namespace WebReportDataContract {
             switch (fieldId)
             {
                 case 15937921:
-                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.String, 15937921u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.String, 15937921, false, false);
                 case 10749264:
-                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264u, false, false);
+                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264, false, false);
                 case 14589560:
-                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560u, false, false);
+                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560, false, false);
                 case 5386121:
-                    return new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121u, false, false);
+                    return new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121, false, false);
                 case 561892:
-                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892u, false, false);
+                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892, false, false);
                 case 15958287:
-                    return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287u, false, false);
+                    return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287, false, false);
                 case 980115:
-                    return new XmlManagedMsg.Fdef("diskCopyEntities", XmlManagedMsg.PrimitiveType.Object, 980115u, true, false);
+                    return new XmlManagedMsg.Fdef("diskCopyEntities", XmlManagedMsg.PrimitiveType.Object, 980115, true, false);
                 case 4371981:
-                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981u, false, false);
+                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981, false, false);
                 default:
                     return null;
             }
@@ -391,14 +391,14 @@ namespace WebReportDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.String, 15937921u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("diskCopyEntities", XmlManagedMsg.PrimitiveType.Object, 980115u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.String, 15937921, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("diskCopyEntities", XmlManagedMsg.PrimitiveType.Object, 980115, true, false));
             return fields;
         }
 

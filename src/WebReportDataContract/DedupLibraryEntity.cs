@@ -319,19 +319,19 @@ namespace WebReportDataContract {
             switch (fieldId)
             {
                 case 10894822:
-                    return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822, false, false);
                 case 10749264:
-                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264u, false, false);
+                    return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264, false, false);
                 case 14589560:
-                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560u, false, false);
+                    return new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560, false, false);
                 case 5819518:
-                    return new XmlManagedMsg.Fdef("diskEntities", XmlManagedMsg.PrimitiveType.Object, 5819518u, true, false);
+                    return new XmlManagedMsg.Fdef("diskEntities", XmlManagedMsg.PrimitiveType.Object, 5819518, true, false);
                 case 561892:
-                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892u, false, false);
+                    return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892, false, false);
                 case 15958287:
-                    return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287u, false, false);
+                    return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287, false, false);
                 case 4371981:
-                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981u, false, false);
+                    return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981, false, false);
                 default:
                     return null;
             }
@@ -344,13 +344,13 @@ namespace WebReportDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("diskEntities", XmlManagedMsg.PrimitiveType.Object, 5819518u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.Float, 14589560, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.Long, 15958287, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("diskEntities", XmlManagedMsg.PrimitiveType.Object, 5819518, true, false));
             return fields;
         }
 

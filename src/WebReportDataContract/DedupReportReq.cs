@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using WebReportDataContract;
-using CVDataContract;
 using CvEntitiesDataContract;
 using WebReportDataContract;
-using CVDataContract;
 using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 namespace WebReportDataContract

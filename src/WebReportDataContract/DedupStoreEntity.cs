@@ -615,7 +615,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         if (fieldId == 2665644) { return new XmlManagedMsg.Fdef("estimatedPruningSize", XmlManagedMsg.PrimitiveType.Long, 2665644, false, false); }
         else if (fieldId == 9404604) { return new XmlManagedMsg.Fdef("avgQITimeGrowthList", XmlManagedMsg.PrimitiveType.Class, 9404604, true, false); }
         else if (fieldId == 1655264) { return new XmlManagedMsg.Fdef("primaryRecords", XmlManagedMsg.PrimitiveType.Long, 1655264, false, false); }
-        else if (fieldId == 3676514) { return new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.Int, 3676514, false, false); }
+        else if (fieldId == 3676514) { return new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.Long, 3676514, false, false); }
         break;
         case 5:
         if (fieldId == 15305455) { return new XmlManagedMsg.Fdef("capacityMeter", XmlManagedMsg.PrimitiveType.Float, 15305455, false, false); }
@@ -658,7 +658,7 @@ fl.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.String, 
 fl.Add(new XmlManagedMsg.Fdef("freeSpaceWarningMB", XmlManagedMsg.PrimitiveType.Long, 10644823, false, false));
 fl.Add(new XmlManagedMsg.Fdef("primaryRecordsMeter", XmlManagedMsg.PrimitiveType.Float, 3253641, false, false));
 fl.Add(new XmlManagedMsg.Fdef("primaryRecords", XmlManagedMsg.PrimitiveType.Long, 1655264, false, false));
-fl.Add(new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.Int, 3676514, false, false));
+fl.Add(new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.Long, 3676514, false, false));
 fl.Add(new XmlManagedMsg.Fdef("dedupDBSizeMB", XmlManagedMsg.PrimitiveType.Long, 15330130, false, false));
 fl.Add(new XmlManagedMsg.Fdef("secondaryRecords", XmlManagedMsg.PrimitiveType.Long, 13793838, false, false));
 // The fourth argument is true only for the two list fields, which matches getElementInstance

@@ -389,10 +389,10 @@ namespace WebReportDataContract
 							return new XmlManagedMsg.Fdef("sealedTime", XmlManagedMsg.PrimitiveType.STR, 7538761, false, false);
 
 						case 4371981:
-							// The type tag for the three long fields is UINT64 and for dedupSaving
+							// The type tag for the three long fields is Long and for dedupSaving
 							// is FLOAT. It must agree with the casts in setFieldValue, or a value
 							// read through this definition will not unbox.
-							return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.UINT64, 4371981, false, false);
+							return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981, false, false);
 
 					}
 					break;
@@ -401,7 +401,7 @@ namespace WebReportDataContract
 					switch (fieldId)
 					{
 						case 561892:
-							return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.UINT64, 561892, false, false);
+							return new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892, false, false);
 
 					}
 					break;
@@ -410,7 +410,7 @@ namespace WebReportDataContract
 					switch (fieldId)
 					{
 						case 10749264:
-							return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.UINT64, 10749264, false, false);
+							return new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264, false, false);
 
 					}
 					break;
@@ -436,11 +436,11 @@ namespace WebReportDataContract
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			retVal.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.STR, 8957516, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.UINT64, 10749264, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("application", XmlManagedMsg.PrimitiveType.Long, 10749264, false, false));
 			retVal.Add(new XmlManagedMsg.Fdef("dedupSaving", XmlManagedMsg.PrimitiveType.FLOAT, 14589560, false, false));
 			retVal.Add(new XmlManagedMsg.Fdef("sealedTime", XmlManagedMsg.PrimitiveType.STR, 7538761, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.UINT64, 561892, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.UINT64, 4371981, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("toBeFreedAppBytes", XmlManagedMsg.PrimitiveType.Long, 561892, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981, false, false));
 			return retVal;
 		}
 

@@ -407,43 +407,42 @@ namespace WebReportDataContract
       switch (fieldId % 10){
       case 0:
               if (fieldId == 633240){
-              return new XmlManagedMsg.Fdef("jobID", PrimitiveType.INT, (uint)633240, false, false);
+              return new XmlManagedMsg.Fdef("jobID", PrimitiveType.INT, 633240, false, false);
               }
               else
               {
               if (fieldId == 9379460){
-              return new XmlManagedMsg.Fdef("program", PrimitiveType.STRING, (uint)9379460, false, false);
+              return new XmlManagedMsg.Fdef("program", PrimitiveType.STRING, 9379460, false, false);
               }
               if (fieldId == 3575610){
-              return new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, (uint)3575610, false, false);
+              return new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, 3575610, false, false);
               }
               return null;
               }
     case 1:
           if (fieldId == 2331){
-              return new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, (uint)2331, false, false);
+              return new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, 2331, false, false);
               }
           else
           {
           if (fieldId == 3560141){
-              // Described as DATETIME while the property stores a long.
-              return new XmlManagedMsg.Fdef("time", PrimitiveType.DATETIME, (uint)3560141, false, false);
+              return new XmlManagedMsg.Fdef("time", PrimitiveType.Long, 3560141, false, false);
            }
               return null;
           }
     case 6:
               if (fieldId == 3507196){
-              return new XmlManagedMsg.Fdef("description", PrimitiveType.STRING, (uint)3507196, false, false);
+              return new XmlManagedMsg.Fdef("description", PrimitiveType.STRING, 3507196, false, false);
               }
               return null;
     case 7:
               if (fieldId == 4816667){
-              return new XmlManagedMsg.Fdef("computer", PrimitiveType.STRING, (uint)4816667, false, false);
+              return new XmlManagedMsg.Fdef("computer", PrimitiveType.STRING, 4816667, false, false);
            }
               return null;
     case 9:
               if (fieldId == 5697159){
-              return new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, (uint)5697159, false, false);
+              return new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, 5697159, false, false);
            }
               return null;
         default:
@@ -456,14 +455,14 @@ namespace WebReportDataContract
     public override List<XmlManagedMsg.Fdef> getAllFields() {
       // A new list is built on each call. The order matches the field declarations, not the ids.
       List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      lst.Add(new XmlManagedMsg.Fdef("jobID", PrimitiveType.INT, (uint)633240, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, (uint)5697159, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("computer", PrimitiveType.STRING, (uint)4816667, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.STRING, (uint)3507196, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, (uint)2331, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("time", PrimitiveType.DATETIME, (uint)3560141, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("program", PrimitiveType.STRING, (uint)9379460, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, (uint)3575610, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("jobID", PrimitiveType.INT, 633240, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, 5697159, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("computer", PrimitiveType.STRING, 4816667, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.STRING, 3507196, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("ID", PrimitiveType.INT, 2331, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("time", PrimitiveType.Long, 3560141, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("program", PrimitiveType.STRING, 9379460, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, 3575610, false, false));
       return lst;
     }
         

@@ -11,7 +11,7 @@ namespace WebReportDataContract {
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ExportRequest", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract()]
-    public class ExportRequest : XmlManagedMsg.CSMessageBase {
+    public class ExportRequest : CSMessageBase {
         
         private uint overwriteFileField;
         
@@ -610,8 +610,7 @@ namespace WebReportDataContract {
                 case 7:
                     switch (fieldId) {
                         case 13085607: // overwriteFile
-                             // Only a boxed uint unboxes here. The field definition calls this
-                             // IntType, so a peer that boxes it as int will throw at this cast.
+                             // Only a boxed uint unboxes here.
                              this.overwriteFile = ((uint)(fieldValue));
                              break;
                         case 1804767: // reportName
@@ -789,16 +788,14 @@ namespace WebReportDataContract {
                     switch (fieldId) {
 
                         case 13085607: // overwriteFile
-                             // overwriteFile, saveReport and localeId are uint properties, but
-                             // their definitions declare IntType. A value above int.MaxValue,
-                             // 2147483647, may not survive a path that treats them as signed.
-                             return new XmlManagedMsg.Fdef("overwriteFile", XmlManagedMsg.PrimitiveType.IntType, 13085607, false, false);
+                             // overwriteFile, saveReport and localeId are uint properties.
+                             return new XmlManagedMsg.Fdef("overwriteFile", XmlManagedMsg.PrimitiveType.UInt, 13085607, false, false);
 
                         case 1804767: // reportName
                              return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, 1804767, false, false);
 
                         case 4010257: // saveReport
-                             return new XmlManagedMsg.Fdef("saveReport", XmlManagedMsg.PrimitiveType.IntType, 4010257, false, false);
+                             return new XmlManagedMsg.Fdef("saveReport", XmlManagedMsg.PrimitiveType.UInt, 4010257, false, false);
 
                         case 3373707: // name
                              return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707, false, false);
@@ -815,7 +812,7 @@ namespace WebReportDataContract {
                              return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.StringType, 3433509, false, false);
 
                         case 4974869: // localeId
-                             return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.IntType, 4974869, false, false);
+                             return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt, 4974869, false, false);
 
                         default:
                              return null;
@@ -836,7 +833,7 @@ namespace WebReportDataContract {
             // differs from the id dispatch order, and pdfOptions comes last.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            lst.Add(new XmlManagedMsg.Fdef("overwriteFile", XmlManagedMsg.PrimitiveType.IntType, 13085607, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("overwriteFile", XmlManagedMsg.PrimitiveType.UInt, 13085607, false, false));
 
             lst.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, 1804767, false, false));
 
@@ -844,7 +841,7 @@ namespace WebReportDataContract {
 
             lst.Add(new XmlManagedMsg.Fdef("localeCountry", XmlManagedMsg.PrimitiveType.StringType, 9955292, false, false));
 
-            lst.Add(new XmlManagedMsg.Fdef("saveReport", XmlManagedMsg.PrimitiveType.IntType, 4010257, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("saveReport", XmlManagedMsg.PrimitiveType.UInt, 4010257, false, false));
 
             lst.Add(new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.EnumType, 2006670, false, true));
 
@@ -864,7 +861,7 @@ namespace WebReportDataContract {
 
             lst.Add(new XmlManagedMsg.Fdef("exportFormat", XmlManagedMsg.PrimitiveType.EnumType, 7692491, false, true));
 
-            lst.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.IntType, 4974869, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt, 4974869, false, false));
 
             lst.Add(new XmlManagedMsg.Fdef("isSchedule", XmlManagedMsg.PrimitiveType.BooleanType, 1980897, false, false));
             

@@ -774,56 +774,56 @@ namespace WebReportDataContract
               {
                     case 0:
                           if (fieldId == 0xd925b0) //reportNodeType
-                              return new Fdef(name:"reportNodeType", type:PrimitiveType.String, id:0xd925b0, isList:false, isCustom:true);
+                              return new Fdef("reportNodeType", PrimitiveType.Enum, 0xd925b0, false, true);
                           else if (fieldId == 0x39d730) //pageSize
-                              return new Fdef(name:"pageSize", type:PrimitiveType.UnsignedInt, id:0x39d730, isList:false, isCustom:false);
+                              return new Fdef("pageSize", PrimitiveType.Long, 0x39d730, false, false);
                           else if (fieldId == 0x3f8342) //config
-                              return new Fdef(name:"config", type:PrimitiveType.ComplexType, id:0x3f8342, isList:false, isCustom:false);
+                              return new Fdef("config", PrimitiveType.ComplexType, 0x3f8342, false, false);
                           return null;
 
                     case 1:
                           if (fieldId == 0x13a381) //sortDirection
-                              return new Fdef(name:"sortDirection", type:PrimitiveType.String, id:0x13a381, isList:false, isCustom:true);
+                              return new Fdef("sortDirection", PrimitiveType.Enum, 0x13a381, false, true);
                           return null;
 
                     case 2:
                           if (fieldId == 0xe68694) //sortColumn
-                              return new Fdef(name:"sortColumn", type:PrimitiveType.String, id:0xe68694, isList:false, isCustom:true);
+                              return new Fdef("sortColumn", PrimitiveType.Enum, 0xe68694, false, true);
                           else if (fieldId == 0x485514) //ReportError
-                              return new Fdef(name:"ReportError", type:PrimitiveType.ComplexType, id:0x485514, isList:false, isCustom:false);
+                              return new Fdef("ReportError", PrimitiveType.ComplexType, 0x485514, false, false);
                           return null;
 
                     case 4:
                           if (fieldId == 0xc7a1e0) //reportPaging
-                              return new Fdef(name:"reportPaging", type:PrimitiveType.ComplexType, id:0xc7a1e0, isList:false, isCustom:false);
+                              return new Fdef("reportPaging", PrimitiveType.ComplexType, 0xc7a1e0, false, false);
                           else if (fieldId == 0xe960e6) //tableFilter
-                              return new Fdef(name:"tableFilter", type:PrimitiveType.String, id:0xe960e6, isList:false, isCustom:true);
+                              return new Fdef("tableFilter", PrimitiveType.Enum, 0xe960e6, false, true);
                           else if (fieldId == 0xd31e6c) //lastUpdateTime
-                              return new Fdef(name:"lastUpdateTime", type:PrimitiveType.UnsignedInt, id:0xd31e6c, isList:false, isCustom:false);
+                              return new Fdef("lastUpdateTime", PrimitiveType.Long, 0xd31e6c, false, false);
                           return null;
 
                     case 5:
                           if (fieldId == 0x10a3fb) //filters
-                              return new Fdef(name:"filters", type:PrimitiveType.ComplexType, id:0x10a3fb, isList:true, isCustom:false);
+                              return new Fdef("filters", PrimitiveType.ComplexType, 0x10a3fb, true, false);
                           else if (fieldId == 0x7e6e8b) //pagingOn
-                              return new Fdef(name:"pagingOn", type:PrimitiveType.Int, id:0x7e6e8b, isList:false, isCustom:false);
+                              return new Fdef("pagingOn", PrimitiveType.Int, 0x7e6e8b, false, false);
                           return null;
 
                     case 7:
                           if (fieldId == 0x4bf011) //currency
-                              return new Fdef(name:"currency", type:PrimitiveType.DateTime, id:0x4bf011, isList:false, isCustom:false);
+                              return new Fdef("currency", PrimitiveType.DateTime, 0x4bf011, false, false);
                           else if (fieldId == 0xae7a15) //clientData
-                              return new Fdef(name:"clientData", type:PrimitiveType.ComplexType, id:0xae7a15, isList:true, isCustom:false);
+                              return new Fdef("clientData", PrimitiveType.ComplexType, 0xae7a15, true, false);
                           return null;
 
                     case 8:
                           if (fieldId == 0x5bde8c) //maxPageRows
-                              return new Fdef(name:"maxPageRows", type:PrimitiveType.Int, id:0x5bde8c, isList:false, isCustom:false);
+                              return new Fdef("maxPageRows", PrimitiveType.Int, 0x5bde8c, false, false);
                           return null;
 
                     case 9:
                           if (fieldId == 0x4be915) //localeId
-                              return new Fdef(name:"localeId", type:PrimitiveType.ComplexType, id:0x4be915, isList:false, isCustom:false);
+                              return new Fdef("localeId", PrimitiveType.ComplexType, 0x4be915, false, false);
                           return null;
               }
               return null;
@@ -836,21 +836,21 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-                          flist.Add(new Fdef(name:"reportNodeType", type:PrimitiveType.String, id:0xd925b0, isList:false, isCustom:true));
-                          flist.Add(new Fdef(name:"pageSize", type:PrimitiveType.UnsignedInt, id:0x39d730, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"tableFilter", type:PrimitiveType.String, id:0xe960e6, isList:false, isCustom:true));
-                          flist.Add(new Fdef(name:"sortColumn", type:PrimitiveType.String, id:0xe68694, isList:false, isCustom:true));
-                          flist.Add(new Fdef(name:"sortDirection", type:PrimitiveType.String, id:0x13a381, isList:false, isCustom:true));
-                          flist.Add(new Fdef(name:"pagingOn", type:PrimitiveType.Int, id:0x7e6e8b, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"maxPageRows", type:PrimitiveType.Int, id:0x5bde8c, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"currency", type:PrimitiveType.DateTime, id:0x4bf011, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"lastUpdateTime", type:PrimitiveType.UnsignedInt, id:0xd31e6c, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"reportPaging", type:PrimitiveType.ComplexType, id:0xc7a1e0, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"filters", type:PrimitiveType.ComplexType, id:0x10a3fb, isList:true, isCustom:false));
-                          flist.Add(new Fdef(name:"clientData", type:PrimitiveType.ComplexType, id:0xae7a15, isList:true, isCustom:false));
-                          flist.Add(new Fdef(name:"ReportError", type:PrimitiveType.ComplexType, id:0x485514, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"config", type:PrimitiveType.ComplexType, id:0x3f8342, isList:false, isCustom:false));
-                          flist.Add(new Fdef(name:"localeId", type:PrimitiveType.ComplexType, id:0x4be915, isList:false, isCustom:false));
+                          flist.Add(new Fdef("reportNodeType", PrimitiveType.Enum, 0xd925b0, false, true));
+                          flist.Add(new Fdef("pageSize", PrimitiveType.Long, 0x39d730, false, false));
+                          flist.Add(new Fdef("tableFilter", PrimitiveType.Enum, 0xe960e6, false, true));
+                          flist.Add(new Fdef("sortColumn", PrimitiveType.Enum, 0xe68694, false, true));
+                          flist.Add(new Fdef("sortDirection", PrimitiveType.Enum, 0x13a381, false, true));
+                          flist.Add(new Fdef("pagingOn", PrimitiveType.Int, 0x7e6e8b, false, false));
+                          flist.Add(new Fdef("maxPageRows", PrimitiveType.Int, 0x5bde8c, false, false));
+                          flist.Add(new Fdef("currency", PrimitiveType.DateTime, 0x4bf011, false, false));
+                          flist.Add(new Fdef("lastUpdateTime", PrimitiveType.Long, 0xd31e6c, false, false));
+                          flist.Add(new Fdef("reportPaging", PrimitiveType.ComplexType, 0xc7a1e0, false, false));
+                          flist.Add(new Fdef("filters", PrimitiveType.ComplexType, 0x10a3fb, true, false));
+                          flist.Add(new Fdef("clientData", PrimitiveType.ComplexType, 0xae7a15, true, false));
+                          flist.Add(new Fdef("ReportError", PrimitiveType.ComplexType, 0x485514, false, false));
+                          flist.Add(new Fdef("config", PrimitiveType.ComplexType, 0x3f8342, false, false));
+                          flist.Add(new Fdef("localeId", PrimitiveType.ComplexType, 0x4be915, false, false));
             return flist;
         }
         /// <summary>

@@ -128,7 +128,7 @@ namespace WebReportDataContract
             {
             case 2:
               if (fieldId == 15251502)
-                return new Fdef("CommServUniqueID", PrimitiveType.INT32, 15251502U, false, false);
+                return new Fdef("CommServUniqueID", PrimitiveType.INT32, 15251502, false, false);
               else
                 return (Fdef) null;
             default:
@@ -139,7 +139,7 @@ namespace WebReportDataContract
           public override List<Fdef> getAllFields()
           {
               return new List<Fdef>() { 
-				new Fdef("CommServUniqueID", PrimitiveType.INT32, (uint) 15251502, false, false)
+				new Fdef("CommServUniqueID", PrimitiveType.INT32, 15251502, false, false)
 			};
           }
 

@@ -141,7 +141,7 @@ namespace WebReportDataContract {
                         	Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                     }	;
 	                case AttributeEnum.AT_ListAttribute:
-			    CSListAttributeBase attr;
+			    ListAttribute attr;
 	                    // The element type name given here is not the one in the property's
 	                    // ListAttribute.
 	                    attr = new XmlManagedMsg.ListAttribute("WebReportMsg.ProxyClientsAssociation");

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using WebReportDataContract;
-using IMWSCommonDataContract;
-using JobMngmntDataContract;
 using AppDataContract;
-using AduConfigDataContract;
 using CvEntitiesDataContract;
 
 namespace WebReportDataContract {
@@ -48,7 +45,7 @@ namespace WebReportDataContract {
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("GetSearchServerInfoReq", "WebReportDataContract", (UInt32)1938587759);
+            return new Cdef("GetSearchServerInfoReq", "WebReportDataContract", 1938587759);
         }
 
         /// <summary>
@@ -103,7 +100,7 @@ namespace WebReportDataContract {
             switch(fieldId%10) {
                 case (5):
                     if (fieldId == (UInt32)1280985) {
-                        return new Fdef("includeAll", PrimitiveType.BOOL, (UInt32)1280985, false, false);
+                        return new Fdef("includeAll", PrimitiveType.BOOL, 1280985, false, false);
                     } else return null;
                 default: return null;
             }//switch
@@ -111,7 +108,7 @@ namespace WebReportDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("includeAll", PrimitiveType.BOOL, (UInt32)1280985, false, false));
+            allFields.Add(new Fdef("includeAll", PrimitiveType.BOOL, 1280985, false, false));
             return allFields;
         }
 

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using WebReportDataContract;
-using IMWSCommonDataContract;
-using JobMngmntDataContract;
 using AppDataContract;
-using AduConfigDataContract;
 using CvEntitiesDataContract;
 
 namespace WebReportDataContract {
@@ -74,7 +71,7 @@ namespace WebReportDataContract {
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("GetSearchServerInfoResp", "WebReportDataContract", (UInt32)1929612831);
+            return new Cdef("GetSearchServerInfoResp", "WebReportDataContract", 1929612831);
         }
 
         /// <summary>
@@ -145,10 +142,10 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case (7):
                     if (fieldId == (UInt32)108417) {
-                        return new Fdef("msg", PrimitiveType.CLASS, (UInt32)108417, false, false);
+                        return new Fdef("msg", PrimitiveType.CLASS, 108417, false, false);
                     } else if (fieldId == (UInt32)5808907) {
                         // true marks searchServer as the repeated field; msg is a single element.
-                        return new Fdef("searchServer", PrimitiveType.CLASS, (UInt32)5808907, true, false);
+                        return new Fdef("searchServer", PrimitiveType.CLASS, 5808907, true, false);
                     } else return null;
                 default: return null;
             }//switch
@@ -156,8 +153,8 @@ namespace WebReportDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("msg", PrimitiveType.CLASS, (UInt32)108417, false, false));
-            allFields.Add(new Fdef("searchServer", PrimitiveType.CLASS, (UInt32)5808907, true, false));
+            allFields.Add(new Fdef("msg", PrimitiveType.CLASS, 108417, false, false));
+            allFields.Add(new Fdef("searchServer", PrimitiveType.CLASS, 5808907, true, false));
             return allFields;
         }
 

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using WebReportDataContract;
-using IMWSCommonDataContract;
-using JobMngmntDataContract;
 using AppDataContract;
-using AduConfigDataContract;
 using CvEntitiesDataContract;
 
 namespace WebReportDataContract {
@@ -180,7 +177,7 @@ namespace WebReportDataContract {
             }
         }
         public override Cdef getClassDef() {
-            return new Cdef("GetTilesResp", "WebReportDataContract", (UInt32)1938574943);
+            return new Cdef("GetTilesResp", "WebReportDataContract", 1938574943);
         }
         /// <summary>
         /// Fields are picked by fieldId % 10 and then by exact id, so ids that share a last digit
@@ -308,31 +305,31 @@ namespace WebReportDataContract {
             switch(fieldId%10) {
                 case (2):
                     if (fieldId == (UInt32)1495662) {
-                        return new Fdef("commcell", PrimitiveType.CLASS, (UInt32)1495662, false, false);
+                        return new Fdef("commcell", PrimitiveType.CLASS, 1495662, false, false);
                     }
                     else return null;
                 case (5):
                     if (fieldId == (UInt32)3178685) {
-                        return new Fdef("good", PrimitiveType.INT, (UInt32)3178685, false, false);
+                        return new Fdef("good", PrimitiveType.INT, 3178685, false, false);
                     }
                     else return null;
                 case (6):
                     if (fieldId == (UInt32)372636) {
-                        return new Fdef("warning", PrimitiveType.INT, (UInt32)372636, false, false);
+                        return new Fdef("warning", PrimitiveType.INT, 372636, false, false);
                     }
                     else return null;
                 case (8):
                     if (fieldId == (UInt32)3237038) {
-                        return new Fdef("info", PrimitiveType.INT, (UInt32)3237038, false, false);
+                        return new Fdef("info", PrimitiveType.INT, 3237038, false, false);
                     }
                     else return null;
                 case (9):
                     if (fieldId == (UInt32)9700229) {
                         // The fourth argument is true only for the list field, tiles.
-                        return new Fdef("tiles", PrimitiveType.CLASS, (UInt32)9700229, true, false);
+                        return new Fdef("tiles", PrimitiveType.CLASS, 9700229, true, false);
                     }
                     else if (fieldId == (UInt32)5994399) {
-                        return new Fdef("critical", PrimitiveType.INT, (UInt32)5994399, false, false);
+                        return new Fdef("critical", PrimitiveType.INT, 5994399, false, false);
                     }
                     else return null;
                 default: return null;
@@ -344,12 +341,12 @@ namespace WebReportDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("critical", PrimitiveType.INT, (UInt32)5994399, false, false));
-            allFields.Add(new Fdef("warning", PrimitiveType.INT, (UInt32)372636, false, false));
-            allFields.Add(new Fdef("good", PrimitiveType.INT, (UInt32)3178685, false, false));
-            allFields.Add(new Fdef("info", PrimitiveType.INT, (UInt32)3237038, false, false));
-            allFields.Add(new Fdef("tiles", PrimitiveType.CLASS, (UInt32)9700229, true, false));
-            allFields.Add(new Fdef("commcell", PrimitiveType.CLASS, (UInt32)1495662, false, false));
+            allFields.Add(new Fdef("critical", PrimitiveType.INT, 5994399, false, false));
+            allFields.Add(new Fdef("warning", PrimitiveType.INT, 372636, false, false));
+            allFields.Add(new Fdef("good", PrimitiveType.INT, 3178685, false, false));
+            allFields.Add(new Fdef("info", PrimitiveType.INT, 3237038, false, false));
+            allFields.Add(new Fdef("tiles", PrimitiveType.CLASS, 9700229, true, false));
+            allFields.Add(new Fdef("commcell", PrimitiveType.CLASS, 1495662, false, false));
             return allFields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -478,7 +478,7 @@ namespace WebReportDataContract {
                         {
                             // These definitions must stay identical to the entries in
                             // getAllFields.
-                            return new XmlManagedMsg.Fdef("loanedValue", XmlManagedMsg.PrimitiveType.cTypeLong, 6712610u, false, false);
+                            return new XmlManagedMsg.Fdef("loanedValue", XmlManagedMsg.PrimitiveType.cTypeLong, 6712610, false, false);
                         }
                     }
 
@@ -491,11 +491,11 @@ namespace WebReportDataContract {
                     {
                         case (14072022):
                         {
-                            return new XmlManagedMsg.Fdef("currentUsed", XmlManagedMsg.PrimitiveType.cTypeFloat, 14072022u, false, false);
+                            return new XmlManagedMsg.Fdef("currentUsed", XmlManagedMsg.PrimitiveType.cTypeFloat, 14072022, false, false);
                         }
                         case (10563402):
                         {
-                            return new XmlManagedMsg.Fdef("maxEntityValue", XmlManagedMsg.PrimitiveType.cTypeLong, 10563402u, false, false);
+                            return new XmlManagedMsg.Fdef("maxEntityValue", XmlManagedMsg.PrimitiveType.cTypeLong, 10563402, false, false);
                         }
                     }
 
@@ -510,7 +510,7 @@ namespace WebReportDataContract {
                         {
                             // details is the only definition with the fourth argument set to true,
                             // and it is the only list field.
-                            return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.cTypeList, 14217794u, true, false);
+                            return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.cTypeList, 14217794, true, false);
                         }
                     }
 
@@ -525,7 +525,7 @@ namespace WebReportDataContract {
                         {
                             // entityType is the only definition with the fifth argument set to
                             // true, and it is the only enum field.
-                            return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.cTypeEnum, 10173885u, false, true);
+                            return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.cTypeEnum, 10173885, false, true);
                         }
                     }
 
@@ -538,7 +538,7 @@ namespace WebReportDataContract {
                     {
                         case (8415047):
                         {
-                            return new XmlManagedMsg.Fdef("growthRate", XmlManagedMsg.PrimitiveType.cTypeFloat, 8415047u, false, false);
+                            return new XmlManagedMsg.Fdef("growthRate", XmlManagedMsg.PrimitiveType.cTypeFloat, 8415047, false, false);
                         }
                     }
 
@@ -556,12 +556,12 @@ namespace WebReportDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fds.Add(new XmlManagedMsg.Fdef("currentUsed", XmlManagedMsg.PrimitiveType.cTypeFloat, 14072022u, false, false));
-            fds.Add(new XmlManagedMsg.Fdef("loanedValue", XmlManagedMsg.PrimitiveType.cTypeLong, 6712610u, false, false));
-            fds.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.cTypeEnum, 10173885u, false, true));
-            fds.Add(new XmlManagedMsg.Fdef("growthRate", XmlManagedMsg.PrimitiveType.cTypeFloat, 8415047u, false, false));
-            fds.Add(new XmlManagedMsg.Fdef("maxEntityValue", XmlManagedMsg.PrimitiveType.cTypeLong, 10563402u, false, false));
-            fds.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.cTypeList, 14217794u, true, false));
+            fds.Add(new XmlManagedMsg.Fdef("currentUsed", XmlManagedMsg.PrimitiveType.cTypeFloat, 14072022, false, false));
+            fds.Add(new XmlManagedMsg.Fdef("loanedValue", XmlManagedMsg.PrimitiveType.cTypeLong, 6712610, false, false));
+            fds.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.cTypeEnum, 10173885, false, true));
+            fds.Add(new XmlManagedMsg.Fdef("growthRate", XmlManagedMsg.PrimitiveType.cTypeFloat, 8415047, false, false));
+            fds.Add(new XmlManagedMsg.Fdef("maxEntityValue", XmlManagedMsg.PrimitiveType.cTypeLong, 10563402, false, false));
+            fds.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.cTypeList, 14217794, true, false));
             return fds;
         }
 
@@ -746,7 +746,7 @@ namespace WebReportDataContract {
                     return new System.SerializableAttribute();
                 }
                  
-                case (XmlManagedMsg.AttributeEnum.xml):
+                case (XmlManagedMsg.AttributeEnum.XmlRoot):
                 {
                     // The root name and settings must match the XmlRoot attribute on the class.
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_GrowthSummaryEntity") { Namespace = "", IsNullable = false };

@@ -758,7 +758,7 @@ namespace WebReportDataContract
                     switch(fieldId)
                     {
                         case 449101:
-                            return new Fdef("dateEnd", PrimitiveType.DateTime, 449101, false, false);
+                            return new Fdef("dateEnd", PrimitiveType.Long, 449101, false, false);
                         case 7762761:
                             return new Fdef("doNotPlot", PrimitiveType.Boolean, 7762761, false, false);
                     }
@@ -769,7 +769,7 @@ namespace WebReportDataContract
                         case 14488252:
                             return new Fdef("periodId", PrimitiveType.Int32, 14488252, false, false);
                         case 8487252:
-                            return new Fdef("dateStart", PrimitiveType.DateTime, 8487252, false, false);
+                            return new Fdef("dateStart", PrimitiveType.Long, 8487252, false, false);
                     }
                     break;
                 case 8:
@@ -800,9 +800,9 @@ namespace WebReportDataContract
             List<Fdef> fieldDefList = new List<Fdef>();
             fieldDefList.Add(new Fdef("periodId", PrimitiveType.Int32, 14488252, false, false));
             fieldDefList.Add(new Fdef("entityValue", PrimitiveType.Int64, 14529358, false, false));
-            fieldDefList.Add(new Fdef("dateStart", PrimitiveType.DateTime, 8487252, false, false));
+            fieldDefList.Add(new Fdef("dateStart", PrimitiveType.Long, 8487252, false, false));
             fieldDefList.Add(new Fdef("isPredicted", PrimitiveType.Boolean, 14954798, false, false));
-            fieldDefList.Add(new Fdef("dateEnd", PrimitiveType.DateTime, 449101, false, false));
+            fieldDefList.Add(new Fdef("dateEnd", PrimitiveType.Long, 449101, false, false));
             fieldDefList.Add(new Fdef("doNotPlot", PrimitiveType.Boolean, 7762761, false, false));
             fieldDefList.Add(new Fdef("detailsOther", PrimitiveType.Class, 1947118, false, false));
             fieldDefList.Add(new Fdef("detailsStatus", PrimitiveType.Class, 6911188, false, false));

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using Web_ReportServiceApp;
 //XMSNameSpacePrefix=WebReportDataContract
 using System.Runtime.Serialization;
 using WebReportDataContract;

@@ -248,16 +248,16 @@ namespace WebReportDataContract
             case 1:
             {
                 if (fieldId == 923771)
-                    return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt32, 923771U, isArray: false, ispublic: false);
+                    return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt32, 923771, false, false);
                 if (fieldId == 15478251)
-                    return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251U, isArray: false, ispublic: false);
+                    return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251, false, false);
                 return null;
             }
 
             case 9:
             {
                 if (fieldId == 14483979)
-                    return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.ManagedType, 14483979U, isArray: true, ispublic: false);
+                    return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.ManagedType, 14483979, true, false);
                 return null;
             }
 
@@ -273,9 +273,9 @@ namespace WebReportDataContract
         {
             var list = new List<XmlManagedMsg.Fdef>
             {
-                new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt32, 923771U, isArray: false, ispublic: false),
-                new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251U, isArray: false, ispublic: false),
-                new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.ManagedType, 14483979U, isArray: true, ispublic: false)
+                new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt32, 923771, false, false),
+                new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.String, 15478251, false, false),
+                new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.ManagedType, 14483979, true, false)
             };
             return list;
         }
@@ -645,28 +645,28 @@ namespace WebReportDataContract
             case 4:
             {
                 if (fieldId == 4292134)
-                    return new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.String, 4292134U, isArray: false, ispublic: false);
+                    return new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.String, 4292134, false, false);
                 return null;
             }
 
             case 6:
             {
                 if (fieldId == 10450936)
-                    return new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.UInt32, 10450936U, isArray: false, ispublic: false);
+                    return new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.UInt32, 10450936, false, false);
                 return null;
             }
 
             case 8:
             {
                 if (fieldId == 6306678)
-                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt32, 6306678U, isArray: false, ispublic: false);
+                    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt32, 6306678, false, false);
                 return null;
             }
 
             case 9:
             {
                 if (fieldId == 1479829)
-                    return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.ManagedType, 1479829U, isArray: true, ispublic: false);
+                    return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.ManagedType, 1479829, true, false);
                 return null;
             }
 
@@ -678,10 +678,10 @@ namespace WebReportDataContract
         {
             var list = new List<XmlManagedMsg.Fdef>
             {
-                new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt32, 6306678U, isArray: false, ispublic: false),
-                new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.String, 4292134U, isArray: false, ispublic: false),
-                new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.UInt32, 10450936U, isArray: false, ispublic: false),
-                new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.ManagedType, 1479829U, isArray: true, ispublic: false)
+                new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt32, 6306678, false, false),
+                new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.String, 4292134, false, false),
+                new XmlManagedMsg.Fdef("treeType", XmlManagedMsg.PrimitiveType.UInt32, 10450936, false, false),
+                new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.ManagedType, 1479829, true, false)
             };
             return list;
         }

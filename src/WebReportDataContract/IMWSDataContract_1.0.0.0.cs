@@ -451,12 +451,12 @@ namespace WebReportDataContract
                 case 0: // Handle Field ID's 0, 10, 20, ...
                     if (fieldId == 8895950) // exclusion
                     {
-                        // Element fields answer only AttributeEnum.Xml and Data. Asking for
+                        // Element fields answer only AttributeEnum.XmlElement and Data. Asking for
                         // XmlAttribute here falls through to null, matching the XmlElement
                         // attribute on the property.
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return (new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified });
                             case AttributeEnum.Data:
                                 return (new IMWSDataMember());
@@ -468,7 +468,7 @@ namespace WebReportDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return (new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified });
                             case AttributeEnum.Data:
                                 return (new IMWSDataMember());
@@ -505,7 +505,7 @@ namespace WebReportDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return (new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified });
                             case AttributeEnum.Data:
                                 return (new IMWSDataMember());

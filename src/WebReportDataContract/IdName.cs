@@ -158,11 +158,11 @@ namespace WebReportDataContract
             {
                 case 3355:
                 {
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.t_uint64, (uint) 3355, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.t_uint64, 3355, false, false);
                 }
                 case 3373707:
                 {
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_cptr, (uint) 3373707, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_cptr, 3373707, false, false);
                 }
                 default: return null;
             }
@@ -174,8 +174,8 @@ namespace WebReportDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_cptr, (uint) 3373707, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.t_uint64, (uint) 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_cptr, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.t_uint64, 3355, false, false));
             return fields;
         }
 

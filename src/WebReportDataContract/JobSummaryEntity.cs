@@ -23,11 +23,6 @@ namespace WebReportDataContract {
         /// </summary>
         private string entityNameField;
         
-        /// <summary>
-        /// Stored as a signed long but described to the message layer as UInt64 in getFieldDef and
-        /// getAllFields. setFieldValue still casts to long, so a boxed ulong from the layer would
-        /// throw.
-        /// </summary>
         private long totalDataWrittenField;
         
         /// <summary>
@@ -44,10 +39,6 @@ namespace WebReportDataContract {
         /// </summary>
         private long totalFailedFoldersField;
         
-        /// <summary>
-        /// Like totalDataWritten, this is long in code but reported as UInt64 in the field
-        /// definition.
-        /// </summary>
         private long totalAppSizeField;
         
         private long totalProtectedObjectsField;
@@ -531,8 +522,7 @@ namespace WebReportDataContract {
         }
         
         /// <summary>
-        /// The type codes here are what the message layer sees. Of the long fields,
-        /// totalDataWritten and totalAppSize say UInt64 and the rest say Int64.
+        /// The type codes here are what the message layer sees.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
@@ -546,7 +536,7 @@ namespace WebReportDataContract {
                         }
                         case 12721630:  // WebReport_JobSummaryEntity/totalAppSize
                         {
-                            return new XmlManagedMsg.Fdef("totalAppSize", XmlManagedMsg.PrimitiveType.UInt64, 12721630, false, false);
+                            return new XmlManagedMsg.Fdef("totalAppSize", XmlManagedMsg.PrimitiveType.Long, 12721630, false, false);
                         }
                     }
                     break;
@@ -614,7 +604,7 @@ namespace WebReportDataContract {
                         }
                         case 16683049:  // WebReport_JobSummaryEntity/totalDataWritten
                         {
-                            return new XmlManagedMsg.Fdef("totalDataWritten", XmlManagedMsg.PrimitiveType.UInt64, 16683049, false, false);
+                            return new XmlManagedMsg.Fdef("totalDataWritten", XmlManagedMsg.PrimitiveType.Long, 16683049, false, false);
                         }
                     }
                     break;
@@ -632,11 +622,11 @@ namespace WebReportDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> metaArray = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                 metaArray.Add(new XmlManagedMsg.Fdef("deleted", XmlManagedMsg.PrimitiveType.Boolean, 6959129, false, false)); // WebReport_JobSummaryEntity/deleted
                 metaArray.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.String, 9971982, false, false)); // WebReport_JobSummaryEntity/entityName
-                metaArray.Add(new XmlManagedMsg.Fdef("totalDataWritten", XmlManagedMsg.PrimitiveType.UInt64, 16683049, false, false)); // WebReport_JobSummaryEntity/totalDataWritten
+                metaArray.Add(new XmlManagedMsg.Fdef("totalDataWritten", XmlManagedMsg.PrimitiveType.Long, 16683049, false, false)); // WebReport_JobSummaryEntity/totalDataWritten
                 metaArray.Add(new XmlManagedMsg.Fdef("totalJobs", XmlManagedMsg.PrimitiveType.UInt32, 9628090, false, false)); // WebReport_JobSummaryEntity/totalJobs
                 metaArray.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInt32, 11829342, false, false)); // WebReport_JobSummaryEntity/entityId
                 metaArray.Add(new XmlManagedMsg.Fdef("totalFailedFolders", XmlManagedMsg.PrimitiveType.Int64, 15690212, false, false)); // WebReport_JobSummaryEntity/totalFailedFolders
-                metaArray.Add(new XmlManagedMsg.Fdef("totalAppSize", XmlManagedMsg.PrimitiveType.UInt64, 12721630, false, false)); // WebReport_JobSummaryEntity/totalAppSize
+                metaArray.Add(new XmlManagedMsg.Fdef("totalAppSize", XmlManagedMsg.PrimitiveType.Long, 12721630, false, false)); // WebReport_JobSummaryEntity/totalAppSize
                 metaArray.Add(new XmlManagedMsg.Fdef("totalProtectedObjects", XmlManagedMsg.PrimitiveType.Int64, 8661226, false, false)); // WebReport_JobSummaryEntity/totalProtectedObjects
                 metaArray.Add(new XmlManagedMsg.Fdef("totalFailedObjects", XmlManagedMsg.PrimitiveType.Int64, 12369203, false, false)); // WebReport_JobSummaryEntity/totalFailedObjects
             return metaArray;

@@ -11,7 +11,7 @@ namespace WebReportDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_LibraryNameType", Namespace="", IsNullable=false)]
     [DataContract]
-    public class LibraryNameType : XmlManagedMsg.CSMessageBase
+    public class LibraryNameType : CSMessageBase
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace WebReportDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_LibraryReportFilter", Namespace="", IsNullable=false)]
     [DataContract]
-    public class LibraryReportFilter : XmlManagedMsg.CSMessageBase
+    public class LibraryReportFilter : CSMessageBase
     {
         
         /// <summary>

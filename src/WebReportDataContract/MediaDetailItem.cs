@@ -604,8 +604,7 @@ namespace WebReportDataContract {
                     switch (fieldId)
                     {
                         case 14659830:
-                            // The boxed value must be UInt32, even though getFieldDef reports this
-                            // field as INT32. A boxed Int32 throws here.
+                            // The boxed value must be UInt32. A boxed Int32 throws here.
                             mediaStatus = (UInt32)fieldValue;
                             break;
                         default:
@@ -800,9 +799,7 @@ namespace WebReportDataContract {
             return (0);
         }
         /// <summary>
-        /// Returns the name, primitive type and id of one field, or null for an unknown id. The
-        /// uint properties are described as INT32 and dataOnMediaMB as INT64, so consumers that
-        /// read these definitions see signed types for values held as uint.
+        /// Returns the name, primitive type and id of one field, or null for an unknown id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
@@ -812,7 +809,7 @@ namespace WebReportDataContract {
                     switch (fieldId)
                     {
                         case 14659830:
-                            return (new XmlManagedMsg.Fdef("mediaStatus", XmlManagedMsg.PrimitiveType.INT32, 14659830, false, false));
+                            return (new XmlManagedMsg.Fdef("mediaStatus", XmlManagedMsg.PrimitiveType.UInt, 14659830, false, false));
                         default:
                             break;
                     }
@@ -823,9 +820,9 @@ namespace WebReportDataContract {
                         case 13304041:
                             return (new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.STRING, 13304041, false, false));
                         case 3404501:
-                            return (new XmlManagedMsg.Fdef("mediaGroupType", XmlManagedMsg.PrimitiveType.INT32, 3404501, false, false));
+                            return (new XmlManagedMsg.Fdef("mediaGroupType", XmlManagedMsg.PrimitiveType.UInt, 3404501, false, false));
                         case 1249311:
-                            return (new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.INT32, 1249311, false, false));
+                            return (new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, 1249311, false, false));
                         default:
                             break;
                     }
@@ -836,7 +833,7 @@ namespace WebReportDataContract {
                         case 10894822:
                             return (new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.STRING, 10894822, false, false));
                         case 7465782:
-                            return (new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.INT32, 7465782, false, false));
+                            return (new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.UInt, 7465782, false, false));
                         case 13201152:
                             return (new XmlManagedMsg.Fdef("mediaGroupTypeName", XmlManagedMsg.PrimitiveType.STRING, 13201152, false, false));
                         default:
@@ -847,7 +844,7 @@ namespace WebReportDataContract {
                     switch (fieldId)
                     {
                         case 10331893:
-                            return (new XmlManagedMsg.Fdef("mediaInfoFlags", XmlManagedMsg.PrimitiveType.INT32, 10331893, false, false));
+                            return (new XmlManagedMsg.Fdef("mediaInfoFlags", XmlManagedMsg.PrimitiveType.UInt, 10331893, false, false));
                         case 3617953:
                             return (new XmlManagedMsg.Fdef("mediaStatusName", XmlManagedMsg.PrimitiveType.STRING, 3617953, false, false));
                         default:
@@ -871,7 +868,7 @@ namespace WebReportDataContract {
                         case 8019535:
                             return (new XmlManagedMsg.Fdef("retainDataUntil", XmlManagedMsg.PrimitiveType.STRING, 8019535, false, false));
                         case 14783225:
-                            return (new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.INT32, 14783225, false, false));
+                            return (new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.UInt, 14783225, false, false));
                         default:
                             break;
                     }
@@ -932,18 +929,18 @@ namespace WebReportDataContract {
             results.Add(new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.STRING, 10894822, false, false));
             results.Add(new XmlManagedMsg.Fdef("exportableTime", XmlManagedMsg.PrimitiveType.STRING, 16465659, false, false));
             results.Add(new XmlManagedMsg.Fdef("mediaTypeName", XmlManagedMsg.PrimitiveType.STRING, 13304041, false, false));
-            results.Add(new XmlManagedMsg.Fdef("mediaGroupType", XmlManagedMsg.PrimitiveType.INT32, 3404501, false, false));
-            results.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.INT32, 7465782, false, false));
-            results.Add(new XmlManagedMsg.Fdef("mediaInfoFlags", XmlManagedMsg.PrimitiveType.INT32, 10331893, false, false));
-            results.Add(new XmlManagedMsg.Fdef("mediaStatus", XmlManagedMsg.PrimitiveType.INT32, 14659830, false, false));
+            results.Add(new XmlManagedMsg.Fdef("mediaGroupType", XmlManagedMsg.PrimitiveType.UInt, 3404501, false, false));
+            results.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.UInt, 7465782, false, false));
+            results.Add(new XmlManagedMsg.Fdef("mediaInfoFlags", XmlManagedMsg.PrimitiveType.UInt, 10331893, false, false));
+            results.Add(new XmlManagedMsg.Fdef("mediaStatus", XmlManagedMsg.PrimitiveType.UInt, 14659830, false, false));
             results.Add(new XmlManagedMsg.Fdef("mediaGroupTypeName", XmlManagedMsg.PrimitiveType.STRING, 13201152, false, false));
             results.Add(new XmlManagedMsg.Fdef("preventExport", XmlManagedMsg.PrimitiveType.STRING, 2429868, false, false));
-            results.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.INT32, 1249311, false, false));
+            results.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, 1249311, false, false));
             results.Add(new XmlManagedMsg.Fdef("dataOnMediaMB", XmlManagedMsg.PrimitiveType.INT64, 1982736, false, false));
             results.Add(new XmlManagedMsg.Fdef("storageGroup", XmlManagedMsg.PrimitiveType.STRING, 2824388, false, false));
             results.Add(new XmlManagedMsg.Fdef("retainDataUntil", XmlManagedMsg.PrimitiveType.STRING, 8019535, false, false));
             results.Add(new XmlManagedMsg.Fdef("mediaStatusName", XmlManagedMsg.PrimitiveType.STRING, 3617953, false, false));
-            results.Add(new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.INT32, 14783225, false, false));
+            results.Add(new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.UInt, 14783225, false, false));
             results.Add(new XmlManagedMsg.Fdef("retainedBy", XmlManagedMsg.PrimitiveType.STRING, 6508507, false, false));
             results.Add(new XmlManagedMsg.Fdef("mediaStateName", XmlManagedMsg.PrimitiveType.STRING, 4281144, false, false));
             results.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229, false, false));

@@ -12,7 +12,7 @@ namespace WebReportDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_MediaReportFilter", Namespace="", IsNullable=false)]
     [DataContract]
-    public class MediaReportFilter : XmlManagedMsg.CSMessageBase
+    public class MediaReportFilter : CSMessageBase
     {
         
         /// <summary>

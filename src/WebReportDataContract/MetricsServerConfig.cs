@@ -179,12 +179,12 @@ namespace WebReportDataContract
             {
             case 1:
               if (fieldId == 11156321)
-                return new Fdef("IsMetricsInstalled", PrimitiveType.BOOL, 11156321U, false, false);
+                return new Fdef("IsMetricsInstalled", PrimitiveType.BOOL, 11156321, false, false);
               else
                 return (Fdef) null;
             case 3:
               if (fieldId == 12912723)
-                return new Fdef("IsPublic", PrimitiveType.BOOL, 12912723U, false, false);
+                return new Fdef("IsPublic", PrimitiveType.BOOL, 12912723, false, false);
               else
                 return (Fdef) null;
             default:
@@ -198,8 +198,8 @@ namespace WebReportDataContract
           public override List<Fdef> getAllFields()
           {
               return new List<Fdef>() { 
-				new Fdef("IsPublic", PrimitiveType.BOOL, (uint) 12912723, false, false), 
-				new Fdef("IsMetricsInstalled", PrimitiveType.BOOL, (uint) 11156321, false, false)
+				new Fdef("IsPublic", PrimitiveType.BOOL, 12912723, false, false), 
+				new Fdef("IsMetricsInstalled", PrimitiveType.BOOL, 11156321, false, false)
 			};
           }
 

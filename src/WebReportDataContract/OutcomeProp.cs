@@ -112,7 +112,7 @@ namespace WebReportDataContract
                 {
                     if (fieldId == 9117105U)
                     {
-                        Fdef fdef = new Fdef("style", PrimitiveType.CDEF_ENUM, 9117105U, false, true);
+                        Fdef fdef = new Fdef("style", PrimitiveType.CDEF_ENUM, 9117105, false, true);
                         return fdef;
                     }
                     break;
@@ -125,7 +125,7 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new Fdef("style", PrimitiveType.CDEF_ENUM, 9117105U, false, true));
+            fdefs.Add(new Fdef("style", PrimitiveType.CDEF_ENUM, 9117105, false, true));
             return fdefs;
         }
 

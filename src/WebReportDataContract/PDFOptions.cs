@@ -196,20 +196,20 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 7494593) {
-                        return new XmlManagedMsg.Fdef("pageOrientation", XmlManagedMsg.PrimitiveType.XUINT32, (uint)7494593, false, false);
+                        return new XmlManagedMsg.Fdef("pageOrientation", XmlManagedMsg.PrimitiveType.XUINT32, 7494593, false, false);
                     }
                     if (fieldId == 3744723) {
-                        return new XmlManagedMsg.Fdef("zoom", XmlManagedMsg.PrimitiveType.XUINT32, (uint)3744723, false, false);
+                        return new XmlManagedMsg.Fdef("zoom", XmlManagedMsg.PrimitiveType.XUINT32, 3744723, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 2284467) {
-                        return new XmlManagedMsg.Fdef("tableOverflowMode", XmlManagedMsg.PrimitiveType.XINT32, (uint)2284467, false, false);
+                        return new XmlManagedMsg.Fdef("tableOverflowMode", XmlManagedMsg.PrimitiveType.XINT32, 2284467, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12828589) {
-                        return new XmlManagedMsg.Fdef("paperSize", XmlManagedMsg.PrimitiveType.XSTRING, (uint)12828589, false, false);
+                        return new XmlManagedMsg.Fdef("paperSize", XmlManagedMsg.PrimitiveType.XSTRING, 12828589, false, false);
                     }
                     return null;
             }
@@ -218,10 +218,10 @@ namespace WebReportDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()       
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldlist.Add(new XmlManagedMsg.Fdef("tableOverflowMode", XmlManagedMsg.PrimitiveType.XINT32, (uint)2284467, false, false));
-            fieldlist.Add(new XmlManagedMsg.Fdef("pageOrientation", XmlManagedMsg.PrimitiveType.XUINT32, (uint)7494593, false, false));
-            fieldlist.Add(new XmlManagedMsg.Fdef("zoom", XmlManagedMsg.PrimitiveType.XUINT32, (uint)3744723, false, false));
-            fieldlist.Add(new XmlManagedMsg.Fdef("paperSize", XmlManagedMsg.PrimitiveType.XSTRING, (uint)12828589, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("tableOverflowMode", XmlManagedMsg.PrimitiveType.XINT32, 2284467, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("pageOrientation", XmlManagedMsg.PrimitiveType.XUINT32, 7494593, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("zoom", XmlManagedMsg.PrimitiveType.XUINT32, 3744723, false, false));
+            fieldlist.Add(new XmlManagedMsg.Fdef("paperSize", XmlManagedMsg.PrimitiveType.XSTRING, 12828589, false, false));
             return fieldlist;
         }
         public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)       

@@ -149,11 +149,11 @@ namespace WebReportDataContract {
                 {
                     // The fourth argument is true only for the list field, matching the List
                     // attribute on queryParams.
-                    return new XmlManagedMsg.Fdef("queryParams", XmlManagedMsg.PrimitiveType.String, 11225198u, true, false);
+                    return new XmlManagedMsg.Fdef("queryParams", XmlManagedMsg.PrimitiveType.String, 11225198, true, false);
                 }
                 if (fieldId == 16167278)
                 {
-                    return new XmlManagedMsg.Fdef("SurveyQuery", XmlManagedMsg.PrimitiveType.String, 16167278u, false, false);
+                    return new XmlManagedMsg.Fdef("SurveyQuery", XmlManagedMsg.PrimitiveType.String, 16167278, false, false);
                 }
             }
             return null;
@@ -164,8 +164,8 @@ namespace WebReportDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order here differs from the declaration order, with the attribute field first;
             // it is not tied to the ids.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("SurveyQuery", XmlManagedMsg.PrimitiveType.String, 16167278u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("queryParams", XmlManagedMsg.PrimitiveType.String, 11225198u, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("SurveyQuery", XmlManagedMsg.PrimitiveType.String, 16167278, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("queryParams", XmlManagedMsg.PrimitiveType.String, 11225198, true, false));
             return fieldDefs;
         }
 

@@ -9,7 +9,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ProfileFeedbackInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class ProfileFeedbackInfo : XmlManagedMsg.CSMessageBase {
+    public partial class ProfileFeedbackInfo : CSMessageBase {
         
         /// <summary>
         /// Same pattern as the status message: each field has a Specified flag that only the

@@ -321,20 +321,20 @@ namespace WebReportDataContract
       int tagId = fieldId % 10;
       switch (fieldId)
       {
-        // unsigned identifier
+        // integer
         case 9489955:
           { notifyType = (int)fieldValue; break; }
         // string
         case 15562315:
           { weekdays = (string)fieldValue; break; }
-        // unsigned identifier
+        // integer
         case 8060957:
           { nDaysPriorDueDate = (int)fieldValue; break; }
         case 1488383:
           { ccGroup = (CvEntitiesDataContract.ClientGroupEntity)fieldValue; break; }
         case 10959997:
           { company = (CvEntitiesDataContract.UserGroupEntity)fieldValue; break; }
-        // unsigned identifier
+        // integer
         case 4273386:
           { repeatNdays = (int)fieldValue; break; }
         case 3599307:
@@ -402,8 +402,8 @@ namespace WebReportDataContract
           switch (fieldId)
           {
             case 9489955:
-              // unsigned identifier
-              return new Fdef("notifyType", PrimitiveType.UNSIGNED_INTEGER, 9489955, false, false);
+              // integer
+              return new Fdef("notifyType", PrimitiveType.Int, 9489955, false, false);
             case 15562315:
               // string
               return new Fdef("weekdays", PrimitiveType.STRING, 15562315, false, false);
@@ -414,8 +414,8 @@ namespace WebReportDataContract
           switch (fieldId)
           {
             case 4273386:
-              // unsigned identifier
-              return new Fdef("repeatNdays", PrimitiveType.UNSIGNED_INTEGER, 4273386, false, false);
+              // integer
+              return new Fdef("repeatNdays", PrimitiveType.Int, 4273386, false, false);
             default:
               return null;
           }
@@ -423,8 +423,8 @@ namespace WebReportDataContract
           switch (fieldId)
           {
             case 8060957:
-              // unsigned identifier
-              return new Fdef("nDaysPriorDueDate", PrimitiveType.UNSIGNED_INTEGER, 8060957, false, false);
+              // integer
+              return new Fdef("nDaysPriorDueDate", PrimitiveType.Int, 8060957, false, false);
             case 10959997:
               // custom field
               return new Fdef("company", PrimitiveType.CUSTOM, 10959997, false, false);
@@ -445,10 +445,10 @@ namespace WebReportDataContract
     public override List<Fdef> getAllFields()
     {
       List<Fdef> l = new List<Fdef>();
-      l.Add(new Fdef("notifyType", PrimitiveType.UNSIGNED_INTEGER, 9489955, false, false));
+      l.Add(new Fdef("notifyType", PrimitiveType.Int, 9489955, false, false));
       l.Add(new Fdef("weekdays", PrimitiveType.STRING, 15562315, false, false));
-      l.Add(new Fdef("nDaysPriorDueDate", PrimitiveType.UNSIGNED_INTEGER, 8060957, false, false));
-      l.Add(new Fdef("repeatNdays", PrimitiveType.UNSIGNED_INTEGER, 4273386, false, false));
+      l.Add(new Fdef("nDaysPriorDueDate", PrimitiveType.Int, 8060957, false, false));
+      l.Add(new Fdef("repeatNdays", PrimitiveType.Int, 4273386, false, false));
       l.Add(new Fdef("ccGroup", PrimitiveType.CUSTOM, 1488383, false, false));
       l.Add(new Fdef("company", PrimitiveType.CUSTOM, 10959997, false, false));
       l.Add(new Fdef("user", PrimitiveType.CUSTOM, 3599307, false, false));

@@ -434,11 +434,11 @@ namespace WebReportDataContract {
                 case 0:
                     if (fieldId == 7007470)
                     {
-                        return new XmlManagedMsg.Fdef("contactInfo", XmlManagedMsg.PrimitiveType.Class, 7007470u, false, false);
+                        return new XmlManagedMsg.Fdef("contactInfo", XmlManagedMsg.PrimitiveType.Class, 7007470, false, false);
                     }
                     if (fieldId == 9643180)
                     {
-                        return new XmlManagedMsg.Fdef("custTouch", XmlManagedMsg.PrimitiveType.Class, 9643180u, false, false);
+                        return new XmlManagedMsg.Fdef("custTouch", XmlManagedMsg.PrimitiveType.Class, 9643180, false, false);
                     }
                     return null;
                 case 1:
@@ -446,37 +446,37 @@ namespace WebReportDataContract {
                     {
                         // The enum fields pass true as the last argument and the class fields pass
                         // false.
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Enum, 10347491u, false, true);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Enum, 10347491, false, true);
                     }
                     return null;
                 case 2:
                     if (fieldId == 8455872)
                     {
-                        return new XmlManagedMsg.Fdef("weeklyNotes", XmlManagedMsg.PrimitiveType.Class, 8455872u, false, false);
+                        return new XmlManagedMsg.Fdef("weeklyNotes", XmlManagedMsg.PrimitiveType.Class, 8455872, false, false);
                     }
                     if (fieldId == 5099992)
                     {
-                        return new XmlManagedMsg.Fdef("weeklyMail", XmlManagedMsg.PrimitiveType.Class, 5099992u, false, false);
+                        return new XmlManagedMsg.Fdef("weeklyMail", XmlManagedMsg.PrimitiveType.Class, 5099992, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 1064353)
                     {
-                        return new XmlManagedMsg.Fdef("custInfo", XmlManagedMsg.PrimitiveType.Class, 1064353u, false, false);
+                        return new XmlManagedMsg.Fdef("custInfo", XmlManagedMsg.PrimitiveType.Class, 1064353, false, false);
                     }
                     if (fieldId == 8030443)
                     {
-                        return new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.Class, 8030443u, false, false);
+                        return new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.Class, 8030443, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 8963027)
                     {
-                        return new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.Class, 8963027u, false, false);
+                        return new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.Class, 8963027, false, false);
                     }
                     if (fieldId == 1758567)
                     {
-                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567u, false, true);
+                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, false, true);
                     }
                     return null;
                 default:
@@ -492,15 +492,15 @@ namespace WebReportDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567u, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Enum, 10347491u, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("custInfo", XmlManagedMsg.PrimitiveType.Class, 1064353u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("weeklyNotes", XmlManagedMsg.PrimitiveType.Class, 8455872u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.Class, 8030443u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("contactInfo", XmlManagedMsg.PrimitiveType.Class, 7007470u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("weeklyMail", XmlManagedMsg.PrimitiveType.Class, 5099992u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.Class, 8963027u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("custTouch", XmlManagedMsg.PrimitiveType.Class, 9643180u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Enum, 10347491, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("custInfo", XmlManagedMsg.PrimitiveType.Class, 1064353, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("weeklyNotes", XmlManagedMsg.PrimitiveType.Class, 8455872, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("notification", XmlManagedMsg.PrimitiveType.Class, 8030443, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("contactInfo", XmlManagedMsg.PrimitiveType.Class, 7007470, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("weeklyMail", XmlManagedMsg.PrimitiveType.Class, 5099992, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.Class, 8963027, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("custTouch", XmlManagedMsg.PrimitiveType.Class, 9643180, false, false));
             return fieldDefs;
         }
 

@@ -187,12 +187,12 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 4738454) {
-                        return new XmlManagedMsg.Fdef("queryInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4738454U, true, false);
+                        return new XmlManagedMsg.Fdef("queryInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4738454, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3599307) {
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.ccdt_comp, 3599307U, false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.ccdt_comp, 3599307, false, false);
                     }
                     break;
             }
@@ -205,8 +205,8 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.ccdt_comp, 3599307U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queryInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4738454U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.ccdt_comp, 3599307, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queryInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4738454, true, false));
             return fields;
         }
         
@@ -474,17 +474,17 @@ namespace WebReportDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 790531) {
-                        return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.ccdt_uint, 790531U, false, false);
+                        return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.ccdt_uint, 790531, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 4536875) {
-                        return new XmlManagedMsg.Fdef("columnsInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4536875U, true, false);
+                        return new XmlManagedMsg.Fdef("columnsInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4536875, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 1758567) {
-                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ccdt_enum, 1758567U, false, true);
+                        return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ccdt_enum, 1758567, false, true);
                     }
                     break;
             }
@@ -497,9 +497,9 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ccdt_enum, 1758567U, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.ccdt_uint, 790531U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("columnsInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4536875U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.ccdt_enum, 1758567, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.ccdt_uint, 790531, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("columnsInfo", XmlManagedMsg.PrimitiveType.ccdt_comp, 4536875, true, false));
             return fields;
         }
         

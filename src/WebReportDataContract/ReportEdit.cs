@@ -378,35 +378,35 @@ namespace WebReportDataContract
                 case 0:
                     if ((fieldId == 3575610))
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 5071191))
                     {
-                        return new XmlManagedMsg.Fdef("publishToAll", XmlManagedMsg.PrimitiveType.Int, 5071191u, false, false);
+                        return new XmlManagedMsg.Fdef("publishToAll", XmlManagedMsg.PrimitiveType.Int, 5071191, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 13627015))
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015u, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false);
                     }
                     else if ((fieldId == 3355))
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 11044696))
                     {
-                        return new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.Msg, 11044696u, true, false);
+                        return new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.Msg, 11044696, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1804767))
                     {
-                        return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, 1804767u, false, false);
+                        return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, 1804767, false, false);
                     }
                     return null;
                 default:
@@ -421,12 +421,12 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, 1804767u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("publishToAll", XmlManagedMsg.PrimitiveType.Int, 5071191u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.Msg, 11044696u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.String, 1804767, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("publishToAll", XmlManagedMsg.PrimitiveType.Int, 5071191, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.Msg, 11044696, true, false));
             return fields;
         }
 

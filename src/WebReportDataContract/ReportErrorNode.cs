@@ -152,12 +152,12 @@ namespace WebReportDataContract
               {
                     case 1:
                           if (fieldId == 0x2eaded) //code
-                              return new Fdef(name:"code", type:PrimitiveType.String, id:0x2eaded, isList:false, isCustom:true);
+                              return new Fdef("code", PrimitiveType.Enum, 0x2eaded, false, true);
                           return null;
 
                     case 7:
                           if (fieldId == 0xeb0007) //message
-                              return new Fdef(name:"message", type:PrimitiveType.Short, id:0xeb0007, isList:false, isCustom:false);
+                              return new Fdef("message", PrimitiveType.String, 0xeb0007, false, false);
                           return null;
               }
               return null;
@@ -165,8 +165,8 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-                          flist.Add(new Fdef(name:"code", type:PrimitiveType.String, id:0x2eaded, isList:false, isCustom:true));
-                          flist.Add(new Fdef(name:"message", type:PrimitiveType.Short, id:0xeb0007, isList:false, isCustom:false));
+                          flist.Add(new Fdef("code", PrimitiveType.Enum, 0x2eaded, false, true));
+                          flist.Add(new Fdef("message", PrimitiveType.String, 0xeb0007, false, false));
             return flist;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -12,7 +12,7 @@ namespace WebReportDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterClientGroupNode", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ReportFilterClientGroupNode : XmlManagedMsg.CSMessageBase
+    public class ReportFilterClientGroupNode : CSMessageBase
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace WebReportDataContract
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterClientsReq", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportFilterClientsReq : XmlManagedMsg.CSMessageBase {
+    public class ReportFilterClientsReq : CSMessageBase {
 
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMember()]

@@ -8,7 +8,7 @@ namespace WebReportDataContract
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportFilterClientsResp", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportFilterClientsResp : XmlManagedMsg.CSMessageBase {
+    public class ReportFilterClientsResp : CSMessageBase {
 
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMember()]

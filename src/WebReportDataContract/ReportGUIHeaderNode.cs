@@ -8,7 +8,7 @@ namespace WebReportDataContract
     [System.Xml.Serialization.XmlRootAttribute("WebReport_ReportGUIHeaderNode", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportGUIHeaderNode : XmlManagedMsg.CSMessageBase {
+    public class ReportGUIHeaderNode : CSMessageBase {
 
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMember()]

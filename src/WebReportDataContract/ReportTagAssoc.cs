@@ -308,31 +308,31 @@ namespace WebReportDataContract
                 case 0:
                     if ((fieldId == 2006670))
                     {
-                        return new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.String, 2006670u, false, false);
+                        return new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.String, 2006670, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 9456213))
                     {
-                        return new XmlManagedMsg.Fdef("tagId", XmlManagedMsg.PrimitiveType.Int, 9456213u, false, false);
+                        return new XmlManagedMsg.Fdef("tagId", XmlManagedMsg.PrimitiveType.Int, 9456213, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 6896784))
                     {
-                        return new XmlManagedMsg.Fdef("tagKeyName", XmlManagedMsg.PrimitiveType.SubStruct, 6896784u, false, false);
+                        return new XmlManagedMsg.Fdef("tagKeyName", XmlManagedMsg.PrimitiveType.SubStruct, 6896784, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 9167215))
                     {
-                        return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.Int, 9167215u, false, false);
+                        return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.Int, 9167215, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 11096389))
                     {
-                        return new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.SubStruct, 11096389u, false, false);
+                        return new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.SubStruct, 11096389, false, false);
                     }
                     return null;
             }
@@ -346,11 +346,11 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.String, 2006670u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.Int, 9167215u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tagId", XmlManagedMsg.PrimitiveType.Int, 9456213u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tagKeyName", XmlManagedMsg.PrimitiveType.SubStruct, 6896784u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.SubStruct, 11096389u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.String, 2006670, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.Int, 9167215, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tagId", XmlManagedMsg.PrimitiveType.Int, 9456213, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tagKeyName", XmlManagedMsg.PrimitiveType.SubStruct, 6896784, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.SubStruct, 11096389, false, false));
             return fields;
         }
 

@@ -282,22 +282,22 @@ namespace WebReportDataContract
             {
             case 0:
               if (fieldId == 4602260)
-                return new Fdef("HasReportsPermission", PrimitiveType.BOOL, 4602260U, false, false);
+                return new Fdef("HasReportsPermission", PrimitiveType.BOOL, 4602260, false, false);
               else
                 return (Fdef) null;
             case 3:
               if (fieldId == 11452953)
-                return new Fdef("IsMetricsVisible", PrimitiveType.BOOL, 11452953U, false, false);
+                return new Fdef("IsMetricsVisible", PrimitiveType.BOOL, 11452953, false, false);
               else
                 return (Fdef) null;
             case 5:
               if (fieldId == 14866165)
-                return new Fdef("ReportsCapabilities", PrimitiveType.UINT32, 14866165U, false, false);
+                return new Fdef("ReportsCapabilities", PrimitiveType.UINT32, 14866165, false, false);
               else
                 return (Fdef) null;
             case 8:
               if (fieldId == 3346308)
-                return new Fdef("DatasourcesCapabilities", PrimitiveType.UINT32, 3346308U, false, false);
+                return new Fdef("DatasourcesCapabilities", PrimitiveType.UINT32, 3346308, false, false);
               else
                 return (Fdef) null;
             default:
@@ -312,10 +312,10 @@ namespace WebReportDataContract
           public override List<Fdef> getAllFields()
           {
               return new List<Fdef>() { 
-				new Fdef("HasReportsPermission", PrimitiveType.BOOL, (uint) 4602260, false, false), 
-				new Fdef("IsMetricsVisible", PrimitiveType.BOOL, (uint) 11452953, false, false),
-				new Fdef("ReportsCapabilities", PrimitiveType.UINT32, (uint) 14866165, false, false),
-				new Fdef("DatasourcesCapabilities", PrimitiveType.UINT32, (uint) 3346308, false, false)
+				new Fdef("HasReportsPermission", PrimitiveType.BOOL, 4602260, false, false), 
+				new Fdef("IsMetricsVisible", PrimitiveType.BOOL, 11452953, false, false),
+				new Fdef("ReportsCapabilities", PrimitiveType.UINT32, 14866165, false, false),
+				new Fdef("DatasourcesCapabilities", PrimitiveType.UINT32, 3346308, false, false)
 			};
           }
 

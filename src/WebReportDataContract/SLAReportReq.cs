@@ -9,7 +9,7 @@ namespace WebReportDataContract{
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_SLAReportReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SLAReportReq : XmlManagedMsg.CSMessageBase
+    public class SLAReportReq : CSMessageBase
     {
 
         private string agentTypeField;

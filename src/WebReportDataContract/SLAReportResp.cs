@@ -856,7 +856,7 @@ namespace WebReportDataContract {
 		/// this type. The id must stay the same wherever this message is exchanged.
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("SLAReportResp", "WebReportDataContract", (uint)1933106764);
+			return new XmlManagedMsg.Cdef("SLAReportResp", "WebReportDataContract", 1933106764);
 		}
 		
 		/// <summary>

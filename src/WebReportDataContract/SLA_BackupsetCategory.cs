@@ -519,9 +519,7 @@ namespace WebReportDataContract
                 case 7:
                     if (fieldId == 15117477)
                     {
-                        // The boxed value must be a long. getFieldDef describes this field as
-                        // U64Type, but it is unboxed as a signed long, so a boxed ulong will not
-                        // unbox here.
+                        // The boxed value must be a long.
                         lastProtectedTime = (long)fieldValue; return;
                     }
                     else if (fieldId == 13699227)
@@ -646,7 +644,7 @@ namespace WebReportDataContract
                     {
                         // Declared unsigned 64-bit while the property is a signed long. Values at
                         // or above 2^63 cannot round-trip through lastProtectedTime.
-                        return new XmlManagedMsg.Fdef("lastProtectedTime", XmlManagedMsg.PrimitiveType.U64Type, 15117477, false, false);
+                        return new XmlManagedMsg.Fdef("lastProtectedTime", XmlManagedMsg.PrimitiveType.Long, 15117477, false, false);
 
                     }
                     else if (fieldId == 13699227)
@@ -707,7 +705,7 @@ namespace WebReportDataContract
 
             l.Add( new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Utf8StringType, 1479829, false, false) );
 
-            l.Add( new XmlManagedMsg.Fdef("lastProtectedTime", XmlManagedMsg.PrimitiveType.U64Type, 15117477, false, false) );
+            l.Add( new XmlManagedMsg.Fdef("lastProtectedTime", XmlManagedMsg.PrimitiveType.Long, 15117477, false, false) );
 
             l.Add( new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false) );
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Message;
 using System.Xml;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;

@@ -13,7 +13,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_SLA_FailedSubclient", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SLA_FailedSubclient : XmlManagedMsg.CSMessageBase 
+    public class SLA_FailedSubclient : CSMessageBase 
     {
         
         private string agentTypeField;

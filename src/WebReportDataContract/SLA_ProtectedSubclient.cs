@@ -21,7 +21,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_SLA_ProtectedSubclient", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class SLA_ProtectedSubclient : XmlManagedMsg.CSMessageBase
+    public class SLA_ProtectedSubclient : CSMessageBase
     {
         /// <summary>
         /// Fields start at their defaults and are paired with the Specified flags below, which

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using WebReportDataContract;
-using IMWSCommonDataContract;
-using JobMngmntDataContract;
 using AppDataContract;
-using AduConfigDataContract;
 using CvEntitiesDataContract;
 
 namespace WebReportDataContract {
@@ -75,7 +72,7 @@ namespace WebReportDataContract {
             }
         }
         public override Cdef getClassDef() {
-            return new Cdef("SearchServerInfo", "WebReportDataContract", (UInt32)1943093881);
+            return new Cdef("SearchServerInfo", "WebReportDataContract", 1943093881);
         }
         /// <summary>
         /// isSelected's id 12425701 ends in 1 and client's id 1242059 ends in 9, so each has its
@@ -143,12 +140,12 @@ namespace WebReportDataContract {
             switch(fieldId%10) {
                 case (1):
                     if (fieldId == (UInt32)12425701) {
-                        return new Fdef("isSelected", PrimitiveType.BOOL, (UInt32)12425701, false, false);
+                        return new Fdef("isSelected", PrimitiveType.BOOL, 12425701, false, false);
                     }
                     else return null;
                 case (9):
                     if (fieldId == (UInt32)1242059) {
-                        return new Fdef("client", PrimitiveType.CLASS, (UInt32)1242059, false, false);
+                        return new Fdef("client", PrimitiveType.CLASS, 1242059, false, false);
                     }
                     else return null;
                 default: return null;
@@ -156,8 +153,8 @@ namespace WebReportDataContract {
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("isSelected", PrimitiveType.BOOL, (UInt32)12425701, false, false));
-            allFields.Add(new Fdef("client", PrimitiveType.CLASS, (UInt32)1242059, false, false));
+            allFields.Add(new Fdef("isSelected", PrimitiveType.BOOL, 12425701, false, false));
+            allFields.Add(new Fdef("client", PrimitiveType.CLASS, 1242059, false, false));
             return allFields;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

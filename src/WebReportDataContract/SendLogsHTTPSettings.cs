@@ -150,11 +150,11 @@ namespace WebReportDataContract {
       switch (fieldId % 10) {
         case 3:
          if (fieldId == 3015773) 
-            return new XmlManagedMsg.Fdef("httpLocation",XmlManagedMsg.PrimitiveType.String,3015773u,false/*isList*/,false/*isCdef*/);
+            return new XmlManagedMsg.Fdef("httpLocation",XmlManagedMsg.PrimitiveType.String,3015773,false/*isList*/,false/*isCdef*/);
          break;
         case 8:
          if (fieldId == 3744508) 
-            return new XmlManagedMsg.Fdef("credentials",XmlManagedMsg.PrimitiveType.Cdef,3744508u,false/*isList*/,false/*isCdef*/);
+            return new XmlManagedMsg.Fdef("credentials",XmlManagedMsg.PrimitiveType.Cdef,3744508,false/*isList*/,false/*isCdef*/);
          break;
       }
       return null;
@@ -165,8 +165,8 @@ namespace WebReportDataContract {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
        System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("httpLocation",XmlManagedMsg.PrimitiveType.String,3015773u,false/*isList*/,false/*isCdef*/));
-        fdefs.Add(new XmlManagedMsg.Fdef("credentials",XmlManagedMsg.PrimitiveType.Cdef,3744508u,false/*isList*/,false/*isCdef*/));
+        fdefs.Add(new XmlManagedMsg.Fdef("httpLocation",XmlManagedMsg.PrimitiveType.String,3015773,false/*isList*/,false/*isCdef*/));
+        fdefs.Add(new XmlManagedMsg.Fdef("credentials",XmlManagedMsg.PrimitiveType.Cdef,3744508,false/*isList*/,false/*isCdef*/));
        return fdefs;
     }
     /// <summary>

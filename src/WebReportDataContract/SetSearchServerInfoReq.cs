@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using WebReportDataContract;
-using IMWSCommonDataContract;
-using JobMngmntDataContract;
 using AppDataContract;
-using AduConfigDataContract;
 using CvEntitiesDataContract;
 
 namespace WebReportDataContract {
@@ -48,7 +45,7 @@ namespace WebReportDataContract {
             }
         }
         public override Cdef getClassDef() {
-            return new Cdef("SetSearchServerInfoReq", "WebReportDataContract", (UInt32)1943093219);
+            return new Cdef("SetSearchServerInfoReq", "WebReportDataContract", 1943093219);
         }
 
         /// <summary>
@@ -108,7 +105,7 @@ namespace WebReportDataContract {
             switch(fieldId%10) {
                 case (9):
                     if (fieldId == (UInt32)1242059) {
-                        return new Fdef("client", PrimitiveType.CLASS, (UInt32)1242059, false, false);
+                        return new Fdef("client", PrimitiveType.CLASS, 1242059, false, false);
                     }
                     else return null;
                 default: return null;
@@ -117,7 +114,7 @@ namespace WebReportDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("client", PrimitiveType.CLASS, (UInt32)1242059, false, false));
+            allFields.Add(new Fdef("client", PrimitiveType.CLASS, 1242059, false, false));
             return allFields;
         }
 

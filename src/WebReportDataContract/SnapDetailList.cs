@@ -256,7 +256,7 @@ namespace WebReportDataContract
                     if (fieldId == 13509400) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE:
-                                return new XmlElementAttribute("snapDetails" , Form=XmlSchemaForm.Unqualified);
+                                return new XmlElementAttribute("snapDetails") { Form=XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
                                 return new XmlManagedMsg.ListAttribute("WebReportMsg.SnapDetailItem");
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
@@ -304,7 +304,7 @@ namespace WebReportDataContract
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
-                    return new XmlRootAttribute("WebReport_SnapDetailList", Namespace="", IsNullable=false);
+                    return new XmlRootAttribute("WebReport_SnapDetailList") { Namespace="", IsNullable=false };
                 default:
                     return null;
             }

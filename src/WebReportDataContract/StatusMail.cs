@@ -9,7 +9,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_StatusMail", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class StatusMail : XmlManagedMsg.CSMessageBase {
+    public partial class StatusMail : CSMessageBase {
         
         /// <summary>
         /// Each data field pairs with a public Specified flag below; setting the property sets the

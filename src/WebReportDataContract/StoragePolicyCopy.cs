@@ -5,7 +5,7 @@ namespace WebReportDataContract {
     [XmlRootAttribute("WebReport_StoragePolicyCopy", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     [System.SerializableAttribute()]
-    public partial class StoragePolicyCopy : XmlManagedMsg.CSMessageBase {
+    public partial class StoragePolicyCopy : CSMessageBase {
         
         /// <summary>
         /// Backing store for copyId; its default of zero is indistinguishable from an assigned
@@ -118,7 +118,7 @@ namespace WebReportDataContract {
         /// they are for both ends to agree on the type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("StoragePolicyCopy", "WebReportDataContract", 1932632194u);
+            return new XmlManagedMsg.Cdef("StoragePolicyCopy", "WebReportDataContract", 1932632194);
         }
         
         public override bool getFieldValue( int fieldId, ref System.Object fieldValue) {

@@ -5,7 +5,7 @@ namespace WebReportDataContract {
     [XmlRootAttribute("WebReport_StoragePolicyCopyFilter", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     [System.SerializableAttribute()]
-    public partial class StoragePolicyCopyFilter : XmlManagedMsg.CSMessageBase {
+    public partial class StoragePolicyCopyFilter : CSMessageBase {
         
         /// <summary>
         /// List of copies; null until assigned, and the flag below tracks whether it was assigned.
@@ -63,7 +63,7 @@ namespace WebReportDataContract {
         /// they are.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("StoragePolicyCopyFilter", "WebReportDataContract", 1943105178u);
+            return new XmlManagedMsg.Cdef("StoragePolicyCopyFilter", "WebReportDataContract", 1943105178);
         }
         
         public override bool getFieldValue( int fieldId, ref System.Object fieldValue) {

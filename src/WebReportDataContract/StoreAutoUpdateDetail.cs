@@ -414,46 +414,46 @@ namespace WebReportDataContract {
                 case 3:
                     switch (fieldId) {
                         case 14217263: //AUPreference
-                            return new XmlManagedMsg.Fdef("AUPreference", XmlManagedMsg.PrimitiveType.eMemo, (uint)fieldId, false, true);
+                            return new XmlManagedMsg.Fdef("AUPreference", XmlManagedMsg.PrimitiveType.eMemo, fieldId, false, true);
                         case 2902593: //AUUserConfig
-                            return new XmlManagedMsg.Fdef("AUUserConfig", XmlManagedMsg.PrimitiveType.eString, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("AUUserConfig", XmlManagedMsg.PrimitiveType.eString, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 3522044: //LastAUStatus
-                            return new XmlManagedMsg.Fdef("LastAUStatus", XmlManagedMsg.PrimitiveType.eMemo, (uint)fieldId, false, true);
+                            return new XmlManagedMsg.Fdef("LastAUStatus", XmlManagedMsg.PrimitiveType.eMemo, fieldId, false, true);
                         default:
                             return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 8442685: //LastAUMessage
-                            return new XmlManagedMsg.Fdef("LastAUMessage", XmlManagedMsg.PrimitiveType.eString, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("LastAUMessage", XmlManagedMsg.PrimitiveType.eString, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 9759166: //isCheckAndUpdateDisabled
-                            return new XmlManagedMsg.Fdef("isCheckAndUpdateDisabled", XmlManagedMsg.PrimitiveType.eBoolean, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("isCheckAndUpdateDisabled", XmlManagedMsg.PrimitiveType.eBoolean, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 16137047: //LastAUTime
-                            return new XmlManagedMsg.Fdef("LastAUTime", XmlManagedMsg.PrimitiveType.eUint, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("LastAUTime", XmlManagedMsg.PrimitiveType.eUint, fieldId, false, false);
                         case 13980587: //settingsJson
-                            return new XmlManagedMsg.Fdef("settingsJson", XmlManagedMsg.PrimitiveType.eString, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("settingsJson", XmlManagedMsg.PrimitiveType.eString, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 3025818: //AUUserId
-                            return new XmlManagedMsg.Fdef("AUUserId", XmlManagedMsg.PrimitiveType.eUint, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("AUUserId", XmlManagedMsg.PrimitiveType.eUint, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -469,14 +469,14 @@ namespace WebReportDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new Fdef("LastAUTime", PrimitiveType.eUint, (uint)16137047, false, false));
-            list.Add(new Fdef("AUUserId", PrimitiveType.eUint, (uint)3025818, false, false));
-            list.Add(new Fdef("AUPreference", PrimitiveType.eMemo, (uint)14217263, false, true));
-            list.Add(new Fdef("LastAUStatus", PrimitiveType.eMemo, (uint)3522044, false, true));
-            list.Add(new Fdef("isCheckAndUpdateDisabled", PrimitiveType.eBoolean, (uint)9759166, false, false));
-            list.Add(new Fdef("AUUserConfig", PrimitiveType.eString, (uint)2902593, false, false));
-            list.Add(new Fdef("LastAUMessage", PrimitiveType.eString, (uint)8442685, false, false));
-            list.Add(new Fdef("settingsJson", PrimitiveType.eString, (uint)13980587, false, false));
+            list.Add(new Fdef("LastAUTime", PrimitiveType.eUint, 16137047, false, false));
+            list.Add(new Fdef("AUUserId", PrimitiveType.eUint, 3025818, false, false));
+            list.Add(new Fdef("AUPreference", PrimitiveType.eMemo, 14217263, false, true));
+            list.Add(new Fdef("LastAUStatus", PrimitiveType.eMemo, 3522044, false, true));
+            list.Add(new Fdef("isCheckAndUpdateDisabled", PrimitiveType.eBoolean, 9759166, false, false));
+            list.Add(new Fdef("AUUserConfig", PrimitiveType.eString, 2902593, false, false));
+            list.Add(new Fdef("LastAUMessage", PrimitiveType.eString, 8442685, false, false));
+            list.Add(new Fdef("settingsJson", PrimitiveType.eString, 13980587, false, false));
             return list;
         }
 

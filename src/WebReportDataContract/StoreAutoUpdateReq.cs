@@ -157,9 +157,9 @@ namespace WebReportDataContract {
                         case 12335291: //opType
                             // opType is an enum, so it is described as eMemo with the last flag
                             // true; detail is a nested message and is described as eObject.
-                            return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.eMemo, (uint)fieldId, false, true);
+                            return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.eMemo, fieldId, false, true);
                         case 6953041: //detail
-                            return new XmlManagedMsg.Fdef("detail", XmlManagedMsg.PrimitiveType.eObject, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("detail", XmlManagedMsg.PrimitiveType.eObject, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -171,8 +171,8 @@ namespace WebReportDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new Fdef("opType", PrimitiveType.eMemo, (uint)12335291, false, true));
-            list.Add(new Fdef("detail", PrimitiveType.eObject, (uint)6953041, false, false));
+            list.Add(new Fdef("opType", PrimitiveType.eMemo, 12335291, false, true));
+            list.Add(new Fdef("detail", PrimitiveType.eObject, 6953041, false, false));
             return list;
         }
 

@@ -159,14 +159,14 @@ namespace WebReportDataContract {
                 case 1:
                     switch (fieldId) {
                         case 6953041: //detail
-                            return new XmlManagedMsg.Fdef("detail", XmlManagedMsg.PrimitiveType.eObject, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("detail", XmlManagedMsg.PrimitiveType.eObject, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 108417: //msg
-                            return new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.eObject, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("msg", XmlManagedMsg.PrimitiveType.eObject, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -182,8 +182,8 @@ namespace WebReportDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new Fdef("msg", PrimitiveType.eObject, (uint)108417, false, false));
-            list.Add(new Fdef("detail", PrimitiveType.eObject, (uint)6953041, false, false));
+            list.Add(new Fdef("msg", PrimitiveType.eObject, 108417, false, false));
+            list.Add(new Fdef("detail", PrimitiveType.eObject, 6953041, false, false));
             return list;
         }
 

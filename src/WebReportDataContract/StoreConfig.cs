@@ -284,7 +284,7 @@ namespace WebReportDataContract
                         // In these Fdef calls the first flag is true for the two list fields and
                         // false for the single version object; the last flag is false for every
                         // field of this class.
-                        Fdef fdef = new Fdef("featureList", PrimitiveType.CDEF_INT, 8664244U, true, false);
+                        Fdef fdef = new Fdef("featureList", PrimitiveType.CDEF_INT, 8664244, true, false);
                         return fdef;
                     }
                     break;
@@ -293,7 +293,7 @@ namespace WebReportDataContract
                 {
                     if (fieldId == 7858148U)
                     {
-                        Fdef fdef = new Fdef("miscProps", PrimitiveType.CDEF_OBJECT, 7858148U, true, false);
+                        Fdef fdef = new Fdef("miscProps", PrimitiveType.CDEF_OBJECT, 7858148, true, false);
                         return fdef;
                     }
                     break;
@@ -302,7 +302,7 @@ namespace WebReportDataContract
                 {
                     if (fieldId == 15778439U)
                     {
-                        Fdef fdef = new Fdef("storeCSVersion", PrimitiveType.CDEF_OBJECT, 15778439U, false, false);
+                        Fdef fdef = new Fdef("storeCSVersion", PrimitiveType.CDEF_OBJECT, 15778439, false, false);
                         return fdef;
                     }
                     break;
@@ -319,9 +319,9 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new Fdef("featureList", PrimitiveType.CDEF_INT, 8664244U, true, false));
-            fdefs.Add(new Fdef("miscProps", PrimitiveType.CDEF_OBJECT, 7858148U, true, false));
-            fdefs.Add(new Fdef("storeCSVersion", PrimitiveType.CDEF_OBJECT, 15778439U, false, false));
+            fdefs.Add(new Fdef("featureList", PrimitiveType.CDEF_INT, 8664244, true, false));
+            fdefs.Add(new Fdef("miscProps", PrimitiveType.CDEF_OBJECT, 7858148, true, false));
+            fdefs.Add(new Fdef("storeCSVersion", PrimitiveType.CDEF_OBJECT, 15778439, false, false));
             return fdefs;
         }
 

@@ -10,7 +10,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_StoreItem", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class StoreItem : XmlManagedMsg.CSMessageBase {
+    public class StoreItem : CSMessageBase {
         
         /// <summary>
         /// The three reservedDouble fields are ordinary wire fields. They have their own ids and

@@ -280,25 +280,25 @@ namespace WebReportDataContract
                 case 2:
                     if ((fieldId == 1539422))
                     {
-                        return new XmlManagedMsg.Fdef("reportEdit", XmlManagedMsg.PrimitiveType.Msg, 1539422u, false, false);
+                        return new XmlManagedMsg.Fdef("reportEdit", XmlManagedMsg.PrimitiveType.Msg, 1539422, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 2829894))
                     {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894u, false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 10173885))
                     {
-                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Int, 10173885u, false, false);
+                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Int, 10173885, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 114586))
                     {
-                        return new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.Msg, 114586u, false, false);
+                        return new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.Msg, 114586, false, false);
                     }
                     return null;
                 default:
@@ -313,10 +313,10 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Int, 10173885u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("reportEdit", XmlManagedMsg.PrimitiveType.Msg, 1539422u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.Msg, 114586u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Int, 10173885, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reportEdit", XmlManagedMsg.PrimitiveType.Msg, 1539422, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tag", XmlManagedMsg.PrimitiveType.Msg, 114586, false, false));
             return fields;
         }
 

@@ -157,7 +157,7 @@ namespace WebReportDataContract
                 {
                     if (fieldId == 6618281U)
                     {
-                        Fdef fdef = new Fdef("categoryName", PrimitiveType.CDEF_STRING, 6618281U, false, false);
+                        Fdef fdef = new Fdef("categoryName", PrimitiveType.CDEF_STRING, 6618281, false, false);
                         return fdef;
                     }
                     break;
@@ -166,7 +166,7 @@ namespace WebReportDataContract
                 {
                     if (fieldId == 4685497U)
                     {
-                        Fdef fdef = new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497U, false, false);
+                        Fdef fdef = new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497, false, false);
                         return fdef;
                     }
                     break;
@@ -179,8 +179,8 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new Fdef("categoryName", PrimitiveType.CDEF_STRING, 6618281U, false, false));
-            fdefs.Add(new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497U, false, false));
+            fdefs.Add(new Fdef("categoryName", PrimitiveType.CDEF_STRING, 6618281, false, false));
+            fdefs.Add(new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497, false, false));
             return fdefs;
         }
 

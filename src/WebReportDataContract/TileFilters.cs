@@ -242,7 +242,7 @@ namespace WebReportDataContract
                     if (fieldId == 13488114U)
                     {
                         // status is both a list and an enum, so both flags are true.
-                        Fdef fdef = new Fdef("status", PrimitiveType.CDEF_ENUM, 13488114U, true, true);
+                        Fdef fdef = new Fdef("status", PrimitiveType.CDEF_ENUM, 13488114, true, true);
                         return fdef;
                     }
                     break;
@@ -251,7 +251,7 @@ namespace WebReportDataContract
                 {
                     if (fieldId == 15493225U)
                     {
-                        Fdef fdef = new Fdef("tileId", PrimitiveType.CDEF_INT, 15493225U, true, false);
+                        Fdef fdef = new Fdef("tileId", PrimitiveType.CDEF_INT, 15493225, true, false);
                         return fdef;
                     }
                     break;
@@ -260,7 +260,7 @@ namespace WebReportDataContract
                 {
                     if (fieldId == 4685497U)
                     {
-                        Fdef fdef = new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497U, true, false);
+                        Fdef fdef = new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497, true, false);
                         return fdef;
                     }
                     break;
@@ -273,9 +273,9 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new Fdef("tileId", PrimitiveType.CDEF_INT, 15493225U, true, false));
-            fdefs.Add(new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497U, true, false));
-            fdefs.Add(new Fdef("status", PrimitiveType.CDEF_ENUM, 13488114U, true, true));
+            fdefs.Add(new Fdef("tileId", PrimitiveType.CDEF_INT, 15493225, true, false));
+            fdefs.Add(new Fdef("categoryId", PrimitiveType.CDEF_INT, 4685497, true, false));
+            fdefs.Add(new Fdef("status", PrimitiveType.CDEF_ENUM, 13488114, true, true));
             return fdefs;
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml;
-using Microsoft.IMWebServices.XmlManagedMsgBase;
 
 namespace WebReportDataContract
 {
@@ -15,7 +14,7 @@ namespace WebReportDataContract
   [System.Xml.Serialization.XmlRootAttribute("WebReport_TileInfo", Namespace = "", IsNullable = false)]
   [System.Runtime.Serialization.DataContractAttribute]
   [System.SerializableAttribute()]
-  public class TileInfo : XmlManagedMsg.CSMessageBase
+  public class TileInfo : CSMessageBase
   {
 
     /// <summary>

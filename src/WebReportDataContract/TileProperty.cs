@@ -110,7 +110,7 @@ namespace WebReportDataContract
                     {
                         // The last flag is true here for the enum field, matching the other enum
                         // fields in these messages.
-                        Fdef fdef = new Fdef("height", PrimitiveType.CDEF_ENUM, 3707175U, false, true);
+                        Fdef fdef = new Fdef("height", PrimitiveType.CDEF_ENUM, 3707175, false, true);
                         return fdef;
                     }
                     break;
@@ -123,7 +123,7 @@ namespace WebReportDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new Fdef("height", PrimitiveType.CDEF_ENUM, 3707175U, false, true));
+            fdefs.Add(new Fdef("height", PrimitiveType.CDEF_ENUM, 3707175, false, true));
             return fdefs;
         }
 

@@ -196,17 +196,17 @@ namespace WebReportDataContract
       switch (fieldId % 10){
       case 0:
               if (fieldId == 3575610){
-              return new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, (uint)3575610, false, false);
+              return new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, 3575610, false, false);
               }
               return null;
       case 3:
               if (fieldId == 10965263){
-              return new XmlManagedMsg.Fdef("count", PrimitiveType.INT, (uint)10965263, false, false);
+              return new XmlManagedMsg.Fdef("count", PrimitiveType.INT, 10965263, false, false);
            }
               return null;
       case 9:
               if (fieldId == 5697159){
-              return new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, (uint)5697159, false, false);
+              return new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, 5697159, false, false);
            }
               return null;
       default:
@@ -219,9 +219,9 @@ namespace WebReportDataContract
     public override List<XmlManagedMsg.Fdef> getAllFields() {
       // A new list is built on each call; none of these fields is a list.
       List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      lst.Add(new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, (uint)5697159, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("count", PrimitiveType.INT, (uint)10965263, false, false));
-      lst.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, (uint)3575610, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("severityLevel", PrimitiveType.INT, 5697159, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("count", PrimitiveType.INT, 10965263, false, false));
+      lst.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.STRING, 3575610, false, false));
       return lst;
     }
         

@@ -102,14 +102,14 @@ namespace WebReportDataContract {
       switch (fieldId % 10) {
         case 7:
          if (fieldId == 15303007) 
-            return new XmlManagedMsg.Fdef("usergroups",XmlManagedMsg.PrimitiveType.Cdef,15303007u,true/*isList*/,false/*isCdef*/);
+            return new XmlManagedMsg.Fdef("usergroups",XmlManagedMsg.PrimitiveType.Cdef,15303007,true/*isList*/,false/*isCdef*/);
          break;
       }
       return null;
     }
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
        System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("usergroups",XmlManagedMsg.PrimitiveType.Cdef,15303007u,true/*isList*/,false/*isCdef*/));
+        fdefs.Add(new XmlManagedMsg.Fdef("usergroups",XmlManagedMsg.PrimitiveType.Cdef,15303007,true/*isList*/,false/*isCdef*/));
        return fdefs;
     }
     /// <summary>

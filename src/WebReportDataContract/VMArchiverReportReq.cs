@@ -21,7 +21,7 @@ namespace WebReportDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("WebReport_VMArchiverReportReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class VMArchiverReportReq : XmlManagedMsg.CSMessageBase
+public class VMArchiverReportReq : CSMessageBase
 
 {
     /// <summary>

@@ -238,17 +238,17 @@ namespace WebReportDataContract
             {
             case 5:
               if (fieldId == 5531475)
-                return new Fdef("validationType", PrimitiveType.enumType, 5531475U, false, true);
+                return new Fdef("validationType", PrimitiveType.enumType, 5531475, false, true);
               else
                 return (Fdef) null;
             case 7:
               if (fieldId == 1107017)
-                return new Fdef("commCellId", PrimitiveType.INT32, 1107017U, false, false);
+                return new Fdef("commCellId", PrimitiveType.INT32, 1107017, false, false);
               else
                 return (Fdef) null;
             case 9:
               if (fieldId == 13478939)
-                return new Fdef("hashCode", PrimitiveType.STRING, 13478939U, false, false);
+                return new Fdef("hashCode", PrimitiveType.STRING, 13478939, false, false);
               else
                 return (Fdef) null;
             default:
@@ -263,9 +263,9 @@ namespace WebReportDataContract
           public override List<Fdef> getAllFields()
           {
               return new List<Fdef>() { 
-				new Fdef("hashCode", PrimitiveType.STRING, (uint) 13478939, false, false),
-				new Fdef("validationType", PrimitiveType.enumType, (uint) 5531475, false, true), 
-				new Fdef("commCellId", PrimitiveType.INT32, (uint) 1107017, false, false)
+				new Fdef("hashCode", PrimitiveType.STRING, 13478939, false, false),
+				new Fdef("validationType", PrimitiveType.enumType, 5531475, false, true), 
+				new Fdef("commCellId", PrimitiveType.INT32, 1107017, false, false)
 			};
           }
 

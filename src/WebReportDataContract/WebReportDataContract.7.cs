@@ -1074,13 +1074,12 @@ namespace WebReportDataContract {
         CUSTOM_REPORT,
     }
     
-    /// <summary>
-    /// There is no member with value 0, so default(TileSeverity) is not a named value. The
-    /// DataContract and XML serializers reject an enum value that matches no member.
-    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     public enum TileSeverity {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NONE = 0,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Info = 1,

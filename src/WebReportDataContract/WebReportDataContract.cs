@@ -4,7 +4,7 @@ namespace WebReportDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("WebReport_ReportFilterTreeSelectionsNode", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class ReportFilterTreeSelectionsNode : XmlManagedMsg.CSMessageBase
+    public partial class ReportFilterTreeSelectionsNode : CSMessageBase
     {
 
         private System.Collections.Generic.List<ReportFilterItemsNode> ItemsField;
@@ -304,7 +304,7 @@ namespace WebReportDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("WebReport_ReportParametersNode", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class ReportParametersNode : XmlManagedMsg.CSMessageBase
+    public partial class ReportParametersNode : CSMessageBase
     {
 
         private System.Collections.Generic.List<ReportParameterCellNode> PC_CellField;
@@ -503,7 +503,7 @@ namespace WebReportDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("WebReport_TimeRange", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class TimeRange : XmlManagedMsg.CSMessageBase
+    public partial class TimeRange : CSMessageBase
     {
 
         private long startTimeField = 0;
