@@ -1619,160 +1619,157 @@ namespace GalteRen {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 7638640)) {
-                        // The id is passed as UInt32 here although the methods take an int. Every
-                        // id in this class is below int.MaxValue, so the conversion keeps its
-                        // value.
-                        return new XmlManagedMsg.Fdef("alarmOperationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((System.UInt32)(7638640)), false, true);
+                        return new XmlManagedMsg.Fdef("alarmOperationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 7638640, false, true);
                     }
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_INT, 3575610, false, false);
                     }
                     if ((fieldId == 12733340)) {
-                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12733340)), false, false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12733340, false, false);
                     }
                     if ((fieldId == 7496030)) {
-                        return new XmlManagedMsg.Fdef("alarmURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(7496030)), false, false);
+                        return new XmlManagedMsg.Fdef("alarmURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, 7496030, false, false);
                     }
                     if ((fieldId == 12148800)) {
-                        return new XmlManagedMsg.Fdef("reservedBool2", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(12148800)), false, false);
+                        return new XmlManagedMsg.Fdef("reservedBool2", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 12148800, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 8381561)) {
-                        return new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((System.UInt32)(8381561)), false, true);
+                        return new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 8381561, false, true);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 12268392)) {
-                        return new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12268392)), false, false);
+                        return new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268392, false, false);
                     }
                     if ((fieldId == 1323852)) {
-                        return new XmlManagedMsg.Fdef("alarmId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(1323852)), false, false);
+                        return new XmlManagedMsg.Fdef("alarmId", XmlManagedMsg.PrimitiveType.TYPE_INT, 1323852, false, false);
                     }
                     if ((fieldId == 528592)) {
-                        return new XmlManagedMsg.Fdef("reportUniqId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(528592)), false, false);
+                        return new XmlManagedMsg.Fdef("reportUniqId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 528592, false, false);
                     }
                     if ((fieldId == 4906192)) {
-                        return new XmlManagedMsg.Fdef("alarmCriteria", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(4906192)), false, false);
+                        return new XmlManagedMsg.Fdef("alarmCriteria", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4906192, false, false);
                     }
                     if ((fieldId == 8116452)) {
-                        return new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(8116452)), false, false);
+                        return new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.TYPE_STRING, 8116452, false, false);
                     }
                     if ((fieldId == 16255772)) {
-                        return new XmlManagedMsg.Fdef("ccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(16255772)), false, false);
+                        return new XmlManagedMsg.Fdef("ccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, 16255772, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 12268393)) {
-                        return new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12268393)), false, false);
+                        return new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268393, false, false);
                     }
                     if ((fieldId == 3241133)) {
-                        return new XmlManagedMsg.Fdef("isOr", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(3241133)), false, false);
+                        return new XmlManagedMsg.Fdef("isOr", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 3241133, false, false);
                     }
                     if ((fieldId == 15493193)) {
-                        return new XmlManagedMsg.Fdef("tileID", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(15493193)), false, false);
+                        return new XmlManagedMsg.Fdef("tileID", XmlManagedMsg.PrimitiveType.TYPE_INT, 15493193, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12809674)) {
-                        return new XmlManagedMsg.Fdef("manageURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12809674)), false, false);
+                        return new XmlManagedMsg.Fdef("manageURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12809674, false, false);
                     }
                     if ((fieldId == 14080124)) {
-                        return new XmlManagedMsg.Fdef("alarmName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(14080124)), false, false);
+                        return new XmlManagedMsg.Fdef("alarmName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 14080124, false, false);
                     }
                     if ((fieldId == 1768694)) {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(1768694)), false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1768694, false, false);
                     }
                     if ((fieldId == 2829894)) {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(2829894)), false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TYPE_INT, 2829894, false, false);
                     }
                     if ((fieldId == 16063704)) {
-                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(16063704)), false, false);
+                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.TYPE_INT, 16063704, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(13627015)), false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.TYPE_INT, 13627015, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3507196)) {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(3507196)), false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3507196, false, false);
                     }
                     if ((fieldId == 2832506)) {
-                        return new XmlManagedMsg.Fdef("bccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(2832506)), false, false);
+                        return new XmlManagedMsg.Fdef("bccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2832506, false, false);
                     }
                     if ((fieldId == 10370946)) {
                         // htmlFormat is declared with TYPE_BYTES here, although the property is a
                         // string. The same declaration appears in getAllFields, and both places
                         // must agree.
-                        return new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_BYTES, ((System.UInt32)(10370946)), false, false);
+                        return new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 10370946, false, false);
                     }
                     if ((fieldId == 4275066)) {
-                        return new XmlManagedMsg.Fdef("ccGroupId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(4275066)), false, false);
+                        return new XmlManagedMsg.Fdef("ccGroupId", XmlManagedMsg.PrimitiveType.TYPE_INT, 4275066, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1549397)) {
-                        return new XmlManagedMsg.Fdef("reportEnum", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(1549397)), false, false);
+                        return new XmlManagedMsg.Fdef("reportEnum", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1549397, false, false);
                     }
                     if ((fieldId == 1804767)) {
-                        return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(1804767)), false, false);
+                        return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1804767, false, false);
                     }
                     if ((fieldId == 12164917)) {
-                        return new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(12164917)), false, false);
+                        return new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.TYPE_INT, 12164917, false, false);
                     }
                     if ((fieldId == 1434377)) {
                         // notificationTypesSelected is the only field marked as both a list and an
                         // enum.
-                        return new XmlManagedMsg.Fdef("notificationTypesSelected", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((System.UInt32)(1434377)), true, true);
+                        return new XmlManagedMsg.Fdef("notificationTypesSelected", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 1434377, true, true);
                     }
                     if ((fieldId == 16332327)) {
-                        return new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_BYTES, ((System.UInt32)(16332327)), false, false);
+                        return new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 16332327, false, false);
                     }
                     if ((fieldId == 146047)) {
-                        return new XmlManagedMsg.Fdef("commUniId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(146047)), false, false);
+                        return new XmlManagedMsg.Fdef("commUniId", XmlManagedMsg.PrimitiveType.TYPE_INT, 146047, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 14419268)) {
-                        return new XmlManagedMsg.Fdef("isTileAlert", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(14419268)), false, false);
+                        return new XmlManagedMsg.Fdef("isTileAlert", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 14419268, false, false);
                     }
                     if ((fieldId == 11964778)) {
-                        return new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(11964778)), false, false);
+                        return new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.TYPE_INT, 11964778, false, false);
                     }
                     if ((fieldId == 4370398)) {
-                        return new XmlManagedMsg.Fdef("SNMPDescription", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(4370398)), false, false);
+                        return new XmlManagedMsg.Fdef("SNMPDescription", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4370398, false, false);
                     }
                     if ((fieldId == 9356348)) {
                         // commcellInfo is TYPE_OBJECT and not a list, so its fourth argument is
                         // false.
-                        return new XmlManagedMsg.Fdef("commcellInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, ((System.UInt32)(9356348)), false, false);
+                        return new XmlManagedMsg.Fdef("commcellInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 9356348, false, false);
                     }
                     if ((fieldId == 13245048)) {
-                        return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(13245048)), false, false);
+                        return new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.TYPE_INT, 13245048, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 10658529)) {
-                        return new XmlManagedMsg.Fdef("alertCriteriaIdForTile", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(10658529)), false, false);
+                        return new XmlManagedMsg.Fdef("alertCriteriaIdForTile", XmlManagedMsg.PrimitiveType.TYPE_INT, 10658529, false, false);
                     }
                     if ((fieldId == 12148799)) {
-                        return new XmlManagedMsg.Fdef("reservedBool1", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(12148799)), false, false);
+                        return new XmlManagedMsg.Fdef("reservedBool1", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 12148799, false, false);
                     }
                     if ((fieldId == 12187309)) {
                         // alarmColList is a list of objects: TYPE_OBJECT, with the list flag true
                         // and the enum flag false.
-                        return new XmlManagedMsg.Fdef("alarmColList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, ((System.UInt32)(12187309)), true, false);
+                        return new XmlManagedMsg.Fdef("alarmColList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 12187309, true, false);
                     }
                     if ((fieldId == 11964779)) {
-                        return new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(11964779)), false, false);
+                        return new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.TYPE_INT, 11964779, false, false);
                     }
                     if ((fieldId == 4212709)) {
-                        return new XmlManagedMsg.Fdef("scheduleInfo", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(4212709)), false, false);
+                        return new XmlManagedMsg.Fdef("scheduleInfo", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4212709, false, false);
                     }
                     if ((fieldId == 15759259)) {
-                        return new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(15759259)), false, false);
+                        return new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15759259, false, false);
                     }
                     return null;
                 default:
@@ -1788,50 +1785,50 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tempList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            tempList.Add(new XmlManagedMsg.Fdef("reportEnum", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(1549397)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("alertCriteriaIdForTile", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(10658529)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(1804767)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("alarmOperationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((System.UInt32)(7638640)), false, true));
-            tempList.Add(new XmlManagedMsg.Fdef("reservedBool1", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(12148799)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((System.UInt32)(8381561)), false, true));
-            tempList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(13627015)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("manageURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12809674)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(3507196)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(3575610)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(12164917)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("bccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(2832506)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12268393)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12268392)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("alarmId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(1323852)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reportUniqId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(528592)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("isTileAlert", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(14419268)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("alarmCriteria", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(4906192)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("isOr", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(3241133)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(11964778)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("SNMPDescription", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(4370398)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_BYTES, ((System.UInt32)(10370946)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(11964779)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(12733340)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_BYTES, ((System.UInt32)(16332327)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(8116452)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("ccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(16255772)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("scheduleInfo", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(4212709)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("tileID", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(15493193)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("alarmName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(14080124)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(15759259)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("alarmURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(7496030)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((System.UInt32)(1768694)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(2829894)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(16063704)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(13245048)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("reservedBool2", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, ((System.UInt32)(12148800)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("ccGroupId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(4275066)), false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("commUniId", XmlManagedMsg.PrimitiveType.TYPE_INT, ((System.UInt32)(146047)), false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reportEnum", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1549397, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alertCriteriaIdForTile", XmlManagedMsg.PrimitiveType.TYPE_INT, 10658529, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1804767, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alarmOperationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 7638640, false, true));
+            tempList.Add(new XmlManagedMsg.Fdef("reservedBool1", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 12148799, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 8381561, false, true));
+            tempList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.TYPE_INT, 13627015, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("manageURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12809674, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3507196, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.TYPE_INT, 3575610, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("templateId", XmlManagedMsg.PrimitiveType.TYPE_INT, 12164917, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("bccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2832506, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268393, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268392, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alarmId", XmlManagedMsg.PrimitiveType.TYPE_INT, 1323852, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reportUniqId", XmlManagedMsg.PrimitiveType.TYPE_STRING, 528592, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("isTileAlert", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 14419268, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alarmCriteria", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4906192, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("isOr", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 3241133, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.TYPE_INT, 11964778, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("SNMPDescription", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4370398, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 10370946, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.TYPE_INT, 11964779, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12733340, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 16332327, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.TYPE_STRING, 8116452, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("ccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, 16255772, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("scheduleInfo", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4212709, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("tileID", XmlManagedMsg.PrimitiveType.TYPE_INT, 15493193, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alarmName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 14080124, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reportURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15759259, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alarmURL", XmlManagedMsg.PrimitiveType.TYPE_STRING, 7496030, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1768694, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TYPE_INT, 2829894, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.TYPE_INT, 16063704, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.TYPE_INT, 13245048, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("reservedBool2", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 12148800, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("ccGroupId", XmlManagedMsg.PrimitiveType.TYPE_INT, 4275066, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("commUniId", XmlManagedMsg.PrimitiveType.TYPE_INT, 146047, false, false));
             // The list fields and the nested entity are added last, after all attribute-style
             // scalars.
-            tempList.Add(new XmlManagedMsg.Fdef("alarmColList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, ((System.UInt32)(12187309)), true, false));
-            tempList.Add(new XmlManagedMsg.Fdef("notificationTypesSelected", XmlManagedMsg.PrimitiveType.TYPE_ENUM, ((System.UInt32)(1434377)), true, true));
-            tempList.Add(new XmlManagedMsg.Fdef("commcellInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, ((System.UInt32)(9356348)), false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("alarmColList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 12187309, true, false));
+            tempList.Add(new XmlManagedMsg.Fdef("notificationTypesSelected", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 1434377, true, true));
+            tempList.Add(new XmlManagedMsg.Fdef("commcellInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 9356348, false, false));
             return tempList;
         }
         

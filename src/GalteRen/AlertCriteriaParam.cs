@@ -255,7 +255,7 @@ namespace GalteRen
 
 
         /// <summary>
-        /// The IDs and the PRIM_INT types must match getFieldValue and getAllFields.
+        /// The IDs and the UInt types must match getFieldValue and getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
@@ -264,28 +264,28 @@ namespace GalteRen
                 case 0:
                     if (fieldId == 0x00368F3A) //type
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00368F3A, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UInt, 0x00368F3A, false, false);
                     }
                     return null;
                     
                 case 3:
                     if (fieldId == 0x00CA7045) //paramIndex
                     {
-                        return new XmlManagedMsg.Fdef("paramIndex", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00CA7045, false, false);
+                        return new XmlManagedMsg.Fdef("paramIndex", XmlManagedMsg.PrimitiveType.UInt, 0x00CA7045, false, false);
                     }
                     return null;
                     
                 case 5:
                     if (fieldId == 0x00AC9171) //value
                     {
-                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00AC9171, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.UInt, 0x00AC9171, false, false);
                     }
                     return null;
                     
                 case 8:
                     if (fieldId == 0x0036D984) //unit
                     {
-                        return new XmlManagedMsg.Fdef("unit", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x0036D984, false, false);
+                        return new XmlManagedMsg.Fdef("unit", XmlManagedMsg.PrimitiveType.UInt, 0x0036D984, false, false);
                     }
                     return null;
                 default:
@@ -300,10 +300,10 @@ namespace GalteRen
         public override List<XmlManagedMsg.Fdef> getAllFields() 
         {
             List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("unit", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x0036D984, false, false));
-            l.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00368F3A, false, false));
-            l.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00AC9171, false, false));
-            l.Add(new XmlManagedMsg.Fdef("paramIndex", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00CA7045, false, false));
+            l.Add(new XmlManagedMsg.Fdef("unit", XmlManagedMsg.PrimitiveType.UInt, 0x0036D984, false, false));
+            l.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UInt, 0x00368F3A, false, false));
+            l.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.UInt, 0x00AC9171, false, false));
+            l.Add(new XmlManagedMsg.Fdef("paramIndex", XmlManagedMsg.PrimitiveType.UInt, 0x00CA7045, false, false));
             return l;
         }
 

@@ -113,10 +113,7 @@ namespace GalteRen
                 case 3:
                     if ((fieldId == 5024663))
                     {
-                        // A uint field is declared as ULONG on the wire, so the layer must map
-                        // that primitive type back to uint for the cast in setFieldValue to
-                        // succeed.
-                        return (new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.ULONG, 5024663u, false, false));
+                        return (new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.UInt, 5024663, false, false));
                     }
                     return null;
                 default:
@@ -127,7 +124,7 @@ namespace GalteRen
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
           System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-          allFields.Add(new Fdef("alertId", XmlManagedMsg.PrimitiveType.ULONG, 5024663u, false, false));
+          allFields.Add(new Fdef("alertId", XmlManagedMsg.PrimitiveType.UInt, 5024663, false, false));
           return allFields;
         }
         

@@ -116,7 +116,7 @@ namespace GalteRen
                     if ((fieldId == 727245))
                     {
                         // A single embedded message, not a list, so the list flag is false.
-                        return (new XmlManagedMsg.Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245u, false, false));
+                        return (new XmlManagedMsg.Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245, false, false));
                     }
                     return null;
                 default:
@@ -127,7 +127,7 @@ namespace GalteRen
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
           System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-          allFields.Add(new Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245u, false, false));
+          allFields.Add(new Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245, false, false));
           return allFields;
         }
         

@@ -1593,8 +1593,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1618,8 +1616,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1649,8 +1645,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1669,8 +1663,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1696,8 +1688,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1721,8 +1711,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1745,8 +1733,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1767,8 +1753,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1789,8 +1773,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1820,8 +1802,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1845,8 +1825,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1865,8 +1843,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1896,8 +1872,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1916,8 +1890,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1938,8 +1910,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -1969,8 +1939,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -1989,8 +1957,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -2016,8 +1982,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -2040,8 +2004,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -2062,8 +2024,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -2089,8 +2049,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -2109,8 +2067,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -2140,8 +2096,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -2169,8 +2123,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:
@@ -2189,8 +2141,6 @@ public class AlertEvAlertEx : CSMessageBase
                                 return new XmlManagedMsg.IMWSDataMember();
                             case AttributeEnum.xmlEnum:
                             case AttributeEnum.soapEnum:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.xmlElement:
                             case AttributeEnum.restXmlAttribute:
                             case AttributeEnum.restXmlElement:
@@ -2216,8 +2166,6 @@ public class AlertEvAlertEx : CSMessageBase
                             case AttributeEnum.soapEnum:
                             case AttributeEnum.xmlAttribute:
                             case AttributeEnum.restXmlAttribute:
-                            case AttributeEnum.soapAttribute:
-                            case AttributeEnum.soapElement:
                             case AttributeEnum.restXmlElement:
                             case AttributeEnum.xmlRoot:
                             case AttributeEnum.dataContract:

@@ -1,7 +1,7 @@
 namespace GalteRen
 {
     using System.Runtime.Serialization;
-    using NorroFenDataContract;
+    using CvEntitiesDataContract;
 
     /// <summary>
     /// Message pairing one alert entity with a free-text description. Each property setter also
@@ -14,7 +14,7 @@ namespace GalteRen
     public class AlertInfo : CSMessageBase
     {
 
-        private NorroFenDataContract.AlertEntity alertField;
+        private CvEntitiesDataContract.AlertEntity alertField;
 
         private string descriptionField;
 

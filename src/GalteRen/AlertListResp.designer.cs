@@ -8,7 +8,7 @@ namespace GalteRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_AlertListResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class AlertListResp : global::XmlManagedMsg.CSMessageBase {
+    public partial class AlertListResp : CSMessageBase {
         
         private int myReceiveTotalField;
         

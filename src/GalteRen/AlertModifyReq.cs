@@ -141,8 +141,7 @@ namespace GalteRen
                 case 4:
                     if ((fieldId == 2829894))
                     {
-                        // The unbox needs a boxed int exactly. A boxed long or uint throws, even
-                        // though the Fdef declares this field as LONG.
+                        // The unbox needs a boxed int exactly. A boxed long or uint throws.
                         this.userId = ((int)(fieldValue));
                     }
                     break;
@@ -198,19 +197,19 @@ namespace GalteRen
                 case 4:
                     if ((fieldId == 2829894))
                     {
-                        return (new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.LONG, 2829894u, false, false));
+                        return (new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
                     }
                     return null;
                 case 5:
                     if ((fieldId == 727245))
                     {
-                        return (new XmlManagedMsg.Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245u, false, false));
+                        return (new XmlManagedMsg.Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245, false, false));
                     }
                     return null;
                 case 7:
                     if ((fieldId == 11594197))
                     {
-                        return (new XmlManagedMsg.Fdef("modifiedFlag", XmlManagedMsg.PrimitiveType.LONG, 11594197u, false, false));
+                        return (new XmlManagedMsg.Fdef("modifiedFlag", XmlManagedMsg.PrimitiveType.Int, 11594197, false, false));
                     }
                     return null;
                 default:
@@ -225,9 +224,9 @@ namespace GalteRen
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
           System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-          allFields.Add(new Fdef("modifiedFlag", XmlManagedMsg.PrimitiveType.LONG, 11594197u, false, false));
-          allFields.Add(new Fdef("userId", XmlManagedMsg.PrimitiveType.LONG, 2829894u, false, false));
-          allFields.Add(new Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245u, false, false));
+          allFields.Add(new Fdef("modifiedFlag", XmlManagedMsg.PrimitiveType.Int, 11594197, false, false));
+          allFields.Add(new Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
+          allFields.Add(new Fdef("alertDetail", XmlManagedMsg.PrimitiveType.MSG, 727245, false, false));
           return allFields;
         }
         

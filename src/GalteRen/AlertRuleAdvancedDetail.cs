@@ -6,6 +6,7 @@ namespace GalteRen
     using System.Xml.Schema;
     using XmlManagedMsg;
     using System.Runtime.Serialization;
+    using AppDataContract;
 
 
     /// <summary>
@@ -20,7 +21,7 @@ namespace GalteRen
     {
         /// <summary>
         /// Escalation severity; it is sent as an XML attribute and described to the messaging layer
-        /// as Uint32_t.
+        /// as Enum.
         /// </summary>
         private CVAlertSeverity escalationSeverityField;
         
@@ -31,7 +32,7 @@ namespace GalteRen
  
         /// <summary>
         /// Tells the receiver how to apply escNotifType to its existing list. It is an attribute
-        /// and a Uint32_t field, like the other enum-valued fields.
+        /// and an Enum field, like the other enum-valued fields.
         /// </summary>
         private ListOperationType escNotifTypeListOperationTypeField;
 
@@ -39,8 +40,7 @@ namespace GalteRen
 
         private CriteriaOptions regularOptionField;
         /// <summary>
-        /// Declared as an XML attribute, although getFieldDef describes this field as Uint32_t
-        /// rather than as a nested message.
+        /// Declared as an XML attribute; getFieldDef describes this field as Enum.
         /// </summary>
         private AlertRuleAdvancedModifiedInfo alertRuleAdvancedModifiedInfoField;
 
@@ -553,7 +553,7 @@ namespace GalteRen
 
     /// <summary>
     /// Describes a field by its name, wire type, id and two flags. The fourth argument is true only
-    /// for the list fields, and the fifth is true only for Uint32_t fields.
+    /// for the list fields, and the fifth is true only for Enum fields.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
@@ -565,7 +565,7 @@ namespace GalteRen
                 return new XmlManagedMsg.Fdef("escNotifMsgContentList", XmlManagedMsg.PrimitiveType.SingleMsg_t, 11651601, true, false);
 
             if (fieldId == 16627441)
-                return new XmlManagedMsg.Fdef("alertRuleAdvancedModifiedInfo", XmlManagedMsg.PrimitiveType.Uint32_t, 16627441, false, true);
+                return new XmlManagedMsg.Fdef("alertRuleAdvancedModifiedInfo", XmlManagedMsg.PrimitiveType.Enum, 16627441, false, true);
 
             break;
 
@@ -574,7 +574,7 @@ namespace GalteRen
             case 2 :
 
             if (fieldId == 7828782)
-                return new XmlManagedMsg.Fdef("escNotifTypeListOperationType", XmlManagedMsg.PrimitiveType.Uint32_t, 7828782, false, true);
+                return new XmlManagedMsg.Fdef("escNotifTypeListOperationType", XmlManagedMsg.PrimitiveType.Enum, 7828782, false, true);
 
             if (fieldId == 14653842)
                 return new XmlManagedMsg.Fdef("escAlertContent", XmlManagedMsg.PrimitiveType.SingleMsg_t, 14653842, false, false);
@@ -586,7 +586,7 @@ namespace GalteRen
             case 3 :
 
             if (fieldId == 16426133)
-                return new XmlManagedMsg.Fdef("escNotifType", XmlManagedMsg.PrimitiveType.Uint32_t, 16426133, true, true);
+                return new XmlManagedMsg.Fdef("escNotifType", XmlManagedMsg.PrimitiveType.Enum, 16426133, true, true);
 
             break;
 
@@ -595,7 +595,7 @@ namespace GalteRen
             case 4 :
 
             if (fieldId == 2292914)
-                return new XmlManagedMsg.Fdef("escalationSeverity", XmlManagedMsg.PrimitiveType.Uint32_t, 2292914, false, true);
+                return new XmlManagedMsg.Fdef("escalationSeverity", XmlManagedMsg.PrimitiveType.Enum, 2292914, false, true);
 
             break;
 
@@ -634,15 +634,15 @@ namespace GalteRen
     {
         List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();       
         
-        fieldList.Add(new XmlManagedMsg.Fdef("escalationSeverity", XmlManagedMsg.PrimitiveType.Uint32_t, 2292914, false, true));
-        fieldList.Add(new XmlManagedMsg.Fdef("escNotifTypeListOperationType", XmlManagedMsg.PrimitiveType.Uint32_t, 7828782, false, true));
-        fieldList.Add(new XmlManagedMsg.Fdef("alertRuleAdvancedModifiedInfo", XmlManagedMsg.PrimitiveType.Uint32_t, 16627441, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("escalationSeverity", XmlManagedMsg.PrimitiveType.Enum, 2292914, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("escNotifTypeListOperationType", XmlManagedMsg.PrimitiveType.Enum, 7828782, false, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("alertRuleAdvancedModifiedInfo", XmlManagedMsg.PrimitiveType.Enum, 16627441, false, true));
         fieldList.Add(new XmlManagedMsg.Fdef("escNotifMsgContentList", XmlManagedMsg.PrimitiveType.SingleMsg_t, 11651601, true, false));
         fieldList.Add(new XmlManagedMsg.Fdef("escOptions", XmlManagedMsg.PrimitiveType.SingleMsg_t, 9107305, false, false));
         fieldList.Add(new XmlManagedMsg.Fdef("alertDetail", XmlManagedMsg.PrimitiveType.SingleMsg_t, 727245, false, false));
         fieldList.Add(new XmlManagedMsg.Fdef("regularOption", XmlManagedMsg.PrimitiveType.SingleMsg_t, 15363889, false, false));
         fieldList.Add(new XmlManagedMsg.Fdef("escAlertContent", XmlManagedMsg.PrimitiveType.SingleMsg_t, 14653842, false, false));
-        fieldList.Add(new XmlManagedMsg.Fdef("escNotifType", XmlManagedMsg.PrimitiveType.Uint32_t, 16426133, true, true));
+        fieldList.Add(new XmlManagedMsg.Fdef("escNotifType", XmlManagedMsg.PrimitiveType.Enum, 16426133, true, true));
  
         return fieldList;
     }

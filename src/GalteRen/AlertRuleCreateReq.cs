@@ -76,7 +76,7 @@ namespace GalteRen {
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("AlertRuleCreateReq", "GalteRen",
-				19876490u);
+				19876490);
 		}
 		
 		//

@@ -133,9 +133,9 @@ namespace GalteRen
 
             switch (fieldId) {
             case 10706424 /* errorResp */ :
-                return new Fdef("errorResp", PrimitiveType.ptMessage, (UInt32)fieldId, false, false);
+                return new Fdef("errorResp", PrimitiveType.ptMessage, fieldId, false, false);
             case 4121695 /* alertEntity */ :
-                return new Fdef("alertEntity", PrimitiveType.ptMessage, (UInt32)fieldId, false, false);
+                return new Fdef("alertEntity", PrimitiveType.ptMessage, fieldId, false, false);
             default:
                 return null;
             }

@@ -28,7 +28,7 @@ namespace GalteRen
         private System.Collections.Generic.List<NotificationType> notifTypeField;
         public bool notifTypeFieldSpecified = false;
 
-        private ListOperationType notifTypeListOperationTypeField;
+        private AppDataContract.ListOperationType notifTypeListOperationTypeField;
         public bool notifTypeListOperationTypeFieldSpecified = false;
 
         private AppDataContract.SecurityAssociationForEntityList securityAssociationsField;
@@ -112,7 +112,7 @@ namespace GalteRen
         private AlertTokenRuleGroup alertTokenRuleGroupField;
         public bool alertTokenRuleGroupFieldSpecified = false;
 
-        private ListOperationType entityListOperationTypeField;
+        private AppDataContract.ListOperationType entityListOperationTypeField;
         public bool entityListOperationTypeFieldSpecified = false;
 
         private System.Collections.Generic.List<NTUserGroupList> recipientUserGroupListField;
@@ -247,7 +247,7 @@ namespace GalteRen
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ListOperationType notifTypeListOperationType
+        public AppDataContract.ListOperationType notifTypeListOperationType
         {
             get
             {
@@ -393,8 +393,8 @@ namespace GalteRen
         }
 
         /// <summary>
-        /// This property is marked as an XML attribute even though its type is a separate class.
-        /// getFieldDef likewise lists it as Object with the attribute-style flag.
+        /// This property is marked as an XML attribute; its type is an enum. getFieldDef likewise
+        /// lists it as Enum with the enum flag.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -844,7 +844,7 @@ namespace GalteRen
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ListOperationType entityListOperationType
+        public AppDataContract.ListOperationType entityListOperationType
         {
             get
             {
@@ -1516,7 +1516,7 @@ namespace GalteRen
                     }
                     else if (fieldId == 5045152) // "entityListOperationType"
                     {
-                        this.entityListOperationType = (ListOperationType)fieldValue;
+                        this.entityListOperationType = (AppDataContract.ListOperationType)fieldValue;
                     }
                     else if (fieldId == 15917122) // "recipientUserList"
                     {
@@ -1534,7 +1534,7 @@ namespace GalteRen
                 case 3:
                     if (fieldId == 14477273) // "notifTypeListOperationType"
                     {
-                        this.notifTypeListOperationType = (ListOperationType)fieldValue;
+                        this.notifTypeListOperationType = (AppDataContract.ListOperationType)fieldValue;
                     }
                     else if (fieldId == 10600043) // "customQueryDetails"
                     {
@@ -1831,9 +1831,9 @@ namespace GalteRen
                     if (fieldId == 5192330) // "notifType"
                     {
                         // The fourth argument is true only for the List-typed fields. The fifth is
-                        // true for enum-like or attribute-typed values listed as Object.
+                        // true for the enum fields.
                         // "notifType" is the one field with both set.
-                        return new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.Object, 5192330, true, true);
+                        return new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.Enum, 5192330, true, true);
                     }
                     else if (fieldId == 11013170) // "userGroupList"
                     {
@@ -1847,7 +1847,7 @@ namespace GalteRen
                 case 1:
                     if (fieldId == 8381561) // "alertSeverity"
                     {
-                        return new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.Object, 8381561, false, true);
+                        return new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.Enum, 8381561, false, true);
                     }
                     else if (fieldId == 3556221) // "alertContent"
                     {
@@ -1892,7 +1892,7 @@ namespace GalteRen
                     }
                     else if (fieldId == 5045152) // "entityListOperationType"
                     {
-                        return new XmlManagedMsg.Fdef("entityListOperationType", XmlManagedMsg.PrimitiveType.Object, 5045152, false, true);
+                        return new XmlManagedMsg.Fdef("entityListOperationType", XmlManagedMsg.PrimitiveType.Enum, 5045152, false, true);
                     }
                     else if (fieldId == 15917122) // "recipientUserList"
                     {
@@ -1912,7 +1912,7 @@ namespace GalteRen
                 case 3:
                     if (fieldId == 14477273) // "notifTypeListOperationType"
                     {
-                        return new XmlManagedMsg.Fdef("notifTypeListOperationType", XmlManagedMsg.PrimitiveType.Object, 14477273, false, true);
+                        return new XmlManagedMsg.Fdef("notifTypeListOperationType", XmlManagedMsg.PrimitiveType.Enum, 14477273, false, true);
                     }
                     else if (fieldId == 10600043) // "customQueryDetails"
                     {
@@ -1966,7 +1966,7 @@ namespace GalteRen
                     }
                     else if (fieldId == 13991606) // "alertType"
                     {
-                        return new XmlManagedMsg.Fdef("alertType", XmlManagedMsg.PrimitiveType.Object, 13991606, false, true);
+                        return new XmlManagedMsg.Fdef("alertType", XmlManagedMsg.PrimitiveType.Enum, 13991606, false, true);
                     }
                     else if (fieldId == 15675846) // "notifMsgContentList"
                     {
@@ -2012,7 +2012,7 @@ namespace GalteRen
                     }
                     else if (fieldId == 2373039) // "alertRuleModifiedInfo"
                     {
-                        return new XmlManagedMsg.Fdef("alertRuleModifiedInfo", XmlManagedMsg.PrimitiveType.Object, 2373039, false, true);
+                        return new XmlManagedMsg.Fdef("alertRuleModifiedInfo", XmlManagedMsg.PrimitiveType.Enum, 2373039, false, true);
                     }
                     else if (fieldId == 7729299) // "recipientEscAdUserGroupList"
                     {
@@ -2037,21 +2037,21 @@ namespace GalteRen
             // attribute-style scalars first, then elements. Its count, 42, must equal the number
             // of properties and of names in getNameToFieldId.
             var fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("notifTypeListOperationType", XmlManagedMsg.PrimitiveType.Object, 14477273, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.Object, 8381561, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("alertRuleModifiedInfo", XmlManagedMsg.PrimitiveType.Object, 2373039, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("notifTypeListOperationType", XmlManagedMsg.PrimitiveType.Enum, 14477273, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("alertSeverity", XmlManagedMsg.PrimitiveType.Enum, 8381561, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("alertRuleModifiedInfo", XmlManagedMsg.PrimitiveType.Enum, 2373039, false, true));
             fields.Add(new XmlManagedMsg.Fdef("senderDisplayName", XmlManagedMsg.PrimitiveType.String, 2646264, false, false));
             fields.Add(new XmlManagedMsg.Fdef("fromAdminConsole", XmlManagedMsg.PrimitiveType.Boolean, 4206546, false, false));
             fields.Add(new XmlManagedMsg.Fdef("senderEmailId", XmlManagedMsg.PrimitiveType.String, 12805602, false, false));
             fields.Add(new XmlManagedMsg.Fdef("checkForEventParams", XmlManagedMsg.PrimitiveType.Primitive, 8205151, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("alertType", XmlManagedMsg.PrimitiveType.Object, 13991606, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("alertType", XmlManagedMsg.PrimitiveType.Enum, 13991606, false, true));
             fields.Add(new XmlManagedMsg.Fdef("webhookId", XmlManagedMsg.PrimitiveType.Primitive, 9518578, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entityListOperationType", XmlManagedMsg.PrimitiveType.Object, 5045152, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("entityListOperationType", XmlManagedMsg.PrimitiveType.Enum, 5045152, false, true));
             fields.Add(new XmlManagedMsg.Fdef("webhookGUID", XmlManagedMsg.PrimitiveType.WKTString, 3699072, false, false));
             fields.Add(new XmlManagedMsg.Fdef("alertStatus", XmlManagedMsg.PrimitiveType.Message, 7262318, false, false));
             fields.Add(new XmlManagedMsg.Fdef("appTypeFilterList", XmlManagedMsg.PrimitiveType.Message, 1054609, false, false));
             fields.Add(new XmlManagedMsg.Fdef("adUserGroupList", XmlManagedMsg.PrimitiveType.Message, 868559, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.Object, 5192330, true, true));
+            fields.Add(new XmlManagedMsg.Fdef("notifType", XmlManagedMsg.PrimitiveType.Enum, 5192330, true, true));
             fields.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.Message, 7839602, false, false));
             fields.Add(new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.Message, 5889887, false, false));
             fields.Add(new XmlManagedMsg.Fdef("conditionsList", XmlManagedMsg.PrimitiveType.Message, 12468086, false, false));

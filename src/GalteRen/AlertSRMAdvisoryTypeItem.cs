@@ -321,39 +321,39 @@ namespace GalteRen
 					{
 						// The numeric id inside each Fdef must equal the id being looked up, or a
 						// lookup by id and the field list will disagree.
-						return new XmlManagedMsg.Fdef("advisoryLevel", XmlManagedMsg.PrimitiveType.CuInt, 5480011u, false, false);
+						return new XmlManagedMsg.Fdef("advisoryLevel", XmlManagedMsg.PrimitiveType.CuInt, 5480011, false, false);
 					}
 					break;
 
 				case 4:
 					if(fieldId == 5724084)
 					{
-						return new XmlManagedMsg.Fdef("advisoryId", XmlManagedMsg.PrimitiveType.CuInt, 5724084u, false, false);
+						return new XmlManagedMsg.Fdef("advisoryId", XmlManagedMsg.PrimitiveType.CuInt, 5724084, false, false);
 					}
 					if(fieldId == 14844644)
 					{
-						return new XmlManagedMsg.Fdef("advisoryName", XmlManagedMsg.PrimitiveType.CuString, 14844644u, false, false);
+						return new XmlManagedMsg.Fdef("advisoryName", XmlManagedMsg.PrimitiveType.CuString, 14844644, false, false);
 					}
 					break;
 
 				case 7:
 					if(fieldId == 15046547)
 					{
-						return new XmlManagedMsg.Fdef("advisoryType", XmlManagedMsg.PrimitiveType.CuInt, 15046547u, false, false);
+						return new XmlManagedMsg.Fdef("advisoryType", XmlManagedMsg.PrimitiveType.CuInt, 15046547, false, false);
 					}
 					break;
 
 				case 8:
 					if(fieldId == 6306678)
 					{
-						return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.CuInt, 6306678u, false, false);
+						return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.CuInt, 6306678, false, false);
 					}
 					break;
 
 				case 9:
 					if(fieldId == 1018689)
 					{
-						return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.CuInt, 1018689u, false, false);
+						return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.CuInt, 1018689, false, false);
 					}
 					break;
 
@@ -368,12 +368,12 @@ namespace GalteRen
 			// property declaration order, not the id order.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-			flist.Add(new XmlManagedMsg.Fdef("advisoryId", XmlManagedMsg.PrimitiveType.CuInt, 5724084u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("advisoryType", XmlManagedMsg.PrimitiveType.CuInt, 15046547u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.CuInt, 6306678u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("advisoryName", XmlManagedMsg.PrimitiveType.CuString, 14844644u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("advisoryLevel", XmlManagedMsg.PrimitiveType.CuInt, 5480011u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.CuInt, 1018689u, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("advisoryId", XmlManagedMsg.PrimitiveType.CuInt, 5724084, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("advisoryType", XmlManagedMsg.PrimitiveType.CuInt, 15046547, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.CuInt, 6306678, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("advisoryName", XmlManagedMsg.PrimitiveType.CuString, 14844644, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("advisoryLevel", XmlManagedMsg.PrimitiveType.CuInt, 5480011, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.CuInt, 1018689, false, false));
 
 			return flist;
 		}

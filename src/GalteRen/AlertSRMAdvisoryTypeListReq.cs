@@ -184,14 +184,14 @@ namespace GalteRen {
                 case 7:
                     {
                         if ((fieldId == 759437)) {
-                            return new Fdef("enabledOnly", PrimitiveType.Boolean, 759437, false, false);
+                            return new Fdef("enabledOnly", PrimitiveType.UInt, 759437, false, false);
                         }
                         break;
                     }
                 case 8:
                     {
                         if ((fieldId == 6306678)) {
-                            return new Fdef("appTypeId", PrimitiveType.Boolean, 6306678, false, false);
+                            return new Fdef("appTypeId", PrimitiveType.UInt, 6306678, false, false);
                         }
                         break;
                     }
@@ -205,8 +205,8 @@ namespace GalteRen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add((new Fdef("appTypeId", PrimitiveType.Boolean, 6306678, false, false)));
-            fields.Add((new Fdef("enabledOnly", PrimitiveType.Boolean, 759437, false, false)));
+            fields.Add((new Fdef("appTypeId", PrimitiveType.UInt, 6306678, false, false)));
+            fields.Add((new Fdef("enabledOnly", PrimitiveType.UInt, 759437, false, false)));
             return fields;
         }
         

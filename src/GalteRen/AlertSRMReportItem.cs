@@ -376,47 +376,47 @@ namespace GalteRen
 				case 3:
 					if(fieldId == 7385713)
 					{
-						return new XmlManagedMsg.Fdef("alertTypeId", XmlManagedMsg.PrimitiveType.CuInt, 7385713u, false, false);
+						return new XmlManagedMsg.Fdef("alertTypeId", XmlManagedMsg.PrimitiveType.CuInt, 7385713, false, false);
 					}
 					if(fieldId == 13789703)
 					{
-						return new XmlManagedMsg.Fdef("alertName", XmlManagedMsg.PrimitiveType.CuString, 13789703u, false, false);
+						return new XmlManagedMsg.Fdef("alertName", XmlManagedMsg.PrimitiveType.CuString, 13789703, false, false);
 					}
 					if(fieldId == 2117913)
 					{
-						return new XmlManagedMsg.Fdef("rsFilter", XmlManagedMsg.PrimitiveType.CuString, 2117913u, false, false);
+						return new XmlManagedMsg.Fdef("rsFilter", XmlManagedMsg.PrimitiveType.CuString, 2117913, false, false);
 					}
 					if(fieldId == 5024663)
 					{
-						return new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.CuInt, 5024663u, false, false);
+						return new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.CuInt, 5024663, false, false);
 					}
 					break;
 
 				case 4:
 					if(fieldId == 14189264)
 					{
-						return new XmlManagedMsg.Fdef("rsReportId", XmlManagedMsg.PrimitiveType.CuInt, 14189264u, false, false);
+						return new XmlManagedMsg.Fdef("rsReportId", XmlManagedMsg.PrimitiveType.CuInt, 14189264, false, false);
 					}
 					break;
 
 				case 5:
 					if(fieldId == 9345605)
 					{
-						return new XmlManagedMsg.Fdef("alertEnabled", XmlManagedMsg.PrimitiveType.CuInt, 9345605u, false, false);
+						return new XmlManagedMsg.Fdef("alertEnabled", XmlManagedMsg.PrimitiveType.CuInt, 9345605, false, false);
 					}
 					break;
 
 				case 7:
 					if(fieldId == 1057377)
 					{
-						return new XmlManagedMsg.Fdef("alertTypeName", XmlManagedMsg.PrimitiveType.CuString, 1057377u, false, false);
+						return new XmlManagedMsg.Fdef("alertTypeName", XmlManagedMsg.PrimitiveType.CuString, 1057377, false, false);
 					}
 					break;
 
 				case 8:
 					if(fieldId == 128108)
 					{
-						return new XmlManagedMsg.Fdef("rsName", XmlManagedMsg.PrimitiveType.CuString, 128108u, false, false);
+						return new XmlManagedMsg.Fdef("rsName", XmlManagedMsg.PrimitiveType.CuString, 128108, false, false);
 					}
 					break;
 
@@ -431,14 +431,14 @@ namespace GalteRen
 			// the one used by the lookup methods.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-			flist.Add(new XmlManagedMsg.Fdef("alertTypeId", XmlManagedMsg.PrimitiveType.CuInt, 7385713u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("alertTypeName", XmlManagedMsg.PrimitiveType.CuString, 1057377u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("alertName", XmlManagedMsg.PrimitiveType.CuString, 13789703u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("rsReportId", XmlManagedMsg.PrimitiveType.CuInt, 14189264u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("rsFilter", XmlManagedMsg.PrimitiveType.CuString, 2117913u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.CuInt, 5024663u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("alertEnabled", XmlManagedMsg.PrimitiveType.CuInt, 9345605u, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("rsName", XmlManagedMsg.PrimitiveType.CuString, 128108u, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("alertTypeId", XmlManagedMsg.PrimitiveType.CuInt, 7385713, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("alertTypeName", XmlManagedMsg.PrimitiveType.CuString, 1057377, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("alertName", XmlManagedMsg.PrimitiveType.CuString, 13789703, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("rsReportId", XmlManagedMsg.PrimitiveType.CuInt, 14189264, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("rsFilter", XmlManagedMsg.PrimitiveType.CuString, 2117913, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.CuInt, 5024663, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("alertEnabled", XmlManagedMsg.PrimitiveType.CuInt, 9345605, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("rsName", XmlManagedMsg.PrimitiveType.CuString, 128108, false, false));
 
 			return flist;
 		}

@@ -330,31 +330,31 @@ namespace GalteRen
                 case 0:
                     if ((fieldId == 2800440))
                     {
-                        return (new XmlManagedMsg.Fdef("genericResponse", XmlManagedMsg.PrimitiveType.MSG, 2800440u, false, false));
+                        return (new XmlManagedMsg.Fdef("genericResponse", XmlManagedMsg.PrimitiveType.MSG, 2800440, false, false));
                     }
                     return null;
                 case 2:
                     if ((fieldId == 13231672))
                     {
-                        return (new XmlManagedMsg.Fdef("alertCategoryList", XmlManagedMsg.PrimitiveType.MSG, 13231672u, true, false));
+                        return (new XmlManagedMsg.Fdef("alertCategoryList", XmlManagedMsg.PrimitiveType.MSG, 13231672, true, false));
                     }
                     return null;
                 case 3:
                     if ((fieldId == 12366043))
                     {
-                        return (new XmlManagedMsg.Fdef("alertCriteria", XmlManagedMsg.PrimitiveType.MSG, 12366043u, false, false));
+                        return (new XmlManagedMsg.Fdef("alertCriteria", XmlManagedMsg.PrimitiveType.MSG, 12366043, false, false));
                     }
                     return null;
                 case 4:
                     if ((fieldId == 1005684))
                     {
-                        return (new XmlManagedMsg.Fdef("alertTypeList", XmlManagedMsg.PrimitiveType.MSG, 1005684u, true, false));
+                        return (new XmlManagedMsg.Fdef("alertTypeList", XmlManagedMsg.PrimitiveType.MSG, 1005684, true, false));
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1503257))
                     {
-                        return (new XmlManagedMsg.Fdef("alertCriteriaList", XmlManagedMsg.PrimitiveType.MSG, 1503257u, true, false));
+                        return (new XmlManagedMsg.Fdef("alertCriteriaList", XmlManagedMsg.PrimitiveType.MSG, 1503257, true, false));
                     }
                     return null;
                 default:
@@ -370,11 +370,11 @@ namespace GalteRen
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
           System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-          allFields.Add(new Fdef("alertCategoryList", XmlManagedMsg.PrimitiveType.MSG, 13231672u, true, false));
-          allFields.Add(new Fdef("genericResponse", XmlManagedMsg.PrimitiveType.MSG, 2800440u, false, false));
-          allFields.Add(new Fdef("alertCriteria", XmlManagedMsg.PrimitiveType.MSG, 12366043u, false, false));
-          allFields.Add(new Fdef("alertTypeList", XmlManagedMsg.PrimitiveType.MSG, 1005684u, true, false));
-          allFields.Add(new Fdef("alertCriteriaList", XmlManagedMsg.PrimitiveType.MSG, 1503257u, true, false));
+          allFields.Add(new Fdef("alertCategoryList", XmlManagedMsg.PrimitiveType.MSG, 13231672, true, false));
+          allFields.Add(new Fdef("genericResponse", XmlManagedMsg.PrimitiveType.MSG, 2800440, false, false));
+          allFields.Add(new Fdef("alertCriteria", XmlManagedMsg.PrimitiveType.MSG, 12366043, false, false));
+          allFields.Add(new Fdef("alertTypeList", XmlManagedMsg.PrimitiveType.MSG, 1005684, true, false));
+          allFields.Add(new Fdef("alertCriteriaList", XmlManagedMsg.PrimitiveType.MSG, 1503257, true, false));
           return allFields;
         }
         

@@ -376,29 +376,29 @@ namespace GalteRen
 				case (int) Field._isSendIndividualNotificationSelected :
 					if (fieldId == (int) Field.isSendIndividualNotificationSelected)
 					{
-						return new Fdef( "isSendIndividualNotificationSelected", PrimitiveType.BOOL, (uint) Field.isSendIndividualNotificationSelected, false, false);
+						return new Fdef( "isSendIndividualNotificationSelected", PrimitiveType.BOOL, (int) Field.isSendIndividualNotificationSelected, false, false);
 					} 
 					if (fieldId == (int) Field.isDefaultAlert)
 					{
-						return new Fdef( "isDefaultAlert", PrimitiveType.BOOL, (uint) Field.isDefaultAlert, false, false);
+						return new Fdef( "isDefaultAlert", PrimitiveType.BOOL, (int) Field.isDefaultAlert, false, false);
 					} 
 					return null;
 				case (int) Field._isSubscriptionBased :
 					if (fieldId == (int) Field.isSubscriptionBased)
 					{
-						return new Fdef( "isSubscriptionBased", PrimitiveType.BOOL, (uint) Field.isSubscriptionBased, false, false);
+						return new Fdef( "isSubscriptionBased", PrimitiveType.BOOL, (int) Field.isSubscriptionBased, false, false);
 					} 
 					return null;
 				case (int) Field._processDiscoveredVMs :
 					if (fieldId == (int) Field.processDiscoveredVMs)
 					{
-						return new Fdef( "processDiscoveredVMs", PrimitiveType.BOOL, (uint) Field.processDiscoveredVMs, false, false);
+						return new Fdef( "processDiscoveredVMs", PrimitiveType.BOOL, (int) Field.processDiscoveredVMs, false, false);
 					} 
 					return null;
 				case (int) Field._isGlobalAlert :
 					if (fieldId == (int) Field.isGlobalAlert)
 					{
-						return new Fdef( "isGlobalAlert", PrimitiveType.BOOL, (uint) Field.isGlobalAlert, false, false);
+						return new Fdef( "isGlobalAlert", PrimitiveType.BOOL, (int) Field.isGlobalAlert, false, false);
 					} 
 					return null;
 			}
@@ -415,11 +415,11 @@ namespace GalteRen
 			// A fresh list is built on each call, so callers may change it without affecting later
 			// calls.
 			List<Fdef> componentList = new List<Fdef>();
-			componentList.Add(new Fdef( "isSendIndividualNotificationSelected", PrimitiveType.BOOL, (uint) Field.isSendIndividualNotificationSelected, false, false));
-			componentList.Add(new Fdef( "isDefaultAlert", PrimitiveType.BOOL, (uint) Field.isDefaultAlert, false, false));
-			componentList.Add(new Fdef( "isSubscriptionBased", PrimitiveType.BOOL, (uint) Field.isSubscriptionBased, false, false));
-			componentList.Add(new Fdef( "processDiscoveredVMs", PrimitiveType.BOOL, (uint) Field.processDiscoveredVMs, false, false));
-			componentList.Add(new Fdef( "isGlobalAlert", PrimitiveType.BOOL, (uint) Field.isGlobalAlert, false, false));
+			componentList.Add(new Fdef( "isSendIndividualNotificationSelected", PrimitiveType.BOOL, (int) Field.isSendIndividualNotificationSelected, false, false));
+			componentList.Add(new Fdef( "isDefaultAlert", PrimitiveType.BOOL, (int) Field.isDefaultAlert, false, false));
+			componentList.Add(new Fdef( "isSubscriptionBased", PrimitiveType.BOOL, (int) Field.isSubscriptionBased, false, false));
+			componentList.Add(new Fdef( "processDiscoveredVMs", PrimitiveType.BOOL, (int) Field.processDiscoveredVMs, false, false));
+			componentList.Add(new Fdef( "isGlobalAlert", PrimitiveType.BOOL, (int) Field.isGlobalAlert, false, false));
 			return componentList;
 		}
 

@@ -1,5 +1,6 @@
 namespace GalteRen {
     using System;
+    using AppDataContract;
     
     
     /// <summary>
@@ -176,7 +177,7 @@ namespace GalteRen {
                     break;
                 case 6:
                     if ((fieldId == 493486)) {
-                        return new XmlManagedMsg.Fdef("appTypeFilterOperationType", XmlManagedMsg.PrimitiveType.PtInt, 493486, false, true);
+                        return new XmlManagedMsg.Fdef("appTypeFilterOperationType", XmlManagedMsg.PrimitiveType.Enum, 493486, false, true);
                     }
                     break;
             }
@@ -189,7 +190,7 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ls = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ls.Add(new XmlManagedMsg.Fdef("appTypeFilterOperationType", XmlManagedMsg.PrimitiveType.PtInt, 493486, false, true));
+            ls.Add(new XmlManagedMsg.Fdef("appTypeFilterOperationType", XmlManagedMsg.PrimitiveType.Enum, 493486, false, true));
             ls.Add(new XmlManagedMsg.Fdef("appTypeFilter", XmlManagedMsg.PrimitiveType.PtClass, 10769491, true, false));
             return ls;
         }

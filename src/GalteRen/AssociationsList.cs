@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
+using AppDataContract;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 namespace GalteRen {

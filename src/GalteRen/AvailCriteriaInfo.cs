@@ -417,30 +417,30 @@ namespace GalteRen
 				case (int) Field._alertCategory :
 					if (fieldId == (int) Field.alertCategory)
 					{
-						return new Fdef( "alertCategory", PrimitiveType.INT, (uint) Field.alertCategory, false, false);
+						return new Fdef( "alertCategory", PrimitiveType.INT, (int) Field.alertCategory, false, false);
 					} 
 					return null;
 				case (int) Field._localizedName :
 					if (fieldId == (int) Field.localizedName)
 					{
-						return new Fdef( "localizedName", PrimitiveType.STRING, (uint) Field.localizedName, false, false);
+						return new Fdef( "localizedName", PrimitiveType.STRING, (int) Field.localizedName, false, false);
 					} 
 					return null;
 				case (int) Field._alertCriteria :
 					if (fieldId == (int) Field.alertCriteria)
 					{
-						return new Fdef( "alertCriteria", PrimitiveType.INT, (uint) Field.alertCriteria, false, false);
+						return new Fdef( "alertCriteria", PrimitiveType.INT, (int) Field.alertCriteria, false, false);
 					} 
 					return null;
 				// Two fields share this case; any id in it that matches neither gives null.
 				case (int) Field._alertType :
 					if (fieldId == (int) Field.alertType)
 					{
-						return new Fdef( "alertType", PrimitiveType.INT, (uint) Field.alertType, false, false);
+						return new Fdef( "alertType", PrimitiveType.INT, (int) Field.alertType, false, false);
 					} 
 					if (fieldId == (int) Field.reportingOptions)
 					{
-						return new Fdef( "reportingOptions", PrimitiveType.INT, (uint) Field.reportingOptions, false, false);
+						return new Fdef( "reportingOptions", PrimitiveType.INT, (int) Field.reportingOptions, false, false);
 					} 
 					return null;
 				case (int) Field._alertStatus :
@@ -448,7 +448,7 @@ namespace GalteRen
 					{
 						// CLASS marks the nested message type, unlike the primitive INT and STRING
 						// fields.
-						return new Fdef( "alertStatus", PrimitiveType.CLASS, (uint) Field.alertStatus, false, false);
+						return new Fdef( "alertStatus", PrimitiveType.CLASS, (int) Field.alertStatus, false, false);
 					} 
 					return null;
 			}
@@ -464,12 +464,12 @@ namespace GalteRen
 		{
 			// A fresh list is built on each call, so changes by the caller do not persist.
 			List<Fdef> componentList = new List<Fdef>();
-			componentList.Add(new Fdef( "localizedName", PrimitiveType.STRING, (uint) Field.localizedName, false, false));
-			componentList.Add(new Fdef( "alertType", PrimitiveType.INT, (uint) Field.alertType, false, false));
-			componentList.Add(new Fdef( "alertCriteria", PrimitiveType.INT, (uint) Field.alertCriteria, false, false));
-			componentList.Add(new Fdef( "reportingOptions", PrimitiveType.INT, (uint) Field.reportingOptions, false, false));
-			componentList.Add(new Fdef( "alertCategory", PrimitiveType.INT, (uint) Field.alertCategory, false, false));
-			componentList.Add(new Fdef( "alertStatus", PrimitiveType.CLASS, (uint) Field.alertStatus, false, false));
+			componentList.Add(new Fdef( "localizedName", PrimitiveType.STRING, (int) Field.localizedName, false, false));
+			componentList.Add(new Fdef( "alertType", PrimitiveType.INT, (int) Field.alertType, false, false));
+			componentList.Add(new Fdef( "alertCriteria", PrimitiveType.INT, (int) Field.alertCriteria, false, false));
+			componentList.Add(new Fdef( "reportingOptions", PrimitiveType.INT, (int) Field.reportingOptions, false, false));
+			componentList.Add(new Fdef( "alertCategory", PrimitiveType.INT, (int) Field.alertCategory, false, false));
+			componentList.Add(new Fdef( "alertStatus", PrimitiveType.CLASS, (int) Field.alertStatus, false, false));
 			return componentList;
 		}
 

@@ -175,7 +175,7 @@ namespace GalteRen
 					{
 						// Unlike every scalar field, the list field passes true as the fourth
 						// argument.
-						return new Fdef( "alertCriteria", PrimitiveType.CLASS, (uint) Field.alertCriteria, true, false);
+						return new Fdef( "alertCriteria", PrimitiveType.CLASS, (int) Field.alertCriteria, true, false);
 					} 
 					return null;
 			}
@@ -191,7 +191,7 @@ namespace GalteRen
 		{
 			List<Fdef> componentList = new List<Fdef>();
 			// The single definition here must match the one from getFieldDef.
-			componentList.Add(new Fdef( "alertCriteria", PrimitiveType.CLASS, (uint) Field.alertCriteria, true, false));
+			componentList.Add(new Fdef( "alertCriteria", PrimitiveType.CLASS, (int) Field.alertCriteria, true, false));
 			return componentList;
 		}
 

@@ -251,25 +251,25 @@ namespace GalteRen {
 				case 0:
 					if ((fieldId == 12499680))
 					{
-						return new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.String, 12499680u, false, false);
+						return new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.String, 12499680, false, false);
 					}
 					break;
 				case 2:
 					if ((fieldId == 2584242))
 					{
-						return new XmlManagedMsg.Fdef("browseAppId", XmlManagedMsg.PrimitiveType.String, 2584242u, false, false);
+						return new XmlManagedMsg.Fdef("browseAppId", XmlManagedMsg.PrimitiveType.String, 2584242, false, false);
 					}
 					break;
 				case 3:
 					if ((fieldId == 10965373))
 					{
-						return new XmlManagedMsg.Fdef("restoreMaId", XmlManagedMsg.PrimitiveType.String, 10965373u, false, false);
+						return new XmlManagedMsg.Fdef("restoreMaId", XmlManagedMsg.PrimitiveType.String, 10965373, false, false);
 					}
 					break;
 				case 7:
 					if ((fieldId == 1084677))
 					{
-						return new XmlManagedMsg.Fdef("restoreHeaderData", XmlManagedMsg.PrimitiveType.Object, 1084677u, false, false);
+						return new XmlManagedMsg.Fdef("restoreHeaderData", XmlManagedMsg.PrimitiveType.Object, 1084677, false, false);
 					}
 					break;
 			}
@@ -283,10 +283,10 @@ namespace GalteRen {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldDefs.Add(new XmlManagedMsg.Fdef("browseAppId", XmlManagedMsg.PrimitiveType.String, 2584242u, false, false));
-			fieldDefs.Add(new XmlManagedMsg.Fdef("restoreMaId", XmlManagedMsg.PrimitiveType.String, 10965373u, false, false));
-			fieldDefs.Add(new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.String, 12499680u, false, false));
-			fieldDefs.Add(new XmlManagedMsg.Fdef("restoreHeaderData", XmlManagedMsg.PrimitiveType.Object, 1084677u, false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("browseAppId", XmlManagedMsg.PrimitiveType.String, 2584242, false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("restoreMaId", XmlManagedMsg.PrimitiveType.String, 10965373, false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.String, 12499680, false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("restoreHeaderData", XmlManagedMsg.PrimitiveType.Object, 1084677, false, false));
 			return fieldDefs;
 		}
 		

@@ -108,7 +108,7 @@ namespace GalteRen {
 				case 2:
 					if ((fieldId == 11399862))
 					{
-						return new XmlManagedMsg.Fdef("errorinfo", XmlManagedMsg.PrimitiveType.Object, 11399862u, false, false);
+						return new XmlManagedMsg.Fdef("errorinfo", XmlManagedMsg.PrimitiveType.Object, 11399862, false, false);
 					}
 					break;
 			}
@@ -118,7 +118,7 @@ namespace GalteRen {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldDefs.Add(new XmlManagedMsg.Fdef("errorinfo", XmlManagedMsg.PrimitiveType.Object, 11399862u, false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("errorinfo", XmlManagedMsg.PrimitiveType.Object, 11399862, false, false));
 			return fieldDefs;
 		}
 		

@@ -204,7 +204,7 @@ namespace GalteRen
                 case 5:
                     if ((fieldId == 1280985)) // includeAll
                     {
-                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.U32Type, 1280985, false, false);
+                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.UInt, 1280985, false, false);
                     }
                     break;
             } // end switch
@@ -218,7 +218,7 @@ namespace GalteRen
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // includeAll is listed before clientGroups even though the fields are declared the
             // other way round. The ids, not this order, decide lookups.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.U32Type, 1280985, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.UInt, 1280985, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.ObjectType, 292223, true, false));
             return fieldDefs;
         }

@@ -247,22 +247,22 @@ namespace GalteRen
 			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 790531) {
-						return new Fdef("queryId", PrimitiveType.Int, 790531u, false, false);
+						return new Fdef("queryId", PrimitiveType.Int, 790531, false, false);
 					}
 					return null;
 				case 3:
 					if (fieldId == 7385713) {
-						return new Fdef("alertTypeId", PrimitiveType.Int, 7385713u, false, false);
+						return new Fdef("alertTypeId", PrimitiveType.Int, 7385713, false, false);
 					}
 					if (fieldId == 12366043) {
 						// Only alertCriteria passes true in the fourth argument, the one field
 						// here that holds a list.
-						return new Fdef("alertCriteria", PrimitiveType.Int, 12366043u, true, false);
+						return new Fdef("alertCriteria", PrimitiveType.Int, 12366043, true, false);
 					}
 					return null;
 				case 4:
 					if (fieldId == 9834074) {
-						return new Fdef("locale", PrimitiveType.Complex, 9834074u, false, false);
+						return new Fdef("locale", PrimitiveType.Complex, 9834074, false, false);
 					}
 					return null;
 				default:
@@ -276,10 +276,10 @@ namespace GalteRen
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("alertTypeId", PrimitiveType.Int, 7385713u, false, false));
-			fields.Add(new Fdef("queryId", PrimitiveType.Int, 790531u, false, false));
-			fields.Add(new Fdef("alertCriteria", PrimitiveType.Int, 12366043u, true, false));
-			fields.Add(new Fdef("locale", PrimitiveType.Complex, 9834074u, false, false));
+			fields.Add(new Fdef("alertTypeId", PrimitiveType.Int, 7385713, false, false));
+			fields.Add(new Fdef("queryId", PrimitiveType.Int, 790531, false, false));
+			fields.Add(new Fdef("alertCriteria", PrimitiveType.Int, 12366043, true, false));
+			fields.Add(new Fdef("locale", PrimitiveType.Complex, 9834074, false, false));
 			return fields;
 		}
 
@@ -490,12 +490,12 @@ namespace GalteRen
 			switch (fieldId % 10) {
 				case 6:
 					if (fieldId == 5926846) {
-						return new Fdef("scheduleAssoc", PrimitiveType.Complex, 5926846u, false, false);
+						return new Fdef("scheduleAssoc", PrimitiveType.Complex, 5926846, false, false);
 					}
 					return null;
 				case 8:
 					if (fieldId == 103158) {
-						return new Fdef("hdr", PrimitiveType.Complex, 103158u, false, false);
+						return new Fdef("hdr", PrimitiveType.Complex, 103158, false, false);
 					}
 					return null;
 			}
@@ -504,8 +504,8 @@ namespace GalteRen
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("scheduleAssoc", PrimitiveType.Complex, 5926846u, false, false));
-			fields.Add(new Fdef("hdr", PrimitiveType.Complex, 103158u, false, false));
+			fields.Add(new Fdef("scheduleAssoc", PrimitiveType.Complex, 5926846, false, false));
+			fields.Add(new Fdef("hdr", PrimitiveType.Complex, 103158, false, false));
 			return fields;
 		}
 
@@ -713,17 +713,17 @@ namespace GalteRen
 			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 3575610) {
-						return new Fdef("type", PrimitiveType.UInt, 3575610u, false, false);
+						return new Fdef("type", PrimitiveType.UInt, 3575610, false, false);
 					}
 					return null;
 				case 5:
 					if (fieldId == 3355) {
-						return new Fdef("id", PrimitiveType.UInt, 3355u, false, false);
+						return new Fdef("id", PrimitiveType.UInt, 3355, false, false);
 					}
 					return null;
 				case 7:
 					if (fieldId == 3373707) {
-						return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+						return new Fdef("name", PrimitiveType.String, 3373707, false, false);
 					}
 					return null;
 			}
@@ -732,9 +732,9 @@ namespace GalteRen
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-			fields.Add(new Fdef("id", PrimitiveType.UInt, 3355u, false, false));
-			fields.Add(new Fdef("type", PrimitiveType.UInt, 3575610u, false, false));
+			fields.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+			fields.Add(new Fdef("id", PrimitiveType.UInt, 3355, false, false));
+			fields.Add(new Fdef("type", PrimitiveType.UInt, 3575610, false, false));
 			return fields;
 		}
 

@@ -1060,7 +1060,7 @@ namespace GalteRen {
 						case 12288734:
 							// This is the only definition here whose last argument is true.
 							// getAllFields repeats it, and the two must stay identical.
-							return new XmlManagedMsg.Fdef("messageFormat",  XmlManagedMsg.PrimitiveType.PCMSGENUM,  12288734, false, true);
+							return new XmlManagedMsg.Fdef("messageFormat",  XmlManagedMsg.PrimitiveType.Enum,  12288734, false, true);
 							break;
 						default:
 							return null;
@@ -1110,7 +1110,7 @@ namespace GalteRen {
 			fields.Add(new XmlManagedMsg.Fdef("notifType",  XmlManagedMsg.PrimitiveType.PINT32,  5192330, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("esclationLevel",  XmlManagedMsg.PrimitiveType.PINT32,  10737254, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("notifMessage",  XmlManagedMsg.PrimitiveType.PXML,  11719351, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("messageFormat",  XmlManagedMsg.PrimitiveType.PCMSGENUM,  12288734, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("messageFormat",  XmlManagedMsg.PrimitiveType.Enum,  12288734, false, true));
 			fields.Add(new XmlManagedMsg.Fdef("notifMessageHtml",  XmlManagedMsg.PrimitiveType.PXML,  3087106, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("localeId",  XmlManagedMsg.PrimitiveType.PINT32,  4974869, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("saveAlertToDisk",  XmlManagedMsg.PrimitiveType.PCMSG,  5169527, false, false));

@@ -201,35 +201,35 @@ namespace GalteRen {
 		switch(fieldId % 10){
 			case 0:
 				if (fieldId == 12143750) {
-					return new Fdef("hyperLink", PrimitiveType.STRING_CLASS, (uint)12143750, false, false);
+					return new Fdef("hyperLink", PrimitiveType.STRING_CLASS, 12143750, false, false);
 				}
 			break;
 			case 1:
 				if (fieldId == 7771001) {
-					return new Fdef("tableName", PrimitiveType.STRING_CLASS, (uint)7771001, false, false);
+					return new Fdef("tableName", PrimitiveType.STRING_CLASS, 7771001, false, false);
 				}
 			break;
 			case 6:
 				if (fieldId == 3507196) {
-					return new Fdef("description", PrimitiveType.STRING_CLASS, (uint)3507196, false, false);
+					return new Fdef("description", PrimitiveType.STRING_CLASS, 3507196, false, false);
 				}
 			break;
 			case 7:
 				if (fieldId == 1804767) {
-					return new Fdef("reportName", PrimitiveType.STRING_CLASS, (uint)1804767, false, false);
+					return new Fdef("reportName", PrimitiveType.STRING_CLASS, 1804767, false, false);
 				}
 				if (fieldId == 13809157) {
-					return new Fdef("handlerId", PrimitiveType.INT_CLASS, (uint)13809157, false, false);
+					return new Fdef("handlerId", PrimitiveType.INT_CLASS, 13809157, false, false);
 				}
 			break;
 			case 8:
 				if (fieldId == 8215828) {
-					return new Fdef("columnList", PrimitiveType.CLASS_CLASS, (uint)8215828, true, false);
+					return new Fdef("columnList", PrimitiveType.CLASS_CLASS, 8215828, true, false);
 				}
 			break;
 			case 9:
 				if (fieldId == 16748789) {
-					return new Fdef("handlerName", PrimitiveType.STRING_CLASS, (uint)16748789, false, false);
+					return new Fdef("handlerName", PrimitiveType.STRING_CLASS, 16748789, false, false);
 				}
 			break;
 		}
@@ -243,13 +243,13 @@ namespace GalteRen {
 	public override List<Fdef> getAllFields(){
 
 		List<Fdef> list = new List<Fdef>();
-		list.Add(new Fdef("reportName", PrimitiveType.STRING_CLASS, (uint)1804767, false, false));
-		list.Add(new Fdef("handlerId", PrimitiveType.INT_CLASS, (uint)13809157, false, false));
-		list.Add(new Fdef("description", PrimitiveType.STRING_CLASS, (uint)3507196, false, false));
-		list.Add(new Fdef("handlerName", PrimitiveType.STRING_CLASS, (uint)16748789, false, false));
-		list.Add(new Fdef("tableName", PrimitiveType.STRING_CLASS, (uint)7771001, false, false));
-		list.Add(new Fdef("hyperLink", PrimitiveType.STRING_CLASS, (uint)12143750, false, false));
-		list.Add(new Fdef("columnList", PrimitiveType.CLASS_CLASS, (uint)8215828, true, false));
+		list.Add(new Fdef("reportName", PrimitiveType.STRING_CLASS, 1804767, false, false));
+		list.Add(new Fdef("handlerId", PrimitiveType.INT_CLASS, 13809157, false, false));
+		list.Add(new Fdef("description", PrimitiveType.STRING_CLASS, 3507196, false, false));
+		list.Add(new Fdef("handlerName", PrimitiveType.STRING_CLASS, 16748789, false, false));
+		list.Add(new Fdef("tableName", PrimitiveType.STRING_CLASS, 7771001, false, false));
+		list.Add(new Fdef("hyperLink", PrimitiveType.STRING_CLASS, 12143750, false, false));
+		list.Add(new Fdef("columnList", PrimitiveType.CLASS_CLASS, 8215828, true, false));
 		return list;
 	}
 	/// <summary>

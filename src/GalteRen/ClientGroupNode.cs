@@ -187,9 +187,9 @@ namespace GalteRen
                 case 1:
                     if ((fieldId == 9057711)) // clientGroupId
                     {
-                        // The U32Type and StringType codes must agree with the property types, or
+                        // The UInt and StringType codes must agree with the property types, or
                         // the generic reader will box the wrong type for the setter's cast.
-                        return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.U32Type, 9057711, false, false);
+                        return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.UInt, 9057711, false, false);
                     }
                     break;
                 case 7:
@@ -209,7 +209,7 @@ namespace GalteRen
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Order here is declaration order. It does not affect id lookups, which go through the
             // switches.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.U32Type, 9057711, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.UInt, 9057711, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707, false, false));
             return fieldDefs;
         }

@@ -683,8 +683,6 @@ namespace GalteRen
                 case 0:
                     if (fieldId == 0x00830194) //loginName
                     {
-                        // Properties declared uint are described as PRIM_INT throughout this
-                        // class.
                         return new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 0x00830194, false, false);
                     }
                     return null;
@@ -705,11 +703,11 @@ namespace GalteRen
                 case 4:
                     if (fieldId == 0x00A3D666) //esclationLevel
                     {
-                        return new XmlManagedMsg.Fdef("esclationLevel", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00A3D666, false, false);
+                        return new XmlManagedMsg.Fdef("esclationLevel", XmlManagedMsg.PrimitiveType.UInt, 0x00A3D666, false, false);
                     }
                     if (fieldId == 0x008E3978) //useNetworkShare
                     {
-                        return new XmlManagedMsg.Fdef("useNetworkShare", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x008E3978, false, false);
+                        return new XmlManagedMsg.Fdef("useNetworkShare", XmlManagedMsg.PrimitiveType.UInt, 0x008E3978, false, false);
                     }
                     if (fieldId == 0x0005089C) //runCommandCredentials
                     {
@@ -724,7 +722,7 @@ namespace GalteRen
                 case 5:
                     if (fieldId == 0x00CFEE87) //flags
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00CFEE87, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 0x00CFEE87, false, false);
                     }
                     return null;
                 case 6:
@@ -740,7 +738,7 @@ namespace GalteRen
                     }
                     if (fieldId == 0x00FF99E4) //impersonateUser
                     {
-                        return new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00FF99E4, false, false);
+                        return new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.UInt, 0x00FF99E4, false, false);
                     }
                     return null;
                     
@@ -754,14 +752,14 @@ namespace GalteRen
                 case 8:
                     if (fieldId == 0x00452DCC) //runCommandFlag
                     {
-                        return new XmlManagedMsg.Fdef("runCommandFlag", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00452DCC, false, false);
+                        return new XmlManagedMsg.Fdef("runCommandFlag", XmlManagedMsg.PrimitiveType.UInt, 0x00452DCC, false, false);
                     }
                     return null;
                     
                 case 9:
                     if (fieldId == 0x000F8B41) //enabled
                     {
-                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x000F8B41, false, false);
+                        return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.UInt, 0x000F8B41, false, false);
                     }
                     return null;
                     
@@ -778,18 +776,18 @@ namespace GalteRen
         public override List<XmlManagedMsg.Fdef> getAllFields() 
         {
             List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("esclationLevel", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00A3D666, false, false));
-            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00CFEE87, false, false));
-            l.Add(new XmlManagedMsg.Fdef("runCommandFlag", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00452DCC, false, false));
-            l.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x000F8B41, false, false));
+            l.Add(new XmlManagedMsg.Fdef("esclationLevel", XmlManagedMsg.PrimitiveType.UInt, 0x00A3D666, false, false));
+            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 0x00CFEE87, false, false));
+            l.Add(new XmlManagedMsg.Fdef("runCommandFlag", XmlManagedMsg.PrimitiveType.UInt, 0x00452DCC, false, false));
+            l.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.UInt, 0x000F8B41, false, false));
             l.Add(new XmlManagedMsg.Fdef("cmdPath", XmlManagedMsg.PrimitiveType.PRIM_STRING, 0x00B02C7F, false, false));
             l.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.PRIM_BYTE_ARRAY, 0x0089BA9B, false, false));
             l.Add(new XmlManagedMsg.Fdef("cvpassword", XmlManagedMsg.PrimitiveType.PRIM_WSTRING, 0x007BA40E, false, false));
-            l.Add(new XmlManagedMsg.Fdef("useNetworkShare", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x008E3978, false, false));
+            l.Add(new XmlManagedMsg.Fdef("useNetworkShare", XmlManagedMsg.PrimitiveType.UInt, 0x008E3978, false, false));
             l.Add(new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.PRIM_STRING, 0x00830194, false, false));
             l.Add(new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.PRIM_STRING, 0x00F3D4C4, false, false));
             l.Add(new XmlManagedMsg.Fdef("arguments", XmlManagedMsg.PrimitiveType.PRIM_STRING, 0x00AC7956, false, false));
-            l.Add(new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.PRIM_INT, 0x00FF99E4, false, false));
+            l.Add(new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.UInt, 0x00FF99E4, false, false));
             l.Add(new XmlManagedMsg.Fdef("runDataArchiver", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 0x00F9D7E5, false, false));
             // This is the only PRIM_OBJECT field; it holds a CredentialEntity.
             l.Add(new XmlManagedMsg.Fdef("runCommandCredentials", XmlManagedMsg.PrimitiveType.PRIM_OBJECT, 0x0005089C, false, false));

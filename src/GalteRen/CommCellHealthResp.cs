@@ -367,9 +367,9 @@ namespace GalteRen
                 switch (fieldId) 
                 {
                 case 14387566:
-                    return new Fdef("healthStatus", PrimitiveType.enumType, UInt32.Parse("14387566"), false, true);
+                    return new Fdef("healthStatus", PrimitiveType.enumType, Int32.Parse("14387566"), false, true);
                 case 4175796:
-                    return new Fdef("healthCriticalCount", PrimitiveType.intType, UInt32.Parse("4175796"), false, false);
+                    return new Fdef("healthCriticalCount", PrimitiveType.intType, Int32.Parse("4175796"), false, false);
                 default:
                     break;
                 }
@@ -378,7 +378,7 @@ namespace GalteRen
                 switch (fieldId) 
                 {
                 case 11260758:
-                    return new Fdef("healthGoodCount", PrimitiveType.intType, UInt32.Parse("11260758"), false, false);
+                    return new Fdef("healthGoodCount", PrimitiveType.intType, Int32.Parse("11260758"), false, false);
                 default:
                     break;
                 }
@@ -387,7 +387,7 @@ namespace GalteRen
                 switch (fieldId) 
                 {
                 case 82184:
-                    return new Fdef("SLA", PrimitiveType.msgType, UInt32.Parse("82184"), false, false);
+                    return new Fdef("SLA", PrimitiveType.msgType, Int32.Parse("82184"), false, false);
                 default:
                     break;
                 }
@@ -396,11 +396,11 @@ namespace GalteRen
                 switch (fieldId) 
                 {
                 case 15449935:
-                    return new Fdef("healthWarningCount", PrimitiveType.intType, UInt32.Parse("15449935"), false, false);
+                    return new Fdef("healthWarningCount", PrimitiveType.intType, Int32.Parse("15449935"), false, false);
                 case 48645:
-                    return new Fdef("healthInfoCount", PrimitiveType.intType, UInt32.Parse("48645"), false, false);
+                    return new Fdef("healthInfoCount", PrimitiveType.intType, Int32.Parse("48645"), false, false);
                 case 7634785:
-                    return new Fdef("healthUnknownCount", PrimitiveType.intType, UInt32.Parse("7634785"), false, false);
+                    return new Fdef("healthUnknownCount", PrimitiveType.intType, Int32.Parse("7634785"), false, false);
                 default:
                     break;
                 }
@@ -418,13 +418,13 @@ namespace GalteRen
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> result = new List<Fdef>();
-            result.Add(new Fdef("healthWarningCount", PrimitiveType.intType, UInt32.Parse("15449935"), false, false));
-            result.Add(new Fdef("healthStatus", PrimitiveType.enumType, UInt32.Parse("14387566"), false, true));
-            result.Add(new Fdef("healthInfoCount", PrimitiveType.intType, UInt32.Parse("48645"), false, false));
-            result.Add(new Fdef("healthUnknownCount", PrimitiveType.intType, UInt32.Parse("7634785"), false, false));
-            result.Add(new Fdef("healthCriticalCount", PrimitiveType.intType, UInt32.Parse("4175796"), false, false));
-            result.Add(new Fdef("healthGoodCount", PrimitiveType.intType, UInt32.Parse("11260758"), false, false));
-            result.Add(new Fdef("SLA", PrimitiveType.msgType, UInt32.Parse("82184"), false, false));
+            result.Add(new Fdef("healthWarningCount", PrimitiveType.intType, Int32.Parse("15449935"), false, false));
+            result.Add(new Fdef("healthStatus", PrimitiveType.enumType, Int32.Parse("14387566"), false, true));
+            result.Add(new Fdef("healthInfoCount", PrimitiveType.intType, Int32.Parse("48645"), false, false));
+            result.Add(new Fdef("healthUnknownCount", PrimitiveType.intType, Int32.Parse("7634785"), false, false));
+            result.Add(new Fdef("healthCriticalCount", PrimitiveType.intType, Int32.Parse("4175796"), false, false));
+            result.Add(new Fdef("healthGoodCount", PrimitiveType.intType, Int32.Parse("11260758"), false, false));
+            result.Add(new Fdef("SLA", PrimitiveType.msgType, Int32.Parse("82184"), false, false));
             return result;
         }
 

@@ -701,62 +701,62 @@ namespace GalteRen {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 5420050) {
-                        return new global::XmlManagedMsg.Fdef("associations", global::XmlManagedMsg.PrimitiveType.MESSAGE, 5420050U, true, false);
+                        return new global::XmlManagedMsg.Fdef("associations", global::XmlManagedMsg.PrimitiveType.MESSAGE, 5420050, true, false);
                     }
                     if (fieldId == 10399290) {
-                        return new global::XmlManagedMsg.Fdef("vmNodes", global::XmlManagedMsg.PrimitiveType.MESSAGE, 10399290U, true, false);
+                        return new global::XmlManagedMsg.Fdef("vmNodes", global::XmlManagedMsg.PrimitiveType.MESSAGE, 10399290, true, false);
                     }
                     if (fieldId == 9371750) {
-                        return new global::XmlManagedMsg.Fdef("storagePolcies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 9371750U, false, false);
+                        return new global::XmlManagedMsg.Fdef("storagePolcies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 9371750, false, false);
                     }
                     if (fieldId == 6234260) {
-                        return new global::XmlManagedMsg.Fdef("workflows", global::XmlManagedMsg.PrimitiveType.MESSAGE, 6234260U, false, false);
+                        return new global::XmlManagedMsg.Fdef("workflows", global::XmlManagedMsg.PrimitiveType.MESSAGE, 6234260, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 7449681) {
-                        return new global::XmlManagedMsg.Fdef("blrPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7449681U, false, false);
+                        return new global::XmlManagedMsg.Fdef("blrPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7449681, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 7536402) {
-                        return new global::XmlManagedMsg.Fdef("mediaAgents", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7536402U, false, false);
+                        return new global::XmlManagedMsg.Fdef("mediaAgents", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7536402, false, false);
                     }
                     if (fieldId == 4949512) {
-                        return new global::XmlManagedMsg.Fdef("clients", global::XmlManagedMsg.PrimitiveType.MESSAGE, 4949512U, false, false);
+                        return new global::XmlManagedMsg.Fdef("clients", global::XmlManagedMsg.PrimitiveType.MESSAGE, 4949512, false, false);
                     }
                     if (fieldId == 14814452) {
-                        return new global::XmlManagedMsg.Fdef("criterias", global::XmlManagedMsg.PrimitiveType.MESSAGE, 14814452U, false, false);
+                        return new global::XmlManagedMsg.Fdef("criterias", global::XmlManagedMsg.PrimitiveType.MESSAGE, 14814452, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 292223) {
-                        return new global::XmlManagedMsg.Fdef("clientGroups", global::XmlManagedMsg.PrimitiveType.MESSAGE, 292223U, false, false);
+                        return new global::XmlManagedMsg.Fdef("clientGroups", global::XmlManagedMsg.PrimitiveType.MESSAGE, 292223, false, false);
                     }
                     if (fieldId == 7471213) {
-                        return new global::XmlManagedMsg.Fdef("replicationPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7471213U, false, false);
+                        return new global::XmlManagedMsg.Fdef("replicationPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7471213, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 12811205) {
-                        return new global::XmlManagedMsg.Fdef("commcells", global::XmlManagedMsg.PrimitiveType.MESSAGE, 12811205U, false, false);
+                        return new global::XmlManagedMsg.Fdef("commcells", global::XmlManagedMsg.PrimitiveType.MESSAGE, 12811205, false, false);
                     }
                     if (fieldId == 1756455) {
-                        return new global::XmlManagedMsg.Fdef("trackingPolicies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 1756455U, false, false);
+                        return new global::XmlManagedMsg.Fdef("trackingPolicies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 1756455, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 2449349) {
-                        return new global::XmlManagedMsg.Fdef("trackingSchedules", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2449349U, false, false);
+                        return new global::XmlManagedMsg.Fdef("trackingSchedules", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2449349, false, false);
                     }
                     if (fieldId == 7451289) {
-                        return new global::XmlManagedMsg.Fdef("libraries", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7451289U, false, false);
+                        return new global::XmlManagedMsg.Fdef("libraries", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7451289, false, false);
                     }
                     if (fieldId == 11814849) {
-                        return new global::XmlManagedMsg.Fdef("entities", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11814849U, true, false);
+                        return new global::XmlManagedMsg.Fdef("entities", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11814849, true, false);
                     }
                     if (fieldId == 11615149) {
-                        return new global::XmlManagedMsg.Fdef("trackingJobs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11615149U, false, false);
+                        return new global::XmlManagedMsg.Fdef("trackingJobs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11615149, false, false);
                     }
                     break;
             }
@@ -770,22 +770,22 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fList.Add(new global::XmlManagedMsg.Fdef("mediaAgents", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7536402U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("trackingSchedules", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2449349U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("associations", global::XmlManagedMsg.PrimitiveType.MESSAGE, 5420050U, true, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("blrPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7449681U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("clients", global::XmlManagedMsg.PrimitiveType.MESSAGE, 4949512U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("vmNodes", global::XmlManagedMsg.PrimitiveType.MESSAGE, 10399290U, true, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("commcells", global::XmlManagedMsg.PrimitiveType.MESSAGE, 12811205U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("libraries", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7451289U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("storagePolcies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 9371750U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("workflows", global::XmlManagedMsg.PrimitiveType.MESSAGE, 6234260U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("entities", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11814849U, true, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("criterias", global::XmlManagedMsg.PrimitiveType.MESSAGE, 14814452U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("clientGroups", global::XmlManagedMsg.PrimitiveType.MESSAGE, 292223U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("trackingJobs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11615149U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("trackingPolicies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 1756455U, false, false));
-            fList.Add(new global::XmlManagedMsg.Fdef("replicationPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7471213U, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("mediaAgents", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7536402, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("trackingSchedules", global::XmlManagedMsg.PrimitiveType.MESSAGE, 2449349, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("associations", global::XmlManagedMsg.PrimitiveType.MESSAGE, 5420050, true, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("blrPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7449681, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("clients", global::XmlManagedMsg.PrimitiveType.MESSAGE, 4949512, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("vmNodes", global::XmlManagedMsg.PrimitiveType.MESSAGE, 10399290, true, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("commcells", global::XmlManagedMsg.PrimitiveType.MESSAGE, 12811205, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("libraries", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7451289, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("storagePolcies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 9371750, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("workflows", global::XmlManagedMsg.PrimitiveType.MESSAGE, 6234260, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("entities", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11814849, true, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("criterias", global::XmlManagedMsg.PrimitiveType.MESSAGE, 14814452, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("clientGroups", global::XmlManagedMsg.PrimitiveType.MESSAGE, 292223, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("trackingJobs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 11615149, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("trackingPolicies", global::XmlManagedMsg.PrimitiveType.MESSAGE, 1756455, false, false));
+            fList.Add(new global::XmlManagedMsg.Fdef("replicationPairs", global::XmlManagedMsg.PrimitiveType.MESSAGE, 7471213, false, false));
             return fList;
         }
 

@@ -503,10 +503,10 @@ namespace GalteRen
                 case 0: { 
                     switch(fieldId) { 
                         case 13787360: { 
-                            return new XmlManagedMsg.Fdef("valuesList", XmlManagedMsg.PrimitiveType.UI4, (uint) 13787360, true,  false );
+                            return new XmlManagedMsg.Fdef("valuesList", XmlManagedMsg.PrimitiveType.UInt, 13787360, true,  false );
                         }
                         case 2089020: { 
-                            return new XmlManagedMsg.Fdef("isCaseSensitive", XmlManagedMsg.PrimitiveType.Bool, (uint) 2089020, false,  false );
+                            return new XmlManagedMsg.Fdef("isCaseSensitive", XmlManagedMsg.PrimitiveType.Bool, 2089020, false,  false );
                         }
                         default: { 
                             return null;
@@ -516,7 +516,7 @@ namespace GalteRen
                 case 2: { 
                     switch(fieldId) { 
                         case 719842: { 
-                            return new XmlManagedMsg.Fdef("isInclusive", XmlManagedMsg.PrimitiveType.Bool, (uint) 719842, false,  false );
+                            return new XmlManagedMsg.Fdef("isInclusive", XmlManagedMsg.PrimitiveType.Bool, 719842, false,  false );
                         }
                         default: { 
                             return null;
@@ -526,10 +526,10 @@ namespace GalteRen
                 case 4: { 
                     switch(fieldId) { 
                         case 15047904: { 
-                            return new XmlManagedMsg.Fdef("value1", XmlManagedMsg.PrimitiveType.LPWStr, (uint) 15047904, false,  false );
+                            return new XmlManagedMsg.Fdef("value1", XmlManagedMsg.PrimitiveType.LPWStr, 15047904, false,  false );
                         }
                         case 4117334: { 
-                            return new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.Type, (uint) 4117334, false,  false );
+                            return new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.Type, 4117334, false,  false );
                         }
                         default: { 
                             return null;
@@ -539,7 +539,7 @@ namespace GalteRen
                 case 5: { 
                     switch(fieldId) { 
                         case 15047905: { 
-                            return new XmlManagedMsg.Fdef("value2", XmlManagedMsg.PrimitiveType.LPWStr, (uint) 15047905, false,  false );
+                            return new XmlManagedMsg.Fdef("value2", XmlManagedMsg.PrimitiveType.LPWStr, 15047905, false,  false );
                         }
                         default: { 
                             return null;
@@ -549,10 +549,10 @@ namespace GalteRen
                 case 7: { 
                     switch(fieldId) { 
                         case 2198877: { 
-                            return new XmlManagedMsg.Fdef("isregex", XmlManagedMsg.PrimitiveType.Bool, (uint) 2198877, false,  false );
+                            return new XmlManagedMsg.Fdef("isregex", XmlManagedMsg.PrimitiveType.Bool, 2198877, false,  false );
                         }
                         case 1758567: { 
-                            return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, (uint) 1758567, false,  true );
+                            return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, false,  true );
                         }
                         default: { 
                             return null;
@@ -562,7 +562,7 @@ namespace GalteRen
                 case 8: { 
                     switch(fieldId) { 
                         case 7200028: { 
-                            return new XmlManagedMsg.Fdef("matchWholeWord", XmlManagedMsg.PrimitiveType.Bool, (uint) 7200028, false,  false );
+                            return new XmlManagedMsg.Fdef("matchWholeWord", XmlManagedMsg.PrimitiveType.Bool, 7200028, false,  false );
                         }
                         default: { 
                             return null;
@@ -581,15 +581,15 @@ namespace GalteRen
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> bList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            bList.Add(new XmlManagedMsg.Fdef("matchWholeWord", XmlManagedMsg.PrimitiveType.Bool, (uint) 7200028, false,  false));
-            bList.Add(new XmlManagedMsg.Fdef("isCaseSensitive", XmlManagedMsg.PrimitiveType.Bool, (uint) 2089020, false,  false));
-            bList.Add(new XmlManagedMsg.Fdef("value2", XmlManagedMsg.PrimitiveType.LPWStr, (uint) 15047905, false,  false));
-            bList.Add(new XmlManagedMsg.Fdef("value1", XmlManagedMsg.PrimitiveType.LPWStr, (uint) 15047904, false,  false));
-            bList.Add(new XmlManagedMsg.Fdef("isInclusive", XmlManagedMsg.PrimitiveType.Bool, (uint) 719842, false,  false));
-            bList.Add(new XmlManagedMsg.Fdef("isregex", XmlManagedMsg.PrimitiveType.Bool, (uint) 2198877, false,  false));
-            bList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, (uint) 1758567, false,  true));
-            bList.Add(new XmlManagedMsg.Fdef("valuesList", XmlManagedMsg.PrimitiveType.UI4, (uint) 13787360, true,  false));
-            bList.Add(new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.Type, (uint) 4117334, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("matchWholeWord", XmlManagedMsg.PrimitiveType.Bool, 7200028, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("isCaseSensitive", XmlManagedMsg.PrimitiveType.Bool, 2089020, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("value2", XmlManagedMsg.PrimitiveType.LPWStr, 15047905, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("value1", XmlManagedMsg.PrimitiveType.LPWStr, 15047904, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("isInclusive", XmlManagedMsg.PrimitiveType.Bool, 719842, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("isregex", XmlManagedMsg.PrimitiveType.Bool, 2198877, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, false,  true));
+            bList.Add(new XmlManagedMsg.Fdef("valuesList", XmlManagedMsg.PrimitiveType.UInt, 13787360, true,  false));
+            bList.Add(new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.Type, 4117334, false,  false));
             return bList;
         }
 

@@ -3,7 +3,7 @@ namespace GalteRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_ConditionsList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ConditionsList : XmlManagedMsg.CSMessageBase {
+    public class ConditionsList : CSMessageBase {
         
         private System.Collections.Generic.List<string> logFilesField;
         

@@ -169,23 +169,21 @@ namespace GalteRen {
 		    switch (fieldId % 10) {
 		    case 0: 
 		        if ((fieldId == 7962750)) {
-		            // The fields are described as pt_int even though the CLR type is uint. Values
-		            // above int.MaxValue may not survive a framework that treats them as signed.
-		            return new Fdef("persistTimeSeconds", PrimitiveType.pt_int, 7962750, false, false);
+		            return new Fdef("persistTimeSeconds", PrimitiveType.UInt, 7962750, false, false);
 		        }
 		        else {
 		            return null;
 		        }
 		    case 6: 
 		        if ((fieldId == 16361616)) {
-		            return new Fdef("reportingOptions", PrimitiveType.pt_int, 16361616, false, false);
+		            return new Fdef("reportingOptions", PrimitiveType.UInt, 16361616, false, false);
 		        }
 		        else {
 		            return null;
 		        }
 		    case 7: 
 		        if ((fieldId == 8596847)) {
-		            return new Fdef("delayTimeSeconds", PrimitiveType.pt_int, 8596847, false, false);
+		            return new Fdef("delayTimeSeconds", PrimitiveType.UInt, 8596847, false, false);
 		        }
 		        else {
 		            return null;
@@ -199,9 +197,9 @@ namespace GalteRen {
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 		    List<Fdef> allfields = new List<Fdef>();
-		    allfields.Add(new Fdef("persistTimeSeconds", PrimitiveType.pt_int, 7962750, false, false));
-		    allfields.Add(new Fdef("reportingOptions", PrimitiveType.pt_int, 16361616, false, false));
-		    allfields.Add(new Fdef("delayTimeSeconds", PrimitiveType.pt_int, 8596847, false, false));
+		    allfields.Add(new Fdef("persistTimeSeconds", PrimitiveType.UInt, 7962750, false, false));
+		    allfields.Add(new Fdef("reportingOptions", PrimitiveType.UInt, 16361616, false, false));
+		    allfields.Add(new Fdef("delayTimeSeconds", PrimitiveType.UInt, 8596847, false, false));
 		    return allfields;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

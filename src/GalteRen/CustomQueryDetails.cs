@@ -188,7 +188,7 @@ namespace GalteRen
                 case 1: { 
                     switch(fieldId) { 
                         case 790531: { 
-                            return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, (uint) 790531, false,  false );
+                            return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531, false,  false );
                         }
                         default: { 
                             return null;
@@ -198,7 +198,7 @@ namespace GalteRen
                 case 9: { 
                     switch(fieldId) { 
                         case 10531119: { 
-                            return new XmlManagedMsg.Fdef("additionalQueryInfo", XmlManagedMsg.PrimitiveType.Type, (uint) 10531119, false,  false );
+                            return new XmlManagedMsg.Fdef("additionalQueryInfo", XmlManagedMsg.PrimitiveType.Type, 10531119, false,  false );
                         }
                         default: { 
                             return null;
@@ -217,8 +217,8 @@ namespace GalteRen
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> bList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            bList.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, (uint) 790531, false,  false));
-            bList.Add(new XmlManagedMsg.Fdef("additionalQueryInfo", XmlManagedMsg.PrimitiveType.Type, (uint) 10531119, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531, false,  false));
+            bList.Add(new XmlManagedMsg.Fdef("additionalQueryInfo", XmlManagedMsg.PrimitiveType.Type, 10531119, false,  false));
             return bList;
         }
 

@@ -148,7 +148,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "hdr",
                       XmlManagedMsg.PrimitiveType.EMBEDDED,
-                      103158u,
+                      103158,
                       false,
                       false
                     );
@@ -178,7 +178,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "hdr",
                 XmlManagedMsg.PrimitiveType.EMBEDDED,
-                103158u,
+                103158,
                 false,
                 false
                 )                

@@ -388,7 +388,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "drives",
                       XmlManagedMsg.PrimitiveType.EMBEDDED,
-                      1873961u,
+                      1873961,
                       true,
                       false
                     );
@@ -398,7 +398,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "regularLibraries",
                       XmlManagedMsg.PrimitiveType.EMBEDDED,
-                      13992541u,
+                      13992541,
                       true,
                       false
                     );
@@ -408,7 +408,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "libraryAttribute",
                       XmlManagedMsg.PrimitiveType.INT,
-                      14665761u,
+                      14665761,
                       false,
                       false
                     );
@@ -421,7 +421,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "libraryId",
                       XmlManagedMsg.PrimitiveType.INT,
-                      7465782u,
+                      7465782,
                       false,
                       false
                     );
@@ -434,7 +434,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "libraryTypeId",
                       XmlManagedMsg.PrimitiveType.INT,
-                      10422928u,
+                      10422928,
                       false,
                       false
                     );
@@ -447,7 +447,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "magneticLibraries",
                       XmlManagedMsg.PrimitiveType.EMBEDDED,
-                      7691509u,
+                      7691509,
                       true,
                       false
                     );
@@ -479,7 +479,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "libraryId",
                 XmlManagedMsg.PrimitiveType.INT,
-                7465782u,
+                7465782,
                 false,
                 false
                 )                
@@ -489,7 +489,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "libraryAttribute",
                 XmlManagedMsg.PrimitiveType.INT,
-                14665761u,
+                14665761,
                 false,
                 false
                 )                
@@ -499,7 +499,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "libraryTypeId",
                 XmlManagedMsg.PrimitiveType.INT,
-                10422928u,
+                10422928,
                 false,
                 false
                 )                
@@ -509,7 +509,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "magneticLibraries",
                 XmlManagedMsg.PrimitiveType.EMBEDDED,
-                7691509u,
+                7691509,
                 true,
                 false
                 )                
@@ -519,7 +519,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "drives",
                 XmlManagedMsg.PrimitiveType.EMBEDDED,
-                1873961u,
+                1873961,
                 true,
                 false
                 )                
@@ -529,7 +529,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "regularLibraries",
                 XmlManagedMsg.PrimitiveType.EMBEDDED,
-                13992541u,
+                13992541,
                 true,
                 false
                 )                

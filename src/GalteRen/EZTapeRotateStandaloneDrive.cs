@@ -315,7 +315,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "driveId",
                       XmlManagedMsg.PrimitiveType.INT,
-                      7759941u,
+                      7759941,
                       false,
                       false
                     );
@@ -325,7 +325,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "mediaId",
                       XmlManagedMsg.PrimitiveType.INT,
-                      1249311u,
+                      1249311,
                       false,
                       false
                     );
@@ -338,7 +338,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "barcode",
                       XmlManagedMsg.PrimitiveType.STRING,
-                      1960064u,
+                      1960064,
                       false,
                       false
                     );
@@ -348,7 +348,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "status",
                       XmlManagedMsg.PrimitiveType.INT,
-                      13488114u,
+                      13488114,
                       false,
                       false
                     );
@@ -361,7 +361,7 @@ namespace GalteRen {
                     return new XmlManagedMsg.Fdef(
                       "driveName",
                       XmlManagedMsg.PrimitiveType.STRING,
-                      8368949u,
+                      8368949,
                       false,
                       false
                     );
@@ -393,7 +393,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "driveId",
                 XmlManagedMsg.PrimitiveType.INT,
-                7759941u,
+                7759941,
                 false,
                 false
                 )                
@@ -403,7 +403,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "driveName",
                 XmlManagedMsg.PrimitiveType.STRING,
-                8368949u,
+                8368949,
                 false,
                 false
                 )                
@@ -413,7 +413,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "mediaId",
                 XmlManagedMsg.PrimitiveType.INT,
-                1249311u,
+                1249311,
                 false,
                 false
                 )                
@@ -423,7 +423,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "barcode",
                 XmlManagedMsg.PrimitiveType.STRING,
-                1960064u,
+                1960064,
                 false,
                 false
                 )                
@@ -433,7 +433,7 @@ namespace GalteRen {
                 new XmlManagedMsg.Fdef(
                 "status",
                 XmlManagedMsg.PrimitiveType.INT,
-                13488114u,
+                13488114,
                 false,
                 false
                 )                

@@ -136,9 +136,9 @@ namespace GalteRen
             switch (fieldId) {
             case 5420050 /* associations */ :
                 // Both fields are messages; only associations is flagged as a list.
-                return new Fdef("associations", PrimitiveType.ptMessage, (UInt32)fieldId, true, false);
+                return new Fdef("associations", PrimitiveType.ptMessage, fieldId, true, false);
             case 10706424 /* errorResp */ :
-                return new Fdef("errorResp", PrimitiveType.ptMessage, (UInt32)fieldId, false, false);
+                return new Fdef("errorResp", PrimitiveType.ptMessage, fieldId, false, false);
             default:
                 return null;
             }

@@ -220,19 +220,19 @@ namespace GalteRen {
 					{
 						// The fourth argument is true only for these list fields, which sets them
 						// apart from the scalar fields in the other messages.
-						return new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.Object, 11680521u, true, false);
+						return new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.Object, 11680521, true, false);
 					}
 					break;
 				case 2:
 					if ((fieldId == 13960242))
 					{
-						return new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Object, 13960242u, true, false);
+						return new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Object, 13960242, true, false);
 					}
 					break;
 				case 4:
 					if ((fieldId == 9304164))
 					{
-						return new XmlManagedMsg.Fdef("idaList", XmlManagedMsg.PrimitiveType.Int, 9304164u, true, false);
+						return new XmlManagedMsg.Fdef("idaList", XmlManagedMsg.PrimitiveType.Int, 9304164, true, false);
 					}
 					break;
 			}
@@ -242,9 +242,9 @@ namespace GalteRen {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fieldDefs.Add(new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Object, 13960242u, true, false));
-			fieldDefs.Add(new XmlManagedMsg.Fdef("idaList", XmlManagedMsg.PrimitiveType.Int, 9304164u, true, false));
-			fieldDefs.Add(new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.Object, 11680521u, true, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Object, 13960242, true, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("idaList", XmlManagedMsg.PrimitiveType.Int, 9304164, true, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.Object, 11680521, true, false));
 			return fieldDefs;
 		}
 		

@@ -253,7 +253,7 @@ namespace GalteRen {
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("FrequencyFile", "GalteRen",
-				22679768u);
+				22679768);
 		}
 		
 		//

@@ -55,7 +55,7 @@ namespace GalteRen {
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("FrequencyFileList", "GalteRen",
-				31066518u);
+				31066518);
 		}
 		
 		//

@@ -1198,11 +1198,11 @@ namespace GalteRen {
             set { }
         }
         
-        private NorroFenDataContract.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember()]
-        public NorroFenDataContract.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -1284,7 +1284,7 @@ namespace GalteRen {
                         // never receives null, even when null was assigned and the flag is set.
                         if ((object)this.client == null)
                         {
-                            fieldValue = new NorroFenDataContract.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         fieldValue = this.client;
@@ -1322,7 +1322,7 @@ namespace GalteRen {
                 case 9:
                     if (fieldId == 1242059)
                     {
-                        this.client = (NorroFenDataContract.ClientEntity)fieldValue;
+                        this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                     }
                     break;
             }

@@ -1,7 +1,7 @@
 namespace GalteRen
 {
     using System.Runtime.Serialization;
-    using NorroFenDataContract;
+    using CvEntitiesDataContract;
 
     /// <summary>
     /// Reply carrying a list of backup sets plus error details. The same Specified-flag rules

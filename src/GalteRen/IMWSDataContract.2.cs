@@ -124,7 +124,7 @@ namespace GalteRen
                     {
                         // This must stay identical to the entry in getAllFields, with the same
                         // name, type and id, so that lookup by id and enumeration agree.
-                        return new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029u, false, false);
+                        return new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029, false, false);
                     }
                     return null;
             }
@@ -134,7 +134,7 @@ namespace GalteRen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029, false, false));
             return fields;
         }
 
@@ -371,19 +371,19 @@ namespace GalteRen
                     {
                         // The last argument is true only for platform, the single enum field in
                         // these messages. The other fields pass false.
-                        return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Enum, 12413043u, false, true);
+                        return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Enum, 12413043, false, true);
                     }
                     return null;
                 case 4:
                     if (fieldId == 6586254)
                     {
-                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254u, false, false);
+                        return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12744029)
                     {
-                        return new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029u, false, false);
+                        return new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029, false, false);
                     }
                     return null;
             }
@@ -396,9 +396,9 @@ namespace GalteRen
             // The listing order is platform, clientEntity, responseFile. This differs from the
             // order the properties are declared in. Any consumer that relies on this order sees
             // this sequence.
-            fields.Add(new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Enum, 12413043u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.Enum, 12413043, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.Object, 6586254, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("responseFile", XmlManagedMsg.PrimitiveType.Object, 12744029, false, false));
             return fields;
         }
 
@@ -565,7 +565,7 @@ namespace GalteRen
                 case 0:
                     if (fieldId == 3076010)
                     {
-                        return new XmlManagedMsg.Fdef("data", XmlManagedMsg.PrimitiveType.Long, 3076010u, false, false);
+                        return new XmlManagedMsg.Fdef("data", XmlManagedMsg.PrimitiveType.Long, 3076010, false, false);
                     }
                     return null;
             }
@@ -575,7 +575,7 @@ namespace GalteRen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("data", XmlManagedMsg.PrimitiveType.Long, 3076010u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("data", XmlManagedMsg.PrimitiveType.Long, 3076010, false, false));
             return fields;
         }
 
@@ -777,7 +777,7 @@ namespace GalteRen
                 case 8:
                     if (fieldId == 3513868)
                     {
-                        return new XmlManagedMsg.Fdef("credentails", XmlManagedMsg.PrimitiveType.Object, 3513868u, false, false);
+                        return new XmlManagedMsg.Fdef("credentails", XmlManagedMsg.PrimitiveType.Object, 3513868, false, false);
                     }
                     return null;
             }
@@ -787,7 +787,7 @@ namespace GalteRen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("credentails", XmlManagedMsg.PrimitiveType.Object, 3513868u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("credentails", XmlManagedMsg.PrimitiveType.Object, 3513868, false, false));
             return fields;
         }
 
@@ -939,7 +939,7 @@ namespace GalteRen
                     {
                         // ByteArray tells the message layer how to encode the field. It must match
                         // the byte[] type of the property.
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.ByteArray, 9026203u, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.ByteArray, 9026203, false, false);
                     }
                     return null;
             }
@@ -949,7 +949,7 @@ namespace GalteRen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.ByteArray, 9026203u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.ByteArray, 9026203, false, false));
             return fields;
         }
 
@@ -1084,7 +1084,7 @@ namespace GalteRen
                     {
                         // UInt here must agree with the uint property type, or the layer would
                         // encode the value with the wrong type.
-                        return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt, 6306678u, false, false);
+                        return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt, 6306678, false, false);
                     }
                     return null;
             }
@@ -1094,7 +1094,7 @@ namespace GalteRen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt, 6306678u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.UInt, 6306678, false, false));
             return fields;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using AppDataContract;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 using System.Xml;

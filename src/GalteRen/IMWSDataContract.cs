@@ -459,49 +459,49 @@ namespace GalteRen {
                             // The fourth argument is false for every field of this message. In the
                             // storage-policy list request it is true only for the list-valued
                             // groups field.
-                            return new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00AD84FB, false, false);
+                            return new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.UInt32, 0x00AD84FB, false, false);
                         }
                         if (fieldId == (uint)0x0090B5E7) {
-                            return new XmlManagedMsg.Fdef ("destPath", XmlManagedMsg.PrimitiveType.String, (uint)0x0090B5E7, false, false);
+                            return new XmlManagedMsg.Fdef ("destPath", XmlManagedMsg.PrimitiveType.String, 0x0090B5E7, false, false);
                         }
                         return null;
                     }
                 case 2: {
                         if (fieldId == (uint)0x0060397C) {
-                            return new XmlManagedMsg.Fdef ("containerId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x0060397C, false, false);
+                            return new XmlManagedMsg.Fdef ("containerId", XmlManagedMsg.PrimitiveType.UInt32, 0x0060397C, false, false);
                         }
                         if (fieldId == (uint)0x00E7344A) {
-                            return new XmlManagedMsg.Fdef ("srcClientId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00E7344A, false, false);
+                            return new XmlManagedMsg.Fdef ("srcClientId", XmlManagedMsg.PrimitiveType.UInt32, 0x00E7344A, false, false);
                         }
                         return null;
                     }
                 case 4: {
                         if (fieldId == (uint)0x001AFCF6) {
-                            return new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, (uint)0x001AFCF6, false, false);
+                            return new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, 0x001AFCF6, false, false);
                         }
                         return null;
                     }
                 case 5: {
                         if (fieldId == (uint)0x0041C4F9) {
-                            return new XmlManagedMsg.Fdef ("extendedOpts", XmlManagedMsg.PrimitiveType.Int64, (uint)0x0041C4F9, false, false);
+                            return new XmlManagedMsg.Fdef ("extendedOpts", XmlManagedMsg.PrimitiveType.Int64, 0x0041C4F9, false, false);
                         }
                         return null;
                     }
                 case 6: {
                         if (fieldId == (uint)0x009ED708) {
-                            return new XmlManagedMsg.Fdef ("destClientId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x009ED708, false, false);
+                            return new XmlManagedMsg.Fdef ("destClientId", XmlManagedMsg.PrimitiveType.UInt32, 0x009ED708, false, false);
                         }
                         if (fieldId == (uint)0x00374B38) {
-                            return new XmlManagedMsg.Fdef ("netUserPswd", XmlManagedMsg.PrimitiveType.String, (uint)0x00374B38, false, false);
+                            return new XmlManagedMsg.Fdef ("netUserPswd", XmlManagedMsg.PrimitiveType.String, 0x00374B38, false, false);
                         }
                         return null;
                     }
                 case 7: {
                         if (fieldId == (uint)0x00361DB3) {
-                            return new XmlManagedMsg.Fdef ("netUserName", XmlManagedMsg.PrimitiveType.String, (uint)0x00361DB3, false, false);
+                            return new XmlManagedMsg.Fdef ("netUserName", XmlManagedMsg.PrimitiveType.String, 0x00361DB3, false, false);
                         }
                         if (fieldId == (uint)0x00D1089B) {
-                            return new XmlManagedMsg.Fdef ("backupsetId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00D1089B, false, false);
+                            return new XmlManagedMsg.Fdef ("backupsetId", XmlManagedMsg.PrimitiveType.UInt32, 0x00D1089B, false, false);
                         }
                         return null;
                     }
@@ -515,16 +515,16 @@ namespace GalteRen {
         /// </summary>
         public override List<Fdef> getAllFields () {
             List<Fdef> allFields = new List<Fdef> ();
-            allFields.Add (new XmlManagedMsg.Fdef ("netUserName", XmlManagedMsg.PrimitiveType.String, (uint)0x00361DB3, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("destClientId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x009ED708, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00AD84FB, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("destPath", XmlManagedMsg.PrimitiveType.String, (uint)0x0090B5E7, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("extendedOpts", XmlManagedMsg.PrimitiveType.Int64, (uint)0x0041C4F9, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("backupsetId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00D1089B, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, (uint)0x001AFCF6, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("containerId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x0060397C, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("srcClientId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00E7344A, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("netUserPswd", XmlManagedMsg.PrimitiveType.String, (uint)0x00374B38, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("netUserName", XmlManagedMsg.PrimitiveType.String, 0x00361DB3, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("destClientId", XmlManagedMsg.PrimitiveType.UInt32, 0x009ED708, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.UInt32, 0x00AD84FB, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("destPath", XmlManagedMsg.PrimitiveType.String, 0x0090B5E7, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("extendedOpts", XmlManagedMsg.PrimitiveType.Int64, 0x0041C4F9, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("backupsetId", XmlManagedMsg.PrimitiveType.UInt32, 0x00D1089B, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, 0x001AFCF6, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("containerId", XmlManagedMsg.PrimitiveType.UInt32, 0x0060397C, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("srcClientId", XmlManagedMsg.PrimitiveType.UInt32, 0x00E7344A, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("netUserPswd", XmlManagedMsg.PrimitiveType.String, 0x00374B38, false, false));
             return allFields;
         }
 
@@ -908,19 +908,19 @@ namespace GalteRen {
                         if (fieldId == (uint)0x003DD9D4) {
                             // The fourth argument, true, is set only for groups, the one
                             // list-valued field. Its element type is given as String.
-                            return new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.String, (uint)0x003DD9D4, true, false);
+                            return new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.String, 0x003DD9D4, true, false);
                         }
                         return null;
                     }
                 case 4: {
                         if (fieldId == (uint)0x001AFCF6) {
-                            return new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, (uint)0x001AFCF6, false, false);
+                            return new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, 0x001AFCF6, false, false);
                         }
                         return null;
                     }
                 case 5: {
                         if (fieldId == (uint)0x00D8C16F) {
-                            return new XmlManagedMsg.Fdef ("domainName", XmlManagedMsg.PrimitiveType.String, (uint)0x00D8C16F, false, false);
+                            return new XmlManagedMsg.Fdef ("domainName", XmlManagedMsg.PrimitiveType.String, 0x00D8C16F, false, false);
                         }
                         return null;
                     }
@@ -934,9 +934,9 @@ namespace GalteRen {
         /// </summary>
         public override List<Fdef> getAllFields () {
             List<Fdef> allFields = new List<Fdef> ();
-            allFields.Add (new XmlManagedMsg.Fdef ("domainName", XmlManagedMsg.PrimitiveType.String, (uint)0x00D8C16F, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, (uint)0x001AFCF6, false, false));
-            allFields.Add (new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.String, (uint)0x003DD9D4, true, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("domainName", XmlManagedMsg.PrimitiveType.String, 0x00D8C16F, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("userName", XmlManagedMsg.PrimitiveType.String, 0x001AFCF6, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.String, 0x003DD9D4, true, false));
             return allFields;
         }
 
@@ -1119,7 +1119,7 @@ namespace GalteRen {
             switch (fieldId % 10) {
                 case 6: {
                         if (fieldId == (uint)0x00A32588) {
-                            return new XmlManagedMsg.Fdef ("storagePolicyId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00A32588, false, false);
+                            return new XmlManagedMsg.Fdef ("storagePolicyId", XmlManagedMsg.PrimitiveType.UInt32, 0x00A32588, false, false);
                         }
                         return null;
                     }
@@ -1129,7 +1129,7 @@ namespace GalteRen {
 
         public override List<Fdef> getAllFields () {
             List<Fdef> allFields = new List<Fdef> ();
-            allFields.Add (new XmlManagedMsg.Fdef ("storagePolicyId", XmlManagedMsg.PrimitiveType.UInt32, (uint)0x00A32588, false, false));
+            allFields.Add (new XmlManagedMsg.Fdef ("storagePolicyId", XmlManagedMsg.PrimitiveType.UInt32, 0x00A32588, false, false));
             return allFields;
         }
 

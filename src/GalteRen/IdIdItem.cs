@@ -147,13 +147,13 @@ namespace GalteRen {
 				case 4:
 					if ((fieldId == 104054))
 					{
-						return new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.UInt, 104054u, false, false);
+						return new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.UInt, 104054, false, false);
 					}
 					break;
 				case 5:
 					if ((fieldId == 104055))
 					{
-						return new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.UInt, 104055u, false, false);
+						return new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.UInt, 104055, false, false);
 					}
 					break;
 			}
@@ -164,8 +164,8 @@ namespace GalteRen {
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// Here id2 comes before id1, unlike the numeric order of their IDs.
-			fieldDefs.Add(new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.UInt, 104055u, false, false));
-			fieldDefs.Add(new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.UInt, 104054u, false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("id2", XmlManagedMsg.PrimitiveType.UInt, 104055, false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("id1", XmlManagedMsg.PrimitiveType.UInt, 104054, false, false));
 			return fieldDefs;
 		}
 		

@@ -203,7 +203,7 @@ namespace GalteRen
                 case 5:
                     if ((fieldId == 1280985)) // includeAll
                     {
-                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.U32Type, 1280985, false, false);
+                        return new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.UInt, 1280985, false, false);
                     }
                     break;
             } // end switch
@@ -217,7 +217,7 @@ namespace GalteRen
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // includeAll is listed first although criterias is declared first. Lookups go by id,
             // not by position.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.U32Type, 1280985, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("includeAll", XmlManagedMsg.PrimitiveType.UInt, 1280985, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("criterias", XmlManagedMsg.PrimitiveType.ObjectType, 14814452, true, false));
             return fieldDefs;
         }

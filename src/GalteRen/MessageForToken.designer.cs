@@ -8,7 +8,7 @@ namespace GalteRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_MessageForToken", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class MessageForToken : global::XmlManagedMsg.CSMessageBase {
+    public partial class MessageForToken : CSMessageBase {
         
         private int messageIdField;
         

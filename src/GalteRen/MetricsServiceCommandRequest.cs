@@ -175,11 +175,11 @@ namespace GalteRen
 
             switch (fieldId) {
             case 6067210 /* requestId */ :
-                return new Fdef("requestId", PrimitiveType.ptInt, (UInt32)fieldId, false, false);
+                return new Fdef("requestId", PrimitiveType.ptInt, fieldId, false, false);
             case 9468814 /* tasks */ :
-                return new Fdef("tasks", PrimitiveType.ptMessage, (UInt32)fieldId, true, false);
+                return new Fdef("tasks", PrimitiveType.ptMessage, fieldId, true, false);
             case 7662329 /* csguid */ :
-                return new Fdef("csguid", PrimitiveType.ptString, (UInt32)fieldId, false, false);
+                return new Fdef("csguid", PrimitiveType.ptString, fieldId, false, false);
             default:
                 return null;
             }

@@ -131,9 +131,9 @@ namespace GalteRen
 
             switch (fieldId) {
             case 6067210 /* requestId */ :
-                return new Fdef("requestId", PrimitiveType.ptInt, (UInt32)fieldId, false, false);
+                return new Fdef("requestId", PrimitiveType.ptInt, fieldId, false, false);
             case 9468814 /* tasks */ :
-                return new Fdef("tasks", PrimitiveType.ptMessage, (UInt32)fieldId, true, false);
+                return new Fdef("tasks", PrimitiveType.ptMessage, fieldId, true, false);
             default:
                 return null;
             }

@@ -153,11 +153,11 @@ namespace GalteRen
 
             switch (fieldId) {
             case 8319360 /* taskId */ :
-                return new Fdef("taskId", PrimitiveType.ptInt, (UInt32)fieldId, false, false);
+                return new Fdef("taskId", PrimitiveType.ptInt, fieldId, false, false);
             case 1120513 /* output */ :
-                return new Fdef("output", PrimitiveType.ptString, (UInt32)fieldId, false, false);
+                return new Fdef("output", PrimitiveType.ptString, fieldId, false, false);
             case 10268693 /* errorCode */ :
-                return new Fdef("errorCode", PrimitiveType.ptInt, (UInt32)fieldId, false, false);
+                return new Fdef("errorCode", PrimitiveType.ptInt, fieldId, false, false);
             default:
                 return null;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using AppDataContract;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;

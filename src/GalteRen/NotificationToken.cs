@@ -280,7 +280,7 @@ namespace GalteRen
                 switch (fieldId) 
                 {
                 case 16080340:
-                    return new Fdef("messageText", PrimitiveType.stringType, UInt32.Parse("16080340"), false, false);
+                    return new Fdef("messageText", PrimitiveType.stringType, Int32.Parse("16080340"), false, false);
                 default:
                     break;
                 }
@@ -289,7 +289,7 @@ namespace GalteRen
                 switch (fieldId) 
                 {
                 case 13641972:
-                    return new Fdef("tokenId", PrimitiveType.intType, UInt32.Parse("13641972"), false, false);
+                    return new Fdef("tokenId", PrimitiveType.intType, Int32.Parse("13641972"), false, false);
                 default:
                     break;
                 }
@@ -300,7 +300,7 @@ namespace GalteRen
                 case 427117:
                     // The fourth Fdef argument is true only for messageParams, the only list field
                     // of this class.
-                    return new Fdef("messageParams", PrimitiveType.msgType, UInt32.Parse("427117"), true, false);
+                    return new Fdef("messageParams", PrimitiveType.msgType, Int32.Parse("427117"), true, false);
                 default:
                     break;
                 }
@@ -309,7 +309,7 @@ namespace GalteRen
                 switch (fieldId) 
                 {
                 case 2827138:
-                    return new Fdef("messageId", PrimitiveType.intType, UInt32.Parse("2827138"), false, false);
+                    return new Fdef("messageId", PrimitiveType.intType, Int32.Parse("2827138"), false, false);
                 default:
                     break;
                 }
@@ -323,10 +323,10 @@ namespace GalteRen
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> result = new List<Fdef>();
-            result.Add(new Fdef("messageText", PrimitiveType.stringType, UInt32.Parse("16080340"), false, false));
-            result.Add(new Fdef("tokenId", PrimitiveType.intType, UInt32.Parse("13641972"), false, false));
-            result.Add(new Fdef("messageId", PrimitiveType.intType, UInt32.Parse("2827138"), false, false));
-            result.Add(new Fdef("messageParams", PrimitiveType.msgType, UInt32.Parse("427117"), true, false));
+            result.Add(new Fdef("messageText", PrimitiveType.stringType, Int32.Parse("16080340"), false, false));
+            result.Add(new Fdef("tokenId", PrimitiveType.intType, Int32.Parse("13641972"), false, false));
+            result.Add(new Fdef("messageId", PrimitiveType.intType, Int32.Parse("2827138"), false, false));
+            result.Add(new Fdef("messageParams", PrimitiveType.msgType, Int32.Parse("427117"), true, false));
             return result;
         }
 

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using GalteRen;
 using System.Runtime.Serialization;
-using XmlManagedMsgBase;
 namespace GalteRen 
 {
 	/// <summary>

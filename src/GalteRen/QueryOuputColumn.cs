@@ -1,10 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsg = DALRAVIK.Communication;
+using AppDataContract;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
-[assembly: CLSCompliant(true)]
 
 namespace GalteRen
 {
@@ -246,25 +245,25 @@ namespace GalteRen
 				case 1:
 				    if ((fieldId==8267521))
 					{
-					return (new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, (System.UInt32)8267521,false,false));
+					return (new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, 8267521,false,false));
 					}
 				    return(null);//invalid fieldId
 				case 2:
 				    if ((fieldId==8618482))
 					{
-					return (new XmlManagedMsg.Fdef("sqlDataType", XmlManagedMsg.PrimitiveType.StringType, (System.UInt32)8618482,false,false));
+					return (new XmlManagedMsg.Fdef("sqlDataType", XmlManagedMsg.PrimitiveType.StringType, 8618482,false,false));
 					}
 				    return(null);//invalid fieldId
 				case 3:
 				    if ((fieldId==8324123))
 					{
-					return (new XmlManagedMsg.Fdef("origColumnDataType", XmlManagedMsg.PrimitiveType.EnumType, (System.UInt32)8324123,false,true));
+					return (new XmlManagedMsg.Fdef("origColumnDataType", XmlManagedMsg.PrimitiveType.EnumType, 8324123,false,true));
 					}
 				    return(null);//invalid fieldId
 				case 9:
 				    if ((fieldId==7159239))
 					{
-					return (new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, (System.UInt32)7159239,false,false));
+					return (new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, 7159239,false,false));
 					}
 				    return(null);//invalid fieldId
 				default:
@@ -280,10 +279,10 @@ namespace GalteRen
 		public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List <XmlManagedMsg.Fdef> f = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			f.Add(new XmlManagedMsg.Fdef("sqlDataType", XmlManagedMsg.PrimitiveType.StringType, (System.UInt32)8618482,false,false));
-			f.Add(new XmlManagedMsg.Fdef("origColumnDataType", XmlManagedMsg.PrimitiveType.EnumType, (System.UInt32)8324123,false,true));
-			f.Add(new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, (System.UInt32)7159239,false,false));
-			f.Add(new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, (System.UInt32)8267521,false,false));
+			f.Add(new XmlManagedMsg.Fdef("sqlDataType", XmlManagedMsg.PrimitiveType.StringType, 8618482,false,false));
+			f.Add(new XmlManagedMsg.Fdef("origColumnDataType", XmlManagedMsg.PrimitiveType.EnumType, 8324123,false,true));
+			f.Add(new XmlManagedMsg.Fdef("isPrimaryKey", XmlManagedMsg.PrimitiveType.BoolType, 7159239,false,false));
+			f.Add(new XmlManagedMsg.Fdef("columnName", XmlManagedMsg.PrimitiveType.StringType, 8267521,false,false));
 			return (f);
 
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsg = DALRAVIK.Communication;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 
@@ -133,7 +132,7 @@ namespace GalteRen
 					{
 					// The fourth argument is true only for this list field; the scalar fields in
 					// QueryOuputColumn pass false there.
-					return (new XmlManagedMsg.Fdef("queryOutputCols", XmlManagedMsg.PrimitiveType.MessageType, (System.UInt32)16346748,true,false));
+					return (new XmlManagedMsg.Fdef("queryOutputCols", XmlManagedMsg.PrimitiveType.MessageType, 16346748,true,false));
 					}
 				    return(null);//invalid fieldId
 				default:
@@ -145,7 +144,7 @@ namespace GalteRen
 		public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List <XmlManagedMsg.Fdef> f = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			f.Add(new XmlManagedMsg.Fdef("queryOutputCols", XmlManagedMsg.PrimitiveType.MessageType, (System.UInt32)16346748,true,false));
+			f.Add(new XmlManagedMsg.Fdef("queryOutputCols", XmlManagedMsg.PrimitiveType.MessageType, 16346748,true,false));
 			return (f);
 
 		}

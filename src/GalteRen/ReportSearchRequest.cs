@@ -92,7 +92,7 @@ namespace GalteRen {
 		switch(fieldId % 10){
 			case 0:
 				if (fieldId == 14226610) {
-					return new Fdef("QueryParameters", PrimitiveType.CLASS_CLASS, (uint)14226610, true, false);
+					return new Fdef("QueryParameters", PrimitiveType.CLASS_CLASS, 14226610, true, false);
 				}
 			break;
 		}
@@ -103,7 +103,7 @@ namespace GalteRen {
 
 		List<Fdef> list = new List<Fdef>();
 		// The id, name and type here must stay the same as in getFieldDef.
-		list.Add(new Fdef("QueryParameters", PrimitiveType.CLASS_CLASS, (uint)14226610, true, false));
+		list.Add(new Fdef("QueryParameters", PrimitiveType.CLASS_CLASS, 14226610, true, false));
 		return list;
 	}
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){

@@ -147,23 +147,23 @@ namespace GalteRen {
 		switch(fieldId % 10){
 			case 1:
 				if (fieldId == 5097501) {
-					return new Fdef("result", PrimitiveType.STRING_CLASS, (uint)5097501, false, false);
+					return new Fdef("result", PrimitiveType.STRING_CLASS, 5097501, false, false);
 				}
 			break;
 			case 3:
 				if (fieldId == 5022633) {
-					return new Fdef("warningCode", PrimitiveType.INT_CLASS, (uint)5022633, false, false);
+					return new Fdef("warningCode", PrimitiveType.INT_CLASS, 5022633, false, false);
 				}
 				if (fieldId == 10268693) {
-					return new Fdef("errorCode", PrimitiveType.INT_CLASS, (uint)10268693, false, false);
+					return new Fdef("errorCode", PrimitiveType.INT_CLASS, 10268693, false, false);
 				}
 			break;
 			case 7:
 				if (fieldId == 12053727) {
-					return new Fdef("errorMessage", PrimitiveType.OBJECT_CLASS, (uint)12053727, false, false);
+					return new Fdef("errorMessage", PrimitiveType.OBJECT_CLASS, 12053727, false, false);
 				}
 				if (fieldId == 6447307) {
-					return new Fdef("warningMessage", PrimitiveType.STRING_CLASS, (uint)6447307, false, false);
+					return new Fdef("warningMessage", PrimitiveType.STRING_CLASS, 6447307, false, false);
 				}
 			break;
 		}
@@ -176,11 +176,11 @@ namespace GalteRen {
 	public override List<Fdef> getAllFields(){
 
 		List<Fdef> list = new List<Fdef>();
-		list.Add(new Fdef("result", PrimitiveType.STRING_CLASS, (uint)5097501, false, false));
-		list.Add(new Fdef("warningCode", PrimitiveType.INT_CLASS, (uint)5022633, false, false));
-		list.Add(new Fdef("errorMessage", PrimitiveType.OBJECT_CLASS, (uint)12053727, false, false));
-		list.Add(new Fdef("errorCode", PrimitiveType.INT_CLASS, (uint)10268693, false, false));
-		list.Add(new Fdef("warningMessage", PrimitiveType.STRING_CLASS, (uint)6447307, false, false));
+		list.Add(new Fdef("result", PrimitiveType.STRING_CLASS, 5097501, false, false));
+		list.Add(new Fdef("warningCode", PrimitiveType.INT_CLASS, 5022633, false, false));
+		list.Add(new Fdef("errorMessage", PrimitiveType.OBJECT_CLASS, 12053727, false, false));
+		list.Add(new Fdef("errorCode", PrimitiveType.INT_CLASS, 10268693, false, false));
+		list.Add(new Fdef("warningMessage", PrimitiveType.STRING_CLASS, 6447307, false, false));
 		return list;
 	}
 	/// <summary>

@@ -10,7 +10,7 @@ namespace GalteRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_SetSubscriptionbasedAlertsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetSubscriptionbasedAlertsResp : global::XmlManagedMsg.CSMessageBase
+    public class SetSubscriptionbasedAlertsResp : CSMessageBase
     {
         private string errorMessageField;
         
@@ -184,15 +184,15 @@ namespace GalteRen
         	switch(fieldId % 10) {
         		case 3: 
         			if(fieldId == 10268693) {
-        				return new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(10268693)), false, false);
+        				return new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
         			}
         			break;
         		case 7: 
         			if(fieldId == 12053727) {
-        				return new global::XmlManagedMsg.Fdef("errorMessage", global::XmlManagedMsg.PrimitiveType.String, ((uint)(12053727)), false, false);
+        				return new global::XmlManagedMsg.Fdef("errorMessage", global::XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
         			}
         			if(fieldId == 3599307) {
-        				return new global::XmlManagedMsg.Fdef("user", global::XmlManagedMsg.PrimitiveType.Entity, ((uint)(3599307)), false, false);
+        				return new global::XmlManagedMsg.Fdef("user", global::XmlManagedMsg.PrimitiveType.Entity, 3599307, false, false);
         			}
         			break;
         	}
@@ -206,9 +206,9 @@ namespace GalteRen
         	// The order of this list is errorMessage, errorCode, user. It does not follow the
         	// numeric order of the ids.
         	List<XmlManagedMsg.Fdef> aFields = new List<XmlManagedMsg.Fdef>();
-        	aFields.Add(new global::XmlManagedMsg.Fdef("errorMessage", global::XmlManagedMsg.PrimitiveType.String, ((uint)(12053727)), false, false));
-        	aFields.Add(new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(10268693)), false, false));
-        	aFields.Add(new global::XmlManagedMsg.Fdef("user", global::XmlManagedMsg.PrimitiveType.Entity, ((uint)(3599307)), false, false));
+        	aFields.Add(new global::XmlManagedMsg.Fdef("errorMessage", global::XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+        	aFields.Add(new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
+        	aFields.Add(new global::XmlManagedMsg.Fdef("user", global::XmlManagedMsg.PrimitiveType.Entity, 3599307, false, false));
         	return aFields;
         }
         

@@ -392,7 +392,7 @@ namespace GalteRen
                     {
                         case 16080340: // messageText
                         {
-                            return new Fdef("messageText", PrimitiveType.Xstring, (uint)16080340, false, false); 
+                            return new Fdef("messageText", PrimitiveType.Xstring, 16080340, false, false); 
                         }
                         default:
                             // name not found ...
@@ -406,7 +406,7 @@ namespace GalteRen
                     {
                         case 12892215: // performedBy
                         {
-                            return new Fdef("performedBy", PrimitiveType.Xstring, (uint)12892215, false, false); 
+                            return new Fdef("performedBy", PrimitiveType.Xstring, 12892215, false, false); 
                         }
                         default:
                             // name not found ...
@@ -420,7 +420,7 @@ namespace GalteRen
                     {
                         case 15400967: // message
                         {
-                            return new Fdef("message", PrimitiveType.complexType, (uint)15400967, false, false); 
+                            return new Fdef("message", PrimitiveType.complexType, 15400967, false, false); 
                         }
                         default:
                             // name not found ...
@@ -434,7 +434,7 @@ namespace GalteRen
                     {
                         case 5229679: // detectedTime
                         {
-                            return new Fdef("detectedTime", PrimitiveType.Xstring, (uint)5229679, false, false); 
+                            return new Fdef("detectedTime", PrimitiveType.Xstring, 5229679, false, false); 
                         }
                         default:
                             // name not found ...
@@ -457,10 +457,10 @@ namespace GalteRen
         {
             // Entries are in declaration order. The ids and types must agree with getFieldDef.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("detectedTime", PrimitiveType.Xstring, (uint)5229679, false, false)); 
-            fields.Add(new Fdef("messageText", PrimitiveType.Xstring, (uint)16080340, false, false)); 
-            fields.Add(new Fdef("performedBy", PrimitiveType.Xstring, (uint)12892215, false, false)); 
-            fields.Add(new Fdef("message", PrimitiveType.complexType, (uint)15400967, false, false)); 
+            fields.Add(new Fdef("detectedTime", PrimitiveType.Xstring, 5229679, false, false)); 
+            fields.Add(new Fdef("messageText", PrimitiveType.Xstring, 16080340, false, false)); 
+            fields.Add(new Fdef("performedBy", PrimitiveType.Xstring, 12892215, false, false)); 
+            fields.Add(new Fdef("message", PrimitiveType.complexType, 15400967, false, false)); 
             return fields;
         }
 

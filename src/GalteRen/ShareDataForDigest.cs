@@ -306,7 +306,7 @@ namespace GalteRen
                     {
                         case 5234022: // shareBrowseUrl
                         {
-                            return new Fdef("shareBrowseUrl", PrimitiveType.Xstring, (uint)5234022, false, false); 
+                            return new Fdef("shareBrowseUrl", PrimitiveType.Xstring, 5234022, false, false); 
                         }
                         default:
                             // name not found ...
@@ -321,13 +321,13 @@ namespace GalteRen
                     {
                         case 10386594: // shareEntity
                         {
-                            return new Fdef("shareEntity", PrimitiveType.complexType, (uint)10386594, false, false); 
+                            return new Fdef("shareEntity", PrimitiveType.complexType, 10386594, false, false); 
                         }
                         case 9657644: // shareActivities
                         {
                             // The true in the fourth argument marks shareActivities as a list,
                             // while the other two fields are single values.
-                            return new Fdef("shareActivities", PrimitiveType.complexType, (uint)9657644, true, false); 
+                            return new Fdef("shareActivities", PrimitiveType.complexType, 9657644, true, false); 
                         }
                         default:
                             // name not found ...
@@ -346,9 +346,9 @@ namespace GalteRen
         {
             // Must stay consistent with getFieldDef for every id, type and list flag.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("shareBrowseUrl", PrimitiveType.Xstring, (uint)5234022, false, false)); 
-            fields.Add(new Fdef("shareEntity", PrimitiveType.complexType, (uint)10386594, false, false)); 
-            fields.Add(new Fdef("shareActivities", PrimitiveType.complexType, (uint)9657644, true, false)); 
+            fields.Add(new Fdef("shareBrowseUrl", PrimitiveType.Xstring, 5234022, false, false)); 
+            fields.Add(new Fdef("shareEntity", PrimitiveType.complexType, 10386594, false, false)); 
+            fields.Add(new Fdef("shareActivities", PrimitiveType.complexType, 9657644, true, false)); 
             return fields;
         }
 

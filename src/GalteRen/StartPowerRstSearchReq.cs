@@ -304,7 +304,7 @@ namespace GalteRen {
         }
         
         /// <summary>
-        /// A 64-bit value, declared as BIGINTEGER in the field definitions, unlike the int fields,
+        /// A 64-bit value, declared as Long in the field definitions, unlike the int fields,
         /// which are INTEGER.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -806,7 +806,7 @@ namespace GalteRen {
                 case 5:
                     switch (fieldId) {
                         case 4310265: {
-                            return new XmlManagedMsg.Fdef("extendedOpts", XmlManagedMsg.PrimitiveType.BIGINTEGER, 4310265, false, false);
+                            return new XmlManagedMsg.Fdef("extendedOpts", XmlManagedMsg.PrimitiveType.Long, 4310265, false, false);
                                       }
                         default:
                             return null;
@@ -871,7 +871,7 @@ namespace GalteRen {
             listFD.Add(new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.INTEGER, 10409736, false, false));
             listFD.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.INTEGER, 11371771, false, false));
             listFD.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.STRING, 9483751, false, false));
-            listFD.Add(new XmlManagedMsg.Fdef("extendedOpts", XmlManagedMsg.PrimitiveType.BIGINTEGER, 4310265, false, false));
+            listFD.Add(new XmlManagedMsg.Fdef("extendedOpts", XmlManagedMsg.PrimitiveType.Long, 4310265, false, false));
             listFD.Add(new XmlManagedMsg.Fdef("isDiskBrowse", XmlManagedMsg.PrimitiveType.BOOLEAN, 11088721, false, false));
             listFD.Add(new XmlManagedMsg.Fdef("JobExpirationDate", XmlManagedMsg.PrimitiveType.STRING, 12687354, false, false));
             listFD.Add(new XmlManagedMsg.Fdef("shareFolder", XmlManagedMsg.PrimitiveType.ARRAY, 6141229, false, false));

@@ -8,7 +8,7 @@ namespace GalteRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_SyncSRMClientAdvisories", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class SyncSRMClientAdvisories : global::XmlManagedMsg.CSMessageBase {
+    public partial class SyncSRMClientAdvisories : CSMessageBase {
         
         private uint syncTimeField;
         

@@ -8,7 +8,7 @@ namespace GalteRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_SyncSRMSourceAdvisories", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class SyncSRMSourceAdvisories : global::XmlManagedMsg.CSMessageBase {
+    public partial class SyncSRMSourceAdvisories : CSMessageBase {
         
         private uint syncTimeField;
         

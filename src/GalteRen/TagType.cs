@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using GalteRen;
-using XmlManagedMsgBase;
 
 /* WARNING: DO NOT MODIFY PUBLISHED ENUM VALUES.
  *	 

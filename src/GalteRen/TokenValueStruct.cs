@@ -418,14 +418,14 @@ namespace GalteRen
                     {
                         case 13641972: // tokenId
                         {
-                            return new Fdef("tokenId", PrimitiveType.Xint, (uint)13641972, false, false); 
+                            return new Fdef("tokenId", PrimitiveType.Xint, 13641972, false, false); 
                         }
                         case 2302902: // tokenValueList
                         {
                             // The list flag is true, and the type is that of each element, not of
                             // the list as a whole. The same rule applies to tokenValueUrlList
                             // below.
-                            return new Fdef("tokenValueList", PrimitiveType.Xstring, (uint)2302902, true, false); 
+                            return new Fdef("tokenValueList", PrimitiveType.Xstring, 2302902, true, false); 
                         }
                         default:
                             // name not found ...
@@ -439,7 +439,7 @@ namespace GalteRen
                     {
                         case 11316265: // shareData
                         {
-                            return new Fdef("shareData", PrimitiveType.complexType, (uint)11316265, false, false); 
+                            return new Fdef("shareData", PrimitiveType.complexType, 11316265, false, false); 
                         }
                         default:
                             // name not found ...
@@ -453,11 +453,11 @@ namespace GalteRen
                     {
                         case 6406839: // valuesParameterized
                         {
-                            return new Fdef("valuesParameterized", PrimitiveType.complexType, (uint)6406839, true, false); 
+                            return new Fdef("valuesParameterized", PrimitiveType.complexType, 6406839, true, false); 
                         }
                         case 3747989: // tokenValueUrlList
                         {
-                            return new Fdef("tokenValueUrlList", PrimitiveType.Xstring, (uint)3747989, true, false); 
+                            return new Fdef("tokenValueUrlList", PrimitiveType.Xstring, 3747989, true, false); 
                         }
                         default:
                             // name not found ...
@@ -476,11 +476,11 @@ namespace GalteRen
         {
             // Must agree with getFieldDef for every id, type and list flag.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("tokenId", PrimitiveType.Xint, (uint)13641972, false, false)); 
-            fields.Add(new Fdef("tokenValueList", PrimitiveType.Xstring, (uint)2302902, true, false)); 
-            fields.Add(new Fdef("shareData", PrimitiveType.complexType, (uint)11316265, false, false)); 
-            fields.Add(new Fdef("valuesParameterized", PrimitiveType.complexType, (uint)6406839, true, false)); 
-            fields.Add(new Fdef("tokenValueUrlList", PrimitiveType.Xstring, (uint)3747989, true, false)); 
+            fields.Add(new Fdef("tokenId", PrimitiveType.Xint, 13641972, false, false)); 
+            fields.Add(new Fdef("tokenValueList", PrimitiveType.Xstring, 2302902, true, false)); 
+            fields.Add(new Fdef("shareData", PrimitiveType.complexType, 11316265, false, false)); 
+            fields.Add(new Fdef("valuesParameterized", PrimitiveType.complexType, 6406839, true, false)); 
+            fields.Add(new Fdef("tokenValueUrlList", PrimitiveType.Xstring, 3747989, true, false)); 
             return fields;
         }
 

@@ -690,11 +690,11 @@ public class UploadRequest : CSMessageBase
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.IMWS:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     XmlManagedMsg.IMWSDataContract dataContractb = new XmlManagedMsg.IMWSDataContract();
                     return dataContractb;
 
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     System.SerializableAttribute serializable = new System.SerializableAttribute();
                     return serializable;
 

@@ -228,11 +228,11 @@ public class UploadResponse : CSMessageBase
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.IMWS:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     XmlManagedMsg.IMWSDataContract dataContractb = new XmlManagedMsg.IMWSDataContract();
                     return dataContractb;
 
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     System.SerializableAttribute serializable = new System.SerializableAttribute();
                     return serializable;
 

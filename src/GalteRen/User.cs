@@ -6,7 +6,7 @@ namespace GalteRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_IdIdName", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IdIdName : XmlManagedMsg.CSMessageBase {
+    public class IdIdName : CSMessageBase {
 
         private uint id2Field;
 
@@ -348,7 +348,7 @@ namespace GalteRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_ReportingParams", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportingParams : XmlManagedMsg.CSMessageBase {
+    public class ReportingParams : CSMessageBase {
 
         private uint persistTimeSecondsField;
 
@@ -595,7 +595,7 @@ namespace GalteRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_AppTypeFilters", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AppTypeFilters : XmlManagedMsg.CSMessageBase {
+    public class AppTypeFilters : CSMessageBase {
 
         private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> appTypeFilterField;
 
@@ -759,7 +759,7 @@ namespace GalteRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_NTNonGalaxyUser", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NTNonGalaxyUser : XmlManagedMsg.CSMessageBase {
+    public class NTNonGalaxyUser : CSMessageBase {
 
         private RecipientType recipientTypeField;
 

@@ -273,7 +273,7 @@ public class AddOnComponents : CSMessageBase
     {
         switch (attributeName)
         {
-            case AttributeEnum.attMsgBase:
+            case AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.attSerializable:
                 return new System.SerializableAttribute();

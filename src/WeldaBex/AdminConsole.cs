@@ -118,7 +118,7 @@ namespace WeldaBex
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("AdminConsole", "WeldaBex", (System.UInt32)142100264);
+            return new Cdef("AdminConsole", "WeldaBex", 142100264);
         }
 
         /// <summary>
@@ -228,16 +228,16 @@ namespace WeldaBex
                     switch (fieldId)
                     {
                         case (5183815):
-                            return new Fdef("adminConsoleURL", PrimitiveType.dtstring, ((System.UInt32)(5183815)), false, false);
+                            return new Fdef("adminConsoleURL", PrimitiveType.dtstring, 5183815, false, false);
                         case (1313565):
-                            return new Fdef("webServerClientId", PrimitiveType.dtstring, ((System.UInt32)(1313565)), false, false);
+                            return new Fdef("webServerClientId", PrimitiveType.dtstring, 1313565, false, false);
                     }
 
                     break;
                 case 9:
                     if ((fieldId == 9583529))
                     {
-                        return new Fdef("adminConsolePort", PrimitiveType.dtint, ((System.UInt32)(9583529)), false, false);
+                        return new Fdef("adminConsolePort", PrimitiveType.dtint, 9583529, false, false);
                     }
 
                     break;
@@ -249,9 +249,9 @@ namespace WeldaBex
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("adminConsoleURL", PrimitiveType.dtstring, ((System.UInt32)(5183815)), false, false));
-            l.Add(new Fdef("webServerClientId", PrimitiveType.dtstring, ((System.UInt32)(1313565)), false, false));
-            l.Add(new Fdef("adminConsolePort", PrimitiveType.dtint, ((System.UInt32)(9583529)), false, false));
+            l.Add(new Fdef("adminConsoleURL", PrimitiveType.dtstring, 5183815, false, false));
+            l.Add(new Fdef("webServerClientId", PrimitiveType.dtstring, 1313565, false, false));
+            l.Add(new Fdef("adminConsolePort", PrimitiveType.dtint, 9583529, false, false));
             return l;
         }
 

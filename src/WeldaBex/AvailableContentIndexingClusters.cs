@@ -6,7 +6,7 @@ namespace WeldaBex
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("NorviRo_AvailableContentIndexingClusters", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class AvailableContentIndexingClusters : XmlManagedMsg.CSMessageBase
+    public class AvailableContentIndexingClusters : CSMessageBase
     {
         /// <summary>
         /// Backing values. Each property setter also raises its matching *FieldSpecified flag, so

@@ -12,7 +12,7 @@ namespace WeldaBex
     [System.SerializableAttribute()]
     [XmlRootAttribute("NorviRo_CSDBInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CSDBInfo : XmlManagedMsg.CSMessageBase {
+    public class CSDBInfo : CSMessageBase {
 
         private CvEntitiesDataContract.ClientEntity commserveHostInfoField;
 

@@ -357,9 +357,9 @@ public class SQLServerInfo : CSMessageBase{
 					switch (fieldId)
 						{
 						case 4623860 : // "pAccess"
-							return new XmlManagedMsg.Fdef("pAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 4623860U, false, false);
+							return new XmlManagedMsg.Fdef("pAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 4623860, false, false);
 						case 12252380 : // "sqlServerName"
-							return new XmlManagedMsg.Fdef("sqlServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 12252380U, false, false);
+							return new XmlManagedMsg.Fdef("sqlServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 12252380, false, false);
 						default:
 							return null;
 						}
@@ -367,7 +367,7 @@ public class SQLServerInfo : CSMessageBase{
 					switch (fieldId)
 						{
 						case 9284893 : // "pDM2Access"
-							return new XmlManagedMsg.Fdef("pDM2Access",XmlManagedMsg.PrimitiveType.STRTYPE, 9284893U, false, false);
+							return new XmlManagedMsg.Fdef("pDM2Access",XmlManagedMsg.PrimitiveType.STRTYPE, 9284893, false, false);
 						default:
 							return null;
 						}
@@ -375,7 +375,7 @@ public class SQLServerInfo : CSMessageBase{
 					switch (fieldId)
 						{
 						case 16063704 : // "version"
-							return new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.STRTYPE, 16063704U, false, false);
+							return new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.STRTYPE, 16063704, false, false);
 						default:
 							return null;
 						}
@@ -383,7 +383,7 @@ public class SQLServerInfo : CSMessageBase{
 					switch (fieldId)
 						{
 						case 8904055 : // "pMETRICSAccess"
-							return new XmlManagedMsg.Fdef("pMETRICSAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 8904055U, false, false);
+							return new XmlManagedMsg.Fdef("pMETRICSAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 8904055, false, false);
 						default:
 							return null;
 						}
@@ -391,7 +391,7 @@ public class SQLServerInfo : CSMessageBase{
 					switch (fieldId)
 						{
 						case 5896677 : // "pExecAccess"
-							return new XmlManagedMsg.Fdef("pExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 5896677U, false, false);
+							return new XmlManagedMsg.Fdef("pExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 5896677, false, false);
 						default:
 							return null;
 						}
@@ -399,7 +399,7 @@ public class SQLServerInfo : CSMessageBase{
 					switch (fieldId)
 						{
 						case 3890318 : // "pDM2ExecAccess"
-							return new XmlManagedMsg.Fdef("pDM2ExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 3890318U, false, false);
+							return new XmlManagedMsg.Fdef("pDM2ExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 3890318, false, false);
 						default:
 							return null;
 						}
@@ -416,13 +416,13 @@ public class SQLServerInfo : CSMessageBase{
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
          {
          List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("pDM2Access",XmlManagedMsg.PrimitiveType.STRTYPE, 9284893U, false, false));
-			result.Add(new XmlManagedMsg.Fdef("pMETRICSAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 8904055U, false, false));
-			result.Add(new XmlManagedMsg.Fdef("pAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 4623860U, false, false));
-			result.Add(new XmlManagedMsg.Fdef("pDM2ExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 3890318U, false, false));
-			result.Add(new XmlManagedMsg.Fdef("sqlServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 12252380U, false, false));
-			result.Add(new XmlManagedMsg.Fdef("pExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 5896677U, false, false));
-			result.Add(new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.STRTYPE, 16063704U, false, false));
+			result.Add(new XmlManagedMsg.Fdef("pDM2Access",XmlManagedMsg.PrimitiveType.STRTYPE, 9284893, false, false));
+			result.Add(new XmlManagedMsg.Fdef("pMETRICSAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 8904055, false, false));
+			result.Add(new XmlManagedMsg.Fdef("pAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 4623860, false, false));
+			result.Add(new XmlManagedMsg.Fdef("pDM2ExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 3890318, false, false));
+			result.Add(new XmlManagedMsg.Fdef("sqlServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 12252380, false, false));
+			result.Add(new XmlManagedMsg.Fdef("pExecAccess",XmlManagedMsg.PrimitiveType.STRTYPE, 5896677, false, false));
+			result.Add(new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.STRTYPE, 16063704, false, false));
          return result;
          }
 
@@ -749,7 +749,7 @@ public class FileCacheServer : CSMessageBase{
 						case 9604060 : // "webSitePort"
 							// The port is declared INT32, the only field in these types that is
 							// not a string.
-							return new XmlManagedMsg.Fdef("webSitePort",XmlManagedMsg.PrimitiveType.INT32, 9604060U, false, false);
+							return new XmlManagedMsg.Fdef("webSitePort",XmlManagedMsg.PrimitiveType.INT32, 9604060, false, false);
 						default:
 							return null;
 						}
@@ -757,7 +757,7 @@ public class FileCacheServer : CSMessageBase{
 					switch (fieldId)
 						{
 						case 8572764 : // "webAlias"
-							return new XmlManagedMsg.Fdef("webAlias",XmlManagedMsg.PrimitiveType.STRTYPE, 8572764U, false, false);
+							return new XmlManagedMsg.Fdef("webAlias",XmlManagedMsg.PrimitiveType.STRTYPE, 8572764, false, false);
 						default:
 							return null;
 						}
@@ -770,8 +770,8 @@ public class FileCacheServer : CSMessageBase{
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
          {
          List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("webSitePort",XmlManagedMsg.PrimitiveType.INT32, 9604060U, false, false));
-			result.Add(new XmlManagedMsg.Fdef("webAlias",XmlManagedMsg.PrimitiveType.STRTYPE, 8572764U, false, false));
+			result.Add(new XmlManagedMsg.Fdef("webSitePort",XmlManagedMsg.PrimitiveType.INT32, 9604060, false, false));
+			result.Add(new XmlManagedMsg.Fdef("webAlias",XmlManagedMsg.PrimitiveType.STRTYPE, 8572764, false, false));
          return result;
          }
 
@@ -949,7 +949,7 @@ public class OfflineMiningExDBEndUser : CSMessageBase{
 					switch (fieldId)
 						{
 						case 12194884 : // "offlineMiningEnablerToolsPath"
-							return new XmlManagedMsg.Fdef("offlineMiningEnablerToolsPath",XmlManagedMsg.PrimitiveType.STRTYPE, 12194884U, false, false);
+							return new XmlManagedMsg.Fdef("offlineMiningEnablerToolsPath",XmlManagedMsg.PrimitiveType.STRTYPE, 12194884, false, false);
 						default:
 							return null;
 						}
@@ -962,7 +962,7 @@ public class OfflineMiningExDBEndUser : CSMessageBase{
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
          {
          List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("offlineMiningEnablerToolsPath",XmlManagedMsg.PrimitiveType.STRTYPE, 12194884U, false, false));
+			result.Add(new XmlManagedMsg.Fdef("offlineMiningEnablerToolsPath",XmlManagedMsg.PrimitiveType.STRTYPE, 12194884, false, false));
          return result;
          }
 
@@ -1120,7 +1120,7 @@ public class LotusNotesDMClient : CSMessageBase{
 					switch (fieldId)
 						{
 						case 10114144 : // "lotusNotesServerName"
-							return new XmlManagedMsg.Fdef("lotusNotesServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 10114144U, false, false);
+							return new XmlManagedMsg.Fdef("lotusNotesServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 10114144, false, false);
 						default:
 							return null;
 						}
@@ -1133,7 +1133,7 @@ public class LotusNotesDMClient : CSMessageBase{
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
          {
          List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("lotusNotesServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 10114144U, false, false));
+			result.Add(new XmlManagedMsg.Fdef("lotusNotesServerName",XmlManagedMsg.PrimitiveType.STRTYPE, 10114144, false, false));
          return result;
          }
 

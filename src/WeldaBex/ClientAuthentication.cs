@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CommonDataContract = CommonDataContract;
 
 namespace WeldaBex {
     /// <summary>
@@ -550,44 +549,44 @@ namespace WeldaBex {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 7221100) {
-                        return new Fdef((string)"userAccountToLogin", PrimitiveType.CLASS, (uint) 7221100, false, false );
+                        return new Fdef((string)"userAccountToLogin", PrimitiveType.CLASS, 7221100, false, false );
                     }
                     break;
                 case 3:
                     if (fieldId == 16761753) {
-                        return new Fdef((string)"ServerCredentials", PrimitiveType.CLASS, (uint) 16761753, false, false );
+                        return new Fdef((string)"ServerCredentials", PrimitiveType.CLASS, 16761753, false, false );
                     }
                     break;
                 case 4:
                     if (fieldId == 12887634) {
-                        return new Fdef((string)"SSOEnabled", PrimitiveType.BOOLEAN, (uint) 12887634, false, false );
+                        return new Fdef((string)"SSOEnabled", PrimitiveType.BOOLEAN, 12887634, false, false );
                     }
                     if (fieldId == 8964674) {
-                        return new Fdef((string)"DomainConfigured", PrimitiveType.BOOLEAN, (uint) 8964674, false, false );
+                        return new Fdef((string)"DomainConfigured", PrimitiveType.BOOLEAN, 8964674, false, false );
                     }
                     break;
                 case 5:
                     if (fieldId == 13392265) {
-                        return new Fdef((string)"AuthenticationEnabled", PrimitiveType.BOOLEAN, (uint) 13392265, false, false );
+                        return new Fdef((string)"AuthenticationEnabled", PrimitiveType.BOOLEAN, 13392265, false, false );
                     }
                     if (fieldId == 9619385) {
-                        return new Fdef((string)"PrincipalName", PrimitiveType.STRING, (uint) 9619385, false, false );
+                        return new Fdef((string)"PrincipalName", PrimitiveType.STRING, 9619385, false, false );
                     }
                     break;
                 case 6:
                     if (fieldId == 9534116) {
-                        return new Fdef((string)"AuthCodeFor2FAUser", PrimitiveType.STRING, (uint) 9534116, false, false );
+                        return new Fdef((string)"AuthCodeFor2FAUser", PrimitiveType.STRING, 9534116, false, false );
                     }
                     if (fieldId == 3531586) {
-                        return new Fdef((string)"CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, (uint) 3531586, false, false );
+                        return new Fdef((string)"CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, 3531586, false, false );
                     }
                     if (fieldId == 16359566) {
-                        return new Fdef((string)"ServerName", PrimitiveType.STRING, (uint) 16359566, false, false );
+                        return new Fdef((string)"ServerName", PrimitiveType.STRING, 16359566, false, false );
                     }
                     break;
                 case 8:
                     if (fieldId == 799468) {
-                        return new Fdef((string)"ProviderID", PrimitiveType.INT, (uint) 799468, false, false );
+                        return new Fdef((string)"ProviderID", PrimitiveType.INT, 799468, false, false );
                     }
                     break;
             }
@@ -600,16 +599,16 @@ namespace WeldaBex {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef((string)"ProviderID", PrimitiveType.INT, (uint) 799468, false, false ));
-            fields.Add(new Fdef((string)"AuthenticationEnabled", PrimitiveType.BOOLEAN, (uint) 13392265, false, false ));
-            fields.Add(new Fdef((string)"AuthCodeFor2FAUser", PrimitiveType.STRING, (uint) 9534116, false, false ));
-            fields.Add(new Fdef((string)"SSOEnabled", PrimitiveType.BOOLEAN, (uint) 12887634, false, false ));
-            fields.Add(new Fdef((string)"CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, (uint) 3531586, false, false ));
-            fields.Add(new Fdef((string)"ServerName", PrimitiveType.STRING, (uint) 16359566, false, false ));
-            fields.Add(new Fdef((string)"DomainConfigured", PrimitiveType.BOOLEAN, (uint) 8964674, false, false ));
-            fields.Add(new Fdef((string)"PrincipalName", PrimitiveType.STRING, (uint) 9619385, false, false ));
-            fields.Add(new Fdef((string)"userAccountToLogin", PrimitiveType.CLASS, (uint) 7221100, false, false ));
-            fields.Add(new Fdef((string)"ServerCredentials", PrimitiveType.CLASS, (uint) 16761753, false, false ));
+            fields.Add(new Fdef((string)"ProviderID", PrimitiveType.INT, 799468, false, false ));
+            fields.Add(new Fdef((string)"AuthenticationEnabled", PrimitiveType.BOOLEAN, 13392265, false, false ));
+            fields.Add(new Fdef((string)"AuthCodeFor2FAUser", PrimitiveType.STRING, 9534116, false, false ));
+            fields.Add(new Fdef((string)"SSOEnabled", PrimitiveType.BOOLEAN, 12887634, false, false ));
+            fields.Add(new Fdef((string)"CheckRightsAtCSLevel", PrimitiveType.BOOLEAN, 3531586, false, false ));
+            fields.Add(new Fdef((string)"ServerName", PrimitiveType.STRING, 16359566, false, false ));
+            fields.Add(new Fdef((string)"DomainConfigured", PrimitiveType.BOOLEAN, 8964674, false, false ));
+            fields.Add(new Fdef((string)"PrincipalName", PrimitiveType.STRING, 9619385, false, false ));
+            fields.Add(new Fdef((string)"userAccountToLogin", PrimitiveType.CLASS, 7221100, false, false ));
+            fields.Add(new Fdef((string)"ServerCredentials", PrimitiveType.CLASS, 16761753, false, false ));
             return fields;
         }
 

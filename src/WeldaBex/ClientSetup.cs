@@ -1073,8 +1073,6 @@ namespace WeldaBex {
          				CommServeHostName = (string)fieldValue;                            
          			}
          			 else if (fieldId == 7981202) {
-         				// OEMID is stored as long, but getFieldDef and getAllFields describe it as
-         				// UINT32. The boxed value passed in must still be a long.
          				OEMID = (long)fieldValue;                            
          			}
          			 else if (fieldId == 4869432) {
@@ -1287,9 +1285,7 @@ namespace WeldaBex {
          		 		return(new Fdef("CommServeHostName", PrimitiveType.STRING, 12549302, false, false));
          		 	}
          		 	 if (fieldId == 7981202) {
-         		 		// The declared primitive type is UINT32, while the property is a long.
-         		 		// Readers using this definition see a 32-bit unsigned kind, not INT64.
-         		 		return(new Fdef("OEMID", PrimitiveType.UINT32, 7981202, false, false));
+         		 		return(new Fdef("OEMID", PrimitiveType.INT64, 7981202, false, false));
          		 	}
          		 	 if (fieldId == 4869432) {
          		 		return(new Fdef("requestFlags", PrimitiveType.INT32, 4869432, false, false));
@@ -1377,7 +1373,7 @@ namespace WeldaBex {
         	result.Add(new Fdef("AllClientsOnSameHost", PrimitiveType.BOOLEAN, 9138900, false, false));
         	result.Add(new Fdef("requestType", PrimitiveType.ENUM, 9246313, false, true));
         	result.Add(new Fdef("Operationtype", PrimitiveType.ENUM, 2722049, false, true));
-        	result.Add(new Fdef("OEMID", PrimitiveType.UINT32, 7981202, false, false));
+        	result.Add(new Fdef("OEMID", PrimitiveType.INT64, 7981202, false, false));
         	result.Add(new Fdef("requestFlags", PrimitiveType.INT32, 4869432, false, false));
         	result.Add(new Fdef("LocaleID", PrimitiveType.INT32, 2510101, false, false));
         	result.Add(new Fdef("Focus", PrimitiveType.STRING, 943288, false, false));

@@ -17,7 +17,7 @@ namespace WeldaBex
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorviRo_ClientsComposition", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientsComposition : XmlManagedMsg.CSMessageBase
+    public class ClientsComposition : CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -1806,7 +1806,7 @@ namespace WeldaBex
                     if (fieldId == 2028190)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1816,7 +1816,7 @@ namespace WeldaBex
                     if (fieldId == 11376430)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1826,7 +1826,7 @@ namespace WeldaBex
                     if (fieldId == 15487410)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1836,7 +1836,7 @@ namespace WeldaBex
                     if (fieldId == 12970210)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1846,7 +1846,7 @@ namespace WeldaBex
                     if (fieldId == 7606670)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1858,7 +1858,7 @@ namespace WeldaBex
                     if (fieldId == 7838021)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("filesToSendToCS") { Form = XmlSchemaForm.Unqualified };
                             // List fields also answer a list-attribute request naming their
                             // element type.
@@ -1872,7 +1872,7 @@ namespace WeldaBex
                     if (fieldId == 9725601)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1882,7 +1882,7 @@ namespace WeldaBex
                     if (fieldId == 9498031)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1894,7 +1894,7 @@ namespace WeldaBex
                     if (fieldId == 5538582)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1904,7 +1904,7 @@ namespace WeldaBex
                     if (fieldId == 14323672)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1914,7 +1914,7 @@ namespace WeldaBex
                     if (fieldId == 16345162)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1926,7 +1926,7 @@ namespace WeldaBex
                     if (fieldId == 11861813)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1936,7 +1936,7 @@ namespace WeldaBex
                     if (fieldId == 6199183)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1946,7 +1946,7 @@ namespace WeldaBex
                     if (fieldId == 14644043)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1956,7 +1956,7 @@ namespace WeldaBex
                     if (fieldId == 4827153)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1966,7 +1966,7 @@ namespace WeldaBex
                     if (fieldId == 3463023)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1976,7 +1976,7 @@ namespace WeldaBex
                     if (fieldId == 16678493)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1986,7 +1986,7 @@ namespace WeldaBex
                     if (fieldId == 10427633)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -1996,7 +1996,7 @@ namespace WeldaBex
                     if (fieldId == 15235143)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("HSXRemoteNodeStatus") { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 return new ListAttribute("String");
@@ -2008,7 +2008,7 @@ namespace WeldaBex
                     if (fieldId == 292223)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("clientGroups") { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 return new ListAttribute("CvEntitiesMsg.ClientGroupEntity");
@@ -2022,7 +2022,7 @@ namespace WeldaBex
                     if (fieldId == 12745094)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("srmProxyClientsList") { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 return new ListAttribute("CvEntitiesMsg.ClientEntity");
@@ -2034,7 +2034,7 @@ namespace WeldaBex
                     if (fieldId == 8880854)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2044,7 +2044,7 @@ namespace WeldaBex
                     if (fieldId == 8155104)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2056,7 +2056,7 @@ namespace WeldaBex
                     if (fieldId == 226825)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2066,7 +2066,7 @@ namespace WeldaBex
                     if (fieldId == 3577085)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2076,7 +2076,7 @@ namespace WeldaBex
                     if (fieldId == 13099155)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2086,7 +2086,7 @@ namespace WeldaBex
                     if (fieldId == 11595545)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2096,7 +2096,7 @@ namespace WeldaBex
                     if (fieldId == 16168285)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2108,7 +2108,7 @@ namespace WeldaBex
                     if (fieldId == 9983766)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2118,7 +2118,7 @@ namespace WeldaBex
                     if (fieldId == 3261846)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("addOnComponents") { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 return new ListAttribute("FenraRix.AddOnComponents");
@@ -2132,7 +2132,7 @@ namespace WeldaBex
                     if (fieldId == 8365547)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("ThirdPartyUpdates") { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
                                 return new ListAttribute("FenraRix.ThirdPartyCU");
@@ -2144,7 +2144,7 @@ namespace WeldaBex
                     if (fieldId == 11219337)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2156,7 +2156,7 @@ namespace WeldaBex
                     if (fieldId == 688068)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
@@ -2168,7 +2168,7 @@ namespace WeldaBex
                     if (fieldId == 6985689)
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlAttributeAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();

@@ -88,7 +88,7 @@ namespace WeldaBex {
             switch ((fieldId % 10)) {
                 case 7:
                     if ((fieldId == 4213197)) {
-                        return new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.PrimInt, 4213197U, false, false);
+                        return new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.PrimInt, 4213197, false, false);
                     }
                     return null;
                 default:
@@ -97,7 +97,7 @@ namespace WeldaBex {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.PrimInt, 4213197U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.PrimInt, 4213197, false, false));
             return fields;
         }
         /// <summary>

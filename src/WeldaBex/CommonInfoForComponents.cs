@@ -663,36 +663,36 @@ public class CommonInfoForComponents : CSMessageBase
     public override Fdef getFieldDef(int fieldId) {
       switch(fieldId%10) {
         case 0:
-          if(fieldId == 15972760) { return new Fdef("subclientPlanToUse", PrimitiveType.complex, (uint)15972760, false, false); }
-          else if(fieldId == 10551960) { return new Fdef("solrazoGroups", PrimitiveType.complex, (uint)10551960, true, false); }
-          else if(fieldId == 2517720) { return new Fdef("globalFilters", PrimitiveType.Enum, (uint)2517720, false, true); }
+          if(fieldId == 15972760) { return new Fdef("subclientPlanToUse", PrimitiveType.complex, 15972760, false, false); }
+          else if(fieldId == 10551960) { return new Fdef("solrazoGroups", PrimitiveType.complex, 10551960, true, false); }
+          else if(fieldId == 2517720) { return new Fdef("globalFilters", PrimitiveType.Enum, 2517720, false, true); }
           break;
         case 1:
-          if(fieldId == 15812991) { return new Fdef("storageOrSubclientPolicy", PrimitiveType.boolType, (uint)15812991, false, false); }
-          else if(fieldId == 2367411) { return new Fdef("availableReplicationPolicies", PrimitiveType.String, (uint)2367411, true, false); }
-          else if(fieldId == 9576261) { return new Fdef("availableWebServers", PrimitiveType.complex, (uint)9576261, true, false); }
+          if(fieldId == 15812991) { return new Fdef("storageOrSubclientPolicy", PrimitiveType.boolType, 15812991, false, false); }
+          else if(fieldId == 2367411) { return new Fdef("availableReplicationPolicies", PrimitiveType.String, 2367411, true, false); }
+          else if(fieldId == 9576261) { return new Fdef("availableWebServers", PrimitiveType.complex, 9576261, true, false); }
           break;
         case 3:
-          if(fieldId == 3005823) { return new Fdef("storagePolicyToUse", PrimitiveType.complex, (uint)3005823, false, false); }
-          else if(fieldId == 6441273) { return new Fdef("availableContentIndexingClusters", PrimitiveType.complex, (uint)6441273, true, false); }
+          if(fieldId == 3005823) { return new Fdef("storagePolicyToUse", PrimitiveType.complex, 3005823, false, false); }
+          else if(fieldId == 6441273) { return new Fdef("availableContentIndexingClusters", PrimitiveType.complex, 6441273, true, false); }
           break;
         case 4:
-          if(fieldId == 3735364) { return new Fdef("availableStoragePolicy", PrimitiveType.complex, (uint)3735364, true, false); }
+          if(fieldId == 3735364) { return new Fdef("availableStoragePolicy", PrimitiveType.complex, 3735364, true, false); }
           break;
         case 6:
-          if(fieldId == 11057736) { return new Fdef("availableSubclientPlans", PrimitiveType.complex, (uint)11057736, true, false); }
-          else if(fieldId == 13235976) { return new Fdef("HighestCommServeSPLevel", PrimitiveType.integer32, (uint)13235976, false, false); }
-          else if(fieldId == 1426036) { return new Fdef("iisPort", PrimitiveType.integer32, (uint)1426036, false, false); }
+          if(fieldId == 11057736) { return new Fdef("availableSubclientPlans", PrimitiveType.complex, 11057736, true, false); }
+          else if(fieldId == 13235976) { return new Fdef("HighestCommServeSPLevel", PrimitiveType.integer32, 13235976, false, false); }
+          else if(fieldId == 1426036) { return new Fdef("iisPort", PrimitiveType.integer32, 1426036, false, false); }
           break;
         case 7:
-          if(fieldId == 10056827) { return new Fdef("useExistingStoragePolicy", PrimitiveType.boolType, (uint)10056827, false, false); }
-          else if(fieldId == 1939507) { return new Fdef("availableFileCacheServers", PrimitiveType.complex, (uint)1939507, true, false); }
-          else if(fieldId == 15130137) { return new Fdef("availableContentIndexingClusters2", PrimitiveType.complex, (uint)15130137, true, false); }
+          if(fieldId == 10056827) { return new Fdef("useExistingStoragePolicy", PrimitiveType.boolType, 10056827, false, false); }
+          else if(fieldId == 1939507) { return new Fdef("availableFileCacheServers", PrimitiveType.complex, 1939507, true, false); }
+          else if(fieldId == 15130137) { return new Fdef("availableContentIndexingClusters2", PrimitiveType.complex, 15130137, true, false); }
           break;
         case 8:
-          if(fieldId == 12818338) { return new Fdef("RequestedbyReleaseLicAtClientLevel", PrimitiveType.boolType, (uint)12818338, false, false); }
-          else if(fieldId == 3251378) { return new Fdef("availableSubclientPolicies", PrimitiveType.complex, (uint)3251378, true, false); }
-          else if(fieldId == 9135308) { return new Fdef("selectedContentIndexingCluster", PrimitiveType.complex, (uint)9135308, false, false); }
+          if(fieldId == 12818338) { return new Fdef("RequestedbyReleaseLicAtClientLevel", PrimitiveType.boolType, 12818338, false, false); }
+          else if(fieldId == 3251378) { return new Fdef("availableSubclientPolicies", PrimitiveType.complex, 3251378, true, false); }
+          else if(fieldId == 9135308) { return new Fdef("selectedContentIndexingCluster", PrimitiveType.complex, 9135308, false, false); }
           break;
       }
       // Reached both for an id in a known bucket that matches nothing, and through break from any
@@ -707,24 +707,24 @@ public class CommonInfoForComponents : CSMessageBase
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("HighestCommServeSPLevel", PrimitiveType.integer32, (uint)13235976, false, false));
-      fields.Add(new Fdef("iisPort", PrimitiveType.integer32, (uint)1426036, false, false));
-      fields.Add(new Fdef("RequestedbyReleaseLicAtClientLevel", PrimitiveType.boolType, (uint)12818338, false, false));
-      fields.Add(new Fdef("useExistingStoragePolicy", PrimitiveType.boolType, (uint)10056827, false, false));
-      fields.Add(new Fdef("storageOrSubclientPolicy", PrimitiveType.boolType, (uint)15812991, false, false));
-      fields.Add(new Fdef("globalFilters", PrimitiveType.Enum, (uint)2517720, false, true));
-      fields.Add(new Fdef("availableSubclientPlans", PrimitiveType.complex, (uint)11057736, true, false));
-      fields.Add(new Fdef("availableSubclientPolicies", PrimitiveType.complex, (uint)3251378, true, false));
-      fields.Add(new Fdef("selectedContentIndexingCluster", PrimitiveType.complex, (uint)9135308, false, false));
-      fields.Add(new Fdef("subclientPlanToUse", PrimitiveType.complex, (uint)15972760, false, false));
-      fields.Add(new Fdef("availableFileCacheServers", PrimitiveType.complex, (uint)1939507, true, false));
-      fields.Add(new Fdef("storagePolicyToUse", PrimitiveType.complex, (uint)3005823, false, false));
-      fields.Add(new Fdef("availableReplicationPolicies", PrimitiveType.String, (uint)2367411, true, false));
-      fields.Add(new Fdef("availableWebServers", PrimitiveType.complex, (uint)9576261, true, false));
-      fields.Add(new Fdef("solrazoGroups", PrimitiveType.complex, (uint)10551960, true, false));
-      fields.Add(new Fdef("availableContentIndexingClusters", PrimitiveType.complex, (uint)6441273, true, false));
-      fields.Add(new Fdef("availableStoragePolicy", PrimitiveType.complex, (uint)3735364, true, false));
-      fields.Add(new Fdef("availableContentIndexingClusters2", PrimitiveType.complex, (uint)15130137, true, false));
+      fields.Add(new Fdef("HighestCommServeSPLevel", PrimitiveType.integer32, 13235976, false, false));
+      fields.Add(new Fdef("iisPort", PrimitiveType.integer32, 1426036, false, false));
+      fields.Add(new Fdef("RequestedbyReleaseLicAtClientLevel", PrimitiveType.boolType, 12818338, false, false));
+      fields.Add(new Fdef("useExistingStoragePolicy", PrimitiveType.boolType, 10056827, false, false));
+      fields.Add(new Fdef("storageOrSubclientPolicy", PrimitiveType.boolType, 15812991, false, false));
+      fields.Add(new Fdef("globalFilters", PrimitiveType.Enum, 2517720, false, true));
+      fields.Add(new Fdef("availableSubclientPlans", PrimitiveType.complex, 11057736, true, false));
+      fields.Add(new Fdef("availableSubclientPolicies", PrimitiveType.complex, 3251378, true, false));
+      fields.Add(new Fdef("selectedContentIndexingCluster", PrimitiveType.complex, 9135308, false, false));
+      fields.Add(new Fdef("subclientPlanToUse", PrimitiveType.complex, 15972760, false, false));
+      fields.Add(new Fdef("availableFileCacheServers", PrimitiveType.complex, 1939507, true, false));
+      fields.Add(new Fdef("storagePolicyToUse", PrimitiveType.complex, 3005823, false, false));
+      fields.Add(new Fdef("availableReplicationPolicies", PrimitiveType.String, 2367411, true, false));
+      fields.Add(new Fdef("availableWebServers", PrimitiveType.complex, 9576261, true, false));
+      fields.Add(new Fdef("solrazoGroups", PrimitiveType.complex, 10551960, true, false));
+      fields.Add(new Fdef("availableContentIndexingClusters", PrimitiveType.complex, 6441273, true, false));
+      fields.Add(new Fdef("availableStoragePolicy", PrimitiveType.complex, 3735364, true, false));
+      fields.Add(new Fdef("availableContentIndexingClusters2", PrimitiveType.complex, 15130137, true, false));
       return fields;
     }
 

@@ -3,9 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml;
-using XmlManagedMsgBase;
 using System.Runtime.Serialization;
-using IMWSDataContract;
 using CvEntitiesDataContract;
 
 namespace WeldaBex

@@ -122,7 +122,7 @@ namespace WeldaBex
         {
           if (fieldId == 15597791)
           {
-            return new Fdef("clientComposition", PrimitiveType.ClassVariable, 15597791u, false, false);
+            return new Fdef("clientComposition", PrimitiveType.ClassVariable, 15597791, false, false);
           }
           return null;
         }
@@ -133,7 +133,7 @@ namespace WeldaBex
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
       System.Collections.Generic.List<Fdef> allFieldsField = new System.Collections.Generic.List<Fdef>();
-      allFieldsField.Add(new Fdef("clientComposition", PrimitiveType.ClassVariable, 15597791u, false, false));
+      allFieldsField.Add(new Fdef("clientComposition", PrimitiveType.ClassVariable, 15597791, false, false));
       return allFieldsField;
     }
 

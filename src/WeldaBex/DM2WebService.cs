@@ -719,7 +719,7 @@ namespace WeldaBex {
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.IMWSAttribute:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 case AttributeEnum.SerializableAttribute:
                     return new SerializableAttribute();

@@ -243,7 +243,7 @@ namespace WeldaBex
                 case 2:
                     if (fieldId == 12082402)
                       {
-                        return new XmlManagedMsg.Fdef("startDCServiceDate", PrimitiveType.INT32, 12082402, false, false);
+                        return new XmlManagedMsg.Fdef("startDCServiceDate", PrimitiveType.INT64, 12082402, false, false);
                       }
                     break;
                 case 4:
@@ -271,7 +271,7 @@ namespace WeldaBex
         {
             List<Fdef> listFields = new List<Fdef>();
             listFields.Add(new Fdef("scheduleToStartService", PrimitiveType.BOOLEAN, 9196677, false, false));
-            listFields.Add(new Fdef("startDCServiceDate", PrimitiveType.INT32, 12082402, false, false));
+            listFields.Add(new Fdef("startDCServiceDate", PrimitiveType.INT64, 12082402, false, false));
             listFields.Add(new Fdef("dcCacheLocation", PrimitiveType.STRING, 8764184, false, false));
             return listFields;
         }

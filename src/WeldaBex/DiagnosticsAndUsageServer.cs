@@ -211,7 +211,7 @@ namespace WeldaBex
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("DiagnosticsAndUsageServer", "WeldaBex", (System.UInt32)150140569);
+            return new Cdef("DiagnosticsAndUsageServer", "WeldaBex", 150140569);
         }
 
         /// <summary>
@@ -388,37 +388,37 @@ namespace WeldaBex
                     switch (fieldId)
                     {
                         case (2169301):
-                            return new Fdef("dumpFilePath", PrimitiveType.dtstring, ((System.UInt32)(2169301)), false, false);
+                            return new Fdef("dumpFilePath", PrimitiveType.dtstring, 2169301, false, false);
                         case (1018841):
-                            return new Fdef("useDBDump", PrimitiveType.dttruth, ((System.UInt32)(1018841)), false, false);
+                            return new Fdef("useDBDump", PrimitiveType.dttruth, 1018841, false, false);
                     }
 
                     break;
                 case 2:
                     if ((fieldId == 8000482))
                     {
-                        return new Fdef("surveyUploadSite", PrimitiveType.dtstring, ((System.UInt32)(8000482)), false, false);
+                        return new Fdef("surveyUploadSite", PrimitiveType.dtstring, 8000482, false, false);
                     }
 
                     break;
                 case 3:
                     if ((fieldId == 9919593))
                     {
-                        return new Fdef("surveyDownloadSite", PrimitiveType.dtstring, ((System.UInt32)(9919593)), false, false);
+                        return new Fdef("surveyDownloadSite", PrimitiveType.dtstring, 9919593, false, false);
                     }
 
                     break;
                 case 5:
                     if ((fieldId == 16523665))
                     {
-                        return new Fdef("commservMetricsReportingServerEnabled", PrimitiveType.dttruth, ((System.UInt32)(16523665)), false, false);
+                        return new Fdef("commservMetricsReportingServerEnabled", PrimitiveType.dttruth, 16523665, false, false);
                     }
 
                     break;
                 case 6:
                     if ((fieldId == 4248576))
                     {
-                        return new Fdef("surveyUserPassword", PrimitiveType.dtobject, ((System.UInt32)(4248576)), false, false);
+                        return new Fdef("surveyUserPassword", PrimitiveType.dtobject, 4248576, false, false);
                     }
 
                     break;
@@ -434,12 +434,12 @@ namespace WeldaBex
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("dumpFilePath", PrimitiveType.dtstring, ((System.UInt32)(2169301)), false, false));
-            l.Add(new Fdef("useDBDump", PrimitiveType.dttruth, ((System.UInt32)(1018841)), false, false));
-            l.Add(new Fdef("surveyUploadSite", PrimitiveType.dtstring, ((System.UInt32)(8000482)), false, false));
-            l.Add(new Fdef("commservMetricsReportingServerEnabled", PrimitiveType.dttruth, ((System.UInt32)(16523665)), false, false));
-            l.Add(new Fdef("surveyDownloadSite", PrimitiveType.dtstring, ((System.UInt32)(9919593)), false, false));
-            l.Add(new Fdef("surveyUserPassword", PrimitiveType.dtobject, ((System.UInt32)(4248576)), false, false));
+            l.Add(new Fdef("dumpFilePath", PrimitiveType.dtstring, 2169301, false, false));
+            l.Add(new Fdef("useDBDump", PrimitiveType.dttruth, 1018841, false, false));
+            l.Add(new Fdef("surveyUploadSite", PrimitiveType.dtstring, 8000482, false, false));
+            l.Add(new Fdef("commservMetricsReportingServerEnabled", PrimitiveType.dttruth, 16523665, false, false));
+            l.Add(new Fdef("surveyDownloadSite", PrimitiveType.dtstring, 9919593, false, false));
+            l.Add(new Fdef("surveyUserPassword", PrimitiveType.dtobject, 4248576, false, false));
             return l;
         }
 

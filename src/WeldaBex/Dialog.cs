@@ -124,12 +124,12 @@ namespace WeldaBex {
             switch ((fieldId % 10)) {
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimString, 3373707U, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimString, 3373707, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 3529469)) {
-                        return new XmlManagedMsg.Fdef("show", XmlManagedMsg.PrimitiveType.PrimBool, 3529469U, false, false);
+                        return new XmlManagedMsg.Fdef("show", XmlManagedMsg.PrimitiveType.PrimBool, 3529469, false, false);
                     }
                     return null;
                 default:
@@ -138,8 +138,8 @@ namespace WeldaBex {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimString, 3373707U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("show", XmlManagedMsg.PrimitiveType.PrimBool, 3529469U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimString, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("show", XmlManagedMsg.PrimitiveType.PrimBool, 3529469, false, false));
             return fields;
         }
         /// <summary>

@@ -161,12 +161,12 @@ namespace WeldaBex {
              switch (fieldId % 10){
                                    case 3: 
                                     if(fieldId == 5818653) 
-                                    return new XmlManagedMsg.Fdef("differentialBackup", XmlManagedMsg.PrimitiveType.BOOLEAN,(UInt32)5818653, false, false);
+                                    return new XmlManagedMsg.Fdef("differentialBackup", XmlManagedMsg.PrimitiveType.BOOLEAN,5818653, false, false);
                                   
                                    return null;
                                                                                       case 6: 
                                     if(fieldId == 13986786) 
-                                    return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)13986786, false, false);
+                                    return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,13986786, false, false);
                                   
                                    return null;
                                                            default: 
@@ -178,8 +178,8 @@ namespace WeldaBex {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The ids here must equal those in the switches and in getNameToFieldId.
-            fdefs.Add(new XmlManagedMsg.Fdef("differentialBackup", XmlManagedMsg.PrimitiveType.BOOLEAN,(UInt32)5818653, false, false ));
-            fdefs.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)13986786, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("differentialBackup", XmlManagedMsg.PrimitiveType.BOOLEAN,5818653, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,13986786, false, false ));
             return fdefs;
         
         }

@@ -642,7 +642,7 @@ namespace WeldaBex
                       }
                     else if (fieldId == 15916361)
                       {
-                        return new XmlManagedMsg.Fdef("recoveryOptions", PrimitiveType.INT32, 15916361, false, false);
+                        return new XmlManagedMsg.Fdef("recoveryOptions", PrimitiveType.INT64, 15916361, false, false);
                       }
                     else if (fieldId == 9827241)
                       {
@@ -656,7 +656,7 @@ namespace WeldaBex
                       }
                     else if (fieldId == 2374442)
                       {
-                        return new XmlManagedMsg.Fdef("portNumber", PrimitiveType.INT32, 2374442, false, false);
+                        return new XmlManagedMsg.Fdef("portNumber", PrimitiveType.INT64, 2374442, false, false);
                       }
                     break;
                 case 3:
@@ -672,7 +672,7 @@ namespace WeldaBex
                       }
                     else if (fieldId == 11920184)
                       {
-                        return new XmlManagedMsg.Fdef("connectionType", PrimitiveType.INT32, 11920184, false, false);
+                        return new XmlManagedMsg.Fdef("connectionType", PrimitiveType.INT64, 11920184, false, false);
                       }
                     break;
                 case 7:
@@ -713,10 +713,10 @@ namespace WeldaBex
             listFields.Add(new Fdef("webProxyURL", PrimitiveType.STRING, 10279829, false, false));
             listFields.Add(new Fdef("disablePSTOutlookFeature", PrimitiveType.BOOLEAN, 8962674, false, false));
             listFields.Add(new Fdef("recoveryPrompt", PrimitiveType.BOOLEAN, 4325721, false, false));
-            listFields.Add(new Fdef("recoveryOptions", PrimitiveType.INT32, 15916361, false, false));
+            listFields.Add(new Fdef("recoveryOptions", PrimitiveType.INT64, 15916361, false, false));
             listFields.Add(new Fdef("allowSelectMigration", PrimitiveType.BOOLEAN, 9827241, false, false));
-            listFields.Add(new Fdef("connectionType", PrimitiveType.INT32, 11920184, false, false));
-            listFields.Add(new Fdef("portNumber", PrimitiveType.INT32, 2374442, false, false));
+            listFields.Add(new Fdef("connectionType", PrimitiveType.INT64, 11920184, false, false));
+            listFields.Add(new Fdef("portNumber", PrimitiveType.INT64, 2374442, false, false));
             return listFields;
         }
 

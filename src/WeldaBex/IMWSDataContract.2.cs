@@ -290,7 +290,7 @@ namespace WeldaBex
 			case 0:
 				switch (fieldId) {
 				case 0xAA277E:
-					return new Fdef("cumulativeUpdatePackNumber", PrimitiveType.UINT32, 0xAA277E, false, false);
+					return new Fdef("cumulativeUpdatePackNumber", PrimitiveType.INT32, 0xAA277E, false, false);
 				}
 				break;
 			case 2:
@@ -308,15 +308,15 @@ namespace WeldaBex
 			case 5:
 				switch (fieldId) {
 				case 0x8E0927:
-					return new Fdef("cuTransactionID", PrimitiveType.UINT32, 0x8E0927, false, false);
+					return new Fdef("cuTransactionID", PrimitiveType.INT32, 0x8E0927, false, false);
 				case 0xB79C79:
-					return new Fdef("transactionID", PrimitiveType.UINT32, 0xB79C79, false, false);
+					return new Fdef("transactionID", PrimitiveType.INT32, 0xB79C79, false, false);
 				}
 				break;
 			case 6:
 				switch (fieldId) {
 				case 0x263636:
-					return new Fdef("revisionID", PrimitiveType.UINT32, 0x263636, false, false);
+					return new Fdef("revisionID", PrimitiveType.INT32, 0x263636, false, false);
 				}
 				break;
 			case 9:
@@ -335,11 +335,11 @@ namespace WeldaBex
 		/// </summary>
 		public override List<Fdef> getAllFields () {
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("revisionID", PrimitiveType.UINT32, 0x263636, false, false));
+			fields.Add(new Fdef("revisionID", PrimitiveType.INT32, 0x263636, false, false));
 			fields.Add(new Fdef("spVersion", PrimitiveType.STRING, 0x6F33BB, false, false));
-			fields.Add(new Fdef("cumulativeUpdatePackNumber", PrimitiveType.UINT32, 0xAA277E, false, false));
-			fields.Add(new Fdef("cuTransactionID", PrimitiveType.UINT32, 0x8E0927, false, false));
-			fields.Add(new Fdef("transactionID", PrimitiveType.UINT32, 0xB79C79, false, false));
+			fields.Add(new Fdef("cumulativeUpdatePackNumber", PrimitiveType.INT32, 0xAA277E, false, false));
+			fields.Add(new Fdef("cuTransactionID", PrimitiveType.INT32, 0x8E0927, false, false));
+			fields.Add(new Fdef("transactionID", PrimitiveType.INT32, 0xB79C79, false, false));
 			fields.Add(new Fdef("friendlyName", PrimitiveType.STRING, 0x8889D6, false, false));
 			fields.Add(new Fdef("packagePatches", PrimitiveType.OCLASSKEY, 0x3463D0, true, false));
 			return fields;
@@ -601,19 +601,19 @@ namespace WeldaBex
 					// The id is matched exactly, so the cast gives back the same constant that
 					// getAllFields uses. Only this enum field passes true as the last Fdef
 					// argument.
-					return new Fdef("type", PrimitiveType.ENUM, (UInt32) fieldId, false, true);
+					return new Fdef("type", PrimitiveType.ENUM, fieldId, false, true);
 				}
 				break;
 			case 4:
 				switch (fieldId) {
 				case 0xF51CD8:
-					return new Fdef("version", PrimitiveType.STRING, (UInt32) fieldId, false, false);
+					return new Fdef("version", PrimitiveType.STRING, fieldId, false, false);
 				}
 				break;
 			case 8:
 				switch (fieldId) {
 				case 0xD13AF6:
-					return new Fdef("patches", PrimitiveType.STRING, (UInt32) fieldId, false, false);
+					return new Fdef("patches", PrimitiveType.STRING, fieldId, false, false);
 				}
 				break;
 			}

@@ -165,13 +165,13 @@ namespace WeldaBex {
                             // The fourth argument is true only for the list field and false for
                             // the scalar one. Keep it in line with the List type and the
                             // ListAttribute on the property.
-                            return new XmlManagedMsg.Fdef("availableReplicationPolicies", XmlManagedMsg.PrimitiveType.StringType, 2367411U, true, false);
+                            return new XmlManagedMsg.Fdef("availableReplicationPolicies", XmlManagedMsg.PrimitiveType.StringType, 2367411, true, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 591555:
-                            return new XmlManagedMsg.Fdef("selectedReplicationPolicy", XmlManagedMsg.PrimitiveType.StringType, 591555U, false, false);
+                            return new XmlManagedMsg.Fdef("selectedReplicationPolicy", XmlManagedMsg.PrimitiveType.StringType, 591555, false, false);
                     }
                     break;
             }
@@ -186,8 +186,8 @@ namespace WeldaBex {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> v = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each Fdef here must match getFieldDef for the same id in name, type and flags,
             // because the two are built separately.
-            v.Add(new XmlManagedMsg.Fdef("selectedReplicationPolicy", XmlManagedMsg.PrimitiveType.StringType, 591555U, false, false));
-            v.Add(new XmlManagedMsg.Fdef("availableReplicationPolicies", XmlManagedMsg.PrimitiveType.StringType, 2367411U, true, false));
+            v.Add(new XmlManagedMsg.Fdef("selectedReplicationPolicy", XmlManagedMsg.PrimitiveType.StringType, 591555, false, false));
+            v.Add(new XmlManagedMsg.Fdef("availableReplicationPolicies", XmlManagedMsg.PrimitiveType.StringType, 2367411, true, false));
             return v;
         }
 
@@ -364,7 +364,7 @@ namespace WeldaBex {
                             // ClassType marks this field as a nested message rather than a
                             // primitive. The false fourth argument means it holds a single value,
                             // not a list.
-                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786U, false, false);
+                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786, false, false);
                     }
                     break;
             }
@@ -373,7 +373,7 @@ namespace WeldaBex {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> v = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            v.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786U, false, false));
+            v.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786, false, false));
             return v;
         }
 
@@ -510,7 +510,7 @@ namespace WeldaBex {
                 case 6:
                     switch (fieldId) {
                         case 13986786:
-                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786U, false, false);
+                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786, false, false);
                     }
                     break;
             }
@@ -519,7 +519,7 @@ namespace WeldaBex {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> v = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            v.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786U, false, false));
+            v.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786, false, false));
             return v;
         }
 
@@ -654,7 +654,7 @@ namespace WeldaBex {
                 case 6:
                     switch (fieldId) {
                         case 13986786:
-                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786U, false, false);
+                            return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786, false, false);
                     }
                     break;
             }
@@ -663,7 +663,7 @@ namespace WeldaBex {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> v = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            v.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786U, false, false));
+            v.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.ClassType, 13986786, false, false));
             return v;
         }
 

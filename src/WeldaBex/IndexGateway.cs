@@ -158,15 +158,15 @@ namespace WeldaBex {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 9604060)) {
-                        return new XmlManagedMsg.Fdef("webSitePort", XmlManagedMsg.PrimitiveType.PrimInt, 9604060U, false, false);
+                        return new XmlManagedMsg.Fdef("webSitePort", XmlManagedMsg.PrimitiveType.PrimInt, 9604060, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 4194317)) {
-                        return new XmlManagedMsg.Fdef("webServerClientName", XmlManagedMsg.PrimitiveType.PrimString, 4194317U, false, false);
+                        return new XmlManagedMsg.Fdef("webServerClientName", XmlManagedMsg.PrimitiveType.PrimString, 4194317, false, false);
                     }
                     if ((fieldId == 12103687)) {
-                        return new XmlManagedMsg.Fdef("webAliasName", XmlManagedMsg.PrimitiveType.PrimString, 12103687U, false, false);
+                        return new XmlManagedMsg.Fdef("webAliasName", XmlManagedMsg.PrimitiveType.PrimString, 12103687, false, false);
                     }
                     return null;
                 default:
@@ -178,9 +178,9 @@ namespace WeldaBex {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("webServerClientName", XmlManagedMsg.PrimitiveType.PrimString, 4194317U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("webSitePort", XmlManagedMsg.PrimitiveType.PrimInt, 9604060U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("webAliasName", XmlManagedMsg.PrimitiveType.PrimString, 12103687U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("webServerClientName", XmlManagedMsg.PrimitiveType.PrimString, 4194317, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("webSitePort", XmlManagedMsg.PrimitiveType.PrimInt, 9604060, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("webAliasName", XmlManagedMsg.PrimitiveType.PrimString, 12103687, false, false));
             return fields;
         }
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CommonDataContract = CommonDataContract;
 
 namespace WeldaBex {
     /// <summary>
@@ -248,22 +247,22 @@ namespace WeldaBex {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 9365320) {
-                        return new Fdef((string)"sqlInstancePath", PrimitiveType.STRING, (uint) 9365320, false, false );
+                        return new Fdef((string)"sqlInstancePath", PrimitiveType.STRING, 9365320, false, false );
                     }
                     break;
                 case 3:
                     if (fieldId == 13338233) {
-                        return new Fdef((string)"sqlDataFilePath", PrimitiveType.STRING, (uint) 13338233, false, false );
+                        return new Fdef((string)"sqlDataFilePath", PrimitiveType.STRING, 13338233, false, false );
                     }
                     break;
                 case 6:
                     if (fieldId == 16480646) {
-                        return new Fdef((string)"sqlSaUserAccount", PrimitiveType.CLASS, (uint) 16480646, false, false );
+                        return new Fdef((string)"sqlSaUserAccount", PrimitiveType.CLASS, 16480646, false, false );
                     }
                     break;
                 case 8:
                     if (fieldId == 15670418) {
-                        return new Fdef((string)"sqlInstanceDataPath", PrimitiveType.STRING, (uint) 15670418, false, false );
+                        return new Fdef((string)"sqlInstanceDataPath", PrimitiveType.STRING, 15670418, false, false );
                     }
                     break;
             }
@@ -276,10 +275,10 @@ namespace WeldaBex {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef((string)"sqlDataFilePath", PrimitiveType.STRING, (uint) 13338233, false, false ));
-            fields.Add(new Fdef((string)"sqlInstancePath", PrimitiveType.STRING, (uint) 9365320, false, false ));
-            fields.Add(new Fdef((string)"sqlInstanceDataPath", PrimitiveType.STRING, (uint) 15670418, false, false ));
-            fields.Add(new Fdef((string)"sqlSaUserAccount", PrimitiveType.CLASS, (uint) 16480646, false, false ));
+            fields.Add(new Fdef((string)"sqlDataFilePath", PrimitiveType.STRING, 13338233, false, false ));
+            fields.Add(new Fdef((string)"sqlInstancePath", PrimitiveType.STRING, 9365320, false, false ));
+            fields.Add(new Fdef((string)"sqlInstanceDataPath", PrimitiveType.STRING, 15670418, false, false ));
+            fields.Add(new Fdef((string)"sqlSaUserAccount", PrimitiveType.CLASS, 16480646, false, false ));
             return fields;
         }
 

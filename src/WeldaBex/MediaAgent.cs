@@ -160,12 +160,12 @@ namespace WeldaBex {
              switch (fieldId % 10){
                                    case 1: 
                                     if(fieldId == 15782091) 
-                                    return new XmlManagedMsg.Fdef("DDBDirectory", XmlManagedMsg.PrimitiveType.STRING,(UInt32)15782091, false, false);
+                                    return new XmlManagedMsg.Fdef("DDBDirectory", XmlManagedMsg.PrimitiveType.STRING,15782091, false, false);
                                   
                                    return null;
                  case 9: 
                                     if(fieldId == 11206269) 
-                                    return new XmlManagedMsg.Fdef("indexCacheDirectory", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)11206269, false, false);
+                                    return new XmlManagedMsg.Fdef("indexCacheDirectory", XmlManagedMsg.PrimitiveType.MESSAGE,11206269, false, false);
                                   
                                    return null;
                                                            default: 
@@ -178,8 +178,8 @@ namespace WeldaBex {
             // The list order differs from the declaration order. Callers should look fields up by
             // id, not rely on position.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("DDBDirectory", XmlManagedMsg.PrimitiveType.STRING,(UInt32)15782091, false, false ));
-            fdefs.Add(new XmlManagedMsg.Fdef("indexCacheDirectory", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)11206269, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("DDBDirectory", XmlManagedMsg.PrimitiveType.STRING,15782091, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("indexCacheDirectory", XmlManagedMsg.PrimitiveType.MESSAGE,11206269, false, false ));
             return fdefs;
         
         }

@@ -388,37 +388,37 @@ namespace WeldaBex {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 6620712)) {
-                        return new XmlManagedMsg.Fdef("messagequeueStompPort", XmlManagedMsg.PrimitiveType.PrimInt, 6620712U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueStompPort", XmlManagedMsg.PrimitiveType.PrimInt, 6620712, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 7632696)) {
-                        return new XmlManagedMsg.Fdef("messagequeueTCPPort", XmlManagedMsg.PrimitiveType.PrimInt, 7632696U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueTCPPort", XmlManagedMsg.PrimitiveType.PrimInt, 7632696, false, false);
                     }
                     if ((fieldId == 8525486)) {
-                        return new XmlManagedMsg.Fdef("messagequeueWebconsolePort", XmlManagedMsg.PrimitiveType.PrimInt, 8525486U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueWebconsolePort", XmlManagedMsg.PrimitiveType.PrimInt, 8525486, false, false);
                     }
                     if ((fieldId == 598486)) {
-                        return new XmlManagedMsg.Fdef("messagequeueAMQPPort", XmlManagedMsg.PrimitiveType.PrimInt, 598486U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueAMQPPort", XmlManagedMsg.PrimitiveType.PrimInt, 598486, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 11714297)) {
-                        return new XmlManagedMsg.Fdef("messagequeueMinJvm", XmlManagedMsg.PrimitiveType.PrimInt, 11714297U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueMinJvm", XmlManagedMsg.PrimitiveType.PrimInt, 11714297, false, false);
                     }
                     if ((fieldId == 4492217)) {
-                        return new XmlManagedMsg.Fdef("messagequeueDataDir", XmlManagedMsg.PrimitiveType.PrimString, 4492217U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueDataDir", XmlManagedMsg.PrimitiveType.PrimString, 4492217, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 4624039)) {
-                        return new XmlManagedMsg.Fdef("messagequeueMaxJvm", XmlManagedMsg.PrimitiveType.PrimInt, 4624039U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueMaxJvm", XmlManagedMsg.PrimitiveType.PrimInt, 4624039, false, false);
                     }
                     if ((fieldId == 8394599)) {
-                        return new XmlManagedMsg.Fdef("messagequeueWSPort", XmlManagedMsg.PrimitiveType.PrimInt, 8394599U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueWSPort", XmlManagedMsg.PrimitiveType.PrimInt, 8394599, false, false);
                     }
                     if ((fieldId == 8851759)) {
-                        return new XmlManagedMsg.Fdef("messagequeueMQTTPort", XmlManagedMsg.PrimitiveType.PrimInt, 8851759U, false, false);
+                        return new XmlManagedMsg.Fdef("messagequeueMQTTPort", XmlManagedMsg.PrimitiveType.PrimInt, 8851759, false, false);
                     }
                     return null;
                 default:
@@ -431,15 +431,15 @@ namespace WeldaBex {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueMaxJvm", XmlManagedMsg.PrimitiveType.PrimInt, 4624039U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueWSPort", XmlManagedMsg.PrimitiveType.PrimInt, 8394599U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueMQTTPort", XmlManagedMsg.PrimitiveType.PrimInt, 8851759U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueMinJvm", XmlManagedMsg.PrimitiveType.PrimInt, 11714297U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueTCPPort", XmlManagedMsg.PrimitiveType.PrimInt, 7632696U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueWebconsolePort", XmlManagedMsg.PrimitiveType.PrimInt, 8525486U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueDataDir", XmlManagedMsg.PrimitiveType.PrimString, 4492217U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueStompPort", XmlManagedMsg.PrimitiveType.PrimInt, 6620712U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagequeueAMQPPort", XmlManagedMsg.PrimitiveType.PrimInt, 598486U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueMaxJvm", XmlManagedMsg.PrimitiveType.PrimInt, 4624039, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueWSPort", XmlManagedMsg.PrimitiveType.PrimInt, 8394599, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueMQTTPort", XmlManagedMsg.PrimitiveType.PrimInt, 8851759, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueMinJvm", XmlManagedMsg.PrimitiveType.PrimInt, 11714297, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueTCPPort", XmlManagedMsg.PrimitiveType.PrimInt, 7632696, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueWebconsolePort", XmlManagedMsg.PrimitiveType.PrimInt, 8525486, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueDataDir", XmlManagedMsg.PrimitiveType.PrimString, 4492217, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueStompPort", XmlManagedMsg.PrimitiveType.PrimInt, 6620712, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagequeueAMQPPort", XmlManagedMsg.PrimitiveType.PrimInt, 598486, false, false));
             return fields;
         }
         /// <summary>

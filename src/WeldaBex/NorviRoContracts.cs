@@ -10,7 +10,7 @@ namespace WeldaBex {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorviRo_CDRDriver", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CDRDriver : WeldaBex.CSMessageBase {
+    public class CDRDriver : CSMessageBase {
         
         /// <summary>
         /// This backing field is written directly only by the property setter, so the specified
@@ -280,7 +280,7 @@ namespace WeldaBex {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorviRo_SIMApplicationInstance", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SIMApplicationInstance : WeldaBex.CSMessageBase {
+    public class SIMApplicationInstance : CSMessageBase {
         
         private string pathField;
         
@@ -567,7 +567,7 @@ namespace WeldaBex {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorviRo_ApplicationInstanceList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ApplicationInstanceList : WeldaBex.CSMessageBase {
+    public class ApplicationInstanceList : CSMessageBase {
         
         private System.Collections.Generic.List<WeldaBex.SIMApplicationInstance> instanceListField;
         
@@ -754,7 +754,7 @@ namespace WeldaBex {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorviRo_CommcellConsole", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CommcellConsole : WeldaBex.CSMessageBase {
+    public class CommcellConsole : CSMessageBase {
         
         private string webAliasURLField;
         
@@ -1058,7 +1058,7 @@ namespace WeldaBex {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("NorviRo_DB2", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DB2 : WeldaBex.CSMessageBase {
+    public class DB2 : CSMessageBase {
         
         private string db2ArchivePathField;
         

@@ -209,16 +209,16 @@ namespace WeldaBex {
                 case (3):
                     switch (fieldId) {
                         case (13436903):
-                            return new XmlManagedMsg.Fdef("ExpressOEM", XmlManagedMsg.PrimitiveType.Bool, ((uint)(13436903)), false, false);
+                            return new XmlManagedMsg.Fdef("ExpressOEM", XmlManagedMsg.PrimitiveType.Bool, 13436903, false, false);
                         default:
                             return null;
                     }
                 case (4):
                     switch (fieldId) {
                         case (7981234):
-                            return new XmlManagedMsg.Fdef("OEMId", XmlManagedMsg.PrimitiveType.Int, ((uint)(7981234)), false, false);
+                            return new XmlManagedMsg.Fdef("OEMId", XmlManagedMsg.PrimitiveType.Int, 7981234, false, false);
                         case (2927714):
-                            return new XmlManagedMsg.Fdef("OEMName", XmlManagedMsg.PrimitiveType.String, ((uint)(2927714)), false, false);
+                            return new XmlManagedMsg.Fdef("OEMName", XmlManagedMsg.PrimitiveType.String, 2927714, false, false);
                         default:
                             return null;
                     }
@@ -233,9 +233,9 @@ namespace WeldaBex {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("ExpressOEM", XmlManagedMsg.PrimitiveType.Bool, ((uint)(13436903)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("OEMId", XmlManagedMsg.PrimitiveType.Int, ((uint)(7981234)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("OEMName", XmlManagedMsg.PrimitiveType.String, ((uint)(2927714)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("ExpressOEM", XmlManagedMsg.PrimitiveType.Bool, 13436903, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("OEMId", XmlManagedMsg.PrimitiveType.Int, 7981234, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("OEMName", XmlManagedMsg.PrimitiveType.String, 2927714, false, false));
             return fieldList;
         }
         

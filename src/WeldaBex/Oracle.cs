@@ -110,7 +110,7 @@ namespace WeldaBex {
              switch (fieldId % 10){
                                    case 0: 
                                     if(fieldId == 340160) 
-                                    return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING,(UInt32)340160, false, false);
+                                    return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING,340160, false, false);
                                   
                                    return null;
                                                            default: 
@@ -122,7 +122,7 @@ namespace WeldaBex {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The id must stay equal to the one used in the switches and in getNameToFieldId.
-            fdefs.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING,(UInt32)340160, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING,340160, false, false ));
             return fdefs;
         
         }

@@ -223,7 +223,7 @@ public class OracleSAP : CSMessageBase
     {
         switch (attributeName)
         {
-            case AttributeEnum.attMsgBase:
+            case AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.attSerializable:
                 return new System.SerializableAttribute();

@@ -322,7 +322,7 @@ namespace WeldaBex {
                 case (1):
                     switch (fieldId) {
                         case (970741):
-                            return new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.ULong, ((uint)(970741)), false, false);
+                            return new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.ULong, 970741, false, false);
                         default:
                             return null;
                     }
@@ -331,24 +331,24 @@ namespace WeldaBex {
                         case (702862):
                             // The fourth argument is true because ErrorParams is a list. Its
                             // element type is String.
-                            return new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.String, ((uint)(702862)), true, false);
+                            return new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.String, 702862, true, false);
                         default:
                             return null;
                     }
                 case (4):
                     switch (fieldId) {
                         case (914074):
-                            return new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.Int, ((uint)(914074)), false, false);
+                            return new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.Int, 914074, false, false);
                         case (7593564):
                             // The fifth argument is true only for this enum field in these files.
-                            return new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.Enum, ((uint)(7593564)), false, true);
+                            return new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.Enum, 7593564, false, true);
                         default:
                             return null;
                     }
                 case (5):
                     switch (fieldId) {
                         case (3481625):
-                            return new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.String, ((uint)(3481625)), false, false);
+                            return new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.String, 3481625, false, false);
                         default:
                             return null;
                     }
@@ -364,11 +364,11 @@ namespace WeldaBex {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.Int, ((uint)(914074)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.ULong, ((uint)(970741)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.String, ((uint)(3481625)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.Enum, ((uint)(7593564)), false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.String, ((uint)(702862)), true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.Int, 914074, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.ULong, 970741, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.String, 3481625, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.Enum, 7593564, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.String, 702862, true, false));
             return fieldList;
         }
         

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using WeldaBex;
 using System.Runtime.Serialization;
-using XmlManagedMsgBase;
 
 namespace WeldaBex
 {

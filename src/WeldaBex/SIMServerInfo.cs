@@ -168,14 +168,14 @@ namespace WeldaBex {
                 case (0):
                     switch (fieldId) {
                         case (2606190):
-                            return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, ((uint)(2606190)), false, false);
+                            return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false);
                         default:
                             return null;
                     }
                 case (4):
                     switch (fieldId) {
                         case (16063704):
-                            return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, ((uint)(16063704)), false, false);
+                            return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, 16063704, false, false);
                         default:
                             return null;
                     }
@@ -190,8 +190,8 @@ namespace WeldaBex {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, ((uint)(2606190)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, ((uint)(16063704)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, 16063704, false, false));
             return fieldList;
         }
         

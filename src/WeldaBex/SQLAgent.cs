@@ -203,17 +203,17 @@ namespace WeldaBex {
              switch (fieldId % 10){
                                    case 6: 
                                     if(fieldId == 13986786) 
-                                    return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)13986786, false, false);
+                                    return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,13986786, false, false);
                                   
                                    return null;
                                                                                       case 8: 
                                     if(fieldId == 7811628) 
-                                    return new XmlManagedMsg.Fdef("instanceAutoDiscovery", XmlManagedMsg.PrimitiveType.BOOLEAN,(UInt32)7811628, false, false);
+                                    return new XmlManagedMsg.Fdef("instanceAutoDiscovery", XmlManagedMsg.PrimitiveType.BOOLEAN,7811628, false, false);
                                   
                                    return null;
                                                                                       case 9: 
                                     if(fieldId == 3900909) 
-                                    return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)3900909, false, false);
+                                    return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MESSAGE,3900909, false, false);
                                   
                                    return null;
                                                            default: 
@@ -226,9 +226,9 @@ namespace WeldaBex {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This order is not the declaration order or the switch order. Consumers should key on
             // the id.
-            fdefs.Add(new XmlManagedMsg.Fdef("instanceAutoDiscovery", XmlManagedMsg.PrimitiveType.BOOLEAN,(UInt32)7811628, false, false ));
-            fdefs.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)3900909, false, false ));
-            fdefs.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,(UInt32)13986786, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("instanceAutoDiscovery", XmlManagedMsg.PrimitiveType.BOOLEAN,7811628, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.MESSAGE,3900909, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.MESSAGE,13986786, false, false ));
             return fdefs;
         
         }

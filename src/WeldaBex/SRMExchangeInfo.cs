@@ -116,7 +116,7 @@ namespace WeldaBex {
              switch (fieldId % 10){
                                    case 2: 
                                     if(fieldId == 1365222) 
-                                    return new XmlManagedMsg.Fdef("farmCredentials", XmlManagedMsg.PrimitiveType.STRING,(UInt32)1365222, false, false);
+                                    return new XmlManagedMsg.Fdef("farmCredentials", XmlManagedMsg.PrimitiveType.STRING,1365222, false, false);
                                   
                                    return null;
                                                            default: 
@@ -129,7 +129,7 @@ namespace WeldaBex {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The id here must match the one in getNameToFieldId and the switch cases, or lookups
             // by name and by id disagree.
-            fdefs.Add(new XmlManagedMsg.Fdef("farmCredentials", XmlManagedMsg.PrimitiveType.STRING,(UInt32)1365222, false, false ));
+            fdefs.Add(new XmlManagedMsg.Fdef("farmCredentials", XmlManagedMsg.PrimitiveType.STRING,1365222, false, false ));
             return fdefs;
         
         }

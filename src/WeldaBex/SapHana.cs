@@ -217,7 +217,7 @@ public class SapHana : CSMessageBase
     {
         switch (attributeName)
         {
-            case AttributeEnum.attMsgBase:
+            case AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.attSerializable:
                 return new System.SerializableAttribute();

@@ -612,12 +612,12 @@ namespace WeldaBex
         {
           if (fieldId == 10821600)
           {
-            return new Fdef("CSInstallLocation", PrimitiveType.XSNormalizedString, 10821600u, false, false);
+            return new Fdef("CSInstallLocation", PrimitiveType.XSNormalizedString, 10821600, false, false);
           }
 
           if (fieldId == 12822280)
           {
-            return new Fdef("installTime", PrimitiveType.XSUnsignedLong, 12822280u, false, false);
+            return new Fdef("installTime", PrimitiveType.XSUnsignedLong, 12822280, false, false);
           }
           return null;
         }
@@ -625,17 +625,17 @@ namespace WeldaBex
         {
           if (fieldId == 9933681)
           {
-            return new Fdef("simError", PrimitiveType.ClassVariable, 9933681u, false, false);
+            return new Fdef("simError", PrimitiveType.ClassVariable, 9933681, false, false);
           }
 
           if (fieldId == 10634681)
           {
-            return new Fdef("CSMangledName", PrimitiveType.XSString, 10634681u, false, false);
+            return new Fdef("CSMangledName", PrimitiveType.XSString, 10634681, false, false);
           }
 
           if (fieldId == 6811291)
           {
-            return new Fdef("isExpired", PrimitiveType.XSInt, 6811291u, false, false);
+            return new Fdef("isExpired", PrimitiveType.XSInt, 6811291, false, false);
           }
           return null;
         }
@@ -643,7 +643,7 @@ namespace WeldaBex
         {
           if (fieldId == 10652902)
           {
-            return new Fdef("isEval", PrimitiveType.XSInt, 10652902u, false, false);
+            return new Fdef("isEval", PrimitiveType.XSInt, 10652902, false, false);
           }
           return null;
         }
@@ -651,29 +651,29 @@ namespace WeldaBex
         {
           if (fieldId == 2694534)
           {
-            return new Fdef("CSClientName", PrimitiveType.XSString, 2694534u, false, false);
+            return new Fdef("CSClientName", PrimitiveType.XSString, 2694534, false, false);
           }
 
           if (fieldId == 1592904)
           {
-            return new Fdef("CSVersion", PrimitiveType.XSString, 1592904u, false, false);
+            return new Fdef("CSVersion", PrimitiveType.XSString, 1592904, false, false);
           }
 
           if (fieldId == 10886354)
           {
-            return new Fdef("isLicenseAvailable", PrimitiveType.XSBoolean, 10886354u, false, false);
+            return new Fdef("isLicenseAvailable", PrimitiveType.XSBoolean, 10886354, false, false);
           }
 
           if (fieldId == 15105854)
           {
             // osType is the only field with the last flag set to true, and it is also the only
             // Enum-typed field.
-            return new Fdef("osType", PrimitiveType.Enum, 15105854u, false, true);
+            return new Fdef("osType", PrimitiveType.Enum, 15105854, false, true);
           }
 
           if (fieldId == 12712574)
           {
-            return new Fdef("statusFlag", PrimitiveType.XSUnsignedLong, 12712574u, false, false);
+            return new Fdef("statusFlag", PrimitiveType.XSUnsignedLong, 12712574, false, false);
           }
           return null;
         }
@@ -681,7 +681,7 @@ namespace WeldaBex
         {
           if (fieldId == 16352305)
           {
-            return new Fdef("evalRemainingDays", PrimitiveType.XSUnsignedLong, 16352305u, false, false);
+            return new Fdef("evalRemainingDays", PrimitiveType.XSUnsignedLong, 16352305, false, false);
           }
           return null;
         }
@@ -689,7 +689,7 @@ namespace WeldaBex
         {
           if (fieldId == 9332499)
           {
-            return new Fdef("evalDays", PrimitiveType.XSUnsignedLong, 9332499u, false, false);
+            return new Fdef("evalDays", PrimitiveType.XSUnsignedLong, 9332499, false, false);
           }
           return null;
         }
@@ -704,19 +704,19 @@ namespace WeldaBex
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
       System.Collections.Generic.List<Fdef> allFieldsField = new System.Collections.Generic.List<Fdef>();
-      allFieldsField.Add(new Fdef("isEval", PrimitiveType.XSInt, 10652902u, false, false));
-      allFieldsField.Add(new Fdef("CSInstallLocation", PrimitiveType.XSNormalizedString, 10821600u, false, false));
-      allFieldsField.Add(new Fdef("evalRemainingDays", PrimitiveType.XSUnsignedLong, 16352305u, false, false));
-      allFieldsField.Add(new Fdef("installTime", PrimitiveType.XSUnsignedLong, 12822280u, false, false));
-      allFieldsField.Add(new Fdef("CSClientName", PrimitiveType.XSString, 2694534u, false, false));
-      allFieldsField.Add(new Fdef("CSVersion", PrimitiveType.XSString, 1592904u, false, false));
-      allFieldsField.Add(new Fdef("isLicenseAvailable", PrimitiveType.XSBoolean, 10886354u, false, false));
-      allFieldsField.Add(new Fdef("osType", PrimitiveType.Enum, 15105854u, false, true));
-      allFieldsField.Add(new Fdef("CSMangledName", PrimitiveType.XSString, 10634681u, false, false));
-      allFieldsField.Add(new Fdef("isExpired", PrimitiveType.XSInt, 6811291u, false, false));
-      allFieldsField.Add(new Fdef("evalDays", PrimitiveType.XSUnsignedLong, 9332499u, false, false));
-      allFieldsField.Add(new Fdef("statusFlag", PrimitiveType.XSUnsignedLong, 12712574u, false, false));
-      allFieldsField.Add(new Fdef("simError", PrimitiveType.ClassVariable, 9933681u, false, false));
+      allFieldsField.Add(new Fdef("isEval", PrimitiveType.XSInt, 10652902, false, false));
+      allFieldsField.Add(new Fdef("CSInstallLocation", PrimitiveType.XSNormalizedString, 10821600, false, false));
+      allFieldsField.Add(new Fdef("evalRemainingDays", PrimitiveType.XSUnsignedLong, 16352305, false, false));
+      allFieldsField.Add(new Fdef("installTime", PrimitiveType.XSUnsignedLong, 12822280, false, false));
+      allFieldsField.Add(new Fdef("CSClientName", PrimitiveType.XSString, 2694534, false, false));
+      allFieldsField.Add(new Fdef("CSVersion", PrimitiveType.XSString, 1592904, false, false));
+      allFieldsField.Add(new Fdef("isLicenseAvailable", PrimitiveType.XSBoolean, 10886354, false, false));
+      allFieldsField.Add(new Fdef("osType", PrimitiveType.Enum, 15105854, false, true));
+      allFieldsField.Add(new Fdef("CSMangledName", PrimitiveType.XSString, 10634681, false, false));
+      allFieldsField.Add(new Fdef("isExpired", PrimitiveType.XSInt, 6811291, false, false));
+      allFieldsField.Add(new Fdef("evalDays", PrimitiveType.XSUnsignedLong, 9332499, false, false));
+      allFieldsField.Add(new Fdef("statusFlag", PrimitiveType.XSUnsignedLong, 12712574, false, false));
+      allFieldsField.Add(new Fdef("simError", PrimitiveType.ClassVariable, 9933681, false, false));
       return allFieldsField;
     }
 

@@ -274,7 +274,7 @@ public class TaskManagerService : CSMessageBase
     {
         switch (attributeName)
         {
-            case AttributeEnum.attMsgBase:
+            case AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.attSerializable:
                 return new System.SerializableAttribute();

@@ -219,7 +219,7 @@ public class TestAutomation : CSMessageBase
     {
         switch (attributeName)
         {
-            case AttributeEnum.attMsgBase:
+            case AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.attSerializable:
                 return new System.SerializableAttribute();

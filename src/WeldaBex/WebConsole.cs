@@ -182,7 +182,7 @@ namespace WeldaBex
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("WebConsole", "WeldaBex", (System.UInt32)135784323);
+            return new Cdef("WebConsole", "WeldaBex", 135784323);
         }
 
         /// <summary>
@@ -341,35 +341,35 @@ namespace WeldaBex
                 case 2:
                     if ((fieldId == 2645772))
                     {
-                        return new Fdef("webConsoleURL", PrimitiveType.dtstring, ((System.UInt32)(2645772)), false, false);
+                        return new Fdef("webConsoleURL", PrimitiveType.dtstring, 2645772, false, false);
                     }
 
                     break;
                 case 3:
                     if ((fieldId == 13487483))
                     {
-                        return new Fdef("webURL", PrimitiveType.dtstring, ((System.UInt32)(13487483)), false, false);
+                        return new Fdef("webURL", PrimitiveType.dtstring, 13487483, false, false);
                     }
 
                     break;
                 case 5:
                     if ((fieldId == 1313565))
                     {
-                        return new Fdef("webServerClientId", PrimitiveType.dtstring, ((System.UInt32)(1313565)), false, false);
+                        return new Fdef("webServerClientId", PrimitiveType.dtstring, 1313565, false, false);
                     }
 
                     break;
                 case 6:
                     if ((fieldId == 14790276))
                     {
-                        return new Fdef("webConsolePort", PrimitiveType.dtint, ((System.UInt32)(14790276)), false, false);
+                        return new Fdef("webConsolePort", PrimitiveType.dtint, 14790276, false, false);
                     }
 
                     break;
                 case 7:
                     if ((fieldId == 9414687))
                     {
-                        return new Fdef("fileCacheServerClientName", PrimitiveType.dtstring, ((System.UInt32)(9414687)), false, false);
+                        return new Fdef("fileCacheServerClientName", PrimitiveType.dtstring, 9414687, false, false);
                     }
 
                     break;
@@ -384,11 +384,11 @@ namespace WeldaBex
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("fileCacheServerClientName", PrimitiveType.dtstring, ((System.UInt32)(9414687)), false, false));
-            l.Add(new Fdef("webConsoleURL", PrimitiveType.dtstring, ((System.UInt32)(2645772)), false, false));
-            l.Add(new Fdef("webConsolePort", PrimitiveType.dtint, ((System.UInt32)(14790276)), false, false));
-            l.Add(new Fdef("webURL", PrimitiveType.dtstring, ((System.UInt32)(13487483)), false, false));
-            l.Add(new Fdef("webServerClientId", PrimitiveType.dtstring, ((System.UInt32)(1313565)), false, false));
+            l.Add(new Fdef("fileCacheServerClientName", PrimitiveType.dtstring, 9414687, false, false));
+            l.Add(new Fdef("webConsoleURL", PrimitiveType.dtstring, 2645772, false, false));
+            l.Add(new Fdef("webConsolePort", PrimitiveType.dtint, 14790276, false, false));
+            l.Add(new Fdef("webURL", PrimitiveType.dtstring, 13487483, false, false));
+            l.Add(new Fdef("webServerClientId", PrimitiveType.dtstring, 1313565, false, false));
             return l;
         }
 

@@ -250,7 +250,7 @@ namespace WeldaBex
                     if( fieldId == 0x7fa7f6 )
                     {
                         // sMongoInstance, type=primitive, cxxType=string, flags=unsigned, scalar, optional, noOrder, tag=8366070
-                        return new XmlManagedMsg.Fdef("sMongoInstance", XmlManagedMsg.PrimitiveType.pstring, ((uint)(8366070)), false, false /*signed || zigzagEncoding*/ );
+                        return new XmlManagedMsg.Fdef("sMongoInstance", XmlManagedMsg.PrimitiveType.pstring, 8366070, false, false /*signed || zigzagEncoding*/ );
                     }
                     break;
                 case 4:
@@ -258,7 +258,7 @@ namespace WeldaBex
                     if( fieldId == 0xbb3ce8 )
                     {
                         // pMongoAccess, type=primitive, cxxType=string, flags=unsigned, scalar, optional, noOrder, tag=12270824
-                        return new XmlManagedMsg.Fdef("pMongoAccess", XmlManagedMsg.PrimitiveType.pstring, ((uint)(12270824)), false, false /*signed || zigzagEncoding*/ );
+                        return new XmlManagedMsg.Fdef("pMongoAccess", XmlManagedMsg.PrimitiveType.pstring, 12270824, false, false /*signed || zigzagEncoding*/ );
                     }
                     break;
                 case 7:
@@ -266,7 +266,7 @@ namespace WeldaBex
                     if( fieldId == 0xb94ec7 )
                     {
                         // nMongoPort, type=primitive, cxxType=string, flags=unsigned, scalar, optional, noOrder, tag=12144327
-                        return new XmlManagedMsg.Fdef("nMongoPort", XmlManagedMsg.PrimitiveType.pstring, ((uint)(12144327)), false, false /*signed || zigzagEncoding*/ );
+                        return new XmlManagedMsg.Fdef("nMongoPort", XmlManagedMsg.PrimitiveType.pstring, 12144327, false, false /*signed || zigzagEncoding*/ );
                     }
                     break;
             }
@@ -280,9 +280,9 @@ namespace WeldaBex
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add( new XmlManagedMsg.Fdef("pMongoAccess", XmlManagedMsg.PrimitiveType.pstring, ((uint)(12270824)), false, false /*signed || zigzagEncoding*/ ));
-            fdefs.Add( new XmlManagedMsg.Fdef("sMongoInstance", XmlManagedMsg.PrimitiveType.pstring, ((uint)(8366070)), false, false /*signed || zigzagEncoding*/ ));
-            fdefs.Add( new XmlManagedMsg.Fdef("nMongoPort", XmlManagedMsg.PrimitiveType.pstring, ((uint)(12144327)), false, false /*signed || zigzagEncoding*/ ));
+            fdefs.Add( new XmlManagedMsg.Fdef("pMongoAccess", XmlManagedMsg.PrimitiveType.pstring, 12270824, false, false /*signed || zigzagEncoding*/ ));
+            fdefs.Add( new XmlManagedMsg.Fdef("sMongoInstance", XmlManagedMsg.PrimitiveType.pstring, 8366070, false, false /*signed || zigzagEncoding*/ ));
+            fdefs.Add( new XmlManagedMsg.Fdef("nMongoPort", XmlManagedMsg.PrimitiveType.pstring, 12144327, false, false /*signed || zigzagEncoding*/ ));
             return fdefs;
         }
 
@@ -487,7 +487,7 @@ namespace WeldaBex
                     if( fieldId == 0xf51cd8 )
                     {
                         // version, type=CassandraVersion, cxxType=CassandraVersion, flags=unsigned, scalar, optional, noOrder, tag=16063704
-                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.penum, ((uint)(16063704)), false, true /*signed || zigzagEncoding*/ );
+                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.penum, 16063704, false, true /*signed || zigzagEncoding*/ );
                     }
                     break;
             }
@@ -497,7 +497,7 @@ namespace WeldaBex
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add( new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.penum, ((uint)(16063704)), false, true /*signed || zigzagEncoding*/ ));
+            fdefs.Add( new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.penum, 16063704, false, true /*signed || zigzagEncoding*/ ));
             return fdefs;
         }
 

@@ -100,7 +100,7 @@ namespace WeldaBex {
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // This id differs from FirewallInstall's, so the two types can be told apart.
-            return ((new XmlManagedMsg.Cdef("ProxyInfo", "WeldaBex", 135126044u)));
+            return ((new XmlManagedMsg.Cdef("ProxyInfo", "WeldaBex", 135126044)));
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 2374442))
                         {
-                            return ((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442, false, false)));
                         }
                     }
                     return null;
@@ -237,7 +237,7 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 11732214))
                         {
-                            return ((new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.StringType, 11732214u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.StringType, 11732214, false, false)));
                         }
                     }
                     return null;
@@ -245,7 +245,7 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 1232979))
                         {
-                            return ((new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false)));
                         }
                     }
                     return null;
@@ -260,9 +260,9 @@ namespace WeldaBex {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> classDescriptor = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.StringType, 11732214u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442u, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.StringType, 11732214, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442, false, false))));
             return classDescriptor;
         }
 
@@ -668,7 +668,7 @@ namespace WeldaBex {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return ((new XmlManagedMsg.Cdef("FirewallInstall", "WeldaBex", 139286619u)));
+            return ((new XmlManagedMsg.Cdef("FirewallInstall", "WeldaBex", 139286619)));
         }
 
         /// <summary>
@@ -979,7 +979,7 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 7666180))
                         {
-                            return ((new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.StringType, 7666180u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.StringType, 7666180, false, false)));
                         }
                     }
                     return null;
@@ -987,7 +987,7 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 441541))
                         {
-                            return ((new XmlManagedMsg.Fdef("enableFirewallConfig", XmlManagedMsg.PrimitiveType.BoolType, 441541u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("enableFirewallConfig", XmlManagedMsg.PrimitiveType.BoolType, 441541, false, false)));
                         }
                     }
                     return null;
@@ -995,15 +995,15 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 4852522))
                         {
-                            return ((new XmlManagedMsg.Fdef("httpProxyConfigurationType", XmlManagedMsg.PrimitiveType.Int32Type, 4852522u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("httpProxyConfigurationType", XmlManagedMsg.PrimitiveType.Int32Type, 4852522, false, false)));
                         }
                         if ((fieldId == 9748112))
                         {
-                            return ((new XmlManagedMsg.Fdef("httpProxyPortNumber", XmlManagedMsg.PrimitiveType.Int32Type, 9748112u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("httpProxyPortNumber", XmlManagedMsg.PrimitiveType.Int32Type, 9748112, false, false)));
                         }
                         if ((fieldId == 2374442))
                         {
-                            return ((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442, false, false)));
                         }
                     }
                     return null;
@@ -1011,11 +1011,11 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 4894945))
                         {
-                            return ((new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.StringType, 4894945u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.StringType, 4894945, false, false)));
                         }
                         if ((fieldId == 15860865))
                         {
-                            return ((new XmlManagedMsg.Fdef("bindToInterface", XmlManagedMsg.PrimitiveType.StringType, 15860865u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("bindToInterface", XmlManagedMsg.PrimitiveType.StringType, 15860865, false, false)));
                         }
                     }
                     return null;
@@ -1023,11 +1023,11 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 10638156))
                         {
-                            return ((new XmlManagedMsg.Fdef("encryptedTunnel", XmlManagedMsg.PrimitiveType.BoolType, 10638156u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("encryptedTunnel", XmlManagedMsg.PrimitiveType.BoolType, 10638156, false, false)));
                         }
                         if ((fieldId == 5011036))
                         {
-                            return ((new XmlManagedMsg.Fdef("certificatePath", XmlManagedMsg.PrimitiveType.StringType, 5011036u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("certificatePath", XmlManagedMsg.PrimitiveType.StringType, 5011036, false, false)));
                         }
                     }
                     return null;
@@ -1035,7 +1035,7 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 7927097))
                         {
-                            return ((new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.StringType, 7927097u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.StringType, 7927097, false, false)));
                         }
                     }
                     return null;
@@ -1043,11 +1043,11 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 10206268))
                         {
-                            return ((new XmlManagedMsg.Fdef("proxyInfo", XmlManagedMsg.PrimitiveType.ClassType, 10206268u, true, false)));
+                            return ((new XmlManagedMsg.Fdef("proxyInfo", XmlManagedMsg.PrimitiveType.ClassType, 10206268, true, false)));
                         }
                         if ((fieldId == 9661528))
                         {
-                            return ((new XmlManagedMsg.Fdef("firewallConnectionType", XmlManagedMsg.PrimitiveType.Int32Type, 9661528u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("firewallConnectionType", XmlManagedMsg.PrimitiveType.Int32Type, 9661528, false, false)));
                         }
                     }
                     return null;
@@ -1055,7 +1055,7 @@ namespace WeldaBex {
                     {
                         if ((fieldId == 202059))
                         {
-                            return ((new XmlManagedMsg.Fdef("firewallConfigBlock", XmlManagedMsg.PrimitiveType.StringType, 202059u, false, false)));
+                            return ((new XmlManagedMsg.Fdef("firewallConfigBlock", XmlManagedMsg.PrimitiveType.StringType, 202059, false, false)));
                         }
                     }
                     return null;
@@ -1071,19 +1071,19 @@ namespace WeldaBex {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> classDescriptor = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("httpProxyConfigurationType", XmlManagedMsg.PrimitiveType.Int32Type, 4852522u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.StringType, 7927097u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("enableFirewallConfig", XmlManagedMsg.PrimitiveType.BoolType, 441541u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("httpProxyPortNumber", XmlManagedMsg.PrimitiveType.Int32Type, 9748112u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("firewallConfigBlock", XmlManagedMsg.PrimitiveType.StringType, 202059u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("firewallConnectionType", XmlManagedMsg.PrimitiveType.Int32Type, 9661528u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.StringType, 4894945u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("encryptedTunnel", XmlManagedMsg.PrimitiveType.BoolType, 10638156u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.StringType, 7666180u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("certificatePath", XmlManagedMsg.PrimitiveType.StringType, 5011036u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("bindToInterface", XmlManagedMsg.PrimitiveType.StringType, 15860865u, false, false))));
-            classDescriptor.Add(((new XmlManagedMsg.Fdef("proxyInfo", XmlManagedMsg.PrimitiveType.ClassType, 10206268u, true, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("httpProxyConfigurationType", XmlManagedMsg.PrimitiveType.Int32Type, 4852522, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.StringType, 7927097, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("enableFirewallConfig", XmlManagedMsg.PrimitiveType.BoolType, 441541, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("httpProxyPortNumber", XmlManagedMsg.PrimitiveType.Int32Type, 9748112, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("firewallConfigBlock", XmlManagedMsg.PrimitiveType.StringType, 202059, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("firewallConnectionType", XmlManagedMsg.PrimitiveType.Int32Type, 9661528, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.StringType, 4894945, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.Int32Type, 2374442, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("encryptedTunnel", XmlManagedMsg.PrimitiveType.BoolType, 10638156, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.StringType, 7666180, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("certificatePath", XmlManagedMsg.PrimitiveType.StringType, 5011036, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("bindToInterface", XmlManagedMsg.PrimitiveType.StringType, 15860865, false, false))));
+            classDescriptor.Add(((new XmlManagedMsg.Fdef("proxyInfo", XmlManagedMsg.PrimitiveType.ClassType, 10206268, true, false))));
             return classDescriptor;
         }
 

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace GalteRen
+{
+	[XmlType()]
+	[DataContract]
+	public enum CVAlertSeverity
+	{
+	}
+}

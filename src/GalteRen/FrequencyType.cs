@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace GalteRen
+{
+	[XmlType()]
+	[DataContract]
+	public enum FrequencyType
+	{
+		[EnumMember]
+		MINUTE
+	}
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace GalteRen
+{
+	[XmlType()]
+	[DataContract]
+	public enum Mode
+	{
+		[EnumMember]
+		None
+	}
+}
