@@ -12,7 +12,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_Action", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class Action : XmlManagedMsgBase.CSMessageBase {
+    public class Action : CSMessageBase {
         
         private string actionValueField;
         

@@ -300,7 +300,7 @@ namespace MDMDataContract {
         /// class id.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DeviceInfo", "MDMDataContract", ((System.UInt32)(1163704388)));
+            return new XmlManagedMsg.Cdef("DeviceInfo", "MDMDataContract", 1163704388);
         }
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_GarvaTor", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class GarvaTor : XmlManagedMsgBase.CSMessageBase
+    public class GarvaTor : CSMessageBase
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_SetDeviceDetailsResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetDeviceDetailsResponse : XmlManagedMsg.CSMessageBase {
+    public class SetDeviceDetailsResponse : CSMessageBase {
         
         private System.Collections.Generic.List<MDMDataContract.GarvaTor> garvaTorsField;
         
@@ -286,7 +286,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_GetActionsRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetActionsRequest : XmlManagedMsg.CSMessageBase {
+    public class GetActionsRequest : CSMessageBase {
         
         private System.Collections.Generic.List<MDMDataContract.DeviceInfo> devicesField;
         
@@ -457,7 +457,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_GetActionsResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetActionsResponse : XmlManagedMsg.CSMessageBase {
+    public class GetActionsResponse : CSMessageBase {
         
         private AppDataContract.GenericEntityResponse errorField;
         
@@ -701,7 +701,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_SetActionsRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetActionsRequest : XmlManagedMsg.CSMessageBase {
+    public class SetActionsRequest : CSMessageBase {
         
         /// <summary>
         /// This is an enum held by value, so it is never null. When unset it holds the enum's
@@ -860,10 +860,7 @@ namespace MDMDataContract {
                 case 3:
                     switch (fieldId) {
                         case 8113473:
-                            // operationType is described to the framework as STRING, while the
-                            // property is an enum. Its other two flags differ from those on the
-                            // list members.
-                            return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.STRING, 8113473, false, true);
+                            return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                         default:
                             return null;
                     };
@@ -877,7 +874,7 @@ namespace MDMDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> Fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            Fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.STRING, 8113473, false, true));
+            Fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
             Fields.Add(new XmlManagedMsg.Fdef("actions", XmlManagedMsg.PrimitiveType.OBJECT, 12601597, true, false));
             return Fields;
         }
@@ -951,7 +948,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_SetActionsResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetActionsResponse : XmlManagedMsg.CSMessageBase {
+    public class SetActionsResponse : CSMessageBase {
         
         private AppDataContract.GenericEntityResponse errorField;
         

@@ -10,7 +10,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_MDMUserEntity", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class MDMUserEntity : XmlManagedMsgBase.CSMessageBase {
+    public class MDMUserEntity : CSMessageBase {
         
         private CvEntitiesDataContract.UserEntity userField;
         

@@ -191,7 +191,7 @@ public class SetPolicyRequest : CSMessageBase {
             case 3:
                 if (fieldId == 8113473)
                 {
-                    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Integer, 8113473, false, true);
+                    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                 }
                 else
                 {
@@ -220,7 +220,7 @@ public class SetPolicyRequest : CSMessageBase {
     {
         System.Collections.Generic.List<Fdef> fields;
         fields = new System.Collections.Generic.List<Fdef>(2);
-        fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Integer, 8113473, false, true));
+        fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
         fields.Add(new XmlManagedMsg.Fdef("policies", XmlManagedMsg.PrimitiveType.Element, 10023248, true, false));
         return fields;
     }
@@ -638,7 +638,7 @@ public class GetPolicyRequest : CSMessageBase {
             case 1:
                 if (fieldId == 1168751)
                 {
-                    return new XmlManagedMsg.Fdef("levels", XmlManagedMsg.PrimitiveType.Integer, 1168751, false, true);
+                    return new XmlManagedMsg.Fdef("levels", XmlManagedMsg.PrimitiveType.Enum, 1168751, false, true);
                 }
                 else
                 {
@@ -657,7 +657,7 @@ public class GetPolicyRequest : CSMessageBase {
     {
         System.Collections.Generic.List<Fdef> fields;
         fields = new System.Collections.Generic.List<Fdef>(2);
-        fields.Add(new XmlManagedMsg.Fdef("levels", XmlManagedMsg.PrimitiveType.Integer, 1168751, false, true));
+        fields.Add(new XmlManagedMsg.Fdef("levels", XmlManagedMsg.PrimitiveType.Enum, 1168751, false, true));
         fields.Add(new XmlManagedMsg.Fdef("policyEntity", XmlManagedMsg.PrimitiveType.Element, 14174133, true, false));
         return fields;
     }
