@@ -255,7 +255,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef((string)
                                 "afileId"
                                 , XmlManagedMsg.PrimitiveType.UINT32
-                                , (uint)
+                                , 
                                 4522840
                                 , false
                                 , false);
@@ -268,7 +268,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef((string)
                                 "dataWritten"
                                 , XmlManagedMsg.PrimitiveType.INT64
-                                , (uint)
+                                , 
                                 4371981
                                 , false
                                 , false);
@@ -281,7 +281,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef((string)
                                 "chunkId"
                                 , XmlManagedMsg.PrimitiveType.INT64
-                                , (uint)
+                                , 
                                 2442344
                                 , false
                                 , false);
@@ -294,7 +294,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef((string)
                                 "ddbBlockCount"
                                 , XmlManagedMsg.PrimitiveType.INT64
-                                , (uint)
+                                , 
                                 1300996
                                 , false
                                 , false);
@@ -316,28 +316,28 @@ namespace IndexingDataContract {
             fList.Add(new XmlManagedMsg.Fdef((string)
                             "ddbBlockCount"
                             , XmlManagedMsg.PrimitiveType.INT64
-                            , (uint)
+                            , 
                             1300996
                             , false
                             , false));
             fList.Add(new XmlManagedMsg.Fdef((string)
                             "afileId"
                             , XmlManagedMsg.PrimitiveType.UINT32
-                            , (uint)
+                            , 
                             4522840
                             , false
                             , false));
             fList.Add(new XmlManagedMsg.Fdef((string)
                             "chunkId"
                             , XmlManagedMsg.PrimitiveType.INT64
-                            , (uint)
+                            , 
                             2442344
                             , false
                             , false));
             fList.Add(new XmlManagedMsg.Fdef((string)
                             "dataWritten"
                             , XmlManagedMsg.PrimitiveType.INT64
-                            , (uint)
+                            , 
                             4371981
                             , false
                             , false));

@@ -185,7 +185,7 @@ public AfileAgeTime()
 		      if (fieldId == 4522840) // path= "IndexingDataContract.AfileAgeTime.afileId"
 		      {
 			      xmlName="afileId";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Uint32 , (uint) 4522840, false, false); // path = IndexingDataContract.AfileAgeTime.afileId
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Uint32 , 4522840, false, false); // path = IndexingDataContract.AfileAgeTime.afileId
 		      }
 		      else
 		         return null;
@@ -195,7 +195,7 @@ public AfileAgeTime()
 		      if (fieldId == 3560141) // path= "IndexingDataContract.AfileAgeTime.time"
 		      {
 			      xmlName="time";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Int64 , (uint) 3560141, false, false); // path = IndexingDataContract.AfileAgeTime.time
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Int64 , 3560141, false, false); // path = IndexingDataContract.AfileAgeTime.time
 		      }
 		      else
 		         return null;
@@ -209,8 +209,8 @@ public AfileAgeTime()
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
 		    List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-		    fieldList.Add(new XmlManagedMsg.Fdef ("time",XmlManagedMsg.PrimitiveType.Int64, (uint) 3560141, false, false));
-		    fieldList.Add(new XmlManagedMsg.Fdef ("afileId",XmlManagedMsg.PrimitiveType.Uint32, (uint) 4522840, false, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("time",XmlManagedMsg.PrimitiveType.Int64, 3560141, false, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("afileId",XmlManagedMsg.PrimitiveType.Uint32, 4522840, false, false));
 		    return fieldList;
 		}
 		/// 

@@ -135,7 +135,7 @@ namespace IndexingDataContract
             {
                 case 4:
                     if (fieldId == 13195104)
-                        return new Fdef("backupset", PrimitiveType.Vector, 13195104u, true, false);
+                        return new Fdef("backupset", PrimitiveType.Vector, 13195104, true, false);
                     break;
             }
             return null;
@@ -144,7 +144,7 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("backupset", PrimitiveType.Vector, 13195104u, true, false));
+            ret.Add(new Fdef("backupset", PrimitiveType.Vector, 13195104, true, false));
             return ret;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -163,9 +163,9 @@ namespace IndexingDataContract
             {
                 case 3:
                     if (fieldId == 1120513)
-                        return new Fdef("output", PrimitiveType.Int32, 1120513u, false, false);
+                        return new Fdef("output", PrimitiveType.Int32, 1120513, false, false);
                     else if (fieldId == 15257033)
-                        return new Fdef("backupSetGUID", PrimitiveType.String, 15257033u, false, false);
+                        return new Fdef("backupSetGUID", PrimitiveType.String, 15257033, false, false);
                     break;
             }
             return null;
@@ -174,8 +174,8 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("output", PrimitiveType.Int32, 1120513u, false, false));
-            ret.Add(new Fdef("backupSetGUID", PrimitiveType.String, 15257033u, false, false));
+            ret.Add(new Fdef("output", PrimitiveType.Int32, 1120513, false, false));
+            ret.Add(new Fdef("backupSetGUID", PrimitiveType.String, 15257033, false, false));
             return ret;
         }
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization; //For XmlType & 
 using System.Runtime.Serialization; // For DataMemberAttribute
-using IndexingMsg;
 
 using System.Xml.Schema;
 
@@ -128,8 +127,8 @@ namespace IndexingDataContract
 						// reported as INT64, matching the ulong ListAttribute.
 						return new XmlManagedMsg.Fdef(
 							"appId",
-							XmlManagedMsg.PrimitiveType.INT64,
-							9142044U,
+							XmlManagedMsg.PrimitiveType.ULong,
+							9142044,
 							true,
 							false);
 					}
@@ -145,8 +144,8 @@ namespace IndexingDataContract
 			List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
 			ret.Add(new XmlManagedMsg.Fdef(
 				"appId",
-				XmlManagedMsg.PrimitiveType.INT64,
-				9142044U,
+				XmlManagedMsg.PrimitiveType.ULong,
+				9142044,
 				true,
 				false));
 			return ret;

@@ -247,23 +247,23 @@ namespace IndexingDataContract
                 case 1:
                     if (fieldId == 12336991)
                     {
-                        return new Fdef("copyPrecedence", PrimitiveType.Int, 12336991u, false, false);
+                        return new Fdef("copyPrecedence", PrimitiveType.Int, 12336991, false, false);
                     }
                     if (fieldId == 11315091)
                     {
-                        return new Fdef("snapJob", PrimitiveType.Boolean, 11315091u, false, false);
+                        return new Fdef("snapJob", PrimitiveType.Boolean, 11315091, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.UnsignedLong, 633272u, false, false);
+                        return new Fdef("jobId", PrimitiveType.UnsignedLong, 633272, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11270185)
                     {
-                        return new Fdef("commcellId", PrimitiveType.UnsignedLong, 11270185u, false, false);
+                        return new Fdef("commcellId", PrimitiveType.UnsignedLong, 11270185, false, false);
                     }
                     return null;
                 default:
@@ -276,10 +276,10 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFieldsList = new List<Fdef>();
-            allFieldsList.Add(new Fdef("jobId", PrimitiveType.UnsignedLong, 633272u, false, false));
-            allFieldsList.Add(new Fdef("commcellId", PrimitiveType.UnsignedLong, 11270185u, false, false));
-            allFieldsList.Add(new Fdef("copyPrecedence", PrimitiveType.Int, 12336991u, false, false));
-            allFieldsList.Add(new Fdef("snapJob", PrimitiveType.Boolean, 11315091u, false, false));
+            allFieldsList.Add(new Fdef("jobId", PrimitiveType.UnsignedLong, 633272, false, false));
+            allFieldsList.Add(new Fdef("commcellId", PrimitiveType.UnsignedLong, 11270185, false, false));
+            allFieldsList.Add(new Fdef("copyPrecedence", PrimitiveType.Int, 12336991, false, false));
+            allFieldsList.Add(new Fdef("snapJob", PrimitiveType.Boolean, 11315091, false, false));
             return allFieldsList;
         }
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Pelvevel.CS.Collection;
 using XmlManagedMsg;
 
 #pragma warning disable 0108

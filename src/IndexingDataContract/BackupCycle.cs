@@ -584,17 +584,17 @@ namespace IndexingDataContract {
                     {
                         // The fourth argument is true only for the two list fields, subClientInfos
                         // and mPaths, and false for every single-valued field.
-                        return new XmlManagedMsg.Fdef("subClientInfos", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 5994010u, true, false);
+                        return new XmlManagedMsg.Fdef("subClientInfos", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 5994010, true, false);
                     }
                     if(fieldId == 7280840)
                     {
-                        return new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 7280840u, false, false);
+                        return new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 7280840, false, false);
                     }
                     if(fieldId == 10948650)
                     {
                         // Strings are described as CDATA, unsigned numbers as U_INT, mapPath as
                         // BOOLEAN and nested objects as COMPLEX_TYPE.
-                        return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.CDATA, 10948650u, false, false);
+                        return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.CDATA, 10948650, false, false);
                     }
                     return null;
                 }
@@ -602,7 +602,7 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 9792641)
                     {
-                        return new XmlManagedMsg.Fdef("mPaths", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 9792641u, true, false);
+                        return new XmlManagedMsg.Fdef("mPaths", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 9792641, true, false);
                     }
                     return null;
                 }
@@ -610,11 +610,11 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 1495662)
                     {
-                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.U_INT, 1495662u, false, false);
+                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.U_INT, 1495662, false, false);
                     }
                     if(fieldId == 3547112)
                     {
-                        return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.U_INT, 3547112u, false, false);
+                        return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.U_INT, 3547112, false, false);
                     }
                     return null;
                 }
@@ -622,11 +622,11 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 8838493)
                     {
-                        return new XmlManagedMsg.Fdef("afile", XmlManagedMsg.PrimitiveType.U_INT, 8838493u, false, false);
+                        return new XmlManagedMsg.Fdef("afile", XmlManagedMsg.PrimitiveType.U_INT, 8838493, false, false);
                     }
                     if(fieldId == 14512033)
                     {
-                        return new XmlManagedMsg.Fdef("mapPath", XmlManagedMsg.PrimitiveType.BOOLEAN, 14512033u, false, false);
+                        return new XmlManagedMsg.Fdef("mapPath", XmlManagedMsg.PrimitiveType.BOOLEAN, 14512033, false, false);
                     }
                     return null;
                 }
@@ -634,15 +634,15 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 11732214)
                     {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, 11732214u, false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, 11732214, false, false);
                     }
                     if(fieldId == 10680484)
                     {
-                        return new XmlManagedMsg.Fdef("maVersion", XmlManagedMsg.PrimitiveType.U_INT, 10680484u, false, false);
+                        return new XmlManagedMsg.Fdef("maVersion", XmlManagedMsg.PrimitiveType.U_INT, 10680484, false, false);
                     }
                     if(fieldId == 9142044)
                     {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.U_INT, 9142044u, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.U_INT, 9142044, false, false);
                     }
                     return null;
                 }
@@ -650,11 +650,11 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 6520775)
                     {
-                        return new XmlManagedMsg.Fdef("appIdName", XmlManagedMsg.PrimitiveType.CDATA, 6520775u, false, false);
+                        return new XmlManagedMsg.Fdef("appIdName", XmlManagedMsg.PrimitiveType.CDATA, 6520775, false, false);
                     }
                     if(fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13627015u, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13627015, false, false);
                     }
                     return null;
                 }
@@ -662,15 +662,15 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 13607586)
                     {
-                        return new XmlManagedMsg.Fdef("vsaMountXml", XmlManagedMsg.PrimitiveType.CDATA, 13607586u, false, false);
+                        return new XmlManagedMsg.Fdef("vsaMountXml", XmlManagedMsg.PrimitiveType.CDATA, 13607586, false, false);
                     }
                     if(fieldId == 3476)
                     {
-                        return new XmlManagedMsg.Fdef("ma", XmlManagedMsg.PrimitiveType.CDATA, 3476u, false, false);
+                        return new XmlManagedMsg.Fdef("ma", XmlManagedMsg.PrimitiveType.CDATA, 3476, false, false);
                     }
                     if(fieldId == 11510996)
                     {
-                        return new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.CDATA, 11510996u, false, false);
+                        return new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.CDATA, 11510996, false, false);
                     }
                     return null;
                 }
@@ -678,19 +678,19 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 2687137)
                     {
-                        return new XmlManagedMsg.Fdef("cycleId", XmlManagedMsg.PrimitiveType.U_INT, 2687137u, false, false);
+                        return new XmlManagedMsg.Fdef("cycleId", XmlManagedMsg.PrimitiveType.U_INT, 2687137, false, false);
                     }
                     if(fieldId == 8664937)
                     {
-                        return new XmlManagedMsg.Fdef("idxDbInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 8664937u, false, false);
+                        return new XmlManagedMsg.Fdef("idxDbInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 8664937, false, false);
                     }
                     if(fieldId == 13629847)
                     {
-                        return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.U_INT, 13629847u, false, false);
+                        return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.U_INT, 13629847, false, false);
                     }
                     if(fieldId == 5475247)
                     {
-                        return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.U_INT, 5475247u, false, false);
+                        return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.U_INT, 5475247, false, false);
                     }
                     return null;
                 }
@@ -698,11 +698,11 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 1936168)
                     {
-                        return new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.CDATA, 1936168u, false, false);
+                        return new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.CDATA, 1936168, false, false);
                     }
                     if(fieldId == 6752958)
                     {
-                        return new XmlManagedMsg.Fdef("agroup", XmlManagedMsg.PrimitiveType.U_INT, 6752958u, false, false);
+                        return new XmlManagedMsg.Fdef("agroup", XmlManagedMsg.PrimitiveType.U_INT, 6752958, false, false);
                     }
                     return null;
                 }
@@ -710,7 +710,7 @@ namespace IndexingDataContract {
                 {
                     if(fieldId == 15288809)
                     {
-                        return new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.CDATA, 15288809u, false, false);
+                        return new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.CDATA, 15288809, false, false);
                     }
                     return null;
                 }
@@ -729,31 +729,31 @@ namespace IndexingDataContract {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
             // The scalar fields come first and the complex ones last. Code that walks this list
             // sees them in that order.
-            allFields.Add(new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.CDATA, 15288809u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("appIdName", XmlManagedMsg.PrimitiveType.CDATA, 6520775u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, 11732214u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("maVersion", XmlManagedMsg.PrimitiveType.U_INT, 10680484u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cycleId", XmlManagedMsg.PrimitiveType.U_INT, 2687137u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.CDATA, 10948650u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsaMountXml", XmlManagedMsg.PrimitiveType.CDATA, 13607586u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("ma", XmlManagedMsg.PrimitiveType.CDATA, 3476u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.CDATA, 1936168u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.U_INT, 9142044u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.U_INT, 13629847u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.U_INT, 1495662u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("agroup", XmlManagedMsg.PrimitiveType.U_INT, 6752958u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("afile", XmlManagedMsg.PrimitiveType.U_INT, 8838493u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.CDATA, 11510996u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.U_INT, 5475247u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mapPath", XmlManagedMsg.PrimitiveType.BOOLEAN, 14512033u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.U_INT, 3547112u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.CDATA, 15288809, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appIdName", XmlManagedMsg.PrimitiveType.CDATA, 6520775, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CDATA, 11732214, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("maVersion", XmlManagedMsg.PrimitiveType.U_INT, 10680484, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cycleId", XmlManagedMsg.PrimitiveType.U_INT, 2687137, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.CDATA, 10948650, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsaMountXml", XmlManagedMsg.PrimitiveType.CDATA, 13607586, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("ma", XmlManagedMsg.PrimitiveType.CDATA, 3476, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.CDATA, 1936168, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.U_INT, 9142044, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.U_INT, 13629847, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.U_INT, 1495662, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("agroup", XmlManagedMsg.PrimitiveType.U_INT, 6752958, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("afile", XmlManagedMsg.PrimitiveType.U_INT, 8838493, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientGUID", XmlManagedMsg.PrimitiveType.CDATA, 11510996, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.U_INT, 5475247, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mapPath", XmlManagedMsg.PrimitiveType.BOOLEAN, 14512033, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.U_INT, 3547112, false, false));
             // The two list fields carry true in the fourth argument here, just as they do in
             // getFieldDef.
-            allFields.Add(new XmlManagedMsg.Fdef("subClientInfos", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 5994010u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 7280840u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13627015u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("idxDbInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 8664937u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mPaths", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 9792641u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subClientInfos", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 5994010, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 7280840, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 13627015, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("idxDbInfo", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 8664937, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mPaths", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 9792641, true, false));
             return allFields;
         }
         

@@ -297,16 +297,13 @@ namespace IndexingDataContract {
             }
             if (fieldIdc == 3) {
                 if (fieldId == 10100213) { //totalNumFiles/3
-                    // Declared as INT_TYPE even though the property is a long. Framework code
-                    // reading this definition sees a different width than the one setFieldValue
-                    // casts to, and failedFiles has the same mismatch.
-                    return new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.INT_TYPE, 10100213, false, false);
+                    return new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.Long, 10100213, false, false);
                 }
                 return null;
             }
             if (fieldIdc == 4) {
                 if (fieldId == 8999994) { //failedFiles/4
-                    return new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.INT_TYPE, 8999994, false, false);
+                    return new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.Long, 8999994, false, false);
                 }
                 return null;
             }
@@ -331,11 +328,11 @@ namespace IndexingDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fl = new List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.INT_TYPE, 8999994, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.Long, 8999994, false, false));
             fl.Add(new XmlManagedMsg.Fdef("jobAttemptStartTime", XmlManagedMsg.PrimitiveType.LONG_TYPE, 16479199, false, false));
             fl.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.LONG_TYPE, 11022705, false, false));
             fl.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.LONG_TYPE, 4371981, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.INT_TYPE, 10100213, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.Long, 10100213, false, false));
             return fl;
         }
 

@@ -300,7 +300,7 @@ namespace IndexingDataContract
             {
                 case 2:
                     if (fieldId == 633272) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt, 633272, false, false);
                     }
                     if (fieldId == 2030652) {
                         return new XmlManagedMsg.Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652, false, false);
@@ -308,15 +308,15 @@ namespace IndexingDataContract
                     break;
                 case 4:
                     if (fieldId == 9142044) {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.INT, 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false);
                     }
                     if (fieldId == 3493644) {
-                        return new XmlManagedMsg.Fdef("rcID", XmlManagedMsg.PrimitiveType.INT, 3493644, false, false);
+                        return new XmlManagedMsg.Fdef("rcID", XmlManagedMsg.PrimitiveType.UInt, 3493644, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 11270185) {
-                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt, 11270185, false, false);
                     }
                     break;
             }
@@ -329,11 +329,11 @@ namespace IndexingDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, 633272, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt, 633272, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt, 11270185, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.INT, 9142044, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("rcID", XmlManagedMsg.PrimitiveType.INT, 3493644, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("rcID", XmlManagedMsg.PrimitiveType.UInt, 3493644, false, false));
             return fieldDefs;
         }
 

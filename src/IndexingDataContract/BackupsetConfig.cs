@@ -166,11 +166,11 @@ namespace IndexingDataContract
             {
                 case 4:
                     if (fieldId == 13488114)
-                        return new Fdef("status", PrimitiveType.Int32, 13488114u, false, false);
+                        return new Fdef("status", PrimitiveType.Int32, 13488114, false, false);
                     break;
                 case 5:
                     if (fieldId == 3184265)
-                        return new Fdef("guid", PrimitiveType.String, 3184265u, false, false);
+                        return new Fdef("guid", PrimitiveType.String, 3184265, false, false);
                     break;
             }
             return null;
@@ -179,8 +179,8 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("guid", PrimitiveType.String, 3184265u, false, false));
-            ret.Add(new Fdef("status", PrimitiveType.Int32, 13488114u, false, false));
+            ret.Add(new Fdef("guid", PrimitiveType.String, 3184265, false, false));
+            ret.Add(new Fdef("status", PrimitiveType.Int32, 13488114, false, false));
             return ret;
         }
         /// <summary>

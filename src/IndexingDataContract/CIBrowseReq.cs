@@ -25,7 +25,7 @@ namespace IndexingDataContract {
         
         private int refCopySrcComponentTypeField;
         
-        private IMAPReq iMAPReqField;
+        private databrowseDataContract.IMAPReq iMAPReqField;
         
         private List<int> ListOfCloudIdField;
         
@@ -758,9 +758,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef("iMAPReq", XmlManagedMsg.PrimitiveType.ObjType, 9243499, false, false);
                     }
                     if ((fieldId == 8318339)) {
-                        // overrideFromTime is the one field described as TimeType. It is stored as
-                        // a uint.
-                        return new XmlManagedMsg.Fdef("overrideFromTime", XmlManagedMsg.PrimitiveType.TimeType, 8318339, false, false);
+                        return new XmlManagedMsg.Fdef("overrideFromTime", XmlManagedMsg.PrimitiveType.UInt, 8318339, false, false);
                     }
                     break;
             }
@@ -784,7 +782,7 @@ namespace IndexingDataContract {
             retList.Add(new XmlManagedMsg.Fdef("Username", XmlManagedMsg.PrimitiveType.StringType, 257270, false, false));
             retList.Add(new XmlManagedMsg.Fdef("UserId", XmlManagedMsg.PrimitiveType.UIntType, 9443942, false, false));
             retList.Add(new XmlManagedMsg.Fdef("WebServerUrl", XmlManagedMsg.PrimitiveType.StringType, 6576728, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("overrideFromTime", XmlManagedMsg.PrimitiveType.TimeType, 8318339, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("overrideFromTime", XmlManagedMsg.PrimitiveType.UInt, 8318339, false, false));
             retList.Add(new XmlManagedMsg.Fdef("refCopySrcComponentGUID", XmlManagedMsg.PrimitiveType.StringType, 3627082, false, false));
             retList.Add(new XmlManagedMsg.Fdef("isCloudMode", XmlManagedMsg.PrimitiveType.BoolType, 13871982, false, false));
             retList.Add(new XmlManagedMsg.Fdef("SearchMode", XmlManagedMsg.PrimitiveType.UIntType, 7723915, false, false));

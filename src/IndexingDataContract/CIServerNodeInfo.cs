@@ -444,7 +444,7 @@ namespace IndexingDataContract
                         // The two trailing false flags are the same for every field in this type.
                         return new Fdef("basePort",
                                         PrimitiveType.kInt,
-                        6439666u, 
+                        6439666, 
                         false, 
                         false);
                     }
@@ -452,7 +452,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("clientId",
                                         PrimitiveType.kInt,
-                        2438726u, 
+                        2438726, 
                         false, 
                         false);
                     }
@@ -460,7 +460,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("cIServerURL",
                                         PrimitiveType.kString,
-                        1028486u, 
+                        1028486, 
                         false, 
                         false);
                     }
@@ -473,7 +473,7 @@ namespace IndexingDataContract
                         // change how the framework encodes the value.
                         return new Fdef("hostName",
                                         PrimitiveType.kUTF8String,
-                        1232979u, 
+                        1232979, 
                         false, 
                         false);
                     }
@@ -483,7 +483,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("clientName",
                                         PrimitiveType.kString,
-                        11732214u, 
+                        11732214, 
                         false, 
                         false);
                     }
@@ -491,7 +491,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("cloudID",
                                         PrimitiveType.kInt,
-                        10956304u, 
+                        10956304, 
                         false, 
                         false);
                     }
@@ -499,7 +499,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("version",
                                         PrimitiveType.kUTF8String,
-                        16063704u, 
+                        16063704, 
                         false, 
                         false);
                     }
@@ -509,7 +509,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("isUnity",
                                         PrimitiveType.kBool,
-                        9241707u, 
+                        9241707, 
                         false, 
                         false);
                     }
@@ -519,7 +519,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("ccn",
                                         PrimitiveType.kInt,
-                        98318u, 
+                        98318, 
                         false, 
                         false);
                     }
@@ -529,7 +529,7 @@ namespace IndexingDataContract
                     {
                         return new Fdef("engineName",
                                         PrimitiveType.kString,
-                        13760493u, 
+                        13760493, 
                         false, 
                         false);
                     }
@@ -547,52 +547,52 @@ namespace IndexingDataContract
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
             fields.Add(new Fdef("basePort",
                                 PrimitiveType.kInt,
-                6439666u, 
+                6439666, 
                 false, 
                 false));
             fields.Add(new Fdef("hostName",
                                 PrimitiveType.kUTF8String,
-                1232979u, 
+                1232979, 
                 false, 
                 false));
             fields.Add(new Fdef("clientId",
                                 PrimitiveType.kInt,
-                2438726u, 
+                2438726, 
                 false, 
                 false));
             fields.Add(new Fdef("clientName",
                                 PrimitiveType.kString,
-                11732214u, 
+                11732214, 
                 false, 
                 false));
             fields.Add(new Fdef("isUnity",
                                 PrimitiveType.kBool,
-                9241707u, 
+                9241707, 
                 false, 
                 false));
             fields.Add(new Fdef("cloudID",
                                 PrimitiveType.kInt,
-                10956304u, 
+                10956304, 
                 false, 
                 false));
             fields.Add(new Fdef("cIServerURL",
                                 PrimitiveType.kString,
-                1028486u, 
+                1028486, 
                 false, 
                 false));
             fields.Add(new Fdef("engineName",
                                 PrimitiveType.kString,
-                13760493u, 
+                13760493, 
                 false, 
                 false));
             fields.Add(new Fdef("version",
                                 PrimitiveType.kUTF8String,
-                16063704u, 
+                16063704, 
                 false, 
                 false));
             fields.Add(new Fdef("ccn",
                                 PrimitiveType.kInt,
-                98318u, 
+                98318, 
                 false, 
                 false));
             return fields;

@@ -169,8 +169,7 @@ namespace IndexingDataContract
             // Field numbers here must match getNameToFieldId, getFieldDef and the switch cases
             // below; changing one place alone breaks lookups.
             results.Add(new Fdef("jobId", PrimitiveType.IntWs, 633272, false, false));
-            // Declared uint32 in the field table while the property is a signed int.
-            results.Add(new Fdef("flags", PrimitiveType.uint32, 13627015, false, false));
+            results.Add(new Fdef("flags", PrimitiveType.Int, 13627015, false, false));
             results.Add(new Fdef("tid", PrimitiveType.IntWs, 114831, false, false));
             results.Add(new Fdef("clientFocus", PrimitiveType.String, 4397005, false, false));
             return results;
@@ -334,7 +333,7 @@ namespace IndexingDataContract
                 case 5: // case 5 for flags5, clientFocus5
                     if (fieldId == 13627015)
                     {
-                        return new Fdef("flags", PrimitiveType.uint32, 13627015, false, false);
+                        return new Fdef("flags", PrimitiveType.Int, 13627015, false, false);
                     }
                     else if (fieldId == 4397005)
                     {

@@ -329,29 +329,29 @@ namespace IndexingDataContract {
 			public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 				switch (fieldId%10) {
 					case 1: if(fieldId==114831)
-								return new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Int64, 114831u, false, false);
+								return new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Int64, 114831, false, false);
 							 else return null;
 					case 2: if(fieldId==633272)
-								return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272u, false, false);
+								return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
 							else return null;
 					case 3: if(fieldId==10268693)
-								return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693u, false, false);
+								return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false);
 							else return null;
 					case 4: if(fieldId==9454804)
-								return new XmlManagedMsg.Fdef("errorDescription", XmlManagedMsg.PrimitiveType.StringType, 9454804u, false, false);
+								return new XmlManagedMsg.Fdef("errorDescription", XmlManagedMsg.PrimitiveType.StringType, 9454804, false, false);
 							 else if(fieldId==13488114)
-								return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114u, false, false);
+								return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114, false, false);
 							else return null;
 					case 5: if(fieldId==13627015)
-								return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false);
+								return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false);
 							 else if(fieldId==4397005)
-								return new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.StringType, 4397005u, false, false);
+								return new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.StringType, 4397005, false, false);
 							else return null;
 					case 6: if(fieldId==8327196)
-								return new XmlManagedMsg.Fdef("reserveBuffer", XmlManagedMsg.PrimitiveType.Int64, 8327196u, false, false);
+								return new XmlManagedMsg.Fdef("reserveBuffer", XmlManagedMsg.PrimitiveType.Int64, 8327196, false, false);
 							else return null;
 					case 8: if(fieldId==6973188)
-								return new XmlManagedMsg.Fdef("lastReservedBlocks", XmlManagedMsg.PrimitiveType.Int64, 6973188u, false, false);
+								return new XmlManagedMsg.Fdef("lastReservedBlocks", XmlManagedMsg.PrimitiveType.Int64, 6973188, false, false);
 							else return null;
 					default: return null;
 				}
@@ -361,15 +361,15 @@ namespace IndexingDataContract {
 				// Lists the fields in declaration order rather than by id, and builds a new list
 				// on every call.
 				List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-				result.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("reserveBuffer", XmlManagedMsg.PrimitiveType.Int64, 8327196u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("errorDescription", XmlManagedMsg.PrimitiveType.StringType, 9454804u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Int64, 114831u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.StringType, 4397005u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("lastReservedBlocks", XmlManagedMsg.PrimitiveType.Int64, 6973188u, false, false));
-				result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114u, false, false));
+				result.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+				result.Add(new XmlManagedMsg.Fdef("reserveBuffer", XmlManagedMsg.PrimitiveType.Int64, 8327196, false, false));
+				result.Add(new XmlManagedMsg.Fdef("errorDescription", XmlManagedMsg.PrimitiveType.StringType, 9454804, false, false));
+				result.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false));
+				result.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false));
+				result.Add(new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.Int64, 114831, false, false));
+				result.Add(new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.StringType, 4397005, false, false));
+				result.Add(new XmlManagedMsg.Fdef("lastReservedBlocks", XmlManagedMsg.PrimitiveType.Int64, 6973188, false, false));
+				result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114, false, false));
 				return result;
 			}
 

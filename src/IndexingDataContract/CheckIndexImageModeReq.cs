@@ -499,10 +499,7 @@ namespace IndexingDataContract
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 11371771) {
-                        // The declared type here is Uint32 while the property is a ulong. Callers
-                        // that box a value from this definition must still unbox it as ulong when
-                        // calling setFieldValue.
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Uint32, 11371771, false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ULong, 11371771, false, false);
                     }
 
                     return null;
@@ -519,11 +516,11 @@ namespace IndexingDataContract
                     }
 
                     if (fieldId == 9142044) {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.Uint32, 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false);
                     }
 
                     if (fieldId == 74204) {
-                        return new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.Uint32, 74204, false, false);
+                        return new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.ULong, 74204, false, false);
                     }
 
                     return null;
@@ -533,29 +530,29 @@ namespace IndexingDataContract
                     }
 
                     if (fieldId == 13627015) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Uint32, 13627015, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false);
                     }
 
                     return null;
                 case 6:
                     if (fieldId == 8796406) {
-                        return new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.Uint32, 8796406, false, false);
+                        return new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.ULong, 8796406, false, false);
                     }
 
                     if (fieldId == 4239216) {
-                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint32, 4239216, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false);
                     }
 
                     return null;
                 case 7:
                     if (fieldId == 1107017) {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Uint32, 1107017, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false);
                     }
 
                     return null;
                 case 9:
                     if (fieldId == 10780549) {
-                        return new XmlManagedMsg.Fdef("cipId", XmlManagedMsg.PrimitiveType.Uint32, 10780549, false, false);
+                        return new XmlManagedMsg.Fdef("cipId", XmlManagedMsg.PrimitiveType.ULong, 10780549, false, false);
                     }
 
                     return null;
@@ -571,11 +568,11 @@ namespace IndexingDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             var fields = new List<XmlManagedMsg.Fdef>();
 
-            fields.Add(new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.Uint32, 8796406, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.ULong, 8796406, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint32, 4239216, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("cipId", XmlManagedMsg.PrimitiveType.Uint32, 10780549, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cipId", XmlManagedMsg.PrimitiveType.ULong, 10780549, false, false));
 
             fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
 
@@ -583,15 +580,15 @@ namespace IndexingDataContract
 
             fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Uint32, 11371771, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ULong, 11371771, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.Uint32, 9142044, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Uint32, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Uint32, 1107017, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.Uint32, 74204, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.ULong, 74204, false, false));
 
             return fields;
         }

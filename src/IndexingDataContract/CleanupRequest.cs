@@ -15,7 +15,7 @@ namespace IndexingDataContract
     [Serializable()]
     [XmlRootAttribute("Indexing_CleanupRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CleanupRequest : XmlManagedMsg.CSMessageBase
+    public class CleanupRequest : CSMessageBase
     {
         private uint appNumField;
         /// <summary>

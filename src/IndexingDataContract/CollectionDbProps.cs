@@ -1,4 +1,3 @@
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsgBase;
 namespace IndexingDataContract{
     /// <summary>
     /// Message carrying one collection's database properties and the operation to apply to them.
@@ -8,7 +7,7 @@ namespace IndexingDataContract{
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_CollectionDbProps",Namespace="",IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CollectionDbProps : XmlManagedMsg.CSMessageBase {
+    public class CollectionDbProps : CSMessageBase {
         private string bkpsetGUIDField;
         private int dataSourceIdField;
         private DbProps dbPropsField;

@@ -89,7 +89,7 @@ case 2:
 {
 if (fieldId == 423382)
 {
-return new Fdef("errString", PrimitiveType.String, (uint)fieldId, false, false);
+return new Fdef("errString", PrimitiveType.String, fieldId, false, false);
 }
 return null;
 }

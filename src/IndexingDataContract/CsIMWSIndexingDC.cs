@@ -237,19 +237,19 @@ namespace IndexingDataContract
             case 0:
                     if (fieldId==11545800)
                     {
-                        return new Fdef("validatorTaskGroup", PrimitiveType.MCPT_OBJECT, 11545800U, false, false);
+                        return new Fdef("validatorTaskGroup", PrimitiveType.MCPT_OBJECT, 11545800, false, false);
                     }
                     break;
             case 3:
                     if (fieldId==7777263)
                     {
-                        return new Fdef("preparerTaskGroup", PrimitiveType.MCPT_OBJECT, 7777263U, false, false);
+                        return new Fdef("preparerTaskGroup", PrimitiveType.MCPT_OBJECT, 7777263, false, false);
                     }
                     break;
             case 4:
                     if (fieldId==3878124)
                     {
-                        return new Fdef("executorTaskGroups", PrimitiveType.MCPT_OBJECT, 3878124U, true, false);
+                        return new Fdef("executorTaskGroups", PrimitiveType.MCPT_OBJECT, 3878124, true, false);
                     }
                     break;
         }
@@ -262,9 +262,9 @@ namespace IndexingDataContract
     public override List<Fdef> getAllFields()
     {
         List<Fdef> fieldList = new List<Fdef>();
-        fieldList.Add(new Fdef("executorTaskGroups", PrimitiveType.MCPT_OBJECT, 3878124U, true, false));
-        fieldList.Add(new Fdef("validatorTaskGroup", PrimitiveType.MCPT_OBJECT, 11545800U, false, false));
-        fieldList.Add(new Fdef("preparerTaskGroup", PrimitiveType.MCPT_OBJECT, 7777263U, false, false));
+        fieldList.Add(new Fdef("executorTaskGroups", PrimitiveType.MCPT_OBJECT, 3878124, true, false));
+        fieldList.Add(new Fdef("validatorTaskGroup", PrimitiveType.MCPT_OBJECT, 11545800, false, false));
+        fieldList.Add(new Fdef("preparerTaskGroup", PrimitiveType.MCPT_OBJECT, 7777263, false, false));
         return fieldList;
     }
     /// <summary>
@@ -482,13 +482,13 @@ namespace IndexingDataContract
             case 7:
                     if (fieldId==15047997)
                     {
-                        return new Fdef("idxCmd", PrimitiveType.MCPT_OBJECT, 15047997U, false, false);
+                        return new Fdef("idxCmd", PrimitiveType.MCPT_OBJECT, 15047997, false, false);
                     }
                     break;
             case 8:
                     if (fieldId==2913868)
                     {
-                        return new Fdef("dbInfo", PrimitiveType.MCPT_OBJECT, 2913868U, false, false);
+                        return new Fdef("dbInfo", PrimitiveType.MCPT_OBJECT, 2913868, false, false);
                     }
                     break;
         }
@@ -497,8 +497,8 @@ namespace IndexingDataContract
     public override List<Fdef> getAllFields()
     {
         List<Fdef> fieldList = new List<Fdef>();
-        fieldList.Add(new Fdef("dbInfo", PrimitiveType.MCPT_OBJECT, 2913868U, false, false));
-        fieldList.Add(new Fdef("idxCmd", PrimitiveType.MCPT_OBJECT, 15047997U, false, false));
+        fieldList.Add(new Fdef("dbInfo", PrimitiveType.MCPT_OBJECT, 2913868, false, false));
+        fieldList.Add(new Fdef("idxCmd", PrimitiveType.MCPT_OBJECT, 15047997, false, false));
         return fieldList;
     }
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -724,17 +724,17 @@ namespace IndexingDataContract
             case 1:
                     if (fieldId==5714861)
                     {
-                        return new Fdef("archFileId", PrimitiveType.MCPT_UINT32, 5714861U, false, false);
+                        return new Fdef("archFileId", PrimitiveType.MCPT_UINT32, 5714861, false, false);
                     }
                     break;
             case 5:
                     if (fieldId==13627015)
                     {
-                        return new Fdef("flags", PrimitiveType.MCPT_INT64, 13627015U, false, false);
+                        return new Fdef("flags", PrimitiveType.MCPT_INT64, 13627015, false, false);
                     }
                     else if (fieldId==14454615)
                     {
-                        return new Fdef("commcellNumber", PrimitiveType.MCPT_UINT32, 14454615U, false, false);
+                        return new Fdef("commcellNumber", PrimitiveType.MCPT_UINT32, 14454615, false, false);
                     }
                     break;
         }
@@ -747,9 +747,9 @@ namespace IndexingDataContract
     public override List<Fdef> getAllFields()
     {
         List<Fdef> fieldList = new List<Fdef>();
-        fieldList.Add(new Fdef("flags", PrimitiveType.MCPT_INT64, 13627015U, false, false));
-        fieldList.Add(new Fdef("archFileId", PrimitiveType.MCPT_UINT32, 5714861U, false, false));
-        fieldList.Add(new Fdef("commcellNumber", PrimitiveType.MCPT_UINT32, 14454615U, false, false));
+        fieldList.Add(new Fdef("flags", PrimitiveType.MCPT_INT64, 13627015, false, false));
+        fieldList.Add(new Fdef("archFileId", PrimitiveType.MCPT_UINT32, 5714861, false, false));
+        fieldList.Add(new Fdef("commcellNumber", PrimitiveType.MCPT_UINT32, 14454615, false, false));
         return fieldList;
     }
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -924,7 +924,7 @@ namespace IndexingDataContract
             case 1:
                     if (fieldId==12632001)
                     {
-                        return new Fdef("archFiles", PrimitiveType.MCPT_OBJECT, 12632001U, true, false);
+                        return new Fdef("archFiles", PrimitiveType.MCPT_OBJECT, 12632001, true, false);
                     }
                     break;
         }
@@ -933,7 +933,7 @@ namespace IndexingDataContract
     public override List<Fdef> getAllFields()
     {
         List<Fdef> fieldList = new List<Fdef>();
-        fieldList.Add(new Fdef("archFiles", PrimitiveType.MCPT_OBJECT, 12632001U, true, false));
+        fieldList.Add(new Fdef("archFiles", PrimitiveType.MCPT_OBJECT, 12632001, true, false));
         return fieldList;
     }
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

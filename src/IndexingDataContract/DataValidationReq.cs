@@ -1,4 +1,3 @@
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsgBase;
 namespace IndexingDataContract{
     /// <summary>
     /// Request to validate indexed data, either as a list of file ids or as extent information,
@@ -8,7 +7,7 @@ namespace IndexingDataContract{
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_DataValidationReq",Namespace="",IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DataValidationReq : XmlManagedMsg.CSMessageBase {
+    public class DataValidationReq : CSMessageBase {
         private long jobIdField;
         private int idxAppTypeField;
         /// <summary>
@@ -411,7 +410,7 @@ namespace IndexingDataContract{
                        // validAfiles is the only field marked true in the fourth argument, and it
                        // is also the only list field. The two definitions of it, here and in
                        // getAllFields, must agree.
-                       return new XmlManagedMsg.Fdef("validAfiles", XmlManagedMsg.PrimitiveType.LIST, 2186706, true, false);
+                       return new XmlManagedMsg.Fdef("validAfiles", XmlManagedMsg.PrimitiveType.ULong, 2186706, true, false);
                    }
                    return null;
                case 7:
@@ -443,7 +442,7 @@ namespace IndexingDataContract{
             fieldsList.Add(new XmlManagedMsg.Fdef("dbGroup", XmlManagedMsg.PrimitiveType.STRING, 4724897, false, false));
             fieldsList.Add(new XmlManagedMsg.Fdef("commcellNumber", XmlManagedMsg.PrimitiveType.UINT32, 14454615, false, false));
             fieldsList.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.UINT32, 4946071, false, false));
-            fieldsList.Add(new XmlManagedMsg.Fdef("validAfiles", XmlManagedMsg.PrimitiveType.LIST, 2186706, true, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("validAfiles", XmlManagedMsg.PrimitiveType.ULong, 2186706, true, false));
             fieldsList.Add(new XmlManagedMsg.Fdef("extentValidationInfo", XmlManagedMsg.PrimitiveType.OBJECT_BYREF, 8779409, false, false));
             return fieldsList;
         }

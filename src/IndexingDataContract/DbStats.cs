@@ -1003,13 +1003,13 @@ public class DbStats: CSMessageBase{
 	return null;
 	case 1:
 	if (fieldId == 525291) {
-	  return new XmlManagedMsg.Fdef("failedCheckPointAttempts",PrimitiveType.INT,525291,false,false);
+	  return new XmlManagedMsg.Fdef("failedCheckPointAttempts",PrimitiveType.UInt,525291,false,false);
 	}
 	if (fieldId == 5458341) {
 	  return new XmlManagedMsg.Fdef("isDbCorrupt",PrimitiveType.BOOL,5458341,false,false);
 	}
 	if (fieldId == 1807271) {
-	  return new XmlManagedMsg.Fdef("afilesAgedSinceCheckPoint",PrimitiveType.INT,1807271,false,false);
+	  return new XmlManagedMsg.Fdef("afilesAgedSinceCheckPoint",PrimitiveType.UInt,1807271,false,false);
 	}
 	return null;
 	case 2:
@@ -1020,7 +1020,7 @@ public class DbStats: CSMessageBase{
 	  return new XmlManagedMsg.Fdef("logsSize",PrimitiveType.LONG,1157712,false,false);
 	}
 	if (fieldId == 12086782) {
-	  return new XmlManagedMsg.Fdef("afilesAgedThresholdForCompaction",PrimitiveType.INT,12086782,false,false);
+	  return new XmlManagedMsg.Fdef("afilesAgedThresholdForCompaction",PrimitiveType.UInt,12086782,false,false);
 	}
 	if (fieldId == 13264642) {
 	  return new XmlManagedMsg.Fdef("itemsAddedSinceCheckPoint",PrimitiveType.LONG,13264642,false,false);
@@ -1047,7 +1047,7 @@ public class DbStats: CSMessageBase{
 	return null;
 	case 5:
 	if (fieldId == 973245) {
-	  return new XmlManagedMsg.Fdef("daysThresholdForCheckpoint",PrimitiveType.INT,973245,false,false);
+	  return new XmlManagedMsg.Fdef("daysThresholdForCheckpoint",PrimitiveType.UInt,973245,false,false);
 	}
 	if (fieldId == 11746245) {
 	  return new XmlManagedMsg.Fdef("lastFailedCheckpointRestoreJobId",PrimitiveType.LONG,11746245,false,false);
@@ -1085,7 +1085,7 @@ public class DbStats: CSMessageBase{
 	return null;
 	case 9:
 	if (fieldId == 11663529) {
-	  return new XmlManagedMsg.Fdef("uptodateThresholdSecs",PrimitiveType.INT,11663529,false,false);
+	  return new XmlManagedMsg.Fdef("uptodateThresholdSecs",PrimitiveType.UInt,11663529,false,false);
 	}
 	if (fieldId == 5921339) {
 	  return new XmlManagedMsg.Fdef("lastFailedLogRestoreJobId",PrimitiveType.LONG,5921339,false,false);
@@ -1106,26 +1106,26 @@ public class DbStats: CSMessageBase{
 	fieldList.Add(new XmlManagedMsg.Fdef("logsSize",PrimitiveType.LONG,1157712,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("maintenanceSize",PrimitiveType.LONG,7374260,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("itemsAddedThreadsholdForCheckpoint",PrimitiveType.LONG,11524457,false,false));
-	fieldList.Add(new XmlManagedMsg.Fdef("afilesAgedThresholdForCompaction",PrimitiveType.INT,12086782,false,false));
+	fieldList.Add(new XmlManagedMsg.Fdef("afilesAgedThresholdForCompaction",PrimitiveType.UInt,12086782,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("dbName",PrimitiveType.STRING,3050537,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("triggerCheckpoint",PrimitiveType.BOOL,10994016,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("itemsAddedSinceCheckPoint",PrimitiveType.LONG,13264642,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("lastCompletedBkpTime",PrimitiveType.LONG,1391263,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("lastPlayedBkpTime",PrimitiveType.LONG,7996267,false,false));
-	fieldList.Add(new XmlManagedMsg.Fdef("uptodateThresholdSecs",PrimitiveType.INT,11663529,false,false));
+	fieldList.Add(new XmlManagedMsg.Fdef("uptodateThresholdSecs",PrimitiveType.UInt,11663529,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("lastAutomaticIndexRecon",PrimitiveType.LONG,9020114,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("isPitDBFailure",PrimitiveType.BOOL,1816123,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("lastFailedLogRestoreJobId",PrimitiveType.LONG,5921339,false,false));
-	fieldList.Add(new XmlManagedMsg.Fdef("failedCheckPointAttempts",PrimitiveType.INT,525291,false,false));
+	fieldList.Add(new XmlManagedMsg.Fdef("failedCheckPointAttempts",PrimitiveType.UInt,525291,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("triggerCompaction",PrimitiveType.BOOL,8114653,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("dbSize",PrimitiveType.LONG,3207583,false,false));
-	fieldList.Add(new XmlManagedMsg.Fdef("daysThresholdForCheckpoint",PrimitiveType.INT,973245,false,false));
+	fieldList.Add(new XmlManagedMsg.Fdef("daysThresholdForCheckpoint",PrimitiveType.UInt,973245,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("isDbCorrupt",PrimitiveType.BOOL,5458341,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("lastFailedCheckpointRestoreJobId",PrimitiveType.LONG,11746245,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("reportsSize",PrimitiveType.LONG,5811808,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("lastCheckPointBkpTime",PrimitiveType.LONG,13599286,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("creationId",PrimitiveType.STRING,14761050,false,false));
-	fieldList.Add(new XmlManagedMsg.Fdef("afilesAgedSinceCheckPoint",PrimitiveType.INT,1807271,false,false));
+	fieldList.Add(new XmlManagedMsg.Fdef("afilesAgedSinceCheckPoint",PrimitiveType.UInt,1807271,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("lastFailedPlaybackJobId",PrimitiveType.LONG,9909418,false,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("apps",PrimitiveType.OBJECT,3000946,true,false));
 	fieldList.Add(new XmlManagedMsg.Fdef("cloudLaptopStats",PrimitiveType.OBJECT,14073200,true,false));

@@ -375,7 +375,7 @@ namespace IndexingDataContract
 		      if (fieldId == 3203360) // path= "IndexingDataContract.DbViewProps.locationsCompactedSinceLastFullCompaction"
 		      {
 			      xmlName="locationsCompactedSinceLastFullCompaction";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Int64 , (uint) 3203360, false, false); // path = IndexingDataContract.DbViewProps.locationsCompactedSinceLastFullCompaction
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Int64 , 3203360, false, false); // path = IndexingDataContract.DbViewProps.locationsCompactedSinceLastFullCompaction
 		      }
 		      else
 		         return null;
@@ -385,7 +385,7 @@ namespace IndexingDataContract
 		      if (fieldId == 11351652) // path= "IndexingDataContract.DbViewProps.savingsExpectedOnFullCompaction"
 		      {
 			      xmlName="savingsExpectedOnFullCompaction";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Double , (uint) 11351652, false, false); // path = IndexingDataContract.DbViewProps.savingsExpectedOnFullCompaction
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Double , 11351652, false, false); // path = IndexingDataContract.DbViewProps.savingsExpectedOnFullCompaction
 		      }
 		      else
 		         return null;
@@ -395,17 +395,17 @@ namespace IndexingDataContract
 		      if (fieldId == 272084) // path= "IndexingDataContract.DbViewProps.hasExtentValidatorCache"
 		      {
 			      xmlName="hasExtentValidatorCache";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Bool , (uint) 272084, false, false); // path = IndexingDataContract.DbViewProps.hasExtentValidatorCache
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Bool , 272084, false, false); // path = IndexingDataContract.DbViewProps.hasExtentValidatorCache
 		      }
 		      else if (fieldId == 16063704) // path= "IndexingDataContract.DbViewProps.version"
 		      {
 			      xmlName="version";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Uint32 , (uint) 16063704, false, false); // path = IndexingDataContract.DbViewProps.version
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Uint32 , 16063704, false, false); // path = IndexingDataContract.DbViewProps.version
 		      }
 		      else if (fieldId == 3262814) // path= "IndexingDataContract.DbViewProps.hasThreatAnalysisTable"
 		      {
 			      xmlName="hasThreatAnalysisTable";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Bool , (uint) 3262814, false, false); // path = IndexingDataContract.DbViewProps.hasThreatAnalysisTable
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.Bool , 3262814, false, false); // path = IndexingDataContract.DbViewProps.hasThreatAnalysisTable
 		      }
 		      else
 		         return null;
@@ -415,7 +415,7 @@ namespace IndexingDataContract
 		      if (fieldId == 4678527) // path= "IndexingDataContract.DbViewProps.viewType"
 		      {
 			      xmlName="viewType";
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.DbViewType , (uint) 4678527, false, true); // path = IndexingDataContract.DbViewProps.viewType
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.DbViewType , 4678527, false, true); // path = IndexingDataContract.DbViewProps.viewType
 		      }
 		      else
 		         return null;
@@ -428,7 +428,7 @@ namespace IndexingDataContract
 			      // Only this entry passes true in the fourth position, and only viewType passes
 			      // true in the fifth; getAllFields repeats the same flags, so the two must be
 			      // changed together.
-			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.ClassType , (uint) 9016669, true, false); // path = IndexingDataContract.DbViewProps.delayedAgedAfiles
+			      return new XmlManagedMsg.Fdef(xmlName, XmlManagedMsg.PrimitiveType.ClassType , 9016669, true, false); // path = IndexingDataContract.DbViewProps.delayedAgedAfiles
 		      }
 		      else
 		         return null;
@@ -443,13 +443,13 @@ namespace IndexingDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
 		    List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-		    fieldList.Add(new XmlManagedMsg.Fdef ("locationsCompactedSinceLastFullCompaction",XmlManagedMsg.PrimitiveType.Int64, (uint) 3203360, false, false));
-		    fieldList.Add(new XmlManagedMsg.Fdef ("hasExtentValidatorCache",XmlManagedMsg.PrimitiveType.Bool, (uint) 272084, false, false));
-		    fieldList.Add(new XmlManagedMsg.Fdef ("viewType",XmlManagedMsg.PrimitiveType.DbViewType, (uint) 4678527, false, true));
-		    fieldList.Add(new XmlManagedMsg.Fdef ("savingsExpectedOnFullCompaction",XmlManagedMsg.PrimitiveType.Double, (uint) 11351652, false, false));
-		    fieldList.Add(new XmlManagedMsg.Fdef ("version",XmlManagedMsg.PrimitiveType.Uint32, (uint) 16063704, false, false));
-		    fieldList.Add(new XmlManagedMsg.Fdef ("hasThreatAnalysisTable",XmlManagedMsg.PrimitiveType.Bool, (uint) 3262814, false, false));
-		    fieldList.Add(new XmlManagedMsg.Fdef ("delayedAgedAfiles",XmlManagedMsg.PrimitiveType.ClassType, (uint) 9016669, true, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("locationsCompactedSinceLastFullCompaction",XmlManagedMsg.PrimitiveType.Int64, 3203360, false, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("hasExtentValidatorCache",XmlManagedMsg.PrimitiveType.Bool, 272084, false, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("viewType",XmlManagedMsg.PrimitiveType.DbViewType, 4678527, false, true));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("savingsExpectedOnFullCompaction",XmlManagedMsg.PrimitiveType.Double, 11351652, false, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("version",XmlManagedMsg.PrimitiveType.Uint32, 16063704, false, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("hasThreatAnalysisTable",XmlManagedMsg.PrimitiveType.Bool, 3262814, false, false));
+		    fieldList.Add(new XmlManagedMsg.Fdef ("delayedAgedAfiles",XmlManagedMsg.PrimitiveType.ClassType, 9016669, true, false));
 		    return fieldList;
 		}
 		/// 

@@ -172,9 +172,7 @@ namespace IndexingDataContract
                 }
                 else if (fieldId == 327947)
                 {
-                    // The retention count is a uint but is described as PTYPE_INT32. Any code that
-                    // turns the descriptor back into a value has to preserve the unsigned type.
-                    return new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 327947, false, false);
+                    return new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.UInt, 327947, false, false);
                 }
                 return null;
                 default:
@@ -185,7 +183,7 @@ namespace IndexingDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.PTYPE_STRING, 11548137, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 327947, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.UInt, 327947, false, false));
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

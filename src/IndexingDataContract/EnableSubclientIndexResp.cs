@@ -176,9 +176,7 @@ namespace IndexingDataContract
                 case 3:
                 if (fieldId == 10268693)
                 {
-                    // The error code is a uint but is described as PTYPE_INT32, so any code that
-                    // reads values back through this descriptor must keep them unsigned.
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 10268693, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false);
                 }
                 return null;
                 // group 7
@@ -199,7 +197,7 @@ namespace IndexingDataContract
             // order of the groups in the switches. Callers should look fields up by id, not by
             // position.
             allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PTYPE_STRING, 12053727, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PTYPE_INT32, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false));
             return allFields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

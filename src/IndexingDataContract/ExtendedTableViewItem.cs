@@ -15,7 +15,7 @@ namespace IndexingDataContract
     [Serializable]
     [DataContractAttribute]
     [XmlRootAttribute("Indexing_ExtendedTableViewItem", Namespace="", IsNullable=false)]
-    public class ExtendedTableViewItem : XmlManagedMsg.CSMessageBase
+    public class ExtendedTableViewItem : CSMessageBase
     {
         [XmlAttributeAttribute()]
         [DataMemberAttribute()]

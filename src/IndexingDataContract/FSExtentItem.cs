@@ -230,7 +230,7 @@ namespace IndexingDataContract
             // set changes with it.
             string className = "FSExtentItem";
             string expectedNamespace = "IndexingDataContract";
-            uint expectedChecksum = 816910858;
+            int expectedChecksum = 816910858;
             return new Cdef(className, expectedNamespace, expectedChecksum);
         }
 
@@ -544,7 +544,7 @@ namespace IndexingDataContract
                 case 3:
                     if ((fieldId == 3530753))
                     {
-                        return new Fdef("size", PrimitiveType.LongType, 3530753, false, false);
+                        return new Fdef("size", PrimitiveType.UInt, 3530753, false, false);
                     }
 
                     if ((fieldId == 15937993))
@@ -557,12 +557,12 @@ namespace IndexingDataContract
                 case 5:
                     if ((fieldId == 13627015))
                     {
-                        return new Fdef("flags", PrimitiveType.LongType, 13627015, false, false);
+                        return new Fdef("flags", PrimitiveType.UInt, 13627015, false, false);
                     }
 
                     if ((fieldId == 3355))
                     {
-                        return new Fdef("id", PrimitiveType.LongType, 3355, false, false);
+                        return new Fdef("id", PrimitiveType.UInt, 3355, false, false);
                     }
 
                     return null;
@@ -602,12 +602,12 @@ namespace IndexingDataContract
             System.Collections.Generic.List<Fdef> _localList = new System.Collections.Generic.List<Fdef>();
             _localList.Add(new Fdef("containerParentGuid", PrimitiveType.GuidType, 13035956, false, false));
             _localList.Add(new Fdef("containerVersionGuid", PrimitiveType.GuidType, 15871040, false, false));
-            _localList.Add(new Fdef("size", PrimitiveType.LongType, 3530753, false, false));
+            _localList.Add(new Fdef("size", PrimitiveType.UInt, 3530753, false, false));
             _localList.Add(new Fdef("offset", PrimitiveType.SLongType, 3630227, false, false));
             _localList.Add(new Fdef("afileNumber", PrimitiveType.SLongType, 9333510, false, false));
-            _localList.Add(new Fdef("flags", PrimitiveType.LongType, 13627015, false, false));
+            _localList.Add(new Fdef("flags", PrimitiveType.UInt, 13627015, false, false));
             _localList.Add(new Fdef("containerObjectGuid", PrimitiveType.GuidType, 15937993, false, false));
-            _localList.Add(new Fdef("id", PrimitiveType.LongType, 3355, false, false));
+            _localList.Add(new Fdef("id", PrimitiveType.UInt, 3355, false, false));
             _localList.Add(new Fdef("backupTime", PrimitiveType.SLongType, 5475247, false, false));
             _localList.Add(new Fdef("containerPath", PrimitiveType.GuidType, 3865670, false, false));
             return _localList;

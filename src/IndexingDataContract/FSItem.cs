@@ -1158,7 +1158,7 @@ namespace IndexingDataContract {
                         case 9333510:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1168,7 +1168,7 @@ namespace IndexingDataContract {
                         case 3321850:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1178,7 +1178,7 @@ namespace IndexingDataContract {
                         case 12962070:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1193,7 +1193,7 @@ namespace IndexingDataContract {
                         case 16518781:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1203,7 +1203,7 @@ namespace IndexingDataContract {
                         case 3357091:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1218,7 +1218,7 @@ namespace IndexingDataContract {
                         case 13130402:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1233,7 +1233,7 @@ namespace IndexingDataContract {
                         case 9712133:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1243,7 +1243,7 @@ namespace IndexingDataContract {
                         case 3530753:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1258,7 +1258,7 @@ namespace IndexingDataContract {
                         case 2829894:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1268,7 +1268,7 @@ namespace IndexingDataContract {
                         case 9701024:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1278,7 +1278,7 @@ namespace IndexingDataContract {
                         case 9500264:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1293,7 +1293,7 @@ namespace IndexingDataContract {
                         case 13627015:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1303,7 +1303,7 @@ namespace IndexingDataContract {
                         case 8745145:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1318,7 +1318,7 @@ namespace IndexingDataContract {
                         case 1305586:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1328,7 +1328,7 @@ namespace IndexingDataContract {
                         case 8215546:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1338,7 +1338,7 @@ namespace IndexingDataContract {
                         case 9422936:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1353,7 +1353,7 @@ namespace IndexingDataContract {
                         case 3630227:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1363,7 +1363,7 @@ namespace IndexingDataContract {
                         case 850817:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1373,7 +1373,7 @@ namespace IndexingDataContract {
                         case 16470507:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1383,7 +1383,7 @@ namespace IndexingDataContract {
                         case 6598227:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1393,7 +1393,7 @@ namespace IndexingDataContract {
                         case 5475247:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1408,7 +1408,7 @@ namespace IndexingDataContract {
                         case 3433509:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return (new System.Xml.Serialization.XmlAttributeAttribute());
                                 case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                     return (new XmlManagedMsg.IMWSDataMember());

@@ -204,17 +204,17 @@ namespace IndexingDataContract
                 case 1:
                     if (fieldId == 15657191)
                     {
-                        return new Fdef("odsGuid", PrimitiveType.StringValue, 15657191U, false, false);
+                        return new Fdef("odsGuid", PrimitiveType.StringValue, 15657191, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3050537)
                     {
-                        return new Fdef("dbName", PrimitiveType.StringValue, 3050537U, false, false);
+                        return new Fdef("dbName", PrimitiveType.StringValue, 3050537, false, false);
                     }
                     else if (fieldId == 4724897)
                     {
-                        return new Fdef("dbGroup", PrimitiveType.StringValue, 4724897U, false, false);
+                        return new Fdef("dbGroup", PrimitiveType.StringValue, 4724897, false, false);
                     }
                     return null;
                 default:
@@ -229,9 +229,9 @@ namespace IndexingDataContract
         override public System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("dbName", PrimitiveType.StringValue, 3050537U, false, false));
-            allFields.Add(new Fdef("dbGroup", PrimitiveType.StringValue, 4724897U, false, false));
-            allFields.Add(new Fdef("odsGuid", PrimitiveType.StringValue, 15657191U, false, false));
+            allFields.Add(new Fdef("dbName", PrimitiveType.StringValue, 3050537, false, false));
+            allFields.Add(new Fdef("dbGroup", PrimitiveType.StringValue, 4724897, false, false));
+            allFields.Add(new Fdef("odsGuid", PrimitiveType.StringValue, 15657191, false, false));
             return allFields;
         }
 
@@ -833,61 +833,61 @@ namespace IndexingDataContract
                 case 1:
                     if (fieldId == 15657191)
                     {
-                        return new Fdef("odsGuid", PrimitiveType.StringValue, 15657191U, false, false);
+                        return new Fdef("odsGuid", PrimitiveType.StringValue, 15657191, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.Int64, 633272U, false, false);
+                        return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
                     }
                     else if (fieldId == 2052042)
                     {
-                        return new Fdef("restoreJobId", PrimitiveType.Int64, 2052042U, false, false);
+                        return new Fdef("restoreJobId", PrimitiveType.Int64, 2052042, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 10268693)
                     {
-                        return new Fdef("errorCode", PrimitiveType.Int64, 10268693U, false, false);
+                        return new Fdef("errorCode", PrimitiveType.Int64, 10268693, false, false);
                     }
                     else if (fieldId == 12372353)
                     {
-                        return new Fdef("partial", PrimitiveType.BooleanValue, 12372353U, false, false);
+                        return new Fdef("partial", PrimitiveType.BooleanValue, 12372353, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 11732214)
                     {
-                        return new Fdef("clientName", PrimitiveType.StringValue, 11732214U, false, false);
+                        return new Fdef("clientName", PrimitiveType.StringValue, 11732214, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3050537)
                     {
-                        return new Fdef("dbName", PrimitiveType.StringValue, 3050537U, false, false);
+                        return new Fdef("dbName", PrimitiveType.StringValue, 3050537, false, false);
                     }
                     else if (fieldId == 4724897)
                     {
-                        return new Fdef("dbGroup", PrimitiveType.StringValue, 4724897U, false, false);
+                        return new Fdef("dbGroup", PrimitiveType.StringValue, 4724897, false, false);
                     }
                     else if (fieldId == 754977)
                     {
-                        return new Fdef("bkpType", PrimitiveType.UInt32, 754977U, false, false);
+                        return new Fdef("bkpType", PrimitiveType.UInt32, 754977, false, false);
                     }
                     else if (fieldId == 15039567)
                     {
-                        return new Fdef("liveLogsFailure", PrimitiveType.BooleanValue, 15039567U, false, false);
+                        return new Fdef("liveLogsFailure", PrimitiveType.BooleanValue, 15039567, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12316879)
                     {
-                        return new Fdef("reconTaskId", PrimitiveType.UInt32, 12316879U, false, false);
+                        return new Fdef("reconTaskId", PrimitiveType.UInt32, 12316879, false, false);
                     }
                     else if (fieldId == 9868349)
                     {
-                        return new Fdef("failed", PrimitiveType.BooleanValue, 9868349U, false, false);
+                        return new Fdef("failed", PrimitiveType.BooleanValue, 9868349, false, false);
                     }
                     return null;
                 default:
@@ -902,18 +902,18 @@ namespace IndexingDataContract
         override public System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("jobId", PrimitiveType.Int64, 633272U, false, false));
-            allFields.Add(new Fdef("reconTaskId", PrimitiveType.UInt32, 12316879U, false, false));
-            allFields.Add(new Fdef("clientName", PrimitiveType.StringValue, 11732214U, false, false));
-            allFields.Add(new Fdef("restoreJobId", PrimitiveType.Int64, 2052042U, false, false));
-            allFields.Add(new Fdef("dbName", PrimitiveType.StringValue, 3050537U, false, false));
-            allFields.Add(new Fdef("dbGroup", PrimitiveType.StringValue, 4724897U, false, false));
-            allFields.Add(new Fdef("odsGuid", PrimitiveType.StringValue, 15657191U, false, false));
-            allFields.Add(new Fdef("errorCode", PrimitiveType.Int64, 10268693U, false, false));
-            allFields.Add(new Fdef("bkpType", PrimitiveType.UInt32, 754977U, false, false));
-            allFields.Add(new Fdef("liveLogsFailure", PrimitiveType.BooleanValue, 15039567U, false, false));
-            allFields.Add(new Fdef("failed", PrimitiveType.BooleanValue, 9868349U, false, false));
-            allFields.Add(new Fdef("partial", PrimitiveType.BooleanValue, 12372353U, false, false));
+            allFields.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+            allFields.Add(new Fdef("reconTaskId", PrimitiveType.UInt32, 12316879, false, false));
+            allFields.Add(new Fdef("clientName", PrimitiveType.StringValue, 11732214, false, false));
+            allFields.Add(new Fdef("restoreJobId", PrimitiveType.Int64, 2052042, false, false));
+            allFields.Add(new Fdef("dbName", PrimitiveType.StringValue, 3050537, false, false));
+            allFields.Add(new Fdef("dbGroup", PrimitiveType.StringValue, 4724897, false, false));
+            allFields.Add(new Fdef("odsGuid", PrimitiveType.StringValue, 15657191, false, false));
+            allFields.Add(new Fdef("errorCode", PrimitiveType.Int64, 10268693, false, false));
+            allFields.Add(new Fdef("bkpType", PrimitiveType.UInt32, 754977, false, false));
+            allFields.Add(new Fdef("liveLogsFailure", PrimitiveType.BooleanValue, 15039567, false, false));
+            allFields.Add(new Fdef("failed", PrimitiveType.BooleanValue, 9868349, false, false));
+            allFields.Add(new Fdef("partial", PrimitiveType.BooleanValue, 12372353, false, false));
             return allFields;
         }
 

@@ -446,7 +446,7 @@ namespace IndexingDataContract {
                 case 0:
                     if (fieldId == 6708660)
                     {
-                        return new XmlManagedMsg.Fdef("lastPlayedJobEndTime", XmlManagedMsg.PrimitiveType.UINT64, 6708660, false, false);
+                        return new XmlManagedMsg.Fdef("lastPlayedJobEndTime", XmlManagedMsg.PrimitiveType.Long, 6708660, false, false);
                     }
                     if (fieldId == 10948650)
                     {
@@ -456,39 +456,39 @@ namespace IndexingDataContract {
                 case 1:
                     if (fieldId == 7355941)
                     {
-                        return new XmlManagedMsg.Fdef("lastFullJobTime", XmlManagedMsg.PrimitiveType.UINT64, 7355941, false, false);
+                        return new XmlManagedMsg.Fdef("lastFullJobTime", XmlManagedMsg.PrimitiveType.Long, 7355941, false, false);
                     }
                     if (fieldId == 11979211)
                     {
-                        return new XmlManagedMsg.Fdef("firstFullJobTime", XmlManagedMsg.PrimitiveType.UINT64, 11979211, false, false);
+                        return new XmlManagedMsg.Fdef("firstFullJobTime", XmlManagedMsg.PrimitiveType.Long, 11979211, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 8419592)
                     {
-                        return new XmlManagedMsg.Fdef("liveUpdateAfileCtime", XmlManagedMsg.PrimitiveType.UINT64, 8419592, false, false);
+                        return new XmlManagedMsg.Fdef("liveUpdateAfileCtime", XmlManagedMsg.PrimitiveType.Long, 8419592, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 16230583)
                     {
-                        return new XmlManagedMsg.Fdef("logAfileCtime", XmlManagedMsg.PrimitiveType.UINT64, 16230583, false, false);
+                        return new XmlManagedMsg.Fdef("logAfileCtime", XmlManagedMsg.PrimitiveType.Long, 16230583, false, false);
                     }
                     if (fieldId == 12629513)
                     {
-                        return new XmlManagedMsg.Fdef("liveUpdateLastRollOverTime", XmlManagedMsg.PrimitiveType.UINT64, 12629513, false, false);
+                        return new XmlManagedMsg.Fdef("liveUpdateLastRollOverTime", XmlManagedMsg.PrimitiveType.Long, 12629513, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 719405)
                     {
-                        return new XmlManagedMsg.Fdef("completedJobId", XmlManagedMsg.PrimitiveType.UINT64, 719405, false, false);
+                        return new XmlManagedMsg.Fdef("completedJobId", XmlManagedMsg.PrimitiveType.Long, 719405, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 1376739)
                     {
-                        return new XmlManagedMsg.Fdef("liveUpdateJobId", XmlManagedMsg.PrimitiveType.UINT64, 1376739, false, false);
+                        return new XmlManagedMsg.Fdef("liveUpdateJobId", XmlManagedMsg.PrimitiveType.Long, 1376739, false, false);
                     }
                     break;
             }
@@ -503,15 +503,15 @@ namespace IndexingDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            allFields.Add(new XmlManagedMsg.Fdef("logAfileCtime", XmlManagedMsg.PrimitiveType.UINT64, 16230583, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("lastPlayedJobEndTime", XmlManagedMsg.PrimitiveType.UINT64, 6708660, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("lastFullJobTime", XmlManagedMsg.PrimitiveType.UINT64, 7355941, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("liveUpdateJobId", XmlManagedMsg.PrimitiveType.UINT64, 1376739, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("completedJobId", XmlManagedMsg.PrimitiveType.UINT64, 719405, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("liveUpdateAfileCtime", XmlManagedMsg.PrimitiveType.UINT64, 8419592, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("liveUpdateLastRollOverTime", XmlManagedMsg.PrimitiveType.UINT64, 12629513, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("logAfileCtime", XmlManagedMsg.PrimitiveType.Long, 16230583, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("lastPlayedJobEndTime", XmlManagedMsg.PrimitiveType.Long, 6708660, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("lastFullJobTime", XmlManagedMsg.PrimitiveType.Long, 7355941, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("liveUpdateJobId", XmlManagedMsg.PrimitiveType.Long, 1376739, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("completedJobId", XmlManagedMsg.PrimitiveType.Long, 719405, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("liveUpdateAfileCtime", XmlManagedMsg.PrimitiveType.Long, 8419592, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("liveUpdateLastRollOverTime", XmlManagedMsg.PrimitiveType.Long, 12629513, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.ASCII_STRING, 10948650, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("firstFullJobTime", XmlManagedMsg.PrimitiveType.UINT64, 11979211, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("firstFullJobTime", XmlManagedMsg.PrimitiveType.Long, 11979211, false, false));
 
             return allFields;
         }
@@ -880,7 +880,7 @@ namespace IndexingDataContract {
                 case 0:
                     if (fieldId == 3334240)
                     {
-                        return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.UINT32, 3334240, false, false);
+                        return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.ULong, 3334240, false, false);
                     }
                     break;
                 case 3:
@@ -898,7 +898,7 @@ namespace IndexingDataContract {
                 case 9:
                     if (fieldId == 15004699)
                     {
-                        return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.UINT32, 15004699, false, false);
+                        return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.ULong, 15004699, false, false);
                     }
                     break;
             }
@@ -913,9 +913,9 @@ namespace IndexingDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
             allFields.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.ASCII_STRING, 15257033, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.UINT32, 3334240, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.ULong, 3334240, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("schemaVersion", XmlManagedMsg.PrimitiveType.INT32, 1316855, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.UINT32, 15004699, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.ULong, 15004699, false, false));
 
             return allFields;
         }

@@ -359,7 +359,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
              case 3790640: 
                 return new XmlManagedMsg.Fdef( 
                    /* name        */ "pageSize", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 3790640, 
                    /* isList      */ false,
                    /* isReference */ false
@@ -389,7 +389,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
              case 1200713: 
                 return new XmlManagedMsg.Fdef( 
                    /* name        */ "processType", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 1200713, 
                    /* isList      */ false,
                    /* isReference */ false
@@ -419,7 +419,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
              case 10794118: 
                 return new XmlManagedMsg.Fdef( 
                    /* name        */ "subclientId", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 10794118, 
                    /* isList      */ false,
                    /* isReference */ false
@@ -446,7 +446,7 @@ public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields
                        ));
     list.Add( new XmlManagedMsg.Fdef( 
                    /* name        */ "subclientId", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 10794118, 
                    /* isList      */ false,
                    /* isReference */ false
@@ -460,14 +460,14 @@ public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields
                        ));
     list.Add( new XmlManagedMsg.Fdef( 
                    /* name        */ "pageSize", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 3790640, 
                    /* isList      */ false,
                    /* isReference */ false
                        ));
     list.Add( new XmlManagedMsg.Fdef( 
                    /* name        */ "processType", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 1200713, 
                    /* isList      */ false,
                    /* isReference */ false

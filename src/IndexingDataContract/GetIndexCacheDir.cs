@@ -116,7 +116,7 @@ namespace IndexingDataContract {
                 {
                     if (fieldId == 633272)
     	            {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.ULong, 633272, false, false);
     	            }
                     return null;
                 }
@@ -132,7 +132,7 @@ namespace IndexingDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
     		List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.ULong, 633272, false, false));
     		return allFields;
     	}
     	

@@ -308,25 +308,25 @@ namespace IndexingDataContract
             {
                 case 4:
                     if ((fieldId == 9142044)) {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt32, 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.Int, 9142044, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 7592423)) {
-                        return new XmlManagedMsg.Fdef("appTypeOverride", XmlManagedMsg.PrimitiveType.UInt32, 7592423, false, false);
+                        return new XmlManagedMsg.Fdef("appTypeOverride", XmlManagedMsg.PrimitiveType.Int, 7592423, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 13699227)) {
-                        return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.UInt32, 13699227, false, false);
+                        return new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.Int, 13699227, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4103966)) {
-                        return new XmlManagedMsg.Fdef("forceUpgradeTime", XmlManagedMsg.PrimitiveType.UInt64, 4103966, false, false);
+                        return new XmlManagedMsg.Fdef("forceUpgradeTime", XmlManagedMsg.PrimitiveType.Long, 4103966, false, false);
                     }
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
                     }
                     return null;
             }
@@ -340,11 +340,11 @@ namespace IndexingDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("forceUpgradeTime", XmlManagedMsg.PrimitiveType.UInt64, 4103966, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("appTypeOverride", XmlManagedMsg.PrimitiveType.UInt32, 7592423, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt32, 9142044, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.UInt32, 13699227, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("forceUpgradeTime", XmlManagedMsg.PrimitiveType.Long, 4103966, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appTypeOverride", XmlManagedMsg.PrimitiveType.Int, 7592423, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.Int, 9142044, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupsetId", XmlManagedMsg.PrimitiveType.Int, 13699227, false, false));
             return allFields;
         }
 

@@ -384,17 +384,17 @@ namespace IndexingDataContract
             {
                 case 2:
                     if ((fieldId == 8511802)) {
-                        return new XmlManagedMsg.Fdef("wasLastJobV2", XmlManagedMsg.PrimitiveType.UInt32, 8511802, false, false);
+                        return new XmlManagedMsg.Fdef("wasLastJobV2", XmlManagedMsg.PrimitiveType.Int, 8511802, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 5105534)) {
-                        return new XmlManagedMsg.Fdef("idxAppType", XmlManagedMsg.PrimitiveType.Boolean, 5105534, false, false);
+                        return new XmlManagedMsg.Fdef("idxAppType", XmlManagedMsg.PrimitiveType.UInt, 5105534, false, false);
                     }
                     return null;
                 case 5:
@@ -402,12 +402,12 @@ namespace IndexingDataContract
                         return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false);
                     }
                     if ((fieldId == 3937315)) {
-                        return new XmlManagedMsg.Fdef("indexingVersionId", XmlManagedMsg.PrimitiveType.UInt32, 3937315, false, false);
+                        return new XmlManagedMsg.Fdef("indexingVersionId", XmlManagedMsg.PrimitiveType.Int, 3937315, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 13214737)) {
-                        return new XmlManagedMsg.Fdef("lastChangedAt", XmlManagedMsg.PrimitiveType.UInt32, 13214737, false, false);
+                        return new XmlManagedMsg.Fdef("lastChangedAt", XmlManagedMsg.PrimitiveType.Int, 13214737, false, false);
                     }
                     if ((fieldId == 16284977)) {
                         return new XmlManagedMsg.Fdef("v2PropcTime", XmlManagedMsg.PrimitiveType.Int64, 16284977, false, false);
@@ -425,12 +425,12 @@ namespace IndexingDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("idxAppType", XmlManagedMsg.PrimitiveType.Boolean, 5105534, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("lastChangedAt", XmlManagedMsg.PrimitiveType.UInt32, 13214737, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("idxAppType", XmlManagedMsg.PrimitiveType.UInt, 5105534, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("lastChangedAt", XmlManagedMsg.PrimitiveType.Int, 13214737, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("v2PropcTime", XmlManagedMsg.PrimitiveType.Int64, 16284977, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("wasLastJobV2", XmlManagedMsg.PrimitiveType.UInt32, 8511802, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("indexingVersionId", XmlManagedMsg.PrimitiveType.UInt32, 3937315, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("wasLastJobV2", XmlManagedMsg.PrimitiveType.Int, 8511802, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("indexingVersionId", XmlManagedMsg.PrimitiveType.Int, 3937315, false, false));
             return allFields;
         }
 

@@ -147,13 +147,11 @@ case 2:
 {
 if (fieldId == 633272)
 {
-// The Fdef id is declared uint, hence the cast; every id used here is positive, so nothing
-// changes.
-return new Fdef("jobId", PrimitiveType.UInt64, (uint)fieldId, false, false);
+return new Fdef("jobId", PrimitiveType.UInt64, fieldId, false, false);
 }
 if (fieldId == 4888792)
 {
-return new Fdef("filesCount", PrimitiveType.UInt64, (uint)fieldId, false, false);
+return new Fdef("filesCount", PrimitiveType.UInt64, fieldId, false, false);
 }
 return null;
 }
@@ -161,7 +159,7 @@ case 5:
 {
 if (fieldId == 11270185)
 {
-return new Fdef("commcellId", PrimitiveType.UInt64, (uint)fieldId, false, false);
+return new Fdef("commcellId", PrimitiveType.UInt64, fieldId, false, false);
 }
 return null;
 }

@@ -203,7 +203,7 @@ case 2:
 {
 if (fieldId == 1608722)
 {
-return new Fdef("partitioningType", PrimitiveType.UInt32, (uint)fieldId, false, false);
+return new Fdef("partitioningType", PrimitiveType.UInt32, fieldId, false, false);
 }
 return null;
 }
@@ -211,11 +211,11 @@ case 3:
 {
 if (fieldId == 4423803)
 {
-return new Fdef("schemaType", PrimitiveType.UInt32, (uint)fieldId, false, false);
+return new Fdef("schemaType", PrimitiveType.UInt32, fieldId, false, false);
 }
 if (fieldId == 10268693)
 {
-return new Fdef("errorCode", PrimitiveType.UInt32, (uint)fieldId, false, false);
+return new Fdef("errorCode", PrimitiveType.UInt32, fieldId, false, false);
 }
 return null;
 }
@@ -223,12 +223,12 @@ case 7:
 {
 if (fieldId == 5541957)
 {
-return new Fdef("partitionCount", PrimitiveType.UInt32, (uint)fieldId, false, false);
+return new Fdef("partitionCount", PrimitiveType.UInt32, fieldId, false, false);
 }
 if (fieldId == 12053727)
 {
 // The only string field here; all the others are UInt32.
-return new Fdef("errorMessage", PrimitiveType.String, (uint)fieldId, false, false);
+return new Fdef("errorMessage", PrimitiveType.String, fieldId, false, false);
 }
 return null;
 }

@@ -82,7 +82,7 @@ case 4:
 {
 if (fieldId == 9142044)
 {
-return new Fdef("appId", PrimitiveType.UInt32, (uint)fieldId, false, false);
+return new Fdef("appId", PrimitiveType.UInt32, fieldId, false, false);
 }
 return null;
 }

@@ -83,7 +83,7 @@ case 7:
 {
 if (fieldId == 5541957)
 {
-return new Fdef("partitionCount", PrimitiveType.UInt32, (uint)fieldId, false, false);
+return new Fdef("partitionCount", PrimitiveType.UInt32, fieldId, false, false);
 }
 return null;
 }

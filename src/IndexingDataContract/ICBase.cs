@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization; //For XmlType & 
 using System.Runtime.Serialization; // For DataMemberAttribute
-using IndexingMsg;
 
 using System.Xml.Schema;
 

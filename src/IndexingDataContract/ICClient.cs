@@ -14,7 +14,7 @@ namespace IndexingDataContract
     [Serializable()]
     [DataContract()]
 	[XmlRoot("Indexing_ICClient", Namespace = "", IsNullable = false)]
-    public class ICClient : XmlManagedMsg.CSMessageBase
+    public class ICClient : CSMessageBase
     {
         /// <summary>
         /// The flag is public and writable, so code outside the class can clear it to leave a value

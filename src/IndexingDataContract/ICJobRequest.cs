@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization; //For XmlType & 
 using System.Runtime.Serialization; // For DataMemberAttribute
-using IndexingMsg;
 
 using System.Xml.Schema;
 
@@ -115,8 +114,8 @@ namespace IndexingDataContract
 						// The field is declared long, but its definition reports INT32.
 						return new XmlManagedMsg.Fdef(
 							"jobId",
-							XmlManagedMsg.PrimitiveType.INT32,
-							633272U,
+							XmlManagedMsg.PrimitiveType.Long,
+							633272,
 							false,
 							false);
 					}
@@ -132,8 +131,8 @@ namespace IndexingDataContract
 			List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
 			ret.Add(new XmlManagedMsg.Fdef(
 				"jobId",
-				XmlManagedMsg.PrimitiveType.INT32,
-				633272U,
+				XmlManagedMsg.PrimitiveType.Long,
+				633272,
 				false,
 				false));
 			return ret;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization; //For XmlType & 
 using System.Runtime.Serialization; // For DataMemberAttribute
-using IndexingMsg;
 
 using System.Xml.Schema;
 
@@ -186,8 +185,8 @@ namespace IndexingDataContract
 					{
 						return new XmlManagedMsg.Fdef(
 							"startTime",
-							XmlManagedMsg.PrimitiveType.INT32,
-							1411663U,
+							XmlManagedMsg.PrimitiveType.Long,
+							1411663,
 							false,
 							false);
 					}
@@ -200,8 +199,8 @@ namespace IndexingDataContract
 						// All three fields are declared long but defined as INT32.
 						return new XmlManagedMsg.Fdef(
 							"appId",
-							XmlManagedMsg.PrimitiveType.INT32,
-							9142044U,
+							XmlManagedMsg.PrimitiveType.Long,
+							9142044,
 							false,
 							false);
 					}
@@ -209,8 +208,8 @@ namespace IndexingDataContract
 					{
 						return new XmlManagedMsg.Fdef(
 							"endTime",
-							XmlManagedMsg.PrimitiveType.INT32,
-							3369544U,
+							XmlManagedMsg.PrimitiveType.Long,
+							3369544,
 							false,
 							false);
 					}
@@ -226,20 +225,20 @@ namespace IndexingDataContract
 			List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
 			ret.Add(new XmlManagedMsg.Fdef(
 				"appId",
-				XmlManagedMsg.PrimitiveType.INT32,
-				9142044U,
+				XmlManagedMsg.PrimitiveType.Long,
+				9142044,
 				false,
 				false));
 			ret.Add(new XmlManagedMsg.Fdef(
 				"startTime",
-				XmlManagedMsg.PrimitiveType.INT32,
-				1411663U,
+				XmlManagedMsg.PrimitiveType.Long,
+				1411663,
 				false,
 				false));
 			ret.Add(new XmlManagedMsg.Fdef(
 				"endTime",
-				XmlManagedMsg.PrimitiveType.INT32,
-				3369544U,
+				XmlManagedMsg.PrimitiveType.Long,
+				3369544,
 				false,
 				false));
 			return ret;

@@ -11,7 +11,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_ICiDA", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class ICiDA : XmlManagedMsg.CSMessageBase
+    public class ICiDA : CSMessageBase
     {
         /// <summary>
         /// An int field holds 0 until it is assigned. Use its FieldSpecified flag to tell an

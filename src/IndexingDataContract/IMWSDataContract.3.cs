@@ -198,9 +198,7 @@ namespace IndexingDataContract {
                             return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false);
                         }
                         if ((fieldId == 12033177)) {
-                            // The wire type is declared U64 while the property is a signed long,
-                            // so values above long.MaxValue cannot be held here.
-                            return new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.U64, 12033177, false, false);
+                            return new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Long, 12033177, false, false);
                         }
                         break;
                     case 9:
@@ -220,7 +218,7 @@ namespace IndexingDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.String, 15288809, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.U64, 12033177, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Long, 12033177, false, false));
             return allFields;
         }
         
@@ -587,7 +585,7 @@ namespace IndexingDataContract {
                             return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.String, 15257033, false, false);
                         }
                         if ((fieldId == 11370453)) {
-                            return new XmlManagedMsg.Fdef("transcationId", XmlManagedMsg.PrimitiveType.U64, 11370453, false, false);
+                            return new XmlManagedMsg.Fdef("transcationId", XmlManagedMsg.PrimitiveType.Long, 11370453, false, false);
                         }
                         break;
                     case 4:
@@ -612,7 +610,7 @@ namespace IndexingDataContract {
             allFields.Add(new XmlManagedMsg.Fdef("idxsrvrMHostName", XmlManagedMsg.PrimitiveType.String, 1634600, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.String, 15257033, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("transcationId", XmlManagedMsg.PrimitiveType.U64, 11370453, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("transcationId", XmlManagedMsg.PrimitiveType.Long, 11370453, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("idxDbEngineType", XmlManagedMsg.PrimitiveType.EnumIdxDbEngineType, 7317271, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Bool, 13488114, false, false));
             return allFields;
@@ -883,7 +881,7 @@ namespace IndexingDataContract {
                             return new XmlManagedMsg.Fdef("dbGroup", XmlManagedMsg.PrimitiveType.String, 4724897, false, false);
                         }
                         if ((fieldId == 12033177)) {
-                            return new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.U64, 12033177, false, false);
+                            return new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Long, 12033177, false, false);
                         }
                         break;
             }
@@ -894,7 +892,7 @@ namespace IndexingDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("dbGroup", XmlManagedMsg.PrimitiveType.String, 4724897, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.U64, 12033177, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Long, 12033177, false, false));
             return allFields;
         }
         

@@ -1222,7 +1222,7 @@ namespace IndexingDataContract
                     if (fieldId == 1711343)
                     {
                         // The unsigned modTime is described to the messaging layer as INT.
-                        return new XmlManagedMsg.Fdef("modTime", XmlManagedMsg.PrimitiveType.INT, 1711343, false, false);
+                        return new XmlManagedMsg.Fdef("modTime", XmlManagedMsg.PrimitiveType.UInt, 1711343, false, false);
                     }
                     break;
                 case 9:
@@ -1242,7 +1242,7 @@ namespace IndexingDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("modTime", XmlManagedMsg.PrimitiveType.INT, 1711343, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("modTime", XmlManagedMsg.PrimitiveType.UInt, 1711343, false, false));
             fields.Add(new XmlManagedMsg.Fdef("objId", XmlManagedMsg.PrimitiveType.LONG, 4871282, false, false));
             return fields;
         }

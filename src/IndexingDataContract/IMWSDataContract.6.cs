@@ -5,7 +5,7 @@ namespace IndexingDataContract
   [XmlRoot("Indexing_RestoreVectorSize", Namespace = "", IsNullable = false)]
   [System.Serializable()]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class RestoreVectorSize: XmlManagedMsg.CSMessageBase
+  public class RestoreVectorSize: CSMessageBase
   {
     /// <summary>
     /// Becomes true only through the property setter and is never reset here. Assigning null still
@@ -155,7 +155,7 @@ namespace IndexingDataContract
       {
         case 3:
           if (fieldId == 11658903)
-            return new XmlManagedMsg.Fdef("rstVectorSize", XmlManagedMsg.PrimitiveType.PT_Int, 11658903, false, false);
+            return new XmlManagedMsg.Fdef("rstVectorSize", XmlManagedMsg.PrimitiveType.Long, 11658903, false, false);
           return null;
 
 
@@ -171,7 +171,7 @@ namespace IndexingDataContract
       // A fresh list is built on every call. Callers may modify it without affecting the class.
       System.Collections.Generic.List<XmlManagedMsg.Fdef> iTempList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
       iTempList.Add(new XmlManagedMsg.Fdef("restoreVectorName", XmlManagedMsg.PrimitiveType.PT_String, 5229468, false, false));
-      iTempList.Add(new XmlManagedMsg.Fdef("rstVectorSize", XmlManagedMsg.PrimitiveType.PT_Int, 11658903, false, false));
+      iTempList.Add(new XmlManagedMsg.Fdef("rstVectorSize", XmlManagedMsg.PrimitiveType.Long, 11658903, false, false));
       return iTempList;
     }
     /// <summary>
@@ -236,7 +236,7 @@ namespace IndexingDataContract
   [XmlRoot("Indexing_RestoreCacheMap", Namespace = "", IsNullable = false)]
   [System.Serializable()]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class RestoreCacheMap: XmlManagedMsg.CSMessageBase
+  public class RestoreCacheMap: CSMessageBase
   {
     public bool viewIdFieldSpecified = false;
     

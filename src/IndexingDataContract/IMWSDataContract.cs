@@ -452,7 +452,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 114831:
-                            return new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831u, false, false);
+                            return new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831, false, false);
                         default:
                             return null;
                     }
@@ -460,7 +460,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 633272:
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272u, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272, false, false);
                         default:
                             return null;
                     }
@@ -468,7 +468,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.eInt32, 10268693u, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.eInt32, 10268693, false, false);
                         default:
                             return null;
                     }
@@ -476,7 +476,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 5127904:
-                            return new XmlManagedMsg.Fdef("retval", XmlManagedMsg.PrimitiveType.eInt64, 5127904u, false, false);
+                            return new XmlManagedMsg.Fdef("retval", XmlManagedMsg.PrimitiveType.eInt64, 5127904, false, false);
                         default:
                             return null;
                     }
@@ -484,9 +484,9 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 13627015:
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015u, false, false); 
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015, false, false); 
                         case 4397005: 
-                            return new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005u, false, false);
+                            return new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005, false, false);
                         default:
                             return null;
                     }
@@ -494,7 +494,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 3507196:
-                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.eCString, 3507196u, false, false); 
+                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.eCString, 3507196, false, false); 
                         default:
                             return null;
                     }
@@ -502,7 +502,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 7869998:
-                            return new XmlManagedMsg.Fdef("fileHandler", XmlManagedMsg.PrimitiveType.eInt64, 7869998u, false, false);
+                            return new XmlManagedMsg.Fdef("fileHandler", XmlManagedMsg.PrimitiveType.eInt64, 7869998, false, false);
                         default:
                             return null;
                     }
@@ -519,14 +519,14 @@ namespace IndexingDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fileHandler", XmlManagedMsg.PrimitiveType.eInt64, 7869998u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.eInt32, 10268693u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.eCString, 3507196u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("retval", XmlManagedMsg.PrimitiveType.eInt64, 5127904u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fileHandler", XmlManagedMsg.PrimitiveType.eInt64, 7869998, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.eInt32, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.eCString, 3507196, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("retval", XmlManagedMsg.PrimitiveType.eInt64, 5127904, false, false));
 
             return allFields;
         }
@@ -1215,7 +1215,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 998810:
-                            return new XmlManagedMsg.Fdef("processName", XmlManagedMsg.PrimitiveType.eCString, 998810u, false, false);
+                            return new XmlManagedMsg.Fdef("processName", XmlManagedMsg.PrimitiveType.eCString, 998810, false, false);
                         default:
                             return null;
                     }
@@ -1223,9 +1223,9 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 11371771:
-                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.eInt32, 11371771u, false, false);
+                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.eInt32, 11371771, false, false);
                         case 114831:
-                            return new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831u, false, false);
+                            return new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831, false, false);
                         default:
                             return null;
                     }
@@ -1233,7 +1233,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 633272:
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272u, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272, false, false);
                         default:
                             return null;
                     }
@@ -1241,9 +1241,9 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 2384: 
-                            return new XmlManagedMsg.Fdef("multiJobFlag", XmlManagedMsg.PrimitiveType.eBool, 2384u, false, false);
+                            return new XmlManagedMsg.Fdef("multiJobFlag", XmlManagedMsg.PrimitiveType.eBool, 2384, false, false);
                         case 74204:
-                            return new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.eInt32, 74204u, false, false);
+                            return new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.eInt32, 74204, false, false);
                         default:
                             return null;
                     }
@@ -1251,9 +1251,9 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 13627015: 
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015u, false, false); 
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015, false, false); 
                         case 4397005: 
-                            return new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005u, false, false);
+                            return new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005, false, false);
                         default:
                             return null;
                     }
@@ -1261,9 +1261,9 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 16401596: 
-                            return new XmlManagedMsg.Fdef("catalogServer", XmlManagedMsg.PrimitiveType.eBool, 16401596u, false, false); 
+                            return new XmlManagedMsg.Fdef("catalogServer", XmlManagedMsg.PrimitiveType.eBool, 16401596, false, false); 
                         case 7694716: 
-                            return new XmlManagedMsg.Fdef("pidString", XmlManagedMsg.PrimitiveType.eCString, 7694716u, false, false);
+                            return new XmlManagedMsg.Fdef("pidString", XmlManagedMsg.PrimitiveType.eCString, 7694716, false, false);
                         default:
                             return null;
                     }
@@ -1271,7 +1271,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 15733518: 
-                            return new XmlManagedMsg.Fdef("multiThreadedFlag", XmlManagedMsg.PrimitiveType.eBool, 15733518u, false, false);
+                            return new XmlManagedMsg.Fdef("multiThreadedFlag", XmlManagedMsg.PrimitiveType.eBool, 15733518, false, false);
                         default:
                             return null;
                     }
@@ -1286,17 +1286,17 @@ namespace IndexingDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("multiJobFlag", XmlManagedMsg.PrimitiveType.eBool, 2384u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("processName", XmlManagedMsg.PrimitiveType.eCString, 998810u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.eInt32, 11371771u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("catalogServer", XmlManagedMsg.PrimitiveType.eBool, 16401596u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("pidString", XmlManagedMsg.PrimitiveType.eCString, 7694716u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.eInt32, 74204u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("multiThreadedFlag", XmlManagedMsg.PrimitiveType.eBool, 15733518u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("multiJobFlag", XmlManagedMsg.PrimitiveType.eBool, 2384, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eInt64, 633272, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("processName", XmlManagedMsg.PrimitiveType.eCString, 998810, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.eInt32, 11371771, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("catalogServer", XmlManagedMsg.PrimitiveType.eBool, 16401596, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.eInt32, 13627015, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("pidString", XmlManagedMsg.PrimitiveType.eCString, 7694716, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.eInt32, 74204, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tid", XmlManagedMsg.PrimitiveType.eInt64, 114831, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("multiThreadedFlag", XmlManagedMsg.PrimitiveType.eBool, 15733518, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientFocus", XmlManagedMsg.PrimitiveType.eCString, 4397005, false, false));
 
             return allFields;
         }

@@ -263,11 +263,6 @@ namespace IndexingDataContract
             }
         }
 
-        /// <summary>
-        /// bkpType is an int here but is described as PT_BOOL in getFieldDef and getAllFields. Any
-        /// change to its type must keep this property, the casts in setFieldValue and both
-        /// descriptors consistent.
-        /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember]
         public int bkpType
@@ -1049,11 +1044,11 @@ namespace IndexingDataContract
                     {
                         case 9333510:
 
-                            return new Fdef("afileNumber", PrimitiveType.PT_I4, 9333510u, false, false);
+                            return new Fdef("afileNumber", PrimitiveType.PT_I4, 9333510, false, false);
 
                         case 10948650:
 
-                            return new Fdef("appGUID", PrimitiveType.PT_STR, 10948650u, false, false);
+                            return new Fdef("appGUID", PrimitiveType.PT_STR, 10948650, false, false);
 
                         default:
                             return null;
@@ -1067,7 +1062,7 @@ namespace IndexingDataContract
                     {
                         case 4371981:
 
-                            return new Fdef("dataWritten", PrimitiveType.PT_I8, 4371981u, false, false);
+                            return new Fdef("dataWritten", PrimitiveType.PT_I8, 4371981, false, false);
 
                         default:
                             return null;
@@ -1081,7 +1076,7 @@ namespace IndexingDataContract
                     {
                         case 633272:
 
-                            return new Fdef("jobId", PrimitiveType.PT_I8, 633272u, false, false);
+                            return new Fdef("jobId", PrimitiveType.PT_I8, 633272, false, false);
 
                         default:
                             return null;
@@ -1095,15 +1090,15 @@ namespace IndexingDataContract
                     {
                         case 15257033:
 
-                            return new Fdef("backupSetGUID", PrimitiveType.PT_STR, 15257033u, false, false);
+                            return new Fdef("backupSetGUID", PrimitiveType.PT_STR, 15257033, false, false);
 
                         case 12548283:
 
-                            return new Fdef("streamId", PrimitiveType.PT_I4, 12548283u, false, false);
+                            return new Fdef("streamId", PrimitiveType.PT_I4, 12548283, false, false);
 
                         case 1395623:
 
-                            return new Fdef("agroupNumber", PrimitiveType.PT_I4, 1395623u, false, false);
+                            return new Fdef("agroupNumber", PrimitiveType.PT_I4, 1395623, false, false);
 
                         default:
                             return null;
@@ -1117,11 +1112,11 @@ namespace IndexingDataContract
                     {
                         case 2442344:
 
-                            return new Fdef("chunkId", PrimitiveType.PT_I8, 2442344u, false, false);
+                            return new Fdef("chunkId", PrimitiveType.PT_I8, 2442344, false, false);
 
                         case 5105534:
 
-                            return new Fdef("idxAppType", PrimitiveType.PT_I4, 5105534u, false, false);
+                            return new Fdef("idxAppType", PrimitiveType.PT_I4, 5105534, false, false);
 
                         default:
                             return null;
@@ -1135,15 +1130,15 @@ namespace IndexingDataContract
                     {
                         case 13627015:
 
-                            return new Fdef("flags", PrimitiveType.PT_I8, 13627015u, false, false);
+                            return new Fdef("flags", PrimitiveType.PT_I8, 13627015, false, false);
 
                         case 8005675:
 
-                            return new Fdef("logCount", PrimitiveType.PT_I4, 8005675u, false, false);
+                            return new Fdef("logCount", PrimitiveType.PT_I4, 8005675, false, false);
 
                         case 11430775:
 
-                            return new Fdef("commCellNumber", PrimitiveType.PT_I4, 11430775u, false, false);
+                            return new Fdef("commCellNumber", PrimitiveType.PT_I4, 11430775, false, false);
 
                         default:
                             return null;
@@ -1157,11 +1152,11 @@ namespace IndexingDataContract
                     {
                         case 8957516:
 
-                            return new Fdef("creationTime", PrimitiveType.PT_I4, 8957516u, false, false);
+                            return new Fdef("creationTime", PrimitiveType.PT_I4, 8957516, false, false);
 
                         case 1300996:
 
-                            return new Fdef("ddbBlockCount", PrimitiveType.PT_I8, 1300996u, false, false);
+                            return new Fdef("ddbBlockCount", PrimitiveType.PT_I8, 1300996, false, false);
 
                         default:
                             return null;
@@ -1175,15 +1170,15 @@ namespace IndexingDataContract
                     {
                         case 3630227:
 
-                            return new Fdef("offset", PrimitiveType.PT_I8, 3630227u, false, false);
+                            return new Fdef("offset", PrimitiveType.PT_I8, 3630227, false, false);
 
                         case 754977:
 
-                            return new Fdef("bkpType", PrimitiveType.PT_BOOL, 754977u, false, false);
+                            return new Fdef("bkpType", PrimitiveType.Int, 754977, false, false);
 
                         case 1107017:
 
-                            return new Fdef("commCellId", PrimitiveType.PT_I4, 1107017u, false, false);
+                            return new Fdef("commCellId", PrimitiveType.PT_I4, 1107017, false, false);
 
                         default:
                             return null;
@@ -1197,11 +1192,11 @@ namespace IndexingDataContract
                     {
                         case 5779658:
 
-                            return new Fdef("jobFlags", PrimitiveType.PT_I4, 5779658u, false, false);
+                            return new Fdef("jobFlags", PrimitiveType.PT_I4, 5779658, false, false);
 
                         case 3400448:
 
-                            return new Fdef("restartString", PrimitiveType.PT_STR, 3400448u, false, false);
+                            return new Fdef("restartString", PrimitiveType.PT_STR, 3400448, false, false);
 
                         default:
                             return null;
@@ -1221,25 +1216,25 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("backupSetGUID", PrimitiveType.PT_STR, 15257033u, false, false));
-            list.Add(new Fdef("creationTime", PrimitiveType.PT_I4, 8957516u, false, false));
-            list.Add(new Fdef("offset", PrimitiveType.PT_I8, 3630227u, false, false));
-            list.Add(new Fdef("streamId", PrimitiveType.PT_I4, 12548283u, false, false));
-            list.Add(new Fdef("afileNumber", PrimitiveType.PT_I4, 9333510u, false, false));
-            list.Add(new Fdef("flags", PrimitiveType.PT_I8, 13627015u, false, false));
-            list.Add(new Fdef("bkpType", PrimitiveType.PT_BOOL, 754977u, false, false));
-            list.Add(new Fdef("chunkId", PrimitiveType.PT_I8, 2442344u, false, false));
-            list.Add(new Fdef("appGUID", PrimitiveType.PT_STR, 10948650u, false, false));
-            list.Add(new Fdef("dataWritten", PrimitiveType.PT_I8, 4371981u, false, false));
-            list.Add(new Fdef("jobId", PrimitiveType.PT_I8, 633272u, false, false));
-            list.Add(new Fdef("logCount", PrimitiveType.PT_I4, 8005675u, false, false));
-            list.Add(new Fdef("agroupNumber", PrimitiveType.PT_I4, 1395623u, false, false));
-            list.Add(new Fdef("jobFlags", PrimitiveType.PT_I4, 5779658u, false, false));
-            list.Add(new Fdef("restartString", PrimitiveType.PT_STR, 3400448u, false, false));
-            list.Add(new Fdef("idxAppType", PrimitiveType.PT_I4, 5105534u, false, false));
-            list.Add(new Fdef("ddbBlockCount", PrimitiveType.PT_I8, 1300996u, false, false));
-            list.Add(new Fdef("commCellNumber", PrimitiveType.PT_I4, 11430775u, false, false));
-            list.Add(new Fdef("commCellId", PrimitiveType.PT_I4, 1107017u, false, false));
+            list.Add(new Fdef("backupSetGUID", PrimitiveType.PT_STR, 15257033, false, false));
+            list.Add(new Fdef("creationTime", PrimitiveType.PT_I4, 8957516, false, false));
+            list.Add(new Fdef("offset", PrimitiveType.PT_I8, 3630227, false, false));
+            list.Add(new Fdef("streamId", PrimitiveType.PT_I4, 12548283, false, false));
+            list.Add(new Fdef("afileNumber", PrimitiveType.PT_I4, 9333510, false, false));
+            list.Add(new Fdef("flags", PrimitiveType.PT_I8, 13627015, false, false));
+            list.Add(new Fdef("bkpType", PrimitiveType.Int, 754977, false, false));
+            list.Add(new Fdef("chunkId", PrimitiveType.PT_I8, 2442344, false, false));
+            list.Add(new Fdef("appGUID", PrimitiveType.PT_STR, 10948650, false, false));
+            list.Add(new Fdef("dataWritten", PrimitiveType.PT_I8, 4371981, false, false));
+            list.Add(new Fdef("jobId", PrimitiveType.PT_I8, 633272, false, false));
+            list.Add(new Fdef("logCount", PrimitiveType.PT_I4, 8005675, false, false));
+            list.Add(new Fdef("agroupNumber", PrimitiveType.PT_I4, 1395623, false, false));
+            list.Add(new Fdef("jobFlags", PrimitiveType.PT_I4, 5779658, false, false));
+            list.Add(new Fdef("restartString", PrimitiveType.PT_STR, 3400448, false, false));
+            list.Add(new Fdef("idxAppType", PrimitiveType.PT_I4, 5105534, false, false));
+            list.Add(new Fdef("ddbBlockCount", PrimitiveType.PT_I8, 1300996, false, false));
+            list.Add(new Fdef("commCellNumber", PrimitiveType.PT_I4, 11430775, false, false));
+            list.Add(new Fdef("commCellId", PrimitiveType.PT_I4, 1107017, false, false));
             return list;
         }
 

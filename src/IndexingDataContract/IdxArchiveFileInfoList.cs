@@ -480,7 +480,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
              case 10794118: 
                 return new XmlManagedMsg.Fdef( 
                    /* name        */ "subclientId", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 10794118, 
                    /* isList      */ false,
                    /* isReference */ false
@@ -510,7 +510,7 @@ public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields
     System.Collections.Generic.List<XmlManagedMsg.Fdef> list  = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
     list.Add( new XmlManagedMsg.Fdef( 
                    /* name        */ "subclientId", 
-                   /* Type        */ XmlManagedMsg.PrimitiveType.M_uint32, 
+                   /* Type        */ XmlManagedMsg.PrimitiveType.Int, 
                    /* id          */ 10794118, 
                    /* isList      */ false,
                    /* isReference */ false

@@ -162,7 +162,7 @@ namespace IndexingDataContract
             {
                 case 8:
                     if (fieldId == 11136888)
-                        return new Fdef("aFileId", PrimitiveType.ULONG, 11136888, false, false);
+                        return new Fdef("aFileId", PrimitiveType.Long, 11136888, false, false);
                     if (fieldId == 14009658)
                         return new Fdef("copyPath", PrimitiveType.STRING, 14009658, false, false);
                 return null;
@@ -174,7 +174,7 @@ namespace IndexingDataContract
             List<Fdef> def = new List<Fdef>();
             // Keep these ids and types identical to getFieldDef and getNameToFieldId. The three
             // tables are kept in step by hand.
-            def.Add(new Fdef("aFileId", PrimitiveType.ULONG, 11136888, false, false));
+            def.Add(new Fdef("aFileId", PrimitiveType.Long, 11136888, false, false));
             def.Add(new Fdef("copyPath", PrimitiveType.STRING, 14009658, false, false));
             return def;
         }

@@ -307,7 +307,7 @@ namespace IndexingDataContract
                 return null;
                 case 8:
                     if (fieldId == 8069558)
-                        return new Fdef("sourceJobIds", PrimitiveType.ULONG, 8069558, true, false);
+                        return new Fdef("sourceJobIds", PrimitiveType.Long, 8069558, true, false);
                 return null;
                 case 9:
                     if (fieldId == 504769)
@@ -323,7 +323,7 @@ namespace IndexingDataContract
             def.Add(new Fdef("isBlockLevel", PrimitiveType.BOOLEAN, 504769, false, false));
             def.Add(new Fdef("isSnap", PrimitiveType.BOOLEAN, 11062292, false, false));
             def.Add(new Fdef("parameters", PrimitiveType.CLASS, 5751274, true, false));
-            def.Add(new Fdef("sourceJobIds", PrimitiveType.ULONG, 8069558, true, false));
+            def.Add(new Fdef("sourceJobIds", PrimitiveType.Long, 8069558, true, false));
             return def;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -483,7 +483,7 @@ namespace IndexingDataContract {
 					break;
                 case 9: 
 					if(fieldId == 8367549) {
-						return new Fdef("numLogsPendingPlayback", PrimitiveType.t_uint32, 8367549, false, false);
+						return new Fdef("numLogsPendingPlayback", PrimitiveType.UInt, 8367549, false, false);
 					}
 					break;
             }
@@ -496,7 +496,7 @@ namespace IndexingDataContract {
             List<Fdef> field_indexes = new List<Fdef>();
 			field_indexes.Add(new Fdef("logsSize", PrimitiveType.t_int64, 1157712, false, false));
 			field_indexes.Add(new Fdef("lastCompactionTime", PrimitiveType.t_int64, 13222568, false, false));
-			field_indexes.Add(new Fdef("numLogsPendingPlayback", PrimitiveType.t_uint32, 8367549, false, false));
+			field_indexes.Add(new Fdef("numLogsPendingPlayback", PrimitiveType.UInt, 8367549, false, false));
 			field_indexes.Add(new Fdef("lastPlayedBackLogCTime", PrimitiveType.t_int64, 15640220, false, false));
 			field_indexes.Add(new Fdef("maintenanceSize", PrimitiveType.t_int64, 7374260, false, false));
 			field_indexes.Add(new Fdef("dbName", PrimitiveType.t_string, 3050537, false, false));

@@ -644,7 +644,7 @@ namespace IndexingDataContract {
                 case 1:
                     switch (fieldId) {
                         
-                        case 1443981: return new Fdef("extendedTableViewItem", PrimitiveType.String, 1443981, false, false);
+                        case 1443981: return new Fdef("extendedTableViewItem", PrimitiveType.Msg, 1443981, false, false);
                         
                         default:
                             break;
@@ -654,7 +654,7 @@ namespace IndexingDataContract {
                 case 2:
                     switch (fieldId) {
                         
-                        case 11870942: return new Fdef("dataVersionForFakeStub", PrimitiveType.String, 11870942, false, false);
+                        case 11870942: return new Fdef("dataVersionForFakeStub", PrimitiveType.Msg, 11870942, false, false);
                         
                         default:
                             break;
@@ -664,9 +664,9 @@ namespace IndexingDataContract {
                 case 3:
                     switch (fieldId) {
                         
-                        case 2027343: return new Fdef("metaData", PrimitiveType.String, 2027343, false, false);
+                        case 2027343: return new Fdef("metaData", PrimitiveType.Msg, 2027343, false, false);
                         
-                        case 11199723: return new Fdef("cloudPaasItem", PrimitiveType.String, 11199723, false, false);
+                        case 11199723: return new Fdef("cloudPaasItem", PrimitiveType.Msg, 11199723, false, false);
                         
                         default:
                             break;
@@ -676,9 +676,9 @@ namespace IndexingDataContract {
                 case 4:
                     switch (fieldId) {
                         
-                        case 16602014: return new Fdef("inodeItem", PrimitiveType.String, 16602014, false, false);
+                        case 16602014: return new Fdef("inodeItem", PrimitiveType.Msg, 16602014, false, false);
                         
-                        case 8309354: return new Fdef("vmItem", PrimitiveType.String, 8309354, false, false);
+                        case 8309354: return new Fdef("vmItem", PrimitiveType.Msg, 8309354, false, false);
                         
                         default:
                             break;
@@ -688,7 +688,7 @@ namespace IndexingDataContract {
                 case 5:
                     switch (fieldId) {
                         
-                        case 2492765: return new Fdef("extentItem", PrimitiveType.String, 2492765, false, false);
+                        case 2492765: return new Fdef("extentItem", PrimitiveType.Msg, 2492765, false, false);
                         
                         default:
                             break;
@@ -698,9 +698,9 @@ namespace IndexingDataContract {
                 case 6:
                     switch (fieldId) {
                         
-                        case 8768896: return new Fdef("fsItem", PrimitiveType.String, 8768896, false, false);
+                        case 8768896: return new Fdef("fsItem", PrimitiveType.Msg, 8768896, false, false);
                         
-                        case 8132106: return new Fdef("fsExtentItem", PrimitiveType.String, 8132106, false, false);
+                        case 8132106: return new Fdef("fsExtentItem", PrimitiveType.Msg, 8132106, false, false);
                         
                         default:
                             break;
@@ -710,7 +710,7 @@ namespace IndexingDataContract {
                 case 8:
                     switch (fieldId) {
                         
-                        case 5456198: return new Fdef("tableViewItem", PrimitiveType.String, 5456198, false, false);
+                        case 5456198: return new Fdef("tableViewItem", PrimitiveType.Msg, 5456198, false, false);
                         
                         default:
                             break;
@@ -720,7 +720,7 @@ namespace IndexingDataContract {
                 case 9:
                     switch (fieldId) {
                         
-                        case 10248009: return new Fdef("threatAnalysisItem", PrimitiveType.String, 10248009, false, false);
+                        case 10248009: return new Fdef("threatAnalysisItem", PrimitiveType.Msg, 10248009, false, false);
                         
                         default:
                             break;
@@ -736,27 +736,27 @@ namespace IndexingDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
             
-            ret.Add(new Fdef("metaData", PrimitiveType.String, 2027343, false, false));
+            ret.Add(new Fdef("metaData", PrimitiveType.Msg, 2027343, false, false));
             
-            ret.Add(new Fdef("cloudPaasItem", PrimitiveType.String, 11199723, false, false));
+            ret.Add(new Fdef("cloudPaasItem", PrimitiveType.Msg, 11199723, false, false));
             
-            ret.Add(new Fdef("inodeItem", PrimitiveType.String, 16602014, false, false));
+            ret.Add(new Fdef("inodeItem", PrimitiveType.Msg, 16602014, false, false));
             
-            ret.Add(new Fdef("vmItem", PrimitiveType.String, 8309354, false, false));
+            ret.Add(new Fdef("vmItem", PrimitiveType.Msg, 8309354, false, false));
             
-            ret.Add(new Fdef("fsItem", PrimitiveType.String, 8768896, false, false));
+            ret.Add(new Fdef("fsItem", PrimitiveType.Msg, 8768896, false, false));
             
-            ret.Add(new Fdef("tableViewItem", PrimitiveType.String, 5456198, false, false));
+            ret.Add(new Fdef("tableViewItem", PrimitiveType.Msg, 5456198, false, false));
             
-            ret.Add(new Fdef("threatAnalysisItem", PrimitiveType.String, 10248009, false, false));
+            ret.Add(new Fdef("threatAnalysisItem", PrimitiveType.Msg, 10248009, false, false));
             
-            ret.Add(new Fdef("fsExtentItem", PrimitiveType.String, 8132106, false, false));
+            ret.Add(new Fdef("fsExtentItem", PrimitiveType.Msg, 8132106, false, false));
             
-            ret.Add(new Fdef("extentItem", PrimitiveType.String, 2492765, false, false));
+            ret.Add(new Fdef("extentItem", PrimitiveType.Msg, 2492765, false, false));
             
-            ret.Add(new Fdef("extendedTableViewItem", PrimitiveType.String, 1443981, false, false));
+            ret.Add(new Fdef("extendedTableViewItem", PrimitiveType.Msg, 1443981, false, false));
             
-            ret.Add(new Fdef("dataVersionForFakeStub", PrimitiveType.String, 11870942, false, false));
+            ret.Add(new Fdef("dataVersionForFakeStub", PrimitiveType.Msg, 11870942, false, false));
             return ret;
         }
 

@@ -953,77 +953,77 @@ public class IdxLiveUpdateReq : CSMessageBase {
 			case 0:
 				switch(fieldId) {
 					case 16693900:									//mbxGUID
-						return new XmlManagedMsg.Fdef("mbxGUID", XmlManagedMsg.PrimitiveType.StringField, 16693900u, false, false);
+						return new XmlManagedMsg.Fdef("mbxGUID", XmlManagedMsg.PrimitiveType.StringField, 16693900, false, false);
                 }
                 break;
 			case 1:
 				switch(fieldId) {
 					case 11371771:									//appType
-						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32Field, 11371771u, false, false);
+						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32Field, 11371771, false, false);
                 }
                 break;
 			case 2:
 				switch(fieldId) {
 					case 3547112:									//toTime
-						return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.UInt32Field, 3547112u, false, false);
+						return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.UInt32Field, 3547112, false, false);
 					case 11041462:									//extentMetaUpdateList
-						return new XmlManagedMsg.Fdef("extentMetaUpdateList", XmlManagedMsg.PrimitiveType.ObjectField, 11041462u, true, false);
+						return new XmlManagedMsg.Fdef("extentMetaUpdateList", XmlManagedMsg.PrimitiveType.ObjectField, 11041462, true, false);
                 }
                 break;
 			case 3:
 				switch(fieldId) {
 					case 15257033:									//backupSetGUID
-						return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.StringField, 15257033u, false, false);
+						return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.StringField, 15257033, false, false);
                 }
                 break;
 			case 4:
 				switch(fieldId) {
 					case 9496944:									//invalidVersionsList
-						return new XmlManagedMsg.Fdef("invalidVersionsList", XmlManagedMsg.PrimitiveType.ObjectField, 9496944u, false, false);
+						return new XmlManagedMsg.Fdef("invalidVersionsList", XmlManagedMsg.PrimitiveType.ObjectField, 9496944, false, false);
 					case 3517594:									//threatAnalysisEntries
-						return new XmlManagedMsg.Fdef("threatAnalysisEntries", XmlManagedMsg.PrimitiveType.ObjectField, 3517594u, true, false);
+						return new XmlManagedMsg.Fdef("threatAnalysisEntries", XmlManagedMsg.PrimitiveType.ObjectField, 3517594, true, false);
                 }
                 break;
 			case 5:
 				switch(fieldId) {
 					case 7917335:									//eraseItemList
-						return new XmlManagedMsg.Fdef("eraseItemList", XmlManagedMsg.PrimitiveType.ObjectField, 7917335u, true, false);
+						return new XmlManagedMsg.Fdef("eraseItemList", XmlManagedMsg.PrimitiveType.ObjectField, 7917335, true, false);
 					case 853375:									//updateQuery
-						return new XmlManagedMsg.Fdef("updateQuery", XmlManagedMsg.PrimitiveType.ObjectField, 853375u, false, false);
+						return new XmlManagedMsg.Fdef("updateQuery", XmlManagedMsg.PrimitiveType.ObjectField, 853375, false, false);
 					case 6074275:									//updateType
-						return new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.EnumField, 6074275u, false, true);
+						return new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.EnumField, 6074275, false, true);
                 }
                 break;
 			case 6:
 				switch(fieldId) {
 					case 12555156:									//forceUpdate
-						return new XmlManagedMsg.Fdef("forceUpdate", XmlManagedMsg.PrimitiveType.BoolField, 12555156u, false, false);
+						return new XmlManagedMsg.Fdef("forceUpdate", XmlManagedMsg.PrimitiveType.BoolField, 12555156, false, false);
 					case 6487156:									//extentItemsList
-						return new XmlManagedMsg.Fdef("extentItemsList", XmlManagedMsg.PrimitiveType.ObjectField, 6487156u, true, false);
+						return new XmlManagedMsg.Fdef("extentItemsList", XmlManagedMsg.PrimitiveType.ObjectField, 6487156, true, false);
                 }
                 break;
 			case 7:
 				switch(fieldId) {
 					case 12033177:									//transactionId
-						return new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Int64Field, 12033177u, false, false);
+						return new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Int64Field, 12033177, false, false);
 					case 13629847:									//fromTime
-						return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.UInt32Field, 13629847u, false, false);
+						return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.UInt32Field, 13629847, false, false);
                 }
                 break;
 			case 8:
 				switch(fieldId) {
 					case 2913868:									//dbInfo
-						return new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.ObjectField, 2913868u, false, false);
+						return new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.ObjectField, 2913868, false, false);
 					case 1444488:									//commands
-						return new XmlManagedMsg.Fdef("commands", XmlManagedMsg.PrimitiveType.ObjectField, 1444488u, true, false);
+						return new XmlManagedMsg.Fdef("commands", XmlManagedMsg.PrimitiveType.ObjectField, 1444488, true, false);
                 }
                 break;
 			case 9:
 				switch(fieldId) {
 					case 247819:									//tagItemList
-						return new XmlManagedMsg.Fdef("tagItemList", XmlManagedMsg.PrimitiveType.ObjectField, 247819u, true, false);
+						return new XmlManagedMsg.Fdef("tagItemList", XmlManagedMsg.PrimitiveType.ObjectField, 247819, true, false);
 					case 4717259:									//transactionTime
-						return new XmlManagedMsg.Fdef("transactionTime", XmlManagedMsg.PrimitiveType.UInt32Field, 4717259u, false, false);
+						return new XmlManagedMsg.Fdef("transactionTime", XmlManagedMsg.PrimitiveType.UInt32Field, 4717259, false, false);
                 }
                 break;
         }
@@ -1037,24 +1037,24 @@ public class IdxLiveUpdateReq : CSMessageBase {
         // Order here is scalars and the enum first, then object and list fields; it differs from
         // declaration order, so anything that walks this list gets fields in this order.
         System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        list.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.StringField, 15257033u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("forceUpdate", XmlManagedMsg.PrimitiveType.BoolField, 12555156u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("transactionTime", XmlManagedMsg.PrimitiveType.UInt32Field, 4717259u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Int64Field, 12033177u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("mbxGUID", XmlManagedMsg.PrimitiveType.StringField, 16693900u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32Field, 11371771u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.UInt32Field, 13629847u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.UInt32Field, 3547112u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.EnumField, 6074275u, false, true));
-        list.Add(new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.ObjectField, 2913868u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("invalidVersionsList", XmlManagedMsg.PrimitiveType.ObjectField, 9496944u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("tagItemList", XmlManagedMsg.PrimitiveType.ObjectField, 247819u, true, false));
-        list.Add(new XmlManagedMsg.Fdef("eraseItemList", XmlManagedMsg.PrimitiveType.ObjectField, 7917335u, true, false));
-        list.Add(new XmlManagedMsg.Fdef("threatAnalysisEntries", XmlManagedMsg.PrimitiveType.ObjectField, 3517594u, true, false));
-        list.Add(new XmlManagedMsg.Fdef("updateQuery", XmlManagedMsg.PrimitiveType.ObjectField, 853375u, false, false));
-        list.Add(new XmlManagedMsg.Fdef("extentItemsList", XmlManagedMsg.PrimitiveType.ObjectField, 6487156u, true, false));
-        list.Add(new XmlManagedMsg.Fdef("commands", XmlManagedMsg.PrimitiveType.ObjectField, 1444488u, true, false));
-        list.Add(new XmlManagedMsg.Fdef("extentMetaUpdateList", XmlManagedMsg.PrimitiveType.ObjectField, 11041462u, true, false));
+        list.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.StringField, 15257033, false, false));
+        list.Add(new XmlManagedMsg.Fdef("forceUpdate", XmlManagedMsg.PrimitiveType.BoolField, 12555156, false, false));
+        list.Add(new XmlManagedMsg.Fdef("transactionTime", XmlManagedMsg.PrimitiveType.UInt32Field, 4717259, false, false));
+        list.Add(new XmlManagedMsg.Fdef("transactionId", XmlManagedMsg.PrimitiveType.Int64Field, 12033177, false, false));
+        list.Add(new XmlManagedMsg.Fdef("mbxGUID", XmlManagedMsg.PrimitiveType.StringField, 16693900, false, false));
+        list.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32Field, 11371771, false, false));
+        list.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.UInt32Field, 13629847, false, false));
+        list.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.UInt32Field, 3547112, false, false));
+        list.Add(new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.EnumField, 6074275, false, true));
+        list.Add(new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.ObjectField, 2913868, false, false));
+        list.Add(new XmlManagedMsg.Fdef("invalidVersionsList", XmlManagedMsg.PrimitiveType.ObjectField, 9496944, false, false));
+        list.Add(new XmlManagedMsg.Fdef("tagItemList", XmlManagedMsg.PrimitiveType.ObjectField, 247819, true, false));
+        list.Add(new XmlManagedMsg.Fdef("eraseItemList", XmlManagedMsg.PrimitiveType.ObjectField, 7917335, true, false));
+        list.Add(new XmlManagedMsg.Fdef("threatAnalysisEntries", XmlManagedMsg.PrimitiveType.ObjectField, 3517594, true, false));
+        list.Add(new XmlManagedMsg.Fdef("updateQuery", XmlManagedMsg.PrimitiveType.ObjectField, 853375, false, false));
+        list.Add(new XmlManagedMsg.Fdef("extentItemsList", XmlManagedMsg.PrimitiveType.ObjectField, 6487156, true, false));
+        list.Add(new XmlManagedMsg.Fdef("commands", XmlManagedMsg.PrimitiveType.ObjectField, 1444488, true, false));
+        list.Add(new XmlManagedMsg.Fdef("extentMetaUpdateList", XmlManagedMsg.PrimitiveType.ObjectField, 11041462, true, false));
         return list;    
     }
 

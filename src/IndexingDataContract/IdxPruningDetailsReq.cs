@@ -165,11 +165,11 @@ namespace IndexingDataContract
             {
                 case 2:
                     if (fieldId == 12943762)
-                        return new Fdef("pseudoIndexServerId", PrimitiveType.Int32, 12943762u, false, false);
+                        return new Fdef("pseudoIndexServerId", PrimitiveType.Int32, 12943762, false, false);
                     break;
                 case 3:
                     if (fieldId == 9937733)
-                        return new Fdef("pseudoIndexServerAppId", PrimitiveType.Int32, 9937733u, false, false);
+                        return new Fdef("pseudoIndexServerAppId", PrimitiveType.Int32, 9937733, false, false);
                     break;
             }
             return null;
@@ -178,8 +178,8 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("pseudoIndexServerAppId", PrimitiveType.Int32, 9937733u, false, false));
-            ret.Add(new Fdef("pseudoIndexServerId", PrimitiveType.Int32, 12943762u, false, false));
+            ret.Add(new Fdef("pseudoIndexServerAppId", PrimitiveType.Int32, 9937733, false, false));
+            ret.Add(new Fdef("pseudoIndexServerId", PrimitiveType.Int32, 12943762, false, false));
             return ret;
         }
         /// <summary>

@@ -295,17 +295,17 @@ namespace IndexingDataContract
             {
                 case 4:
                     if (fieldId == 9210984)
-                        return new Fdef("retentionCycle", PrimitiveType.Int32, 9210984u, false, false);
+                        return new Fdef("retentionCycle", PrimitiveType.Int32, 9210984, false, false);
                     break;
                 case 8:
                     if (fieldId == 8765148)
-                        return new Fdef("dbCheckPointDetails", PrimitiveType.Vector, 8765148u, true, false);
+                        return new Fdef("dbCheckPointDetails", PrimitiveType.Vector, 8765148, true, false);
                     break;
                 case 9:
                     if (fieldId == 8422549)
-                        return new Fdef("retentionDays", PrimitiveType.Int32, 8422549u, false, false);
+                        return new Fdef("retentionDays", PrimitiveType.Int32, 8422549, false, false);
                     else if (fieldId == 7647869)
-                        return new Fdef("excludedBkpSetDetails", PrimitiveType.Vector, 7647869u, true, false);
+                        return new Fdef("excludedBkpSetDetails", PrimitiveType.Vector, 7647869, true, false);
                     break;
             }
             return null;
@@ -318,10 +318,10 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("retentionCycle", PrimitiveType.Int32, 9210984u, false, false));
-            ret.Add(new Fdef("retentionDays", PrimitiveType.Int32, 8422549u, false, false));
-            ret.Add(new Fdef("excludedBkpSetDetails", PrimitiveType.Vector, 7647869u, true, false));
-            ret.Add(new Fdef("dbCheckPointDetails", PrimitiveType.Vector, 8765148u, true, false));
+            ret.Add(new Fdef("retentionCycle", PrimitiveType.Int32, 9210984, false, false));
+            ret.Add(new Fdef("retentionDays", PrimitiveType.Int32, 8422549, false, false));
+            ret.Add(new Fdef("excludedBkpSetDetails", PrimitiveType.Vector, 7647869, true, false));
+            ret.Add(new Fdef("dbCheckPointDetails", PrimitiveType.Vector, 8765148, true, false));
             return ret;
         }
         /// <summary>

@@ -19,7 +19,7 @@ using System.Xml.Schema;
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_ExchangeIdxLicensingStats", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ExchangeIdxLicensingStats : XmlManagedMsg.CSMessageBase
+public class ExchangeIdxLicensingStats : CSMessageBase
 {
     
     private string smtpAddressField;
@@ -221,7 +221,7 @@ public class ExchangeIdxLicensingStats : XmlManagedMsg.CSMessageBase
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_SetExchangeIdxLicensingStats", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SetExchangeIdxLicensingStats : XmlManagedMsg.CSMessageBase
+public class SetExchangeIdxLicensingStats : CSMessageBase
 {
     
     private ulong subclientIdField;    
@@ -597,7 +597,7 @@ public class SetExchangeIdxLicensingStats : XmlManagedMsg.CSMessageBase
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_MailboxStats", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class MailboxStats : XmlManagedMsg.CSMessageBase
+public class MailboxStats : CSMessageBase
 {
     
     /// <summary>

@@ -12,7 +12,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_CloudLaptopClientsByIndexServerReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class CloudLaptopClientsByIndexServerReq : XmlManagedMsg.CSMessageBase
+    public class CloudLaptopClientsByIndexServerReq : CSMessageBase
     {
         
         private string indexServerNameField;
@@ -178,7 +178,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_CloudLaptopClient", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class CloudLaptopClient : XmlManagedMsg.CSMessageBase
+    public class CloudLaptopClient : CSMessageBase
     {
         
         private string backupSetGUIDField;
@@ -654,15 +654,15 @@ namespace IndexingDataContract
             {
                 case 0:
                     if(fieldId == 12180030)
-                        return new XmlManagedMsg.Fdef("maCvdPort", XmlManagedMsg.PrimitiveType.i4, 12180030, false, false);
+                        return new XmlManagedMsg.Fdef("maCvdPort", XmlManagedMsg.PrimitiveType.UInt, 12180030, false, false);
                     if(fieldId == 3241900)
                         return new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.s, 3241900, false, false);
                     break;
                 case 1:
                     if(fieldId == 4544721)
-                        return new XmlManagedMsg.Fdef("maEvmgrcPort", XmlManagedMsg.PrimitiveType.i4, 4544721, false, false);
+                        return new XmlManagedMsg.Fdef("maEvmgrcPort", XmlManagedMsg.PrimitiveType.UInt, 4544721, false, false);
                     if(fieldId == 923771)
-                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.i4, 923771, false, false);
+                        return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt, 923771, false, false);
                     if(fieldId == 10644441)
                         return new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.s, 10644441, false, false);
                     break;
@@ -672,17 +672,17 @@ namespace IndexingDataContract
                     break;
                 case 4:
                     if(fieldId == 9142044)
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.i4, 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false);
                     break;
                 case 5:
                     if(fieldId == 7473465)
-                        return new XmlManagedMsg.Fdef("idxAppTypeId", XmlManagedMsg.PrimitiveType.i4, 7473465, false, false);
+                        return new XmlManagedMsg.Fdef("idxAppTypeId", XmlManagedMsg.PrimitiveType.UInt, 7473465, false, false);
                     if(fieldId == 10308945)
                         return new XmlManagedMsg.Fdef("isSubclientIndex", XmlManagedMsg.PrimitiveType.b, 10308945, false, false);
                     break;
                 case 6:
                     if(fieldId == 2438726)
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.i4, 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false);
                     if(fieldId == 9874016)
                         return new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.s, 9874016, false, false);
                     break;
@@ -701,14 +701,14 @@ namespace IndexingDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fList.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.s, 15257033, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.i4, 2438726, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("maEvmgrcPort", XmlManagedMsg.PrimitiveType.i4, 4544721, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.i4, 923771, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("maEvmgrcPort", XmlManagedMsg.PrimitiveType.UInt, 4544721, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.UInt, 923771, false, false));
             fList.Add(new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.s, 9874016, false, false));
             fList.Add(new XmlManagedMsg.Fdef("maHostName", XmlManagedMsg.PrimitiveType.s, 2125319, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("maCvdPort", XmlManagedMsg.PrimitiveType.i4, 12180030, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.i4, 9142044, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("idxAppTypeId", XmlManagedMsg.PrimitiveType.i4, 7473465, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("maCvdPort", XmlManagedMsg.PrimitiveType.UInt, 12180030, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("idxAppTypeId", XmlManagedMsg.PrimitiveType.UInt, 7473465, false, false));
             fList.Add(new XmlManagedMsg.Fdef("applicationGUID", XmlManagedMsg.PrimitiveType.s, 10644441, false, false));
             fList.Add(new XmlManagedMsg.Fdef("isSubclientIndex", XmlManagedMsg.PrimitiveType.b, 10308945, false, false));
             fList.Add(new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.s, 3241900, false, false));
@@ -899,7 +899,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_CloudLaptopsTaskReq", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class CloudLaptopsTaskReq : XmlManagedMsg.CSMessageBase
+    public class CloudLaptopsTaskReq : CSMessageBase
     {
         
         /// <summary>

@@ -198,15 +198,15 @@ namespace IndexingDataContract
 			switch (fieldId %10)
 			{
 				case 2:
-                    if(1495662u == fieldId) { return new Fdef("commcell",XmlManagedMsg.PrimitiveType.INT,1495662U,false,false); }    
+                    if(1495662 == fieldId) { return new Fdef("commcell",XmlManagedMsg.PrimitiveType.INT,1495662,false,false); }    
 					break;
                 
 				case 3:
-                    if(8838493u == fieldId) { return new Fdef("afile",XmlManagedMsg.PrimitiveType.INT,8838493U,false,false); }    
+                    if(8838493 == fieldId) { return new Fdef("afile",XmlManagedMsg.PrimitiveType.INT,8838493,false,false); }    
 					break;
                 
 				case 6:
-                    if(9780466u == fieldId) { return new Fdef("isValid",XmlManagedMsg.PrimitiveType.INT,9780466U,false,false); }    
+                    if(9780466 == fieldId) { return new Fdef("isValid",XmlManagedMsg.PrimitiveType.INT,9780466,false,false); }    
 					break;
                 
 				default:break;
@@ -219,11 +219,11 @@ namespace IndexingDataContract
 			
 			   // All three fields are plain INT attributes, so the last two Fdef flags are false,
 			   // unlike the list fields further down.
-			   all.Add(new Fdef("isValid",XmlManagedMsg.PrimitiveType.INT,9780466U,false,false));
+			   all.Add(new Fdef("isValid",XmlManagedMsg.PrimitiveType.INT,9780466,false,false));
             
-               all.Add(new Fdef("commcell",XmlManagedMsg.PrimitiveType.INT,1495662U,false,false));
+               all.Add(new Fdef("commcell",XmlManagedMsg.PrimitiveType.INT,1495662,false,false));
             
-               all.Add(new Fdef("afile",XmlManagedMsg.PrimitiveType.INT,8838493U,false,false));
+               all.Add(new Fdef("afile",XmlManagedMsg.PrimitiveType.INT,8838493,false,false));
             
 			return all;
 		}
@@ -405,10 +405,10 @@ namespace IndexingDataContract
 			switch (fieldId %10)
 			{
 				case 2:
-                    if(633272u == fieldId) { return new Fdef("jobId",XmlManagedMsg.PrimitiveType.LONG,633272U,false,false); }    
+                    if(633272 == fieldId) { return new Fdef("jobId",XmlManagedMsg.PrimitiveType.LONG,633272,false,false); }    
                     // The UINT type here has to match the uint property and the unbox above. The
                     // same id in AgedAfile is declared as INT.
-                    if(1495662u == fieldId) { return new Fdef("commcell",XmlManagedMsg.PrimitiveType.UINT,1495662U,false,false); }    
+                    if(1495662 == fieldId) { return new Fdef("commcell",XmlManagedMsg.PrimitiveType.UINT,1495662,false,false); }    
 					break;
                 
 				default:break;
@@ -419,9 +419,9 @@ namespace IndexingDataContract
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
-               all.Add(new Fdef("jobId",XmlManagedMsg.PrimitiveType.LONG,633272U,false,false));
+               all.Add(new Fdef("jobId",XmlManagedMsg.PrimitiveType.LONG,633272,false,false));
             
-               all.Add(new Fdef("commcell",XmlManagedMsg.PrimitiveType.UINT,1495662U,false,false));
+               all.Add(new Fdef("commcell",XmlManagedMsg.PrimitiveType.UINT,1495662,false,false));
             
 			return all;
 		}
@@ -842,31 +842,31 @@ namespace IndexingDataContract
 			switch (fieldId %10)
 			{
 				case 1:
-                    if(11371771u == fieldId) { return new Fdef("appType",XmlManagedMsg.PrimitiveType.UINT,11371771U,false,false); }    
+                    if(11371771 == fieldId) { return new Fdef("appType",XmlManagedMsg.PrimitiveType.UINT,11371771,false,false); }    
 					break;
 				
 				case 2:
                     // List fields pass true as the fourth Fdef argument and use ListElementType.
-                    if(5557942u == fieldId) { return new Fdef("afiles",XmlManagedMsg.PrimitiveType.ListElementType,5557942U,true,false); }    
+                    if(5557942 == fieldId) { return new Fdef("afiles",XmlManagedMsg.PrimitiveType.ListElementType,5557942,true,false); }    
 					break;
 					
 				case 3:
-                    if(15257033u == fieldId) { return new Fdef("backupSetGUID",XmlManagedMsg.PrimitiveType.STRING,15257033U,false,false); }    
+                    if(15257033 == fieldId) { return new Fdef("backupSetGUID",XmlManagedMsg.PrimitiveType.STRING,15257033,false,false); }    
 					break;
 					
 				case 5:
-                    if(15846715u == fieldId) { return new Fdef("agedJobs",XmlManagedMsg.PrimitiveType.ListElementType,15846715U,true,false); }    
+                    if(15846715 == fieldId) { return new Fdef("agedJobs",XmlManagedMsg.PrimitiveType.ListElementType,15846715,true,false); }    
 					break;
 					
 				case 7:
-                    if(3050537u == fieldId) { return new Fdef("dbName",XmlManagedMsg.PrimitiveType.STRING,3050537U,false,false); }    
-                    if(547717u == fieldId) { return new Fdef("softAgedJobs",XmlManagedMsg.PrimitiveType.ListElementType,547717U,true,false); }    
+                    if(3050537 == fieldId) { return new Fdef("dbName",XmlManagedMsg.PrimitiveType.STRING,3050537,false,false); }    
+                    if(547717 == fieldId) { return new Fdef("softAgedJobs",XmlManagedMsg.PrimitiveType.ListElementType,547717,true,false); }    
 					break;
 					
 				case 8:
                     // Only the enum list is declared as ListEnumType, and only it passes true as
                     // the fifth argument.
-                    if(8731708u == fieldId) { return new Fdef("idxDbEngineTypes",XmlManagedMsg.PrimitiveType.ListEnumType,8731708U,true, true); }    
+                    if(8731708 == fieldId) { return new Fdef("idxDbEngineTypes",XmlManagedMsg.PrimitiveType.ListEnumType,8731708,true, true); }    
 					break;
                 
 				default:break;
@@ -882,13 +882,13 @@ namespace IndexingDataContract
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
-			   all.Add(new Fdef("backupSetGUID",XmlManagedMsg.PrimitiveType.STRING,15257033U,false,false));
-               all.Add(new Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771U, false,false));
-               all.Add(new Fdef("dbName",XmlManagedMsg.PrimitiveType.STRING,3050537U,false,false));
-               all.Add(new Fdef("afiles",XmlManagedMsg.PrimitiveType.ListElementType,5557942U,true,false));
-               all.Add(new Fdef("idxDbEngineTypes",XmlManagedMsg.PrimitiveType.ListEnumType,8731708U,true,true));
-               all.Add(new Fdef("agedJobs",XmlManagedMsg.PrimitiveType.ListElementType,15846715U,true,false));
-               all.Add(new Fdef("softAgedJobs",XmlManagedMsg.PrimitiveType.ListElementType,547717U,true,false));
+			   all.Add(new Fdef("backupSetGUID",XmlManagedMsg.PrimitiveType.STRING,15257033,false,false));
+               all.Add(new Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771, false,false));
+               all.Add(new Fdef("dbName",XmlManagedMsg.PrimitiveType.STRING,3050537,false,false));
+               all.Add(new Fdef("afiles",XmlManagedMsg.PrimitiveType.ListElementType,5557942,true,false));
+               all.Add(new Fdef("idxDbEngineTypes",XmlManagedMsg.PrimitiveType.ListEnumType,8731708,true,true));
+               all.Add(new Fdef("agedJobs",XmlManagedMsg.PrimitiveType.ListElementType,15846715,true,false));
+               all.Add(new Fdef("softAgedJobs",XmlManagedMsg.PrimitiveType.ListElementType,547717,true,false));
 			return all;
 		}
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -1007,9 +1007,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 9757264:
-                            // The definition is typed T_UINT64 while the property is a signed
-                            // long. setFieldValue still expects a boxed long.
-                            return new Fdef("updateTransactionId", PrimitiveType.T_UINT64, 9757264, false, false);
+                            return new Fdef("updateTransactionId", PrimitiveType.Long, 9757264, false, false);
                     }
 
                     break;
@@ -1033,7 +1031,7 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("updateTransactionId", PrimitiveType.T_UINT64, 9757264, false, false));
+            allFields.Add(new Fdef("updateTransactionId", PrimitiveType.Long, 9757264, false, false));
             allFields.Add(new Fdef("dbEngine", PrimitiveType.T_ENUM, 1383520, false, true));
             allFields.Add(new Fdef("dbName", PrimitiveType.T_STRING, 3050537, false, false));
             allFields.Add(new Fdef("dbGroup", PrimitiveType.T_STRING, 4724897, false, false));

@@ -180,7 +180,7 @@ namespace IndexingDataContract
                     return null;
                 case 7:
                     if ((fieldId == 13629847)) {
-                        return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.I4, 13629847, false, false);
+                        return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.UInt, 13629847, false, false);
                     }
                     return null;
                 case 9:
@@ -200,7 +200,7 @@ namespace IndexingDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.Str, 15288809, false, false));
-            list.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.I4, 13629847, false, false));
+            list.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.UInt, 13629847, false, false));
             list.Add(new XmlManagedMsg.Fdef("dbGuid", XmlManagedMsg.PrimitiveType.Str, 2861095, false, false));
             return list;
         }
@@ -471,22 +471,22 @@ namespace IndexingDataContract
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 4522840)) {
-                        return new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.I4, 4522840, false, false);
+                        return new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.UInt, 4522840, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 9142044)) {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.I4, 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1107017)) {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.I4, 1107017, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 210628)) {
-                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.I4, 210628, false, false);
+                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false);
                     }
                     return null;
                 default:
@@ -500,10 +500,10 @@ namespace IndexingDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.I4, 210628, false, false));
-            list.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.I4, 9142044, false, false));
-            list.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.I4, 1107017, false, false));
-            list.Add(new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.I4, 4522840, false, false));
+            list.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false));
+            list.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt, 9142044, false, false));
+            list.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false));
+            list.Add(new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.UInt, 4522840, false, false));
             return list;
         }
         
@@ -1006,7 +1006,7 @@ namespace IndexingDataContract
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 11371771)) {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.I4, 11371771, false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UInt, 11371771, false, false);
                     }
                     return null;
                 case 2:
@@ -1048,7 +1048,7 @@ namespace IndexingDataContract
             list.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.Str, 15257033, false, false));
             list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.I8, 633272, false, false));
             list.Add(new XmlManagedMsg.Fdef("idxServerName", XmlManagedMsg.PrimitiveType.Str, 5222155, false, false));
-            list.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.I4, 11371771, false, false));
+            list.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UInt, 11371771, false, false));
             list.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.Str, 3050537, false, false));
             list.Add(new XmlManagedMsg.Fdef("lockDB", XmlManagedMsg.PrimitiveType.B8, 9842409, false, false));
             return list;

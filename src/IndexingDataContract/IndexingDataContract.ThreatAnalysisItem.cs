@@ -169,7 +169,7 @@ namespace IndexingDataContract {
         /// any of them breaks matching with the other side.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ThreatAnalysisItem", "IndexingDataContract", (uint)811604841);
+            return new XmlManagedMsg.Cdef("ThreatAnalysisItem", "IndexingDataContract", 811604841);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -311,30 +311,30 @@ namespace IndexingDataContract {
             switch ((fieldId%10)) {
                 case 0:
                     if ((fieldId == 14889680)) {
-                        return new XmlManagedMsg.Fdef("osUniqueId", XmlManagedMsg.PrimitiveType.PrimString, (uint)14889680, false, false);
+                        return new XmlManagedMsg.Fdef("osUniqueId", XmlManagedMsg.PrimitiveType.PrimString, 14889680, false, false);
                     }
                     else if ((fieldId == 3195150)) {
-                        return new XmlManagedMsg.Fdef("hash", XmlManagedMsg.PrimitiveType.PrimString, (uint)3195150, false, false);
+                        return new XmlManagedMsg.Fdef("hash", XmlManagedMsg.PrimitiveType.PrimString, 3195150, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 815811)) {
-                        return new XmlManagedMsg.Fdef("isExactJobId", XmlManagedMsg.PrimitiveType.PrimBool, (uint)815811, false, false);
+                        return new XmlManagedMsg.Fdef("isExactJobId", XmlManagedMsg.PrimitiveType.PrimBool, 815811, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PrimS64, (uint)633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PrimS64, 633272, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimU64, (uint)13488114, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimU64, 13488114, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 850817)) {
-                        return new XmlManagedMsg.Fdef("versionGuid", XmlManagedMsg.PrimitiveType.PrimString, (uint)850817, false, false);
+                        return new XmlManagedMsg.Fdef("versionGuid", XmlManagedMsg.PrimitiveType.PrimString, 850817, false, false);
                     }
                     break;
                 default:
@@ -349,12 +349,12 @@ namespace IndexingDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allfields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allfields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PrimS64, (uint)633272, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("osUniqueId", XmlManagedMsg.PrimitiveType.PrimString, (uint)14889680, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("versionGuid", XmlManagedMsg.PrimitiveType.PrimString, (uint)850817, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("hash", XmlManagedMsg.PrimitiveType.PrimString, (uint)3195150, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimU64, (uint)13488114, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("isExactJobId", XmlManagedMsg.PrimitiveType.PrimBool, (uint)815811, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PrimS64, 633272, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("osUniqueId", XmlManagedMsg.PrimitiveType.PrimString, 14889680, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("versionGuid", XmlManagedMsg.PrimitiveType.PrimString, 850817, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("hash", XmlManagedMsg.PrimitiveType.PrimString, 3195150, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimU64, 13488114, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("isExactJobId", XmlManagedMsg.PrimitiveType.PrimBool, 815811, false, false));
             return allfields;
         }
 

@@ -383,9 +383,9 @@ namespace IndexingDataContract
         switch(fieldId)
         {
         case 9142044: // field appId
-          return new Fdef("appId", PrimitiveType.UNSIGNED64, 9142044, false, false);
+          return new Fdef("appId", PrimitiveType.ULong, 9142044, false, false);
         case 74204: // field cacheType
-          return new Fdef("cacheType", PrimitiveType.UNSIGNED64, 74204, false, false);
+          return new Fdef("cacheType", PrimitiveType.ULong, 74204, false, false);
         }
         break;
       case 5:
@@ -403,7 +403,7 @@ namespace IndexingDataContract
         switch(fieldId)
         {
         case 4794646: // field timestamp
-          return new Fdef("timestamp", PrimitiveType.UNSIGNED64, 4794646, false, false);
+          return new Fdef("timestamp", PrimitiveType.ULong, 4794646, false, false);
         }
         break;
       }
@@ -418,12 +418,12 @@ namespace IndexingDataContract
       System.Collections.Generic.List<Fdef> ls = new System.Collections.Generic.List<Fdef>();
       ls.Add(new Fdef("jobId", PrimitiveType.INT64, 633272, false, false));
       ls.Add(new Fdef("appIdName", PrimitiveType.STRING, 6520775, false, false));
-      ls.Add(new Fdef("appId", PrimitiveType.UNSIGNED64, 9142044, false, false));
+      ls.Add(new Fdef("appId", PrimitiveType.ULong, 9142044, false, false));
       ls.Add(new Fdef("flags", PrimitiveType.INT32, 13627015, false, false));
-      ls.Add(new Fdef("cacheType", PrimitiveType.UNSIGNED64, 74204, false, false));
+      ls.Add(new Fdef("cacheType", PrimitiveType.ULong, 74204, false, false));
       ls.Add(new Fdef("tid", PrimitiveType.INT64, 114831, false, false));
       ls.Add(new Fdef("clientFocus", PrimitiveType.STRING, 4397005, false, false));
-      ls.Add(new Fdef("timestamp", PrimitiveType.UNSIGNED64, 4794646, false, false));
+      ls.Add(new Fdef("timestamp", PrimitiveType.ULong, 4794646, false, false));
       return ls;
     }
 
@@ -871,7 +871,7 @@ namespace IndexingDataContract
         switch(fieldId)
         {
         case 13488114: // field status
-          return new Fdef("status", PrimitiveType.UNSIGNED64, 13488114, false, false);
+          return new Fdef("status", PrimitiveType.ULong, 13488114, false, false);
         }
         break;
       case 5:
@@ -898,7 +898,7 @@ namespace IndexingDataContract
       ls.Add(new Fdef("flags", PrimitiveType.INT32, 13627015, false, false));
       ls.Add(new Fdef("tid", PrimitiveType.INT64, 114831, false, false));
       ls.Add(new Fdef("clientFocus", PrimitiveType.STRING, 4397005, false, false));
-      ls.Add(new Fdef("status", PrimitiveType.UNSIGNED64, 13488114, false, false));
+      ls.Add(new Fdef("status", PrimitiveType.ULong, 13488114, false, false));
       ls.Add(new Fdef("files", PrimitiveType.DATASET, 13548151, true, false));
       return ls;
     }

@@ -235,17 +235,17 @@ namespace IndexingDataContract
             {
                 case 11270185:
                     {
-                        return new Fdef("commcellId", PrimitiveType.UINT64_TYPE, 11270185u, false, false);
+                        return new Fdef("commcellId", PrimitiveType.UINT64_TYPE, 11270185, false, false);
                     }
 
                 case 11732214:
                     {
-                        return new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214u, false, false);
+                        return new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214, false, false);
                     }
 
                 case 8816286:
                     {
-                        return new Fdef("options", PrimitiveType.INT64_TYPE, 8816286u, false, false);
+                        return new Fdef("options", PrimitiveType.INT64_TYPE, 8816286, false, false);
                     }
 
                 default:
@@ -268,9 +268,9 @@ namespace IndexingDataContract
 
             // Entries follow the property declaration order, and each must be identical to the
             // matching getFieldDef result.
-            fields.Add(new Fdef("commcellId", PrimitiveType.UINT64_TYPE, 11270185u, false, false));
-            fields.Add(new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214u, false, false));
-            fields.Add(new Fdef("options", PrimitiveType.INT64_TYPE, 8816286u, false, false));
+            fields.Add(new Fdef("commcellId", PrimitiveType.UINT64_TYPE, 11270185, false, false));
+            fields.Add(new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214, false, false));
+            fields.Add(new Fdef("options", PrimitiveType.INT64_TYPE, 8816286, false, false));
 
             return fields;
         } // End getAllFields() 
@@ -497,7 +497,7 @@ namespace IndexingDataContract
                     {
                         // The definition must match the entry in getAllFields and the id used in
                         // the switch statements above.
-                        return new Fdef("error", PrimitiveType.STRING_TYPE, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.STRING_TYPE, 12898824, false, false);
                     }
 
                 default:
@@ -515,7 +515,7 @@ namespace IndexingDataContract
         {
             List<Fdef> fields = new List<Fdef>();
 
-            fields.Add(new Fdef("error", PrimitiveType.STRING_TYPE, 12898824u, false, false));
+            fields.Add(new Fdef("error", PrimitiveType.STRING_TYPE, 12898824, false, false));
 
             // The list is freshly built on each call, with a single entry.
             return fields;
@@ -1112,62 +1112,62 @@ namespace IndexingDataContract
             {
                 case 7316862:
                     {
-                        return new Fdef("freeDiskMB", PrimitiveType.INT64_TYPE, 7316862u, false, false);
+                        return new Fdef("freeDiskMB", PrimitiveType.INT64_TYPE, 7316862, false, false);
                     }
 
                 case 7377250:
                     {
-                        return new Fdef("avgHistory", PrimitiveType.DOUBLE_TYPE, 7377250u, false, false);
+                        return new Fdef("avgHistory", PrimitiveType.DOUBLE_TYPE, 7377250, false, false);
                     }
 
                 case 16083030:
                     {
-                        return new Fdef("totalDiskMB", PrimitiveType.INT64_TYPE, 16083030u, false, false);
+                        return new Fdef("totalDiskMB", PrimitiveType.INT64_TYPE, 16083030, false, false);
                     }
 
                 case 3327206:
                     {
-                        return new Fdef("load", PrimitiveType.DOUBLE_TYPE, 3327206u, false, false);
+                        return new Fdef("load", PrimitiveType.DOUBLE_TYPE, 3327206, false, false);
                     }
 
                 case 11732214:
                     {
-                        return new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214u, false, false);
+                        return new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214, false, false);
                     }
 
                 case 9961885:
                     {
-                        return new Fdef("trend", PrimitiveType.DOUBLE_TYPE, 9961885u, false, false);
+                        return new Fdef("trend", PrimitiveType.DOUBLE_TYPE, 9961885, false, false);
                     }
 
                 case 6267014:
                     {
-                        return new Fdef("avgPredicted", PrimitiveType.DOUBLE_TYPE, 6267014u, false, false);
+                        return new Fdef("avgPredicted", PrimitiveType.DOUBLE_TYPE, 6267014, false, false);
                     }
 
                 case 107:
                     {
-                        return new Fdef("k", PrimitiveType.DOUBLE_TYPE, 107u, false, false);
+                        return new Fdef("k", PrimitiveType.DOUBLE_TYPE, 107, false, false);
                     }
 
                 case 13251558:
                     {
-                        return new Fdef("classification", PrimitiveType.INT_TYPE, 13251558u, false, false);
+                        return new Fdef("classification", PrimitiveType.INT_TYPE, 13251558, false, false);
                     }
 
                 case 1028114:
                     {
-                        return new Fdef("predictedCapacity", PrimitiveType.DOUBLE_TYPE, 1028114u, false, false);
+                        return new Fdef("predictedCapacity", PrimitiveType.DOUBLE_TYPE, 1028114, false, false);
                     }
 
                 case 16061626:
                     {
-                        return new Fdef("capacity", PrimitiveType.DOUBLE_TYPE, 16061626u, false, false);
+                        return new Fdef("capacity", PrimitiveType.DOUBLE_TYPE, 16061626, false, false);
                     }
 
                 case 4794646:
                     {
-                        return new Fdef("timestamp", PrimitiveType.UINT_TYPE, 4794646u, false, false);
+                        return new Fdef("timestamp", PrimitiveType.UINT_TYPE, 4794646, false, false);
                     }
 
                 default:
@@ -1187,18 +1187,18 @@ namespace IndexingDataContract
             // The list is built fresh on each call, in property declaration order.
             List<Fdef> fields = new List<Fdef>();
 
-            fields.Add(new Fdef("freeDiskMB", PrimitiveType.INT64_TYPE, 7316862u, false, false));
-            fields.Add(new Fdef("avgHistory", PrimitiveType.DOUBLE_TYPE, 7377250u, false, false));
-            fields.Add(new Fdef("totalDiskMB", PrimitiveType.INT64_TYPE, 16083030u, false, false));
-            fields.Add(new Fdef("load", PrimitiveType.DOUBLE_TYPE, 3327206u, false, false));
-            fields.Add(new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214u, false, false));
-            fields.Add(new Fdef("trend", PrimitiveType.DOUBLE_TYPE, 9961885u, false, false));
-            fields.Add(new Fdef("avgPredicted", PrimitiveType.DOUBLE_TYPE, 6267014u, false, false));
-            fields.Add(new Fdef("k", PrimitiveType.DOUBLE_TYPE, 107u, false, false));
-            fields.Add(new Fdef("classification", PrimitiveType.INT_TYPE, 13251558u, false, false));
-            fields.Add(new Fdef("predictedCapacity", PrimitiveType.DOUBLE_TYPE, 1028114u, false, false));
-            fields.Add(new Fdef("capacity", PrimitiveType.DOUBLE_TYPE, 16061626u, false, false));
-            fields.Add(new Fdef("timestamp", PrimitiveType.UINT_TYPE, 4794646u, false, false));
+            fields.Add(new Fdef("freeDiskMB", PrimitiveType.INT64_TYPE, 7316862, false, false));
+            fields.Add(new Fdef("avgHistory", PrimitiveType.DOUBLE_TYPE, 7377250, false, false));
+            fields.Add(new Fdef("totalDiskMB", PrimitiveType.INT64_TYPE, 16083030, false, false));
+            fields.Add(new Fdef("load", PrimitiveType.DOUBLE_TYPE, 3327206, false, false));
+            fields.Add(new Fdef("clientName", PrimitiveType.STRING_TYPE, 11732214, false, false));
+            fields.Add(new Fdef("trend", PrimitiveType.DOUBLE_TYPE, 9961885, false, false));
+            fields.Add(new Fdef("avgPredicted", PrimitiveType.DOUBLE_TYPE, 6267014, false, false));
+            fields.Add(new Fdef("k", PrimitiveType.DOUBLE_TYPE, 107, false, false));
+            fields.Add(new Fdef("classification", PrimitiveType.INT_TYPE, 13251558, false, false));
+            fields.Add(new Fdef("predictedCapacity", PrimitiveType.DOUBLE_TYPE, 1028114, false, false));
+            fields.Add(new Fdef("capacity", PrimitiveType.DOUBLE_TYPE, 16061626, false, false));
+            fields.Add(new Fdef("timestamp", PrimitiveType.UINT_TYPE, 4794646, false, false));
 
             return fields;
         } // End getAllFields() 

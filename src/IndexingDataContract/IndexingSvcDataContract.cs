@@ -6,7 +6,7 @@ namespace IndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_GetIdxDbStatisticsReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetIdxDbStatisticsReq : IndexingDataContract.CSMessageBase {
+    public class GetIdxDbStatisticsReq : CSMessageBase {
       private string backupSetGUIDField;
 
       private
@@ -293,7 +293,7 @@ namespace IndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_GetIdxDbStatisticsResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetIdxDbStatisticsResp : IndexingDataContract.CSMessageBase {
+    public class GetIdxDbStatisticsResp : CSMessageBase {
       /// <summary>
       /// Left null until assigned; see getFieldValue for how a null value is reported.
       /// </summary>
@@ -571,7 +571,7 @@ namespace IndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_CollectIdxDatabaseReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CollectIdxDatabaseReq : IndexingDataContract.CSMessageBase {
+    public class CollectIdxDatabaseReq : CSMessageBase {
       private string backupSetGUIDField;
 
       private

@@ -14,7 +14,7 @@ namespace IndexingDataContract
     [Serializable]
     [DataContractAttribute]
     [XmlRootAttribute("Indexing_InodeItem", Namespace="", IsNullable=false)]
-    public class InodeItem : XmlManagedMsg.CSMessageBase
+    public class InodeItem : CSMessageBase
     {
         [XmlAttributeAttribute()]
         [DataMemberAttribute()]

@@ -7,7 +7,7 @@ namespace IndexingDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_JobCommit", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class JobCommit : XmlManagedMsg.CSMessageBase {
+    public class JobCommit : CSMessageBase {
         
         private bool hasOriginalJobTimesAdjustedField;
         

@@ -200,7 +200,7 @@ namespace IndexingDataContract {
         /// The numeric class id is fixed; it must not change for this message type.
         /// </summary>
         override public Cdef getClassDef() {
-            return new Cdef("JobPlaybackDone", "IndexingDataContract", (uint)810474618);
+            return new Cdef("JobPlaybackDone", "IndexingDataContract", 810474618);
         }
         
         /// <summary>
@@ -366,34 +366,34 @@ namespace IndexingDataContract {
                     if (fieldId==(uint)7317271) {
                         // idxDbEngineType is the only field whose last Fdef argument is true.
                         // getAllFields must carry the same value.
-                        return new Fdef("idxDbEngineType", PrimitiveType.MwsEnum, (uint)7317271, false, true);
+                        return new Fdef("idxDbEngineType", PrimitiveType.MwsEnum, 7317271, false, true);
                     }
                     if (fieldId==(uint)15657191) {
-                        return new Fdef("odsGuid", PrimitiveType.MwsString, (uint)15657191, false, false);
+                        return new Fdef("odsGuid", PrimitiveType.MwsString, 15657191, false, false);
                     }
                     break;
                 case ((int) 2):
                     if (fieldId==(uint)633272) {
-                        return new Fdef("jobId", PrimitiveType.MwsInt64, (uint)633272, false, false);
+                        return new Fdef("jobId", PrimitiveType.MwsInt64, 633272, false, false);
                     }
                     break;
                 case ((int) 7):
                     if (fieldId==(uint)3050537) {
-                        return new Fdef("dbName", PrimitiveType.MwsString, (uint)3050537, false, false);
+                        return new Fdef("dbName", PrimitiveType.MwsString, 3050537, false, false);
                     }
                     if (fieldId==(uint)4724897) {
-                        return new Fdef("dbGroup", PrimitiveType.MwsString, (uint)4724897, false, false);
+                        return new Fdef("dbGroup", PrimitiveType.MwsString, 4724897, false, false);
                     }
                     if (fieldId==(uint)754977) {
-                        return new Fdef("bkpType", PrimitiveType.MwsUint32, (uint)754977, false, false);
+                        return new Fdef("bkpType", PrimitiveType.MwsUint32, 754977, false, false);
                     }
                     break;
                 case ((int) 9):
                     if (fieldId==(uint)12316879) {
-                        return new Fdef("reconTaskId", PrimitiveType.MwsUint32, (uint)12316879, false, false);
+                        return new Fdef("reconTaskId", PrimitiveType.MwsUint32, 12316879, false, false);
                     }
                     if (fieldId==(uint)9868349) {
-                        return new Fdef("failed", PrimitiveType.MwsBool, (uint)9868349, false, false);
+                        return new Fdef("failed", PrimitiveType.MwsBool, 9868349, false, false);
                     }
                     break;
             }
@@ -406,14 +406,14 @@ namespace IndexingDataContract {
         /// </summary>
         override public List<Fdef> getAllFields() {
             List<Fdef> indexingJobPlaybackDoneFields = new List<Fdef>();
-            indexingJobPlaybackDoneFields.Add(new Fdef("jobId", PrimitiveType.MwsInt64, (uint)633272, false, false));
-            indexingJobPlaybackDoneFields.Add(new Fdef("reconTaskId", PrimitiveType.MwsUint32, (uint)12316879, false, false));
-            indexingJobPlaybackDoneFields.Add(new Fdef("dbName", PrimitiveType.MwsString, (uint)3050537, false, false));
-            indexingJobPlaybackDoneFields.Add(new Fdef("idxDbEngineType", PrimitiveType.MwsEnum, (uint)7317271, false, true));
-            indexingJobPlaybackDoneFields.Add(new Fdef("dbGroup", PrimitiveType.MwsString, (uint)4724897, false, false));
-            indexingJobPlaybackDoneFields.Add(new Fdef("odsGuid", PrimitiveType.MwsString, (uint)15657191, false, false));
-            indexingJobPlaybackDoneFields.Add(new Fdef("bkpType", PrimitiveType.MwsUint32, (uint)754977, false, false));
-            indexingJobPlaybackDoneFields.Add(new Fdef("failed", PrimitiveType.MwsBool, (uint)9868349, false, false));
+            indexingJobPlaybackDoneFields.Add(new Fdef("jobId", PrimitiveType.MwsInt64, 633272, false, false));
+            indexingJobPlaybackDoneFields.Add(new Fdef("reconTaskId", PrimitiveType.MwsUint32, 12316879, false, false));
+            indexingJobPlaybackDoneFields.Add(new Fdef("dbName", PrimitiveType.MwsString, 3050537, false, false));
+            indexingJobPlaybackDoneFields.Add(new Fdef("idxDbEngineType", PrimitiveType.MwsEnum, 7317271, false, true));
+            indexingJobPlaybackDoneFields.Add(new Fdef("dbGroup", PrimitiveType.MwsString, 4724897, false, false));
+            indexingJobPlaybackDoneFields.Add(new Fdef("odsGuid", PrimitiveType.MwsString, 15657191, false, false));
+            indexingJobPlaybackDoneFields.Add(new Fdef("bkpType", PrimitiveType.MwsUint32, 754977, false, false));
+            indexingJobPlaybackDoneFields.Add(new Fdef("failed", PrimitiveType.MwsBool, 9868349, false, false));
             return indexingJobPlaybackDoneFields;
         }
         

@@ -111,7 +111,7 @@ namespace IndexingDataContract {
                             // This describes the field as INT although retCode is uint, so values
                             // above int.MaxValue may not round-trip through code that goes by this
                             // definition.
-                            return new XmlManagedMsg.Fdef("retCode", XmlManagedMsg.PrimitiveType.INT, 6464046u, false, false);
+                            return new XmlManagedMsg.Fdef("retCode", XmlManagedMsg.PrimitiveType.UInt, 6464046, false, false);
 
                     }
                     break;
@@ -121,7 +121,7 @@ namespace IndexingDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("retCode", XmlManagedMsg.PrimitiveType.INT, 6464046u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("retCode", XmlManagedMsg.PrimitiveType.UInt, 6464046, false, false));
             return allFields;
         }
 

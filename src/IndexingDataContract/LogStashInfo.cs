@@ -528,7 +528,7 @@ namespace IndexingDataContract
                 case (4):
                     if (fieldId == 3458534)
                     {
-                        return new XmlManagedMsg.Fdef("uploadInterval", PrimitiveType.Int32, 3458534, false, false);
+                        return new XmlManagedMsg.Fdef("uploadInterval", PrimitiveType.UInt, 3458534, false, false);
                     }
                     if (fieldId == 11732214)
                     {
@@ -554,7 +554,7 @@ namespace IndexingDataContract
                 case (6):
                     if (fieldId == 5490716)
                     {
-                        return new XmlManagedMsg.Fdef("backupType", PrimitiveType.Int32, 5490716, false, false);
+                        return new XmlManagedMsg.Fdef("backupType", PrimitiveType.UInt, 5490716, false, false);
                     }
                     return null;
                 case (9):
@@ -564,11 +564,11 @@ namespace IndexingDataContract
                     }
                     if (fieldId == 11084779)
                     {
-                        return new XmlManagedMsg.Fdef("deviceTypeId", PrimitiveType.Int32, 11084779, false, false);
+                        return new XmlManagedMsg.Fdef("deviceTypeId", PrimitiveType.UInt, 11084779, false, false);
                     }
                     if (fieldId == 10742169)
                     {
-                        return new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.Int32, 10742169, false, false);
+                        return new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.UInt, 10742169, false, false);
                     }
                     return null;
                 default: return null;
@@ -583,12 +583,12 @@ namespace IndexingDataContract
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("commcellId", PrimitiveType.Int64, 11270185, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("uploadInterval", PrimitiveType.Int32, 3458534, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("deviceTypeId", PrimitiveType.Int32, 11084779, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("uploadInterval", PrimitiveType.UInt, 3458534, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("deviceTypeId", PrimitiveType.UInt, 11084779, false, false));
             fields.Add(new XmlManagedMsg.Fdef("remotePath", PrimitiveType.String, 998795, false, false));
             fields.Add(new XmlManagedMsg.Fdef("clientName", PrimitiveType.String, 11732214, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.Int32, 10742169, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("backupType", PrimitiveType.Int32, 5490716, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.UInt, 10742169, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupType", PrimitiveType.UInt, 5490716, false, false));
             fields.Add(new XmlManagedMsg.Fdef("pendingUploads", PrimitiveType.ObjectList, 3873019, true, false));
             fields.Add(new XmlManagedMsg.Fdef("completeUploads", PrimitiveType.ObjectList, 9107225, true, false));
             return fields;

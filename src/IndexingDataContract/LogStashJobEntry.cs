@@ -249,7 +249,7 @@ namespace IndexingDataContract
                 case (9):
                     if (fieldId == 10742169)
                     {
-                        return new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.Int16, 10742169, false, false);
+                        return new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.Long, 10742169, false, false);
                     }
                     return null;
                 default: return null;
@@ -265,7 +265,7 @@ namespace IndexingDataContract
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
             fields.Add(new XmlManagedMsg.Fdef("bkpType", PrimitiveType.SByte, 754977, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.Int16, 10742169, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.Long, 10742169, false, false));
             return fields;
         }
 

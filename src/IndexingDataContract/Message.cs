@@ -507,11 +507,11 @@ namespace IndexingDataContract {
                 case (3):
                     if (fieldId == 12325083)
                     {
-                        return new XmlManagedMsg.Fdef("apptype", XmlManagedMsg.PrimitiveType.INT, 12325083, false, false);
+                        return new XmlManagedMsg.Fdef("apptype", XmlManagedMsg.PrimitiveType.UInt, 12325083, false, false);
                     }
                     if (fieldId == 6553913)
                     {
-                        return new XmlManagedMsg.Fdef("pseudoIndexSrvAppId", XmlManagedMsg.PrimitiveType.INT, 6553913, false, false);
+                        return new XmlManagedMsg.Fdef("pseudoIndexSrvAppId", XmlManagedMsg.PrimitiveType.UInt, 6553913, false, false);
                     }
                     break;
                 case (7):
@@ -565,13 +565,13 @@ namespace IndexingDataContract {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.LONG, 634264, false, false));
             fields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("apptype", XmlManagedMsg.PrimitiveType.INT, 12325083, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("apptype", XmlManagedMsg.PrimitiveType.UInt, 12325083, false, false));
             fields.Add(new XmlManagedMsg.Fdef("dbGroup", XmlManagedMsg.PrimitiveType.STRING, 4724897, false, false));
             fields.Add(new XmlManagedMsg.Fdef("engineType", XmlManagedMsg.PrimitiveType.ENUM, 13962396, false, true));
             fields.Add(new XmlManagedMsg.Fdef("mangaledHostName", XmlManagedMsg.PrimitiveType.STRING, 11550538, false, false));
             fields.Add(new XmlManagedMsg.Fdef("updateLastCheckpointTime", XmlManagedMsg.PrimitiveType.BOOL, 8973652, false, false));
             fields.Add(new XmlManagedMsg.Fdef("argv", XmlManagedMsg.PrimitiveType.STRING, 3002592, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("pseudoIndexSrvAppId", XmlManagedMsg.PrimitiveType.INT, 6553913, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pseudoIndexSrvAppId", XmlManagedMsg.PrimitiveType.UInt, 6553913, false, false));
             fields.Add(new XmlManagedMsg.Fdef("streamInfo", XmlManagedMsg.PrimitiveType.CUSTOM, 12871758, false, false));
             return fields;
         }
@@ -868,7 +868,7 @@ namespace IndexingDataContract {
                 case (3):
                     if (fieldId == 10268693)
                     {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT, 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                     }
                     if (fieldId == 3593993)
                     {
@@ -882,7 +882,7 @@ namespace IndexingDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UINT, 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorStr", XmlManagedMsg.PrimitiveType.STRING, 3593993, false, false));
             return fields;
         }

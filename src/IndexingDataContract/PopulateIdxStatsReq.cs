@@ -6,7 +6,7 @@ namespace IndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_PopulateIdxStatsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PopulateIdxStatsReq : XmlManagedMsg.CSMessageBase {
+    public class PopulateIdxStatsReq : CSMessageBase {
         
         private System.Collections.Generic.List<OneDriveIdxStatsReq> oneDriveIdxStatsReqField;
         
@@ -724,7 +724,7 @@ namespace IndexingDataContract {
                         switch (fieldId) {
                             case 12506571: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   // This rebuilds the same element name and
                                                                                                   // unqualified form declared on the property, so the
                                                                                                   // shared layer writes this field the same way
@@ -761,7 +761,7 @@ namespace IndexingDataContract {
                         switch (fieldId) {
                             case 15281144: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   return new System.Xml.Serialization.XmlElementAttribute( "oneDriveIdxStatsReq" ) { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                                                               }
                                                         case XmlManagedMsg.AttributeEnum.LIST: {
@@ -776,7 +776,7 @@ namespace IndexingDataContract {
                                                 }
                             case 12042694: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   return new System.Xml.Serialization.XmlElementAttribute( "teamsIdxStatsReq" ) { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                                                               }
                                                         case XmlManagedMsg.AttributeEnum.LIST: {
@@ -797,7 +797,7 @@ namespace IndexingDataContract {
                         switch (fieldId) {
                             case 4403166: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   return new System.Xml.Serialization.XmlElementAttribute( "gmailIdxStatsReq" ) { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                                                               }
                                                         case XmlManagedMsg.AttributeEnum.LIST: {
@@ -818,7 +818,7 @@ namespace IndexingDataContract {
                         switch (fieldId) {
                             case 12394798: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   return new System.Xml.Serialization.XmlElementAttribute( "d365IdxStatsReq" ) { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                                                               }
                                                         case XmlManagedMsg.AttributeEnum.LIST: {
@@ -839,7 +839,7 @@ namespace IndexingDataContract {
                         switch (fieldId) {
                             case 15912019: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   return new System.Xml.Serialization.XmlElementAttribute( "oktaIdxStatsReq" ) { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                                                               }
                                                         case XmlManagedMsg.AttributeEnum.LIST: {
@@ -854,7 +854,7 @@ namespace IndexingDataContract {
                                                 }
                             case 15294379: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   return new System.Xml.Serialization.XmlElementAttribute( "sharePointIdxStatsReq" ) { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                                                               }
                                                         case XmlManagedMsg.AttributeEnum.LIST: {
@@ -869,7 +869,7 @@ namespace IndexingDataContract {
                                                 }
                             case 9920289: {
                                                     switch (attributeName) {
-                                                        case XmlManagedMsg.AttributeEnum.XML: {
+                                                        case XmlManagedMsg.AttributeEnum.XmlElement: {
                                                                                                   return new System.Xml.Serialization.XmlElementAttribute( "entityList" ) { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                                                               }
                                                         case XmlManagedMsg.AttributeEnum.LIST: {

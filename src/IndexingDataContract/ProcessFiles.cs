@@ -257,7 +257,7 @@ namespace IndexingDataContract {
                 {
                     if (fieldId == 633272)
     	            {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.ULong, 633272, false, false);
     	            }
                     return null;
                 }
@@ -301,7 +301,7 @@ namespace IndexingDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
     		List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("fileTransferFailed", XmlManagedMsg.PrimitiveType.Boolean, 3462308, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.ULong, 633272, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("dirChange", XmlManagedMsg.PrimitiveType.String, 14231197, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("optionalFileList", XmlManagedMsg.PrimitiveType.String, 7883706, true, false));
     		return allFields;

@@ -204,7 +204,7 @@ namespace IndexingDataContract {
                 {
                     if (fieldId == 10268693)
     	            {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int64, 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ULong, 10268693, false, false);
     	            }
                     return null;
                 }
@@ -238,7 +238,7 @@ namespace IndexingDataContract {
     		List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("heartBeat", XmlManagedMsg.PrimitiveType.Boolean, 15394076, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int64, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ULong, 10268693, false, false));
     		return allFields;
     	}
     	

@@ -349,7 +349,7 @@ namespace IndexingDataContract
                     {
                         // token is the only field whose last Fdef flag is true, and it is typed
                         // composite, unlike the primitive fields around it.
-                        return new Fdef("token", PrimitiveType.composite, 9878009, false, true);
+                        return new Fdef("token", PrimitiveType.Enum, 9878009, false, true);
                     }
                     return null;
             }
@@ -366,7 +366,7 @@ namespace IndexingDataContract
                         new Fdef("low", PrimitiveType.int64, 107348, false, false),
                         new Fdef("notEqual", PrimitiveType.xmlBool, 8951841, false, false),
                         new Fdef("value", PrimitiveType.dotNetString, 11309425, false, false),
-                        new Fdef("token", PrimitiveType.composite, 9878009, false, true)});
+                        new Fdef("token", PrimitiveType.Enum, 9878009, false, true)});
         }
         
         /// <summary>

@@ -674,9 +674,6 @@ namespace IndexingDataContract {
                         this.jobToken = ((string)(fieldValue));
                     }
                     else if ((fieldId == 633272)) {
-                        // jobId is a long here but is described as PrimitiveType.INT in
-                        // getFieldDef and getAllFields. The caller must still box a long for this
-                        // cast to succeed.
                         this.jobId = ((long)(fieldValue));
                     }
                     else if ((fieldId == 7099902)) {
@@ -800,77 +797,77 @@ namespace IndexingDataContract {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 13860630)) {
-                        return new XmlManagedMsg.Fdef("archFileDataType", XmlManagedMsg.PrimitiveType.UINT, 13860630u, false, false);
+                        return new XmlManagedMsg.Fdef("archFileDataType", XmlManagedMsg.PrimitiveType.UINT, 13860630, false, false);
                     }
                     else if ((fieldId == 10948650)) {
-                        return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.STRING, 10948650u, false, false);
+                        return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.STRING, 10948650, false, false);
                     }
                     else if ((fieldId == 13200150)) {
-                        return new XmlManagedMsg.Fdef("streamsAvailable", XmlManagedMsg.PrimitiveType.BOOLEAN, 13200150u, false, false);
+                        return new XmlManagedMsg.Fdef("streamsAvailable", XmlManagedMsg.PrimitiveType.BOOLEAN, 13200150, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 11371771)) {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771u, false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 2030652)) {
-                        return new XmlManagedMsg.Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652u, false, false);
+                        return new XmlManagedMsg.Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652, false, false);
                     }
                     else if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, 633272u, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                     }
                     else if ((fieldId == 7099902)) {
-                        return new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.ULONGINT, 7099902u, false, false);
+                        return new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.ULONGINT, 7099902, false, false);
                     }
                     else if ((fieldId == 16411042)) {
-                        return new XmlManagedMsg.Fdef("isRemoteStashUsed", XmlManagedMsg.PrimitiveType.BOOLEAN, 16411042u, false, false);
+                        return new XmlManagedMsg.Fdef("isRemoteStashUsed", XmlManagedMsg.PrimitiveType.BOOLEAN, 16411042, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 15257033)) {
-                        return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.STRING, 15257033u, false, false);
+                        return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.STRING, 15257033, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 959324)) {
-                        return new XmlManagedMsg.Fdef("commandLineArgs", XmlManagedMsg.PrimitiveType.STRING, 959324u, false, false);
+                        return new XmlManagedMsg.Fdef("commandLineArgs", XmlManagedMsg.PrimitiveType.STRING, 959324, false, false);
                     }
                     else if ((fieldId == 9142044)) {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT, 9142044u, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT, 9142044, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 15360825)) {
-                        return new XmlManagedMsg.Fdef("runningJobId", XmlManagedMsg.PrimitiveType.UINT, 15360825u, false, false);
+                        return new XmlManagedMsg.Fdef("runningJobId", XmlManagedMsg.PrimitiveType.UINT, 15360825, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 1107017)) {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULONGINT, 1107017u, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULONGINT, 1107017, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 11239138)) {
-                        return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UINT, 11239138u, false, false);
+                        return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UINT, 11239138, false, false);
                     }
                     else if ((fieldId == 12871758)) {
-                        return new XmlManagedMsg.Fdef("streamInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12871758u, false, false);
+                        return new XmlManagedMsg.Fdef("streamInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12871758, false, false);
                     }
                     else if ((fieldId == 8250848)) {
-                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848u, false, false);
+                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 9070119)) {
-                        return new XmlManagedMsg.Fdef("remoteFilePath", XmlManagedMsg.PrimitiveType.STRING, 9070119u, false, false);
+                        return new XmlManagedMsg.Fdef("remoteFilePath", XmlManagedMsg.PrimitiveType.STRING, 9070119, false, false);
                     }
                     else if ((fieldId == 10577589)) {
-                        return new XmlManagedMsg.Fdef("archFileFlags", XmlManagedMsg.PrimitiveType.ULONGINT, 10577589u, false, false);
+                        return new XmlManagedMsg.Fdef("archFileFlags", XmlManagedMsg.PrimitiveType.ULONGINT, 10577589, false, false);
                     }
                     else if ((fieldId == 6882039)) {
-                        return new XmlManagedMsg.Fdef("filesOptional", XmlManagedMsg.PrimitiveType.BOOLEAN, 6882039u, false, false);
+                        return new XmlManagedMsg.Fdef("filesOptional", XmlManagedMsg.PrimitiveType.BOOLEAN, 6882039, false, false);
                     }
                     break;
             }
@@ -886,25 +883,25 @@ namespace IndexingDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> outputF = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            outputF.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.STRING, 15257033u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("archFileDataType", XmlManagedMsg.PrimitiveType.UINT, 13860630u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UINT, 11239138u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("remoteFilePath", XmlManagedMsg.PrimitiveType.STRING, 9070119u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.STRING, 10948650u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, 633272u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("commandLineArgs", XmlManagedMsg.PrimitiveType.STRING, 959324u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.ULONGINT, 7099902u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("runningJobId", XmlManagedMsg.PrimitiveType.UINT, 15360825u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("archFileFlags", XmlManagedMsg.PrimitiveType.ULONGINT, 10577589u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT, 9142044u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("isRemoteStashUsed", XmlManagedMsg.PrimitiveType.BOOLEAN, 16411042u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULONGINT, 1107017u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("filesOptional", XmlManagedMsg.PrimitiveType.BOOLEAN, 6882039u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("streamsAvailable", XmlManagedMsg.PrimitiveType.BOOLEAN, 13200150u, false, false));
-            outputF.Add(new XmlManagedMsg.Fdef("streamInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12871758u, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.STRING, 15257033, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("archFileDataType", XmlManagedMsg.PrimitiveType.UINT, 13860630, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.UINT, 11239138, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("remoteFilePath", XmlManagedMsg.PrimitiveType.STRING, 9070119, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.STRING, 10948650, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("commandLineArgs", XmlManagedMsg.PrimitiveType.STRING, 959324, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.ULONGINT, 7099902, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("runningJobId", XmlManagedMsg.PrimitiveType.UINT, 15360825, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("archFileFlags", XmlManagedMsg.PrimitiveType.ULONGINT, 10577589, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT, 9142044, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("isRemoteStashUsed", XmlManagedMsg.PrimitiveType.BOOLEAN, 16411042, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULONGINT, 1107017, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("filesOptional", XmlManagedMsg.PrimitiveType.BOOLEAN, 6882039, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("streamsAvailable", XmlManagedMsg.PrimitiveType.BOOLEAN, 13200150, false, false));
+            outputF.Add(new XmlManagedMsg.Fdef("streamInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 12871758, false, false));
             
             return outputF;
         }

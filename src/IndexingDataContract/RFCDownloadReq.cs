@@ -13,7 +13,7 @@ namespace IndexingDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_RFCDownloadReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class RFCDownloadReq : XmlManagedMsg.CSMessageBase {
+    public class RFCDownloadReq : CSMessageBase {
         
         private long jobIdField;
         
@@ -548,21 +548,21 @@ namespace IndexingDataContract {
                     return null;
                 case 7:
                     if ((fieldId == 1107017)) {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.pt_uint, 1107017, false, false) {
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false) {
                             }
                         ;
                     }
                     return null;
                 case 8:
                     if ((fieldId == 11136888)) {
-                        return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.pt_uint, 11136888, false, false) {
+                        return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.ULong, 11136888, false, false) {
                             }
                         ;
                     }
                     return null;
                 case 9:
                     if ((fieldId == 8319879)) {
-                        return new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.pt_uint, 8319879, false, false) {
+                        return new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.ULong, 8319879, false, false) {
                             }
                         ;
                     }
@@ -579,14 +579,14 @@ namespace IndexingDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> f = new List<XmlManagedMsg.Fdef>();
             f.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.pt_long, 633272, false, false));
-            f.Add(new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.pt_uint, 11136888, false, false));
+            f.Add(new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.ULong, 11136888, false, false));
             f.Add(new XmlManagedMsg.Fdef("downloadFileName", XmlManagedMsg.PrimitiveType.pt_string, 3009231, false, false));
             f.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.pt_int, 12336991, false, false));
             f.Add(new XmlManagedMsg.Fdef("localDownloadDirectory", XmlManagedMsg.PrimitiveType.pt_string, 13521562, false, false));
             f.Add(new XmlManagedMsg.Fdef("subFolderName", XmlManagedMsg.PrimitiveType.pt_string, 847481, false, false));
             f.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.pt_int, 9142044, false, false));
-            f.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.pt_uint, 1107017, false, false));
-            f.Add(new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.pt_uint, 8319879, false, false));
+            f.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false));
+            f.Add(new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.ULong, 8319879, false, false));
             f.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.pt_string, 10948650, false, false));
             f.Add(new XmlManagedMsg.Fdef("remoteJobFolderPath", XmlManagedMsg.PrimitiveType.pt_string, 13964970, false, false));
             return f;

@@ -8,7 +8,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_RFCInitReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class RFCInitReq : XmlManagedMsg.CSMessageBase
+    public partial class RFCInitReq : CSMessageBase
     {
         /// <summary>
         /// Holds the uploaded file list. The getter returns this reference as is, so changes made
@@ -680,16 +680,16 @@ namespace IndexingDataContract
                     if (fieldId == 11744455) { return new XmlManagedMsg.Fdef("remoteDirectory", XmlManagedMsg.PrimitiveType.STRING, 11744455, false, false); }
                     break;
                 case 7:
-                    if (fieldId == 1107017) { return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UINT, 1107017, false, false); }
+                    if (fieldId == 1107017) { return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false); }
                     break;
                 case 8:
-                    if (fieldId == 11136888) { return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.UINT, 11136888, false, false); }
+                    if (fieldId == 11136888) { return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.ULong, 11136888, false, false); }
                     if (fieldId == 4538038) { return new XmlManagedMsg.Fdef("initParams", XmlManagedMsg.PrimitiveType.CLASS, 4538038, false, false); }
                     break;
                 case 9:
                     if (fieldId == 5723639) { return new XmlManagedMsg.Fdef("filesUploaded", XmlManagedMsg.PrimitiveType.CLASS, 5723639, true, false); }
                     if (fieldId == 15245069) { return new XmlManagedMsg.Fdef("openMode", XmlManagedMsg.PrimitiveType.ENUM, 15245069, false, true); }
-                    if (fieldId == 8319879) { return new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.UINT, 8319879, false, false); }
+                    if (fieldId == 8319879) { return new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.ULong, 8319879, false, false); }
                     if (fieldId == 11353079) { return new XmlManagedMsg.Fdef("uploadingJobId", XmlManagedMsg.PrimitiveType.LONG, 11353079, false, false); }
                     break;
             }
@@ -708,11 +708,11 @@ namespace IndexingDataContract
             fdefList.Add (new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.STRING, 10948650, false, false));
             fdefList.Add (new XmlManagedMsg.Fdef("emergencyCleanup", XmlManagedMsg.PrimitiveType.BOOLEAN, 4453331, false, false));
             fdefList.Add (new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false));
-            fdefList.Add (new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.UINT, 11136888, false, false));
+            fdefList.Add (new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.ULong, 11136888, false, false));
             fdefList.Add (new XmlManagedMsg.Fdef("remoteDirectory", XmlManagedMsg.PrimitiveType.STRING, 11744455, false, false));
             fdefList.Add (new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.INT, 9142044, false, false));
-            fdefList.Add (new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.UINT, 8319879, false, false));
-            fdefList.Add (new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UINT, 1107017, false, false));
+            fdefList.Add (new XmlManagedMsg.Fdef("aGroupNumber", XmlManagedMsg.PrimitiveType.ULong, 8319879, false, false));
+            fdefList.Add (new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.ULong, 1107017, false, false));
             fdefList.Add (new XmlManagedMsg.Fdef("uploadingJobId", XmlManagedMsg.PrimitiveType.LONG, 11353079, false, false));
             fdefList.Add (new XmlManagedMsg.Fdef("cacheType", XmlManagedMsg.PrimitiveType.ENUM, 74204, false, true));
             fdefList.Add (new XmlManagedMsg.Fdef("filesUploaded", XmlManagedMsg.PrimitiveType.CLASS, 5723639, true, false));

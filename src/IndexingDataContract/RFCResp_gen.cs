@@ -8,7 +8,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_RFCResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class RFCResp : XmlManagedMsg.CSMessageBase
+    public partial class RFCResp : CSMessageBase
     {
         
         /// <summary>

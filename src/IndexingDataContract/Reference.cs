@@ -627,7 +627,7 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("skipCriteriaCheck", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlBool, // type
-                                   14895530U, // msgAttrId
+                                   14895530, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -636,14 +636,14 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("lastCheckPointTime", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI64, // type
-                                   940171U, // msgAttrId
+                                   940171, // msgAttrId
                                    false,  false);
                     }
                     else if (fieldId == 11371771)
                     {
                         return new XmlManagedMsg.Fdef("appType", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI32, // type
-                                   11371771U, // msgAttrId
+                                   11371771, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -652,7 +652,7 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("jobId", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI64, // type
-                                   633272U, // msgAttrId
+                                   633272, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -661,7 +661,7 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("backupSetGUID", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlString, // type
-                                   15257033U, // msgAttrId
+                                   15257033, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -670,14 +670,14 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("retentionCycle", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI32, // type
-                                   9210984U, // msgAttrId
+                                   9210984, // msgAttrId
                                    false,  false);
                     }
                     else if (fieldId == 11732214)
                     {
                         return new XmlManagedMsg.Fdef("clientName", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlString, // type
-                                   11732214U, // msgAttrId
+                                   11732214, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -686,14 +686,14 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("commcellId", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlU64, // type
-                                   11270185U, // msgAttrId
+                                   11270185, // msgAttrId
                                    false,  false);
                     }
                     else if (fieldId == 5222155)
                     {
                         return new XmlManagedMsg.Fdef("idxServerName", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlString, // type
-                                   5222155U, // msgAttrId
+                                   5222155, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -702,21 +702,21 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("options", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI64, // type
-                                   8816286U, // msgAttrId
+                                   8816286, // msgAttrId
                                    false,  false);
                     }
                     else if (fieldId == 158686)
                     {
                         return new XmlManagedMsg.Fdef("tempDirPath", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlString, // type
-                                   158686U, // msgAttrId
+                                   158686, // msgAttrId
                                    false,  false);
                     }
                     else if (fieldId == 5353806)
                     {
                         return new XmlManagedMsg.Fdef("isSplitBackupsetReq", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI32, // type
-                                   5353806U, // msgAttrId
+                                   5353806, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -725,7 +725,7 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("dbName", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlString, // type
-                                   3050537U, // msgAttrId
+                                   3050537, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -734,7 +734,7 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("retentionDays", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI32, // type
-                                   8422549U, // msgAttrId
+                                   8422549, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -754,59 +754,59 @@ namespace IndexingDataContract {
                       new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("backupSetGUID", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlString, // type
-                               15257033U, // msgAttrId
+                               15257033, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("commcellId", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlU64, // type
-                               11270185U, // msgAttrId
+                               11270185, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("idxServerName", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlString, // type
-                               5222155U, // msgAttrId
+                               5222155, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("retentionCycle", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI32, // type
-                               9210984U, // msgAttrId
+                               9210984, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("clientName", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlString, // type
-                               11732214U, // msgAttrId
+                               11732214, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("lastCheckPointTime", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI64, // type
-                               940171U, // msgAttrId
+                               940171, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("dbName", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlString, // type
-                               3050537U, // msgAttrId
+                               3050537, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("skipCriteriaCheck", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlBool, // type
-                               14895530U, // msgAttrId
+                               14895530, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("jobId", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI64, // type
-                               633272U, // msgAttrId
+                               633272, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("retentionDays", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI32, // type
-                               8422549U, // msgAttrId
+                               8422549, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("appType", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI32, // type
-                               11371771U, // msgAttrId
+                               11371771, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("options", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI64, // type
-                               8816286U, // msgAttrId
+                               8816286, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("tempDirPath", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlString, // type
-                               158686U, // msgAttrId
+                               158686, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("isSplitBackupsetReq", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI32, // type
-                               5353806U, // msgAttrId
+                               5353806, // msgAttrId
                                false,  false));
             return allFields;
         }
@@ -1207,7 +1207,7 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("errorCode", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlI32, // type
-                                   10268693U, // msgAttrId
+                                   10268693, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -1216,7 +1216,7 @@ namespace IndexingDataContract {
                     {
                         return new XmlManagedMsg.Fdef("reason", // fieldName
                                    XmlManagedMsg.PrimitiveType.XmlString, // type
-                                   4559428U, // msgAttrId
+                                   4559428, // msgAttrId
                                    false,  false);
                     }
                     break;
@@ -1235,11 +1235,11 @@ namespace IndexingDataContract {
                       new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("reason", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlString, // type
-                               4559428U, // msgAttrId
+                               4559428, // msgAttrId
                                false,  false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode", // fieldName
                                XmlManagedMsg.PrimitiveType.XmlI32, // type
-                               10268693U, // msgAttrId
+                               10268693, // msgAttrId
                                false,  false));
             return allFields;
         }

@@ -10,7 +10,7 @@ namespace IndexingDataContract
   [System.Serializable()]
   [System.Xml.Serialization.XmlRootAttribute("Indexing_RemoteFileResp", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class RemoteFileResp : XmlManagedMsg.CSMessageBase
+  public class RemoteFileResp : CSMessageBase
   {
     private long jobIdField;
     private long fileHandlerField;
@@ -640,7 +640,7 @@ namespace IndexingDataContract
   [System.Serializable()]
   [System.Xml.Serialization.XmlRootAttribute("Indexing_CatalogServerRemoteFileReq", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class CatalogServerRemoteFileReq : XmlManagedMsg.CSMessageBase
+  public class CatalogServerRemoteFileReq : CSMessageBase
   {
     private long jobIdField;
     private long fileHandlerField;

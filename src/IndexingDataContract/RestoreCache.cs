@@ -992,7 +992,7 @@ namespace IndexingDataContract
         {
             switch (attributeName){
                 case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
-                case AttributeEnum.DataContract: return new System.SerializableAttribute();
+                case AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Indexing_RestoreCache"){
                     Namespace = "", IsNullable = false}
                 ;

@@ -7,7 +7,6 @@ namespace IndexingDataContract
     using System.Runtime.Serialization;
     using System;
     using IndexingDataContract;
-    using CVEntities;
     using CvEntitiesDataContract;/// <summary>
     /// Class CLASS_Indexing_SetDataSourceInfoReq.
     /// </summary>

@@ -17,7 +17,7 @@ namespace IndexingDataContract
 	[DataContract()]
 	
 	
-	public class SetIndexingVersionResp : XmlManagedMsg.CSMessageBase
+	public class SetIndexingVersionResp : CSMessageBase
 	{
 		
 		/// <summary>
@@ -221,7 +221,7 @@ namespace IndexingDataContract
 					
 					if (fieldId == 10268693)
 					{
-						return new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.XMLINT, 10268693u, false, false);
+						return new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.XMLINT, 10268693, false, false);
 					}
 					
 					return null;
@@ -230,7 +230,7 @@ namespace IndexingDataContract
 					
 					if (fieldId == 13334585)
 					{
-						return new XmlManagedMsg.Fdef(@"errorString", XmlManagedMsg.PrimitiveType.XMLSTRING, 13334585u, false, false);
+						return new XmlManagedMsg.Fdef(@"errorString", XmlManagedMsg.PrimitiveType.XMLSTRING, 13334585, false, false);
 					}
 					
 					return null;
@@ -250,9 +250,9 @@ namespace IndexingDataContract
 			
 			// This list runs errorString first, which is the reverse of the id order used in the
 			// switches. Callers should not depend on the order.
-			fList.Add(new XmlManagedMsg.Fdef(@"errorString", XmlManagedMsg.PrimitiveType.XMLSTRING, 13334585u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"errorString", XmlManagedMsg.PrimitiveType.XMLSTRING, 13334585, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.XMLINT, 10268693u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"errorCode", XmlManagedMsg.PrimitiveType.XMLINT, 10268693, false, false));
 			
 			return fList;
 		}

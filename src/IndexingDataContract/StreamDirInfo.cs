@@ -345,7 +345,7 @@ namespace IndexingDataContract {
                 if(fieldId == 9559702) {
                     return new XmlManagedMsg.Fdef(
                                 "aFiles",
-                                XmlManagedMsg.PrimitiveType.pt_uint,
+                                XmlManagedMsg.PrimitiveType.UInt,
             9559702
             ,true
 ,false
@@ -440,7 +440,7 @@ namespace IndexingDataContract {
             
             lfd.Add(new XmlManagedMsg.Fdef(
             "aFiles",
-                XmlManagedMsg.PrimitiveType.pt_uint,
+                XmlManagedMsg.PrimitiveType.UInt,
             9559702
             ,true
 ,false

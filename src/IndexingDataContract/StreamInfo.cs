@@ -10,7 +10,7 @@ namespace IndexingDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Indexing_StreamInfo", Namespace="", IsNullable=false)]
     [Serializable]
     [System.Runtime.Serialization.DataContractAttribute()]
-	public class StreamInfo : XmlManagedMsg.CSMessageBase {
+	public class StreamInfo : CSMessageBase {
     
         private IdxDbInfo dbInfoField;
         

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization; //For XmlType & 
 using System.Runtime.Serialization; // For DataMemberAttribute
-using IndexingMsg;
 
 using System.Xml.Schema;
 
@@ -223,7 +222,7 @@ namespace IndexingDataContract
 						return new XmlManagedMsg.Fdef(
 							"tags",
 							XmlManagedMsg.PrimitiveType.STRUCT,
-							3552281U,
+							3552281,
 							true,
 							false);
 					}
@@ -235,8 +234,8 @@ namespace IndexingDataContract
 					{
 						return new XmlManagedMsg.Fdef(
 							"userID",
-							XmlManagedMsg.PrimitiveType.INT64,
-							2829862U,
+							XmlManagedMsg.PrimitiveType.ULong,
+							2829862,
 							false,
 							false);
 					}
@@ -244,8 +243,8 @@ namespace IndexingDataContract
 					{
 						return new XmlManagedMsg.Fdef(
 							"srcClientId",
-							XmlManagedMsg.PrimitiveType.INT,
-							15152202U,
+							XmlManagedMsg.PrimitiveType.UInt,
+							15152202,
 							false,
 							false);
 					}
@@ -261,20 +260,20 @@ namespace IndexingDataContract
 			List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
 			ret.Add(new XmlManagedMsg.Fdef(
 				"userID",
-				XmlManagedMsg.PrimitiveType.INT64,
-				2829862U,
+				XmlManagedMsg.PrimitiveType.ULong,
+				2829862,
 				false,
 				false));
 			ret.Add(new XmlManagedMsg.Fdef(
 				"srcClientId",
-				XmlManagedMsg.PrimitiveType.INT,
-				15152202U,
+				XmlManagedMsg.PrimitiveType.UInt,
+				15152202,
 				false,
 				false));
 			ret.Add(new XmlManagedMsg.Fdef(
 				"tags",
 				XmlManagedMsg.PrimitiveType.STRUCT,
-				3552281U,
+				3552281,
 				true,
 				false));
 			return ret;

@@ -307,11 +307,11 @@ namespace IndexingDataContract
             results.Add(new Fdef("jobId", PrimitiveType.IntWs, 633272, false, false));
             // numberOfFiles, chunkId and flags are listed as uint32 while the properties are
             // signed int.
-            results.Add(new Fdef("numberOfFiles", PrimitiveType.uint32, 6746967, false, false));
+            results.Add(new Fdef("numberOfFiles", PrimitiveType.Int, 6746967, false, false));
             results.Add(new Fdef("restartString", PrimitiveType.String, 3400448, false, false));
             results.Add(new Fdef("icdFolderPath", PrimitiveType.String, 3890141, false, false));
-            results.Add(new Fdef("flags", PrimitiveType.uint32, 13627015, false, false));
-            results.Add(new Fdef("chunkId", PrimitiveType.uint32, 2442344, false, false));
+            results.Add(new Fdef("flags", PrimitiveType.Int, 13627015, false, false));
+            results.Add(new Fdef("chunkId", PrimitiveType.Int, 2442344, false, false));
             results.Add(new Fdef("tid", PrimitiveType.IntWs, 114831, false, false));
             results.Add(new Fdef("clientFocus", PrimitiveType.String, 4397005, false, false));
             results.Add(new Fdef("fileNames", PrimitiveType.String, 9633580, false, false));
@@ -570,14 +570,14 @@ namespace IndexingDataContract
                 case 4: // case 4 for chunkId4
                     if (fieldId == 2442344)
                     {
-                        return new Fdef("chunkId", PrimitiveType.uint32, 2442344, false, false);
+                        return new Fdef("chunkId", PrimitiveType.Int, 2442344, false, false);
                     }
                     break;
 
                 case 5: // case 5 for flags5, clientFocus5
                     if (fieldId == 13627015)
                     {
-                        return new Fdef("flags", PrimitiveType.uint32, 13627015, false, false);
+                        return new Fdef("flags", PrimitiveType.Int, 13627015, false, false);
                     }
                     else if (fieldId == 4397005)
                     {
@@ -588,7 +588,7 @@ namespace IndexingDataContract
                 case 7: // case 7 for numberOfFiles7
                     if (fieldId == 6746967)
                     {
-                        return new Fdef("numberOfFiles", PrimitiveType.uint32, 6746967, false, false);
+                        return new Fdef("numberOfFiles", PrimitiveType.Int, 6746967, false, false);
                     }
                     break;
 

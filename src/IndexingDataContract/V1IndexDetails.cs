@@ -16,7 +16,7 @@ namespace IndexingDataContract
 	[DataContract()]
 	
 	
-	public class V1IndexDetails : XmlManagedMsg.CSMessageBase
+	public class V1IndexDetails : CSMessageBase
 	{
 		
 		/// <summary>
@@ -566,7 +566,7 @@ namespace IndexingDataContract
 						// XMLLONG is used for the Int64 fields and XMLINT for the Int32 fields. A
 						// type here that disagrees with the property makes the casts in
 						// setFieldValue fail.
-						return new XmlManagedMsg.Fdef(@"afileId", XmlManagedMsg.PrimitiveType.XMLLONG, 4522840u, false, false);
+						return new XmlManagedMsg.Fdef(@"afileId", XmlManagedMsg.PrimitiveType.XMLLONG, 4522840, false, false);
 					}
 					
 					return null;
@@ -575,22 +575,22 @@ namespace IndexingDataContract
 					
 					if (fieldId == 633272)
 					{
-						return new XmlManagedMsg.Fdef(@"jobId", XmlManagedMsg.PrimitiveType.XMLLONG, 633272u, false, false);
+						return new XmlManagedMsg.Fdef(@"jobId", XmlManagedMsg.PrimitiveType.XMLLONG, 633272, false, false);
 					}
 					
 					if (fieldId == 8853502)
 					{
-						return new XmlManagedMsg.Fdef(@"returnOrder", XmlManagedMsg.PrimitiveType.XMLINT, 8853502u, false, false);
+						return new XmlManagedMsg.Fdef(@"returnOrder", XmlManagedMsg.PrimitiveType.XMLINT, 8853502, false, false);
 					}
 					
 					if (fieldId == 983362)
 					{
-						return new XmlManagedMsg.Fdef(@"idxCacheSoftState", XmlManagedMsg.PrimitiveType.XMLINT, 983362u, false, false);
+						return new XmlManagedMsg.Fdef(@"idxCacheSoftState", XmlManagedMsg.PrimitiveType.XMLINT, 983362, false, false);
 					}
 					
 					if (fieldId == 2677462)
 					{
-						return new XmlManagedMsg.Fdef(@"fileType", XmlManagedMsg.PrimitiveType.XMLINT, 2677462u, false, false);
+						return new XmlManagedMsg.Fdef(@"fileType", XmlManagedMsg.PrimitiveType.XMLINT, 2677462, false, false);
 					}
 					
 					return null;
@@ -599,12 +599,12 @@ namespace IndexingDataContract
 					
 					if (fieldId == 10680484)
 					{
-						return new XmlManagedMsg.Fdef(@"maVersion", XmlManagedMsg.PrimitiveType.XMLINT, 10680484u, false, false);
+						return new XmlManagedMsg.Fdef(@"maVersion", XmlManagedMsg.PrimitiveType.XMLINT, 10680484, false, false);
 					}
 					
 					if (fieldId == 9142044)
 					{
-						return new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.XMLLONG, 9142044u, false, false);
+						return new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.XMLLONG, 9142044, false, false);
 					}
 					
 					return null;
@@ -613,7 +613,7 @@ namespace IndexingDataContract
 					
 					if (fieldId == 1107017)
 					{
-						return new XmlManagedMsg.Fdef(@"commCellId", XmlManagedMsg.PrimitiveType.XMLINT, 1107017u, false, false);
+						return new XmlManagedMsg.Fdef(@"commCellId", XmlManagedMsg.PrimitiveType.XMLINT, 1107017, false, false);
 					}
 					
 					return null;
@@ -622,12 +622,12 @@ namespace IndexingDataContract
 					
 					if (fieldId == 210628)
 					{
-						return new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.XMLINT, 210628u, false, false);
+						return new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.XMLINT, 210628, false, false);
 					}
 					
 					if (fieldId == 10149328)
 					{
-						return new XmlManagedMsg.Fdef(@"cTime", XmlManagedMsg.PrimitiveType.XMLLONG, 10149328u, false, false);
+						return new XmlManagedMsg.Fdef(@"cTime", XmlManagedMsg.PrimitiveType.XMLLONG, 10149328, false, false);
 					}
 					
 					return null;
@@ -636,7 +636,7 @@ namespace IndexingDataContract
 					
 					if (fieldId == 3342799)
 					{
-						return new XmlManagedMsg.Fdef(@"maId", XmlManagedMsg.PrimitiveType.XMLINT, 3342799u, false, false);
+						return new XmlManagedMsg.Fdef(@"maId", XmlManagedMsg.PrimitiveType.XMLINT, 3342799, false, false);
 					}
 					
 					return null;
@@ -655,27 +655,27 @@ namespace IndexingDataContract
 			// The list follows declaration order. Its ids and types must agree with getFieldDef.
 			List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"jobId", XmlManagedMsg.PrimitiveType.XMLLONG, 633272u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"jobId", XmlManagedMsg.PrimitiveType.XMLLONG, 633272, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"maVersion", XmlManagedMsg.PrimitiveType.XMLINT, 10680484u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"maVersion", XmlManagedMsg.PrimitiveType.XMLINT, 10680484, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.XMLLONG, 9142044u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"appId", XmlManagedMsg.PrimitiveType.XMLLONG, 9142044, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.XMLINT, 210628u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.XMLINT, 210628, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"returnOrder", XmlManagedMsg.PrimitiveType.XMLINT, 8853502u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"returnOrder", XmlManagedMsg.PrimitiveType.XMLINT, 8853502, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"commCellId", XmlManagedMsg.PrimitiveType.XMLINT, 1107017u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"commCellId", XmlManagedMsg.PrimitiveType.XMLINT, 1107017, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"cTime", XmlManagedMsg.PrimitiveType.XMLLONG, 10149328u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"cTime", XmlManagedMsg.PrimitiveType.XMLLONG, 10149328, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"maId", XmlManagedMsg.PrimitiveType.XMLINT, 3342799u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"maId", XmlManagedMsg.PrimitiveType.XMLINT, 3342799, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"afileId", XmlManagedMsg.PrimitiveType.XMLLONG, 4522840u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"afileId", XmlManagedMsg.PrimitiveType.XMLLONG, 4522840, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"idxCacheSoftState", XmlManagedMsg.PrimitiveType.XMLINT, 983362u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"idxCacheSoftState", XmlManagedMsg.PrimitiveType.XMLINT, 983362, false, false));
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"fileType", XmlManagedMsg.PrimitiveType.XMLINT, 2677462u, false, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"fileType", XmlManagedMsg.PrimitiveType.XMLINT, 2677462, false, false));
 			
 			return fList;
 		}

@@ -17,7 +17,7 @@ namespace IndexingDataContract
 	[DataContract()]
 	
 	
-	public class V1IndexInfo : XmlManagedMsg.CSMessageBase
+	public class V1IndexInfo : CSMessageBase
 	{
 		
 		/// <summary>
@@ -184,7 +184,7 @@ namespace IndexingDataContract
 					{
 						// The true argument sits where every scalar field passes false, and
 						// XMLOBJECT marks the element type as a message object.
-						return new XmlManagedMsg.Fdef(@"subClient", XmlManagedMsg.PrimitiveType.XMLOBJECT, 4320811u, true, false);
+						return new XmlManagedMsg.Fdef(@"subClient", XmlManagedMsg.PrimitiveType.XMLOBJECT, 4320811, true, false);
 					}
 					
 					return null;
@@ -202,7 +202,7 @@ namespace IndexingDataContract
 		{
 			List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
 			
-			fList.Add(new XmlManagedMsg.Fdef(@"subClient", XmlManagedMsg.PrimitiveType.XMLOBJECT, 4320811u, true, false));
+			fList.Add(new XmlManagedMsg.Fdef(@"subClient", XmlManagedMsg.PrimitiveType.XMLOBJECT, 4320811, true, false));
 			
 			return fList;
 		}

@@ -278,7 +278,7 @@ namespace IndexingDataContract
                     switch (fieldId)
                     {
                         case 542063:
-                            return new Fdef("instanceType", PrimitiveType.Int32, 542063, false, false);
+                            return new Fdef("instanceType", PrimitiveType.UInt, 542063, false, false);
                     }
                     return null;
                 case 4:/*enum*/
@@ -329,7 +329,7 @@ namespace IndexingDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("instanceType", PrimitiveType.Int32, 542063, false, false));
+            flist.Add(new Fdef("instanceType", PrimitiveType.UInt, 542063, false, false));
             return flist;
         }
 

@@ -299,27 +299,27 @@ namespace IndexingDataContract
                 case 0:
                     if (fieldId == 2430560)
                     {
-                        return new Fdef("vmCommCellId", PrimitiveType.UnsignedLong, 2430560u, false, false);
+                        return new Fdef("vmCommCellId", PrimitiveType.UnsignedLong, 2430560, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 6702401)
                     {
-                        return new Fdef("vmJobId", PrimitiveType.UnsignedLong, 6702401u, false, false);
+                        return new Fdef("vmJobId", PrimitiveType.UnsignedLong, 6702401, false, false);
                     }
                     if (fieldId == 11315091)
                     {
-                        return new Fdef("snapJob", PrimitiveType.Boolean, 11315091u, false, false);
+                        return new Fdef("snapJob", PrimitiveType.Boolean, 11315091, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 7110943)
                     {
-                        return new Fdef("catalogJobId", PrimitiveType.UnsignedLong, 7110943u, false, false);
+                        return new Fdef("catalogJobId", PrimitiveType.UnsignedLong, 7110943, false, false);
                     }
                     if (fieldId == 11878403)
                     {
-                        return new Fdef("success", PrimitiveType.Int, 11878403u, false, false);
+                        return new Fdef("success", PrimitiveType.Int, 11878403, false, false);
                     }
                     return null;
                 default:
@@ -333,11 +333,11 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFieldsList = new List<Fdef>();
-            allFieldsList.Add(new Fdef("catalogJobId", PrimitiveType.UnsignedLong, 7110943u, false, false));
-            allFieldsList.Add(new Fdef("vmCommCellId", PrimitiveType.UnsignedLong, 2430560u, false, false));
-            allFieldsList.Add(new Fdef("success", PrimitiveType.Int, 11878403u, false, false));
-            allFieldsList.Add(new Fdef("vmJobId", PrimitiveType.UnsignedLong, 6702401u, false, false));
-            allFieldsList.Add(new Fdef("snapJob", PrimitiveType.Boolean, 11315091u, false, false));
+            allFieldsList.Add(new Fdef("catalogJobId", PrimitiveType.UnsignedLong, 7110943, false, false));
+            allFieldsList.Add(new Fdef("vmCommCellId", PrimitiveType.UnsignedLong, 2430560, false, false));
+            allFieldsList.Add(new Fdef("success", PrimitiveType.Int, 11878403, false, false));
+            allFieldsList.Add(new Fdef("vmJobId", PrimitiveType.UnsignedLong, 6702401, false, false));
+            allFieldsList.Add(new Fdef("snapJob", PrimitiveType.Boolean, 11315091, false, false));
             return allFieldsList;
         }
         /// <summary>
@@ -540,7 +540,7 @@ namespace IndexingDataContract
                 case 2:
                     if (fieldId == 423382)
                     {
-                        return new Fdef("errString", PrimitiveType.String, 423382u, false, false);
+                        return new Fdef("errString", PrimitiveType.String, 423382, false, false);
                     }
                     return null;
                 default:
@@ -550,7 +550,7 @@ namespace IndexingDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFieldsList = new List<Fdef>();
-            allFieldsList.Add(new Fdef("errString", PrimitiveType.String, 423382u, false, false));
+            allFieldsList.Add(new Fdef("errString", PrimitiveType.String, 423382, false, false));
             return allFieldsList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

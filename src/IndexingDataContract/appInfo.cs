@@ -612,41 +612,41 @@ public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
 	{
 		case 0 :
 			if (fieldId == 3935450) // #0# lastPlayedBkpJobId
-				return new XmlManagedMsg.Fdef("lastPlayedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 3935450U, false, false);
+				return new XmlManagedMsg.Fdef("lastPlayedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 3935450, false, false);
 			if (fieldId == 9797830) // #0# prunedCheckpointEndTime
-				return new XmlManagedMsg.Fdef("prunedCheckpointEndTime", XmlManagedMsg.PrimitiveType.Int64, 9797830U, false, false);
+				return new XmlManagedMsg.Fdef("prunedCheckpointEndTime", XmlManagedMsg.PrimitiveType.Int64, 9797830, false, false);
 			if (fieldId == 944920) // #0# lastCompletedBkpJobTime
-				return new XmlManagedMsg.Fdef("lastCompletedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 944920U, false, false);
+				return new XmlManagedMsg.Fdef("lastCompletedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 944920, false, false);
 			if (fieldId == 10948650) // #0# appGUID
-				return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.String, 10948650U, false, false);
+				return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.String, 10948650, false, false);
 				break;
 		case 1 :
 			if (fieldId == 4979021) // #1# prunedCheckpointStartTime
-				return new XmlManagedMsg.Fdef("prunedCheckpointStartTime", XmlManagedMsg.PrimitiveType.Int64, 4979021U, false, false);
+				return new XmlManagedMsg.Fdef("prunedCheckpointStartTime", XmlManagedMsg.PrimitiveType.Int64, 4979021, false, false);
 				break;
 		case 2 :
 			if (fieldId == 3861152) // #2# lastCheckpointedBkpJobTime
-				return new XmlManagedMsg.Fdef("lastCheckpointedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 3861152U, false, false);
+				return new XmlManagedMsg.Fdef("lastCheckpointedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 3861152, false, false);
 				break;
 		case 4 :
 			if (fieldId == 3540564) // #4# stat
-				return new XmlManagedMsg.Fdef("stat", XmlManagedMsg.PrimitiveType.Class, 3540564U, false, false);
+				return new XmlManagedMsg.Fdef("stat", XmlManagedMsg.PrimitiveType.Class, 3540564, false, false);
 				break;
 		case 6 :
 			if (fieldId == 14581166) // #6# lastCheckpointedBkpJobId
-				return new XmlManagedMsg.Fdef("lastCheckpointedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 14581166U, false, false);
+				return new XmlManagedMsg.Fdef("lastCheckpointedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 14581166, false, false);
 			if (fieldId == 7429836) // #6# lastPlayedBkpJobTime
-				return new XmlManagedMsg.Fdef("lastPlayedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 7429836U, false, false);
+				return new XmlManagedMsg.Fdef("lastPlayedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 7429836, false, false);
 			if (fieldId == 4102416) // #6# checkpointJobId
-				return new XmlManagedMsg.Fdef("checkpointJobId", XmlManagedMsg.PrimitiveType.Int64, 4102416U, false, false);
+				return new XmlManagedMsg.Fdef("checkpointJobId", XmlManagedMsg.PrimitiveType.Int64, 4102416, false, false);
 				break;
 		case 7 :
 			if (fieldId == 314037) // #7# lastSubclientStatsCollectionTime
-				return new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.Int64, 314037U, false, false);
+				return new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.Int64, 314037, false, false);
 				break;
 		case 8 :
 			if (fieldId == 506918) // #8# lastCompletedBkpJobId
-				return new XmlManagedMsg.Fdef("lastCompletedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 506918U, false, false);
+				return new XmlManagedMsg.Fdef("lastCompletedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 506918, false, false);
 				break;
 
 		default :
@@ -662,18 +662,18 @@ public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
 public override List<XmlManagedMsg.Fdef> getAllFields() // get FDef list of All Defined elements
 {
 	List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-	fieldList.Add(new XmlManagedMsg.Fdef("lastCheckpointedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 14581166U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("lastCompletedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 506918U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.Int64, 314037U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("prunedCheckpointEndTime", XmlManagedMsg.PrimitiveType.Int64, 9797830U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("lastCompletedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 944920U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("lastPlayedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 3935450U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("prunedCheckpointStartTime", XmlManagedMsg.PrimitiveType.Int64, 4979021U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("lastCheckpointedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 3861152U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.String, 10948650U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("lastPlayedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 7429836U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("checkpointJobId", XmlManagedMsg.PrimitiveType.Int64, 4102416U, false, false));
-	fieldList.Add(new XmlManagedMsg.Fdef("stat", XmlManagedMsg.PrimitiveType.Class, 3540564U, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("lastCheckpointedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 14581166, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("lastCompletedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 506918, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("lastSubclientStatsCollectionTime", XmlManagedMsg.PrimitiveType.Int64, 314037, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("prunedCheckpointEndTime", XmlManagedMsg.PrimitiveType.Int64, 9797830, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("lastCompletedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 944920, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("lastPlayedBkpJobId", XmlManagedMsg.PrimitiveType.Int64, 3935450, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("prunedCheckpointStartTime", XmlManagedMsg.PrimitiveType.Int64, 4979021, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("lastCheckpointedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 3861152, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.String, 10948650, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("lastPlayedBkpJobTime", XmlManagedMsg.PrimitiveType.Int64, 7429836, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("checkpointJobId", XmlManagedMsg.PrimitiveType.Int64, 4102416, false, false));
+	fieldList.Add(new XmlManagedMsg.Fdef("stat", XmlManagedMsg.PrimitiveType.Class, 3540564, false, false));
 	return fieldList;
 }
 

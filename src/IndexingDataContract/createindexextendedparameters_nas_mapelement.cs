@@ -173,7 +173,7 @@ namespace IndexingDataContract {
 				if(fieldId == 7578207)
 					return new Fdef("volumePath", XmlManagedMsg.PrimitiveType.PT_string, 7578207, false, false);
 				if(fieldId == 1758567)
-					return new Fdef("operation", XmlManagedMsg.PrimitiveType.PT_int, 1758567, false, true);
+					return new Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, false, true);
 				return null;
 			}
 			return null;
@@ -186,7 +186,7 @@ namespace IndexingDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> listOut = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                 listOut.Add(new Fdef("volumePath", XmlManagedMsg.PrimitiveType.PT_string, 7578207, false, false));
-                listOut.Add(new Fdef("operation", XmlManagedMsg.PrimitiveType.PT_int, 1758567, false, true));
+                listOut.Add(new Fdef("operation", XmlManagedMsg.PrimitiveType.Enum, 1758567, false, true));
                 listOut.Add(new Fdef("archive", XmlManagedMsg.PrimitiveType.PT_CSMessageBase, 6873282, false, false));
             return listOut;
 		}

@@ -1165,7 +1165,7 @@ namespace IndexingDataContract
                case 6:
               {
                   // ICBackupset providerDomainName
-                  if (fieldId == 10005056) return new Fdef("providerDomainName", PrimitiveType.DOUBLE, 10005056, false, false);
+                  if (fieldId == 10005056) return new Fdef("providerDomainName", PrimitiveType.String, 10005056, false, false);
                   // ICBackupset clientId
                   if (fieldId == 2438726) return new Fdef("clientId", PrimitiveType.INT, 2438726, false, false);
                   // ICBackupset workloadRegionDisplayName
@@ -1234,7 +1234,7 @@ namespace IndexingDataContract
             fields.Add(new Fdef("commCellName", PrimitiveType.STRING, 7028281, false, false));
             fields.Add(new Fdef("instanceId", PrimitiveType.INT, 12831888, false, false));
             fields.Add(new Fdef("providerId", PrimitiveType.INT, 3823340, false, false));
-            fields.Add(new Fdef("providerDomainName", PrimitiveType.DOUBLE, 10005056, false, false));
+            fields.Add(new Fdef("providerDomainName", PrimitiveType.String, 10005056, false, false));
             fields.Add(new Fdef("commCellId", PrimitiveType.INT, 1107017, false, false));
             fields.Add(new Fdef("commCellNumber", PrimitiveType.INT, 11430775, false, false));
             fields.Add(new Fdef("backupsetGUID", PrimitiveType.STRING, 11548137, false, false));

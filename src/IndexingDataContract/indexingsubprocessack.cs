@@ -218,13 +218,13 @@ namespace IndexingDataContract {
 			switch (fieldId % 10) {
 			case 4:
 				if(fieldId == 13488114)
-					return new Fdef("status", XmlManagedMsg.PrimitiveType.PT_int, 13488114, false, true);
+					return new Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
 				return null;
 			case 6:
 				if(fieldId == 11468286)
 					return new Fdef("returnInfo", XmlManagedMsg.PrimitiveType.PT_long, 11468286, false, false);
 				if(fieldId == 12535786)
-					return new Fdef("processId", XmlManagedMsg.PrimitiveType.PT_int, 12535786, false, true);
+					return new Fdef("processId", XmlManagedMsg.PrimitiveType.Enum, 12535786, false, true);
 				return null;
 			case 7:
 				if(fieldId == 2199177)
@@ -240,9 +240,9 @@ namespace IndexingDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> listOut = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                 listOut.Add(new Fdef("returnInfo", XmlManagedMsg.PrimitiveType.PT_long, 11468286, false, false));
-                listOut.Add(new Fdef("processId", XmlManagedMsg.PrimitiveType.PT_int, 12535786, false, true));
+                listOut.Add(new Fdef("processId", XmlManagedMsg.PrimitiveType.Enum, 12535786, false, true));
                 listOut.Add(new Fdef("GUID", XmlManagedMsg.PrimitiveType.PT_long, 2199177, false, false));
-                listOut.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.PT_int, 13488114, false, true));
+                listOut.Add(new Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
             return listOut;
 		}
 		

@@ -312,7 +312,7 @@ namespace IndexingDataContract
                     {
                         // tagType is the only field whose last flag is true, and its type is
                         // EnumBase, unlike the other fields.
-                        return new Fdef("tagType", PrimitiveType.EnumBase, 11298292, false, true);
+                        return new Fdef("tagType", PrimitiveType.Enum, 11298292, false, true);
                     }
                     break;
 				case (3):
@@ -349,7 +349,7 @@ namespace IndexingDataContract
             l.Add(new Fdef("tagGUID", PrimitiveType.String, 10875171, false, false));
             l.Add(new Fdef("tagValue", PrimitiveType.Int32, 15831543, false, false));
             // This entry must carry the same type and flags as the tagType case in getFieldDef.
-            l.Add(new Fdef("tagType", PrimitiveType.EnumBase, 11298292, false, true));
+            l.Add(new Fdef("tagType", PrimitiveType.Enum, 11298292, false, true));
             l.Add(new Fdef("tagName", PrimitiveType.String, 11096389, false, false));
             l.Add(new Fdef("desc", PrimitiveType.String, 3079825, false, false));
             return l;

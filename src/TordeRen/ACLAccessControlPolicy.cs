@@ -150,12 +150,12 @@ namespace TordeRen {
             switch (fieldId%10) {
                 case 1: 
                     if (fieldId == 2331) {
-                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, (uint)2331, false, false);
+                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, 2331, false, false);
                     }
                     break;
                 case 7: 
                     if (fieldId == 9797197) {
-                        return new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, (uint)9797197, false, false);
+                        return new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, 9797197, false, false);
                     }
                     break;
             }
@@ -168,8 +168,8 @@ namespace TordeRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, (uint)9797197, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, (uint)2331, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, 9797197, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, 2331, false, false));
             return allFields;
         }
         
@@ -379,17 +379,17 @@ namespace TordeRen {
             switch (fieldId%10) {
                 case 1: 
                     if (fieldId == 2331) {
-                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, (uint)2331, false, false);
+                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, 2331, false, false);
                     }
                     break;
                 case 4: 
                     if (fieldId == 16135384) {
-                        return new XmlManagedMsg.Fdef("EmailAddress", XmlManagedMsg.PrimitiveType.STRING, (uint)16135384, false, false);
+                        return new XmlManagedMsg.Fdef("EmailAddress", XmlManagedMsg.PrimitiveType.STRING, 16135384, false, false);
                     }
                     break;
                 case 7: 
                     if (fieldId == 9797197) {
-                        return new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, (uint)9797197, false, false);
+                        return new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, 9797197, false, false);
                     }
                     break;
             }
@@ -401,9 +401,9 @@ namespace TordeRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, (uint)9797197, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, (uint)2331, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("EmailAddress", XmlManagedMsg.PrimitiveType.STRING, (uint)16135384, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DisplayName", XmlManagedMsg.PrimitiveType.STRING, 9797197, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.STRING, 2331, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("EmailAddress", XmlManagedMsg.PrimitiveType.STRING, 16135384, false, false));
             return allFields;
         }
         
@@ -595,12 +595,12 @@ namespace TordeRen {
             switch (fieldId%10) {
                 case 0: 
                     if (fieldId == 15568540) {
-                        return new XmlManagedMsg.Fdef("Grantee", XmlManagedMsg.PrimitiveType.STRUCT, (uint)15568540, false, false);
+                        return new XmlManagedMsg.Fdef("Grantee", XmlManagedMsg.PrimitiveType.STRUCT, 15568540, false, false);
                     }
                     break;
                 case 7: 
                     if (fieldId == 16228847) {
-                        return new XmlManagedMsg.Fdef("Permission", XmlManagedMsg.PrimitiveType.STRING, (uint)16228847, false, false);
+                        return new XmlManagedMsg.Fdef("Permission", XmlManagedMsg.PrimitiveType.STRING, 16228847, false, false);
                     }
                     break;
             }
@@ -613,8 +613,8 @@ namespace TordeRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("Permission", XmlManagedMsg.PrimitiveType.STRING, (uint)16228847, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("Grantee", XmlManagedMsg.PrimitiveType.STRUCT, (uint)15568540, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Permission", XmlManagedMsg.PrimitiveType.STRING, 16228847, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Grantee", XmlManagedMsg.PrimitiveType.STRUCT, 15568540, false, false));
             return allFields;
         }
         
@@ -764,7 +764,7 @@ namespace TordeRen {
             switch (fieldId%10) {
                 case 4: 
                     if (fieldId == 1954044) {
-                        return new XmlManagedMsg.Fdef("Grant", XmlManagedMsg.PrimitiveType.STRUCT, (uint)1954044, true, false);
+                        return new XmlManagedMsg.Fdef("Grant", XmlManagedMsg.PrimitiveType.STRUCT, 1954044, true, false);
                     }
                     break;
             }
@@ -773,7 +773,7 @@ namespace TordeRen {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("Grant", XmlManagedMsg.PrimitiveType.STRUCT, (uint)1954044, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Grant", XmlManagedMsg.PrimitiveType.STRUCT, 1954044, true, false));
             return allFields;
         }
         
@@ -944,12 +944,12 @@ namespace TordeRen {
             switch (fieldId%10) {
                 case 5: 
                     if (fieldId == 12009335) {
-                        return new XmlManagedMsg.Fdef("AccessControlList", XmlManagedMsg.PrimitiveType.STRUCT, (uint)12009335, false, false);
+                        return new XmlManagedMsg.Fdef("AccessControlList", XmlManagedMsg.PrimitiveType.STRUCT, 12009335, false, false);
                     }
                     break;
                 case 9: 
                     if (fieldId == 9503379) {
-                        return new XmlManagedMsg.Fdef("Owner", XmlManagedMsg.PrimitiveType.STRUCT, (uint)9503379, false, false);
+                        return new XmlManagedMsg.Fdef("Owner", XmlManagedMsg.PrimitiveType.STRUCT, 9503379, false, false);
                     }
                     break;
             }
@@ -961,8 +961,8 @@ namespace TordeRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("AccessControlList", XmlManagedMsg.PrimitiveType.STRUCT, (uint)12009335, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("Owner", XmlManagedMsg.PrimitiveType.STRUCT, (uint)9503379, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("AccessControlList", XmlManagedMsg.PrimitiveType.STRUCT, 12009335, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Owner", XmlManagedMsg.PrimitiveType.STRUCT, 9503379, false, false));
             return allFields;
         }
         

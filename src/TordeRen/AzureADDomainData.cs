@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using XmlManagedMsg = Microsoft.InfoNav.SDK.CS;
 namespace TordeRen
 {
     /// <summary>
@@ -14,7 +13,7 @@ namespace TordeRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_AzureADDomainData", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AzureADDomainData : Microsoft.InfoNav.SDK.CS.CSMessageBase
+    public class AzureADDomainData : CSMessageBase
     {
         /// <summary>
         /// Five bools and three strings, all starting at false or null. Because false is also a

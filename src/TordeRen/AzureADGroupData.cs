@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using XmlManagedMsg = Microsoft.InfoNav.SDK.CS;
 namespace TordeRen
 {
     /// <summary>
@@ -15,7 +14,7 @@ namespace TordeRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_AzureADGroupData", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AzureADGroupData : Microsoft.InfoNav.SDK.CS.CSMessageBase
+    public class AzureADGroupData : CSMessageBase
     {
         /// <summary>
         /// Backing stores start at their type defaults (null, false, 0, first enum value). The

@@ -11,7 +11,7 @@ namespace TordeRen
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_AzureADTenantData", Namespace="", IsNullable=false)]
-    public class AzureADTenantData : XmlManagedMsg.CSMessageBase
+    public class AzureADTenantData : CSMessageBase
     {
         
         /// <summary>

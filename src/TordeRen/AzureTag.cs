@@ -4,7 +4,7 @@ namespace TordeRen {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_AzureTag", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class AzureTag: XmlManagedMsg.CSMessageBase {
+	public class AzureTag: CSMessageBase {
 
 		/// <summary>
 		/// These flags start false and become true on the first property assignment. No member
@@ -154,7 +154,7 @@ namespace TordeRen {
 			switch ((fieldId % 10)) {
 			}
 			// This type has no nested message fields, so every id yields null.
-			return default(XmlManagedMsg.CSMessageBase);
+			return default(CSMessageBase);
 		}
 
 		public override int getNameToFieldId(string fieldName) {

@@ -11,7 +11,7 @@ namespace TordeRen {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_BigtableMetadata", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BigtableMetadata : XmlManagedMsg.CSMessageBase {
+    public class BigtableMetadata : CSMessageBase {
         
         private string tableIAmPolicyJsonField;
         

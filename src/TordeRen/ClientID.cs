@@ -11,7 +11,7 @@ namespace TordeRen {
             [System.SerializableAttribute()]
             [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ClientID", Namespace="", IsNullable=false)]
             [System.Runtime.Serialization.DataContractAttribute]
-            public class ClientID : XmlManagedMsg.CSMessageBase {
+            public class ClientID : CSMessageBase {
                 /// <summary>
                 /// Turns true only through the clientID setter, so a value of 0 that was set can be
                 /// told apart from one never set.

@@ -224,18 +224,18 @@ namespace TordeRen {
                     if (fieldId == 8199231) {
                         // The trailing flag is true only for the enum fields. The other flag is
                         // false for every field here.
-                        return new XmlManagedMsg.Fdef("extension", XmlManagedMsg.PrimitiveType.TSTR, 8199231u, false, false);
+                        return new XmlManagedMsg.Fdef("extension", XmlManagedMsg.PrimitiveType.TSTR, 8199231, false, false);
                     }
                     if (fieldId == 12641781) {
-                        return new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.ENUM, 12641781u, false, true);
+                        return new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.ENUM, 12641781, false, true);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3128557) {
-                        return new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557u, false, true);
+                        return new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557, false, true);
                     }
                     if (fieldId == 13406677) {
-                        return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.LONG, 13406677u, false, false);
+                        return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.LONG, 13406677, false, false);
                     }
                     return null;
             }
@@ -248,10 +248,10 @@ namespace TordeRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557u, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("extension", XmlManagedMsg.PrimitiveType.TSTR, 8199231u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.ENUM, 12641781u, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.LONG, 13406677u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("extension", XmlManagedMsg.PrimitiveType.TSTR, 8199231, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.ENUM, 12641781, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.LONG, 13406677, false, false));
             return fList;
         }
 

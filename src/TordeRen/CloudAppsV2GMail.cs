@@ -357,29 +357,29 @@ namespace TordeRen {
                     if (fieldId == 6224702) {
                         // Nested metadata fields are typed CLASS with both flags false. Only the
                         // itemType enum sets the last flag.
-                        return new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.CLASS, 6224702u, false, false);
+                        return new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.CLASS, 6224702, false, false);
                     }
                     if (fieldId == 9821692) {
-                        return new XmlManagedMsg.Fdef("calendarEvent", XmlManagedMsg.PrimitiveType.CLASS, 9821692u, false, false);
+                        return new XmlManagedMsg.Fdef("calendarEvent", XmlManagedMsg.PrimitiveType.CLASS, 9821692, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 12002336) {
-                        return new XmlManagedMsg.Fdef("contact", XmlManagedMsg.PrimitiveType.CLASS, 12002336u, false, false);
+                        return new XmlManagedMsg.Fdef("contact", XmlManagedMsg.PrimitiveType.CLASS, 12002336, false, false);
                     }
                     if (fieldId == 2064116) {
-                        return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.CLASS, 2064116u, false, false);
+                        return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.CLASS, 2064116, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3128557) {
-                        return new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557u, false, true);
+                        return new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557, false, true);
                     }
                     if (fieldId == 14186047) {
-                        return new XmlManagedMsg.Fdef("contactGroup", XmlManagedMsg.PrimitiveType.CLASS, 14186047u, false, false);
+                        return new XmlManagedMsg.Fdef("contactGroup", XmlManagedMsg.PrimitiveType.CLASS, 14186047, false, false);
                     }
                     if (fieldId == 15400967) {
-                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.CLASS, 15400967u, false, false);
+                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.CLASS, 15400967, false, false);
                     }
                     return null;
             }
@@ -392,13 +392,13 @@ namespace TordeRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557u, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.CLASS, 6224702u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("contactGroup", XmlManagedMsg.PrimitiveType.CLASS, 14186047u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("contact", XmlManagedMsg.PrimitiveType.CLASS, 12002336u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("calendarEvent", XmlManagedMsg.PrimitiveType.CLASS, 9821692u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.CLASS, 2064116u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.CLASS, 15400967u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.ENUM, 3128557, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.CLASS, 6224702, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("contactGroup", XmlManagedMsg.PrimitiveType.CLASS, 14186047, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("contact", XmlManagedMsg.PrimitiveType.CLASS, 12002336, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("calendarEvent", XmlManagedMsg.PrimitiveType.CLASS, 9821692, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.CLASS, 2064116, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.CLASS, 15400967, false, false));
             return fList;
         }
 

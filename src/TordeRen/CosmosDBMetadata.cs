@@ -254,12 +254,12 @@ namespace TordeRen {
 					return new Fdef("partitionKeyPath", PrimitiveType.String, 12417242, false, false);
 				}
 				if (fieldId == 11630122) {
-					return new Fdef("throughput", PrimitiveType.Int, 11630122, false, false);
+					return new Fdef("throughput", PrimitiveType.Long, 11630122, false, false);
 				}
 				return null;
 			case 3:
 				if (fieldId == 7785693) {
-					return new Fdef("sizeInKB", PrimitiveType.Int, 7785693, false, false);
+					return new Fdef("sizeInKB", PrimitiveType.Long, 7785693, false, false);
 				}
 				return null;
 			case 5:
@@ -277,7 +277,7 @@ namespace TordeRen {
 				return null;
 			case 9:
 				if (fieldId == 12283519) {
-					return new Fdef("numRows", PrimitiveType.Int, 12283519, false, false);
+					return new Fdef("numRows", PrimitiveType.Long, 12283519, false, false);
 				}
 				return null;
 			}
@@ -290,11 +290,11 @@ namespace TordeRen {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = new List<Fdef>();
 			fields.Add(new Fdef("metadata", PrimitiveType.String, 2980655, false, false));
-			fields.Add(new Fdef("numRows", PrimitiveType.Int, 12283519, false, false));
+			fields.Add(new Fdef("numRows", PrimitiveType.Long, 12283519, false, false));
 			fields.Add(new Fdef("partitionKeyPath", PrimitiveType.String, 12417242, false, false));
 			fields.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
-			fields.Add(new Fdef("throughput", PrimitiveType.Int, 11630122, false, false));
-			fields.Add(new Fdef("sizeInKB", PrimitiveType.Int, 7785693, false, false));
+			fields.Add(new Fdef("throughput", PrimitiveType.Long, 11630122, false, false));
+			fields.Add(new Fdef("sizeInKB", PrimitiveType.Long, 7785693, false, false));
 			fields.Add(new Fdef("other1", PrimitiveType.String, 16605985, false, false));
 			return fields;
 		}

@@ -10,7 +10,7 @@ namespace TordeRen
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DynamoDBMetadata", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
 
-public class DynamoDBMetadata : XmlManagedMsg.CSMessageBase
+public class DynamoDBMetadata : CSMessageBase
 	{
 	private string metadataField;
 	[System.Xml.Serialization.XmlAttributeAttribute()]

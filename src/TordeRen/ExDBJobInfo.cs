@@ -374,41 +374,41 @@ namespace TordeRen
                 case 6:
                     if (fieldId == 10794086)
                     {
-                        return new Fdef("subclientID", PrimitiveType.INT64, 10794086u, false, false);
+                        return new Fdef("subclientID", PrimitiveType.INT64, 10794086, false, false);
                     }
                     if (fieldId == 9903326)
                     {
                         // Bkuplvl is the only field whose last Fdef argument is true, and it is
                         // also the only enum-typed field here.
-                        return new Fdef("Bkuplvl", PrimitiveType.ENUMTYPE, 9903326u, false, true);
+                        return new Fdef("Bkuplvl", PrimitiveType.ENUMTYPE, 9903326, false, true);
                     }
                     return null;
 
                 case 4:
                     if (fieldId == 3369544)
                     {
-                        return new Fdef("endTime", PrimitiveType.UINT64, 3369544u, false, false);
+                        return new Fdef("endTime", PrimitiveType.UINT64, 3369544, false, false);
                     }
                     return null;
 
                 case 9:
                     if (fieldId == 3110339)
                     {
-                        return new Fdef("dbPath", PrimitiveType.STRING, 3110339u, false, false);
+                        return new Fdef("dbPath", PrimitiveType.STRING, 3110339, false, false);
                     }
                     return null;
 
                 case 7:
                     if (fieldId == 13629847)
                     {
-                        return new Fdef("fromTime", PrimitiveType.UINT64, 13629847u, false, false);
+                        return new Fdef("fromTime", PrimitiveType.UINT64, 13629847, false, false);
                     }
                     return null;
 
                 case 2:
                     if (fieldId == 4977462)
                     {
-                        return new Fdef("subclientName", PrimitiveType.STRING, 4977462u, false, false);
+                        return new Fdef("subclientName", PrimitiveType.STRING, 4977462, false, false);
                     }
                     return null;
             }
@@ -422,12 +422,12 @@ namespace TordeRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("subclientID", PrimitiveType.INT64, 10794086u, false, false));
-            list.Add(new Fdef("fromTime", PrimitiveType.UINT64, 13629847u, false, false));
-            list.Add(new Fdef("Bkuplvl", PrimitiveType.ENUMTYPE, 9903326u, false, true));
-            list.Add(new Fdef("endTime", PrimitiveType.UINT64, 3369544u, false, false));
-            list.Add(new Fdef("dbPath", PrimitiveType.STRING, 3110339u, false, false));
-            list.Add(new Fdef("subclientName", PrimitiveType.STRING, 4977462u, false, false));
+            list.Add(new Fdef("subclientID", PrimitiveType.INT64, 10794086, false, false));
+            list.Add(new Fdef("fromTime", PrimitiveType.UINT64, 13629847, false, false));
+            list.Add(new Fdef("Bkuplvl", PrimitiveType.ENUMTYPE, 9903326, false, true));
+            list.Add(new Fdef("endTime", PrimitiveType.UINT64, 3369544, false, false));
+            list.Add(new Fdef("dbPath", PrimitiveType.STRING, 3110339, false, false));
+            list.Add(new Fdef("subclientName", PrimitiveType.STRING, 4977462, false, false));
             return list;
         }
 

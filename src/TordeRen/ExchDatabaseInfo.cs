@@ -164,14 +164,14 @@ namespace TordeRen
                     {
                         // The last argument is true only for the enum field, which matches the
                         // pattern in the other records.
-                        return new Fdef("BkpOpt", PrimitiveType.ENUMTYPE, 12045324u, false, true);
+                        return new Fdef("BkpOpt", PrimitiveType.ENUMTYPE, 12045324, false, true);
                     }
                     return null;
 
                 case 8:
                     if (fieldId == 4025928)
                     {
-                        return new Fdef("EdbPath", PrimitiveType.STRING, 4025928u, false, false);
+                        return new Fdef("EdbPath", PrimitiveType.STRING, 4025928, false, false);
                     }
                     return null;
             }
@@ -185,8 +185,8 @@ namespace TordeRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("EdbPath", PrimitiveType.STRING, 4025928u, false, false));
-            list.Add(new Fdef("BkpOpt", PrimitiveType.ENUMTYPE, 12045324u, false, true));
+            list.Add(new Fdef("EdbPath", PrimitiveType.STRING, 4025928, false, false));
+            list.Add(new Fdef("BkpOpt", PrimitiveType.ENUMTYPE, 12045324, false, true));
             return list;
         }
 

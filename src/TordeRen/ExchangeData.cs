@@ -945,7 +945,7 @@ namespace TordeRen
                         case 15269260: // AttachmentCount
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -955,7 +955,7 @@ namespace TordeRen
                         case 14871820: // Subject
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -965,7 +965,7 @@ namespace TordeRen
                         case 16204710: // MsgFlags
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -975,7 +975,7 @@ namespace TordeRen
                         case 10646550: // objEntryID
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -991,7 +991,7 @@ namespace TordeRen
                         case 953701: // BCCRecipientInfo
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1005,7 +1005,7 @@ namespace TordeRen
                         case 16003773: // FromRecipientInfo
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1015,7 +1015,7 @@ namespace TordeRen
                         case 3471673: // MailboxDisplayName
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1029,7 +1029,7 @@ namespace TordeRen
                         case 1647164: // Categories
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1043,7 +1043,7 @@ namespace TordeRen
                         case 7559655: // CCRecipientInfo
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1053,7 +1053,7 @@ namespace TordeRen
                         case 16449665: // AttachmentList
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1067,7 +1067,7 @@ namespace TordeRen
                         case 2363276: // ToRecipientInfo
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1081,7 +1081,7 @@ namespace TordeRen
                         case 6598227: // parentGuid
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1095,7 +1095,7 @@ namespace TordeRen
                         case 10114258: // ToDisplayName
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1109,7 +1109,7 @@ namespace TordeRen
                         case 10790799: // ConvId
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -1119,7 +1119,7 @@ namespace TordeRen
                         case 13434519: // MsgClass
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();

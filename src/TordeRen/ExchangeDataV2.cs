@@ -1687,7 +1687,7 @@ namespace TordeRen
                     //3, 4718423
                     if (fieldId == 4718423)
                     {
-                        return new XmlManagedMsg.Fdef("msgModifiedTime", XmlManagedMsg.PrimitiveType.DateTime, 4718423, false, false);
+                        return new XmlManagedMsg.Fdef("msgModifiedTime", XmlManagedMsg.PrimitiveType.Long, 4718423, false, false);
                     }
                     //3, 111313
                     if (fieldId == 111313)
@@ -1834,7 +1834,7 @@ namespace TordeRen
             fieldIdList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
             fieldIdList.Add(new XmlManagedMsg.Fdef("srcAppGUID", XmlManagedMsg.PrimitiveType.String, 7029158, false, false));
             fieldIdList.Add(new XmlManagedMsg.Fdef("convId", XmlManagedMsg.PrimitiveType.String, 4176751, false, false));
-            fieldIdList.Add(new XmlManagedMsg.Fdef("msgModifiedTime", XmlManagedMsg.PrimitiveType.DateTime, 4718423, false, false));
+            fieldIdList.Add(new XmlManagedMsg.Fdef("msgModifiedTime", XmlManagedMsg.PrimitiveType.Long, 4718423, false, false));
             fieldIdList.Add(new XmlManagedMsg.Fdef("hasAttachment", XmlManagedMsg.PrimitiveType.Int, 1036125, false, false));
             fieldIdList.Add(new XmlManagedMsg.Fdef("attachmentList", XmlManagedMsg.PrimitiveType.String, 11809889, false, false));
             fieldIdList.Add(new XmlManagedMsg.Fdef("graphRestId", XmlManagedMsg.PrimitiveType.String, 6601469, false, false));
@@ -2392,7 +2392,7 @@ namespace TordeRen
                 case XmlManagedMsg.AttributeEnum.Serialize:
                     System.SerializableAttribute returnSerialAttrib0 = new System.SerializableAttribute();
                     return returnSerialAttrib0;
-                case XmlManagedMsg.AttributeEnum.Element:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute returnXmlRootAttrib0 = new XmlRootAttribute("IdxMetadata_ExchangeDataV2");
                     returnXmlRootAttrib0.Namespace = "";
                     returnXmlRootAttrib0.IsNullable = false;

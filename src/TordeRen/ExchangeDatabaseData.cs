@@ -12,7 +12,7 @@ namespace TordeRen {
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ExchangeDatabaseData", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class ExchangeDatabaseData : XmlManagedMsg.CSMessageBase {
+    public class ExchangeDatabaseData : CSMessageBase {
         private TordeRen.ExchDatabaseInfo dbInfoField;
 
         private TordeRen.MbxInfo mbxInfoField;
@@ -321,7 +321,7 @@ namespace TordeRen {
                 }
                 case 9: {
                     if (fieldId == 5038759) {
-                        return new Fdef("dbMetadataType", PrimitiveType.S_TYPE_ENUM, 5038759, false, true);
+                        return new Fdef("dbMetadataType", PrimitiveType.Enum, 5038759, false, true);
                     } else if (fieldId == 2124399) {
                         return new Fdef("extInfo", PrimitiveType.S_TYPE_COMPLEX, 2124399, false, false);
                     }
@@ -337,7 +337,7 @@ namespace TordeRen {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("dbMetadataType", PrimitiveType.S_TYPE_ENUM, 5038759, false, true));
+            fields.Add(new Fdef("dbMetadataType", PrimitiveType.Enum, 5038759, false, true));
             fields.Add(new Fdef("dbInfo", PrimitiveType.S_TYPE_COMPLEX, 2913868, false, false));
             fields.Add(new Fdef("mbxInfo", PrimitiveType.S_TYPE_COMPLEX, 1233, false, false));
             fields.Add(new Fdef("exDBJobInfo", PrimitiveType.S_TYPE_COMPLEX, 6389850, false, false));

@@ -215,21 +215,21 @@ namespace TordeRen
                 case 3:
                     if (fieldId == 2683503)
                     {
-                        return new Fdef("extentPath", PrimitiveType.STRING, 2683503u, false, false);
+                        return new Fdef("extentPath", PrimitiveType.STRING, 2683503, false, false);
                     }
                     return null;
 
                 case 6:
                     if (fieldId == 13035526)
                     {
-                        return new Fdef("extentsCount", PrimitiveType.INT64, 13035526u, false, false);
+                        return new Fdef("extentsCount", PrimitiveType.INT64, 13035526, false, false);
                     }
                     return null;
 
                 case 7:
                     if (fieldId == 2780747)
                     {
-                        return new Fdef("extentSize", PrimitiveType.INT64, 2780747u, false, false);
+                        return new Fdef("extentSize", PrimitiveType.INT64, 2780747, false, false);
                     }
                     return null;
             }
@@ -243,9 +243,9 @@ namespace TordeRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("extentsCount", PrimitiveType.INT64, 13035526u, false, false));
-            list.Add(new Fdef("extentSize", PrimitiveType.INT64, 2780747u, false, false));
-            list.Add(new Fdef("extentPath", PrimitiveType.STRING, 2683503u, false, false));
+            list.Add(new Fdef("extentsCount", PrimitiveType.INT64, 13035526, false, false));
+            list.Add(new Fdef("extentSize", PrimitiveType.INT64, 2780747, false, false));
+            list.Add(new Fdef("extentPath", PrimitiveType.STRING, 2683503, false, false));
             return list;
         }
 

@@ -12,7 +12,7 @@ namespace TordeRen {
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_FileSetData", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class FileSetData : XmlManagedMsg.CSMessageBase {
+    public class FileSetData : CSMessageBase {
         private long ReservedOption1Field;
 
         private string FileSetNameField;

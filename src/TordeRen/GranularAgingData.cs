@@ -11,7 +11,7 @@ namespace TordeRen {
             [System.SerializableAttribute()]
             [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GranularAgingData", Namespace="", IsNullable=false)]
             [System.Runtime.Serialization.DataContractAttribute]
-            public class GranularAgingData : XmlManagedMsg.CSMessageBase {
+            public class GranularAgingData : CSMessageBase {
                 /// <summary>
                 /// Each Specified flag turns true only through its property setter and is never
                 /// reset by this class, so a message that has been read stays marked as set.

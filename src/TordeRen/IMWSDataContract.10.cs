@@ -564,7 +564,7 @@ namespace TordeRen
 				return null;
 			case 6:
 				if (fieldId == 3110986) {
-					return new XmlManagedMsg.Fdef("numAttachments", XmlManagedMsg.PrimitiveType.U32, 3110986, false, false);
+					return new XmlManagedMsg.Fdef("numAttachments", XmlManagedMsg.PrimitiveType.Int, 3110986, false, false);
 				}
 				return null;
 			case 8:
@@ -590,7 +590,7 @@ namespace TordeRen
 			fields.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.string_t, 4630438, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("issueType", XmlManagedMsg.PrimitiveType.string_t, 235443, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("updatedTime", XmlManagedMsg.PrimitiveType.string_t, 643624, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("numAttachments", XmlManagedMsg.PrimitiveType.U32, 3110986, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("numAttachments", XmlManagedMsg.PrimitiveType.Int, 3110986, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.string_t, 3355, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("assignee", XmlManagedMsg.PrimitiveType.string_t, 15994319, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.string_t, 757605, false, false));

@@ -552,55 +552,55 @@ namespace TordeRen
                 case 0:
                     if (fieldId == 2831050)
                     {
-                        return new XmlManagedMsg.Fdef("Partition", XmlManagedMsg.PrimitiveType.Class, 2831050u, true, false);
+                        return new XmlManagedMsg.Fdef("Partition", XmlManagedMsg.PrimitiveType.Class, 2831050, true, false);
                     }
                     if (fieldId == 13254190)
                     {
-                        return new XmlManagedMsg.Fdef("diskSignaturePart", XmlManagedMsg.PrimitiveType.String, 13254190u, false, false);
+                        return new XmlManagedMsg.Fdef("diskSignaturePart", XmlManagedMsg.PrimitiveType.String, 13254190, false, false);
                     }
                     if (fieldId == 13596890)
                     {
-                        return new XmlManagedMsg.Fdef("Capacity", XmlManagedMsg.PrimitiveType.Long, 13596890u, false, false);
+                        return new XmlManagedMsg.Fdef("Capacity", XmlManagedMsg.PrimitiveType.Long, 13596890, false, false);
                     }
                     if (fieldId == 3575610)
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
                     }
                     if (fieldId == 7375390)
                     {
-                        return new XmlManagedMsg.Fdef("sysHivePresent", XmlManagedMsg.PrimitiveType.Bool, 7375390u, false, false);
+                        return new XmlManagedMsg.Fdef("sysHivePresent", XmlManagedMsg.PrimitiveType.Bool, 7375390, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 5823305)
                     {
-                        return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.UInt, 5823305u, false, false);
+                        return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.UInt, 5823305, false, false);
                     }
                     if (fieldId == 9101735)
                     {
-                        return new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.String, 9101735u, false, false);
+                        return new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.String, 9101735, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     if (fieldId == 2199177)
                     {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177u, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 7175098)
                     {
-                        return new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.Bool, 7175098u, false, false);
+                        return new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.Bool, 7175098, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12470849)
                     {
-                        return new XmlManagedMsg.Fdef("isSystemReserved", XmlManagedMsg.PrimitiveType.Bool, 12470849u, false, false);
+                        return new XmlManagedMsg.Fdef("isSystemReserved", XmlManagedMsg.PrimitiveType.Bool, 12470849, false, false);
                     }
                     return null;
             }
@@ -613,17 +613,17 @@ namespace TordeRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.UInt, 5823305u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("diskSignaturePart", XmlManagedMsg.PrimitiveType.String, 13254190u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("Capacity", XmlManagedMsg.PrimitiveType.Long, 13596890u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.Bool, 7175098u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.String, 9101735u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sysHivePresent", XmlManagedMsg.PrimitiveType.Bool, 7375390u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isSystemReserved", XmlManagedMsg.PrimitiveType.Bool, 12470849u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("Partition", XmlManagedMsg.PrimitiveType.Class, 2831050u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.UInt, 5823305, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("diskSignaturePart", XmlManagedMsg.PrimitiveType.String, 13254190, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Capacity", XmlManagedMsg.PrimitiveType.Long, 13596890, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.Bool, 7175098, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fsType", XmlManagedMsg.PrimitiveType.String, 9101735, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sysHivePresent", XmlManagedMsg.PrimitiveType.Bool, 7375390, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isSystemReserved", XmlManagedMsg.PrimitiveType.Bool, 12470849, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Partition", XmlManagedMsg.PrimitiveType.Class, 2831050, true, false));
             return fields;
         }
         /// <summary>
@@ -977,19 +977,19 @@ namespace TordeRen
                 case 2:
                     if (fieldId == 8906482)
                     {
-                        return new XmlManagedMsg.Fdef("GuestVolume", XmlManagedMsg.PrimitiveType.Class, 8906482u, true, false);
+                        return new XmlManagedMsg.Fdef("GuestVolume", XmlManagedMsg.PrimitiveType.Class, 8906482, true, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 8423896)
                     {
-                        return new XmlManagedMsg.Fdef("isDriveLetterListValid", XmlManagedMsg.PrimitiveType.Bool, 8423896u, false, false);
+                        return new XmlManagedMsg.Fdef("isDriveLetterListValid", XmlManagedMsg.PrimitiveType.Bool, 8423896, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 8004469)
                     {
-                        return new XmlManagedMsg.Fdef("GuestDisk", XmlManagedMsg.PrimitiveType.Class, 8004469u, true, false);
+                        return new XmlManagedMsg.Fdef("GuestDisk", XmlManagedMsg.PrimitiveType.Class, 8004469, true, false);
                     }
                     return null;
             }
@@ -1001,9 +1001,9 @@ namespace TordeRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("isDriveLetterListValid", XmlManagedMsg.PrimitiveType.Bool, 8423896u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GuestVolume", XmlManagedMsg.PrimitiveType.Class, 8906482u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("GuestDisk", XmlManagedMsg.PrimitiveType.Class, 8004469u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("isDriveLetterListValid", XmlManagedMsg.PrimitiveType.Bool, 8423896, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GuestVolume", XmlManagedMsg.PrimitiveType.Class, 8906482, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("GuestDisk", XmlManagedMsg.PrimitiveType.Class, 8004469, true, false));
             return fields;
         }
         /// <summary>

@@ -8,7 +8,7 @@ namespace TordeRen {
     [DataContract]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudAppsV2Detail", Namespace = "", IsNullable = false)]
-    public class CloudAppsV2Detail : XmlManagedMsg.CSMessageBase {
+    public class CloudAppsV2Detail : CSMessageBase {
         
         private CloudAppsV2GMail gmailField;
 
@@ -441,7 +441,7 @@ namespace TordeRen {
     [DataContract]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudAppsV2", Namespace = "", IsNullable = false)]
-    public class CloudAppsV2 : XmlManagedMsg.CSMessageBase
+    public class CloudAppsV2 : CSMessageBase
     {        
         private MbxInfo mbxInfoField;
 

@@ -13,7 +13,7 @@ namespace TordeRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SrcTeamInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SrcTeamInfo : global::XmlManagedMsg.CSMessageBase
+    public class SrcTeamInfo : global::CSMessageBase
     {
         private string srcTeamSmtpAddressField;
 
@@ -279,7 +279,7 @@ namespace TordeRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsGroupData", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TeamsGroupData : global::XmlManagedMsg.CSMessageBase
+    public class TeamsGroupData : global::CSMessageBase
     {
         private string teamVisibilityField;
 
@@ -473,7 +473,7 @@ namespace TordeRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsChannelUsersData", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TeamsChannelUsersData : global::XmlManagedMsg.CSMessageBase
+    public class TeamsChannelUsersData : global::CSMessageBase
     {
         private string userSmtpAddressField;
 
@@ -711,7 +711,7 @@ namespace TordeRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsChannelData", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TeamsChannelData : global::XmlManagedMsg.CSMessageBase
+    public class TeamsChannelData : global::CSMessageBase
     {
         private bool isDefaultChannelField;
 

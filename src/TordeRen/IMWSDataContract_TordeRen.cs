@@ -438,51 +438,51 @@ namespace TordeRen {
             switch(fieldId % 10) {
                 case 1:
                     if (fieldId == 13171241) {
-                        return new XmlManagedMsg.Fdef("aspName", XmlManagedMsg.PrimitiveType.STRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("aspName", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
                     }
                     if (fieldId == 9963581) {
-                        return new XmlManagedMsg.Fdef("sourceVersion", XmlManagedMsg.PrimitiveType.STRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("sourceVersion", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
                     }
                     if (fieldId == 7315921) {
-                        return new XmlManagedMsg.Fdef("reservedLongLong1", XmlManagedMsg.PrimitiveType.LONG, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("reservedLongLong1", XmlManagedMsg.PrimitiveType.LONG, fieldId, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 7315922) {
-                        return new XmlManagedMsg.Fdef("reservedLongLong2", XmlManagedMsg.PrimitiveType.LONG, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("reservedLongLong2", XmlManagedMsg.PrimitiveType.LONG, fieldId, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 3765993) {
-                        return new XmlManagedMsg.Fdef("streamNumber", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("streamNumber", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LONG, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LONG, fieldId, false, false);
                     }
                     if (fieldId == 7651695) {
-                        return new XmlManagedMsg.Fdef("streamCount", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("streamCount", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 14569976) {
-                        return new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
                     }
                     if (fieldId == 1295636) {
                         // The fourth argument is true only for objects, the one list field. Its
                         // element type is STRING.
-                        return new XmlManagedMsg.Fdef("objects", XmlManagedMsg.PrimitiveType.STRING, (uint) fieldId, true, false);
+                        return new XmlManagedMsg.Fdef("objects", XmlManagedMsg.PrimitiveType.STRING, fieldId, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15156517) {
                         // The fifth argument is true only for commandType, the one enum-typed
                         // field.
-                        return new XmlManagedMsg.Fdef("commandType", XmlManagedMsg.PrimitiveType.ENUM, (uint) fieldId, false, true);
+                        return new XmlManagedMsg.Fdef("commandType", XmlManagedMsg.PrimitiveType.ENUM, fieldId, false, true);
                     }
                     if (fieldId == 14569977) {
-                        return new XmlManagedMsg.Fdef("reservedString2", XmlManagedMsg.PrimitiveType.STRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("reservedString2", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
                     }
                     break;
             }
@@ -789,10 +789,10 @@ namespace TordeRen {
             switch(fieldId % 10) {
                 case 9:
                     if (fieldId == 6653469) {
-                        return new XmlManagedMsg.Fdef("checksumType", XmlManagedMsg.PrimitiveType.STRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("checksumType", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
                     }
                     if (fieldId == 10181699) {
-                        return new XmlManagedMsg.Fdef("checksum", XmlManagedMsg.PrimitiveType.STRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("checksum", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
                     }
                     break;
             }

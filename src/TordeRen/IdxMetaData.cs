@@ -17,7 +17,7 @@ namespace TordeRen
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_IdxMetaData", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class IdxMetaData : XmlManagedMsg.CSMessageBase {
+	public class IdxMetaData : CSMessageBase {
 		
 		private MountSnapInfo liveBrowseMetadataField;
 		/// <summary>

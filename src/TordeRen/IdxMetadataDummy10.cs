@@ -11,7 +11,7 @@ namespace TordeRen {
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_IdxMetadataDummy10", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class IdxMetadataDummy10 : XmlManagedMsg.CSMessageBase {
+    public class IdxMetadataDummy10 : CSMessageBase {
         /// <summary>
         /// The class number must remain distinct from those of the other contracts.
         /// </summary>

@@ -11,7 +11,7 @@ namespace TordeRen {
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_IdxMetadataDummy9", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class IdxMetadataDummy9 : XmlManagedMsg.CSMessageBase {
+    public class IdxMetadataDummy9 : CSMessageBase {
         /// <summary>
         /// The class number must remain distinct from those of the other contracts.
         /// </summary>

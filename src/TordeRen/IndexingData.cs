@@ -1570,7 +1570,7 @@ namespace TordeRen {
                         // objBackupType is one of the three fields whose last flag is true. The
                         // others are cassandraFileType and hbaseFileType, and all three are the
                         // enum-typed properties.
-                        return new XmlManagedMsg.Fdef("objBackupType", XmlManagedMsg.PrimitiveType.CLASSREF, 11061363, false, true);
+                        return new XmlManagedMsg.Fdef("objBackupType", XmlManagedMsg.PrimitiveType.Enum, 11061363, false, true);
                     }
                     if (fieldId == 11586243) {
                         return new XmlManagedMsg.Fdef("depth", XmlManagedMsg.PrimitiveType.INT64, 11586243, false, false);
@@ -1593,7 +1593,7 @@ namespace TordeRen {
                         return new XmlManagedMsg.Fdef("markedAsInfected", XmlManagedMsg.PrimitiveType.BOOLEAN, 8747794, false, false);
                     }
                     if (fieldId == 1982654) {
-                        return new XmlManagedMsg.Fdef("cassandraFileType", XmlManagedMsg.PrimitiveType.CLASSREF, 1982654, false, true);
+                        return new XmlManagedMsg.Fdef("cassandraFileType", XmlManagedMsg.PrimitiveType.Enum, 1982654, false, true);
                     }
                     if (fieldId == 10273074) {
                         return new XmlManagedMsg.Fdef("ralnovanMetadata", XmlManagedMsg.PrimitiveType.UNKNOWN, 10273074, false, false);
@@ -1620,7 +1620,7 @@ namespace TordeRen {
                         return new XmlManagedMsg.Fdef("NASinode", XmlManagedMsg.PrimitiveType.INT64, 11420907, false, false);
                     }
                     if (fieldId == 14977327) {
-                        return new XmlManagedMsg.Fdef("hbaseFileType", XmlManagedMsg.PrimitiveType.CLASSREF, 14977327, false, true);
+                        return new XmlManagedMsg.Fdef("hbaseFileType", XmlManagedMsg.PrimitiveType.Enum, 14977327, false, true);
                     }
                     if (fieldId == 16677107) {
                         return new XmlManagedMsg.Fdef("fileCount", XmlManagedMsg.PrimitiveType.INT64, 16677107, false, false);
@@ -1681,7 +1681,7 @@ namespace TordeRen {
             fieldDefs.Add(new XmlManagedMsg.Fdef("NASinode", XmlManagedMsg.PrimitiveType.INT64, 11420907, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.SSTRING, 2872941, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("restoreGroupingGuid", XmlManagedMsg.PrimitiveType.SSTRING, 1912794, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("hbaseFileType", XmlManagedMsg.PrimitiveType.CLASSREF, 14977327, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("hbaseFileType", XmlManagedMsg.PrimitiveType.Enum, 14977327, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef("folderCount", XmlManagedMsg.PrimitiveType.INT64, 907585, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("fileCount", XmlManagedMsg.PrimitiveType.INT64, 16677107, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("chunkId", XmlManagedMsg.PrimitiveType.INT64, 2442344, false, false));
@@ -1692,8 +1692,8 @@ namespace TordeRen {
             fieldDefs.Add(new XmlManagedMsg.Fdef("markedAsInfected", XmlManagedMsg.PrimitiveType.BOOLEAN, 8747794, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("objectGUID", XmlManagedMsg.PrimitiveType.SSTRING, 9468488, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("folderSizeForJob", XmlManagedMsg.PrimitiveType.INT64, 12141731, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("objBackupType", XmlManagedMsg.PrimitiveType.CLASSREF, 11061363, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cassandraFileType", XmlManagedMsg.PrimitiveType.CLASSREF, 1982654, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("objBackupType", XmlManagedMsg.PrimitiveType.Enum, 11061363, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cassandraFileType", XmlManagedMsg.PrimitiveType.Enum, 1982654, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef("fileAccessTime", XmlManagedMsg.PrimitiveType.INT64, 545005, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("restoreGroup", XmlManagedMsg.PrimitiveType.BOOLEAN, 16161937, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("symLinkTargetPath", XmlManagedMsg.PrimitiveType.SSTRING, 16717719, false, false));

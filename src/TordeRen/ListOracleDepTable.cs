@@ -12,7 +12,7 @@ namespace TordeRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_ListOracleDepTable", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ListOracleDepTable : TordeRen.CSMessageBase
+    public class ListOracleDepTable : CSMessageBase
     {
         private System.Collections.Generic.List<OracleDepTable> depTablesField;
 

@@ -13,7 +13,7 @@ namespace TordeRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_MSSQLExtentInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MSSQLExtentInfo : TordeRen.CSMessageBase
+    public class MSSQLExtentInfo : CSMessageBase
     {
         private long extentsCountField;
 

@@ -280,7 +280,7 @@ namespace TordeRen
                         case 5740734: // smtpAddress
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -294,7 +294,7 @@ namespace TordeRen
                         case 3373707: // name
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();
@@ -304,7 +304,7 @@ namespace TordeRen
                         case 2199177: // GUID
                             switch(attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute: 
+                                case AttributeEnum.XmlAttribute: 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DataMemberAttribute: 
                                     return new IMWSDataMember();

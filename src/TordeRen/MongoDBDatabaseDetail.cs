@@ -504,44 +504,44 @@ namespace TordeRen
 				case 0:
 					if (fieldId == 5746900)
 					{
-						return new XmlManagedMsg.Fdef("parentReplicaSet", (XmlManagedMsg.PrimitiveType)8, 5746900u, false, false);
+						return new XmlManagedMsg.Fdef("parentReplicaSet", (XmlManagedMsg.PrimitiveType)8, 5746900, false, false);
 					}					
 				break;
 				case 3:
 					if (fieldId == 11756603)
 					{
 						// The fourth argument is true only for the two list fields.
-						return new XmlManagedMsg.Fdef("mongoDBShardDetailList", (XmlManagedMsg.PrimitiveType)13, 11756603u, true, false);
+						return new XmlManagedMsg.Fdef("mongoDBShardDetailList", (XmlManagedMsg.PrimitiveType)13, 11756603, true, false);
 					}					
 				break;
 				case 4:
 					if (fieldId == 4837524)
 					{
-						return new XmlManagedMsg.Fdef("isSystemDatabase", (XmlManagedMsg.PrimitiveType)11, 4837524u, false, false);
+						return new XmlManagedMsg.Fdef("isSystemDatabase", (XmlManagedMsg.PrimitiveType)11, 4837524, false, false);
 					}					
 				break;
 				case 7:
 					if (fieldId == 14820467)
 					{
-						return new XmlManagedMsg.Fdef("isSharded", (XmlManagedMsg.PrimitiveType)11, 14820467u, false, false);
+						return new XmlManagedMsg.Fdef("isSharded", (XmlManagedMsg.PrimitiveType)11, 14820467, false, false);
 					}					
 					if (fieldId == 3050537)
 					{
-						return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537u, false, false);
+						return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537, false, false);
 					}					
 					if (fieldId == 3247997)
 					{
-						return new XmlManagedMsg.Fdef("sizeOnDisk", (XmlManagedMsg.PrimitiveType)5, 3247997u, false, false);
+						return new XmlManagedMsg.Fdef("sizeOnDisk", (XmlManagedMsg.PrimitiveType)5, 3247997, false, false);
 					}					
 					if (fieldId == 19807)
 					{
-						return new XmlManagedMsg.Fdef("mongoDBCollectionDetailList", (XmlManagedMsg.PrimitiveType)13, 19807u, true, false);
+						return new XmlManagedMsg.Fdef("mongoDBCollectionDetailList", (XmlManagedMsg.PrimitiveType)13, 19807, true, false);
 					}					
 				break;
 				case 9:
 					if (fieldId == 7468359)
 					{
-						return new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", (XmlManagedMsg.PrimitiveType)11, 7468359u, false, false);
+						return new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", (XmlManagedMsg.PrimitiveType)11, 7468359, false, false);
 					}					
 				break;
 			}
@@ -556,14 +556,14 @@ namespace TordeRen
 			// The order here differs from the declaration order: the list fields come last. A new
 			// list is built on each call.
 			System.Collections.Generic.List<Fdef> allFdefs = new System.Collections.Generic.List<Fdef>();
-			allFdefs.Add(new XmlManagedMsg.Fdef("isSharded", (XmlManagedMsg.PrimitiveType)11, 14820467u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("parentReplicaSet", (XmlManagedMsg.PrimitiveType)8, 5746900u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", (XmlManagedMsg.PrimitiveType)11, 7468359u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("sizeOnDisk", (XmlManagedMsg.PrimitiveType)5, 3247997u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("isSystemDatabase", (XmlManagedMsg.PrimitiveType)11, 4837524u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("mongoDBShardDetailList", (XmlManagedMsg.PrimitiveType)13, 11756603u, true, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("mongoDBCollectionDetailList", (XmlManagedMsg.PrimitiveType)13, 19807u, true, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("isSharded", (XmlManagedMsg.PrimitiveType)11, 14820467, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("parentReplicaSet", (XmlManagedMsg.PrimitiveType)8, 5746900, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", (XmlManagedMsg.PrimitiveType)11, 7468359, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("sizeOnDisk", (XmlManagedMsg.PrimitiveType)5, 3247997, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("isSystemDatabase", (XmlManagedMsg.PrimitiveType)11, 4837524, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("mongoDBShardDetailList", (XmlManagedMsg.PrimitiveType)13, 11756603, true, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("mongoDBCollectionDetailList", (XmlManagedMsg.PrimitiveType)13, 19807, true, false));
 			return allFdefs;
 		}
 

@@ -245,19 +245,19 @@ namespace TordeRen
 				case 1:
 					if (fieldId == 10690441)
 					{
-						return new XmlManagedMsg.Fdef("shardName", (XmlManagedMsg.PrimitiveType)8, 10690441u, false, false);
+						return new XmlManagedMsg.Fdef("shardName", (XmlManagedMsg.PrimitiveType)8, 10690441, false, false);
 					}					
 				break;
 				case 3:
 					if (fieldId == 3530753)
 					{
-						return new XmlManagedMsg.Fdef("size", (XmlManagedMsg.PrimitiveType)5, 3530753u, false, false);
+						return new XmlManagedMsg.Fdef("size", (XmlManagedMsg.PrimitiveType)5, 3530753, false, false);
 					}					
 				break;
 				case 4:
 					if (fieldId == 11264284)
 					{
-						return new XmlManagedMsg.Fdef("storageSize", (XmlManagedMsg.PrimitiveType)5, 11264284u, false, false);
+						return new XmlManagedMsg.Fdef("storageSize", (XmlManagedMsg.PrimitiveType)5, 11264284, false, false);
 					}					
 				break;
 			}
@@ -271,9 +271,9 @@ namespace TordeRen
 		{
 			// A new list is built on each call, so callers may modify it.
 			System.Collections.Generic.List<Fdef> allFdefs = new System.Collections.Generic.List<Fdef>();
-			allFdefs.Add(new XmlManagedMsg.Fdef("size", (XmlManagedMsg.PrimitiveType)5, 3530753u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("storageSize", (XmlManagedMsg.PrimitiveType)5, 11264284u, false, false));
-			allFdefs.Add(new XmlManagedMsg.Fdef("shardName", (XmlManagedMsg.PrimitiveType)8, 10690441u, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("size", (XmlManagedMsg.PrimitiveType)5, 3530753, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("storageSize", (XmlManagedMsg.PrimitiveType)5, 11264284, false, false));
+			allFdefs.Add(new XmlManagedMsg.Fdef("shardName", (XmlManagedMsg.PrimitiveType)8, 10690441, false, false));
 			return allFdefs;
 		}
 

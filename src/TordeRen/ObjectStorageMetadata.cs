@@ -116,7 +116,7 @@ namespace TordeRen
             case 9:
             // This entry must match the one built in getAllFields, since both describe the same
             // field.
-            if (fieldId==9891609) { return new XmlManagedMsg.Fdef("objectType",XmlManagedMsg.PrimitiveType.FldEnum,9891609,false,true) ; }
+            if (fieldId==9891609) { return new XmlManagedMsg.Fdef("objectType",XmlManagedMsg.PrimitiveType.Enum,9891609,false,true) ; }
             break;
             }
             return null;
@@ -125,7 +125,7 @@ namespace TordeRen
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flds = new List<XmlManagedMsg.Fdef>();
-            flds.Add(new XmlManagedMsg.Fdef("objectType",XmlManagedMsg.PrimitiveType.FldEnum,9891609,false,true)) ;
+            flds.Add(new XmlManagedMsg.Fdef("objectType",XmlManagedMsg.PrimitiveType.Enum,9891609,false,true)) ;
             return flds;
         }
 

@@ -17,9 +17,6 @@ namespace TordeRen {
     [System.Runtime.Serialization.DataContractAttribute()]
     public class OktaCommonData: CSMessageBase {    
         private string displayNameField;
-        /// <summary>
-        /// Signed int, described as PrimitiveType.Uint32 in its Fdef, as is lastUpdatedTime.
-        /// </summary>
         private int createdTimeField;
         private int lastUpdatedTimeField;
         private string blobPathField;
@@ -373,7 +370,7 @@ namespace TordeRen {
                 }
                 case 7: {
                     if(fieldId == 13406677) {
-                        return new XmlManagedMsg.Fdef("createdTime", PrimitiveType.Uint32, 13406677, false, false);
+                        return new XmlManagedMsg.Fdef("createdTime", PrimitiveType.Int, 13406677, false, false);
                     }
                     if(fieldId == 13141287) {
                         return new XmlManagedMsg.Fdef("contentHash", PrimitiveType.String, 13141287, false, false);
@@ -382,7 +379,7 @@ namespace TordeRen {
                 }
                 case 8: {
                     if(fieldId == 6852018) {
-                        return new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Uint32, 6852018, false, false);
+                        return new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Int, 6852018, false, false);
                     }
                     break;
                 }
@@ -399,8 +396,8 @@ namespace TordeRen {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("displayName", PrimitiveType.String, 2872941, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("createdTime", PrimitiveType.Uint32, 13406677, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Uint32, 6852018, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("createdTime", PrimitiveType.Int, 13406677, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Int, 6852018, false, false));
             fields.Add(new XmlManagedMsg.Fdef("blobPath", PrimitiveType.String, 4780386, false, false));
             fields.Add(new XmlManagedMsg.Fdef("id", PrimitiveType.String, 3355, false, false));
             fields.Add(new XmlManagedMsg.Fdef("taskId", PrimitiveType.String, 8319360, false, false));

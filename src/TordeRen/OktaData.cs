@@ -340,7 +340,7 @@ namespace TordeRen
             if (fieldId==15998972) { return new XmlManagedMsg.Fdef("policyData",XmlManagedMsg.PrimitiveType.Other,15998972,false,false) ; }
             break;
             case 3:
-            if (fieldId==810193) { return new XmlManagedMsg.Fdef("objType",XmlManagedMsg.PrimitiveType.FldEnum,810193,false,true) ; }
+            if (fieldId==810193) { return new XmlManagedMsg.Fdef("objType",XmlManagedMsg.PrimitiveType.Enum,810193,false,true) ; }
             break;
             case 6:
             if (fieldId==8185716) { return new XmlManagedMsg.Fdef("tenantData",XmlManagedMsg.PrimitiveType.Other,8185716,false,false) ; }
@@ -360,7 +360,7 @@ namespace TordeRen
             List<XmlManagedMsg.Fdef> flds = new List<XmlManagedMsg.Fdef>();
             // The list order here differs from the id switches and the declaration order. Callers
             // that iterate this list see objType first.
-            flds.Add(new XmlManagedMsg.Fdef("objType",XmlManagedMsg.PrimitiveType.FldEnum,810193,false,true)) ;
+            flds.Add(new XmlManagedMsg.Fdef("objType",XmlManagedMsg.PrimitiveType.Enum,810193,false,true)) ;
             flds.Add(new XmlManagedMsg.Fdef("userData",XmlManagedMsg.PrimitiveType.Other,1470997,false,false)) ;
             flds.Add(new XmlManagedMsg.Fdef("commonData",XmlManagedMsg.PrimitiveType.Other,9609269,false,false)) ;
             flds.Add(new XmlManagedMsg.Fdef("tenantData",XmlManagedMsg.PrimitiveType.Other,8185716,false,false)) ;

@@ -12,7 +12,7 @@ namespace TordeRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_OracleDepTable", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OracleDepTable : TordeRen.CSMessageBase
+    public class OracleDepTable : CSMessageBase
     {
         private string userField;
 

@@ -271,30 +271,30 @@ namespace TordeRen {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 16400120)) {
-                        return new XmlManagedMsg.Fdef("newDirName", XmlManagedMsg.PrimitiveType.DT_CHARP, 16400120U, false, false);
+                        return new XmlManagedMsg.Fdef("newDirName", XmlManagedMsg.PrimitiveType.DT_CHARP, 16400120, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 2109042)) {
-                        return new XmlManagedMsg.Fdef("searchServiceAppDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2109042U, false, false);
+                        return new XmlManagedMsg.Fdef("searchServiceAppDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2109042, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 11256366)) {
-                        return new XmlManagedMsg.Fdef("newServerName", XmlManagedMsg.PrimitiveType.DT_CHARP, 11256366U, false, false);
+                        return new XmlManagedMsg.Fdef("newServerName", XmlManagedMsg.PrimitiveType.DT_CHARP, 11256366, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 12057038)) {
-                        return new XmlManagedMsg.Fdef("applicationDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 12057038U, false, false);
+                        return new XmlManagedMsg.Fdef("applicationDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 12057038, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 2096869)) {
-                        return new XmlManagedMsg.Fdef("crawlDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2096869U, false, false);
+                        return new XmlManagedMsg.Fdef("crawlDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2096869, false, false);
                     }
                     else if ((fieldId == 670979)) {
-                        return new XmlManagedMsg.Fdef("serviceInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 670979U, false, false);
+                        return new XmlManagedMsg.Fdef("serviceInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 670979, false, false);
                     }
                     break;
             }
@@ -315,12 +315,12 @@ namespace TordeRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdList.Add(new XmlManagedMsg.Fdef("newDirName", XmlManagedMsg.PrimitiveType.DT_CHARP, 16400120U, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("newServerName", XmlManagedMsg.PrimitiveType.DT_CHARP, 11256366U, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("searchServiceAppDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2109042U, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("serviceInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 670979U, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("applicationDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 12057038U, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("crawlDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2096869U, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("newDirName", XmlManagedMsg.PrimitiveType.DT_CHARP, 16400120, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("newServerName", XmlManagedMsg.PrimitiveType.DT_CHARP, 11256366, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("searchServiceAppDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2109042, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("serviceInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 670979, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("applicationDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 12057038, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("crawlDB", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2096869, false, false));
             return fdList;
         }
         

@@ -148,12 +148,12 @@ namespace TordeRen {
             switch ((fieldId % 10)) {
                 case 8:
                     if ((fieldId == 2913868)) {
-                        return new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2913868U, false, false);
+                        return new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2913868, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 10865659)) {
-                        return new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.DT_CHARP, 10865659U, false, false);
+                        return new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.DT_CHARP, 10865659, false, false);
                     }
                     break;
             }
@@ -162,8 +162,8 @@ namespace TordeRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdList.Add(new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.DT_CHARP, 10865659U, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2913868U, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.DT_CHARP, 10865659, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("dbInfo", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 2913868, false, false));
             return fdList;
         }
         

@@ -3,7 +3,7 @@ namespace TordeRen
 	[global::System.Serializable()]
 	[global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SRMFSData", Namespace = "", IsNullable = false)]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class SRMFSData : global::XmlManagedMsg.CSMessageBase
+	public class SRMFSData : global::CSMessageBase
 	{
 		/// <summary>
 		/// Each value field is paired with a public ...FieldSpecified flag. The flag starts false

@@ -258,9 +258,7 @@ namespace TordeRen
                     if (fieldId == 13869542) { return new XmlManagedMsg.Fdef("childTableNameGuid", XmlManagedMsg.PrimitiveType.Pstr, 13869542, false, false); }
                     break;
                  case 3:
-                    // relType is the only field described as Pint with the last flag true, which
-                    // sets it apart from the string fields of this class.
-                    if (fieldId == 16369523) { return new XmlManagedMsg.Fdef("relType", XmlManagedMsg.PrimitiveType.Pint, 16369523, false, true); }
+                    if (fieldId == 16369523) { return new XmlManagedMsg.Fdef("relType", XmlManagedMsg.PrimitiveType.Enum, 16369523, false, true); }
                     break;
                  case 9:
                     if (fieldId == 1823689) { return new XmlManagedMsg.Fdef("primaryColName", XmlManagedMsg.PrimitiveType.Pstr, 1823689, false, false); }
@@ -275,7 +273,7 @@ namespace TordeRen
                 fdefList.Add(new XmlManagedMsg.Fdef("relName", XmlManagedMsg.PrimitiveType.Pstr, 16167620, false, false)); 
                 fdefList.Add(new XmlManagedMsg.Fdef("primaryColName", XmlManagedMsg.PrimitiveType.Pstr, 1823689, false, false)); 
                 fdefList.Add(new XmlManagedMsg.Fdef("childTableNameGuid", XmlManagedMsg.PrimitiveType.Pstr, 13869542, false, false)); 
-                fdefList.Add(new XmlManagedMsg.Fdef("relType", XmlManagedMsg.PrimitiveType.Pint, 16369523, false, true)); 
+                fdefList.Add(new XmlManagedMsg.Fdef("relType", XmlManagedMsg.PrimitiveType.Enum, 16369523, false, true)); 
                 fdefList.Add(new XmlManagedMsg.Fdef("childColname", XmlManagedMsg.PrimitiveType.Pstr, 6301519, false, false)); 
                 return fdefList; 
         }

@@ -17,13 +17,13 @@ namespace TordeRen {
     [DataContractAttribute()]
     public class SecurityData : CSMessageBase {
         
-        private AccessType accessTypeField;
+        private AppDataContract.AccessType accessTypeField;
         
         private string securityInfoField;
 
         [XmlAttributeAttribute()]
         [DataMemberAttribute()]
-        public AccessType accessType {
+        public AppDataContract.AccessType accessType {
             get {
                 return this.accessTypeField;
             }
@@ -105,7 +105,7 @@ namespace TordeRen {
                     if ((fieldId == 15623870)) {
                         // Unboxing with this cast needs an AccessType or its exact underlying
                         // type. Any other boxed type throws.
-                        this.accessType = ((AccessType)(fieldValue));
+                        this.accessType = ((AppDataContract.AccessType)(fieldValue));
                     }
                     break;
                 case 4:

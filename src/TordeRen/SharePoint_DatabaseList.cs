@@ -117,7 +117,7 @@ namespace TordeRen {
                     if ((fieldId == 15199517)) {
                         // The fourth argument is true only for this list member. The scalar
                         // members elsewhere pass false.
-                        return new XmlManagedMsg.Fdef("listSPDatabases", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 15199517U, true, false);
+                        return new XmlManagedMsg.Fdef("listSPDatabases", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 15199517, true, false);
                     }
                     break;
             }
@@ -127,7 +127,7 @@ namespace TordeRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Must match the definition returned by getFieldDef for 15199517.
-            fdList.Add(new XmlManagedMsg.Fdef("listSPDatabases", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 15199517U, true, false));
+            fdList.Add(new XmlManagedMsg.Fdef("listSPDatabases", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 15199517, true, false));
             return fdList;
         }
         

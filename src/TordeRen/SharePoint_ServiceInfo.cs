@@ -144,10 +144,10 @@ namespace TordeRen {
             switch ((fieldId % 10)) {
                 case 8:
                     if ((fieldId == 3744508)) {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 3744508U, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 3744508, false, false);
                     }
                     if ((fieldId == 527648)) {
-                        return new XmlManagedMsg.Fdef("newServiceName", XmlManagedMsg.PrimitiveType.DT_CHARP, 527648U, false, false);
+                        return new XmlManagedMsg.Fdef("newServiceName", XmlManagedMsg.PrimitiveType.DT_CHARP, 527648, false, false);
                     }
                     break;
             }
@@ -156,8 +156,8 @@ namespace TordeRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdList.Add(new XmlManagedMsg.Fdef("newServiceName", XmlManagedMsg.PrimitiveType.DT_CHARP, 527648U, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 3744508U, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("newServiceName", XmlManagedMsg.PrimitiveType.DT_CHARP, 527648, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.DT_MESSAGEBASE, 3744508, false, false));
             return fdList;
         }
         

@@ -409,7 +409,7 @@ namespace TordeRen {
                 }
                 case 8: {
                     if(fieldId == 6852018) {
-                        return new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Uint32, 6852018, false, false);
+                        return new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Int, 6852018, false, false);
                     }
                     if(fieldId == 3679558) {
                         return new XmlManagedMsg.Fdef("chatMemberIds", PrimitiveType.String, 3679558, true, false);
@@ -434,7 +434,7 @@ namespace TordeRen {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("topic", PrimitiveType.String, 9882927, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Uint32, 6852018, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastUpdatedTime", PrimitiveType.Int, 6852018, false, false));
             fields.Add(new XmlManagedMsg.Fdef("userChatBackupMode", PrimitiveType.Enum, 9850024, false, true));
             fields.Add(new XmlManagedMsg.Fdef("chatType", PrimitiveType.String, 11348658, false, false));
             fields.Add(new XmlManagedMsg.Fdef("parentGUIDs", PrimitiveType.String, 2233504, true, false));

@@ -6,7 +6,7 @@ namespace TordeRen {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsFileData", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class TeamsFileData : XmlManagedMsg.CSMessageBase {
+    public partial class TeamsFileData : CSMessageBase {
         
         private string teamsFileModifiedTimeField;
         
@@ -632,13 +632,13 @@ namespace TordeRen {
             switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 13289970)) {
-                        return new XmlManagedMsg.Fdef("driveFolderType", XmlManagedMsg.PrimitiveType.BIENUM, 13289970, false, true);
+                        return new XmlManagedMsg.Fdef("driveFolderType", XmlManagedMsg.PrimitiveType.Enum, 13289970, false, true);
                     }
                     break;
                 }
                 case 1: {
                     if ((fieldId == 16486551)) {
-                        return new XmlManagedMsg.Fdef("driveItemType", XmlManagedMsg.PrimitiveType.BIENUM, 16486551, false, true);
+                        return new XmlManagedMsg.Fdef("driveItemType", XmlManagedMsg.PrimitiveType.Enum, 16486551, false, true);
                     }
                     if ((fieldId == 749861)) {
                         return new XmlManagedMsg.Fdef("teamsFileCreatorName", XmlManagedMsg.PrimitiveType.CHARSTAR, 749861, false, false);
@@ -662,13 +662,13 @@ namespace TordeRen {
                 }
                 case 4: {
                     if ((fieldId == 951764)) {
-                        return new XmlManagedMsg.Fdef("teamsFileCreatorType", XmlManagedMsg.PrimitiveType.BIENUM, 951764, false, true);
+                        return new XmlManagedMsg.Fdef("teamsFileCreatorType", XmlManagedMsg.PrimitiveType.Enum, 951764, false, true);
                     }
                     break;
                 }
                 case 5: {
                     if ((fieldId == 9425955)) {
-                        return new XmlManagedMsg.Fdef("teamsFileModifierType", XmlManagedMsg.PrimitiveType.BIENUM, 9425955, false, true);
+                        return new XmlManagedMsg.Fdef("teamsFileModifierType", XmlManagedMsg.PrimitiveType.Enum, 9425955, false, true);
                     }
                     break;
                 }
@@ -727,12 +727,12 @@ namespace TordeRen {
                                     false, 
                                     false));
             fieldList.Add(new XmlManagedMsg.Fdef("driveItemType", 
-                                    XmlManagedMsg.PrimitiveType.BIENUM, 
+                                    XmlManagedMsg.PrimitiveType.Enum, 
                                     16486551, 
                                     false, 
                                     true));
             fieldList.Add(new XmlManagedMsg.Fdef("teamsFileModifierType", 
-                                    XmlManagedMsg.PrimitiveType.BIENUM, 
+                                    XmlManagedMsg.PrimitiveType.Enum, 
                                     9425955, 
                                     false, 
                                     true));
@@ -762,7 +762,7 @@ namespace TordeRen {
                                     false, 
                                     false));
             fieldList.Add(new XmlManagedMsg.Fdef("driveFolderType", 
-                                    XmlManagedMsg.PrimitiveType.BIENUM, 
+                                    XmlManagedMsg.PrimitiveType.Enum, 
                                     13289970, 
                                     false, 
                                     true));
@@ -772,7 +772,7 @@ namespace TordeRen {
                                     false, 
                                     false));
             fieldList.Add(new XmlManagedMsg.Fdef("teamsFileCreatorType", 
-                                    XmlManagedMsg.PrimitiveType.BIENUM, 
+                                    XmlManagedMsg.PrimitiveType.Enum, 
                                     951764, 
                                     false, 
                                     true));

@@ -313,7 +313,7 @@ public override int getNameToFieldId(string fieldName)
                     if (fieldId == 0x0037F00C) {
                         // The enum fields pass true as the last Fdef argument where the string
                         // fields pass false. Keep this the same in getAllFields.
-                        return new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.EXTERNALENUM, 0x0037F00C, false, true);
+                        return new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.Enum, 0x0037F00C, false, true);
                     }
                     break;
                 case 3 :
@@ -323,7 +323,7 @@ public override int getNameToFieldId(string fieldName)
                     break;
                 case 4 :
                     if (fieldId == 0x000BFC74) {
-                        return new XmlManagedMsg.Fdef("teamsPlanItemCreatorType", XmlManagedMsg.PrimitiveType.EXTERNALENUM, 0x000BFC74, false, true);
+                        return new XmlManagedMsg.Fdef("teamsPlanItemCreatorType", XmlManagedMsg.PrimitiveType.Enum, 0x000BFC74, false, true);
                     }
                     break;
                 default :
@@ -341,9 +341,9 @@ public override int getNameToFieldId(string fieldName)
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("teamsPlanItemCreatorId", XmlManagedMsg.PrimitiveType.STRING, 0x00E380D5, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("teamsPlanItemAssociatedTabId", XmlManagedMsg.PrimitiveType.STRING, 0x0091EE18, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.EXTERNALENUM, 0x0037F00C, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.Enum, 0x0037F00C, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("teamsPlanItemCreatorName", XmlManagedMsg.PrimitiveType.STRING, 0x0008E7C5, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("teamsPlanItemCreatorType", XmlManagedMsg.PrimitiveType.EXTERNALENUM, 0x000BFC74, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("teamsPlanItemCreatorType", XmlManagedMsg.PrimitiveType.Enum, 0x000BFC74, false, true));
             return fieldList;
         }
         /// <summary>

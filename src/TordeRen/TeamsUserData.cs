@@ -122,7 +122,7 @@ public override int getNameToFieldId(string fieldName)
                     if (fieldId == 0x00964CA8) {
                         // An EXTERNALENUM field that passes true as the last Fdef argument, the
                         // same as the enum fields in TeamsPlanData.
-                        return new XmlManagedMsg.Fdef("userChatBackupMode", XmlManagedMsg.PrimitiveType.EXTERNALENUM, 0x00964CA8, false, true);
+                        return new XmlManagedMsg.Fdef("userChatBackupMode", XmlManagedMsg.PrimitiveType.Enum, 0x00964CA8, false, true);
                     }
                     break;
                 default :
@@ -136,7 +136,7 @@ public override int getNameToFieldId(string fieldName)
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("userChatBackupMode", XmlManagedMsg.PrimitiveType.EXTERNALENUM, 0x00964CA8, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("userChatBackupMode", XmlManagedMsg.PrimitiveType.Enum, 0x00964CA8, false, true));
             return fieldList;
         }
         /// <summary>

@@ -1,8 +1,4 @@
 using System;
-using TordeRen.NE;
-using TordeRen.NW;
-using XmlManagedLib;
-using XmlExtManaged;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;

@@ -215,19 +215,19 @@ public bool isIdxedDiffSnapshotNameSet {
 
     case 0 :
         if(fieldId == (int)3114800) {
-        return new Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, (uint)3114800, false, false);
+        return new Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, 3114800, false, false);
         }
         return null;
 
     case 6 :
         if(fieldId == (int)14753466) {
-        return new Fdef("IdxedFullSnapshotName", (PrimitiveType)8, (uint)14753466, false, false);
+        return new Fdef("IdxedFullSnapshotName", (PrimitiveType)8, 14753466, false, false);
         }
         return null;
 
     case 9 :
         if(fieldId == (int)14475519) {
-        return new Fdef("IdxedIncrSnapshotName", (PrimitiveType)8, (uint)14475519, false, false);
+        return new Fdef("IdxedIncrSnapshotName", (PrimitiveType)8, 14475519, false, false);
         }
         return null;
 
@@ -241,9 +241,9 @@ public bool isIdxedDiffSnapshotNameSet {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> allf = new List<XmlManagedMsg.Fdef>();
-allf.Add(new XmlManagedMsg.Fdef("IdxedIncrSnapshotName", (PrimitiveType)8, (uint)14475519, false, false));
-allf.Add(new XmlManagedMsg.Fdef("IdxedFullSnapshotName", (PrimitiveType)8, (uint)14753466, false, false));
-allf.Add(new XmlManagedMsg.Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, (uint)3114800, false, false));
+allf.Add(new XmlManagedMsg.Fdef("IdxedIncrSnapshotName", (PrimitiveType)8, 14475519, false, false));
+allf.Add(new XmlManagedMsg.Fdef("IdxedFullSnapshotName", (PrimitiveType)8, 14753466, false, false));
+allf.Add(new XmlManagedMsg.Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, 3114800, false, false));
 
         return allf;
     }
@@ -321,10 +321,6 @@ allf.Add(new XmlManagedMsg.Fdef("IdxedDiffSnapshotName", (PrimitiveType)8, (uint
             return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_NasIdxMetaData") {
         Namespace = "",
         IsNullable = false};
-        case AttributeEnum.XmlType:
-            break;
-        case AttributeEnum.DataContract:
-            break;
         case AttributeEnum.XmlAttribute:
             break;
         case AttributeEnum.List:
@@ -626,31 +622,31 @@ public bool isaGroupIDSet {
 
     case 3 :
         if(fieldId == (int)11270153) {
-        return new Fdef("commcellID", (PrimitiveType)1, (uint)11270153, false, false);
+        return new Fdef("commcellID", (PrimitiveType)1, 11270153, false, false);
         }
         if(fieldId == (int)521273) {
-        return new Fdef("aGroupID", (PrimitiveType)1, (uint)521273, false, false);
+        return new Fdef("aGroupID", (PrimitiveType)1, 521273, false, false);
         }
         return null;
 
     case 4 :
         if(fieldId == (int)8500074) {
-        return new Fdef("isSecondary", (PrimitiveType)11, (uint)8500074, false, false);
+        return new Fdef("isSecondary", (PrimitiveType)11, 8500074, false, false);
         }
         return null;
 
     case 5 :
         if(fieldId == (int)5348615) {
-        return new Fdef("backupPath", (PrimitiveType)8, (uint)5348615, false, false);
+        return new Fdef("backupPath", (PrimitiveType)8, 5348615, false, false);
         }
         if(fieldId == (int)5351055) {
-        return new Fdef("snapShotName", (PrimitiveType)8, (uint)5351055, false, false);
+        return new Fdef("snapShotName", (PrimitiveType)8, 5351055, false, false);
         }
         return null;
 
     case 8 :
         if(fieldId == (int)4522808) {
-        return new Fdef("afileID", (PrimitiveType)1, (uint)4522808, false, false);
+        return new Fdef("afileID", (PrimitiveType)1, 4522808, false, false);
         }
         return null;
 
@@ -660,12 +656,12 @@ public bool isaGroupIDSet {
 
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> allf = new List<XmlManagedMsg.Fdef>();
-allf.Add(new XmlManagedMsg.Fdef("commcellID", (PrimitiveType)1, (uint)11270153, false, false));
-allf.Add(new XmlManagedMsg.Fdef("backupPath", (PrimitiveType)8, (uint)5348615, false, false));
-allf.Add(new XmlManagedMsg.Fdef("isSecondary", (PrimitiveType)11, (uint)8500074, false, false));
-allf.Add(new XmlManagedMsg.Fdef("afileID", (PrimitiveType)1, (uint)4522808, false, false));
-allf.Add(new XmlManagedMsg.Fdef("snapShotName", (PrimitiveType)8, (uint)5351055, false, false));
-allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, (uint)521273, false, false));
+allf.Add(new XmlManagedMsg.Fdef("commcellID", (PrimitiveType)1, 11270153, false, false));
+allf.Add(new XmlManagedMsg.Fdef("backupPath", (PrimitiveType)8, 5348615, false, false));
+allf.Add(new XmlManagedMsg.Fdef("isSecondary", (PrimitiveType)11, 8500074, false, false));
+allf.Add(new XmlManagedMsg.Fdef("afileID", (PrimitiveType)1, 4522808, false, false));
+allf.Add(new XmlManagedMsg.Fdef("snapShotName", (PrimitiveType)8, 5351055, false, false));
+allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, 521273, false, false));
 
         return allf;
     }
@@ -779,10 +775,6 @@ allf.Add(new XmlManagedMsg.Fdef("aGroupID", (PrimitiveType)1, (uint)521273, fals
             return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_BackupPathInfo") {
         Namespace = "",
         IsNullable = false};
-        case AttributeEnum.XmlType:
-            break;
-        case AttributeEnum.DataContract:
-            break;
         case AttributeEnum.XmlAttribute:
             break;
         case AttributeEnum.List:
@@ -1066,28 +1058,28 @@ public bool isfilterPathsSet {
 
     case 1 :
         if(fieldId == (int)12622421) {
-        return new Fdef("backupPathInfo", (PrimitiveType)8, (uint)12622421, true, false);
+        return new Fdef("backupPathInfo", (PrimitiveType)8, 12622421, true, false);
         }
         return null;
 
     case 5 :
         if(fieldId == (int)7518405) {
-        return new Fdef("volumeName", (PrimitiveType)8, (uint)7518405, false, false);
+        return new Fdef("volumeName", (PrimitiveType)8, 7518405, false, false);
         }
         return null;
 
     case 7 :
         if(fieldId == (int)1099097) {
-        return new Fdef("secondaryVolumeName", (PrimitiveType)8, (uint)1099097, false, false);
+        return new Fdef("secondaryVolumeName", (PrimitiveType)8, 1099097, false, false);
         }
         return null;
 
     case 8 :
         if(fieldId == (int)4522808) {
-        return new Fdef("afileID", (PrimitiveType)1, (uint)4522808, false, false);
+        return new Fdef("afileID", (PrimitiveType)1, 4522808, false, false);
         }
         if(fieldId == (int)1626198) {
-        return new Fdef("filterPaths", (PrimitiveType)8, (uint)1626198, true, false);
+        return new Fdef("filterPaths", (PrimitiveType)8, 1626198, true, false);
         }
         return null;
 
@@ -1101,11 +1093,11 @@ public bool isfilterPathsSet {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> allf = new List<XmlManagedMsg.Fdef>();
-allf.Add(new XmlManagedMsg.Fdef("volumeName", (PrimitiveType)8, (uint)7518405, false, false));
-allf.Add(new XmlManagedMsg.Fdef("secondaryVolumeName", (PrimitiveType)8, (uint)1099097, false, false));
-allf.Add(new XmlManagedMsg.Fdef("afileID", (PrimitiveType)1, (uint)4522808, false, false));
-allf.Add(new XmlManagedMsg.Fdef("backupPathInfo", (PrimitiveType)8, (uint)12622421, true, false));
-allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, (uint)1626198, true, false));
+allf.Add(new XmlManagedMsg.Fdef("volumeName", (PrimitiveType)8, 7518405, false, false));
+allf.Add(new XmlManagedMsg.Fdef("secondaryVolumeName", (PrimitiveType)8, 1099097, false, false));
+allf.Add(new XmlManagedMsg.Fdef("afileID", (PrimitiveType)1, 4522808, false, false));
+allf.Add(new XmlManagedMsg.Fdef("backupPathInfo", (PrimitiveType)8, 12622421, true, false));
+allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, 1626198, true, false));
 
         return allf;
     }
@@ -1219,10 +1211,6 @@ allf.Add(new XmlManagedMsg.Fdef("filterPaths", (PrimitiveType)8, (uint)1626198, 
             return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_MountSnapInfo") {
         Namespace = "",
         IsNullable = false};
-        case AttributeEnum.XmlType:
-            break;
-        case AttributeEnum.DataContract:
-            break;
         case AttributeEnum.XmlAttribute:
             break;
         case AttributeEnum.List:

@@ -427,7 +427,7 @@ namespace TordeRen {
                     case 0:
                         if (fieldId == 11102640)
                         {
-                            return new XmlManagedMsg.Fdef("ctime", XmlManagedMsg.PrimitiveType.UINT64, 11102640, false, false);
+                            return new XmlManagedMsg.Fdef("ctime", XmlManagedMsg.PrimitiveType.Long, 11102640, false, false);
                         }
                         break;
                     case 1:
@@ -447,7 +447,7 @@ namespace TordeRen {
                         }
                         if (fieldId == 12303722)
                         {
-                            return new XmlManagedMsg.Fdef("cache_time", XmlManagedMsg.PrimitiveType.UINT64, 12303722, false, false);
+                            return new XmlManagedMsg.Fdef("cache_time", XmlManagedMsg.PrimitiveType.Long, 12303722, false, false);
                         }
                         break;
                     case 6:
@@ -482,9 +482,9 @@ namespace TordeRen {
             	System.Collections.Generic.List<XmlManagedMsg.Fdef> v = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             	v.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.UINT32, 3357091, false, false));
             	v.Add(new XmlManagedMsg.Fdef("uid", XmlManagedMsg.PrimitiveType.UINT32, 115792, false, false));
-            	v.Add(new XmlManagedMsg.Fdef("cache_time", XmlManagedMsg.PrimitiveType.UINT64, 12303722, false, false));
+            	v.Add(new XmlManagedMsg.Fdef("cache_time", XmlManagedMsg.PrimitiveType.Long, 12303722, false, false));
             	v.Add(new XmlManagedMsg.Fdef("gid", XmlManagedMsg.PrimitiveType.UINT32, 102338, false, false));
-            	v.Add(new XmlManagedMsg.Fdef("ctime", XmlManagedMsg.PrimitiveType.UINT64, 11102640, false, false));
+            	v.Add(new XmlManagedMsg.Fdef("ctime", XmlManagedMsg.PrimitiveType.Long, 11102640, false, false));
             	v.Add(new XmlManagedMsg.Fdef("extent_present", XmlManagedMsg.PrimitiveType.INT32, 13440166, false, false));
             	v.Add(new XmlManagedMsg.Fdef("is_extent", XmlManagedMsg.PrimitiveType.INT32, 13855711, false, false));
             	v.Add(new XmlManagedMsg.Fdef("in_cache", XmlManagedMsg.PrimitiveType.INT32, 389096, false, false));
@@ -982,13 +982,13 @@ namespace TordeRen {
                     case 4:
                         if (fieldId == 3560634)
                         {
-                            return new XmlManagedMsg.Fdef("mtime", XmlManagedMsg.PrimitiveType.UINT64, 3560634, false, false);
+                            return new XmlManagedMsg.Fdef("mtime", XmlManagedMsg.PrimitiveType.Long, 3560634, false, false);
                         }
                         break;
                     case 5:
                         if (fieldId == 2632605)
                         {
-                            return new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.UINT64, 2632605, false, false);
+                            return new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.Long, 2632605, false, false);
                         }
                         break;
                     case 8:
@@ -998,7 +998,7 @@ namespace TordeRen {
                         }
                         if (fieldId == 9255598)
                         {
-                            return new XmlManagedMsg.Fdef("atime", XmlManagedMsg.PrimitiveType.UINT64, 9255598, false, false);
+                            return new XmlManagedMsg.Fdef("atime", XmlManagedMsg.PrimitiveType.Long, 9255598, false, false);
                         }
                         break;
                     default:
@@ -1017,9 +1017,9 @@ namespace TordeRen {
             	v.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.UINT32, 3357091, false, false));
             	v.Add(new XmlManagedMsg.Fdef("uid", XmlManagedMsg.PrimitiveType.UINT32, 115792, false, false));
             	v.Add(new XmlManagedMsg.Fdef("gid", XmlManagedMsg.PrimitiveType.UINT32, 102338, false, false));
-            	v.Add(new XmlManagedMsg.Fdef("atime", XmlManagedMsg.PrimitiveType.UINT64, 9255598, false, false));
-            	v.Add(new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.UINT64, 2632605, false, false));
-            	v.Add(new XmlManagedMsg.Fdef("mtime", XmlManagedMsg.PrimitiveType.UINT64, 3560634, false, false));
+            	v.Add(new XmlManagedMsg.Fdef("atime", XmlManagedMsg.PrimitiveType.Long, 9255598, false, false));
+            	v.Add(new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.Long, 2632605, false, false));
+            	v.Add(new XmlManagedMsg.Fdef("mtime", XmlManagedMsg.PrimitiveType.Long, 3560634, false, false));
                 return v;
             }
 

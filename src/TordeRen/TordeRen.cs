@@ -315,33 +315,33 @@ namespace TordeRen {
                 case 3:
                     switch (fieldId) {
                         case 14007493: // threadId
-                            return new XmlManagedMsg.Fdef("threadId",XmlManagedMsg.PrimitiveType.String, 14007493u, false, false);
+                            return new XmlManagedMsg.Fdef("threadId",XmlManagedMsg.PrimitiveType.String, 14007493, false, false);
                     }
                     return null; 
                 case 6:
                     switch (fieldId) {
                         case 14768686: // network
-                            return new XmlManagedMsg.Fdef("network",XmlManagedMsg.PrimitiveType.String, 14768686u, false, false);
+                            return new XmlManagedMsg.Fdef("network",XmlManagedMsg.PrimitiveType.String, 14768686, false, false);
                     }
                     return null; 
                 case 7:
                     switch (fieldId) {
                         case 11475837: // archiveSource
-                            return new XmlManagedMsg.Fdef("archiveSource",XmlManagedMsg.PrimitiveType.String, 11475837u, false, false);
+                            return new XmlManagedMsg.Fdef("archiveSource",XmlManagedMsg.PrimitiveType.String, 11475837, false, false);
                         case 16099297: // messageType
-                            return new XmlManagedMsg.Fdef("messageType",XmlManagedMsg.PrimitiveType.String, 16099297u, false, false);
+                            return new XmlManagedMsg.Fdef("messageType",XmlManagedMsg.PrimitiveType.String, 16099297, false, false);
                     }
                     return null; 
                 case 8:
                     switch (fieldId) {
                         case 14163168: // archiveMessageId
-                            return new XmlManagedMsg.Fdef("archiveMessageId",XmlManagedMsg.PrimitiveType.String, 14163168u, false, false);
+                            return new XmlManagedMsg.Fdef("archiveMessageId",XmlManagedMsg.PrimitiveType.String, 14163168, false, false);
                     }
                     return null; 
                 case 9:
                     switch (fieldId) {
                         case 7309269: // originalArrivalTime
-                            return new XmlManagedMsg.Fdef("originalArrivalTime",XmlManagedMsg.PrimitiveType.String, 7309269u, false, false);
+                            return new XmlManagedMsg.Fdef("originalArrivalTime",XmlManagedMsg.PrimitiveType.String, 7309269, false, false);
                     }
                     return null; 
                 default: 
@@ -355,12 +355,12 @@ namespace TordeRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("threadId",XmlManagedMsg.PrimitiveType.String,14007493u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("archiveSource",XmlManagedMsg.PrimitiveType.String,11475837u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("messageType",XmlManagedMsg.PrimitiveType.String,16099297u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("archiveMessageId",XmlManagedMsg.PrimitiveType.String,14163168u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("originalArrivalTime",XmlManagedMsg.PrimitiveType.String,7309269u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("network",XmlManagedMsg.PrimitiveType.String,14768686u, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("threadId",XmlManagedMsg.PrimitiveType.String,14007493, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("archiveSource",XmlManagedMsg.PrimitiveType.String,11475837, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("messageType",XmlManagedMsg.PrimitiveType.String,16099297, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("archiveMessageId",XmlManagedMsg.PrimitiveType.String,14163168, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("originalArrivalTime",XmlManagedMsg.PrimitiveType.String,7309269, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("network",XmlManagedMsg.PrimitiveType.String,14768686, false, false ));
             return allFields;
         }
 
@@ -636,13 +636,13 @@ namespace TordeRen {
                 case 3:
                     switch (fieldId) {
                         case 3930453: // xTMHeaders
-                            return new XmlManagedMsg.Fdef("xTMHeaders",XmlManagedMsg.PrimitiveType.Object, 3930453u, false, false);
+                            return new XmlManagedMsg.Fdef("xTMHeaders",XmlManagedMsg.PrimitiveType.Object, 3930453, false, false);
                     }
                     return null; 
                 case 8:
                     switch (fieldId) {
                         case 2953198: // xHeaders
-                            return new XmlManagedMsg.Fdef("xHeaders",XmlManagedMsg.PrimitiveType.String, 2953198u, false, false);
+                            return new XmlManagedMsg.Fdef("xHeaders",XmlManagedMsg.PrimitiveType.String, 2953198, false, false);
                     }
                     return null; 
                 default: 
@@ -652,8 +652,8 @@ namespace TordeRen {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("xHeaders",XmlManagedMsg.PrimitiveType.String,2953198u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("xTMHeaders",XmlManagedMsg.PrimitiveType.Object,3930453u, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("xHeaders",XmlManagedMsg.PrimitiveType.String,2953198, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("xTMHeaders",XmlManagedMsg.PrimitiveType.Object,3930453, false, false ));
             return allFields;
         }
 
@@ -848,13 +848,13 @@ namespace TordeRen {
                 case 4:
                     switch (fieldId) {
                         case 8121594: // pstGuid
-                            return new XmlManagedMsg.Fdef("pstGuid",XmlManagedMsg.PrimitiveType.String, 8121594u, false, false);
+                            return new XmlManagedMsg.Fdef("pstGuid",XmlManagedMsg.PrimitiveType.String, 8121594, false, false);
                     }
                     return null; 
                 case 6:
                     switch (fieldId) {
                         case 8311036: // pstName
-                            return new XmlManagedMsg.Fdef("pstName",XmlManagedMsg.PrimitiveType.String, 8311036u, false, false);
+                            return new XmlManagedMsg.Fdef("pstName",XmlManagedMsg.PrimitiveType.String, 8311036, false, false);
                     }
                     return null; 
                 default: 
@@ -864,8 +864,8 @@ namespace TordeRen {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("pstGuid",XmlManagedMsg.PrimitiveType.String,8121594u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("pstName",XmlManagedMsg.PrimitiveType.String,8311036u, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("pstGuid",XmlManagedMsg.PrimitiveType.String,8121594, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("pstName",XmlManagedMsg.PrimitiveType.String,8311036, false, false ));
             return allFields;
         }
 
@@ -1093,19 +1093,19 @@ namespace TordeRen {
                 case 1:
                     switch (fieldId) {
                         case 10875171: // tagGUID
-                            return new XmlManagedMsg.Fdef("tagGUID",XmlManagedMsg.PrimitiveType.String, 10875171u, false, false);
+                            return new XmlManagedMsg.Fdef("tagGUID",XmlManagedMsg.PrimitiveType.String, 10875171, false, false);
                     }
                     return null; 
                 case 3:
                     switch (fieldId) {
                         case 15831543: // tagValue
-                            return new XmlManagedMsg.Fdef("tagValue",XmlManagedMsg.PrimitiveType.String, 15831543u, false, false);
+                            return new XmlManagedMsg.Fdef("tagValue",XmlManagedMsg.PrimitiveType.String, 15831543, false, false);
                     }
                     return null; 
                 case 9:
                     switch (fieldId) {
                         case 11096389: // tagName
-                            return new XmlManagedMsg.Fdef("tagName",XmlManagedMsg.PrimitiveType.String, 11096389u, false, false);
+                            return new XmlManagedMsg.Fdef("tagName",XmlManagedMsg.PrimitiveType.String, 11096389, false, false);
                     }
                     return null; 
                 default: 
@@ -1118,9 +1118,9 @@ namespace TordeRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("tagGUID",XmlManagedMsg.PrimitiveType.String,10875171u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("tagValue",XmlManagedMsg.PrimitiveType.String,15831543u, false, false ));
-            allFields.Add(new XmlManagedMsg.Fdef("tagName",XmlManagedMsg.PrimitiveType.String,11096389u, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("tagGUID",XmlManagedMsg.PrimitiveType.String,10875171, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("tagValue",XmlManagedMsg.PrimitiveType.String,15831543, false, false ));
+            allFields.Add(new XmlManagedMsg.Fdef("tagName",XmlManagedMsg.PrimitiveType.String,11096389, false, false ));
             return allFields;
         }
 

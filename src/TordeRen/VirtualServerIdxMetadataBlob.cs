@@ -11,7 +11,7 @@ namespace TordeRen {
             [System.SerializableAttribute()]
             [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_VirtualServerIdxMetadataBlob", Namespace="", IsNullable=false)]
             [System.Runtime.Serialization.DataContractAttribute]
-            public class VirtualServerIdxMetadataBlob : XmlManagedMsg.CSMessageBase {
+            public class VirtualServerIdxMetadataBlob : CSMessageBase {
                 public bool fileNameFieldSpecified = false;
 
                 /// <summary>

@@ -321,9 +321,9 @@ namespace TordeRen {
                 case 4:
                     switch (fieldId) {
                         case 13351644:
-                            return new Fdef("volumeTotalSpace", PrimitiveType.UInt64, 13351644, false, false);
+                            return new Fdef("volumeTotalSpace", PrimitiveType.Long, 13351644, false, false);
                         case 1025024:
-                            return new Fdef("volumeFreeSpace", PrimitiveType.UInt64, 1025024, false, false);
+                            return new Fdef("volumeFreeSpace", PrimitiveType.Long, 1025024, false, false);
                     }
                     break;
                 case 5:
@@ -331,19 +331,19 @@ namespace TordeRen {
                         case 1328675:
                             return new Fdef("dwReservedZero", PrimitiveType.UInt32, 1328675, false, false);
                         case 13627015:
-                            return new Fdef("flags", PrimitiveType.UInt64, 13627015, false, false);
+                            return new Fdef("flags", PrimitiveType.Long, 13627015, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 8302286:
-                            return new Fdef("aTime", PrimitiveType.UInt64, 8302286, false, false);
+                            return new Fdef("aTime", PrimitiveType.Long, 8302286, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 10149328:
-                            return new Fdef("cTime", PrimitiveType.UInt64, 10149328, false, false);
+                            return new Fdef("cTime", PrimitiveType.Long, 10149328, false, false);
                     }
                     break;
             }
@@ -356,12 +356,12 @@ namespace TordeRen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefArray = new List<Fdef>();
-            fieldDefArray.Add(new Fdef("aTime", PrimitiveType.UInt64, 8302286, false, false));
-            fieldDefArray.Add(new Fdef("volumeTotalSpace", PrimitiveType.UInt64, 13351644, false, false));
+            fieldDefArray.Add(new Fdef("aTime", PrimitiveType.Long, 8302286, false, false));
+            fieldDefArray.Add(new Fdef("volumeTotalSpace", PrimitiveType.Long, 13351644, false, false));
             fieldDefArray.Add(new Fdef("dwReservedZero", PrimitiveType.UInt32, 1328675, false, false));
-            fieldDefArray.Add(new Fdef("flags", PrimitiveType.UInt64, 13627015, false, false));
-            fieldDefArray.Add(new Fdef("cTime", PrimitiveType.UInt64, 10149328, false, false));
-            fieldDefArray.Add(new Fdef("volumeFreeSpace", PrimitiveType.UInt64, 1025024, false, false));
+            fieldDefArray.Add(new Fdef("flags", PrimitiveType.Long, 13627015, false, false));
+            fieldDefArray.Add(new Fdef("cTime", PrimitiveType.Long, 10149328, false, false));
+            fieldDefArray.Add(new Fdef("volumeFreeSpace", PrimitiveType.Long, 1025024, false, false));
             return fieldDefArray;
         }
 

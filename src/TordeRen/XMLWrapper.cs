@@ -130,7 +130,7 @@ switch (fieldId)
   case 16678089:
     // The flag after the id marks the field as repeated; it is true for the two list fields in
     // DocumentAttributes and false for docVersionList, so keep it in step with getAllFields.
-    return new Fdef("saFiles", PrimitiveType.LIST, 16678089U, true, false);
+    return new Fdef("saFiles", PrimitiveType.LIST, 16678089, true, false);
   default:
     return (Fdef) null;
 }
@@ -142,7 +142,7 @@ switch (fieldId)
             // is invisible to code that enumerates getAllFields.
             Fdef[] fdefArray = new Fdef[1];
             int index = 0;
-            Fdef fdef = new Fdef("saFiles", PrimitiveType.LIST, 16678089U, true, false);
+            Fdef fdef = new Fdef("saFiles", PrimitiveType.LIST, 16678089, true, false);
             fdefArray[index] = fdef;
             return new System.Collections.Generic.List<Fdef>((IEnumerable<Fdef>) fdefArray);
         }
@@ -720,27 +720,27 @@ switch (fieldName)
 switch (fieldId)
 {
   case 1936168:
-    return new Fdef("reserved", PrimitiveType.STRING, 1936168U, false, false);
+    return new Fdef("reserved", PrimitiveType.STRING, 1936168, false, false);
   case 3530753:
-    return new Fdef("size", PrimitiveType.INT64, 3530753U, false, false);
+    return new Fdef("size", PrimitiveType.INT64, 3530753, false, false);
   case 4871282:
-    return new Fdef("objId", PrimitiveType.STRING, 4871282U, false, false);
+    return new Fdef("objId", PrimitiveType.STRING, 4871282, false, false);
   case 5501619:
-    return new Fdef("owner", PrimitiveType.STRING, 5501619U, false, false);
+    return new Fdef("owner", PrimitiveType.STRING, 5501619, false, false);
   case 6289399:
-    return new Fdef("format", PrimitiveType.STRING, 6289399U, false, false);
+    return new Fdef("format", PrimitiveType.STRING, 6289399, false, false);
   case 6827385:
-    return new Fdef("lastModTime", PrimitiveType.STRING, 6827385U, false, false);
+    return new Fdef("lastModTime", PrimitiveType.STRING, 6827385, false, false);
   case 8943666:
     // renditionList is described as INT32 with the repeated flag set, and saFiles as STRING with
     // the repeated flag set: the element type is given, not LIST.
-    return new Fdef("renditionList", PrimitiveType.INT32, 8943666U, true, false);
+    return new Fdef("renditionList", PrimitiveType.INT32, 8943666, true, false);
   case 9266338:
-    return new Fdef("attrs", PrimitiveType.STRING, 9266338U, false, false);
+    return new Fdef("attrs", PrimitiveType.STRING, 9266338, false, false);
   case 16063704:
-    return new Fdef("version", PrimitiveType.STRING, 16063704U, false, false);
+    return new Fdef("version", PrimitiveType.STRING, 16063704, false, false);
   case 16678089:
-    return new Fdef("saFiles", PrimitiveType.STRING, 16678089U, true, false);
+    return new Fdef("saFiles", PrimitiveType.STRING, 16678089, true, false);
   default:
     return (Fdef) null;
 }
@@ -752,34 +752,34 @@ switch (fieldId)
             // two list fields come last.
             Fdef[] fdefArray = new Fdef[10];
             int index1 = 0;
-            Fdef fdef1 = new Fdef("owner", PrimitiveType.STRING, 5501619U, false, false);
+            Fdef fdef1 = new Fdef("owner", PrimitiveType.STRING, 5501619, false, false);
             fdefArray[index1] = fdef1;
             int index2 = 1;
-            Fdef fdef2 = new Fdef("lastModTime", PrimitiveType.STRING, 6827385U, false, false);
+            Fdef fdef2 = new Fdef("lastModTime", PrimitiveType.STRING, 6827385, false, false);
             fdefArray[index2] = fdef2;
             int index3 = 2;
-            Fdef fdef3 = new Fdef("size", PrimitiveType.INT64, 3530753U, false, false);
+            Fdef fdef3 = new Fdef("size", PrimitiveType.INT64, 3530753, false, false);
             fdefArray[index3] = fdef3;
             int index4 = 3;
-            Fdef fdef4 = new Fdef("reserved", PrimitiveType.STRING, 1936168U, false, false);
+            Fdef fdef4 = new Fdef("reserved", PrimitiveType.STRING, 1936168, false, false);
             fdefArray[index4] = fdef4;
             int index5 = 4;
-            Fdef fdef5 = new Fdef("objId", PrimitiveType.STRING, 4871282U, false, false);
+            Fdef fdef5 = new Fdef("objId", PrimitiveType.STRING, 4871282, false, false);
             fdefArray[index5] = fdef5;
             int index6 = 5;
-            Fdef fdef6 = new Fdef("format", PrimitiveType.STRING, 6289399U, false, false);
+            Fdef fdef6 = new Fdef("format", PrimitiveType.STRING, 6289399, false, false);
             fdefArray[index6] = fdef6;
             int index7 = 6;
-            Fdef fdef7 = new Fdef("version", PrimitiveType.STRING, 16063704U, false, false);
+            Fdef fdef7 = new Fdef("version", PrimitiveType.STRING, 16063704, false, false);
             fdefArray[index7] = fdef7;
             int index8 = 7;
-            Fdef fdef8 = new Fdef("attrs", PrimitiveType.STRING, 9266338U, false, false);
+            Fdef fdef8 = new Fdef("attrs", PrimitiveType.STRING, 9266338, false, false);
             fdefArray[index8] = fdef8;
             int index9 = 8;
-            Fdef fdef9 = new Fdef("saFiles", PrimitiveType.STRING, 16678089U, true, false);
+            Fdef fdef9 = new Fdef("saFiles", PrimitiveType.STRING, 16678089, true, false);
             fdefArray[index9] = fdef9;
             int index10 = 9;
-            Fdef fdef10 = new Fdef("renditionList", PrimitiveType.INT32, 8943666U, true, false);
+            Fdef fdef10 = new Fdef("renditionList", PrimitiveType.INT32, 8943666, true, false);
             fdefArray[index10] = fdef10;
             return new System.Collections.Generic.List<Fdef>((IEnumerable<Fdef>) fdefArray);
         }
@@ -1042,7 +1042,7 @@ switch (fieldName)
 switch (fieldId)
 {
   case 2994163:
-    return new Fdef("docVersions", PrimitiveType.LIST, 2994163U, true, false);
+    return new Fdef("docVersions", PrimitiveType.LIST, 2994163, true, false);
   default:
     return (Fdef) null;
 }
@@ -1052,7 +1052,7 @@ switch (fieldId)
         {
             Fdef[] fdefArray = new Fdef[1];
             int index = 0;
-            Fdef fdef = new Fdef("docVersions", PrimitiveType.LIST, 2994163U, true, false);
+            Fdef fdef = new Fdef("docVersions", PrimitiveType.LIST, 2994163, true, false);
             fdefArray[index] = fdef;
             return new System.Collections.Generic.List<Fdef>((IEnumerable<Fdef>) fdefArray);
         }
@@ -1209,7 +1209,7 @@ switch (fieldId)
   case 10372414:
     // The kind is LIST but the repeated flag is false, because the field holds one nested message
     // rather than many values.
-    return new Fdef("docVersionList", PrimitiveType.LIST, 10372414U, false, false);
+    return new Fdef("docVersionList", PrimitiveType.LIST, 10372414, false, false);
   default:
     return (Fdef) null;
 }
@@ -1219,7 +1219,7 @@ switch (fieldId)
         {
             Fdef[] fdefArray = new Fdef[1];
             int index = 0;
-            Fdef fdef = new Fdef("docVersionList", PrimitiveType.LIST, 10372414U, false, false);
+            Fdef fdef = new Fdef("docVersionList", PrimitiveType.LIST, 10372414, false, false);
             fdefArray[index] = fdef;
             return new System.Collections.Generic.List<Fdef>((IEnumerable<Fdef>) fdefArray);
         }

@@ -314,7 +314,7 @@ namespace TordeRen
                     {
                         // type is the only field whose last Fdef flag is true, set alongside its
                         // Int primitive type, while every string field passes false.
-                        return new Fdef("type", PrimitiveType.Int, 3575610, false, true);
+                        return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                     }
 
                     if (fieldId == 426440)
@@ -351,7 +351,7 @@ namespace TordeRen
             // Keep this list in step with getFieldDef; the same ids and flags appear in both
             // places.
             defList.Add(new Fdef("storageConfigUUID", PrimitiveType.String, 622296, false, false));
-            defList.Add(new Fdef("type", PrimitiveType.Int, 3575610, false, true));
+            defList.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
             defList.Add(new Fdef("stagingLocation", PrimitiveType.String, 4043024, false, false));
             defList.Add(new Fdef("storageConfigName", PrimitiveType.String, 426440, false, false));
             defList.Add(new Fdef("backupType", PrimitiveType.String, 5490716, false, false));

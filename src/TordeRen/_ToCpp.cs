@@ -31,7 +31,7 @@ namespace TordeRen {
         public override global::XmlManagedMsg.Cdef getClassDef() {
             // This name, namespace and numeric value identify the class to the message layer.
             // Changing the number alters how the class is identified.
-            return new global::XmlManagedMsg.Cdef("BLExtentMetadata", "TordeRen", 1698914147u);
+            return new global::XmlManagedMsg.Cdef("BLExtentMetadata", "TordeRen", 1698914147);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The switch on the last decimal digit of the id only narrows the search, and the full
@@ -420,7 +420,7 @@ namespace TordeRen {
         public override global::XmlManagedMsg.Cdef getClassDef() {
             // This name, namespace and numeric value identify the class to the message layer. The
             // number must stay as it is for existing messages to keep matching.
-            return new global::XmlManagedMsg.Cdef("AzureADDataV2", "TordeRen", 1695684920u);
+            return new global::XmlManagedMsg.Cdef("AzureADDataV2", "TordeRen", 1695684920);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
@@ -707,7 +707,7 @@ namespace TordeRen {
                     if ((fieldId == 810193)) {
                         // objType is the only field here whose last Fdef flag is true, and the
                         // only enum. Its entry in getAllFields must carry the same arguments.
-                        return new XmlManagedMsg.Fdef("objType", XmlManagedMsg.PrimitiveType.e_ENUM_TYPE, 810193, false, true);
+                        return new XmlManagedMsg.Fdef("objType", XmlManagedMsg.PrimitiveType.Enum, 810193, false, true);
                     }
                     return null;
                 case 5:
@@ -746,7 +746,7 @@ namespace TordeRen {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> a = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // objType is listed first, ahead of the element fields, while the others keep their
             // declaration order. A new list is returned on each call.
-            a.Add(new XmlManagedMsg.Fdef("objType", XmlManagedMsg.PrimitiveType.e_ENUM_TYPE, 810193, false, true));
+            a.Add(new XmlManagedMsg.Fdef("objType", XmlManagedMsg.PrimitiveType.Enum, 810193, false, true));
             a.Add(new XmlManagedMsg.Fdef("subscribedSKUData", XmlManagedMsg.PrimitiveType.e_MESSAGE_TYPE, 11491501, false, false));
             a.Add(new XmlManagedMsg.Fdef("userData", XmlManagedMsg.PrimitiveType.e_MESSAGE_TYPE, 1470997, false, false));
             a.Add(new XmlManagedMsg.Fdef("deviceCompliancePolicyData", XmlManagedMsg.PrimitiveType.e_MESSAGE_TYPE, 5132781, false, false));

@@ -3309,7 +3309,7 @@ namespace XmlManagedMsg {
         TIME = Long,
         TIMESTAMP = String,
         TIME_T = ULong,
-        TIMET = Long,
+        TIMET = ULong,
         TIMWSObject = String,
         TINT = Int,
         TInt = Int,

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace IndexingDataContract
+{
+    [XmlType]
+    [DataContract]
+    public enum StubPresentStatus
+    {
+        [EnumMember]
+        STATUS_NOT_CHECKED,
+    }
+}

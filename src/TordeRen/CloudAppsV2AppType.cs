@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace TordeRen
+{
+    [XmlType]
+    [DataContract]
+    public enum CloudAppsV2AppType
+    {
+    }
+}
