@@ -653,7 +653,7 @@ namespace ComplianceDataContract {
         ///Every managed ws data contracts implements getFieldDef
         ///</summary>
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId){
-        // Date fields are declared TypeObject and have the last Fdef flag set to true, unlike
+        // Date fields are declared Enum and have the last Fdef flag set to true, unlike
         // every other field here.
         switch (fieldId % 10){
             case 0:
@@ -689,7 +689,7 @@ namespace ComplianceDataContract {
             break;
             case 11524631:
             {
-            return new XmlManagedMsg.Fdef("modifiedDate",XmlManagedMsg.PrimitiveType.TypeObject,11524631,false,true);
+            return new XmlManagedMsg.Fdef("modifiedDate",XmlManagedMsg.PrimitiveType.Enum,11524631,false,true);
             }
             break;
             case 9375381:
@@ -732,7 +732,7 @@ namespace ComplianceDataContract {
             break;
             case 5475247:
             {
-            return new XmlManagedMsg.Fdef("backupTime",XmlManagedMsg.PrimitiveType.TypeObject,5475247,false,true);
+            return new XmlManagedMsg.Fdef("backupTime",XmlManagedMsg.PrimitiveType.Enum,5475247,false,true);
             }
             break;
             }
@@ -759,7 +759,7 @@ namespace ComplianceDataContract {
             break;
             case 3306799:
             {
-            return new XmlManagedMsg.Fdef("receivedDate",XmlManagedMsg.PrimitiveType.TypeObject,3306799,false,true);
+            return new XmlManagedMsg.Fdef("receivedDate",XmlManagedMsg.PrimitiveType.Enum,3306799,false,true);
             }
             break;
             }
@@ -783,11 +783,11 @@ namespace ComplianceDataContract {
             ret.Add(new XmlManagedMsg.Fdef("sizeMaxKB",XmlManagedMsg.PrimitiveType.TypeS64,9825850,false,false));
             ret.Add(new XmlManagedMsg.Fdef("sizeMinKB",XmlManagedMsg.PrimitiveType.TypeS64,10054568,false,false));
             ret.Add(new XmlManagedMsg.Fdef("sortDirection",XmlManagedMsg.PrimitiveType.TypeString,1287041,false,false));
-            ret.Add(new XmlManagedMsg.Fdef("modifiedDate",XmlManagedMsg.PrimitiveType.TypeObject,11524631,false,true));
+            ret.Add(new XmlManagedMsg.Fdef("modifiedDate",XmlManagedMsg.PrimitiveType.Enum,11524631,false,true));
             ret.Add(new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.TypeString,3373707,false,false));
             ret.Add(new XmlManagedMsg.Fdef("sortBy",XmlManagedMsg.PrimitiveType.TypeChar,9375381,false,false));
-            ret.Add(new XmlManagedMsg.Fdef("backupTime",XmlManagedMsg.PrimitiveType.TypeObject,5475247,false,true));
-            ret.Add(new XmlManagedMsg.Fdef("receivedDate",XmlManagedMsg.PrimitiveType.TypeObject,3306799,false,true));
+            ret.Add(new XmlManagedMsg.Fdef("backupTime",XmlManagedMsg.PrimitiveType.Enum,5475247,false,true));
+            ret.Add(new XmlManagedMsg.Fdef("receivedDate",XmlManagedMsg.PrimitiveType.Enum,3306799,false,true));
             ret.Add(new XmlManagedMsg.Fdef("operations",XmlManagedMsg.PrimitiveType.TypeDataContract,4184044,false,false));
         return ret;
         }

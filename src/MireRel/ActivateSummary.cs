@@ -15,7 +15,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ActivateSummary", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public partial class ActivateSummary : XmlManagedMsg.CSMessageBase {
+    public partial class ActivateSummary : CSMessageBase {
         
         private int totalCountField;
         public bool totalCountFieldSpecified = false;

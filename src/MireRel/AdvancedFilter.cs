@@ -536,7 +536,7 @@ namespace MireRel
                     if ((fieldId == 88620))
                     {
                         return new XmlManagedMsg.Fdef("groupByColumn",
-                             ((XmlManagedMsg.PrimitiveType) (8)), ((uint)
+                             ((XmlManagedMsg.PrimitiveType) (8)), (
                              (88620)), false, false);
                     }
 
@@ -545,7 +545,7 @@ namespace MireRel
                     if ((fieldId == 14744061))
                     {
                         return new XmlManagedMsg.Fdef("whereClauses",
-                             ((XmlManagedMsg.PrimitiveType) (13)), ((uint)
+                             ((XmlManagedMsg.PrimitiveType) (13)), (
                              (14744061)), true, false);
                     }
 
@@ -554,7 +554,7 @@ namespace MireRel
                     if ((fieldId == 7203953))
                     {
                         return new XmlManagedMsg.Fdef("ignoreResultItems",
-                             ((XmlManagedMsg.PrimitiveType) (11)), ((uint)
+                             ((XmlManagedMsg.PrimitiveType) (11)), (
                              (7203953)), false, false);
                     }
 
@@ -564,7 +564,7 @@ namespace MireRel
                     {
                         return new XmlManagedMsg.Fdef(
                             "ignoreGroupingResults", ((XmlManagedMsg.PrimitiveType) (11)),
-                             ((uint) (15939905)), false, false);
+                             ((15939905)), false, false);
                     }
 
                     return null;
@@ -573,7 +573,7 @@ namespace MireRel
                     {
                         return new XmlManagedMsg.Fdef(
                             "requestFileTypes", ((XmlManagedMsg.PrimitiveType) (17)),
-                             ((uint) (13377166)), true, true);
+                             ((13377166)), true, true);
                     }
                     else
                     {
@@ -581,7 +581,7 @@ namespace MireRel
                         {
                             return new XmlManagedMsg.Fdef(
                                 "groupByPagingData",
-                                 ((XmlManagedMsg.PrimitiveType) (13)), ((uint)
+                                 ((XmlManagedMsg.PrimitiveType) (13)), (
                                  (7274796)), false, false);
                         }
 
@@ -592,7 +592,7 @@ namespace MireRel
                     {
                         return new XmlManagedMsg.Fdef(
                             "fetchRecentEntries", ((XmlManagedMsg.PrimitiveType) (11)),
-                             ((uint) (7696667)), false, false);
+                             ((7696667)), false, false);
                     }
 
                     return null;
@@ -606,13 +606,13 @@ namespace MireRel
             // The capacity of 7 matches the seven fields of this message. The order here differs
             // from the declaration order, so nothing should rely on it matching.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(7);
-            list.Add(new XmlManagedMsg.Fdef("ignoreGroupingResults", ((XmlManagedMsg.PrimitiveType)(11)), ((uint)(15939905)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("ignoreResultItems", ((XmlManagedMsg.PrimitiveType)(11)), ((uint)(7203953)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("groupByColumn", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(88620)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("fetchRecentEntries", ((XmlManagedMsg.PrimitiveType)(11)), ((uint)(7696667)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("requestFileTypes", ((XmlManagedMsg.PrimitiveType)(17)), ((uint)(13377166)), true, true));
-            list.Add(new XmlManagedMsg.Fdef("groupByPagingData", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(7274796)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("whereClauses", ((XmlManagedMsg.PrimitiveType)(13)), ((uint)(14744061)), true, false));
+            list.Add(new XmlManagedMsg.Fdef("ignoreGroupingResults", ((XmlManagedMsg.PrimitiveType)(11)), ((15939905)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("ignoreResultItems", ((XmlManagedMsg.PrimitiveType)(11)), ((7203953)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("groupByColumn", ((XmlManagedMsg.PrimitiveType)(8)), ((88620)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("fetchRecentEntries", ((XmlManagedMsg.PrimitiveType)(11)), ((7696667)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("requestFileTypes", ((XmlManagedMsg.PrimitiveType)(17)), ((13377166)), true, true));
+            list.Add(new XmlManagedMsg.Fdef("groupByPagingData", ((XmlManagedMsg.PrimitiveType)(13)), ((7274796)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("whereClauses", ((XmlManagedMsg.PrimitiveType)(13)), ((14744061)), true, false));
             return list;
         }
 

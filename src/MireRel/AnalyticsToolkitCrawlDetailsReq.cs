@@ -113,7 +113,7 @@ namespace MireRel
                 case 6:
                     switch(fieldId) {
                         case 5798976:
-                            return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, 5798976, false, false);
+                            return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Int, 5798976, false, false);
                     }
                     break;
                 }
@@ -125,7 +125,7 @@ namespace MireRel
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, 5798976, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Int, 5798976, false, false));
             return fdefs;
         }
 

@@ -7,7 +7,7 @@ namespace MireRel
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_AppGetDataSecurityClientsWithGroupsReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-   public class AppGetDataSecurityClientsWithGroupsReq : XmlManagedMsg.CSMessageBase
+   public class AppGetDataSecurityClientsWithGroupsReq : CSMessageBase
     { 
         
         /// <summary>

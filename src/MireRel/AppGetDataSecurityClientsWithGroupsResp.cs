@@ -7,7 +7,7 @@ namespace MireRel
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_AppGetDataSecurityClientsWithGroupsResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-   public class AppGetDataSecurityClientsWithGroupsResp : XmlManagedMsg.CSMessageBase
+   public class AppGetDataSecurityClientsWithGroupsResp : CSMessageBase
     { 
         
         /// <summary>

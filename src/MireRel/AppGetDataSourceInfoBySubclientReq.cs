@@ -204,7 +204,7 @@ namespace MireRel
                         {
                             // Both fields are mapped to an XML attribute, matching the
                             // XmlAttributeAttribute on the properties.
-                            case XmlManagedMsg.AttributeEnum.DataContractMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -218,7 +218,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DataContractMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -1449,10 +1449,7 @@ namespace MireRel {
                     if ((fieldId == 3131679))
                     {
                         
-                        // datasourceType is the one field typed as Object, with the last flag
-                        // true. It is also the only field whose value is not a primitive or a
-                        // string.
-                        return new XmlManagedMsg.Fdef("datasourceType", XmlManagedMsg.PrimitiveType.PrimitiveTypeObject, 3131679, false, true);
+                        return new XmlManagedMsg.Fdef("datasourceType", XmlManagedMsg.PrimitiveType.Enum, 3131679, false, true);
                         
                     }
                     
@@ -1518,8 +1515,8 @@ namespace MireRel {
             
             mFields.Add(new XmlManagedMsg.Fdef("literalProperties", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 2997058, false, false));
             
-            // Keeps the Object type and true flag used for this field in getFieldDef.
-            mFields.Add(new XmlManagedMsg.Fdef("datasourceType", XmlManagedMsg.PrimitiveType.PrimitiveTypeObject, 3131679, false, true));
+            // Keeps the Enum type and true flag used for this field in getFieldDef.
+            mFields.Add(new XmlManagedMsg.Fdef("datasourceType", XmlManagedMsg.PrimitiveType.Enum, 3131679, false, true));
             
             mFields.Add(new XmlManagedMsg.Fdef("caConfig", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 16072000, false, false));
             

@@ -13,7 +13,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AppType", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable]
-    public class AppType : XmlManagedMsg.CSMessageBase
+    public class AppType : CSMessageBase
     {
         /// <summary>
         /// Unsigned, so callers writing it through setFieldValue must box a uint. A boxed int

@@ -13,7 +13,7 @@ namespace MireRel
 	[System.SerializableAttribute()]	// DataContract support
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ArchChunkInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]	// DataContract support
-	public class ArchChunkInfo: XmlManagedMsg.CSMessageBase
+	public class ArchChunkInfo: CSMessageBase
 	{
 		private long physicalSizeField;
 		private long chunkLogicalSizeField;

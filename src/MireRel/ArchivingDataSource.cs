@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CSMessageBase;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
@@ -11,7 +10,7 @@ namespace MireRel{
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ArchivingDataSource", Namespace="", IsNullable=false)]
     [DataContract]
     [Serializable]
-    public partial class ArchivingDataSource : CSMessageBase.CSMessageBase {
+    public partial class ArchivingDataSource : CSMessageBase {
         
         /// <summary>
         /// The id passed here is the stable registry id for this message class.

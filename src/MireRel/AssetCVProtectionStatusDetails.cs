@@ -695,7 +695,7 @@ public class AssetCVProtectionStatusDetails: CSMessageBase {
     switch (fieldId % 10) {
     case 1:
       if ((fieldId == 920401)) {
-        return new Fdef("workloadType", PrimitiveType.TYPE_LONG, 920401, false, true);
+        return new Fdef("workloadType", PrimitiveType.Enum, 920401, false, true);
       }
       else {
         return null;
@@ -709,7 +709,7 @@ public class AssetCVProtectionStatusDetails: CSMessageBase {
       }
     case 3:
       if ((fieldId == 2712833)) {
-        return new Fdef("assetProvider", PrimitiveType.TYPE_LONG, 2712833, false, true);
+        return new Fdef("assetProvider", PrimitiveType.Enum, 2712833, false, true);
       }
       else {
         if ((fieldId == 6480283)) {
@@ -732,7 +732,7 @@ public class AssetCVProtectionStatusDetails: CSMessageBase {
       }
       else {
         if ((fieldId == 11702315)) {
-          return new Fdef("protectionStatus", PrimitiveType.TYPE_LONG, 11702315, false, true);
+          return new Fdef("protectionStatus", PrimitiveType.Enum, 11702315, false, true);
         }
         else {
           if ((fieldId == 11671855)) {
@@ -745,7 +745,7 @@ public class AssetCVProtectionStatusDetails: CSMessageBase {
       }
     case 6:
       if ((fieldId == 6682186)) {
-        return new Fdef("assetType", PrimitiveType.TYPE_LONG, 6682186, false, true);
+        return new Fdef("assetType", PrimitiveType.Enum, 6682186, false, true);
       }
       else {
         return null;
@@ -790,15 +790,15 @@ public class AssetCVProtectionStatusDetails: CSMessageBase {
   public override List < Fdef > getAllFields() {
     List < Fdef > allFields = new List < Fdef >();
     allFields.Add(new Fdef("applicationType", PrimitiveType.TYPE_INT, 11067562, false, false));
-    allFields.Add(new Fdef("assetProvider", PrimitiveType.TYPE_LONG, 2712833, false, true));
-    allFields.Add(new Fdef("assetType", PrimitiveType.TYPE_LONG, 6682186, false, true));
+    allFields.Add(new Fdef("assetProvider", PrimitiveType.Enum, 2712833, false, true));
+    allFields.Add(new Fdef("assetType", PrimitiveType.Enum, 6682186, false, true));
     allFields.Add(new Fdef("lastBackupTime", PrimitiveType.TYPE_STRING, 13252325, false, false));
     allFields.Add(new Fdef("backupSize", PrimitiveType.TYPE_INT, 5445859, false, false));
     allFields.Add(new Fdef("assetId", PrimitiveType.TYPE_STRING, 16644139, false, false));
     allFields.Add(new Fdef("assetName", PrimitiveType.TYPE_STRING, 6480283, false, false));
-    allFields.Add(new Fdef("protectionStatus", PrimitiveType.TYPE_LONG, 11702315, false, true));
+    allFields.Add(new Fdef("protectionStatus", PrimitiveType.Enum, 11702315, false, true));
     allFields.Add(new Fdef("discoveryCriteria", PrimitiveType.TYPE_STRING, 11671855, false, false));
-    allFields.Add(new Fdef("workloadType", PrimitiveType.TYPE_LONG, 920401, false, true));
+    allFields.Add(new Fdef("workloadType", PrimitiveType.Enum, 920401, false, true));
     allFields.Add(new Fdef("instance", PrimitiveType.TYPE_OBJECT, 1479829, false, false));
     allFields.Add(new Fdef("application", PrimitiveType.TYPE_OBJECT, 10749264, false, false));
     allFields.Add(new Fdef("client", PrimitiveType.TYPE_OBJECT, 1242059, false, false));

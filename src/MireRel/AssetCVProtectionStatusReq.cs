@@ -514,7 +514,7 @@ namespace MireRel
                     {
                         case 11067562:
                         {
-                            return new XmlManagedMsg.Fdef("applicationType", XmlManagedMsg.PrimitiveType.Uint, 11067562, false, false);
+                            return new XmlManagedMsg.Fdef("applicationType", XmlManagedMsg.PrimitiveType.Int, 11067562, false, false);
                         }
                     }
                     break;
@@ -570,7 +570,7 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("applicationType", XmlManagedMsg.PrimitiveType.Uint, 11067562, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("applicationType", XmlManagedMsg.PrimitiveType.Int, 11067562, false, false));
             fields.Add(new XmlManagedMsg.Fdef("assetId", XmlManagedMsg.PrimitiveType.Istr, 16644139, false, false));
             fields.Add(new XmlManagedMsg.Fdef("assetProvider", XmlManagedMsg.PrimitiveType.Enum, 2712833, false, true));
             fields.Add(new XmlManagedMsg.Fdef("assetName", XmlManagedMsg.PrimitiveType.Istr, 6480283, false, false));

@@ -222,7 +222,7 @@ namespace MireRel {
                 case 3: 
                     switch (fieldId) {
                         case 9189673: switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Field: return new System.Xml.Serialization.XmlElementAttribute("protectionDetails"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("protectionDetails"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             // This type name uses the DM2ContentIndexingMsg namespace, while the
                             // List attribute on the property names MireRel,
                             // so the two lookups do not return the same string.

@@ -238,15 +238,15 @@ namespace MireRel {
                 {
                      case 2: 
                          if (fieldId == 4672852)
-                            return new XmlManagedMsg.Fdef("autoLoginType", XmlManagedMsg.PrimitiveType.enumType, (uint)fieldId, false, true);
+                            return new XmlManagedMsg.Fdef("autoLoginType", XmlManagedMsg.PrimitiveType.enumType, fieldId, false, true);
                          else if (fieldId == 14969982)
-                            return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                         
                          return null;
 
                      case 3: 
                          if (fieldId == 5740963)
-                            return new XmlManagedMsg.Fdef("encryptedMessage", XmlManagedMsg.PrimitiveType.String, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef("encryptedMessage", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                          return null;
 
                 }
@@ -262,9 +262,9 @@ namespace MireRel {
            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                 // Order and values here must stay in step with getFieldDef; the list is rebuilt on
                 // every call, so callers may change it freely.
-                allFields.Add(new XmlManagedMsg.Fdef("autoLoginType", XmlManagedMsg.PrimitiveType.enumType, (uint)4672852, false, true));
-                allFields.Add(new XmlManagedMsg.Fdef("encryptedMessage", XmlManagedMsg.PrimitiveType.String, (uint)5740963, false, false));
-                allFields.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.String, (uint)14969982, false, false));
+                allFields.Add(new XmlManagedMsg.Fdef("autoLoginType", XmlManagedMsg.PrimitiveType.enumType, 4672852, false, true));
+                allFields.Add(new XmlManagedMsg.Fdef("encryptedMessage", XmlManagedMsg.PrimitiveType.String, 5740963, false, false));
+                allFields.Add(new XmlManagedMsg.Fdef("appKey", XmlManagedMsg.PrimitiveType.String, 14969982, false, false));
 
             return allFields;
         }

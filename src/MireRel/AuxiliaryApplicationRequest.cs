@@ -219,7 +219,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"userId", //fieldName
 						XmlManagedMsg.PrimitiveType.IntType, //fieldType
-						(uint)2829894, //fieldId
+						2829894, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -232,7 +232,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"applications", //fieldName
 						XmlManagedMsg.PrimitiveType.StringType, //fieldType
-						(uint)14460195, //fieldId
+						14460195, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -245,7 +245,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"clientId", //fieldName
 						XmlManagedMsg.PrimitiveType.IntType, //fieldType
-						(uint)2438726, //fieldId
+						2438726, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -259,9 +259,9 @@ namespace MireRel
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, (uint)2438726, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, (uint)2829894, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.StringType, (uint)14460195, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.StringType, 14460195, (bool)false, (bool)false));
 			return fieldList;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

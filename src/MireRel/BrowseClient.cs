@@ -12,7 +12,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_BrowseClient", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable]
-    public class BrowseClient : XmlManagedMsg.CSMessageBase
+    public class BrowseClient : CSMessageBase
     {
         private string nameField;
 

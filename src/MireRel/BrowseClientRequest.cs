@@ -13,7 +13,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_BrowseClientRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable]
-    public class BrowseClientRequest : XmlManagedMsg.CSMessageBase
+    public class BrowseClientRequest : CSMessageBase
     {
         /// <summary>
         /// Holds the default 0 until assigned, and getFieldValue reports it unset until then.

@@ -1154,7 +1154,7 @@ namespace MireRel {
                         // previewGenType is ulong, so it is described as UInt. setFieldValue still
                         // needs a boxed ulong, not uint.
                         return new XmlManagedMsg.Fdef("previewGenType", 
-                            XmlManagedMsg.PrimitiveType.UInt,
+                            XmlManagedMsg.PrimitiveType.ULong,
                             (int)fieldMemberKeys.previewGenType,
                             false,
                             false);
@@ -1299,7 +1299,7 @@ namespace MireRel {
                             false,
                             true));
             fdefList.Add(new XmlManagedMsg.Fdef("previewGenType", 
-                            XmlManagedMsg.PrimitiveType.UInt,
+                            XmlManagedMsg.PrimitiveType.ULong,
                             (int)fieldMemberKeys.previewGenType,
                             false,
                             false));

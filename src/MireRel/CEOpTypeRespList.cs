@@ -123,7 +123,7 @@ namespace MireRel {
             {
                 case 7:
                     if ((fieldId == 14614967)) {
-                        return (new XmlManagedMsg.Fdef("optTypedata", XmlManagedMsg.PrimitiveType.ClassInstance, (uint)14614967, true, false));
+                        return (new XmlManagedMsg.Fdef("optTypedata", XmlManagedMsg.PrimitiveType.ClassInstance, 14614967, true, false));
                     }
                     return null;
                 default:
@@ -138,7 +138,7 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // Create list of all fields in class.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> outputList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            outputList.Add(new XmlManagedMsg.Fdef("optTypedata", XmlManagedMsg.PrimitiveType.ClassInstance, (uint)14614967, true, false));
+            outputList.Add(new XmlManagedMsg.Fdef("optTypedata", XmlManagedMsg.PrimitiveType.ClassInstance, 14614967, true, false));
             return outputList;
         }
         

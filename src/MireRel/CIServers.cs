@@ -215,17 +215,17 @@ namespace MireRel {
                     if ((fieldId == 11003230)) {
                         // The fourth argument is true only for list fields, matching the repeated
                         // fields across these messages.
-                        return new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.TypeRef, 11003230u, true, false);
+                        return new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.TypeRef, 11003230, true, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 13334585)) {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585u, false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false);
                     }
                     return null;
                 default:
@@ -239,9 +239,9 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.TypeRef, 11003230u, true, false));
+            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false));
+            list.Add(new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.TypeRef, 11003230, true, false));
             return list;
         }
         

@@ -8,7 +8,7 @@ namespace MireRel {
     [System.Runtime.Serialization.DataContract]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_DMItemInfo", Namespace="", IsNullable=false)]
     [System.Serializable]
-    public class DMItemInfo : XmlManagedMsg.CSMessageBase {
+    public class DMItemInfo : CSMessageBase {
         /// <summary>
         /// Each flag starts false and becomes true only through the matching property setter, so a
         /// field set to its default value (0 or null) still counts as set. The flags are public, so
@@ -588,7 +588,7 @@ namespace MireRel {
     [System.Runtime.Serialization.DataContract]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_RecordConnectorRpt", Namespace="", IsNullable=false)]
     [System.Serializable]
-    public class RecordConnectorRpt : XmlManagedMsg.CSMessageBase {
+    public class RecordConnectorRpt : CSMessageBase {
         /// <summary>
         /// These flags follow the same rule as in DMItemInfo: false until the property setter runs,
         /// even when it stores a default value.
@@ -1005,7 +1005,7 @@ namespace MireRel {
     [System.Runtime.Serialization.DataContract]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_TaggingRpt", Namespace="", IsNullable=false)]
     [System.Serializable]
-    public class TaggingRpt : XmlManagedMsg.CSMessageBase {
+    public class TaggingRpt : CSMessageBase {
         public bool TagTimeFieldSpecified = false;
         public bool docIDFieldSpecified = false;
         public bool tagNamesFieldSpecified = false;

@@ -9,7 +9,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVDownloadCenterResp", Namespace="", IsNullable=false)]
 	//added this attribute to mark this class as data contract
     [DataContract] 
-    public class CVDownloadCenterResp : XmlManagedMsg.CSMessageBase {
+    public class CVDownloadCenterResp : CSMessageBase {
         /// <summary>
         /// Each backing field pairs with a public ...FieldSpecified flag declared at the end of the
         /// class. Only the property setters raise that flag.

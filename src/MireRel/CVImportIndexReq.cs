@@ -453,7 +453,7 @@ namespace MireRel
 				{
 					switch (fieldId)
 					{
-						case 3187630: return new Fdef("destinationAppId", PrimitiveType.UInt, 3187630, false, false);
+						case 3187630: return new Fdef("destinationAppId", PrimitiveType.Int, 3187630, false, false);
 
 					}
 				} break;
@@ -479,7 +479,7 @@ namespace MireRel
 				{
 					switch (fieldId)
 					{
-						case 12880064: return new Fdef("importOpType", PrimitiveType.Int, 12880064, false, true);
+						case 12880064: return new Fdef("importOpType", PrimitiveType.Enum, 12880064, false, true);
 
 					}
 				} break;
@@ -487,7 +487,7 @@ namespace MireRel
 				{
 					switch (fieldId)
 					{
-						case 16773236: return new Fdef("destinationClientId", PrimitiveType.UInt, 16773236, false, false);
+						case 16773236: return new Fdef("destinationClientId", PrimitiveType.Int, 16773236, false, false);
 
 					}
 				} break;
@@ -495,7 +495,7 @@ namespace MireRel
 				{
 					switch (fieldId)
 					{
-						case 12117578: return new Fdef("importContext", PrimitiveType.Int, 12117578, false, true);
+						case 12117578: return new Fdef("importContext", PrimitiveType.Enum, 12117578, false, true);
 
 					}
 				} break;
@@ -521,11 +521,11 @@ namespace MireRel
 
 			res.Add(new Fdef("jobId",               PrimitiveType.Long,       633272, false, false));
 			res.Add(new Fdef("importJobToken",      PrimitiveType.String,     5463809, false, false));
-			res.Add(new Fdef("importContext",       PrimitiveType.Int,        12117578, false, true));
-			res.Add(new Fdef("importOpType",        PrimitiveType.Int,        12880064, false, true));
-			res.Add(new Fdef("destinationClientId", PrimitiveType.UInt,       16773236, false, false));
+			res.Add(new Fdef("importContext",       PrimitiveType.Enum,        12117578, false, true));
+			res.Add(new Fdef("importOpType",        PrimitiveType.Enum,        12880064, false, true));
+			res.Add(new Fdef("destinationClientId", PrimitiveType.Int,       16773236, false, false));
 			res.Add(new Fdef("resumeJobMark",       PrimitiveType.String,     3580733, false, false));
-			res.Add(new Fdef("destinationAppId",    PrimitiveType.UInt,       3187630, false, false));
+			res.Add(new Fdef("destinationAppId",    PrimitiveType.Int,       3187630, false, false));
 			res.Add(new Fdef("customProperties",    PrimitiveType.Instance,   12000132, false, false));
 			res.Add(new Fdef("searchReq",           PrimitiveType.Instance,   16587222, false, false));
 			return res;

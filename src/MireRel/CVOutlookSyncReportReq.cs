@@ -613,39 +613,39 @@ namespace MireRel
             switch (fieldId % 10) 
             { 
                 case 0: 
-                    if (fieldId == 9042940) { return new XmlManagedMsg.Fdef("backwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)9042940, false, false); } 
-                    if (fieldId == 9563300) { return new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)9563300, false, false); } 
+                    if (fieldId == 9042940) { return new XmlManagedMsg.Fdef("backwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 9042940, false, false); } 
+                    if (fieldId == 9563300) { return new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.IMWS_INT, 9563300, false, false); } 
                     break; 
                 case 1: 
-                    if (fieldId == 1376031) { return new XmlManagedMsg.Fdef("syncField", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1376031, false, false); } 
-                    if (fieldId == 8803721) { return new XmlManagedMsg.Fdef("exchangeClientId", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)8803721, false, false); } 
+                    if (fieldId == 1376031) { return new XmlManagedMsg.Fdef("syncField", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1376031, false, false); } 
+                    if (fieldId == 8803721) { return new XmlManagedMsg.Fdef("exchangeClientId", XmlManagedMsg.PrimitiveType.IMWS_INT, 8803721, false, false); } 
                     break; 
                 case 2: 
-                    if (fieldId == 1579252) { return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1579252, false, false); } 
-                    if (fieldId == 13127762) { return new XmlManagedMsg.Fdef("addInVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)13127762, false, false); } 
+                    if (fieldId == 1579252) { return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1579252, false, false); } 
+                    if (fieldId == 13127762) { return new XmlManagedMsg.Fdef("addInVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 13127762, false, false); } 
                     break; 
                 case 3: 
-                    if (fieldId == 6642893) { return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)6642893, false, false); } 
-                    if (fieldId == 4310733) { return new XmlManagedMsg.Fdef("backwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)4310733, false, false); } 
-                    if (fieldId == 3014193) { return new XmlManagedMsg.Fdef("freeSpaceRatio", XmlManagedMsg.PrimitiveType.IMWS_DOUBLE, (uint)3014193, false, false); } 
-                    if (fieldId == 14073643) { return new XmlManagedMsg.Fdef("forwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)14073643, false, false); } 
+                    if (fieldId == 6642893) { return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 6642893, false, false); } 
+                    if (fieldId == 4310733) { return new XmlManagedMsg.Fdef("backwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 4310733, false, false); } 
+                    if (fieldId == 3014193) { return new XmlManagedMsg.Fdef("freeSpaceRatio", XmlManagedMsg.PrimitiveType.IMWS_DOUBLE, 3014193, false, false); } 
+                    if (fieldId == 14073643) { return new XmlManagedMsg.Fdef("forwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 14073643, false, false); } 
                     break; 
                 case 4: 
-                    if (fieldId == 6078174) { return new XmlManagedMsg.Fdef("forwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)6078174, false, false); } 
-                    if (fieldId == 1768694) { return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1768694, false, false); } 
-                    if (fieldId == 4588254) { return new XmlManagedMsg.Fdef("syncMode", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)4588254, false, false); } 
+                    if (fieldId == 6078174) { return new XmlManagedMsg.Fdef("forwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 6078174, false, false); } 
+                    if (fieldId == 1768694) { return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1768694, false, false); } 
+                    if (fieldId == 4588254) { return new XmlManagedMsg.Fdef("syncMode", XmlManagedMsg.PrimitiveType.IMWS_INT, 4588254, false, false); } 
                     break; 
                 case 5: 
-                    if (fieldId == 1400805) { return new XmlManagedMsg.Fdef("backwardMaximumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)1400805, false, false); } 
+                    if (fieldId == 1400805) { return new XmlManagedMsg.Fdef("backwardMaximumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 1400805, false, false); } 
                     break; 
                 case 7: 
-                    if (fieldId == 4670497) { return new XmlManagedMsg.Fdef("proxyUrl", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)4670497, false, false); } 
-                    if (fieldId == 5970077) { return new XmlManagedMsg.Fdef("emailsSyncCount", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)5970077, false, false); } 
-                    if (fieldId == 15035347) { return new XmlManagedMsg.Fdef("backwardMinimumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)15035347, false, false); } 
+                    if (fieldId == 4670497) { return new XmlManagedMsg.Fdef("proxyUrl", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 4670497, false, false); } 
+                    if (fieldId == 5970077) { return new XmlManagedMsg.Fdef("emailsSyncCount", XmlManagedMsg.PrimitiveType.IMWS_INT, 5970077, false, false); } 
+                    if (fieldId == 15035347) { return new XmlManagedMsg.Fdef("backwardMinimumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 15035347, false, false); } 
                     break; 
                 case 9: 
-                    if (fieldId == 1929409) { return new XmlManagedMsg.Fdef("userSmtp", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1929409, false, false); } 
-                    if (fieldId == 14049579) { return new XmlManagedMsg.Fdef("outlookVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)14049579, false, false); } 
+                    if (fieldId == 1929409) { return new XmlManagedMsg.Fdef("userSmtp", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1929409, false, false); } 
+                    if (fieldId == 14049579) { return new XmlManagedMsg.Fdef("outlookVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 14049579, false, false); } 
                     break; 
             }
             // Null tells the caller the id does not belong to this message.
@@ -662,25 +662,25 @@ namespace MireRel
         { 
             // Add all fields to list 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> AllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            AllFields.Add(new XmlManagedMsg.Fdef("forwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)6078174, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("proxyUrl", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)4670497, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("emailsSyncCount", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)5970077, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)6642893, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("syncField", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1376031, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1768694, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1579252, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("backwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)4310733, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("exchangeClientId", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)8803721, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("backwardMaximumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)1400805, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("backwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)9042940, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)9563300, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("backwardMinimumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, (uint)15035347, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("syncMode", XmlManagedMsg.PrimitiveType.IMWS_INT, (uint)4588254, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("addInVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)13127762, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("userSmtp", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)1929409, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("freeSpaceRatio", XmlManagedMsg.PrimitiveType.IMWS_DOUBLE, (uint)3014193, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("outlookVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)14049579, false, false)); 
-            AllFields.Add(new XmlManagedMsg.Fdef("forwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, (uint)14073643, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("forwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 6078174, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("proxyUrl", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 4670497, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("emailsSyncCount", XmlManagedMsg.PrimitiveType.IMWS_INT, 5970077, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 6642893, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("syncField", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1376031, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1768694, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1579252, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("backwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 4310733, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("exchangeClientId", XmlManagedMsg.PrimitiveType.IMWS_INT, 8803721, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("backwardMaximumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 1400805, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("backwardSyncLastTimeSync", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 9042940, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.IMWS_INT, 9563300, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("backwardMinimumSyncTime", XmlManagedMsg.PrimitiveType.IMWS_BIGINT, 15035347, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("syncMode", XmlManagedMsg.PrimitiveType.IMWS_INT, 4588254, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("addInVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 13127762, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("userSmtp", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 1929409, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("freeSpaceRatio", XmlManagedMsg.PrimitiveType.IMWS_DOUBLE, 3014193, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("outlookVersion", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 14049579, false, false)); 
+            AllFields.Add(new XmlManagedMsg.Fdef("forwardSyncCompleted", XmlManagedMsg.PrimitiveType.IMWS_VARWCHAR, 14073643, false, false)); 
             return AllFields; 
         } 
  

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XRayInterfaceObject;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 

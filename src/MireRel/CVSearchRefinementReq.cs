@@ -324,7 +324,7 @@ namespace MireRel {
                     break;
                 case 2:
                     if ((fieldId == 6120952)) {
-                        return new XmlManagedMsg.Fdef("origQueryString", XmlManagedMsg.PrimitiveType.Binary, 6120952, false, false);
+                        return new XmlManagedMsg.Fdef("origQueryString", XmlManagedMsg.PrimitiveType.String, 6120952, false, false);
                     }
                     break;
                 case 3:
@@ -348,7 +348,7 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("resultOrdering", XmlManagedMsg.PrimitiveType.Enum, 3335441, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("origQueryString", XmlManagedMsg.PrimitiveType.Binary, 6120952, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("origQueryString", XmlManagedMsg.PrimitiveType.String, 6120952, false, false));
             fields.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.String, 2331, false, false));
             fields.Add(new XmlManagedMsg.Fdef("facetOp", XmlManagedMsg.PrimitiveType.Enum, 14970360, false, true));
             fields.Add(new XmlManagedMsg.Fdef("engineID", XmlManagedMsg.PrimitiveType.String, 8551133, false, false));

@@ -11,7 +11,7 @@ namespace MireRel {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVSearchResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVSearchResp: XmlManagedMsg.CSMessageBase {
+    public class CVSearchResp: CSMessageBase {
         
         /// <summary>
         /// Backing fields are only read and written through the properties below, apart from the
@@ -738,7 +738,7 @@ namespace MireRel {
                  if( fieldId ==  14713805 ) {
                     return new XmlManagedMsg.Fdef(
                                    "enginename",
-                                   XmlManagedMsg.PrimitiveType.PrimBool,
+                                   XmlManagedMsg.PrimitiveType.String,
                                    14713805,
                                    false,
                                    false
@@ -758,7 +758,7 @@ namespace MireRel {
                  if( fieldId ==  8944036 ) {
                     return new XmlManagedMsg.Fdef(
                                    "priority",
-                                   XmlManagedMsg.PrimitiveType.PrimInt,
+                                   XmlManagedMsg.PrimitiveType.Long,
                                    8944036,
                                    false,
                                    false
@@ -787,7 +787,7 @@ namespace MireRel {
                  if( fieldId ==  8552157 ) {
                     return new XmlManagedMsg.Fdef(
                                    "engineid",
-                                   XmlManagedMsg.PrimitiveType.PrimBool,
+                                   XmlManagedMsg.PrimitiveType.String,
                                    8552157,
                                    false,
                                    false
@@ -818,7 +818,7 @@ namespace MireRel {
                  if( fieldId ==  6971409 ) {
                     return new XmlManagedMsg.Fdef(
                                    "streamResultsId",
-                                   XmlManagedMsg.PrimitiveType.PrimBool,
+                                   XmlManagedMsg.PrimitiveType.String,
                                    6971409,
                                    false,
                                    false
@@ -841,14 +841,14 @@ namespace MireRel {
            System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
            ret.Add( new XmlManagedMsg.Fdef(
                           "priority",
-                          XmlManagedMsg.PrimitiveType.PrimInt,
+                          XmlManagedMsg.PrimitiveType.Long,
                           8944036,
                           false,
                           false
            )); 
            ret.Add( new XmlManagedMsg.Fdef(
                           "enginename",
-                          XmlManagedMsg.PrimitiveType.PrimBool,
+                          XmlManagedMsg.PrimitiveType.String,
                           14713805,
                           false,
                           false
@@ -869,7 +869,7 @@ namespace MireRel {
            )); 
            ret.Add( new XmlManagedMsg.Fdef(
                           "streamResultsId",
-                          XmlManagedMsg.PrimitiveType.PrimBool,
+                          XmlManagedMsg.PrimitiveType.String,
                           6971409,
                           false,
                           false
@@ -884,7 +884,7 @@ namespace MireRel {
            )); 
            ret.Add( new XmlManagedMsg.Fdef(
                           "engineid",
-                          XmlManagedMsg.PrimitiveType.PrimBool,
+                          XmlManagedMsg.PrimitiveType.String,
                           8552157,
                           false,
                           false

@@ -7,7 +7,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_Capability", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Capability : XmlManagedMsg.CSMessageBase {
+    public class Capability : CSMessageBase {
         private string capabilityNameField;
         
         private int capabilityIdField;
@@ -151,13 +151,13 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case (5): {
                         if ((fieldId == 5589075)) {
-                            return new XmlManagedMsg.Fdef("capabilityId", XmlManagedMsg.PrimitiveType.PtInt, 5589075U, false, false);
+                            return new XmlManagedMsg.Fdef("capabilityId", XmlManagedMsg.PrimitiveType.PtInt, 5589075, false, false);
                         }
                         return null;
                     }
                 case (7): {
                         if ((fieldId == 2541507)) {
-                            return new XmlManagedMsg.Fdef("capabilityName", XmlManagedMsg.PrimitiveType.PtString, 2541507U, false, false);
+                            return new XmlManagedMsg.Fdef("capabilityName", XmlManagedMsg.PrimitiveType.PtString, 2541507, false, false);
                         }
                         return null;
                     }
@@ -173,8 +173,8 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("capabilityName", XmlManagedMsg.PrimitiveType.PtString, 2541507U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("capabilityId", XmlManagedMsg.PrimitiveType.PtInt, 5589075U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("capabilityName", XmlManagedMsg.PrimitiveType.PtString, 2541507, false, false));
+            list.Add(new XmlManagedMsg.Fdef("capabilityId", XmlManagedMsg.PrimitiveType.PtInt, 5589075, false, false));
             return list;
         }
 

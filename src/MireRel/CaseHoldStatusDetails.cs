@@ -264,16 +264,16 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 12837820)) {
-                        return new XmlManagedMsg.Fdef("totalNumberOfItems", XmlManagedMsg.PrimitiveType.Double, 12837820, false, false);
+                        return new XmlManagedMsg.Fdef("totalNumberOfItems", XmlManagedMsg.PrimitiveType.Long, 12837820, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 7639925)) {
-                        return new XmlManagedMsg.Fdef("contentIndexingUntil", XmlManagedMsg.PrimitiveType.Double, 7639925, false, false);
+                        return new XmlManagedMsg.Fdef("contentIndexingUntil", XmlManagedMsg.PrimitiveType.Long, 7639925, false, false);
                     }
                     else {
                         if ((fieldId == 1849735)) {
-                            return new XmlManagedMsg.Fdef("caughtupUntil", XmlManagedMsg.PrimitiveType.Double, 1849735, false, false);
+                            return new XmlManagedMsg.Fdef("caughtupUntil", XmlManagedMsg.PrimitiveType.Long, 1849735, false, false);
                         }
                     }
                     break;
@@ -297,11 +297,11 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("contentIndexingUntil", XmlManagedMsg.PrimitiveType.Double, 7639925, false, false));
+            result.Add(new XmlManagedMsg.Fdef("contentIndexingUntil", XmlManagedMsg.PrimitiveType.Long, 7639925, false, false));
             result.Add(new XmlManagedMsg.Fdef("isCaughtUpFully", XmlManagedMsg.PrimitiveType.Boolean, 12835017, false, false));
-            result.Add(new XmlManagedMsg.Fdef("caughtupUntil", XmlManagedMsg.PrimitiveType.Double, 1849735, false, false));
+            result.Add(new XmlManagedMsg.Fdef("caughtupUntil", XmlManagedMsg.PrimitiveType.Long, 1849735, false, false));
             result.Add(new XmlManagedMsg.Fdef("holdType", XmlManagedMsg.PrimitiveType.SimpleType, 4358297, false, true));
-            result.Add(new XmlManagedMsg.Fdef("totalNumberOfItems", XmlManagedMsg.PrimitiveType.Double, 12837820, false, false));
+            result.Add(new XmlManagedMsg.Fdef("totalNumberOfItems", XmlManagedMsg.PrimitiveType.Long, 12837820, false, false));
             return result;
         }
         

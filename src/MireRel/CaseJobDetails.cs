@@ -16,7 +16,7 @@ namespace MireRel {
   [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_CaseJobDetails", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContractAttribute()]
   [System.SerializableAttribute()]
-  public class CaseJobDetails : XmlManagedMsg.CSMessageBase {
+  public class CaseJobDetails : CSMessageBase {
     /// <summary>
     /// The flag is public and can be reset by callers to drop the value from output without
     /// clearing it.
@@ -433,51 +433,51 @@ namespace MireRel {
       switch (fieldId%10) { 
         case 1: 
           switch (fieldId) {
-            case 8157291: return new Fdef("caseId", PrimitiveType.INT, (uint)8157291, false, false);
-            case 4946071: return new Fdef("jobType", PrimitiveType.STRING, (uint)4946071, false, false);
+            case 8157291: return new Fdef("caseId", PrimitiveType.INT, 8157291, false, false);
+            case 4946071: return new Fdef("jobType", PrimitiveType.STRING, 4946071, false, false);
           }
         break;
         case 2: 
           switch (fieldId) {
-            case 10652262: return new Fdef("durationInSeconds", PrimitiveType.INT, (uint)10652262, false, false);
+            case 10652262: return new Fdef("durationInSeconds", PrimitiveType.INT, 10652262, false, false);
             // Some text fields are declared WSTRING and others STRING, although every C# property
             // is a string. The messaging layer's encoding for each field follows this declaration,
             // not the property type.
-            case 13441792: return new Fdef("jobStatusString", PrimitiveType.WSTRING, (uint)13441792, false, false);
-            case 633272: return new Fdef("jobId", PrimitiveType.INT, (uint)633272, false, false);
-            case 9838752: return new Fdef("numberOfItems", PrimitiveType.INT, (uint)9838752, false, false);
-            case 4685112: return new Fdef("destClientName", PrimitiveType.STRING, (uint)4685112, false, false);
+            case 13441792: return new Fdef("jobStatusString", PrimitiveType.WSTRING, 13441792, false, false);
+            case 633272: return new Fdef("jobId", PrimitiveType.INT, 633272, false, false);
+            case 9838752: return new Fdef("numberOfItems", PrimitiveType.INT, 9838752, false, false);
+            case 4685112: return new Fdef("destClientName", PrimitiveType.STRING, 4685112, false, false);
           }
         break;
         case 4: 
           switch (fieldId) {
             // Status is the only field whose last flag is true, and it uses the enum-specific
             // primitive type. The flag is set the same way in getAllFields.
-            case 13488114: return new Fdef("status", PrimitiveType.S_EJOBSTATUS, (uint)13488114, false, true);
+            case 13488114: return new Fdef("status", PrimitiveType.S_EJOBSTATUS, 13488114, false, true);
           }
         break;
         case 5: 
           switch (fieldId) {
-            case 8207035: return new Fdef("pendingReason", PrimitiveType.STRING, (uint)8207035, false, false);
+            case 8207035: return new Fdef("pendingReason", PrimitiveType.STRING, 8207035, false, false);
           }
         break;
         case 6: 
           switch (fieldId) {
-            case 10685956: return new Fdef("dataType", PrimitiveType.WSTRING, (uint)10685956, false, false);
+            case 10685956: return new Fdef("dataType", PrimitiveType.WSTRING, 10685956, false, false);
           }
         break;
         case 7: 
           switch (fieldId) {
-            case 8787717: return new Fdef("sizeInBytes", PrimitiveType.LONG, (uint)8787717, false, false);
-            case 15572267: return new Fdef("contentIndexStatus", PrimitiveType.WSTRING, (uint)15572267, false, false);
-            case 11806667: return new Fdef("jobEndTime", PrimitiveType.LONG, (uint)11806667, false, false);
+            case 8787717: return new Fdef("sizeInBytes", PrimitiveType.LONG, 8787717, false, false);
+            case 15572267: return new Fdef("contentIndexStatus", PrimitiveType.WSTRING, 15572267, false, false);
+            case 11806667: return new Fdef("jobEndTime", PrimitiveType.LONG, 11806667, false, false);
           }
         break;
         case 8: 
           switch (fieldId) {
-            case 11239138: return new Fdef("backupLevel", PrimitiveType.WSTRING, (uint)11239138, false, false);
-            case 7726238: return new Fdef("percentComplete", PrimitiveType.STRING, (uint)7726238, false, false);
-            case 6091538: return new Fdef("jobStartTime", PrimitiveType.LONG, (uint)6091538, false, false);
+            case 11239138: return new Fdef("backupLevel", PrimitiveType.WSTRING, 11239138, false, false);
+            case 7726238: return new Fdef("percentComplete", PrimitiveType.STRING, 7726238, false, false);
+            case 6091538: return new Fdef("jobStartTime", PrimitiveType.LONG, 6091538, false, false);
           }
         break;
       } 
@@ -489,22 +489,22 @@ namespace MireRel {
     /// </summary>
     public override List <Fdef> getAllFields() {
       List <Fdef> flist = new List<Fdef>();
-      flist.Add(new Fdef("sizeInBytes", PrimitiveType.LONG, (uint)8787717, false, false));
-      flist.Add(new Fdef("durationInSeconds", PrimitiveType.INT, (uint)10652262, false, false));
-      flist.Add(new Fdef("pendingReason", PrimitiveType.STRING, (uint)8207035, false, false));
-      flist.Add(new Fdef("contentIndexStatus", PrimitiveType.WSTRING, (uint)15572267, false, false));
-      flist.Add(new Fdef("dataType", PrimitiveType.WSTRING, (uint)10685956, false, false));
-      flist.Add(new Fdef("backupLevel", PrimitiveType.WSTRING, (uint)11239138, false, false));
-      flist.Add(new Fdef("percentComplete", PrimitiveType.STRING, (uint)7726238, false, false));
-      flist.Add(new Fdef("jobStatusString", PrimitiveType.WSTRING, (uint)13441792, false, false));
-      flist.Add(new Fdef("jobStartTime", PrimitiveType.LONG, (uint)6091538, false, false));
-      flist.Add(new Fdef("jobId", PrimitiveType.INT, (uint)633272, false, false));
-      flist.Add(new Fdef("numberOfItems", PrimitiveType.INT, (uint)9838752, false, false));
-      flist.Add(new Fdef("caseId", PrimitiveType.INT, (uint)8157291, false, false));
-      flist.Add(new Fdef("jobType", PrimitiveType.STRING, (uint)4946071, false, false));
-      flist.Add(new Fdef("destClientName", PrimitiveType.STRING, (uint)4685112, false, false));
-      flist.Add(new Fdef("status", PrimitiveType.S_EJOBSTATUS, (uint)13488114, false, true));
-      flist.Add(new Fdef("jobEndTime", PrimitiveType.LONG, (uint)11806667, false, false));
+      flist.Add(new Fdef("sizeInBytes", PrimitiveType.LONG, 8787717, false, false));
+      flist.Add(new Fdef("durationInSeconds", PrimitiveType.INT, 10652262, false, false));
+      flist.Add(new Fdef("pendingReason", PrimitiveType.STRING, 8207035, false, false));
+      flist.Add(new Fdef("contentIndexStatus", PrimitiveType.WSTRING, 15572267, false, false));
+      flist.Add(new Fdef("dataType", PrimitiveType.WSTRING, 10685956, false, false));
+      flist.Add(new Fdef("backupLevel", PrimitiveType.WSTRING, 11239138, false, false));
+      flist.Add(new Fdef("percentComplete", PrimitiveType.STRING, 7726238, false, false));
+      flist.Add(new Fdef("jobStatusString", PrimitiveType.WSTRING, 13441792, false, false));
+      flist.Add(new Fdef("jobStartTime", PrimitiveType.LONG, 6091538, false, false));
+      flist.Add(new Fdef("jobId", PrimitiveType.INT, 633272, false, false));
+      flist.Add(new Fdef("numberOfItems", PrimitiveType.INT, 9838752, false, false));
+      flist.Add(new Fdef("caseId", PrimitiveType.INT, 8157291, false, false));
+      flist.Add(new Fdef("jobType", PrimitiveType.STRING, 4946071, false, false));
+      flist.Add(new Fdef("destClientName", PrimitiveType.STRING, 4685112, false, false));
+      flist.Add(new Fdef("status", PrimitiveType.S_EJOBSTATUS, 13488114, false, true));
+      flist.Add(new Fdef("jobEndTime", PrimitiveType.LONG, 11806667, false, false));
       return flist;
     }
     /// <summary>
@@ -517,13 +517,13 @@ namespace MireRel {
           switch (fieldId) {
             case 8157291: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 4946071: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
@@ -533,31 +533,31 @@ namespace MireRel {
           switch (fieldId) {
             case 10652262: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 13441792: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 633272: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 9838752: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 4685112: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
@@ -567,7 +567,7 @@ namespace MireRel {
           switch (fieldId) {
             case 13488114: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
@@ -577,7 +577,7 @@ namespace MireRel {
           switch (fieldId) {
             case 8207035: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
@@ -587,7 +587,7 @@ namespace MireRel {
           switch (fieldId) {
             case 10685956: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
@@ -597,19 +597,19 @@ namespace MireRel {
           switch (fieldId) {
             case 8787717: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 15572267: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 11806667: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
@@ -619,19 +619,19 @@ namespace MireRel {
           switch (fieldId) {
             case 11239138: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 7726238: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }
             case 6091538: 
               switch(attributeName) {
-                case AttributeEnum.XML_ELEMENT_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                 default: return null;
               }

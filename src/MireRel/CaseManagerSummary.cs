@@ -7,7 +7,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CaseManagerSummary", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CaseManagerSummary : XmlManagedMsg.CSMessageBase
+    public class CaseManagerSummary : CSMessageBase
     {
 
         private long totalEmailsField;
@@ -223,7 +223,7 @@ namespace MireRel
 					switch (fieldId)
 					{
 						case 6811691:
-							return new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, (uint)6811691, false, false);
+							return new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, 6811691, false, false);
 						default:
 							return null;
 					}
@@ -233,7 +233,7 @@ namespace MireRel
 						case 14314683:
 							// Type code 3 goes with the long field, and code 1 goes with the int
 							// counts.
-							return new XmlManagedMsg.Fdef("totalEmails", (XmlManagedMsg.PrimitiveType)3, (uint)14314683, false, false);
+							return new XmlManagedMsg.Fdef("totalEmails", (XmlManagedMsg.PrimitiveType)3, 14314683, false, false);
 						default:
 							return null;
 					}
@@ -241,7 +241,7 @@ namespace MireRel
 					switch (fieldId)
 					{
 						case 14040745:
-							return new XmlManagedMsg.Fdef("totalCustodians", (XmlManagedMsg.PrimitiveType)1, (uint)14040745, false, false);
+							return new XmlManagedMsg.Fdef("totalCustodians", (XmlManagedMsg.PrimitiveType)1, 14040745, false, false);
 						default:
 							return null;
 					}
@@ -254,9 +254,9 @@ namespace MireRel
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> results = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
-			results.Add(new XmlManagedMsg.Fdef("totalEmails", (XmlManagedMsg.PrimitiveType)3, (uint)14314683, false, false));
-			results.Add(new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, (uint)6811691, false, false));
-			results.Add(new XmlManagedMsg.Fdef("totalCustodians", (XmlManagedMsg.PrimitiveType)1, (uint)14040745, false, false));
+			results.Add(new XmlManagedMsg.Fdef("totalEmails", (XmlManagedMsg.PrimitiveType)3, 14314683, false, false));
+			results.Add(new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, 6811691, false, false));
+			results.Add(new XmlManagedMsg.Fdef("totalCustodians", (XmlManagedMsg.PrimitiveType)1, 14040745, false, false));
 			
 			return results;
 		}

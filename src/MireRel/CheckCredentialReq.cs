@@ -1092,25 +1092,25 @@ namespace MireRel
                     // The last argument is true only for the enum-typed fields (mode,
                     // authTokenType, mfaMethod, mobileAppType, clientType) and false for all
                     // others.
-                    return (fieldId == 3357091) ? new XmlManagedMsg.Fdef("mode", PrimitiveType.Enum, 3357091u, false, true) : null;
+                    return (fieldId == 3357091) ? new XmlManagedMsg.Fdef("mode", PrimitiveType.Enum, 3357091, false, true) : null;
                 case 2:
-                    return (fieldId == 13740242) ? new XmlManagedMsg.Fdef("moduleBaseUrl", PrimitiveType.String, 13740242u, false, false) : null;
+                    return (fieldId == 13740242) ? new XmlManagedMsg.Fdef("moduleBaseUrl", PrimitiveType.String, 13740242, false, false) : null;
                 case 3:
-                    return (fieldId == 3029003) ? new XmlManagedMsg.Fdef("authTokenType", PrimitiveType.Enum, 3029003u, false, true) : (fieldId == 4347113) ? new XmlManagedMsg.Fdef("mfaMethod", PrimitiveType.Enum, 4347113u, false, true) : (fieldId == 1569273) ? new XmlManagedMsg.Fdef("mobileAppType", PrimitiveType.Enum, 1569273u, false, true) : (fieldId == 9026203) ? new XmlManagedMsg.Fdef("password", PrimitiveType.String, 9026203u, false, false) : (fieldId == 2488433) ? new XmlManagedMsg.Fdef("isCommCellLogin", PrimitiveType.Bool, 2488433u, false, false) : null;
+                    return (fieldId == 3029003) ? new XmlManagedMsg.Fdef("authTokenType", PrimitiveType.Enum, 3029003, false, true) : (fieldId == 4347113) ? new XmlManagedMsg.Fdef("mfaMethod", PrimitiveType.Enum, 4347113, false, true) : (fieldId == 1569273) ? new XmlManagedMsg.Fdef("mobileAppType", PrimitiveType.Enum, 1569273, false, true) : (fieldId == 9026203) ? new XmlManagedMsg.Fdef("password", PrimitiveType.String, 9026203, false, false) : (fieldId == 2488433) ? new XmlManagedMsg.Fdef("isCommCellLogin", PrimitiveType.Bool, 2488433, false, false) : null;
                 case 4:
-                    return (fieldId == 9347074) ? new XmlManagedMsg.Fdef("specialInputs", PrimitiveType.Object, 9347074u, false, false) : (fieldId == 1682214) ? new XmlManagedMsg.Fdef("requestRedirectFromGUI", PrimitiveType.Bool, 1682214u, false, false) : null;
+                    return (fieldId == 9347074) ? new XmlManagedMsg.Fdef("specialInputs", PrimitiveType.Object, 9347074, false, false) : (fieldId == 1682214) ? new XmlManagedMsg.Fdef("requestRedirectFromGUI", PrimitiveType.Bool, 1682214, false, false) : null;
                 case 5:
-                    return (fieldId == 13627015) ? new XmlManagedMsg.Fdef("flags", PrimitiveType.Int, 13627015u, false, false) : (fieldId == 12240685) ? new XmlManagedMsg.Fdef("checkEULA", PrimitiveType.Bool, 12240685u, false, false) : null;
+                    return (fieldId == 13627015) ? new XmlManagedMsg.Fdef("flags", PrimitiveType.Int, 13627015, false, false) : (fieldId == 12240685) ? new XmlManagedMsg.Fdef("checkEULA", PrimitiveType.Bool, 12240685, false, false) : null;
                 case 6:
                     // appid and deviceId are declared AppSensitiveUnencrypted rather than String,
                     // though both are plain string properties in this class.
-                    return (fieldId == 15979716) ? new XmlManagedMsg.Fdef("domain", PrimitiveType.String, 15979716u, false, false) : (fieldId == 9143036) ? new XmlManagedMsg.Fdef("appid", PrimitiveType.AppSensitiveUnencrypted, 9143036u, false, false) : (fieldId == 2722006) ? new XmlManagedMsg.Fdef("username", PrimitiveType.String, 2722006u, false, false) : null;
+                    return (fieldId == 15979716) ? new XmlManagedMsg.Fdef("domain", PrimitiveType.String, 15979716, false, false) : (fieldId == 9143036) ? new XmlManagedMsg.Fdef("appid", PrimitiveType.AppSensitiveUnencrypted, 9143036, false, false) : (fieldId == 2722006) ? new XmlManagedMsg.Fdef("username", PrimitiveType.String, 2722006, false, false) : null;
                 case 7:
-                    return (fieldId == 11985817) ? new XmlManagedMsg.Fdef("isBackupCode", PrimitiveType.Bool, 11985817u, false, false) : (fieldId == 16541007) ? new XmlManagedMsg.Fdef("commserver", PrimitiveType.String, 16541007u, false, false) : (fieldId == 11934117) ? new XmlManagedMsg.Fdef("clientType", PrimitiveType.Enum, 11934117u, false, true) : null;
+                    return (fieldId == 11985817) ? new XmlManagedMsg.Fdef("isBackupCode", PrimitiveType.Bool, 11985817, false, false) : (fieldId == 16541007) ? new XmlManagedMsg.Fdef("commserver", PrimitiveType.String, 16541007, false, false) : (fieldId == 11934117) ? new XmlManagedMsg.Fdef("clientType", PrimitiveType.Enum, 11934117, false, true) : null;
                 case 8:
-                    return (fieldId == 16209658) ? new XmlManagedMsg.Fdef("autoLogin", PrimitiveType.Object, 16209658u, false, false) : (fieldId == 98318) ? new XmlManagedMsg.Fdef("ccn", PrimitiveType.Int, 98318u, false, false) : null;
+                    return (fieldId == 16209658) ? new XmlManagedMsg.Fdef("autoLogin", PrimitiveType.Object, 16209658, false, false) : (fieldId == 98318) ? new XmlManagedMsg.Fdef("ccn", PrimitiveType.Int, 98318, false, false) : null;
                 case 9:
-                    return (fieldId == 1232979) ? new XmlManagedMsg.Fdef("hostName", PrimitiveType.String, 1232979u, false, false) : (fieldId == 1894929) ? new XmlManagedMsg.Fdef("deviceId", PrimitiveType.AppSensitiveUnencrypted, 1894929u, false, false) : (fieldId == 11488609) ? new XmlManagedMsg.Fdef("timeout", PrimitiveType.Int, 11488609u, false, false) : null;
+                    return (fieldId == 1232979) ? new XmlManagedMsg.Fdef("hostName", PrimitiveType.String, 1232979, false, false) : (fieldId == 1894929) ? new XmlManagedMsg.Fdef("deviceId", PrimitiveType.AppSensitiveUnencrypted, 1894929, false, false) : (fieldId == 11488609) ? new XmlManagedMsg.Fdef("timeout", PrimitiveType.Int, 11488609, false, false) : null;
                 default:
                     return null;
             }
@@ -1124,28 +1124,28 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> rval = new System.Collections.Generic.List<Fdef>();
-            rval.Add(new Fdef("hostName", PrimitiveType.String, 1232979u, false, false));
-            rval.Add(new Fdef("moduleBaseUrl", PrimitiveType.String, 13740242u, false, false));
-            rval.Add(new Fdef("authTokenType", PrimitiveType.Enum, 3029003u, false, true));
-            rval.Add(new Fdef("flags", PrimitiveType.Int, 13627015u, false, false));
-            rval.Add(new Fdef("mfaMethod", PrimitiveType.Enum, 4347113u, false, true));
-            rval.Add(new Fdef("deviceId", PrimitiveType.AppSensitiveUnencrypted, 1894929u, false, false));
-            rval.Add(new Fdef("timeout", PrimitiveType.Int, 11488609u, false, false));
-            rval.Add(new Fdef("mobileAppType", PrimitiveType.Enum, 1569273u, false, true));
-            rval.Add(new Fdef("ccn", PrimitiveType.Int, 98318u, false, false));
-            rval.Add(new Fdef("isBackupCode", PrimitiveType.Bool, 11985817u, false, false));
-            rval.Add(new Fdef("mode", PrimitiveType.Enum, 3357091u, false, true));
-            rval.Add(new Fdef("password", PrimitiveType.String, 9026203u, false, false));
-            rval.Add(new Fdef("commserver", PrimitiveType.String, 16541007u, false, false));
-            rval.Add(new Fdef("clientType", PrimitiveType.Enum, 11934117u, false, true));
-            rval.Add(new Fdef("isCommCellLogin", PrimitiveType.Bool, 2488433u, false, false));
-            rval.Add(new Fdef("domain", PrimitiveType.String, 15979716u, false, false));
-            rval.Add(new Fdef("checkEULA", PrimitiveType.Bool, 12240685u, false, false));
-            rval.Add(new Fdef("appid", PrimitiveType.AppSensitiveUnencrypted, 9143036u, false, false));
-            rval.Add(new Fdef("username", PrimitiveType.String, 2722006u, false, false));
-            rval.Add(new Fdef("requestRedirectFromGUI", PrimitiveType.Bool, 1682214u, false, false));
-            rval.Add(new Fdef("specialInputs", PrimitiveType.Object, 9347074u, false, false));
-            rval.Add(new Fdef("autoLogin", PrimitiveType.Object, 16209658u, false, false));
+            rval.Add(new Fdef("hostName", PrimitiveType.String, 1232979, false, false));
+            rval.Add(new Fdef("moduleBaseUrl", PrimitiveType.String, 13740242, false, false));
+            rval.Add(new Fdef("authTokenType", PrimitiveType.Enum, 3029003, false, true));
+            rval.Add(new Fdef("flags", PrimitiveType.Int, 13627015, false, false));
+            rval.Add(new Fdef("mfaMethod", PrimitiveType.Enum, 4347113, false, true));
+            rval.Add(new Fdef("deviceId", PrimitiveType.AppSensitiveUnencrypted, 1894929, false, false));
+            rval.Add(new Fdef("timeout", PrimitiveType.Int, 11488609, false, false));
+            rval.Add(new Fdef("mobileAppType", PrimitiveType.Enum, 1569273, false, true));
+            rval.Add(new Fdef("ccn", PrimitiveType.Int, 98318, false, false));
+            rval.Add(new Fdef("isBackupCode", PrimitiveType.Bool, 11985817, false, false));
+            rval.Add(new Fdef("mode", PrimitiveType.Enum, 3357091, false, true));
+            rval.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));
+            rval.Add(new Fdef("commserver", PrimitiveType.String, 16541007, false, false));
+            rval.Add(new Fdef("clientType", PrimitiveType.Enum, 11934117, false, true));
+            rval.Add(new Fdef("isCommCellLogin", PrimitiveType.Bool, 2488433, false, false));
+            rval.Add(new Fdef("domain", PrimitiveType.String, 15979716, false, false));
+            rval.Add(new Fdef("checkEULA", PrimitiveType.Bool, 12240685, false, false));
+            rval.Add(new Fdef("appid", PrimitiveType.AppSensitiveUnencrypted, 9143036, false, false));
+            rval.Add(new Fdef("username", PrimitiveType.String, 2722006, false, false));
+            rval.Add(new Fdef("requestRedirectFromGUI", PrimitiveType.Bool, 1682214, false, false));
+            rval.Add(new Fdef("specialInputs", PrimitiveType.Object, 9347074, false, false));
+            rval.Add(new Fdef("autoLogin", PrimitiveType.Object, 16209658, false, false));
             return rval;
         }
 

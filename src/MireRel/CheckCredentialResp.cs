@@ -1017,12 +1017,10 @@ namespace MireRel
           switch(fieldId%10) {
           case 0:
             if (fieldId == 4859160 ) {
-              // The descriptor kind given here is Date, while the property itself is typed long.
-              // setFieldValue still requires a boxed long.
-              return new Fdef("capability", PrimitiveType.Date, 4859160, false, false);
+              return new Fdef("capability", PrimitiveType.Long, 4859160, false, false);
             }
             if (fieldId == 4635310 ) {
-              return new Fdef("remainingLockTime", PrimitiveType.Date, 4635310, false, false);
+              return new Fdef("remainingLockTime", PrimitiveType.Long, 4635310, false, false);
             }
             break;
           case 1:
@@ -1126,10 +1124,10 @@ namespace MireRel
             ret.Add( new Fdef("EULAflag", PrimitiveType.Cod, 9898769, false, false));
             ret.Add( new Fdef("providerType", PrimitiveType.Enm, 370891, false, true));
             ret.Add( new Fdef("ccn", PrimitiveType.Int, 98318, false, false));
-            ret.Add( new Fdef("capability", PrimitiveType.Date, 4859160, false, false));
+            ret.Add( new Fdef("capability", PrimitiveType.Long, 4859160, false, false));
             ret.Add( new Fdef("configureBreakGlassAccountPassword", PrimitiveType.Cod, 8288293, false, false));
             ret.Add( new Fdef("aliasName", PrimitiveType.Str, 5954811, false, false));
-            ret.Add( new Fdef("remainingLockTime", PrimitiveType.Date, 4635310, false, false));
+            ret.Add( new Fdef("remainingLockTime", PrimitiveType.Long, 4635310, false, false));
             ret.Add( new Fdef("isBreakGlassAccount", PrimitiveType.Cod, 919974, false, false));
             ret.Add( new Fdef("smtpAddress", PrimitiveType.Str, 5740734, false, false));
             ret.Add( new Fdef("userName", PrimitiveType.Str, 1768694, false, false));

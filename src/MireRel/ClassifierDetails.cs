@@ -14,7 +14,7 @@ namespace MireRel
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ClassifierDetails", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class ClassifierDetails : XmlManagedMsg.CSMessageBase {
+    public class ClassifierDetails : CSMessageBase {
         /// <summary>
         /// These casts take fixed numeric codes of the message layer's PrimitiveType enum, so they
         /// must match that enum's members. They are const so they can serve as switch case labels
@@ -934,7 +934,7 @@ namespace MireRel
         /// the cast keeps its value.
         /// </summary>
         private static XmlManagedMsg.Fdef newFieldDef(string name, XmlManagedMsg.PrimitiveType type, int fieldId, bool isList, bool isEnum) {
-            return new XmlManagedMsg.Fdef(name, type, (uint)fieldId, isList, isEnum);
+            return new XmlManagedMsg.Fdef(name, type, fieldId, isList, isEnum);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CSMessageBase;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
@@ -11,7 +10,7 @@ namespace MireRel{
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ClientDatasource", Namespace="", IsNullable=false)]
     [DataContract]
     [Serializable]
-    public partial class ClientDatasource : CSMessageBase.CSMessageBase {
+    public partial class ClientDatasource : CSMessageBase {
         
         /// <summary>
         /// Unset int fields read as 0. Check isclientIdSet rather than comparing the value to 0.
@@ -289,21 +288,21 @@ namespace MireRel{
 	    public override XmlManagedMsg.Fdef getFieldDef (int fieldId ){
 		       switch (fieldId % 10){
 			       case 6 : switch (fieldId){
-				       case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, (uint)2438726, false,false);
-				       case 10956336: return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, (uint)10956336, false,false);
-				       case 5798976: return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Int, (uint)5798976, false,false);
+				       case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false,false);
+				       case 10956336: return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false,false);
+				       case 5798976: return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Int, 5798976, false,false);
 				    }
 				    break;
 			       case 7 : switch (fieldId){
-				       case 11019167: return new XmlManagedMsg.Fdef("followScheduleCrawl", XmlManagedMsg.PrimitiveType.Bool, (uint)11019167, false,false);
+				       case 11019167: return new XmlManagedMsg.Fdef("followScheduleCrawl", XmlManagedMsg.PrimitiveType.Bool, 11019167, false,false);
 				    }
 				    break;
 			       case 8 : switch (fieldId){
-				       case 16423118: return new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.StructInstance, (uint)16423118, true,false);
+				       case 16423118: return new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.StructInstance, 16423118, true,false);
 				    }
 				    break;
 			       case 9 : switch (fieldId){
-				       case 15004699: return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, (uint)15004699, false,false);
+				       case 15004699: return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, 15004699, false,false);
 				    }
 				    break;
 		       }
@@ -317,17 +316,17 @@ namespace MireRel{
 		    {
 		        List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, (uint)2438726, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, (uint)10956336, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Int, 10956336, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("followScheduleCrawl", XmlManagedMsg.PrimitiveType.Bool, (uint)11019167, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("followScheduleCrawl", XmlManagedMsg.PrimitiveType.Bool, 11019167, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Int, (uint)5798976, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Int, 5798976, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, (uint)15004699, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, 15004699, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.StructInstance, (uint)16423118, true, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.StructInstance, 16423118, true, false));
 
 		        return fieldDefs;
 		    }

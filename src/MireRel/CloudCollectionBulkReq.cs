@@ -120,7 +120,7 @@ namespace MireRel {
                 case 6:
                     if (fieldId == (int)5108866) {
                         // The fourth argument is true because this field is a list.
-                        return new XmlManagedMsg.Fdef("collectionRequests", XmlManagedMsg.PrimitiveType.Node, (UInt32)5108866, true, false);
+                        return new XmlManagedMsg.Fdef("collectionRequests", XmlManagedMsg.PrimitiveType.Node, 5108866, true, false);
                     }
                     break;
             }
@@ -129,7 +129,7 @@ namespace MireRel {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("collectionRequests", XmlManagedMsg.PrimitiveType.Node, (UInt32)5108866, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("collectionRequests", XmlManagedMsg.PrimitiveType.Node, 5108866, true, false));
             return retList;
         }
         

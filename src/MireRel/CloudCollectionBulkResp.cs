@@ -175,14 +175,14 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == (int)12898824) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Node, (UInt32)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Node, 12898824, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == (int)7710975) {
                         // The fourth argument is true only for the list field; error is a single
                         // node.
-                        return new XmlManagedMsg.Fdef("collectionResponse", XmlManagedMsg.PrimitiveType.Node, (UInt32)7710975, true, false);
+                        return new XmlManagedMsg.Fdef("collectionResponse", XmlManagedMsg.PrimitiveType.Node, 7710975, true, false);
                     }
                     break;
             }
@@ -194,8 +194,8 @@ namespace MireRel {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("collectionResponse", XmlManagedMsg.PrimitiveType.Node, (UInt32)7710975, true, false));
-            retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Node, (UInt32)12898824, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("collectionResponse", XmlManagedMsg.PrimitiveType.Node, 7710975, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Node, 12898824, false, false));
             return retList;
         }
         

@@ -2,7 +2,6 @@
 #else
 using AppDataContract;
 using MireRel;
-using WsiBase;
 #endif
 using System;
 using System.Collections.Generic;
@@ -398,31 +397,31 @@ namespace MireRel
             switch (fieldId)
             {
                 case webUITagsFieldId:
-                    return new XmlManagedMsg.Fdef("webUITags", XmlManagedMsg.PrimitiveType.Object, (uint)webUITagsFieldId, true, false);
+                    return new XmlManagedMsg.Fdef("webUITags", XmlManagedMsg.PrimitiveType.Object, webUITagsFieldId, true, false);
                 case searchRequestFieldId:
-                    return new XmlManagedMsg.Fdef("searchRequest", XmlManagedMsg.PrimitiveType.Object, (uint)searchRequestFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("searchRequest", XmlManagedMsg.PrimitiveType.Object, searchRequestFieldId, false, false);
                 case downloadOptionsFieldId:
-                    return new XmlManagedMsg.Fdef("downloadOptions", XmlManagedMsg.PrimitiveType.Object, (uint)downloadOptionsFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("downloadOptions", XmlManagedMsg.PrimitiveType.Object, downloadOptionsFieldId, false, false);
                 case searchPathsFieldId:
-                    return new XmlManagedMsg.Fdef("searchPaths", XmlManagedMsg.PrimitiveType.Object, (uint)searchPathsFieldId, true, false);
+                    return new XmlManagedMsg.Fdef("searchPaths", XmlManagedMsg.PrimitiveType.Object, searchPathsFieldId, true, false);
                 case sendMailFieldId:
-                    return new XmlManagedMsg.Fdef("sendMail", XmlManagedMsg.PrimitiveType.Object, (uint)sendMailFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("sendMail", XmlManagedMsg.PrimitiveType.Object, sendMailFieldId, false, false);
                 case legalHoldFieldId:
-                    return new XmlManagedMsg.Fdef("legalHold", XmlManagedMsg.PrimitiveType.Object, (uint)legalHoldFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("legalHold", XmlManagedMsg.PrimitiveType.Object, legalHoldFieldId, false, false);
                 case tagsFieldId:
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Object, (uint)tagsFieldId, true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Object, tagsFieldId, true, false);
                 case mossFieldId:
-                    return new XmlManagedMsg.Fdef("moss", XmlManagedMsg.PrimitiveType.Object, (uint)mossFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("moss", XmlManagedMsg.PrimitiveType.Object, mossFieldId, false, false);
                 case complianceIdFieldId:
-                    return new XmlManagedMsg.Fdef("complianceId", XmlManagedMsg.PrimitiveType.UInt32, (uint)complianceIdFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("complianceId", XmlManagedMsg.PrimitiveType.UInt32, complianceIdFieldId, false, false);
                 case searchIdFieldId:
-                    return new XmlManagedMsg.Fdef("searchId", XmlManagedMsg.PrimitiveType.UInt32, (uint)searchIdFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("searchId", XmlManagedMsg.PrimitiveType.UInt32, searchIdFieldId, false, false);
                 case saveToFileFieldId:
-                    return new XmlManagedMsg.Fdef("saveToFile", XmlManagedMsg.PrimitiveType.Object, (uint)saveToFileFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("saveToFile", XmlManagedMsg.PrimitiveType.Object, saveToFileFieldId, false, false);
                 case restoreToResultSetFieldId:
-                    return new XmlManagedMsg.Fdef("restoreToResultSet", XmlManagedMsg.PrimitiveType.Object, (uint)restoreToResultSetFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("restoreToResultSet", XmlManagedMsg.PrimitiveType.Object, restoreToResultSetFieldId, false, false);
                 case cloudDestInfoFieldId:
-                    return new XmlManagedMsg.Fdef("cloudDestInfo", XmlManagedMsg.PrimitiveType.Object, (uint)cloudDestInfoFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("cloudDestInfo", XmlManagedMsg.PrimitiveType.Object, cloudDestInfoFieldId, false, false);
                 default:
                     return null;
             }

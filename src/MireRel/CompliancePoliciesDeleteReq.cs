@@ -3,7 +3,6 @@ namespace MireRel
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-	using XmlManagedMsg = XmlManagedMsgBase;
 	
 	
     /// <summary>

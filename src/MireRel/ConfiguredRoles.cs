@@ -162,14 +162,14 @@ namespace MireRel {
             switch((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 14313844)) {
-                        return new XmlManagedMsg.Fdef("availableRoles", XmlManagedMsg.PrimitiveType.TypeRef, 14313844u, true, false);
+                        return new XmlManagedMsg.Fdef("availableRoles", XmlManagedMsg.PrimitiveType.TypeRef, 14313844, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 9831267)) {
                         // installedRoles is a list of Int, so it uses the Int type with the list
                         // flag set to true, not TypeRef.
-                        return new XmlManagedMsg.Fdef("installedRoles", XmlManagedMsg.PrimitiveType.Int, 9831267u, true, false);
+                        return new XmlManagedMsg.Fdef("installedRoles", XmlManagedMsg.PrimitiveType.Int, 9831267, true, false);
                     }
                     return null;
                 default:
@@ -182,8 +182,8 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("installedRoles", XmlManagedMsg.PrimitiveType.Int, 9831267u, true, false));
-            list.Add(new XmlManagedMsg.Fdef("availableRoles", XmlManagedMsg.PrimitiveType.TypeRef, 14313844u, true, false));
+            list.Add(new XmlManagedMsg.Fdef("installedRoles", XmlManagedMsg.PrimitiveType.Int, 9831267, true, false));
+            list.Add(new XmlManagedMsg.Fdef("availableRoles", XmlManagedMsg.PrimitiveType.TypeRef, 14313844, true, false));
             return list;
         }
         

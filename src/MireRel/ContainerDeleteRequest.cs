@@ -12,7 +12,7 @@ using System.Collections.Generic;
 [XmlRootAttribute("DM2ContentIndexing_ContainerDeleteRequest", Namespace = "", IsNullable = false)]
 [Serializable]
 [DataContract]
-public class ContainerDeleteRequest: XmlManagedMsg.CSMessageBase {
+public class ContainerDeleteRequest: CSMessageBase {
     
     /// <summary>
     /// Every property setter also raises its matching ...FieldSpecified flag. So any assignment

@@ -9,7 +9,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ContainerItem", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ContainerItem : XmlManagedMsg.CSMessageBase
+    public class ContainerItem : CSMessageBase
     {
       /// <summary>
       /// These flags start false and become true on any setter call, including one with null;

@@ -12,7 +12,7 @@ namespace MireRel
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_ContainerOperationReq", IsNullable=false, Namespace = "")]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ContainerOperationReq : XmlManagedMsg.CSMessageBase
+    public class ContainerOperationReq : CSMessageBase
     {
         
         /// <summary>

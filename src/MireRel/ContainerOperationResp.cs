@@ -174,12 +174,12 @@ namespace MireRel {
               if (fieldId == 13136803) {
                 // The fourth argument is true only for errList, which marks it as the repeated
                 // field.
-                return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.message_t, 13136803U, true, false);
+                return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.message_t, 13136803, true, false);
               }
               return null;
             case 9: 
               if (fieldId == 8473729) {
-                return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.message_t, 8473729U, false, false);
+                return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.message_t, 8473729, false, false);
               }
               return null;
           }
@@ -193,8 +193,8 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          list.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.message_t, 8473729U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.message_t, 13136803U, true, false));
+          list.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.message_t, 8473729, false, false));
+          list.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.message_t, 13136803, true, false));
           return list;
         }
         

@@ -222,7 +222,7 @@ namespace MireRel {
                     return new Fdef(
                         "container", 
                         PrimitiveType.primObject,
-                        8473729u, 
+                        8473729, 
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
@@ -236,7 +236,7 @@ namespace MireRel {
                     return new Fdef(
                         "tagSetsAndItems", 
                         PrimitiveType.primObject,
-                        16702548u, 
+                        16702548, 
                         ((bool)(true)), 
                         ((bool)(false)));
                 }
@@ -257,13 +257,13 @@ namespace MireRel {
             allFields.Add(new Fdef(
                 "container", 
                 PrimitiveType.primObject,
-                8473729u, 
+                8473729, 
                 ((bool)(false)), 
                 ((bool)(false))));
             allFields.Add(new Fdef(
                 "tagSetsAndItems", 
                 PrimitiveType.primObject,
-                16702548u, 
+                16702548, 
                 ((bool)(true)), 
                 ((bool)(false))));
             return allFields;

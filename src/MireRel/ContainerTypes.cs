@@ -160,7 +160,7 @@ namespace MireRel {
                     return new Fdef(
                         "containerTypesList", 
                         PrimitiveType.primObject,
-                        10808630u, 
+                        10808630, 
                         ((bool)(true)), 
                         ((bool)(false)));
                 }
@@ -180,7 +180,7 @@ namespace MireRel {
             allFields.Add(new Fdef(
                 "containerTypesList", 
                 PrimitiveType.primObject,
-                10808630u, 
+                10808630, 
                 ((bool)(true)), 
                 ((bool)(false))));
             return allFields;

@@ -498,41 +498,41 @@ namespace MireRel
             {
                 case 1: switch (fieldId)
                         {
-                            case 923771: return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)923771, false, false);
-                            case 2872941: return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DmSTRING, (UInt32)2872941, false, false);                            
+                            case 923771: return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.DmUINT32, 923771, false, false);
+                            case 2872941: return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DmSTRING, 2872941, false, false);                            
                         };
                         break;
                 case 2: switch (fieldId)
                         {
-                            case 3547112: return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)3547112, false, false); 
+                            case 3547112: return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.DmUINT32, 3547112, false, false); 
                         };
                         break;
                 case 4: switch (fieldId)
                         {
-                            case 8865214: return new XmlManagedMsg.Fdef("mbGuid", XmlManagedMsg.PrimitiveType.DmSTRING, (UInt32)8865214, false, false);
+                            case 8865214: return new XmlManagedMsg.Fdef("mbGuid", XmlManagedMsg.PrimitiveType.DmSTRING, 8865214, false, false);
                         };
                         break;
                 case 6: switch (fieldId)
                         {
-                            case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)2438726, false, false);
+                            case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.DmUINT32, 2438726, false, false);
                         };
                         break;
                 case 7: switch (fieldId)
                         {
-                            case 3373707: return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DmSTRING, (UInt32)3373707, false, false); 
-                            case 13629847: return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)13629847, false, false); 
+                            case 3373707: return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DmSTRING, 3373707, false, false); 
+                            case 13629847: return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.DmUINT32, 13629847, false, false); 
                         };
                         break;
                 case 8: switch (fieldId)
                         {
-                            case 10794118: return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)10794118, false, false);
-                            case 12831888: return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)12831888, false, false);
-                            case 6306678: return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)6306678, false, false);
+                            case 10794118: return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.DmUINT32, 10794118, false, false);
+                            case 12831888: return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.DmUINT32, 12831888, false, false);
+                            case 6306678: return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.DmUINT32, 6306678, false, false);
                         };
                         break;
                 case 9: switch (fieldId)
                         {
-                            case 6141229: return new XmlManagedMsg.Fdef("shareFolder", XmlManagedMsg.PrimitiveType.DmCOMPLEX, (UInt32)6141229, false, false);
+                            case 6141229: return new XmlManagedMsg.Fdef("shareFolder", XmlManagedMsg.PrimitiveType.DmCOMPLEX, 6141229, false, false);
                         };
                         break;
             }
@@ -545,17 +545,17 @@ namespace MireRel
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ary=  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ary.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)10794118, false, false));
-            ary.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)2438726, false, false));
-            ary.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)12831888, false, false));
-            ary.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)923771, false, false));
-            ary.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DmSTRING, (UInt32)2872941, false, false)); 
-            ary.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)6306678, false, false));           
-            ary.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DmSTRING, (UInt32)3373707, false, false)); 
-            ary.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)13629847, false, false)); 
-            ary.Add(new XmlManagedMsg.Fdef("mbGuid", XmlManagedMsg.PrimitiveType.DmSTRING, (UInt32)8865214, false, false));
-            ary.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.DmUINT32, (UInt32)3547112, false, false));     
-            ary.Add(new XmlManagedMsg.Fdef("shareFolder", XmlManagedMsg.PrimitiveType.DmCOMPLEX, (UInt32)6141229, false, false));
+            ary.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.DmUINT32, 10794118, false, false));
+            ary.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.DmUINT32, 2438726, false, false));
+            ary.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.DmUINT32, 12831888, false, false));
+            ary.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.DmUINT32, 923771, false, false));
+            ary.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DmSTRING, 2872941, false, false)); 
+            ary.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.DmUINT32, 6306678, false, false));           
+            ary.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DmSTRING, 3373707, false, false)); 
+            ary.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.DmUINT32, 13629847, false, false)); 
+            ary.Add(new XmlManagedMsg.Fdef("mbGuid", XmlManagedMsg.PrimitiveType.DmSTRING, 8865214, false, false));
+            ary.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.DmUINT32, 3547112, false, false));     
+            ary.Add(new XmlManagedMsg.Fdef("shareFolder", XmlManagedMsg.PrimitiveType.DmCOMPLEX, 6141229, false, false));
             return ary;
         }
 

@@ -19,7 +19,7 @@ namespace MireRel
        Namespace = "",
        IsNullable = false)]
     [DataContract]
-    public  class CvAdvancedSearchGroup : MireRel.CSMessageBase
+    public  class CvAdvancedSearchGroup : CSMessageBase
     {
         /// <summary>
         /// Every property below follows one pattern: a backing field, a setter that also raises the

@@ -733,7 +733,7 @@ namespace MireRel {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified });
 
                             case XmlManagedMsg.AttributeEnum.fldList:
-                                return (new XmlManagedMsg.List("DM2ContentIndexingMsg.CvEventUser"));
+                                return (new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CvEventUser"));
 
                             case XmlManagedMsg.AttributeEnum.fldIMWSDataMember:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -783,7 +783,7 @@ namespace MireRel {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified });
 
                             case XmlManagedMsg.AttributeEnum.fldList:
-                                return (new XmlManagedMsg.List("DM2ContentIndexingMsg.CvEventUser"));
+                                return (new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CvEventUser"));
 
                             case XmlManagedMsg.AttributeEnum.fldIMWSDataMember:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -851,7 +851,7 @@ namespace MireRel {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified });
 
                             case XmlManagedMsg.AttributeEnum.fldList:
-                                return (new XmlManagedMsg.List("DM2ContentIndexingMsg.CvEventUser"));
+                                return (new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CvEventUser"));
 
                             case XmlManagedMsg.AttributeEnum.fldIMWSDataMember:
                                 return (new XmlManagedMsg.IMWSDataMember());

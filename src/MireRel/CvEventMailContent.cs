@@ -2,7 +2,6 @@ namespace MireRel
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using IMWS.DataContract.Utils;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     

@@ -6,7 +6,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventQuestion", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CvEventQuestion : XmlManagedMsg.CSMessageBase {
+    public class CvEventQuestion : CSMessageBase {
         
         private System.Collections.Generic.List<CvEventQuestionOption> eventQuestionOptionsField;
         
@@ -216,7 +216,7 @@ namespace MireRel {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id identifies this type to the messaging layer. It has to stay
             // fixed while peers that use it exchange messages.
-            return new XmlManagedMsg.Cdef("CvEventQuestion","MireRel",(uint)(235062989));
+            return new XmlManagedMsg.Cdef("CvEventQuestion","MireRel",(235062989));
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -417,19 +417,19 @@ namespace MireRel {
                 case 0:
                     switch(fieldId) {
                         case 10635860:
-                            return new XmlManagedMsg.Fdef("isEdit",XmlManagedMsg.PrimitiveType.BoolType,10635860u,/*List*/false,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("isEdit",XmlManagedMsg.PrimitiveType.BoolType,10635860,/*List*/false,/*Quotes*/false);
                         case 429050:
                             // The enum is the only field described with Quotes set to true. Every
                             // other field, including the string title, uses false.
-                            return new XmlManagedMsg.Fdef("eventQuestionType",XmlManagedMsg.PrimitiveType.EnumType,429050u,/*List*/false,/*Quotes*/true);
+                            return new XmlManagedMsg.Fdef("eventQuestionType",XmlManagedMsg.PrimitiveType.EnumType,429050,/*List*/false,/*Quotes*/true);
                     }
                     break;
                 case 6:
                     switch(fieldId) {
                         case 12828056:
-                            return new XmlManagedMsg.Fdef("eventQuestionTitle",XmlManagedMsg.PrimitiveType.StringType,12828056u,/*List*/false,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("eventQuestionTitle",XmlManagedMsg.PrimitiveType.StringType,12828056,/*List*/false,/*Quotes*/false);
                         case 1416296:
-                            return new XmlManagedMsg.Fdef("customQuestionStats",XmlManagedMsg.PrimitiveType.IntType,1416296u,/*List*/false,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("customQuestionStats",XmlManagedMsg.PrimitiveType.IntType,1416296,/*List*/false,/*Quotes*/false);
                     }
                     break;
                 case 8:
@@ -437,19 +437,19 @@ namespace MireRel {
                         case 3953118:
                             // List is true only for the two List properties. That flag is what
                             // lets the messaging layer call getElementInstance for their items.
-                            return new XmlManagedMsg.Fdef("eventQuestionOptions",XmlManagedMsg.PrimitiveType.ObjectType,3953118u,/*List*/true,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("eventQuestionOptions",XmlManagedMsg.PrimitiveType.ObjectType,3953118,/*List*/true,/*Quotes*/false);
                         case 305878:
-                            return new XmlManagedMsg.Fdef("isDeleteResponse",XmlManagedMsg.PrimitiveType.BoolType,305878u,/*List*/false,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("isDeleteResponse",XmlManagedMsg.PrimitiveType.BoolType,305878,/*List*/false,/*Quotes*/false);
                     }
                     break;
                 case 9:
                     switch(fieldId) {
                         case 2636219:
-                            return new XmlManagedMsg.Fdef("eventQuestionID",XmlManagedMsg.PrimitiveType.IntType,2636219u,/*List*/false,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("eventQuestionID",XmlManagedMsg.PrimitiveType.IntType,2636219,/*List*/false,/*Quotes*/false);
                         case 7981649:
-                            return new XmlManagedMsg.Fdef("questionXml",XmlManagedMsg.PrimitiveType.ObjectType,7981649u,/*List*/false,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("questionXml",XmlManagedMsg.PrimitiveType.ObjectType,7981649,/*List*/false,/*Quotes*/false);
                         case 12235009:
-                            return new XmlManagedMsg.Fdef("eventQuestionResponse",XmlManagedMsg.PrimitiveType.ObjectType,12235009u,/*List*/true,/*Quotes*/false);
+                            return new XmlManagedMsg.Fdef("eventQuestionResponse",XmlManagedMsg.PrimitiveType.ObjectType,12235009,/*List*/true,/*Quotes*/false);
                     }
                     break;
             }
@@ -463,15 +463,15 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("isDeleteResponse",XmlManagedMsg.PrimitiveType.BoolType,305878u,/*List*/false,/*Quotes*/false));
-            res.Add(new XmlManagedMsg.Fdef("eventQuestionID",XmlManagedMsg.PrimitiveType.IntType,2636219u,/*List*/false,/*Quotes*/false));
-            res.Add(new XmlManagedMsg.Fdef("isEdit",XmlManagedMsg.PrimitiveType.BoolType,10635860u,/*List*/false,/*Quotes*/false));
-            res.Add(new XmlManagedMsg.Fdef("eventQuestionTitle",XmlManagedMsg.PrimitiveType.StringType,12828056u,/*List*/false,/*Quotes*/false));
-            res.Add(new XmlManagedMsg.Fdef("eventQuestionType",XmlManagedMsg.PrimitiveType.EnumType,429050u,/*List*/false,/*Quotes*/true));
-            res.Add(new XmlManagedMsg.Fdef("customQuestionStats",XmlManagedMsg.PrimitiveType.IntType,1416296u,/*List*/false,/*Quotes*/false));
-            res.Add(new XmlManagedMsg.Fdef("eventQuestionOptions",XmlManagedMsg.PrimitiveType.ObjectType,3953118u,/*List*/true,/*Quotes*/false));
-            res.Add(new XmlManagedMsg.Fdef("questionXml",XmlManagedMsg.PrimitiveType.ObjectType,7981649u,/*List*/false,/*Quotes*/false));
-            res.Add(new XmlManagedMsg.Fdef("eventQuestionResponse",XmlManagedMsg.PrimitiveType.ObjectType,12235009u,/*List*/true,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("isDeleteResponse",XmlManagedMsg.PrimitiveType.BoolType,305878,/*List*/false,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("eventQuestionID",XmlManagedMsg.PrimitiveType.IntType,2636219,/*List*/false,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("isEdit",XmlManagedMsg.PrimitiveType.BoolType,10635860,/*List*/false,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("eventQuestionTitle",XmlManagedMsg.PrimitiveType.StringType,12828056,/*List*/false,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("eventQuestionType",XmlManagedMsg.PrimitiveType.EnumType,429050,/*List*/false,/*Quotes*/true));
+            res.Add(new XmlManagedMsg.Fdef("customQuestionStats",XmlManagedMsg.PrimitiveType.IntType,1416296,/*List*/false,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("eventQuestionOptions",XmlManagedMsg.PrimitiveType.ObjectType,3953118,/*List*/true,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("questionXml",XmlManagedMsg.PrimitiveType.ObjectType,7981649,/*List*/false,/*Quotes*/false));
+            res.Add(new XmlManagedMsg.Fdef("eventQuestionResponse",XmlManagedMsg.PrimitiveType.ObjectType,12235009,/*List*/true,/*Quotes*/false));
             return res;
         }
         

@@ -600,58 +600,58 @@ namespace MireRel
 					switch(fieldId)
 					{
 						case 4053460:
-							return new Fdef("groups", PrimitiveType.CustomType, 4053460u, true,false);
+							return new Fdef("groups", PrimitiveType.CustomType, 4053460, true,false);
 					}
 					break;
 				case 1:
 					switch(fieldId)
 					{
 						case 11093601:
-							return new Fdef("processingInfo", PrimitiveType.CustomType, 11093601u, false,false);
+							return new Fdef("processingInfo", PrimitiveType.CustomType, 11093601, false,false);
 						case 3552281:
-							return new Fdef("tags", PrimitiveType.DString, 3552281u, false,false);
+							return new Fdef("tags", PrimitiveType.DString, 3552281, false,false);
 					}
 					break;
 				case 2:
 					switch(fieldId)
 					{
 						case 6242112:
-							return new Fdef("searchFilter", PrimitiveType.CustomType, 6242112u, false,false);
+							return new Fdef("searchFilter", PrimitiveType.CustomType, 6242112, false,false);
 					}
 					break;
 				case 3:
 					switch(fieldId)
 					{
 						case 5973373:
-							return new Fdef("totalEvents", PrimitiveType.Dint, 5973373u, false,false);
+							return new Fdef("totalEvents", PrimitiveType.Dint, 5973373, false,false);
 					}
 					break;
 				case 4:
 					switch(fieldId)
 					{
 						case 14062824:
-							return new Fdef("notifications", PrimitiveType.CustomType, 14062824u, true,false);
+							return new Fdef("notifications", PrimitiveType.CustomType, 14062824, true,false);
 					}
 					break;
 				case 5:
 					switch(fieldId)
 					{
 						case 6303865:
-							return new Fdef("errorDetail", PrimitiveType.CustomType, 6303865u, false,false);
+							return new Fdef("errorDetail", PrimitiveType.CustomType, 6303865, false,false);
 					}
 					break;
 				case 6:
 					switch(fieldId)
 					{
 						case 10915336:
-							return new Fdef("users", PrimitiveType.CustomType, 10915336u, true,false);
+							return new Fdef("users", PrimitiveType.CustomType, 10915336, true,false);
 					}
 					break;
 				case 7:
 					switch(fieldId)
 					{
 						case 516377:
-							return new Fdef("events", PrimitiveType.CustomType, 516377u, true,false);
+							return new Fdef("events", PrimitiveType.CustomType, 516377, true,false);
 					}
 					break;
 			}
@@ -665,15 +665,15 @@ namespace MireRel
 		public override List<Fdef> getAllFields() 
 		{
 			List<Fdef> fieldList = new List<Fdef>();
-			fieldList.Add(new Fdef("totalEvents", PrimitiveType.Dint, 5973373u, false,false));
-			fieldList.Add(new Fdef("tags", PrimitiveType.DString, 3552281u, false,false));
-			fieldList.Add(new Fdef("processingInfo", PrimitiveType.CustomType, 11093601u, false,false));
-			fieldList.Add(new Fdef("errorDetail", PrimitiveType.CustomType, 6303865u, false,false));
-			fieldList.Add(new Fdef("groups", PrimitiveType.CustomType, 4053460u, true,false));
-			fieldList.Add(new Fdef("events", PrimitiveType.CustomType, 516377u, true,false));
-			fieldList.Add(new Fdef("notifications", PrimitiveType.CustomType, 14062824u, true,false));
-			fieldList.Add(new Fdef("users", PrimitiveType.CustomType, 10915336u, true,false));
-			fieldList.Add(new Fdef("searchFilter", PrimitiveType.CustomType, 6242112u, false,false));
+			fieldList.Add(new Fdef("totalEvents", PrimitiveType.Dint, 5973373, false,false));
+			fieldList.Add(new Fdef("tags", PrimitiveType.DString, 3552281, false,false));
+			fieldList.Add(new Fdef("processingInfo", PrimitiveType.CustomType, 11093601, false,false));
+			fieldList.Add(new Fdef("errorDetail", PrimitiveType.CustomType, 6303865, false,false));
+			fieldList.Add(new Fdef("groups", PrimitiveType.CustomType, 4053460, true,false));
+			fieldList.Add(new Fdef("events", PrimitiveType.CustomType, 516377, true,false));
+			fieldList.Add(new Fdef("notifications", PrimitiveType.CustomType, 14062824, true,false));
+			fieldList.Add(new Fdef("users", PrimitiveType.CustomType, 10915336, true,false));
+			fieldList.Add(new Fdef("searchFilter", PrimitiveType.CustomType, 6242112, false,false));
 			return fieldList;
 		}
 

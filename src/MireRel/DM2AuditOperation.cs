@@ -3,11 +3,6 @@ namespace MireRel {
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using CSLog = XmlManagedMsg.CSFileLogger;
-    using GenDebugMsg = IMWSDebug.GeneralUtil.GenDebugMsg;
-    using XMLTrace = IMWSDebug.GeneralUtil.XMLTraceLog;
-    using CSTrace = IMWSDebug.GeneralUtil.ClassTraceLog;
-    using EMFieldTracker = XmlManagedMsg.ErrorMessage.FieldTracker;
     
     
     /// <summary>

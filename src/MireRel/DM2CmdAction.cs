@@ -404,7 +404,7 @@ namespace MireRel {
 				    {
 						switch(fieldId)
 						{
-							case 13085340: return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340u, false, false);
+							case 13085340: return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340, false, false);
 							default: return null;
 						}
 
@@ -413,8 +413,8 @@ namespace MireRel {
 				    {
 						switch(fieldId)
 						{
-							case 2872941: return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941u, false, false);
-							case 6185441: return new XmlManagedMsg.Fdef("actionName", XmlManagedMsg.PrimitiveType.STRING, 6185441u, false, false);
+							case 2872941: return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
+							case 6185441: return new XmlManagedMsg.Fdef("actionName", XmlManagedMsg.PrimitiveType.STRING, 6185441, false, false);
 							default: return null;
 						}
 
@@ -423,7 +423,7 @@ namespace MireRel {
 				    {
 						switch(fieldId)
 						{
-							case 96572: return new XmlManagedMsg.Fdef("aid", XmlManagedMsg.PrimitiveType.INT, 96572u, false, false);
+							case 96572: return new XmlManagedMsg.Fdef("aid", XmlManagedMsg.PrimitiveType.INT, 96572, false, false);
 							default: return null;
 						}
 
@@ -434,7 +434,7 @@ namespace MireRel {
 						{
 							// The fourth argument is true only for the list field and false for
 							// every scalar field.
-							case 16729103: return new XmlManagedMsg.Fdef("paramValues", XmlManagedMsg.PrimitiveType.LIST, 16729103u, true, false);
+							case 16729103: return new XmlManagedMsg.Fdef("paramValues", XmlManagedMsg.PrimitiveType.LIST, 16729103, true, false);
 							default: return null;
 						}
 
@@ -443,7 +443,7 @@ namespace MireRel {
 				    {
 						switch(fieldId)
 						{
-							case 8944036: return new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036u, false, false);
+							case 8944036: return new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036, false, false);
 							default: return null;
 						}
 
@@ -452,7 +452,7 @@ namespace MireRel {
 				    {
 						switch(fieldId)
 						{
-							case 4772337: return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337u, false, false);
+							case 4772337: return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337, false, false);
 							default: return null;
 						}
 
@@ -470,13 +470,13 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> msgFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			msgFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941u, false, false));
-			msgFields.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337u, false, false));
-			msgFields.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340u, false, false));
-			msgFields.Add(new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036u, false, false));
-			msgFields.Add(new XmlManagedMsg.Fdef("aid", XmlManagedMsg.PrimitiveType.INT, 96572u, false, false));
-			msgFields.Add(new XmlManagedMsg.Fdef("actionName", XmlManagedMsg.PrimitiveType.STRING, 6185441u, false, false));
-			msgFields.Add(new XmlManagedMsg.Fdef("paramValues", XmlManagedMsg.PrimitiveType.LIST, 16729103u, true, false));
+			msgFields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+			msgFields.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337, false, false));
+			msgFields.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INT, 13085340, false, false));
+			msgFields.Add(new XmlManagedMsg.Fdef("priority", XmlManagedMsg.PrimitiveType.INT, 8944036, false, false));
+			msgFields.Add(new XmlManagedMsg.Fdef("aid", XmlManagedMsg.PrimitiveType.INT, 96572, false, false));
+			msgFields.Add(new XmlManagedMsg.Fdef("actionName", XmlManagedMsg.PrimitiveType.STRING, 6185441, false, false));
+			msgFields.Add(new XmlManagedMsg.Fdef("paramValues", XmlManagedMsg.PrimitiveType.LIST, 16729103, true, false));
             return msgFields;
 
         }

@@ -14,7 +14,7 @@ namespace MireRel
     [XmlRoot("DM2ContentIndexing_DM2CmdDeleteReq", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.IMWSDataContract()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class DM2CmdDeleteReq : XmlManagedMsg.CSMessageBase
+    public partial class DM2CmdDeleteReq : CSMessageBase
     {
         #region Private Fields
 

@@ -14,7 +14,7 @@ namespace MireRel
     [XmlRoot("DM2ContentIndexing_DM2CmdUpdateReq", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.IMWSDataContract()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class DM2CmdUpdateReq : XmlManagedMsg.CSMessageBase
+    public partial class DM2CmdUpdateReq : CSMessageBase
     {
         #region Private Fields
 

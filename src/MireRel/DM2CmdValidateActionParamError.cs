@@ -14,7 +14,7 @@ namespace MireRel
     [XmlRoot("DM2ContentIndexing_DM2CmdValidateActionParamError", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.IMWSDataContract()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class DM2CmdValidateActionParamError : XmlManagedMsg.CSMessageBase
+    public partial class DM2CmdValidateActionParamError : CSMessageBase
     {
         #region Private Fields
 
@@ -27,7 +27,7 @@ namespace MireRel
         #region Public Properties
 
         /// <remarks />
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -57,7 +57,7 @@ namespace MireRel
             }
         }
         /// <remarks />
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
         [System.Runtime.Serialization.DataMemberAttribute()]

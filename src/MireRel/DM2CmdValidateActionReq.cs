@@ -14,7 +14,7 @@ namespace MireRel
     [XmlRoot("DM2ContentIndexing_DM2CmdValidateActionReq", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.IMWSDataContract()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class DM2CmdValidateActionReq : XmlManagedMsg.CSMessageBase
+    public partial class DM2CmdValidateActionReq : CSMessageBase
     {
         #region Private Fields
 

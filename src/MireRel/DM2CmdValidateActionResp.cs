@@ -14,7 +14,7 @@ namespace MireRel
     [XmlRoot("DM2ContentIndexing_DM2CmdValidateActionResp", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.IMWSDataContract()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class DM2CmdValidateActionResp : XmlManagedMsg.CSMessageBase
+    public partial class DM2CmdValidateActionResp : CSMessageBase
     {
         #region Private Fields
 
@@ -31,7 +31,7 @@ namespace MireRel
         #region Public Properties
 
         /// <remarks />
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         [System.Xml.Serialization.XmlElementAttribute("specialParams", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("MireRel.DM2CmdParameter")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
@@ -62,7 +62,7 @@ namespace MireRel
             }
         }
         /// <remarks />
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         [System.Xml.Serialization.XmlElementAttribute("invalidParams", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("MireRel.DM2CmdValidateActionParamError")]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
@@ -93,7 +93,7 @@ namespace MireRel
             }
         }
         /// <remarks />
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
         [System.Runtime.Serialization.DataMemberAttribute()]

@@ -655,8 +655,7 @@ namespace MireRel {
                     switch (fieldId) {
                         case 16063704: 
                             // Unboxing to int throws on null or on any boxed type other than int,
-                            // including uint. This applies even though getFieldDef describes the
-                            // field as U_INT.
+                            // including uint.
                             version = ((int)(fieldValue));
                             break;
                         default: 
@@ -709,9 +708,7 @@ namespace MireRel {
                 case 4: 
                     switch (fieldId) {
                         case 16063704: 
-                            // The field is declared as U_INT in the definition but is stored as a
-                            // signed int. A negative value set here is kept as it is.
-                            return new Fdef("version", PrimitiveType.U_INT, 16063704, false, false);
+                            return new Fdef("version", PrimitiveType.Int, 16063704, false, false);
                         default: 
                             return null;
                     }
@@ -731,7 +728,7 @@ namespace MireRel {
             List<Fdef> mFieldList = new List<Fdef>();
             // Here version is listed first. Any code that uses this order will see version ahead
             // of the two element fields.
-            mFieldList.Add(new Fdef("version", PrimitiveType.U_INT, 16063704, false, false));
+            mFieldList.Add(new Fdef("version", PrimitiveType.Int, 16063704, false, false));
             mFieldList.Add(new Fdef("containerItems", PrimitiveType.CLASS, 13259711, false, false));
             mFieldList.Add(new Fdef("containerInfo", PrimitiveType.CLASS, 3669199, false, false));
             return mFieldList;

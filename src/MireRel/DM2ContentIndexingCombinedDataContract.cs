@@ -125,12 +125,12 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case (int)1786750 % 10:
                     if (fieldId == (int)1786750) {
-                        return new XmlManagedMsg.Fdef("inputDSXML", XmlManagedMsg.PrimitiveType.String, (uint)1786750, false, false);
+                        return new XmlManagedMsg.Fdef("inputDSXML", XmlManagedMsg.PrimitiveType.String, 1786750, false, false);
                     }
                     break;
                 case (int)2829894 % 10:
                     if (fieldId == (int)2829894) {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, (uint)2829894, false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false);
                     }
                     break;
             }
@@ -143,8 +143,8 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flds.Add(new XmlManagedMsg.Fdef("inputDSXML", XmlManagedMsg.PrimitiveType.String, (uint)1786750, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, (uint)2829894, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("inputDSXML", XmlManagedMsg.PrimitiveType.String, 1786750, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false));
             return flds;
         }
         
@@ -283,7 +283,7 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case (int)10794118 % 10:
                     if (fieldId == (int)10794118) {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int32, (uint)10794118, false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int32, 10794118, false, false);
                     }
                     break;
             }
@@ -292,7 +292,7 @@ namespace MireRel {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flds.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int32, (uint)10794118, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int32, 10794118, false, false));
             return flds;
         }
         
@@ -492,22 +492,22 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case (int)10268693 % 10:
                     if (fieldId == (int)10268693) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, (uint)10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false);
                     }
                     break;
                 case (int)13001584 % 10:
                     if (fieldId == (int)13001584) {
-                        return new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.Int32, (uint)13001584, false, false);
+                        return new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.Int32, 13001584, false, false);
                     }
                     break;
                 case (int)13334585 % 10:
                     if (fieldId == (int)13334585) {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.WString, (uint)13334585, false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.WString, 13334585, false, false);
                     }
                     break;
                 case (int)12831888 % 10:
                     if (fieldId == (int)12831888) {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, (uint)12831888, false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, 12831888, false, false);
                     }
                     break;
             }
@@ -520,10 +520,10 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flds.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.WString, (uint)13334585, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, (uint)12831888, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.Int32, (uint)13001584, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, (uint)10268693, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.WString, 13334585, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, 12831888, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.Int32, 13001584, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false));
             return flds;
         }
         

@@ -182,7 +182,7 @@ namespace MireRel
         return null;
         case 7:
         if (fieldId == 12497647)   {
-            return new XmlManagedMsg.Fdef("dataTypes", XmlManagedMsg.PrimitiveType.Int, 12497647, true, true);
+            return new XmlManagedMsg.Fdef("dataTypes", XmlManagedMsg.PrimitiveType.Enum, 12497647, true, true);
         }
         return null;
         default: break;
@@ -195,7 +195,7 @@ namespace MireRel
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {List<XmlManagedMsg.Fdef> lstFields__ = new List<XmlManagedMsg.Fdef>();
-            lstFields__.Add(new XmlManagedMsg.Fdef("dataTypes", XmlManagedMsg.PrimitiveType.Int, 12497647, true, true));
+            lstFields__.Add(new XmlManagedMsg.Fdef("dataTypes", XmlManagedMsg.PrimitiveType.Enum, 12497647, true, true));
             lstFields__.Add(new XmlManagedMsg.Fdef("reviewSetCriteria", XmlManagedMsg.PrimitiveType.Complex, 15181673, true, false));
             return lstFields__;
         }
@@ -457,7 +457,7 @@ namespace MireRel
         return null;
         case 4:
         if (fieldId == 2515004)   {
-            return new XmlManagedMsg.Fdef("filterOperator", XmlManagedMsg.PrimitiveType.Int, 2515004, false, true);
+            return new XmlManagedMsg.Fdef("filterOperator", XmlManagedMsg.PrimitiveType.Enum, 2515004, false, true);
         }
         return null;
         case 9:
@@ -475,7 +475,7 @@ namespace MireRel
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {List<XmlManagedMsg.Fdef> lstFields__ = new List<XmlManagedMsg.Fdef>();
-            lstFields__.Add(new XmlManagedMsg.Fdef("filterOperator", XmlManagedMsg.PrimitiveType.Int, 2515004, false, true));
+            lstFields__.Add(new XmlManagedMsg.Fdef("filterOperator", XmlManagedMsg.PrimitiveType.Enum, 2515004, false, true));
             lstFields__.Add(new XmlManagedMsg.Fdef("reviewSetHoldDetail", XmlManagedMsg.PrimitiveType.Complex, 8067962, false, false));
             lstFields__.Add(new XmlManagedMsg.Fdef("refCopyCriteria", XmlManagedMsg.PrimitiveType.Complex, 12613159, false, false));
             return lstFields__;
@@ -571,14 +571,14 @@ namespace MireRel
             set {}
         }
 
-        private List<NorroFenDataContract.GenericEntity> clientOrClientGroupEntitiesField;
+        private List<CvEntitiesDataContract.GenericEntity> clientOrClientGroupEntitiesField;
 
         public bool clientOrClientGroupEntitiesFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute("clientOrClientGroupEntities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("NorroFenDataContract.GenericEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.GenericEntity")]
         [DataMember]
-        public List<NorroFenDataContract.GenericEntity> clientOrClientGroupEntities
+        public List<CvEntitiesDataContract.GenericEntity> clientOrClientGroupEntities
         {
             get
             {
@@ -670,7 +670,7 @@ namespace MireRel
  switch(componentId__) {case 1 :
         if (fieldId == 7445351)   {
             if (this.clientOrClientGroupEntities == null)  {
-                fieldValue = new List<NorroFenDataContract.GenericEntity>();
+                fieldValue = new List<CvEntitiesDataContract.GenericEntity>();
                 return false;}
             fieldValue = (object) this.clientOrClientGroupEntities;
             return this.clientOrClientGroupEntitiesFieldSpecified;
@@ -708,7 +708,7 @@ namespace MireRel
         {int componentId__ = fieldId % 10;
  switch(componentId__) {case 1 :
         if (fieldId == 7445351)   {
-            this.clientOrClientGroupEntities = (List<NorroFenDataContract.GenericEntity>) fieldValue;
+            this.clientOrClientGroupEntities = (List<CvEntitiesDataContract.GenericEntity>) fieldValue;
 
         }
         break;
@@ -740,7 +740,7 @@ namespace MireRel
         {int componentId__ = fieldId % 10;
  switch(componentId__) {case 1 :
         if (fieldId == 7445351)   {
-            return new NorroFenDataContract.GenericEntity();
+            return new CvEntitiesDataContract.GenericEntity();
         }
         return null;
         case 5:
@@ -778,7 +778,7 @@ namespace MireRel
         return null;
         case 5:
         if (fieldId == 8557635)   {
-            return new XmlManagedMsg.Fdef("groupOperator", XmlManagedMsg.PrimitiveType.Int, 8557635, false, true);
+            return new XmlManagedMsg.Fdef("groupOperator", XmlManagedMsg.PrimitiveType.Enum, 8557635, false, true);
         }
         if (fieldId == 1090555)   {
             return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Complex, 1090555, true, false);
@@ -786,7 +786,7 @@ namespace MireRel
         return null;
         case 7:
         if (fieldId == 4358297)   {
-            return new XmlManagedMsg.Fdef("holdType", XmlManagedMsg.PrimitiveType.Int, 4358297, false, true);
+            return new XmlManagedMsg.Fdef("holdType", XmlManagedMsg.PrimitiveType.Enum, 4358297, false, true);
         }
         return null;
         default: break;
@@ -799,8 +799,8 @@ namespace MireRel
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {List<XmlManagedMsg.Fdef> lstFields__ = new List<XmlManagedMsg.Fdef>();
-            lstFields__.Add(new XmlManagedMsg.Fdef("groupOperator", XmlManagedMsg.PrimitiveType.Int, 8557635, false, true));
-            lstFields__.Add(new XmlManagedMsg.Fdef("holdType", XmlManagedMsg.PrimitiveType.Int, 4358297, false, true));
+            lstFields__.Add(new XmlManagedMsg.Fdef("groupOperator", XmlManagedMsg.PrimitiveType.Enum, 8557635, false, true));
+            lstFields__.Add(new XmlManagedMsg.Fdef("holdType", XmlManagedMsg.PrimitiveType.Enum, 4358297, false, true));
             lstFields__.Add(new XmlManagedMsg.Fdef("clientOrClientGroupEntities", XmlManagedMsg.PrimitiveType.Complex, 7445351, true, false));
             lstFields__.Add(new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Complex, 1090555, true, false));
             return lstFields__;
@@ -938,13 +938,13 @@ namespace MireRel
             set {}
         }
         
-        private NorroFenDataContract.GenericEntity galaxyEntityField;
+        private CvEntitiesDataContract.GenericEntity galaxyEntityField;
 
         public bool galaxyEntityFieldSpecified = false;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.GenericEntity galaxyEntity
+        public CvEntitiesDataContract.GenericEntity galaxyEntity
         {
             get
             {
@@ -979,7 +979,7 @@ namespace MireRel
             // A missing galaxyEntity is replaced with a new empty GenericEntity and false, so the
             // caller never receives null for this member.
             if ((object) this.galaxyEntity == null)  {
-                fieldValue = new NorroFenDataContract.GenericEntity();
+                fieldValue = new CvEntitiesDataContract.GenericEntity();
                 return false;}
             fieldValue = (object) this.galaxyEntity;
             return this.galaxyEntityFieldSpecified;
@@ -1006,7 +1006,7 @@ namespace MireRel
         {int componentId__ = fieldId % 10;
  switch(componentId__) {case 3 :
         if (fieldId == 7137043)   {
-            this.galaxyEntity = (NorroFenDataContract.GenericEntity) fieldValue;
+            this.galaxyEntity = (CvEntitiesDataContract.GenericEntity) fieldValue;
 
         }
         break;

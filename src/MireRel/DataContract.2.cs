@@ -260,11 +260,11 @@ namespace MireRel
                     {
                         if (fieldId == 10829884)
                         {
-                            return new XmlManagedMsg.Fdef("succeededDocs", XmlManagedMsg.PrimitiveType.INT64, (uint)10829884, false, false);
+                            return new XmlManagedMsg.Fdef("succeededDocs", XmlManagedMsg.PrimitiveType.INT64, 10829884, false, false);
                         }
                         else if (fieldId == 12898824)
                         {
-                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, (uint)12898824, false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false);
                         }
                         return null;
                     }
@@ -272,7 +272,7 @@ namespace MireRel
                     {
                         if (fieldId == 9449375)
                         {
-                            return new XmlManagedMsg.Fdef("totalDocs", XmlManagedMsg.PrimitiveType.INT64, (uint)9449375, false, false);
+                            return new XmlManagedMsg.Fdef("totalDocs", XmlManagedMsg.PrimitiveType.INT64, 9449375, false, false);
                         }
                         return null;
                     }
@@ -280,7 +280,7 @@ namespace MireRel
                     {
                         if (fieldId == 15848788)
                         {
-                            return new XmlManagedMsg.Fdef("importToken", XmlManagedMsg.PrimitiveType.String, (uint)15848788, false, false);
+                            return new XmlManagedMsg.Fdef("importToken", XmlManagedMsg.PrimitiveType.String, 15848788, false, false);
                         }
                         return null;
                     }
@@ -290,7 +290,7 @@ namespace MireRel
                         {
                             // The final flag differs from the other fields only for this enum
                             // field; the id, type and flags must match the entry in getAllFields.
-                            return new XmlManagedMsg.Fdef("importJobState", XmlManagedMsg.PrimitiveType.Enum, (uint)4680089, false, true);
+                            return new XmlManagedMsg.Fdef("importJobState", XmlManagedMsg.PrimitiveType.Enum, 4680089, false, true);
                         }
                         return null;
                     }
@@ -306,11 +306,11 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("importToken", XmlManagedMsg.PrimitiveType.String, (uint)15848788, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("succeededDocs", XmlManagedMsg.PrimitiveType.INT64, (uint)10829884, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("importJobState", XmlManagedMsg.PrimitiveType.Enum, (uint)4680089, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("totalDocs", XmlManagedMsg.PrimitiveType.INT64, (uint)9449375, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, (uint)12898824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("importToken", XmlManagedMsg.PrimitiveType.String, 15848788, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("succeededDocs", XmlManagedMsg.PrimitiveType.INT64, 10829884, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("importJobState", XmlManagedMsg.PrimitiveType.Enum, 4680089, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("totalDocs", XmlManagedMsg.PrimitiveType.INT64, 9449375, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false));
             return fields;
         }
         // NOTE: The following method is auto-generated.
@@ -681,11 +681,11 @@ namespace MireRel
                     {
                         if (fieldId == 1655841)
                         {
-                            return new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, (uint)1655841, false, false);
+                            return new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841, false, false);
                         }
                         else if (fieldId == 13286341)
                         {
-                            return new XmlManagedMsg.Fdef("includeDefaultOnly", XmlManagedMsg.PrimitiveType.INT32, (uint)13286341, false, false);
+                            return new XmlManagedMsg.Fdef("includeDefaultOnly", XmlManagedMsg.PrimitiveType.INT32, 13286341, false, false);
                         }
                         return null;
                     }
@@ -693,7 +693,7 @@ namespace MireRel
                     {
                         if (fieldId == 13488114)
                         {
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, (uint)13488114, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114, false, false);
                         }
                         return null;
                     }
@@ -701,7 +701,7 @@ namespace MireRel
                     {
                         if (fieldId == 10956336)
                         {
-                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.INT32, (uint)10956336, false, false);
+                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.INT32, 10956336, false, false);
                         }
                         return null;
                     }
@@ -709,7 +709,7 @@ namespace MireRel
                     {
                         if (fieldId == 3024488)
                         {
-                            return new XmlManagedMsg.Fdef("nodeClientId", XmlManagedMsg.PrimitiveType.INT32, (uint)3024488, false, false);
+                            return new XmlManagedMsg.Fdef("nodeClientId", XmlManagedMsg.PrimitiveType.INT32, 3024488, false, false);
                         }
                         return null;
                     }
@@ -717,7 +717,7 @@ namespace MireRel
                     {
                         if (fieldId == 15004699)
                         {
-                            return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INT32, (uint)15004699, false, false);
+                            return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INT32, 15004699, false, false);
                         }
                         return null;
                     }
@@ -732,12 +732,12 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("nodeClientId", XmlManagedMsg.PrimitiveType.INT32, (uint)3024488, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.INT32, (uint)10956336, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, (uint)1655841, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INT32, (uint)15004699, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, (uint)13488114, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("includeDefaultOnly", XmlManagedMsg.PrimitiveType.INT32, (uint)13286341, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nodeClientId", XmlManagedMsg.PrimitiveType.INT32, 3024488, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.INT32, 10956336, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INT32, 15004699, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("includeDefaultOnly", XmlManagedMsg.PrimitiveType.INT32, 13286341, false, false));
             return fields;
         }
         // NOTE: The following method is auto-generated.
@@ -956,7 +956,7 @@ namespace MireRel
                     {
                         if (fieldId == 2406090)
                         {
-                            return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.String, (uint)2406090, false, false);
+                            return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.String, 2406090, false, false);
                         }
                         return null;
                     }
@@ -968,7 +968,7 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.String, (uint)2406090, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.String, 2406090, false, false));
             return fields;
         }
         // NOTE: The following method is auto-generated.
@@ -1119,7 +1119,7 @@ namespace MireRel
                         {
                             // The true flag marks this field as a list, unlike every other field
                             // in these classes.
-                            return new XmlManagedMsg.Fdef("excludeFilters", XmlManagedMsg.PrimitiveType.String, (uint)8778945, true, false);
+                            return new XmlManagedMsg.Fdef("excludeFilters", XmlManagedMsg.PrimitiveType.String, 8778945, true, false);
                         }
                         return null;
                     }
@@ -1131,7 +1131,7 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("excludeFilters", XmlManagedMsg.PrimitiveType.String, (uint)8778945, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("excludeFilters", XmlManagedMsg.PrimitiveType.String, 8778945, true, false));
             return fields;
         }
         // NOTE: The following method is auto-generated.

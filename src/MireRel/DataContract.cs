@@ -6,7 +6,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SaveTagReq", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class SaveTagReq : CommonDataContract.CSMessageBase {
+    public class SaveTagReq : CSMessageBase {
         
         private Container containerField;
         
@@ -825,7 +825,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetAllContainerResp", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class GetAllContainerResp : CommonDataContract.CSMessageBase {
+    public class GetAllContainerResp : CSMessageBase {
         
         private System.Collections.Generic.List<TagSetList> listOftagSetListField;
         

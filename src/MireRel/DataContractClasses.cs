@@ -10,7 +10,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_WebServiceApi", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebServiceApi : XmlManagedMsg.CSMessageBase {
+    public class WebServiceApi : CSMessageBase {
         private System.Collections.Generic.List<NameValueMap> headersField;
         private string apiNameField;
         private string payloadField;
@@ -116,7 +116,7 @@ namespace MireRel {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public XmlManagedMsg.HttpMethod httpMethod {
+        public HttpMethod httpMethod {
             get {
                 return httpMethodField;
             }
@@ -260,7 +260,7 @@ namespace MireRel {
                     }
                     else {
                         if ((fieldId == 12926857)) {
-                            this.httpMethod = ((XmlManagedMsg.HttpMethod)(fieldValue));
+                            this.httpMethod = ((HttpMethod)(fieldValue));
                         }
                         else {
                             if ((fieldId == 13521747)) {
@@ -493,9 +493,9 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_WebServiceEndpoint", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebServiceEndpoint : XmlManagedMsg.CSMessageBase {
+    public class WebServiceEndpoint : CSMessageBase {
         private string hostNameField;
-        private XmlManagedMsg.Protocol protocolField;
+        private Protocol protocolField;
         private WebServiceApi statusApiField;
         private WebServiceApi stopJobApiField;
         private WebServiceApi startJobApiField;
@@ -527,7 +527,7 @@ namespace MireRel {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public XmlManagedMsg.Protocol protocol {
+        public Protocol protocol {
             get {
                 return protocolField;
             }
@@ -718,7 +718,7 @@ namespace MireRel {
                     break;
                 case 4:
                     if ((fieldId == 691864)) {
-                        this.protocol = ((XmlManagedMsg.Protocol)(fieldValue));
+                        this.protocol = ((Protocol)(fieldValue));
                     }
                     break;
                 case 5:
@@ -915,7 +915,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DatabaseConfigReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DatabaseConfigReq : XmlManagedMsg.CSMessageBase {
+    public class DatabaseConfigReq : CSMessageBase {
         private int appIDField;
         
         public DatabaseConfigReq() {

@@ -6,7 +6,7 @@ namespace MireRel
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_DataSecurityEntityInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DataSecurityEntityInfo : XmlManagedMsg.CSMessageBase
+    public class DataSecurityEntityInfo : CSMessageBase
     { 
         /// <summary>
         /// Holds the entity type. It stays at the enum default until the setter runs and raises

@@ -902,7 +902,7 @@ namespace MireRel {
                     {
                         case 7309120: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfClient") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     // The List type names returned here use the
@@ -921,7 +921,7 @@ namespace MireRel {
                         case 11003230:
                             switch (attributeName)
                             {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfCIServer") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.CIServer");
@@ -940,7 +940,7 @@ namespace MireRel {
                     {
                         case 1934211: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfLegalHold") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.LegalHold");
@@ -959,7 +959,7 @@ namespace MireRel {
                     {
                         case 1043442: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("customPrefList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.CustomPrefValue");
@@ -978,7 +978,7 @@ namespace MireRel {
                     {
                         case 2528423: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfContentEntity") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("AppMsg.ContentEntity");
@@ -990,7 +990,7 @@ namespace MireRel {
                             break;
                         case 5173903: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     // request has no explicit element name, so the
                                     // XmlElementAttribute is built with the default constructor
                                     // and the serializer falls back to the member name, matching
@@ -1004,7 +1004,7 @@ namespace MireRel {
                             break;
                         case 13136803: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("errList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.Error");
@@ -1016,7 +1016,7 @@ namespace MireRel {
                             break;
                         case 12246573: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("userPreferences") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.UserPreferenceValue");
@@ -1035,7 +1035,7 @@ namespace MireRel {
                     {
                         case 6708756: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listofContainerItems") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.ContainerItem");
@@ -1054,7 +1054,7 @@ namespace MireRel {
                     {
                         case 10719967: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfParameters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.SearchParameter");
@@ -1100,7 +1100,7 @@ namespace MireRel {
                     {
                         case 8955149: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfAppTypes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.AppTypeInfo");
@@ -1112,7 +1112,7 @@ namespace MireRel {
                             break;
                         case 1150969: 
                             switch (attributeName) {
-                                case (AttributeEnum.DataMember):
+                                case (AttributeEnum.XmlElement):
                                     return new System.Xml.Serialization.XmlElementAttribute("listOfDelegates") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (AttributeEnum.List):
                                     return new ListAttribute("DM2ContentIndexingMsg.MBUserDelegateMap");

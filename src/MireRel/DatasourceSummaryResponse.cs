@@ -14,7 +14,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DatasourceSummaryResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DatasourceSummaryResponse : XmlManagedMsg.CSMessageBase
+    public class DatasourceSummaryResponse : CSMessageBase
     {
 
         private System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> clientsField;

@@ -575,7 +575,7 @@ namespace MireRel
                     if (fieldId == 10317405)
                     {
                         //machineUserName
-                        return new XmlManagedMsg.Fdef("machineUserName", XmlManagedMsg.PrimitiveType.String, 10317405U, false, false);
+                        return new XmlManagedMsg.Fdef("machineUserName", XmlManagedMsg.PrimitiveType.String, 10317405, false, false);
                     }
                     else
                     {
@@ -585,12 +585,12 @@ namespace MireRel
                     if (fieldId == 8473729)
                     {
                         //container
-                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Message, 8473729U, false, false);
+                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Message, 8473729, false, false);
                     }
                     else if (fieldId == 15604569)
                     {
                         //downLoadDesc
-                        return new XmlManagedMsg.Fdef("downLoadDesc", XmlManagedMsg.PrimitiveType.Utf8String, 15604569U, false, false);
+                        return new XmlManagedMsg.Fdef("downLoadDesc", XmlManagedMsg.PrimitiveType.Utf8String, 15604569, false, false);
                     }
                     else
                     {
@@ -600,7 +600,7 @@ namespace MireRel
                     if (fieldId == 11198184)
                     {
                         //restoreType
-                        return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Int32, 11198184U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Int32, 11198184, false, false);
                     }
                     else
                     {
@@ -610,7 +610,7 @@ namespace MireRel
                     if (fieldId == 16180606)
                     {
                         //machinePlainPassword
-                        return new XmlManagedMsg.Fdef("machinePlainPassword", XmlManagedMsg.PrimitiveType.String, 16180606U, false, false);
+                        return new XmlManagedMsg.Fdef("machinePlainPassword", XmlManagedMsg.PrimitiveType.String, 16180606, false, false);
                     }
                     else
                     {
@@ -620,7 +620,7 @@ namespace MireRel
                     if (fieldId == 3054851)
                     {
                         //grouping
-                        return new XmlManagedMsg.Fdef("grouping", XmlManagedMsg.PrimitiveType.Enum, 3054851U, false, true);
+                        return new XmlManagedMsg.Fdef("grouping", XmlManagedMsg.PrimitiveType.Enum, 3054851, false, true);
                     }
                     else
                     {
@@ -630,7 +630,7 @@ namespace MireRel
                     if (fieldId == 797698)
                     {
                         //machinePassword
-                        return new XmlManagedMsg.Fdef("machinePassword", XmlManagedMsg.PrimitiveType.String, 797698U, false, false);
+                        return new XmlManagedMsg.Fdef("machinePassword", XmlManagedMsg.PrimitiveType.String, 797698, false, false);
                     }
                     else
                     {
@@ -640,7 +640,7 @@ namespace MireRel
                     if (fieldId == 10481392)
                     {
                         //insertPoerRstReq
-                        return new XmlManagedMsg.Fdef("insertPoerRstReq", XmlManagedMsg.PrimitiveType.Message, 10481392U, false, false);
+                        return new XmlManagedMsg.Fdef("insertPoerRstReq", XmlManagedMsg.PrimitiveType.Message, 10481392, false, false);
                     }
                     else
                     {
@@ -660,21 +660,21 @@ namespace MireRel
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             //machineUserName
-            fields.Add(new XmlManagedMsg.Fdef("machineUserName", XmlManagedMsg.PrimitiveType.String, 10317405U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("machineUserName", XmlManagedMsg.PrimitiveType.String, 10317405, false, false));
             //restoreType
-            fields.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Int32, 11198184U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Int32, 11198184, false, false));
             //downLoadDesc
-            fields.Add(new XmlManagedMsg.Fdef("downLoadDesc", XmlManagedMsg.PrimitiveType.Utf8String, 15604569U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("downLoadDesc", XmlManagedMsg.PrimitiveType.Utf8String, 15604569, false, false));
             //machinePlainPassword
-            fields.Add(new XmlManagedMsg.Fdef("machinePlainPassword", XmlManagedMsg.PrimitiveType.String, 16180606U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("machinePlainPassword", XmlManagedMsg.PrimitiveType.String, 16180606, false, false));
             //grouping
-            fields.Add(new XmlManagedMsg.Fdef("grouping", XmlManagedMsg.PrimitiveType.Enum, 3054851U, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("grouping", XmlManagedMsg.PrimitiveType.Enum, 3054851, false, true));
             //machinePassword
-            fields.Add(new XmlManagedMsg.Fdef("machinePassword", XmlManagedMsg.PrimitiveType.String, 797698U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("machinePassword", XmlManagedMsg.PrimitiveType.String, 797698, false, false));
             //container
-            fields.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Message, 8473729U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Message, 8473729, false, false));
             //insertPoerRstReq
-            fields.Add(new XmlManagedMsg.Fdef("insertPoerRstReq", XmlManagedMsg.PrimitiveType.Message, 10481392U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("insertPoerRstReq", XmlManagedMsg.PrimitiveType.Message, 10481392, false, false));
             return fields;
         }
 

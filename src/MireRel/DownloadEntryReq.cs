@@ -1357,7 +1357,7 @@ namespace MireRel
 	      case 4: 
 	        
 		  if (fieldId == 1768694) {
-		        return new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.PT_ENUM,1768694,false,false); 
+		        return new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.String,1768694,false,false); 
 			  } 
 		   if (fieldId == 13488114) {
 		        return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.PT_SIGNEDINT,13488114,false,false); 
@@ -1401,7 +1401,7 @@ namespace MireRel
 	      case 7: 
 	        
 		  if (fieldId == 5518557) {
-		        return new XmlManagedMsg.Fdef("storageAccountName",XmlManagedMsg.PrimitiveType.PT_ENUM,5518557,false,false); 
+		        return new XmlManagedMsg.Fdef("storageAccountName",XmlManagedMsg.PrimitiveType.String,5518557,false,false); 
 			  } 
 	         break;
 	      case 8: 
@@ -1443,7 +1443,7 @@ namespace MireRel
           list.Add(new XmlManagedMsg.Fdef("isSummaryOrMainFile",XmlManagedMsg.PrimitiveType.PT_BOOLEAN,5464596,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.PT_STRING,3507196,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("webServerClientId",XmlManagedMsg.PrimitiveType.PT_STRING,1313565,false,false)); 
-          list.Add(new XmlManagedMsg.Fdef("storageAccountName",XmlManagedMsg.PrimitiveType.PT_ENUM,5518557,false,false)); 
+          list.Add(new XmlManagedMsg.Fdef("storageAccountName",XmlManagedMsg.PrimitiveType.String,5518557,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("cloudUploadPath",XmlManagedMsg.PrimitiveType.PT_STRING,1325531,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("folderPath",XmlManagedMsg.PrimitiveType.PT_STRING,10685875,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("itemID",XmlManagedMsg.PrimitiveType.PT_STRING,12520302,false,false)); 
@@ -1457,7 +1457,7 @@ namespace MireRel
           list.Add(new XmlManagedMsg.Fdef("cloudUploadStatus",XmlManagedMsg.PrimitiveType.PT_STRING,987176,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("percentComplete",XmlManagedMsg.PrimitiveType.PT_SIGNEDINT,7726238,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("downLoadID",XmlManagedMsg.PrimitiveType.PT_STRING,15711171,false,false)); 
-          list.Add(new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.PT_ENUM,1768694,false,false)); 
+          list.Add(new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.String,1768694,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("resultSetID",XmlManagedMsg.PrimitiveType.PT_STRING,5048032,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("downloadTime",XmlManagedMsg.PrimitiveType.PT_STRING,1772405,false,false)); 
           list.Add(new XmlManagedMsg.Fdef("singleShare",XmlManagedMsg.PrimitiveType.PT_SIGNEDINT,1656951,false,false)); 

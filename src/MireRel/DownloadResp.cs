@@ -331,7 +331,7 @@ namespace MireRel
                     if (fieldId == 633272)
                     {
                         //jobId
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272U, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272, false, false);
                     }
                     else
                     {
@@ -341,7 +341,7 @@ namespace MireRel
                     if (fieldId == 13136803)
                     {
                         //errList
-                        return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.Message, 13136803U, true, false);
+                        return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.Message, 13136803, true, false);
                     }
                     else
                     {
@@ -351,7 +351,7 @@ namespace MireRel
                     if (fieldId == 9097155)
                     {
                         //downloadId
-                        return new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.Utf8String, 9097155U, false, false);
+                        return new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.Utf8String, 9097155, false, false);
                     }
                     else
                     {
@@ -361,7 +361,7 @@ namespace MireRel
                     if (fieldId == 2818058)
                     {
                         //allItemRestored
-                        return new XmlManagedMsg.Fdef("allItemRestored", XmlManagedMsg.PrimitiveType.Bool, 2818058U, false, false);
+                        return new XmlManagedMsg.Fdef("allItemRestored", XmlManagedMsg.PrimitiveType.Bool, 2818058, false, false);
                     }
                     else
                     {
@@ -377,13 +377,13 @@ namespace MireRel
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             //jobId
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272, false, false));
             //allItemRestored
-            fields.Add(new XmlManagedMsg.Fdef("allItemRestored", XmlManagedMsg.PrimitiveType.Bool, 2818058U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allItemRestored", XmlManagedMsg.PrimitiveType.Bool, 2818058, false, false));
             //downloadId
-            fields.Add(new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.Utf8String, 9097155U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.Utf8String, 9097155, false, false));
             //errList
-            fields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.Message, 13136803U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.Message, 13136803, true, false));
             return fields;
         }
 

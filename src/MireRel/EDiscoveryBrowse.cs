@@ -208,7 +208,7 @@ namespace MireRel
 				{
 					switch (fieldId)
 					{
-						case 3364068: return new Fdef("browseType", PrimitiveType.Int, 3364068, false, true);
+						case 3364068: return new Fdef("browseType", PrimitiveType.Enum, 3364068, false, true);
 
 					}
 				} break;
@@ -217,7 +217,7 @@ namespace MireRel
 					switch (fieldId)
 					{
 						case 3031229: return new Fdef("browseItem", PrimitiveType.Instance, 3031229, false, false);
-						case 3131679: return new Fdef("datasourceType", PrimitiveType.Int, 3131679, false, true);
+						case 3131679: return new Fdef("datasourceType", PrimitiveType.Enum, 3131679, false, true);
 
 					}
 				} break;
@@ -233,8 +233,8 @@ namespace MireRel
 		{
 			List<Fdef> res = new List<Fdef>();
 
-			res.Add(new Fdef("datasourceType", PrimitiveType.Int,        3131679, false, true));
-			res.Add(new Fdef("browseType",     PrimitiveType.Int,        3364068, false, true));
+			res.Add(new Fdef("datasourceType", PrimitiveType.Enum,        3131679, false, true));
+			res.Add(new Fdef("browseType",     PrimitiveType.Enum,        3364068, false, true));
 			res.Add(new Fdef("browseItem",     PrimitiveType.Instance,   3031229, false, false));
 			return res;
 		}

@@ -170,13 +170,13 @@ namespace MireRel {
                     if (fieldId == (int)10238943) {
                         // The fifth argument is true only on this enum field, and the fourth is
                         // false because the field is not a list.
-                        return new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Enum, (UInt32)10238943, false, true);
+                        return new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Enum, 10238943, false, true);
                     }
                     break;
                 case 8:
                     if (fieldId == (int)16423118) {
                         // The fourth argument is true because datasources is a list.
-                        return new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.Node, (UInt32)16423118, true, false);
+                        return new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.Node, 16423118, true, false);
                     }
                     break;
             }
@@ -188,8 +188,8 @@ namespace MireRel {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Enum, (UInt32)10238943, false, true));
-            retList.Add(new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.Node, (UInt32)16423118, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Enum, 10238943, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.Node, 16423118, true, false));
             return retList;
         }
         

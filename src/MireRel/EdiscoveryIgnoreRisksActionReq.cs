@@ -243,24 +243,24 @@ namespace MireRel {
             switch((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 2175081)) {
-                        return new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081u, false, true);
+                        return new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081, false, true);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 7712626)) {
-                        return new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626u, false, false);
+                        return new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3134037)) {
-                        return new Fdef("ignoreAllRisks", XmlManagedMsg.PrimitiveType.Primitive_Bool, 3134037u, false, false);
+                        return new Fdef("ignoreAllRisks", XmlManagedMsg.PrimitiveType.Primitive_Bool, 3134037, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 4668889)) {
                         // The list is described as Enum with both flags true. The fourth argument
                         // is true only for this list field.
-                        return new Fdef("ignoreRiskTypeList", XmlManagedMsg.PrimitiveType.Enum, 4668889u, true, true);
+                        return new Fdef("ignoreRiskTypeList", XmlManagedMsg.PrimitiveType.Enum, 4668889, true, true);
                     }
                     return null;
             }
@@ -269,11 +269,11 @@ namespace MireRel {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626u, false, false));
-            allFields.Add(new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081u, false, true));
-            allFields.Add(new Fdef("ignoreAllRisks", XmlManagedMsg.PrimitiveType.Primitive_Bool, 3134037u, false, false));
+            allFields.Add(new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626, false, false));
+            allFields.Add(new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081, false, true));
+            allFields.Add(new Fdef("ignoreAllRisks", XmlManagedMsg.PrimitiveType.Primitive_Bool, 3134037, false, false));
             // Each call returns a new list in declaration order.
-            allFields.Add(new Fdef("ignoreRiskTypeList", XmlManagedMsg.PrimitiveType.Enum, 4668889u, true, true));
+            allFields.Add(new Fdef("ignoreRiskTypeList", XmlManagedMsg.PrimitiveType.Enum, 4668889, true, true));
             return allFields;
         }
         

@@ -265,23 +265,23 @@ namespace MireRel {
                     if ((fieldId == 15415250)) {
                         // The ints are described as UInt32, so negative ids do not fit that wire
                         // type.
-                        return new Fdef("credentialId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 15415250u, false, false);
+                        return new Fdef("credentialId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 15415250, false, false);
                     }
                     if ((fieldId == 12713550)) {
-                        return new Fdef("newDestination", XmlManagedMsg.PrimitiveType.Primitive_String, 12713550u, false, false);
+                        return new Fdef("newDestination", XmlManagedMsg.PrimitiveType.Primitive_String, 12713550, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 9026203)) {
-                        return new Fdef("password", XmlManagedMsg.PrimitiveType.Primitive_String, 9026203u, false, false);
+                        return new Fdef("password", XmlManagedMsg.PrimitiveType.Primitive_String, 9026203, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2438726)) {
-                        return new Fdef("clientId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 2438726u, false, false);
+                        return new Fdef("clientId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 2438726, false, false);
                     }
                     if ((fieldId == 2722006)) {
-                        return new Fdef("username", XmlManagedMsg.PrimitiveType.Primitive_String, 2722006u, false, false);
+                        return new Fdef("username", XmlManagedMsg.PrimitiveType.Primitive_String, 2722006, false, false);
                     }
                     return null;
             }
@@ -293,11 +293,11 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("password", XmlManagedMsg.PrimitiveType.Primitive_String, 9026203u, false, false));
-            allFields.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 2438726u, false, false));
-            allFields.Add(new Fdef("credentialId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 15415250u, false, false));
-            allFields.Add(new Fdef("newDestination", XmlManagedMsg.PrimitiveType.Primitive_String, 12713550u, false, false));
-            allFields.Add(new Fdef("username", XmlManagedMsg.PrimitiveType.Primitive_String, 2722006u, false, false));
+            allFields.Add(new Fdef("password", XmlManagedMsg.PrimitiveType.Primitive_String, 9026203, false, false));
+            allFields.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 2438726, false, false));
+            allFields.Add(new Fdef("credentialId", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 15415250, false, false));
+            allFields.Add(new Fdef("newDestination", XmlManagedMsg.PrimitiveType.Primitive_String, 12713550, false, false));
+            allFields.Add(new Fdef("username", XmlManagedMsg.PrimitiveType.Primitive_String, 2722006, false, false));
             return allFields;
         }
         

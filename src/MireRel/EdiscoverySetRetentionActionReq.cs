@@ -284,27 +284,27 @@ namespace MireRel {
                     if ((fieldId == 7964380)) {
                         // The wire type is UInt32 while the property is int. Negative values
                         // cannot be represented in that type.
-                        return new Fdef("numOfMonthsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 7964380u, false, false);
+                        return new Fdef("numOfMonthsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 7964380, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 2175081)) {
                         // The trailing true appears only on enum-typed fields. The three-part
                         // count fields are UInt32 with both flags false.
-                        return new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081u, false, true);
+                        return new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081, false, true);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 6734245)) {
-                        return new Fdef("numOfYearsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 6734245u, false, false);
+                        return new Fdef("numOfYearsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 6734245, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 7712626)) {
-                        return new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626u, false, false);
+                        return new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626, false, false);
                     }
                     if ((fieldId == 5927296)) {
-                        return new Fdef("numOfDaysRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 5927296u, false, false);
+                        return new Fdef("numOfDaysRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 5927296, false, false);
                     }
                     return null;
                 default:
@@ -318,11 +318,11 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("numOfYearsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 6734245u, false, false));
-            allFields.Add(new Fdef("numOfMonthsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 7964380u, false, false));
-            allFields.Add(new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626u, false, false));
-            allFields.Add(new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081u, false, true));
-            allFields.Add(new Fdef("numOfDaysRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 5927296u, false, false));
+            allFields.Add(new Fdef("numOfYearsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 6734245, false, false));
+            allFields.Add(new Fdef("numOfMonthsRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 7964380, false, false));
+            allFields.Add(new Fdef("isAsync", XmlManagedMsg.PrimitiveType.Primitive_Bool, 7712626, false, false));
+            allFields.Add(new Fdef("dsType", XmlManagedMsg.PrimitiveType.Enum, 2175081, false, true));
+            allFields.Add(new Fdef("numOfDaysRemain", XmlManagedMsg.PrimitiveType.Primitive_UInt32, 5927296, false, false));
             return allFields;
         }
         

@@ -894,7 +894,7 @@ namespace MireRel {
                     if (fieldId == 1287041)  {
                         // sortDirection is the only field built with the last flag set to true,
                         // and it is the only enum-typed field.
-                        return new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.pt_Enum, 1287041, false, true);
+                        return new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, 1287041, false, true);
                     }
                     if (fieldId == 360121)  {
                         return new XmlManagedMsg.Fdef("fields", XmlManagedMsg.PrimitiveType.pt_String, 360121, false, false);
@@ -997,7 +997,7 @@ namespace MireRel {
             list.Add(new XmlManagedMsg.Fdef("start", XmlManagedMsg.PrimitiveType.pt_UInt32, 9094242, false, false));
             list.Add(new XmlManagedMsg.Fdef("mbguid", XmlManagedMsg.PrimitiveType.pt_String, 9818526, false, false));
             list.Add(new XmlManagedMsg.Fdef("folderid", XmlManagedMsg.PrimitiveType.pt_Iso8601, 8898057, false, false));
-            list.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.pt_Enum, 1287041, false, true));
+            list.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, 1287041, false, true));
             list.Add(new XmlManagedMsg.Fdef("mailbox", XmlManagedMsg.PrimitiveType.pt_String, 8882356, false, false));
             list.Add(new XmlManagedMsg.Fdef("datatype", XmlManagedMsg.PrimitiveType.pt_Iso8601, 11639268, false, false));
             list.Add(new XmlManagedMsg.Fdef("searchmode", XmlManagedMsg.PrimitiveType.pt_Int32, 11701067, false, false));

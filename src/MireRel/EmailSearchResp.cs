@@ -120,7 +120,7 @@ namespace MireRel
         public override XmlManagedMsg.Cdef getClassDef()
         {
 
-            return new XmlManagedMsg.Cdef("EmailSearchResp", "MireRel", 235417140u);
+            return new XmlManagedMsg.Cdef("EmailSearchResp", "MireRel", 235417140);
 
         }
 
@@ -271,7 +271,7 @@ namespace MireRel
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824, false, false);
                     }
                     else
                     {
@@ -280,13 +280,13 @@ namespace MireRel
                 case 7:
                     if (fieldId == 8857687)
                     {
-                        return new XmlManagedMsg.Fdef("emails", XmlManagedMsg.PrimitiveType.cdefMsg, 8857687u, true, false);
+                        return new XmlManagedMsg.Fdef("emails", XmlManagedMsg.PrimitiveType.cdefMsg, 8857687, true, false);
                     }
                     else
                     {
                         if (fieldId == 13638727)
                         {
-                            return new XmlManagedMsg.Fdef("total_records", XmlManagedMsg.PrimitiveType.cdefInt, 13638727u, false, false);
+                            return new XmlManagedMsg.Fdef("total_records", XmlManagedMsg.PrimitiveType.cdefInt, 13638727, false, false);
                         }
                         else
                         {
@@ -305,9 +305,9 @@ namespace MireRel
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("total_records", XmlManagedMsg.PrimitiveType.cdefInt, 13638727u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("emails", XmlManagedMsg.PrimitiveType.cdefMsg, 8857687u, true, false));
-            retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824u, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("total_records", XmlManagedMsg.PrimitiveType.cdefInt, 13638727, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("emails", XmlManagedMsg.PrimitiveType.cdefMsg, 8857687, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824, false, false));
             return retList;
         }
 

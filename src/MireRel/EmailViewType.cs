@@ -10,7 +10,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EmailViewType", Namespace="", IsNullable=false)]
     [DataContractAttribute]
     [Serializable]
-    public class EmailViewType : XmlManagedMsg.CSMessageBase {                
+    public class EmailViewType : CSMessageBase {                
         [XmlAttribute()]
         [DataMemberAttribute]
         public bool smtpmailbox {

@@ -152,12 +152,12 @@ namespace MireRel {
                     if ((fieldId == 1655841)) {
                         // roleName uses PrimitiveType.String while CIServers.errorString uses
                         // StringType; each is kept exactly as declared.
-                        return new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841u, false, false);
+                        return new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 14107697)) {
-                        return new XmlManagedMsg.Fdef("roleId", XmlManagedMsg.PrimitiveType.Int, 14107697u, false, false);
+                        return new XmlManagedMsg.Fdef("roleId", XmlManagedMsg.PrimitiveType.Int, 14107697, false, false);
                     }
                     return null;
                 default:
@@ -167,8 +167,8 @@ namespace MireRel {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("roleId", XmlManagedMsg.PrimitiveType.Int, 14107697u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("roleId", XmlManagedMsg.PrimitiveType.Int, 14107697, false, false));
+            list.Add(new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841, false, false));
             return list;
         }
         

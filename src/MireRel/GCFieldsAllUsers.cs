@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System;
 using XmlManagedMsg;
-using XmlManagedUtils;
 using System.Xml.Serialization;
 using System.Workflow.Activities;
 using System.Workflow.Runtime;

@@ -40,7 +40,7 @@ namespace MireRel {
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // Class id for this message; it must not collide with the id of NavigationRequest.
-            return new XmlManagedMsg.Cdef("GJobQuery", "MireRel", (uint) 234881152);
+            return new XmlManagedMsg.Cdef("GJobQuery", "MireRel", 234881152);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -116,7 +116,7 @@ namespace MireRel {
                     {
                         case 9669910:
                         {
-                            return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, (uint) 9669910, (bool) false, (bool) false);
+                            return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, 9669910, (bool) false, (bool) false);
                         }
                         default:
                             return null;
@@ -129,7 +129,7 @@ namespace MireRel {
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, (uint) 9669910, (bool) false, (bool) false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, 9669910, (bool) false, (bool) false));
             return allFields;
         }
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -2116,257 +2116,257 @@ public class GResultItem: CSMessageBase {
                 {
                     // The id is passed as uint. Every id here is positive, so the cast keeps its
                     // value.
-                    return new XmlManagedMsg.Fdef("ciJobId", XmlManagedMsg.PrimitiveType.PTINT64, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("ciJobId", XmlManagedMsg.PrimitiveType.PTINT64, fieldId, false, false);
                 }
                 else if (fieldId == 8928670)
                 {
-                    return new XmlManagedMsg.Fdef("refcopyClientName", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("refcopyClientName", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 234010)
                 {
-                    return new XmlManagedMsg.Fdef("itemAddedTime", XmlManagedMsg.PrimitiveType.PTINT32, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("itemAddedTime", XmlManagedMsg.PrimitiveType.Long, fieldId, false, false);
                 }
                 else if (fieldId == 3334240)
                 {
-                    return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 13757990)
                 {
-                    return new XmlManagedMsg.Fdef("backupEndTime", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("backupEndTime", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else return null;
             case 1:
                 if (fieldId == 3552281)
                 {
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else if (fieldId == 15608401)
                 {
-                    return new XmlManagedMsg.Fdef("accessTime", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("accessTime", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 11371771)
                 {
-                    return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 9548401)
                 {
-                    return new XmlManagedMsg.Fdef("tranClientID", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("tranClientID", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 11270351)
                 {
-                    return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("commcellNo", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 2535361)
                 {
-                    return new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 10347491)
                 {
-                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else return null;
             case 2:
                 if (fieldId == 11834172)
                 {
-                    return new XmlManagedMsg.Fdef("rsolrCloudId", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("rsolrCloudId", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 4058392)
                 {
-                    return new XmlManagedMsg.Fdef("sizeKB", XmlManagedMsg.PrimitiveType.PTINT64, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("sizeKB", XmlManagedMsg.PrimitiveType.PTINT64, fieldId, false, false);
                 }
                 else if (fieldId == 633272)
                 {
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PTINT64, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PTINT64, fieldId, false, false);
                 }
                 else if (fieldId == 12000132)
                 {
-                    return new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else if (fieldId == 12248462)
                 {
-                    return new XmlManagedMsg.Fdef("MIMEType", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("MIMEType", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 4116592)
                 {
-                    return new XmlManagedMsg.Fdef("aFileOffset", XmlManagedMsg.PrimitiveType.PTINT64, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("aFileOffset", XmlManagedMsg.PrimitiveType.PTINT64, fieldId, false, false);
                 }
                 else if (fieldId == 13873702)
                 {
-                    return new XmlManagedMsg.Fdef("geoLocation", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("geoLocation", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else return null;
             case 3:
                 if (fieldId == 2831913)
                 {
-                    return new XmlManagedMsg.Fdef("dynTeaser", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("dynTeaser", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 13323603)
                 {
-                    return new XmlManagedMsg.Fdef("refcopyAppType", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("refcopyAppType", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 15423943)
                 {
-                    return new XmlManagedMsg.Fdef("turboGuid", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("turboGuid", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 2027343)
                 {
-                    return new XmlManagedMsg.Fdef("metaData", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("metaData", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else return null;
             case 4:
                 if (fieldId == 9142044)
                 {
-                    return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 5132524)
                 {
-                    return new XmlManagedMsg.Fdef("thumbnail", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("thumbnail", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 11732214)
                 {
-                    return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 9598784)
                 {
-                    return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else if (fieldId == 6931334)
                 {
-                    return new XmlManagedMsg.Fdef("htmlsource", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("htmlsource", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else return null;
             case 5:
                 if (fieldId == 10685875)
                 {
-                    return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 8399675)
                 {
-                    return new XmlManagedMsg.Fdef("cvObjectGuid", XmlManagedMsg.PrimitiveType.PTGUID, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("cvObjectGuid", XmlManagedMsg.PrimitiveType.PTGUID, fieldId, false, false);
                 }
                 else if (fieldId == 14520065)
                 {
-                    return new XmlManagedMsg.Fdef("isDuplicate", XmlManagedMsg.PrimitiveType.PTBOOL, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("isDuplicate", XmlManagedMsg.PrimitiveType.PTBOOL, fieldId, false, false);
                 }
                 else if (fieldId == 15042715)
                 {
-                    return new XmlManagedMsg.Fdef("docVector", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("docVector", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else return null;
             case 6:
                 if (fieldId == 10956336)
                 {
-                    return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 10685956)
                 {
-                    return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 7138336)
                 {
-                    return new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 2438726)
                 {
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 9691766)
                 {
-                    return new XmlManagedMsg.Fdef("ticks", XmlManagedMsg.PrimitiveType.PTINT64, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("ticks", XmlManagedMsg.PrimitiveType.PTINT64, fieldId, false, false);
                 }
                 else return null;
             case 7:
                 if (fieldId == 7542387)
                 {
-                    return new XmlManagedMsg.Fdef("appSpecific", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("appSpecific", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else if (fieldId == 15429987)
                 {
-                    return new XmlManagedMsg.Fdef("shareDetails", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("shareDetails", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else if (fieldId == 6591087)
                 {
-                    return new XmlManagedMsg.Fdef("viewsourceurl", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("viewsourceurl", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 6598227)
                 {
-                    return new XmlManagedMsg.Fdef("parentGuid", XmlManagedMsg.PrimitiveType.PTGUID, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("parentGuid", XmlManagedMsg.PrimitiveType.PTGUID, fieldId, false, false);
                 }
                 else if (fieldId == 14404107)
                 {
-                    return new XmlManagedMsg.Fdef("ResultItemID", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("ResultItemID", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 1418947)
                 {
-                    return new XmlManagedMsg.Fdef("aFileLength", XmlManagedMsg.PrimitiveType.PTINT64, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("aFileLength", XmlManagedMsg.PrimitiveType.PTINT64, fieldId, false, false);
                 }
                 else if (fieldId == 2748097)
                 {
-                    return new XmlManagedMsg.Fdef("itemHash", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("itemHash", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 5475247)
                 {
-                    return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else return null;
             case 8:
                 if (fieldId == 12008758)
                 {
-                    return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 5307358)
                 {
-                    return new XmlManagedMsg.Fdef("folderPathHTML", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("folderPathHTML", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 8166898)
                 {
-                    return new XmlManagedMsg.Fdef("dateAdded", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("dateAdded", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 3492908)
                 {
-                    return new XmlManagedMsg.Fdef("rank", XmlManagedMsg.PrimitiveType.PTDOUBLE, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("rank", XmlManagedMsg.PrimitiveType.PTDOUBLE, fieldId, false, false);
                 }
                 else if (fieldId == 8739228)
                 {
-                    return new XmlManagedMsg.Fdef("refcopyClientGuid", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("refcopyClientGuid", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 15120328)
                 {
-                    return new XmlManagedMsg.Fdef("mediaIsPruned", XmlManagedMsg.PrimitiveType.PTBOOL, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("mediaIsPruned", XmlManagedMsg.PrimitiveType.PTBOOL, fieldId, false, false);
                 }
                 else if (fieldId == 1727058)
                 {
-                    return new XmlManagedMsg.Fdef("fileNameHTML", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("fileNameHTML", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 12620558)
                 {
-                    return new XmlManagedMsg.Fdef("pushError", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("pushError", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 11136888)
                 {
-                    return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.PTINT64, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.PTINT64, fieldId, false, false);
                 }
                 else if (fieldId == 7143318)
                 {
-                    return new XmlManagedMsg.Fdef("documentId", XmlManagedMsg.PrimitiveType.PTGUID, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("documentId", XmlManagedMsg.PrimitiveType.PTGUID, fieldId, false, false);
                 }
                 else return null;
             case 9:
                 if (fieldId == 2475559)
                 {
-                    return new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.PTSTRING, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.PTSTRING, fieldId, false, false);
                 }
                 else if (fieldId == 10844299)
                 {
-                    return new XmlManagedMsg.Fdef("dateDeleted", XmlManagedMsg.PrimitiveType.PTINT, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("dateDeleted", XmlManagedMsg.PrimitiveType.PTINT, fieldId, false, false);
                 }
                 else if (fieldId == 14692309)
                 {
-                    return new XmlManagedMsg.Fdef("nfsCacheInfo", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("nfsCacheInfo", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else if (fieldId == 6141229)
                 {
-                    return new XmlManagedMsg.Fdef("shareFolder", XmlManagedMsg.PrimitiveType.PTCLASS, (uint)fieldId, false, false);
+                    return new XmlManagedMsg.Fdef("shareFolder", XmlManagedMsg.PrimitiveType.PTCLASS, fieldId, false, false);
                 }
                 else return null;
             default : return null;
@@ -2397,7 +2397,7 @@ public class GResultItem: CSMessageBase {
         lf.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.PTINT, 10956336, false, false));
         lf.Add(new XmlManagedMsg.Fdef("refcopyAppType", XmlManagedMsg.PrimitiveType.PTINT, 13323603, false, false));
         lf.Add(new XmlManagedMsg.Fdef("rank", XmlManagedMsg.PrimitiveType.PTDOUBLE, 3492908, false, false));
-        lf.Add(new XmlManagedMsg.Fdef("itemAddedTime", XmlManagedMsg.PrimitiveType.PTINT32, 234010, false, false));
+        lf.Add(new XmlManagedMsg.Fdef("itemAddedTime", XmlManagedMsg.PrimitiveType.Long, 234010, false, false));
         lf.Add(new XmlManagedMsg.Fdef("refcopyClientGuid", XmlManagedMsg.PrimitiveType.PTSTRING, 8739228, false, false));
         lf.Add(new XmlManagedMsg.Fdef("thumbnail", XmlManagedMsg.PrimitiveType.PTSTRING, 5132524, false, false));
         lf.Add(new XmlManagedMsg.Fdef("sizeKB", XmlManagedMsg.PrimitiveType.PTINT64, 4058392, false, false));

@@ -12,7 +12,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GSearchAppTypes", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class GSearchAppTypes : XmlManagedMsg.CSMessageBase {
+    public class GSearchAppTypes : CSMessageBase {
         
         /// <summary>
         /// The backing fields default to 0. That 0 is returned even when the matching Specified

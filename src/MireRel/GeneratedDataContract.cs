@@ -168,7 +168,7 @@ namespace MireRel {
                 case 4:
                     if ((fieldId == 11027474)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XML:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("containers") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.Container");

@@ -221,7 +221,7 @@ namespace MireRel
 		 	    case 3: 
 		 	   		if (fieldId==8113473)
 		 	   		{ 
-		 	   		    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Int32, 8113473, false, true);
+		 	   		    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
 		 	   		}
 		 	   		return null;
 		 	    case 8: 
@@ -246,7 +246,7 @@ namespace MireRel
 		 	var fdefs = new List<XmlManagedMsg.Fdef>();
 		 	
 		 	fdefs.Add(new XmlManagedMsg.Fdef("isAdminPref", XmlManagedMsg.PrimitiveType.Boolean, 8985608, false, false));
-		 	fdefs.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Int32, 8113473, false, true));
+		 	fdefs.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
 		 	fdefs.Add(new XmlManagedMsg.Fdef("adminPrefList", XmlManagedMsg.PrimitiveType.Class, 15771088, true, false));
 		 	return fdefs;
 		 }

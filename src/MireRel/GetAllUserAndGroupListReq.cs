@@ -206,19 +206,19 @@ namespace MireRel
 					{
 						// The final true appears only on this enum field, and it must match in
 						// getAllFields.
-						return new Fdef("entityType", PrimitiveType.PtEnum, 10173885U, false, true);
+						return new Fdef("entityType", PrimitiveType.PtEnum, 10173885, false, true);
 					}
 					break;
 				case 7:
 					if (fieldId == 3599307)
 					{
-						return new Fdef("user", PrimitiveType.PtClass, 3599307U, false, false);
+						return new Fdef("user", PrimitiveType.PtClass, 3599307, false, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 3419949)
 					{
-						return new Fdef("hideAdmin", PrimitiveType.PtInt, 3419949U, false, false);
+						return new Fdef("hideAdmin", PrimitiveType.PtInt, 3419949, false, false);
 					}
 					break;
 			}
@@ -228,9 +228,9 @@ namespace MireRel
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("entityType", PrimitiveType.PtEnum, 10173885U, false, true));
-			fields.Add(new Fdef("hideAdmin", PrimitiveType.PtInt, 3419949U, false, false));
-			fields.Add(new Fdef("user", PrimitiveType.PtClass, 3599307U, false, false));
+			fields.Add(new Fdef("entityType", PrimitiveType.PtEnum, 10173885, false, true));
+			fields.Add(new Fdef("hideAdmin", PrimitiveType.PtInt, 3419949, false, false));
+			fields.Add(new Fdef("user", PrimitiveType.PtClass, 3599307, false, false));
 			return fields;
 		}
 

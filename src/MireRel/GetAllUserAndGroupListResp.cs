@@ -176,13 +176,13 @@ namespace MireRel
 					{
 						// The true flag marks a list field, consistent with the List attribute on
 						// errlist.
-						return new Fdef("errlist", PrimitiveType.PtClass, 14090115U, true, false);
+						return new Fdef("errlist", PrimitiveType.PtClass, 14090115, true, false);
 					}
 					break;
 				case 8:
 					if (fieldId == 7819208)
 					{
-						return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208U, false, false);
+						return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208, false, false);
 					}
 					break;
 			}
@@ -192,8 +192,8 @@ namespace MireRel
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("errlist", PrimitiveType.PtClass, 14090115U, true, false));
-			fields.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208U, false, false));
+			fields.Add(new Fdef("errlist", PrimitiveType.PtClass, 14090115, true, false));
+			fields.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208, false, false));
 			return fields;
 		}
 

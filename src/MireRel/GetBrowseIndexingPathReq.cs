@@ -228,9 +228,9 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 0 : 
                     if (fieldId==4050670 )  {    // BrowseReqType
-                        // CLASS together with the last flag set to true marks an enum-typed field.
+                        // The last flag set to true marks an enum-typed field.
                         // The string fields pass false in that position.
-                        return new Fdef("BrowseReqType",PrimitiveType.CLASS,4050670,false,true);
+                        return new Fdef("BrowseReqType",PrimitiveType.Enum,4050670,false,true);
                     }
                     break;
                 case 1 : 
@@ -256,7 +256,7 @@ namespace MireRel {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("BrowseReqType",PrimitiveType.CLASS,4050670,false,true));
+            fieldList.Add(new Fdef("BrowseReqType",PrimitiveType.Enum,4050670,false,true));
             fieldList.Add(new Fdef("nsfFileOrGUID",PrimitiveType.STRING,7008681,false,false));
             fieldList.Add(new Fdef("clientName",PrimitiveType.STRING,11732214,false,false));
             return fieldList;

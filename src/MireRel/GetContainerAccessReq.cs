@@ -338,12 +338,12 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 0 : 
                     if (fieldId==15623870 )  {    // accessType
-                        return new Fdef("accessType",PrimitiveType.CLASS,15623870,false,true);
+                        return new Fdef("accessType",PrimitiveType.Enum,15623870,false,true);
                     }
                     break;
                 case 1 : 
                     if (fieldId==4007771 )  {    // containerType
-                        return new Fdef("containerType",PrimitiveType.CLASS,4007771,false,true);
+                        return new Fdef("containerType",PrimitiveType.Enum,4007771,false,true);
                     }
                     break;
                 case 2 : 
@@ -365,7 +365,7 @@ namespace MireRel {
                     break;
                 case 9 : 
                     if (fieldId==877709 )  {    // ownerType
-                        return new Fdef("ownerType",PrimitiveType.CLASS,877709,false,true);
+                        return new Fdef("ownerType",PrimitiveType.Enum,877709,false,true);
                     }
                     break;
             }
@@ -383,9 +383,9 @@ namespace MireRel {
             // The list order follows the property declaration order, not the field-id order. Any
             // code that relies on the order must follow this list.
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("accessType",PrimitiveType.CLASS,15623870,false,true));
-            fieldList.Add(new Fdef("ownerType",PrimitiveType.CLASS,877709,false,true));
-            fieldList.Add(new Fdef("containerType",PrimitiveType.CLASS,4007771,false,true));
+            fieldList.Add(new Fdef("accessType",PrimitiveType.Enum,15623870,false,true));
+            fieldList.Add(new Fdef("ownerType",PrimitiveType.Enum,877709,false,true));
+            fieldList.Add(new Fdef("containerType",PrimitiveType.Enum,4007771,false,true));
             fieldList.Add(new Fdef("containerId",PrimitiveType.STRING,6306172,false,false));
             fieldList.Add(new Fdef("ccn",PrimitiveType.INT,98318,false,false));
             fieldList.Add(new Fdef("userInfo",PrimitiveType.OBJECT_REF,1632025,false,false));

@@ -416,7 +416,7 @@ namespace MireRel {
                     return new Fdef(
                         "pagingData", 
                         PrimitiveType.primObject,
-                        9950550u, 
+                        9950550, 
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
@@ -425,7 +425,7 @@ namespace MireRel {
                     return new Fdef(
                         "requestId", 
                         PrimitiveType.primString,
-                        6067210u, 
+                        6067210, 
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
@@ -439,7 +439,7 @@ namespace MireRel {
                     return new Fdef(
                         "entityId", 
                         PrimitiveType.primString,
-                        11829342u, 
+                        11829342, 
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
@@ -455,7 +455,7 @@ namespace MireRel {
                     return new Fdef(
                         "operateOnEntityType", 
                         PrimitiveType.primEnum,
-                        8705184u, 
+                        8705184, 
                         ((bool)(false)), 
                         ((bool)(true)));
                 }
@@ -469,7 +469,7 @@ namespace MireRel {
                     return new Fdef(
                         "filter", 
                         PrimitiveType.primObject,
-                        576376u, 
+                        576376, 
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
@@ -478,7 +478,7 @@ namespace MireRel {
                     return new Fdef(
                         "fetchFromDefaultContainer", 
                         PrimitiveType.primBool,
-                        2060516u, 
+                        2060516, 
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
@@ -492,7 +492,7 @@ namespace MireRel {
                     return new Fdef(
                         "containerOpReq", 
                         PrimitiveType.primObject,
-                        1885948u, 
+                        1885948, 
                         ((bool)(false)), 
                         ((bool)(false)));
                 }
@@ -513,43 +513,43 @@ namespace MireRel {
             allFields.Add(new Fdef(
                 "operateOnEntityType", 
                 PrimitiveType.primEnum,
-                8705184u, 
+                8705184, 
                 ((bool)(false)), 
                 ((bool)(true))));
             allFields.Add(new Fdef(
                 "requestId", 
                 PrimitiveType.primString,
-                6067210u, 
+                6067210, 
                 ((bool)(false)), 
                 ((bool)(false))));
             allFields.Add(new Fdef(
                 "entityId", 
                 PrimitiveType.primString,
-                11829342u, 
+                11829342, 
                 ((bool)(false)), 
                 ((bool)(false))));
             allFields.Add(new Fdef(
                 "fetchFromDefaultContainer", 
                 PrimitiveType.primBool,
-                2060516u, 
+                2060516, 
                 ((bool)(false)), 
                 ((bool)(false))));
             allFields.Add(new Fdef(
                 "containerOpReq", 
                 PrimitiveType.primObject,
-                1885948u, 
+                1885948, 
                 ((bool)(false)), 
                 ((bool)(false))));
             allFields.Add(new Fdef(
                 "filter", 
                 PrimitiveType.primObject,
-                576376u, 
+                576376, 
                 ((bool)(false)), 
                 ((bool)(false))));
             allFields.Add(new Fdef(
                 "pagingData", 
                 PrimitiveType.primObject,
-                9950550u, 
+                9950550, 
                 ((bool)(false)), 
                 ((bool)(false))));
             return allFields;

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 [Serializable]
 [XmlRootAttribute("DM2ContentIndexing_LHStoragePolicyReq", Namespace="", IsNullable=false)]
 [DataContract]
-public class LHStoragePolicyReq: XmlManagedMsg.CSMessageBase {
+public class LHStoragePolicyReq: CSMessageBase {
     
     /// <summary>
     /// groups and userinfo follow the same pattern: the setter raises the specified flag, and the
@@ -163,7 +163,7 @@ public class LHStoragePolicyReq: XmlManagedMsg.CSMessageBase {
 			switch(fieldId % 10) {
 				case 0:
 					if(fieldId == 4053460) {
-						return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.LIST, 4053460, true, false);
+						return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.String, 4053460, true, false);
 					}
 					break;
 				case 7:
@@ -180,7 +180,7 @@ public class LHStoragePolicyReq: XmlManagedMsg.CSMessageBase {
 
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> v = new List<XmlManagedMsg.Fdef>();
-			v.Add(new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.LIST, 4053460, true, false));
+			v.Add(new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.String, 4053460, true, false));
 			v.Add(new XmlManagedMsg.Fdef("userinfo", XmlManagedMsg.PrimitiveType.XMLOBJECT, 2585337, false, false));
 			return v;
 		}
@@ -243,7 +243,7 @@ public class LHStoragePolicyReq: XmlManagedMsg.CSMessageBase {
 [Serializable]
 [XmlRootAttribute("DM2ContentIndexing_GetContainersReq", Namespace="", IsNullable=false)]
 [DataContract]
-public class GetContainersReq: XmlManagedMsg.CSMessageBase {
+public class GetContainersReq: CSMessageBase {
     
     /// <summary>
     /// skipEntityTags is false until set. Its specified flag separates an explicit false from an

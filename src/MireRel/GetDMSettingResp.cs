@@ -192,13 +192,13 @@ namespace MireRel {
                     {
                         // The fourth argument is true only for settingValues, the one list field,
                         // and false for err.
-                        return new XmlManagedMsg.Fdef("settingValues", XmlManagedMsg.PrimitiveType.STRING, 10066834, true, false);
+                        return new XmlManagedMsg.Fdef("settingValues", XmlManagedMsg.PrimitiveType.Msg, 10066834, true, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 100709)
                     {
-                        return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.STRING, 100709, false, false);
+                        return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Msg, 100709, false, false);
                     }
                     return null;
                 default:
@@ -212,8 +212,8 @@ namespace MireRel {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This list must hold the same ids as getNameToFieldId and getFieldDef. A new instance
             // is built on every call, so callers may change it freely.
-            fds.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.STRING, 100709, false, false));
-            fds.Add(new XmlManagedMsg.Fdef("settingValues", XmlManagedMsg.PrimitiveType.STRING, 10066834, true, false));
+            fds.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Msg, 100709, false, false));
+            fds.Add(new XmlManagedMsg.Fdef("settingValues", XmlManagedMsg.PrimitiveType.Msg, 10066834, true, false));
             return fds;
         }
         

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CSMessageBase;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
@@ -11,7 +10,7 @@ namespace MireRel{
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetExchangeCloudsReq", Namespace="", IsNullable=false)]
     [DataContract]
     [Serializable]
-    public partial class GetExchangeCloudsReq : CSMessageBase.CSMessageBase {
+    public partial class GetExchangeCloudsReq : CSMessageBase {
         
         /// <summary>
         /// Defaults to false, but isincludeSearchEngineSet stays false until the property setter
@@ -336,28 +335,28 @@ namespace MireRel{
 	    public override XmlManagedMsg.Fdef getFieldDef (int fieldId ){
 		       switch (fieldId % 10){
 			       case 2 : switch (fieldId){
-				       case 9146742: return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.Int, (uint)9146742, false,false);
+				       case 9146742: return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.Int, 9146742, false,false);
 				    }
 				    break;
 			       case 3 : switch (fieldId){
-				       case 6137153: return new XmlManagedMsg.Fdef("alternateIndexServerClientId", XmlManagedMsg.PrimitiveType.Int, (uint)6137153, false,false);
+				       case 6137153: return new XmlManagedMsg.Fdef("alternateIndexServerClientId", XmlManagedMsg.PrimitiveType.Int, 6137153, false,false);
 				    }
 				    break;
 			       case 5 : switch (fieldId){
-				       case 2611985: return new XmlManagedMsg.Fdef("corePrefix", XmlManagedMsg.PrimitiveType.String, (uint)2611985, false,false);
+				       case 2611985: return new XmlManagedMsg.Fdef("corePrefix", XmlManagedMsg.PrimitiveType.String, 2611985, false,false);
 				    }
 				    break;
 			       case 7 : switch (fieldId){
-				       case 11548137: return new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.String, (uint)11548137, false,false);
+				       case 11548137: return new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.String, 11548137, false,false);
 				    }
 				    break;
 			       case 8 : switch (fieldId){
-				       case 2185938: return new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.Bool, (uint)2185938, false,false);
-				       case 3405798: return new XmlManagedMsg.Fdef("exchangeEntity", XmlManagedMsg.PrimitiveType.StructInstance, (uint)3405798, true,false);
+				       case 2185938: return new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.Bool, 2185938, false,false);
+				       case 3405798: return new XmlManagedMsg.Fdef("exchangeEntity", XmlManagedMsg.PrimitiveType.StructInstance, 3405798, true,false);
 				    }
 				    break;
 			       case 9 : switch (fieldId){
-				       case 15004699: return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, (uint)15004699, false,false);
+				       case 15004699: return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, 15004699, false,false);
 				    }
 				    break;
 		       }
@@ -373,19 +372,19 @@ namespace MireRel{
 		    {
 		        List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.Bool, (uint)2185938, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.Bool, 2185938, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("corePrefix", XmlManagedMsg.PrimitiveType.String, (uint)2611985, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("corePrefix", XmlManagedMsg.PrimitiveType.String, 2611985, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.String, (uint)11548137, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.String, 11548137, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("alternateIndexServerClientId", XmlManagedMsg.PrimitiveType.Int, (uint)6137153, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("alternateIndexServerClientId", XmlManagedMsg.PrimitiveType.Int, 6137153, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.Int, (uint)9146742, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.Int, 9146742, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, (uint)15004699, false, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, 15004699, false, false));
 
-		        fieldDefs.Add(new XmlManagedMsg.Fdef("exchangeEntity", XmlManagedMsg.PrimitiveType.StructInstance, (uint)3405798, true, false));
+		        fieldDefs.Add(new XmlManagedMsg.Fdef("exchangeEntity", XmlManagedMsg.PrimitiveType.StructInstance, 3405798, true, false));
 
 		        return fieldDefs;
 		    }

@@ -403,7 +403,7 @@ namespace MireRel {
                 case 0:
                     switch (fieldId) {
                         case 4053460:
-                            return new Fdef("groups", PrimitiveType.List, 4053460, true, false);
+                            return new Fdef("groups", PrimitiveType.String, 4053460, true, false);
                         case 2505340:
                             return new Fdef("disabled", PrimitiveType.Int, 2505340, false, false);
                         case 13085340:
@@ -427,17 +427,14 @@ namespace MireRel {
                     }
                 case 4:
                     if ((fieldId == 1768694)) {
-                        // userName is a string property but is described here as
-                        // PrimitiveType.List, while userGuid is described as String. The layer
-                        // will read and write this field according to the List type declared here.
-                        return new Fdef("userName", PrimitiveType.List, 1768694, false, false);
+                        return new Fdef("userName", PrimitiveType.String, 1768694, false, false);
                     }
                     else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == 14205295)) {
-                        return new Fdef("domainName", PrimitiveType.List, 14205295, false, false);
+                        return new Fdef("domainName", PrimitiveType.String, 14205295, false, false);
                     }
                     else {
                         return null;
@@ -461,12 +458,12 @@ namespace MireRel {
         public override List<Fdef> getAllFields() {
             List<Fdef> lfs = new List<Fdef>();
             lfs.Add(new Fdef("isTableOutput", PrimitiveType.Bool, 15092453, false, false));
-            lfs.Add(new Fdef("domainName", PrimitiveType.List, 14205295, false, false));
+            lfs.Add(new Fdef("domainName", PrimitiveType.String, 14205295, false, false));
             lfs.Add(new Fdef("getLegalHoldOptions", PrimitiveType.Enumeration, 8655836, false, true));
             lfs.Add(new Fdef("disabled", PrimitiveType.Int, 2505340, false, false));
-            lfs.Add(new Fdef("userName", PrimitiveType.List, 1768694, false, false));
+            lfs.Add(new Fdef("userName", PrimitiveType.String, 1768694, false, false));
             lfs.Add(new Fdef("userGuid", PrimitiveType.String, 1579252, false, false));
-            lfs.Add(new Fdef("groups", PrimitiveType.List, 4053460, true, false));
+            lfs.Add(new Fdef("groups", PrimitiveType.String, 4053460, true, false));
             lfs.Add(new Fdef("attribute", PrimitiveType.CustomType, 13085340, false, false));
             return lfs;
         }

@@ -11,7 +11,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetTagsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetTagsResp : XmlManagedMsg.CSMessageBase {
+    public class GetTagsResp : CSMessageBase {
         
         private System.Collections.Generic.List<MireRel.ContainerTags> containerTagsField;
         

@@ -178,13 +178,13 @@ namespace MireRel
 					{
 						// The fourth argument is true only for list fields, matching the List
 						// attribute on the property.
-						return new Fdef("capabilities", PrimitiveType.PtClass, 5574582U, true, false);
+						return new Fdef("capabilities", PrimitiveType.PtClass, 5574582, true, false);
 					}
 					break;
 				case 8:
 					if (fieldId == 7819208)
 					{
-						return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208U, false, false);
+						return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208, false, false);
 					}
 					break;
 			}
@@ -194,8 +194,8 @@ namespace MireRel
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("capabilities", PrimitiveType.PtClass, 5574582U, true, false));
-			fields.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208U, false, false));
+			fields.Add(new Fdef("capabilities", PrimitiveType.PtClass, 5574582, true, false));
+			fields.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.PtClass, 7819208, false, false));
 			return fields;
 		}
 

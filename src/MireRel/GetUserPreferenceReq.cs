@@ -382,7 +382,7 @@ namespace MireRel
 		 	    case 2: 
 		 	   		if (fieldId==3903882)
 		 	   		{ 
-		 	   		    return new XmlManagedMsg.Fdef("siteMode", XmlManagedMsg.PrimitiveType.Int32, 3903882, false, true);
+		 	   		    return new XmlManagedMsg.Fdef("siteMode", XmlManagedMsg.PrimitiveType.Enum, 3903882, false, true);
 		 	   		}
 		 	   		return null;
 		 	    case 4: 
@@ -398,7 +398,7 @@ namespace MireRel
 		 	   		}
 		 	   		if (fieldId==10747755)
 		 	   		{ 
-		 	   		    return new XmlManagedMsg.Fdef("searchMode", XmlManagedMsg.PrimitiveType.Int32, 10747755, false, true);
+		 	   		    return new XmlManagedMsg.Fdef("searchMode", XmlManagedMsg.PrimitiveType.Enum, 10747755, false, true);
 		 	   		}
 		 	   		return null;
 		 	    case 6: 
@@ -430,10 +430,10 @@ namespace MireRel
 		 {
 		 	var fdefs = new List<XmlManagedMsg.Fdef>();
 		 	
-		 	fdefs.Add(new XmlManagedMsg.Fdef("siteMode", XmlManagedMsg.PrimitiveType.Int32, 3903882, false, true));
+		 	fdefs.Add(new XmlManagedMsg.Fdef("siteMode", XmlManagedMsg.PrimitiveType.Enum, 3903882, false, true));
 		 	fdefs.Add(new XmlManagedMsg.Fdef("showDefault", XmlManagedMsg.PrimitiveType.Boolean, 3583108, false, false));
 		 	fdefs.Add(new XmlManagedMsg.Fdef("viewName", XmlManagedMsg.PrimitiveType.String, 4476624, false, false));
-		 	fdefs.Add(new XmlManagedMsg.Fdef("searchMode", XmlManagedMsg.PrimitiveType.Int32, 10747755, false, true));
+		 	fdefs.Add(new XmlManagedMsg.Fdef("searchMode", XmlManagedMsg.PrimitiveType.Enum, 10747755, false, true));
 		 	fdefs.Add(new XmlManagedMsg.Fdef("userGUIDs", XmlManagedMsg.PrimitiveType.String, 14417439, true, false));
 		 	fdefs.Add(new XmlManagedMsg.Fdef("prefNames", XmlManagedMsg.PrimitiveType.String, 9642725, true, false));
 		 	fdefs.Add(new XmlManagedMsg.Fdef("pagingConfig", XmlManagedMsg.PrimitiveType.Class, 372206, false, false));

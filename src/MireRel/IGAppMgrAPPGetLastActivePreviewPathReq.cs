@@ -12,7 +12,7 @@ namespace MireRel
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_" +   "IGAppMgrAPPGetLastActivePreviewPathReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IGAppMgrAPPGetLastActivePreviewPathReq : XmlManagedMsg.CSMessageBase
+    public class IGAppMgrAPPGetLastActivePreviewPathReq : CSMessageBase
     {
         private int subclientIdField;        
         private int inputTypeField;        
@@ -207,18 +207,18 @@ return false;
 			{
 			// smptList is a C# string but is described to the layer as ptChar. The mailbox string
 			// fields use the same mapping.
-			return new XmlManagedMsg.Fdef( "smptList", XmlManagedMsg.PrimitiveType.ptChar, 13890460U, false, false);
+			return new XmlManagedMsg.Fdef( "smptList", XmlManagedMsg.PrimitiveType.ptChar, 13890460, false, false);
 			}
 			return null;
 }
 	if(switchSelector == 8) 
  			{	if(fieldId == 10794118)
 			{
-			return new XmlManagedMsg.Fdef( "subclientId", XmlManagedMsg.PrimitiveType.ptInt, 10794118U, false, false);
+			return new XmlManagedMsg.Fdef( "subclientId", XmlManagedMsg.PrimitiveType.ptInt, 10794118, false, false);
 			}
 	if(fieldId == 12477988)
 			{
-			return new XmlManagedMsg.Fdef( "inputType", XmlManagedMsg.PrimitiveType.ptInt, 12477988U, false, false);
+			return new XmlManagedMsg.Fdef( "inputType", XmlManagedMsg.PrimitiveType.ptInt, 12477988, false, false);
 			}
 			return null;
 }

@@ -5,7 +5,6 @@ namespace MireRel
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using IMWSDataContract;
     
     /// <summary>
     /// Analytics request with one integer status attribute.

@@ -5,7 +5,6 @@ namespace MireRel
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using IMWSDataContract;
     
     /// <summary>
     /// Request carrying a subclient id and a backupset id, both sent as XML attributes.

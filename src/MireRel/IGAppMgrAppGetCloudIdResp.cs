@@ -5,7 +5,6 @@ namespace MireRel
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using IMWSDataContract;
     
     /// <summary>
     /// Response for a cloud lookup: enabled flag, cloud id, engine type and an error code with its

@@ -5,7 +5,6 @@ namespace MireRel
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using IMWSDataContract;
     
     /// <summary>
     /// Search server list request keyed by a user GUID string and an integer exchange index.

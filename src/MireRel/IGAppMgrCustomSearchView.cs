@@ -1097,7 +1097,7 @@ public class IGAppMgrCustomSearchView : CSMessageBase {
                 }
                 else  if (fieldId == 107839)
                 {
-                    return new XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.UNKNOWN, 107839, false, true);
+                    return new XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.Enum, 107839, false, true);
                 }
                 break;
         }
@@ -1133,7 +1133,7 @@ public class IGAppMgrCustomSearchView : CSMessageBase {
         fields.Add(new XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.INTEGER, 5192181, false, false));
         fields.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.INTEGER, 13085340, false, false));
         fields.Add(new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.INTEGER, 4279578, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.UNKNOWN, 107839, false, true));
+        fields.Add(new XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.Enum, 107839, false, true));
         fields.Add(new XmlManagedMsg.Fdef("modifiedByUserId", XmlManagedMsg.PrimitiveType.INTEGER, 5822310, false, false));
         fields.Add(new XmlManagedMsg.Fdef("modifiedUTCTime", XmlManagedMsg.PrimitiveType.INTEGER, 7776136, false, false));
         fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INTEGER, 13488114, false, false));

@@ -13,7 +13,7 @@ namespace MireRel
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_" +   "IGAppMgrDataSourcePropertiesList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IGAppMgrDataSourcePropertiesList : XmlManagedMsg.CSMessageBase
+    public class IGAppMgrDataSourcePropertiesList : CSMessageBase
     {
         private string errorStringField;        
         private uint errorCodeField;        
@@ -240,14 +240,14 @@ return false;
  			if(switchSelector == 3) 
  			{	if(fieldId == 10268693)
 			{
-			return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.ptUnsignedInt, 10268693U, false, false);
+			return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.ptUnsignedInt, 10268693, false, false);
 			}
 			return null;
 }
 	if(switchSelector == 5) 
  			{	if(fieldId == 13334585)
 			{
-			return new XmlManagedMsg.Fdef( "errorString", XmlManagedMsg.PrimitiveType.ptString, 13334585U, false, false);
+			return new XmlManagedMsg.Fdef( "errorString", XmlManagedMsg.PrimitiveType.ptString, 13334585, false, false);
 			}
 			return null;
 }
@@ -256,7 +256,7 @@ return false;
 			{
 			// The fourth argument is true only for the list field. That marks it as repeated,
 			// unlike the scalar fields.
-			return new XmlManagedMsg.Fdef( "properties", XmlManagedMsg.PrimitiveType.ptObject, 13471027U, true, false);
+			return new XmlManagedMsg.Fdef( "properties", XmlManagedMsg.PrimitiveType.ptObject, 13471027, true, false);
 			}
 			return null;
 }

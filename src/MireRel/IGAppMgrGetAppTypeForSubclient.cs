@@ -67,7 +67,7 @@ namespace MireRel {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef((String)"IGAppMgrGetAppTypeForSubclient", (String)"MireRel", (UInt32)242839036);
+            return new Cdef((String)"IGAppMgrGetAppTypeForSubclient", (String)"MireRel", 242839036);
         }
         
         /// <summary>
@@ -161,13 +161,13 @@ namespace MireRel {
                 case 2:
                     // subClientId, type int
                     if (fieldId == 8329382) {
-                        return new Fdef((String)"subClientId", (PrimitiveType)1, (UInt32)8329382, false, false);
+                        return new Fdef((String)"subClientId", (PrimitiveType)1, 8329382, false, false);
                     }
                     return null;
                 case 7:
                     // criteria, type int
                     if (fieldId == 5889887) {
-                        return new Fdef((String)"criteria", (PrimitiveType)1, (UInt32)5889887, false, false);
+                        return new Fdef((String)"criteria", (PrimitiveType)1, 5889887, false, false);
                     }
                     return null;
             }
@@ -181,8 +181,8 @@ namespace MireRel {
         {
              // The order follows field declaration order, not ID order.
              List<Fdef> fdefList = new List<Fdef>();
-             fdefList.Add(new Fdef((String)"criteria", (PrimitiveType)1, (UInt32)5889887, false, false));
-             fdefList.Add(new Fdef((String)"subClientId", (PrimitiveType)1, (UInt32)8329382, false, false));
+             fdefList.Add(new Fdef((String)"criteria", (PrimitiveType)1, 5889887, false, false));
+             fdefList.Add(new Fdef((String)"subClientId", (PrimitiveType)1, 8329382, false, false));
              return fdefList;
         }
 

@@ -181,7 +181,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -192,7 +192,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -201,7 +201,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;

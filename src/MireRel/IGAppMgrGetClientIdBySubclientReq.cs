@@ -5,7 +5,6 @@ namespace MireRel
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using IMWSDataContract;
     
     /// <summary>
     /// Message with no fields of its own; every field lookup misses and only class-level metadata

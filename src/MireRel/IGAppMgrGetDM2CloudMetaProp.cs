@@ -237,7 +237,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -249,7 +249,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -261,7 +261,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -94,7 +94,7 @@ namespace MireRel {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef((String)"IGAppMgrGetDM2CloudMetaPropResp", (String)"MireRel", (UInt32)246431141);
+            return new Cdef((String)"IGAppMgrGetDM2CloudMetaPropResp", (String)"MireRel", 246431141);
         }
         
         /// <summary>
@@ -228,7 +228,7 @@ namespace MireRel {
                 case 3:
                     // errorCode, type int
                     if (fieldId == 10268693) {
-                        return new Fdef((String)"errorCode", (PrimitiveType)1, (UInt32)10268693, false, false);
+                        return new Fdef((String)"errorCode", (PrimitiveType)1, 10268693, false, false);
                     }
                     return null;
                 case 4:
@@ -236,13 +236,13 @@ namespace MireRel {
                     if (fieldId == 12536274) {
                         // The fourth argument is true only for this list field. It matches the
                         // repeated-field handling in getElementInstance.
-                        return new Fdef((String)"cloudPropertyMap", (PrimitiveType)13, (UInt32)12536274, true, false);
+                        return new Fdef((String)"cloudPropertyMap", (PrimitiveType)13, 12536274, true, false);
                     }
                     return null;
                 case 7:
                     // errorMessage, type string
                     if (fieldId == 12053727) {
-                        return new Fdef((String)"errorMessage", (PrimitiveType)8, (UInt32)12053727, false, false);
+                        return new Fdef((String)"errorMessage", (PrimitiveType)8, 12053727, false, false);
                     }
                     return null;
             }
@@ -256,9 +256,9 @@ namespace MireRel {
         {
              // The order follows field declaration order, not ID order.
              List<Fdef> fdefList = new List<Fdef>();
-             fdefList.Add(new Fdef((String)"errorMessage", (PrimitiveType)8, (UInt32)12053727, false, false));
-             fdefList.Add(new Fdef((String)"errorCode", (PrimitiveType)1, (UInt32)10268693, false, false));
-             fdefList.Add(new Fdef((String)"cloudPropertyMap", (PrimitiveType)13, (UInt32)12536274, true, false));
+             fdefList.Add(new Fdef((String)"errorMessage", (PrimitiveType)8, 12053727, false, false));
+             fdefList.Add(new Fdef((String)"errorCode", (PrimitiveType)1, 10268693, false, false));
+             fdefList.Add(new Fdef((String)"cloudPropertyMap", (PrimitiveType)13, 12536274, true, false));
              return fdefList;
         }
 

@@ -145,7 +145,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -156,7 +156,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;

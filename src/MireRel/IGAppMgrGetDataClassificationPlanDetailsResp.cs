@@ -326,7 +326,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -335,7 +335,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -346,7 +346,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -355,7 +355,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -366,7 +366,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -375,7 +375,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -384,7 +384,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -393,7 +393,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -402,7 +402,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -413,7 +413,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -424,7 +424,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
@@ -433,7 +433,7 @@ namespace MireRel
                     {
                         switch(attributeName)
                         {
-                            case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.dataMember: return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;

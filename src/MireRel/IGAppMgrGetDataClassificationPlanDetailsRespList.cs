@@ -274,7 +274,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -286,7 +286,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -254,7 +254,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 3334240://IGAppMgrGetDatasourceIdResp.dataSourceId
-                            return new Fdef("dataSourceId", PrimitiveType.INTEGER, 3334240u, false, false);
+                            return new Fdef("dataSourceId", PrimitiveType.INTEGER, 3334240, false, false);
                     }
                     return null;
 
@@ -262,7 +262,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 10268693://IGAppMgrGetDatasourceIdResp.errorCode
-                            return new Fdef("errorCode", PrimitiveType.UNSIGNED_INTEGER, 10268693u, false, false);
+                            return new Fdef("errorCode", PrimitiveType.UNSIGNED_INTEGER, 10268693, false, false);
                     }
                     return null;
 
@@ -272,7 +272,7 @@ namespace MireRel
                         case 13334585://IGAppMgrGetDatasourceIdResp.errorString
                             // errorString is described as WSTRING, whereas the string fields of
                             // the request message use STRING.
-                            return new Fdef("errorString", PrimitiveType.WSTRING, 13334585u, false, false);
+                            return new Fdef("errorString", PrimitiveType.WSTRING, 13334585, false, false);
                     }
                     return null;
                 default:
@@ -287,9 +287,9 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> rtnList = new List<Fdef>();
-            rtnList.Add(new Fdef("errorString", PrimitiveType.WSTRING, 13334585u, false, false));
-            rtnList.Add(new Fdef("dataSourceId", PrimitiveType.INTEGER, 3334240u, false, false));
-            rtnList.Add(new Fdef("errorCode", PrimitiveType.UNSIGNED_INTEGER, 10268693u, false, false));
+            rtnList.Add(new Fdef("errorString", PrimitiveType.WSTRING, 13334585, false, false));
+            rtnList.Add(new Fdef("dataSourceId", PrimitiveType.INTEGER, 3334240, false, false));
+            rtnList.Add(new Fdef("errorCode", PrimitiveType.UNSIGNED_INTEGER, 10268693, false, false));
 
             return rtnList;
         }

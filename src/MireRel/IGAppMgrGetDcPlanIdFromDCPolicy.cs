@@ -145,7 +145,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -234,7 +234,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -246,7 +246,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -258,7 +258,7 @@ namespace MireRel
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Element:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMemberAttrib:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -45,7 +45,7 @@ namespace MireRel {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef((String)"IGAppMgrGetEdgeDriveSubClient", (String)"MireRel", (UInt32)237333727);
+            return new Cdef((String)"IGAppMgrGetEdgeDriveSubClient", (String)"MireRel", 237333727);
         }
         
         /// <summary>
@@ -124,7 +124,7 @@ namespace MireRel {
                 case 4:
                     // userId, type int
                     if (fieldId == 2829894) {
-                        return new Fdef((String)"userId", (PrimitiveType)1, (UInt32)2829894, false, false);
+                        return new Fdef((String)"userId", (PrimitiveType)1, 2829894, false, false);
                     }
                     return null;
             }
@@ -137,7 +137,7 @@ namespace MireRel {
         public override List<Fdef> getAllFields()
         {
              List<Fdef> fdefList = new List<Fdef>();
-             fdefList.Add(new Fdef((String)"userId", (PrimitiveType)1, (UInt32)2829894, false, false));
+             fdefList.Add(new Fdef((String)"userId", (PrimitiveType)1, 2829894, false, false));
              return fdefList;
         }
 

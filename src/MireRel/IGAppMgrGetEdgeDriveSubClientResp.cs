@@ -88,7 +88,7 @@ namespace MireRel {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef((String)"IGAppMgrGetEdgeDriveSubClientResp", (String)"MireRel", (UInt32)251442511);
+            return new Cdef((String)"IGAppMgrGetEdgeDriveSubClientResp", (String)"MireRel", 251442511);
         }
         
         /// <summary>
@@ -200,19 +200,19 @@ namespace MireRel {
                 case 2:
                     // subClientId, type int
                     if (fieldId == 8329382) {
-                        return new Fdef((String)"subClientId", (PrimitiveType)1, (UInt32)8329382, false, false);
+                        return new Fdef((String)"subClientId", (PrimitiveType)1, 8329382, false, false);
                     }
                     return null;
                 case 3:
                     // errorCode, type int
                     if (fieldId == 10268693) {
-                        return new Fdef((String)"errorCode", (PrimitiveType)1, (UInt32)10268693, false, false);
+                        return new Fdef((String)"errorCode", (PrimitiveType)1, 10268693, false, false);
                     }
                     return null;
                 case 7:
                     // errorMessage, type string
                     if (fieldId == 12053727) {
-                        return new Fdef((String)"errorMessage", (PrimitiveType)8, (UInt32)12053727, false, false);
+                        return new Fdef((String)"errorMessage", (PrimitiveType)8, 12053727, false, false);
                     }
                     return null;
             }
@@ -226,9 +226,9 @@ namespace MireRel {
         {
              // The order follows field declaration order, not ID order.
              List<Fdef> fdefList = new List<Fdef>();
-             fdefList.Add(new Fdef((String)"errorMessage", (PrimitiveType)8, (UInt32)12053727, false, false));
-             fdefList.Add(new Fdef((String)"subClientId", (PrimitiveType)1, (UInt32)8329382, false, false));
-             fdefList.Add(new Fdef((String)"errorCode", (PrimitiveType)1, (UInt32)10268693, false, false));
+             fdefList.Add(new Fdef((String)"errorMessage", (PrimitiveType)8, 12053727, false, false));
+             fdefList.Add(new Fdef((String)"subClientId", (PrimitiveType)1, 8329382, false, false));
+             fdefList.Add(new Fdef((String)"errorCode", (PrimitiveType)1, 10268693, false, false));
              return fdefList;
         }
 

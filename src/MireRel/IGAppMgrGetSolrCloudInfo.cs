@@ -127,7 +127,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 10956336://IGAppMgrGetSolrCloudInfo.cloudId
-                            return new Fdef("cloudId", PrimitiveType.INTEGER, 10956336u, false, false);
+                            return new Fdef("cloudId", PrimitiveType.INTEGER, 10956336, false, false);
                     }
                     return null;
                 default:
@@ -141,7 +141,7 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> rtnList = new List<Fdef>();
-            rtnList.Add(new Fdef("cloudId", PrimitiveType.INTEGER, 10956336u, false, false));
+            rtnList.Add(new Fdef("cloudId", PrimitiveType.INTEGER, 10956336, false, false));
 
             return rtnList;
         }

@@ -187,7 +187,7 @@ public class IGAppMgrGetTemplatesWithIdsResp : CSMessageBase
                 case 3:
                     if (fieldId == 10268693/*.errorCode*/)
                     {
-                        return new Fdef("errorCode", PrimitiveType.UINT_32, 10268693, false, false);
+                        return new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false);
                     }
 
                     return null;
@@ -215,7 +215,7 @@ public class IGAppMgrGetTemplatesWithIdsResp : CSMessageBase
         {
             List<Fdef> ret = new List<Fdef>();
             ret.Add(new Fdef("errorString", PrimitiveType.WSTRING, 13334585, false, false));
-            ret.Add(new Fdef("errorCode", PrimitiveType.UINT_32, 10268693, false, false));
+            ret.Add(new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false));
             ret.Add(new Fdef("templateInfoList", PrimitiveType.LIST, 12425478, true, false));
             return ret;
         }

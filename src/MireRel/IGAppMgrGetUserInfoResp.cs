@@ -985,7 +985,7 @@ namespace MireRel {
                 break;
               case 4:
                 if (fieldId==1768694)
-                  return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.Double, 1768694, false, false);
+                  return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false);
                 else if (fieldId==2829894)
                   return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false);
                 else if (fieldId==3851624)
@@ -997,7 +997,7 @@ namespace MireRel {
                 else if (fieldId==12311315)
                   return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Class, 12311315, false, false);
                 else if (fieldId==13334585)
-                  return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.Double, 13334585, false, false);
+                  return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false);
                 else if (fieldId==13309585)
                   return new XmlManagedMsg.Fdef("userEmail", XmlManagedMsg.PrimitiveType.String, 13309585, false, false);
                 break;
@@ -1032,7 +1032,7 @@ namespace MireRel {
     
           ret.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Uint, 10268693, false, false));
     
-          ret.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.Double, 1768694, false, false));
+          ret.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false));
     
           ret.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
     
@@ -1042,7 +1042,7 @@ namespace MireRel {
     
           ret.Add(new XmlManagedMsg.Fdef("userUPN", XmlManagedMsg.PrimitiveType.String, 3851624, false, false));
     
-          ret.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.Double, 13334585, false, false));
+          ret.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false));
     
           ret.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
     

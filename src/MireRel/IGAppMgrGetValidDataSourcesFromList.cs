@@ -95,7 +95,7 @@ namespace MireRel {
                         case (6586622): 
                             // This field is typed PrimitiveType.String, whereas errorString in the
                             // responses uses StringType.
-                            return new XmlManagedMsg.Fdef("datasourceIdList", XmlManagedMsg.PrimitiveType.String, 6586622u, false, false);
+                            return new XmlManagedMsg.Fdef("datasourceIdList", XmlManagedMsg.PrimitiveType.String, 6586622, false, false);
                     }
                     return null;
             }
@@ -105,7 +105,7 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("datasourceIdList", XmlManagedMsg.PrimitiveType.String, 6586622u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("datasourceIdList", XmlManagedMsg.PrimitiveType.String, 6586622, false, false));
             return list;
         }
         

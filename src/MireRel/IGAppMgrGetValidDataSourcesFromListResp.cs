@@ -181,13 +181,13 @@ namespace MireRel {
                 case (3): 
                     switch (fieldId) {
                         case (10268693): 
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693u, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false);
                     }
                     return null;
                 case (5): 
                     switch (fieldId) {
                         case (13334585): 
-                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585u, false, false);
+                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false);
                     }
                     return null;
                 case (9): 
@@ -195,7 +195,7 @@ namespace MireRel {
                         case (2552009): 
                             // The fourth argument is true only for this list field, which marks it
                             // as repeated; its element type is given as Integer.
-                            return new XmlManagedMsg.Fdef("validDSList", XmlManagedMsg.PrimitiveType.Integer, 2552009u, true, false);
+                            return new XmlManagedMsg.Fdef("validDSList", XmlManagedMsg.PrimitiveType.Integer, 2552009, true, false);
                     }
                     return null;
             }
@@ -205,10 +205,10 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false));
             // The list order, errorString, errorCode then validDSList, follows the declarations.
-            list.Add(new XmlManagedMsg.Fdef("validDSList", XmlManagedMsg.PrimitiveType.Integer, 2552009u, true, false));
+            list.Add(new XmlManagedMsg.Fdef("validDSList", XmlManagedMsg.PrimitiveType.Integer, 2552009, true, false));
             return list;
         }
         

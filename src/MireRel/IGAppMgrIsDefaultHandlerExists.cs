@@ -106,7 +106,7 @@ namespace MireRel {
                         case (5798976): 
                             // The id here must equal the one used in getFieldValue, setFieldValue
                             // and getNameToFieldId, or lookups by name and by id disagree.
-                            return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976u, false, false);
+                            return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976, false, false);
                     }
                     return null;
             }
@@ -116,7 +116,7 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976, false, false));
             return list;
         }
         

@@ -174,7 +174,7 @@ namespace MireRel {
                 case (0): 
                     switch (fieldId) {
                         case (11117160): 
-                            return new XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.Integer, 11117160u, false, false);
+                            return new XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.Integer, 11117160, false, false);
                     }
                     return null;
                 case (3): 
@@ -183,13 +183,13 @@ namespace MireRel {
                             // errorCode is described as UnsignedInt and errorString as StringType;
                             // these types must match the CLR property types or conversion by the
                             // message layer will not line up.
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693u, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false);
                     }
                     return null;
                 case (5): 
                     switch (fieldId) {
                         case (13334585): 
-                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585u, false, false);
+                            return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false);
                     }
                     return null;
             }
@@ -203,9 +203,9 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.Integer, 11117160u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.Integer, 11117160, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false));
             return list;
         }
         

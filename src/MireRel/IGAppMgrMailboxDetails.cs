@@ -12,7 +12,7 @@ namespace MireRel
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_" +   "IGAppMgrMailboxDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IGAppMgrMailboxDetails : XmlManagedMsg.CSMessageBase
+    public class IGAppMgrMailboxDetails : CSMessageBase
     {
         private string foundWhereField;        
         private int versionIdField;        
@@ -408,46 +408,46 @@ return false;
  			if(switchSelector == 3) 
  			{	if(fieldId == 10516003)
 			{
-			return new XmlManagedMsg.Fdef( "isPreviewEnabled", XmlManagedMsg.PrimitiveType.ptInt, 10516003U, false, false);
+			return new XmlManagedMsg.Fdef( "isPreviewEnabled", XmlManagedMsg.PrimitiveType.ptInt, 10516003, false, false);
 			}
 			return null;
 }
 	if(switchSelector == 4) 
  			{	if(fieldId == 5740734)
 			{
-			return new XmlManagedMsg.Fdef( "smtpAddress", XmlManagedMsg.PrimitiveType.ptChar, 5740734U, false, false);
+			return new XmlManagedMsg.Fdef( "smtpAddress", XmlManagedMsg.PrimitiveType.ptChar, 5740734, false, false);
 			}
 			return null;
 }
 	if(switchSelector == 6) 
  			{	if(fieldId == 1547476)
 			{
-			return new XmlManagedMsg.Fdef( "userGUID", XmlManagedMsg.PrimitiveType.ptChar, 1547476U, false, false);
+			return new XmlManagedMsg.Fdef( "userGUID", XmlManagedMsg.PrimitiveType.ptChar, 1547476, false, false);
 			}
 			return null;
 }
 	if(switchSelector == 7) 
  			{	if(fieldId == 2183187)
 			{
-			return new XmlManagedMsg.Fdef( "versionId", XmlManagedMsg.PrimitiveType.ptInt, 2183187U, false, false);
+			return new XmlManagedMsg.Fdef( "versionId", XmlManagedMsg.PrimitiveType.ptInt, 2183187, false, false);
 			}
 	if(fieldId == 497677)
 			{
-			return new XmlManagedMsg.Fdef( "previewPath", XmlManagedMsg.PrimitiveType.ptChar, 497677U, false, false);
+			return new XmlManagedMsg.Fdef( "previewPath", XmlManagedMsg.PrimitiveType.ptChar, 497677, false, false);
 			}
 			return null;
 }
 	if(switchSelector == 8) 
  			{	if(fieldId == 248188)
 			{
-			return new XmlManagedMsg.Fdef( "associationId", XmlManagedMsg.PrimitiveType.ptInt, 248188U, false, false);
+			return new XmlManagedMsg.Fdef( "associationId", XmlManagedMsg.PrimitiveType.ptInt, 248188, false, false);
 			}
 			return null;
 }
 	if(switchSelector == 9) 
  			{	if(fieldId == 6657669)
 			{
-			return new XmlManagedMsg.Fdef( "foundWhere", XmlManagedMsg.PrimitiveType.ptChar, 6657669U, false, false);
+			return new XmlManagedMsg.Fdef( "foundWhere", XmlManagedMsg.PrimitiveType.ptChar, 6657669, false, false);
 			}
 			return null;
 }

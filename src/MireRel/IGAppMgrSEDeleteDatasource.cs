@@ -237,23 +237,23 @@ namespace MireRel {
                 case (4): 
                     switch (fieldId) {
                         case (2482294): 
-                            return new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.Integer, 2482294u, false, false);
+                            return new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.Integer, 2482294, false, false);
                         case (2829894): 
-                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Integer, 2829894u, false, false);
+                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Integer, 2829894, false, false);
                     }
                     return null;
                 case (6): 
                     switch (fieldId) {
                         case (10956336): 
-                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336u, false, false);
+                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336, false, false);
                         case (5798976): 
-                            return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976u, false, false);
+                            return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976, false, false);
                     }
                     return null;
                 case (8): 
                     switch (fieldId) {
                         case (4279578): 
-                            return new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.Integer, 4279578u, false, false);
+                            return new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.Integer, 4279578, false, false);
                     }
                     return null;
             }
@@ -267,11 +267,11 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.Integer, 2482294u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.Integer, 4279578u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Integer, 2829894u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.Integer, 2482294, false, false));
+            list.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336, false, false));
+            list.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976, false, false));
+            list.Add(new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.Integer, 4279578, false, false));
+            list.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Integer, 2829894, false, false));
             return list;
         }
         

@@ -631,7 +631,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 3575610://IGAppMgrSEGetDataSources.type
-                            return new Fdef("type", PrimitiveType.STRING, 3575610u, false, false);
+                            return new Fdef("type", PrimitiveType.STRING, 3575610, false, false);
                     }
                     return null;
 
@@ -639,11 +639,11 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 11996211://IGAppMgrSEGetDataSources.datasourceIds
-                            return new Fdef("datasourceIds", PrimitiveType.STRING, 11996211u, false, false);
+                            return new Fdef("datasourceIds", PrimitiveType.STRING, 11996211, false, false);
                         case 2475471://IGAppMgrSEGetDataSources.permission
-                            return new Fdef("permission", PrimitiveType.INTEGER, 2475471u, false, false);
+                            return new Fdef("permission", PrimitiveType.INTEGER, 2475471, false, false);
                         case 4132821://IGAppMgrSEGetDataSources.flatTable
-                            return new Fdef("flatTable", PrimitiveType.INTEGER, 4132821u, false, false);
+                            return new Fdef("flatTable", PrimitiveType.INTEGER, 4132821, false, false);
                     }
                     return null;
 
@@ -651,7 +651,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 12131542://IGAppMgrSEGetDataSources.ignoreMarkedForDelete
-                            return new Fdef("ignoreMarkedForDelete", PrimitiveType.INTEGER, 12131542u, false, false);
+                            return new Fdef("ignoreMarkedForDelete", PrimitiveType.INTEGER, 12131542, false, false);
                     }
                     return null;
 
@@ -659,7 +659,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 13478843://IGAppMgrSEGetDataSources.IgnoreFedSearch
-                            return new Fdef("IgnoreFedSearch", PrimitiveType.INTEGER, 13478843u, false, false);
+                            return new Fdef("IgnoreFedSearch", PrimitiveType.INTEGER, 13478843, false, false);
                     }
                     return null;
 
@@ -667,7 +667,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 2829894://IGAppMgrSEGetDataSources.userId
-                            return new Fdef("userId", PrimitiveType.INTEGER, 2829894u, false, false);
+                            return new Fdef("userId", PrimitiveType.INTEGER, 2829894, false, false);
                     }
                     return null;
 
@@ -675,13 +675,13 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 16234386://IGAppMgrSEGetDataSources.OnlyIfHandlers
-                            return new Fdef("OnlyIfHandlers", PrimitiveType.INTEGER, 16234386u, false, false);
+                            return new Fdef("OnlyIfHandlers", PrimitiveType.INTEGER, 16234386, false, false);
                         case 7839136://IGAppMgrSEGetDataSources.ignoreInfo
-                            return new Fdef("ignoreInfo", PrimitiveType.INTEGER, 7839136u, false, false);
+                            return new Fdef("ignoreInfo", PrimitiveType.INTEGER, 7839136, false, false);
                         case 10956336://IGAppMgrSEGetDataSources.cloudId
-                            return new Fdef("cloudId", PrimitiveType.INTEGER, 10956336u, false, false);
+                            return new Fdef("cloudId", PrimitiveType.INTEGER, 10956336, false, false);
                         case 5798976://IGAppMgrSEGetDataSources.datasourceId
-                            return new Fdef("datasourceId", PrimitiveType.INTEGER, 5798976u, false, false);
+                            return new Fdef("datasourceId", PrimitiveType.INTEGER, 5798976, false, false);
                     }
                     return null;
 
@@ -689,7 +689,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 4279578://IGAppMgrSEGetDataSources.coreId
-                            return new Fdef("coreId", PrimitiveType.INTEGER, 4279578u, false, false);
+                            return new Fdef("coreId", PrimitiveType.INTEGER, 4279578, false, false);
                     }
                     return null;
                 default:
@@ -704,18 +704,18 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> rtnList = new List<Fdef>();
-            rtnList.Add(new Fdef("datasourceIds", PrimitiveType.STRING, 11996211u, false, false));
-            rtnList.Add(new Fdef("OnlyIfHandlers", PrimitiveType.INTEGER, 16234386u, false, false));
-            rtnList.Add(new Fdef("IgnoreFedSearch", PrimitiveType.INTEGER, 13478843u, false, false));
-            rtnList.Add(new Fdef("ignoreInfo", PrimitiveType.INTEGER, 7839136u, false, false));
-            rtnList.Add(new Fdef("cloudId", PrimitiveType.INTEGER, 10956336u, false, false));
-            rtnList.Add(new Fdef("datasourceId", PrimitiveType.INTEGER, 5798976u, false, false));
-            rtnList.Add(new Fdef("permission", PrimitiveType.INTEGER, 2475471u, false, false));
-            rtnList.Add(new Fdef("flatTable", PrimitiveType.INTEGER, 4132821u, false, false));
-            rtnList.Add(new Fdef("coreId", PrimitiveType.INTEGER, 4279578u, false, false));
-            rtnList.Add(new Fdef("type", PrimitiveType.STRING, 3575610u, false, false));
-            rtnList.Add(new Fdef("userId", PrimitiveType.INTEGER, 2829894u, false, false));
-            rtnList.Add(new Fdef("ignoreMarkedForDelete", PrimitiveType.INTEGER, 12131542u, false, false));
+            rtnList.Add(new Fdef("datasourceIds", PrimitiveType.STRING, 11996211, false, false));
+            rtnList.Add(new Fdef("OnlyIfHandlers", PrimitiveType.INTEGER, 16234386, false, false));
+            rtnList.Add(new Fdef("IgnoreFedSearch", PrimitiveType.INTEGER, 13478843, false, false));
+            rtnList.Add(new Fdef("ignoreInfo", PrimitiveType.INTEGER, 7839136, false, false));
+            rtnList.Add(new Fdef("cloudId", PrimitiveType.INTEGER, 10956336, false, false));
+            rtnList.Add(new Fdef("datasourceId", PrimitiveType.INTEGER, 5798976, false, false));
+            rtnList.Add(new Fdef("permission", PrimitiveType.INTEGER, 2475471, false, false));
+            rtnList.Add(new Fdef("flatTable", PrimitiveType.INTEGER, 4132821, false, false));
+            rtnList.Add(new Fdef("coreId", PrimitiveType.INTEGER, 4279578, false, false));
+            rtnList.Add(new Fdef("type", PrimitiveType.STRING, 3575610, false, false));
+            rtnList.Add(new Fdef("userId", PrimitiveType.INTEGER, 2829894, false, false));
+            rtnList.Add(new Fdef("ignoreMarkedForDelete", PrimitiveType.INTEGER, 12131542, false, false));
 
             return rtnList;
         }

@@ -208,17 +208,17 @@ namespace MireRel {
             switch(fieldId % 10) {                                                        
                 case 1:                                                                     
                     if (fieldId==7763041) {                                             
-                        return new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.Object, (uint)7763041, false, false);
+                        return new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.Object, 7763041, false, false);
                     }                                                                       
                     return null;
                 case 3:                                                                     
                     if (fieldId==1883783) {                                             
-                        return new XmlManagedMsg.Fdef("sessionDetail", XmlManagedMsg.PrimitiveType.Object, (uint)1883783, false, false);
+                        return new XmlManagedMsg.Fdef("sessionDetail", XmlManagedMsg.PrimitiveType.Object, 1883783, false, false);
                     }                                                                       
                     return null;
                 case 9:                                                                     
                     if (fieldId==9632729) {                                             
-                        return new XmlManagedMsg.Fdef("dominoUserInformation", XmlManagedMsg.PrimitiveType.Object, (uint)9632729, false, false);
+                        return new XmlManagedMsg.Fdef("dominoUserInformation", XmlManagedMsg.PrimitiveType.Object, 9632729, false, false);
                     }                                                                       
                     return null;
                 default: return null;                                                 
@@ -231,9 +231,9 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.Object, (uint)7763041, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("sessionDetail", XmlManagedMsg.PrimitiveType.Object, (uint)1883783, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("dominoUserInformation", XmlManagedMsg.PrimitiveType.Object, (uint)9632729, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.Object, 7763041, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("sessionDetail", XmlManagedMsg.PrimitiveType.Object, 1883783, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("dominoUserInformation", XmlManagedMsg.PrimitiveType.Object, 9632729, false, false));
             return retVal;                                                                  
         }
         
@@ -473,19 +473,19 @@ public class GetUserPreferenceResp: CSMessageBase {
         switch(fieldId % 10) {                                                        
             case 2:                                                                     
                 if (fieldId==10249822) {                                             
-                    return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, (uint)10249822, false, false);
+                    return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, 10249822, false, false);
                 }                                                                       
                 return null;
             case 8:                                                                     
                 if (fieldId==6246988) {                                             
                     // The fourth argument is true only for list members, which marks this field as
                     // repeated.
-                    return new XmlManagedMsg.Fdef("userPrefList", XmlManagedMsg.PrimitiveType.Object, (uint)6246988, true, false);
+                    return new XmlManagedMsg.Fdef("userPrefList", XmlManagedMsg.PrimitiveType.Object, 6246988, true, false);
                 }                                                                       
                 return null;
             case 9:                                                                     
                 if (fieldId==100709) {                                             
-                    return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, (uint)100709, false, false);
+                    return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, 100709, false, false);
                 }                                                                       
                 return null;
             default: return null;                                                 
@@ -494,9 +494,9 @@ public class GetUserPreferenceResp: CSMessageBase {
     
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        retVal.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, (uint)10249822, false, false));
-        retVal.Add(new XmlManagedMsg.Fdef("userPrefList", XmlManagedMsg.PrimitiveType.Object, (uint)6246988, true, false));
-        retVal.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, (uint)100709, false, false));
+        retVal.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, 10249822, false, false));
+        retVal.Add(new XmlManagedMsg.Fdef("userPrefList", XmlManagedMsg.PrimitiveType.Object, 6246988, true, false));
+        retVal.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, 100709, false, false));
         return retVal;                                                                  
     }
     
@@ -732,17 +732,17 @@ public class GetUserSessionDetailsResp: CSMessageBase {
         switch(fieldId % 10) {                                                        
             case 1:                                                                     
                 if (fieldId==12938121) {                                             
-                    return new XmlManagedMsg.Fdef("userSessionList", XmlManagedMsg.PrimitiveType.Object, (uint)12938121, true, false);
+                    return new XmlManagedMsg.Fdef("userSessionList", XmlManagedMsg.PrimitiveType.Object, 12938121, true, false);
                 }                                                                       
                 return null;
             case 2:                                                                     
                 if (fieldId==10249822) {                                             
-                    return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, (uint)10249822, false, false);
+                    return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, 10249822, false, false);
                 }                                                                       
                 return null;
             case 9:                                                                     
                 if (fieldId==100709) {                                             
-                    return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, (uint)100709, false, false);
+                    return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, 100709, false, false);
                 }                                                                       
                 return null;
             default: return null;                                                 
@@ -754,9 +754,9 @@ public class GetUserSessionDetailsResp: CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        retVal.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, (uint)10249822, false, false));
-        retVal.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, (uint)100709, false, false));
-        retVal.Add(new XmlManagedMsg.Fdef("userSessionList", XmlManagedMsg.PrimitiveType.Object, (uint)12938121, true, false));
+        retVal.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, 10249822, false, false));
+        retVal.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Object, 100709, false, false));
+        retVal.Add(new XmlManagedMsg.Fdef("userSessionList", XmlManagedMsg.PrimitiveType.Object, 12938121, true, false));
         return retVal;                                                                  
     }
     
@@ -1001,19 +1001,19 @@ public class GetCIServerResp: CSMessageBase {
         switch(fieldId % 10) {                                                        
             case 0:                                                                     
                 if (fieldId==11003230) {                                             
-                    return new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.Object, (uint)11003230, true, false);
+                    return new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.Object, 11003230, true, false);
                 }                                                                       
                 return null;
             case 2:                                                                     
                 if (fieldId==10249822) {                                             
-                    return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, (uint)10249822, false, false);
+                    return new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, 10249822, false, false);
                 }                                                                       
                 return null;
             case 3:                                                                     
                 if (fieldId==68483) {                                             
                     // This is marked as a list, unlike err in the other replies. Code that reads
                     // errors therefore has to treat the two reply shapes differently.
-                    return new XmlManagedMsg.Fdef("ErrList", XmlManagedMsg.PrimitiveType.Object, (uint)68483, true, false);
+                    return new XmlManagedMsg.Fdef("ErrList", XmlManagedMsg.PrimitiveType.Object, 68483, true, false);
                 }                                                                       
                 return null;
             default: return null;                                                 
@@ -1025,9 +1025,9 @@ public class GetCIServerResp: CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        retVal.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, (uint)10249822, false, false));
-        retVal.Add(new XmlManagedMsg.Fdef("ErrList", XmlManagedMsg.PrimitiveType.Object, (uint)68483, true, false));
-        retVal.Add(new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.Object, (uint)11003230, true, false));
+        retVal.Add(new XmlManagedMsg.Fdef("totalRecords", XmlManagedMsg.PrimitiveType.Int64, 10249822, false, false));
+        retVal.Add(new XmlManagedMsg.Fdef("ErrList", XmlManagedMsg.PrimitiveType.Object, 68483, true, false));
+        retVal.Add(new XmlManagedMsg.Fdef("listOfCIServer", XmlManagedMsg.PrimitiveType.Object, 11003230, true, false));
         return retVal;                                                                  
     }
     

@@ -210,7 +210,7 @@ namespace MireRel {
             switch(fieldId % 10) {
             case 3:
                 if(fieldId == 10268693) {
-                    return new Fdef("errorCode", PrimitiveType.UI4, 10268693, false, false);
+                    return new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false);
                 }
                 return null;
             case 5:
@@ -238,7 +238,7 @@ namespace MireRel {
         {
             List<Fdef> fieldsList = new List<Fdef>();
             fieldsList.Add(new Fdef("errorString", PrimitiveType.WSTR, 13334585, false, false));
-            fieldsList.Add(new Fdef("errorCode", PrimitiveType.UI4, 10268693, false, false));
+            fieldsList.Add(new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false));
             fieldsList.Add(new Fdef("nodesInfo", PrimitiveType.IMWSOBJ, 13249279, true, false));
             return fieldsList;
         }
@@ -872,7 +872,7 @@ namespace MireRel {
             switch(fieldId % 10) {
             case 3:
                 if(fieldId == 10268693) {
-                    return new Fdef("errorCode", PrimitiveType.UI4, 10268693, false, false);
+                    return new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false);
                 }
                 return null;
             case 5:
@@ -894,7 +894,7 @@ namespace MireRel {
         {
             List<Fdef> fieldsList = new List<Fdef>();
             fieldsList.Add(new Fdef("errorString", PrimitiveType.WSTR, 13334585, false, false));
-            fieldsList.Add(new Fdef("errorCode", PrimitiveType.UI4, 10268693, false, false));
+            fieldsList.Add(new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false));
             fieldsList.Add(new Fdef("rolesInfo", PrimitiveType.IMWSOBJ, 901387, true, false));
             return fieldsList;
         }
@@ -1138,12 +1138,12 @@ namespace MireRel {
             switch(fieldId % 10) {
             case 1:
                 if(fieldId == 11371771) {
-                    return new Fdef("appType", PrimitiveType.UI4, 11371771, false, false);
+                    return new Fdef("appType", PrimitiveType.UInt, 11371771, false, false);
                 }
                 return null;
             case 7:
                 if(fieldId == 13699227) {
-                    return new Fdef("backupsetId", PrimitiveType.UI4, 13699227, false, false);
+                    return new Fdef("backupsetId", PrimitiveType.UInt, 13699227, false, false);
                 }
                 return null;
             case 8:
@@ -1161,8 +1161,8 @@ namespace MireRel {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldsList = new List<Fdef>();
-            fieldsList.Add(new Fdef("appType", PrimitiveType.UI4, 11371771, false, false));
-            fieldsList.Add(new Fdef("backupsetId", PrimitiveType.UI4, 13699227, false, false));
+            fieldsList.Add(new Fdef("appType", PrimitiveType.UInt, 11371771, false, false));
+            fieldsList.Add(new Fdef("backupsetId", PrimitiveType.UInt, 13699227, false, false));
             fieldsList.Add(new Fdef("ciServers", PrimitiveType.IMWSOBJ, 5154378, false, false));
             return fieldsList;
         }

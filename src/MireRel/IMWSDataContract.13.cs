@@ -6,7 +6,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EdiscoveryArchiveReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EdiscoveryArchiveReq : XmlManagedMsg.CSMessageBase {
+    public class EdiscoveryArchiveReq : CSMessageBase {
         
         #pragma warning disable  1591
         private int clientIdField;
@@ -941,7 +941,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EdiscoveryArchiveResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EdiscoveryArchiveResp : XmlManagedMsg.CSMessageBase {
+    public class EdiscoveryArchiveResp : CSMessageBase {
         
         #pragma warning disable  1591
         private GenericResp archiverRespField;

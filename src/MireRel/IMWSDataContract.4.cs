@@ -5,7 +5,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Xml;
-using XMLMessages;
 using System.Security;
 namespace MireRel
 {

@@ -6,7 +6,7 @@ namespace MireRel
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_UploadFileReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class UploadFileReq : XmlManagedMsg.CSMessageBase
+	public class UploadFileReq : CSMessageBase
 	{
 
 		private CvEntitiesDataContract.SyncWebFolderEntity shareFolderField;
@@ -765,7 +765,7 @@ namespace MireRel
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_OpenFileResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class OpenFileResp : XmlManagedMsg.CSMessageBase
+	public class OpenFileResp : CSMessageBase
 	{
 
 		private string cloudUrlField;

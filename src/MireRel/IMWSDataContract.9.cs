@@ -533,58 +533,58 @@ namespace MireRel
                         // The last two flags are true only for the list fields (fourth argument)
                         // and for the enum status field (fifth argument). The other fields pass
                         // false for both.
-                        return new XmlManagedMsg.Fdef("totalFilesSize", PrimitiveType.LLong, (uint)7973940, false, false);
+                        return new XmlManagedMsg.Fdef("totalFilesSize", PrimitiveType.LLong, 7973940, false, false);
                     }
                     break;
 
                 case 2:
                     if (fieldId == 8065412)
                     {
-                        return new XmlManagedMsg.Fdef("restoreStatusCounts", PrimitiveType.StructArray, (uint)8065412, true, false);
+                        return new XmlManagedMsg.Fdef("restoreStatusCounts", PrimitiveType.StructArray, 8065412, true, false);
                     }
                     break;
 
                 case 3:
                     if (fieldId == 14314683)
                     {
-                        return new XmlManagedMsg.Fdef("totalEmails", PrimitiveType.Int, (uint)14314683, false, false);
+                        return new XmlManagedMsg.Fdef("totalEmails", PrimitiveType.Int, 14314683, false, false);
                     }
                     else if (fieldId == 13136803)
                     {
-                        return new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, (uint)13136803, true, false);
+                        return new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, 13136803, true, false);
                     }
                     break;
 
                 case 4:
                     if (fieldId == 12486364)
                     {
-                        return new XmlManagedMsg.Fdef("totalItems", PrimitiveType.Int, (uint)12486364, false, false);
+                        return new XmlManagedMsg.Fdef("totalItems", PrimitiveType.Int, 12486364, false, false);
                     }
                     else if (fieldId == 12765464)
                     {
-                        return new XmlManagedMsg.Fdef("totalItemSize", PrimitiveType.LLong, (uint)12765464, false, false);
+                        return new XmlManagedMsg.Fdef("totalItemSize", PrimitiveType.LLong, 12765464, false, false);
                     }
                     else if (fieldId == 13488114)
                     {
-                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, (uint)13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, 13488114, false, true);
                     }
                     break;
 
                 case 6:
                     if (fieldId == 3599196)
                     {
-                        return new XmlManagedMsg.Fdef("totalEmailsSize", PrimitiveType.LLong, (uint)3599196, false, false);
+                        return new XmlManagedMsg.Fdef("totalEmailsSize", PrimitiveType.LLong, 3599196, false, false);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 9394579)
                     {
-                        return new XmlManagedMsg.Fdef("totalFiles", PrimitiveType.Int, (uint)9394579, false, false);
+                        return new XmlManagedMsg.Fdef("totalFiles", PrimitiveType.Int, 9394579, false, false);
                     }
                     else if (fieldId == 3342319)
                     {
-                        return new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, (uint)3342319, false, false);
+                        return new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, 3342319, false, false);
                     }
                     break;
 
@@ -601,16 +601,16 @@ namespace MireRel
             // order rather than the last-digit grouping. The ids and flags must be kept the same
             // in both places.
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("totalEmails", PrimitiveType.Int, (uint)14314683, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("totalItems", PrimitiveType.Int, (uint)12486364, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("totalItemSize", PrimitiveType.LLong, (uint)12765464, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("totalEmailsSize", PrimitiveType.LLong, (uint)3599196, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("totalFiles", PrimitiveType.Int, (uint)9394579, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("totalFilesSize", PrimitiveType.LLong, (uint)7973940, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, (uint)3342319, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, (uint)13488114, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, (uint)13136803, true, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("restoreStatusCounts", PrimitiveType.StructArray, (uint)8065412, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalEmails", PrimitiveType.Int, 14314683, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalItems", PrimitiveType.Int, 12486364, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalItemSize", PrimitiveType.LLong, 12765464, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalEmailsSize", PrimitiveType.LLong, 3599196, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalFiles", PrimitiveType.Int, 9394579, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalFilesSize", PrimitiveType.LLong, 7973940, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, 3342319, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, 13488114, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, 13136803, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("restoreStatusCounts", PrimitiveType.StructArray, 8065412, true, false));
             return fdefList;
         }
 
@@ -990,21 +990,21 @@ namespace MireRel
                 case 3:
                     if (fieldId == 13136803)
                     {
-                        return new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, (uint)13136803, true, false);
+                        return new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, 13136803, true, false);
                     }
                     break;
 
                 case 4:
                     if (fieldId == 13488114)
                     {
-                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, (uint)13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, 13488114, false, true);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 3342319)
                     {
-                        return new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, (uint)3342319, false, false);
+                        return new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, 3342319, false, false);
                     }
                     break;
 
@@ -1020,9 +1020,9 @@ namespace MireRel
             // The order of this list differs from the order the properties are declared in. Code
             // that walks fields should go by id, not by position.
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, (uint)3342319, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, (uint)13488114, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, (uint)13136803, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("exportId", PrimitiveType.String, 3342319, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, 13488114, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("errList", PrimitiveType.StructArray, 13136803, true, false));
             return fdefList;
         }
 

@@ -6,7 +6,6 @@ namespace MireRel
 	using System.Collections.Generic;
 	using System.Runtime.Serialization;
 	using XmlManagedMsg;
-	using utils;
 
 
 /// <summary>

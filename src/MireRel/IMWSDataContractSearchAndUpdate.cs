@@ -298,7 +298,7 @@ namespace MireRel
                                     // This list attribute names a different element type than the
                                     // one declared on the ciServers property. The two strings are
                                     // kept exactly as they stand.
-                                    return new XmlManagedMsg.List("DM2ContentIndexingMsg.CIServer");
+                                    return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CIServer");
                                 case AttributeEnum.imwsDataMember:
                                     return new IMWSDataMember();
                             }
@@ -513,8 +513,7 @@ namespace MireRel
                     {
                         case 16050773:
                             // Unboxing requires a boxed long exactly. A boxed int or ulong throws
-                            // here, even though the field definitions describe two of these counts
-                            // as U_LONG.
+                            // here.
                             this.numUpdated = ((long)fieldValue);
                             break;
                         case 9891173:
@@ -584,10 +583,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 16050773:
-                            // U_LONG is the descriptor's type, while the property itself is a
-                            // signed long. Values above long.MaxValue cannot be held by this
-                            // property.
-                            return new Fdef("numUpdated", PrimitiveType.U_LONG, 16050773, false, false);
+                            return new Fdef("numUpdated", PrimitiveType.Long, 16050773, false, false);
                         case 9891173:
                             return new Fdef("totalSize", PrimitiveType.LONG, 9891173, false, false);
                     }
@@ -598,7 +594,7 @@ namespace MireRel
                         case 4630438:
                             return new Fdef("summary", PrimitiveType.STRING, 4630438, true, false);
                         case 606108:
-                            return new Fdef("numFound", PrimitiveType.U_LONG, 606108, false, false);
+                            return new Fdef("numFound", PrimitiveType.Long, 606108, false, false);
                     }
                     break;
             }
@@ -610,9 +606,9 @@ namespace MireRel
             List<Fdef> fields = new List<Fdef>();
             // The field list is rebuilt on every call in a fixed order. Its order matches neither
             // the ids nor the property order.
-            fields.Add(new Fdef("numUpdated", PrimitiveType.U_LONG, 16050773, false, false));
+            fields.Add(new Fdef("numUpdated", PrimitiveType.Long, 16050773, false, false));
             fields.Add(new Fdef("totalSize", PrimitiveType.LONG, 9891173, false, false));
-            fields.Add(new Fdef("numFound", PrimitiveType.U_LONG, 606108, false, false));
+            fields.Add(new Fdef("numFound", PrimitiveType.Long, 606108, false, false));
             fields.Add(new Fdef("summary", PrimitiveType.STRING, 4630438, true, false));
             fields.Add(new Fdef("errors", PrimitiveType.STRING, 13987691, true, false));
             return fields;
@@ -631,7 +627,7 @@ namespace MireRel
                                 case AttributeEnum.xmlElement:
                                     return new XmlElementAttribute("errors") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.list:
-                                    return new XmlManagedMsg.List("String");
+                                    return new XmlManagedMsg.ListAttribute("String");
                                 case AttributeEnum.imwsDataMember:
                                     return new IMWSDataMember();
                             }
@@ -670,7 +666,7 @@ namespace MireRel
                                 case AttributeEnum.xmlElement:
                                     return new XmlElementAttribute("summary") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.list:
-                                    return new XmlManagedMsg.List("String");
+                                    return new XmlManagedMsg.ListAttribute("String");
                                 case AttributeEnum.imwsDataMember:
                                     return new IMWSDataMember();
                             }

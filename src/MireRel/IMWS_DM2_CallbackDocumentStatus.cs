@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XRayInterfaceObject;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 
@@ -173,9 +172,7 @@ namespace MireRel
                     if (fieldId == 11870323) { return new Fdef("docId", PrimitiveType.String, 11870323, false); }
                     break;
                 case 4:
-                    // status is declared as int but described as PrimitiveType.UInt, so this
-                    // definition does not match the C# type.
-                    if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.UInt, 13488114, false); }
+                    if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.Int, 13488114, false); }
                     break;
 
             }
@@ -190,7 +187,7 @@ namespace MireRel
         {
             var flist = new System.Collections.Generic.List<Fdef>();
             flist.Add(new Fdef("docId", PrimitiveType.String, 11870323, false));
-            flist.Add(new Fdef("status", PrimitiveType.UInt, 13488114, false));
+            flist.Add(new Fdef("status", PrimitiveType.Int, 13488114, false));
             return flist;
         }
         /// <summary>
@@ -438,7 +435,7 @@ namespace MireRel
                     break;
                 case 9:
                     if (fieldId == 13429949) { return new Fdef("engineKey", PrimitiveType.String, 13429949, false); }
-                    else if (fieldId == 3799509) { return new Fdef("batchID", PrimitiveType.UInt, 3799509, false); }
+                    else if (fieldId == 3799509) { return new Fdef("batchID", PrimitiveType.Int, 3799509, false); }
                     break;
 
             }
@@ -452,7 +449,7 @@ namespace MireRel
         {
             var flist = new System.Collections.Generic.List<Fdef>();
             flist.Add(new Fdef("engineKey", PrimitiveType.String, 13429949, false));
-            flist.Add(new Fdef("batchID", PrimitiveType.UInt, 3799509, false));
+            flist.Add(new Fdef("batchID", PrimitiveType.Int, 3799509, false));
             flist.Add(new Fdef("statusMsgs", PrimitiveType.Vector, 12928036, true));
             return flist;
         }

@@ -326,29 +326,29 @@ namespace MireRel
             {
                 case 0:
                     if (fieldId == 3655680)
-                        return new Fdef("malwareName", PrimitiveType.String, 3655680U, false, false);
+                        return new Fdef("malwareName", PrimitiveType.String, 3655680, false, false);
                     return (Fdef)null;
                 case 1:
                     if (fieldId == 4843031)
-                        return new Fdef("threatIntelSource", PrimitiveType.String, 4843031U, false, false);
+                        return new Fdef("threatIntelSource", PrimitiveType.String, 4843031, false, false);
                     return (Fdef)null;
                 case 2:
                     if (fieldId == 2297002)
-                        return new Fdef("fileHash", PrimitiveType.String, 2297002U, false, false);
+                        return new Fdef("fileHash", PrimitiveType.String, 2297002, false, false);
                     return (Fdef)null;
                 case 7:
                     if (fieldId == 2351497)
-                        return new Fdef("additionalProps", PrimitiveType.Composite, 2351497U, false, false);
+                        return new Fdef("additionalProps", PrimitiveType.Composite, 2351497, false, false);
                     return (Fdef)null;
                 case 8:
                     // The last flag is true only for hashType, the one enum field, and it is
                     // repeated in getAllFields. Keep the two places in step.
                     if (fieldId == 13995368)
-                        return new Fdef("hashType", PrimitiveType.Enum, 13995368U, false, true);
+                        return new Fdef("hashType", PrimitiveType.Enum, 13995368, false, true);
                     return (Fdef)null;
                 case 9:
                     if (fieldId == 1018689)
-                        return new Fdef("enabled", PrimitiveType.Bool, 1018689U, false, false);
+                        return new Fdef("enabled", PrimitiveType.Bool, 1018689, false, false);
                     return (Fdef)null;
                 default:
                     return (Fdef)null;
@@ -363,12 +363,12 @@ namespace MireRel
         {
             return new List<Fdef>()
       {
-        new Fdef("malwareName", PrimitiveType.String, 3655680U, false, false),
-        new Fdef("fileHash", PrimitiveType.String, 2297002U, false, false),
-        new Fdef("hashType", PrimitiveType.Enum, 13995368U, false, true),
-        new Fdef("enabled", PrimitiveType.Bool, 1018689U, false, false),
-        new Fdef("threatIntelSource", PrimitiveType.String, 4843031U, false, false),
-        new Fdef("additionalProps", PrimitiveType.Composite, 2351497U, false, false)
+        new Fdef("malwareName", PrimitiveType.String, 3655680, false, false),
+        new Fdef("fileHash", PrimitiveType.String, 2297002, false, false),
+        new Fdef("hashType", PrimitiveType.Enum, 13995368, false, true),
+        new Fdef("enabled", PrimitiveType.Bool, 1018689, false, false),
+        new Fdef("threatIntelSource", PrimitiveType.String, 4843031, false, false),
+        new Fdef("additionalProps", PrimitiveType.Composite, 2351497, false, false)
       };
         }
 

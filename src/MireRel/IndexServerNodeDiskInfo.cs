@@ -1244,7 +1244,7 @@ namespace MireRel {
             case 0:
 			    if (fieldId == 8326650)
 			    {
-				    // freeSpace is described as PT_UINT64 in getFieldDef but stored as a signed
+				    // freeSpace is stored as a signed
 				    // long, so the boxed value has to be a long.
 				    this.freeSpace = (long)fieldValue;
 			    }
@@ -1542,9 +1542,7 @@ namespace MireRel {
             case 0:
 			    if (fieldId == 8326650)
 			    {
-				    // freeSpace is declared unsigned 64-bit on the wire even though the property
-				    // is a signed long, unlike the other long fields, which use PT_INT64.
-				    return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.PT_UINT64, 8326650, false, false);
+				    return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Long, 8326650, false, false);
 			    }
 			    if (fieldId == 3575610)
 			    {
@@ -1733,7 +1731,7 @@ namespace MireRel {
             fields.Add(new XmlManagedMsg.Fdef("lastSyncTime", XmlManagedMsg.PrimitiveType.PT_INT64, 12393662, false, false));
             fields.Add(new XmlManagedMsg.Fdef("totalUsers", XmlManagedMsg.PrimitiveType.PT_INT64, 6761764, false, false));
             fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PT_STRING, 11732214, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.PT_UINT64, 8326650, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Long, 8326650, false, false));
             fields.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.PT_STRING, 2872941, false, false));
             fields.Add(new XmlManagedMsg.Fdef("indexLocation", XmlManagedMsg.PrimitiveType.PT_WSTRING, 10500775, false, false));
             fields.Add(new XmlManagedMsg.Fdef("commissionedTime", XmlManagedMsg.PrimitiveType.PT_INT64, 16731319, false, false));

@@ -7,7 +7,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IndexServerNodeDiskResp", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IndexServerNodeDiskResp : XmlManagedMsg.CSMessageBase
+    public class IndexServerNodeDiskResp : CSMessageBase
     {
 
         private System.Collections.Generic.List<MireRel.IndexServerNodeDiskInfo> diskUsageField;
@@ -144,7 +144,7 @@ namespace MireRel
 						case 16611844:
 							// The trailing true flags this field as a list, matching the
 							// ListAttribute on the property.
-							return new XmlManagedMsg.Fdef("diskUsage", (XmlManagedMsg.PrimitiveType)13, (uint)16611844, true, false);
+							return new XmlManagedMsg.Fdef("diskUsage", (XmlManagedMsg.PrimitiveType)13, 16611844, true, false);
 						default:
 							return null;
 					}
@@ -157,7 +157,7 @@ namespace MireRel
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> results = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
-			results.Add(new XmlManagedMsg.Fdef("diskUsage", (XmlManagedMsg.PrimitiveType)13, (uint)16611844, true, false));
+			results.Add(new XmlManagedMsg.Fdef("diskUsage", (XmlManagedMsg.PrimitiveType)13, 16611844, true, false));
 			
 			return results;
 		}

@@ -1241,51 +1241,51 @@ namespace MireRel {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
-                case 13824: return new XmlManagedMsg.Fdef("isDefaultCIServer", XmlManagedMsg.PrimitiveType.Bool, 13824u, false, false);
-                case 1232979: return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979u, false, false);
-                case 10504227: return new XmlManagedMsg.Fdef("internalCloudName", XmlManagedMsg.PrimitiveType.String, 10504227u, false, false);
+                case 13824: return new XmlManagedMsg.Fdef("isDefaultCIServer", XmlManagedMsg.PrimitiveType.Bool, 13824, false, false);
+                case 1232979: return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false);
+                case 10504227: return new XmlManagedMsg.Fdef("internalCloudName", XmlManagedMsg.PrimitiveType.String, 10504227, false, false);
                 // clientName, cIServerURL and engineName are declared WString while the other
                 // string fields are String, although all are System.String on the class; keep this
                 // per-field choice when adding or moving fields.
-                case 11732214: return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.WString, 11732214u, false, false);
-                case 3744508: return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Class, 3744508u, false, false);
-                case 10500775: return new XmlManagedMsg.Fdef("indexLocation", XmlManagedMsg.PrimitiveType.String, 10500775u, false, false);
-                case 1028486: return new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.WString, 1028486u, false, false);
+                case 11732214: return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.WString, 11732214, false, false);
+                case 3744508: return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Class, 3744508, false, false);
+                case 10500775: return new XmlManagedMsg.Fdef("indexLocation", XmlManagedMsg.PrimitiveType.String, 10500775, false, false);
+                case 1028486: return new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.WString, 1028486, false, false);
                 // The last flag is true only for enum-typed fields (type, entityType, serverType,
                 // status), and the second-to-last is true only for the two list fields,
                 // collections and dataStats.
-                case 3575610: return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610u, false, true);
-                case 6058192: return new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.Bool, 6058192u, false, false);
-                case 98318: return new XmlManagedMsg.Fdef("ccn", XmlManagedMsg.PrimitiveType.Int, 98318u, false, false);
-                case 8789577: return new XmlManagedMsg.Fdef("collectionName", XmlManagedMsg.PrimitiveType.String, 8789577u, false, false);
-                case 6439666: return new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.Int, 6439666u, false, false);
-                case 3334240: return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.Int, 3334240u, false, false);
-                case 8398229: return new XmlManagedMsg.Fdef("collections", XmlManagedMsg.PrimitiveType.String, 8398229u, true, false);
-                case 12006831: return new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.String, 12006831u, false, false);
-                case 13085340: return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.Int, 13085340u, false, false);
-                case 8551133: return new XmlManagedMsg.Fdef("engineID", XmlManagedMsg.PrimitiveType.String, 8551133u, false, false);
-                case 13179926: return new XmlManagedMsg.Fdef("isMultiNodeDataSource", XmlManagedMsg.PrimitiveType.Bool, 13179926u, false, false);
-                case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726u, false, false);
-                case 1316855: return new XmlManagedMsg.Fdef("schemaVersion", XmlManagedMsg.PrimitiveType.Int, 1316855u, false, false);
-                case 9241707: return new XmlManagedMsg.Fdef("isUnity", XmlManagedMsg.PrimitiveType.Bool, 9241707u, false, false);
-                case 10173885: return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885u, false, true);
-                case 3487443: return new XmlManagedMsg.Fdef("isLeader", XmlManagedMsg.PrimitiveType.Bool, 3487443u, false, false);
-                case 8240853: return new XmlManagedMsg.Fdef("reindexingStatus", XmlManagedMsg.PrimitiveType.String, 8240853u, false, false);
-                case 10690441: return new XmlManagedMsg.Fdef("shardName", XmlManagedMsg.PrimitiveType.String, 10690441u, false, false);
-                case 16063704: return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, false, false);
-                case 14533619: return new XmlManagedMsg.Fdef("indexSize", XmlManagedMsg.PrimitiveType.Long, 14533619u, false, false);
-                case 2406090: return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.String, 2406090u, false, false);
-                case 13883836: return new XmlManagedMsg.Fdef("itemCount", XmlManagedMsg.PrimitiveType.Long, 13883836u, false, false);
-                case 15680154: return new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.Int, 15680154u, false, false);
-                case 10956304: return new XmlManagedMsg.Fdef("cloudID", XmlManagedMsg.PrimitiveType.Int, 10956304u, false, false);
-                case 2808093: return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.Enum, 2808093u, false, true);
-                case 9750764: return new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.String, 9750764u, false, false);
-                case 11411221: return new XmlManagedMsg.Fdef("dataStats", XmlManagedMsg.PrimitiveType.Class, 11411221u, true, false);
-                case 13760493: return new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.WString, 13760493u, false, false);
-                case 9146742: return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.Int, 9146742u, false, false);
-                case 10909403: return new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.Int, 10909403u, false, false);
-                case 15004699: return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, 15004699u, false, false);
-                case 13488114: return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114u, false, true);
+                case 3575610: return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
+                case 6058192: return new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.Bool, 6058192, false, false);
+                case 98318: return new XmlManagedMsg.Fdef("ccn", XmlManagedMsg.PrimitiveType.Int, 98318, false, false);
+                case 8789577: return new XmlManagedMsg.Fdef("collectionName", XmlManagedMsg.PrimitiveType.String, 8789577, false, false);
+                case 6439666: return new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.Int, 6439666, false, false);
+                case 3334240: return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.Int, 3334240, false, false);
+                case 8398229: return new XmlManagedMsg.Fdef("collections", XmlManagedMsg.PrimitiveType.String, 8398229, true, false);
+                case 12006831: return new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.String, 12006831, false, false);
+                case 13085340: return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.Int, 13085340, false, false);
+                case 8551133: return new XmlManagedMsg.Fdef("engineID", XmlManagedMsg.PrimitiveType.String, 8551133, false, false);
+                case 13179926: return new XmlManagedMsg.Fdef("isMultiNodeDataSource", XmlManagedMsg.PrimitiveType.Bool, 13179926, false, false);
+                case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
+                case 1316855: return new XmlManagedMsg.Fdef("schemaVersion", XmlManagedMsg.PrimitiveType.Int, 1316855, false, false);
+                case 9241707: return new XmlManagedMsg.Fdef("isUnity", XmlManagedMsg.PrimitiveType.Bool, 9241707, false, false);
+                case 10173885: return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
+                case 3487443: return new XmlManagedMsg.Fdef("isLeader", XmlManagedMsg.PrimitiveType.Bool, 3487443, false, false);
+                case 8240853: return new XmlManagedMsg.Fdef("reindexingStatus", XmlManagedMsg.PrimitiveType.String, 8240853, false, false);
+                case 10690441: return new XmlManagedMsg.Fdef("shardName", XmlManagedMsg.PrimitiveType.String, 10690441, false, false);
+                case 16063704: return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false);
+                case 14533619: return new XmlManagedMsg.Fdef("indexSize", XmlManagedMsg.PrimitiveType.Long, 14533619, false, false);
+                case 2406090: return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.String, 2406090, false, false);
+                case 13883836: return new XmlManagedMsg.Fdef("itemCount", XmlManagedMsg.PrimitiveType.Long, 13883836, false, false);
+                case 15680154: return new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.Int, 15680154, false, false);
+                case 10956304: return new XmlManagedMsg.Fdef("cloudID", XmlManagedMsg.PrimitiveType.Int, 10956304, false, false);
+                case 2808093: return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.Enum, 2808093, false, true);
+                case 9750764: return new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.String, 9750764, false, false);
+                case 11411221: return new XmlManagedMsg.Fdef("dataStats", XmlManagedMsg.PrimitiveType.Class, 11411221, true, false);
+                case 13760493: return new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.WString, 13760493, false, false);
+                case 9146742: return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.Int, 9146742, false, false);
+                case 10909403: return new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.Int, 10909403, false, false);
+                case 15004699: return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Int, 15004699, false, false);
+                case 13488114: return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                 default: return null;
             }
         }

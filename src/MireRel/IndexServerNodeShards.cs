@@ -15,7 +15,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IndexServerNodeShards", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public partial class IndexServerNodeShards : XmlManagedMsg.CSMessageBase {
+    public partial class IndexServerNodeShards : CSMessageBase {
         
         private System.Collections.Generic.List<IndexServerNodeShardInfo> shardInfoField;
         public bool shardInfoFieldSpecified = false;

@@ -364,38 +364,38 @@ namespace MireRel
 			switch( fieldId%0xa ) { 
 				case 1:
 					if( fieldId == 4946071u ) {
-						return new Fdef("jobType", PrimitiveType.STRING, 4946071u, false, false);
+						return new Fdef("jobType", PrimitiveType.STRING, 4946071, false, false);
 					}
 					break;
 				case 2:
 					if( fieldId == 633272u ) {
-						return new Fdef("jobId", PrimitiveType.INT, 633272u, false, false);
+						return new Fdef("jobId", PrimitiveType.INT, 633272, false, false);
 					}
 					if( fieldId == 4685112u ) {
-						return new Fdef("destClientName", PrimitiveType.STRING, 4685112u, false, false);
+						return new Fdef("destClientName", PrimitiveType.STRING, 4685112, false, false);
 					}
 					break;
 				case 4:
 					if( fieldId == 13488114u ) {
-						return new Fdef("status", PrimitiveType.ENUM, 13488114u, false, true);
+						return new Fdef("status", PrimitiveType.ENUM, 13488114, false, true);
 					}
 					break;
 				case 5:
 					if( fieldId == 8207035u ) {
-						return new Fdef("pendingReason", PrimitiveType.STRING, 8207035u, false, false);
+						return new Fdef("pendingReason", PrimitiveType.STRING, 8207035, false, false);
 					}
 					break;
 				case 7:
 					if( fieldId == 11806667u ) {
-						return new Fdef("jobEndTime", PrimitiveType.LONG, 11806667u, false, false);
+						return new Fdef("jobEndTime", PrimitiveType.LONG, 11806667, false, false);
 					}
 					break;
 				case 8:
 					if( fieldId == 7726238u ) {
-						return new Fdef("percentComplete", PrimitiveType.STRING, 7726238u, false, false);
+						return new Fdef("percentComplete", PrimitiveType.STRING, 7726238, false, false);
 					}
 					if( fieldId == 6091538u ) {
-						return new Fdef("jobStartTime", PrimitiveType.LONG, 6091538u, false, false);
+						return new Fdef("jobStartTime", PrimitiveType.LONG, 6091538, false, false);
 					}
 					break;
 			} // switch
@@ -404,14 +404,14 @@ namespace MireRel
 		//------------------------------------------------------------------------------------------
 		override public List<Fdef> getAllFields() { 
 			List<Fdef> fieldList = new List<Fdef>();
-			fieldList.Add(new Fdef("jobId", PrimitiveType.INT, 633272u, false, false));
-			fieldList.Add(new Fdef("pendingReason", PrimitiveType.STRING, 8207035u, false, false));
-			fieldList.Add(new Fdef("percentComplete", PrimitiveType.STRING, 7726238u, false, false));
-			fieldList.Add(new Fdef("jobType", PrimitiveType.STRING, 4946071u, false, false));
-			fieldList.Add(new Fdef("jobStartTime", PrimitiveType.LONG, 6091538u, false, false));
-			fieldList.Add(new Fdef("destClientName", PrimitiveType.STRING, 4685112u, false, false));
-			fieldList.Add(new Fdef("status", PrimitiveType.ENUM, 13488114u, false, true));
-			fieldList.Add(new Fdef("jobEndTime", PrimitiveType.LONG, 11806667u, false, false));
+			fieldList.Add(new Fdef("jobId", PrimitiveType.INT, 633272, false, false));
+			fieldList.Add(new Fdef("pendingReason", PrimitiveType.STRING, 8207035, false, false));
+			fieldList.Add(new Fdef("percentComplete", PrimitiveType.STRING, 7726238, false, false));
+			fieldList.Add(new Fdef("jobType", PrimitiveType.STRING, 4946071, false, false));
+			fieldList.Add(new Fdef("jobStartTime", PrimitiveType.LONG, 6091538, false, false));
+			fieldList.Add(new Fdef("destClientName", PrimitiveType.STRING, 4685112, false, false));
+			fieldList.Add(new Fdef("status", PrimitiveType.ENUM, 13488114, false, true));
+			fieldList.Add(new Fdef("jobEndTime", PrimitiveType.LONG, 11806667, false, false));
 		return fieldList;
 		} // getAllFields
 		//------------------------------------------------------------------------------------------

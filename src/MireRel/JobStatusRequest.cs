@@ -258,25 +258,25 @@ namespace MireRel
 			switch( fieldId%0xa ) { 
 				case 1:
 					if( fieldId == 5877701u ) {
-						return new Fdef("jobDetails", PrimitiveType.ML, 5877701u, false, false);
+						return new Fdef("jobDetails", PrimitiveType.ML, 5877701, false, false);
 					}
 					break;
 				case 2:
 					if( fieldId == 3903882u ) {
-						return new Fdef("siteMode", PrimitiveType.ENUM, 3903882u, false, true);
+						return new Fdef("siteMode", PrimitiveType.ENUM, 3903882, false, true);
 					}
 					break;
 				case 5:
 					if( fieldId == 1632025u ) {
-						return new Fdef("userInfo", PrimitiveType.ML, 1632025u, false, false);
+						return new Fdef("userInfo", PrimitiveType.ML, 1632025, false, false);
 					}
 					if( fieldId == 1050055u ) {
-						return new Fdef("isKillRequest", PrimitiveType.BOOL, 1050055u, false, false);
+						return new Fdef("isKillRequest", PrimitiveType.BOOL, 1050055, false, false);
 					}
 					break;
 				case 6:
 					if( fieldId == 372206u ) {
-						return new Fdef("pagingConfig", PrimitiveType.ML, 372206u, false, false);
+						return new Fdef("pagingConfig", PrimitiveType.ML, 372206, false, false);
 					}
 					break;
 			} // switch
@@ -287,11 +287,11 @@ namespace MireRel
 			// Attribute fields are listed before element fields, unlike the declaration order, and
 			// some callers may depend on this sequence. A new list is built on each call.
 			List<Fdef> fieldList = new List<Fdef>();
-			fieldList.Add(new Fdef("siteMode", PrimitiveType.ENUM, 3903882u, false, true));
-			fieldList.Add(new Fdef("isKillRequest", PrimitiveType.BOOL, 1050055u, false, false));
-			fieldList.Add(new Fdef("userInfo", PrimitiveType.ML, 1632025u, false, false));
-			fieldList.Add(new Fdef("pagingConfig", PrimitiveType.ML, 372206u, false, false));
-			fieldList.Add(new Fdef("jobDetails", PrimitiveType.ML, 5877701u, false, false));
+			fieldList.Add(new Fdef("siteMode", PrimitiveType.ENUM, 3903882, false, true));
+			fieldList.Add(new Fdef("isKillRequest", PrimitiveType.BOOL, 1050055, false, false));
+			fieldList.Add(new Fdef("userInfo", PrimitiveType.ML, 1632025, false, false));
+			fieldList.Add(new Fdef("pagingConfig", PrimitiveType.ML, 372206, false, false));
+			fieldList.Add(new Fdef("jobDetails", PrimitiveType.ML, 5877701, false, false));
 		return fieldList;
 		} // getAllFields
 		//------------------------------------------------------------------------------------------

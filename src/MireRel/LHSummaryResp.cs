@@ -11,7 +11,7 @@ namespace MireRel {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_LHSummaryResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LHSummaryResp : XmlManagedMsg.CSMessageBase {
+    public class LHSummaryResp : CSMessageBase {
         
         private string legalHoldDescField;
         
@@ -471,7 +471,7 @@ namespace MireRel {
                    return new XmlManagedMsg.Fdef("extendedRetention", XmlManagedMsg.PrimitiveType.String, 10510821, false, false);
                }
                if (fieldId==10258921) {
-                   return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.Int64, 10258921, false, false);
+                   return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.Int, 10258921, false, false);
                }
                return null;
            case 3:
@@ -485,7 +485,7 @@ namespace MireRel {
                    return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.DmObject, 13136803, true, false);
                }
                if (fieldId==1754743) {
-                   return new XmlManagedMsg.Fdef("failedContents", XmlManagedMsg.PrimitiveType.Int64, 1754743, false, false);
+                   return new XmlManagedMsg.Fdef("failedContents", XmlManagedMsg.PrimitiveType.Int, 1754743, false, false);
                }
                return null;
            case 4:
@@ -493,7 +493,7 @@ namespace MireRel {
                    return new XmlManagedMsg.Fdef("accessibleGroups", XmlManagedMsg.PrimitiveType.String, 15221034, false, false);
                }
                if (fieldId==3103514) {
-                   return new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.Int64, 3103514, false, false);
+                   return new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.Int, 3103514, false, false);
                }
                if (fieldId==11215344) {
                    return new XmlManagedMsg.Fdef("retentionPolicy", XmlManagedMsg.PrimitiveType.String, 11215344, false, false);
@@ -527,12 +527,12 @@ namespace MireRel {
             fields.Add(new XmlManagedMsg.Fdef("accessibleGroups", XmlManagedMsg.PrimitiveType.String, 15221034, false, false));
             fields.Add(new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.String, 3530753, false, false));
             fields.Add(new XmlManagedMsg.Fdef("extendedRetention", XmlManagedMsg.PrimitiveType.String, 10510821, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.Int64, 3103514, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.Int64, 10258921, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contents", XmlManagedMsg.PrimitiveType.Int, 3103514, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.Int, 10258921, false, false));
             fields.Add(new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.String, 11169119, false, false));
             fields.Add(new XmlManagedMsg.Fdef("defaultRetention", XmlManagedMsg.PrimitiveType.String, 3514845, false, false));
             fields.Add(new XmlManagedMsg.Fdef("retentionPolicy", XmlManagedMsg.PrimitiveType.String, 11215344, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("failedContents", XmlManagedMsg.PrimitiveType.Int64, 1754743, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("failedContents", XmlManagedMsg.PrimitiveType.Int, 1754743, false, false));
             fields.Add(new XmlManagedMsg.Fdef("lastAppendTime", XmlManagedMsg.PrimitiveType.String, 15868989, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.DmObject, 13136803, true, false));
             return fields;

@@ -243,11 +243,11 @@ public override Fdef getFieldDef(int fieldId)
 		case 7:
 		{
 			if (fieldId == 14347737)
-				return new Fdef("uploadTag", PrimitiveType.STRING, 14347737U, false, false);
+				return new Fdef("uploadTag", PrimitiveType.STRING, 14347737, false, false);
 			else if (fieldId == 3369557)
-				return new Fdef("monitoringPolicyId", PrimitiveType.OBJECT, 3369557U, false, false);
+				return new Fdef("monitoringPolicyId", PrimitiveType.OBJECT, 3369557, false, false);
 			else if (fieldId == 12164917)
-				return new Fdef("templateId", PrimitiveType.OBJECT, 12164917U, false, false);
+				return new Fdef("templateId", PrimitiveType.OBJECT, 12164917, false, false);
 			else
 				return null;
 		}
@@ -262,9 +262,9 @@ public override Fdef getFieldDef(int fieldId)
 public override List<Fdef> getAllFields()
 {
 	List<Fdef> flds=new List<Fdef>();
-	flds.Add(new Fdef("uploadTag", PrimitiveType.STRING, 14347737U, false, false));
-	flds.Add(new Fdef("monitoringPolicyId", PrimitiveType.OBJECT, 3369557U, false, false));
-	flds.Add(new Fdef("templateId", PrimitiveType.OBJECT, 12164917U, false, false));
+	flds.Add(new Fdef("uploadTag", PrimitiveType.STRING, 14347737, false, false));
+	flds.Add(new Fdef("monitoringPolicyId", PrimitiveType.OBJECT, 3369557, false, false));
+	flds.Add(new Fdef("templateId", PrimitiveType.OBJECT, 12164917, false, false));
 	return flds;
 }
 

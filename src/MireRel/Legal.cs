@@ -15,7 +15,7 @@ namespace MireRel
     [DataContract]
     [XmlRoot("DM2ContentIndexing_LegalHoldOperationReq", Namespace = "", IsNullable = false)]
     [Serializable()]
-    public class LegalHoldOperationReq : XmlManagedMsg.CSMessageBase
+    public class LegalHoldOperationReq : CSMessageBase
     {
         #region Constructors
 
@@ -542,7 +542,7 @@ namespace MireRel
     [DataContract]
     [XmlRoot("DM2ContentIndexing_LegalHoldOperationResp", Namespace = "", IsNullable = false)]
     [Serializable()]
-    public class LegalHoldOperationResp : XmlManagedMsg.CSMessageBase
+    public class LegalHoldOperationResp : CSMessageBase
     {
         #region Constructors
 
@@ -722,7 +722,7 @@ namespace MireRel
     [DataContract]
     [XmlRoot("DM2ContentIndexing_LegalHoldDeleteRequest", Namespace = "", IsNullable = false)]
     [Serializable()]
-    public class LegalHoldDeleteRequest : XmlManagedMsg.CSMessageBase
+    public class LegalHoldDeleteRequest : CSMessageBase
     {
         #region Constructors
 

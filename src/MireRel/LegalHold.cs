@@ -15,7 +15,7 @@ namespace MireRel
   [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_LegalHold", Namespace = "", IsNullable = false)]
   [System.Runtime.Serialization.DataContractAttribute]
 
-public class LegalHold : XmlManagedMsg.CSMessageBase
+public class LegalHold : CSMessageBase
 {
 
     private int modifiedTimeField;

@@ -4,7 +4,6 @@ namespace MireRel
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using XmlManagedMsg.AttributeType;
 	using System.Runtime.Serialization;
 
     /// <summary>
@@ -196,7 +195,7 @@ namespace MireRel
         /// </summary>
         public override Cdef getClassDef()
         {
-            Cdef cdef = new Cdef("LegalHoldAction","MireRel", (uint)251475790 );
+            Cdef cdef = new Cdef("LegalHoldAction","MireRel", 251475790 );
             return  cdef;
         }
 
@@ -362,43 +361,43 @@ namespace MireRel
 			    case 0:
 				    if  (fieldId==11149060)
 				    {
-					    return new Fdef("createNew",(PrimitiveType)11,(uint)11149060, false, false);
+					    return new Fdef("createNew",(PrimitiveType)11,11149060, false, false);
 				    }
 				    break;
 			    case 1:
 				    if (fieldId==1405541)
 				    {
-					    return new Fdef("retainReviewSet",(PrimitiveType)1,(uint)1405541, false, false);
+					    return new Fdef("retainReviewSet",(PrimitiveType)1,1405541, false, false);
 				    }
 				    else if  (fieldId==10510821)
 				    {
-					    return new Fdef("extendedRetention",(PrimitiveType)11,(uint)10510821, false, false);
+					    return new Fdef("extendedRetention",(PrimitiveType)11,10510821, false, false);
 				    }
 				    break;
 			    case 3:
 				    if (fieldId==4410163)
 				    {
-					    return new Fdef("extendedRetentionDate",(PrimitiveType)1,(uint)4410163, false, false);
+					    return new Fdef("extendedRetentionDate",(PrimitiveType)1,4410163, false, false);
 				    }
 				    break;
 			    case 5:
 				    if (fieldId==2976195)
 				    {
-					    return new Fdef("legalHoldName",(PrimitiveType)9,(uint)2976195, false, false);
+					    return new Fdef("legalHoldName",(PrimitiveType)9,2976195, false, false);
 				    }
 				    break;
 			    case 6:
 				    if (fieldId==2438726)
 				    {
-					    return new Fdef("clientId",(PrimitiveType)1,(uint)2438726, false, false);
+					    return new Fdef("clientId",(PrimitiveType)1,2438726, false, false);
 				    }
 				    else if (fieldId==3507196)
 				    {
-					    return new Fdef("description",(PrimitiveType)9,(uint)3507196, false, false);
+					    return new Fdef("description",(PrimitiveType)9,3507196, false, false);
 				    }
 				    else if (fieldId==3107696)
 				    {
-					    return new Fdef("legalHoldSPId",(PrimitiveType)1,(uint)3107696, false, false);
+					    return new Fdef("legalHoldSPId",(PrimitiveType)1,3107696, false, false);
 				    }
 				    break;
 		    }
@@ -411,14 +410,14 @@ namespace MireRel
 	    public override List<Fdef> getAllFields()
 	    {
 		    List<Fdef> iList = new List<Fdef>();
-            iList.Add(new Fdef("extendedRetentionDate",(PrimitiveType)1,(uint)4410163, false, false));
-            iList.Add(new Fdef("retainReviewSet",(PrimitiveType)1,(uint)1405541, false, false));
-            iList.Add(new Fdef("clientId",(PrimitiveType)1,(uint)2438726, false, false));
-            iList.Add(new Fdef("extendedRetention",(PrimitiveType)11,(uint)10510821, false, false));
-            iList.Add(new Fdef("description",(PrimitiveType)9,(uint)3507196, false, false));
-            iList.Add(new Fdef("createNew",(PrimitiveType)11,(uint)11149060, false, false));
-            iList.Add(new Fdef("legalHoldName",(PrimitiveType)9,(uint)2976195, false, false));
-            iList.Add(new Fdef("legalHoldSPId",(PrimitiveType)1,(uint)3107696, false, false));
+            iList.Add(new Fdef("extendedRetentionDate",(PrimitiveType)1,4410163, false, false));
+            iList.Add(new Fdef("retainReviewSet",(PrimitiveType)1,1405541, false, false));
+            iList.Add(new Fdef("clientId",(PrimitiveType)1,2438726, false, false));
+            iList.Add(new Fdef("extendedRetention",(PrimitiveType)11,10510821, false, false));
+            iList.Add(new Fdef("description",(PrimitiveType)9,3507196, false, false));
+            iList.Add(new Fdef("createNew",(PrimitiveType)11,11149060, false, false));
+            iList.Add(new Fdef("legalHoldName",(PrimitiveType)9,2976195, false, false));
+            iList.Add(new Fdef("legalHoldSPId",(PrimitiveType)1,3107696, false, false));
 		    return iList;
 	    }
 

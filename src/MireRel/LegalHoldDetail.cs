@@ -265,28 +265,28 @@ namespace MireRel {
 				case 1:
 					if (fieldId == 923771)// MireRel.LegalHoldDetail.backupSetId; int
 					{
-                    	return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, 923771U, false, false);
+                    	return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, 923771, false, false);
 					}
 					break;
 
 				case 2:
 					if (fieldId == 4251422)// MireRel.LegalHoldDetail.retention; string
 					{
-                    	return new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.STRING, 4251422U, false, false);
+                    	return new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.STRING, 4251422, false, false);
 					}
 					break;
 
 				case 3:
 					if (fieldId == 13136803)// MireRel.LegalHoldDetail.errList each item of type MireRel.Error
 					{
-                    	return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803U, true, false);
+                    	return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803, true, false);
 					}
 					break;
 
 				case 9:
 					if (fieldId == 16296669)// MireRel.LegalHoldDetail.policyName; string
 					{
-                    	return new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.STRING, 16296669U, false, false);
+                    	return new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.STRING, 16296669, false, false);
 					}
 					break;
 
@@ -302,10 +302,10 @@ namespace MireRel {
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> lst =new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-        	lst.Add( new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, 923771U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.STRING, 16296669U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.STRING, 4251422U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803U, true, false));
+        	lst.Add( new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.INT, 923771, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("policyName", XmlManagedMsg.PrimitiveType.STRING, 16296669, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.STRING, 4251422, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803, true, false));
 
 			return lst;
 		}

@@ -1,4 +1,3 @@
-using CSEmailLibrary2;
 namespace MireRel
 {
     using System;

@@ -222,7 +222,7 @@ namespace MireRel
         public override XmlManagedMsg.Cdef getClassDef()
         {
 
-            return new XmlManagedMsg.Cdef("MailFolder", "MireRel", 239306021u);
+            return new XmlManagedMsg.Cdef("MailFolder", "MireRel", 239306021);
 
         }
 
@@ -416,7 +416,7 @@ namespace MireRel
                 case 0:
                     if (fieldId == 9708120)
                     {
-                        return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.cdefString, 9708120u, false, false);
+                        return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.cdefString, 9708120, false, false);
                     }
                     else
                     {
@@ -425,13 +425,13 @@ namespace MireRel
                 case 2:
                     if (fieldId == 9958082)
                     {
-                        return new XmlManagedMsg.Fdef("haschild", XmlManagedMsg.PrimitiveType.cdefBool, 9958082u, false, false);
+                        return new XmlManagedMsg.Fdef("haschild", XmlManagedMsg.PrimitiveType.cdefBool, 9958082, false, false);
                     }
                     else
                     {
                         if (fieldId == 16522112)
                         {
-                            return new XmlManagedMsg.Fdef("parentFolderTitle", XmlManagedMsg.PrimitiveType.cdefString, 16522112u, false, false);
+                            return new XmlManagedMsg.Fdef("parentFolderTitle", XmlManagedMsg.PrimitiveType.cdefString, 16522112, false, false);
                         }
                         else
                         {
@@ -441,19 +441,19 @@ namespace MireRel
                 case 5:
                     if (fieldId == 10685875)
                     {
-                        return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.cdefString, 10685875u, false, false);
+                        return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.cdefString, 10685875, false, false);
                     }
                     else
                     {
                         if (fieldId == 8897065)
                         {
-                            return new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.cdefString, 8897065u, false, false);
+                            return new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.cdefString, 8897065, false, false);
                         }
                         else
                         {
                             if (fieldId == 757605)
                             {
-                                return new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.cdefString, 757605u, false, false);
+                                return new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.cdefString, 757605, false, false);
                             }
                             else
                             {
@@ -464,7 +464,7 @@ namespace MireRel
                 case 6:
                     if (fieldId == 12466546)
                     {
-                        return new XmlManagedMsg.Fdef("hasParentFolder", XmlManagedMsg.PrimitiveType.cdefBool, 12466546u, false, false);
+                        return new XmlManagedMsg.Fdef("hasParentFolder", XmlManagedMsg.PrimitiveType.cdefBool, 12466546, false, false);
                     }
                     else
                     {
@@ -482,13 +482,13 @@ namespace MireRel
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.cdefString, 10685875u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("haschild", XmlManagedMsg.PrimitiveType.cdefBool, 9958082u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.cdefString, 9708120u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("hasParentFolder", XmlManagedMsg.PrimitiveType.cdefBool, 12466546u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("parentFolderTitle", XmlManagedMsg.PrimitiveType.cdefString, 16522112u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.cdefString, 8897065u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.cdefString, 757605u, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.cdefString, 10685875, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("haschild", XmlManagedMsg.PrimitiveType.cdefBool, 9958082, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.cdefString, 9708120, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("hasParentFolder", XmlManagedMsg.PrimitiveType.cdefBool, 12466546, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("parentFolderTitle", XmlManagedMsg.PrimitiveType.cdefString, 16522112, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.cdefString, 8897065, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.cdefString, 757605, false, false));
             return retList;
         }
 

@@ -118,7 +118,7 @@ namespace MireRel
         public override XmlManagedMsg.Cdef getClassDef()
         {
 
-            return new XmlManagedMsg.Cdef("MailFolderResp", "MireRel", 237582997u);
+            return new XmlManagedMsg.Cdef("MailFolderResp", "MireRel", 237582997);
 
         }
 
@@ -268,7 +268,7 @@ namespace MireRel
                 case 1:
                     if (fieldId == 6811691)
                     {
-                        return new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.cdefInt, 6811691u, false, false);
+                        return new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.cdefInt, 6811691, false, false);
                     }
                     else
                     {
@@ -277,7 +277,7 @@ namespace MireRel
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824, false, false);
                     }
                     else
                     {
@@ -286,7 +286,7 @@ namespace MireRel
                 case 5:
                     if (fieldId == 4616645)
                     {
-                        return new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.cdefMsg, 4616645u, true, false);
+                        return new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.cdefMsg, 4616645, true, false);
                     }
                     else
                     {
@@ -303,9 +303,9 @@ namespace MireRel
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.cdefInt, 6811691u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.cdefMsg, 4616645u, true, false));
-            retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824u, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.cdefInt, 6811691, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("folders", XmlManagedMsg.PrimitiveType.cdefMsg, 4616645, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.cdefMsg, 12898824, false, false));
             return retList;
         }
 

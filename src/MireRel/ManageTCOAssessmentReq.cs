@@ -9,7 +9,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ManageTCOAssessmentReq", Namespace="", IsNullable=false)]
-    public class ManageTCOAssessmentReq : XmlManagedMsg.CSMessageBase
+    public class ManageTCOAssessmentReq : CSMessageBase
     {
         
         private System.Collections.Generic.List<AppDataContract.AttributeInfo> credentialConfigField;

@@ -9,7 +9,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ManageTCOAssessmentResp", Namespace="", IsNullable=false)]
-    public class ManageTCOAssessmentResp : XmlManagedMsg.CSMessageBase
+    public class ManageTCOAssessmentResp : CSMessageBase
     {
         
         /// <summary>

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using XmlManagedMsg.cvt;
 
 namespace MireRel
 {
@@ -296,17 +295,17 @@ namespace MireRel
                 case 1:
                     if (fieldId == 11270351)
                     {
-                        return new Fdef("commcellNo", PrimitiveType.INT, (uint)11270351, false, false);
+                        return new Fdef("commcellNo", PrimitiveType.INT, 11270351, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 16229603)
                     {
-                        return new Fdef("searchId", PrimitiveType.INT, (uint)16229603, false, false);
+                        return new Fdef("searchId", PrimitiveType.INT, 16229603, false, false);
                     }
                     else if (fieldId == 15711203)
                     {
-                        return new Fdef("downLoadId", PrimitiveType.STRING, (uint)15711203, false, false);
+                        return new Fdef("downLoadId", PrimitiveType.STRING, 15711203, false, false);
                     }
                     break;
                 case 5:
@@ -314,13 +313,13 @@ namespace MireRel
                     {
                         // The last flag is true only for the enum field. Every other field in this
                         // file passes false there.
-                        return new Fdef("restoreAppType", PrimitiveType.STDENUM, (uint)15855245, false, true);
+                        return new Fdef("restoreAppType", PrimitiveType.STDENUM, 15855245, false, true);
                     }
                     break;
                 case 8:
                     if (fieldId == 2818058)
                     {
-                        return new Fdef("allItemRestored", PrimitiveType.BOOLEAN, (uint)2818058, false, false);
+                        return new Fdef("allItemRestored", PrimitiveType.BOOLEAN, 2818058, false, false);
                     }
                     break;
             }
@@ -334,11 +333,11 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> res = new List<Fdef>();
-            res.Add(new Fdef("allItemRestored", PrimitiveType.BOOLEAN, (uint)2818058, false, false));
-            res.Add(new Fdef("searchId", PrimitiveType.INT, (uint)16229603, false, false));
-            res.Add(new Fdef("commcellNo", PrimitiveType.INT, (uint)11270351, false, false));
-            res.Add(new Fdef("downLoadId", PrimitiveType.STRING, (uint)15711203, false, false));
-            res.Add(new Fdef("restoreAppType", PrimitiveType.STDENUM, (uint)15855245, false, true));
+            res.Add(new Fdef("allItemRestored", PrimitiveType.BOOLEAN, 2818058, false, false));
+            res.Add(new Fdef("searchId", PrimitiveType.INT, 16229603, false, false));
+            res.Add(new Fdef("commcellNo", PrimitiveType.INT, 11270351, false, false));
+            res.Add(new Fdef("downLoadId", PrimitiveType.STRING, 15711203, false, false));
+            res.Add(new Fdef("restoreAppType", PrimitiveType.STDENUM, 15855245, false, true));
             return res;
         }
 
@@ -579,7 +578,7 @@ namespace MireRel
                     {
                         // The fourth flag is true only for this list field. Every scalar field in
                         // this file passes false there.
-                        return new Fdef("commCellInfo", PrimitiveType.CLASS, (uint)6891612, true, false);
+                        return new Fdef("commCellInfo", PrimitiveType.CLASS, 6891612, true, false);
                     }
                     break;
             }
@@ -589,7 +588,7 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> res = new List<Fdef>();
-            res.Add(new Fdef("commCellInfo", PrimitiveType.CLASS, (uint)6891612, true, false));
+            res.Add(new Fdef("commCellInfo", PrimitiveType.CLASS, 6891612, true, false));
             return res;
         }
 
@@ -752,7 +751,7 @@ namespace MireRel
                 case 9:
                     if (fieldId == 6151639)
                     {
-                        return new Fdef("emailId", PrimitiveType.STRING, (uint)6151639, false, false);
+                        return new Fdef("emailId", PrimitiveType.STRING, 6151639, false, false);
                     }
                     break;
             }
@@ -762,7 +761,7 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> res = new List<Fdef>();
-            res.Add(new Fdef("emailId", PrimitiveType.STRING, (uint)6151639, false, false));
+            res.Add(new Fdef("emailId", PrimitiveType.STRING, 6151639, false, false));
             return res;
         }
 

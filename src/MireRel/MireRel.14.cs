@@ -16,13 +16,13 @@ namespace MireRel {
         [System.Runtime.Serialization.DataContractAttribute()]
         public class EDRMReq : CSMessageBase {
     	
-    		private XmlManagedMsg.ZipMode zipModeField;
+    		private ZipMode zipModeField;
     		
     		private System.String pathField;
     		
     		private MireRel.UserInfo userInfoField;
     		
-    		private XmlManagedMsg.EdrmMajorVer majorVerField;
+    		private EdrmMajorVer majorVerField;
     		
     		private System.String nameField;
     		
@@ -30,11 +30,11 @@ namespace MireRel {
     		
     		private System.String descriptionField;
     		
-    		private XmlManagedMsg.EdrmMinorVer minorVerField;
+    		private EdrmMinorVer minorVerField;
     		
     		private System.String containerIdField;
     		
-    		private XmlManagedMsg.DM2EntityType entityField;
+    		private DM2EntityType entityField;
     		
     		private System.String commClientNameField;
     	
@@ -69,7 +69,7 @@ namespace MireRel {
             ///<remarks/>
             [System.Xml.Serialization.XmlAttributeAttribute()]
             [global::System.Runtime.Serialization.DataMemberAttribute()]
-            public XmlManagedMsg.ZipMode zipMode {
+            public ZipMode zipMode {
                 get {
                     return this.zipModeField;
                 }
@@ -134,7 +134,7 @@ namespace MireRel {
             ///<remarks/>
             [System.Xml.Serialization.XmlAttributeAttribute()]
             [global::System.Runtime.Serialization.DataMemberAttribute()]
-            public XmlManagedMsg.EdrmMajorVer majorVer {
+            public EdrmMajorVer majorVer {
                 get {
                     return this.majorVerField;
                 }
@@ -214,7 +214,7 @@ namespace MireRel {
             ///<remarks/>
             [System.Xml.Serialization.XmlAttributeAttribute()]
             [global::System.Runtime.Serialization.DataMemberAttribute()]
-            public XmlManagedMsg.EdrmMinorVer minorVer {
+            public EdrmMinorVer minorVer {
                 get {
                     return this.minorVerField;
                 }
@@ -254,7 +254,7 @@ namespace MireRel {
             ///<remarks/>
             [System.Xml.Serialization.XmlAttributeAttribute()]
             [global::System.Runtime.Serialization.DataMemberAttribute()]
-            public XmlManagedMsg.DM2EntityType entity {
+            public DM2EntityType entity {
                 get {
                     return this.entityField;
                 }
@@ -356,9 +356,9 @@ namespace MireRel {
     	public override void setFieldValue(Int32 fieldId, Object fieldValue) {
     		switch(fieldId % 10) {
     
-    			case 0:if(fieldId==5558190) {this.minorVer = (XmlManagedMsg.EdrmMinorVer)fieldValue;}break;
+    			case 0:if(fieldId==5558190) {this.minorVer = (EdrmMinorVer)fieldValue;}break;
     
-    			case 1:if(fieldId==10347491) {this.entity = (XmlManagedMsg.DM2EntityType)fieldValue;}break;
+    			case 1:if(fieldId==10347491) {this.entity = (DM2EntityType)fieldValue;}break;
     
     			case 2:
     				// Within a shared case the compares are chained with else, so at most one
@@ -367,7 +367,7 @@ namespace MireRel {
     				if(fieldId==1913122) {this.commClientName = (System.String)fieldValue;}break;
     
     			case 4:
-    				if(fieldId==3411044) {this.zipMode = (XmlManagedMsg.ZipMode)fieldValue;}else 
+    				if(fieldId==3411044) {this.zipMode = (ZipMode)fieldValue;}else 
     				if(fieldId==1787874) {this.downloadType = (System.Int32)fieldValue;}break;
     
     			case 5:if(fieldId==1632025) {this.userInfo = (MireRel.UserInfo)fieldValue;}break;
@@ -376,7 +376,7 @@ namespace MireRel {
     
     			case 7:if(fieldId==3373707) {this.name = (System.String)fieldValue;}break;
     
-    			case 8:if(fieldId==5215018) {this.majorVer = (XmlManagedMsg.EdrmMajorVer)fieldValue;}break;
+    			case 8:if(fieldId==5215018) {this.majorVer = (EdrmMajorVer)fieldValue;}break;
     
     			case 9:if(fieldId==3433509) {this.path = (System.String)fieldValue;}break;
     		}

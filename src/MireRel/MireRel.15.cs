@@ -12,7 +12,7 @@ namespace MireRel
     [System.Serializable]
     [XmlRootAttribute("DM2ContentIndexing_CVBrowseClientResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CVBrowseClientResp : XmlManagedMsgCS.CSMessageBase
+    public class CVBrowseClientResp : CSMessageBase
     {
         /// <summary>
         /// Backing fields. Read them through the properties so the Specified flags stay meaningful.
@@ -542,7 +542,7 @@ namespace MireRel
     [System.Serializable]
     [XmlRootAttribute("DM2ContentIndexing_UserComment", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class UserComment : XmlManagedMsgCS.CSMessageBase
+    public class UserComment : CSMessageBase
     {
         private string commentsField;
         /// <summary>
@@ -868,7 +868,7 @@ namespace MireRel
     [System.Serializable]
     [XmlRootAttribute("DM2ContentIndexing_State", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class State : XmlManagedMsgCS.CSMessageBase
+    public class State : CSMessageBase
     {
         private string stateIDField;
         private string stateValueField;

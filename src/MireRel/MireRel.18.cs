@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using DataTypes;
 namespace MireRel {
 /// <summary>
 ///Class to hold DM2TimeZone
@@ -240,7 +239,7 @@ public class DM2TimeZone : CSMessageBase
                 switch(fieldId)
                 {
                     case 3575361:
-                        return new Fdef("tzId", PrimitiveType.INT , (uint)fieldId, false, false);
+                        return new Fdef("tzId", PrimitiveType.INT , fieldId, false, false);
                     default:
                         return( null);
                 }
@@ -248,7 +247,7 @@ public class DM2TimeZone : CSMessageBase
                 switch(fieldId)
                 {
                     case 9763093:
-                        return new Fdef("timezoneStdName", PrimitiveType.STRING , (uint)fieldId, false, false);
+                        return new Fdef("timezoneStdName", PrimitiveType.STRING , fieldId, false, false);
                     default:
                         return( null);
                 }
@@ -256,7 +255,7 @@ public class DM2TimeZone : CSMessageBase
                 switch(fieldId)
                 {
                     case 10334388:
-                        return new Fdef("timezoneDisplayName", PrimitiveType.STRING , (uint)fieldId, false, false);
+                        return new Fdef("timezoneDisplayName", PrimitiveType.STRING , fieldId, false, false);
                     default:
                         return( null);
                 }
@@ -547,7 +546,7 @@ public class TimeZoneList : CSMessageBase
                 switch(fieldId)
                 {
                     case 4793722:
-                        return new Fdef("defaultTimeZone", PrimitiveType.INT , (uint)fieldId, false, false);
+                        return new Fdef("defaultTimeZone", PrimitiveType.INT , fieldId, false, false);
                     default:
                         return( null);
                 }
@@ -557,7 +556,7 @@ public class TimeZoneList : CSMessageBase
                     case 11122586:
                         // The fourth argument is true only for this field, the one that holds a
                         // list of DM2TimeZone objects.
-                        return new Fdef("timezones", PrimitiveType.OBJECT , (uint)fieldId, true, false);
+                        return new Fdef("timezones", PrimitiveType.OBJECT , fieldId, true, false);
                     default:
                         return( null);
                 }

@@ -580,10 +580,7 @@ namespace MireRel {
                 case 6:
                     switch (fieldId) {
                         case 7458776:
-                            // runtime is described to the serializer as UINT, although the
-                            // property is a signed long. A negative runtime therefore is not
-                            // covered by this description.
-                            return new Fdef("runtime", PrimitiveType.UINT, 7458776, false, false);
+                            return new Fdef("runtime", PrimitiveType.Long, 7458776, false, false);
                         default:
                             return null;
                     }
@@ -594,7 +591,7 @@ namespace MireRel {
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
             fields.Add(new Fdef("jobId", PrimitiveType.INT, 633272, false, false));
-            fields.Add(new Fdef("runtime", PrimitiveType.UINT, 7458776, false, false));
+            fields.Add(new Fdef("runtime", PrimitiveType.Long, 7458776, false, false));
             fields.Add(new Fdef("runid", PrimitiveType.INT, 8212710, false, false));
             fields.Add(new Fdef("status", PrimitiveType.INT, 13488114, false, false));
             return fields;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using IMMUtilityCSharp;
 	namespace MireRel
 	{
 		[Serializable()]

@@ -263,21 +263,21 @@ namespace MireRel
                 case 0:
                     if (fieldId == 8319360)
 		        {
-                        return new Fdef("taskId", PrimitiveType.STRING, 8319360u, false, false);
+                        return new Fdef("taskId", PrimitiveType.STRING, 8319360, false, false);
                     }
                     return null;
 
                 case 3:
                     if (fieldId == 7270313)
 		        {
-                        return new Fdef("indexOperationReq", PrimitiveType.CLASS, 7270313u, false, false);
+                        return new Fdef("indexOperationReq", PrimitiveType.CLASS, 7270313, false, false);
                     }
                     return null;
 
                 case 8:
                     if (fieldId == 14331078)
 		        {
-                        return new Fdef("searchAndUpdateReq", PrimitiveType.CLASS, 14331078u, false, false);
+                        return new Fdef("searchAndUpdateReq", PrimitiveType.CLASS, 14331078, false, false);
                     }
                     return null;
 
@@ -286,7 +286,7 @@ namespace MireRel
 		        {
                         // Only enum fields pass true as the last Fdef argument here, and taskType
                         // is the only enum field in this class.
-                        return new Fdef("taskType", PrimitiveType.ENUM, 9301599u, false, true);
+                        return new Fdef("taskType", PrimitiveType.ENUM, 9301599, false, true);
                     }
                     return null;
             }
@@ -301,10 +301,10 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("taskType", PrimitiveType.ENUM, 9301599u, false, true));
-            list.Add(new Fdef("taskId", PrimitiveType.STRING, 8319360u, false, false));
-            list.Add(new Fdef("indexOperationReq", PrimitiveType.CLASS, 7270313u, false, false));
-            list.Add(new Fdef("searchAndUpdateReq", PrimitiveType.CLASS, 14331078u, false, false));
+            list.Add(new Fdef("taskType", PrimitiveType.ENUM, 9301599, false, true));
+            list.Add(new Fdef("taskId", PrimitiveType.STRING, 8319360, false, false));
+            list.Add(new Fdef("indexOperationReq", PrimitiveType.CLASS, 7270313, false, false));
+            list.Add(new Fdef("searchAndUpdateReq", PrimitiveType.CLASS, 14331078, false, false));
             return list;
 
         }
@@ -325,7 +325,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -381,7 +381,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -693,28 +693,28 @@ namespace MireRel
                 case 0:
                     if (fieldId == 8319360)
 		        {
-                        return new Fdef("taskId", PrimitiveType.STRING, 8319360u, false, false);
+                        return new Fdef("taskId", PrimitiveType.STRING, 8319360, false, false);
                     }
                     return null;
 
                 case 3:
                     if (fieldId == 10268693)
 		        {
-                        return new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false);
+                        return new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false);
                     }
                     return null;
 
                 case 4:
                     if (fieldId == 12898824)
 		        {
-                        return new Fdef("error", PrimitiveType.STRING, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.STRING, 12898824, false, false);
                     }
                     return null;
 
                 case 6:
                     if (fieldId == 8055976)
 		        {
-                        return new Fdef("searchAndUpdateResp", PrimitiveType.CLASS, 8055976u, false, false);
+                        return new Fdef("searchAndUpdateResp", PrimitiveType.CLASS, 8055976, false, false);
                     }
                     return null;
 
@@ -723,7 +723,7 @@ namespace MireRel
 		        {
                         // state is the only enum field in this class, so it alone passes true as
                         // the last argument.
-                        return new Fdef("state", PrimitiveType.ENUM, 9094289u, false, true);
+                        return new Fdef("state", PrimitiveType.ENUM, 9094289, false, true);
                     }
                     return null;
             }
@@ -736,11 +736,11 @@ namespace MireRel
             List<Fdef> list = new List<Fdef>();
             // The order here differs from the order of the properties and of getNameToFieldId; the
             // ids must still match those in the other methods.
-            list.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false));
-            list.Add(new Fdef("state", PrimitiveType.ENUM, 9094289u, false, true));
-            list.Add(new Fdef("error", PrimitiveType.STRING, 12898824u, false, false));
-            list.Add(new Fdef("taskId", PrimitiveType.STRING, 8319360u, false, false));
-            list.Add(new Fdef("searchAndUpdateResp", PrimitiveType.CLASS, 8055976u, false, false));
+            list.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
+            list.Add(new Fdef("state", PrimitiveType.ENUM, 9094289, false, true));
+            list.Add(new Fdef("error", PrimitiveType.STRING, 12898824, false, false));
+            list.Add(new Fdef("taskId", PrimitiveType.STRING, 8319360, false, false));
+            list.Add(new Fdef("searchAndUpdateResp", PrimitiveType.CLASS, 8055976, false, false));
             return list;
 
         }
@@ -756,7 +756,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -774,7 +774,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -792,7 +792,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -828,7 +828,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -1068,21 +1068,21 @@ namespace MireRel
                 case 3:
                     if (fieldId == 884913)
 		        {
-                        return new Fdef("oldPortNumber", PrimitiveType.INT, 884913u, false, false);
+                        return new Fdef("oldPortNumber", PrimitiveType.INT, 884913, false, false);
                     }
                     return null;
 
                 case 4:
                     if (fieldId == 5531844)
 		        {
-                        return new Fdef("caClientId", PrimitiveType.INT, 5531844u, false, false);
+                        return new Fdef("caClientId", PrimitiveType.INT, 5531844, false, false);
                     }
                     return null;
 
                 case 8:
                     if (fieldId == 11024618)
 		        {
-                        return new Fdef("newPortNumber", PrimitiveType.INT, 11024618u, false, false);
+                        return new Fdef("newPortNumber", PrimitiveType.INT, 11024618, false, false);
                     }
                     return null;
             }
@@ -1093,9 +1093,9 @@ namespace MireRel
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("caClientId", PrimitiveType.INT, 5531844u, false, false));
-            list.Add(new Fdef("newPortNumber", PrimitiveType.INT, 11024618u, false, false));
-            list.Add(new Fdef("oldPortNumber", PrimitiveType.INT, 884913u, false, false));
+            list.Add(new Fdef("caClientId", PrimitiveType.INT, 5531844, false, false));
+            list.Add(new Fdef("newPortNumber", PrimitiveType.INT, 11024618, false, false));
+            list.Add(new Fdef("oldPortNumber", PrimitiveType.INT, 884913, false, false));
             return list;
 
         }
@@ -1115,7 +1115,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -1133,7 +1133,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 
@@ -1151,7 +1151,7 @@ namespace MireRel
                         switch (attributeName)
                         {
 
-                            case AttributeEnum.XmlType: 
+                            case AttributeEnum.XmlAttribute: 
                                 return new XmlAttributeAttribute();
 
                             case AttributeEnum.DataMemberAttr: 

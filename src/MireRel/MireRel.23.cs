@@ -3,7 +3,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ArchivingSubclientInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [System.SerializableAttribute()]
-    public class ArchivingSubclientInfo : XmlManagedMsg.CSMessageBase
+    public class ArchivingSubclientInfo : CSMessageBase
     {
         private CvEntitiesDataContract.SubClientEntity subClientEntityField;
 
@@ -291,7 +291,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ArchivingSubclientInfoResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [System.SerializableAttribute()]
-    public class ArchivingSubclientInfoResp : XmlManagedMsg.CSMessageBase
+    public class ArchivingSubclientInfoResp : CSMessageBase
     {
         private ArchivingSubclientInfo subClientInfoField;
 
@@ -550,7 +550,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DataCubeSearchRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [System.SerializableAttribute()]
-    public class DataCubeSearchRequest : XmlManagedMsg.CSMessageBase
+    public class DataCubeSearchRequest : CSMessageBase
     {
         private System.Collections.Generic.List<NameValueMap> searchParamsField;
 

@@ -8,7 +8,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_WebServerCloudStorageConfigReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebServerCloudStorageConfigReq : XmlManagedMsg.CSMessageBase
+    public class WebServerCloudStorageConfigReq : CSMessageBase
     {
 
         /// <summary>
@@ -815,7 +815,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_WebServerCloudStorageConfigRespList", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebServerCloudStorageConfigRespList : XmlManagedMsg.CSMessageBase
+    public class WebServerCloudStorageConfigRespList : CSMessageBase
     {
 
         /// <summary>
@@ -990,7 +990,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DownloadItemHashInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DownloadItemHashInfo : XmlManagedMsg.CSMessageBase
+    public class DownloadItemHashInfo : CSMessageBase
     {
 
         /// <summary>

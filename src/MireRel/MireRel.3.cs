@@ -219,7 +219,7 @@ namespace MireRel {
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.cli): {
+                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SearchPathOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -396,7 +396,7 @@ namespace MireRel {
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.cli): {
+                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SaveToFileOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -566,7 +566,7 @@ namespace MireRel {
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.cli): {
+                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SendMailOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -734,7 +734,7 @@ namespace MireRel {
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.cli): {
+                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_TagItemOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -924,7 +924,7 @@ namespace MireRel {
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.cli): {
+                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_TagOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -1092,7 +1092,7 @@ namespace MireRel {
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.cli): {
+                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_LegalHoldOption") { Namespace="", IsNullable=false };
                 }
                 default: {
@@ -1263,7 +1263,7 @@ namespace MireRel {
                 case (XmlManagedMsg.AttributeEnum.@base): {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum.cli): {
+                case (XmlManagedMsg.AttributeEnum.XmlRoot): {
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_MossAction") { Namespace="", IsNullable=false };
                 }
                 default: {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlManagedMsgBase;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

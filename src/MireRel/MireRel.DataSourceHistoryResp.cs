@@ -111,7 +111,7 @@ namespace MireRel
 			XmlManagedMsg.Cdef cDef = new XmlManagedMsg.Cdef(
 "DataSourceHistoryResp", 
 "MireRel", 
-(uint)250717375);
+250717375);
 			return cDef;
 		}
 		public override Boolean getFieldValue(Int32 fieldId, ref Object fieldValue)

@@ -85,7 +85,7 @@ namespace MireRel
 			XmlManagedMsg.Cdef cDef = new XmlManagedMsg.Cdef(
 "GetJDBCDriversResp", 
 "MireRel", 
-(uint)240670666);
+240670666);
 			return cDef;
 		}
 		public override Boolean getFieldValue(Int32 fieldId, ref Object fieldValue)

@@ -111,7 +111,7 @@ namespace MireRel
 			XmlManagedMsg.Cdef cDef = new XmlManagedMsg.Cdef(
 "ManageSchemaReq", 
 "MireRel", 
-(uint)250976056);
+250976056);
 			return cDef;
 		}
 		public override Boolean getFieldValue(Int32 fieldId, ref Object fieldValue)

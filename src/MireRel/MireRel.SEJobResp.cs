@@ -79,7 +79,7 @@ namespace MireRel
 			XmlManagedMsg.Cdef cDef = new XmlManagedMsg.Cdef(
 "SEJobResp", 
 "MireRel", 
-(uint)241431163);
+241431163);
 			return cDef;
 		}
 		public override Boolean getFieldValue(Int32 fieldId, ref Object fieldValue)

@@ -13,7 +13,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVSchema", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     
-    public class CVSchema : XmlManagedMsg.CSMessageBase {
+    public class CVSchema : CSMessageBase {
         
         private System.Collections.Generic.List<CVSchemaField> schemaFieldsField;
         
@@ -575,7 +575,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SEProperty", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     
-    public class SEProperty : XmlManagedMsg.CSMessageBase {
+    public class SEProperty : CSMessageBase {
         
         private int dsAttributeField;
         

@@ -561,7 +561,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsSharePointEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)9497830, //fieldId
+						9497830, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -574,7 +574,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsDriveEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)15423681, //fieldId
+						15423681, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -583,7 +583,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsSyncAllowed", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)6895331, //fieldId
+						6895331, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -596,7 +596,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsVMEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)3454592, //fieldId
+						3454592, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -609,7 +609,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsSharesEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)10771203, //fieldId
+						10771203, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -618,7 +618,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsOneDriveEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)8119603, //fieldId
+						8119603, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -631,7 +631,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsCustomPropertyEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)2265297, //fieldId
+						2265297, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -640,7 +640,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsComputersEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)11401427, //fieldId
+						11401427, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -653,7 +653,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsDeleteClientAuthWorkflowEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)8057818, //fieldId
+						8057818, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -666,7 +666,7 @@ namespace MireRel
 					return new XmlManagedMsg.Fdef(
 						"IsEmailEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
-						(uint)8949359, //fieldId
+						8949359, //fieldId
 						(bool)false, //isObjectType
 						(bool)false //isArray
 					);
@@ -684,16 +684,16 @@ namespace MireRel
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("IsDeleteClientAuthWorkflowEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)8057818, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsCustomPropertyEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)2265297, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsVMEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)3454592, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsSharePointEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)9497830, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsSharesEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)10771203, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsEmailEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)8949359, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsOneDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)8119603, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)15423681, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsSyncAllowed", XmlManagedMsg.PrimitiveType.BoolType, (uint)6895331, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsComputersEnabled", XmlManagedMsg.PrimitiveType.BoolType, (uint)11401427, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsDeleteClientAuthWorkflowEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8057818, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsCustomPropertyEnabled", XmlManagedMsg.PrimitiveType.BoolType, 2265297, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsVMEnabled", XmlManagedMsg.PrimitiveType.BoolType, 3454592, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsSharePointEnabled", XmlManagedMsg.PrimitiveType.BoolType, 9497830, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsSharesEnabled", XmlManagedMsg.PrimitiveType.BoolType, 10771203, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsEmailEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8949359, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsOneDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8119603, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, 15423681, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsSyncAllowed", XmlManagedMsg.PrimitiveType.BoolType, 6895331, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsComputersEnabled", XmlManagedMsg.PrimitiveType.BoolType, 11401427, (bool)false, (bool)false));
 			return fieldList;
 		}
 		/// <summary>

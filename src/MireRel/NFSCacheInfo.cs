@@ -569,7 +569,7 @@ namespace MireRel {
               // Three ids end in 9: 10844299, 15565469 and 9861069.
               case 9:
                 if (fieldId == 10844299) {
-                  return new XmlManagedMsg.Fdef("dateDeleted", XmlManagedMsg.PrimitiveType.DATETIME ,10844299, false, false);
+                  return new XmlManagedMsg.Fdef("dateDeleted", XmlManagedMsg.PrimitiveType.Long ,10844299, false, false);
                 }
                 if (fieldId == 15565469) {
                   return new XmlManagedMsg.Fdef("changeTime", XmlManagedMsg.PrimitiveType.INT32 ,15565469, false, false);
@@ -594,7 +594,7 @@ namespace MireRel {
             allFields.Add(new XmlManagedMsg.Fdef("containsExtent", XmlManagedMsg.PrimitiveType.BOOLEAN ,3001897, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("ownerInfo", XmlManagedMsg.PrimitiveType.STRING ,539137, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("cacheStatus", XmlManagedMsg.PrimitiveType.INT32 ,4080148, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("dateDeleted", XmlManagedMsg.PrimitiveType.DATETIME ,10844299, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dateDeleted", XmlManagedMsg.PrimitiveType.Long ,10844299, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.INT32 ,3357091, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("changeTime", XmlManagedMsg.PrimitiveType.INT32 ,15565469, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("extentNumber", XmlManagedMsg.PrimitiveType.INT64 ,6487827, false, false));

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvGenericMsgDataContract;
 
 namespace MireRel
 {

@@ -420,50 +420,50 @@ namespace MireRel {
 				case 0:
 					if (fieldId == 6067210)// MireRel.OpenFileReq.requestId; string
 					{
-                    	return new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.WSTRING, 6067210U, false, false);
+                    	return new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.WSTRING, 6067210, false, false);
 					}
 					if (fieldId == 12807560)// MireRel.OpenFileReq.responseFileName; string
 					{
-                    	return new XmlManagedMsg.Fdef("responseFileName", XmlManagedMsg.PrimitiveType.WSTRING, 12807560U, false, false);
+                    	return new XmlManagedMsg.Fdef("responseFileName", XmlManagedMsg.PrimitiveType.WSTRING, 12807560, false, false);
 					}
 					break;
 
 				case 1:
 					if (fieldId == 7763041)// MireRel.OpenFileReq.userInformation; class
 					{
-                    	return new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.MSGBASE, 7763041U, false, false);
+                    	return new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.MSGBASE, 7763041, false, false);
 					}
 					if (fieldId == 12335291)// MireRel.OpenFileReq.opType; enum
 					{
-                    	return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291U, false, true);
+                    	return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291, false, true);
 					}
 					break;
 
 				case 6:
 					if (fieldId == 3722786)// MireRel.OpenFileReq.fileParams each item of type MireRel.CommonDataItem
 					{
-                    	return new XmlManagedMsg.Fdef("fileParams", XmlManagedMsg.PrimitiveType.MSGBASE, 3722786U, true, false);
+                    	return new XmlManagedMsg.Fdef("fileParams", XmlManagedMsg.PrimitiveType.MSGBASE, 3722786, true, false);
 					}
 					break;
 
 				case 7:
 					if (fieldId == 3630227)// MireRel.OpenFileReq.offset; int
 					{
-                    	return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT, 3630227U, false, false);
+                    	return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT, 3630227, false, false);
 					}
 					break;
 
 				case 8:
 					if (fieldId == 6306678)// MireRel.OpenFileReq.appTypeId; int
 					{
-                    	return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT, 6306678U, false, false);
+                    	return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT, 6306678, false, false);
 					}
 					break;
 
 				case 9:
 					if (fieldId == 1242059)// MireRel.OpenFileReq.client; class
 					{
-                    	return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MSGBASE, 1242059U, false, false);
+                    	return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MSGBASE, 1242059, false, false);
 					}
 					break;
 
@@ -479,14 +479,14 @@ namespace MireRel {
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> lst =new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-        	lst.Add( new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT, 3630227U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT, 6306678U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.WSTRING, 6067210U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291U, false, true));
-        	lst.Add( new XmlManagedMsg.Fdef("responseFileName", XmlManagedMsg.PrimitiveType.WSTRING, 12807560U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.MSGBASE, 7763041U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MSGBASE, 1242059U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("fileParams", XmlManagedMsg.PrimitiveType.MSGBASE, 3722786U, true, false));
+        	lst.Add( new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT, 3630227, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.INT, 6306678, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.WSTRING, 6067210, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291, false, true));
+        	lst.Add( new XmlManagedMsg.Fdef("responseFileName", XmlManagedMsg.PrimitiveType.WSTRING, 12807560, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("userInformation", XmlManagedMsg.PrimitiveType.MSGBASE, 7763041, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MSGBASE, 1242059, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("fileParams", XmlManagedMsg.PrimitiveType.MSGBASE, 3722786, true, false));
 
 			return lst;
 		}

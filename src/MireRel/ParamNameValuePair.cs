@@ -145,10 +145,10 @@ namespace MireRel {
             switch (index) {
                 case 2:
                     if (fieldId == 7600312) {
-                        // Marked UserDefined with the last flag true, unlike the string field.
+                        // Marked Enum with the last flag true, unlike the string field.
                         // This is how the layer is told the value is the ParamName type rather
                         // than a primitive.
-                        return new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.UserDefined, (int) 7600312, false, true);
+                        return new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.Enum, (int) 7600312, false, true);
                     }
                     if (fieldId == 8116452) {
                         return new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.MwsString, (int) 8116452, false, false);
@@ -163,7 +163,7 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.UserDefined, (int) 7600312, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.Enum, (int) 7600312, false, true));
             fdefList.Add(new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.MwsString, (int) 8116452, false, false));
             return fdefList;
         }

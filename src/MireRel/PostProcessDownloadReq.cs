@@ -70,7 +70,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("PostProcessDownloadReq", "MireRel", System.UInt32.Parse("247194087"));
+			return new XmlManagedMsg.Cdef("PostProcessDownloadReq", "MireRel", System.Int32.Parse("247194087"));
 		}
 
 		public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
@@ -147,13 +147,13 @@ namespace MireRel
 						case (int)633272:
 							// Declared as Long to match the Int64 property, with false for not a
 							// list.
-							return new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, System.UInt32.Parse("633272"), false, false);
+							return new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, System.Int32.Parse("633272"), false, false);
 					}
 					break;
 				case 5:
 					switch (fieldId) {
 						case (int)9097155:
-							return new XmlManagedMsg.Fdef("downloadId", PrimitiveType.String, System.UInt32.Parse("9097155"), false, false);
+							return new XmlManagedMsg.Fdef("downloadId", PrimitiveType.String, System.Int32.Parse("9097155"), false, false);
 					}
 					break;
 			}
@@ -163,8 +163,8 @@ namespace MireRel
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, System.UInt32.Parse("633272"), false, false));
-			fields.Add(new XmlManagedMsg.Fdef("downloadId", PrimitiveType.String, System.UInt32.Parse("9097155"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, System.Int32.Parse("633272"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("downloadId", PrimitiveType.String, System.Int32.Parse("9097155"), false, false));
 			return fields;
 		}
 

@@ -70,7 +70,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("PostProcessDownloadResp", "MireRel", System.UInt32.Parse("247487399"));
+			return new XmlManagedMsg.Cdef("PostProcessDownloadResp", "MireRel", System.Int32.Parse("247487399"));
 		}
 
 		public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object fieldValue)
@@ -154,13 +154,13 @@ namespace MireRel
 				case 2:
 					switch (fieldId) {
 						case (int)13755942:
-							return new XmlManagedMsg.Fdef("pendingItemsCount", PrimitiveType.Long, System.UInt32.Parse("13755942"), false, false);
+							return new XmlManagedMsg.Fdef("pendingItemsCount", PrimitiveType.Long, System.Int32.Parse("13755942"), false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
 						case (int)12898824:
-							return new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.UInt32.Parse("12898824"), false, false);
+							return new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.Int32.Parse("12898824"), false, false);
 					}
 					break;
 			}
@@ -171,8 +171,8 @@ namespace MireRel
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// The order of this list follows the order in which the fields are declared.
-			fields.Add(new XmlManagedMsg.Fdef("pendingItemsCount", PrimitiveType.Long, System.UInt32.Parse("13755942"), false, false));
-			fields.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.UInt32.Parse("12898824"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("pendingItemsCount", PrimitiveType.Long, System.Int32.Parse("13755942"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.Int32.Parse("12898824"), false, false));
 			return fields;
 		}
 

@@ -179,13 +179,13 @@ namespace MireRel
                 case 3:
                     if (fieldId == 10268693)
                     {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.pUINT, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.pUINT, 10268693, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 13334585)
                     {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pSTRING, 13334585u, false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pSTRING, 13334585, false, false);
                     }
                     return null;
                 default:
@@ -198,8 +198,8 @@ namespace MireRel
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pSTRING, 13334585u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.pUINT, 10268693u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pSTRING, 13334585, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.pUINT, 10268693, false, false));
             return list;
         }
 

@@ -91,7 +91,7 @@ namespace MireRel {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef((String)"PropAttrValResp", (String)"MireRel", (UInt32)242535389);
+            return new Cdef((String)"PropAttrValResp", (String)"MireRel", 242535389);
         }
         
         /// <summary>
@@ -202,19 +202,19 @@ namespace MireRel {
                 case 3:
                     // errorCode, type int
                     if (fieldId == 10268693) {
-                        return new Fdef((String)"errorCode", (PrimitiveType)1, (UInt32)10268693, false, false);
+                        return new Fdef((String)"errorCode", (PrimitiveType)1, 10268693, false, false);
                     }
                     return null;
                 case 4:
                     // attrVal, type string
                     if (fieldId == 13001584) {
-                        return new Fdef((String)"attrVal", (PrimitiveType)8, (UInt32)13001584, false, false);
+                        return new Fdef((String)"attrVal", (PrimitiveType)8, 13001584, false, false);
                     }
                     return null;
                 case 7:
                     // errorMessage, type string
                     if (fieldId == 12053727) {
-                        return new Fdef((String)"errorMessage", (PrimitiveType)8, (UInt32)12053727, false, false);
+                        return new Fdef((String)"errorMessage", (PrimitiveType)8, 12053727, false, false);
                     }
                     return null;
             }
@@ -228,9 +228,9 @@ namespace MireRel {
         {
              // The order follows field declaration order, not ID order.
              List<Fdef> fdefList = new List<Fdef>();
-             fdefList.Add(new Fdef((String)"attrVal", (PrimitiveType)8, (UInt32)13001584, false, false));
-             fdefList.Add(new Fdef((String)"errorMessage", (PrimitiveType)8, (UInt32)12053727, false, false));
-             fdefList.Add(new Fdef((String)"errorCode", (PrimitiveType)1, (UInt32)10268693, false, false));
+             fdefList.Add(new Fdef((String)"attrVal", (PrimitiveType)8, 13001584, false, false));
+             fdefList.Add(new Fdef((String)"errorMessage", (PrimitiveType)8, 12053727, false, false));
+             fdefList.Add(new Fdef((String)"errorCode", (PrimitiveType)1, 10268693, false, false));
              return fdefList;
         }
 

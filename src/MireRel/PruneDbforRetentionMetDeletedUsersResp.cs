@@ -233,7 +233,7 @@ namespace MireRel
                 case 2:
                     switch(fieldId) {
                         case 88182:
-                            return new XmlManagedMsg.Fdef("deletedCount", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, 88182, false, false);
+                            return new XmlManagedMsg.Fdef("deletedCount", XmlManagedMsg.PrimitiveType.Int, 88182, false, false);
                     }
                     break;
                 /* 5 (userGuids/8) */
@@ -260,7 +260,7 @@ namespace MireRel
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("deletedCount", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, 88182, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("deletedCount", XmlManagedMsg.PrimitiveType.Int, 88182, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("userGuids", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15402495, true, false));
             fdefs.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.TYPE_COMPONENT, 100709, false, false));
             return fdefs;

@@ -172,13 +172,13 @@ namespace MireRel
 					{
 						// The fourth argument is true only for the two list fields in these
 						// messages.
-						return new Fdef("errList", PrimitiveType.COMPLEX, 13136803u, true, false);
+						return new Fdef("errList", PrimitiveType.COMPLEX, 13136803, true, false);
 					}
 					return null;
 				case 9:
 					if (fieldId == 2256119)
 					{
-						return new Fdef("recordConnectors", PrimitiveType.COMPLEX, 2256119u, true, false);
+						return new Fdef("recordConnectors", PrimitiveType.COMPLEX, 2256119, true, false);
 					}
 					return null;
 			}
@@ -188,8 +188,8 @@ namespace MireRel
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("recordConnectors", PrimitiveType.COMPLEX, 2256119u, true, false));
-			fields.Add(new Fdef("errList", PrimitiveType.COMPLEX, 13136803u, true, false));
+			fields.Add(new Fdef("recordConnectors", PrimitiveType.COMPLEX, 2256119, true, false));
+			fields.Add(new Fdef("errList", PrimitiveType.COMPLEX, 13136803, true, false));
 			return fields;
 		}
 

@@ -7,7 +7,7 @@ namespace MireRel
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RequestManagerSummary", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RequestManagerSummary : XmlManagedMsg.CSMessageBase
+    public class RequestManagerSummary : CSMessageBase
     {
 
         private int totalNewRequestsField;
@@ -230,7 +230,7 @@ namespace MireRel
 						case 10447250:
 							// Type code 1 is used for every int count in these contracts; the
 							// false flags mark the field as not a list.
-							return new XmlManagedMsg.Fdef("totalOpenRequests", (XmlManagedMsg.PrimitiveType)1, (uint)10447250, false, false);
+							return new XmlManagedMsg.Fdef("totalOpenRequests", (XmlManagedMsg.PrimitiveType)1, 10447250, false, false);
 						default:
 							return null;
 					}
@@ -238,7 +238,7 @@ namespace MireRel
 					switch (fieldId)
 					{
 						case 6811691:
-							return new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, (uint)6811691, false, false);
+							return new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, 6811691, false, false);
 						default:
 							return null;
 					}
@@ -246,7 +246,7 @@ namespace MireRel
 					switch (fieldId)
 					{
 						case 3385248:
-							return new XmlManagedMsg.Fdef("totalNewRequests", (XmlManagedMsg.PrimitiveType)1, (uint)3385248, false, false);
+							return new XmlManagedMsg.Fdef("totalNewRequests", (XmlManagedMsg.PrimitiveType)1, 3385248, false, false);
 						default:
 							return null;
 					}
@@ -260,9 +260,9 @@ namespace MireRel
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> results = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			
 			// This order follows the declared fields, not the order of the ids in the switch.
-			results.Add(new XmlManagedMsg.Fdef("totalNewRequests", (XmlManagedMsg.PrimitiveType)1, (uint)3385248, false, false));
-			results.Add(new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, (uint)6811691, false, false));
-			results.Add(new XmlManagedMsg.Fdef("totalOpenRequests", (XmlManagedMsg.PrimitiveType)1, (uint)10447250, false, false));
+			results.Add(new XmlManagedMsg.Fdef("totalNewRequests", (XmlManagedMsg.PrimitiveType)1, 3385248, false, false));
+			results.Add(new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)1, 6811691, false, false));
+			results.Add(new XmlManagedMsg.Fdef("totalOpenRequests", (XmlManagedMsg.PrimitiveType)1, 10447250, false, false));
 			
 			return results;
 		}

@@ -511,7 +511,7 @@ namespace MireRel {
 			// The XmlRoot name, empty namespace and IsNullable=false must stay identical to the
 			// XmlRootAttribute on the class.
 			switch (attributeName) {
-				case AttributeEnum.IMWS:
+				case AttributeEnum.DataContract:
 					return new IMWSDataContract();
 				case AttributeEnum.Serializable:
 					return new SerializableAttribute();

@@ -4,7 +4,6 @@ namespace MireRel
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using XmlManagedMsg.AttributeType;
 	using System.Runtime.Serialization;
 
     /// <summary>
@@ -244,7 +243,7 @@ namespace MireRel
         /// </summary>
         public override Cdef getClassDef()
         {
-            Cdef cdef = new Cdef("RestoreToResultSet","MireRel", (uint)237757308 );
+            Cdef cdef = new Cdef("RestoreToResultSet","MireRel", 237757308 );
             return  cdef;
         }
 
@@ -457,51 +456,51 @@ namespace MireRel
 			    case 1:
 				    if  (fieldId==3054851)
 				    {
-					    return new Fdef("grouping",(PrimitiveType)17,(uint)3054851, false, true);
+					    return new Fdef("grouping",(PrimitiveType)17,3054851, false, true);
 				    }
 				    break;
 			    case 2:
 				    if (fieldId==15791952)
 				    {
-					    return new Fdef("resultsetName",(PrimitiveType)9,(uint)15791952, false, false);
+					    return new Fdef("resultsetName",(PrimitiveType)9,15791952, false, false);
 				    }
 				    else if (fieldId==6306172)
 				    {
-					    return new Fdef("containerId",(PrimitiveType)1,(uint)6306172, false, false);
+					    return new Fdef("containerId",(PrimitiveType)1,6306172, false, false);
 				    }
 				    break;
 			    case 4:
 				    if (fieldId==5485314)
 				    {
-					    return new Fdef("downloadContainerGuid",(PrimitiveType)8,(uint)5485314, false, false);
+					    return new Fdef("downloadContainerGuid",(PrimitiveType)8,5485314, false, false);
 				    }
 				    else if (fieldId==11136574)
 				    {
-					    return new Fdef("sourceDownloadId",(PrimitiveType)8,(uint)11136574, false, false);
+					    return new Fdef("sourceDownloadId",(PrimitiveType)8,11136574, false, false);
 				    }
 				    break;
 			    case 6:
 				    if (fieldId==576376)
 				    {
-					    return new Fdef("filter",(PrimitiveType)13,(uint)576376, false, false);
+					    return new Fdef("filter",(PrimitiveType)13,576376, false, false);
 				    }
 				    else if (fieldId==127956)
 				    {
-					    return new Fdef("downloadContainerId",(PrimitiveType)1,(uint)127956, false, false);
+					    return new Fdef("downloadContainerId",(PrimitiveType)1,127956, false, false);
 				    }
 				    else if (fieldId==3616426)
 				    {
-					    return new Fdef("containerGuid",(PrimitiveType)8,(uint)3616426, false, false);
+					    return new Fdef("containerGuid",(PrimitiveType)8,3616426, false, false);
 				    }
 				    break;
 			    case 9:
 				    if (fieldId==15604569)
 				    {
-					    return new Fdef("downLoadDesc",(PrimitiveType)8,(uint)15604569, false, false);
+					    return new Fdef("downLoadDesc",(PrimitiveType)8,15604569, false, false);
 				    }
 				    else if (fieldId==12430529)
 				    {
-					    return new Fdef("itemSourceContext",(PrimitiveType)17,(uint)12430529, false, true);
+					    return new Fdef("itemSourceContext",(PrimitiveType)17,12430529, false, true);
 				    }
 				    break;
 		    }
@@ -515,16 +514,16 @@ namespace MireRel
 	    public override List<Fdef> getAllFields()
 	    {
 		    List<Fdef> iList = new List<Fdef>();
-            iList.Add(new Fdef("resultsetName",(PrimitiveType)9,(uint)15791952, false, false));
-            iList.Add(new Fdef("downloadContainerGuid",(PrimitiveType)8,(uint)5485314, false, false));
-            iList.Add(new Fdef("downloadContainerId",(PrimitiveType)1,(uint)127956, false, false));
-            iList.Add(new Fdef("downLoadDesc",(PrimitiveType)8,(uint)15604569, false, false));
-            iList.Add(new Fdef("sourceDownloadId",(PrimitiveType)8,(uint)11136574, false, false));
-            iList.Add(new Fdef("itemSourceContext",(PrimitiveType)17,(uint)12430529, false, true));
-            iList.Add(new Fdef("containerId",(PrimitiveType)1,(uint)6306172, false, false));
-            iList.Add(new Fdef("containerGuid",(PrimitiveType)8,(uint)3616426, false, false));
-            iList.Add(new Fdef("grouping",(PrimitiveType)17,(uint)3054851, false, true));
-            iList.Add(new Fdef("filter",(PrimitiveType)13,(uint)576376, false, false));
+            iList.Add(new Fdef("resultsetName",(PrimitiveType)9,15791952, false, false));
+            iList.Add(new Fdef("downloadContainerGuid",(PrimitiveType)8,5485314, false, false));
+            iList.Add(new Fdef("downloadContainerId",(PrimitiveType)1,127956, false, false));
+            iList.Add(new Fdef("downLoadDesc",(PrimitiveType)8,15604569, false, false));
+            iList.Add(new Fdef("sourceDownloadId",(PrimitiveType)8,11136574, false, false));
+            iList.Add(new Fdef("itemSourceContext",(PrimitiveType)17,12430529, false, true));
+            iList.Add(new Fdef("containerId",(PrimitiveType)1,6306172, false, false));
+            iList.Add(new Fdef("containerGuid",(PrimitiveType)8,3616426, false, false));
+            iList.Add(new Fdef("grouping",(PrimitiveType)17,3054851, false, true));
+            iList.Add(new Fdef("filter",(PrimitiveType)13,576376, false, false));
 		    return iList;
 	    }
 

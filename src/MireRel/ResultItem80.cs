@@ -10,7 +10,7 @@ namespace MireRel {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ResultItem80", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ResultItem80 : XmlManagedMsg.CSMessageBase {
+    public class ResultItem80 : CSMessageBase {
         
         /// <summary>
         /// Every backing field has a public flag that sits next to it. The matching property setter

@@ -153,7 +153,7 @@ namespace MireRel {
 		/// <returns> returns the Attribute list of the class </returns>
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
-				case AttributeEnum.IMWS:
+				case AttributeEnum.DataContract:
 					return new IMWSDataContract();
 				case AttributeEnum.Serializable:
 					return new SerializableAttribute();

@@ -310,25 +310,25 @@ namespace MireRel {
                         // The fourth and fifth Fdef arguments are false for every field here;
                         // among the shown classes the fourth is true only on list fields and the
                         // fifth only on the enum field.
-                        return new XmlManagedMsg.Fdef("moduleName", XmlManagedMsg.PrimitiveType.String, (UInt32)2064151, false, false);
+                        return new XmlManagedMsg.Fdef("moduleName", XmlManagedMsg.PrimitiveType.String, 2064151, false, false);
                     }
                     if (fieldId == (int)1655841) {
-                        return new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, (UInt32)1655841, false, false);
+                        return new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == (int)10956336) {
-                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, (UInt32)10956336, false, false);
+                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == (int)14158618) {
-                        return new XmlManagedMsg.Fdef("additionalCollectionProperty", XmlManagedMsg.PrimitiveType.Node, (UInt32)14158618, false, false);
+                        return new XmlManagedMsg.Fdef("additionalCollectionProperty", XmlManagedMsg.PrimitiveType.Node, 14158618, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == (int)15004699) {
-                        return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Integer, (UInt32)15004699, false, false);
+                        return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Integer, 15004699, false, false);
                     }
                     break;
             }
@@ -341,11 +341,11 @@ namespace MireRel {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, (UInt32)10956336, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("moduleName", XmlManagedMsg.PrimitiveType.String, (UInt32)2064151, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, (UInt32)1655841, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Integer, (UInt32)15004699, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("additionalCollectionProperty", XmlManagedMsg.PrimitiveType.Node, (UInt32)14158618, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("moduleName", XmlManagedMsg.PrimitiveType.String, 2064151, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Integer, 15004699, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("additionalCollectionProperty", XmlManagedMsg.PrimitiveType.Node, 14158618, false, false));
             return retList;
         }
         

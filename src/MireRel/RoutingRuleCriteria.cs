@@ -2,7 +2,6 @@
 //CS_CUSTOM_IMPORT_End
 namespace MireRel
 {
-    using DmcCommonUtility;
     using System;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

@@ -546,37 +546,37 @@ namespace MireRel {
 				case 0:
 					switch(fieldId){
 						case 2406090:
-							return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.dtMsgString, 2406090U, false, false);
+							return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.dtMsgString, 2406090, false, false);
 						case 13085340:
-							return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.dtMsgInt, 13085340U, false, false);
+							return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.dtMsgInt, 13085340, false, false);
 						default: return null;
 					}
 				case 1:
 					switch(fieldId){
 						case 5192181:
-							return new XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.dtMsgInt, 5192181U, false, false);
+							return new XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.dtMsgInt, 5192181, false, false);
 						default: return null;
 					}
 				case 3:
 					switch(fieldId){
 						case 13843703:
-							return new XmlManagedMsg.Fdef("computedCoreName", XmlManagedMsg.PrimitiveType.dtMsgString, 13843703U, false, false);
+							return new XmlManagedMsg.Fdef("computedCoreName", XmlManagedMsg.PrimitiveType.dtMsgString, 13843703, false, false);
 						case 10965263:
-							return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.dtMsgLong, 10965263U, false, false);
+							return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.dtMsgLong, 10965263, false, false);
 						case 10615513:
-							return new XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10615513U, false, false);
+							return new XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10615513, false, false);
 						case 4423803:
-							return new XmlManagedMsg.Fdef("schemaType", XmlManagedMsg.PrimitiveType.dtMsgString, 4423803U, false, false);
+							return new XmlManagedMsg.Fdef("schemaType", XmlManagedMsg.PrimitiveType.dtMsgString, 4423803, false, false);
 						default: return null;
 					}
 				case 6:
 					switch(fieldId){
 						case 2438726:
-							return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.dtMsgInt, 2438726U, false, false);
+							return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.dtMsgInt, 2438726, false, false);
 						case 3507196:
-							return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.dtMsgString, 3507196U, false, false);
+							return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.dtMsgString, 3507196, false, false);
 						case 10956336:
-							return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10956336U, false, false);
+							return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10956336, false, false);
 						default: return null;
 					}
 				case 8:
@@ -584,15 +584,15 @@ namespace MireRel {
 						case 16423118:
 							// dtMsg marks a nested message, and the true flag marks a repeated
 							// field, whose items come from getElementInstance.
-							return new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.dtMsg, 16423118U, true, false);
+							return new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.dtMsg, 16423118, true, false);
 						case 4279578:
-							return new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.dtMsgInt, 4279578U, false, false);
+							return new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.dtMsgInt, 4279578, false, false);
 						default: return null;
 					}
 				case 9:
 					switch(fieldId){
 						case 14759329:
-							return new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.dtMsg, 14759329U, false, false);
+							return new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.dtMsg, 14759329, false, false);
 						default: return null;
 					}
 				default: return null;
@@ -606,19 +606,19 @@ namespace MireRel {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
 			System.Collections.Generic.List< XmlManagedMsg.Fdef > fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.dtMsgInt, 2438726U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("computedCoreName", XmlManagedMsg.PrimitiveType.dtMsgString, 13843703U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.dtMsgLong, 10965263U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.dtMsgString, 3507196U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.dtMsgString, 2406090U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10956336U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10615513U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("schemaType", XmlManagedMsg.PrimitiveType.dtMsgString, 4423803U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.dtMsgInt, 5192181U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.dtMsgInt, 4279578U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.dtMsgInt, 13085340U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.dtMsg, 14759329U, false, false)); 
-			fList.Add(new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.dtMsg, 16423118U, true, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.dtMsgInt, 2438726, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("computedCoreName", XmlManagedMsg.PrimitiveType.dtMsgString, 13843703, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.dtMsgLong, 10965263, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.dtMsgString, 3507196, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.dtMsgString, 2406090, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10956336, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.dtMsgInt, 10615513, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("schemaType", XmlManagedMsg.PrimitiveType.dtMsgString, 4423803, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.dtMsgInt, 5192181, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.dtMsgInt, 4279578, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.dtMsgInt, 13085340, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.dtMsg, 14759329, false, false)); 
+			fList.Add(new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.dtMsg, 16423118, true, false)); 
 			return fList;
 		}
 

@@ -6,7 +6,7 @@ namespace MireRel
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SEConnectionProperty", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SEConnectionProperty : XmlManagedMsg.CSMessageBase
+    public class SEConnectionProperty : CSMessageBase
     {
         /// <summary>
         /// Each flag records whether its value was ever assigned through the property setter. The

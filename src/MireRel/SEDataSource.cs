@@ -1,9 +1,6 @@
 namespace MireRel
 {
     using CvEntitiesDataContract;
-    using CvPlumbing;
-    using CvPlumbing.Msg;
-    using CvUtilsDataContract;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;

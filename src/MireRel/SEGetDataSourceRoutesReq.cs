@@ -133,7 +133,7 @@ namespace MireRel
 		{
 			// The numeric class id goes through UInt32.Parse, so it must stay within 0 to
 			// 4294967295 or the parse throws at run time.
-			return new XmlManagedMsg.Cdef("SEGetDataSourceRoutesReq", "MireRel", System.UInt32.Parse("245300171"));
+			return new XmlManagedMsg.Cdef("SEGetDataSourceRoutesReq", "MireRel", System.Int32.Parse("245300171"));
 		}
 
 		/// <summary>
@@ -268,25 +268,25 @@ namespace MireRel
 							// The fourth argument true marks this as a list field; the ids and
 							// names here must match those used in getFieldValue and
 							// getNameToFieldId.
-							return new XmlManagedMsg.Fdef("coreNames", PrimitiveType.String, System.UInt32.Parse("7480041"), true, false);
+							return new XmlManagedMsg.Fdef("coreNames", PrimitiveType.String, System.Int32.Parse("7480041"), true, false);
 					}
 					break;
 				case 2:
 					switch (fieldId) {
 						case (int)15411332:
-							return new XmlManagedMsg.Fdef("federatedDataSourceId", PrimitiveType.Int, System.UInt32.Parse("15411332"), false, false);
+							return new XmlManagedMsg.Fdef("federatedDataSourceId", PrimitiveType.Int, System.Int32.Parse("15411332"), false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
 						case (int)6586254:
-							return new XmlManagedMsg.Fdef("clientEntity", PrimitiveType.MessageBase, System.UInt32.Parse("6586254"), false, false);
+							return new XmlManagedMsg.Fdef("clientEntity", PrimitiveType.MessageBase, System.Int32.Parse("6586254"), false, false);
 					}
 					break;
 				case 9:
 					switch (fieldId) {
 						case (int)7989359:
-							return new XmlManagedMsg.Fdef("federatedDataSourceIds", PrimitiveType.Int, System.UInt32.Parse("7989359"), true, false);
+							return new XmlManagedMsg.Fdef("federatedDataSourceIds", PrimitiveType.Int, System.Int32.Parse("7989359"), true, false);
 					}
 					break;
 			}
@@ -298,10 +298,10 @@ namespace MireRel
 			// Lists every field with the same name, type and id as getFieldDef; a field added in
 			// one place must be added in the other.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("federatedDataSourceId", PrimitiveType.Int, System.UInt32.Parse("15411332"), false, false));
-			fields.Add(new XmlManagedMsg.Fdef("federatedDataSourceIds", PrimitiveType.Int, System.UInt32.Parse("7989359"), true, false));
-			fields.Add(new XmlManagedMsg.Fdef("clientEntity", PrimitiveType.MessageBase, System.UInt32.Parse("6586254"), false, false));
-			fields.Add(new XmlManagedMsg.Fdef("coreNames", PrimitiveType.String, System.UInt32.Parse("7480041"), true, false));
+			fields.Add(new XmlManagedMsg.Fdef("federatedDataSourceId", PrimitiveType.Int, System.Int32.Parse("15411332"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("federatedDataSourceIds", PrimitiveType.Int, System.Int32.Parse("7989359"), true, false));
+			fields.Add(new XmlManagedMsg.Fdef("clientEntity", PrimitiveType.MessageBase, System.Int32.Parse("6586254"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("coreNames", PrimitiveType.String, System.Int32.Parse("7480041"), true, false));
 			return fields;
 		}
 

@@ -68,7 +68,7 @@ namespace MireRel
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SEGetDataSourceRoutesResp", "MireRel", System.UInt32.Parse("239107651"));
+			return new XmlManagedMsg.Cdef("SEGetDataSourceRoutesResp", "MireRel", System.Int32.Parse("239107651"));
 		}
 
 		/// <summary>
@@ -148,9 +148,9 @@ namespace MireRel
 				case 4:
 					switch (fieldId) {
 						case (int)14391114:
-							return new XmlManagedMsg.Fdef("routes", PrimitiveType.MessageBase, System.UInt32.Parse("14391114"), false, false);
+							return new XmlManagedMsg.Fdef("routes", PrimitiveType.MessageBase, System.Int32.Parse("14391114"), false, false);
 						case (int)12898824:
-							return new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.UInt32.Parse("12898824"), false, false);
+							return new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.Int32.Parse("12898824"), false, false);
 					}
 					break;
 			}
@@ -162,8 +162,8 @@ namespace MireRel
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// Must stay consistent with getFieldDef; both fields are single nested messages, not
 			// lists.
-			fields.Add(new XmlManagedMsg.Fdef("routes", PrimitiveType.MessageBase, System.UInt32.Parse("14391114"), false, false));
-			fields.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.UInt32.Parse("12898824"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("routes", PrimitiveType.MessageBase, System.Int32.Parse("14391114"), false, false));
+			fields.Add(new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.Int32.Parse("12898824"), false, false));
 			return fields;
 		}
 

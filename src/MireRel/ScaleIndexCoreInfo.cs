@@ -141,7 +141,7 @@ namespace MireRel
 		/// </summary>
 		public override global::XmlManagedMsg.Cdef getClassDef() 
 		{
-			return new global::XmlManagedMsg.Cdef("ScaleIndexCoreInfo", "MireRel", (uint)241567445);
+			return new global::XmlManagedMsg.Cdef("ScaleIndexCoreInfo", "MireRel", 241567445);
 		}
 
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) 

@@ -569,49 +569,45 @@ namespace MireRel {
                 switch(fieldId) {
                 // The fourth argument is true only for the two list fields and the fifth only for
                 // the two enum fields. These must stay consistent with getAllFields.
-                case 7381890 : return new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890u, true,false);
+                case 7381890 : return new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890, true,false);
                 };
                 return null;
             case 1:
                 switch(fieldId) {
-                case 1204601 : return new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Class, 1204601u, false,false);
+                case 1204601 : return new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Class, 1204601, false,false);
                 };
                 return null;
             case 2:
                 switch(fieldId) {
-                // The declared type here is UInt64 while the property is a long, and getFieldValue
-                // boxes it as a long.
-                case 633272 : return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272u, false,false);
+                case 633272 : return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false,false);
                 };
                 return null;
             case 3:
                 switch(fieldId) {
-                // operationType is described as a String with the fifth flag true. The enum
-                // travels by name, not by number.
-                case 8113473 : return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.String, 8113473u, false,true);
+                case 8113473 : return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false,true);
                 };
                 return null;
             case 4:
                 switch(fieldId) {
-                case 14820064 : return new XmlManagedMsg.Fdef("indexServerClient", XmlManagedMsg.PrimitiveType.Class, 14820064u, false,false);
-                case 5150794 : return new XmlManagedMsg.Fdef("moveStandAloneCoresOnly", XmlManagedMsg.PrimitiveType.Boolean, 5150794u, false,false);
+                case 14820064 : return new XmlManagedMsg.Fdef("indexServerClient", XmlManagedMsg.PrimitiveType.Class, 14820064, false,false);
+                case 5150794 : return new XmlManagedMsg.Fdef("moveStandAloneCoresOnly", XmlManagedMsg.PrimitiveType.Boolean, 5150794, false,false);
                 };
                 return null;
             case 6:
                 switch(fieldId) {
-                case 6457286 : return new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.Class, 6457286u, false,false);
-                case 11205746 : return new XmlManagedMsg.Fdef("destinationIndexServerClient", XmlManagedMsg.PrimitiveType.Class, 11205746u, false,false);
+                case 6457286 : return new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.Class, 6457286, false,false);
+                case 11205746 : return new XmlManagedMsg.Fdef("destinationIndexServerClient", XmlManagedMsg.PrimitiveType.Class, 11205746, false,false);
                 };
                 return null;
             case 7:
                 switch(fieldId) {
-                case 2028527 : return new XmlManagedMsg.Fdef("applicationsToMove", XmlManagedMsg.PrimitiveType.Class, 2028527u, true,false);
-                case 1542557 : return new XmlManagedMsg.Fdef("indexMoveType", XmlManagedMsg.PrimitiveType.String, 1542557u, false,true);
+                case 2028527 : return new XmlManagedMsg.Fdef("applicationsToMove", XmlManagedMsg.PrimitiveType.Class, 2028527, true,false);
+                case 1542557 : return new XmlManagedMsg.Fdef("indexMoveType", XmlManagedMsg.PrimitiveType.Enum, 1542557, false,true);
                 };
                 return null;
             case 9:
                 switch(fieldId) {
-                case 100709 : return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709u, false,false);
+                case 100709 : return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709, false,false);
                 };
                 return null;
             };
@@ -625,17 +621,17 @@ namespace MireRel {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdList = new List<XmlManagedMsg.Fdef>();
-            fdList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272u, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("moveStandAloneCoresOnly", XmlManagedMsg.PrimitiveType.Boolean, 5150794u, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.String, 8113473u, false, true));
-            fdList.Add(new XmlManagedMsg.Fdef("indexMoveType", XmlManagedMsg.PrimitiveType.String, 1542557u, false, true));
-            fdList.Add(new XmlManagedMsg.Fdef("applicationsToMove", XmlManagedMsg.PrimitiveType.Class, 2028527u, true,false));
-            fdList.Add(new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890u, true,false));
-            fdList.Add(new XmlManagedMsg.Fdef("indexServerClient", XmlManagedMsg.PrimitiveType.Class, 14820064u, false,false));
-            fdList.Add(new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.Class, 6457286u, false,false));
-            fdList.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709u, false,false));
-            fdList.Add(new XmlManagedMsg.Fdef("destinationIndexServerClient", XmlManagedMsg.PrimitiveType.Class, 11205746u, false,false));
-            fdList.Add(new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Class, 1204601u, false,false));
+            fdList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("moveStandAloneCoresOnly", XmlManagedMsg.PrimitiveType.Boolean, 5150794, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
+            fdList.Add(new XmlManagedMsg.Fdef("indexMoveType", XmlManagedMsg.PrimitiveType.Enum, 1542557, false, true));
+            fdList.Add(new XmlManagedMsg.Fdef("applicationsToMove", XmlManagedMsg.PrimitiveType.Class, 2028527, true,false));
+            fdList.Add(new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890, true,false));
+            fdList.Add(new XmlManagedMsg.Fdef("indexServerClient", XmlManagedMsg.PrimitiveType.Class, 14820064, false,false));
+            fdList.Add(new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.Class, 6457286, false,false));
+            fdList.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709, false,false));
+            fdList.Add(new XmlManagedMsg.Fdef("destinationIndexServerClient", XmlManagedMsg.PrimitiveType.Class, 11205746, false,false));
+            fdList.Add(new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Class, 1204601, false,false));
             return fdList;
         }
         

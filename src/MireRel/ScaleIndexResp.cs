@@ -207,17 +207,17 @@ namespace MireRel {
             switch(fieldId % 10) {
             case 0:
                 switch(fieldId) {
-                case 7381890 : return new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890u, true,false);
+                case 7381890 : return new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890, true,false);
                 };
                 return null;
             case 2:
                 switch(fieldId) {
-                case 633272 : return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272u, false,false);
+                case 633272 : return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false,false);
                 };
                 return null;
             case 9:
                 switch(fieldId) {
-                case 100709 : return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709u, false,false);
+                case 100709 : return new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709, false,false);
                 };
                 return null;
             };
@@ -230,9 +230,9 @@ namespace MireRel {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdList = new List<XmlManagedMsg.Fdef>();
-            fdList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272u, false, false));
-            fdList.Add(new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890u, true,false));
-            fdList.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709u, false,false));
+            fdList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
+            fdList.Add(new XmlManagedMsg.Fdef("coresInfo", XmlManagedMsg.PrimitiveType.Class, 7381890, true,false));
+            fdList.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Class, 100709, false,false));
             return fdList;
         }
         

@@ -113,7 +113,7 @@ namespace MireRel {
               if (fieldId == 13971646) {
                 // The fourth argument is true, which marks searchQueryList as a repeated field of
                 // messages.
-                return new XmlManagedMsg.Fdef("searchQueryList", XmlManagedMsg.PrimitiveType.message_t, 13971646U, true, false);
+                return new XmlManagedMsg.Fdef("searchQueryList", XmlManagedMsg.PrimitiveType.message_t, 13971646, true, false);
               }
               return null;
           }
@@ -123,7 +123,7 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          list.Add(new XmlManagedMsg.Fdef("searchQueryList", XmlManagedMsg.PrimitiveType.message_t, 13971646U, true, false));
+          list.Add(new XmlManagedMsg.Fdef("searchQueryList", XmlManagedMsg.PrimitiveType.message_t, 13971646, true, false));
           return list;
         }
         

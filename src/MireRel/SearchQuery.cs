@@ -477,51 +477,51 @@ namespace MireRel {
                 // The wire type recorded here is ui8_t for totalHits and ui4_t for createTime. Any
                 // change to these properties' types must be matched in getFieldDef and
                 // getAllFields as well.
-                return new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.ui8_t, 9563300U, false, false);
+                return new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.ui8_t, 9563300, false, false);
               }
               return null;
             case 1: 
               if (fieldId == 10258921) {
-                return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.ui4_t, 10258921U, false, false);
+                return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.ui4_t, 10258921, false, false);
               }
               if (fieldId == 790531) {
-                return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.string_t, 790531U, false, false);
+                return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.string_t, 790531, false, false);
               }
               return null;
             case 2: 
               if (fieldId == 16587222) {
-                return new XmlManagedMsg.Fdef("searchReq", XmlManagedMsg.PrimitiveType.message_t, 16587222U, false, false);
+                return new XmlManagedMsg.Fdef("searchReq", XmlManagedMsg.PrimitiveType.message_t, 16587222, false, false);
               }
               if (fieldId == 1579252) {
-                return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.string_t, 1579252U, false, false);
+                return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.string_t, 1579252, false, false);
               }
               return null;
             case 3: 
               if (fieldId == 4875123) {
-                return new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.string_t, 4875123U, false, false);
+                return new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.string_t, 4875123, false, false);
               }
               if (fieldId == 3004913) {
                 // attr is the only field declared as enum_t, and the only one whose last flag is
                 // true.
-                return new XmlManagedMsg.Fdef("attr", XmlManagedMsg.PrimitiveType.enum_t, 3004913U, false, true);
+                return new XmlManagedMsg.Fdef("attr", XmlManagedMsg.PrimitiveType.enum_t, 3004913, false, true);
               }
               return null;
             case 4: 
               if (fieldId == 6417544) {
-                return new XmlManagedMsg.Fdef("commServContainerGuid", XmlManagedMsg.PrimitiveType.string_t, 6417544U, false, false);
+                return new XmlManagedMsg.Fdef("commServContainerGuid", XmlManagedMsg.PrimitiveType.string_t, 6417544, false, false);
               }
               return null;
             case 7: 
               if (fieldId == 7744047) {
-                return new XmlManagedMsg.Fdef("queryXml", XmlManagedMsg.PrimitiveType.string_t, 7744047U, false, false);
+                return new XmlManagedMsg.Fdef("queryXml", XmlManagedMsg.PrimitiveType.string_t, 7744047, false, false);
               }
               return null;
             case 9: 
               if (fieldId == 3816639) {
-                return new XmlManagedMsg.Fdef("searchTerms", XmlManagedMsg.PrimitiveType.string_t, 3816639U, false, false);
+                return new XmlManagedMsg.Fdef("searchTerms", XmlManagedMsg.PrimitiveType.string_t, 3816639, false, false);
               }
               if (fieldId == 3817009) {
-                return new XmlManagedMsg.Fdef("sessionID", XmlManagedMsg.PrimitiveType.string_t, 3817009U, false, false);
+                return new XmlManagedMsg.Fdef("sessionID", XmlManagedMsg.PrimitiveType.string_t, 3817009, false, false);
               }
               return null;
           }
@@ -535,17 +535,17 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          list.Add(new XmlManagedMsg.Fdef("searchTerms", XmlManagedMsg.PrimitiveType.string_t, 3816639U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.ui8_t, 9563300U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.ui4_t, 10258921U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.string_t, 4875123U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("queryXml", XmlManagedMsg.PrimitiveType.string_t, 7744047U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("commServContainerGuid", XmlManagedMsg.PrimitiveType.string_t, 6417544U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("sessionID", XmlManagedMsg.PrimitiveType.string_t, 3817009U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.string_t, 1579252U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("attr", XmlManagedMsg.PrimitiveType.enum_t, 3004913U, false, true));
-          list.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.string_t, 790531U, false, false));
-          list.Add(new XmlManagedMsg.Fdef("searchReq", XmlManagedMsg.PrimitiveType.message_t, 16587222U, false, false));
+          list.Add(new XmlManagedMsg.Fdef("searchTerms", XmlManagedMsg.PrimitiveType.string_t, 3816639, false, false));
+          list.Add(new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.ui8_t, 9563300, false, false));
+          list.Add(new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.ui4_t, 10258921, false, false));
+          list.Add(new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.string_t, 4875123, false, false));
+          list.Add(new XmlManagedMsg.Fdef("queryXml", XmlManagedMsg.PrimitiveType.string_t, 7744047, false, false));
+          list.Add(new XmlManagedMsg.Fdef("commServContainerGuid", XmlManagedMsg.PrimitiveType.string_t, 6417544, false, false));
+          list.Add(new XmlManagedMsg.Fdef("sessionID", XmlManagedMsg.PrimitiveType.string_t, 3817009, false, false));
+          list.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.string_t, 1579252, false, false));
+          list.Add(new XmlManagedMsg.Fdef("attr", XmlManagedMsg.PrimitiveType.enum_t, 3004913, false, true));
+          list.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.string_t, 790531, false, false));
+          list.Add(new XmlManagedMsg.Fdef("searchReq", XmlManagedMsg.PrimitiveType.message_t, 16587222, false, false));
           return list;
         }
         

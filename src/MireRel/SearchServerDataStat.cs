@@ -18,7 +18,7 @@ namespace MireRel {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SearchServerDataStat", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public partial class SearchServerDataStat : XmlManagedMsg.CSMessageBase {
+    public partial class SearchServerDataStat : CSMessageBase {
         
         private string propertyNameField;
         public bool propertyNameFieldSpecified = false;

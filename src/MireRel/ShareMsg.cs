@@ -211,19 +211,17 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case (6):
                     if (fieldId == 13855286) {
-                        // uint.MaxValue & id keeps the positive id value unchanged. For example,
-                        // uint.MaxValue & 13855286 = 13855286.
-                        return new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, (uint.MaxValue & 13855286), true, false);
+                        return new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, (13855286), true, false);
                     }
                     break;
                 case (7):
                     if (fieldId == 4631327) {
-                        return new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, (uint.MaxValue & 4631327), true, false);
+                        return new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, (4631327), true, false);
                     }
                     break;
                 case (9):
                     if (fieldId == 3748639) {
-                        return new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, (uint.MaxValue & 3748639), true, false);
+                        return new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, (3748639), true, false);
                     }
                     break;
             }
@@ -235,9 +233,9 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, (uint.MaxValue & 13855286), true, false));
-            fieldList.Add(new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, (uint.MaxValue & 3748639), true, false));
-            fieldList.Add(new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, (uint.MaxValue & 4631327), true, false));
+            fieldList.Add(new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, (13855286), true, false));
+            fieldList.Add(new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, (3748639), true, false));
+            fieldList.Add(new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, (4631327), true, false));
             return fieldList;
         }
         
@@ -518,22 +516,22 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case (2):
                     if (fieldId == 11829342) {
-                        return new Fdef("entityId", PrimitiveType.Int, (uint.MaxValue & 11829342), false, false);
+                        return new Fdef("entityId", PrimitiveType.Int, (11829342), false, false);
                     }
                     if (fieldId == 1579252) {
-                        return new Fdef("userGuid", PrimitiveType.String, (uint.MaxValue & 1579252), false, false);
+                        return new Fdef("userGuid", PrimitiveType.String, (1579252), false, false);
                     }
                     break;
                 case (5):
                     if (fieldId == 10173885) {
                         // The last flag is true only for the enum field. The list fields in the
                         // capability list class instead set the first flag.
-                        return new Fdef("entityType", PrimitiveType.EnumClass, (uint.MaxValue & 10173885), false, true);
+                        return new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true);
                     }
                     break;
                 case (8):
                     if (fieldId == 7819208) {
-                        return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, (uint.MaxValue & 7819208), false, false);
+                        return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, (7819208), false, false);
                     }
                     break;
             }
@@ -542,10 +540,10 @@ namespace MireRel {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, (uint.MaxValue & 10173885), false, true));
-            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, (uint.MaxValue & 11829342), false, false));
-            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, (uint.MaxValue & 1579252), false, false));
-            fieldList.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, (uint.MaxValue & 7819208), false, false));
+            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true));
+            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, (11829342), false, false));
+            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, (1579252), false, false));
+            fieldList.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, (7819208), false, false));
             return fieldList;
         }
         
@@ -808,20 +806,20 @@ namespace MireRel {
             switch (fieldId % 10) {
                 case (2):
                     if (fieldId == 11829342) {
-                        return new Fdef("entityId", PrimitiveType.Int, (uint.MaxValue & 11829342), false, false);
+                        return new Fdef("entityId", PrimitiveType.Int, (11829342), false, false);
                     }
                     if (fieldId == 1579252) {
-                        return new Fdef("userGuid", PrimitiveType.String, (uint.MaxValue & 1579252), false, false);
+                        return new Fdef("userGuid", PrimitiveType.String, (1579252), false, false);
                     }
                     break;
                 case (5):
                     if (fieldId == 10173885) {
-                        return new Fdef("entityType", PrimitiveType.EnumClass, (uint.MaxValue & 10173885), false, true);
+                        return new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true);
                     }
                     break;
                 case (9):
                     if (fieldId == 4974869) {
-                        return new Fdef("localeId", PrimitiveType.Int, (uint.MaxValue & 4974869), false, false);
+                        return new Fdef("localeId", PrimitiveType.Int, (4974869), false, false);
                     }
                     break;
             }
@@ -830,10 +828,10 @@ namespace MireRel {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, (uint.MaxValue & 10173885), false, true));
-            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, (uint.MaxValue & 11829342), false, false));
-            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, (uint.MaxValue & 1579252), false, false));
-            fieldList.Add(new Fdef("localeId", PrimitiveType.Int, (uint.MaxValue & 4974869), false, false));
+            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true));
+            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, (11829342), false, false));
+            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, (1579252), false, false));
+            fieldList.Add(new Fdef("localeId", PrimitiveType.Int, (4974869), false, false));
             return fieldList;
         }
         

@@ -227,20 +227,20 @@ namespace MireRel
                 case 1:
                     if (fieldId == 12006521)
                     {
-                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.pSTRING, 12006521u, true, false);
+                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.pSTRING, 12006521, true, false);
                     }
                     return null;
 
                 case 5:
                     if (fieldId == 3355)
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.pINT, 3355u, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.pINT, 3355, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pSTRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pSTRING, 3373707, false, false);
                     }
                     return null;
 
@@ -257,9 +257,9 @@ namespace MireRel
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pSTRING, 3373707u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.pINT, 3355u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.pSTRING, 12006521u, true, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pSTRING, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.pINT, 3355, false, false));
+            list.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.pSTRING, 12006521, true, false));
             return list;
         }
 

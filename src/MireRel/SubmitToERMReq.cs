@@ -400,49 +400,49 @@ namespace MireRel
 				case 0:
 					if (fieldId == 11920390)
 					{
-						return new Fdef("recordCenter", PrimitiveType.COMPLEX, 11920390u, false, false);
+						return new Fdef("recordCenter", PrimitiveType.COMPLEX, 11920390, false, false);
 					}
 					if (fieldId == 6025980)
 					{
-						return new Fdef("recordConnector", PrimitiveType.COMPLEX, 6025980u, false, false);
+						return new Fdef("recordConnector", PrimitiveType.COMPLEX, 6025980, false, false);
 					}
 					return null;
 				case 1:
 					if (fieldId == 13023651)
 					{
-						return new Fdef("resultItems", PrimitiveType.COMPLEX, 13023651u, false, false);
+						return new Fdef("resultItems", PrimitiveType.COMPLEX, 13023651, false, false);
 					}
 					if (fieldId == 790531)
 					{
-						return new Fdef("queryId", PrimitiveType.STRING, 790531u, false, false);
+						return new Fdef("queryId", PrimitiveType.STRING, 790531, false, false);
 					}
 					return null;
 				case 2:
 					if (fieldId == 1579252)
 					{
-						return new Fdef("userGuid", PrimitiveType.STRING, 1579252u, false, false);
+						return new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false);
 					}
 					return null;
 				case 4:
 					if (fieldId == 1768694)
 					{
-						return new Fdef("userName", PrimitiveType.STRING, 1768694u, false, false);
+						return new Fdef("userName", PrimitiveType.STRING, 1768694, false, false);
 					}
 					return null;
 				case 6:
 					if (fieldId == 576376)
 					{
-						return new Fdef("filter", PrimitiveType.COMPLEX, 576376u, false, false);
+						return new Fdef("filter", PrimitiveType.COMPLEX, 576376, false, false);
 					}
 					return null;
 				case 9:
 					if (fieldId == 8473729)
 					{
-						return new Fdef("container", PrimitiveType.COMPLEX, 8473729u, false, false);
+						return new Fdef("container", PrimitiveType.COMPLEX, 8473729, false, false);
 					}
 					if (fieldId == 13039559)
 					{
-						return new Fdef("searchRequest", PrimitiveType.STRING, 13039559u, false, false);
+						return new Fdef("searchRequest", PrimitiveType.STRING, 13039559, false, false);
 					}
 					return null;
 				default:
@@ -457,15 +457,15 @@ namespace MireRel
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("searchRequest", PrimitiveType.STRING, 13039559u, false, false));
-			fields.Add(new Fdef("userGuid", PrimitiveType.STRING, 1579252u, false, false));
-			fields.Add(new Fdef("userName", PrimitiveType.STRING, 1768694u, false, false));
-			fields.Add(new Fdef("queryId", PrimitiveType.STRING, 790531u, false, false));
-			fields.Add(new Fdef("container", PrimitiveType.COMPLEX, 8473729u, false, false));
-			fields.Add(new Fdef("filter", PrimitiveType.COMPLEX, 576376u, false, false));
-			fields.Add(new Fdef("recordCenter", PrimitiveType.COMPLEX, 11920390u, false, false));
-			fields.Add(new Fdef("resultItems", PrimitiveType.COMPLEX, 13023651u, false, false));
-			fields.Add(new Fdef("recordConnector", PrimitiveType.COMPLEX, 6025980u, false, false));
+			fields.Add(new Fdef("searchRequest", PrimitiveType.STRING, 13039559, false, false));
+			fields.Add(new Fdef("userGuid", PrimitiveType.STRING, 1579252, false, false));
+			fields.Add(new Fdef("userName", PrimitiveType.STRING, 1768694, false, false));
+			fields.Add(new Fdef("queryId", PrimitiveType.STRING, 790531, false, false));
+			fields.Add(new Fdef("container", PrimitiveType.COMPLEX, 8473729, false, false));
+			fields.Add(new Fdef("filter", PrimitiveType.COMPLEX, 576376, false, false));
+			fields.Add(new Fdef("recordCenter", PrimitiveType.COMPLEX, 11920390, false, false));
+			fields.Add(new Fdef("resultItems", PrimitiveType.COMPLEX, 13023651, false, false));
+			fields.Add(new Fdef("recordConnector", PrimitiveType.COMPLEX, 6025980, false, false));
 			return fields;
 		}
 

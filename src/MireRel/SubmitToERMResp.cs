@@ -94,7 +94,7 @@ namespace MireRel
 		{
 			if (fieldId % 10 == 3 && fieldId == 13136803)
 			{
-				return new Fdef("errList", PrimitiveType.COMPLEX, 13136803u, true, false);
+				return new Fdef("errList", PrimitiveType.COMPLEX, 13136803, true, false);
 			}
 			return null;
 		}
@@ -102,7 +102,7 @@ namespace MireRel
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("errList", PrimitiveType.COMPLEX, 13136803u, true, false));
+			fields.Add(new Fdef("errList", PrimitiveType.COMPLEX, 13136803, true, false));
 			return fields;
 		}
 

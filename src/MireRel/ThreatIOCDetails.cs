@@ -125,7 +125,7 @@ namespace MireRel
                     // The fourth argument is true only here, marking the field as a list. It must
                     // agree with getAllFields.
                     if (fieldId == 3265659)
-                        return new Fdef("iOCFileHashDetails", PrimitiveType.Composite, 3265659U, true, false);
+                        return new Fdef("iOCFileHashDetails", PrimitiveType.Composite, 3265659, true, false);
                     return (Fdef)null;
                 default:
                     return (Fdef)null;
@@ -136,7 +136,7 @@ namespace MireRel
         {
             return new List<Fdef>()
       {
-        new Fdef("iOCFileHashDetails", PrimitiveType.Composite, 3265659U, true, false)
+        new Fdef("iOCFileHashDetails", PrimitiveType.Composite, 3265659, true, false)
       };
         }
 

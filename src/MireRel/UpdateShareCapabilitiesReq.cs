@@ -12,7 +12,7 @@ namespace MireRel
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_UpdateShareCapabilitiesReq", IsNullable=false, Namespace = "")]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateShareCapabilitiesReq : XmlManagedMsg.CSMessageBase
+    public class UpdateShareCapabilitiesReq : CSMessageBase
     {
         
         /// <summary>

@@ -503,46 +503,46 @@ public override Fdef getFieldDef(int fieldId)
 		case 0:
 		{
 			if (fieldId == 6067210)
-				return new Fdef("requestId", PrimitiveType.STRING, 6067210U, false, false);
+				return new Fdef("requestId", PrimitiveType.STRING, 6067210, false, false);
 			else if (fieldId == 4622920)
-				return new Fdef("chunkIntegrityVerified", PrimitiveType.BOOL, 4622920U, false, false);
+				return new Fdef("chunkIntegrityVerified", PrimitiveType.BOOL, 4622920, false, false);
 			else
 				return null;
 		}
 		case 1:
 		{
 			if (fieldId == 6566451)
-				return new Fdef("parentGUID", PrimitiveType.GUID, 6566451U, false, false);
+				return new Fdef("parentGUID", PrimitiveType.GUID, 6566451, false, false);
 			else if (fieldId == 2254341)
-				return new Fdef("fileGUID", PrimitiveType.GUID, 2254341U, false, false);
+				return new Fdef("fileGUID", PrimitiveType.GUID, 2254341, false, false);
 			else
 				return null;
 		}
 		case 3:
 		{
 			if (fieldId == 10268693)
-				return new Fdef("errorCode", PrimitiveType.INT32, 10268693U, false, false);
+				return new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false);
 			else
 				return null;
 		}
 		case 4:
 		{
 			if (fieldId == 2501984)
-				return new Fdef("chunkOffset", PrimitiveType.INT64, 2501984U, false, false);
+				return new Fdef("chunkOffset", PrimitiveType.INT64, 2501984, false, false);
 			else
 				return null;
 		}
 		case 5:
 		{
 			if (fieldId == 13334585)
-				return new Fdef("errorString", PrimitiveType.STRING, 13334585U, false, false);
+				return new Fdef("errorString", PrimitiveType.STRING, 13334585, false, false);
 			else
 				return null;
 		}
 		case 9:
 		{
 			if (fieldId == 481049)
-				return new Fdef("fileIntegrityVerified", PrimitiveType.BOOL, 481049U, false, false);
+				return new Fdef("fileIntegrityVerified", PrimitiveType.BOOL, 481049, false, false);
 			else
 				return null;
 		}
@@ -558,14 +558,14 @@ public override Fdef getFieldDef(int fieldId)
 public override List<Fdef> getAllFields()
 {
 	List<Fdef> flds=new List<Fdef>();
-	flds.Add(new Fdef("errorString", PrimitiveType.STRING, 13334585U, false, false));
-	flds.Add(new Fdef("chunkOffset", PrimitiveType.INT64, 2501984U, false, false));
-	flds.Add(new Fdef("requestId", PrimitiveType.STRING, 6067210U, false, false));
-	flds.Add(new Fdef("parentGUID", PrimitiveType.GUID, 6566451U, false, false));
-	flds.Add(new Fdef("fileGUID", PrimitiveType.GUID, 2254341U, false, false));
-	flds.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693U, false, false));
-	flds.Add(new Fdef("fileIntegrityVerified", PrimitiveType.BOOL, 481049U, false, false));
-	flds.Add(new Fdef("chunkIntegrityVerified", PrimitiveType.BOOL, 4622920U, false, false));
+	flds.Add(new Fdef("errorString", PrimitiveType.STRING, 13334585, false, false));
+	flds.Add(new Fdef("chunkOffset", PrimitiveType.INT64, 2501984, false, false));
+	flds.Add(new Fdef("requestId", PrimitiveType.STRING, 6067210, false, false));
+	flds.Add(new Fdef("parentGUID", PrimitiveType.GUID, 6566451, false, false));
+	flds.Add(new Fdef("fileGUID", PrimitiveType.GUID, 2254341, false, false));
+	flds.Add(new Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false));
+	flds.Add(new Fdef("fileIntegrityVerified", PrimitiveType.BOOL, 481049, false, false));
+	flds.Add(new Fdef("chunkIntegrityVerified", PrimitiveType.BOOL, 4622920, false, false));
 	return flds;
 }
 

@@ -161,14 +161,14 @@ namespace MireRel {
 				case 3:
 					if (fieldId == 13136803)// MireRel.UserCommentResp.errList each item of type MireRel.Error
 					{
-                    	return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803U, true, false);
+                    	return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803, true, false);
 					}
 					break;
 
 				case 4:
 					if (fieldId == 14932954)// MireRel.UserCommentResp.commentId; string
 					{
-                    	return new XmlManagedMsg.Fdef("commentId", XmlManagedMsg.PrimitiveType.STRING, 14932954U, false, false);
+                    	return new XmlManagedMsg.Fdef("commentId", XmlManagedMsg.PrimitiveType.STRING, 14932954, false, false);
 					}
 					break;
 
@@ -183,8 +183,8 @@ namespace MireRel {
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> lst =new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-        	lst.Add( new XmlManagedMsg.Fdef("commentId", XmlManagedMsg.PrimitiveType.STRING, 14932954U, false, false));
-        	lst.Add( new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803U, true, false));
+        	lst.Add( new XmlManagedMsg.Fdef("commentId", XmlManagedMsg.PrimitiveType.STRING, 14932954, false, false));
+        	lst.Add( new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.MSGBASE, 13136803, true, false));
 
 			return lst;
 		}

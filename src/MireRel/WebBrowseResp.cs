@@ -224,13 +224,13 @@ namespace MireRel
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 10111578:
-                    return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.OBJECT, 10111578u, false, false);
+                    return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.OBJECT, 10111578, false, false);
                 case 3031229:
-                    return new XmlManagedMsg.Fdef("browseItem", XmlManagedMsg.PrimitiveType.OBJECT, 3031229u, true, false);
+                    return new XmlManagedMsg.Fdef("browseItem", XmlManagedMsg.PrimitiveType.OBJECT, 3031229, true, false);
                 case 2321627:
-                    return new XmlManagedMsg.Fdef("requestedSrcPath", XmlManagedMsg.PrimitiveType.STRING, 2321627u, false, false);
+                    return new XmlManagedMsg.Fdef("requestedSrcPath", XmlManagedMsg.PrimitiveType.STRING, 2321627, false, false);
                 case 13136803:
-                    return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.OBJECT, 13136803u, true, false);
+                    return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.OBJECT, 13136803, true, false);
                 default:
                     return null;
             }
@@ -242,10 +242,10 @@ namespace MireRel
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("requestedSrcPath", XmlManagedMsg.PrimitiveType.STRING, 2321627u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.OBJECT, 10111578u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("browseItem", XmlManagedMsg.PrimitiveType.OBJECT, 3031229u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.OBJECT, 13136803u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("requestedSrcPath", XmlManagedMsg.PrimitiveType.STRING, 2321627, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.OBJECT, 10111578, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("browseItem", XmlManagedMsg.PrimitiveType.OBJECT, 3031229, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.OBJECT, 13136803, true, false));
             return fields;
         }
 

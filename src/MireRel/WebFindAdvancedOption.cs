@@ -159,7 +159,7 @@ namespace MireRel {
         /// <summary>
         /// Field ids that are not known are ignored without error. The casts throw
         /// InvalidCastException if the value has the wrong type. For sample, the value must be a
-        /// boxed int; a boxed uint or long throws, even though the field is declared as U32.
+        /// boxed int; a boxed uint or long throws.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
@@ -222,9 +222,7 @@ namespace MireRel {
                     return null;
                 case 6:
                     if ((fieldId == 13071786)) {
-                        // Declared as U32 on the wire while the property is a signed int, so
-                        // negative values do not fit the declared type.
-                        return new XmlManagedMsg.Fdef("sample", XmlManagedMsg.PrimitiveType.U32, 13071786, false, false);
+                        return new XmlManagedMsg.Fdef("sample", XmlManagedMsg.PrimitiveType.Int, 13071786, false, false);
                     }
                     return null;
                 case 7:
@@ -244,7 +242,7 @@ namespace MireRel {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ls = new List<XmlManagedMsg.Fdef>();
             ls.Add(new XmlManagedMsg.Fdef("caseInSensitive", XmlManagedMsg.PrimitiveType.Bool, 13281697, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("sample", XmlManagedMsg.PrimitiveType.U32, 13071786, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("sample", XmlManagedMsg.PrimitiveType.Int, 13071786, false, false));
             ls.Add(new XmlManagedMsg.Fdef("owners", XmlManagedMsg.PrimitiveType.CStr, 2778144, true, false));
             return ls;
         }

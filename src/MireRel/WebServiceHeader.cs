@@ -444,7 +444,7 @@ namespace MireRel
         /// field id must stay unique within this class, because the switch statements would not
         /// compile with duplicate case labels.
         /// </summary>
-        const uint classId = 249735886;
+        const int classId = 249735886;
 
         const int serviceTypeFieldId = 1009551;
         const int bucketNameFieldId = 9712533;

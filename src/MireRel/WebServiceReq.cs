@@ -361,7 +361,7 @@ namespace MireRel {
 
         /// <summary>
         /// Unknown ids are ignored. Each cast throws if the boxed type does not match; pageSize and
-        /// currentPage need a boxed int, even though they are declared as U32.
+        /// currentPage need a boxed int.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
@@ -457,7 +457,7 @@ namespace MireRel {
         }
 
         /// <summary>
-        /// For the child messages the type is Class, and for pageSize and currentPage it is U32. No
+        /// For the child messages the type is Class, and for pageSize and currentPage it is Int. No
         /// field in this request is a list.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -467,14 +467,12 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("browseAdvanced", XmlManagedMsg.PrimitiveType.Class, 9783500, false, false);
                     }
                     if ((fieldId == 3790640)) {
-                        // The int property is declared as U32 on the wire, so a negative pageSize
-                        // does not fit the declared type.
-                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.U32, 3790640, false, false);
+                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 13905832)) {
-                        return new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.U32, 13905832, false, false);
+                        return new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.Int, 13905832, false, false);
                     }
                     return null;
                 case 3:
@@ -515,10 +513,10 @@ namespace MireRel {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ls = new List<XmlManagedMsg.Fdef>();
-            ls.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.U32, 3790640, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640, false, false));
             ls.Add(new XmlManagedMsg.Fdef("isViewVersionsReq", XmlManagedMsg.PrimitiveType.Bool, 11513236, false, false));
             ls.Add(new XmlManagedMsg.Fdef("gridId", XmlManagedMsg.PrimitiveType.CStr, 3857153, false, false));
-            ls.Add(new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.U32, 13905832, false, false));
+            ls.Add(new XmlManagedMsg.Fdef("currentPage", XmlManagedMsg.PrimitiveType.Int, 13905832, false, false));
             ls.Add(new XmlManagedMsg.Fdef("isFindReq", XmlManagedMsg.PrimitiveType.Bool, 9866139, false, false));
             ls.Add(new XmlManagedMsg.Fdef("findFiles", XmlManagedMsg.PrimitiveType.Class, 4030526, false, false));
             ls.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Class, 3465869, false, false));

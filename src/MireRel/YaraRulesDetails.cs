@@ -329,25 +329,25 @@ namespace MireRel
             {
                 case 1:
                     if (fieldId == 9802801)
-                        return new Fdef("yaraRulesString", PrimitiveType.String, 9802801U, false, false);
+                        return new Fdef("yaraRulesString", PrimitiveType.String, 9802801, false, false);
                     return (Fdef)null;
                 case 2:
                     if (fieldId == 217882)
-                        return new Fdef("numYaraRules", PrimitiveType.Int, 217882U, false, false);
+                        return new Fdef("numYaraRules", PrimitiveType.Int, 217882, false, false);
                     return (Fdef)null;
                 case 5:
                     if (fieldId == 11212545)
-                        return new Fdef("yaraRulesZip", PrimitiveType.String, 11212545U, false, false);
+                        return new Fdef("yaraRulesZip", PrimitiveType.String, 11212545, false, false);
                     return (Fdef)null;
                 case 7:
                     if (fieldId == 13406677)
-                        return new Fdef("createdTime", PrimitiveType.Long, 13406677U, false, false);
+                        return new Fdef("createdTime", PrimitiveType.Long, 13406677, false, false);
                     if (fieldId == 2871607)
-                        return new Fdef("ruleId", PrimitiveType.Int, 2871607U, false, false);
+                        return new Fdef("ruleId", PrimitiveType.Int, 2871607, false, false);
                     return (Fdef)null;
                 case 8:
                     if (fieldId == 12008758)
-                        return new Fdef("modifiedTime", PrimitiveType.Long, 12008758U, false, false);
+                        return new Fdef("modifiedTime", PrimitiveType.Long, 12008758, false, false);
                     return (Fdef)null;
                 default:
                     return (Fdef)null;
@@ -362,12 +362,12 @@ namespace MireRel
         {
             return new List<Fdef>()
       {
-        new Fdef("modifiedTime", PrimitiveType.Long, 12008758U, false, false),
-        new Fdef("yaraRulesString", PrimitiveType.String, 9802801U, false, false),
-        new Fdef("createdTime", PrimitiveType.Long, 13406677U, false, false),
-        new Fdef("numYaraRules", PrimitiveType.Int, 217882U, false, false),
-        new Fdef("yaraRulesZip", PrimitiveType.String, 11212545U, false, false),
-        new Fdef("ruleId", PrimitiveType.Int, 2871607U, false, false)
+        new Fdef("modifiedTime", PrimitiveType.Long, 12008758, false, false),
+        new Fdef("yaraRulesString", PrimitiveType.String, 9802801, false, false),
+        new Fdef("createdTime", PrimitiveType.Long, 13406677, false, false),
+        new Fdef("numYaraRules", PrimitiveType.Int, 217882, false, false),
+        new Fdef("yaraRulesZip", PrimitiveType.String, 11212545, false, false),
+        new Fdef("ruleId", PrimitiveType.Int, 2871607, false, false)
       };
         }
 

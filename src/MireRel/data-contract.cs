@@ -23,7 +23,7 @@ namespace MireRel {
 	[System.Serializable]
 	[XmlRoot("DM2ContentIndexing_CEAzureMediaInfo", Namespace = "", IsNullable = false)]
 	[DataContract]
-	public class CEAzureMediaInfo : XmlManagedMsg.CSMessageBase {
+	public class CEAzureMediaInfo : CSMessageBase {
 
 		private System.String assetIdField;
 		private System.String assetNameField;
@@ -299,7 +299,7 @@ namespace MireRel {
 	[System.Serializable]
 	[XmlRoot("DM2ContentIndexing_CESubOperations", Namespace = "", IsNullable = false)]
 	[DataContract]
-	public class CESubOperations : XmlManagedMsg.CSMessageBase {
+	public class CESubOperations : CSMessageBase {
 
 		private List<GCVFeatureType> gcvFeaturesField;
 
@@ -457,7 +457,7 @@ namespace MireRel {
 	[System.Serializable]
 	[XmlRoot("DM2ContentIndexing_Malware", Namespace = "", IsNullable = false)]
 	[DataContract]
-	public class Malware : XmlManagedMsg.CSMessageBase {
+	public class Malware : CSMessageBase {
 
 		private System.String malwareDetailField;
 		private System.String malwareNameField;
@@ -704,7 +704,7 @@ namespace MireRel {
 	[System.Serializable]
 	[XmlRoot("DM2ContentIndexing_MalwareInfo", Namespace = "", IsNullable = false)]
 	[DataContract]
-	public class MalwareInfo : XmlManagedMsg.CSMessageBase {
+	public class MalwareInfo : CSMessageBase {
 
 		private System.Boolean isInfectedField;
 		private List<Malware> malwareListField;

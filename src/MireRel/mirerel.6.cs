@@ -342,33 +342,33 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 2607993)) {
-                        return new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993U, false, false);
+                        return new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 3506294)) {
-                        return new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294U, false, false);
+                        return new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 10956336)) {
-                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336U, false, false);
+                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 9081197)) {
-                        return new XmlManagedMsg.Fdef("ciServersXML", XmlManagedMsg.PrimitiveType.StringType, 9081197U, false, false);
+                        return new XmlManagedMsg.Fdef("ciServersXML", XmlManagedMsg.PrimitiveType.StringType, 9081197, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 10794118)) {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118U, false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118, false, false);
                     }
                     if ((fieldId == 2185938)) {
-                        return new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938U, false, false);
+                        return new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938, false, false);
                     }
                     if ((fieldId == 5154378)) {
-                        return new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378U, false, false);
+                        return new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378, false, false);
                     }
                     return null;
                 default:
@@ -382,13 +382,13 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("ciServersXML", XmlManagedMsg.PrimitiveType.StringType, 9081197U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378U, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("ciServersXML", XmlManagedMsg.PrimitiveType.StringType, 9081197, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378, false, false));
             return allFieldsDef;
         }
 
@@ -762,28 +762,28 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 2607993)) {
-                        return new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993U, false, false);
+                        return new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 3506294)) {
-                        return new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294U, false, false);
+                        return new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 10956336)) {
-                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336U, false, false);
+                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 10794118)) {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118U, false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118, false, false);
                     }
                     if ((fieldId == 2185938)) {
-                        return new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938U, false, false);
+                        return new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938, false, false);
                     }
                     if ((fieldId == 5154378)) {
-                        return new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378U, false, false);
+                        return new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378, false, false);
                     }
                     return null;
                 default:
@@ -796,12 +796,12 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378U, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.IntType, 10794118, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("role", XmlManagedMsg.PrimitiveType.StringType, 3506294, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("includeSearchEngine", XmlManagedMsg.PrimitiveType.IntType, 2185938, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IntType, 10956336, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("coreType", XmlManagedMsg.PrimitiveType.StringType, 2607993, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("ciServers", XmlManagedMsg.PrimitiveType.MessageType, 5154378, false, false));
             return allFieldsDef;
         }
 
@@ -1082,20 +1082,20 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 2829894)) {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894U, false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 10173885)) {
-                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.IntType, 10173885U, false, false);
+                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.IntType, 10173885, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 13342538)) {
-                        return new XmlManagedMsg.Fdef("permissionId", XmlManagedMsg.PrimitiveType.IntType, 13342538U, false, false);
+                        return new XmlManagedMsg.Fdef("permissionId", XmlManagedMsg.PrimitiveType.IntType, 13342538, false, false);
                     }
                     if ((fieldId == 5690468)) {
-                        return new XmlManagedMsg.Fdef("inheritFromChildren", XmlManagedMsg.PrimitiveType.IntType, 5690468U, false, false);
+                        return new XmlManagedMsg.Fdef("inheritFromChildren", XmlManagedMsg.PrimitiveType.IntType, 5690468, false, false);
                     }
                     return null;
                 default:
@@ -1108,10 +1108,10 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("permissionId", XmlManagedMsg.PrimitiveType.IntType, 13342538U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("inheritFromChildren", XmlManagedMsg.PrimitiveType.IntType, 5690468U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.IntType, 10173885U, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894U, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("permissionId", XmlManagedMsg.PrimitiveType.IntType, 13342538, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("inheritFromChildren", XmlManagedMsg.PrimitiveType.IntType, 5690468, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.IntType, 10173885, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894, false, false));
             return allFieldsDef;
         }
 

@@ -378,9 +378,7 @@ namespace MireRel
                 {
                     switch (fieldId)
                     {
-                        // userGuid is the only string field typed VSTRING; the other strings use
-                        // STRING. Keep this type the same here and in getAllFields.
-                        case 1579252: return new Fdef("userGuid", PrimitiveType.VSTRING,  1579252, false, false);
+                        case 1579252: return new Fdef("userGuid", PrimitiveType.String,  1579252, false, false);
                     }
                     break;
                 }
@@ -445,8 +443,8 @@ namespace MireRel
             fields.Add(new Fdef("operationType", PrimitiveType.ENUM,  8113473, false, true));
             // 4:attribute, 1768694, string, userName
             fields.Add(new Fdef("userName", PrimitiveType.STRING,  1768694, false, false));
-            // 2:attribute, 1579252, vstring, userGuid
-            fields.Add(new Fdef("userGuid", PrimitiveType.VSTRING,  1579252, false, false));
+            // 2:attribute, 1579252, string, userGuid
+            fields.Add(new Fdef("userGuid", PrimitiveType.String,  1579252, false, false));
             // 9:referencelist, 8473729, class, container
             fields.Add(new Fdef("container", PrimitiveType.CLASS,  8473729, false, false));
             // 0:list, 4053460, string, groups
@@ -984,7 +982,7 @@ namespace MireRel
                 {
                     switch (fieldId)
                     {
-                        case 1579252: return new Fdef("userGuid", PrimitiveType.VSTRING,  1579252, false, false);
+                        case 1579252: return new Fdef("userGuid", PrimitiveType.String,  1579252, false, false);
                     }
                     break;
                 }
@@ -1038,8 +1036,8 @@ namespace MireRel
             fields.Add(new Fdef("disabled", PrimitiveType.INT,  2505340, false, false));
             // 4:attribute, 1768694, string, userName
             fields.Add(new Fdef("userName", PrimitiveType.STRING,  1768694, false, false));
-            // 2:attribute, 1579252, vstring, userGuid
-            fields.Add(new Fdef("userGuid", PrimitiveType.VSTRING,  1579252, false, false));
+            // 2:attribute, 1579252, string, userGuid
+            fields.Add(new Fdef("userGuid", PrimitiveType.String,  1579252, false, false));
             // 0:list, 4053460, string, groups
             fields.Add(new Fdef("groups", PrimitiveType.STRING,  4053460, true, false));
             // 4:referencelist, 11027474, class, containers
